@@ -1,0 +1,70 @@
+using System.Collections;
+using System.Collections.Generic;
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using System.Windows.Documents;
+using Microsoft.CSharp;
+using System.Drawing.Drawing2D;
+using System.Drawing.Text;
+using System.Drawing.Imaging;
+using IcmpDemo;
+
+
+namespace ixvivia
+{
+	public partial class SettingsForm : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	{
+		string listingLogoFile = "";
+		string siparisCekTologoFile = "";
+		string xmlStokEkleLogoStokSatPlanFile = "";
+		string updateDbPazarFiatFile = "";
+		string stokAktarAnaDepoOnHazirlikFile = "";
+		string stokAktarAnaDepoOnHazKatFile = "";
+		string fiyatlariAktarLogoStokKartlariFile = "";
+		string stokAktarLogoDepoKontrolFile = "";
+		string siparisKartOlusturLogoCikisFatIrsFile = "";
+		string siparisKartlariOlusturLogoRefTablosundanFile = "";
+		DateTime dateReference = DateTime.Now;
+		static Hashtable workingDb;
+		/// <summary>
+		/// Loads the model before the window is built; when the permission check fails,
+		/// construction ends early and the currency rates are not loaded.
+		/// </summary>
+		public SettingsForm()
+		{
+			ixvivia.MyApp.modelLoader();
+			InitializeComponent();
+			// The permission key is looked up in StringTable at run time from an XOR of two
+			// constants.
+			if (!users.getUserPerm(StringTable.Get(27065882 ^ 25688214))) { return; }
+			usdToTL();
+		}
+
+		public static List<ComboBoxItemEx> getShopifyDepoList()
+		{
+			List<ComboBoxItemEx> json_data = new List<ComboBoxItemEx>();
+
+			try
+			{
+				// A missing key in workingDb, or a workingDb still null, throws here and is
+				// handled by the catch below.
+				if (workingDb[StringTable.Get(unchecked(-1304508922 + -1347451648) ^ 1642999054)].ToString() == StringTable.Get(-1847785865 ^ -1847772435))
+				{
+					foreach (Hashtable item in shopify.getDepoList())
+					{
+						json_data.Add(new ComboBoxItemEx(item[StringTable.Get(-1269718958 ^ -1269716446)].ToString(), item[StringTable.Get(unchecked(18243579 + -620372975) ^ -602111656)].ToString()));
+					}
+				}
+			}
+			catch (Exception)
+			{
+				Log.addlog(1, StringTable.Get(1116436151 ^ 1116424925), "", StringTable.Get(307308871 ^ 307178055), 0, null);
+			}
+
+			return json_data;
+		}
+
+	}
+}

@@ -1,0 +1,54 @@
+using System.Windows;
+using System.Windows.Controls;
+
+
+
+using System.Drawing.Imaging;
+
+using Facebook;
+using System.Dynamic;
+using System.Windows.Threading;
+using System.Speech.Synthesis;
+
+using NPOI.HSSF.Util;
+
+using System.Security.Cryptography;
+
+using System.Xml.Serialization;
+using System.ServiceModel;
+
+using System.Timers;
+using System.Management;
+using System.Windows.Forms.DataVisualization.Charting;
+using System.Web.Services;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using NPOI.HPSF;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.SS.Util;
+using NPOI.XSSF.UserModel;
+using NPOI.POIFS.FileSystem;
+using HtmlAgilityPack;
+using TweetSharp;
+using System.Drawing.Printing;
+using CsQuery;
+using Zen.Barcode;
+using WebSocketSharp;
+using System.Runtime.Caching;
+using System.Text.Encodings.Web;
+
+
+namespace ixvivia
+{
+	public partial class MainWindow : Window
+	{
+    	/// <summary>
+    	/// Exports Xx2jCcGYm6l as it is when called. Nothing is filtered here, so any change to the
+    	/// table has to be made before this runs.
+    	/// </summary>
+    	private void downloadCurrentData() {
+       		download (Xx2jCcGYm6l);
+    	}
+    }
+}

@@ -1,0 +1,148 @@
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia;
+
+/// <summary>
+/// Same static enable and working pattern as the other modules. working is never set here.
+/// </summary>
+internal static class etolye
+{
+	public class ServiceItem
+	{
+		private string _sname;
+
+		private string _skey;
+
+		private bool _sstatus;
+
+		public string sname
+		{
+			get
+			{
+				return _sname;
+			}
+			set
+			{
+				_sname = value;
+			}
+		}
+
+		public string skey
+		{
+			get
+			{
+				return _skey;
+			}
+			set
+			{
+				_skey = value;
+			}
+		}
+
+		public bool sstatus
+		{
+			get
+			{
+				return _sstatus;
+			}
+			set
+			{
+				_sstatus = value;
+			}
+		}
+	}
+
+	public static bool enable;
+
+	public static bool working;
+
+	/// <summary>
+	/// Four services, each starting with sstatus false, built fresh on every call.
+	/// </summary>
+	public static ObservableCollection<ServiceItem> GetServices()
+	{
+		ObservableCollection<ServiceItem> observableCollection = new ObservableCollection<ServiceItem>();
+		ObservableCollection<ServiceItem> observableCollection2 = observableCollection;
+		ServiceItem serviceItem = new ServiceItem
+		{
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795143931)
+		};
+		serviceItem.skey = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51133242);
+		serviceItem.sstatus = false;
+		observableCollection2.Add(serviceItem);
+		ObservableCollection<ServiceItem> observableCollection3 = observableCollection;
+		ServiceItem serviceItem2 = new ServiceItem
+		{
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98836886)
+		};
+		serviceItem2.skey = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532426308);
+		serviceItem2.sstatus = false;
+		observableCollection3.Add(serviceItem2);
+		ObservableCollection<ServiceItem> observableCollection4 = observableCollection;
+		ServiceItem serviceItem3 = new ServiceItem
+		{
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733008828)
+		};
+		serviceItem3.skey = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022766560);
+		serviceItem3.sstatus = false;
+		observableCollection4.Add(serviceItem3);
+		ObservableCollection<ServiceItem> observableCollection5 = observableCollection;
+		ServiceItem serviceItem4 = new ServiceItem
+		{
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992201406)
+		};
+		serviceItem4.skey = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590979109);
+		serviceItem4.sstatus = false;
+		observableCollection5.Add(serviceItem4);
+		return observableCollection;
+	}
+
+	public static void start()
+	{
+		enable = true;
+	}
+
+	public static void stop()
+	{
+		enable = false;
+	}
+
+	/// <summary>
+	/// The reply value must be a JSON boolean text such as true or false. Anything else makes
+	/// DeserializeObject throw instead of returning false.
+	/// </summary>
+	public static bool CheckConnection()
+	{
+		return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043431281), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380846923)].ToString());
+	}
+
+	/// <summary>
+	/// Follows the same rule as CheckConnection. A missing key throws NullReferenceException rather
+	/// than reporting "not logged in".
+	/// </summary>
+	public static bool CheckLogin()
+	{
+		return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101777219), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002398100)].ToString());
+	}
+
+	/// <summary>
+	/// An empty JSON array yields an empty DataTable with no columns.
+	/// </summary>
+	public static DataTable GetOrders()
+	{
+		return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114385606), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110777702)].ToString());
+	}
+
+	/// <summary>
+	/// The invoice id list is sent as one argument. The raw JObject reply is returned without being
+	/// checked, so the caller must read the result.
+	/// </summary>
+	public static JObject SendInvoices(List<long> invoices)
+	{
+		return HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733009146), new object[1] { invoices }, 400000);
+	}
+}

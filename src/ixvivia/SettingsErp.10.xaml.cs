@@ -1,0 +1,193 @@
+using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
+using JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv;
+using oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using Microsoft.Win32;
+using ZerTrans;
+using Newtonsoft.Json;
+using ZirveSite.PlugIns.ProductPlugIn;
+using ZirveSite.SiparisIxviviasyon;
+using ZirveSite.PlugIns;
+using ZirveSite.PlugIns.FileManagerPlugIn;
+using IxviviaPanel.Classes;
+using IxviviaPanel.Classes.Abstract;
+using IxviviaPanel.Classes.IxviviaClasses;
+using IxviviaPanel.Classes.Outlet;
+using IxviviaPanel.Classes.Products;
+using Zen.Barcode;
+using System.Security.Cryptography;
+using System.Data.SQLite;
+using IxviviaPanel.Classes.HepsiAdress;
+using IxviviaPanel.Classes.amazoneIxvivia;
+using System.Diagnostics.Eventing.Reader;
+using System.Web;
+using IxviviaAPP.Classes.IxviviaClasses.PttAvm;
+using System.ComponentModel.Design.Serialization;
+using IxviviaPanel.Classes.Ixvivia;
+
+namespace ixvivia
+{
+    public partial class SettingsErp : UserControl
+    {
+        public void zirve_save()
+        {
+
+            x9cFHNJTVCW["zirve_vt_host"] = zirve_vt_host.Text;
+            x9cFHNJTVCW["zirve_password"] = zirve_password.Password;
+            x9cFHNJTVCW["zirve_username"] = zirve_username.Text;
+            x9cFHNJTVCW["zirve_veritabani"] = zirve_veritabani.Text;
+            x9cFHNJTVCW["zirve_sube"] = zirve_sube.Text;
+            // SelectedValue is stored as is and is null when nothing is selected. The same applies
+            // to the status and warehouse combos.
+            x9cFHNJTVCW["zirve_product_name"] = zirve_product_name.SelectedValue;
+            x9cFHNJTVCW["zirve_product_code"] = zirve_product_code.SelectedValue;
+            x9cFHNJTVCW["zirve_status"] = zirve_status.SelectedValue;
+            x9cFHNJTVCW["zirve_muh_code"] = zirve_muh_code.Text;
+            x9cFHNJTVCW["zirve_ozel_kod1"] = z_ozel_kod1.Text;
+            x9cFHNJTVCW["zirve_ozel_kod2"] = z_ozel_kod2.Text;
+            x9cFHNJTVCW["zirve_aciklama"] = zirve_aciklama.Text;
+            x9cFHNJTVCW["zirve_satici"] = z_satici.Text;
+// IsChecked.Value requires a non-null state, so these boxes must not be three-state. These flags
+// are stored as the integers 1/0, while the options further down are stored as the strings
+// "1"/"0".
+if (zirve_enable.IsChecked.Value)
+
+                x9cFHNJTVCW["zirve_enable"] = 1;
+            else
+                x9cFHNJTVCW["zirve_enable"] = 0;
+            
+          
+            if (zirve_ozelkod1_fixed.IsChecked.Value)
+                x9cFHNJTVCW["zirve_ozelkod1_fixed"] = 1;
+            else
+                x9cFHNJTVCW["zirve_ozelkod1_fixed"] = 0;
+
+            if (zirve_ozelkod2_fixed.IsChecked.Value)
+                x9cFHNJTVCW["zirve_ozelkod2_fixed"] = 1;
+            else
+                x9cFHNJTVCW["zirve_ozelkod2_fixed"] = 0;
+            if (zirve_enable.IsChecked.Value)
+
+                x9cFHNJTVCW["zirve_enable"] = 1;
+            else
+                x9cFHNJTVCW["zirve_enable"] = 0;
+
+            // Comparing with true maps both unchecked and null to "0".
+            x9cFHNJTVCW["zirve_product_vat_included"] = zirve_product_vat_included.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_siparis_onek"] = zirve_siparis_onek.Text;
+            x9cFHNJTVCW["zirve_depo_kullan"] = zirve_depo_kullan.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_depo"] = zirve_depo.SelectedValue;
+            x9cFHNJTVCW["zirve_sync_brand"] = zirve_sync_brand.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_sync_category"] = zirve_sync_category.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_sync_product"] = zirve_sync_product.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_sync_picture"] = zirve_sync_picture.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_sync_order"] = zirve_sync_order.IsChecked == true ? "1" : "0";
+            // Both match lists are stored as JSON strings inside the settings map and must be
+            // deserialized back into the same element types when loaded.
+            x9cFHNJTVCW["zirve_muhasebe_settings"] = JsonConvert.SerializeObject(WulFHKTwc5O);
+            x9cFHNJTVCW["zirve_muhasebe_kod_settings"] = JsonConvert.SerializeObject(vhhFHlJTEEQ);
+            x9cFHNJTVCW["zirve_no_update_price"] = zirve_no_update_price.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_dont_update_description"] = zirve_dont_update_description.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_no_update_name"] = zirve_no_update_name.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_no_update_quantity"] = zirve_no_update_quantity.IsChecked == true ? "1" : "0";
+            x9cFHNJTVCW["zirve_no_update_barcode"] = zirve_no_update_barcode.IsChecked == true ? "1" : "0";
+        }
+
+        private void MikroCari_ToolPasswordBox_Loaded(object sender, RoutedEventArgs e)
+        {
+            // The Loaded event reaches here either from the PasswordBox itself or from an element
+            // inside its template. Both paths copy the current password into the template's
+            // PART_Text TextBox, so that text shows the same value.
+            if (e.Source.GetType() == typeof(PasswordBox))
+            {
+                PasswordBox pwd = (PasswordBox)e.Source;
+                if (pwd != null)
+                {
+                    TextBox txtPwd = pwd.Template.FindName("PART_Text", pwd) as TextBox;
+                    if (txtPwd != null)
+                    {
+                        txtPwd.Text = pwd.Password;
+                    }
+                }
+            }
+            else
+            {
+                // When the source is a template child, the owning PasswordBox is its
+                // TemplatedParent.
+                PasswordBox pwd = (PasswordBox)((FrameworkElement)e.Source).TemplatedParent;
+                TextBox txtPwd = pwd.Template.FindName("PART_Text", pwd) as TextBox;
+                if (txtPwd != null)
+                {
+                    txtPwd.Text = pwd.Password;
+                }
+            }
+        }
+
+        private void mikrov14_add_match_Click(object sender, RoutedEventArgs e)
+        {
+            // A new match starts as a default instance. The user fills it in through the list, and
+            // it is persisted only when the list is serialized.
+            wpSFGtv0pye.Add(new mikrov14_cari_supplier_setting());
+            mikrov14_supplier_settings_refresh();
+        }
+
+
+
+        private void mikrov14_remove_match_Click(object sender, RoutedEventArgs e)
+        {
+            // Removal happens on the backing list only. Since that list does not notify the
+            // ListBox, SelectedItems stays the same during the loop, and the refresh afterwards
+            // rebuilds the view.
+            foreach (mikrov14_cari_supplier_setting item in mikrov14_cari_supplier_settings_list.SelectedItems)
+            {
+                wpSFGtv0pye.Remove(item);
+            }
+            mikrov14_supplier_settings_refresh();
+        }
+
+        private void mikrov14_supplier_settings_refresh()
+        {
+            // Clearing ItemsSource first forces a rebind. Assigning the same List reference again
+            // would change nothing, and a plain List sends no change notifications, so edits to
+            // the list would not appear otherwise.
+            mikrov14_cari_supplier_settings_list.ItemsSource = null;
+            mikrov14_cari_supplier_settings_list.ItemsSource = wpSFGtv0pye;
+        }
+
+        private void mikrov14_supplier_settings_load()
+        {
+
+            // This replaces the whole supplier list with the stored JSON, and it reads the same
+            // key that zirve_supplier_settings_save writes. The key must already exist in the map.
+            wpSFGtv0pye = JsonConvert.DeserializeObject<List<mikrov14_cari_supplier_setting>>(x9cFHNJTVCW["mikrov14_supplier_settings"].ToString());
+            mikrov14_supplier_settings_refresh();
+
+        }
+
+        private void zirve_supplier_settings_save()
+        {
+            x9cFHNJTVCW["mikrov14_supplier_settings"] = JsonConvert.SerializeObject(wpSFGtv0pye);
+        }
+
+        private void linknova_add_match_Click(object sender, RoutedEventArgs e)
+        {
+            MvlFGHcwlOe.Add(new linknova_muhasebe_kod_setting());
+            linknova_refresh();
+        }
+
+        private void linknova_remove_match_Click(object sender, RoutedEventArgs e)
+        {
+            // Same pattern as the supplier list: remove from the backing list while iterating
+            // SelectedItems, then rebind through linknova_refresh.
+            foreach (linknova_muhasebe_kod_setting item in linknova_muhasebe_kod_settings_list.SelectedItems)
+            {
+                MvlFGHcwlOe.Remove(item);
+            }
+
+            linknova_refresh();
+        }
+    }
+}

@@ -1,0 +1,620 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using System.Runtime.Versioning;
+using System.Security.Cryptography;
+using System.Timers;
+using System.Web;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.DataVisualization.Charting;
+using System.Windows.Data;
+using System.Windows.Markup;
+using CsQuery;
+using Zen.Barcode;
+
+namespace ixvivia
+{
+	public partial class SettingsErp : UserControl, IComponentConnector, IStyleConnector
+	{
+		private void AddOtherErpSetting_Click(object sender, RoutedEventArgs e)
+		{
+			// Appends a blank setting for the user to fill in on the grid. It only becomes visible
+			// after the refresh call below.
+			otherErpSettings.Add(new OtherErpIntegration.OtherErpClient.Setting());
+			RefreshOtherErpSettingsList();
+		}
+
+		private void RemoveMikroV14TaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			// Every selected row is removed from the backing collection, not from the view. The
+			// view is refreshed once, after the loop. If nothing is selected, the collection stays
+			// unchanged and the list is still rebuilt.
+			foreach (MikroV14Integration.MikroV14Client.TaxIdSetting item in mikrov14_tax_id_settings_list.SelectedItems)
+			{
+				mikroV14TaxIdSettings.Remove(item);
+			}
+			RefreshMikroV14TaxIdSettingsList();
+		}
+
+		private void AddMikroV14TaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			mikroV14TaxIdSettings.Add(new MikroV14Integration.MikroV14Client.TaxIdSetting());
+			RefreshMikroV14TaxIdSettingsList();
+		}
+
+		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (MikroV16Integration.MikroV16Client.TaxIdSetting item in mikrov16_tax_id_settings_list.SelectedItems)
+			{
+				mikroV16TaxIdSettings.Remove(item);
+			}
+			RefreshMikroV16TaxIdSettingsList();
+		}
+
+		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			mikroV16TaxIdSettings.Add(new MikroV16Integration.MikroV16Client.TaxIdSetting());
+			RefreshMikroV16TaxIdSettingsList();
+		}
+
+		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (MikroV16Integration.MikroV16Client.ProductQuantityStoreSetting item in mikrov16_product_quantity_store_settings_list.SelectedItems)
+			{
+				mikroV16ProductQuantityStoreSettings.Remove(item);
+			}
+			RefreshMikroV16ProductQuantityStoreSettingsList();
+		}
+
+		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
+		{
+			mikroV16ProductQuantityStoreSettings.Add(new MikroV16Integration.MikroV16Client.ProductQuantityStoreSetting());
+			RefreshMikroV16ProductQuantityStoreSettingsList();
+		}
+
+		private void RemoveUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (UyumsoftIntegration.UyumsoftClient.TaxIdSetting item in uyumsoft_tax_id_settings_list.SelectedItems)
+			{
+				uyumsoftTaxIdSettings.Remove(item);
+			}
+			RefreshUyumsoftTaxIdSettingsList();
+		}
+
+		private void AddUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
+		{
+			uyumsoftTaxIdSettings.Add(new UyumsoftIntegration.UyumsoftClient.TaxIdSetting());
+			RefreshUyumsoftTaxIdSettingsList();
+		}
+
+		private void RemoveUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (UyumsoftIntegration.UyumsoftClient.DescriptionSetting item in uyumsoft_description_settings_list.SelectedItems)
+			{
+				uyumsoftDescriptionSettings.Remove(item);
+			}
+			RefreshUyumsoftDescriptionSettingsList();
+		}
+
+		private void AddUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
+		{
+			uyumsoftDescriptionSettings.Add(new UyumsoftIntegration.UyumsoftClient.DescriptionSetting());
+			RefreshUyumsoftDescriptionSettingsList();
+		}
+
+		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (MikroV16Integration.MikroV16Client.ProductCompatibleSetting item in mikrov16_product_compatibles_settings_list.SelectedItems)
+			{
+				mikroV16ProductCompatiblesSettings.Remove(item);
+			}
+			RefreshMikroV16ProductCompatiblesSettingsList();
+		}
+
+		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
+		{
+			mikroV16ProductCompatiblesSettings.Add(new MikroV16Integration.MikroV16Client.ProductCompatibleSetting());
+			RefreshMikroV16ProductCompatiblesSettingsList();
+		}
+
+		private void AddNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			nebimCariSupplierSettings.Add(new NebimIntegration.NebimClient.CariSupplierSetting());
+			RefreshNebimCariSupplierSettingsList();
+		}
+
+		private void RemoveNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (NebimIntegration.NebimClient.CariSupplierSetting item in nebim_cari_supplier_settings_list.SelectedItems)
+			{
+				nebimCariSupplierSettings.Remove(item);
+			}
+			RefreshNebimCariSupplierSettingsList();
+		}
+
+		private void AddNebimOrderSetting_Click(object sender, RoutedEventArgs e)
+		{
+			nebimOrderSettings.Add(new NebimIntegration.NebimClient.OrderSetting());
+			RefreshNebimOrderSettingsList();
+		}
+
+		private void RemoveNebimOrderSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (NebimIntegration.NebimClient.OrderSetting item in nebim_order_settings_list.SelectedItems)
+			{
+				nebimOrderSettings.Remove(item);
+			}
+			RefreshNebimOrderSettingsList();
+		}
+
+		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			byteCariSupplierSettings.Add(new ByteIntegration.ByteClient.CariSupplierSetting());
+			RefreshByteCariSupplierSettingsList();
+		}
+
+		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (ByteIntegration.ByteClient.CariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
+			{
+				byteCariSupplierSettings.Remove(item);
+			}
+			RefreshByteCariSupplierSettingsList();
+		}
+
+		private void AddEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			etaCariSupplierSettings.Add(new EtaIntegration.EtaClient.CariSupplierSetting());
+			RefreshEtaCariSupplierSettingsList();
+		}
+
+		private void RemoveEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (EtaIntegration.EtaClient.CariSupplierSetting item in eta_cari_supplier_settings_list.SelectedItems)
+			{
+				etaCariSupplierSettings.Remove(item);
+			}
+			RefreshEtaCariSupplierSettingsList();
+		}
+
+		private void AddEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			etaOrderSupplierSettings.Add(new EtaIntegration.EtaClient.OrderSupplierSetting());
+			RefreshEtaOrderSupplierSettingsList();
+		}
+
+		private void RemoveEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (EtaIntegration.EtaClient.OrderSupplierSetting item in eta_order_supplier_settings_list.SelectedItems)
+			{
+				etaOrderSupplierSettings.Remove(item);
+			}
+			RefreshEtaOrderSupplierSettingsList();
+		}
+
+		private void AddEtaPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			etaPriceSettings.Add(new EtaIntegration.EtaClient.PriceSetting());
+			RefreshEtaPriceSettingsList();
+		}
+
+		private void RemoveEtaPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (EtaIntegration.EtaClient.PriceSetting item in eta_price_settings_list.SelectedItems)
+			{
+				etaPriceSettings.Remove(item);
+			}
+			RefreshEtaPriceSettingsList();
+		}
+
+		private void AddParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			parasutSiparisSupplierSettings.Add(new ParasutIntegration.ParasutClient.siparis_supplier_setting());
+			RefreshParasutSiparisSupplierSettingsList();
+		}
+
+		private void RemoveParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (ParasutIntegration.ParasutClient.siparis_supplier_setting item in parasut_siparis_supplier_settings_list.SelectedItems)
+			{
+				parasutSiparisSupplierSettings.Remove(item);
+			}
+			RefreshParasutSiparisSupplierSettingsList();
+		}
+
+		private void AddParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
+		{
+			parasutCariCategorySettings.Add(new ParasutIntegration.ParasutClient.cari_category_setting());
+			RefreshParasutCariCategorySettingsList();
+		}
+
+		private void RemoveParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (ParasutIntegration.ParasutClient.cari_category_setting item in parasut_cari_category_settings_list.SelectedItems)
+			{
+				parasutCariCategorySettings.Remove(item);
+			}
+			RefreshParasutCariCategorySettingsList();
+		}
+
+		private void AddKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			korgunPriceSettings.Add(new KorgunIntegration.KorgunClient.PriceSetting());
+			RefreshKorgunPriceSettingsList();
+		}
+
+		private void RemoveKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (KorgunIntegration.KorgunClient.PriceSetting item in korgun_price_settings_list.SelectedItems)
+			{
+				korgunPriceSettings.Remove(item);
+			}
+			RefreshKorgunPriceSettingsList();
+		}
+
+		private void AddKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
+		{
+			korgunOrderPrefixSettings.Add(new KorgunIntegration.KorgunClient.OrderPrefixSetting());
+			RefreshKorgunOrderPrefixSettingsList();
+		}
+
+		private void RemoveKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (KorgunIntegration.KorgunClient.OrderPrefixSetting item in korgun_order_onek_settings_list.SelectedItems)
+			{
+				korgunOrderPrefixSettings.Remove(item);
+			}
+			RefreshKorgunOrderPrefixSettingsList();
+		}
+
+		private void AddKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
+		{
+			korgunCustomFieldSettings.Add(new KorgunIntegration.KorgunClient.CustomFieldSetting());
+			RefreshKorgunCustomFieldSettingsList();
+		}
+
+		private void RemoveKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (KorgunIntegration.KorgunClient.CustomFieldSetting item in korgun_ozelAlan_settings_list.SelectedItems)
+			{
+				korgunCustomFieldSettings.Remove(item);
+			}
+			RefreshKorgunCustomFieldSettingsList();
+		}
+
+		private void AddKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
+		{
+			korgunOrderFieldSettings.Add(new KorgunIntegration.KorgunClient.OrderFieldSetting());
+			RefreshKorgunOrderFieldSettingsList();
+		}
+
+		private void RemoveKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (KorgunIntegration.KorgunClient.OrderFieldSetting item in korgun_siparisAlan_settings_list.SelectedItems)
+			{
+				korgunOrderFieldSettings.Remove(item);
+			}
+			RefreshKorgunOrderFieldSettingsList();
+		}
+
+		private void AddKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			korgunMarketPlaceSendSupplierSettings.Add(new KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting());
+			RefreshKorgunMarketPlaceSendSupplierSettingsList();
+		}
+
+		private void RemoveKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting item in korgun_market_place_send_supplier_settings_list.SelectedItems)
+			{
+				korgunMarketPlaceSendSupplierSettings.Remove(item);
+			}
+			RefreshKorgunMarketPlaceSendSupplierSettingsList();
+		}
+
+		private void AddNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			netsisOptionPriceSettings.Add(new NetsisIntegration.NetsisClient.OptionPriceSetting());
+			RefreshNetsisOptionPriceSettingsList();
+		}
+
+		private void RemoveNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (NetsisIntegration.NetsisClient.OptionPriceSetting item in netsis_option_price_settings_list.SelectedItems)
+			{
+				netsisOptionPriceSettings.Remove(item);
+			}
+			RefreshNetsisOptionPriceSettingsList();
+		}
+
+		private void TestRemoteErpLogin_Click(object sender, RoutedEventArgs e)
+		{
+			// Shows one of two texts from TextTable depending on whether login succeeds. The ids
+			// are computed inline and passed to TextTable.Get as they are.
+			if (RemoteErpIntegration.RemoteErpClient.login())
+			{
+				MessageBox.Show(Texts.TextTable.Get(565020837 ^ 1175469974 ^ 1738235467));
+			}
+			else
+			{
+				MessageBox.Show(Texts.TextTable.Get(706973412 << 2 ^ -1465331162));
+			}
+		}
+
+		private void SynchronizeRemoteErp_Click(object sender, RoutedEventArgs e)
+		{
+			// Sync settings are prepared before the synchronization call, so the sync always runs
+			// on freshly prepared settings.
+			SyncIntegration.SyncSettings.Prepare();
+			RemoteErpIntegration.RemoteErpClient.Synchronize();
+		}
+
+		private void SettingText_TextChanged(object sender, TextChangedEventArgs e)
+		{
+		}
+
+		private void TestMikroV16Connection_Click(object sender, RoutedEventArgs e)
+		{
+			// Shows a success or failure message depending only on the boolean result of the
+			// connection test.
+			if (MikroV16Integration.MikroV16Client.TestConnection())
+			{
+				MessageBox.Show(Texts.TextTable.Get(-1336616984 ^ -501556139 ^ 1382611675));
+			}
+			else
+			{
+				MessageBox.Show(Texts.TextTable.Get(214573872 ^ 216847008));
+			}
+		}
+
+		private void OptionButton_Click(object sender, RoutedEventArgs e)
+		{
+		}
+
+		private void OpenParasutGetCode_Click(object sender, RoutedEventArgs e)
+		{
+			// Opens modally, so this screen waits until the code dialog is closed.
+			parasutGetCodeForm parasutGetCodeForm = new parasutGetCodeForm();
+			parasutGetCodeForm.ShowDialog();
+		}
+
+		private void TestNetsisConnection_Click(object sender, RoutedEventArgs e)
+		{
+			if (NetsisIntegration.NetsisClient.TestConnection())
+			{
+				MessageBox.Show(Texts.TextTable.Get(-998565951 ^ 1022863683 ^ -123055320));
+			}
+			else
+			{
+				MessageBox.Show(Texts.TextTable.Get(-1336616984 ^ -501556139 ^ 1380983779));
+			}
+		}
+
+		private void AddGenelSupplierOrderForNetsimSetting_Click(object sender, RoutedEventArgs e)
+		{
+			genelSupplierOrderForNetsimSettings.Add(new genel.SupplierOrderForNetsimSetting());
+			RefreshGenelSupplierOrderForNetsimSettingsList();
+		}
+
+		private void RemoveGenelSupplierOrderForNetsimSetting_Click(object sender, RoutedEventArgs e)
+		{
+			foreach (genel.SupplierOrderForNetsimSetting item in genel_supplier_order_fornetsim_settings_list.SelectedItems)
+			{
+				genelSupplierOrderForNetsimSettings.Remove(item);
+			}
+			RefreshGenelSupplierOrderForNetsimSettingsList();
+		}
+
+		private void RunZirveSetup_Click(object sender, RoutedEventArgs e)
+		{
+			// Setup runs only after the user confirms with Yes. On failure, the full exception
+			// text is appended to the message so it can be reported.
+			if (MessageBoxResult.Yes == MessageBox.Show(Texts.TextTable.Get(1290234427 ^ 1291407205), "", MessageBoxButton.YesNo))
+			{
+				try
+				{
+					ZirveIntegration.ZirveClient.RunSetup();
+					MessageBox.Show(Texts.TextTable.Get(unchecked(-1254557433 - -300956679) ^ -952989958));
+				}
+				catch (Exception ex)
+				{
+					MessageBox.Show(Texts.TextTable.Get(226356521 ^ 224529575) + ex.ToString());
+				}
+			}
+		}
+
+		private void TestZirveConnection_Click(object sender, RoutedEventArgs e)
+		{
+			if (ZirveIntegration.ZirveClient.TestConnection())
+			{
+				MessageBox.Show(Texts.TextTable.Get(1116436151 ^ 1117085191));
+			}
+			else
+			{
+				MessageBox.Show(Texts.TextTable.Get(unchecked(-1254557433 - -300956679) ^ -952689328));
+			}
+		}
+
+		private void OpenDiaDepoGroups_Click(object sender, RoutedEventArgs e)
+		{
+			// Opens without blocking, so the depot group window can stay open while settings are
+			// edited.
+			diaDepoGrupFrom diaDepoGrupFrom = new diaDepoGrupFrom();
+			diaDepoGrupFrom.Show();
+		}
+
+		private void AddZirvePriceSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				// Adding a blank row and refreshing the list happen inside one try block. If
+				// either step throws, the screen stays as it is.
+				zirvePriceSupplierSettings.Add(new ZirveIntegration.ZirveClient.PriceSupplierSetting());
+				RefreshZirvePriceSupplierSettingsList();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void RemoveZirvePriceSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				// Removes every selected price supplier row, then refreshes the list once. Any
+				// exception leaves the list without a refresh.
+				foreach (ZirveIntegration.ZirveClient.PriceSupplierSetting item in zirve_price_supplier_settings_list.SelectedItems)
+				{
+					zirvePriceSupplierSettings.Remove(item);
+				}
+				RefreshZirvePriceSupplierSettingsList();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void AddZirveMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				zirveMarketPlaceSendSupplierSettings.Add(new ZirveIntegration.ZirveClient.MarketPlaceSendSupplierSetting());
+				RefreshZirveMarketPlaceSendSupplierSettingsList();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void RemoveZirveMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
+		{
+			try
+			{
+				foreach (ZirveIntegration.ZirveClient.MarketPlaceSendSupplierSetting item in zirve_market_place_send_supplier_settings_list.SelectedItems)
+				{
+					zirveMarketPlaceSendSupplierSettings.Remove(item);
+				}
+				RefreshZirveMarketPlaceSendSupplierSettingsList();
+			}
+			catch (Exception)
+			{
+			}
+		}
+
+		private void ZirveDepo_DropDownOpened(object sender, EventArgs e)
+		{
+			DataTable dataTable = ZirveIntegration.ZirveClient.GetDepots();
+			// The display and value paths are set before items are added, so each ComboBoxItemEx
+			// shows its name and exposes its code as the value.
+			zirve_depo.DisplayMemberPath = Texts.TextTable.Get(1239844418 >> 2 ^ 309963744);
+			zirve_depo.SelectedValuePath = Texts.TextTable.Get(-2099699273 << 3 ^ 382273480);
+			// The depots are fetched again every time the drop-down opens. Clearing first keeps
+			// rows from being listed twice.
+			zirve_depo.Items.Clear();
+			foreach (DataRow row in dataTable.Rows)
+			{
+				zirve_depo.Items.Add(new ComboBoxItemEx(row[Texts.TextTable.Get(1997367644 ^ 1999345898)].ToString(), row[Texts.TextTable.Get(unchecked(-(1517311212)) ^ -1515627870)].ToString()));
+			}
+			// The saved depot is selected only after the items exist. SelectedValue needs a
+			// matching item, and with no match nothing is selected.
+			zirve_depo.SelectedValue = settings[Texts.TextTable.Get(1997367644 ^ 1998073378)].ToString();
+		}
+
+		private void LoadSentezDepotSelection()
+		{
+			try
+			{
+				// The depot list comes from Sentez and is shown through its default collection
+				// view. Any failure while loading is only written to the log, so the screen still
+				// opens with an empty or partial list.
+				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(SentezIntegration.SentezClient.GetDepots());
+				sentez_product_depo_selection.ItemsSource = collectionView;
+				foreach (SentezIntegration.SentezClient.Depot item in sentez_product_depo_selection.Items)
+				{
+					// The saved setting is a comma-separated list of depot codes, for example
+					// "01,05". Comparison is exact, so codes must match character for character
+					// with no spaces. An empty setting gives a single empty code.
+					string[] array = settings[Texts.TextTable.Get(-383541636 ^ -382369106)].ToString().Split(',');
+					foreach (string code in array)
+					{
+						if (code == item.GetCode())
+						{
+							// Every depot whose code is saved is flagged with dstatus.
+							// SelectedValue ends up on the last match.
+							item.dstatus = true;
+							sentez_product_depo_selection.SelectedValue = item;
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Logging.LogWriter.Write(0, Texts.TextTable.Get(unchecked(600654248 + -275693620) ^ 324975902), "", Texts.TextTable.Get(-771588689 << 4 ^ 536947514) + ex, 0, null);
+			}
+		}
+
+		private void LoadNetsimStoreSelection()
+		{
+			try
+			{
+				// Works the same way as the Sentez depot selection. Stores whose codes appear in
+				// the comma-separated saved setting get netsim_status set, and errors are logged
+				// rather than shown.
+				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(NetsimIntegration.NetsimClient.GetStores());
+				netsim_selected_store.ItemsSource = collectionView;
+				foreach (NetsimIntegration.NetsimClient.Store item in netsim_selected_store.Items)
+				{
+					string[] array = settings[Texts.TextTable.Get(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
+					foreach (string code in array)
+					{
+						if (code == item.GetCode())
+						{
+							item.netsim_status = true;
+							netsim_selected_store.SelectedValue = item;
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				unchecked
+				{
+					Logging.LogWriter.Write(0, Texts.TextTable.Get(-1655916105 - -116289532 ^ -1539631655), "", Texts.TextTable.Get(-(51722186) ^ -53724614) + ex, 0, null);
+				}
+			}
+		}
+
+		private void PasswordText_TextChanged(object sender, TextChangedEventArgs e)
+		{
+			// The template shows either this TextBox or the PasswordBox. Only the visible TextBox
+			// pushes its text into the templated PasswordBox, so a hidden box can never overwrite
+			// the real password.
+			TextBox textBox = (TextBox)e.OriginalSource;
+			if (textBox.Visibility == Visibility.Visible)
+			{
+				((PasswordBox)textBox.TemplatedParent).Password = textBox.Text;
+			}
+		}
+
+		private void RefreshZirvePriceSupplierSettingsList()
+		{
+			// Assigning the same collection instance to ItemsSource again would not make the list
+			// re-read it. Clearing it first forces the control to rebuild its rows from the
+			// current contents. All the Refresh…List methods rely on this, because the Add and
+			// Remove handlers change the backing collection directly.
+			zirve_price_supplier_settings_list.ItemsSource = null;
+			zirve_price_supplier_settings_list.ItemsSource = zirvePriceSupplierSettings;
+		}
+
+		private void RefreshZirveMarketPlaceSendSupplierSettingsList()
+		{
+			// Cleared and then reassigned for the same reason as the price supplier list, so added
+			// and removed rows appear.
+			zirve_market_place_send_supplier_settings_list.ItemsSource = null;
+			zirve_market_place_send_supplier_settings_list.ItemsSource = zirveMarketPlaceSendSupplierSettings;
+		}
+	}
+}

@@ -1,0 +1,74 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows.Controls;
+using ComboBox = System.Windows.Controls.ComboBox;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for SettingsEticaret.xaml
+    /// </summary>
+    public partial class SettingsEticaret : System.Windows.Controls.UserControl
+    {
+        /// <summary>
+        /// Returns the stock locations as drop-down items, with each name as the display text and
+        /// each id as the value. The list is empty when the settings are not for "shopify" or when
+        /// loading fails.
+        /// </summary>
+        public List<ComboBoxItemEx> getShopifyDepoList()
+        {
+            List<ComboBoxItemEx> depolar = new List<ComboBoxItemEx>();
+            try
+            {
+                // A missing "pazar" key throws here and is logged by the catch below, so the
+                // caller still gets a list.
+                if (zLJFRwNiB01["pazar"].ToString() == "shopify")
+                {
+                    foreach(Hashtable item in support_classes.B2BDatabase.getInstance().ShopifyLokasyonlariGetir())
+                    {
+                        depolar.Add(new ComboBoxItemEx(item["name"].ToString(), item["id"].ToString()));
+                    }
+                }
+
+            }catch(Exception ex)
+            {
+                base_classes.Logs.getInstance().Insert(1, "SettingsEticaret", "", ex.ToString());
+            }
+            return depolar;
+        }
+
+
+        private void init_classes()
+        {
+            try
+            {
+                System.Windows.Data.CollectionView Orders = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(orders.woo_order_status.getInstance().order_status);
+                woocommerce_order_status.ItemsSource = Orders;
+
+                foreach (orders.woo_order_status.Content cont in woocommerce_order_status.Items)
+                {
+                    // The saved statuses are one comma-separated string, and a match needs the
+                    // exact text, so "a, b" does not match "b".
+                    string[] checked_stats = zLJFRwNiB01["woocommerce_order_status"].ToString().Split(',');
+                    foreach(string cs in checked_stats)
+                    {
+                        if (cs == cont.text)
+                        {
+                            cont.sstatus = true;
+                            // Each match overwrites the selected value, so the last saved status
+                            // that matches ends up selected.
+                            woocommerce_order_status.SelectedValue = cont;
+                        }
+                    }
+                    
+                }
+
+            }
+            catch (Exception e)
+            {
+                base_classes.Logs.getInstance().Insert(0, "SettingsEticaret", "", "Stack Trace :" + e.ToString());
+            }
+        }
+    }
+}

@@ -1,0 +1,559 @@
+using CsQuery;
+using HtmlAgilityPack;
+using Newtonsoft.Json;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Pazaryerleri;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO.Compression;
+using System.Linq;
+using System.Net.Sockets;
+using System.Runtime.Caching;
+using System.Runtime.Serialization.Json;
+using System.Security.Cryptography;
+using System.Web.Services.Protocols;
+using System.Windows;
+using System.Windows.Controls;
+using System.Xml.Serialization;
+using Zen.Barcode;
+
+namespace ixvivia
+{
+    public partial class SettingsForm : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    {
+        /// <summary>
+        /// Collects every settings control into settingsTable, then hands the table through erp,
+        /// pazaryeri, cargo, efatura and eticaret before persisting it. Returns true only when the
+        /// whole chain ran and the table was stored; false when loading is still in progress, when
+        /// erp.save() returns null, or when any exception is thrown.
+        /// </summary>
+        private bool saveSettings()
+        {
+            try
+            {
+                // Saving while the form is still being filled from stored settings would write
+                // half-loaded control values, so the save is refused here and the caller gets
+                // false.
+                if (this.isLoading)
+                {
+                    ixvivia.defined.elektron.message(0, "", "", "reportCommitErrors.TabIndex=0", 0);
+                    return false;
+                }
+
+                // Reads the previously saved values from formhellper.settings, not from the form,
+                // so the warning fires only when n11 order sync goes from off (or n11 disabled) to
+                // on with n11 enabled. Leaving an already-active sync as it is does not prompt
+                // again.
+                if (formhellper.settings["n11_siparis"].ToString() == "0" || formhellper.settings["n11_enable"].ToString() == "0")
+                {
+                    if (n11ff_sync_order.IsChecked == true && n11ff_enable.IsChecked == true)
+                    {
+                        // Answering Yes calls formhellper.atexit(); answering No skips it and the
+                        // save carries on. In both cases the new sync flags are still written
+                        // below.
+                        if (MessageBoxResult.Yes == MessageBox.Show("Diğer yazılımlardan Siparişlerinizi Direk indirin aksi halde sorun yaşarsınız", "", MessageBoxButton.YesNo))
+                        {
+                            formhellper.atexit();
+                        }
+
+                    }
+                }
+                // Same transition check and prompt as for n11, using the radium keys. The saved
+                // key is "radium_enabled", while the n11 key is "n11_enable".
+                if (formhellper.settings["radium_siparis"].ToString() == "0" || formhellper.settings["radium_enabled"].ToString() == "0")
+                {
+                    if (radium_sync_order.IsChecked == true && radium_enable.IsChecked == true)
+                    {
+                        if (MessageBoxResult.Yes == MessageBox.Show("Diğer yazılımlardan Siparişlerinizi Direk indirin aksi halde sorun yaşarsınız", "", MessageBoxButton.YesNo))
+                        {
+                            formhellper.atexit();
+                        }
+
+                    }
+                }
+                // The last-save date is recorded before any value is collected, so it is updated
+                // even if a later step throws or erp.save() returns null.
+                entsettings.setLastSaveDate();
+
+                // n11_other_cargo_id gets the current date in short-date form ("d"), not an id.
+                // The flag is cleared straight away, so the key is stamped only once per change.
+                if (otherCargoChanged)
+                {
+                    this.settingsTable["n11_other_cargo_id"] = DateTime.Now.ToString("d");
+                    otherCargoChanged = false;
+                }
+
+                settingsTable["n11_enable"] = n11ff_enable.IsChecked == true ? "1" : "0";
+                settingsTable["n11_siparis"] = n11ff_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["n11_password"] = n11ff_password.Password;
+                settingsTable["n11_username"] = n11ff_username.Text;
+                settingsTable["n11_tenant"] = n11ff_tenant.Text;
+
+                settingsTable["radium_enabled"] = radium_enable.IsChecked == true ? "1" : "0";
+                settingsTable["radium_siparis"] = radium_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["radium_send_auto_order"] = radium_send_auto_order.IsChecked == true ? "1" : "0";
+                settingsTable["radium_password"] = radium_password.Password;
+                settingsTable["radium_username"] = radium_username.Text;
+
+
+                // Only suppliers whose sstatus is set are stored, as a comma-joined list of their
+                // getValue() results, e.g. "12,40,7". When none are checked the value is an empty
+                // string.
+                string radiumSuppliers = "";
+                List<string> li = new System.Collections.Generic.List<string>();
+                foreach (genel.SupplierCheckItem i in radium_suppliers_not_send_cargo.Items)
+                {
+                    if (i.sstatus)
+                    {
+                        li.Add(i.getValue());
+                    }
+                }
+                radiumSuppliers = String.Join(",", li);
+
+                settingsTable["radium_suppliers_not_send_cargo"] = radiumSuppliers;
+                settingsTable["getir_enable"] = getir_enable.IsChecked == true ? "1" : "0";
+                settingsTable["getir_order_sync"] = getir_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["getir_product_sync"] = getir_sync_product.IsChecked == true ? "1" : "0";
+                settingsTable["getir_cari_sayac_kullan"] = getir_cari_sayac_kullan.IsChecked == true ? "1" : "0";
+                settingsTable["getir_cari_onek"] = getir_cari_onek.Text;
+                settingsTable["getir_order_otomatically_approve"] = getir_order_otomatically_approve.IsChecked == true ? "1" : "0";
+                settingsTable["getir_order_otomatically_prepare"] = getir_order_otomatically_prepare.IsChecked == true ? "1" : "0";
+                // SelectedValue is stored as the raw object and may be null when nothing is
+                // selected; it is not turned into a string the way the checkbox flags are.
+                settingsTable["getir_order_otomatically_prepare_time"] = getir_order_otomatically_prepare_time.SelectedValue;
+                settingsTable["getir_critical_stock_enable"] = getir_critical_stock_enable.IsChecked == true ? "1" : "0";
+                settingsTable["getir_critical_stock"] = getir_critical_stock.Text;
+                settingsTable["getir_chainId"] = getir_chainId.Text;
+
+                settingsTable["trendyolgo_enable"] = trendyolgo_enable.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_musteri_id"] = trendyolgo_musteri_id.Text;
+                settingsTable["trendyolgo_username"] = trendyolgo_username.Text;
+                settingsTable["trendyolgo_usermail"] = trendyolgo_usermail.Text;
+                settingsTable["trendyolgo_password"] = trendyolgo_password.Password;
+                settingsTable["trendyolgo_sync_product"] = trendyolgo_sync_product.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_option_sale_price_enable"] = trendyolgo_option_sale_price_enable.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_sync_order"] = trendyolgo_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_cari_sayac_kullan"] = trendyolgo_cari_sayac_kullan.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_cari_onek"] = trendyolgo_cari_onek.Text;
+                settingsTable["trendyolgo_order_otomatically_approve"] = trendyolgo_order_otomatically_approve.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_order_otomatically_prepare"] = trendyolgo_order_otomatically_prepare.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_order_otomatically_prepare_time"] = trendyolgo_order_otomatically_prepare_time.SelectedValue;
+                settingsTable["trendyolgo_critical_stock_enable"] = trendyolgo_critical_stock_enable.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_critical_stock"] = trendyolgo_critical_stock.Text;
+                settingsTable["trendyolgo_resim2_selected"] = trendyolgo_resim2_selected.IsChecked == true ? "1" : "0";
+                settingsTable["send_picture_group_trendyolgo"] = send_picture_group_trendyolgo.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_process_gtin_insteadOf_barcode_map"] = trendyolgo_process_gtin_insteadOf_barcode_map.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_price_quantity_update"] = trendyolgo_price_quantity_update.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_send_var_picture"] = trendyolgo_send_var_picture.IsChecked == true ? "1" : "0";
+                settingsTable["trendyolgo_order_day"] = trendyolgo_order_day.Text;
+                settingsTable["genel_url"] = genel_url.Text;
+                settingsTable["genel_autoxml_hour"] = genel_autoxml_hour.Text;
+                settingsTable["genel_autoxml_min"] = genel_autoxml_min.Text;
+                settingsTable["genel_autoxml_every_min"] = genel_autoxml_every_min.Text;
+                settingsTable["eanshare_token"] = eanshare_token.Text;
+                settingsTable["eanshare_url"] = eanshare_url.Text;
+                settingsTable["eanshare_watermark1"] = eanshare_watermark1.Text;
+                settingsTable["eanshare_genel_language"] = eanshare_genel_language.Text;
+                settingsTable["genel_erp_varyant_adet_kontrol"] = genel_erp_varyant_adet_kontrol.IsChecked == true ? "1" : "0";
+                // These .ToString() calls on SelectedValue have no null check, so an empty
+                // selection throws; the catch at the end then reports it and the save returns
+                // false.
+                settingsTable["genel_siparis_no_tipi"] = genel_siparis_no_tipi.SelectedValue.ToString();
+                settingsTable["genel_name"] = genel_name.Text;
+                settingsTable["genel_order_stock_decrease"] = genel_order_stock_decrease.IsChecked == true ? "1" : "0";
+                settingsTable["genel_use_quantity2"] = genel_use_quantity2.IsChecked == true ? "1" : "0";
+                settingsTable["genel_use_xps_program"] = genel_use_xps_program.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_default_stockcode"] = genel_order_default_stockcode.Text;
+                settingsTable["genel_order_default_barcode"] = genel_order_default_barcode.Text;
+                settingsTable["genel_order_default_name"] = genel_order_default_name.Text;
+                settingsTable["genel_order_default_kdv_id"] = genel_order_default_kdv_id.Text;
+                settingsTable["genel_order_service_default_kdv_id"] = genel_order_service_default_kdv_id.Text;
+                settingsTable["genel_product_default_kdv_id"] = genel_product_default_kdv_id.Text;
+                settingsTable["genel_desi"] = genel_desi.Text;
+                settingsTable["genel_copy_product_give_image"] = genel_copy_product_give_image.IsChecked == true ? "1" : "0";
+                settingsTable["genel_copy_product_compatibles"] = genel_copy_product_compatibles.IsChecked == true ? "1" : "0";
+                settingsTable["genel_copy_product_description"] = genel_copy_product_description.IsChecked == true ? "1" : "0";
+                settingsTable["genel_earsiv_default_email"] = genel_earsiv_default_email.Text;
+                settingsTable["genel_earsiv_default_postcode"] = genel_earsiv_default_postcode.Text;
+                settingsTable["genel_default_customer_tc_id"] = genel_default_customer_tc_id.Text;
+                settingsTable["genel_use_order_product_approved"] = genel_use_order_product_approved.IsChecked == true ? "1" : "0";
+                settingsTable["genel_compatibles_sync_name"] = genel_compatibles_sync_name.IsChecked == true ? "1" : "0";
+                settingsTable["genel_use_gtintobarcode"] = genel_use_gtintobarcode.IsChecked == true ? "1" : "0";
+                settingsTable["genel_auto_exchange_enable"] = genel_auto_exchange_enable.IsChecked == true ? "1" : "0";
+                settingsTable["genel_tax_included"] = genel_tax_included.IsChecked == true ? "1" : "0";
+                settingsTable["genel_tax_included_update"] = genel_tax_included_update.IsChecked == true ? "1" : "0";
+                settingsTable["genel_customer_create_mode"] = genel_customer_create_mode.IsChecked == true ? "1" : "0";
+                settingsTable["competition_analysis_report"] = competition_analysis_report.IsChecked == true ? "1" : "0";
+                settingsTable["competition_analysis_out_of_stock_enable"] = competition_analysis_out_of_stock_enable.IsChecked == true ? "1" : "0";
+                settingsTable["genel_use_invoice_numerator"] = genel_use_invoice_numerator.IsChecked == true ? "1" : "0";
+                settingsTable["genel_fatura_onek"] = genel_fatura_onek.Text;
+                settingsTable["genel_packet_order_use_main_packet_name"] = genel_packet_order_use_main_packet_name.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_tax_included"] = genel_order_tax_included.IsChecked == true ? "1" : "0";
+                settingsTable["genel_print_mode"] = genel_print_mode.IsChecked == true ? "1" : "0";
+                settingsTable["genel_packet_product_quantity_update_statu"] = genel_packet_product_quantity_update_statu.IsChecked == true ? "1" : "0";
+                settingsTable["genel_copy_packet_content"] = genel_copy_packet_content.IsChecked == true ? "1" : "0";
+                settingsTable["genel_diger_kdv_enable"] = genel_diger_kdv_enable.IsChecked == true ? "1" : "0";
+                settingsTable["genel_sendEfatura_invoice_print_disable"] = genel_sendEfatura_invoice_print_disable.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_cargo_packet_quantity_calculation"] = genel_order_cargo_packet_quantity_calculation.IsChecked == true ? "1" : "0";
+                // A missing price selection only shows a message. The old value stays in the table
+                // and the save continues, so it still returns true.
+                if (genel_buying_price.SelectedValue != null)
+                {
+                    settingsTable["genel_buying_price"] = genel_buying_price.SelectedValue.ToString();
+                }
+                else
+                {
+                    ixvivia.defined.elektron.message(0, "Alış Fiyatı Seçiniz", "", "BuyingPriceNull", 1);
+
+                }
+                settingsTable["smart_price_enable"] = smart_price_enable.IsChecked == true ? "1" : "0";
+                if (genel_retail_sale_price.SelectedValue != null)
+                {
+                    settingsTable["genel_retail_sale_price"] = genel_retail_sale_price.SelectedValue.ToString();
+                }
+                else
+                {
+                    ixvivia.defined.elektron.message(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_retail_sale_price.SelectedValue != null", 1);
+                }
+                if (genel_packet_product_price.SelectedValue != null)
+                {
+                    settingsTable["genel_packet_product_price"] = genel_packet_product_price.SelectedValue.ToString();
+                }
+                else
+                {
+                    // The text here repeats the retail-sale-price message; only the last argument
+                    // tells this case apart.
+                    ixvivia.defined.elektron.message(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_packet_product_price.SelectedValue != null", 1);
+                }
+                if (genel_erp_default_price.SelectedValue != null)
+                {
+                    settingsTable["genel_erp_default_price"] = genel_erp_default_price.SelectedValue.ToString();
+                }
+                else
+                {
+                    ixvivia.defined.elektron.message(0, "Seçiniz", "", "genel_erp_default_price.SelectedValue != null", 1);
+                }
+                settingsTable["genel_order_erp_not_sync"] = genel_order_erp_not_sync.IsChecked == true ? "1" : "0";
+                settingsTable["genel_fulfillment_send_cargo_service"] = genel_fulfillment_send_cargo_service.IsChecked == true ? "1" : "0";
+                settingsTable["genel_fulfillment_order_product_control"] = genel_fulfillment_order_product_control.IsChecked == true ? "1" : "0";
+                // Like genel_siparis_no_tipi, these two selections have no null guard and throw
+                // when empty.
+                settingsTable["genel_product_name_add_option_value"] = genel_product_name_add_option_value.SelectedValue.ToString();
+                settingsTable["genel_product_option_value_sort_by"] = genel_product_option_value_sort_by.SelectedValue.ToString();
+                settingsTable["genel_campaign_sale_count_calculate"] = genel_campaign_sale_count_calculate.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_list_filter_ship_print"] = genel_order_list_filter_ship_print.IsChecked == true ? "1" : "0";
+                settingsTable["genel_quantity2_enable_update_order_supplier"] = genel_quantity2_enable_update_order_supplier.IsChecked == true ? "1" : "0";
+                settingsTable["backup_auto_enable"] = backup_auto_enable.IsChecked == true ? "1" : "0";
+                settingsTable["backup_auto_hour"] = backup_auto_hour.Text;
+                settingsTable["backup_auto_min"] = backup_auto_min.Text;
+                settingsTable["backup_path"] = backup_path.Text;
+                settingsTable["backup_keep_day"] = backup_keep_day.Text;
+                settingsTable["sql_query_count"] = sql_query_count.IsChecked == true ? "1" : "0";
+                settingsTable["default_currencyType"] = default_currencyType.Text.ToString();
+
+                // The enable flags for eanshare, gama, importXml and genel_autoxml are stored as
+                // the integers 1 and 0, while the other flags are stored as the strings "1" and
+                // "0". Code that reads these keys has to handle both forms.
+                if (eanshare_enable.IsChecked == true)
+                {
+                    settingsTable["eanshare_enable"] = 1;
+                }
+                else
+                {
+                    settingsTable["eanshare_enable"] = 0;
+                }
+                if (eanshare_use_ssl.IsChecked == true)
+                {
+                    settingsTable["eanshare_use_ssl"] = "1";
+                }
+                else
+                {
+                    settingsTable["eanshare_use_ssl"] = "0";
+                }
+                settingsTable["eanshare_date_start"] = eanshare_date_start.Text;
+                settingsTable["eanshare_date_end"] = eanshare_date_end.Text;
+                settingsTable["eanshare_gzip_enable"] = eanshare_gzip_enable.IsChecked == true ? "1" : "0";
+                settingsTable["gama_auto_hour"] = gama_auto_hour.Text;
+                settingsTable["gama_auto_min"] = gama_auto_min.Text;
+                settingsTable["gama_xml_url"] = gama_xml_url.Text;
+                settingsTable["gama_price_tag"] = gama_price_tag.Text;
+                if (gama_enable.IsChecked == true)
+                {
+                    settingsTable["gama_enable"] = 1;
+                }
+                else
+                {
+                    settingsTable["gama_enable"] = 0;
+                }
+                settingsTable["gama_send_eticaret"] = gama_send_eticaret.IsChecked == true ? "1" : "0";
+                settingsTable["gama_send_n11"] = gama_send_n11.IsChecked == true ? "1" : "0";
+                settingsTable["gama_send_eptt"] = gama_send_eptt.IsChecked == true ? "1" : "0";
+                settingsTable["gama_send_gg"] = gama_send_gg.IsChecked == true ? "1" : "0";
+                settingsTable["gama_send_sp"] = gama_send_sp.IsChecked == true ? "1" : "0";
+                settingsTable["gama_send_xml"] = gama_send_xml.IsChecked == true ? "1" : "0";
+                settingsTable["importXml_auto_hour"] = importXml_auto_hour.Text;
+                settingsTable["importXml_auto_min"] = importXml_auto_min.Text;
+                settingsTable["importXml_auto_every_min"] = importXml_auto_every_min.Text;
+                if (importXml_enable.IsChecked == true)
+                {
+                    settingsTable["importXml_enable"] = 1;
+                }
+                else
+                {
+                    settingsTable["importXml_enable"] = 0;
+                }
+                settingsTable["importXml_picture_clean"] = importXml_picture_clean.IsChecked == true ? "1" : "0";
+                if (genel_autoxml_enable.IsChecked == true)
+                {
+                    settingsTable["genel_autoxml_enable"] = 1;
+                }
+                else
+                {
+                    settingsTable["genel_autoxml_enable"] = 0;
+                }
+                settingsTable["eanshare_genel_copy_picture1_enable"] = eanshare_genel_copy_picture1_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_genel_copy_picture2_enable"] = eanshare_genel_copy_picture2_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_genel_copy_picture1_path"] = eanshare_genel_copy_picture1_path.Text;
+                settingsTable["eanshare_genel_copy_picture2_path"] = eanshare_genel_copy_picture2_path.Text;
+                settingsTable["genel_brand_empty_product_status_change"] = genel_brand_empty_product_status_change.IsChecked == true ? "1" : "0";
+                settingsTable["genel_category_empty_product_status_change"] = genel_category_empty_product_status_change.IsChecked == true ? "1" : "0";
+
+
+                // The stored rates are compared with the text boxes before they are overwritten
+                // further down, so this check has to stay above the assignments; once those run,
+                // the two sides would always match and the prompt would never appear.
+                if (settingsTable["t_usd_rate"].ToString() != this.t_usd_rate.Text ||
+                     settingsTable["t_eur_rate"].ToString() != this.t_eur_rate.Text ||
+                     settingsTable["t_rub_rate"].ToString() != this.t_rub_rate.Text ||
+                     settingsTable["t_irr_rate"].ToString() != this.t_irr_rate.Text ||
+                     settingsTable["t_chf_rate"].ToString() != this.t_chf_rate.Text ||
+                     settingsTable["t_gbp_rate"].ToString() != this.t_gbp_rate.Text ||
+                     settingsTable["t_jpy_rate"].ToString() != this.t_jpy_rate.Text ||
+                     settingsTable["t_cny_rate"].ToString() != this.t_cny_rate.Text ||
+                     settingsTable["t_mad_rate"].ToString() != this.t_mad_rate.Text ||
+                     settingsTable["genel_ozel_kur_rate"].ToString() != this.genel_ozel_kur_rate.Text ||
+                     settingsTable["genel_ozel_kur_rate2"].ToString() != this.genel_ozel_kur_rate2.Text ||
+                     settingsTable["genel_ozel_kur_rate3"].ToString() != this.genel_ozel_kur_rate3.Text ||
+                     settingsTable["genel_ozel_kur_rate4"].ToString() != this.genel_ozel_kur_rate4.Text ||
+                     settingsTable["genel_ozel_kur_rate5"].ToString() != this.genel_ozel_kur_rate5.Text)
+                {
+                    // Only a Yes answer pushes the rates to the web store. The rates are still
+                    // written to the local table below whatever the answer, so choosing No leaves
+                    // local and remote rates out of step.
+                    if (System.Windows.MessageBox.Show("Kur verileri değiştirildi PHP TARAFINDA KURLARI GÜNCELLE YAPILMALIDIR sizde güncelleyin", "kur değişti", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                    {
+                        // The remote keys leave out the "t_" prefix for the standard currencies,
+                        // while the custom rate keys keep their full names.
+                        Hashtable rates = new Hashtable();
+                        rates["usd_rate"] = this.t_usd_rate.Text;
+                        rates["eur_rate"] = this.t_eur_rate.Text;
+                        rates["irr_rate"] = this.t_irr_rate.Text;
+                        rates["rub_rate"] = this.t_rub_rate.Text;
+                        rates["jpy_rate"] = this.t_jpy_rate.Text;
+                        rates["gbp_rate"] = this.t_gbp_rate.Text;
+                        rates["chf_rate"] = this.t_chf_rate.Text;
+                        rates["cny_rate"] = this.t_cny_rate.Text;
+                        rates["mad_rate"] = this.t_mad_rate.Text;
+                        rates["genel_ozel_kur_rate"] = this.genel_ozel_kur_rate.Text;
+                        rates["genel_ozel_kur_rate2"] = this.genel_ozel_kur_rate2.Text;
+                        rates["genel_ozel_kur_rate3"] = this.genel_ozel_kur_rate3.Text;
+                        rates["genel_ozel_kur_rate4"] = this.genel_ozel_kur_rate4.Text;
+                        rates["genel_ozel_kur_rate5"] = this.genel_ozel_kur_rate5.Text;
+
+                        // Which endpoint receives the rates depends on the stored "propazar" flag:
+                        // "1" uses add_currency and any other value uses currency. A missing key
+                        // makes ToString throw, which ends the whole save through the catch.
+                        if (formhellper.settings["propazar"].ToString() == "1")
+                        {
+                            Pazaryeri.URLpost("add_currency", rates);
+                        }else {
+                            Pazaryeri.URLpost("currency", rates);
+                        }
+                    }
+                }
+                settingsTable["t_usd_rate"] = this.t_usd_rate.Text;
+                settingsTable["t_eur_rate"] = this.t_eur_rate.Text;
+                settingsTable["t_rub_rate"] = this.t_rub_rate.Text;
+                settingsTable["t_irr_rate"] = this.t_irr_rate.Text;
+                settingsTable["t_chf_rate"] = this.t_chf_rate.Text;
+                settingsTable["t_gbp_rate"] = this.t_gbp_rate.Text;
+                settingsTable["t_jpy_rate"] = this.t_jpy_rate.Text;
+                settingsTable["t_cny_rate"] = this.t_cny_rate.Text;
+                settingsTable["t_mad_rate"] = this.t_mad_rate.Text;
+                settingsTable["genel_ozel_kur_rate"] = this.genel_ozel_kur_rate.Text;
+                settingsTable["genel_ozel_kur_rate2"] = this.genel_ozel_kur_rate2.Text;
+                settingsTable["genel_ozel_kur_rate3"] = this.genel_ozel_kur_rate3.Text;
+                settingsTable["genel_ozel_kur_rate4"] = this.genel_ozel_kur_rate4.Text;
+                settingsTable["genel_ozel_kur_rate5"] = this.genel_ozel_kur_rate5.Text;
+
+                settingsTable["genel_ozel_kur_adi"] = this.genel_ozel_kur_adi.Text;
+                settingsTable["genel_ozel_kur_adi2"] = this.genel_ozel_kur_adi2.Text;
+                settingsTable["genel_ozel_kur_adi3"] = this.genel_ozel_kur_adi3.Text;
+                settingsTable["genel_ozel_kur_adi4"] = this.genel_ozel_kur_adi4.Text;
+                settingsTable["genel_ozel_kur_adi5"] = this.genel_ozel_kur_adi5.Text;
+
+                settingsTable["downloads_enable"] = downloads_enable.IsChecked == true ? "1" : "0";
+                settingsTable["downloads_picture_resize_enable"] = downloads_picture_resize_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_t_kdv_1"] = eanshare_t_kdv_1.Text;
+                settingsTable["eanshare_t_kdv_8"] = eanshare_t_kdv_8.Text;
+                settingsTable["eanshare_t_kdv_18"] = eanshare_t_kdv_18.Text;
+                settingsTable["eanshare_stock_zero_status_disable"] = eanshare_stock_zero_status_disable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_update_picture"] = eanshare_update_picture.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_t_update_count"] = eanshare_t_update_count.Text;
+                // As with the other SelectedValue fields, these may store null when a combo box
+                // has no selection.
+                settingsTable["eanshare_kampanya"] = eanshare_kampanya.SelectedValue;
+                settingsTable["eanshare_price1"] = eanshare_price1.SelectedValue;
+                settingsTable["eanshare_price2"] = eanshare_price2.SelectedValue;
+                settingsTable["eanshare_price3"] = eanshare_price3.SelectedValue;
+                settingsTable["eanshare_price4"] = eanshare_price4.SelectedValue;
+                settingsTable["eanshare_price5"] = eanshare_price5.SelectedValue;
+                settingsTable["eanshare_downloads_enable"] = eanshare_downloads_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_downloads_picture_resize_enable"] = eanshare_downloads_picture_resize_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_upload_picture1_enable"] = eanshare_upload_picture1_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_upload_picture2_enable"] = eanshare_upload_picture2_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_cari_onek"] = eanshare_cari_onek.Text;
+                settingsTable["eanshare_cari_sayac_kullan"] = eanshare_cari_sayac_kullan.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_custom_field_enable"] = eanshare_custom_field_enable.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_custom_field_tc_id"] = eanshare_custom_field_tc_id.Text;
+                settingsTable["eanshare_custom_field_tax_office"] = eanshare_custom_field_tax_office.Text;
+                settingsTable["eanshare_custom_field_tax_number"] = eanshare_custom_field_tax_number.Text;
+                settingsTable["eanshare_custom_field_location"] = eanshare_custom_field_location.Text;
+                settingsTable["eanshare_store_id"] = eanshare_store_id.Text;
+                settingsTable["eanshare_sync_brand"] = eanshare_sync_brand.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_sync_category"] = eanshare_sync_category.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_sync_option"] = eanshare_sync_option.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_sync_product"] = eanshare_sync_product.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_sync_attribute"] = eanshare_sync_attribute.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_sync_order"] = eanshare_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_seo_url"] = eanshare_seo_url.IsChecked == true ? "1" : "0";
+                settingsTable["eanshare_varyant_module"] = eanshare_varyant_module.IsChecked == true ? "1" : "0";
+                settingsTable["InstanceId"] = InstanceId.Text;
+                settingsTable["log_save_enable"] = log_save_enable.IsChecked == true ? "1" : "0";
+                settingsTable["ftpservice_enable"] = ftpservice_enable.IsChecked == true ? "1" : "0";
+                settingsTable["ftpservice_host"] = ftpservice_host.Text;
+                settingsTable["ftpservice_username"] = ftpservice_username.Text;
+                settingsTable["ftpservice_password"] = ftpservice_password.Password;
+                settingsTable["ftpservice_path"] = ftpservice_path.Text;
+                settingsTable["ftpservice_upload_picture1_enable"] = ftpservice_upload_picture1_enable.IsChecked == true ? "1" : "0";
+                settingsTable["ftpservice_upload_picture2_enable"] = ftpservice_upload_picture2_enable.IsChecked == true ? "1" : "0";
+                settingsTable["ftpservice_picture_scan_path"] = ftpservice_picture_scan_path.Text;
+                settingsTable["ftpservice_picture_scan_sperator"] = ftpservice_picture_scan_sperator.Text;
+                settingsTable["ftpservice_picture_scan_enable"] = ftpservice_picture_scan_enable.IsChecked == true ? "1" : "0";
+                settingsTable["ftpservice_picture_upload_after_delete"] = ftpservice_picture_upload_after_delete.IsChecked == true ? "1" : "0";
+                settingsTable["picture_resize_width"] = picture_resize_width.Text;
+                settingsTable["picture_resize_height"] = picture_resize_height.Text;
+                settingsTable["pictureservice_enable"] = pictureservice_enable.IsChecked == true ? "1" : "0";
+                settingsTable["pictureservice_picture_scan_path"] = pictureservice_picture_scan_path.Text;
+                settingsTable["pictureservice_picture_scan_sperator"] = pictureservice_picture_scan_sperator.Text;
+                settingsTable["pictureservice_setdefault_ifx1"] = pictureservice_setdefault_ifx1.IsChecked == true ? "1" : "0";
+                settingsTable["pictureservice_setdefault_ifx0"] = pictureservice_setdefault_ifx0.IsChecked == true ? "1" : "0";
+                settingsTable["pictureservice_picture_mode"] = pictureservice_picture_mode.SelectedValue;
+                settingsTable["pictureservice_sortorder_add"] = pictureservice_sortorder_add.Text;
+                settingsTable["pictureservice_no_update_option"] = pictureservice_no_update_option.IsChecked == true ? "1" : "0";
+                settingsTable["pictureservice_option_enable"] = pictureservice_option_enable.IsChecked == true ? "1" : "0";
+                settingsTable["pictureservice_sort_order_repeat"] = pictureservice_sort_order_repeat.IsChecked == true ? "1" : "0";
+                settingsTable["sqltoxml_enable"] = sqltoxml_enable.IsChecked == true ? "1" : "0";
+                settingsTable["sqltoxml_auto_hour"] = sqltoxml_auto_hour.Text;
+                settingsTable["sqltoxml_auto_min"] = sqltoxml_auto_min.Text;
+                settingsTable["sqltoxml_auto_every_min"] = sqltoxml_auto_every_min.Text;
+                settingsTable["sqltoexcel_enable"] = sqltoexcel_enable.IsChecked == true ? "1" : "0";
+                settingsTable["sqltoexcel_auto_hour"] = sqltoexcel_auto_hour.Text;
+                settingsTable["sqltoexcel_auto_min"] = sqltoexcel_auto_min.Text;
+                settingsTable["sqltoexcel_auto_every_min"] = sqltoexcel_auto_every_min.Text;
+                settingsTable["sqltoexcel_smtp_host"] = sqltoexcel_smtp_host.Text;
+                settingsTable["sqltoexcel_smtp_username"] = sqltoexcel_smtp_username.Text;
+                settingsTable["sqltoexcel_smtp_password"] = sqltoexcel_smtp_password.Password;
+                settingsTable["sqltoexcel_smtp_port"] = sqltoexcel_smtp_port.Text;
+                settingsTable["lcw_enable"] = lcw_enable.IsChecked == true ? "1" : "0";
+                settingsTable["lcw_sync_product"] = lcw_sync_product.IsChecked == true ? "1" : "0";
+                settingsTable["lcw_sync_order"] = lcw_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["lcw_username"] = lcw_username.Text;
+                settingsTable["lcw_password"] = lcw_password.Password;
+                settingsTable["lcw_marketplaceid"] = lcw_marketplaceid.Text;
+                settingsTable["lcw_marketplaceintegratorid"] = lcw_marketplaceintegratorid.Text;
+                settingsTable["lcw_country"] = lcw_country.Text;
+                settingsTable["lcw_languageid"] = lcw_languageid.Text;
+                settingsTable["lcw_companyid"] = lcw_companyid.Text;
+
+                settingsTable["marketing_enable"] = marketing_enable.IsChecked == true ? "1" : "0";
+                settingsTable["marketing_sync_order"] = marketing_sync_order.IsChecked == true ? "1" : "0";
+                settingsTable["marketing_token"] = marketing_token.Text;
+
+                settingsTable["instagram_enable"] = instagram_enable.IsChecked == true ? "1" : "0";
+                settingsTable["instagram_username"] = instagram_username.Text;
+                settingsTable["instagram_password"] = instagram_password.Password;
+                settingsTable["instagram_time_start"] = instagram_time_start.Text;
+                settingsTable["instagram_time_stop"] = instagram_time_stop.Text;
+
+                settingsTable["facebook_enable"] = facebook_enable.IsChecked == true ? "1" : "0";
+                settingsTable["facebook_time_start"] = facebook_time_start.Text;
+                settingsTable["facebook_time_stop"] = facebook_time_stop.Text;
+                settingsTable["facebook_account"] = facebook_account.SelectedValue;
+                settingsTable["facebook_app_id"] = facebook_app_id.Text;
+                settingsTable["facebook_app_secret"] = facebook_app_secret.Password;
+                settingsTable["facebook_site_url"] = facebook_site_url.Text;
+
+                settingsTable["twitter_enable"] = twitter_enable.IsChecked == true ? "1" : "0";
+                settingsTable["twitter_time_start"] = twitter_time_start.Text;
+                settingsTable["twitter_time_stop"] = twitter_time_stop.Text;
+                settingsTable["nesbilgi_create_invoice_date"] = nesbilgi_create_invoice_date.IsChecked == true ? "1" : "0";
+                settingsTable["genel_efatura_invoice_date_get_datetime"] = genel_efatura_invoice_date_get_datetime.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_market_place_status_sync"] = genel_order_market_place_status_sync.IsChecked == true ? "1" : "0";
+                settingsTable["genel_order_market_place_hour"] = genel_order_market_place_hour.SelectedValue;
+                settingsTable["genel_order_market_place_minute"] = genel_order_market_place_minute.SelectedValue;
+                settingsTable["mobil_depo_camera_delay"] = mobil_depo_camera_delay.Text;
+                settingsTable["mobile_store_product_type_combo"] = mobile_store_product_type_combo.SelectedValue;
+                settingsTable["amazon_fulfillment"] = amazon_fulfillment.IsChecked == true ? "1" : "0";
+                settingsTable["api_cari_onek"] = api_cari_onek.Text;
+                settingsTable["api_cargo_otomatically_send"] = api_cargo_otomatically_send.IsChecked == true ? "1" : "0";
+
+
+                // The two combo item lists are stored as JSON strings, so whatever reads these
+                // keys has to deserialize them using the same item types.
+                settingsTable["combo_lorsalix"] = JsonConvert.SerializeObject(integratorItems);
+                settingsTable["combo_oto_kargo_firma_id"] = JsonConvert.SerializeObject(autoCargoCompanyItems);
+
+
+                // These three calls run after the table is filled and before the save chain, so
+                // whatever they change on the form is not part of the values collected above.
+                this.libraryLoad();
+                this.changeComboboxSelection();
+                this.updateControlStates();
+                // Each save() returns the table that is passed on to the next stage, and
+                // settingsTable is replaced by each result in turn. Only erp's result is checked
+                // for null; when it is null nothing is persisted and false is returned, while a
+                // null from a later stage reaches entsettings.saveSettings unchecked.
+                settingsTable = erp.save();
+                if (settingsTable != null)
+                {
+                    settingsTable = pazaryeri.save();
+                    settingsTable = this.cargo.save();
+                    settingsTable = efatura.save();
+                    settingsTable = eticaret.save();
+                    entsettings.saveSettings(settingsTable);
+                    // The settings are reloaded right after being written, so code that reads the
+                    // loaded copy sees the values just saved.
+                    entsettings.loadSettings();
+                    return true;
+                }
+                else
+                {
+                    return false;
+                }
+
+            }
+            catch (Exception ex)
+            {
+                // Any exception in collection, in the remote rate post or in the save chain ends
+                // up here; the full exception text is passed on and the caller gets false. Values
+                // already written into settingsTable before the failure stay in memory but are not
+                // persisted.
+                ixvivia.defined.elektron.message(0, "", "", "settings.save.error:" + ex.ToString(), 0);
+                return false;
+            }
+        }
+    }
+}

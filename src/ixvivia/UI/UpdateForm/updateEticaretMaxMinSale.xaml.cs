@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Forms;
+using System.Windows.Interop;
+using ixvivia.service;
+using ixvivia.genel_Class;
+
+namespace ixvivia.UI.UpdateForm
+{
+    /// <summary>
+    /// Interaction logic for updateEticaretMaxMinSale.xaml
+    /// </summary>
+    public partial class updateEticaretMaxMinSale : Window
+    {
+        List<long> _pid = new List<long>();
+        public updateEticaretMaxMinSale(List<long> product_ids)
+        {
+            InitializeComponent();
+            _pid = product_ids;
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (long i in _pid)
+            {
+                try
+                {
+                    AllUpdate.update_product(pid: "" + i + "", hashtable: new Hashtable() { { "eticaret_max_purchase_quantity", genel.NullControlInt(max_purchase_quantity.Text).ToString() }, { "eticaret_min_purchase_quantity", genel.NullControlInt(min_purchase_quantity.Text).ToString() } });
+                }
+                catch (Exception)
+                {
+                    continue;
+                }
+            }
+            System.Windows.MessageBox.Show("İşlem tamam.");
+            this.Close();
+        }
+    }
+}

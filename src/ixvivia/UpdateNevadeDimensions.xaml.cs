@@ -1,0 +1,56 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateNevadeDimensions.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateNevadeDimensions : Window
+    {
+        List<long> listProductIds;
+        DataTable dt;
+
+
+        /// <summary>
+        /// Sets the shipping size on every product in the given list to one typed value.
+        /// </summary>
+        public updateNevadeDimensions(List<long> product_ids)
+        {
+            InitializeComponent();
+            listProductIds = product_ids;
+
+
+
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+
+            foreach (var q in listProductIds)
+            {
+                try
+                {
+                    // The typed text is passed as a parameter unchanged, so an empty or
+                    // non-numeric entry reaches the database as typed.
+                    mysql.executeSql("UPDATE Ürünler set NevadeDesi = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", desi.Text } });
+                }
+                catch (Exception ae)
+                {
+
+
+                }
+            }
+
+            // Failures are ignored per product, so this confirms only that the loop finished.
+            MessageBox.Show("Updated all Desi ");
+            Close();
+
+        }
+    }
+}

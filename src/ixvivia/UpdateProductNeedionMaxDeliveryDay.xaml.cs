@@ -1,0 +1,57 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateProductNeedionMaxDeliveryDay.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateProductNeedionMaxDeliveryDay : Window
+    {
+        List<long> listProductIds;
+        DataTable dt;
+
+
+        /// <summary>
+        /// The caller owns the id list; every id in it is updated with the same typed value.
+        /// </summary>
+        public updateProductNeedionMaxDeliveryDay(List<long> product_ids)
+        {
+            InitializeComponent();
+            listProductIds = product_ids;
+
+
+
+        }
+
+        private void Button_Click(object sender, RoutedEventArgs e)
+        {
+
+            foreach (var q in listProductIds)
+            {
+                try
+                {
+                    // The text is sent as a parameter without checks, so an empty box is also
+                    // stored for every product.
+                    mysql.executeSql("UPDATE Ürünler set NeedionMaxDeliveryDay = @value where Id=" + q.ToString() + ";", new Hashtable() { { "@value", needion_MaxDeliveryDay.Text } });
+                }
+                catch (Exception ae)
+                {
+
+
+                }
+            }
+
+            // Each failed row is skipped silently, so this message is shown even if no update
+            // succeeded.
+            MessageBox.Show("Updated all NeedionMaxDeliveryDay ");
+            Close();
+
+        }
+    }
+}

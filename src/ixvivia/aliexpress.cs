@@ -1,0 +1,140 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+
+namespace ixvivia
+{
+    static class aliexpress
+    {
+        /// <summary>
+        /// Plain static flags with no locking; start and stop only set enable, and nothing shown
+        /// here reads paused.
+        /// </summary>
+        static public bool enable;
+        static public bool paused;
+       
+        /// <summary>
+        /// Builds a fresh list on every call, so edits to one returned collection never reach
+        /// another caller.
+        /// </summary>
+        static public ObservableCollection<FieldItem> fields()
+        {
+            var fieldList = new ObservableCollection<FieldItem>();
+            var first = new FieldItem { sname = "Mali Adı" };
+            first.type = "";
+            first.sstatus = false;
+            fieldList.Add(first);
+            var second = new FieldItem { sname = "Mali No" };
+            second.type = "";
+            second.sstatus = false;
+            fieldList.Add(second);
+            var third = new FieldItem { sname = "Noter Yevmiye Numarası" };
+            third.type = "";
+            third.sstatus = false;
+            fieldList.Add(third);
+            return fieldList;
+        }
+        static public List<ComboBoxItemEx> languages()
+        {
+            var languages = new List<ComboBoxItemEx>();
+            // The first entry carries an empty code and stands for no language filter; keep it
+            // first so it stays the default choice.
+            languages.Add(new ComboBoxItemEx("Tümü", ""));
+            languages.Add(new ComboBoxItemEx("Türkçe", "tr"));
+            languages.Add(new ComboBoxItemEx("English", "en"));
+            languages.Add(new ComboBoxItemEx("pycckий", "ru"));
+            languages.Add(new ComboBoxItemEx("français", "fr"));
+            languages.Add(new ComboBoxItemEx("português", "pt"));
+            languages.Add(new ComboBoxItemEx("español", "es"));
+            languages.Add(new ComboBoxItemEx("deutsch", "de"));
+            languages.Add(new ComboBoxItemEx("italiano", "it"));
+            languages.Add(new ComboBoxItemEx("日本語", "ja"));
+            languages.Add(new ComboBoxItemEx("한국어", "ko"));
+            languages.Add(new ComboBoxItemEx("हिन्दी", "hi"));
+            languages.Add(new ComboBoxItemEx("Nederlands", "nl"));
+            languages.Add(new ComboBoxItemEx("tiếng Việt", "vi"));
+            // These last two entries use placeholder codes, not language tags, so code that maps a
+            // code to a culture must skip them.
+            languages.Add(new ComboBoxItemEx("Dil 15", "dil15"));
+            languages.Add(new ComboBoxItemEx("Dil 16", "dil16"));
+            return languages;
+        }
+        static public void start()
+        {
+            enable = true;
+        }
+        static public void stop()
+        {
+            enable = false;
+        }
+        static public void setdefault()
+        {
+            // Every page call here passes the same 400000 timeout; the call blocks the caller
+            // until the script answers or that limit passes.
+            WebViewEx.window.call("setdefault", null, 400000);
+        }
+        static public void disablegreenarrow()
+        {
+            WebViewEx.window.call("disablegreenarrow", null, 400000);
+        }
+        static public void begeniekle()
+        {
+            WebViewEx.window.call("begeniekle", null, 400000);
+        }
+        static public bool hesapkontrol(long store_id)
+        {
+            // The script's reply is read from its "result" entry and re-parsed as JSON, so the
+            // page must return a JSON boolean; anything else throws here.
+            return JsonConvert.DeserializeObject<bool>(((object)WebViewEx.window.call("hesapkontrol", new object[] { store_id }, 400000)["result"]).ToString());
+        }
+        static public void highlight(List<long> ids)
+        {
+            WebViewEx.window.call("highlight", new object[] { ids }, 400000);
+        }
+        static public List<ComboBoxItemEx> siparisdurumu()
+        {
+            // Each entry in the returned list must match ComboBoxItemEx's JSON shape, or
+            // deserialization throws; a null result gives a null list.
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)WebViewEx.window.call("siparisdurumu", null, 400000)["result"]).ToString());
+        }
+        static public List<ComboBoxItemEx> holidurumu()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)WebViewEx.window.call("holidurumu", null, 400000)["result"]).ToString());
+        }
+        static public JObject hesapbilgi(long store_id)
+        {
+            return JsonConvert.DeserializeObject<JObject>(((object)WebViewEx.window.call("hesapbilgi", new object[] { store_id }, 400000)["result"]).ToString());
+        }
+        /// <summary>
+        /// The store id is an int here but a long in hesapkontrol and hesapbilgi.
+        /// </summary>
+        static public void mesajgonder(string text, int store_id)
+        {
+            WebViewEx.window.call("mesajgonder", new object[] { text, store_id }, 400000);
+        }
+
+        public class FieldItem
+        {
+            private string _sname;
+            private string _type;
+            private bool _sstatus;
+
+            public string sname
+            {
+                get { return _sname; }
+                set { _sname = value; }
+            }
+            public string type
+            {
+                get { return _type; }
+                set { _type = value; }
+            }
+            public bool sstatus
+            {
+                get { return _sstatus; }
+                set { _sstatus = value; }
+            }
+        }
+    }
+}

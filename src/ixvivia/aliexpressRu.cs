@@ -1,0 +1,49 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Data;
+using System.Web;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Marketplace gateway: each method forwards one named request to the central web service, with
+    /// a 400000 timeout argument, and decodes element [1] of the reply as JSON.
+    /// </summary>
+    static class aliexpressRu
+    {
+        /// <summary>
+        /// Set only by start and stop here; enable_api is never changed in this class.
+        /// </summary>
+        public static bool enable = false;
+        public static bool enable_api = false;
+        public static void start() { enable = true; }
+        public static void stop() { enable = false; }
+
+        public static void InitService()
+        { ixvivia.database.webservice.call("aliexpressRu_InitService", null, 400000); }
+
+        public static void autosync()
+        { ixvivia.database.webservice.call("aliexpressRu_autosync", null, 400000); }
+
+        /// <summary>
+        /// Element [1] of the reply must hold a JSON table; its columns come from the reply, not
+        /// from this code.
+        /// </summary>
+        public static DataTable LoadProvider()
+        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("aliexpressRu_LoadProvider", null, 400000)[1].ToString()); }
+
+        public static void SetProvider(long providerID)
+        { ixvivia.database.webservice.call("aliexpressRu_SetProvider", new object[] { providerID }, 400000); }
+
+        public static string getProviderName()
+        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("aliexpressRu_getProviderName", null, 400000)[1].ToString()); }
+
+        /// <summary>
+        /// Same request name as the parameterless overload; the service tells them apart only by
+        /// the presence of the provider ID.
+        /// </summary>
+        public static string getProviderName(long providerID)
+        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("aliexpressRu_getProviderName", new object[] { providerID }, 400000)[1].ToString()); }
+
+    }
+}

@@ -1,0 +1,243 @@
+using System;
+using System.Collections.ObjectModel;
+
+
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+using System.Collections.Generic;
+using System.Data;
+using System.Collections;
+using System.Threading.Tasks;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Client-side wrapper: every member except the local switches and the settings list forwards
+    /// to the back end through one call helper and unpacks its "result" field, waiting up to 400000
+    /// per call (the same figure everywhere).
+    /// </summary>
+    static class amazon
+    {
+        /// <summary>
+        /// These flags are only local state. start and stop change enable without contacting the
+        /// back end, and the _get_enable methods read from the back end, not from this field.
+        /// </summary>
+        public static bool enable = false;
+        public static bool islock = false;
+        public static bool isloadFirst = false;
+        /// <summary>
+        /// Builds a new list on every call, so callers never share rows. Both options start
+        /// switched off, and the sID values are the keys that identify each option.
+        /// </summary>
+        public static ObservableCollection<allStatusSettings> model_settingsFullList_Load()
+        {
+            ObservableCollection<allStatusSettings> list = new ObservableCollection<allStatusSettings>();
+
+            list.Add(new allStatusSettings() { sname = "Adet-Stok Güncellemesi Yapılsın.", sID = "active_update_quantity", sstatus = false });
+            list.Add(new allStatusSettings() { sname = "Fiyat Güncellemesi Yapılsın.", sID = "active_update_price", sstatus = false });
+            return list;
+        }
+        public static void start()
+        {
+            enable = true;
+        }
+        public static void stop()
+        {
+            enable = false;
+        }
+        public static Boolean _get_enable()
+        {
+            // The helper's reply is indexed by "result" and rendered with ToString before parsing.
+            // A reply without that key, or one that is not JSON text for a bool, makes this throw
+            // instead of returning false.
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable", new object[0], 400000)["result"].ToString());
+        }
+        public static Boolean _get_enable2()
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable2", new object[0], 400000)["result"].ToString());
+        }
+        public static Boolean _get_enable3()
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable3", new object[0], 400000)["result"].ToString());
+        }
+        public static Boolean _get_enable4()
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable4", new object[0], 400000)["result"].ToString());
+        }
+        public static Boolean _get_enable5()
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable5", new object[0], 400000)["result"].ToString());
+        }
+        public static Boolean _get_enable6()
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable6", new object[0], 400000)["result"].ToString());
+        }
+        public static List<ComboBoxItemEx> _get_MarketplaceList()
+        {
+            // Passes null as the argument array, while the _get_enable methods pass an empty
+            // array. Both forms appear for calls that take no arguments.
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_MarketplaceList", null, 400000)["result"].ToString());
+        }
+        public static DataTable _get_mzon_product_customDF()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_mzon_product_customDF", null, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Sends the single long as the only argument and returns the result as an untyped
+        /// Hashtable, so callers must cast each value themselves.
+        /// </summary>
+        public static Hashtable call(long a)
+        {
+            return JsonConvert.DeserializeObject<Hashtable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_call", new object[] { a }, 400000)["result"].ToString());
+        }
+        public static string GetFeedSubmissionResult(string FeedSubmissionId)
+        {
+            return JsonConvert.DeserializeObject<string>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_GetFeedSubmissionResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// No result is read, so whatever the back end replies is ignored here. The same holds for
+        /// saveAndUpdate, LogFileSave and call_DBdelete.
+        /// </summary>
+        public static void close_connection()
+        {
+            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_close_connection", null, 400000);
+        }
+        public static JObject get_price_setting()
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_price_setting", null, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Overloads with the JObject version further down. Both send
+        /// "Amazon_get_quantity_setting", so the back end gets either a list of ids or a product
+        /// object under the same name.
+        /// </summary>
+        public static JObject get_quantity_setting(List<Int64> a)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_quantity_setting", new object[] { a }, 400000)["result"].ToString());
+        }
+        public static JObject get_dimension_setting(List<string> a)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_dimension_setting", new object[] { a }, 400000)["result"].ToString());
+        }
+        public static void saveAndUpdate()
+        {
+            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_saveAndUpdate", null, 400000);
+        }
+        public static List<ComboBoxItemEx> get_priceTypeList()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_priceTypeList", null, 400000)["result"].ToString());
+        }
+        public static void LogFileSave(List<Int64> a)
+        {
+            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("AmazonLogFileSave", new object[] { a }, 400000);
+        }
+        public static void call_DBdelete()
+        {
+            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_call_DBdelete", null, 400000);
+        }
+        public static Boolean _save_settings(string a)
+        {
+            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_save_settings", new object[] { a }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Task.Run only moves the blocking call onto a thread-pool thread. An exception from the
+        /// call surfaces when the task is awaited or its Result is read.
+        /// </summary>
+        public static Task<JObject> get_price_setting_task(JObject newproduct)
+        {
+            return Task.Run(() => get_price_setting(newproduct));
+        }
+        /// <summary>
+        /// Shares its command name with the parameterless overload above, which sends no arguments.
+        /// The back end has to tell the two apart by the arguments it receives.
+        /// </summary>
+        public static JObject get_price_setting(JObject newproduct)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_price_setting", new object[] { newproduct }, 400000)["result"].ToString());
+        }
+        public static Task<JObject> get_quantity_setting_task(JObject newproduct)
+        {
+            return Task.Run(() => get_quantity_setting(newproduct));
+        }
+        public static JObject get_quantity_setting(JObject newproduct)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_quantity_setting", new object[] { newproduct }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Runs get_dimension_setting2, which sends "Amazon_get_dimension_setting2", not
+        /// get_dimension_setting. The background and direct versions therefore reach different
+        /// back-end commands.
+        /// </summary>
+        public static Task<JObject> get_dimension_setting_task(List<string> a)
+        {
+            return Task.Run(() => get_dimension_setting2(a));
+        }
+        public static JObject get_dimension_setting2(List<string> a)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_dimension_setting2", new object[] { a }, 400000)["result"].ToString());
+        }
+
+        public static Task<string> checkSubmitResult_task(string FeedSubmissionId)
+        {
+            return Task.Run(() => checkSubmitResult(FeedSubmissionId));
+        }
+        public static string checkSubmitResult(string FeedSubmissionId)
+        {
+            return JsonConvert.DeserializeObject<string>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_checkSubmitResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
+        }
+        public static Task<JObject> get_json_result_task(string a)
+        {
+            return Task.Run(() => get_json_result(a));
+        }
+        public static JObject get_json_result(string a)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_json_result", new object[] { a }, 400000)["result"].ToString());
+        }
+        public static Task<JObject> get_json_result2_task(string a)
+        {
+            return Task.Run(() => get_json_result2(a));
+        }
+        public static JObject get_json_result2(string a)
+        {
+            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_json_result2", new object[] { a }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Background form of GetFeedSubmissionResult. checkSubmitResult_task sends a different
+        /// command for the same FeedSubmissionId.
+        /// </summary>
+        public static Task<string> GetFeedSubmissionResult_task(string FeedSubmissionId)
+        {
+            return Task.Run(() => GetFeedSubmissionResult(FeedSubmissionId));
+        }
+
+
+        /// <summary>
+        /// Bindable row for one update option. sID returns the string stored in _sstatus, while the
+        /// boolean sstatus is backed by _status, so the property names do not match their fields.
+        /// </summary>
+        public class allStatusSettings
+        {
+            private string _sname;
+
+            private string _sstatus;
+            private Boolean _status;
+
+            public string sname
+            {
+                get { return _sname; }
+                set { _sname = value; }
+            }
+            public string sID
+            {
+                get { return _sstatus; }
+                set { _sstatus = value; }
+            }
+            public Boolean sstatus
+            {
+                get { return _status; }
+                set { _status = value; }
+            }
+        }
+    }
+}

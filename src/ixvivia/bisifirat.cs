@@ -1,0 +1,80 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Data;
+using HtmlAgilityPack;
+using Newtonsoft.Json.Linq;
+using System.Web;
+using Newtonsoft.Json;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Marketplace gateway whose calls all pass a 400000 timeout argument and read the payload from
+    /// element [1] of the service reply.
+    /// </summary>
+    static class bisifirat
+    {
+        public static bool enable = false;
+        public static bool enable_api = false;
+        public static bool send_order = false;
+        public static int GGCode = 0;
+        public static string ixviviation_code = "";
+
+        /// <summary>
+        /// Re-assigns the same values the field initializers already give, so the fields start
+        /// cleared whichever runs last.
+        /// </summary>
+        static bisifirat()
+        {
+            enable = false;
+            enable_api = false;
+            send_order = false;
+            GGCode = 0;
+            ixviviation_code = "";
+        }
+
+        public static void start()
+        { enable = true; }
+
+        public static void stop()
+        { enable = false; }
+
+        /// <summary>
+        /// The order ID is sent as-is; nothing is returned or checked here.
+        /// </summary>
+        public static void OrderMail(long id)
+        { ixvivia.database.webservice.call("bisifirat_OrderMail", new object[] { id }, 400000);  }
+
+        public static void InitService()
+        { ixvivia.database.webservice.call("bisifirat_InitService", null, 400000); }
+
+        public static void autosync()
+        { ixvivia.database.webservice.call("bisifirat_autosync", null, 400000); }
+
+        public static void SendCancelSms()
+        { ixvivia.database.webservice.call("bisifirat_SendCancelSms", null, 400000); }
+
+        /// <summary>
+        /// Both arguments are sent unchanged and in this order; the reply's element [1] must be a
+        /// JSON string.
+        /// </summary>
+        public static string LoadSellerCentralLogin(string key, string a)
+        { 
+            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("bisifirat_LoadSellerCentralLogin", new object[] { key, a }, 400000)[1].ToString());
+        }
+
+        public static DataTable LoadProvider()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("bisifirat_LoadProvider", null, 400000)[1].ToString());
+        }
+
+        /// <summary>
+        /// The company name is passed as the only argument; the returned table's shape is set by
+        /// the service.
+        /// </summary>
+        public static DataTable LoadLogin(string company)
+        {
+            return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("bisifirat_LoadLogin", new object[] { company }, 400000)[1].ToString());
+        }
+    }
+}

@@ -1,0 +1,63 @@
+using System.Collections.Generic;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Static switch for this marketplace module; start and stop only flip the enable flag, and
+    /// licence is never changed by the code here.
+    /// </summary>
+    static class bpazar
+    {
+        public static bool enable = false;
+        public static bool licence = false;
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        public static void saveSetting()
+        {
+            apiCallExSync.call("saveSetting", null, 400000);
+        }
+
+        public static bool settingState()
+        {
+            // Every call reads the "data" field of the service reply and deserializes its string
+            // form, so a missing field throws before deserializing.
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((apiCallExSync.call("settingState", null, 400000))["data"].ToString()));
+        }
+
+
+        public static List<ComboBoxItemEx> getCategorys()
+        {
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getCategorys", null, 400000))["data"].ToString()));
+        }
+
+        public static List<ComboBoxItemEx> getBrands()
+        {
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getBrands", null, 400000))["data"].ToString()));
+        }
+
+        public static System.Data.DataTable getCatBrandRelations()
+        {
+            // The payload is deserialized straight into a DataTable, so its columns come from
+            // whatever the service returns.
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>((apiCallExSync.call("getCatBrandRelations", null, 400000))["data"].ToString()));
+        }
+
+
+        /// <summary>
+        /// The id is passed as a one-element argument array; the reply's data must parse as a JSON
+        /// boolean.
+        /// </summary>
+        public static bool checkPaidProducts(long a)
+        {
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((apiCallExSync.call("checkPaidProducts", new object[] { a }, 400000))["data"].ToString()));
+        }
+    }
+}

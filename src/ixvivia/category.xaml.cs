@@ -1,0 +1,14 @@
+using System.Data.SQLite;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+	/// <summary>
+	/// category.xaml etkileşim mantığı
+	/// </summary>
+	public partial class categoryForm : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	{
+
+	}
+}

@@ -1,0 +1,362 @@
+using System;
+using System.Collections;
+using System.Windows;
+using System.Windows.Controls.DataVisualization.Charting;
+using System.Windows.Controls;
+
+using System.Data;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for categoryForm.xaml
+    /// </summary>
+    public partial class categoryForm : Window
+    {
+        /// <summary>
+        /// The id picked in the dialog lands in modanisa_category, and bt_autocomplete_spec reads
+        /// its text as the category for every later option search.
+        /// </summary>
+        private void bt_open_category_form(object sender, RoutedEventArgs e)
+        {
+            modanisaCategoryForm modanisaCategoryForm = new modanisaCategoryForm();
+            modanisaCategoryForm.ShowDialog();
+
+            modanisa_category.Text = modanisaCategoryForm.last_category_id;
+        }
+
+        /// <summary>
+        /// Builds one label and one editable combo box per category attribute, and one label and
+        /// text box per single-value fabric. Values already saved for product id are preselected or
+        /// prefilled.
+        /// </summary>
+        private void spec_dynamic(long categoryid)
+        {
+            try
+            {
+                // Controls are kept in arrays sized to the row counts, so index i of a control
+                // array matches row i of its definition table, which save_modanisaSpec depends on.
+                aLnjhTBCL1q = entity.Instance.modanisa_category_specs(categoryid);
+                AhijhzPhtaE = entity.Instance.modanisa_category_fabrics();
+                HPRjhQAag23 = new object[aLnjhTBCL1q.Rows.Count];
+                Vq1jhJTyNYG = new Label[aLnjhTBCL1q.Rows.Count];
+
+                RpVjoqFVoCP = new object[AhijhzPhtaE.Rows.Count];
+                XW2jojpV0JQ = new Label[AhijhzPhtaE.Rows.Count];
+
+                int rowIndex = 0;
+                int rowIndex2 = 0;
+
+                foreach (DataRow row in aLnjhTBCL1q.Rows)
+                {
+                    // The stored value for this product is looked up by attribute modanisa_id and
+                    // name. With no row found, the field starts empty.
+                    DataTable dt1 = entity.Instance.modanisa_category_specs_detail(id, row["modanisa_id"].ToString(), row["name"].ToString());
+                    if (row["is_multi"].ToString() == "0")
+                    {
+                        HPRjhQAag23[rowIndex] = new ComboBox();
+
+                        string occasion_option_id = "";
+                        if (dt1.Rows.Count != 0)
+                        {
+                            occasion_option_id = dt1.Rows[0]["option_id"].ToString();
+                        }
+
+                        ((ComboBox)HPRjhQAag23[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).IsTextSearchEnabled = false;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).DataContext = row["modanisa_id"].ToString();
+                        ((ComboBox)HPRjhQAag23[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
+                        ((ComboBox)HPRjhQAag23[rowIndex]).DisplayMemberPath = "option_value";
+                        ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValuePath = "option_id";
+                        // The selection is restored only when a saved row exists for this
+                        // attribute.
+                        if (dt1.Rows.Count > 0 && dt1.Rows[0]["option_id"] != "")
+                        {
+                            ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
+                        }
+                        ((ComboBox)HPRjhQAag23[rowIndex]).IsEditable = true;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).Width = 200;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).Height = 23;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
+
+                        Vq1jhJTyNYG[rowIndex] = new Label();
+                        // A trailing " *" marks attributes whose is_required is "1".
+                        Vq1jhJTyNYG[rowIndex].Content = row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
+                        Vq1jhJTyNYG[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
+                        Vq1jhJTyNYG[rowIndex].VerticalAlignment = VerticalAlignment.Top;
+                        Vq1jhJTyNYG[rowIndex].Width = 200;
+                        Vq1jhJTyNYG[rowIndex].Height = 30;
+
+                        rowIndex++;
+                    }
+                    else if (row["is_multi"].ToString() == "1")
+                    {
+                        HPRjhQAag23[rowIndex] = new ComboBox();
+
+                        string occasion_option_id = "";
+                        if (dt1.Rows.Count != 0)
+                        {
+                            occasion_option_id = dt1.Rows[0]["option_id"].ToString();
+                        }
+
+                        ((ComboBox)HPRjhQAag23[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).IsTextSearchEnabled = false;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).DataContext = row["modanisa_id"].ToString();
+                        ((ComboBox)HPRjhQAag23[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
+                        ((ComboBox)HPRjhQAag23[rowIndex]).DisplayMemberPath = "option_value";
+                        ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValuePath = "option_id";
+                        if (dt1.Rows.Count > 0 && dt1.Rows[0]["option_id"] != "")
+                        {
+                            ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
+                        }
+                        ((ComboBox)HPRjhQAag23[rowIndex]).IsEditable = true;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).Width = 200;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).Height = 23;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)HPRjhQAag23[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
+
+                        Vq1jhJTyNYG[rowIndex] = new Label();
+                        // Multi-value attributes get a "(çoklu)" prefix and a label twice as wide,
+                        // 220 * 2 = 440.
+                        Vq1jhJTyNYG[rowIndex].Content = "(çoklu) " +  row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
+                        Vq1jhJTyNYG[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
+                        Vq1jhJTyNYG[rowIndex].VerticalAlignment = VerticalAlignment.Top;
+                        Vq1jhJTyNYG[rowIndex].Width = 220 * 2;
+                        Vq1jhJTyNYG[rowIndex].Height = 30;
+
+                        rowIndex++;
+                    }
+
+                }
+
+                // Only fabrics with is_multi "0" get a text box. Other rows leave a null slot in
+                // the fabric arrays.
+                foreach (DataRow row2 in AhijhzPhtaE.Rows)
+                {
+
+                    DataTable dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
+
+                    if (row2["is_multi"].ToString() == "0")
+                    {
+                        dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
+
+                        RpVjoqFVoCP[rowIndex2] = new TextBox();
+                        if (dtt.Rows.Count > 0 && dtt.Rows[0]["value"] != "")
+                        {
+                            ((TextBox)RpVjoqFVoCP[rowIndex2]).Text = dtt.Rows[0]["value"].ToString();
+                        }
+                        ((TextBox)RpVjoqFVoCP[rowIndex2]).Width = 200;
+                        ((TextBox)RpVjoqFVoCP[rowIndex2]).Height = 23;
+                        ((TextBox)RpVjoqFVoCP[rowIndex2]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)RpVjoqFVoCP[rowIndex2]).VerticalAlignment = VerticalAlignment.Top;
+
+                        XW2jojpV0JQ[rowIndex2] = new Label();
+                        // Every fabric label is marked required, whatever is_required holds.
+                        XW2jojpV0JQ[rowIndex2].Content = "(yazı) " + row2["name"]?.ToString() + " *";
+                        XW2jojpV0JQ[rowIndex2].HorizontalAlignment = HorizontalAlignment.Left;
+                        XW2jojpV0JQ[rowIndex2].VerticalAlignment = VerticalAlignment.Top;
+                        XW2jojpV0JQ[rowIndex2].Width = 300;
+                        XW2jojpV0JQ[rowIndex2].Height = 30;
+
+                        rowIndex2++;
+                    }
+
+                }
+
+                // j counts only non-null boxes, so each label is taken at the same position as its
+                // box as long as the arrays are filled from the front.
+                int j = 0;
+                stac_modanisa_spec.Children.Clear();
+                foreach (var fieldBox in HPRjhQAag23)
+                {
+                    if (fieldBox != null)
+                    {
+                        stac_modanisa_spec.Children.Add(Vq1jhJTyNYG[j]);
+                        // The control type is matched by its full name. Anything that is not a
+                        // ComboBox or TextBox gets a label but no input.
+                        if (fieldBox.GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        {
+                            stac_modanisa_spec.Children.Add(((ComboBox)fieldBox));
+                        }
+                        if (fieldBox.GetType().ToString() == "System.Windows.Controls.TextBox")
+                        {
+                            stac_modanisa_spec.Children.Add(((TextBox)fieldBox));
+                        }
+                        j++;
+                    }
+
+                }
+
+                int j2 = 0;
+                stac_modanisa_fabrics.Children.Clear();
+                foreach (var fieldBox in RpVjoqFVoCP)
+                {
+                    if (fieldBox != null)
+                    {
+                        stac_modanisa_fabrics.Children.Add(XW2jojpV0JQ[j2]);
+                        if (fieldBox.GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        {
+                            stac_modanisa_fabrics.Children.Add(((ComboBox)fieldBox));
+                        }
+                        if (fieldBox.GetType().ToString() == "System.Windows.Controls.TextBox")
+                        {
+                            stac_modanisa_fabrics.Children.Add(((TextBox)fieldBox));
+                        }
+                        j2++;
+                    }
+
+                }
+            }
+            catch (Exception ex)
+            {
+                // On any failure the attribute panel is emptied, so no half-built form is shown.
+                // The fabric panel is left as it was.
+                stac_modanisa_spec.Children.Clear();
+                Debug.WriteDebug(0, "", "", ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Requeries options on each keystroke and keeps the drop-down open.
+        /// </summary>
+        private void bt_autocomplete_spec(object sender, System.Windows.Controls.TextChangedEventArgs e)
+        {
+            ComboBox input = ((ComboBox)sender);
+            object dataContext = input.DataContext;
+            input.IsTextSearchEnabled = false;
+            input.IsDropDownOpen = true;
+            // Replacing the list after the first typed character can leave the caret before it.
+            // Moving it to 1 lets the next keystroke append.
+            if (input.Text.Length == 1)
+            {
+                ((TextBox)input.Template.FindName("PART_EditableTextBox", input)).CaretIndex = 1; // imleci atamak için
+            }
+            // The row limit grows with the typed length, length * 10 + 10, so 1 char gives 20 rows
+            // and 3 chars give 40.
+            input.ItemsSource = entity.Instance.modanisa_category_specs_option(modanisa_category.Text, dataContext.ToString(), input.Text, input.Text.Length * 10 + 10).DefaultView;
+        }
+
+        /// <summary>
+        /// Replaces all stored attribute and fabric values of the current product with what the
+        /// form now holds.
+        /// </summary>
+        private void save_modanisaSpec(string res_id)
+        {
+            try
+            {
+                // Without a product id or a built form there is nothing to save to.
+                if (id == 0) { return; }
+                if (HPRjhQAag23 == null) { return; }
+                int rowIndex = 0;
+                // Existing rows are deleted first and every control is then inserted again, so a
+                // save always replaces the whole set instead of merging.
+                entity.Instance.modanisa_category_specs_delete(id.ToString());
+                foreach (var fieldBox in HPRjhQAag23)
+                {
+                    Hashtable lst = new Hashtable();
+                    lst["product_id"] = id.ToString();
+                    // rowIndex pairs each control with its definition row by position, so the
+                    // control arrays and aLnjhTBCL1q must stay in the same order.
+                    lst["modanisa_id"] = aLnjhTBCL1q.Rows[rowIndex]["modanisa_id"].ToString();
+                    lst["name"] = aLnjhTBCL1q.Rows[rowIndex]["name"].ToString();
+
+                    if (aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString() == "0")
+                    {
+                        lst["option_id"] = (fieldBox as ComboBox).Text;
+                    }
+                    if (aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString() == "1")
+                    {
+                        lst["option_id"] = (fieldBox as ComboBox).Text;
+                    }
+                    // Rows flagged custom read a TextBox and override the combo text set above.
+                    if (aLnjhTBCL1q.Rows[rowIndex]["custom"].ToString() == "1")
+                    {
+                        lst["option_id"] = (fieldBox as TextBox).Text;
+                    }
+
+                    // Typed text is looked up as an option name within the category. On a match it
+                    // is replaced by that option's id, otherwise the raw text is stored.
+                    if (lst["option_id"] != null)
+                    {
+                        string qry = queries.Instance.modanisa_category_specs_option_sel();
+                        Hashtable prmtp = new Hashtable();
+
+                        prmtp["category_id"] = aLnjhTBCL1q.Rows[rowIndex]["category_id"].ToString();
+                        prmtp["option_name"] = lst["option_id"].ToString();
+                        DataTable start = database.Instance.select(qry, prmtp);
+                        if (start.Rows.Count > 0)
+                        {
+                            lst["option_id"] = start.Rows[0]["option_id"].ToString();
+                        }
+                    }
+                    lst["is_required"] = aLnjhTBCL1q.Rows[rowIndex]["is_required"].ToString();
+                    lst["is_multi"] = aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString();
+                    entity.Instance.modanisa_category_specs_insert(lst);
+                    rowIndex++;
+                }
+
+                // Fabric values go through the same option lookup and the same insert as
+                // attributes, after the attribute loop.
+                if (RpVjoqFVoCP == null) { return; }
+                int rowIndex2 = 0;
+                foreach (var fieldBox in RpVjoqFVoCP)
+                {
+                    Hashtable lst = new Hashtable();
+                    lst["product_id"] = id.ToString();
+                    lst["modanisa_id"] = AhijhzPhtaE.Rows[rowIndex2]["modanisa_id"].ToString();
+                    lst["name"] = AhijhzPhtaE.Rows[rowIndex2]["name"].ToString();
+
+                    if (AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString() == "0")
+                    {
+                        lst["option_id"] = (fieldBox as ComboBox).Text;
+                    }
+                    if (AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString() == "1")
+                    {
+                        lst["option_id"] = (fieldBox as ComboBox).Text;
+                    }
+                    if (AhijhzPhtaE.Rows[rowIndex2]["custom"].ToString() == "1")
+                    {
+                        lst["option_id"] = (fieldBox as TextBox).Text;
+                    }
+
+                    if (lst["option_id"] != null)
+                    {
+                        string qry = queries.Instance.modanisa_category_specs_option_sel();
+                        Hashtable prmtp = new Hashtable();
+
+                        prmtp["category_id"] = AhijhzPhtaE.Rows[rowIndex2]["category_id"].ToString();
+                        prmtp["option_name"] = lst["option_id"].ToString();
+                        DataTable start = database.Instance.select(qry, prmtp);
+                        if (start.Rows.Count > 0)
+                        {
+                            lst["option_id"] = start.Rows[0]["option_id"].ToString();
+                        }
+                    }
+                    lst["is_required"] = AhijhzPhtaE.Rows[rowIndex2]["is_required"].ToString();
+                    lst["is_multi"] = AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString();
+                    entity.Instance.modanisa_category_specs_insert(lst);
+                    rowIndex2++;
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        private void show_youtube_videos(object sender, RoutedEventArgs e)
+        {
+            TooltipPopup.IsOpen = true;
+            // Videos are listed under the "modanisa" key and shown in the tooltip popup.
+            youtube_list.ItemsSource = youtube.Instance.video_list("modanisa");
+        }
+
+        private void modanisa_tooltip_Click(object sender, RoutedEventArgs e)
+        {
+            // The button's Tag holds the target passed to the shell, which opens it with the
+            // system's default handler.
+            System.Diagnostics.Process.Start(((Button)e.Source).Tag.ToString());
+        }
+    }
+
+}

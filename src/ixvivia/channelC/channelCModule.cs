@@ -1,0 +1,24 @@
+using System.Security.Cryptography;
+using System.Web;
+
+namespace ixvivia.channelC
+{
+    /// <summary>
+    /// Holds only flags; start and stop set enable and nothing else.
+    /// </summary>
+    static class channelCModule
+    {
+        public static bool enable = false;
+        public static bool licence = false;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+    }
+}

@@ -1,0 +1,99 @@
+#region Using directives
+
+using Helpers;
+using Modules;
+using DataAccess;
+using System.Collections;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+
+#endregion
+
+namespace ixvivia
+{
+	public partial class customerSearch : Window
+	{
+		public DataTable customer_data;
+		/// <summary>
+		/// Search window for customers; after a double-click, customer_data holds the chosen
+		/// record, and it stays an empty table if the window closes any other way.
+		/// </summary>
+		public customerSearch()
+		{
+			customer_data = new DataTable();					
+			this.InitializeComponent();
+			if (!users.getUserPerm(HtP(98)))
+            {
+				return;
+			}			
+			search();
+		}
+
+        private void buttonSearch_Click(object sender, RoutedEventArgs e)
+        {
+            search();
+        }
+
+        private void search()
+        {
+			Hashtable ht = new Hashtable();
+			ht[HtP(131)] = textSearch.Text;
+			ht[HtP(132)] = filter_supplier.SelectedValue;
+			customer_list.ItemsSource = functions.customerList(ht).DefaultView;
+		}
+
+        private void Window_KeyDown(object sender, KeyEventArgs e)
+        {
+			if (e.Key == Key.Escape)
+			{
+				Close();
+			}
+		}
+
+        private void buttonAdd_Click(object sender, RoutedEventArgs e)
+        {
+			customerForm x = new customerForm(0);
+			x.ShowDialog();
+			// ShowDialog blocks until the new-customer form closes, so the search afterwards
+			// includes the added record.
+			search();
+		}
+
+        private void customer_list_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+        {
+			if( customer_list.SelectedItem == null)
+            {
+				return;
+            }
+			long id = genel.longConvert(((DataRowView)customer_list.SelectedItem)[HtP(23)].ToString());
+
+			string sql; Hashtable ht;
+			sql = HtP(133);
+			ht = new Hashtable();
+			ht[HtP(23)] = id;
+			// Replaces the empty table set in the constructor, so callers can read the result once
+			// the window has closed.
+			customer_data = db.sorguVarmi(sql, ht);
+
+			this.Close();
+		}
+
+		private void Window_Loaded(object sender, RoutedEventArgs e)
+		{
+			if (!users.getUserPerm(HtP(98)))
+			{
+				MessageBox.Show(HtP(134));
+				this.Close();
+				return;
+			}
+			filter_supplier.DisplayMemberPath = HtP(0);
+			filter_supplier.SelectedValuePath = HtP(23);
+			filter_supplier.ItemsSource = functions.supplierList(true);
+			// Starts the supplier filter with an empty selection, which search passes on as the
+			// supplier value.
+			filter_supplier.SelectedValue = "";		
+		}
+	}
+}

@@ -1,0 +1,54 @@
+using Newtonsoft.Json.Linq;
+using static ixvivia.Api.ApiClient;
+
+namespace ixvivia
+{
+    static class eanship
+    {
+        /// <summary>
+        /// The flag is recomputed from the "EanShip_Status" setting on each read, and only the
+        /// exact text "True" enables it.
+        /// </summary>
+        public static bool enable
+        {
+            get
+            {
+                if (AppConfig.Current.Values["EanShip_Status"].ToString() != "True")
+                {
+                    return false;
+                }
+                return true;
+            }
+        }
+
+        public static bool licence;
+        public static System.Data.DataTable getPrice(long id)
+        {
+            // The reply's "data" is parsed straight into a DataTable. Columns come from the JSON,
+            // so any column name used later depends on the server's field names.
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price", new object[] { id }, 400000)["data"].ToString(),
+            typeof(System.Data.DataTable));
+        }
+
+        public static System.Data.DataTable getPriceAras(long senderId, long receiverId)
+        {
+            // Sender and receiver are sent in this order, so swapping the arguments swaps them on
+            // the server.
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_aras", new object[] { senderId, receiverId }, 400000)["data"].ToString(),
+            typeof(System.Data.DataTable));
+        }
+
+        public static System.Data.DataTable getPriceMetropol()
+        {
+            // There are no arguments, so the same server-side list comes back on every call.
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_metropol", null, 400000)["data"].ToString(),
+            typeof(System.Data.DataTable));
+        }
+
+        public static System.Data.DataTable getPriceMngKurye()
+        {
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_mng_kurye", null, 400000)["data"].ToString(),
+            typeof(System.Data.DataTable));
+        }
+    }
+}

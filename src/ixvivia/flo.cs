@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Unlike the other modules, start also calls the service before returning, so enabling blocks
+    /// until setExp replies or the 400000 ms wait ends.
+    /// </summary>
+    class flo
+    {
+        public static bool enable = false;
+        public static bool licence = false;
+
+        public static void start()
+        {
+            enable = true;
+            // If this call throws, enable has already been set to true.
+            setExp();
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        public static System.Data.DataTable getAttributeByCategoryId(string a)
+        {
+            // The category id goes over as a string; attributes come back as a DataTable whose
+            // columns follow the reply.
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(apiCallExSync.call("getAttributeByCategoryId", new object[] { a }, 400000)["data"].ToString()));
+        }
+
+        public static List<ComboBoxItemEx> getExp()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(apiCallExSync.call("getExp", null, 400000)["data"].ToString());
+        }
+        public static List<ComboBoxItemEx> brandList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(apiCallExSync.call("brandList", null, 400000)["data"].ToString());
+        }
+
+        public static bool isimagewidthautoprice(long a)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(apiCallExSync.call("isimagewidthautoprice", new object[] { a }, 400000)["data"].ToString());
+        }
+
+        public static void setExp()
+        {
+            apiCallExSync.call("setExp", null, 400000);
+        }
+
+        public static void updateSetting()
+        {
+            apiCallExSync.call("updateSetting", null, 400000);
+        }
+
+        public static void newOffers()
+        {
+            apiCallExSync.call("newOffers", null, 400000);
+        }
+
+        public static void updateAll()
+        {
+            apiCallExSync.call("updateAll", null, 400000);
+        }
+
+        /// <summary>
+        /// The public name differs from the service method it calls, "newCommission"; keep the
+        /// string as it is when renaming.
+        /// </summary>
+        public static void updateCommissions()
+        {
+            apiCallExSync.call("newCommission", null, 400000);
+        }
+
+        /// <summary>
+        /// The argument order a, c, e is passed unchanged to the service and must match what it
+        /// expects.
+        /// </summary>
+        public static string getStockId(string a, string c, long e)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(apiCallExSync.call("getStockId", new object[] { a, c, e }, 400000)["data"].ToString());
+        }
+    }
+}

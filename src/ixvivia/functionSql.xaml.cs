@@ -1,0 +1,355 @@
+using CsQuery;
+using ixvivia.MODEL;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+    {
+    public partial class productForm : Window
+        {
+
+        /// <summary>
+        /// Rewrites the product's variant rows from the window's variant controls, looking up a
+        /// list id for each chosen value.
+        /// </summary>
+        private void productVariantIns_Controller()
+            {
+            try
+                {
+
+
+                // An id of 0 means the product has not been saved yet, so there is nothing to link
+                // entries to.
+                if (id == 0) return;
+                if (tIBF6PoCKZe == null) return;
+                int iD = 0;
+
+                // Old variant rows for the product are removed before any insert, so saving twice
+                // leaves one set of rows rather than duplicates.
+                omnitron_varyant.DeleteProductVariant(id.ToString());
+
+                foreach (object OtherControl in tIBF6PoCKZe)
+                    {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    // The control collection and this table are walked in step through iD, so the
+                    // n-th control pairs with the n-th row; both must keep the same order and
+                    // count.
+                    addValues["@VARYANTID"] = anEF6SpLWdd.Rows[iD]["VARYANTID"].ToString();
+                    addValues["@VARYANTDEGERID"] = anEF6SpLWdd.Rows[iD]["VARYANTDEGERID"].ToString();
+
+
+
+
+                    // The row's CLASS value decides which control type to cast to; a mismatch
+                    // throws an invalid cast, which the outer catch swallows and which stops the
+                    // remaining inserts.
+                    if (anEF6SpLWdd.Rows[iD]["CLASS"].ToString() == "COMBOBOX")
+                        {
+                        addValues["@VARYANTSTR"] = ((ComboBox)OtherControl).Text;
+                        }
+                    else
+                        {
+                        addValues["@VARYANTSTR"] = ((TextBox)OtherControl).Text;
+                        }
+                    // ComboBox and TextBox Text normally return an empty string rather than null,
+                    // so this lookup runs even for blank values.
+                    if (addValues["@VARYANTSTR"] != null)
+                        {
+                        string query = "SELECT VARYANTLISTID FROM OMNITRON_VARYANTLIST WHERE VARYANTID=@VARYANTID and VARYANTLISTNAME=@VARYANTSTR";
+                        Hashtable addValuesVL = new Hashtable();
+                        addValuesVL["@VARYANTID"] = anEF6SpLWdd.Rows[iD]["VARYANTID"].ToString();
+                        addValuesVL["@VARYANTSTR"] = addValues["@VARYANTSTR"].ToString();
+                        DataTable dtVariantsList = dbHelper.fbSelectQuery(query, addValuesVL);
+                        // With no matching list entry, @VARYANTLISTID is never set and the insert
+                        // goes ahead without it.
+                        if (dtVariantsList.Rows.Count > 0)
+                            {
+                            addValues["@VARYANTLISTID"] = dtVariantsList.Rows[0]["VARYANTLISTID"].ToString();
+                            }
+                        }
+
+                    omnitron_varyant.InsertProductVariant(addValues);
+                    iD++;
+                    }
+
+                }
+            catch (Exception) { }
+            }
+        /// <summary>
+        /// Rewrites the product's listing values and tries to resolve each chosen value to a group
+        /// id.
+        /// </summary>
+        private void productVariantIns_Listing_Controller() {
+            try {
+                if (id == 0) return;
+                if (HW2F63knUpC == null) return;
+                int iD = 0;
+
+                omnitron_varyant.DeleteProductListing(id.ToString());
+
+                foreach (object OtherControl in HW2F63knUpC) {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    addValues["@ATTRIBUTEID"] = uFyF6kjhJ8i.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = uFyF6kjhJ8i.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
+
+
+
+                    if (addValues["@ATTRIBUTE"] != null) {
+                        string lastquery = $@"SELECT ATTRIBUTEGROUPID FROM OMNITRON_VALUES WHERE ATTRIBUTEID=@ATTRIBUTEID and VALUE=@ATTRIBUTE";
+                        Hashtable addValuesVLL = new Hashtable();
+                        addValuesVLL["@ATTRIBUTEID"] = uFyF6kjhJ8i.Rows[iD]["VARYANTID"].ToString();
+                        addValuesVLL["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
+                        DataTable dtVariantsList = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        if (dtVariantsList.Rows.Count > 0) {
+
+                            // A match replaces the group id that was copied from the table row
+                            // above; otherwise the table's value is kept.
+                            addValues["@ATTRIBUTEGROUPID"] = dtVariantsList.Rows[0]["ATTRIBUTEGROUPID"].ToString();
+                        }
+                    }
+
+                    omnitron_varyant.InsertProductListing(addValues);
+                    iD++;
+                }
+
+            } catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Rewrites the product's attribute rows straight from the combo box text, with no lookup.
+        /// </summary>
+        private void productAttribInserts_Controller() {
+            try {
+                if (id == 0) return;
+                if (bSdF61kFMBE == null) return;
+                int iD = 0;
+
+                omnitron_varyant.DeleteProductAttrib(id.ToString());
+
+                foreach (object OtherControl in bSdF61kFMBE) {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    addValues["@ATTRIBUTEID"] = KhuF66aZHX1.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = KhuF66aZHX1.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
+
+
+                    omnitron_varyant.InsertProductAttrib(addValues);
+                    iD++;
+                }
+
+            } catch (Exception) { }
+        }
+        /// <summary>
+        /// Rewrites the product's attribute set rows, taking set id, name and control kind from the
+        /// rows that match each control's Tag.
+        /// </summary>
+        private void productOminitronAttributeSetInserts_Controller() {
+            try {
+                if (id == 0) return;
+                if (L9ZF6dYtEXU == null) return;
+                string ATTRIBUTESETNAME = "";
+                string favorite = "";
+                long OMNITRON_ATTRSETID = 0;
+
+                omnitron_varyant.DeleteProductAttributeSet(id);
+
+                foreach (object OtherControl in L9ZF6dYtEXU) {
+                    attribSetFilter asF = new attribSetFilter();
+                    if (OtherControl is null) return;
+                    asF.OMNITRON_ATTRSETGROUPID = OtherControl.GetType().GetProperty("Tag").GetValue(OtherControl).ToString();
+                    // When several rows match the control's Tag group id, each pass overwrites the
+                    // three values, so the last matching row wins; with no match, the values from
+                    // the previous control carry over.
+                    foreach (DataRow dataRow in sEcF6iVS7rY.AsEnumerable().Where(asF.dataRowStatus).ToList()) {
+
+                        OMNITRON_ATTRSETID = dataRow.Field<long>("OMNITRON_ATTRSETID");
+                        favorite = dataRow.Field<string>("FAVORITE");
+                        ATTRIBUTESETNAME = dataRow.Field<string>("ATTRIBUTESETNAME");
+
+                    }
+
+
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id;
+                    addValues["@ATTRIBUTESETNAME"] = ATTRIBUTESETNAME;
+
+                    addValues["@OMNITRON_ATTRSETID"] = OMNITRON_ATTRSETID;
+
+                    // Only the control type named by FAVORITE is read; if the control is of the
+                    // other type, @SELECTED_ATTRIBUTEID stays unset and the lookup below is
+                    // skipped.
+                    if (favorite == "COMBOBOX") {
+                        if (OtherControl is ComboBox) {
+                            addValues["@SELECTED_ATTRIBUTEID"] = ((ComboBox)OtherControl).Text;
+                        }
+                    } else if (OtherControl is TextBox) {
+                        addValues["@SELECTED_ATTRIBUTEID"] = ((TextBox)OtherControl).Text;
+                    }
+                    if (addValues["@SELECTED_ATTRIBUTEID"] != null) {
+                        string lastquery = $@"SELECT OMNITRON_ATTRIBUTEID FROM OMNITRON_ATTRIBUTES WHERE OMNITRON_ATTRSETID=@OMNITRON_ATTRSETID and ATTRIBUTEID=@ATTRIBUTEID";
+                        Hashtable addValuesVLL = new Hashtable();
+                        // The set id is passed as text here, while the insert receives it as a
+                        // long.
+                        addValuesVLL["@OMNITRON_ATTRSETID"] = OMNITRON_ATTRSETID.ToString();
+                        addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
+                        DataTable dtAttributes = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        if (dtAttributes.Rows.Count > 0) {
+                            addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
+                        }
+                    }
+                    omnitron_varyant.InsertProductAttributeSet(addValues);
+                }
+
+            } catch (Exception) { }
+        }
+
+
+        /// <summary>
+        /// Rewrites the product's warehouse values, one row per text box and warehouse.
+        /// </summary>
+        private void productVariantIns_Warehouses_Controller() {
+            try {
+                if (id == 0) return;
+                if (BmwF67M3dRZ == null) return;
+                int iD = 0;
+
+                omnitron_varyant.DeleteProductWarehouses(id);
+
+                foreach (object OtherControl in BmwF67M3dRZ) {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    addValues["@ATTRIBUTEID"] = BKkF6aJ7HST.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@DEPOID"] = BKkF6aJ7HST.Rows[iD]["DEPOID"].ToString();
+                    addValues["@ATTRIBUTE"] = ((TextBox)OtherControl).Text;
+                    omnitron_varyant.InsertProductWarehouse(addValues);
+                    iD++;
+                }
+
+            } catch (Exception) { }
+        }
+        /// <summary>
+        /// Rewrites the product's tags, writing only the boxes that hold text.
+        /// </summary>
+        private void productTagsInserts_Controller() {
+            try {
+                if (id == 0) return;
+                if (CdLF6DNEltc == null) return;
+                int iD = 0;
+
+                omnitron_varyant.DeleteProductTags(id);
+
+                foreach (object OtherControl in CdLF6DNEltc) {
+                    // Empty tag boxes are skipped, so no row is written for a tag without a value.
+                    if (((TextBox)OtherControl).Text != "") {
+                        Hashtable addValues = new Hashtable();
+                        addValues["@STOKID"] = id.ToString();
+                        addValues["@TAGNAME"] = bGHF6VuHwEm.Rows[iD]["TAGNAME"].ToString();
+                        addValues["@STOKTAGSID"] = bGHF6VuHwEm.Rows[iD]["STOKTAGSID"].ToString();
+                        addValues["@TAGVALUE"] = ((TextBox)OtherControl).Text;
+
+                        omnitron_varyant.InsertProductTag(addValues);
+                        iD++;
+                    }
+                }
+            } catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Rewrites the product's 3D attribute values and stores the matching value id, or 0 when
+        /// none is found.
+        /// </summary>
+        private void ınsert_productlink_IDS3D_Controller() {
+            try {
+                if (id == 0) return;
+                if (ksiF69nfTiD == null) return;
+                int iD = 0;
+
+                omnitron_varyant.DeleteProduct3D(id.ToString());
+
+                foreach (object OtherControl in ksiF69nfTiD) {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    addValues["@ATTRIBUTEID"] = STlF6WXNP8e.Rows[iD]["ATTRIBUTEID"].ToString();
+                    addValues["@ATTRIBUTEGROUPID"] = STlF6WXNP8e.Rows[iD]["ATTRIBUTEGROUPID"].ToString();
+                    addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
+                    string lastquery3D = $@"SELECT DEGERID FROM OMNITRON_3DDEGER WHERE ATTRIBUTEID=@ATTRIBUTEID and VALUE=@ATTRIBUTE";
+                    Hashtable addValuesVLL3D = new Hashtable();
+                    addValuesVLL3D["@ATTRIBUTEID"] = addValues["@ATTRIBUTEID"];
+                    addValuesVLL3D["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
+                    DataTable dtVariantsList3D = dbHelper.fbSelectQuery(lastquery3D, addValuesVLL3D);
+                    // 0 is the default when no 3D value matches, so the insert always gets a
+                    // DEGERID parameter.
+                    addValues["@DEGERID"] = 0;
+                    if (dtVariantsList3D.Rows.Count > 0) {
+
+                        // The id is read as text and converted with genel.longConvert before it is
+                        // stored.
+                        addValues["@DEGERID"] = genel.longConvert(dtVariantsList3D.Rows[0]["DEGERID"].ToString());
+                    }
+                    omnitron_varyant.InsertProduct3D(addValues);
+                    iD++;
+                }
+
+            } catch (Exception) { }
+        }
+
+        /// <summary>
+        /// Rewrites the product's marketplace attribute links for the attribute set chosen in the
+        /// window.
+        /// </summary>
+        private void ınsert_productlink_IDSOmnitronAttributeSet_Controller() {
+            try {
+                if (id == 0) return;
+                if (qGLF6MqSsFd == null) return;
+                // Without a chosen attribute set name nothing is deleted or inserted, so existing
+                // links stay as they are.
+                if (omnitron_attribute_set.Text == "") return;
+                int iD = 0;
+                omnitron_varyant.DeleteProductLinkIds(id.ToString());
+                foreach (object OtherControl in qGLF6MqSsFd) {
+                    Hashtable addValues = new Hashtable();
+                    addValues["@STOKID"] = id.ToString();
+                    addValues["@ATTRIBUTESETNAME"] = omnitron_attribute_set.Text;
+                    addValues["@OMNITRON_ATTRSETID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
+                    addValues["@OMNITRON_ATTRSETGROUPID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETGROUPID"].ToString();
+                    // FAVORITE values other than COMBOBOX or TEXTBOX leave the selection unset,
+                    // and the row is stored with an empty attribute id.
+                    if (vFOF6Lri5qH.Rows[iD]["FAVORITE"].ToString() == "COMBOBOX") {
+                        addValues["@SELECTED_ATTRIBUTEID"] = ((ComboBox)OtherControl).Text;
+                    }
+                    if (vFOF6Lri5qH.Rows[iD]["FAVORITE"].ToString() == "TEXTBOX") {
+                        addValues["@SELECTED_ATTRIBUTEID"] = ((TextBox)OtherControl).Text;
+                    }
+                    // The empty string is the default when no attribute matches, so the parameter
+                    // is always present for the insert.
+                    addValues["@OMNITRON_ATTRIBUTEID"] = "";
+                    if (addValues["@SELECTED_ATTRIBUTEID"] != null) {
+                        string lastquery = $@"SELECT OMNITRON_ATTRIBUTEID FROM OMNITRON_ATTRIBUTES WHERE OMNITRON_ATTRSETID=@OMNITRON_ATTRSETID and ATTRIBUTEID=@ATTRIBUTEID";
+                        Hashtable addValuesVLL = new Hashtable();
+                        addValuesVLL["@OMNITRON_ATTRSETID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
+                        addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
+                        DataTable dtAttributes = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        if (dtAttributes.Rows.Count > 0) {
+                            addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
+                        }
+                    }
+                    omnitron_varyant.InsertProductLinkIds(addValues);
+                    iD++;
+                }
+            } catch (Exception) { }
+        }
+
+
+
+        }
+    }

@@ -1,0 +1,1215 @@
+using System;
+using System.Dynamic;
+using System.Linq;
+using System.Windows;
+
+namespace ixvivia
+{
+    static partial class genel
+    {
+
+    /// <summary>
+    /// Reconciles every background sync job with the saved settings: while the service is on, each
+    /// job is either started or stopped on every call, so calling this again after a settings
+    /// change brings all jobs in line.
+    /// </summary>
+    public static void service_check()
+        {
+            // The start entry is written before the try block, so it is logged even when the check
+            // itself fails.
+            Logger.Instance.Write(0, "", "", Texts.Instance.Get(-1100103795 << 2 ^ -105948218), 0, null);
+            try
+            {
+                // Jobs are driven one by one only when the stored state is 1 and the
+                // servicesEnabled flag is set; any other state or flag value stops everything in
+                // one call.
+                if (AppSettings.Instance.serviceState == 1 && servicesEnabled)
+                {
+                    // sonet is started before any per-job setting is read and is not gated by a
+                    // setting of its own.
+                    sonet.Instance.start();
+                    // Each block below follows the same rule: a job starts only when its setting
+                    // exists (is not null) and its text form equals the expected value; a null
+                    // setting or any other value stops it.
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-1733394662) ^ 1733417754)] != null && AppSettings.Instance.values[Texts.Instance.Get(1613569974 - -1475325055 ^ -1206085687)].ToString() == Texts.Instance.Get(1239844418 >> 2 ^ 309959946)))
+                    {
+                        pazaryeri.Instance.start();
+                    }
+                    else
+                    {
+                        pazaryeri.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1699816614 ^ -1699825762)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1254557433 - -300956679) ^ -953591350)].ToString() == Texts.Instance.Get(1037470286 << 2 ^ -145091166))
+                    {
+                        hepsiburada.start();
+                    }
+                    else
+                    {
+                        hepsiburada.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-347850646 ^ 347842951)] != null && AppSettings.Instance.values[Texts.Instance.Get(-383541636 ^ -383520658)].ToString() == Texts.Instance.Get(669228370 ^ 669229512))
+                    {
+                        n11.start();
+                    }
+                    else
+                    {
+                        n11.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(530985728 ^ 530996970)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1619374047 + 1367943099) ^ -251454922)].ToString() == Texts.Instance.Get(1997367644 ^ 1997362630))
+                    {
+                        n11pro.start();
+                    }
+                    else
+                    {
+                        n11pro.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1847785865 ^ -1847759379)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-664338357 - -2032355268) ^ 1368007573)].ToString() == Texts.Instance.Get(~-589544876 ^ 589529393))
+                    {
+                        eptt.start();
+                    }
+                    else
+                    {
+                        eptt.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1891673640 >> 3 ^ 236485301)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1003404536 ^ -1003410056)].ToString() == Texts.Instance.Get(-771588689 << 4 ^ 539485802))
+                    {
+                        trendyol.start();
+                    }
+                    else
+                    {
+                        trendyol.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1683595271 << 1 ^ -927781540)] != null && AppSettings.Instance.values[Texts.Instance.Get(2074276026 >> 5 ^ 64846551)].ToString() == Texts.Instance.Get(unchecked(1170784507 - -544261134) ^ 1715059091))
+                    {
+                        lidyana.start();
+                    }
+                    else
+                    {
+                        lidyana.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-1655916105 - -116289532 ^ -1539619787)] != null && AppSettings.Instance.values[Texts.Instance.Get(-(-766576257) ^ 766601991)].ToString() == Texts.Instance.Get(1116436151 ^ 1116424749)))
+                    {
+                        modanisa.start();
+                    }
+                    else
+                    {
+                        modanisa.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(565020837 ^ 1175469974 ^ 1740495497)] != null && AppSettings.Instance.values[Texts.Instance.Get(-212081972 ^ -36846160 ^ 244730566)].ToString() == Texts.Instance.Get(307308871 ^ 307303901))
+                    {
+                        morhipo.start();
+                    }
+                    else
+                    {
+                        morhipo.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1699325390 ^ -1699334490)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1699816614 ^ -1699825714)].ToString() == Texts.Instance.Get(~-600617197 ^ 600607862))
+                    {
+                        gg.start();
+                    }
+                    else
+                    {
+                        gg.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(1170784507 - -544261134) ^ 1715452441)] != null && AppSettings.Instance.values[Texts.Instance.Get(673162933 << 4 ^ -2114169792)].ToString() == Texts.Instance.Get(516789130 ^ 516796176))
+                    {
+                        trendyolgo.start();
+                    }
+                    else
+                    {
+                        trendyolgo.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(214573872 ^ 214582788)] != null && AppSettings.Instance.values[Texts.Instance.Get(798137453 ^ 798161241)].ToString() == Texts.Instance.Get(-850904237 ^ -850917431))
+                    {
+                        integration01.Instance.start();
+                    }
+                    else
+                    {
+                        integration01.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-574849183 - 193397699 ^ -768270022)] != null && AppSettings.Instance.values[Texts.Instance.Get(553977593 ^ 553999453)].ToString() == Texts.Instance.Get(-(-1733394662) ^ 1733409916)))
+                    {
+                        integration02.Instance.start();
+                    }
+                    else
+                    {
+                        integration02.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(970527997 ^ 969725119)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2003745307 ^ -2004580953)].ToString() == Texts.Instance.Get(-1458930905 ^ -1458944067))
+                    {
+                        integration03.Instance.start();
+                    }
+                    else
+                    {
+                        integration03.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1230485496 ^ 1229072882)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2099699273 << 3 ^ 383554482)].ToString() == Texts.Instance.Get(unchecked(-19251163 - -1964317865) ^ 1945067604))
+                    {
+                        xml.start();
+                    }
+                    else
+                    {
+                        xml.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1102173331 ^ 1102178971)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1222200801 ^ -1222210537)].ToString() == Texts.Instance.Get(unchecked(-(-766576257)) ^ 766589467))
+                    {
+                        integration04.Instance.start();
+                    }
+                    else
+                    {
+                        integration04.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-80976706 ^ -81437726)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-347850646 ^ 347273417)].ToString() == Texts.Instance.Get(709329892 ^ 709345150))
+                    {
+                        integration05.Instance.start();
+                    }
+                    else
+                    {
+                        integration05.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1230485496 ^ 1230495996)] != null && AppSettings.Instance.values[Texts.Instance.Get(1619087357 ^ 1619073273)].ToString() == Texts.Instance.Get(unchecked(-(-647989591)) ^ 648000973))
+                    {
+                        integration06.Instance.start();
+                    }
+                    else
+                    {
+                        integration06.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1037470286 << 2 ^ -145064978)] != null && AppSettings.Instance.values[Texts.Instance.Get(214573872 ^ 214594022)].ToString() == Texts.Instance.Get(unchecked(-(-1209081926)) ^ 1209081052))
+                    {
+                        integration07.Instance.start();
+                    }
+                    else
+                    {
+                        integration07.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1609985964 ^ 1609972572)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-997005526 ^ 997018661)].ToString() == Texts.Instance.Get(unchecked(-1567835220 + 1353113885) ^ -214720429))
+                    {
+                        integration08.Instance.start();
+                    }
+                    else
+                    {
+                        integration08.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1269718958 ^ -1269699854)] != null && AppSettings.Instance.values[Texts.Instance.Get(1239844418 >> 2 ^ 309979952)].ToString() == Texts.Instance.Get(unchecked(-1910389452 + -362207900) ^ 2022364674))
+                    {
+                        integration09.Instance.start();
+                    }
+                    else
+                    {
+                        integration09.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-80976706 ^ -80068012)] != null && AppSettings.Instance.values[Texts.Instance.Get(673162933 << 4 ^ -2115220038)].ToString() == Texts.Instance.Get(unchecked(-2040790654 + 426633219) ^ -1614162657))
+                    {
+                        integration10.Instance.start();
+                    }
+                    else
+                    {
+                        integration10.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1870360784 ^ -1869712262)] != null && AppSettings.Instance.values[Texts.Instance.Get(934979683 ^ 934302505)].ToString() == Texts.Instance.Get(-383541636 ^ -383540506))
+                    {
+                        integration11.Instance.start();
+                    }
+                    else
+                    {
+                        integration11.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-766576257) ^ 766596855)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1154920202 - -1199037278 ^ 44137506)].ToString() == Texts.Instance.Get(18243579 + -620372975 ^ -602144618)))
+                    {
+                        integration12.Instance.start();
+                    }
+                    else
+                    {
+                        integration12.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1765112627 ^ -1765095917)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(51722186)) ^ -51737880)].ToString() == Texts.Instance.Get(194244701 ^ 194235591))
+                    {
+                        integration13.Instance.start();
+                    }
+                    else
+                    {
+                        integration13.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-212081972 ^ -36846160 ^ 244743480)] != null && AppSettings.Instance.values[Texts.Instance.Get(-77732692 << 1 ^ -155479268)].ToString() == Texts.Instance.Get(unchecked(821260562 - -1902378538) ^ -1571335258))
+                    {
+                        integration14.Instance.start();
+                    }
+                    else
+                    {
+                        integration14.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(821260562 - -1902378538) ^ -1571342708)] != null && AppSettings.Instance.values[Texts.Instance.Get(798137453 ^ 798148061)].ToString() == Texts.Instance.Get(674939908 ^ 179359887 ^ 579479569))
+                    {
+                        integration15.Instance.start();
+                    }
+                    else
+                    {
+                        integration15.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1291551628 ^ 1291574542)] != null && AppSettings.Instance.values[Texts.Instance.Get(1102173331 ^ 1102154257)].ToString() == Texts.Instance.Get(unchecked(-(51722186)) ^ -51710804))
+                    {
+                        calderel.start();
+                    }
+                    else
+                    {
+                        calderel.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-19251163 - -1964317865) ^ 1945044878)] != null && AppSettings.Instance.values[Texts.Instance.Get(709329892 ^ 709351588)].ToString() == Texts.Instance.Get(1102173331 ^ 1102178313))
+                    {
+                        integration16.Instance.start();
+                    }
+                    else
+                    {
+                        integration16.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1208300203 << 4 ^ -2142025434)] != null && AppSettings.Instance.values[Texts.Instance.Get(1609985964 ^ 1609960506)].ToString() == Texts.Instance.Get(-1525896592 << 5 ^ -1584041318))
+                    {
+                        shopphp.start();
+                    }
+                    else
+                    {
+                        shopphp.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(1379084110)) ^ -1379105784)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1458930905 ^ -1458952291)].ToString() == Texts.Instance.Get(1146682401 ^ 1146667195))
+                    {
+                        ideasoft.start();
+                    }
+                    else
+                    {
+                        ideasoft.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1146682401 ^ 1146658227)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(1170784507 - -544261134) ^ 1715070107)].ToString() == Texts.Instance.Get(1683595271 << 1 ^ -927761260))
+                    {
+                        tsoft.start();
+                    }
+                    else
+                    {
+                        tsoft.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-655669231 ^ 655682872)] != null && AppSettings.Instance.values[Texts.Instance.Get(1301834705 ^ 1301819655)].ToString() == Texts.Instance.Get(674939908 ^ 179359887 ^ 579479569))
+                    {
+                        integration17.Instance.start();
+                    }
+                    else
+                    {
+                        integration17.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1619087357 ^ 1620495655)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2060130344 ^ -2061277950)].ToString() == Texts.Instance.Get(403397299 ^ 403400233))
+                    {
+                        integration18.Instance.start();
+                    }
+                    else
+                    {
+                        integration18.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(-766576257)) ^ 766598295)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1481632218 ^ -1481618384)].ToString() == Texts.Instance.Get(1676378108 >> 6 ^ 26186085))
+                    {
+                        integration19.Instance.start();
+                    }
+                    else
+                    {
+                        integration19.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(105393670 ^ 105400334)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1254557433 - -300956679) ^ -953593082)].ToString() == Texts.Instance.Get(-212081972 ^ -36846160 ^ 244718566))
+                    {
+                        integration20.Instance.start();
+                    }
+                    else
+                    {
+                        integration20.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(796849109 ^ 796831135)] != null && AppSettings.Instance.values[Texts.Instance.Get(1683383904 ^ 1683372074)].ToString() == Texts.Instance.Get(226356521 ^ 226349491))
+                    {
+                        integration21.Instance.start();
+                    }
+                    else
+                    {
+                        integration21.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1102836870 + 1973870319) ^ 871009941)] != null && AppSettings.Instance.values[Texts.Instance.Get(307308871 ^ 307318203)].ToString() == Texts.Instance.Get(-2003745307 ^ -2003732097))
+                    {
+                        kobimaster.start();
+                    }
+                    else
+                    {
+                        kobimaster.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(403397299 ^ 403390205)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(821260562 - -1902378538 ^ -1571353742)].ToString() == Texts.Instance.Get(-1619374047 + 1367943099 ^ -251442362)))
+                    {
+                        eticaretsoft.start();
+                    }
+                    else
+                    {
+                        eticaretsoft.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(728032741 ^ 728010369)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1304508922 + -1347451648) ^ 1642995810)].ToString() == Texts.Instance.Get(-354588003 ^ -354593273))
+                    {
+                        ciceksepeti.start();
+                    }
+                    else
+                    {
+                        ciceksepeti.stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-1304508922 + -1347451648 ^ 1642997582)] != null && AppSettings.Instance.values[Texts.Instance.Get(-(-1013939275) ^ 1013911555)].ToString() == Texts.Instance.Get(2112665467 + -322576008 ^ 1790092393)))
+                    {
+                        farmazon.start();
+                    }
+                    else
+                    {
+                        farmazon.stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-647989591) ^ 648014985)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1619374047 + 1367943099 ^ -251457022)].ToString() == Texts.Instance.Get(-354588003 ^ -354593273)))
+                    {
+                        rgs.start();
+                    }
+                    else
+                    {
+                        rgs.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-130967296 ^ -579277758 ^ 625545602)] != null && AppSettings.Instance.values[Texts.Instance.Get(1566613992 << 6 ^ 1479024320)].ToString() == Texts.Instance.Get(~1982248345 ^ -1982236932))
+                    {
+                        hipotenus.start();
+                    }
+                    else
+                    {
+                        hipotenus.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1991632490 ^ -1991622540)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1700983967 >> 4 ^ -106329772)].ToString() == Texts.Instance.Get(-1481632218 ^ -1481626948))
+                    {
+                        integration22.Instance.start();
+                    }
+                    else
+                    {
+                        integration22.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(768738189 - -1415449823) ^ -2110751410)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-347850646 ^ 347843255)].ToString() == Texts.Instance.Get(1301834705 ^ 1301829451))
+                    {
+                        lamoda.start();
+                    }
+                    else
+                    {
+                        lamoda.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-130967296 ^ -579277758 ^ 624971000)] != null && AppSettings.Instance.values[Texts.Instance.Get(-130967296 ^ -579277758 ^ 624971000)].ToString() == Texts.Instance.Get(unchecked(-1619374047 + 1367943099) ^ -251442362))
+                    {
+                        ozon.start();
+                    }
+                    else
+                    {
+                        ozon.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-600617197 ^ 600635186)] != null && AppSettings.Instance.values[Texts.Instance.Get(105393670 ^ 105408984)].ToString() == Texts.Instance.Get(-850904237 ^ -850917431))
+                    {
+                        integration23.Instance.start();
+                    }
+                    else
+                    {
+                        integration23.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(18243579 + -620372975 ^ -602118536)] != null && AppSettings.Instance.values[Texts.Instance.Get(-19251163 - -1964317865 ^ 1945044666)].ToString() == Texts.Instance.Get(151164171 ^ -383833739 ^ -534937372)))
+                    {
+                        integration24.Instance.start();
+                    }
+                    else
+                    {
+                        integration24.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-664338357 - -2032355268 ^ 1369293039)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1154920202 - -1199037278 ^ 45524148)].ToString() == Texts.Instance.Get(1208300203 << 4 ^ -2142038486)))
+                    {
+                        integration25.Instance.start();
+                    }
+                    else
+                    {
+                        integration25.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1100103795 << 2 ^ -106858614)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-655669231 ^ 654523984)].ToString() == Texts.Instance.Get(1619087357 ^ 1619096423))
+                    {
+                        integration26.Instance.start();
+                    }
+                    else
+                    {
+                        integration26.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(796849109 ^ 796832141)] != null && AppSettings.Instance.values[Texts.Instance.Get(-472381259 ^ -472364307)].ToString() == Texts.Instance.Get(unchecked(1170784507 - -544261134) ^ 1715059091))
+                    {
+                        integration27.Instance.start();
+                    }
+                    else
+                    {
+                        integration27.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-644900547) ^ 644890037)] != null && AppSettings.Instance.values[Texts.Instance.Get(1613569974 - -1475325055 ^ -1206085821)].ToString() == Texts.Instance.Get(-1847785865 ^ -1847772435)))
+                    {
+                        integration28.Instance.start();
+                    }
+                    else
+                    {
+                        integration28.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(566984714 ^ 567008006)] != null && AppSettings.Instance.values[Texts.Instance.Get(1566613992 << 6 ^ 1479024908)].ToString() == Texts.Instance.Get(214573872 ^ 214572970))
+                    {
+                        // When the outer setting is on, this second setting chooses which one of
+                        // integration29 and integration30 runs.
+                        if (AppSettings.Instance.values[Texts.Instance.Get(~-347850646 ^ 346842403)] != null && AppSettings.Instance.values[Texts.Instance.Get(934979683 ^ 934087381)].ToString() == Texts.Instance.Get(~-600617197 ^ 600607862))
+                        {
+                            // The other job is stopped before the chosen one is started, so the
+                            // two are never both running after this block.
+                            integration29.Instance.Stop();
+                            integration30.Instance.start();
+                        }
+                        else
+                        {
+                            // This is the same order as above, with the roles of the two jobs
+                            // swapped.
+                            integration30.Instance.Stop();
+                            integration29.Instance.start();
+                        }
+                    }
+                    else
+                    {
+                        // When the outer setting is off, neither of the pair may run, so both are
+                        // stopped.
+                        integration30.Instance.Stop();
+                        integration29.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(1613569974 - -1475325055) ^ -1206062973)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1222200801 ^ -1222209879)].ToString() == Texts.Instance.Get(1566613992 << 6 ^ 1479034522))
+                    {
+                        integration31.Instance.start();
+                    }
+                    else
+                    {
+                        integration31.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(1170784507 - -544261134) ^ 1715069113)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1699325390 ^ -1699332222)].ToString() == Texts.Instance.Get(516789130 ^ 516796176))
+                    {
+                        integration32.Instance.start();
+                    }
+                    else
+                    {
+                        integration32.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1037470286 << 2 ^ -145076262)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2099699273 << 3 ^ 382298970)].ToString() == Texts.Instance.Get(1239844418 >> 2 ^ 309959946))
+                    {
+                        integration33.Instance.start();
+                    }
+                    else
+                    {
+                        integration33.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1020136101 << 6 ^ 864207198)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1154920202 - -1199037278) ^ 44123210)].ToString() == Texts.Instance.Get(-1699325390 ^ -1699322200))
+                    {
+                        yurtici.start();
+                    }
+                    else
+                    {
+                        yurtici.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-664338357 - -2032355268 ^ 1368010633)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-600617197 ^ 600627050)].ToString() == Texts.Instance.Get(-(-1733394662) ^ 1733409916)))
+                    {
+                        mng.start();
+                    }
+                    else
+                    {
+                        mng.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-459328755 ^ -459319885)] != null && AppSettings.Instance.values[Texts.Instance.Get(-354588003 ^ -354612189)].ToString() == Texts.Instance.Get(-238965190 << 3 ^ -1911730870))
+                    {
+                        aras.start();
+                    }
+                    else
+                    {
+                        aras.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1043030741 ^ 1043006951)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(1170784507 - -544261134 ^ 1715069499)].ToString() == Texts.Instance.Get(2112665467 + -322576008 ^ 1790092393)))
+                    {
+                        integration34.Instance.start();
+                    }
+                    else
+                    {
+                        integration34.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-492603605 ^ -492629595)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1910389452 + -362207900) ^ 2022345750)].ToString() == Texts.Instance.Get(-1328264476 ^ 265117688 ^ -1088870010))
+                    {
+                        integration35.Instance.start();
+                    }
+                    else
+                    {
+                        integration35.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1910389452 + -362207900) ^ 2022346092)] != null && AppSettings.Instance.values[Texts.Instance.Get(-459328755 ^ -459320071)].ToString() == Texts.Instance.Get(1177036046 ^ 1177033108))
+                    {
+                        ups.start();
+                    }
+                    else
+                    {
+                        ups.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1997367644 ^ 1997344402)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1269718958 ^ -1269708900)].ToString() == Texts.Instance.Get(unchecked(-1376112659 + 1490112323) ^ 113984426))
+                    {
+                        surat.start();
+                    }
+                    else
+                    {
+                        surat.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1870360784 ^ -1870337994)] != null && AppSettings.Instance.values[Texts.Instance.Get(715866891 ^ 715858957)].ToString() == Texts.Instance.Get(unchecked(998317475 - 1644501581) ^ -646168628))
+                    {
+                        integration36.Instance.start();
+                    }
+                    else
+                    {
+                        integration36.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(176118743 - -647248413) ^ 823390812)] != null && AppSettings.Instance.values[Texts.Instance.Get(-998565951 ^ 1022863683 ^ -124987094)].ToString() == Texts.Instance.Get(-383541636 ^ -383540506))
+                    {
+                        integration37.Instance.start();
+                    }
+                    else
+                    {
+                        integration37.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-472381259 ^ -472354859)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-1013939275) ^ 1013914411)].ToString() == Texts.Instance.Get(-574849183 - 193397699 ^ -768260348)))
+                    {
+                        horoz.start();
+                    }
+                    else
+                    {
+                        horoz.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-766576257) ^ 766059141)] != null && AppSettings.Instance.values[Texts.Instance.Get(1170784507 - -544261134 ^ 1713479949)].ToString() == Texts.Instance.Get(176118743 - -647248413 ^ 823372142)))
+                    {
+                        integration38.Instance.start();
+                    }
+                    else
+                    {
+                        integration38.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1890571309 ^ 1129397733 ^ -870764238)] != null && AppSettings.Instance.values[Texts.Instance.Get(1102173331 ^ 1101656983)].ToString() == Texts.Instance.Get(~1982248345 ^ -1982236932))
+                    {
+                        integration39.Instance.start();
+                    }
+                    else
+                    {
+                        integration39.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1910389452 + -362207900) ^ 2022355536)] != null && AppSettings.Instance.values[Texts.Instance.Get(709329892 ^ 709352236)].ToString() == Texts.Instance.Get(947948394 ^ 947959792))
+                    {
+                        integration40.Instance.start();
+                    }
+                    else
+                    {
+                        integration40.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(190177790 + -90607356) ^ 99555136)] != null && AppSettings.Instance.values[Texts.Instance.Get(-998565951 ^ 1022863683 ^ -124978496)].ToString() == Texts.Instance.Get(81569053 ^ 81566087))
+                    {
+                        integration41.Instance.start();
+                    }
+                    else
+                    {
+                        integration41.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1269718958 ^ -1269708166)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-655669231 ^ 655678918)].ToString() == Texts.Instance.Get(-1222200801 ^ -1222209915))
+                    {
+                        akakce.start();
+                    }
+                    else
+                    {
+                        akakce.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-354588003 ^ -356166089)] != null && AppSettings.Instance.values[Texts.Instance.Get(1102173331 ^ 1101654073)].ToString() == Texts.Instance.Get(unchecked(768738189 - -1415449823) ^ -2110771978))
+                    {
+                        integration42.Instance.start();
+                    }
+                    else
+                    {
+                        integration42.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1683383904 ^ 1682856748)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1699325390 ^ -1699846274)].ToString() == Texts.Instance.Get(530985728 ^ 530976666))
+                    {
+                        integration43.Instance.start();
+                    }
+                    else
+                    {
+                        integration43.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-1304508922 + -1347451648 ^ 1643541952)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1254557433 - -300956679 ^ -953087032)].ToString() == Texts.Instance.Get(-1890571309 ^ 1129397733 ^ -872338772)))
+                    {
+                        integration44.Instance.start();
+                    }
+                    else
+                    {
+                        integration44.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(105393670 ^ 105400148)] != null && AppSettings.Instance.values[Texts.Instance.Get(81569053 ^ 81579087)].ToString() == Texts.Instance.Get(unchecked(600654248 + -275693620) ^ 324976110))
+                    {
+                        nesbilgi.start();
+                    }
+                    else
+                    {
+                        nesbilgi.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(827287946 >> 4 ^ 51682882)] != null && AppSettings.Instance.values[Texts.Instance.Get(1609985964 ^ 1609959286)].ToString() == Texts.Instance.Get(-2003745307 ^ -2003732097))
+                    {
+                        // When the outer setting is on, this second setting chooses between
+                        // integration45 and fastfatura; only the chosen one is started and the
+                        // other is not touched here.
+                        if (AppSettings.Instance.values[Texts.Instance.Get(-1702120700 ^ -1701580600)] != null && AppSettings.Instance.values[Texts.Instance.Get(~1982248345 ^ -1983837782)].ToString() == Texts.Instance.Get(-459328755 ^ -459337833))
+                        {
+                            integration45.Instance.start();
+                        }
+                        else
+                        {
+                            fastfatura.start();
+                        }
+                    }
+                    else if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(-1209081926)) ^ 1208574858)] != null && AppSettings.Instance.values[Texts.Instance.Get(1907575283 >> 2 ^ 477401520)].ToString() == Texts.Instance.Get(-383541636 ^ -383540506))
+                    {
+                        // When the outer setting is off, a separate setting decides which job gets
+                        // stopped: integration45 here, or fastfatura in the else branch. Only one
+                        // of the two is stopped on each call.
+                        integration45.Instance.Stop();
+                    }
+                    else
+                    {
+                        fastfatura.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-997005526 ^ 997028301)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(768738189 - -1415449823) ^ -2110752396)].ToString() == Texts.Instance.Get(1609985964 ^ 1609978678))
+                    {
+                        n11fatura.start();
+                    }
+                    else
+                    {
+                        n11fatura.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-2060130344 ^ -2060141468)] != null && AppSettings.Instance.values[Texts.Instance.Get(-383541636 ^ -383531584)].ToString() == Texts.Instance.Get(-998565951 ^ 1022863683 ^ -125009384))
+                    {
+                        foriba.start();
+                    }
+                    else
+                    {
+                        foriba.stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-664338357 - -2032355268 ^ 1368531189)] != null && AppSettings.Instance.values[Texts.Instance.Get(1290234427 ^ 1291780801)].ToString() == Texts.Instance.Get(998317475 - 1644501581 ^ -646168628)))
+                    {
+                        uyumsoftEfatura.start();
+                    }
+                    else
+                    {
+                        uyumsoftEfatura.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1269718958 ^ -1269708332)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1525896592 << 5 ^ -1584060538)].ToString() == Texts.Instance.Get(-1336616984 ^ -501556139 ^ 1380857639))
+                    {
+                        turkkep.start();
+                    }
+                    else
+                    {
+                        turkkep.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-589544876 ^ 591119613)] != null && AppSettings.Instance.values[Texts.Instance.Get(674939908 ^ 179359887 ^ 580021725)].ToString() == Texts.Instance.Get(-459328755 ^ -459337833))
+                    {
+                        mizu.start();
+                    }
+                    else
+                    {
+                        mizu.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1646283853 << 1 ^ -1002373654)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(806147682 + -265137500) ^ 541019254)].ToString() == Texts.Instance.Get(674939908 ^ 179359887 ^ 579479569))
+                    {
+                        integration46.Instance.start();
+                    }
+                    else
+                    {
+                        integration46.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-492603605 ^ -492619749)] != null && AppSettings.Instance.values[Texts.Instance.Get(565020837 ^ 1175469974 ^ 1740503043)].ToString() == Texts.Instance.Get(151164171 ^ -383833739 ^ -534937372))
+                    {
+                        link.start();
+                    }
+                    else
+                    {
+                        link.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(553977593 ^ 553994867)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1870360784 ^ -1870347334)].ToString() == Texts.Instance.Get(-1003404536 ^ -1003389038))
+                    {
+                        integration47.Instance.start();
+                    }
+                    else
+                    {
+                        integration47.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-2003745307 ^ -2004272975)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-589544876 ^ 591118591)].ToString() == Texts.Instance.Get(unchecked(-664338357 - -2032355268) ^ 1368028309))
+                    {
+                        integration48.Instance.start();
+                    }
+                    else
+                    {
+                        integration48.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1619087357 ^ 1620652749)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(926194841)) ^ -925688233)].ToString() == Texts.Instance.Get(1146682401 ^ 1146667195))
+                    {
+                        integration49.Instance.start();
+                    }
+                    else
+                    {
+                        integration49.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1177036046 ^ 1177045930)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1343430727 - 595825545) ^ -1939266924)].ToString() == Texts.Instance.Get(307308871 ^ 307303901))
+                    {
+                        zebramo.start();
+                    }
+                    else
+                    {
+                        zebramo.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1222200801 ^ -1220621091)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(806147682 + -265137500 ^ 539449284)].ToString() == Texts.Instance.Get(600654248 + -275693620 ^ 324976110)))
+                    {
+                        integration50.Instance.start();
+                    }
+                    else
+                    {
+                        integration50.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(-1254557433 - -300956679 ^ -952171146)] != null && AppSettings.Instance.values[Texts.Instance.Get(-(-647989591) ^ 646560047)].ToString() == Texts.Instance.Get(-1699325390 ^ -1699322200)))
+                    {
+                        integration51.Instance.start();
+                    }
+                    else
+                    {
+                        integration51.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1566613992 << 6 ^ 1479020692)] != null && AppSettings.Instance.values[Texts.Instance.Get(-850904237 ^ -850898489)].ToString() == Texts.Instance.Get(unchecked(-(-1105875171)) ^ 1105882233))
+                    {
+                        amazon.start();
+                    }
+                    else
+                    {
+                        amazon.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(340054105 ^ 340049537)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1702120700 ^ -1702109732)].ToString() == Texts.Instance.Get(1301834705 ^ 1301829451))
+                    {
+                        zoodmall.start();
+                    }
+                    else
+                    {
+                        zoodmall.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1619087357 ^ 1619076515)] != null && AppSettings.Instance.values[Texts.Instance.Get(1035527797 ^ 1035504683)].ToString() == Texts.Instance.Get(-459328755 ^ -459337833))
+                    {
+                        aliexpress.start();
+                    }
+                    else
+                    {
+                        aliexpress.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(735049426 << 2 ^ -1355364604)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1003404536 ^ -1002938556)].ToString() == Texts.Instance.Get(-1525896592 << 5 ^ -1584041318))
+                    {
+                        amazonEu.start();
+                    }
+                    else
+                    {
+                        amazonEu.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1910389452 + -362207900) ^ 2021913658)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1336616984 ^ -501556139 ^ 1380390175)].ToString() == Texts.Instance.Get(796849109 ^ 796839759))
+                    {
+                        integration52.Instance.start();
+                    }
+                    else
+                    {
+                        integration52.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1997367644 ^ 1998249626)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-644900547) ^ 644337925)].ToString() == Texts.Instance.Get(-1254557433 - -300956679 ^ -953611884)))
+                    {
+                        integration53.Instance.start();
+                    }
+                    else
+                    {
+                        integration53.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(553977593 ^ 555575031)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1328264476 ^ 265117688 ^ -1090423534)].ToString() == Texts.Instance.Get(unchecked(-(926194841)) ^ -926195715))
+                    {
+                        integration54.Instance.start();
+                    }
+                    else
+                    {
+                        integration54.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(226356521 ^ 224759399)] != null && AppSettings.Instance.values[Texts.Instance.Get(-77732692 << 1 ^ -157046250)].ToString() == Texts.Instance.Get(unchecked(-1154920202 - -1199037278) ^ 44110030))
+                    {
+                        integration55.Instance.start();
+                    }
+                    else
+                    {
+                        integration55.Instance.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(821260562 - -1902378538 ^ -1571356416)] != null && AppSettings.Instance.values[Texts.Instance.Get(176118743 - -647248413 ^ 823393224)].ToString() == Texts.Instance.Get(-130967296 ^ -579277758 ^ 625560024)))
+                    {
+                        novadan.start();
+                    }
+                    else
+                    {
+                        novadan.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(151164171 ^ -383833739 ^ -534916986)] != null && AppSettings.Instance.values[Texts.Instance.Get(2074276026 >> 5 ^ 64846717)].ToString() == Texts.Instance.Get(unchecked(-(-766576257)) ^ 766589467))
+                    {
+                        joom.start();
+                    }
+                    else
+                    {
+                        joom.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1997367644 ^ 1997344542)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2060130344 ^ -2060156518)].ToString() == Texts.Instance.Get(~1982248345 ^ -1982236932))
+                    {
+                        integration56.Instance.start();
+                    }
+                    else
+                    {
+                        integration56.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1328264476 ^ 265117688 ^ -1089369316)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(555542302 - 1176484632) ^ -621432314)].ToString() == Texts.Instance.Get(-1003404536 ^ -1003389038))
+                    {
+                        omnitron.start();
+                    }
+                    else
+                    {
+                        omnitron.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(194244701 ^ 194222765)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-19251163 - -1964317865) ^ 1945056830)].ToString() == Texts.Instance.Get(796849109 ^ 796839759))
+                    {
+                        bpazar.start();
+                    }
+                    else
+                    {
+                        bpazar.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-459328755 ^ -459317383)] != null && AppSettings.Instance.values[Texts.Instance.Get(-355606773 ^ -355617921)].ToString() == Texts.Instance.Get(-1870016855 ^ -1868819004 ^ 1435639))
+                    {
+                        flo.start();
+                    }
+                    else
+                    {
+                        flo.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(934979683 ^ 934146419)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-600617197 ^ 601614844)].ToString() == Texts.Instance.Get(-2003745307 ^ -2003732097))
+                    {
+                        integration57.Instance.start();
+                    }
+                    else
+                    {
+                        integration57.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(2074276026 >> 5 ^ 64326067)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(-1209081926)) ^ 1209646704)].ToString() == Texts.Instance.Get(-355606773 ^ -355605615))
+                    {
+                        narwoo.start();
+                    }
+                    else
+                    {
+                        narwoo.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(735049426 << 2 ^ -1355491098)] != null && AppSettings.Instance.values[Texts.Instance.Get(1290234427 ^ 1290561941)].ToString() == Texts.Instance.Get(194244701 ^ 194235591))
+                    {
+                        aliniyor.start();
+                    }
+                    else
+                    {
+                        aliniyor.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1991632490 ^ -1990340756)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(-647989591)) ^ 646471597)].ToString() == Texts.Instance.Get(-383541636 ^ -383540506))
+                    {
+                        integration58.Instance.start();
+                    }
+                    else
+                    {
+                        integration58.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(923817986 ^ 924539168)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(998317475 - 1644501581 ^ -646512012)].ToString() == Texts.Instance.Get(-(-766576257) ^ 766589467)))
+                    {
+                        farmaborsa.start();
+                    }
+                    else
+                    {
+                        farmaborsa.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1699325390 ^ -1700600328)] != null && AppSettings.Instance.values[Texts.Instance.Get(~-655669231 ^ 654313508)].ToString() == Texts.Instance.Get(unchecked(-(-644900547)) ^ 644897369))
+                    {
+                        n11ff.start();
+                    }
+                    else
+                    {
+                        n11ff.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1907575283 >> 2 ^ 478110188)] != null && AppSettings.Instance.values[Texts.Instance.Get(-354588003 ^ -355542771)].ToString() == Texts.Instance.Get(1566613992 << 6 ^ 1479034522))
+                    {
+                        radium.start();
+                    }
+                    else
+                    {
+                        radium.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1102173331 ^ 1102717567)] != null && AppSettings.Instance.values[Texts.Instance.Get(715866891 ^ 715175399)].ToString() == Texts.Instance.Get(2074276026 >> 5 ^ 64826143))
+                    {
+                        gordumaldim.start();
+                    }
+                    else
+                    {
+                        gordumaldim.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1609985964 ^ 1610442940)] != null && AppSettings.Instance.values[Texts.Instance.Get(-771588689 << 4 ^ 539811296)].ToString() == Texts.Instance.Get(1291551628 ^ 1291566870))
+                    {
+                        needion.start();
+                    }
+                    else
+                    {
+                        needion.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1304508922 + -1347451648) ^ 1643521236)] != null && AppSettings.Instance.values[Texts.Instance.Get(923817986 ^ 923285456)].ToString() == Texts.Instance.Get(674939908 ^ 179359887 ^ 579479569))
+                    {
+                        integration59.Instance.start();
+                    }
+                    else
+                    {
+                        integration59.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-238965190 << 3 ^ -1911172528)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2060130344 ^ -2060696488)].ToString() == Texts.Instance.Get(unchecked(-1254557433 - -300956679) ^ -953611884))
+                    {
+                        integration60.Instance.start();
+                    }
+                    else
+                    {
+                        integration60.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1301834705 ^ 1301507077)] != null && AppSettings.Instance.values[Texts.Instance.Get(1035527797 ^ 1035198881)].ToString() == Texts.Instance.Get(-1699325390 ^ -1699322200))
+                    {
+                        bisifirat.start();
+                    }
+                    else
+                    {
+                        bisifirat.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1290234427 ^ 1291833231)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1100103795 << 2 ^ -106013824)].ToString() == Texts.Instance.Get(947948394 ^ 947959792))
+                    {
+                        integration61.Instance.start();
+                    }
+                    else
+                    {
+                        integration61.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1683383904 ^ 1682882614)] != null && AppSettings.Instance.values[Texts.Instance.Get(947948394 ^ 949497148)].ToString() == Texts.Instance.Get(-1702120700 ^ -1702129762))
+                    {
+                        sendeo.start();
+                    }
+                    else
+                    {
+                        sendeo.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(unchecked(555542302 - 1176484632) ^ -621400438)] != null && AppSettings.Instance.values[Texts.Instance.Get(1212846870 ^ 1212256666)].ToString() == Texts.Instance.Get(1683595271 << 1 ^ -927761260))
+                    {
+                        pazarama.start();
+                    }
+                    else
+                    {
+                        pazarama.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(~-347850646 ^ 347301931)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-(-647989591)) ^ 647440105)].ToString() == Texts.Instance.Get(~-2080826038 ^ 2080824879))
+                    {
+                        etsy.start();
+                    }
+                    else
+                    {
+                        etsy.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1291551628 ^ 1291000896)] != null && AppSettings.Instance.values[Texts.Instance.Get(-2099699273 << 3 ^ 381784692)].ToString() == Texts.Instance.Get(-1991632490 ^ -1991629556))
+                    {
+                        vodafonemall.start();
+                    }
+                    else
+                    {
+                        vodafonemall.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-2003745307 ^ -2003059047)] != null && AppSettings.Instance.values[Texts.Instance.Get(81569053 ^ 81157729)].ToString() == Texts.Instance.Get(-1699816614 ^ -1699813440))
+                    {
+                        nirvanaeticaret.start();
+                    }
+                    else
+                    {
+                        nirvanaeticaret.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(674939908 ^ 179359887 ^ 578994079)] != null && AppSettings.Instance.values[Texts.Instance.Get(1619087357 ^ 1619649769)].ToString() == Texts.Instance.Get(unchecked(-(926194841)) ^ -926195715))
+                    {
+                        wish.start();
+                    }
+                    else
+                    {
+                        wish.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(151164171 ^ -383833739 ^ -535488440)] != null && AppSettings.Instance.values[Texts.Instance.Get(81569053 ^ 81002795)].ToString() == Texts.Instance.Get(1116436151 ^ 1116424749))
+                    {
+                        iyifiyat.start();
+                    }
+                    else
+                    {
+                        iyifiyat.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(674939908 ^ 179359887 ^ 578991579)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-1304508922 + -1347451648) ^ 1642523222)].ToString() == Texts.Instance.Get(1290234427 ^ 1290229409))
+                    {
+                        turkcellpasaj.start();
+                    }
+                    else
+                    {
+                        turkcellpasaj.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1020136101 << 6 ^ 864991186)] != null && AppSettings.Instance.values[Texts.Instance.Get(151164171 ^ -383833739 ^ -535715092)].ToString() == Texts.Instance.Get(674939908 ^ 179359887 ^ 579479569))
+                    {
+                        getir.start();
+                    }
+                    else
+                    {
+                        getir.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(947948394 ^ 948448574)] != null && AppSettings.Instance.values[Texts.Instance.Get(194244701 ^ 194729481)].ToString() == Texts.Instance.Get(~1982248345 ^ -1982236932))
+                    {
+                        op1001.start();
+                    }
+                    else
+                    {
+                        op1001.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1683595271 << 1 ^ -927207830)] != null && AppSettings.Instance.values[Texts.Instance.Get(151164171 ^ -383833739 ^ -535490022)].ToString() == Texts.Instance.Get(-1847785865 ^ -1847772435))
+                    {
+                        telvarel.start();
+                    }
+                    else
+                    {
+                        telvarel.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(403397299 ^ 402673765)] != null && AppSettings.Instance.values[Texts.Instance.Get(1177036046 ^ 1176711128)].ToString() == Texts.Instance.Get(1290234427 ^ 1290229409))
+                    {
+                        nevade.start();
+                    }
+                    else
+                    {
+                        nevade.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(827287946 >> 4 ^ 52187436)] != null && AppSettings.Instance.values[Texts.Instance.Get(673162933 << 4 ^ -2114794268)].ToString() == Texts.Instance.Get(-2099699273 << 3 ^ 382284066))
+                    {
+                        yapisepeti.start();
+                    }
+                    else
+                    {
+                        yapisepeti.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1890571309 ^ 1129397733 ^ -871776616)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(-(-1209081926) ^ 1209633000)].ToString() == Texts.Instance.Get(435541215 - 1935582084 ^ -1500049983)))
+                    {
+                        sumka.start();
+                    }
+                    else
+                    {
+                        sumka.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(827287946 >> 4 ^ 51139040)] != null && unchecked(AppSettings.Instance.values[Texts.Instance.Get(-1910389452 + -362207900 ^ 2022854112)].ToString() == Texts.Instance.Get(-1254557433 - -300956679 ^ -953611884)))
+                    {
+                        hepsijet.start();
+                    }
+                    else
+                    {
+                        hepsijet.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1646283853 << 1 ^ -1000805232)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1388278023 ^ -1386677517)].ToString() == Texts.Instance.Get(530985728 ^ 530976666))
+                    {
+                        integration62.Instance.start();
+                    }
+                    else
+                    {
+                        integration62.Instance.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1388278023 ^ -1386732177)] != null && AppSettings.Instance.values[Texts.Instance.Get(-355606773 ^ -355109731)].ToString() == Texts.Instance.Get(282399150 ^ 282406196))
+                    {
+                        netkargo.start();
+                    }
+                    else
+                    {
+                        netkargo.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(1665780206 ^ 1665230054)] != null && AppSettings.Instance.values[Texts.Instance.Get(-1222200801 ^ -1221714153)].ToString() == Texts.Instance.Get(unchecked(-(-1733394662)) ^ 1733409916))
+                    {
+                        etolye.start();
+                    }
+                    else
+                    {
+                        etolye.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-1388278023 ^ -1387781601)] != null && AppSettings.Instance.values[Texts.Instance.Get(1177036046 ^ 1176537576)].ToString() == Texts.Instance.Get(-1222200801 ^ -1222209915))
+                    {
+                        zalratra.start();
+                    }
+                    else
+                    {
+                        zalratra.Stop();
+                    }
+                    if (unchecked(AppSettings.Instance.values[Texts.Instance.Get(1613569974 - -1475325055 ^ -1206014141)] != null && AppSettings.Instance.values[Texts.Instance.Get(1170784507 - -544261134 ^ 1715005055)].ToString() == Texts.Instance.Get(282399150 ^ 282406196)))
+                    {
+                        integration63.Instance.start();
+                    }
+                    else
+                    {
+                        integration63.Instance.Stop();
+                    }
+                    // Unlike the other jobs, mirakl is gated on its list of settings entries. It
+                    // runs when at least one entry passes isMiraklSettingActive; an empty list, or
+                    // one with no active entry, stops it.
+                    if (mirakl.getMiraklSettings().Where(isMiraklSettingActive).ToList().Count > 0)
+                    {
+                        mirakl.start();
+                    }
+                    else
+                    {
+                        mirakl.stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(725059736 ^ 725334454)] != null && AppSettings.Instance.values[Texts.Instance.Get(728032741 ^ 728290507)].ToString() == Texts.Instance.Get(796849109 ^ 796839759))
+                    {
+                        beymen.start();
+                    }
+                    else
+                    {
+                        beymen.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(214573872 ^ 214327768)] != null && AppSettings.Instance.values[Texts.Instance.Get(530985728 ^ 531263976)].ToString() == Texts.Instance.Get(403397299 ^ 403400233))
+                    {
+                        idefix.start();
+                    }
+                    else
+                    {
+                        idefix.Stop();
+                    }
+                    if (AppSettings.Instance.values[Texts.Instance.Get(-354588003 ^ -355392739)] != null && AppSettings.Instance.values[Texts.Instance.Get(unchecked(-2040790654 + 426633219) ^ -1614438395)].ToString() == Texts.Instance.Get(-459328755 ^ -459337833))
+                    {
+                        aliexpressRu.start();
+                    }
+                    else
+                    {
+                        aliexpressRu.Stop();
+                    }
+                    // asia is started last on every enabled pass, with no setting of its own, and
+                    // this method never stops it on the enabled path.
+                    asia.Instance.start();
+                }
+                else
+                {
+                    // When the service is off or disabled, all jobs are stopped in one call
+                    // instead of going through each setting.
+                    stopAllServices();
+                }
+            }
+            catch (Exception ex)
+            {
+                // The full exception text, stack included, is logged with level 1. Any job not yet
+                // visited stays in its previous state.
+                Logger.Instance.Write(0, Texts.Instance.Get(-2099699273 << 3 ^ 382774152), "", Texts.Instance.Get(-354588003 ^ -356201261) + ex.ToString(), 1, null);
+            }
+            // The end entry comes after the catch, so it is written both on success and after a
+            // logged failure.
+            Logger.Instance.Write(0, "", "", Texts.Instance.Get(-1765112627 ^ -1764547909), 0, null);
+        }//service_check
+
+    }//Class
+}

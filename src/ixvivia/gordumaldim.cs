@@ -1,0 +1,28 @@
+namespace ixvivia
+{
+    /// <summary>
+    /// Settings changes are pushed with updateSettings; enable only reflects start and stop.
+    /// </summary>
+    class gordumaldim
+    {
+        public static bool licence = false;
+        public static bool enable = false;
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// Blocks the calling thread until the reply arrives or 400000 ms pass.
+        /// </summary>
+        public static void updateSettings()
+        {
+            apiCallExSync.call("updateSettings", null, 400000);
+        }
+    }
+}

@@ -1,0 +1,198 @@
+using System.Windows;
+using System.Windows.Controls;
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Diagnostics;
+using System.Collections;
+using System.Data.SQLite;
+
+namespace ixvivia
+{
+    public partial class importExcelForm2 : Window
+    {
+        private void setting_product_add_Checked(object sender, RoutedEventArgs e) { }
+
+        /// <summary>
+        /// Setting ItemsSource to the same list again would not make the grid rebuild, so it is
+        /// cleared first to force the grid to re-read the list after items are added or removed.
+        /// </summary>
+        void bamilo_refresh()
+        {
+            bamilo_spec.ItemsSource = null;
+            bamilo_spec.ItemsSource = qA4jTIPnuVO;
+        }
+
+        void lamoda_refresh()
+        {
+            lamoda_spec.ItemsSource = null;
+            lamoda_spec.ItemsSource = Q8xjTwh96MO;
+        }
+
+        void ozon_refresh()
+        {
+            ozon_spec.ItemsSource = null;
+            ozon_spec.ItemsSource = zVtjTGopEJL;
+        }
+
+        void rozetka_refresh()
+        {
+            rozetka_spec.ItemsSource = null;
+            rozetka_spec.ItemsSource = HxbjTH5iBtl;
+        }
+
+        void product_refresh()
+        {
+            product_spec.ItemsSource = null;
+            product_spec.ItemsSource = product_specs;
+        }
+
+        private void bamilo_add(object sender, RoutedEventArgs e)
+        {
+            qA4jTIPnuVO.Add(new progress.product_spec_ekle());
+            bamilo_refresh();
+        }
+
+        private void lamoda_add(object sender, RoutedEventArgs e)
+        {
+            Q8xjTwh96MO.Add(new progress.product_spec_ekle());
+            lamoda_refresh();
+        }
+
+        private void ozon_add(object sender, RoutedEventArgs e)
+        {
+            zVtjTGopEJL.Add(new progress.product_spec_ekle());
+            ozon_refresh();
+        }
+
+        /// <summary>
+        /// The removals change the bound list, not SelectedItems, and the grid is rebound only
+        /// once, after the loop, so the selection being iterated stays stable.
+        /// </summary>
+        private void ozon_remove(object sender, RoutedEventArgs e)
+        {
+            foreach (progress.product_spec_ekle i in ozon_spec.SelectedItems)
+            {
+                zVtjTGopEJL.Remove(i);
+            }
+            ozon_refresh();
+        }
+
+        private void lamoda_remove(object sender, RoutedEventArgs e)
+        {
+            foreach (progress.product_spec_ekle i in lamoda_spec.SelectedItems)
+            {
+                Q8xjTwh96MO.Remove(i);
+            }
+            lamoda_refresh();
+        }
+
+        private void bamilo_remove(object sender, RoutedEventArgs e)
+        {
+            foreach (progress.product_spec_ekle i in bamilo_spec.SelectedItems)
+            {
+                qA4jTIPnuVO.Remove(i);
+            }
+            bamilo_refresh();
+        }
+
+        private void rozetka_add(object sender, RoutedEventArgs e)
+        {
+            HxbjTH5iBtl.Add(new progress.product_spec_ekle());
+            rozetka_refresh();
+        }
+
+        private void rozetka_remove(object sender, RoutedEventArgs e)
+        {
+            foreach (progress.product_spec_ekle i in rozetka_spec.SelectedItems)
+            {
+                HxbjTH5iBtl.Remove(i);
+            }
+            rozetka_refresh();
+        }
+
+        private void product_spec_add(object sender, RoutedEventArgs e)
+        {
+            product_specs.Add(new progress.product_spec_ekle());
+            product_refresh();
+        }
+
+        private void product_spec_remove(object sender, RoutedEventArgs e)
+        {
+            foreach (progress.product_spec_ekle i in product_spec.SelectedItems)
+            {
+                product_specs.Remove(i);
+            }
+            product_refresh();
+        }
+
+        private void rule_save(object sender, RoutedEventArgs e)
+        {
+            Hashtable list = new Hashtable();
+            list["name"] = name.Text; // Kural adı (TextBox)
+            list["config"] = getConfig().ToString(); // Konfigürasyon JSON'u
+        
+            // A positive id means the rule is already stored, so it is updated; otherwise a new
+            // record is inserted.
+            if (id > 0)
+            {
+                Wpftoolkit.user.updateSal(list, id);
+            }
+            else
+            {
+                // The returned id is kept so later saves in this window update the same rule
+                // instead of inserting duplicates.
+                id = Wpftoolkit.user.insertSal(list);
+            }
+        }
+         private void save(object sender, RoutedEventArgs e)
+         {
+             if (filter_product_supplier.SelectedValue.ToString() != "")
+             {
+                 
+                 // If the user declines adding products missing from the source, the whole import
+                 // is cancelled.
+                 if (setting_product_add.IsChecked == true && MessageBoxResult.Yes !=  MessageBox.Show("Kaynakta olmayan ürünleri ixvivianiza eklemek istediğinize eminmisiniz?", "", MessageBoxButton.YesNo)) return;
+
+              
+             }
+
+             if (setting_product_fark.IsChecked == false && MessageBoxResult.Yes == MessageBox.Show("Kaynaktaki Farkın Sizin Fiyatınıza Yansıtılmasını İstemediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_product_fark.IsChecked = true;
+
+             if (setting_quantity_add.IsChecked == true && MessageBoxResult.Yes == MessageBox.Show("Ixviviatada olmayan ürünleri, kaynakta olsa bile eklememi istediğinize Eminmisiniz", "", MessageBoxButton.YesNo)) setting_quantity_add.IsChecked = true;
+             if (setting_quantity_interest.IsChecked == true && MessageBoxResult.Yes == MessageBox.Show("Kaynakta Olmayan Ürünlerin Stoklarını Kaldırmak İstediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_quantity_interest.IsChecked = true;
+
+             // Without a file name nothing is imported, but only after the option dialogs above
+             // have run.
+             if (FileName.Text == "") return;
+
+             // Switches to the progress tab before the import starts.
+             tabControl1.SelectedValue = EData;
+
+             // The config is read only after the dialogs, so any checkbox state they change is
+             // included.
+             JObject _config = getConfig();
+
+
+            
+             progress.start();
+             progress.Import(_config);
+            
+         }
+
+
+        void open(object sender, RoutedEventArgs e)
+        {
+            TooltipPopup.IsOpen = true;
+            // The list's items provide the Tag values that open_url starts.
+            youtube_list.ItemsSource = KAYANGOZsalyangoz.SSALYANGOZsalyangoz.getList("Secili SQL Sorgu buraya getir sistemin anlayacaği sekilde");
+        }
+
+        private void open_url(object sender, RoutedEventArgs e)
+        {
+            // The button's Tag holds the URL, which is handed to the shell to open in the default
+            // handler.
+            Process.Start(((Button)e.Source).Tag.ToString());
+        }
+    }
+}

@@ -1,0 +1,37 @@
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Controls;
+using Facebook;
+using CsQuery;
+using System.Web;
+using System.Web.Services;
+using System.ServiceModel;
+using Entegr;
+using Ixvivia.Classes;
+using Microsoft.Web.WebView2.Core;
+using Newtonsoft.Json;
+using NPOI.OpenXmlFormats.Dml.Chart;
+using System.Windows.Markup;
+using System.Windows.Media.Animation;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for importExcelForm2.xaml
+    /// </summary>
+    public partial class importExcelForm2 : Window, System.Windows.Markup.IStyleConnector
+    {
+        [System.Diagnostics.DebuggerNonUserCode()]
+        [System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
+        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
+        {
+            if ((connectionId == 389))
+            {
+                ((System.Windows.Controls.Button)(target)).Click += new System.Windows.RoutedEventHandler(this.feed_insert_into_account_Click);
+                return;
+            }
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Collections;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for invoiceNumeratorForm.xaml
+    /// </summary>
+    public partial class invoiceNumeratorForm : Window
+    {
+        public invoiceNumeratorForm()
+        {
+            InitializeComponent();
+            refresh();
+        }
+
+        void refresh()
+        {
+            invoice_numerator.Text = functions.get_order_starting_number().ToString();
+        }
+
+        /// <summary>
+        /// The typed text is saved as-is after the "E-" prefix; it is not checked to be numeric or
+        /// non-empty, so an empty box stores just "E-".
+        /// </summary>
+        private void button_click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+                Hashtable parameters = new Hashtable();
+                parameters.Add("@invoice_rule", "E-" + invoice_numerator.Text);
+                db.executeInsertQuery("update settings set invoice_rule=@invoice_rule", parameters);
+                MessageBox.Show("Başarıyla Değiştirildi!");
+            }
+            catch (Exception)
+            {
+
+            }
+            // Runs whether or not the update succeeded, because the catch swallows every
+            // exception.
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,53 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+using System.Data;
+using System.Web;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Calls here pass null when there are no arguments, along with a 400000 timeout argument.
+    /// </summary>
+    static class iyifiyat
+    {
+        public static bool enable = false;
+        public static bool enable_api = false;
+
+        public static void start() { enable = true; }
+        public static void stop() { enable = false; }
+
+        public static void autosync()
+        { ixvivia.database.webservice.call("iyifiyat_autosync", null, 400000); }
+        public static void InitService()
+        { ixvivia.database.webservice.call("iyifiyat_InitService", null, 400000); }
+        public static void SendCancelSms()
+        { ixvivia.database.webservice.call("iyifiyat_SendCancelSms", null, 400000); }
+        public static List<ComboBoxItemEx> getWarehouses()
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("iyifiyat_getWarehouses", null, 400000)[1].ToString()); }
+        /// <summary>
+        /// The category ID is sent as the only argument; the service decides which entries come
+        /// back.
+        /// </summary>
+        public static List<ComboBoxItemEx> getCategory(long categoryID)
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("iyifiyat_getCategory", new object[] { categoryID }, 400000)[1].ToString()); }
+        public static DataTable LoadProvider()
+        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("iyifiyat_LoadProvider", null, 400000)[1].ToString()); }
+        public static string LoadSellerCentralID(string key, string a)
+        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("iyifiyat_LoadSellerCentralID", new object[] { key, a }, 400000)[1].ToString()); }
+        /// <summary>
+        /// Built locally with no service call; a fresh list is created on every call, so callers
+        /// may change it freely.
+        /// </summary>
+        public static List<ComboBoxItemEx> cargo_company() { 
+            return new List<ComboBoxItemEx>(new ComboBoxItemEx[]
+            {   new ComboBoxItemEx("Seçiniz",""),
+                new ComboBoxItemEx("Sürat Kargo","Surat"),
+                 new ComboBoxItemEx("MNG Kargo","MNG"),
+                 new ComboBoxItemEx("Borusan Lojistik","Borusan"),
+                 new ComboBoxItemEx("Ceva Lojistik","Ceva"),
+                 new ComboBoxItemEx("Hepsijet","HepsiJet"),
+                 new ComboBoxItemEx("Yurtiçi Kargo","YurticiKargo")
+            });
+        }
+    }
+}

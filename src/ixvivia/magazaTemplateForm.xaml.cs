@@ -1,0 +1,223 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    public partial class magazaTemplateForm : Window
+    {
+        /// <summary>
+        /// Filling the store pick lists is deferred until this button has loaded, so the controls
+        /// it fills already exist.
+        /// </summary>
+        private void Button_Loaded(object sender, RoutedEventArgs e)
+        {
+            store();
+        }
+
+        private void n11pro_shipmenttemplate_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+
+        }
+
+        private void n11pro_gettemplate_Click(object sender, RoutedEventArgs e)
+        {
+            n11pro.getShipmentTemplate();
+            // Clearing ItemsSource first makes the combo box rebind even when the method returns
+            // the same collection instance.
+            n11pro_shipmenttemplate.ItemsSource = null;
+            n11pro_shipmenttemplate.ItemsSource=n11pro.getShipmentTemplateComboSource();
+        }
+
+        private void aliexpressStore()
+        {
+            try
+            {
+                // The flag "1" loads freight types and "0" loads service types from the same query
+                // builder; both lists use the same name and id columns.
+                DataTable dt_list = sqlMaster.selectTable(QueryCommandGenerator.getQueryFreightServiceType("1"), new Hashtable());
+                aliexpress_freight_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
+                aliexpress_freight_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
+                aliexpress_freight_type.ItemsSource = dt_list.DefaultView;
+
+                DataTable dt_list2 = sqlMaster.selectTable(QueryCommandGenerator.getQueryFreightServiceType("0"), new Hashtable());
+                aliexpress_service_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
+                aliexpress_service_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
+                aliexpress_service_type.ItemsSource = dt_list2.DefaultView;
+            }
+            catch (Exception ex)
+            {
+                Log.logEkle(0, "", "", "aliexpressStore() " + ex.ToString());
+                // Rethrowing after logging lets the caller see the failure, but "throw ex" resets
+                // the stack trace to this line; the logged text keeps the original one.
+                throw ex;
+            }
+
+        }
+
+        /// <summary>
+        /// The lookup filters by the field id, not by magaza_id, so the saved row belongs to the
+        /// template open in this form.
+        /// </summary>
+        private void ciceksepetiStore(Int64 magaza_id)
+        {
+            try
+            {
+                ciceksepeti_deliveryType.DisplayMemberPath = "title";
+                ciceksepeti_deliveryType.SelectedValuePath = "id";
+                ciceksepeti_deliveryType.ItemsSource = ciceksepeti.getDeliveryType();
+
+
+                ciceksepeti_deliveryMessageType.DisplayMemberPath = "title";
+                ciceksepeti_deliveryMessageType.SelectedValuePath = "id";
+                ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
+
+
+
+                string query = QueryCommandGenerator.getQueryCiceksepetiSelect("magazaTemplateId = @magazaTemplateId");
+                Hashtable ht1 = new Hashtable();
+                ht1["@magazaTemplateId"] = id;
+                DataTable dt_ciceksepeti = sqlMaster.selectTable(query, ht1);
+                // With no saved row both boxes keep no selection; only the first row is read if
+                // several match.
+                if (dt_ciceksepeti.Rows.Count > 0)
+                {
+                    // Values are compared as strings, so SelectedValue matches only if the "id"
+                    // values in the item source are strings too.
+                    ciceksepeti_deliveryType.SelectedValue = dt_ciceksepeti.Rows[0]["deliveryType"].ToString();
+                    ciceksepeti_deliveryMessageType.SelectedValue = dt_ciceksepeti.Rows[0]["deliveryMessageType"].ToString();
+                }
+
+
+            }
+            catch (Exception ex)
+            {
+                Log.logEkle(0, "", "", "ciceksepetiStore() " + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private void tabcontrol_sel(object sender, SelectionChangedEventArgs e)
+        {
+            TabControl tabControl = e.Source as TabControl;
+            if (tabControl != null)
+            {
+                TabItem selectedTab = tabControl.SelectedItem as TabItem;
+                if (selectedTab != null && selectedTab.DataContext != null)
+                {
+                    // The open tab's DataContext text becomes the suffix of the video query key,
+                    // so each tab can show its own videos.
+                    qVX8qg3liHc = selectedTab.DataContext.ToString();
+                }
+            }
+        }
+
+        private void btn_youtube_howto(object sender, RoutedEventArgs e)
+        {
+            TooltipPopup.IsOpen = true;
+            // Before any tab change the suffix is whatever the field already holds, so the key may
+            // be the bare prefix.
+            youtube_list.ItemsSource = youtube.youtube_query("magaza_template_tips" + qVX8qg3liHc);
+        }
+
+        private void videoPopup_Click(object sender, RoutedEventArgs e)
+        {
+            // The button's Tag must hold the address to open; a null Tag throws here.
+            Process.Start(((Button)e.Source).Tag.ToString());
+        }
+
+        private void btnHelp_Click(object sender, RoutedEventArgs e)
+        {
+            trendyol.trendyol_cat_help();
+        }
+
+        private void etsyStore()
+        {
+            try
+            {
+                DataTable etsy_shipping_template = sqlMaster.selectTable(QueryCommandGenerator.getQueryEtsySelectShippingTemplateList(), new Hashtable());
+                etsy_freight_type.DisplayMemberPath = "name";
+                etsy_freight_type.SelectedValuePath = "template_id";
+                etsy_freight_type.ItemsSource = etsy_shipping_template.DefaultView;
+
+                etsy_when_made.DisplayMemberPath = "Name";
+                etsy_when_made.SelectedValuePath = "Value";
+                // Items are added on every call, so calling this twice fills the lists with
+                // duplicates.
+                etsy_when_made.Items.Add(new ComboBoxItemEx("2020 - 2023", "2020_2023"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("2010 - 2019", "2010_2019"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("2007 - 2009", "2007_2009"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("2004 - 2006", "2004_2006"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("2000 - 2003", "2000_2003"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("1990 - 1999", "1990_1999"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("1980 - 1989", "1980_1989"));
+                etsy_when_made.Items.Add(new ComboBoxItemEx("1970 - 1979", "1970_1979"));
+
+                etsy_who_made.DisplayMemberPath = "Name";
+                etsy_who_made.SelectedValuePath = "Value";
+                etsy_who_made.Items.Add(new ComboBoxItemEx("Ben / Markam", "i_did"));
+                etsy_who_made.Items.Add(new ComboBoxItemEx("Bir Çalışanım", "someone_else"));
+                etsy_who_made.Items.Add(new ComboBoxItemEx("Üçüncü Taraf", "collective"));
+
+                etsy_is_supply.DisplayMemberPath = "Name";
+                etsy_is_supply.SelectedValuePath = "Value";
+                etsy_is_supply.Items.Add(new ComboBoxItemEx("Evet", "true"));
+                etsy_is_supply.Items.Add(new ComboBoxItemEx("Hayır", "false"));
+            }
+            catch (Exception ex)
+            {
+                Log.logEkle(0, "", "", "etsyStore() " + ex.ToString());
+                throw ex;
+            }
+        }
+
+        private void Pazarama_GetTemplate_Click(object sender, RoutedEventArgs e)
+        {
+            pazarama.getShippingCompanyList();
+            System.Windows.Data.CollectionView pazaramaShippingCompanyListView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(pazarama.GetShippingCompanyList());
+            pazarama_delivery.ItemsSource = pazaramaShippingCompanyListView;
+        }
+
+        private void vodafonemall_cargoCompany_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            if (vodafonemall_cargoCompany.SelectedValue != null)
+            {
+                // Only the "SELF_HANDED" cargo code shows the alternative company choice; an id
+                // missing from the list yields null and takes the else branch.
+                if (XsB8qSveQ4B.Where(x => x["id"].ToString() == vodafonemall_cargoCompany.SelectedValue.ToString()).Select(x => x["code"].ToString()).FirstOrDefault() == "SELF_HANDED")
+                {
+                    vodafonemall_alternativeCargoCompany_label.Visibility = Visibility.Visible;
+                    vodafonemall_alternativeCargoCompany.Visibility = Visibility.Visible;
+                    vodafonemall_alternativeCargoCompany_info.Visibility = Visibility.Visible;
+                }
+                else
+                {
+                    // The alternative choice is cleared before it is hidden, so a hidden value is
+                    // not kept with the template.
+                    vodafonemall_alternativeCargoCompany.SelectedValue = "";
+                    vodafonemall_alternativeCargoCompany_label.Visibility = genel.toVisibility("Collapsed");
+                    vodafonemall_alternativeCargoCompany.Visibility = genel.toVisibility("Collapsed");
+                    vodafonemall_alternativeCargoCompany_info.Visibility = genel.toVisibility("Collapsed");
+                }
+            }
+        }
+
+        private void vodafonemall_GetTemplate_Click(object sender, RoutedEventArgs e)
+        {
+            vodafonemall.getLogistics();
+            // The raw logistics data is stored for later code lookups when the cargo selection
+            // changes; this must be set before the combo box is filled, because filling it can
+            // raise SelectionChanged.
+            XsB8qSveQ4B = vodafonemall.getLogisticsHTTP();
+            vodafonemall_cargoCompany.ItemsSource = vodafonemall.cargoCompanyList();
+            vodafonemall_alternativeCargoCompany.ItemsSource = vodafonemall.alternativeCargoCompanyList();
+        }
+
+    }
+}

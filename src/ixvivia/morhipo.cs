@@ -1,0 +1,38 @@
+using Newtonsoft.Json;
+using System.Collections.Generic;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Per-channel switch like the others; licence is left at its default here.
+    /// </summary>
+    static class morhipo
+    {
+        public static bool enable = false;
+        public static bool licence;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// Sends siteId and pkey in that order; the backend reads arguments by position.
+        /// </summary>
+        public static bool check_licence(long siteId, string pkey)
+        { return JsonConvert.DeserializeObject<bool>(jsonSender.call("morhipo/check_licence", new object[] { siteId, pkey }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+   
+        /// <summary>
+        /// Passes 400000 directly instead of ConstantHelper.ckeys. The two hold the same value only
+        /// while ckeys is unchanged.
+        /// </summary>
+        public static bool update_invoice(List<long> siteId, string pkey)
+        { return JsonConvert.DeserializeObject<bool>(jsonSender.call("morhipo/update_invoice", new object[] { siteId, pkey }, 400000)[ConstantHelper.DataString].ToString()); }
+        
+    }
+}

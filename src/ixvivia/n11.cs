@@ -1,0 +1,542 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.IO;
+using System.Net;
+
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Static helper whose members forward to the remote service through webServis.call, mostly
+    /// with the same 400000 value as the last argument. Each returning member reads the "r" field
+    /// of the reply, turns it back into JSON text and deserializes that into the declared return
+    /// type.
+    /// </summary>
+    class n11
+    {
+        /// <summary>
+        /// These status fields are static, so every caller in the process shares one copy. start
+        /// and stop change only enable; the remote service is not told.
+        /// </summary>
+        public static bool enable = false;
+        public static bool calisiyor = false;
+        public static bool iptal = false;
+        public static int sayac = 0;
+        public static string durum = "";
+        /// <summary>
+        /// Sets the local enable flag only; N11_Enable_Status is the member that sends a state to
+        /// the service.
+        /// </summary>
+        public static void start()
+        {
+            n11.enable = true;
+        }
+        public static void stop()
+        {
+            n11.enable = false;
+        }
+        /// <summary>
+        /// The reply's "r" value must read as a JSON boolean. Any other text makes
+        /// DeserializeObject throw, and this member does not catch it.
+        /// </summary>
+        public static bool N11_Urun_Paketlenebilir_mi_Kontrol(long spr_id)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Paketlenebilir_mi_Kontrol", new object[]
+            {
+                spr_id
+            }, 400000)["r"]).ToString());
+        }
+        public static bool N11_Urun_Engel_Kaldir(long spr_id)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Engel_Kaldir", new object[]
+            {
+                spr_id
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// The "r" value is written out as text and parsed again as JSON. A missing or non-string
+        /// value therefore throws instead of returning an empty string.
+        /// </summary>
+        public static string N11_Kontor_Kontrol()
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Kontor_Kontrol", null, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// "r" must hold a whole number that fits in an int. A value like 3000000000 overflows and
+        /// throws.
+        /// </summary>
+        public static int N11_Ioid_Olustur()
+        {
+            return JsonConvert.DeserializeObject<int>((webServis.call("N11_Ioid_Olustur", null, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// For a DataTable, "r" must be an array of row objects. Newtonsoft takes the column names
+        /// and types from the first row, so an empty array gives a table with no columns.
+        /// </summary>
+        public static DataTable N11_Katalog_Urun_Sonraki(string mall_catalog_id, int baslangic)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Katalog_Urun_Sonraki", new object[]
+            {
+                mall_catalog_id,
+                baslangic
+            }, 400000)["r"]).ToString());
+        }
+        public static DataTable cloneData()
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("cloneData", null, 400000)["r"]).ToString());
+        }
+        public static DataTable N11_Alt_Kategoriler()
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Alt_Kategoriler", null, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Fire-and-forget from the caller's side. The reply is discarded, so whether the call
+        /// succeeded is not checked here.
+        /// </summary>
+        public static void N11_Kategori_Order_Guncelle()
+        {
+            webServis.call("N11_Kategori_Order_Guncelle", null, 400000);
+        }
+        public static void Progress_DB_Guncelle(long Progress_Id, string Status)
+        {
+            webServis.call("Progress_DB_Guncelle", new object[]
+            {
+                Progress_Id,
+                Status
+            }, 400000);
+        }
+        /// <summary>
+        /// JSON numbers are narrowed to float, which keeps about 7 significant digits. For example,
+        /// 12345.678 comes back as roughly 12345.68.
+        /// </summary>
+        public static float N11_Kargo_Ucreti_Hesapla(long spr_id)
+        {
+            return JsonConvert.DeserializeObject<float>((webServis.call("N11_Kargo_Ucreti_Hesapla", new object[]
+            {
+                spr_id
+            }, 400000)["r"]).ToString());
+        }
+        public static JArray Teslim_Edilemeyen_Pozisyon_Manuel_Kontrol(string sprList)
+        {
+            return JsonConvert.DeserializeObject<JArray>((webServis.call("Teslim_Edilemeyen_Pozisyon_Manuel_Kontrol", new object[]
+            {
+                sprList
+            }, 400000)["r"]).ToString());
+        }
+        public static JObject Hariten_Gonderilmesi_Gereken_Siparisler(List<long> spr_ids)
+        {
+            return JsonConvert.DeserializeObject<JObject>((webServis.call("Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
+            {
+                spr_ids
+            }, 400000)["r"]).ToString());
+        }
+        public static JObject N11_Siparis_Detay(long Spr_Id, bool return_val)
+        {
+            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay", new object[]
+            {
+                Spr_Id,
+                return_val
+            }, 400000)["r"]).ToString());
+        }
+        public static void N11_Siparis_Hariten_Gonderilmesi_Gereken_Siparisler(List<long> spr_ids)
+        {
+            webServis.call("N11_Siparis_Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
+            {
+                spr_ids
+            }, 400000);
+        }
+        public static JObject N11_Siparis_Detay_Object(string ObjectData)
+        {
+            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay_Object", new object[]
+            {
+                ObjectData
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Each element comes back as a Hashtable. Nested objects or arrays inside a row stay as
+        /// Newtonsoft tokens rather than becoming Hashtables.
+        /// </summary>
+        public static List<Hashtable> N11_Siparis_Listesi(string durum, bool detayli, long userId, bool yenile)
+        {
+            return JsonConvert.DeserializeObject<List<Hashtable>>((webServis.call("N11_Siparis_Listesi", new object[]
+            {
+                durum,
+                detayli,
+                userId,
+                yenile
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Throws if the service returns a number outside the long range, or a non-numeric value.
+        /// </summary>
+        public static long N11_Siparis_Id_Bul(string siparisNo, long userId)
+        {
+            return JsonConvert.DeserializeObject<long>((webServis.call("N11_Siparis_Id_Bul", new object[]
+            {
+                siparisNo,
+                userId
+            }, 400000)["r"]).ToString());
+        }
+        public static void N11_Sonraki_Kontrol()
+        {
+            webServis.call("N11_Sonraki_Kontrol", null, 400000);
+        }
+        public static bool N11_Hariten_Kontrol()
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Hariten_Kontrol", null, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// The JObject is passed to webServis.call as an argument object, not as pre-serialized
+        /// text. How it is encoded is left to webServis.
+        /// </summary>
+        public static void N11_Urun_Onbellek_Guncelle(JObject jObject, bool onlyOne)
+        {
+            webServis.call("N11_Urun_Onbellek_Guncelle", new object[]
+            {
+                jObject,
+                onlyOne
+            }, 400000);
+        }
+        public static DataTable N11_PreOrderlar_Getir()
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_PreOrderlar_Getir", null, 400000)["r"]).ToString());
+        }
+        public static DataTable N11_Siparis_Urunleri(long spr_id)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Siparis_Urunleri", new object[]
+            {
+                spr_id
+            }, 400000)["r"]).ToString());
+        }
+        public static void N11_Toplu_Listeleme_Set()
+        {
+            webServis.call("N11_Toplu_Listeleme_Set", null, 400000);
+        }
+        public static void Prepare_Progress_Json()
+        {
+            webServis.call("Prepare_Progress_Json", null, 400000);
+        }
+        public static void N11_Ma_Thread_Value_Resetle()
+        {
+            webServis.call("N11_Ma_Thread_Value_Resetle", null, 400000);
+        }
+        public static void N11_Siparis_Toplu_Tetikleme_Yap(List<long> spr_ids)
+        {
+            webServis.call("N11_Siparis_Toplu_Tetikleme_Yap", new object[]
+            {
+                spr_ids
+            }, 400000);
+        }
+        public static JObject N11_Onbellekten_Listele(JObject json)
+        {
+            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Onbellekten_Listele", new object[]
+            {
+                json
+            }, 400000)["r"]).ToString());
+        }
+        public static JArray N11_Kategori_Listesi(string mall_catalog_id, string stock_status)
+        {
+            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Kategori_Listesi", new object[]
+            {
+                mall_catalog_id,
+                stock_status
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Deserializing into a Hashtable keeps top-level keys only. Inner values stay as JObject,
+        /// JArray or primitive values.
+        /// </summary>
+        public static Hashtable N11_Tum_Urunleri_Listele(string mall_catalog_id, bool only_active)
+        {
+            return JsonConvert.DeserializeObject<Hashtable>((webServis.call("N11_Tum_Urunleri_Listele", new object[]
+            {
+                mall_catalog_id,
+                only_active
+            }, 400000)["r"]).ToString());
+        }
+        public static JArray N11_Urun_Var_mi(string thisProId)
+        {
+            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Urun_Var_mi", new object[]
+            {
+                thisProId
+            }, 400000)["r"]).ToString());
+        }
+        public static DataTable N11_Tam_Katalog_Urun(string mall_catalog_id, int baslangic)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Tam_Katalog_Urun", new object[]
+            {
+                mall_catalog_id,
+                baslangic
+            }, 400000)["r"]).ToString());
+        }
+        public static bool N11_Stok_Status(string stkCod, long sprId)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Stok_Status", new object[]
+            {
+                stkCod,
+                sprId
+            }, 400000)["r"]).ToString());
+        }
+        public static bool N11_Urun_Aktif_Kontrol_JArray(JArray proAr)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Aktif_Kontrol_JArray", new object[]
+            {
+                proAr
+            }, 400000)["r"]).ToString());
+        }
+        public static bool Kategori_Temizle()
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("Kategori_Temizle", new object[0], 400000)["r"]).ToString());
+        }
+        public static bool N11_Hata_Stok_Durumu(long sprId)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Hata_Stok_Durumu", new object[]
+            {
+                sprId
+            }, 400000)["r"]).ToString());
+        }
+        public static JArray N11_Urun_Resimleri(string urunIdList)
+        {
+            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Urun_Resimleri", new object[]
+            {
+                urunIdList
+            }, 400000)["r"]).ToString());
+        }
+        public static bool N11_Urun_Aktif_Kontrol(long pro_id, int statuu)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Aktif_Kontrol", new object[]
+            {
+                pro_id,
+                statuu
+            }, 400000)["r"]).ToString());
+        }
+        public static void Excel_Kayit(DataTable dt, string dosyaAdi, bool header)
+        {
+            webServis.call("Excel_Kayit", new object[]
+            {
+                dt,
+                dosyaAdi,
+                header
+            }, 400000);
+        }
+        public static void N11_Enable_Status(bool durumu)
+        {
+            webServis.call("N11_Enable_Status", new object[]
+            {
+                durumu
+            }, 400000);
+        }
+        public static bool N11_Switch_Durum(JArray tableId)
+        {
+            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Switch_Durum", new object[]
+            {
+                tableId
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Deserializing to object gives a JObject, a JArray or a plain primitive, depending on
+        /// what "r" holds. Callers must check the runtime type.
+        /// </summary>
+        public static object N11_Odeme_Sekli(string odemeTipi)
+        {
+            return JsonConvert.DeserializeObject<object>((webServis.call("N11_Odeme_Sekli", new object[]
+            {
+                odemeTipi
+            }, 400000)["r"]).ToString());
+        }
+        public static object N11_Pre_Order_Update_And_Get()
+        {
+            return JsonConvert.DeserializeObject<object>((webServis.call("N11_Pre_Order_Update_And_Get", null, 400000)["r"]).ToString());
+        }
+        public static JArray N11_Selected_Catalog_Ids_Update(string auth, string url, string ids)
+        {
+            string adres = "r";
+            return n11.IsPost(new JObject
+            {
+                {
+                    "url",
+                    (JToken)auth
+                },
+                {
+                    "auth",
+                    (JToken)url
+                },
+                {
+                    "ids",
+                    (JToken)ids
+                }
+            }, adres);
+        }
+        /// <summary>
+        /// Posts myParameters as compact JSON and expects a JSON array back. On any failure it logs
+        /// through hataKontrol and returns an empty JArray, never null. Callers therefore cannot
+        /// tell a failure apart from a genuinely empty result.
+        /// </summary>
+        public static JArray IsPost(JObject myParameters, string u)
+        {
+            // Runs before the request is created so that it applies to this connection.
+            genel.SertifikaOnay();
+            JArray result = new JArray();
+            try
+            {
+                HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(u);
+                httpWebRequest.Method = "POST";
+                httpWebRequest.UserAgent = "Opera/9.80 (Android; Opera Mini/7.5.33361/31.1543; U; en) Presto/2.8.119 Version/11.10";
+                httpWebRequest.ContentType = "application/json";
+                // Formatting 0 is Formatting.None, so the body is sent on one line with no
+                // indentation.
+                string s = ((JContainer)myParameters).ToString(0, new JsonConverter[0]);
+                StreamWriter streamWriter = new StreamWriter(httpWebRequest.GetRequestStream());
+                streamWriter.Write(s);
+                streamWriter.Flush();
+                // The request body must be fully written and its stream closed before GetResponse
+                // is called. Calling it while the stream is still open fails.
+                streamWriter.Close();
+                // A non-success HTTP status makes GetResponse throw a WebException, which ends up
+                // in the catch below.
+                StreamReader streamReader = new StreamReader((httpWebRequest.GetResponse() as HttpWebResponse).GetResponseStream());
+                // A reply that is a JSON object or plain text fails to parse as an array. It then
+                // takes the logged-failure path and returns the empty JArray.
+                JArray result2 = JArray.Parse(streamReader.ReadToEnd());
+                streamReader.Close();
+                httpWebRequest.Abort();
+                return result2;
+            }
+            catch (Exception ex)
+            {
+                // The full exception text, including the stack trace, goes to the error log. The
+                // numeric and empty arguments are passed unchanged on every failure.
+                hataKontrol.hatayiGonder(0, "", "", "Error received " + ex.ToString(), 0, null);
+            }
+            // Reached only after an exception; result is still the empty array created above.
+            return result;
+        }
+        public static string N11_Urun_Guncelle_XML(long pro_id, long model_id, long model_user_id)
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Urun_Guncelle_XML", new object[]
+            {
+                pro_id,
+                model_id,
+                pro_id
+            }, 400000)["r"]).ToString());
+        }
+        public static string N11_Urun_Sil_XML(long pro_id)
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Urun_Sil_XML", new object[]
+            {
+                pro_id
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// A null "r" becomes a null list, not an empty one, so callers should check for null.
+        /// </summary>
+        public static List<string> N11_Return_Status()
+        {
+            return JsonConvert.DeserializeObject<List<string>>((webServis.call("N11_Return_Status", null, 400000)["r"]).ToString());
+        }
+        public static void N11_Loglama(long spr_id, long userId)
+        {
+            webServis.call("N11_Loglama", new object[]
+            {
+                spr_id,
+                userId
+            }, 400000);
+        }
+        /// <summary>
+        /// "r" must be an array of row objects, as in the other DataTable members. Column types
+        /// follow the first row.
+        /// </summary>
+        public static DataTable N11_Kargolari_Getir(string status1, string status2, long spr_id)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Kargolari_Getir", new object[]
+            {
+                status1,
+                status2,
+                spr_id
+            }, 400000)["r"]).ToString());
+        }
+        public static Hashtable N11_Onbellek_Sorgula(string code0)
+        {
+            return JsonConvert.DeserializeObject<Hashtable>((webServis.call("N11_Onbellek_Sorgula", new object[]
+            {
+                code0
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// The Hashtable is handed to webServis.call as is. The reply's "r" must be a JSON string.
+        /// </summary>
+        public static string N11_Parametre_Gonder(Hashtable parametreler)
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Parametre_Gonder", new object[]
+            {
+                parametreler
+            }, 400000)["r"]).ToString());
+        }
+        public static DataTable N11_Liste_Getir(string tur, string filtre)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Liste_Getir", new object[]
+            {
+                tur,
+                filtre
+            }, 400000)["r"]).ToString());
+        }
+        public static string N11_Mesaj_Gonder(long spr_id, string baslik, string mesaj)
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Mesaj_Gonder", new object[]
+            {
+                spr_id,
+                baslik,
+                mesaj
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// Sends the whole id list in a single call. An empty list is still sent.
+        /// </summary>
+        public static string N11_Siparis_Idleri_Gonder(List<long> spr_ids)
+        {
+            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Siparis_Idleri_Gonder", new object[]
+            {
+                spr_ids
+            }, 400000)["r"]).ToString());
+        }
+        public static object uyeAt(long uyeId)
+        {
+            return JsonConvert.DeserializeObject<object>((webServis.call("uyeAt", new object[]
+            {
+                uyeId
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// The reply is discarded; queueing is assumed to happen on the service side.
+        /// </summary>
+        public static void N11_Gonder_Siparisleri_Queue(List<long> idList)
+        {
+            webServis.call("N11_Gonder_Siparisleri_Queue", new object[]
+            {
+                idList
+            }, 400000);
+        }
+        public static JObject N11_Siparis_Detay_Fast(long sprId)
+        {
+            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay_Fast", new object[]
+            {
+                sprId
+            }, 400000)["r"]).ToString());
+        }
+        /// <summary>
+        /// The whole table goes in one call. Its rows and columns are encoded by webServis.call,
+        /// not here.
+        /// </summary>
+        public static void N11_Queue_Update(DataTable dt)
+        {
+            webServis.call("N11_Queue_Update", new object[]
+            {
+                dt
+            }, 400000);
+        }
+    }
+}

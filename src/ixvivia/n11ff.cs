@@ -1,0 +1,51 @@
+using ixvivia;
+using System.Collections.Generic;
+using System.Threading.Tasks;
+
+namespace ixvivia;
+
+internal static class n11ff
+{
+	public static bool enable;
+
+	public static bool licence;
+
+	/// <summary>
+	/// Unlike the channels without a licence check, start does nothing while licence is false, so
+	/// enable stays false.
+	/// </summary>
+	public static void start()
+	{
+		if (licence)
+		{
+			enable = true;
+		}
+	}
+
+	public static void stop()
+	{
+		enable = false;
+	}
+
+	public static bool callFirst(List<string> ids)
+	{
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1043030741 ^ 1040981021), new object[] { ids }, 400000)[StringVault.Strings.Get(796849109 ^ 796849443)].ToString());
+	}
+
+	public static Task<bool> callFirstAsync(List<string> ids)
+	{
+		// Runs the blocking call on a pool thread; exceptions from the remote call surface only
+		// when the task is awaited or read.
+		return Task.Factory.StartNew(() => callFirst(ids));
+	}
+
+	public static Task<bool> callSecondAsync(List<string> ids)
+	{
+		return Task.Factory.StartNew(() => callSecond(ids));
+	}
+
+	public static bool callSecond(List<string> ids)
+	{
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1551454586 >> 4 ^ 98626535), new object[] { ids }, 400000)[StringVault.Strings.Get(-492603605 ^ -492604963)].ToString());
+	}
+}

@@ -1,0 +1,108 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Diagnostics;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Input;
+using System.Windows.Markup;
+using e5maRXEyYc1fIZdgEjFZ;
+using r5tB92F0P75ZXEvrfQMS;
+
+namespace ixvivia
+{
+	public class narwooCategoryForm : Window, IComponentConnector
+	{
+		public string lastCategory;
+
+		internal TextBox search_text;
+
+		internal Button search_button;
+
+		internal DataGrid dataGrid1;
+
+		private bool _contentLoaded;
+
+		static narwooCategoryForm()
+		{
+			L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
+		}
+
+		public narwooCategoryForm()
+		{
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
+			lastCategory = "";
+			InitializeComponent();
+		}
+
+		private void Window_Loaded(object sender, RoutedEventArgs e)
+		{
+		}
+
+		private void search_button_Click(object sender, RoutedEventArgs e)
+		{
+			SearchCategories();
+		}
+
+		private void SearchCategories()
+		{
+			string requestUri = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -122715828);
+			Hashtable hashtable = new Hashtable();
+			hashtable[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935287669)] = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870377056) + search_text.Text.Replace(' ', '%') + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116452391);
+			DataTable dt = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(requestUri, hashtable);
+			dataGrid1.ItemsSource = dt.DefaultView;
+		}
+
+		private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
+		{
+			if (dataGrid1.SelectedItem != null)
+			{
+				DataRowView dataRowView = (DataRowView)dataGrid1.SelectedItem;
+				lastCategory = dataRowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString();
+				Close();
+			}
+		}
+
+		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+		[DebuggerNonUserCode]
+		public void InitializeComponent()
+		{
+			if (_contentLoaded)
+			{
+				return;
+			}
+			_contentLoaded = true;
+			Uri resourceLocator = new Uri(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 926095520), UriKind.Relative);
+			Application.LoadComponent(this, resourceLocator);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
+		[DebuggerNonUserCode]
+		void IComponentConnector.Connect(int connectionId, object target)
+		{
+			switch (connectionId)
+			{
+			case 1:
+				((narwooCategoryForm)target).Loaded += Window_Loaded;
+				break;
+			case 2:
+				search_text = (TextBox)target;
+				break;
+			case 3:
+				search_button = (Button)target;
+				search_button.Click += search_button_Click;
+				break;
+			case 4:
+				dataGrid1 = (DataGrid)target;
+				dataGrid1.MouseDoubleClick += dataGrid1_MouseDoubleClick;
+				break;
+			default:
+				_contentLoaded = true;
+				break;
+			}
+		}
+	}
+}

@@ -1,0 +1,35 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Data;
+using System.Web;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Gateway whose seller-center choice is made by list position.
+    /// </summary>
+    static class nevade
+    {
+        public static bool enable = false;
+        public static bool enable_api = false;
+        /// <summary>
+        /// Starts as an empty table with no columns; it is never filled in this class.
+        /// </summary>
+        public static DataTable dtLogS = new DataTable();
+        public static void start() { enable = true; }
+        public static void stop() { enable = false; }
+
+        public static void autosync()
+        { ixvivia.database.webservice.call("nevade_autosync", null, 400000); }
+        public static void InitService()
+        { ixvivia.database.webservice.call("nevade_InitService", null, 400000); }
+        public static DataTable LoadSellerCenter()
+        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("nevade_LoadSellerCenter", null, 400000)[1].ToString()); }
+        /// <summary>
+        /// Sends the position in the list, not an ID, so it must match the row order from
+        /// LoadSellerCenter.
+        /// </summary>
+        public static void ChangeSellerCenter(int selectIndex)
+        { ixvivia.database.webservice.call("nevade_ChangeSellerCenter", new object[] { selectIndex }, 400000); }
+    }
+}

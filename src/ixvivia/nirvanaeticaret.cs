@@ -1,0 +1,85 @@
+using System;
+using HtmlAgilityPack;
+using System.Net.Http;
+using System.Security.Policy;
+using CsQuery.StringScanner.Patterns;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Net.Http.Headers;
+using System.Data.OleDb;
+using System.Data.SqlClient;
+using System.Runtime.InteropServices.ComTypes;
+using CsQuery.ExtensionMethods;
+using System.Management;
+using System.Data.SQLite;
+using System.Dynamic;
+using System.Web;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Thin wrapper over the remote integration service. Every call goes through api.call with a
+    /// 400000 timeout and reads the "body" entry of its result.
+    /// </summary>
+    static class nirvanaeticaret
+    {
+        public static Boolean enable = false;
+        public static Boolean nirvanaCargoMovement = false;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// Parses the response body as a JSON object. A body that is not an object makes
+        /// DeserializeObject&lt;JObject&gt; throw.
+        /// </summary>
+        public static JObject test()
+        {
+            string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
+
+            return JsonConvert.DeserializeObject<JObject>(api.call(url, null, 400000)["body"].ToString());
+        }
+
+        /// <summary>
+        /// Sends the settings object as the single call argument and expects a JSON boolean back.
+        /// </summary>
+        public static bool test(JObject settings)
+        {
+            string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
+
+            return JsonConvert.DeserializeObject<bool>(api.call(url, new object[] { settings }, 400000)["body"].ToString());
+        }
+
+        /// <summary>
+        /// Posts to the same test endpoint as test(). The response is discarded, so nothing is
+        /// returned to the caller.
+        /// </summary>
+        public static void refreshCargoTable()
+        {
+            string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
+            api.call(url, null, 400000);
+        }
+
+        public static void refreshCompanyTable()
+        {
+            string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/company";
+            api.call(url, null, 400000);
+        }
+
+        public static JObject getCompany(string name)
+        {
+            // The braces are part of the string literal, not interpolation, so "{name}" is sent as
+            // written and the name travels only as a call argument.
+            string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/company/{name}";
+
+            return JsonConvert.DeserializeObject<JObject>(api.call(url, new object[] { name }, 400000)["body"].ToString());
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ixvivia
+{
+    public partial class orderForm : System.Windows.Window
+    {
+    }
+}

@@ -1,0 +1,53 @@
+using Newtonsoft.Json;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Per-channel switch; start and stop only toggle enable and contact no backend.
+    /// </summary>
+    static class ozon
+    {
+        public static bool enable = false;
+        public static bool licence;
+
+
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+       public static void get()
+        {
+        jsonSender.call("ozon/get",null, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// The argument s is never sent; the backend call always goes out with no arguments.
+        /// </summary>
+        public static void write_file(string s)
+        {
+        jsonSender.call("ozon/write_file", null, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// Returns the backend's answer under DataString as a bool. A null or non-boolean value
+        /// makes the cast or deserialization throw.
+        /// </summary>
+        public static bool check_licence(string stkn)
+        {
+            return (bool)JsonConvert.DeserializeObject(jsonSender.call("ozon/check_licence", new object[] { stkn}, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString(),typeof(bool));
+        }
+
+        public static void update()
+        {
+        jsonSender.call("ozon/update", null, ConstantHelper.ckeys);
+        }
+
+    }
+}

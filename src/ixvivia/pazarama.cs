@@ -1,0 +1,177 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Data;
+
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Channel wrapper whose methods each make one blocking backend call with the same timeout.
+    /// </summary>
+    internal class pazarama
+    {
+        public static bool live = false;
+        public static bool enable = false;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        public static void updateProducts()
+        {
+            MG.extentions.Call.call("pazarama_updateProducts", null, 400000);
+        }
+
+
+        public static void updateStocks()
+        {
+            MG.extentions.Call.call("pazarama_updateStocks", null, 400000);
+        }
+
+        /// <summary>
+        /// Sends to the same backend name as updateProducts, only with the stock type as an
+        /// argument.
+        /// </summary>
+        public static void updateProcess(string updateStockType)
+        {
+            MG.extentions.Call.call("pazarama_updateProducts", new object[] { updateStockType }, 400000);
+        }
+
+        public static DataTable getProducts()
+        {
+            dynamic data = MG.extentions.Call.call("pazarama_getProducts", null, 400000);
+            // The payload under "data" is serialized again and parsed into a DataTable, so its
+            // columns come from the JSON.
+            return JsonConvert.DeserializeObject<DataTable>(data["data"].ToString());
+        }
+
+
+        public static ObservableCollection<CategoryCls> CategoryList()
+        {
+            dynamic syn_status = MG.extentions.Call.call("pazarama_categorylist", null, 400000);
+            // Each JSON item fills name, id and status through the public setters.
+            return JsonConvert.DeserializeObject<ObservableCollection<CategoryCls>>(syn_status["data"].ToString());
+        }
+
+        public static string GetCategoryAttributes(string cat_id, string qualification)
+        {
+            dynamic syn_status = MG.extentions.Call.call("pazarama_getCategoryAttributes", new object[] { cat_id, qualification }, 400000);
+            // The "data" value is parsed as a JSON string, so a non-string payload fails here.
+            return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
+        }
+
+        public static DataTable BrandList()
+        {
+            dynamic syn_status = MG.extentions.Call.call("pazarama_brandlist", null, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
+
+        public static void SetNewVariants()
+        {
+            MG.extentions.Call.call("pazarama_setvariants", null, 400000);
+        }
+
+        /// <summary>
+        /// Private and called nowhere in this class.
+        /// </summary>
+        private static string DocumentReader(JObject param)
+        {
+            dynamic sonuc = MG.extentions.Call.call("pazarama_documentReader", new object[] { param }, 400000);
+            return JsonConvert.DeserializeObject<string>(sonuc["data"].ToString());
+        }
+
+        /// <summary>
+        /// Plain holder for JSON deserialization; the properties only wrap their fields.
+        /// </summary>
+        public class CategoryCls
+        {
+            string _name;
+            string _id;
+            bool _status;
+
+
+            public string name
+            {
+                get
+                {
+                    return _name;
+                }
+
+                set
+                {
+                    _name = value;
+                }
+            }
+            public string id
+            {
+                get
+                {
+                    return _id;
+                }
+
+                set
+                {
+                    _id = value;
+                }
+            }
+            public bool status
+            {
+                get
+                {
+                    return _status;
+                }
+
+                set
+                {
+                    _status = value;
+                }
+            }
+
+        }
+
+        /// <summary>
+        /// With no argument this reads the full brand table; the overload below asks a different
+        /// backend name for one category.
+        /// </summary>
+        public static DataTable PazarBrandsTable()
+        {
+            dynamic syn_status = MG.extentions.Call.call("pazarama_PazarBrandsTable", null, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
+
+        public static DataTable PazarBrandsTable(string category_id)
+        {
+            dynamic syn_status = MG.extentions.Call.call("pazarama_PazarBrandsTable2", new object[] { category_id }, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
+
+        /// <summary>
+        /// Returns the raw backend response, not its "data" member, so the caller unpacks it.
+        /// </summary>
+        public static JObject GetBrandsModelAttributes(List<long> BrandIds)
+        {
+            return MG.extentions.Call.call("pazarama_GetBrandsModelAttributes", new object[] { BrandIds }, 400000);
+        }
+
+        /// <summary>
+        /// ModelKeys and prodType go through in that order as the backend arguments.
+        /// </summary>
+        public static void PazarProductTypeInsert(List<long> ModelKeys, int prodType)
+        {
+            MG.extentions.Call.call("pazarama_PazarProductTypeInsert", new object[] { ModelKeys, prodType }, 400000);
+        }
+
+        public static void SetClassify(DataTable Datasource)
+        {
+            MG.extentions.Call.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
+        }
+    }
+}

@@ -1,0 +1,44 @@
+using ixvivia.pazarama;
+using Newtonsoft.Json;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace ixvivia {
+    public partial class productForm {
+        /// <summary>
+        /// Replaces the Pazarama row with the chosen delivery types and installment count.
+        /// </summary>
+        private void savePazarama(long product_id) {
+
+            try {
+
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeletePazarama(id);
+
+                var deliveryIds = "";
+                List<String> selectedDeliveries = new List<string>();
+
+                // Only types whose status is set are kept; with none set, an empty string is
+                // stored.
+                foreach (ixvivia.pazarama.DeliveryType type in pazarama_delivery.Items) {
+                    if (type.status)
+                        selectedDeliveries.Add(type.id);
+                }
+
+                // Ids are joined with a separator from the string table in list order, giving one
+                // string.
+                deliveryIds = String.Join(global::StringData.StringTable.Get(-1702120700 ^ -1702145134), selectedDeliveries);
+
+                global::MarketData.ProductMarketStore.InsertPazarama(new Hashtable { { global::StringData.StringTable.Get(-1765112627 ^ -1765626097), deliveryIds } , { global::StringData.StringTable.Get(unchecked(-(-644900547)) ^ 644479843), pazarama_installmentCount.Text } } , id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(555542302 - 1176484632) ^ -623335808), 0, null);
+            }
+        }
+    }
+}

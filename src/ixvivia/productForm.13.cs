@@ -1,0 +1,28 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+    public partial class productForm {
+
+        /// <summary>
+        /// Recreates the Nevade row with no fields, marking only that one exists for this id.
+        /// </summary>
+        private void saveNevade(long product_id) {
+
+            try {
+
+                // Skipped when the product has no id.
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteNevade(id);
+
+                global::MarketData.ProductMarketStore.InsertNevade(new Hashtable { } , id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1204205865), 0, null);
+            }
+        }
+    }
+}

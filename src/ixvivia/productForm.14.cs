@@ -1,0 +1,28 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+    public partial class productForm {
+
+        /// <summary>
+        /// Replaces the TurkcellPasaj row with the shipment day stored as raw text.
+        /// </summary>
+        private void saveTurkcellPasaj(long product_id) {
+
+            try {
+
+                // No id, nothing saved.
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteTurkcellPasaj(id);
+
+                global::MarketData.ProductMarketStore.InsertTurkcellPasaj(new Hashtable { { global::StringData.StringTable.Get(-355606773 ^ -355188499), turkcellpasaj_shipmentDay.Text } }, id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(1170784507 - -544261134) ^ 1713115123), 0, null);
+            }
+        }
+    }
+}

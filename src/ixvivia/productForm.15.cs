@@ -1,0 +1,27 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+    public partial class productForm {
+        /// <summary>
+        /// Replaces the Etolye row with the delivery time as raw text.
+        /// </summary>
+        private void saveEtolye(long product_id) {
+
+            try {
+
+                // Skipped for an unsaved product.
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteEtolye(id);
+
+                global::MarketData.ProductMarketStore.InsertEtolye(new Hashtable { { global::StringData.StringTable.Get(1035527797 ^ 1034105117), etolye_deliveryTime.Text } }, id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(-1254557433 - -300956679) ^ -955466194), 0, null);
+            }
+        }
+    }
+}

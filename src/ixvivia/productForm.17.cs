@@ -1,0 +1,32 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+    public partial class productForm {
+        /// <summary>
+        /// Replaces the Eptt row, which holds only the send flag.
+        /// </summary>
+        private void saveEptt() {
+
+            try {
+
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteEptt(id);
+
+                var data = new Hashtable();
+
+                // The send checkbox maps to one of two table strings rather than 1 or 0.
+                data[global::StringData.StringTable.Get(unchecked(-2040790654 + 426633219) ^ -1613955631)] = ck_send_eptt.IsChecked == true ? global::StringData.StringTable.Get(105393670 ^ 105386652) : global::StringData.StringTable.Get(unchecked(190177790 + -90607356) ^ 99610188);
+
+                // Insert follows the delete above, so a failure here leaves no row.
+                global::MarketData.ProductMarketStore.InsertEptt(data, id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(923817986 ^ 926274390), 0, null);
+            }
+        }
+    }
+}

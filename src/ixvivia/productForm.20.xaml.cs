@@ -1,0 +1,288 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// productForm.xaml etkileşim mantığı
+    /// </summary>
+    public partial class productForm : Window
+    {
+        /// <summary>
+        /// Builds one label and one input control per attribute row returned for category a, then
+        /// lays them out in pairs. Returns the number of controls built, or 0 after any failure.
+        /// </summary>
+        private int LoadN11Specs(long a)
+        {
+            try
+            {
+                // The row table is kept in a field so the two parallel arrays below can be sized
+                // from it. Other members of the form may read these fields after loading.
+                Um5F3r4hSYJ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(a);
+                // Controls and labels share the index d. Every row fills exactly one slot in each
+                // array, so a table of 5 rows gives slots 0 to 4 in both.
+                QytFXFvwTyh = new object[Um5F3r4hSYJ.Rows.Count];
+                wD4FXKrj7He = new Label[Um5F3r4hSYJ.Rows.Count];
+                int d = 0;
+
+                foreach (DataRow c in Um5F3r4hSYJ.Rows)
+                {
+                    // Rows that fail this column test get an editable single-choice drop-down. The
+                    // rest get a multi-select list.
+                    if (c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345944171)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939246934))
+                    {
+                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.l6nZ0OkP7O(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766577905)].ToString());
+
+                        // The saved value is read before the items are fetched because it is
+                        // passed into the item query as its third argument.
+                        QytFXFvwTyh[d] = new ComboBox();
+                        string m = "";
+                        // With no saved row, m stays empty and the query receives an empty string
+                        // in its place.
+                        if (savedValues.Rows.Count != 0)
+                        {
+                            m = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)].ToString();
+                        }
+
+                        (QytFXFvwTyh[d] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222)].ToString(), m, 1000).DefaultView;
+
+                        (QytFXFvwTyh[d] as ComboBox).IsTextSearchEnabled = false;
+                        (QytFXFvwTyh[d] as ComboBox).DataContext = c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226786)].ToString();
+                        (QytFXFvwTyh[d] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
+                        (QytFXFvwTyh[d] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742315579);
+                        (QytFXFvwTyh[d] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796850597);
+
+                        if (savedValues.Rows.Count > 0 && savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981933888)] != (object)"")
+                        {
+                            (QytFXFvwTyh[d] as ComboBox).Text = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459771989)].ToString();
+                        }
+
+                        (QytFXFvwTyh[d] as ComboBox).IsEditable = true;
+                        (QytFXFvwTyh[d] as ComboBox).Width = 200;
+                        (QytFXFvwTyh[d] as ComboBox).Height = 23;
+                        (QytFXFvwTyh[d] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (QytFXFvwTyh[d] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                        (QytFXFvwTyh[d] as ComboBox).ToolTip = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591185215) + c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)]?.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356815386);
+                    }
+                    else
+                    {
+                        // The multi-select branch queries the saved rows up front and checks each
+                        // list item against them below, instead of reading only the first row.
+                        DataTable p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.l6nZ0OkP7O(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)].ToString());
+                        QytFXFvwTyh[d] = new ListBox();
+                        (QytFXFvwTyh[d] as ListBox).SelectionMode = SelectionMode.Multiple;
+                        (QytFXFvwTyh[d] as ListBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058280)].ToString(), "", 1000).DefaultView;
+
+                        (QytFXFvwTyh[d] as ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382273480);
+                        (QytFXFvwTyh[d] as ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758);
+                        (QytFXFvwTyh[d] as ListBox).DataContext = c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799049684)].ToString();
+
+                        // Items are enumerated after ItemsSource is assigned, because until then
+                        // the list has no items to match against.
+                        foreach (var listItem in (QytFXFvwTyh[d] as ListBox).Items)
+                        {
+                            var matcher = new kOG1UAEhC18uU0a7Lv3W();
+                            matcher.GJ2Eh5BNFBC = (DataRowView)listItem;
+                            // An item is selected when at least one saved row satisfies the
+                            // matcher's predicate. Several saved rows can therefore select several
+                            // items.
+                            if (p.Select().Where(matcher.hifEhc3DIXB).Count() > 0)
+                            {
+                                (QytFXFvwTyh[d] as ListBox).SelectedItems.Add(matcher.GJ2Eh5BNFBC);
+                            }
+                        }
+
+                        (QytFXFvwTyh[d] as ListBox).Width = 200;
+                        (QytFXFvwTyh[d] as ListBox).Height = 300;
+                        (QytFXFvwTyh[d] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (QytFXFvwTyh[d] as ListBox).VerticalAlignment = VerticalAlignment.Top;
+                    }
+
+                    // The label is built after either branch, so it always occupies slot d,
+                    // whatever kind of control sits in that slot.
+                    wD4FXKrj7He[d] = new Label();
+                    // The label text is the attribute's display column. A marker is appended only
+                    // when the other column equals the compared text. Otherwise nothing is added.
+                    wD4FXKrj7He[d].Content = c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368015487)]?.ToString() + (c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530613156)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380857639) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080825431) : "");
+                    wD4FXKrj7He[d].HorizontalAlignment = HorizontalAlignment.Left;
+                    wD4FXKrj7He[d].VerticalAlignment = VerticalAlignment.Top;
+                    wD4FXKrj7He[d].Width = 200;
+                    wD4FXKrj7He[d].Height = 27;
+                    // d advances once per row on every path. This keeps the two arrays aligned and
+                    // makes d equal to the row count on return.
+                    d++;
+                }
+                
+                // l walks the label array in step with the control array, so pair order on screen
+                // follows row order.
+                int l = 0;
+                // The panel is cleared first so that reloading for another category replaces the
+                // old fields instead of appending to them.
+                stac_n11_spec.Children.Clear();
+                foreach (var item in QytFXFvwTyh)
+                {
+                    stac_n11_spec.Children.Add(wD4FXKrj7He[l]);
+                    // The controls are stored as object, so the run-time type name chooses the
+                    // cast. A control matching neither name still has its label added.
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500740115))
+                    {
+                        stac_n11_spec.Children.Add((ComboBox)item);
+                    }
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789777163))
+                    {
+                        stac_n11_spec.Children.Add((ListBox)item);
+                    }
+                    l++;
+                }
+
+                // On success this equals the row count, so 0 here also means the category had no
+                // attribute rows.
+                return d;
+            }
+            catch (Exception exp)
+            {
+                // Clearing on failure removes any pairs added before the exception, so the panel
+                // is never left half built. The error text is passed to ScyEp7yRR1i.
+                stac_n11_spec.Children.Clear();
+                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", exp.ToString(), 0, null);
+                return 0;
+            }
+        }
+
+        /// <summary>
+        /// Builds input fields for the attributes of category a. Some attributes get free-text
+        /// boxes and the rest get editable drop-downs. Labels carry up to two markers taken from
+        /// attribute flags.
+        /// </summary>
+        private void LoadHbSpecs(long a)
+        {
+            try
+            {
+                // Returns before touching the panel, so a zero category leaves whatever fields
+                // were already shown.
+                if (a == 0) return;
+
+                // The response is kept in a field. The attribute array is read from one of its
+                // properties.
+                this.gR6F1HmYu7W = hepsiburada.bBujjGdE2Zl(a);
+                JArray attributes = (JArray)this.gR6F1HmYu7W[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578965561)];
+                // Both arrays are sized to the attribute count. Every branch below fills one slot
+                // in each and advances index.
+                this.VjyFXEG0IHG = new object[((JContainer)attributes).Count];
+                this.YIsFXOk5hW3 = new Label[((JContainer)attributes).Count];
+                int index = 0;
+
+                foreach (JObject d in (attributes))
+                {
+                    // An attribute takes the text-box branch when either property equals its
+                    // compared text. Everything else becomes a drop-down.
+                    if (((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39566174)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106407034)
+                        || ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571515)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51084304))
+                    {
+                        // Saved values are looked up by the product id together with two of the
+                        // attribute's properties.
+                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Q1FZy2GVpn(id,
+                            ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39644672)]).ToString(),
+                            ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51871190)]).ToString()
+                        );
+                        // A text box is pre-filled only from the first saved row. Any further
+                        // saved rows are ignored.
+                        this.VjyFXEG0IHG[index] = new TextBox();
+                        if (savedValues.Rows.Count > 0 && savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823445842)] != (object)"")
+                        {
+                            ((TextBox)this.VjyFXEG0IHG[index]).Text = savedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236931171)].ToString();
+                        }
+                        ((TextBox)this.VjyFXEG0IHG[index]).Width = 200;
+                        ((TextBox)this.VjyFXEG0IHG[index]).Height = 23;
+                        ((TextBox)this.VjyFXEG0IHG[index]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)this.VjyFXEG0IHG[index]).VerticalAlignment = VerticalAlignment.Top;
+
+                        this.YIsFXOk5hW3[index] = new Label();
+                        this.YIsFXOk5hW3[index].Content = (d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790087811)])?.ToString()
+                            + (((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114135052)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555524895) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003745017) : "") +
+                            (((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105798938)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207744851) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50948562) : "");
+                        this.YIsFXOk5hW3[index].HorizontalAlignment = HorizontalAlignment.Left;
+                        this.YIsFXOk5hW3[index].VerticalAlignment = VerticalAlignment.Top;
+                        this.YIsFXOk5hW3[index].Width = 300;
+                        this.YIsFXOk5hW3[index].Height = 23;
+                        index++;
+                    }
+                    else
+                    {
+                        DataTable storedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Q1FZy2GVpn(id,
+                            ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571693)]).ToString(),
+                            ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583954610)]).ToString()
+                        );
+                        // Unlike the drop-downs in the other method, this one gets no ItemsSource
+                        // here. Its items are left to the DropDownOpened and TextChanged handlers.
+                        this.VjyFXEG0IHG[index] = new ComboBox();
+
+                        (this.VjyFXEG0IHG[index] as ComboBox).IsTextSearchEnabled = false;
+                        (this.VjyFXEG0IHG[index] as ComboBox).DataContext = (d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269683428)]).ToString();
+                        (this.VjyFXEG0IHG[index] as ComboBox).Tag = index.ToString();
+                        (this.VjyFXEG0IHG[index] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(GFbFln129gx));
+                        (this.VjyFXEG0IHG[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804);
+                        (this.VjyFXEG0IHG[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789393746);
+                        (this.VjyFXEG0IHG[index] as ComboBox).DropDownOpened += new EventHandler(tEOFl0TPnIJ);
+
+                        if (storedValues.Rows.Count > 0 && storedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467390154)] != (object)"")
+                        {
+                            (this.VjyFXEG0IHG[index] as ComboBox).Text = storedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144869986)].ToString();
+                        }
+
+                        (this.VjyFXEG0IHG[index] as ComboBox).IsEditable = true;
+                        (this.VjyFXEG0IHG[index] as ComboBox).Width = 200;
+                        (this.VjyFXEG0IHG[index] as ComboBox).Height = 23;
+                        (this.VjyFXEG0IHG[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (this.VjyFXEG0IHG[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+
+                        this.YIsFXOk5hW3[index] = new Label();
+                        this.YIsFXOk5hW3[index].Content = (d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146680913)])?.ToString()
+                            + (((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796410737)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106507013) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947947912) : "") + (((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013457049)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1014036179) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716643603) : "");
+                        this.YIsFXOk5hW3[index].HorizontalAlignment = HorizontalAlignment.Left;
+                        this.YIsFXOk5hW3[index].VerticalAlignment = VerticalAlignment.Top;
+                        this.YIsFXOk5hW3[index].Width = 300;
+                        this.YIsFXOk5hW3[index].Height = 27;
+                        index++;
+                    }
+                }
+
+                // labelIndex advances only for non-null slots. Because every slot is filled above,
+                // it stays equal to the array position.
+                int labelIndex = 0;
+                stac_hb_spec.Children.Clear();
+                foreach (var currentObj in this.VjyFXEG0IHG)
+                {
+                    // Skips any slot that was never filled, so the method does not fail if the
+                    // array holds fewer controls than attributes.
+                    if (currentObj != null)
+                    {
+                        stac_hb_spec.Children.Add(this.YIsFXOk5hW3[labelIndex]);
+                        if (currentObj.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969056331))
+                        {
+                            stac_hb_spec.Children.Add((ComboBox)currentObj);
+                        }
+                        if (currentObj.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579969137))
+                        {
+                            stac_hb_spec.Children.Add((TextBox)currentObj);
+                        }
+                        labelIndex++;
+                    }
+                }
+            }
+            catch (Exception exp)
+            {
+                // The failure path clears the panel and logs the exception, matching the other
+                // loader, but this method returns nothing to its caller.
+                stac_hb_spec.Children.Clear();
+                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", exp.ToString(), 0, null);
+            }
+        }
+    }
+}

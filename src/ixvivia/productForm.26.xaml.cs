@@ -1,0 +1,698 @@
+using NPOI.XSSF.UserModel;
+using System;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Controls.Primitives;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// productForm.xaml etkileşim mantığı
+    /// </summary>
+    public partial class productForm : Window
+    {
+        /// <summary>
+        /// Builds one editable ComboBox with a label for each spec row in the category, and
+        /// pre-selects the value saved for this product.
+        /// </summary>
+        void load_category_zalratra(long token)
+        {
+            try
+            {
+                STlF6WXNP8e = pc.e.getZalratraCatSpecs(token);
+                // Controls and labels are sized one per spec row, and both are filled by position.
+                ksiF69nfTiD = new object[STlF6WXNP8e.Rows.Count];
+                F5TF6IFoJbl = new Label[STlF6WXNP8e.Rows.Count];
+
+                int sira = 0;
+                foreach (DataRow row in STlF6WXNP8e.Rows)
+                {
+                    DataTable dt_zalratra_specs_value = pc.e.getBrandCatSpecValue(id, row["variantSetName"].ToString(), 0);
+
+                    ksiF69nfTiD[sira] = new ComboBox();
+
+                    string selectedValue = "";
+
+                    ((ComboBox)ksiF69nfTiD[sira]).ItemsSource = pc.e.getSpecZalratraValues(row["variantSetName"].ToString()).DefaultView;
+                    ((ComboBox)ksiF69nfTiD[sira]).IsTextSearchEnabled = false;
+                    ((ComboBox)ksiF69nfTiD[sira]).DataContext = row["variantSetName"].ToString();
+
+                    ((ComboBox)ksiF69nfTiD[sira]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(category_search_changed));
+
+                    ((ComboBox)ksiF69nfTiD[sira]).DisplayMemberPath = "value";
+                    ((ComboBox)ksiF69nfTiD[sira]).SelectedValuePath = "value";
+
+                    // The saved value is matched against the "value" column set in
+                    // SelectedValuePath. A saved value that is not in the list leaves nothing
+                    // selected.
+                    if (dt_zalratra_specs_value.Rows.Count > 0)
+                    {
+                        selectedValue = dt_zalratra_specs_value.Rows[0]["cat_specs_value"].ToString();
+
+                        // An empty saved value leaves the box unselected instead of trying to
+                        // match an empty item.
+                        if (selectedValue != "")
+                        {
+                            ((ComboBox)ksiF69nfTiD[sira]).SelectedValue = selectedValue;
+                        }
+                    }
+
+                    ((ComboBox)ksiF69nfTiD[sira]).IsEditable = true;
+                    ((ComboBox)ksiF69nfTiD[sira]).Width = 200.00;
+                    ((ComboBox)ksiF69nfTiD[sira]).Height = 23.00;
+                    ((ComboBox)ksiF69nfTiD[sira]).HorizontalAlignment = HorizontalAlignment.Left;
+                    ((ComboBox)ksiF69nfTiD[sira]).VerticalAlignment = VerticalAlignment.Top;
+
+                    F5TF6IFoJbl[sira] = new Label();
+                    // The label shows the name, then " *" if mandatory, then " (çoklanabilir)" if
+                    // multi-valued. For example, a mandatory multi-valued "Renk" shows as "Renk *
+                    // (çoklanabilir)".
+                    F5TF6IFoJbl[sira].Content = row["variantSetName"]?.ToString() + (row["mandatory"].ToString() == "1" ? " *" : "") + (row["multiValue"].ToString() == "1" ? " (çoklanabilir)" : "");
+
+                    F5TF6IFoJbl[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                    F5TF6IFoJbl[sira].VerticalAlignment = VerticalAlignment.Top;
+                    F5TF6IFoJbl[sira].Width = 470.00;
+                    F5TF6IFoJbl[sira].Height = 27.00;
+
+                    sira = sira + 1;
+                }
+
+                sira = 0;
+
+                // The panel is cleared before refilling, so reloading a category replaces the old
+                // fields instead of adding to them.
+                stac_zalratra_spec.Children.Clear();
+
+                foreach (var item in ksiF69nfTiD)
+                {
+                    if (item != null)
+                    {
+                        // The label is picked by the same counter as the control. This only stays
+                        // paired while every slot holds a control. Here every row gets a ComboBox,
+                        // so no slot is ever null.
+                        stac_zalratra_spec.Children.Add(F5TF6IFoJbl[sira]);
+
+                        if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        {
+                            stac_zalratra_spec.Children.Add((ComboBox)item);
+                        }
+                        if (item.GetType().ToString() == "System.Windows.Controls.TextBox")
+                        {
+                            stac_zalratra_spec.Children.Add((TextBox)item);
+                        }
+                        sira = sira + 1;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // On any failure the panel is left empty, so no partial set of fields stays on
+                // screen, and the error is reported.
+                stac_zalratra_spec.Children.Clear();
+                ec.ham.setParagraph(0, "ec.e.getZalratraCatSpecs():", "ec.e.getBrandCatSpecValue():", ex.ToString(), 0, null);
+            }
+        }
+
+
+        /// <summary>
+        /// Builds a TextBox for each "input" spec and a ComboBox for each "select" spec. The type
+        /// name is compared in lower case, and each field is pre-filled with its saved value.
+        /// </summary>
+        void load_category_omnitron(string category)
+        {
+            try
+            {
+                vFOF6Lri5qH = pc.e.getOmnitronCatSpecs(category);
+
+                // This TextBox array is sized but never filled in this method. The controls
+                // themselves go into the object array next to it.
+                bVrF64FFaew = new TextBox[vFOF6Lri5qH.Rows.Count];
+                qGLF6MqSsFd = new object[vFOF6Lri5qH.Rows.Count];
+                yYWF6nGsDQ9 = new Label[vFOF6Lri5qH.Rows.Count];
+
+                int sira = 0;
+                foreach (DataRow row in vFOF6Lri5qH.Rows)
+                {
+                    DataTable dtSpecVal = pc.e.getSpecValue(id, row["cat_specs_id"].ToString());
+
+                    // The type name is compared in lower case, so "Input" and "INPUT" also match.
+                    if (row["cat_specs_type"].ToString().ToLower() == "input")
+                    {
+                        qGLF6MqSsFd[sira] = new TextBox();
+
+                        // A TextBox is pre-filled only when a non-empty value is saved. Otherwise
+                        // it starts blank.
+                        if (dtSpecVal.Rows.Count != 0 && dtSpecVal.Rows[0]["cat_specs_value"].ToString() != "")
+                        {
+                            (qGLF6MqSsFd[sira] as TextBox).Text = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
+                        }
+
+                        (qGLF6MqSsFd[sira] as TextBox).Width = 200.00;
+                        (qGLF6MqSsFd[sira] as TextBox).Height = 23.00;
+                        (qGLF6MqSsFd[sira] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (qGLF6MqSsFd[sira] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+
+                        yYWF6nGsDQ9[sira] = new Label();
+                        // The same label format as the select branch: the name, " *" when
+                        // mandatory and " (çoklanabilir)" when cat_specs_variant is "1".
+                        yYWF6nGsDQ9[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
+                        yYWF6nGsDQ9[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                        yYWF6nGsDQ9[sira].VerticalAlignment = VerticalAlignment.Top;
+                        yYWF6nGsDQ9[sira].Width = 200.00;
+                        yYWF6nGsDQ9[sira].Height = 27.00;
+                    }
+                    else if (row["cat_specs_type"].ToString().ToLower() == "select")
+                    {
+                        qGLF6MqSsFd[sira] = new ComboBox();
+
+                        string spec_value = "";
+                        if (dtSpecVal.Rows.Count != 0)
+                        {
+                            spec_value = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
+                        }
+
+                        ((ComboBox)qGLF6MqSsFd[sira]).ItemsSource = pc.e.getOmnitronCatSpecValue(row["cat_specs_id"].ToString()).DefaultView;
+                        ((ComboBox)qGLF6MqSsFd[sira]).IsTextSearchEnabled = false;
+                        ((ComboBox)qGLF6MqSsFd[sira]).DataContext = row["cat_specs_id"].ToString();
+                        ((ComboBox)qGLF6MqSsFd[sira]).DisplayMemberPath = "cat_specs_value";
+                        ((ComboBox)qGLF6MqSsFd[sira]).SelectedValuePath = "cat_specs_value_id";
+
+                        if (dtSpecVal.Rows.Count > 0)
+                        {
+                            if (spec_value != "")
+                            {
+                                ((ComboBox)qGLF6MqSsFd[sira]).SelectedValue = spec_value;
+                            }
+                        }
+
+                        ((ComboBox)qGLF6MqSsFd[sira]).IsEditable = true;
+                        ((ComboBox)qGLF6MqSsFd[sira]).Width = 200.00;
+                        ((ComboBox)qGLF6MqSsFd[sira]).Height = 23.00;
+                        ((ComboBox)qGLF6MqSsFd[sira]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)qGLF6MqSsFd[sira]).VerticalAlignment = VerticalAlignment.Top;
+
+                        yYWF6nGsDQ9[sira] = new Label();
+                        yYWF6nGsDQ9[sira].Content = row["cat_specs_name"]?.ToString() + (row["cat_specs_mandatory"].ToString() == "1" ? " *" : "") + (row["cat_specs_variant"].ToString() == "1" ? " (çoklanabilir)" : "");
+                        yYWF6nGsDQ9[sira].HorizontalAlignment = HorizontalAlignment.Left;
+                        yYWF6nGsDQ9[sira].VerticalAlignment = VerticalAlignment.Top;
+                        yYWF6nGsDQ9[sira].Width = 350.00;
+                        yYWF6nGsDQ9[sira].Height = 27.00;
+                    }
+                    sira = sira + 1;
+                }
+
+                sira = 0;
+
+                stac_omnitron_spec.Children.Clear();
+
+                foreach (var item in qGLF6MqSsFd)
+                {
+                    if (item != null)
+                    {
+                        // The label is picked by a counter that only advances for non-null
+                        // controls. Rows whose type is neither "input" nor "select" leave a null
+                        // slot in both arrays, so labels and controls stay paired only while no
+                        // such row comes before them.
+                        stac_omnitron_spec.Children.Add(yYWF6nGsDQ9[sira]);
+
+                        if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
+                        {
+                            stac_omnitron_spec.Children.Add((ComboBox)item);
+                        }
+                        if (item.GetType().ToString() == "System.Windows.Controls.TextBox")
+                        {
+                            stac_omnitron_spec.Children.Add((TextBox)item);
+                        }
+                        sira = sira + 1;
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                // On failure the panel is emptied, so fields from the previous category do not
+                // stay visible.
+                stac_omnitron_spec.Children.Clear();
+                ec.ham.setParagraph(0, "", "", ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Returns false when a mandatory attribute on this marketplace has an empty value.
+        /// Otherwise returns true, including when the marketplace is disabled.
+        /// </summary>
+        bool gg_category_control()
+        {
+            bool durum = true;
+
+            // Every check relies on the control arrays being filled in the same row order as the
+            // table. The control at index sira belongs to the row at position sira. If a control
+            // is missing, or has a different type than the one cast to, the cast gives null and
+            // reading Text throws. The catch then ends the loop and returns the result collected
+            // so far, so rows after that point are not checked.
+            try
+            {
+                // A disabled marketplace never blocks saving.
+                if (!gg.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in O1OFXI8dp0q.Rows)
+                {
+                    // The direct cast needs a boolean column. A DBNull or text value throws here,
+                    // and the catch then returns whatever durum held at that point.
+                    if ((bool)row["cat_specs_mandatory"])
+                    {
+                        if (row["cat_specs_type"].ToString() == "select" && (EB0FXWfiiAq[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                        if (row["cat_specs_type"].ToString() == "input" && (EB0FXWfiiAq[sira] as TextBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            return durum;
+        }
+
+        bool n11_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                // A missing spec table or rows collection counts as nothing to check, so the
+                // product can be saved.
+                if (!n11.enable || Um5F3r4hSYJ == null || Um5F3r4hSYJ.Rows == null)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in Um5F3r4hSYJ.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1" && (QytFXFvwTyh[sira] as ComboBox).Text == "")
+                    {
+                        durum = false;
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            return durum;
+        }
+
+        bool modanisa_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!modanisa.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in IveF6KJaQFr.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1")
+                    {
+                        if (row["cat_specs_type"].ToString() == "select" && (TCBF6OhrfuP[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                        // Input attributes are read through a ComboBox here, while "number"
+                        // attributes are read through a TextBox. Each must match the control built
+                        // for that type, or the cast gives null.
+                        if (row["cat_specs_type"].ToString() == "input" && (TCBF6OhrfuP[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                        if (row["cat_specs_type"].ToString() == "number" && (TCBF6OhrfuP[sira] as TextBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            return durum;
+        }
+
+        bool needion_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!needion.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in W42F3T4ZPKM.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1")
+                    {
+                        // Type "1" means the attribute was given a TextBox. Every other type is
+                        // read as a ComboBox.
+                        if (row["cat_specs_type"].ToString() == "1")
+                        {
+                            if ((fbyFX2ZJQbr[sira] as TextBox).Text == "")
+                            {
+                                durum = false;
+                            }
+                        }
+                        else if ((fbyFX2ZJQbr[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            return durum;
+        }
+
+        bool beymen_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!beymen.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in LJhF3QqrMMI.Rows)
+                {
+                    if (row["cat_specs_Mandatory"].ToString() == "1")
+                    {
+                        // CustomValueType "1" means free text in a TextBox. Any other value means
+                        // a ComboBox.
+                        if (row["cat_specs_CustomValueType"].ToString() == "1")
+                        {
+                            if ((rBaFXb3Hck1[sira] as TextBox).Text == "")
+                            {
+                                durum = false;
+                            }
+                        }
+                        else if ((rBaFXb3Hck1[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool idefix_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!idefix.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in r1MF3JBTnGY.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1")
+                    {
+                        // Type "1" means a TextBox. Every other type is read as a ComboBox.
+                        if (row["cat_specs_type"].ToString() == "1")
+                        {
+                            if ((onWFXpHpS65[sira] as TextBox).Text == "")
+                            {
+                                durum = false;
+                            }
+                        }
+                        else if ((onWFXpHpS65[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool op1001_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!op1001.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+
+                // With no spec table loaded there is nothing mandatory, and durum stays true.
+                if (jrkF3zRocqx != null)
+                {
+                    foreach (DataRow row in jrkF3zRocqx.Rows)
+                    {
+                        if (row["cat_specs_mandatory"].ToString() == "1" && (FFZFXCCfpX0[sira] as ComboBox).Text == "")
+                        {
+                            durum = false;
+                        }
+                        sira = sira + 1;
+                    }
+                }
+
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool aliniyor_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!aliniyor.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in EikFX8t95Xd.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1" && nXyFX5hqBy9[sira].Text == "")
+                    {
+                        durum = false;
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool narwoo_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!narwoo.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in Ov6FXag35Wq.Rows)
+                {
+                    // Every row is checked here, mandatory or not. The check reads ToString() of
+                    // the stored element itself, not a control's Text.
+                    if (Nm8FX7gLNAs[sira].ToString() == "")
+                    {
+                        durum = false;
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool trendyol_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!trendyol.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+
+                // No spec table means no mandatory attributes to enforce.
+                if (YxAFXXnpw8K == null)
+                {
+                    return true;
+                }
+
+                foreach (DataRow row in YxAFXXnpw8K.Rows)
+                {
+                    // Only attributes that are mandatory and do not allow custom values are
+                    // checked. The flag is compared with the string "False", which is how a .NET
+                    // boolean prints. Rows where custom values are allowed pass even when empty.
+                    if (row["cat_specs_mandatory"].ToString() == "1" && row["cat_specs_allowCustom"].ToString() == "False" && (Q9VFX64Ki1S[sira] as ComboBox).Text == "")
+                    {
+                        durum = false;
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool flo_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!flo.enable)
+                {
+                    return true;
+                }
+
+                // Specs are loaded on demand when the category table has rows but the spec table
+                // was never built. If the spec table is still null after this, the loop throws and
+                // the method returns true.
+                if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && BndFXZpi1UF == null)
+                {
+                    load_category_ion(genel.longConvert(flo_category.Text));
+                }
+
+                int sira = 0;
+                foreach (DataRow row in BndFXZpi1UF.Rows)
+                {
+                    // This checks SelectedValue rather than Text. Text typed into the editable box
+                    // that matches no list entry counts as empty.
+                    if (row["cat_specs_mandatory"].ToString() == "1" && (aktFXiluvoh[sira] as ComboBox).SelectedValue == null)
+                    {
+                        durum = false;
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+
+        bool bisifirat_category_control()
+        {
+            bool durum = true;
+
+            try
+            {
+                if (!bisifirat.enable)
+                {
+                    return true;
+                }
+
+                int sira = 0;
+                foreach (DataRow row in anEF6SpLWdd.Rows)
+                {
+                    if (row["cat_specs_mandatory"].ToString() == "1")
+                    {
+
+                        string deger = "";
+                        // A select counts as filled only when an item is chosen. SelectedValue is
+                        // null when there is no selection, and "?? ''" turns that into empty.
+                        if (row["cat_specs_type"].ToString() == "select")
+                        {
+                            deger = (tIBF6PoCKZe[sira] as ComboBox).SelectedValue?.ToString() ?? "";
+                        }
+                        else
+                        {
+                            deger = (tIBF6PoCKZe[sira] as TextBox).Text;
+                        }
+
+                        if (deger == "")
+                        {
+                            durum = false;
+                        }
+                    }
+                    sira = sira + 1;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+
+            return durum;
+        }
+    }
+}

@@ -1,0 +1,395 @@
+using System;
+using System.Collections;
+using System.ComponentModel;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using TextBox = System.Windows.Controls.TextBox;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for productForm.xaml
+    /// </summary>
+    public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    {
+        /// <summary>
+        /// Clears this product's stored category values, then writes one value per entered control.
+        /// Nothing happens until the product has an id and its controls have been built.
+        /// </summary>
+        private void SaveCategoryValues()
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                // Null means no category controls were built for this form, so the stored values
+                // stay as they are.
+                if (this.fbyFX2ZJQbr == null)
+                {
+                    return;
+                }
+                int num = 0;
+                // Deleting before the loop makes the save a full rewrite. If a row throws partway
+                // through, the earlier rows stay saved and the rest stay deleted, and the empty
+                // catch hides this.
+                ProductApi.DeleteCategoryValues(id.ToString());
+                // num pairs each control with the table row at the same position. The controls
+                // must be enumerated in the same order as the rows, and there must be no more
+                // controls than rows, or Rows[num] throws.
+                foreach (object obj2 in this.fbyFX2ZJQbr)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    hashtable3["ShopID"] = this.W42F3T4ZPKM.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.W42F3T4ZPKM.Rows[num]["MarketPlaceID"].ToString();
+                    // Type "0" means the row was shown as a TextBox and any other value as a
+                    // ComboBox. The cast throws if the control kind does not match the row's Type.
+                    if (this.W42F3T4ZPKM.Rows[num]["Type"].ToString() == "0")
+                    {
+                        hashtable3["Value"] = ((TextBox)obj2).Text;
+                    }
+                    else
+                    {
+                        hashtable3["Value"] = ((ComboBox)obj2).Text;
+                    }
+
+                    if (hashtable3["Value"] != null)
+                    {
+                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        Hashtable hashtable4 = new Hashtable();
+                        hashtable4["PlatformCategoryID"] = this.W42F3T4ZPKM.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
+                        DataTable dataTable2 = Db.Execute(query, hashtable4);
+                        // The stored value becomes the relation id only when the query returns a
+                        // row. Otherwise the entered text itself is saved as Value.
+                        if (dataTable2.Rows.Count > 0)
+                        {
+                            hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                        }
+                    }
+
+                    // Type is saved with each value so the value can be read back as text or as a
+                    // combo selection.
+                    hashtable3["Type"] = this.W42F3T4ZPKM.Rows[num]["Type"].ToString();
+                    ProductApi.SaveCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+
+        /// <summary>
+        /// Same rewrite as SaveCategoryValues, for the Beymen tables. Failures here are logged
+        /// instead of swallowed.
+        /// </summary>
+        private void SaveBeymenCategoryValues()
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                if (this.rBaFXb3Hck1 == null)
+                {
+                    return;
+                }
+                int num = 0;
+                ProductApi.DeleteBeymenCategoryValues(id.ToString());
+                // Controls and rows are paired by position through num, as in SaveCategoryValues.
+                foreach (object obj2 in this.rBaFXb3Hck1)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    hashtable3["ShopID"] = this.LJhF3QqrMMI.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.LJhF3QqrMMI.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.LJhF3QqrMMI.Rows[num]["Type"].ToString() == "0")
+                    {
+                        hashtable3["Value"] = ((System.Windows.Controls.TextBox)obj2).Text;
+                    }
+                    else
+                    {
+                        hashtable3["Value"] = ((System.Windows.Controls.ComboBox)obj2).Text;
+                    }
+
+                    if (hashtable3["Value"] != null)
+                    {
+                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        Hashtable hashtable4 = new Hashtable();
+                        hashtable4["PlatformCategoryID"] = this.LJhF3QqrMMI.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
+                        // The currently shown Beymen category text is added to the parameters
+                        // alongside the platform category values.
+                        hashtable4["MarketPlaceCategoryName"] = this.beymen_category.Text;
+                        DataTable dataTable2 = Db.Execute(query, hashtable4);
+                        if (dataTable2.Rows.Count > 0)
+                        {
+                            hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                        }
+                    }
+
+                    hashtable3["Type"] = this.LJhF3QqrMMI.Rows[num]["Type"].ToString();
+                    ProductApi.SaveBeymenCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception ex)
+            {
+                // This tag tells Beymen save failures apart from the other marketplaces in the
+                // error log.
+                general.errorMng.Save(1, "", "", "IxviviaBeymenHatasi: " + ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Same rewrite as SaveBeymenCategoryValues, for the Idefix tables.
+        /// </summary>
+        private void SaveIdefixCategoryValues()
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                if (this.onWFXpHpS65 == null)
+                {
+                    return;
+                }
+                int num = 0;
+                ProductApi.DeleteIdefixCategoryValues(id.ToString());
+                foreach (object obj2 in this.onWFXpHpS65)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    hashtable3["ShopID"] = this.r1MF3JBTnGY.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.r1MF3JBTnGY.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.r1MF3JBTnGY.Rows[num]["Type"].ToString() == "0")
+                    {
+                        hashtable3["Value"] = ((TextBox)obj2).Text;
+                    }
+                    else
+                    {
+                        hashtable3["Value"] = ((ComboBox)obj2).Text;
+                    }
+
+                    if (hashtable3["Value"] != null)
+                    {
+                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        Hashtable hashtable4 = new Hashtable();
+                        hashtable4["PlatformCategoryID"] = this.r1MF3JBTnGY.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
+                        // The currently shown Idefix category text is added to the parameters.
+                        hashtable4["MarketPlaceCategoryName"] = this.idefix_category.Text;
+                        DataTable dataTable2 = Db.Execute(query, hashtable4);
+                        if (dataTable2.Rows.Count > 0)
+                        {
+                            hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                        }
+                    }
+
+                    hashtable3["Type"] = this.r1MF3JBTnGY.Rows[num]["Type"].ToString();
+                    ProductApi.SaveIdefixCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception ex)
+            {
+                // This tag is shared with the AliExpress RU save, so the message text alone does
+                // not show which of the two failed.
+                general.errorMng.Save(1, "", "", "IxviviaUrunHatasi: " + ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Same rewrite, for AliExpress RU. This one also stores the category, attribute and
+        /// attribute value ids from each row.
+        /// </summary>
+        private void SaveAliexpressRuCategoryValues()
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                if (this.kgAF6cOgx4g == null)
+                {
+                    return;
+                }
+                int num = 0;
+                ProductApi.DeleteAliexpressRuCategoryValues(id.ToString());
+                foreach (object obj2 in this.kgAF6cOgx4g)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    hashtable3["ShopID"] = this.aupF6CZ20Cc.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.aupF6CZ20Cc.Rows[num]["MarketPlaceID"].ToString();
+                    // These three ids are copied from the row unchanged, so each saved value keeps
+                    // the attribute it belongs to.
+                    hashtable3["CategoryID"] = this.aupF6CZ20Cc.Rows[num]["CategoryID"].ToString();
+                    hashtable3["AttributeID"] = this.aupF6CZ20Cc.Rows[num]["AttributeID"].ToString();
+                    hashtable3["AttributeValueID"] = this.aupF6CZ20Cc.Rows[num]["AttributeValueID"].ToString();
+                    if (this.aupF6CZ20Cc.Rows[num]["Type"].ToString() == "0")
+                    {
+                        hashtable3["Value"] = ((TextBox)obj2).Text;
+                    }
+                    else
+                    {
+                        hashtable3["Value"] = ((ComboBox)obj2).Text;
+                    }
+
+                    if (hashtable3["Value"] != null)
+                    {
+                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        Hashtable hashtable4 = new Hashtable();
+                        hashtable4["PlatformCategoryID"] = this.aupF6CZ20Cc.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
+                        hashtable4["MarketPlaceCategoryName"] = this.aliexpressRu_category.Text;
+                        DataTable dataTable2 = Db.Execute(query, hashtable4);
+                        if (dataTable2.Rows.Count > 0)
+                        {
+                            hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                        }
+                    }
+
+                    hashtable3["Type"] = this.aupF6CZ20Cc.Rows[num]["Type"].ToString();
+                    ProductApi.SaveAliexpressRuCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception ex)
+            {
+                general.errorMng.Save(1, "", "", "IxviviaUrunHatasi: " + ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Rewrites the category values for one stock record. The id field only guards entry, and
+        /// both the delete and every saved row use stockId.
+        /// </summary>
+        private void SaveStockCategoryValues(long stockId)
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                if (this.TPCFXonGppA == null)
+                {
+                    return;
+                }
+                int num = 0;
+                // Deletes by the stockId parameter, not by the product id, so the values of other
+                // stock records are left alone.
+                ProductApi.DeleteStockCategoryValues(stockId);
+                foreach (object obj2 in this.TPCFXonGppA)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    // This overwrites the string id set just above, so every saved row carries
+                    // stockId, as a long.
+                    hashtable3["StockID"] = stockId;
+                    hashtable3["ShopID"] = this.wVVFXhtDMB3.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.wVVFXhtDMB3.Rows[num]["MarketPlaceID"].ToString();
+                    if (this.wVVFXhtDMB3.Rows[num]["Type"].ToString() == "0")
+                    {
+                        hashtable3["Value"] = ((TextBox)obj2).Text;
+                    }
+                    else
+                    {
+                        hashtable3["Value"] = ((ComboBox)obj2).Text;
+                    }
+
+                    // Unlike the other savers, this looks up an existing relation instead of
+                    // running an insert.
+                    DataTable dataTable2 = ProductApi.FindCategoryRelation(this.wVVFXhtDMB3.Rows[num]["CategoryNameID"].ToString(), hashtable3["Value"].ToString());
+                    if (dataTable2.Rows.Count > 0)
+                    {
+                        hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                    }
+                    else
+                    {
+                        // When no relation matches, 0 is stored instead of the entered text. An
+                        // unmatched value is therefore saved as 0, not as free text.
+                        hashtable3["Value"] = 0;
+                    }
+
+                    hashtable3["Type"] = this.wVVFXhtDMB3.Rows[num]["Type"].ToString();
+                    ProductApi.SaveStockCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception ex)
+            {
+                // This tag marks stock-level failures in the error log.
+                general.errorMng.Save(1, "", "", "IxviviaStokHatasi: " + ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Rewrites the combo category values. Every control here is cast to ComboBox whatever the
+        /// row's Type, so a TextBox in this collection throws and the empty catch swallows it.
+        /// </summary>
+        private void SaveComboCategoryValues()
+        {
+            try
+            {
+                if (id == 0L)
+                {
+                    return;
+                }
+
+                if (this.FFZFXCCfpX0 == null)
+                {
+                    return;
+                }
+                int num = 0;
+                // The delete runs before the loop, so a failure inside the loop leaves only part
+                // of the values saved.
+                ProductApi.DeleteComboCategoryValues(id.ToString());
+                foreach (object obj2 in this.FFZFXCCfpX0)
+                {
+                    Hashtable hashtable3 = new Hashtable();
+                    hashtable3["StockID"] = id.ToString();
+                    hashtable3["ShopID"] = this.jrkF3zRocqx.Rows[num]["ShopID"].ToString();
+                    hashtable3["MpID"] = this.jrkF3zRocqx.Rows[num]["MarketPlaceID"].ToString();
+                    hashtable3["Value"] = ((ComboBox)obj2).Text;
+
+                    if (hashtable3["Value"] != null)
+                    {
+                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        Hashtable hashtable4 = new Hashtable();
+                        hashtable4["PlatformCategoryID"] = this.jrkF3zRocqx.Rows[num]["CategoryNameID"].ToString();
+                        hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
+                        DataTable dataTable2 = Db.Execute(query, hashtable4);
+                        if (dataTable2.Rows.Count > 0)
+                        {
+                            hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
+                        }
+                    }
+
+                    // Type is still copied from the row even though the control is always read as
+                    // a combo.
+                    hashtable3["Type"] = this.jrkF3zRocqx.Rows[num]["Type"].ToString();
+                    ProductApi.SaveComboCategoryValue(hashtable3);
+                    num++;
+                }
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+    public partial class productForm {
+
+        /// <summary>
+        /// Replaces the Amazon row, holding only the manufacturer text.
+        /// </summary>
+        private void saveAmazon() {
+
+            try {
+
+                // Skipped for a product with no saved id.
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteAmazon(id);
+
+                global::MarketData.ProductMarketStore.InsertAmazon(new Hashtable { { global::StringData.StringTable.Get(-492603605 ^ -494425963), t_manufacturer.Text } }, id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(998317475 - 1644501581) ^ -648443162), 0, null);
+            }
+        }
+
+    }
+}

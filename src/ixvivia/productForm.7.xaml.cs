@@ -1,0 +1,152 @@
+using HtmlAgilityPack;
+using System.Windows;
+using System.Windows.Controls;
+using System.Data.SQLite;
+
+namespace ixvivia
+{
+    public partial class productForm : Window
+    {
+        /// <summary>
+        /// Fills the marketplace fields twice: first from the store defaults in kINF6JS2aJI, then,
+        /// for a saved product, from its stored record, so stored values override the defaults.
+        /// </summary>
+        private void trendyolFill()
+        {
+            // Items are cleared first so that calling this again does not add the same options a
+            // second time.
+            sp_cargo_shipping_pay_type.Items.Clear();
+            sp_cargo_shipping_pay_type.Items.Add(new ComboBoxItemEx("Alıcı Öder", "Buyer"));
+            sp_cargo_shipping_pay_type.Items.Add(new ComboBoxItemEx("Satıcı Öder", "Seller"));
+            // SelectedValue matches against the Value of each item, so saved values must be the
+            // codes ("Buyer", "DESI", "NoLimit"), not the displayed Turkish titles.
+            sp_cargo_shipping_pay_type.SelectedValuePath = "Value";
+            sp_cargo_shipping_pay_type.DisplayMemberPath = "Title";
+
+            sp_cargo_shipping_pay_type2.Items.Clear();
+            sp_cargo_shipping_pay_type2.Items.Add(new ComboBoxItemEx("Alıcı Öder", "DESI"));
+            sp_cargo_shipping_pay_type2.Items.Add(new ComboBoxItemEx("Satıcı Öder", "FIXED_PRICE"));
+            sp_cargo_shipping_pay_type2.SelectedValuePath = "Value";
+            sp_cargo_shipping_pay_type2.DisplayMemberPath = "Title";
+
+            sp_duration.Items.Clear();
+            sp_duration.Items.Add(new ComboBoxItemEx("Sınırsız", "NoLimit"));
+            sp_duration.Items.Add(new ComboBoxItemEx("Bu Saat(20:00)", "SameDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("1 Gün", "OneDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("2 Gün", "TwoDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("3 Gün", "ThreeDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("4 Gün", "FourDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("5 Gün", "FiveDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("10 Gün", "TenDay"));
+            sp_duration.Items.Add(new ComboBoxItemEx("15 Gün", "FifteenDay"));
+            sp_duration.SelectedValuePath = "Value";
+            sp_duration.DisplayMemberPath = "Title";
+
+            // The item source must be bound before SelectedValue is set, or the selection below
+            // finds no matching item.
+            sp_cargo_firm_code.ItemsSource = sp.cargo_list();
+            sp_cargo_firm_code.SelectedValuePath = "Value";
+            sp_cargo_firm_code.DisplayMemberPath = "Title";
+
+            // A value with no matching item leaves the box with nothing selected; no error is
+            // raised.
+            sp_cargo_firm_code.SelectedValue = kINF6JS2aJI["cargo_firm_code"].ToString();
+            sp_cargo_shipping_day.Text = kINF6JS2aJI["cargo_shipping_day"].ToString();
+            sp_cargo_shipping_pay_type.SelectedValue = kINF6JS2aJI["cargo_shipping_pay_type"].ToString();
+            sp_cargo_shipping_pay_type2.SelectedValue = kINF6JS2aJI["cargo_shipping_pay_type2"].ToString();
+            sp_max_sale_quantity.Text = kINF6JS2aJI["max_sale_quantity"].ToString();
+            sp_min_sale_quantity.Text = kINF6JS2aJI["min_sale_quantity"].ToString();
+            // Only the exact string "yes" checks the box; any other value, including an empty one,
+            // leaves it unchecked.
+            sp_use_bold_name.IsChecked = kINF6JS2aJI["use_bold_name"].ToString() == "yes" ? true : false;
+            sp_duration.SelectedValue = kINF6JS2aJI["duration"].ToString();
+            sp_city.Text = kINF6JS2aJI["city"].ToString();
+
+
+            // An id above zero marks a saved product whose record is read from the first row of
+            // FEyF34x7ZXY; that table must hold at least one row here, or Rows[0] throws.
+            if (id > 0)
+            {
+                sp_sanalpazar_category_code.Text = FEyF34x7ZXY.Rows[0]["category_code"].ToString();
+                sp_sanalpazar_store_category_code.Text = FEyF34x7ZXY.Rows[0]["store_category_code"].ToString();
+                sp_cargo_firm_code.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_firm_code"].ToString();
+                sp_cargo_shipping_day.Text = FEyF34x7ZXY.Rows[0]["cargo_shipping_day"].ToString();
+                sp_cargo_shipping_pay_type.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shipping_pay_type"].ToString();
+                sp_cargo_shipping_pay_type2.SelectedValue = FEyF34x7ZXY.Rows[0]["cargo_shipping_pay_type2"].ToString();
+                sp_min_sale_quantity.Text = FEyF34x7ZXY.Rows[0]["min_sale_quantity"].ToString();
+                sp_max_sale_quantity.Text = FEyF34x7ZXY.Rows[0]["max_sale_quantity"].ToString();
+                sp_use_bold_name.IsChecked = FEyF34x7ZXY.Rows[0]["use_bold_name"].ToString() == "yes" ? true : false;
+                sp_duration.SelectedValue = FEyF34x7ZXY.Rows[0]["duration"].ToString();
+                sp_city.Text = FEyF34x7ZXY.Rows[0]["city"].ToString();
+
+            }
+        }
+        /// <summary>
+        /// Unlike the other fill methods, the discount items are not cleared first, so a second
+        /// call adds "Cancel" and "Indirim miktarı (1)" again.
+        /// </summary>
+        private void n11proFill()
+        {
+            // Templates are matched on shipmentTemplateId rather than Value, so the stored
+            // shipment_id must be a template id.
+            n11pro_shipmenttemplate.SelectedValuePath = "shipmentTemplateId";
+            n11pro_shipmenttemplate.DisplayMemberPath = "Title";
+            n11pro_discountType.DisplayMemberPath = "Title";
+            n11pro_discountType.SelectedValuePath = "Value";
+            n11pro_discountType.Items.Add(new ComboBoxItemEx("Cancel", ""));
+            n11pro_discountType.Items.Add(new ComboBoxItemEx("Indirim miktarı (1)", "1"));
+            // The empty value selects "Cancel", the default when no discount is stored.
+            n11pro_discountType.SelectedValue = "";
+            // The minimum sale quantity always starts at 1 and is not read from the defaults or
+            // the stored record.
+            n11pro_minimumSaleQuantity.Text = "1";
+            n11pro_preparingday.Text = kINF6JS2aJI["preparingday"].ToString();
+            n11pro_shipmenttemplate.ItemsSource = n11pro.shipment_list();
+            n11pro_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
+            if (id > 0)
+            {
+                n11pro_discountType.SelectedValue = FEyF34x7ZXY.Rows[0]["discountType"].ToString();
+                n11pro_barcode_disable.IsChecked = FEyF34x7ZXY.Rows[0]["barcode_disable"].ToString() == "yes" ? true : false;
+                n11proOptions(id);
+            }
+        }
+
+        private void ciceksepetiFill()
+        {
+            ciceksepeti_deliveryType.DisplayMemberPath = "Title";
+            ciceksepeti_deliveryType.SelectedValuePath = "Value";
+            ciceksepeti_deliveryType.ItemsSource = ciceksepeti.getDeliveryType();
+            ciceksepeti_deliveryMessageType.DisplayMemberPath = "Title";
+            ciceksepeti_deliveryMessageType.SelectedValuePath = "Value";
+            ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
+            ciceksepeti_deliveryType.SelectedValue = kINF6JS2aJI["deliveryType"].ToString();
+            ciceksepeti_deliveryMessageType.SelectedValue = kINF6JS2aJI["deliveryMessageType"].ToString();
+            if (id > 0)
+            {
+                // The category name is written into mizu_category, not a ciceksepeti field.
+                mizu_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
+                ciceksepetiOptions(id);
+            }
+        }
+        private void aliniyorFill()
+        {
+            aliniyor_shipmenttemplate.SelectedValuePath = "Value";
+            aliniyor_shipmenttemplate.DisplayMemberPath = "Title";
+            // The template list is filled only when aliniyor is enabled; otherwise the selection
+            // below matches nothing and stays empty.
+            if (aliniyor.enable)
+            {
+                aliniyorShipmentFill();
+            }
+            aliniyor_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
+            aliniyor_preparingday.Text = kINF6JS2aJI["preparingday"].ToString();
+            aliniyor_EstimatedShippingCharge.Text = kINF6JS2aJI["EstimatedShippingCharge"].ToString();
+            aliniyor_SomeDayShipping.IsChecked = kINF6JS2aJI["SomeDayShipping"].ToString() == "yes" ? true : false;
+            if (id > 0)
+            {
+                aliniyor_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
+                aliniyorOptions(id);
+            }
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Collections;
+
+namespace ixvivia {
+
+    public partial class productForm {
+        /// <summary>
+        /// Replaces the Ozon row with the tag text as entered; product_id is not read.
+        /// </summary>
+        private void saveOzon(long product_id) {
+
+            try {
+
+                // Skipped for an unsaved product.
+                if (id == 0)
+                    return;
+
+                global::MarketData.ProductMarketStore.DeleteOzon(id);
+
+                global::MarketData.ProductMarketStore.InsertOzon(new Hashtable { { global::StringData.StringTable.Get(-2099699273 << 3 ^ 383119150), ozon_product_tags.Text } }, id);
+            }
+            catch (Exception hata) {
+
+                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(947948394 ^ 950337816), 0, null);
+            }
+        }
+    }
+
+}

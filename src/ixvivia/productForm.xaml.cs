@@ -1,0 +1,248 @@
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for productForm.xaml
+    /// </summary>
+    public partial class productForm : System.Windows.Window, global::System.ComponentModel.INotifyPropertyChanged, global::System.Windows.Markup.IComponentConnector, global::System.Windows.Markup.IStyleConnector
+    {
+        public long id;
+        public string status;
+        private long longValue1;
+        private System.Data.DataTable dataTable1;
+        private System.Data.DataTable dataTable2;
+        private System.Data.DataTable dataTable3;
+        private System.Data.DataTable dataTable4;
+        private System.Data.DataTable dataTable5;
+        private string text1;
+        private System.Data.DataTable dataTable6;
+        private System.Data.DataTable dataTable7;
+        private bool flag1;
+        private System.Data.DataTable dataTable8;
+        private System.Data.DataTable dataTable9;
+        private System.Data.DataTable dataTable10;
+        private System.Data.DataTable dataTable11;
+        private System.Data.DataTable dataTable12;
+        private System.Data.DataTable dataTable13;
+        private System.Data.DataTable dataTable14;
+        private System.Data.DataTable dataTable15;
+        private Newtonsoft.Json.Linq.JArray jsonArray1;
+        private System.Data.DataTable dataTable16;
+        private object[] values1;
+        private object[] values2;
+        private object[] values3;
+        private object[] values4;
+        private object[] values5;
+        private object[] values6;
+        private object[] values7;
+        private System.Windows.Controls.ComboBox[] comboBoxes1;
+        private System.Windows.Controls.Label[] labels1;
+        private System.Windows.Controls.Label[] labels2;
+        private System.Windows.Controls.Label[] labels3;
+        private System.Windows.Controls.Label[] labels4;
+        private System.Windows.Controls.Label[] labels5;
+        private System.Windows.Controls.Label[] labels6;
+        private System.Windows.Controls.Label[] labels7;
+        private System.Windows.Controls.Label[] labels8;
+        private System.Windows.Controls.TextBox[] textBoxes1;
+        private System.Windows.Controls.Label[] labels9;
+        private long longValue2;
+        private System.Data.DataTable dataTable17;
+        private object[] values8;
+        private System.Windows.Controls.Label[] labels10;
+        private System.Data.DataTable dataTable18;
+        private object[] values9;
+        private System.Windows.Controls.Label[] labels11;
+        private System.Data.DataTable dataTable19;
+        private object[] values10;
+        private System.Windows.Controls.Label[] labels12;
+        private System.Windows.Controls.Label[] labels13;
+        private System.Data.DataTable dataTable20;
+        private object[] values11;
+        private System.Windows.Controls.Label[] labels14;
+        private int[] numbers1;
+        private int[] numbers2;
+        private int[] numbers3;
+        private object[] values12;
+        private System.Windows.Controls.Label[] labels15;
+        private System.Data.DataTable dataTable21;
+        private System.Data.DataTable dataTable22;
+        private object[] values13;
+        private System.Windows.Controls.Label[] labels16;
+        private System.Data.DataTable dataTable23;
+        private object[] values14;
+        private System.Windows.Controls.Label[] labels17;
+        private System.Data.DataTable dataTable24;
+        private object[] values15;
+        private System.Windows.Controls.Label[] labels18;
+        private System.Data.DataTable dataTable25;
+        private object[] values16;
+        private System.Windows.Controls.Label[] labels19;
+        private System.Data.DataTable dataTable26;
+        private object[] values17;
+        private System.Windows.Controls.Label[] labels20;
+        /// <summary>
+        /// Static, so this value is shared by every open product window rather than held per
+        /// window. Any change made by one window is seen by all the others.
+        /// </summary>
+        private static int staticNumber;
+        private string supplier;
+        private long longValue3;
+        /// <summary>
+        /// Public, so code outside this window can read this table or replace it.
+        /// </summary>
+        public System.Data.DataTable productPacket;
+        private bool flag2;
+        private System.Windows.Controls.Label[] labels21;
+        private System.Data.DataTable dataTable27;
+        private object[] values18;
+        private int[] numbers4;
+        private int[] numbers5;
+        private System.Windows.Controls.Label[] labels22;
+        private System.Data.DataTable dataTable28;
+        private object[] values19;
+        private System.Data.DataTable dataTable29;
+        private object[] values20;
+        private System.Windows.Controls.Label[] labels23;
+        private System.Data.DataTable dataTable30;
+        private object[] values21;
+        private System.Windows.Controls.Label[] labels24;
+        private System.Data.DataTable dataTable31;
+        private object[] values22;
+        private System.Windows.Controls.Label[] labels25;
+        private System.Data.DataTable dataTable32;
+        private object[] values23;
+        private System.Windows.Controls.Label[] labels26;
+        private System.Data.DataTable dataTable33;
+        private object[] values24;
+        private System.Windows.Controls.Label[] labels27;
+        private System.Data.DataTable dataTable34;
+        private object[] values25;
+        private System.Windows.Controls.Label[] labels28;
+        private System.Data.DataTable dataTable35;
+        private object[] values26;
+        private System.Windows.Controls.Label[] labels29;
+        private System.Data.DataTable dataTable36;
+        private object[] values27;
+        private System.Windows.Controls.Label[] labels30;
+        private System.Data.DataTable dataTable37;
+        private object[] values28;
+        private System.Windows.Controls.Label[] labels31;
+        private System.Data.DataTable dataTable38;
+        private object[] values29;
+        private System.Windows.Controls.Label[] labels32;
+        private System.Data.DataTable dataTable39;
+        private object[] values30;
+        private System.Windows.Controls.Label[] labels33;
+        private System.Data.DataTable dataTable40;
+        private object[] values31;
+        private System.Windows.Controls.Label[] labels34;
+        private System.Data.DataTable dataTable41;
+        private object[] values32;
+        private System.Windows.Controls.Label[] labels35;
+        private System.Data.DataTable dataTable42;
+        private object[] values33;
+        private object[] values34;
+        private System.Windows.Controls.Label[] labels36;
+        private object[] values35;
+        private System.Windows.Controls.Label[] labels37;
+        private System.Data.DataTable dataTable43;
+        private bool flag3;
+        /// <summary>
+        /// System.Timers.Timer raises Elapsed on a thread-pool thread, not the UI thread. Any
+        /// handler that touches controls or bound tables has to go through the window's Dispatcher.
+        /// </summary>
+        private System.Timers.Timer timer1;
+        /// <summary>
+        /// Public, so code outside this window can read this array or replace it.
+        /// </summary>
+        public Newtonsoft.Json.Linq.JArray keyword;
+        private string text2;
+        private string text3;
+        private string text4;
+        private string text5;
+        private string text6;
+        private bool flag4;
+        private bool border;
+        private double status_bar;
+        private System.Data.DataTable category;
+        private System.Data.DataTable dataTable44;
+        private System.Data.DataRow dataRow1;
+        private System.Data.DataTable dataTable45;
+        private System.Data.DataTable dataTable46;
+        private System.Data.DataTable dataTable47;
+        private System.Data.DataTable dataTable48;
+        private System.Data.DataTable dataTable49;
+        private System.Data.DataTable dataTable50;
+        private System.Data.DataTable dataTable51;
+        private System.Data.DataTable dataTable52;
+        private System.Data.DataTable dataTable53;
+        private System.Data.DataTable dataTable54;
+        private System.Data.DataTable dataTable55;
+        private System.Data.DataTable SeriNo;
+        private System.Data.DataTable dataTable56;
+        private System.Data.DataTable dataTable57;
+        private System.Data.DataTable dataTable58;
+        private System.Data.DataView dataView1;
+        private bool flag5;
+        private bool flag6;
+        private bool flag7;
+        private bool flag8;
+        private bool flag9;
+        /// <summary>
+        /// The interface implementation declares PropertyChanged; this delegate field stores that
+        /// event's subscribers.
+        /// </summary>
+        private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
+        private bool flag10;
+        private bool flag11;
+        private bool flag12;
+        private bool flag13;
+        private bool flag14;
+        private bool flag15;
+        private bool flag16;
+        private bool flag17;
+        private bool flag18;
+        private bool flag19;
+        private bool flag20;
+        private bool flag21;
+        private bool flag22;
+        private bool flag23;
+        private bool flag24;
+        private bool flag25;
+        private Newtonsoft.Json.Linq.JArray jsonArray2;
+        /// <summary>
+        /// Static, like staticNumber. One JObject is shared by every instance of this window, and
+        /// the windows all run on the same UI thread. Mutating it from one window changes what
+        /// every other window sees.
+        /// </summary>
+        private static Newtonsoft.Json.Linq.JObject staticJsonObject;
+        private System.Data.DataView dataView2;
+        private System.Data.DataView dataView3;
+        private System.Data.DataView dataView4;
+        private System.Data.DataView dataView5;
+        private System.Data.DataView dataView6;
+        /// <summary>
+        /// A DataView is a live, filtered and sorted window onto its DataTable, not a copy. Edits
+        /// made through a view land in the underlying table, and table changes show up in the view.
+        /// </summary>
+        private System.Collections.Generic.List<System.Data.DataView> dataViews;
+        private Newtonsoft.Json.Linq.JObject jsonObject1;
+        private Newtonsoft.Json.Linq.JObject jsonObject2;
+        private Newtonsoft.Json.Linq.JObject jsonObject3;
+        private string text7;
+        private string text8;
+        private string text9;
+        private string text10;
+        private string text11;
+        private string text12;
+        private System.Data.DataTable dataTable59;
+        private System.Data.DataTable dataTable60;
+        private System.Data.DataTable dataTable61;
+        private bool flag26;
+        private bool flag27;
+        private System.Data.DataTable dataTable62;
+        private System.Collections.Generic.List<string> textList;
+        private System.Collections.Generic.List<MiraklProductForm> miraklProductForms;
+        private bool flag28;
+    }
+}

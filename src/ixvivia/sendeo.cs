@@ -1,0 +1,51 @@
+using System.Collections.Generic;
+
+namespace ixvivia
+{
+    class sendeo
+    {
+        /// <summary>
+        /// Only toggled by start and stop; send and the other calls do not check it.
+        /// </summary>
+        public static bool enable = false;
+        public static bool positionResetAll=false;
+        public static void start()
+        {
+
+            sendeo.enable = true;
+
+        }
+
+        public static void stop()
+        {
+            sendeo.enable = false;
+        }
+
+
+        /// <summary>
+        /// Each method here makes a blocking call that waits up to 400000 ms and ignores the reply.
+        /// </summary>
+        public static void send(List<long> productIds)
+        {
+            ipc2.call(StringDecoder.Get(unchecked(190177790 + -90607356) ^ 97047720), new object[] { productIds }, 400000);
+
+            return;
+
+        }
+
+        public static void getXml()
+        {
+            ipc2.call(StringDecoder.Get(1291551628 ^ 1289487468), null, 400000);
+        }
+        public static void getStatistics(long days)
+        {
+            ipc2.call(StringDecoder.Get(1683595271 << 1 ^ -929773568), new object[] { days }, 400000);
+        }
+        public static void ProductsList(long days)
+        {
+            ipc2.call(StringDecoder.Get(1907575283 >> 2 ^ 474700360), new object[] { days }, 400000);
+        }
+
+
+    }
+}

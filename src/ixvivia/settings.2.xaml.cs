@@ -1,0 +1,28 @@
+using System.IO.Compression;
+using System.Management;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Media.Animation;
+using CsQuery;
+using ixvivia.Classes.ETicaret.Helpers.Pazaryerleri;
+using ixvivia.Classes.ETicaret.Helpers.URLHelper;
+using ixvivia.Classes.General.Log;
+using ixvivia.Pazaryeri;
+using ixvivia.Pazaryeri.url;
+using ixvivia.Uygulama;
+using Newtonsoft.Json;
+using NPOI.HPSF;
+using NPOI.HSSF.UserModel;
+using NPOI.POIFS.FileSystem;
+using NPOI.XSSF.UserModel;
+using static ixvivia.airsell;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for Settings.xaml
+    /// </summary>
+    public partial class SettingsPazaryeri : UserControl
+    {
+    }
+}

@@ -1,0 +1,48 @@
+using ixvivia;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+
+namespace ixvivia
+{
+    internal class sp
+    {
+        public static bool isRunning;
+
+        public static bool enable
+        {
+            get
+            {
+                if (kullanici_bilgileri.aktif_moduller["activeModul_hb_siparis_aktar"].ToString() != "1") return false;
+                return true;
+            }
+        }
+
+        public static List<ComboBoxItemEx> getCategories()
+        {
+            // The category list is read from one named field of the reply, with a 400000 timeout.
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((ServiceCaller.call("proticaretPlus.category.getir", null, 400000)["aydaWuEpRJkvTKCoJ74M"]).ToString());
+        }
+
+        public static void reloadCategories()
+        {
+            ServiceCaller.call("proticaretPlus.category.reload", null, 400000);
+        }
+
+        public static JObject getToken()
+        {
+            var r = JsonConvert.DeserializeObject<JObject>((ServiceCaller.call("proticaretPlus.token.getir", null, 400000)["QC7nD4EpUItSRSJGnUly"]).ToString());
+            return r;
+        }
+
+        /// <summary>
+        /// skip and take are not sent to the service, so every call asks for the same orders.
+        /// </summary>
+        public static JObject getOrders(int skip, int take)
+        {
+            // The orders object is parsed from one named field of the reply.
+            var r = JsonConvert.DeserializeObject<JObject>((ServiceCaller.call("proticaretPlus.getOrders", null, 400000)["rXP17REp1GntL8GhIAii"]).ToString());
+            return r;
+        }
+    }
+}

@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using System.Data;
+using Newtonsoft.Json;
+
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Channel wrapper; every reader expects a "data" member in the response and deserializes it to
+    /// the return type.
+    /// </summary>
+    internal static class sumka
+    {
+        public static bool enable = false;
+        public static bool live = false;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// The result comes from the backend payload, so false is a backend answer rather than a
+        /// local check.
+        /// </summary>
+        public static bool getToken()
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_getToken", null, 400000);
+            // A "data" value that is not a JSON boolean throws here instead of returning false.
+            return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
+        }
+
+        public static bool refreshToken()
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_refreshToken", null, 400000);
+            return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
+        }
+
+        public static bool logInfoGet()
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_logInfoGet", null, 400000);
+            return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
+        }
+
+        public static List<ComboBoxItemEx> getCategory()
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_getCategory", null, 400000);
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(syn_status["data"].ToString());
+        }
+
+        /// <summary>
+        /// adv is passed through unchanged as the only backend argument.
+        /// </summary>
+        public static List<ComboBoxItemEx> getBrands(string adv)
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_getBrands", new object[] { adv }, 400000);
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(syn_status["data"].ToString());
+        }
+
+        public static DataTable getProducts()
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_getProducts", null, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
+
+
+        /// <summary>
+        /// Both strings go through unchanged in this order; the reply is read as a JSON string.
+        /// </summary>
+        public static string sendProduct(string fbString, string prdRow)
+        {
+            dynamic syn_status = MG.extentions.Call.call("sumka_sendProduct", new object[] { fbString, prdRow }, 400000);
+            return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
+        }
+    }
+}

@@ -1,0 +1,68 @@
+using Newtonsoft.Json;
+using System.Collections.ObjectModel;
+using System.Data;
+
+namespace ixvivia
+{
+    static class telvarel
+    {
+        /// <summary>
+        /// Only start and uncheck change enable; active is never set by this class.
+        /// </summary>
+        public static bool enable = false;
+        public static bool active = false;
+        /// <summary>
+        /// Builds a new collection on every call, so changing sstatus on one result never affects
+        /// later calls; every feed starts unselected.
+        /// </summary>
+        public static ObservableCollection<telvarelRss> rss_url_list()
+        {
+            ObservableCollection<telvarelRss> ls = new ObservableCollection<telvarelRss>();
+            // The display name sname is set to the same URL as a_href.
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/fenerbahce/rss", a_href = "https://www.aksam.com.tr/fenerbahce/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/galatasaray/rss", a_href = "https://www.aksam.com.tr/galatasaray/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/besiktas/rss", a_href = "https://www.aksam.com.tr/besiktas/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/trabzonspor/rss", a_href = "https://www.aksam.com.tr/trabzonspor/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/basketbol/rss", a_href = "https://www.aksam.com.tr/basketbol/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/voleybol/rss", a_href = "https://www.aksam.com.tr/voleybol/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/anadolu/rss", a_href = "https://www.aksam.com.tr/anadolu/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/finans/rss", a_href = "https://www.aksam.com.tr/finans/rss", sstatus = false });
+            ls.Add(new telvarelRss { sname = "https://www.aksam.com.tr/ekonomi/rss", a_href = "https://www.aksam.com.tr/ekonomi/rss", sstatus = false });
+            return ls;   
+        }
+        public static void start()
+        {
+            enable = true;
+        }
+        public static void uncheck()
+        {
+            enable = false;
+        }
+        public static bool get_status_a()
+        {            
+            // The third argument 400000 is passed as given; the body is read from the
+            // "safari_html" entry, which must hold JSON text such as true or false, or
+            // deserialization throws.
+            var x = safari.call("https://service.example/ixvivia/telvarel/a", null, 400000)["safari_html"].ToString();
+            return JsonConvert.DeserializeObject<bool>(x);
+        }
+        public static bool get_status_b()
+        {
+            var x = safari.call("https://service.example/ixvivia/telvarel/b", null, 400000)["safari_html"].ToString();
+            return JsonConvert.DeserializeObject<bool>(x);
+        }
+        public static DataTable sahifa()
+        {
+            // Expects a JSON array of objects; each property becomes a column, and Newtonsoft.Json
+            // infers column types from the first row.
+            var x = safari.call("https://service.example/ixvivia/telvarel/sahifa", null, 400000)["safari_html"].ToString();
+            return JsonConvert.DeserializeObject<DataTable>(x);
+        }
+        public class telvarelRss
+        {
+            public string sname { get; set; }
+            public string a_href { get; set; }
+            public bool sstatus { get; set; }
+        }
+    }
+}

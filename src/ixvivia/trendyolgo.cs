@@ -1,0 +1,97 @@
+using ixvivia;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Collections.Generic;
+using System.Data;
+
+namespace ixvivia;
+
+public static class trendyolgo
+{
+	public static bool enable;
+
+	public static bool licence;
+
+	public static void start()
+	{
+		enable = true;
+	}
+
+	public static void stop()
+	{
+		enable = false;
+	}
+
+	/// <summary>
+	/// Category cache, category and brand sync are fire-and-forget remote calls with no result read
+	/// back.
+	/// </summary>
+	public static void sync_category_cache()
+	{
+		RemoteApi.ApiClient.call(StringVault.Strings.Get(1043030741 ^ 1041032105), null, 400000);
+	}
+
+	public static void threat_sync_category()
+	{
+		RemoteApi.ApiClient.call(StringVault.Strings.Get(-80976706 ^ -83106558), null, 400000);
+	}
+
+	public static void threat_sync_brand()
+	{
+		RemoteApi.ApiClient.call(StringVault.Strings.Get(709329892 ^ 710935066), null, 400000);
+	}
+
+	/// <summary>
+	/// The reply must be a JSON array of rows for DataTable parsing; column types follow what
+	/// Newtonsoft infers from the first row.
+	/// </summary>
+	public static DataTable get_brandName(string name)
+	{
+		return JsonConvert.DeserializeObject<DataTable>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1683383904 ^ 1685185626), new object[] { name }, 400000)[StringVault.Strings.Get(1146682401 ^ 1146682071)].ToString());
+	}
+
+	public static void updateOrderStatusVerify(List<long> order_ids)
+	{
+		RemoteApi.ApiClient.call(StringVault.Strings.Get(-472381259 ^ -469792037), new object[] { order_ids }, 400000);
+	}
+
+	/// <summary>
+	/// Returns the remote reply as a string, parsed from JSON, so a plain unquoted text reply fails
+	/// to deserialize.
+	/// </summary>
+	public static string closeProductByProductId(long id)
+	{
+		return JsonConvert.DeserializeObject<string>(RemoteApi.ApiClient.call(StringVault.Strings.Get(565020837 ^ 1175469974 ^ 1738159493), new object[] { id }, 400000)[StringVault.Strings.Get(1043030741 ^ 1043031075)].ToString());
+	}
+
+	public static void updateOrderStatusPrepared(List<long> order_ids)
+	{
+		RemoteApi.ApiClient.call(StringVault.Strings.Get(-1275714290 >> 3 ^ -161921441), new object[] { order_ids }, 400000);
+	}
+
+	/// <summary>
+	/// Unlike the other status steps, cancel returns a bool read from the reply, and passes data as
+	/// a second argument.
+	/// </summary>
+	public static bool updateOrderStatusCancel(List<long> order_ids, JObject data)
+	{
+		return JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(unchecked(-(-644900547)) ^ 643294601), new object[] { order_ids, data }, 400000)[StringVault.Strings.Get(1676378108 >> 6 ^ 26192649)].ToString());
+	}
+
+	/// <summary>
+	/// Order ids and item ids go as two separate lists; the call sends them as given, with no check
+	/// that they line up.
+	/// </summary>
+	public static bool updateOrderStatusItemCancel(List<long> order_ids, List<long> order_product_ids, JObject data)
+	{
+		return JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(-1699816614 ^ -1702274872), new object[] { order_ids, order_product_ids, data }, 400000)[StringVault.Strings.Get(1239844418 >> 2 ^ 309962598)].ToString());
+	}
+
+	/// <summary>
+	/// Reads the same reply key as the item cancel call, so both expect the result under one name.
+	/// </summary>
+	public static DataTable get_brands()
+	{
+		return JsonConvert.DeserializeObject<DataTable>(RemoteApi.ApiClient.call(StringVault.Strings.Get(-1870360784 ^ -1868362542), null, 400000)[StringVault.Strings.Get(1239844418 >> 2 ^ 309962598)].ToString());
+	}
+}

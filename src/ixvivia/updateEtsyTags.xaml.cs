@@ -1,0 +1,57 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using ixvivia_console;
+
+namespace ixvivia
+{
+    public partial class updateEtsyTags : Window
+    {
+        long id;
+        List<long> category_ids;
+        Hashtable category;
+        int type;
+        /// <summary>
+        /// type 1 treats the ids as category ids and type 2 as product ids. Any other type writes
+        /// nothing yet still confirms.
+        /// </summary>
+        public updateEtsyTags(int type, List<long> category_ids)
+        {
+            category = new Hashtable();
+            InitializeComponent();
+            this.category_ids = category_ids;
+            this.type = type;
+        }
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (long cat_id in category_ids)
+            {
+                try
+                {
+                    if (type == 1)
+                    {
+                        // A zero id returns from the handler, leaving later ids unwritten and the
+                        // window open with no confirmation.
+                        if (cat_id == 0)
+                            return;
+                        MySqlConnect.updateCategoryExceptionCategory(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
+                    }
+                    else if (type == 2)
+                    {
+                        if (cat_id == 0)
+                            return;
+                        MySqlConnect.updateProductsEtsyExceptionCategory(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
+                    }
+                }
+                catch (Exception)
+                {
+                    // Failed writes are skipped silently and the loop goes on to the next id.
+                    continue;
+                }
+            }
+            MessageBox.Show("Ayarlar Kaydedildi");
+            this.Close();
+        }
+    }
+}

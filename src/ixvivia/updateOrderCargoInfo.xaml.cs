@@ -1,0 +1,88 @@
+using ixvivia.Helpers;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateOrderCargoInfo.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateOrderCargoInfo : Window
+    {
+        private List<long> order_ids;
+        private DataTable dt;
+
+
+        /// <summary>
+        /// The ids are stored before the combo boxes are filled; the list is read only when the
+        /// button is clicked.
+        /// </summary>
+        public updateOrderCargoInfo(List<long> order_ids)
+        {
+            this.order_ids = order_ids;
+            InitializeComponent();
+            DataTable sql = DBHelper.GetCargoCompanies();
+
+            cargo_company.DisplayMemberPath = "label";
+            cargo_company.SelectedValuePath = "value";
+            cargo_company.Items.Clear();
+
+            cargo_fee_type.DisplayMemberPath = "label";
+            cargo_fee_type.SelectedValuePath = "value";
+            cargo_fee_type.Items.Clear();
+
+            // ItemsSource is cast back to List<ComboBoxItemEx> so an extra "None" entry with value
+            // "n" can be appended. Items.Clear() must run before ItemsSource is set, because WPF
+            // rejects Items changes once a source is bound.
+            cargo_fee_type.ItemsSource = DBHelper.GetCargoFeeTypes();
+            ((List<ComboBoxItemEx>)cargo_fee_type.ItemsSource).Add(new ComboBoxItemEx("None", "n"));
+
+            foreach (DataRow row in sql.Rows)
+            {
+                // Company items take their value from the "name" column, which becomes
+                // SelectedValue and is written to the kargo column.
+                cargo_company.Items.Add(new ComboBoxItemEx(row["label"].ToString(), row["name"].ToString()));
+            }
+        }
+
+        private void Update_Cargo_Company(object sender, RoutedEventArgs e)
+        {
+            // An exception aborts the remaining statement for that order only, and the success
+            // message is shown regardless.
+            foreach (long id_order in order_ids)
+            {
+                try
+                {
+                    // An empty combo text means nothing was chosen, so that column is left
+                    // unchanged. This lets the company and the fee type be updated independently.
+                    if (cargo_company.Text != "")
+                    {
+                        MainWindow.ExecuteQuery(
+                        "UPDATE siparis SET kargo = @kargo WHERE id = " +
+                        id_order.ToString() + ";",
+                        new Hashtable { { "@kargo", cargo_company.SelectedValue?.ToString() ?? "" } }
+                        );
+                    }
+
+                    // Choosing "None" writes "n" to the column rather than skipping the update.
+                    if (cargo_fee_type.Text != "")
+                    {
+                        MainWindow.ExecuteQuery(
+                        "UPDATE siparis SET kargo_ucreti_odeme_tipi = @kargo_ucreti_odeme_tipi WHERE id = " +
+                        id_order.ToString() + ";",
+                        new Hashtable { { "@kargo_ucreti_odeme_tipi", cargo_fee_type.SelectedValue?.ToString() ?? "" } }
+                        );
+                    }
+                }
+                catch (Exception)
+                {
+                }
+            }
+            MessageBox.Show("Sipariş Kargo Güncelleme Bilgileri Başarıyla Güncellendi");
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using ixvivia.Helpers;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateOrderPaymentType.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateOrderPaymentType : Window
+    {
+        private DataTable dt;
+        private List<long> order_ids;
+
+        public updateOrderPaymentType(List<long> order_ids)
+        {
+            this.order_ids = order_ids;
+            InitializeComponent();
+            payment_type.DisplayMemberPath = "label";
+            payment_type.SelectedValuePath = "value";
+            payment_type.Items.Clear();
+            // The items are rebuilt from the database each time the dialog opens, using the
+            // "value" column as the stored payment id.
+            DataTable sql = DBHelper.GetPaymentTypes();
+            foreach (DataRow row in sql.Rows)
+            {
+                payment_type.Items.Add(new ComboBoxItemEx(row["label"].ToString(), row["value"].ToString()));
+            }
+        }
+
+        private void Update_Payment_Type(object sender, RoutedEventArgs e)
+        {
+            // Exceptions are ignored per order, so the confirmation does not mean every row
+            // changed.
+            foreach (long id_order in order_ids)
+            {
+                try
+                {
+                    // With no selection the odemeid column receives an empty string, not null, for
+                    // every selected order.
+                    MainWindow.ExecuteQuery("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
+                }
+                catch (Exception)
+                {
+                }
+            }
+            MessageBox.Show("Ödeme Tipleri Başarıyla Güncellendi");
+            this.Close();
+        }
+    }
+}

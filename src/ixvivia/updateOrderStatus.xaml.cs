@@ -1,0 +1,63 @@
+using ixvivia.Helpers;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateOrderStatus.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateOrderStatus : Window
+    {
+        private DataTable dt;
+        private List<long> order_ids;
+
+        public updateOrderStatus(List<long> order_ids)
+        {
+            this.order_ids = order_ids;
+            InitializeComponent();
+            status.DisplayMemberPath = "label";
+            status.SelectedValuePath = "value";
+            status.Items.Clear();
+            // The statuses come from the database; the "value" column is what gets written to
+            // durum, and "label" is only shown.
+            DataTable sql = DBHelper.GetOrderStatuses();
+            foreach (DataRow row in sql.Rows)
+            {
+                status.Items.Add(
+                    new ComboBoxItemEx(row["label"].ToString(), row["value"].ToString())
+                    );
+            }
+        }
+
+        private void Update_Status(object sender, RoutedEventArgs e)
+        {
+            // A failure on one order is swallowed and the others still run, and the success
+            // message appears unconditionally.
+            foreach (long id_order in order_ids)
+            {
+                try
+                {
+                    // The id is concatenated as digits from a long, and the status is bound as a
+                    // parameter. Without a selection, durum becomes an empty string on every
+                    // selected order.
+                    MainWindow.ExecuteQuery(
+                        "UPDATE siparis SET durum = @durum" +
+                        " WHERE id = " +
+                        id_order.ToString() +
+                        ";",
+                        new Hashtable { { "@durum", status.SelectedValue?.ToString() ?? "" } }
+                    );
+                }
+                catch (Exception)
+                {
+                }
+            }
+            MessageBox.Show("Durumlar Başarıyla Güncellendi");
+            this.Close();
+        }
+    }
+}

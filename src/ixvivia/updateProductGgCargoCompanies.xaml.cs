@@ -1,0 +1,78 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Data;
+using System.Collections;
+using System.Windows.Data;
+
+namespace ixvivia
+{
+	public partial class updateProductGgCargoCompanies : Window
+	{
+		private List<long> product_ids;
+		private DataTable dataTable;
+
+		public updateProductGgCargoCompanies(List<long> product_ids)
+		{
+			InitializeComponent();
+			this.product_ids = product_ids;
+
+			LoadCargoCompanies();
+		}
+
+		private void LoadCargoCompanies()
+		{
+			CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(gg.GetCargoCompany());
+			cb_gg_cargo_cargoCompanies.ItemsSource = collectionView;
+		}
+
+		private void label13_69_Click(object sender, RoutedEventArgs e)
+		{
+			string url = "";
+			foreach (long product_id in product_ids)
+			{
+				try
+				{
+					// A zero id ends the click without sending later ids, showing the message or
+					// closing.
+					if (product_id == 0)
+					{
+						return;
+					}
+
+					url = ((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateGgCargoCompanies + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).SkipNotifications;
+					Hashtable parameters = new Hashtable();
+
+					string value = "";
+					List<string> list = new List<string>();
+
+					// Walks every company in the combo box. Each checkbox's IsChecked binds to
+					// status two-way, so ticks made in the dropdown are read here.
+					foreach (gg.ProductCargoCompany cargo_company in cb_gg_cargo_cargoCompanies.Items)
+					{
+						if (cargo_company.status)
+						{
+							list.Add(cargo_company.id);
+						}
+					}
+
+					// For example, checked ids "A" and "C" give "A,C". With none checked an empty
+					// string is sent.
+					value = string.Join(",", list);
+
+					parameters[Strings.CargoCompanyIds] = value;
+
+					Calderel.SOAP.API(url, parameters);
+				}
+				catch (Exception ex)
+				{
+
+				}
+			}
+
+			MessageBox.Show(Strings.ProductUpdated);
+			Close();
+		}
+	}
+}

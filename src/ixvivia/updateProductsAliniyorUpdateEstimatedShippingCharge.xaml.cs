@@ -1,0 +1,57 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+using ixvivia.Service;
+using System.Collections;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Interaction logic for updateProductsAliniyorUpdateEstimatedShippingCharge.xaml
+    /// </summary>
+    public partial class updateProductsAliniyorUpdateEstimatedShippingCharge : Window
+    {
+        List<long> product_ids;DataTable category;
+        /// <summary>
+        /// Receives the products whose days-to-shipping will be overwritten with one common value.
+        /// </summary>
+        public updateProductsAliniyorUpdateEstimatedShippingCharge(List<long> product_ids)
+        {
+            InitializeComponent();
+            this.product_ids = product_ids;
+            load();
+        }
+
+        public void load()
+        {
+           
+        }
+
+        private void update_click(object sender, RoutedEventArgs e)
+        {
+            foreach (long a in product_ids)
+            {
+                try
+                {
+                    if (a == 0) return;
+                    
+                        // The text goes through genel.int_then_zero before it is saved as
+                        // estimated_kargo_day. Each product is written and logged in its own call.
+                        connection.executeSql_with_log(new Hashtable() { { "estimated_kargo_day", genel.int_then_zero(aliniyor_EstimatedShippingCharge.Text) } }, a);
+
+                }
+                catch (Exception)
+                {
+                    // A failure on one product is logged, and the loop goes on to the next one.
+                    Service.hata.hataYaz(0, "", "", "Beklenmedik Bir Hata Oluştu.");
+                }
+            }
+            MessageBox.Show("Tahmini Kargoya Teslim Süresi güncelleme işlemi tamamlanmıştır.");
+            this.Close();
+
+        }
+    }
+}

@@ -1,0 +1,71 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    public partial class updateProductsCompatiblesEpttCategoryForm : Window
+    {
+        readonly long id;
+        DataTable DataFiltered;
+        DataTable dataTable;
+        readonly List<long> list;
+
+        readonly Hashtable category;
+
+        /// <summary>
+        /// Opened with the ids of the compatible products to update.
+        /// </summary>
+        public updateProductsCompatiblesEpttCategoryForm(List<long> ids)
+        {
+            category = new Hashtable();
+            InitializeComponent();
+            list = ids;
+        }
+
+        /// <summary>
+        /// Shows the picker modally; its last chosen id, possibly empty, replaces the text box
+        /// value.
+        /// </summary>
+        void sec_Click(object a, RoutedEventArgs c)
+        {
+            epttCategoryForm categoryForm = new epttCategoryForm();
+            _ = categoryForm.ShowDialog();
+            eptt_category.Text = categoryForm.last_category_id;
+        }
+
+        /// <summary>
+        /// Sets the category on each compatible product in list order. An id of 0 returns at once,
+        /// so later ids stay unchanged and no message is shown; failing updates are ignored.
+        /// </summary>
+        void button1_Click(object a, RoutedEventArgs c)
+        {
+            if(eptt_category.Text == "")
+            {
+                _ = MessageBox.Show("Lütfen EpttKategori seçin");
+                return;
+            }
+
+            foreach(long item in list)
+            {
+                try
+                {
+                    if(item == 0)
+                        return;
+                    ent.db.updateProductCompatible(new Hashtable { ["eptt_category"] = eptt_category.Text }, item);
+
+                }
+                catch(Exception)
+                {
+
+                } 
+            }
+
+            _ = MessageBox.Show("Kayıt Edildi.");
+            Close();
+        }
+    }
+}

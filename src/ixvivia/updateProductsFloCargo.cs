@@ -1,0 +1,51 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    public partial class updateProductsFloCargo : Window
+    {
+        List<long> product_ids;
+
+        public updateProductsFloCargo(List<long> product_ids)
+        {
+            InitializeComponent();
+
+            cargories.Items.Clear();
+            cargories.ItemsSource = flo.getCargoCompanies();
+            cargories.DisplayMemberPath = (string)"a79e2c9d-8d54-4e64-9912-2e81c5ad6768";
+            cargories.SelectedValuePath = (string)"b451bd56-b177-457c-81f4-175b4589c7f3";
+
+            this.product_ids = product_ids;
+        }
+
+        private void button1_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (long product_id in product_ids)
+            {
+                try
+                {
+                    // A zero id ends the loop early, and neither the message nor Close runs.
+                    if (product_id == 0) return;
+                    string url = (string)"progress/api/flo/product-create/" + product_id.ToString() + (string)"/flo";
+                    Hashtable post = new Hashtable();
+                    // With no cargo company chosen, SelectedValue is null; each product then
+                    // throws here and is logged, and nothing is sent.
+                    post[(string)"cargo_company_id"] = cargories.SelectedValue.ToString();
+                    Mysql.IxviviaStringApi(url, post);
+                }
+                catch (Exception ex)
+                {
+                    // A failure for one product is logged and the loop moves on to the next.
+                    logs.AddMessage(1, (string)"8c9af91c-f442-4ab3-92fa-965ff8113b8c", "", (string)"Hata : " + ex.ToString());
+                }
+
+            }
+            MessageBox.Show("Kategoriler Değiştirildi");
+            Close();
+        }
+    }
+}

@@ -1,0 +1,64 @@
+namespace ixvivia
+{
+    using Protection;
+    using Storage;
+    using Localization;
+    using Logging;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Windows;
+    using System.Windows.Controls;
+
+    public partial class updateProductsKntOptionToProduct : Window
+    {
+        private List<long> productIds;
+        private DataTable optionTable;
+
+        static updateProductsKntOptionToProduct()
+        {
+            StringTable.Initialize();
+        }
+
+        public updateProductsKntOptionToProduct(List<long> product_ids)
+        {
+            ModuleGuard.Initialize();
+            this.InitializeComponent();
+            this.productIds = product_ids;
+        }
+
+        private void b_kaydet_Click(object sender, RoutedEventArgs e)
+        {
+            // The checkbox becomes 1 when checked and 0 otherwise; an indeterminate state counts
+            // as 0.
+            int optionToProduct = 0;
+            if (this.c_knt_optionToProduct.IsChecked == true)
+            {
+                optionToProduct = 1;
+            }
+            using (List<long>.Enumerator enumerator = this.productIds.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    long id = enumerator.Current;
+                    try
+                    {
+                        // Both the flag and the id are concatenated into the SQL, so the parameter
+                        // table is empty.
+                        Database.Execute(StringTable.Get(-459328755 ^ -461155997) + optionToProduct.ToString() + StringTable.Get(-354588003 ^ -356448189) + id.ToString() + StringTable.Get(unchecked(-(1379084110)) ^ -1379137702), new Hashtable());
+                    }
+                    catch (Exception exception)
+                    {
+                        unchecked
+                        {
+                            ErrorLog.Write(1, StringTable.Get(-(1517311212) ^ -1517041660), "", StringTable.Get(-2040790654 + 426633219 ^ -1613395247) + exception.ToString(), 0, null);
+                        }
+                    }
+                }
+            }
+            MessageBox.Show(StringTable.Get(-492603605 ^ -491193133));
+            base.Close();
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using ixvivia.Service;
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Web;
+using System.Windows;
+using System.Windows.Controls;
+using System.Windows.Documents;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// updateZebramoCargoPaymentType.xaml etkileşim mantığı
+    /// </summary>
+    public partial class updateZebramoCargoPaymentType : Window
+    {
+        List<long> product_ids;
+        public updateZebramoCargoPaymentType(List<long> product_ids)
+        {
+            InitializeComponent();
+            // SelectedValue reads the id of each ComboBoxItemEx, so only the code string, never
+            // the display name, goes into the request.
+            zebramo_cargo_payment_type.Items.Clear();
+            zebramo_cargo_payment_type.Items.Add(new ComboBoxItemEx("Pazaryeri Tahsilatlı", "PAZARYERI_TAHSILATLI"));
+            zebramo_cargo_payment_type.Items.Add(new ComboBoxItemEx("Gönderici Ödemeli", "GONDERICI_TAHSILATLI"));
+            zebramo_cargo_payment_type.SelectedValuePath = "id";
+            zebramo_cargo_payment_type.DisplayMemberPath = "name";
+
+            this.product_ids = product_ids;
+        }
+
+        private void Button1_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (long product in product_ids)
+            {
+                try
+                {
+                    // With nothing selected, SelectedValue is null and deliveryOption is sent
+                    // empty. One request per product; a failure is logged and the loop moves on to
+                    // the next product.
+                    zebramo.sendInternational("/Delisoft/api/delisoft/updateDeliveryOption?deliveryOption=" + zebramo_cargo_payment_type.SelectedValue?.ToString() + "&product_id=" + product.ToString() + "", new System.Collections.Hashtable());
+                }
+                catch (Exception ex)
+                {
+                    Logger.create(1, "", "", "Hata : " + ex.ToString(), 0);
+                }
+            }
+            // Shown even if some requests failed, and the window stays open.
+            MessageBox.Show("Güncelleme tamamlandı");
+        }
+    }
+}

@@ -1,0 +1,300 @@
+using System.Collections.Generic;
+using System.Text;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Same gateway pattern as the other marketplace classes. Here the preset is a list of item
+    /// conditions instead of columns.
+    /// </summary>
+    internal static class wish
+    {
+        /// <summary>
+        /// Changed only by start and stop. None of the requests in this class read it.
+        /// </summary>
+        public static bool enable;
+
+        public static bool working;
+
+        /// <summary>
+        /// Returns a new list on every call, so callers may change it freely. The order of the
+        /// entries is the order shown in a combo box.
+        /// </summary>
+        public static List<ComboBoxItemEx> condition()
+        {
+            return new List<ComboBoxItemEx>
+            {
+                new ComboBoxItemEx(Encoding.UTF8.GetString(new byte[]
+                {
+                    66,
+                    69,
+                    76,
+                    69,
+                    82,
+                    73,
+                    77,
+                    32,
+                    83,
+                    69,
+                    67
+                }), ""),
+                new ComboBoxItemEx(Encoding.UTF8.GetString(new byte[]
+                {
+                    70,
+                    73,
+                    66,
+                    82,
+                    73,
+                    75
+                }), Encoding.UTF8.GetString(new byte[]
+                {
+                    102,
+                    105,
+                    98,
+                    114,
+                    105,
+                    107
+                })),
+                new ComboBoxItemEx(Encoding.UTF8.GetString(new byte[]
+                {
+                    66,
+                    69,
+                    76,
+                    69,
+                    82,
+                    73,
+                    77
+                }), Encoding.UTF8.GetString(new byte[]
+                {
+                    98,
+                    101,
+                    108,
+                    101,
+                    114,
+                    105,
+                    109
+                })),
+                new ComboBoxItemEx(Encoding.UTF8.GetString(new byte[]
+                {
+                    65,
+                    76,
+                    77,
+                    65
+                }), Encoding.UTF8.GetString(new byte[]
+                {
+                    97,
+                    108,
+                    109,
+                    97
+                }))
+            };
+        }
+
+        /// <summary>
+        /// Only sets the flag. No request is sent.
+        /// </summary>
+        public static void start()
+        {
+            wish.enable = true;
+        }
+
+        public static void stop()
+        {
+            wish.enable = false;
+        }
+
+        /// <summary>
+        /// Sends no arguments and ignores the reply.
+        /// </summary>
+        public static void SettingsOpen()
+        {
+            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                115,
+                101,
+                116,
+                116,
+                105,
+                110,
+                103,
+                115,
+                95,
+                111,
+                112,
+                101,
+                110,
+                95
+            }), null, 400000);
+        }
+
+        /// <summary>
+        /// The result comes from one field of the reply. A missing field throws instead of
+        /// returning false, so callers that want a plain no must catch that exception.
+        /// </summary>
+        public static bool SettingsGet()
+        {
+            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                115,
+                101,
+                116,
+                116,
+                105,
+                110,
+                103,
+                115,
+                95,
+                103,
+                101,
+                116
+            }), null, 400000)[Encoding.UTF8.GetString(new byte[]
+            {
+                97,
+                99,
+                99,
+                101,
+                115,
+                115
+            })].ToString());
+        }
+
+        /// <summary>
+        /// Unlike the other methods, this hands back the whole reply object without choosing a
+        /// field, so the caller must know its layout.
+        /// </summary>
+        public static JObject ProductPick(List<long> ids)
+        {
+            return main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                115,
+                101,
+                116,
+                116,
+                105,
+                110,
+                103,
+                115,
+                95,
+                112,
+                114,
+                111,
+                100,
+                117,
+                99,
+                116,
+                95,
+                112,
+                105,
+                99,
+                107
+            }), new object[]
+            {
+                ids
+            }, 400000);
+        }
+
+        /// <summary>
+        /// Takes no ids, so it reports on whatever state the remote side holds. The selected field
+        /// must be an array whose items fit ComboBoxItemEx.
+        /// </summary>
+        public static List<ComboBoxItemEx> ProductImportCheck()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                115,
+                101,
+                116,
+                116,
+                105,
+                110,
+                103,
+                115,
+                95,
+                112,
+                114,
+                111,
+                100,
+                117,
+                99,
+                116,
+                95,
+                105,
+                109,
+                112,
+                111,
+                114,
+                116,
+                95,
+                99,
+                104,
+                101,
+                99,
+                107
+            }), null, 400000)[Encoding.UTF8.GetString(new byte[]
+            {
+                112,
+                114,
+                111,
+                100,
+                117,
+                99,
+                116,
+                115
+            })].ToString());
+        }
+
+        /// <summary>
+        /// Fire-and-forget. Any result has to be fetched through another request.
+        /// </summary>
+        public static void RunOrderSelect()
+        {
+            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                114,
+                117,
+                110,
+                95,
+                111,
+                114,
+                100,
+                101,
+                114,
+                95,
+                115,
+                101,
+                108,
+                101,
+                99,
+                116
+            }), null, 400000);
+        }
+
+        /// <summary>
+        /// Sends only the value, with no ids. This differs from the vodafonemall version, which
+        /// sends ids first.
+        /// </summary>
+        public static void UpdateStock(string value)
+        {
+            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            {
+                117,
+                112,
+                100,
+                97,
+                116,
+                101,
+                95,
+                115,
+                116,
+                111,
+                99,
+                107
+            }), new object[]
+            {
+                value
+            }, 400000);
+        }
+    }
+}

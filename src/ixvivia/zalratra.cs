@@ -1,0 +1,40 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using System.Data;
+using System.Web;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Gateway that keeps a list of seller accounts on the service, keyed by company name.
+    /// </summary>
+    static class zalratra
+    {
+        public static bool enable = false;
+        public static bool enable_api = false;
+        public static void start() { enable = true; }
+        public static void stop() { enable = false; }
+
+        public static void autosync()
+        { ixvivia.database.webservice.call("zalratra_autosync", null, 400000); }
+
+        public static void InitService()
+        { ixvivia.database.webservice.call("zalratra_InitService", null, 400000); }
+
+        /// <summary>
+        /// Returns whatever table the service sends in element [1].
+        /// </summary>
+        public static DataTable LoadSellerCentral()
+        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("zalratra_LoadSellerCentral", null, 400000)[1].ToString()); }
+
+        /// <summary>
+        /// Add and delete both identify the account only by the company string.
+        /// </summary>
+        public static void AddSellerCentral(string company)
+        { ixvivia.database.webservice.call("zalratra_AddSellerCentral", new object[] { company }, 400000); }
+
+        public static void DeleteSellerCentral(string company)
+        { ixvivia.database.webservice.call("zalratra_DeleteSellerCentral", new object[] { company }, 400000); }
+
+    }
+}

@@ -1,0 +1,35 @@
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Same start/stop flags as the service class; start and stop only set enable.
+    /// </summary>
+    static class zebramo
+    {
+        public static bool enable;
+        public static bool running;
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        public static JObject TransportMarkets()
+        {//transportMarkets
+
+            // The call result is unwrapped from its "result" member and parsed as a single JSON
+            // object.
+            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("^", null, 400000);
+            var responsejson = (string)dynResult["result"].ToString();
+
+            return JsonConvert.DeserializeObject<JObject>(responsejson);
+        }
+    }
+}
