@@ -7,7 +7,7 @@ internal sealed class Program
         // it loads can already be resolved.
         Runtime.ResourceLoader.Initialize();
         Runtime.AssemblyLoader.Initialize();
-        Startup.EntryPoint.Main(args);
+        Startup.Program.Main(args);
     }
 
     static Program()

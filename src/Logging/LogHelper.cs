@@ -1,15 +1,13 @@
 using ixvivia;
-using Connection;
 using Newtonsoft.Json;
 using System;
 using System.Resources;
 using System.Windows;
-using Models;
 
 namespace Logging
 {
     /// <summary>
-    /// Sends log entries and requests through ConnectionManager, and writes debug output to an
+    /// Sends log entries and requests through ServiceClient, and writes debug output to an
     /// optional debug window.
     /// </summary>
     static class LogHelper
@@ -22,7 +20,7 @@ namespace Logging
         /// </summary>
         public static System.Data.DataTable postRequest(string request, System.Collections.Hashtable arrDta)
         {
-            System.Data.DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(((object)ConnectionManager.call("sendWebPostRequest", new object[] { request, arrDta }, 400000)["data"]).ToString());
+            System.Data.DataTable table = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(((object)RemoteService.ServiceClient.call("sendWebPostRequest", new object[] { request, arrDta }, 400000)["data"]).ToString());
             return table;
         }
 
@@ -89,7 +87,7 @@ namespace Logging
                 arrDta = new System.Collections.Hashtable();
 
             object[] val = new object[] { error_level, id_no, bookmark1_id, message, show, arrDta };
-            ConnectionManager.call("writeToLog", val, 400000);
+            RemoteService.ServiceClient.call("writeToLog", val, 400000);
         }
 
         /// <summary>
@@ -100,7 +98,7 @@ namespace Logging
             if (arrDta == null)
                 arrDta = new System.Collections.Hashtable();
 
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)ConnectionManager.call("controlLogId", new object[] { logId, arrDta }, 400000)["data"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("controlLogId", new object[] { logId, arrDta }, 400000)["data"]).ToString());
         }
     }
 }

@@ -46,7 +46,7 @@ namespace RemoteService
             try
             {
                 string url = "";
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "i")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "i")
                 {
 
                     if (_licenseInfo.cloud_enable == 1)
@@ -63,40 +63,40 @@ namespace RemoteService
                     }
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_tunnel")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_tunnel")
                 {
                     url = "http://" + _licenseInfo.ixvivia_tunnel_servis + ":" + _licenseInfo.ixvivia_tunnelport.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_local2")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_local2")
                 {
                     url = "http://" + _licenseInfo.ixvivia_host + ":" + _licenseInfo.ixvivia_port.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_local")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_local")
                 {
                     url = "http://" + _licenseInfo.ixvivia_localhost + ":" + _licenseInfo.ixvivia_port.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_cloud")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_cloud")
                 {
                     url = "http://" + _licenseInfo.cloud_server + "/" + _licenseInfo.cdn_directory + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_umbass")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_umbass")
                 {
                     url = "http://" + _licenseInfo.ixvivia_tunnel_servis + ":" + _licenseInfo.ixvivia_tunnelport.ToString() + "/" + method;
                 }
                 string val = c.ToString(Newtonsoft.Json.Formatting.None);
-                val = ixvivia.genel.EHFQUViBje(val);
+                val = ixvivia.genel.b64d(val);
 
                 HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(url);
                 wr.Method = "POST";
                 string hash = ixvivia.genel.BhBJdhWYUf(_licenseInfo.ixvivia_apikey + _licenseInfo.ixvivia_apisecret);
-                string authK = "Basic " + ixvivia.genel.EHFQUViBje(_licenseInfo.ixvivia_apikey + ":" + hash);
+                string authK = "Basic " + ixvivia.genel.b64d(_licenseInfo.ixvivia_apikey + ":" + hash);
 
                 wr.Headers["Authorization"] = authK;
-                wr.Headers["jwt"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.access_token;
+                wr.Headers["jwt"] = ixvivia.Software.AccountSession.access_token;
                 wr.Headers["Accept-Encoding"] = "gzip,deflate";
                 wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.cc3zsy0Wc6.ToString();
                 wr.ContentType = "application/json";
@@ -119,7 +119,7 @@ namespace RemoteService
                     {
                         result = new StreamReader(dataStream, Encoding.UTF8).ReadToEnd();
                     }
-                    result = ixvivia.genel.lsRQmO2bwK(result);
+                    result = ixvivia.genel.b64e(result);
                 }
                 return result;
             }
@@ -131,7 +131,7 @@ namespace RemoteService
                     using (Stream dataStream = ex.Response.GetResponseStream())
                     {
                         result = new StreamReader(dataStream, Encoding.UTF8).ReadToEnd();
-                        result = ixvivia.genel.lsRQmO2bwK(result);
+                        result = ixvivia.genel.b64e(result);
                     }
                 }
                 throw new Exception(result);
@@ -157,14 +157,14 @@ namespace RemoteService
             {
                 if (isListening == true)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L("ws send error1");
+                    Logging.LogHelper.liveText("ws send error1");
                     return;
                 }
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L("ws send start");
+                Logging.LogHelper.liveText("ws send start");
                 isListening = true;
                 string method = "ws/sunucu";
                 string url = "";
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "i")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "i")
                 {
 
                     if (_licenseInfo.cloud_enable == 1)
@@ -181,27 +181,27 @@ namespace RemoteService
                     }
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_tunnel")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_tunnel")
                 {
                     url = "http://" + _licenseInfo.ixvivia_tunnel_servis + ":" + _licenseInfo.ixvivia_tunnelport.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_local2")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_local2")
                 {
                     url = "http://" + _licenseInfo.ixvivia_host + ":" + _licenseInfo.ixvivia_port.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_local")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_local")
                 {
                     url = "http://" + _licenseInfo.ixvivia_localhost + ":" + _licenseInfo.ixvivia_port.ToString() + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_cloud")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_cloud")
                 {
                     url = "http://" + _licenseInfo.cloud_server + "/" + _licenseInfo.cdn_directory + "/" + method;
 
                 }
-                if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["mode"].ToString() == "test_umbass")
+                if (SettingsStorage.SettingsDatabase.Settings["mode"].ToString() == "test_umbass")
                 {
                     url = "http://" + _licenseInfo.ixvivia_tunnel_servis + ":" + _licenseInfo.ixvivia_tunnelport.ToString() + "/" + method;
                 }
@@ -209,24 +209,24 @@ namespace RemoteService
                 HttpWebRequest wr = (HttpWebRequest)WebRequest.Create(url);
                 wr.Method = "POST";
                 string hash = ixvivia.genel.BhBJdhWYUf(_licenseInfo.ixvivia_apikey + _licenseInfo.ixvivia_apisecret);
-                string authK = "Basic " + ixvivia.genel.EHFQUViBje(_licenseInfo.ixvivia_apikey + ":" + hash);
+                string authK = "Basic " + ixvivia.genel.b64d(_licenseInfo.ixvivia_apikey + ":" + hash);
 
                 wr.Headers["Authorization"] = authK;
-                wr.Headers["jwt"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.access_token;
+                wr.Headers["jwt"] = ixvivia.Software.AccountSession.access_token;
 
                 wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.cc3zsy0Wc6.ToString();
                 wr.ContentType = "application/json";
                 wr.CachePolicy = new RequestCachePolicy(RequestCacheLevel.BypassCache);
                 wr.ReadWriteTimeout = 5 * 60 * 1000; /* timeout 5 min */
                 string val = new Newtonsoft.Json.Linq.JObject().ToString();
-                val = ixvivia.genel.EHFQUViBje(val);
+                val = ixvivia.genel.b64d(val);
                 wr.ContentLength = val.Length;
                 StreamWriter sw = new StreamWriter(wr.GetRequestStream());
                 sw.Write(val.ToString());
                 sw.Close();
                 using (Stream dataStream = wr.GetResponse().GetResponseStream())
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L("ws send start2");
+                    Logging.LogHelper.liveText("ws send start2");
                     while (true)
                     {
                         System.Threading.Thread.Sleep(500);
@@ -237,14 +237,14 @@ namespace RemoteService
                             read = dataStream.Read(buffer, 0, 4096);
                             if (read == 0)
                             {
-                                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L("ws send start3");
+                                Logging.LogHelper.liveText("ws send start3");
                                 break;
                             }
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L(Encoding.UTF8.GetString(buffer, 0, read));
+                            Logging.LogHelper.liveText(Encoding.UTF8.GetString(buffer, 0, read));
                         }
                         catch (Exception)
                         {
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.Ej4EpeUPw7L("ws send start3");
+                            Logging.LogHelper.liveText("ws send start3");
                             break;
 
                         }
@@ -253,7 +253,7 @@ namespace RemoteService
             }
             catch (WebException ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.gjYEptLDymH("ws send error2" + ex.ToString());
+                Logging.LogHelper.debug("ws send error2" + ex.ToString());
             }
             isListening = false;
         }

@@ -5,7 +5,7 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using Soap = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ;
+using Soap = RemoteService.ServiceClient;
 using Texts = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia
@@ -28,30 +28,30 @@ namespace ixvivia
         public static bool setPaketStatus(long pkey, bool status)
         {
             // Arguments travel in the order key, status.
-            var sres = Soap.call(Texts.y4qEyDjTuTl(-1388278023 ^ -1385655723), new object[2] { pkey, status }, 400000);
+            var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl(-1388278023 ^ -1385655723), new object[2] { pkey, status }, 400000);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(sres[Texts.y4qEyDjTuTl(-2099699273 << 3 ^ 382274382)].ToString());
         }
         public static void refreshYurticiConfig()
         {
-            _ = Soap.call(Texts.y4qEyDjTuTl(-1765112627 ^ -1763534827), null, 400000);
+            _ = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl(-1765112627 ^ -1763534827), null, 400000);
         }
         public static void refreshYurticiPaketler()
         {
-            _ = Soap.call(Texts.y4qEyDjTuTl((806147682 + -265137500) ^ 538391566), null, 400000);
+            _ = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl((806147682 + -265137500) ^ 538391566), null, 400000);
         }
         public static string Barkod(string order_number)
         {
-            var sres = Soap.call(Texts.y4qEyDjTuTl(81569053 ^ 83146789), new object[1] { order_number }, 400000);
+            var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl(81569053 ^ 83146789), new object[1] { order_number }, 400000);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(sres[Texts.y4qEyDjTuTl(-77732692 << 1 ^ -155463762)].ToString());
         }
         public static string refreshPaket(string bel_no)
         {
-            var sres = Soap.call(Texts.y4qEyDjTuTl(-1222200801 ^ -1223774393), new object[1] { bel_no }, 400000);
+            var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl(-1222200801 ^ -1223774393), new object[1] { bel_no }, 400000);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(sres[Texts.y4qEyDjTuTl(-1458930905 ^ -1458930223)].ToString());
         }
         public static string GetPaketStatus(List<long> pkey_list)
         {
-            var sres = Soap.call(Texts.y4qEyDjTuTl((176118743 - -647248413) ^ 825985142), new object[1] { pkey_list }, 400000);
+            var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl((176118743 - -647248413) ^ 825985142), new object[1] { pkey_list }, 400000);
             // XOR is associative, so the three-way XOR yields one key regardless of grouping.
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(sres[Texts.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569083438)].ToString());
         }
@@ -79,8 +79,8 @@ namespace ixvivia
                 {
                     // Only while the window is shown and the flag is false; the same call is made
                     // once on load.
-                    if (!Soap.UUnECbV896X && gorunum)
-                        Soap.ioPEpMUnDm2();
+                    if (!RemoteService.ServiceClient.isListening && gorunum)
+                        RemoteService.ServiceClient.StartListening();
                     // Static, so shared by every open instance of this form.
                     durumSayac++;
                     // Reset past 4 refreshes the status list about every fifth tick, roughly five
@@ -162,7 +162,7 @@ namespace ixvivia
                 Close();
                 return;
             }
-            Soap.ioPEpMUnDm2();
+            RemoteService.ServiceClient.StartListening();
         }
 
         /// <summary>
@@ -182,7 +182,7 @@ namespace ixvivia
             {
                 string query = Texts.y4qEyDjTuTl(-1991632490 ^ -1990064226);
                 gecmis_datagrid.ItemsSource = null;
-                gecmis_datagrid.ItemsSource = rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.NNXEpNxc10E(query, new Hashtable()).DefaultView;
+                gecmis_datagrid.ItemsSource = Logging.LogHelper.postRequest(query, new Hashtable()).DefaultView;
             }
             catch (Exception ex)
             {

@@ -51,7 +51,7 @@ namespace ixvivia.Software
                 responsevalues = JObject.Parse(genel.verJmaywj1(client.UploadString("https://api.accounts.example/account/get_ixvivia_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_USER_INFO"));
                 // The store list is cleared before the status check, so a reply that is not a
                 // success still leaves the list empty.
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.ixvivias.Clear();
+                RemoteService.ServiceClient.ixvivias.Clear();
                 if (responsevalues["status"] != null && responsevalues["status"].ToString() == "200" && responsevalues["message"].ToString() == "Success")
                 {
                     customer_id = genel.longConvert(responsevalues["customerid"].ToString());
@@ -119,7 +119,7 @@ namespace ixvivia.Software
                                 store.perms[property.Name] =property.Value.ToString();
                             }
                         }
-                        HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.ixvivias.Add(store);
+                        RemoteService.ServiceClient.ixvivias.Add(store);
                         // Runs after the store is already added, so a failure here leaves that
                         // store in the list but stops the loop.
                         UZ6EcVGj4i4(((JObject)storeJson["_1EGyO"]));
@@ -164,7 +164,7 @@ namespace ixvivia.Software
                 responsevalues = JObject.Parse(genel.verJmaywj1(client.UploadString("https://api.accounts.example/account/check_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_CHECK"));
                 // Cleared before the status check, as in GetUserInfo, so a failed check empties
                 // the store list.
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.ixvivias.Clear();
+                RemoteService.ServiceClient.ixvivias.Clear();
                 if (responsevalues["status"] != null && responsevalues["status"].ToString() == "200" && responsevalues["message"].ToString() == "Success")
                 {
                     customer_id = genel.longConvert(responsevalues["customerid"].ToString());
@@ -217,7 +217,7 @@ namespace ixvivia.Software
                                 store.perms[property.Name] = property.Value.ToString();
                             }
                         }
-                        HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.ixvivias.Add(store);
+                        RemoteService.ServiceClient.ixvivias.Add(store);
                     }
                     if (responsevalues["reftooltip"]!=null && responsevalues["reftooltip"].ToString() == "yes")
                     {
