@@ -34,12 +34,12 @@ namespace ApiServices
 
         public static void Execute()
         {
-            dynamic dynResult2 = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("(126ob*\\LRYXM)", null, 400000);
+            dynamic dynResult2 = RemoteService.ServiceClient.call("(126ob*\\LRYXM)", null, 400000);
         }
 
         public static List<PlatinmarketSettings> GetSettings()
         {
-            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("oB4tp5", null, 400000);
+            dynamic dynResult = RemoteService.ServiceClient.call("oB4tp5", null, 400000);
             // The "result" member is turned back into JSON text so Newtonsoft can bind it to the
             // target type; a JSON "null" result yields null.
             var responsejson = (string)dynResult["result"].ToString();
@@ -50,7 +50,7 @@ namespace ApiServices
         public static DataTable GetCategories()
         {
 
-            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("@mfCgpBtY", null, 400000);
+            dynamic dynResult = RemoteService.ServiceClient.call("@mfCgpBtY", null, 400000);
             var responsejson = (string)dynResult["result"].ToString();
             // Column names and types come from the returned objects; the category forms need
             // parent_id, category_id and category_name columns.
@@ -62,7 +62,7 @@ namespace ApiServices
         {//transportMarketsCategory
 
             // The whole id list is sent as the call's single argument.
-            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Ä~šąKÄÜô+", new object[] { ids }, 400000);
+            dynamic dynResult = RemoteService.ServiceClient.call("Ä~šąKÄÜô+", new object[] { ids }, 400000);
             var responsejson = (string)dynResult["result"].ToString();
             return JsonConvert.DeserializeObject<JObject>(responsejson);
         }
@@ -70,7 +70,7 @@ namespace ApiServices
         public static List<PlatinmarketSettings> GetDepots()
         {//getPlatinmarketsDepots
 
-            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("വൾ", null, 400000);
+            dynamic dynResult = RemoteService.ServiceClient.call("വൾ", null, 400000);
             var responsejson = (string)dynResult["result"].ToString();
             return JsonConvert.DeserializeObject<List<PlatinmarketSettings>>(responsejson);
         }

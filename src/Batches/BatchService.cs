@@ -36,7 +36,7 @@ namespace Batches
         /// </summary>
         static public void SendOrders(List<long> order_number)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555912867), new object[] { order_number }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555912867), new object[] { order_number }, 400000);
         }
 
         /// <summary>
@@ -45,7 +45,7 @@ namespace Batches
         /// </summary>
         static public DataTable GetOrders()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545 ^ -1940994906)), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39641466)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545 ^ -1940994906)), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39641466)].ToString());
         }
         /// <summary>
         /// Uses the same pattern as GetOrders. A missing field throws when ToString is called on
@@ -53,7 +53,7 @@ namespace Batches
         /// </summary>
         static public DataTable GetItems()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345788253), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742318781)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345788253), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742318781)].ToString());
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace Batches
         /// </summary>
         static public bool CheckCodes(List<string> s)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528595960), new object[] { s }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481633584)].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528595960), new object[] { s }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481633584)].ToString());
         }
     }
 }

@@ -4,7 +4,7 @@ using System.Data.SqlClient;
 
 namespace CS_XAMPP_PR4
 {
-    internal class NotifikasiController : DataController
+    internal class NotifikasiController : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Builds a WHERE clause from up to three optional filters, each skipped when its key is
@@ -53,7 +53,7 @@ namespace CS_XAMPP_PR4
             if (SQLPerformance != "")
                 SQLPerformance = " where " + SQLPerformance;
 
-            return SQLExecuteReader(" SELECT * FROM view_monitoringAgent" + SQLPerformance + " order by waktu desc ",
+            return DukF0k0rj1e(" SELECT * FROM view_monitoringAgent" + SQLPerformance + " order by waktu desc ",
                     arrParam);
         }
     }

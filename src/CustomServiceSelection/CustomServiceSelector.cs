@@ -68,7 +68,7 @@ return cc;
         /// </summary>
         public static bool CheckStatus()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997474835), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003403778)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997474835), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003403778)].ToString());
         }
 
         /// <summary>
@@ -77,7 +77,7 @@ return cc;
         /// </summary>
         public static long GetProcess(long a)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355170825), new object[] { a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553975823)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355170825), new object[] { a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553975823)].ToString());
         }
 
         /// <summary>
@@ -86,12 +86,12 @@ return cc;
         /// </summary>
         public static DataTable GetFirstTable()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850304901), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003746029)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850304901), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003746029)].ToString());
         }
 
         public static DataTable GetSecondTable()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953127358), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450949557)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953127358), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450949557)].ToString());
         }
 
         /// <summary>
@@ -99,12 +99,12 @@ return cc;
         /// </summary>
         public static void Reset()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403833283), null, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403833283), null, 400000);
         }
 
         public static DataTable GetThirdTable()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106001816), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307310513)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106001816), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307310513)].ToString());
         }
 
 

@@ -133,30 +133,30 @@ namespace DataHelper
         {
             // The call result's "data" entry is turned into text and parsed as JSON, so it must
             // hold a plain integer; any other text makes JsonConvert throw.
-            return JsonConvert.DeserializeObject<int>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("evDiPkN7L35jvhTfnAzX", new object[] { selectedStoreID }, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<int>(((object)RemoteService.ServiceClient.call("evDiPkN7L35jvhTfnAzX", new object[] { selectedStoreID }, 400000)["data"]).ToString());
         }
 
         public static void Refresh()
         {
             // The call's return value is discarded; only the remote side effect matters here.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("onzi6UN7bn7gqvPFHQ6Z", null, 400000);
+            RemoteService.ServiceClient.call("onzi6UN7bn7gqvPFHQ6Z", null, 400000);
         }
 
         public static DataTable GetClassMappings()
         {
             // The "data" entry must be JSON that Newtonsoft.Json can read as a DataTable, such as
             // an array of row objects; the columns come from that JSON.
-            return JsonConvert.DeserializeObject<DataTable>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
         }
 
         public static DataTable GetSupplierCodes()
         {
-            return JsonConvert.DeserializeObject<DataTable>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
         }
 
         public static DataTable GetPriceMappings()
         {
-            return JsonConvert.DeserializeObject<DataTable>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call("Cv0G2TN7fDPuskRkJIhY", null, 400000)["data"]).ToString());
         }
     }
 }

@@ -1,4 +1,3 @@
-using Common;
 using System;
 using System.Collections;
 
@@ -9,7 +8,7 @@ namespace DataLayer
     /// stored procedure through DbBase.ExecuteProcedure. A failure is logged and returns false
     /// instead of throwing, so callers must check the result.
     /// </summary>
-    class ProcessProcedures : DataAccess.DbBase
+    class ProcessProcedures : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         #region AcProcessInsert
         //AcProcessInsert
@@ -30,14 +29,14 @@ namespace DataLayer
                 parameters["intBase"] = intBase; //int
 
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
                 // Only the exception message is logged, prefixed with the procedure name, and the
                 // exception is not rethrown.
-                General.LogStackFunction(0, "", "", "AcProcessInsert : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcProcessInsert : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -57,12 +56,12 @@ namespace DataLayer
                 parameters["intBase"] = intBase; //int
 
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcSettingUpdate : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcSettingUpdate : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -82,12 +81,12 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcLocationInsert : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcLocationInsert : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -107,12 +106,12 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcProgramInsert : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcProgramInsert : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -135,14 +134,14 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
                 // The log label is fixed as AcSiklisTahakkukUpdate whatever strTable holds, so the
                 // log line does not show which procedure actually ran.
-                General.LogStackFunction(0, "", "", "AcSiklisTahakkukUpdate : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcSiklisTahakkukUpdate : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -162,12 +161,12 @@ namespace DataLayer
                 parameters["intProgramCode"] = lngProgramCode; //int
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcConnection : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcConnection : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -191,12 +190,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss");
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCreditCardImport : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCreditCardImport : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -222,12 +221,12 @@ namespace DataLayer
                 // receive times built the same way.
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss");
                 parameters["intBase"] = intBase; //int
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCurrentAccountTransactionImport : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCurrentAccountTransactionImport : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -250,12 +249,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcAuditTrail : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcAuditTrail : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -276,12 +275,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCreditCardImportError : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCreditCardImportError : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -302,12 +301,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCurrentAccountTransactionImportError : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCurrentAccountTransactionImportError : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -328,12 +327,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcAuditTrailError : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcAuditTrailError : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -357,12 +356,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCreditCardInsert : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCreditCardInsert : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -383,12 +382,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcCurrentAccountTransactionInsert : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcCurrentAccountTransactionInsert : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -410,12 +409,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcSettingUpdateType : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcSettingUpdateType : " + ex.Message.ToString(), 0);
                 return false;
             }
         }
@@ -436,12 +435,12 @@ namespace DataLayer
                 parameters["dtmOperation"] = DateTime.Now.AddMinutes(lngResult).ToString("yyyy-MM-dd HH:mm:ss"); //string
                 parameters["intBase"] = intBase; //int
 
-                ExecuteProcedure(executionPath, parameters);
+                Jf3F0XKqBYA(executionPath, parameters);
                 return true;
             }
             catch (Exception ex)
             {
-                General.LogStackFunction(0, "", "", "AcSettingUpdateLocation : " + ex.Message.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "AcSettingUpdateLocation : " + ex.Message.ToString(), 0);
                 return false;
             }
         }

@@ -7,7 +7,6 @@ using System.Security.Policy;
 using System.Windows.Forms;
 using System.Windows.Media.Animation;
 using e5maRXEyYc1fIZdgEjFZ;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace DataProcedures
 {
@@ -50,7 +49,7 @@ namespace DataProcedures
                 // Every exception type is caught here, so nothing propagates to the caller. The
                 // failure survives only as this log entry, made of a fixed prefix plus the
                 // exception message, and as the false return.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144922114) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144922114) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -75,7 +74,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214737910) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214737910) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -100,7 +99,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003319517) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003319517) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -125,7 +124,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517737006) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517737006) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -149,7 +148,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768345256) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768345256) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -174,7 +173,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864299398) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864299398) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -200,7 +199,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282300776) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282300776) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -224,7 +223,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -259,7 +258,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -286,7 +285,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600453162) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600453162) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -313,7 +312,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579638349) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579638349) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -340,7 +339,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194343067) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194343067) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -365,7 +364,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647563665) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647563665) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -392,7 +391,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981822304) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981822304) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -417,7 +416,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924244164) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924244164) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -443,7 +442,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683023526) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683023526) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -470,7 +469,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953174584) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953174584) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -496,7 +495,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383443270) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383443270) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -521,7 +520,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212945360) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212945360) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -547,7 +546,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251267302) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251267302) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -574,7 +573,7 @@ namespace DataProcedures
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818883707) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818883707) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -210,7 +210,7 @@ namespace DdYGCqnFCv0iiQiWJkp
             // parsed as an int. A missing "0" key or a non-numeric payload throws instead of
             // yielding zero.
             return JsonConvert.DeserializeObject<int>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("cbQCYin85xDq8rGOYAS", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("cbQCYin85xDq8rGOYAS", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
@@ -218,7 +218,7 @@ namespace DdYGCqnFCv0iiQiWJkp
         {
             // Fires a remote call with no arguments and discards its result. Any returned value is
             // ignored.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("RL2WzgJOF9ZdNDFeaLPf", null, 400000);
+            RemoteService.ServiceClient.call("RL2WzgJOF9ZdNDFeaLPf", null, 400000);
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace DdYGCqnFCv0iiQiWJkp
         public static bool isEnabledFor(long id)
         {
             return JsonConvert.DeserializeObject<bool>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("59quuIjW1wfLuUFJkcfG", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("59quuIjW1wfLuUFJkcfG", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
@@ -239,7 +239,7 @@ namespace DdYGCqnFCv0iiQiWJkp
         public static bool isEnabled()
         {
             return JsonConvert.DeserializeObject<bool>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("0Ado9wTQmIqR38snRPRN", null, 400000)["0"]
+                RemoteService.ServiceClient.call("0Ado9wTQmIqR38snRPRN", null, 400000)["0"]
                     .ToString());
         }
 
@@ -251,35 +251,35 @@ namespace DdYGCqnFCv0iiQiWJkp
         public static DataTable getPriceMappings(long id)
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("RkmKAt73MtdZ0nUsGxDv", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("RkmKAt73MtdZ0nUsGxDv", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
         public static DataTable getOptionPriceMappings(long id)
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UluCH2HW5b51qfVleLKd", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("UluCH2HW5b51qfVleLKd", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
         public static DataTable getSpecialCodeMappings(long id)
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("tNKSUEpw4Z7ELhleXISC", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("tNKSUEpw4Z7ELhleXISC", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
         public static DataTable getAccountCodes(long id)
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("WV5WOrCP3OxSDq9PB98N", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("WV5WOrCP3OxSDq9PB98N", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
         public static DataTable getOrderCodes(long id)
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("TRLfM0uDVJG1VnG2dv2Q", new object[1] { id }, 400000)["0"]
+                RemoteService.ServiceClient.call("TRLfM0uDVJG1VnG2dv2Q", new object[1] { id }, 400000)["0"]
                     .ToString());
         }
 
@@ -289,14 +289,14 @@ namespace DdYGCqnFCv0iiQiWJkp
         public static DataTable getPaymentSettings()
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("uIzEx6tdaQ3eBUYpM0uF", null, 400000)["0"]
+                RemoteService.ServiceClient.call("uIzEx6tdaQ3eBUYpM0uF", null, 400000)["0"]
                     .ToString());
         }
 
         public static DataTable getSuppliers()
         {
             return JsonConvert.DeserializeObject<DataTable>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("ZVNe7muSU8FUI8XXijqR", null, 400000)["0"]
+                RemoteService.ServiceClient.call("ZVNe7muSU8FUI8XXijqR", null, 400000)["0"]
                     .ToString());
         }
 
@@ -306,7 +306,7 @@ namespace DdYGCqnFCv0iiQiWJkp
         public static bool hasChanges()
         {
             return JsonConvert.DeserializeObject<bool>(
-                HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("WXsmeNF4K0KTFCwbJaEi", null, 400000)["0"]
+                RemoteService.ServiceClient.call("WXsmeNF4K0KTFCwbJaEi", null, 400000)["0"]
                     .ToString());
         }
 

@@ -22,7 +22,7 @@ namespace E3aNGrEjIlvBmZ62SkhY
         {
             // The reply is discarded, so a backend failure surfaces only if call throws; the
             // timeout is the same 400000 used by every module call.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("2YgYlz6XIdsLG6gftT3BVqanBIpfcRsBZ6wFWTwxCfU=", null, 400000);
+            RemoteService.ServiceClient.call("2YgYlz6XIdsLG6gftT3BVqanBIpfcRsBZ6wFWTwxCfU=", null, 400000);
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace E3aNGrEjIlvBmZ62SkhY
         /// </summary>
         public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> GetItems()
         {
-            var response = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("gL/gFZVgj1EfquWGsx1Yyie+F8gZhz2X22NTuJJ68Iw=", null, 400000)["result"];
+            var response = RemoteService.ServiceClient.call("gL/gFZVgj1EfquWGsx1Yyie+F8gZhz2X22NTuJJ68Iw=", null, 400000)["result"];
             var json = response.ToString();
 
             return JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(json);

@@ -228,7 +228,7 @@ namespace Ehw3IGRw2ESCFrg15iT
         /// </summary>
         public static int J4qRxZ38Oc(long value)
         {
-            return JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1740698251), new object[1] { value }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871034015)].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1740698251), new object[1] { value }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871034015)].ToString());
         }
 
         /// <summary>
@@ -237,7 +237,7 @@ namespace Ehw3IGRw2ESCFrg15iT
         /// </summary>
         public static void A3URh47ci2()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789640735), null, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789640735), null, 400000);
         }
 
         /// <summary>
@@ -247,7 +247,7 @@ namespace Ehw3IGRw2ESCFrg15iT
         /// </summary>
         public static bool ll3RotZttQ()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491114959), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013938877)].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491114959), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013938877)].ToString());
         }
         /// <summary>
         /// Mapping record for a supplier, with three further codes. All four properties start as

@@ -443,21 +443,21 @@ internal static class EtaSettings
 		// JSON into an int. A numeric value parses. A value that is not numeric text makes
 		// JsonConvert throw instead of returning a default. The id is boxed into a one-element
 		// argument array.
-		return JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059), new object[1] { id }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589544285)].ToString());
+		return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059), new object[1] { id }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589544285)].ToString());
 	}
 
 	public static void RunRemoteCommand()
 	{
 		// The reply is discarded and no argument array is sent. Only exceptions raised by the call
 		// itself reach the caller.
-		HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682918174), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682918174), null, 400000);
 	}
 
 	public static bool GetRemoteStatus()
 	{
 		// Same pattern as the count request. The keyed value must be JSON text for true or false,
 		// otherwise deserialization throws.
-		return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516861774), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340055727)].ToString());
+		return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516861774), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340055727)].ToString());
 	}
 
 	public static DataTable GetRemoteTable()
@@ -465,6 +465,6 @@ internal static class EtaSettings
 		// Newtonsoft's DataTable conversion expects a JSON array of row objects and takes its
 		// columns from the rows it reads. A reply whose rows have differing fields can therefore
 		// give a table that does not match later rows.
-		return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101592901), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530986486)].ToString());
+		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101592901), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530986486)].ToString());
 	}
 }

@@ -52,7 +52,7 @@ namespace FileArchiving
 		/// </summary>
 		public static void Run()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -924004097), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -924004097), null, 400000);
 		}
 
 		/// <summary>
@@ -61,12 +61,12 @@ namespace FileArchiving
 		/// </summary>
 		public static string GetStatus()
 		{
-			return JsonConvert.DeserializeObject<string>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494615351), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022370414)].ToString());
+			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494615351), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022370414)].ToString());
 		}
 
 		public static bool CheckFile(string fileName)
 		{
-			return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -353735895), new object[1]
+			return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -353735895), new object[1]
 			{
 				fileName
 			}, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566986492)].ToString());
@@ -74,7 +74,7 @@ namespace FileArchiving
 
 		public static void SendFiles(List<string> files)
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1215113074), new object[1]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1215113074), new object[1]
 			{
 				files
 			}, 400000);
@@ -82,17 +82,17 @@ namespace FileArchiving
 
 		public static void Refresh()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405597719), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405597719), null, 400000);
 		}
 
 		public static bool test()
 		{
-			return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((555542302 - 1176484632) ^ -623208216), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080826435)].ToString());
+			return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((555542302 - 1176484632) ^ -623208216), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080826435)].ToString());
 		}
 
 		public static void Clear()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107918556), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107918556), null, 400000);
 		}
 
 		/// <summary>
@@ -148,7 +148,7 @@ namespace FileArchiving
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352658393), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 309763989) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352658393), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 309763989) + ex.ToString(), 0, null);
 			}
 			return new JArray();
 		}
@@ -239,7 +239,7 @@ namespace FileArchiving
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999298534), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989300734) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999298534), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989300734) + ex.ToString(), 0, null);
 			}
 			return false;
 		}
@@ -262,7 +262,7 @@ namespace FileArchiving
 
 		public static void RemoveFiles(List<string> files)
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1735800622), new object[1]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1735800622), new object[1]
 			{
 				files
 			}, 400000);
@@ -270,7 +270,7 @@ namespace FileArchiving
 
 		public static void RemoveFile(string fileName)
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 866455896), new object[1]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 866455896), new object[1]
 			{
 				fileName
 			}, 400000);
@@ -278,7 +278,7 @@ namespace FileArchiving
 
 		public static void RestoreFiles(List<string> files)
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722485072), new object[1]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722485072), new object[1]
 			{
 				files
 			}, 400000);

@@ -242,29 +242,29 @@ namespace Hb8GLU4euHxJg977Jjn
             // The call goes to the host with a 400000 timeout argument. The named field of the
             // reply is turned back into JSON text and parsed as int. A missing field or a
             // non-numeric value throws here; nothing is caught.
-            return JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UNREADABLE_CALL_1", new object[] { a }, 400000)["UNREADABLE_KEY_1"].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("UNREADABLE_CALL_1", new object[] { a }, 400000)["UNREADABLE_KEY_1"].ToString());
         }
         public static void PW74W6jn8T()
         {
             // The reply is ignored, so only an exception reports a failure.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UNREADABLE_CALL_2", null, 400000);
+            RemoteService.ServiceClient.call("UNREADABLE_CALL_2", null, 400000);
         }
         public static bool jqY49mBp3r()
         {
             // The reply field must parse as a JSON boolean. Anything else throws to the caller.
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UNREADABLE_CALL_3", null, 400000)["UNREADABLE_KEY_2"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("UNREADABLE_CALL_3", null, 400000)["UNREADABLE_KEY_2"].ToString());
         }
         public static bool mka4ImWKv6()
         {
             // Same shape as the previous method: a host call with no arguments, and a reply field
             // read as bool.
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UNREADABLE_CALL_4", null, 400000)["UNREADABLE_KEY_3"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("UNREADABLE_CALL_4", null, 400000)["UNREADABLE_KEY_3"].ToString());
         }
         public static void H104whUNCI(List<long> a)
         {
             // The whole list is passed as a single argument inside the object array, not spread
             // out as one argument per element.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("UNREADABLE_CALL_5", new object[] { a }, 400000);
+            RemoteService.ServiceClient.call("UNREADABLE_CALL_5", new object[] { a }, 400000);
         }
     }
 }

@@ -188,7 +188,7 @@ namespace JVMKbB4m9KGy4Sue7Gl
             // The reply is discarded, so refresh gives no sign of success and works only by its
             // effect on the remote side. The 400000 passed here matches the one in isActive and
             // getValue and should stay in step with them.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699781514), null, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699781514), null, 400000);
         }
 
         public static bool isActive()
@@ -196,7 +196,7 @@ namespace JVMKbB4m9KGy4Sue7Gl
             // The reply from call is indexed by a key, and the element found there is turned to
             // text and parsed as JSON into a bool. A missing key, or text that is not a JSON
             // boolean, makes this throw rather than return false.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849411583), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849411583), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)]).ToString());
         }
 
         public static long getValue(long a)
@@ -204,7 +204,7 @@ namespace JVMKbB4m9KGy4Sue7Gl
             // Same pattern as isActive, but the value found is parsed as a long. The argument a is
             // the only element of the argument array sent with the call. A non-integer or
             // out-of-range value throws during deserialization.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146598008), new object[1]
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146598008), new object[1]
             {
                 a
             }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013938877)]).ToString());

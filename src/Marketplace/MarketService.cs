@@ -218,14 +218,14 @@ namespace Marketplace
         {
             // Every remote call here uses the same 400000 timeout; a shorter value could cut off
             // long setup or listing calls. The reply is ignored, so success is not checked here.
-            API.Client.call("marketSetup", null, 400000);
+            RemoteService.ServiceClient.call("marketSetup", null, 400000);
         }
 
         public static long GetDetailActiveCount(long id)
         {
             // The reply field is parsed as int and then widened to long, so a count above int
             // range fails to deserialize instead of returning a long.
-            return JsonConvert.DeserializeObject<int>(API.Client.call("getDetailActiveCount", new object[] { id }, 400000)["detailActiveCount"].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("getDetailActiveCount", new object[] { id }, 400000)["detailActiveCount"].ToString());
         }
 
         public static bool HasCategories()

@@ -25,7 +25,7 @@ internal class neticaret
 	/// </summary>
 	public static List<NeticaretSettings> getSettings()
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<List<NeticaretSettings>>(RemoteApi.ApiClient.call(StringVault.Strings.Get(-238965190 << 3 ^ -1909846678), null, 400000)[StringVault.Strings.Get(-1699816614 ^ -1699816020)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<List<NeticaretSettings>>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909846678), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699816020)].ToString());
 	}
 
 	/// <summary>
@@ -34,6 +34,6 @@ internal class neticaret
 	/// </summary>
 	public static List<NeticaretSettings> getStoreSettings()
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<List<NeticaretSettings>>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1789391138 ^ 1786809802), null, 400000)[StringVault.Strings.Get(1683595271 << 1 ^ -927774984)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<List<NeticaretSettings>>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1786809802), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927774984)].ToString());
 	}
 }

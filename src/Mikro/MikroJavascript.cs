@@ -306,7 +306,7 @@ namespace Mikro
         /// </summary>
         public static int QueryByOrderId(long a)
         {
-            return JsonConvert.DeserializeObject<int>(WebReq.call("remote_method_1", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("remote_method_1", new object[] { a }, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -314,7 +314,7 @@ namespace Mikro
         /// </summary>
         public static void RunTransfer()
         {
-            WebReq.call("remote_method_2", null, 400000);
+            RemoteService.ServiceClient.call("remote_method_2", null, 400000);
         }
 
         /// <summary>
@@ -323,7 +323,7 @@ namespace Mikro
         /// </summary>
         public static bool IsReady()
         {
-            return JsonConvert.DeserializeObject<bool>(WebReq.call("remote_method_3", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("remote_method_3", null, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -332,12 +332,12 @@ namespace Mikro
         /// </summary>
         public static DataTable GetRecords()
         {
-            return JsonConvert.DeserializeObject<DataTable>(WebReq.call("remote_method_4", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("remote_method_4", null, 400000)["result"].ToString());
         }
 
         public static DataTable GetRecordDetails()
         {
-            return JsonConvert.DeserializeObject<DataTable>(WebReq.call("remote_method_5", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("remote_method_5", null, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -345,7 +345,7 @@ namespace Mikro
         /// </summary>
         public static void Refresh()
         {
-            WebReq.call("remote_method_6", null, 400000);
+            RemoteService.ServiceClient.call("remote_method_6", null, 400000);
         }
     }
 }

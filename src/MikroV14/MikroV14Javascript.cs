@@ -216,7 +216,7 @@ namespace MikroV14
         /// </summary>
         public static int QueryByOrderId(long a)
         {
-            return JsonConvert.DeserializeObject<int>(WebReq.call("remote_method_7", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("remote_method_7", new object[] { a }, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -224,7 +224,7 @@ namespace MikroV14
         /// </summary>
         public static void RunTransfer()
         {
-            WebReq.call("remote_method_8", null, 400000);
+            RemoteService.ServiceClient.call("remote_method_8", null, 400000);
         }
 
         /// <summary>
@@ -232,7 +232,7 @@ namespace MikroV14
         /// </summary>
         public static bool IsReady()
         {
-            return JsonConvert.DeserializeObject<bool>(WebReq.call("remote_method_9", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("remote_method_9", null, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -240,12 +240,12 @@ namespace MikroV14
         /// </summary>
         public static DataTable GetRecords()
         {
-            return JsonConvert.DeserializeObject<DataTable>(WebReq.call("remote_method_10", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("remote_method_10", null, 400000)["result"].ToString());
         }
 
         public static DataTable GetRecordDetails()
         {
-            return JsonConvert.DeserializeObject<DataTable>(WebReq.call("remote_method_11", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("remote_method_11", null, 400000)["result"].ToString());
         }
     }
 }

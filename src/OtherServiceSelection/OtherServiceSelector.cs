@@ -112,7 +112,7 @@ namespace OtherServiceSelection
         /// </summary>
         public static void ResetSpecialSaleQuery()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("/reset_spec_sale_query", null, 400000);
+            RemoteService.ServiceClient.call("/reset_spec_sale_query", null, 400000);
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace OtherServiceSelection
         /// </summary>
         public static long GetNewProcess(long a)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("/get_new_process", new object[] { a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51720512)].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("/get_new_process", new object[] { a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51720512)].ToString());
         }
 
 

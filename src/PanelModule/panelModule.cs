@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows;
 using System.Windows.Ink;
-using HewHryEpHsSYtLQh0omr;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -31,7 +30,7 @@ namespace PanelModule
 		/// </summary>
 		public static bool setState(long id, bool value, string note)
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059927), new object[]
+			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059927), new object[]
 			{
 				id,
 				value,
@@ -44,12 +43,12 @@ namespace PanelModule
 		/// </summary>
 		public static void runAction()
 		{
-			xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722493402), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722493402), null, 400000);
 		}
 
 		public static void runOtherAction()
 		{
-			xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764858863), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764858863), null, 400000);
 		}
 	}
 }

@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924246004) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924246004) + ex.ToString(), 0, null);
             }
             return new DataTable();
         }
@@ -45,7 +45,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535087872) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535087872) + ex.ToString(), 0, null);
             }
             return new DataTable();
         }
@@ -60,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035886979) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035886979) + ex.ToString(), 0, null);
             }
 
             return new DataTable();
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567085052) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567085052) + ex.ToString(), 0, null);
             }
 
             return new DataTable();
@@ -92,7 +92,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206237553) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206237553) + ex.ToString(), 0, null);
             }
 
             return new DataTable();
@@ -108,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798235547) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798235547) + ex.ToString(), 0, null);
             }
 
             return new DataTable();
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81407713) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81407713) + ex.ToString(), 0, null);
             }
 
             return new DataTable();

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Threading.Tasks;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -50,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Failures are logged with only the exception message and then rethrown. The
                 // caller still has to handle the exception.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 654639704) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 654639704) + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -83,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457798575) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457798575) + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -135,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1268651) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1268651) + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -157,7 +156,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306222481) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306222481) + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -258,7 +257,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013578893) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013578893) + ex.Message.ToString(), 0, null);
                 return 0;
             }
         }
@@ -275,7 +274,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50656674) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50656674) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -293,7 +292,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952567962) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952567962) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -310,7 +309,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + ex.Message.ToString(), 0, null);
                 return 0;
             }
         }
@@ -327,7 +326,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81405403) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81405403) + ex.Message.ToString(), 0, null);
                 return 0;
             }
         }

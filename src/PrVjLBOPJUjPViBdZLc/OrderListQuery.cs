@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception debug)
             {
                 // The full exception text is logged before it is thrown again to the caller.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", $"HATA: " + debug.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", $"HATA: " + debug.ToString(), 0, null);
                 throw debug;
             }
         }

@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The short prefix before "_Exception_" is unique to each method. It lets a log
                 // line be traced back to the method that wrote it, so keep it unique when copying
                 // this pattern.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "GaLiMFX8HT_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "GaLiMFX8HT_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -288,7 +288,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ovVi4pMmyV_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ovVi4pMmyV_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ulvindlTZA_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ulvindlTZA_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -328,7 +328,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "suniRua96U_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "suniRua96U_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -365,7 +365,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "hHtih0UkMw_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "hHtih0UkMw_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -383,7 +383,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "c7jioBsnbp_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "c7jioBsnbp_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -401,7 +401,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "RtGiAbRkoZ_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "RtGiAbRkoZ_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -419,7 +419,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "lS6i0aCWKo_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "lS6i0aCWKo_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -441,7 +441,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "T9diyOmMmK_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "T9diyOmMmK_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -459,7 +459,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cRBirFAXid_Exception_ | " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cRBirFAXid_Exception_ | " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -613,7 +613,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Uses level argument 1, where the other log calls here pass 0. A fixed string is
                 // placed in the third argument, and the message text is joined directly to the
                 // exception with no separator.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "EEsc3J", "UJcXXicYj8kn35" + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "EEsc3J", "UJcXXicYj8kn35" + e.ToString(), 0, null);
             }
 
         }

@@ -96,7 +96,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Any exception, including a null values argument, ends up here. The text passed
                 // is a fixed prefix followed by the exception message; the other arguments are
                 // constants, and the exception itself is not returned to the caller.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(644900547 ^ 645393127) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(644900547 ^ 645393127) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -131,7 +131,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(1683595271 << 1 ^ -927674796) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(1683595271 << 1 ^ -927674796) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(-1847785865 ^ -1847945497) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(-1847785865 ^ -1847945497) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(1037470286 << 2 ^ -144851984) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(1037470286 << 2 ^ -144851984) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -234,7 +234,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(1209081926 ^ 1209447614) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(1209081926 ^ 1209447614) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -266,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(-1458930905 ^ -1458705401) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(-1458930905 ^ -1458705401) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535157334) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535157334) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -349,7 +349,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625928644) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625928644) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -383,7 +383,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", Strings.y4qEyDjTuTl(~-2080826038 ^ 2080472181) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", Strings.y4qEyDjTuTl(~-2080826038 ^ 2080472181) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

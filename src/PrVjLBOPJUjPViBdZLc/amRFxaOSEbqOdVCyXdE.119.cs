@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Linq;
 using ixvivia;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -83,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -104,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -122,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -169,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B5CD0) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B5CD0) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -189,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B5FF2) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B5FF2) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -210,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -241,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B712E) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B712E) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -264,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B4886) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -282,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B723E) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B723E) + ex.ToString(), 0, null);
             }
 
             return null;
@@ -327,7 +326,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B738C) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x000B738C) + ex.ToString(), 0, null);
             }
 
             return null;

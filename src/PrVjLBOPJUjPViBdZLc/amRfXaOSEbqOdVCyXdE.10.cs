@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before it is rethrown, so callers still see
                 // the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481556300) + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481556300) + e.ToString(), 0, null);
                 throw e;
             }
             return dr;

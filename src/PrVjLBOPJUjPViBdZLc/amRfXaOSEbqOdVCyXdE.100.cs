@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // and is written to the application log as the message text after a resolved
                 // prefix. The zero, empty and null arguments are passed the same way in every
                 // helper. The exception is not rethrown, so callers see only false.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798628827) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798628827) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939749704) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939749704) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656162444) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656162444) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714491189) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714491189) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -123,7 +123,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728526809) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728526809) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042540925) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042540925) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1570773868) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1570773868) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459425137) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459425137) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235959961) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235959961) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64330169) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64330169) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619640585) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619640585) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -266,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741759783) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741759783) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290790347) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290790347) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214084800) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214084800) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -335,7 +335,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81464122) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81464122) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -355,7 +355,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540522508) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540522508) + e.Message.ToString(), 0, null);
                 return false;
             }
 
@@ -380,7 +380,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540523268) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540523268) + e.Message.ToString(), 0, null);
                 return false;
             }
 

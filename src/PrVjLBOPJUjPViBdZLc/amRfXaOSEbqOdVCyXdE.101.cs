@@ -1093,7 +1093,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The log entry gets a fixed prefix followed by the exception message. The other
                 // arguments are fixed empty values.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(~-589544876 ^ 590047801) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(~-589544876 ^ 590047801) + ex.Message.ToString(), 0, null);
                 // false tells the caller the run stopped partway. Records queued and statements
                 // run before the failure are not undone here.
                 return false;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Web;
 using ixvivia;
-using rAkZ6yEpdqfNVxf5ObaK;
 using PrVjLBOPJUjPViBdZLc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -13,7 +12,6 @@ using static r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW;
 using static r5tB92F0P75ZXEvrfQMS.libYogj6U3UdPjz9WCJf;
 using static ixvivia.genel;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
-using static rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr;
 
 namespace PrVjLBOPJUjPViBdZLc {
     partial class amRfXaOSEbqOdVCyXdE:r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
@@ -112,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             } catch (Exception ex) {
                 // The error is logged with zero and empty arguments, and only the exception
                 // message goes into it.
-                ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(947948394 ^ 948465534)+ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(947948394 ^ 948465534)+ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -130,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 Jf3F0XKqBYA(qry, pr);
                 return true;
             } catch (Exception ex) {
-                ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(1789391138 ^ 1789858862)+ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(1789391138 ^ 1789858862)+ex.Message.ToString(), 0, null);
                 return false;
             }
         }

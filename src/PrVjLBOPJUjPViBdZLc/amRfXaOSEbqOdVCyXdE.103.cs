@@ -2,7 +2,6 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	using e5maRXEyYc1fIZdgEjFZ;
 	using r5tB92F0P75ZXEvrfQMS;
-	using rAkZ6yEpdqfNVxf5ObaK;
 	using System;
 	using System.Collections;
 	using System.Collections.Generic;
@@ -286,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// Any failure is logged with only the exception message. The caller sees just
 				// false and cannot tell which step failed or what already ran.
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554563537) + ex.Message.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554563537) + ex.Message.ToString(), 0, null);
 				return false;
 			}
 		}

@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Only the message text is logged, prefixed with a fixed label. The caller sees
                 // just false and cannot tell which step failed.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212310078) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212310078) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -244,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The same logging pattern as the bulk delete, with its own fixed label, so log
                 // lines from the two methods can be told apart.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81018897) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81018897) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception exc)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250971542) + exc.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250971542) + exc.ToString(), 0, null);
                 throw exc;
             }
         }

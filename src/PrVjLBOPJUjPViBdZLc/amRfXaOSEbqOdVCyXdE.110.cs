@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using Newtonsoft.Json;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using ixvivia;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
@@ -744,7 +743,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(unchecked(-1304508922 + -1347451648 ^ 1642567448)) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(unchecked(-1304508922 + -1347451648 ^ 1642567448)) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -1,7 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
     using r5tB92F0P75ZXEvrfQMS;
-    using rAkZ6yEpdqfNVxf5ObaK;
     using System;
     using System.Collections;
     using System.Data;
@@ -123,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception exception)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402818733) + exception.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402818733) + exception.ToString(), 0, null);
                 throw exception;
             }
         }

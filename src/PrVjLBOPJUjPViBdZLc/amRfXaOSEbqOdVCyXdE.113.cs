@@ -99,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110141326) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110141326) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -111,7 +111,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081165299) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081165299) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}

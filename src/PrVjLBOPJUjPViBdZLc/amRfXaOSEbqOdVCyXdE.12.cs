@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -100,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 result.GetErrors();
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620808026) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620808026) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -201,7 +200,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 result.GetErrors();
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926334803) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926334803) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -23,7 +23,6 @@ using System.Xml.Serialization;
 using r5tB92F0P75ZXEvrfQMS;
 using e5maRXEyYc1fIZdgEjFZ;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
-using CsQuery.StringScanner.Patterns;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
@@ -220,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ (-1206742731)) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ (-1206742731)) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -245,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl((-1847785865) ^ (-1848419465)) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl((-1847785865) ^ (-1848419465)) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -277,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc
             logValues.Remove(y4qEyDjTuTl(1146682401 ^ 1146634939));
             logValues.Remove(y4qEyDjTuTl((-1655916105) - -116289532 ^ (-1539598465)));
             values[y4qEyDjTuTl(673162933 << 4 ^ (-2114754526))] = Newtonsoft.Json.JsonConvert.SerializeObject(logValues, Newtonsoft.Json.Formatting.None).ToString();
-            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.iVEEpfrB7C6(newId, values);
+            Logging.LogHelper.logIdExists(newId, values);
             return newId;
         }
 

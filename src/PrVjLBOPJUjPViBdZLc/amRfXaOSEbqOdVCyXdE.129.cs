@@ -80,7 +80,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The detail text is always passed on, even when empty, because it starts as an
                 // empty string and is only replaced when its key is present.
                 u1ueOnOjIo(id, detailText); return id;
-            } catch (Exception ex) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-906420904 - -257801934) ^ 648948468), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-196461247 ^ -195837516), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250801678) + ex.ToString(), 0, null); throw ex; }
+            } catch (Exception ex) { Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-906420904 - -257801934) ^ 648948468), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-196461247 ^ -195837516), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250801678) + ex.ToString(), 0, null); throw ex; }
         }
         /// <summary>
         /// The helpers below insert values into one fixed table each and return the new id. Keys in
@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// Unlike the other helpers, failures are logged with the exception text before being
         /// rethrown.
         /// </summary>
-        public static long tX7e6RLLse(System.Collections.Hashtable values, long id) { try { return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669767646), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768338370)); } catch (Exception ex) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1898168860 ^ 1898293232), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(909057048 ^ 908201629), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619994969) + ex.ToString(), 0, null); throw ex; } }
+        public static long tX7e6RLLse(System.Collections.Hashtable values, long id) { try { return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669767646), id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768338370)); } catch (Exception ex) { Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1898168860 ^ 1898293232), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(909057048 ^ 908201629), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619994969) + ex.ToString(), 0, null); throw ex; } }
         public static long Gi7e1ONjja(System.Collections.Hashtable values, long id) { return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52263882), id); }
         public static long gwGeZ7r1kB(System.Collections.Hashtable values) { return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291047750)); }
         public static long n1aeiLh1pb(System.Collections.Hashtable values) { return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52209204)); }

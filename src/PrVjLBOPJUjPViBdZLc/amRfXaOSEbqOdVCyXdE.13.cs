@@ -19,7 +19,6 @@ using Newtonsoft.Json.Linq;
 using NPOI.SS.Formula.Functions;
 using NPOI.SS.Formula.Eval;
 using NPOI.SS.Formula;
-using CsQuery;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -120,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 rptTable.GetErrors();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(PPgFoJEgoNYhPKKS0oUi.Y5QbNQEGfCgvoLJEWdV8, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459466419) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(PPgFoJEgoNYhPKKS0oUi.Y5QbNQEGfCgvoLJEWdV8, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459466419) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -47,7 +47,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // code and null is returned.
                 if (invoiceRows.Rows.Count == 0)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, documentType, "", documentType + " faturanin bilgileri cekilemedi-" + scannerCode, 0);
+                    Logging.LogHelper.writeLog(1, documentType, "", documentType + " faturanin bilgileri cekilemedi-" + scannerCode, 0);
                     return null;
                 }
                 String cariSql = "select CARIKUR,ADI,CARIGRUPID from CARI WHERE KODU=@KODU";
@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     DataTable stockTable = DukF0k0rj1e(stockSql, stockParams);
                     if (stockTable.Rows.Count == 0)
                     {
-                        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, documentType, "", documentType + " stok bilgileri cekilemedi-" + scannerCode, 0);
+                        Logging.LogHelper.writeLog(1, documentType, "", documentType + " stok bilgileri cekilemedi-" + scannerCode, 0);
                     }
                     else
                     {
@@ -216,7 +216,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                         if (documentType == "FSO")
                         {
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "SATIRID:" + lineId.ToString(), 0);
+                            Logging.LogHelper.writeLog(0, "", "", "SATIRID:" + lineId.ToString(), 0);
                             // For FSO, headerValues must carry SIPARISID, and the line is tied to
                             // that order after its id is logged.
                             APW36XW2hi(lineId, ixvivia.genel.longConvert(headerValues["SIPARISID"].ToString()), 0);
@@ -234,7 +234,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Lines saved before the exception are not undone here. The caller only gets null,
                 // and the full exception text is logged with the date stamp.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, documentType, "", documentType + "satirldr" + dateStamp.ToString() + "" + ex.ToString(), 1);
+                Logging.LogHelper.writeLog(0, documentType, "", documentType + "satirldr" + dateStamp.ToString() + "" + ex.ToString(), 1);
                 return null;
             }
         }

@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariAra" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariAra" + ex.ToString(), 0, null);
 
                 // "throw ex" restarts the stack trace at this line, so the logged ex.ToString() is
                 // the only record of where the failure began.
@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariUpdateInsert" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariUpdateInsert" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -109,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariInsertUpdateRetry" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariInsertUpdateRetry" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariInsertStandart" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariInsertStandart" + ex.ToString(), 0, null);
 
             }
 
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariFileInsert" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariFileInsert" + ex.ToString(), 0, null);
                 return 0;
             }
         }
@@ -255,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static bool a1WvS1C6TY(Newtonsoft.Json.Linq.JObject sorgu)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("cariStokKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("cariStokKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
         }
 
         /// <summary>
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static bool iPmvPod4ET(Newtonsoft.Json.Linq.JObject sorgu)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("cariToplamKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("cariToplamKisit", new object[] { sorgu }, 400000)["cari"]).ToString());
         }
 
         public static long dtXvBMZrb7(System.Collections.Hashtable parametreler)
@@ -276,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "carirnDv11JzPh2RE" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "carirnDv11JzPh2RE" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -291,7 +291,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "bagliCariInsertUpdate" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "bagliCariInsertUpdate" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -313,7 +313,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareket" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareket" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -327,7 +327,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "bagliCariHareket" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "bagliCariHareket" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -345,7 +345,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "caricariHareketMikroCariHareketID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "caricariHareketMikroCariHareketID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -359,7 +359,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareketMikroCariMutabakatID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareketMikroCariMutabakatID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -385,7 +385,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareketMikroCekPortfoyID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareketMikroCekPortfoyID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -399,7 +399,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareketMikroOgunlukAlisVerisID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareketMikroOgunlukAlisVerisID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -413,7 +413,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareketMikroSiparisID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareketMikroSiparisID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -427,7 +427,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "cariHareketMikroSatisFaturaID" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "cariHareketMikroSatisFaturaID" + ex.ToString(), 0, null);
 
                 throw ex;
             }
@@ -459,7 +459,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
             // Logging runs before the record call, so an entry exists even if eADvVm7mHf throws.
-            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.iVEEpfrB7C6(hareketId, logBilgi);
+            Logging.LogHelper.logIdExists(hareketId, logBilgi);
 
             return eADvVm7mHf(parametreler, hareketId);
 

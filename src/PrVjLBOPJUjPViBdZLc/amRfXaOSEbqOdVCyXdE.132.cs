@@ -5,7 +5,6 @@ using System.Collections;
 using System.Data;
 using System.Data.SqlClient;
 using ixvivia;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -83,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Any exception ends the run with false. Warehouse weights already written in the
                 // first loop stay as they are, because nothing here rolls them back.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ("php servislerin güncellenmesi sonrası optimize edilen env. kaydı" + exception.ToString()), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ("php servislerin güncellenmesi sonrası optimize edilen env. kaydı" + exception.ToString()), 0, null);
                 return false;
             }
         }
@@ -126,7 +125,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // On failure the error text is recorded and false is returned, so callers must
                 // check the result. No partial cost is written, because the single write comes
                 // last.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ("envanter maliyeti hesaplanamadı." + exception.ToString()), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ("envanter maliyeti hesaplanamadı." + exception.ToString()), 0, null);
                 return false;
             }
         }

@@ -53,7 +53,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125691240) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125691240) + e.ToString(), 0, null);
 			}
 		}
 		public static void OWi7XHD0f8(long id, string value)
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683541694) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683541694) + e.ToString(), 0, null);
 			}
 		}
 		public static void FVu76w3KwZ(string group, string value)
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355712538) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355712538) + e.ToString(), 0, null);
 			}
 		}
 		public static void yaI71y3rQl()
@@ -109,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355220135) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355220135) + e.ToString(), 0, null);
 			}
 		}
 		public static void Fxh7Z5HtrU(long id, string value)
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194856557) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194856557) + e.ToString(), 0, null);
 			}
 		}
 		public static void TGs7iIdc2C()
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403038781) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403038781) + e.ToString(), 0, null);
 			}
 		}
 		public static void hm47duxcZt(long id, string value)
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789480010) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789480010) + e.ToString(), 0, null);
 			}
 		}
 		public static void mDT7NKkdM2(string group, string value)
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625461290) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625461290) + e.ToString(), 0, null);
 			}
 		}
 		public static void eEJ7tuMs5F()
@@ -199,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850985149) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850985149) + e.ToString(), 0, null);
 			}
 		}
 		public static void pAV7elEWbY(long id, string value)
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642103190) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642103190) + e.ToString(), 0, null);
 			}
 		}
 		public static void rb77veKYmq()
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476187214) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476187214) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -289,7 +289,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621546598) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621546598) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -306,7 +306,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26352244) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26352244) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -321,7 +321,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26351476) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26351476) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105301240) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105301240) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -351,7 +351,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282852830) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282852830) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -367,7 +367,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767847026) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767847026) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -382,7 +382,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379780752) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379780752) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -397,7 +397,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141332540) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141332540) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}
@@ -413,7 +413,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception e)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81619016) + e.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81619016) + e.ToString(), 0, null);
 				throw (e);
 			}
 		}

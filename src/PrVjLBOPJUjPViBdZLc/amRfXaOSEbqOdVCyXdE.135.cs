@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869972354) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155323722);
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301716899) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301716899) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -20,7 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226263177)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194840153) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194840153) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105504137) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105504137) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -43,7 +43,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244899726) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244899726) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214227906) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214227906) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -66,7 +66,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124923102)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355734846) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355734846) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991974372) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991974372) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516750890)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927089132) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927089132) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -100,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146487637) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146487637) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116347159)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728491249) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728491249) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -123,7 +123,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823957356) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823957356) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -135,7 +135,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467001296)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818260103) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818260103) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -147,7 +147,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113906320)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982443572) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982443572) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -159,7 +159,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516750890)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869903812) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869903812) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -170,7 +170,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209935924) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209935924) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -181,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625376426) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625376426) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655743566)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566528892) + name + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709396562) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566528892) + name + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709396562) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -205,7 +205,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948037322)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236394987) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236394987) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -215,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848505593) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102573437), parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476306610) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476306610) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -227,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571421540)] = id;
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39057170) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39057170) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -237,7 +237,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52045614) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708950026), parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540031820) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540031820) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -260,7 +260,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459264733), parameters);
                 }
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1734252814) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1734252814) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600025642) + suffix + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115975029), parameters);
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459267121) + suffix + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499982559), parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742111209) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742111209) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

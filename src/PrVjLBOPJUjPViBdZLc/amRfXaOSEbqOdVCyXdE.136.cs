@@ -630,7 +630,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Logs with zero and empty fields alongside a fixed prefix plus the exception
                 // text. The rethrow that follows keeps the caller's error handling in charge.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "",
+                Logging.LogHelper.writeLog(0, "",
                     "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221998485) + ex.ToString(), 0, null);
                 throw;
             }
@@ -650,7 +650,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // Logs the failure with a fixed prefix, then rethrows.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "",
+                Logging.LogHelper.writeLog(0, "",
                     "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059691006) + ex.ToString(), 0, null);
                 throw;
             }
@@ -668,7 +668,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "",
+                Logging.LogHelper.writeLog(0, "",
                     "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176983584) + ex.ToString(), 0, null);
                 throw;
             }
@@ -706,7 +706,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Logs the full exception text after a fixed prefix, then rethrows so the caller
                 // still sees the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "",
+                Logging.LogHelper.writeLog(0, "",
                     "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113570568) + ex.ToString(), 0, null);
                 throw;
             }
@@ -739,7 +739,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // Logs the failure from either statement before passing the exception on.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "",
+                Logging.LogHelper.writeLog(0, "",
                     "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44999596) + ex.ToString(), 0, null);
                 throw ex;
             }

@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476267080), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356364575) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356364575) + err.ToString(), 0, null); throw err; }
         }
         public static void qUdf0qod7M()
         {
@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767464617), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250813326) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250813326) + err.ToString(), 0, null); throw err; }
         }
         public static void xoHfyJo8jf()
         {
@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540048313), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45005088) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45005088) + err.ToString(), 0, null); throw err; }
         }
         public static void cVFfrEJVw0()
         {
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380032011), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728462035) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728462035) + err.ToString(), 0, null); throw err; }
         }
         public static void onFfm0oauN()
         {
@@ -49,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982407394), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355273843) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355273843) + err.ToString(), 0, null); throw err; }
         }
         public static void c39fUuERyF()
         {
@@ -58,7 +58,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52129734), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683618962) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683618962) + err.ToString(), 0, null); throw err; }
         }
         public static void TnQfTi12To()
         {
@@ -67,7 +67,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568597478), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491983971) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491983971) + err.ToString(), 0, null); throw err; }
         }
         public static void T0CfQ2ak54()
         {
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459230765), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600023154) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600023154) + err.ToString(), 0, null); throw err; }
         }
         public static void JctfJRYbYQ()
         {
@@ -85,7 +85,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459231395), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116006731) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116006731) + err.ToString(), 0, null); throw err; }
         }
         public static void U9yfzj5wgr()
         {
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539523760), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52123434) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52123434) + err.ToString(), 0, null); throw err; }
         }
         public static void XuGVqZeKSH()
         {
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080981851), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39011388) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39011388) + err.ToString(), 0, null); throw err; }
         }
         public static void jZvVj5oOnA()
         {
@@ -112,7 +112,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646982317), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823931064) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823931064) + err.ToString(), 0, null); throw err; }
         }
         public static void UdhV89iN89()
         {
@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52122378), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105351506) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105351506) + err.ToString(), 0, null); throw err; }
         }
         public static void rQBVFnXFEs()
         {
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155947328), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554348515) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554348515) + err.ToString(), 0, null); throw err; }
         }
         public static void luZVE2KaFY(long id)
         {
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590099341)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194235591))
                     Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869929354), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715451941) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715451941) + err.ToString(), 0, null); throw err; }
         }
         public static void l1kV2dTQV0(string id)
         {
@@ -155,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646738576)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479034522))
                     Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795958421) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324582042), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089035254) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089035254) + err.ToString(), 0, null); throw err; }
         }
         public static void DwqVbiopge()
         {
@@ -169,7 +169,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347371115), ht);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568604114), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702624180) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702624180) + err.ToString(), 0, null); throw err; }
         }
         public static void woJVpHv4GL()
         {
@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1518330724), new Hashtable());
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795953841), new Hashtable());
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81535198) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81535198) + err.ToString(), 0, null); throw err; }
         }
         public static void KojVCtl2pN(long id)
         {
@@ -189,7 +189,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194792321), ht);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81536664), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850951985) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850951985) + err.ToString(), 0, null); throw err; }
         }
         public static void MRwVct2eOc(string id)
         {
@@ -200,7 +200,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059720808) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), ht);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206710783) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540077470) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540077470) + err.ToString(), 0, null); throw err; }
         }
         public static void qpSV5rq7Ny(string idYazit)
         {
@@ -210,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206712101) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554353603) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795948357), new Hashtable());
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934636685) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1711551) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160363483), new Hashtable());
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97005195) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97005195) + err.ToString(), 0, null); throw err; }
         }
         public static void gUrVKdM5Tl(long id)
         {
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356378675), ht);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614404787), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554351973) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554351973) + err.ToString(), 0, null); throw err; }
         }
         public static void REUVOIdo4e()
         {
@@ -229,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97015853), new Hashtable());
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540075552) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540075552) + err.ToString(), 0, null); throw err; }
         }
         public static void DI0VlPqMs8()
         {
@@ -238,7 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516054266), new Hashtable());
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476250936), new Hashtable());
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308214471) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308214471) + err.ToString(), 0, null); throw err; }
         }
         public static void J85VYAFjhB(string id)
         {
@@ -251,7 +251,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021), id);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478995888), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869914960) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869914960) + err.ToString(), 0, null); throw err; }
         }
         public static void eDAVsTNVjb(string id)
         {
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80893047), id);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970378989) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114115806), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625387828) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625387828) + err.ToString(), 0, null); throw err; }
         }
         public static void ouvVgqy4pS()
         {
@@ -273,7 +273,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800018794), ht);
             }
-            catch (Exception err) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39008718) + err.ToString(), 0, null); throw err; }
+            catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39008718) + err.ToString(), 0, null); throw err; }
         }
     }
 }

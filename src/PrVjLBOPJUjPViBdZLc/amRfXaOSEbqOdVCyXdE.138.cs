@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948923360) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948923360) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380051295) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380051295) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -46,7 +46,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64156871) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64156871) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -61,7 +61,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566519032) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566519032) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347349253) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347349253) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715433987) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715433987) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -106,7 +106,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25183991) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25183991) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848446369) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848446369) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927140026) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927140026) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970386269) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970386269) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27241499) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27241499) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670277294) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670277294) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -207,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143080610) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143080610) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63770699) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63770699) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -248,7 +248,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969475817) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969475817) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -273,7 +273,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378041066) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378041066) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -288,7 +288,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27242595) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27242595) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -303,7 +303,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281351776) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281351776) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -318,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369073927) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369073927) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -333,7 +333,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865242014) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865242014) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }
@@ -348,7 +348,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 catch (Exception ex)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034470035) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034470035) + ex.ToString(), 0, null);
                     throw ex;
                 }
             }

@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952560658) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952560658) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -25,7 +25,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300775713) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300775713) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646947763) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646947763) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952559142) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952559142) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601661022) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601661022) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938195388) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938195388) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -79931778) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -79931778) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034474143) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034474143) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38588622) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38588622) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -127,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643850161) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643850161) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -140,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207109821) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207109821) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -153,7 +153,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466038588) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466038588) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -166,7 +166,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869303778) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869303778) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -177,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -160498901), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106512746) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106512746) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404429405), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26000566) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26000566) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -199,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143066046), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491572387) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491572387) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -210,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800114970), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382478266) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382478266) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925162213), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1698784094) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1698784094) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -232,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145615385), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45180374) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45180374) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -243,7 +243,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300767253), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572395998) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572395998) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -254,7 +254,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323930652), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27255097) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27255097) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -265,7 +265,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014968665), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306276131) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306276131) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -276,7 +276,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540513370), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382480772) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382480772) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -287,7 +287,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790419306), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27262061) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27262061) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -298,7 +298,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952539922), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501076887) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501076887) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -309,7 +309,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517849330), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729067815) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729067815) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -320,7 +320,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925157789), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291271249) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291271249) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -331,7 +331,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355837966), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378058074) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378058074) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -342,7 +342,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089909438), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800117768) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800117768) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -358,7 +358,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 643841151)})), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700396834) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206071497) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700396834) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206071497) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -369,7 +369,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1221138127), parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387297833) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387297833) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -382,7 +382,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
             }
             catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98027681) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98027681) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

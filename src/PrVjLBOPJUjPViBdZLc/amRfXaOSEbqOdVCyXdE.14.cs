@@ -4,7 +4,7 @@ using System.Linq;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json.Linq;
-using static PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
+using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 result.GetErrors();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(1907575283 >> 2 ^ 477034556) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(1907575283 >> 2 ^ 477034556) + ex.ToString(), 0, null);
                 throw ex;
 
             }

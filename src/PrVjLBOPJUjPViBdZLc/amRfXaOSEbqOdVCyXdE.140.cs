@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004804917), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004804917), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -33,7 +33,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081849857), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081849857), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -48,7 +48,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572401858), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572401858), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -66,7 +66,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849848103), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849848103), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -81,7 +81,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -952544770), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -952544770), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -99,7 +99,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608911202), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608911202), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -114,7 +114,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608910636), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608910636), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1106918075), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1106918075), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -147,7 +147,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -647205038), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -647205038), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -165,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670298244), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670298244), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -180,7 +180,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1714023027), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1714023027), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613129345), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613129345), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -213,7 +213,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532037970), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532037970), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -227,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381924839), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381924839), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -254,7 +254,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590594125), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590594125), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848804463), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848804463), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -301,7 +301,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 922802500), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 922802500), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -322,7 +322,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621957432), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621957432), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -349,7 +349,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473396135), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473396135), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -375,7 +375,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869346338), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869346338), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -402,7 +402,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143050900), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143050900), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -429,7 +429,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -354594409), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -354594409), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}
@@ -456,7 +456,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (System.Exception exception)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27206499), exception.ToString()), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27206499), exception.ToString()), 0, null);
 				throw exception;
 			}
 		}

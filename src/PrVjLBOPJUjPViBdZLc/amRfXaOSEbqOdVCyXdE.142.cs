@@ -19,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100658694) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100658694) + ex.ToString()));
                 throw ex;
             }
         }
@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710362498) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710362498) + ex.ToString()));
                 throw ex;
             }
         }
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023369982) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023369982) + ex.ToString()));
                 throw ex;
             }
         }
@@ -81,7 +81,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383370240) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383370240) + ex.ToString()));
                 throw ex;
             }
         }
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613159731) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613159731) + ex.ToString()));
                 throw ex;
             }
         }
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646923327) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646923327) + ex.ToString()));
                 throw ex;
             }
         }
@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769280782) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769280782) + ex.ToString()));
                 throw ex;
             }
         }
@@ -164,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80508825) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80508825) + ex.ToString()));
                 throw ex;
             }
         }
@@ -186,7 +186,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647178250) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647178250) + ex.ToString()));
                 throw ex;
             }
         }
@@ -208,7 +208,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670255940) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670255940) + ex.ToString()));
                 throw ex;
             }
         }
@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023371482) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023371482) + ex.ToString()));
                 throw ex;
             }
         }
@@ -252,7 +252,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933917199) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933917199) + ex.ToString()));
                 throw ex;
             }
         }
@@ -269,7 +269,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626633028) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626633028) + ex.ToString()));
                 throw ex;
             }
         }
@@ -286,7 +286,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795749971) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795749971) + ex.ToString()));
                 throw ex;
             }
         }
@@ -303,7 +303,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765581435) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 765581435) + ex.ToString()));
                 throw ex;
             }
         }
@@ -320,7 +320,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925138173) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925138173) + ex.ToString()));
                 throw ex;
             }
         }
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540002526) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540002526) + ex.ToString()));
                 throw ex;
             }
         }
@@ -354,7 +354,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 922794816) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 922794816) + ex.ToString()));
                 throw ex;
             }
         }
@@ -371,7 +371,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670267902) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670267902) + ex.ToString()));
                 throw ex;
             }
         }
@@ -388,7 +388,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457873189) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457873189) + ex.ToString()));
                 throw ex;
             }
         }
@@ -405,7 +405,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682342162) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682342162) + ex.ToString()));
                 throw ex;
             }
         }
@@ -422,7 +422,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501046355) + ex.ToString()));
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501046355) + ex.ToString()));
                 throw ex;
             }
         }

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using System.Xml.XPath;
 using System.Data;
-using HttpClient;
 using System.Data.SQLite;
 using System.Web.UI.WebControls;
 using System.Web;
@@ -28,7 +26,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457876359) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302220863), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213888880) + ex.ToString(),0); throw ex;; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213888880) + ex.ToString(),0); throw ex;; }
 		}
 
 		public static void qHVuSphTOf(string value)
@@ -40,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460334643) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716011749), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482621466) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482621466) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void NrMuPfW3Ki(string value)
@@ -52,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207164893) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944676128), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795745995) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795745995) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void j4xuBrV58w(string value)
@@ -64,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27213959) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 + 544261134 ^ 1715453671), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 115052960) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 115052960) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void tpnuk0N5Bh(string value)
@@ -76,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1585078030) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724677494), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540488966) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540488966) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void SlIu37fEnX(string value)
@@ -88,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540486334) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823504410), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 872028991) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 872028991) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void rRBuXvVfFs(string value)
@@ -100,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869316480) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194366387), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355863672) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355863672) + ex.ToString(),0); throw ex; }
 		}
 
 		public static void Lnlu6y7ETM(string value)
@@ -112,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = new Hashtable();
 				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601637874) + value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96579321), parameters);
             }
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540487378) + ex.ToString(),0); throw ex; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540487378) + ex.ToString(),0); throw ex; }
 		}
 
 		public static bool zA3u1O9gIC(Hashtable values)
@@ -127,7 +125,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				if (changed == 1)
 				{
-					ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156549854) + values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1614193531)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -952516218) + table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155486288)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572365394) + int.Parse(values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582461)].ToString()).ToString(),0);
+					Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156549854) + values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1614193531)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -952516218) + table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155486288)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572365394) + int.Parse(values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582461)].ToString()).ToString(),0);
 					wGSIQatIyo(table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)].ToString(), 0);
                 }
 				Hashtable parameters = new Hashtable();
@@ -138,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				return true;
 			}
 			catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51541598) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51541598) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool DC1uZNoDBS(int number, string text)
@@ -152,7 +150,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(query, parameters);
 				return true;
 			}
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194343067) + ex.Message.ToString(),0);return false; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194343067) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool t9SuiGw74y(int number, string text)
@@ -166,7 +164,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(query, parameters);
 				return true;
 			}
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998430038) + ex.Message.ToString(),0);return false; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998430038) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool yJOudKfFFr(int number, string text)
@@ -180,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(query, parameters);
 				return true;
 			}
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 323909502) + ex.Message.ToString(),0);return false; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 323909502) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool TctuNp8f28(int number, string text)
@@ -204,7 +202,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				return true;
 			}
 			catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724008852) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724008852) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool p8aueZf7Dm(int number, string text)
@@ -217,7 +215,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229406396), parameters);
 				return true;
 			}catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -38539350) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -38539350) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool CqOuvsKJy5(long id, int value)
@@ -231,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				return true;
 			}
 			catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1516284958) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1516284958) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool IBFuahQ2y0(long id, int value)
@@ -244,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308893916), parameters);
 				return true;
 			}
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601639620) + ex.Message.ToString(),0);return false; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601639620) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool tEbu7qTSQE(int number, string text)
@@ -257,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(644900547 ^ 644879931)] = text;
                 Jf3F0XKqBYA(query, parameters);
 				return true;
-			}catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642646464) + ex.Message.ToString(),0);return false; }
+			}catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642646464) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool TVBufRr2AH(int number, string text)
@@ -271,7 +269,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(query, parameters);
 				return true;
 			}catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060294370) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060294370) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool YHbuVBwZhR(int number, string text)
@@ -284,7 +282,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116407375)] = text;
                 Jf3F0XKqBYA(query, parameters);
 				return true;
-			}catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1516282594) + ex.Message.ToString(),0);return false; }
+			}catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1516282594) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool jaouDvSGvd(int number, long id)
@@ -297,7 +295,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669196294)] = id;
                 Jf3F0XKqBYA(query, parameters);
 				return true;
-			}catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106559426) + ex.Message.ToString(),0);return false; }
+			}catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106559426) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool r2ouuDxBGM(int number, string text)
@@ -312,7 +310,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				return true;
 			}
 			catch(Exception ex)
-			{ ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146088142) + ex.Message.ToString(),0);return false; }
+			{ Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146088142) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool IUOuW8hRNA(int number, string text)
@@ -326,7 +324,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(query, parameters);
 				return true;
 			}
-			catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387235085) + ex.Message.ToString(),0);return false; }
+			catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387235085) + ex.Message.ToString(),0);return false; }
 		}
 
 		public static bool F2vu9ASHLJ(string key, string text)
@@ -339,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39564444)] = text;
                 Jf3F0XKqBYA(query, parameters);
 				return true;
-			}catch(Exception ex) { ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144922114) + ex.Message.ToString(),0);return false; }
+			}catch(Exception ex) { Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144922114) + ex.Message.ToString(),0);return false; }
 		}
 	}
 }

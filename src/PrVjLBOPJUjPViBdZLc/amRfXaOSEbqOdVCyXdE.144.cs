@@ -12,7 +12,6 @@ namespace PrVjLBOPJUjPViBdZLc {
     using System.Management;
     using HtmlAgilityPack;
     using Newtonsoft.Json;
-    using CsQuery;
     using System.Security.Authentication;
     using System.Runtime.Serialization.Json;
     using System.Security.Cryptography.X509Certificates;
@@ -36,7 +35,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             } catch (System.Exception ex) {
                 // The exception is logged and absorbed here. Any partial effect of the query stays
                 // as it is, and there is no retry.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -53,7 +52,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (System.Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214737910) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214737910) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -73,7 +72,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (System.Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -90,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (System.Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -109,7 +108,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             } catch (System.Exception ex) {
                 // This reuses the same log prefix as aGCuGM5VwI, so the log line alone cannot tell
                 // the two failures apart.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -122,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (System.Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403561077) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403561077) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -135,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amRfXaOSEbqOdVCyXdE.Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (System.Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147043047) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog (0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147043047) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

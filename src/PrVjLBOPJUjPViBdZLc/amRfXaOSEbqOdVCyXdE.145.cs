@@ -3,7 +3,6 @@ using System.Data;
 using System.Windows.Controls;
 using System.Collections;
 using System.Linq;
-using rAkZ6yEpdqfNVxf5ObaK;
 using r5tB92F0P75ZXEvrfQMS;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Serialization;
@@ -19,7 +18,6 @@ using HtmlAgilityPack;
 using System.Windows;
 using System.Data.SqlTypes;
 using System.Windows.Threading;
-using CsQuery.ExtensionMethods.Internal;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -108,7 +106,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Any failure, including a missing column or a null dt, is logged and then allows
                 // editing instead of blocking it.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "DüzenleKontrol:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "DüzenleKontrol:" + ex.ToString(), 0, null);
                 return true;
             }
         }
@@ -173,7 +171,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // As with the other overload, an exception is logged and editing is allowed.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "DüzenleKontrol:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "DüzenleKontrol:" + ex.ToString(), 0, null);
                 return true;
             }
         }
@@ -213,7 +211,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Qpud_j_form_bulk_state_cartTracking:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Qpud_j_form_bulk_state_cartTracking:" + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -230,7 +228,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "qpud_j_form_trace_user_cartTracking:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "qpud_j_form_trace_user_cartTracking:" + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -246,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "SP_STEPPROGRESS_12:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SP_STEPPROGRESS_12:" + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -262,7 +260,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "qpud_form_bulk_state_qpud_i_reqform3:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "qpud_form_bulk_state_qpud_i_reqform3:" + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -291,7 +289,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ReverseStr:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ReverseStr:" + ex.ToString(), 0, null);
                 return null;
             }
         }

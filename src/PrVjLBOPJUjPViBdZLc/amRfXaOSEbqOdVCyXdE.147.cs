@@ -1,6 +1,5 @@
 using System;
 using e5maRXEyYc1fIZdgEjFZ;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -20,7 +19,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99210180) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99210180) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -38,7 +37,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850478187) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850478187) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -56,7 +55,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602227510) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602227510) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -74,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003319517) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003319517) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -92,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481206048) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481206048) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -110,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864299398) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864299398) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -128,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613797053) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613797053) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -146,7 +145,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715406287) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715406287) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -164,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767002183) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767002183) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -182,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459689013) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459689013) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -200,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -218,7 +217,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -236,7 +235,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948308908) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948308908) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -254,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540649920) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540649920) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -272,7 +271,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339890335) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339890335) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -290,7 +289,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022468190) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022468190) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -308,7 +307,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935078053) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935078053) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -326,7 +325,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927612728) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927612728) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -344,7 +343,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788965348) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788965348) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -362,7 +361,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733754912) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733754912) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -380,7 +379,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700242532) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700242532) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -4,7 +4,6 @@ using System.Timers;
 using r5tB92F0P75ZXEvrfQMS;
 using NPOI.SS.UserModel;
 using e5maRXEyYc1fIZdgEjFZ;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -31,7 +30,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -57,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -83,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -110,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -137,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -163,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -189,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -215,7 +214,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -241,7 +240,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -267,7 +266,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -294,7 +293,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -319,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -347,7 +346,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -373,7 +372,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -399,7 +398,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -426,7 +425,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -452,7 +451,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -478,7 +477,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -504,7 +503,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -530,7 +529,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -557,7 +556,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(426182) + hata.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -50,7 +50,7 @@ namespace PrVjLBOPJUjPViBdZLc
         // The log text is a fixed prefix followed by ex.Message. The stack trace and exception
         // type are not recorded, so two different failures with the same message look the same in
         // the log.
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341059155) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341059155) + ex.Message.ToString(), 0, null);
         // The exception is swallowed. Callers must check the result, because nothing else signals
         // the failure.
         return false;
@@ -80,7 +80,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457877715) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457877715) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105306436) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105306436) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480130938) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480130938) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -160,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570096802) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570096802) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -186,7 +186,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143136054) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2143136054) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -213,7 +213,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1644115242) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1644115242) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -239,7 +239,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207158209) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207158209) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -265,7 +265,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38539654) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38539654) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -292,7 +292,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952584836) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952584836) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -318,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004826991) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004826991) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -344,7 +344,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178129156) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178129156) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -370,7 +370,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014991425) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014991425) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -395,7 +395,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603141626) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603141626) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -417,7 +417,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45210206) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45210206) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -439,7 +439,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381957047) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381957047) + ex.Message.ToString(), 0, null);
         return false;
       }
     }
@@ -461,7 +461,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
       catch (Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457877715) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457877715) + ex.Message.ToString(), 0, null);
         return false;
       }
     }

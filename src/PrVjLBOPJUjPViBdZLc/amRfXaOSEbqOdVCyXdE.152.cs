@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -37,7 +37,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451048325) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -56,7 +56,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666140456) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666140456) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -75,7 +75,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602227510) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602227510) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579638349) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579638349) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -113,7 +113,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291649866) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291649866) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -132,7 +132,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)-766576257) ^ 767002183) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)-766576257) ^ 767002183) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -151,7 +151,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659) + 1490112323 ^ 114163702) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659) + 1490112323 ^ 114163702) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -170,7 +170,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -189,7 +189,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)1676378108) >> 6 ^ 25767225) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)1676378108) >> 6 ^ 25767225) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -208,7 +208,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)998317475) - 1644501581 ^ -646282352) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)998317475) - 1644501581 ^ -646282352) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -227,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403561077) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403561077) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823465266) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)176118743) - -647248413 ^ 823465266) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)565020837) ^ 1175469974 ^ 1739330885) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)565020837) ^ 1175469974 ^ 1739330885) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682425186) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682425186) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -299,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289874173) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289874173) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -318,7 +318,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492439571) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492439571) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)-647989591) ^ 647563665) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(int)-647989591) ^ 647563665) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116599921) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116599921) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -375,7 +375,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)2112665467) + -322576008 ^ 1790187573) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)2112665467) + -322576008 ^ 1790187573) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50631450) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -50631450) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -432,7 +432,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117443027) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117443027) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -449,7 +449,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869272372) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869272372) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -466,7 +466,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123921538) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123921538) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -483,7 +483,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45124440) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45124440) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -502,7 +502,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)1907575283) >> 2 ^ 476730042) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)1907575283) >> 2 ^ 476730042) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -521,7 +521,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481206048) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481206048) + ex.Message, 0, null);
 				return false;
 			}
 		}
@@ -540,7 +540,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226192879) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226192879) + ex.Message, 0, null);
 				return false;
 			}
 		}

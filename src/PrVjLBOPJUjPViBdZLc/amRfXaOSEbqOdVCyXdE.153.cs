@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc {
     class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
@@ -42,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // the exception message appended to a fixed prefix and then turned into false. No
                 // exception escapes this method, so callers must check the return value to learn
                 // of a failure.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26902236) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26902236) + e.Message.ToString());
                 return false;
             }
         }
@@ -61,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + e.Message.ToString());
                 return false;
             }
         }
@@ -80,7 +79,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387917761) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387917761) + e.Message.ToString());
                 return false;
             }
         }
@@ -99,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765014517) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765014517) + e.Message.ToString());
                 return false;
             }
         }
@@ -118,7 +117,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141869450) + e.Message.ToString());
                 return false;
             }
         }
@@ -137,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + e.Message.ToString());
                 return false;
             }
         }
@@ -156,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379248012) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379248012) + e.Message.ToString());
                 return false;
             }
         }
@@ -175,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269358444) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269358444) + e.Message.ToString());
                 return false;
             }
         }
@@ -194,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + e.Message.ToString());
                 return false;
             }
         }
@@ -213,7 +212,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619513147) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619513147) + e.Message.ToString());
                 return false;
             }
         }
@@ -232,7 +231,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289874173) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289874173) + e.Message.ToString());
                 return false;
             }
         }
@@ -251,7 +250,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105819840) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105819840) + e.Message.ToString());
                 return false;
             }
         }
@@ -273,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // This prefix resolves from the same argument as the one used by wZawu4Zqh0. Log
                 // lines from the two methods therefore share a prefix and cannot be told apart by
                 // it alone.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26902236) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26902236) + e.Message.ToString());
                 return false;
             }
         }
@@ -292,7 +291,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683023526) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683023526) + e.Message.ToString());
                 return false;
             }
         }
@@ -311,7 +310,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307734913) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307734913) + e.Message.ToString());
                 return false;
             }
         }
@@ -330,7 +329,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105873678) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105873678) + e.Message.ToString());
                 return false;
             }
         }
@@ -349,7 +348,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553879103) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553879103) + e.Message.ToString());
                 return false;
             }
         }
@@ -370,7 +369,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             {
                 // This prefix resolves from the same argument as in g48wMJc3ee, so failures from
                 // the two share a log prefix.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102533717) + e.Message.ToString());
                 return false;
             }
         }
@@ -389,7 +388,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51541598) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51541598) + e.Message.ToString());
                 return false;
             }
         }
@@ -410,7 +409,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             {
                 // This prefix resolves from the same argument as in VUJwGlhNNh, so failures from
                 // the two share a log prefix.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302260503) + e.Message.ToString());
                 return false;
             }
         }
@@ -508,7 +507,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535085896) + e.Message.ToString());
                 // Rethrows after logging, so a caller of this wrapper still sees the original
                 // exception with its stack trace intact. This differs from the sibling reader
                 // below, which swallows the failure and returns 0.
@@ -528,7 +527,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             }
             catch (Exception e)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570044808) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570044808) + e.Message.ToString());
                 throw;
             }
         }
@@ -548,7 +547,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // Unlike the wrapper above it, a failure here is logged and then reported as 0. A
                 // caller cannot tell a stored 0 from a read that threw, so any check on this
                 // result must treat 0 as possibly "not read".
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952597352) + e.Message.ToString());
+                Logging.LogHelper.writeLog(0, "","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952597352) + e.Message.ToString());
                 return 0;
             }
         }    

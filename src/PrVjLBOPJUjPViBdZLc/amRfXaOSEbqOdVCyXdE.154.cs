@@ -26,7 +26,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, parameters);
 				return true;
 			} catch (Exception ex) {
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105873678) + ex.Message.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105873678) + ex.Message.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -232,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc {
         }
 
         public static long fTrGILKd7J(long id) {
-			return JsonConvert.DeserializeObject<long>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477955496), new object[] { id }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584051978)].ToString());
+			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477955496), new object[] { id }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584051978)].ToString());
 		}
 	}
 }

@@ -1,7 +1,6 @@
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using ixvivia;
 using System;
 using System.Collections;
@@ -194,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 Jf3F0XKqBYA(query, parameters);
                 return true;
             } catch (Exception ex) {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212945360) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212945360) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // missing key or a value that is not true or false throws, and nothing here catches
             // it. The timeout of 400000 passed with the call is much longer than usual for a file
             // removal that may cover many items.
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346662555), new object[] { id_list }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324962178)].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346662555), new object[] { id_list }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324962178)].ToString());
         }
 
         public static long oKWLci6SGc(Hashtable inputArguments)
@@ -115,7 +115,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     inputArguments[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583667782)] = df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002833767)].ToString();
                 }
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, company, db_name, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290396344) + ex.Message.ToString(), 1, null);
+                Logging.LogHelper.writeLog(0, company, db_name, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290396344) + ex.Message.ToString(), 1, null);
                 // Zero is the failure marker, so callers cannot tell a failed save from a result
                 // of 0.
                 return (long)0;
@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 // Unlike the catch above, this path does not fill empty entries from df4LW5Tg1c.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, company, db_name, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925302271) + ex.Message.ToString(), 1, null);
+                Logging.LogHelper.writeLog(0, company, db_name, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925302271) + ex.Message.ToString(), 1, null);
                 return (long)0;
             }
         }

@@ -37,13 +37,11 @@ using PictureBox = System.Windows.Controls.Image;
 
 using System.Web;
 using System.Windows.Media;
-using CsQuery;
 using MessageBox = System.Windows.Forms.MessageBox;
 using System.Windows.Forms;
 using NPOI.SS.Formula.UDF;
 
 using r5tB92F0P75ZXEvrfQMS;
-using EBI_IXVIVIASYON;
 using ResourceText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 
@@ -62,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Logged before any check, so the log shows an attempt even when the order turns
                 // out not to exist.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ResourceText.y4qEyDjTuTl(-39643024 ^ -38699524));
+                Logging.LogHelper.writeLog(0, "", "", ResourceText.y4qEyDjTuTl(-39643024 ^ -38699524));
                 string query = "";
 
                 // Runs only when this settings entry holds one exact string. The comparison is
@@ -90,7 +88,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // database untouched.
                 if (tblCheck.Rows.Count == 0)
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ResourceText.y4qEyDjTuTl(-1525896592 << 5 ^ -1584977840));
+                    Logging.LogHelper.writeLog(0, "", "", ResourceText.y4qEyDjTuTl(-1525896592 << 5 ^ -1584977840));
                     return false;
                 }
 
@@ -582,14 +580,14 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The success entry is written only when every step above completed, just before
                 // returning true.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ResourceText.y4qEyDjTuTl(-383541636 ^ -382639422));
+                Logging.LogHelper.writeLog(0, "", "", ResourceText.y4qEyDjTuTl(-383541636 ^ -382639422));
                 return true;
             }
             catch (Exception ex)
             {
                 // The full exception text, including the stack trace, is appended to the log
                 // message. The caller only ever sees false, never the exception.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ResourceText.y4qEyDjTuTl(-51722186 ^ -50842402) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ResourceText.y4qEyDjTuTl(-51722186 ^ -50842402) + ex.ToString());
                 return false;
 
             }

@@ -386,7 +386,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 dataTable.GetErrors();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Listele ErrDescription: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Listele ErrDescription: " + ex.ToString(), 0, null);
                 throw ex;
             }
 

@@ -1132,7 +1132,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             // Logs only the exception text. The other arguments are left as zero,
                             // empty and null.
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                         }
                     }
 
@@ -1148,7 +1148,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                         catch (Exception ex)
                         {
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                         }
                     }
                 }
@@ -1168,7 +1168,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                         catch (Exception ex)
                         {
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                         }
                     }
                 }
@@ -1354,7 +1354,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         catch (Exception ex)
                         {
                             // An exception is logged and the loop continues with the next row.
-                            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                         }
                     }
                 }

@@ -10,7 +10,6 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Management;
 using Zen.Barcode;
-using CsQuery;
 using System.Windows;
 using System.Web;
 using System.Net.Cache;
@@ -123,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580513559) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 580513559) + Ex.Message.ToString(), 0, null);
             }
         }
 
@@ -172,7 +171,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 478097094) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 478097094) + Ex.Message.ToString(), 0, null);
                 return 0;
             }
 
@@ -191,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117293151) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117293151) + Ex.Message.ToString(), 0, null);
             }
         }
     }

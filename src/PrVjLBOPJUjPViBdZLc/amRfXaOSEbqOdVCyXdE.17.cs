@@ -8,7 +8,6 @@ using System.Security.Cryptography;
 using System.Management;
 using r5tB92F0P75ZXEvrfQMS;
 using ixvivia;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -129,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796708895) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796708895) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}

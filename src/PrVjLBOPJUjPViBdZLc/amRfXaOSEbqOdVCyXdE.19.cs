@@ -4,7 +4,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -256,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The failure is logged with the full exception text before being thrown again, so
                 // callers still see the error.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Ocorreu uma falha ao realizar a Requisição da Base de Dados. Código da Falha.:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Ocorreu uma falha ao realizar a Requisição da Base de Dados. Código da Falha.:" + ex.ToString(), 0, null);
                 throw ex;
             }
 

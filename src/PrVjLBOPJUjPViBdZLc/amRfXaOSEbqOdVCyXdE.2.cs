@@ -5,7 +5,6 @@ using System.Web.Services;
 using System.Web.Configuration;
 using ixvivia;
 using System.Web;
-using rAkZ6yEpdqfNVxf5ObaK;
 using Newtonsoft.Json;
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -19,8 +18,8 @@ namespace PrVjLBOPJUjPViBdZLc
         public static void CxIOuqT5g8()
         {
             Hashtable prm = new Hashtable();
-            prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403412589), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26174085));
-            Jf3F0XKqBYA(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002420084), prm);
+            prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403412589), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26174085));
+            Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002420084), prm);
         }
         /// <summary>
         /// Runs once for every row number from 0 through row_count_ inclusive, so row_count_ + 1
@@ -33,15 +32,15 @@ namespace PrVjLBOPJUjPViBdZLc
             for (Int32 row_no = 0; row_no <= row_count_; row_no++)
             {
                 Hashtable prm = new Hashtable();
-                prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847736761), row_no.ToString());
-                prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799031660), document_no_);
-                prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799031678), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244770822));
+                prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847736761), row_no.ToString());
+                prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799031660), document_no_);
+                prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799031678), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244770822));
                 // Inserts only when the lookup returns exactly one row; zero rows or several rows
                 // skip this row number without any error, so a failed or ambiguous check leaves no
                 // trace.
-                if (DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953550202), prm).Rows.Count == 1)
+                if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953550202), prm).Rows.Count == 1)
                 {
-                    Jf3F0XKqBYA(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991587564), prm);
+                    Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991587564), prm);
                 }
             }
         }
@@ -51,16 +50,16 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static DataTable m46O9W8gAe(Hashtable prm)
         {
-            return DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388290065), prm);
+            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388290065), prm);
         }
         public static bool hJoOIkWv6j(string process_code_)
         {
             Boolean result = false;
             Hashtable prm = new Hashtable();
-            prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110726990), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354819650));
-            prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043050013), process_code_);
+            prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110726990), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354819650));
+            prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043050013), process_code_);
             // Any returned row, however many, counts as enabled; the row contents are not read.
-            if (DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459283765), prm).Rows.Count > 0)
+            if (DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459283765), prm).Rows.Count > 0)
             {
                 result = true;
             }
@@ -70,8 +69,8 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             Boolean result = false;
             Hashtable prm = new Hashtable();
-            prm.Add(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727984443), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27013472));
-            DataTable persons = DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002419678), prm);
+            prm.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727984443), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27013472));
+            DataTable persons = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002419678), prm);
             // The check happens only when exactly one settings row comes back; no row or more than
             // one always yields false.
             if (persons.Rows.Count == 1)
@@ -79,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The stored value is a comma-separated list compared by exact, case-sensitive
                 // string equality, so "A, B" does not match "B" because of the leading space. An
                 // empty or null field gives no matches.
-                foreach (string c in persons.Rows[0][PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003728083)].ToString().Split(','))
+                foreach (string c in persons.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003728083)].ToString().Split(','))
                 {
                     if (c == document_type_)
                     {
@@ -96,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static Int64 KQ6OGx78dd(Hashtable prm, Int64 process_id_)
         {
-            return O4VF01MxgaD(prm, PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534941924), process_id_);
+            return O4VF01MxgaD(prm, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534941924), process_id_);
         }
         public static DataTable XUkOHb44i8()
         {
@@ -105,11 +104,11 @@ namespace PrVjLBOPJUjPViBdZLc
             // keeps the original trace.
             try
             {
-                return DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516767990), new Hashtable());
+                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516767990), new Hashtable());
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x14495030 ^ 0x1449BB3D), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1449BB82 ^ 0x1449BB2B), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340001875) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x14495030 ^ 0x1449BB3D), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1449BB82 ^ 0x1449BB2B), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340001875) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -117,11 +116,11 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                return DukF0k0rj1e(PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789338980), new Hashtable());
+                return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789338980), new Hashtable());
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x6552ABA9 ^ 0x65521C19), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x655212DD ^ 0x655268C2), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214628154) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x6552ABA9 ^ 0x65521C19), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x655212DD ^ 0x655268C2), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214628154) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -129,13 +128,13 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
-                string spName = PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269730114);
+                string spName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269730114);
                 Hashtable prm = new Hashtable();
                 return DukF0k0rj1e(spName, prm);
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0F5EE58B ^ 0x0F5E9093), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0F5E97B4 ^ 0x0F5E97C8), PrVjLBOPJUjPViBdZLc.e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209136594) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0F5EE58B ^ 0x0F5E9093), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0F5E97B4 ^ 0x0F5E97C8), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209136594) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

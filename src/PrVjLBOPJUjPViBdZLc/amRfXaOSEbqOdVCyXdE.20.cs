@@ -3,7 +3,6 @@ namespace PrVjLBOPJUjPViBdZLc {
     using System.Collections;
     using System.Data;
     using e5maRXEyYc1fIZdgEjFZ;
-    using rAkZ6yEpdqfNVxf5ObaK;
 
     internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
         public static System.Data.DataTable I4BlKxBxuM(System.Collections.Hashtable criteria) {
@@ -101,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 condition += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609847798);
                 return DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982126596) + firstFieldPart + secondFieldPart + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554136505) + condition + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251502768), queryParameters);
             } catch (Exception ex) {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155587950) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155587950) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

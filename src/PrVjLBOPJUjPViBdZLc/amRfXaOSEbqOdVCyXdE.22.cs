@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using Newtonsoft.Json.Linq;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -233,7 +232,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// The full exception text is logged before being rethrown, so the caller still
 				// receives the failure.
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata" + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "Hata" + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}

@@ -263,7 +263,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",
+                Logging.LogHelper.writeLog(0, "", "",
                     Strings.y4qEyDjTuTl(140234) + ex, 0, null);
                 throw ex;
             }

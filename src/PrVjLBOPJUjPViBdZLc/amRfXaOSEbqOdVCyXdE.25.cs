@@ -270,7 +270,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The failure is logged with the full exception text and then thrown again. The
                 // caller never receives a partial table.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia.list : " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia.list : " + ex.ToString(), 0, null);
                 throw ex;
             }
         }

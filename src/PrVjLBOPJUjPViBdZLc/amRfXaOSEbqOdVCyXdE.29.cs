@@ -313,7 +313,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
 
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", Metin.y4qEyDjTuTl(~-2080826038 ^ 2080686463) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Metin.y4qEyDjTuTl(~-2080826038 ^ 2080686463) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

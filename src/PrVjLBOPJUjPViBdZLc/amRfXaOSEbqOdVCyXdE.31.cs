@@ -238,8 +238,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception err)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.
-                    ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(140234) + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(140234) + err.ToString(), 0, null);
                 throw err;
             }
         }

@@ -1,7 +1,6 @@
 using e5maRXEyYc1fIZdgEjFZ;
 using gkJSsyrKjIQ25ukJ5qOS;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using RokvH7V5Ldscre53QuYQ;
 using Sj02LGhwGq6rfLRZNs2;
 using System;
@@ -74,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035711253) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035711253) + ex.ToString(), 0, null);
 				// Rethrowing the caught variable resets the stack trace the caller sees. The
 				// logged ex.ToString() keeps the original.
 				throw ex;

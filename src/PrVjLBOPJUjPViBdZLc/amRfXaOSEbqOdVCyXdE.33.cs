@@ -307,7 +307,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before rethrowing, so callers still see the
                 // failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + e.ToString(), 0, null);
                 throw e;
             }
         }

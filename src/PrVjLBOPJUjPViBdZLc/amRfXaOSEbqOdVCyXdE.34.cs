@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// Logs the start before any database work, so a failure below still has an entry
 				// that names the code.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", code + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307411807), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", code + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307411807), 0, null);
 				// In the first mode, existing entries are updated and a change flag is set when
 				// the compared value differs.
 				if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517335036)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347831003))
@@ -96,7 +96,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			catch (Exception value)
 			{
 				// Logs the failure before rethrowing, so the caller still sees the exception.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927936708), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927936708), 0, null);
 				throw value;
 			}
 		}

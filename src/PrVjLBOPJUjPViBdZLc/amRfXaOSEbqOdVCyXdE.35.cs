@@ -359,7 +359,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception exc)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",
+                Logging.LogHelper.writeLog(0, "", "",
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819073941) + exc.ToString(), 0, null);
                 throw exc;
             }

@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// The error is logged with its full text before being rethrown; "throw ex" resets
 				// the stack trace to this method.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25959255) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25959255) + ex.ToString(), 0, null);
 				throw ex;
 			}
 			return result;
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			catch (Exception ex)
 			{
 				// Logged the same way as the first method, then rethrown.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926362161) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926362161) + ex.ToString(), 0, null);
 				throw ex;
 			}
 			return result;

@@ -206,7 +206,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // The full exception text is logged before it is rethrown to the caller.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata : " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata : " + ex.ToString(), 0, null);
                 throw ex;
             }
 

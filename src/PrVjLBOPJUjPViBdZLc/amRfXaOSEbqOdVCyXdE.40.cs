@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -199,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before the error is passed on, so callers
                 // still see the failure.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251170168) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251170168) + ex.ToString(), 0, null);
                 // Rethrowing the caught object this way starts a new stack trace at this line.
                 throw ex;
             }

@@ -5,7 +5,6 @@ using System.Linq;
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 #pragma warning disable
 namespace PrVjLBOPJUjPViBdZLc
@@ -211,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception exception)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584308326) + exception.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584308326) + exception.ToString(), 0, null);
                 throw exception;
             }
         }

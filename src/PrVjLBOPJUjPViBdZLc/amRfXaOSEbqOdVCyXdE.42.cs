@@ -197,7 +197,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error Listado: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error Listado: " + e.ToString(), 0, null);
                 // throw e resets the stack trace to this method, so the logged message above is
                 // the only record of where the failure began.
                 throw e;
@@ -367,7 +367,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception e)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error Listado: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error Listado: " + e.ToString(), 0, null);
                 throw e;
             }
             return dt;

@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// The full exception text is logged before rethrowing, so the caller still sees
 				// the failure after it is recorded.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144828840) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -144828840) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}

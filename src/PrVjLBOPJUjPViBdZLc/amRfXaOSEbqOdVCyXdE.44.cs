@@ -123,7 +123,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The extra columns from g and the Import_Objekt text in i are only added for this
                 // configured target; otherwise both stay empty and fall out of the select list.
-                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[DDYCIF9tLcdxaN53hDg.ZUoW4r0Unm.H2hW0nQ4Ym(unchecked(-1819244221 ^ -1819172785))].ToString() == n93FlccgImvvmp4NgObr.Ij8a9x8cQUManxv1NM0H.H2hW0nQ4Ym(0x6c9b8b1))
+                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1819244221 ^ -1819172785))].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x6c9b8b1))
                 {
                     i = "select * from Import_Objekt";
                     // Each matching row with a non-empty sub-column adds one " or ..." fragment,
@@ -150,11 +150,11 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // k is placed right after the EtKategorie column and l after i, so both are empty
                 // unless one of these two targets is configured.
-                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[ra7GznqFJWvHTBhDFB.zVieMFYJKvGNFQZnwt7.H2hW0nQ4Ym(-1233788503)].ToString() == DDYCIF9tLcdxaN53hDg.XkrygyulBRkhSddSt7.H2hW0nQ4Ym(938694606))
+                if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1233788503)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(938694606))
                 {
                     k = "Jobrouter";
                 }
-                else if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[XEvkofocB81piLKUfg.k0PEUkwju1.H2hW0nQ4Ym(8114233)].ToString() == n93FlccgImvvmp4NgObr.RKcTQHdbyHls3I8rYcKq.H2hW0nQ4Ym(-1991549421))
+                else if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(8114233)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991549421))
                 {
                     k = "SMH";
                     l = "Stellenmarkt.de";
@@ -169,7 +169,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The error is logged with the request label and then thrown again, so the caller
                 // still gets the exception.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Type: GetIFramelist " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Type: GetIFramelist " + ex.ToString(), 0, null);
                 throw (ex);
 
             }

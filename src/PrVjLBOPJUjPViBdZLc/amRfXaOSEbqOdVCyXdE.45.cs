@@ -295,7 +295,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before it is rethrown, so the caller still
                 // sees the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700086514) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700086514) + ex.ToString(), 0, null);
                 // Using "throw ex" rather than a bare "throw" resets the stack trace to this
                 // method. The original trace survives only in the logged text.
                 throw ex;

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Web;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -293,7 +292,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // The full exception text is logged before it is raised again.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159735051) + ex.ToString(), jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, null);
+                Logging.LogHelper.writeLog(jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159735051) + ex.ToString(), jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, null);
                 // Using throw ex resets the stack trace to this line, so the original trace can
                 // only be seen in the log entry above.
                 throw ex;

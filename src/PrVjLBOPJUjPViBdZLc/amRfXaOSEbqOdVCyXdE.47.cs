@@ -203,7 +203,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Any failure is logged with the full exception text and then rethrown, so callers
                 // still see the error.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1500040869 ^ -1500296943) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1500040869 ^ -1500296943) + ex.ToString(), 0, null);
                 throw ex;
             }
 

@@ -207,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The failure is written to the log with the full exception text before it is
                 // rethrown. Callers still receive the exception, and the empty dt created at the
                 // start is never returned.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540781978) + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540781978) + e.ToString(), 0, null);
                 throw e;
             }
         }

@@ -167,7 +167,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The failure is logged with the full exception text before it goes back to the
                 // caller; the caller still sees the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927478476) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927478476) + ex.ToString(), 0, null);
                 // Rethrowing with throw ex resets the exception's stack trace to this method.
                 throw ex;
             }

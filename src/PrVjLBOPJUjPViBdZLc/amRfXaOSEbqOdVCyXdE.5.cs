@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620971762) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620971762) + ex.ToString(), 0, null);
                 throw ex;
             }
             return result;
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699233234) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699233234) + ex.ToString(), 0, null);
                 throw ex;
             }
             return result;
@@ -242,7 +242,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251466772) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251466772) + ex.ToString(), 0, null);
                 throw ex;
             }
             return result;
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715841449) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715841449) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -282,7 +282,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945026898) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945026898) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -307,7 +307,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (global::System.Exception ex)
             {
-                global::rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472279733) + ex.ToString(), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472279733) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

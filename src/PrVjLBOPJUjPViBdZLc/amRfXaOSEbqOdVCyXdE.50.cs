@@ -273,7 +273,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", Strings.y4qEyDjTuTl(-472381259 ^ -472144995) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", Strings.y4qEyDjTuTl(-472381259 ^ -472144995) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}

@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The statement is assembled from the server-specific pieces, so one empty piece
                 // only drops its part of the text.
-                return convertDataTable("" +
+                return DukF0k0rj1e("" +
 
                 TxnString + " id,ilkodu,adi,aciklama,seffaf" +
                 SortString + "" +
@@ -148,7 +148,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hT)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "MSSQL ERROR " + hT.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "MSSQL ERROR " + hT.ToString(), 0, null);
                 // The failure is logged first and then passed on to the caller.
                 throw hT;
             }

@@ -4,7 +4,6 @@ using System.Collections;
 using System.Data;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using rAkZ6yEpdqfNVxf5ObaK;
 using System.Collections.Generic;
 using r5tB92F0P75ZXEvrfQMS;
 using v2wIeen4wTZCbH7FSIfJ;
@@ -231,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             } catch (Exception hata)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(304134) + hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0,"","", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(304134) + hata.ToString(), 0, null);
                 throw hata;
             }
         }

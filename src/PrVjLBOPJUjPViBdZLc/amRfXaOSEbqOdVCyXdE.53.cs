@@ -167,7 +167,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The failure is logged with the full exception text before being rethrown to the
                 // caller.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", Str.y4qEyDjTuTl(~-997005526 ^ 996780847) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Str.y4qEyDjTuTl(~-997005526 ^ 996780847) + ex.ToString(), 0, null);
                 // Writing throw ex resets the stack trace to this method.
                 throw ex;
             }

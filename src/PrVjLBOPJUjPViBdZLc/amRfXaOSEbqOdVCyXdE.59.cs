@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Any failure in building or running the query is logged with the "urun: " prefix
                 // and then thrown again to the caller. No partial table is ever returned.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "urun: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "urun: " + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         catch (Exception er)
         {
-            rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", Metin.y4qEyDjTuTl(-1269718958 ^ -1269473652) + er.ToString(), 0, null);
+            Logging.LogHelper.writeLog(0, "", "", Metin.y4qEyDjTuTl(-1269718958 ^ -1269473652) + er.ToString(), 0, null);
             throw er;
         }
     }

@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc {
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003476324) + whereClause +
           L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569026648), parameters);
       } catch (Exception ex) {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740158457) + ex.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740158457) + ex.ToString(), 0, null);
         throw ex;
       }
     }

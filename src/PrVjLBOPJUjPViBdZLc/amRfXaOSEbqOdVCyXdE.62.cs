@@ -195,7 +195,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The failure is logged and then thrown again, so callers still receive the
                 // exception.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ERROR => " + Ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ERROR => " + Ex.ToString(), 0, null);
                 throw Ex;
             }            
         }

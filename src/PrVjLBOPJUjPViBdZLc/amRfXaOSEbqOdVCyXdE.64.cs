@@ -5,7 +5,6 @@ using System.Data;
 using System.Linq;
 using r5tB92F0P75ZXEvrfQMS;
 using Newtonsoft.Json.Linq;
-using rAkZ6yEpdqfNVxf5ObaK;
 using e5maRXEyYc1fIZdgEjFZ;
 
 namespace PrVjLBOPJUjPViBdZLc
@@ -286,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335256) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(335256) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -282,7 +282,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception hata4)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", Metin.y4qEyDjTuTl(1208300203 << 4 ^ -2141802564) + hata4.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Metin.y4qEyDjTuTl(1208300203 << 4 ^ -2141802564) + hata4.ToString(), 0, null);
                 throw hata4;
 
             }

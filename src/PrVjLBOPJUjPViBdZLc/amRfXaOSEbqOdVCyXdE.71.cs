@@ -275,7 +275,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before it is thrown again, so callers still
                 // receive the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99259066) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99259066) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -7,7 +7,6 @@ using System.Data;
 using e5maRXEyYc1fIZdgEjFZ;
 using s7CB7DmtGV1CxYPqXhC3;
 using CS00AEco1jyAi5x62EwW;
-using rAkZ6yEpdqfNVxf5ObaK;
 using IwIcOnqn9jKsYf0fTy0a;
 using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
@@ -160,7 +159,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621228312) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621228312) + ex.ToString(), 0, null);
                 throw ex;
             }
         } 

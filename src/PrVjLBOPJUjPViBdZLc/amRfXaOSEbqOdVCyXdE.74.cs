@@ -233,7 +233,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (System.Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "SipariListele getStoreListSql Hata : " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SipariListele getStoreListSql Hata : " + ex.ToString(), 0, null);
                 throw ex;
             }
         }

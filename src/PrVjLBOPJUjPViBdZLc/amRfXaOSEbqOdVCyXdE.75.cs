@@ -5,7 +5,6 @@ using System.Data;
 using System.Web;
 using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 { 
@@ -99,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "GEO_CITY ERROR: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "GEO_CITY ERROR: " + ex.ToString(), 0, null);
                 throw ex;
             }
         }

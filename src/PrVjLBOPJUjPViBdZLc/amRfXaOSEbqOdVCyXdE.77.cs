@@ -65,7 +65,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error: " + ex.ToString(), 0, null);
                 // Callers get null, not an empty table, when the query or the filter building
                 // fails.
                 return null;
@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["email"].ToString()).Count > 0)
+                else if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["email"].ToString()).Count > 0)
                 {
                     string emailList = df4LW5Tg1c["email"].ToString();
                     if (emailList != "")
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
+                else if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
                 {
                     string wait_list_id = df4LW5Tg1c["wait_list_id"].ToString();
                     if (wait_list_id != "")
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error: " + ex.ToString(), 0, null);
                 // An error also returns an empty string, so a failure reads the same as a passing
                 // check.
                 return "";
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error: " + ex.ToString(), 0, null);
                 return null;
             }
         }
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Error: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error: " + ex.ToString(), 0, null);
                 return null;
             }
         }

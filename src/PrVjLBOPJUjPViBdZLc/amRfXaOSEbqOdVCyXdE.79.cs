@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "WWGSKSB5MQ(STRING): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "WWGSKSB5MQ(STRING): " + ex.ToString(), 0, null);
                 return null;
             }
 
@@ -82,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             DataTable pResult = xp2s2ObpAQ(barkod);
             if (pResult.Rows.Count == 0)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "Stok Bulunamadı: " + barkod + " Barkodlu Ürün Bulunamadı.", 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "Stok Bulunamadı: " + barkod + " Barkodlu Ürün Bulunamadı.", 0, null);
                 return ("", "", "");
             }
             
@@ -177,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", pBarkod +  " Barkodlu Ürün Bulunamadı.", 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", pBarkod +  " Barkodlu Ürün Bulunamadı.", 0, null);
                 }
                 // Runs even when the barcode was not found, but the clamp below keeps the result
                 // at 0 then. Example: price 118, rate 18 gives 100.
@@ -190,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "BP3S6WHKLU(STRING): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "BP3S6WHKLU(STRING): " + ex.ToString(), 0, null);
                 return pFiyat;
             }
 
@@ -249,7 +249,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  pBarkodText +  " Barkodlu Ürün Bulunamadı.", 0, null);
+                    Logging.LogHelper.writeLog(0, "", "",  pBarkodText +  " Barkodlu Ürün Bulunamadı.", 0, null);
                 }
                 // With a missing barcode or no price row the price is still 0 here, so 0 means
                 // both "not found" and "free".
@@ -261,7 +261,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "EVGS1TAKLD(STRING,STRING,LONG): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "EVGS1TAKLD(STRING,STRING,LONG): " + ex.ToString(), 0, null);
                 return pFiyat;
             }
 
@@ -317,7 +317,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else
                 {
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  pStokKoduText + " Barkodlu Ürün Bulunamadı."  , 0, null);
+                    Logging.LogHelper.writeLog(0, "", "",  pStokKoduText + " Barkodlu Ürün Bulunamadı."  , 0, null);
                 }
                 if (pFiyat < 0)
                 {
@@ -329,7 +329,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The log tag is the same as the barcode purchase method, so log lines from the
                 // two cannot be told apart.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "EVGS1TAKLD(STRING,STRING,LONG): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "EVGS1TAKLD(STRING,STRING,LONG): " + ex.ToString(), 0, null);
                 return pFiyat;
             }
 
@@ -394,7 +394,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // Logs under the barcode sales price tag.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "BP3S6WHKLU(STRING): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "BP3S6WHKLU(STRING): " + ex.ToString(), 0, null);
                 return pFiyat;
             }
 
@@ -422,7 +422,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "CPQSD3WXD3(PDONEM): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "CPQSD3WXD3(PDONEM): " + ex.ToString(), 0, null);
                 return 0;
             }
         }
@@ -441,7 +441,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "FBLSN7BVNM(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "FBLSN7BVNM(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -459,7 +459,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "PTCSTJBMTF(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "PTCSTJBMTF(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -494,7 +494,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "VHLSAVL5LX(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "VHLSAVL5LX(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -512,7 +512,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "DLDS7WPAX1(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "DLDS7WPAX1(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -535,7 +535,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "ZM8SFC6KSJ(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "ZM8SFC6KSJ(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -553,7 +553,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "",  "IFZSVWNNZP(): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "",  "IFZSVWNNZP(): " + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Collections;
 using System.Runtime.Serialization.Formatters.Binary;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -45,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The log text is the method label run straight into the exception message with no
                 // separator, for example "CLS_API_Util_Progress.UpdateProgressStop" followed
                 // directly by the message.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.UpdateProgressStop" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.UpdateProgressStop" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -70,7 +69,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.UpdateProgressStart" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.UpdateProgressStart" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -99,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The log label says GetProgress although the endpoint name sent is
                 // ALLGetProgress, so a search of the logs by endpoint name will not find these
                 // entries.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.GetProgress" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.GetProgress" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -121,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.SBLUpdateProgress" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.SBLUpdateProgress" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -142,7 +141,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.UpdateAutoProgressStop" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.UpdateAutoProgressStop" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -166,7 +165,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.UpdateAutoProgressStart" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.UpdateAutoProgressStart" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -188,7 +187,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.ALLUpdateProgressStop" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.ALLUpdateProgressStop" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -208,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.GetCompleteWave" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.GetCompleteWave" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -228,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.SBLGetCompleteCheck" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.SBLGetCompleteCheck" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -257,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Unlike the other methods, this log entry includes the server name followed by a
                 // space before the exception message, and its label is spelled "Utill".
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Utill_Progress.PostMobilProgresss" + servername + " " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Utill_Progress.PostMobilProgresss" + servername + " " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -282,7 +281,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", "CLS_API_Util_Progress.AutoUpdateProgress" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "CLS_API_Util_Progress.AutoUpdateProgress" + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -2,7 +2,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
     using gJCCjtF0SXrbJAaDXSbW = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW;
-    using ziJuW5EpiFgfpORcr0jr = rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr;
 
     using System;
     using System.Collections;
@@ -49,7 +48,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Logged with level 1. The exception message is appended to a fixed prefix, so the
                 // record's own values are not written to the log.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683083314) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683083314) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -78,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387841813) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387841813) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -112,7 +111,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492516045) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492516045) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -141,7 +140,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355834683) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355834683) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -171,7 +170,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382644282) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382644282) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -203,7 +202,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The log names target, so a failed call shows which target it was running
                 // against.
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727931491) + target + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823404320) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727931491) + target + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823404320) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -260,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535134390) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535134390) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -288,7 +287,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177542976) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177542976) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -317,7 +316,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476780312) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476780312) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -344,7 +343,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002039204) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -368,7 +367,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236884995) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236884995) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -440,7 +439,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception Ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569114784) + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569114784) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // The final argument here is 1, while the other handlers pass 0.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia_product_update_quantity_hata " + product_id.ToString() + "-" + quantity.ToString() + "-" + movement_id.ToString() + ex.ToString(), 1, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia_product_update_quantity_hata " + product_id.ToString() + "-" + quantity.ToString() + "-" + movement_id.ToString() + ex.ToString(), 1, null);
                 return false;
             }
         }
@@ -229,7 +229,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia_document_get_by_documents_id_hata " + documents_id.ToString() + "-" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia_document_get_by_documents_id_hata " + documents_id.ToString() + "-" + ex.ToString(), 0, null);
             }
             return false;
         }
@@ -253,7 +253,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia_product_movement_insert" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia_product_movement_insert" + ex.Message.ToString(), 0, null);
                 // The error is logged and then rethrown, so callers must handle the failure
                 // themselves.
                 throw ex;
@@ -280,7 +280,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "sp_product_movement_quantity_insert" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "sp_product_movement_quantity_insert" + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -302,7 +302,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // The logged label differs from the procedure actually called.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "etegra_logo_ixvivia_products_by_stock_id" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "etegra_logo_ixvivia_products_by_stock_id" + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -316,7 +316,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia_logo_stock_barcode_by_ITEMREF" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia_logo_stock_barcode_by_ITEMREF" + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -330,7 +330,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "ixvivia_logo_stock_by_ITEMREF" + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ixvivia_logo_stock_by_ITEMREF" + ex.Message.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
-using rAkZ6yEpdqfNVxf5ObaK;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -41,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// The log entry is the fixed prefix with ex.Message appended. Only the message is
 				// recorded, not the stack trace or any inner exception, so the detail beyond the
 				// message is gone unless the caller logs the rethrown exception.
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619615311) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619615311) + ex.Message, 0, null);
 				// Rethrowing with throw ex restarts the stack trace at this method, so callers and
 				// later logs see this frame as the origin of the error. The message has already
 				// been logged once just above, so an outer handler that logs again will record it
@@ -68,7 +67,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789912162) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789912162) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -93,7 +92,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25671105) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25671105) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -114,7 +113,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459461553) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1459461553) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -135,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851435063) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -851435063) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -156,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610511456) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610511456) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -178,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864728190) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864728190) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -198,7 +197,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472900107) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472900107) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -224,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656191440) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656191440) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -245,7 +244,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767105369) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767105369) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -265,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125526382) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125526382) + ex.Message, 0, null);
 				// Any failure comes back as zero after logging, so a caller cannot tell a failed
 				// call from one whose real result was zero. Callers must not read zero as success
 				// without checking the log.
@@ -284,7 +283,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798669841) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798669841) + ex.Message, 0, null);
 				return 0L;
 			}
 		}
@@ -300,7 +299,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379600294) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379600294) + ex.Message, 0, null);
 				return 0L;
 			}
 		}
@@ -316,7 +315,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059614576) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059614576) + ex.Message, 0, null);
 				return 0L;
 			}
 		}
@@ -332,7 +331,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823899254) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823899254) + ex.Message, 0, null);
 				return 0L;
 			}
 		}
@@ -354,7 +353,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992147974) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992147974) + ex.Message, 0, null);
 				throw ex;
 			}
 		}
@@ -379,7 +378,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934447631) + ex.Message, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934447631) + ex.Message, 0, null);
 				throw ex;
 			}
 		}

@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125527260) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125527260) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -38,7 +38,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739952557) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739952557) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472895909) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472895909) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625037828) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625037828) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869829990) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869829990) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -90,7 +90,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499522741) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499522741) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347336675) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347336675) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -116,7 +116,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516274994) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516274994) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -129,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476379776) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476379776) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739955725) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739955725) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -155,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702651272) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702651272) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799581214) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799581214) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -181,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383011750) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383011750) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -194,7 +194,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115905083) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1115905083) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -207,7 +207,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355288192) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355288192) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -220,7 +220,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517846478) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517846478) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -233,7 +233,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714531981) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714531981) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -246,7 +246,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309430904) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309430904) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -259,7 +259,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99057506) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99057506) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -272,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340589703) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340589703) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939775128) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939775128) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -298,7 +298,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578959721) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578959721) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -311,7 +311,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104857706) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104857706) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -324,7 +324,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954131500) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954131500) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291037880) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291037880) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -350,7 +350,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834552) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996834552) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -363,7 +363,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212326710) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212326710) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -376,7 +376,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383013146) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383013146) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -389,7 +389,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590056639) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590056639) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -402,7 +402,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798666231) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798666231) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340583029) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340583029) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -428,7 +428,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714534325) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714534325) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -441,7 +441,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568570784) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568570784) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }
@@ -454,7 +454,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (System.Exception ex)
       {
-        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214044810) + ex.Message.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214044810) + ex.Message.ToString(), 0, null);
         return 0L;
       }
     }

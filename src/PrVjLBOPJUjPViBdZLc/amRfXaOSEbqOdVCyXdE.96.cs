@@ -39,7 +39,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// Logging comes before the bare throw so the original stack trace is kept for the
 				// caller.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541738) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(541738) + ex.ToString(), 0, null);
 				throw;
 			}
 		}
@@ -192,7 +192,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			{
 				// Only ex.Message is logged here, unlike the helper, which logs the full exception
 				// text.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata-UrunLisansCouchbase-2913: " + ex.Message.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "Hata-UrunLisansCouchbase-2913: " + ex.Message.ToString(), 0, null);
 				result = false;
 			}
 			return result;

@@ -37,7 +37,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // second. Regrouping these terms gives a different constant and so a different
                 // message text. The string from y4qEyDjTuTl comes first and the exception message
                 // follows it.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646685848) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646685848) + ex.Message.ToString(), 0, null) ;
                 // The exception is not rethrown. Callers learn of a failure only through this
                 // false result and the entry written to the error log.
                 return false ;
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970018277) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970018277) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -67,7 +67,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799593564) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799593564) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -82,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 			catch (Exception ex) {
                 // The unary ~ applies to the negative literal before the XOR. For any int x, ~x
                 // equals -x - 1, so ~-997005526 folds to 997005525.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996491789) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996491789) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -95,7 +95,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619596369) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619596369) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -111,7 +111,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1231022980) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1231022980) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059617654) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059617654) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -137,7 +137,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472885607) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472885607) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -157,7 +157,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291050126) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291050126) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -170,7 +170,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1551454586 >> 4) ^ 97503941) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1551454586 >> 4) ^ 97503941) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656201538) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 656201538) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970028411) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970028411) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -209,7 +209,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1566613992 << 6) ^ 1478498396) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1566613992 << 6) ^ 1478498396) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -222,7 +222,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013390871) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1013939275) ^ 1013390871) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -235,7 +235,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 767124797) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 767124797) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1239844418 >> 2) ^ 309445900) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1239844418 >> 2) ^ 309445900) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -272,7 +272,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1269718958) ^ (-1269185248)) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1269718958) ^ (-1269185248)) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665249232) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665249232) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -298,7 +298,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99038208) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99038208) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -314,7 +314,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -250933236) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -250933236) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -327,7 +327,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516291362) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516291362) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -342,7 +342,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970030465) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970030465) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -355,7 +355,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1105345209) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1105345209) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -368,7 +368,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1387731519)) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1387731519)) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -383,7 +383,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 			catch (Exception ex) {
                 // The subtraction of a negative constant is folded into a sum before the XOR. Keep
                 // the brackets around the negative literals as they are when editing.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - (-116289532) ^ (-1540143687)) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - (-116289532) ^ (-1540143687)) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -396,7 +396,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982781818) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982781818) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -409,7 +409,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1387732149)) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ (-1387732149)) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -425,7 +425,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 // Subtracting a negative number makes a sum above int.MaxValue, so unchecked is
                 // needed to let it wrap rather than fail to compile. The XOR is then applied to
                 // the wrapped value.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - (-1415449823)) ^ (-2110226716)) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - (-1415449823)) ^ (-2110226716)) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }
@@ -438,7 +438,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 return true ;
 			}
 			catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789894216) + ex.Message.ToString(), 0, null) ;
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789894216) + ex.Message.ToString(), 0, null) ;
                 return false ;
             }
         }

@@ -155,7 +155,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text is logged before it is rethrown, so callers still see
                 // the failure.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669504092) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669504092) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -183,7 +183,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(926194841) ^ -926266389)
                 })), parameters);
             } catch (Exception ex) {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553653899), ex.ToString()), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553653899), ex.ToString()), 0, null);
                 throw ex;
             }
         }

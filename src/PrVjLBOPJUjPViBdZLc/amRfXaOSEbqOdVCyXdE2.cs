@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
             { 
                 // The failure is logged with the exception message added to the log text, then
                 // rethrown, so callers still see the error.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310310738) + getEr.Message.ToString(), 0); 
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310310738) + getEr.Message.ToString(), 0); 
                 throw getEr;
             }
         }
@@ -75,10 +75,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pAppTheme"] = htParams["pAppTheme"];
                 pm["pRootUrl"] = htParams["pRootUrl"];
                 // The result of DbSqlPrc is ignored; true means only that no exception was thrown.
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530672144) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530672144) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
         /// Takes the same eight parameters as the update method but returns the result of DbSqlPrc
@@ -100,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pRootUrl"] = htParams["pRootUrl"];
                 return (DbSqlPrc(strSQL, pm));
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715395609) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715395609) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
         /// Links two records: the procedure gets pUrlId together with pSilsoUrlId for the same
@@ -116,12 +116,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pSilsoUrlId"] = htParams["pSilsoUrlId"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) 
             { 
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206151637) + getEr.Message.ToString(), 0); throw getEr; 
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206151637) + getEr.Message.ToString(), 0); throw getEr; 
             }
         }
         /// <summary>
@@ -141,12 +141,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pTopMenuEnabled"] = htParams["pTopMenuEnabled"];
                 pm["pLayPath"] = htParams["pLayPath"];
                 pm["pAppPath"] = htParams["pAppPath"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) 
             { 
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567074042) + getEr.Message.ToString(), 0); 
+                Logging.LogHelper.writeLog(1, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567074042) + getEr.Message.ToString(), 0); 
                 return false;
             }
         }
@@ -159,7 +159,7 @@ namespace PrVjLBOPJUjPViBdZLc
             Hashtable htParams = new Hashtable();
             string strSQL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255532);
             htParams["pUrlId"] = pUrlId;
-            return DbSqlDT(strSQL, htParams);
+            return DukF0k0rj1e(strSQL, htParams);
         }
         /// <summary>
         /// Deletes by id through DbSqlExc rather than DbSqlPrc. An error is logged and turned into
@@ -171,10 +171,10 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable htParams = new Hashtable();
                 htParams["pUrlId"] = pUrlId;
-                DbSqlExc(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871217065), htParams);
+                Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871217065), htParams);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479484462) + getEr.Message.ToString(), 0); return false; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479484462) + getEr.Message.ToString(), 0); return false; }
         }
         /// <summary>
         /// Changes only the column view of one record, which is keyed by company, person and
@@ -190,10 +190,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pColumnView"] = htParams["pColumnView"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847961281) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847961281) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
         /// Changes only the user names of one record. A null pUserNames is passed on as is, because
@@ -209,10 +209,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pUserNames"] = htParams["pUserNames"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944585094) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944585094) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
         /// Changes only the frame state of one record; the key is the same company, person and
@@ -228,10 +228,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pFrameState"] = htParams["pFrameState"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864405628) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864405628) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
         /// Changes only the pWrntFileName value of one record. Like the updates above, it rethrows
@@ -247,10 +247,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pPersNo"] = htParams["pPersNo"];
                 pm["pUrlId"] = htParams["pUrlId"];
                 pm["pWrntFileName"] = htParams["pWrntFileName"];
-                DbSqlPrc(strSQL, pm);
+                Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
-            catch (Exception getEr) { rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110295502) + getEr.Message.ToString(), 0); throw getEr; }
+            catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110295502) + getEr.Message.ToString(), 0); throw getEr; }
         }
     }
 }

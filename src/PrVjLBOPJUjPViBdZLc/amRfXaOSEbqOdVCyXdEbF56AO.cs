@@ -191,7 +191,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The full exception text is logged before rethrowing, so the caller still
                 // receives the failure. Because "throw exception" is used, the rethrown
                 // exception's stack trace starts here.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926377057) + exception.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926377057) + exception.ToString(), 0, null);
                 throw exception;
             }
         }

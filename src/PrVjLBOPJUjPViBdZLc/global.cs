@@ -26,7 +26,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Delete_Order_Match_List):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Delete_Order_Match_List):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Set_ToCanceller_Order_Match_List):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Set_ToCanceller_Order_Match_List):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -64,7 +64,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Clear_Order_Match_List):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Clear_Order_Match_List):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -82,7 +82,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Set_ByCloser_Order_Match_List):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Set_ByCloser_Order_Match_List):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -103,7 +103,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Remove_User_Commition):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Remove_User_Commition):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Deactive_User_Commition):" + E.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Deactive_User_Commition):" + E.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -225,7 +225,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception E)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error(Check_User_Commition):" + E.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error(Check_User_Commition):" + E.ToString(), 0, null);
                 return true;
             }
         }

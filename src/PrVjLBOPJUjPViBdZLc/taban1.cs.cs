@@ -44,7 +44,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Failures are logged and reported as false instead of thrown, so callers must
                 // check the return value.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(588856) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(588856) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -59,7 +59,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(588974) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(588974) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -74,7 +74,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(589122) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(589122) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(589278) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(589278) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(589426) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(589426) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -130,7 +130,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     APW36XW2hi(id, ixvivia.genel.longConvert(dttm.Rows[0][y4qEyDjTuTl(48872)].ToString()) * -1, dealerValue);
                     Oup1x6wDwl(sendeNum);
                     string aktar = sendeNum.ToString() + y4qEyDjTuTl(589818) + dttm.Rows[0][y4qEyDjTuTl(48872)].ToString() + y4qEyDjTuTl(589900);
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, y4qEyDjTuTl(589950), id.ToString(), y4qEyDjTuTl(589978) + aktar, 1, null);
+                    Logging.LogHelper.writeLog(0, y4qEyDjTuTl(589950), id.ToString(), y4qEyDjTuTl(589978) + aktar, 1, null);
                     if (syncProducts == true)
                     {
                         setAllSyncProduct(sendeNum, 0, dttm.Rows[0][y4qEyDjTuTl(28920)].ToString());
@@ -146,7 +146,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception bk)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(590156) + bk.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(590156) + bk.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -182,7 +182,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 bayi[y4qEyDjTuTl(48872)] = ixvivia.genel.t4tJB6LdnY(dttmstokkarti.Rows[0][y4qEyDjTuTl(48872)].ToString());
                 degerler[y4qEyDjTuTl(590706)] = Newtonsoft.Json.JsonConvert.SerializeObject(bayi, Newtonsoft.Json.Formatting.None);
                 // Nothing is sent when the card lookup finds no rows.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.iVEEpfrB7C6(id, degerler);
+                Logging.LogHelper.logIdExists(id, degerler);
             }
         }
         public static bool nHD1hJyrFD(long id)
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(590816) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(590816) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -211,7 +211,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(590816) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(590816) + ex.Message.ToString(), 0, null);
                 // This shares its log message prefix with nHD1hJyrFD, so the log alone does not
                 // show which of the two failed.
                 return false;
@@ -230,7 +230,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591050) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591050) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -248,7 +248,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591254) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591254) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591428) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591428) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -282,7 +282,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591428) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591428) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -298,7 +298,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591694) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591694) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -314,7 +314,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(591838) + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(591838) + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -376,7 +376,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", y4qEyDjTuTl(592564), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", y4qEyDjTuTl(592564), 0, null);
                 // The failure is logged and then rethrown, unlike the other methods here, which
                 // return false. Rethrowing with "throw ex" resets the stack trace.
                 throw ex;

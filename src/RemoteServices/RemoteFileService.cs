@@ -1,4 +1,3 @@
-using WebApi;
 using ixvivia;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -55,7 +54,7 @@ namespace RemoteServices
 
         public static string getOrder()
         {
-            return JsonConvert.DeserializeObject<string>(vebAPI.call("getOrder", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getOrder", null, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -88,7 +87,7 @@ namespace RemoteServices
             // caller's JObject is modified in place.
             byte[] bytes = File.ReadAllBytes(file["metaData:for_file.enData[string.attributes.path]:SoOpIHfmrcEZIkNcgQT5TydhKyFPC(md).word"].ToString());
             file["resource:enData"] = Convert.ToBase64String(bytes);
-            vebAPI.call("file_push", new object[]
+            RemoteService.ServiceClient.call("file_push", new object[]
             {
                 file
             }, 400000);
@@ -98,7 +97,7 @@ namespace RemoteServices
         {
             byte[] bytes = File.ReadAllBytes(file["metaData:for_file.enData[string.attributes.path]:SoOpIHfmrcEZIkNcgQT5TydhKyFPC(md).word"].ToString());
             file["resource:enData"] = Convert.ToBase64String(bytes);
-            return JsonConvert.DeserializeObject<JArray>(vebAPI.call("xlsx_toArray", new object[]
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("xlsx_toArray", new object[]
             {
                file
             }, 400000)["result"].ToString());
@@ -110,7 +109,7 @@ namespace RemoteServices
             {
                 byte[] bytes = File.ReadAllBytes(file["metaData:for_file.enData[string.attributes.path]:SoOpIHfmrcEZIkNcgQT5TydhKyFPC(md).word"].ToString());
                 file["resource:enData"] = Convert.ToBase64String(bytes);
-                return JsonConvert.DeserializeObject<DataTable>(vebAPI.call("xlsx_toDataTable", new object[]
+                return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("xlsx_toDataTable", new object[]
                 {
                    file
                 }, 400000)["result"].ToString());

@@ -4,12 +4,10 @@ using Newtonsoft.Json;
 using System.Collections;
 using System.Text.RegularExpressions;
 using Logging;
-using Common;
-using DataAccess;
 
 namespace Repositories
 {
-    internal partial class AppRepository : DatabaseBase
+    internal partial class AppRepository : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Splits the incoming fields by destination. The pac_* fields go to the linked order,
@@ -144,7 +142,7 @@ namespace Repositories
                        // Only rows with sent = 2 and pac_id up to this id are affected, and only
                        // if they match at least one supplied field. They are set back to sent = 0
                        // and take the new values.
-                       ExecuteQuery("UPDATE cron_tw_send_orders SET sent = 0" + twSet + " WHERE (" + twc + ") and pac_id <= :product_id AND sent = 2", twParams);
+                       Jf3F0XKqBYA("UPDATE cron_tw_send_orders SET sent = 0" + twSet + " WHERE (" + twc + ") and pac_id <= :product_id AND sent = 2", twParams);
                     }
 
 
@@ -157,7 +155,7 @@ namespace Repositories
             {
                 // Logs and then rethrows, so callers still see the failure. The two methods below
                 // log and swallow instead.
-                LogClient.LogError(0, "", "", "pacLog.InsertPac: " + e.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "pacLog.InsertPac: " + e.ToString());
                 throw e;
             }
         }
@@ -182,7 +180,7 @@ namespace Repositories
                         inventoryParams["base_cost"] = Math.Round(priceValue, 4);
                         inventoryParams["product_id"] = product_id;
                         inventoryParams["product_option_value_id"] = product_option_value_id;
-                        ExecuteQuery("UPDATE tw_inventory SET sent = 0, sent_update = 0 WHERE sku = :product_id", inventoryParams);
+                        Jf3F0XKqBYA("UPDATE tw_inventory SET sent = 0, sent_update = 0 WHERE sku = :product_id", inventoryParams);
                     }
 
                     Hashtable priceParams = new Hashtable();
@@ -195,10 +193,10 @@ namespace Repositories
                     string column = priceName + "_array";
                     if (!Regex.IsMatch(column, "^[A-Za-z0-9_]+$"))
                     {
-                        LogClient.LogError(0, "", "updateProductPricesByProductIdPovIdStoreId: Invalid price name", "For product id", 1);
+                        Logging.LogHelper.writeLog(0, "", "updateProductPricesByProductIdPovIdStoreId: Invalid price name", "For product id", 1);
                         return;
                     }
-                    ExecuteQuery("UPDATE op_product_price_array SET " + column + "= :priceValue WHERE product_id = :product_id and product_option_value_id = :product_option_value_id and store_id = :store_id", priceParams);
+                    Jf3F0XKqBYA("UPDATE op_product_price_array SET " + column + "= :priceValue WHERE product_id = :product_id and product_option_value_id = :product_option_value_id and store_id = :store_id", priceParams);
                     // In the logged query, the value appears under the price name rather than
                     // under the priceValue parameter name.
                     priceParams.Remove("priceValue");
@@ -227,14 +225,14 @@ namespace Repositories
                 }
                 else
                 {
-                    LogClient.LogError(0, "", "updateProductPricesByProductIdPovIdStoreId: Price Name required", "For product id", 1);
+                    Logging.LogHelper.writeLog(0, "", "updateProductPricesByProductIdPovIdStoreId: Price Name required", "For product id", 1);
                 }
 
 
             }
             catch (Exception e)
             {
-                LogClient.LogError(0, "", "", "updateProductPricesByProductIdPovIdStoreId: " + e.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "updateProductPricesByProductIdPovIdStoreId: " + e.ToString());
             }
         }
         /// <summary>
@@ -251,9 +249,9 @@ namespace Repositories
                 quantityParams["product_id"] = product_id;
                 quantityParams["product_option_value_id"] = product_option_value_id;
                 quantityParams["store_id"] = store_id;
-                if (SelectQuery("SELECT * FROM op_product_to_store WHERE product_id = :product_id AND store_id = :store_id AND product_option_value_id = :product_option_value_id", quantityParams).Rows.Count == 0 && product_option_value_id > 0)
+                if (DukF0k0rj1e("SELECT * FROM op_product_to_store WHERE product_id = :product_id AND store_id = :store_id AND product_option_value_id = :product_option_value_id", quantityParams).Rows.Count == 0 && product_option_value_id > 0)
                 {
-                    LogClient.LogError(0, "", "Store dosen't not exist ", "For product_id", 1);
+                    Logging.LogHelper.writeLog(0, "", "Store dosen't not exist ", "For product_id", 1);
                 }
                 // A caller-supplied table is modified in place. With no table and an empty
                 // log_supplier, nothing is logged.
@@ -280,7 +278,7 @@ namespace Repositories
             }
             catch (Exception e)
             {
-                LogClient.LogError(0, "", "", "updateProductQuantityByProductIdPovIdStoreId: " + e.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "updateProductQuantityByProductIdPovIdStoreId: " + e.ToString());
             }
         }
     }

@@ -97,7 +97,7 @@ namespace RjBfcfjF1sZOcRu3xQIO
                 sablon_tipi
             };
             // The last argument is passed as a fixed 400000 on every backend call here.
-            var resp = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ 
+            var resp = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ 
                                                                                                         -1911081052), param, 400000);
             return JsonConvert.DeserializeObject<List<PrintFaturaData>>(((object)resp[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 
                                                                                                               1291552122)]).ToString());
@@ -109,7 +109,7 @@ namespace RjBfcfjF1sZOcRu3xQIO
             {
                 ıds
             };
-            var resp = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ 
+            var resp = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ 
                                                                                                         -1000677882), param, 400000);
             return JsonConvert.DeserializeObject<List<PrintFaturaData>>(((object)resp[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ 
                                                                                                               -36846160 ^

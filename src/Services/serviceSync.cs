@@ -67,42 +67,42 @@ internal static class serviceSync
 		ObservableCollection<StatusItem> c = a;
 		StatusItem item = new StatusItem
 		{
-			sname = StringVault.Strings.Get(-1702120700 ^ -1699951060)
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1699951060)
 		};
-		item.setKey(StringVault.Strings.Get(923817986 ^ 923328480));
+		item.setKey(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923328480));
 		// Every service starts switched off; callers must set sstatus themselves after loading.
 		item.sstatus = false;
 		c.Add(item);
 		ObservableCollection<StatusItem> c2 = a;
 		item = new StatusItem
 		{
-			sname = StringVault.Strings.Get(~-655669231 ^ 657705654)
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657705654)
 		};
-		item.setKey(StringVault.Strings.Get(1665780206 ^ 1668199570));
+		item.setKey(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1668199570));
 		item.sstatus = false;
 		c2.Add(item);
 		ObservableCollection<StatusItem> c3 = a;
 		item = new StatusItem
 		{
-			sname = StringVault.Strings.Get(1646283853 << 1 ^ -1001124648)
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001124648)
 		};
-		item.setKey(StringVault.Strings.Get(unchecked(-(-1209081926)) ^ 1211522504));
+		item.setKey(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1211522504));
 		item.sstatus = false;
 		c3.Add(item);
 		ObservableCollection<StatusItem> c4 = a;
 		item = new StatusItem
 		{
-			sname = StringVault.Strings.Get(-1699325390 ^ -1698879294)
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698879294)
 		};
-		item.setKey(StringVault.Strings.Get(-1870016855 ^ -1868819004 ^ 3319501));
+		item.setKey(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3319501));
 		item.sstatus = false;
 		c4.Add(item);
 		ObservableCollection<StatusItem> c5 = a;
 		item = new StatusItem
 		{
-			sname = StringVault.Strings.Get(unchecked(-(-1209081926)) ^ 1209113862)
+			sname = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209113862)
 		};
-		item.setKey(StringVault.Strings.Get(-850904237 ^ -848345371));
+		item.setKey(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -848345371));
 		item.sstatus = false;
 		c5.Add(item);
 		return a;
@@ -124,7 +124,7 @@ internal static class serviceSync
 	/// </summary>
 	public static List<ComboBoxItemEx> getComboItems()
 	{
-		return (List<ComboBoxItemEx>)JsonConvert.DeserializeObject(RemoteApi.ApiClient.call(StringVault.Strings.Get(-1343430727 - 595825545 ^ -1941032464), null, 400000)[StringVault.Strings.Get(unchecked(821260562 - -1902378538) ^ -1571329590)].ToString(), typeof(List<ComboBoxItemEx>));
+		return (List<ComboBoxItemEx>)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1941032464), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571329590)].ToString(), typeof(List<ComboBoxItemEx>));
 	}
 
 	/// <summary>
@@ -133,16 +133,16 @@ internal static class serviceSync
 	/// </summary>
 	public static void syncStep1()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(unchecked(-1254557433 - -300956679) ^ -955364594), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955364594), null, 400000);
 	}
 
 	public static void syncStep2()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(226356521 ^ 224039789), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224039789), null, 400000);
 	}
 
 	public static void syncStep3()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-1388278023 ^ -1385697165), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1385697165), null, 400000);
 	}
 }

@@ -36,7 +36,7 @@ namespace Sorting
 
         static public void AssignStation(List<long> orderIds, int stationId)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232092224), new object[] { orderIds, stationId }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232092224), new object[] { orderIds, stationId }, 400000);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Sorting
         /// </summary>
         static public List<long> FilterOrders(List<long> orderrIds)
         {
-            return JsonConvert.DeserializeObject<List<long>>(unchecked(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -770510740), new object[] { orderrIds }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209083568)]).ToString());
+            return JsonConvert.DeserializeObject<List<long>>(unchecked(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -770510740), new object[] { orderrIds }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209083568)]).ToString());
         }
         static public async Task<List<long>> CheckOrdersAsync(List<long> orderIds)
         {
@@ -65,7 +65,7 @@ namespace Sorting
         /// </summary>
         static public List<long> CheckOrders(List<long> orderIds)
         {
-            return JsonConvert.DeserializeObject<List<long>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 326700362), new object[] { orderIds }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911720154)].ToString());
+            return JsonConvert.DeserializeObject<List<long>>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 326700362), new object[] { orderIds }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911720154)].ToString());
         }
 
         /// <summary>
@@ -73,7 +73,7 @@ namespace Sorting
         /// </summary>
         static public void SaveOrders(DataTable orders, bool v)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267323858), new object[] { orders, v }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1267323858), new object[] { orders, v }, 400000);
         }
 
     }

@@ -36,7 +36,7 @@ namespace StockReports
     /// Reads idle (passive) stock rows joined with product, warehouse, brand, category and
     /// marketplace line data.
     /// </summary>
-    internal class PassiveStockQueries : DataAccess.DbBase
+    internal class PassiveStockQueries : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Builds the filters from whichever keys are present in st, adding one parameter per
@@ -197,12 +197,12 @@ namespace StockReports
                             ";
                 // The appended text holds the WHERE, ORDER BY and LIMIT clauses and must come
                 // after the joins.
-                return GetDataTable(sql + wheresql + " ", prms1);
+                return DukF0k0rj1e(sql + wheresql + " ", prms1);
             }
             catch (Exception ex)
             {
                 // The error is logged first and then rethrown, so callers still see the failure.
-                RaporYarat.CreateMessage(0, "", "", "P16llvNJ6K" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "P16llvNJ6K" + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -20,7 +20,7 @@ namespace Y2lbpDEjy21sUylm8Gdv
 
         public static void Run()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call
+            RemoteService.ServiceClient.call
                 ("Em6zq44G+IgPPn0bFamtIoduuBdYqbqsyFolHG3t6aEESwWEvRYKKOI1HWIYIcqg", null, 400000);
         }
     }

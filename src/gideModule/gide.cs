@@ -22,7 +22,7 @@ namespace gideModule
         /// </summary>
         public static void changeStatus(List<long> ids)
         {
-            MG.extentions.Call.call("gide_changeStatus", new object[] { ids }, 400000);
+            RemoteService.ServiceClient.call("gide_changeStatus", new object[] { ids }, 400000);
         }
     }
 }

@@ -23,7 +23,7 @@ namespace hepsiburadaModule
 
         public static JObject test()
         {
-            return JsonConvert.DeserializeObject<JObject>(MG.extentions.Call.call("hepsiburada_test", null, 400000)["data"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("hepsiburada_test", null, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -31,7 +31,7 @@ namespace hepsiburadaModule
         /// </summary>
         public static bool CreateProductAttribute(JObject param)
         {
-            return JsonConvert.DeserializeObject<bool>(MG.extentions.Call.call("hepsiburada_CreateProduct", new object[] { param }, 400000)["data"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("hepsiburada_CreateProduct", new object[] { param }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -39,12 +39,12 @@ namespace hepsiburadaModule
         /// </summary>
         public static void GetProduct()
         {
-            MG.extentions.Call.call("hepsiburada_getProduct", null, 400000);
+            RemoteService.ServiceClient.call("hepsiburada_getProduct", null, 400000);
         }
 
         public static void changeOrErrorProduct()
         {
-            MG.extentions.Call.call("hepsiburada_changeOrErrorProduct", null, 400000);
+            RemoteService.ServiceClient.call("hepsiburada_changeOrErrorProduct", null, 400000);
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using HtmlAgilityPack;
 using System.Net.Http;
 using System.Security.Policy;
-using CsQuery.StringScanner.Patterns;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Net.Http.Headers;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices.ComTypes;
-using CsQuery.ExtensionMethods;
 using System.Management;
 using System.Data.SQLite;
 using System.Dynamic;
@@ -108,35 +106,35 @@ namespace hepsiburadadevir
         {
             string url = "https://api-service.example/transfer/check1";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static bool checkTransfer2()
         {
             string url = "https://api-service.example/transfer/check2";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static bool checkTransfer3()
         {
             string url = "https://api-service.example/transfer/check3";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static bool checkTransfer4()
         {
             string url = "https://api-service.example/transfer/check4";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static JObject test()
         {
             string url = "https://api-service.example/base/test";
 
-            return JsonConvert.DeserializeObject<JObject>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         /// <summary>
@@ -147,14 +145,14 @@ namespace hepsiburadadevir
         {
             string url = "https://api-service.example/base/test-settings";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, new object[] { settings }, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, new object[] { settings }, 400000)["body"].ToString());
         }
 
         public static JObject getInfo()
         {
             string url = "https://api-service.example/base/info";
 
-            return JsonConvert.DeserializeObject<JObject>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         /// <summary>
@@ -164,37 +162,37 @@ namespace hepsiburadadevir
         public static void runTransfer1()
         {
             string url = "https://api-service.example/transfer/run1";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer2()
         {
             string url = "https://api-service.example/transfer/run2";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer3()
         {
             string url = "https://api-service.example/transfer/run3";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer4()
         {
             string url = "https://api-service.example/transfer/run4";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer5()
         {
             string url = "https://api-service.example/transfer/run5";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer6()
         {
             string url = "https://api-service.example/transfer/run6";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         /// <summary>
@@ -205,26 +203,26 @@ namespace hepsiburadadevir
         {
             string url = "https://api-service.example/transfer/check5";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static bool checkTransfer6()
         {
             string url = "https://api-service.example/transfer/check6";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         public static void runTransfer7()
         {
             string url = "https://api-service.example/transfer/run7";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void runTransfer8()
         {
             string url = "https://api-service.example/transfer/run8";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         /// <summary>

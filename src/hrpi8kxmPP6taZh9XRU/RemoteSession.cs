@@ -587,43 +587,43 @@ namespace hrpi8kxmPP6taZh9XRU
 			// The reply field is turned back into text and parsed again as JSON, so it must hold a
 			// whole number that fits in an int. Anything else makes DeserializeObject throw
 			// instead of returning a default.
-			return JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2", new object[1] { value }, 400000)["TG7Wx4MZaS8Rr8E4L75"].ToString());
+			return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2", new object[1] { value }, 400000)["TG7Wx4MZaS8Rr8E4L75"].ToString());
 		}
 
 		public static void RunStepA()
 		{
 			// Every remote call in this class passes 400000 as its last argument. Change them
 			// together so the steps keep matching limits.
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("I/GMP/Cl4y4jyG3umUEJy7C4P/gl/F/Pa2rpDQVYqQb2cL/agsYrF0rzZ1eEd84t", null, 400000);
+			RemoteService.ServiceClient.call("I/GMP/Cl4y4jyG3umUEJy7C4P/gl/F/Pa2rpDQVYqQb2cL/agsYrF0rzZ1eEd84t", null, 400000);
 		}
 
 		public static bool CheckStatus()
 		{
 			// The field must hold a JSON boolean. Text such as "yes" makes DeserializeObject throw
 			// rather than return false.
-			return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("XtfvTAAdDbmJU7BTvX+UqgzOF3Y5AXByqhXKAeboxXFRfyZAT/u9t4Ctz8CAKTjr", null, 400000)["Tv2jFvEpgXdewAKg5pR"].ToString());
+			return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("XtfvTAAdDbmJU7BTvX+UqgzOF3Y5AXByqhXKAeboxXFRfyZAT/u9t4Ctz8CAKTjr", null, 400000)["Tv2jFvEpgXdewAKg5pR"].ToString());
 		}
 
 		public static void RunStepB()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("4d6i6izdUNYoRP5ZwXP5+fo+Ja20oSLa2KeBnFhTBYBzQ5etf7QCHt/GRuVp9mAS", null, 400000);
+			RemoteService.ServiceClient.call("4d6i6izdUNYoRP5ZwXP5+fo+Ja20oSLa2KeBnFhTBYBzQ5etf7QCHt/GRuVp9mAS", null, 400000);
 		}
 
 		public static void RunStepC()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("OKRxH5iMl0MNd7hBQ9Yvj30iyWd/dFiANuftzs9KVJR0Y64ZNEDia/dTxOEArPMh", null, 400000);
+			RemoteService.ServiceClient.call("OKRxH5iMl0MNd7hBQ9Yvj30iyWd/dFiANuftzs9KVJR0Y64ZNEDia/dTxOEArPMh", null, 400000);
 		}
 
 		public static bool login()
 		{
 			// A failed sign-in comes back as false only when the reply holds a readable boolean. A
 			// malformed reply raises an exception instead.
-			return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("WsIZkLUVKgGLQVEiQhAyPQvGI7D8aIFTXg11HxiYHKtaGgpKHgorJw/TMYYZARNG", null, 400000)["lRb89BMpIII8xDWU1ee"].ToString());
+			return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("WsIZkLUVKgGLQVEiQhAyPQvGI7D8aIFTXg11HxiYHKtaGgpKHgorJw/TMYYZARNG", null, 400000)["lRb89BMpIII8xDWU1ee"].ToString());
 		}
 
 		public static bool CheckAccess()
 		{
-			return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("QqObfLRGuMe1MO17epOcNiw2DsFIYoWWdzjGVpk3ELhlRMQjllOTjgLC0dl/FLj+", null, 400000)["rIZDv9jitVB92yFROeR"].ToString());
+			return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("QqObfLRGuMe1MO17epOcNiw2DsFIYoWWdzjGVpk3ELhlRMQjllOTjgLC0dl/FLj+", null, 400000)["rIZDv9jitVB92yFROeR"].ToString());
 		}
 
 		public static System.Data.DataTable GetTable()
@@ -631,24 +631,24 @@ namespace hrpi8kxmPP6taZh9XRU
 			// Json.NET builds the DataTable's columns from the properties of the first row, so
 			// later rows with extra or differently typed values can fail to load. An empty array
 			// gives a table with no columns.
-			return JsonConvert.DeserializeObject<System.Data.DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("4wda/VnrgUzvfDCgU71bXzeWZi+ZeCyBafsH43qgnXg1RE628DmOZpfKh3BLAFdN", null, 400000)["qO8DmSyzXtBCxWNIbvK"].ToString());
+			return JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("4wda/VnrgUzvfDCgU71bXzeWZi+ZeCyBafsH43qgnXg1RE628DmOZpfKh3BLAFdN", null, 400000)["qO8DmSyzXtBCxWNIbvK"].ToString());
 		}
 
 		public static System.Data.DataTable GetTableFor(string value)
 		{
 			// The single argument goes to the remote call unchanged, with no null or empty check
 			// here. The reply is parsed the same way as in GetTable.
-			return JsonConvert.DeserializeObject<System.Data.DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("3uhqdSLG2OUkQhN50UT+VxOipYuYXrfG2VRV/I3/Jj7XSFuAN/REk8XSwh1E6KzS", new object[1] { value }, 400000)["vPF9LUMkamzD62S8XZr"].ToString());
+			return JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("3uhqdSLG2OUkQhN50UT+VxOipYuYXrfG2VRV/I3/Jj7XSFuAN/REk8XSwh1E6KzS", new object[1] { value }, 400000)["vPF9LUMkamzD62S8XZr"].ToString());
 		}
 
 		public static void RunStepD()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("t5XZ0KteBJGsAzymtz7ZgeUyf4ntkYEAvg9ZjN8c8wzegP47CT3Zn+IqEiEOoOpQ", null, 400000);
+			RemoteService.ServiceClient.call("t5XZ0KteBJGsAzymtz7ZgeUyf4ntkYEAvg9ZjN8c8wzegP47CT3Zn+IqEiEOoOpQ", null, 400000);
 		}
 
 		public static void RunStepE()
 		{
-			HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("BdqsjLEcht4u9EGOLauNA/IlzE63ESdF5mb5/ulD/IJr9CiIkS+w5nA4Sdrzr2ME", null, 400000);
+			RemoteService.ServiceClient.call("BdqsjLEcht4u9EGOLauNA/IlzE63ESdF5mb5/ulD/IJr9CiIkS+w5nA4Sdrzr2ME", null, 400000);
 		}
 	}
 }

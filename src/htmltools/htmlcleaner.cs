@@ -25,7 +25,7 @@ namespace htmltools
         /// </summary>
         public static void remove_htmlelement()
         {
-            jsonSender.call("pAhduvFzPiBYMQj2lLkp/remove_htmlelement", null, ConstantHelper.ckeys);
+            RemoteService.ServiceClient.call("pAhduvFzPiBYMQj2lLkp/remove_htmlelement", null, ConstantHelper.ckeys);
         }
     }
 }

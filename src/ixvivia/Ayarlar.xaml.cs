@@ -9,7 +9,6 @@ using Microsoft.CSharp;
 using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
-using IcmpDemo;
 
 
 namespace ixvivia
@@ -38,7 +37,7 @@ namespace ixvivia
 			InitializeComponent();
 			// The permission key is looked up in StringTable at run time from an XOR of two
 			// constants.
-			if (!users.getUserPerm(StringTable.Get(27065882 ^ 25688214))) { return; }
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25688214))) { return; }
 			usdToTL();
 		}
 
@@ -50,17 +49,17 @@ namespace ixvivia
 			{
 				// A missing key in workingDb, or a workingDb still null, throws here and is
 				// handled by the catch below.
-				if (workingDb[StringTable.Get(unchecked(-1304508922 + -1347451648) ^ 1642999054)].ToString() == StringTable.Get(-1847785865 ^ -1847772435))
+				if (workingDb[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642999054)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847772435))
 				{
 					foreach (Hashtable item in shopify.getDepoList())
 					{
-						json_data.Add(new ComboBoxItemEx(item[StringTable.Get(-1269718958 ^ -1269716446)].ToString(), item[StringTable.Get(unchecked(18243579 + -620372975) ^ -602111656)].ToString()));
+						json_data.Add(new ComboBoxItemEx(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716446)].ToString(), item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602111656)].ToString()));
 					}
 				}
 			}
 			catch (Exception)
 			{
-				Log.addlog(1, StringTable.Get(1116436151 ^ 1116424925), "", StringTable.Get(307308871 ^ 307178055), 0, null);
+				Log.addlog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424925), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307178055), 0, null);
 			}
 
 			return json_data;

@@ -8,7 +8,6 @@ using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data.SQLite;
-using CsQuery;
 
 namespace ixvivia
 {
@@ -57,7 +56,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				functions.SaveLog(0, "", "", "Meta Veriler [D3LjXXZHXgl] Zorunlu Alanlar " + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", "Meta Veriler [D3LjXXZHXgl] Zorunlu Alanlar " + ex.ToString());
 			}
 			return isValidateCategoryAttribute;
 		}
@@ -93,7 +92,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				functions.SaveLog(0, "", "", "Trendyol Özellikleri Zorunlu Alanlar " + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", "Trendyol Özellikleri Zorunlu Alanlar " + ex.ToString());
 			}
 			return isValidateTrendyolAttribute;
 		}
@@ -124,7 +123,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				functions.SaveLog(0, "", "", "N11 ATTRIBUTE " + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", "N11 ATTRIBUTE " + ex.ToString());
 			}
 			return isValidateHepsiBuradaAttribute;
 

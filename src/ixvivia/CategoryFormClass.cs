@@ -162,7 +162,7 @@ namespace ixvivia
                 // Any failure part-way leaves the panel empty rather than half-built, and the
                 // error is logged with only the exception text.
                 stac_bamilo_spec.Children.Clear();
-                initProductClass.LogError(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         private void initCdiscount(String cat_id)
@@ -249,7 +249,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_cdiscount_spec.Children.Clear();
-                initProductClass.LogError(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -266,7 +266,7 @@ namespace ixvivia
                 string query = "getOzonIxviviaCategory";
                 Hashtable ht = new Hashtable();
                 ht["cat_id"] = cat_id;
-                DataTable dt = EntityConnection.QueryReturnDataTable(query, ht);
+                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht);
 
                 // Row 0 must exist. A category with no mapped marketplace category throws here,
                 // and the catch clears the panel.
@@ -331,7 +331,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_ozon_spec.Children.Clear();
-                initProductClass.LogError(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

@@ -1,7 +1,6 @@
 using System.Windows.Controls;
 using System.Windows;
 using Newtonsoft.Json;
-using ixvivia.Classes.General.Log;
 
 namespace ixvivia
 {

@@ -7,7 +7,6 @@ using System.IO;
 using System.Windows;
 using Microsoft.Win32;
 using System.Windows.Controls;
-using ixvivia.OrderImport;
 
 namespace ixvivia
 {

@@ -28,7 +28,7 @@ namespace ixvivia
 		}
 		public static bool sendFatura(long order_id)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(verial.call("turkkepEFatura", new object[] { order_id }, 400000)["result"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("turkkepEFatura", new object[] { order_id }, 400000)["result"].ToString());
 		}
 	}
 	public static class uyumsoftEfatura
@@ -89,7 +89,7 @@ namespace ixvivia
 		}
 		public static bool sendFatura(long order_id)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(verial.call("uyumsoft", new object[] { order_id }, 400000)["result"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("uyumsoft", new object[] { order_id }, 400000)["result"].ToString());
 		}
 	}
 }

@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Input;
-using ixvivia.Control;
-using Trendyol.Control;
 
 namespace ixvivia
 {

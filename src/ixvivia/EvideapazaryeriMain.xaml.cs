@@ -90,7 +90,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", "fct::create_product_supplier() :: ana olmayan bir hata oluþtu  :: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "fct::create_product_supplier() :: ana olmayan bir hata oluþtu  :: " + err.ToString(), 0, null);
             }
         }
 
@@ -110,7 +110,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", "fct::create_brand_combobox() :: ana olmayan bir hata oluþtu  :: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "fct::create_brand_combobox() :: ana olmayan bir hata oluþtu  :: " + err.ToString(), 0, null);
             }
         }
 
@@ -481,7 +481,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -499,7 +499,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -516,7 +516,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -557,7 +557,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -573,7 +573,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -792,7 +792,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.error(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 

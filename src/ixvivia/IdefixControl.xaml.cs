@@ -706,7 +706,7 @@ namespace ixvivia
             }
             catch (Exception hata)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Idefix kayıt hatası: " + hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Idefix kayıt hatası: " + hata.ToString(), 0, null);
             }
         }
 
@@ -780,7 +780,7 @@ namespace ixvivia
             }
             catch (Exception hata)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
             }
         }
 
@@ -910,9 +910,9 @@ namespace ixvivia
 
             // The shared columns object is reloaded from the stored setting on each call, so
             // changes made in another window are picked up.
-            if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["idefixJsonColumns"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["idefixJsonColumns"].ToString() != "")
             {
-                columns = JObject.Parse(Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["idefixJsonColumns"].ToString());
+                columns = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["idefixJsonColumns"].ToString());
             }
 
             // When no layout exists, the columns are numbered 0..n-1 in XAML order and saved at
@@ -929,8 +929,8 @@ namespace ixvivia
                     columns.Add(col.SortMemberPath.ToString(), jo);
                     index++;
                 }
-                Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["idefixJsonColumns"] = columns;
-                Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("idefixJsonColumns");
+                SettingsStorage.SettingsDatabase.Settings["idefixJsonColumns"] = columns;
+                SettingsStorage.SettingsDatabase.Save("idefixJsonColumns");
             }
             else
             {
@@ -943,8 +943,8 @@ namespace ixvivia
                         jo["visibility"] = col.Visibility.ToString();
                         columns[col.SortMemberPath.ToString()] = jo;
                     }
-                    Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["idefixJsonColumns"] = columns;
-                    Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("idefixJsonColumns");
+                    SettingsStorage.SettingsDatabase.Settings["idefixJsonColumns"] = columns;
+                    SettingsStorage.SettingsDatabase.Save("idefixJsonColumns");
                 }
                 else
                 {
@@ -1205,7 +1205,7 @@ namespace ixvivia
             }
             catch (Exception hata)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
             }
         }
 
@@ -1227,7 +1227,7 @@ namespace ixvivia
             }
             catch (Exception hata)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
             }
         }
 

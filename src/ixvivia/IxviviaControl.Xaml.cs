@@ -10,8 +10,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Management;
-using CsQuery;
-using HewHryEpHsSYtLQh0omr;
 
 namespace ixvivia
 {
@@ -43,7 +41,7 @@ namespace ixvivia
 					{
 						// The first argument is the same value, 2, for all three update variants;
 						// only the second argument selects which one runs.
-						xK60dcEpGEywPJNHXcjQ.dIjEpmWdUKk(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1433007));
+						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1433007));
 					}
 				}
 			}
@@ -66,7 +64,7 @@ namespace ixvivia
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800410365), "", MessageBoxButton.YesNo))
 					{
 						// This runs only after a Yes answer in the confirmation box.
-						xK60dcEpGEywPJNHXcjQ.Y2eEpruhUxH();
+						RemoteService.ServiceClient.CompanyConnection();
 					}
 				}
 			}
@@ -92,7 +90,7 @@ namespace ixvivia
 				{
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 869088505), "", MessageBoxButton.YesNo))
 					{
-						xK60dcEpGEywPJNHXcjQ.dIjEpmWdUKk(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528606634));
+						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528606634));
 					}
 				}
 			}
@@ -110,7 +108,7 @@ namespace ixvivia
 				{
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 326719460), "", MessageBoxButton.YesNo))
 					{
-						xK60dcEpGEywPJNHXcjQ.dIjEpmWdUKk(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086405718));
+						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086405718));
 					}
 				}
 			}

@@ -1,6 +1,3 @@
-using Connection;
-using Models;
-using Sessions;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -42,15 +39,15 @@ namespace ixvivia
             this.connection_type.ItemsSource = (IEnumerable)cboa_items;
             // Restores the connection mode last saved in settings.
             this.connection_type.SelectedValue = (object)ixvivia.Properties.Settings.Default["communicationMode"].ToString();
-            this.ixvivia_list.ItemsSource = (IEnumerable)ConnectionManager.ixvivias;
+            this.ixvivia_list.ItemsSource = (IEnumerable)RemoteService.ServiceClient.ixvivias;
 
             // With only one account it is selected automatically. If auto-connect is on and that
             // account has cloud enabled, the mode is switched to cloud, but this is not saved to
             // settings.
-            if (ConnectionManager.ixvivias.Count == 1)
+            if (RemoteService.ServiceClient.ixvivias.Count == 1)
             {
-                this.ixvivia_list.SelectedItem = (object)ConnectionManager.ixvivias[0];
-                ConnectionManager.selectIxvivia(ConnectionManager.ixvivias[0]);
+                this.ixvivia_list.SelectedItem = (object)RemoteService.ServiceClient.ixvivias[0];
+                ConnectionManager.selectIxvivia(RemoteService.ServiceClient.ixvivias[0]);
                 if (autoConnect && ConnectionManager.current().cloud_enable == 1L)
                 {
                     ixvivia.Properties.Settings.Default["communicationMode"] = (object)"1";

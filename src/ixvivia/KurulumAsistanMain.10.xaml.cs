@@ -288,7 +288,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.Insert(0, "", "", "@ Firma listesi indirilirken sorun oldu. Detay:"+ex.ToString(), 0,null);
+                Logging.LogHelper.writeLog(0, "", "", "@ Firma listesi indirilirken sorun oldu. Detay:"+ex.ToString(), 0,null);
             }
         }
 
@@ -318,7 +318,7 @@ namespace ixvivia
                 currencyType.SelectedValue = "";
             }
             catch (Exception ex)
-            { logs.Insert(0, "", "", "@ Para birimi dizisi oluştururken sorun oldu. Detay:" + ex.ToString(), 0, null); }
+            { Logging.LogHelper.writeLog(0, "", "", "@ Para birimi dizisi oluştururken sorun oldu. Detay:" + ex.ToString(), 0, null); }
         }
 
         private void get_Brand_List()
@@ -340,7 +340,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                logs.Insert(0, "", "", "@ Marka listesi indirilirken sorun oldu. Detay:" + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "@ Marka listesi indirilirken sorun oldu. Detay:" + e.ToString(), 0, null);
             }
         }
     }

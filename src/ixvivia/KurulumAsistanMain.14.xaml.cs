@@ -1,16 +1,12 @@
-using CDNLib;
-using ixvivia.Models;
 using System;
 using System.Data.SQLite;
 using System.Printing;
 using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Controls.DataVisualization.Charts;
 using System.Windows.Media;
 using System.Windows.Media.Effects;
 using System.Windows.Threading;
-using ixvivia.TrendyolProductIntegrationAPI;
 using System.Runtime.Serialization.Json;
 
 namespace ixvivia

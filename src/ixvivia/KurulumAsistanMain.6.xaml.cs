@@ -266,9 +266,9 @@ namespace ixvivia
 			// For this integration, login() runs only when enable is true, because &&
 			// short-circuits. Its work runs only when login() also returns true. The others are
 			// called without a login check in this method.
-			if (hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.enable && hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.login())
+			if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.login())
 			{
-				hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.emGxQEBWdf();
+				hrpi8kxmPP6taZh9XRU.RemoteSession.emGxQEBWdf();
 			}
 			if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable)
 			{
@@ -286,9 +286,9 @@ namespace ixvivia
 			{
 				BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Na6nrrTxHB();
 			}
-			if (DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.enable)
+			if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable)
 			{
-				DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.ncNn5mShvd();
+				DdYGCqnFCv0iiQiWJkp.MappingOptions.refresh();
 			}
 			if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable)
 			{
@@ -302,17 +302,17 @@ namespace ixvivia
 			{
 				MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.q7qRYYiOx0();
 			}
-			if (rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.enable)
+			if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable)
 			{
-				rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.urfxVJeIaf();
+				rvkrHlxi62gQEsmEnAu.IntegrationOptions.Refresh();
 			}
 			if (UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.enable)
 			{
 				UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.xPU4ZObSQx();
 			}
-			if (Y2lbpDEjy21sUylm8Gdv.yidwxkEj0DGgMxKLrX5J.enable)
+			if (Y2lbpDEjy21sUylm8Gdv.TaskModule.enable)
 			{
-				Y2lbpDEjy21sUylm8Gdv.yidwxkEj0DGgMxKLrX5J.FeNEjmYN9kX();
+				Y2lbpDEjy21sUylm8Gdv.TaskModule.Run();
 			}
 			if (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.enable)
 			{
@@ -322,9 +322,9 @@ namespace ixvivia
 			{
 				fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.tF942ngIUf();
 			}
-			if (JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.enable)
+			if (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable)
 			{
-				JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.txr4JQHEN1();
+				JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.refresh();
 			}
 			if (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.enable)
 			{

@@ -296,7 +296,7 @@ LEFT JOIN urun_ek_bilgi ek_bilgi ON ek_bilgi.urun_key=stoklar.kodKey";
 
             // The query is run through ClassConnection.MsSql. It uses backtick quoting and LIMIT
             // syntax.
-            DataTable kaynak_dataGrid_data = ClassConnection.MsSql.qrysql("SELECT " + propertyList + @",
+            DataTable kaynak_dataGrid_data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT " + propertyList + @",
     urun.urun_adi as title,
     urun.kodKey,
     stoklar.row as stoklar_row" + taxOperatorKeyList + @"
@@ -314,7 +314,7 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
         private void button3_Click(object sender, RoutedEventArgs e)
         {
             // Rows[0] assumes program_system holds at least one row.
-            if (ClassConnection.MsSql.qrysql("select isPro from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "1")
+            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select isPro from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "1")
             {
                 MessageBox.Show("Lütfen PRO versiyonunu kullanıyor olduğunuzdan emin olunuz !");
                 return;
@@ -332,7 +332,7 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
             }
             // When a source is set, the password matches and isPro is not "0", every row in
             // user_info is deleted.
-            if (radioButton_none.IsChecked == false && kurulum_start_kontrol_password.Password == "KURULUM_SIFRESI_PLACEHOLDER" && ClassConnection.MsSql.qrysql("select isPro,isLoginOrderPage from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "0")
+            if (radioButton_none.IsChecked == false && kurulum_start_kontrol_password.Password == "KURULUM_SIFRESI_PLACEHOLDER" && r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select isPro,isLoginOrderPage from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "0")
             {
                 ClassConnection.Connection.qryExecute("delete from user_info;");
             }

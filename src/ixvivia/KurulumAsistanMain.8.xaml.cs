@@ -1,4 +1,3 @@
-using CsQuery;
 using Facebook;
 using HtmlAgilityPack;
 using Microsoft.Win32;
@@ -1189,7 +1188,7 @@ namespace ixvivia
 			{
 				// Any exception on any variant stops the whole pass. The full exception text is
 				// logged under this window's name.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "KurulumAsistanMain", "", "Hata: " + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "KurulumAsistanMain", "", "Hata: " + ex.ToString(), 0, null);
 				return null;
 			}
 		}

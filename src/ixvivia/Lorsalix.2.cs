@@ -152,7 +152,7 @@ new ComboBoxItemEx("Hidden[ShortText02]", "ShortText02")}; }
         {
             // All service calls pass the same 400000 value as the third argument to call. Results
             // are discarded here, so only an exception from call signals failure.
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("CHECK", null, 400000);
+            RemoteService.ServiceClient.call("CHECK", null, 400000);
         }
 
         public static long getLastOrderId(long orderId)
@@ -161,7 +161,7 @@ new ComboBoxItemEx("Hidden[ShortText02]", "ShortText02")}; }
             // Int32.MaxValue makes the deserializer throw rather than return a large value. A
             // missing "data" key throws on ToString().
             return JsonConvert.DeserializeObject<int>(
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("GET_LAST_ORDER", new object[] { orderId }, 400000)["data"].ToString());
+            RemoteService.ServiceClient.call("GET_LAST_ORDER", new object[] { orderId }, 400000)["data"].ToString());
         }
 
         public static Boolean getAvailableLorsalixSupport()
@@ -169,12 +169,12 @@ new ComboBoxItemEx("Hidden[ShortText02]", "ShortText02")}; }
             // The "data" value must parse as a JSON boolean; any other token makes
             // DeserializeObject throw.
             return JsonConvert.DeserializeObject<Boolean>(
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("GET_AVAILABLE_LORSALIX_SUPPORT", null, 400000)["data"].ToString());
+            RemoteService.ServiceClient.call("GET_AVAILABLE_LORSALIX_SUPPORT", null, 400000)["data"].ToString());
         }
 
         public static void stopService()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("STOP_SERVICE", null, 400000);
+            RemoteService.ServiceClient.call("STOP_SERVICE", null, 400000);
         }
 
         public static JObject getOpenOrdersRequest()
@@ -182,7 +182,7 @@ new ComboBoxItemEx("Hidden[ShortText02]", "ShortText02")}; }
             // "data" is turned to text and parsed again as a JObject, so it must be a JSON object.
             // An array or scalar value makes the parse throw, and a JSON null comes back as null.
             JObject response = JsonConvert.DeserializeObject<JObject>(
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("GET_OPEN_ORDERS", null, 400000)["data"].ToString());
+            RemoteService.ServiceClient.call("GET_OPEN_ORDERS", null, 400000)["data"].ToString());
             return response;
         }
 
@@ -190,7 +190,7 @@ new ComboBoxItemEx("Hidden[ShortText02]", "ShortText02")}; }
         {
             // Same round trip as the open-orders query; callers receive a new JObject detached
             // from the response.
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("GET_LIST_INFO", null, 400000)["data"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("GET_LIST_INFO", null, 400000)["data"].ToString());
 
         }
 

@@ -187,7 +187,7 @@ namespace ixvivia
                 // logged, and the caller is not told.
                 this.stac_lamoda_spec.Children.Clear();
 
-                logWriter.log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             };
         }
 
@@ -300,7 +300,7 @@ namespace ixvivia
                 this.amazon_spec.Children.Clear();
                 // On failure the panel is emptied, the error is logged with a "productForm: "
                 // prefix, and false is returned.
-                logWriter.log(0, "", "", "productForm: " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "productForm: " + ex.ToString());
                 return false;
             };
         }
@@ -419,7 +419,7 @@ namespace ixvivia
                 // prefix, and returns false.
                 this.amazonEu_spec.Children.Clear();
 
-                logWriter.log(0, "", "", "productForm: " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "productForm: " + ex.ToString());
                 return false;
             };
 

@@ -7,10 +7,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
-using ixvivia.Service;
 using Microsoft.Web.WebView2.Core;
 using static ixvivia.setting;
-using ixvivia.Ixviviations.Hepsiburada___Copy;
 using Path = System.IO.Path;
 using Window = System.Windows.Window;
 
@@ -101,7 +99,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 // Only the second update logs its failure; the first one fails silently.
-                loglamaKaydet(0, "", "", "Hata:\r\n" + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata:\r\n" + e.ToString(), 0, null);
             }
         }
 

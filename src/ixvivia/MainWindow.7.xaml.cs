@@ -32,11 +32,8 @@ using NPOI.POIFS.FileSystem;
 using HtmlAgilityPack;
 using TweetSharp;
 using System.Drawing.Printing;
-using CsQuery;
 using Zen.Barcode;
-using WebSocketSharp;
 using System.Runtime.Caching;
-using System.Text.Encodings.Web;
 
 
 namespace ixvivia

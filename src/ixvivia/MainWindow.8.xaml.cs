@@ -14,9 +14,7 @@ using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Core;
 using System.Windows.Interop;
 using System.Windows.Media.Effects;
-using CsQuery;
 using System.Windows.Media.Media3D;
-using ixvivia.Model;
 using Newtonsoft.Json;
 using Microsoft.Win32;
 using System.Windows.Forms;
@@ -96,7 +94,7 @@ namespace ixvivia
                 }
                 catch (Exception er)
                 {
-                    genel.EventLogYaz(0, "", "", "XmlUrun Edit Etiket Cekme Hata: "+er.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", "XmlUrun Edit Etiket Cekme Hata: "+er.ToString());
                 }
 
             }

@@ -297,7 +297,7 @@ namespace ixvivia
                 parameters["product_id"] = genel.longConvert(row["Id"].ToString());
                 // The query counts link records for this product. A count of 0 or 1 goes to the
                 // insert branch.
-                if (Db.Select("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
                 {
                     cZ["p_gg_ok"] = 0;
                     GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
@@ -305,12 +305,12 @@ namespace ixvivia
                     {
                         Hashtable deleteParameters = new Hashtable();
                         deleteParameters["product_id"] = row["Id"].ToString();
-                        Db.Execute("DELETE FROM product_to_gg WHERE product_id = @product_id AND p_gg_product_id = 0", deleteParameters);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("DELETE FROM product_to_gg WHERE product_id = @product_id AND p_gg_product_id = 0", deleteParameters);
                     }
                 }
                 else
                 {
-                    Db.Execute("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
                     cZ["change_the_status"] = 0;
                     GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
                 }
@@ -325,7 +325,7 @@ namespace ixvivia
             {
                 // Ensures a product_to_gg row exists before enabling sending. INSERT IGNORE leaves
                 // an existing row unchanged.
-                Db.Execute("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + genel.longConvert(row["Id"].ToString()).ToString() + ")", cZ);
                 cZ["p_gg_send_enable"] = 1;
                 GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
             }
@@ -362,7 +362,7 @@ namespace ixvivia
                     parameters["product_id"] = genel.longConvert(row["Id"].ToString());
                     // A product with several link records is updated directly. Otherwise a link
                     // record is ensured first so the update has a row to hit.
-                    if (Db.Select("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM product_to_gg WHERE product_id = @product_id", parameters).Rows.Count > 1)
                     {
                         cZ["p_gg_send_enable"] = 0;
                         GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
@@ -370,7 +370,7 @@ namespace ixvivia
                     else
                     {
                         long product_id = genel.longConvert(row["Id"].ToString());
-                        Db.Execute("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + product_id.ToString() + ")", cZ);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("INSERT IGNORE INTO product_to_gg (product_id) VALUES (" + product_id.ToString() + ")", cZ);
                         cZ["p_gg_send_enable"] = 0;
                         GgManager.UpdateProduct(cZ, genel.longConvert(row["Id"].ToString()));
                     }
@@ -446,7 +446,7 @@ namespace ixvivia
                 ["p_gg_catalogId"] = r["p_gg_catalogId"],
             };
 
-            Db.Execute(@"UPDATE product_to_gg SET last_change_date = @last_change_date, p_gg_cargo_city = @p_gg_cargo_city,
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"UPDATE product_to_gg SET last_change_date = @last_change_date, p_gg_cargo_city = @p_gg_cargo_city,
 p_gg_category_id = @p_gg_category_id, p_gg_name = @p_gg_name, p_gg_passive = @p_gg_passive, p_gg_category_name = @p_gg_category_name,
 p_gg_affiliate = @p_gg_affiliate, p_gg_apply_campaign = @p_gg_apply_campaign, p_gg_cargo_description = @p_gg_cargo_description,
 p_gg_cargo_info_to_customer = @p_gg_cargo_info_to_customer, p_gg_cargo_shippingPayment = @p_gg_cargo_shippingPayment,
@@ -461,7 +461,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             Hashtable h2 = new Hashtable();
             if (MessageBoxResult.Yes == MessageBox.Show("_add_product_option_", "", MessageBoxButton.YesNo))
             {
-                Db.Execute("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h2);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h2);
             }
             MessageBox.Show("_changed");
         }
@@ -636,11 +636,11 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_send_enable = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_send_enable = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 MessageBox.Show("_changed_on_gg");
             } catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 
@@ -658,12 +658,12 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_compatibles_send = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_compatibles_send = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 MessageBox.Show("_changed_on_gg");
             }
             catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 
@@ -681,7 +681,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_option_to_product = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 // Prepares and runs the queue right after the flag change, so the option setting
                 // is pushed immediately. The same applies to the disable and shipping-fee
                 // handlers.
@@ -692,7 +692,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             }
             catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 
@@ -710,7 +710,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_option_to_product = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_option_to_product = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -718,7 +718,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             }
             catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 
@@ -736,7 +736,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 1 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -744,7 +744,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             }
             catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 
@@ -762,7 +762,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
 
                 _ids = _ids.TrimEnd(',');
                 Hashtable h = new Hashtable();
-                Db.Execute("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE product_to_gg SET p_gg_shippingFeePaymentType = 0 WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
                 GgManager.PrepareQueue();
                 GgManager.RunQueue();
 
@@ -770,7 +770,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             }
             catch (Exception oxfs)
             {
-                Logger.Write(0, "", "", oxfs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", oxfs.ToString(), 0, null);
             }
         }
 

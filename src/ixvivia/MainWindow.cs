@@ -82,7 +82,7 @@ namespace ixvivia
                     Hashtable parameters = new Hashtable();
                     DataTable result = new DataTable();
                     parameters["id"] = row["id"].ToString();
-                    result = Data.Select(sorgu, parameters);
+                    result = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
                     if (result.Rows.Count > 0)
                     {
                         row["ID"] = result.Rows[0]["ID"];
@@ -225,7 +225,7 @@ namespace ixvivia
             }
             catch (Exception q)
             {
-                Logger.Log(0, "", "", "Hata: " + q.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + q.ToString(), 0, null);
             }
         }
 

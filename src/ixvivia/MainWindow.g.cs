@@ -5,27 +5,27 @@ namespace ixvivia {
     public partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
         
         private void SendSuggestion_Click(object sender, System.Windows.RoutedEventArgs e) {
-            string url = Strings.Get(unchecked(-(-647989591)) ^ 646237845);
+            string url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646237845);
             Newtonsoft.Json.Linq.JObject data = new Newtonsoft.Json.Linq.JObject();
             if (asistan_suggestion_name.Text != "" && asistan_suggestion_sub.Text != "" && asistan_suggestion_subject.Text != "" && asistan_suggestion_description.Text != "") {
                 asistan_suggestion_groupBox.Visibility = System.Windows.Visibility.Collapsed;
                 asistan_suggestion_info.Visibility = System.Windows.Visibility.Collapsed;
                 asistan_suggestion_button.Visibility = System.Windows.Visibility.Visible;
-                data[Strings.Get(unchecked(-(-766576257)) ^ 766136021)] = asistan_suggestion_name.Text;
-                data[Strings.Get(1551454586 >> 4 ^ 98360721)] = asistan_suggestion_surname.Text;
-                data[Strings.Get(-1699816614 ^ -1699376156)] = asistan_suggestion_sub.Text;
-                data[Strings.Get(-1700983967 >> 4 ^ -105736104)] = asistan_suggestion_subject.Text;
-                data[Strings.Get(1646283853 << 1 ^ -1000615492)] = asistan_suggestion_description.Text;
-                data[Strings.Get(~-347850646 ^ 346975865)] = StoreData.Values[Strings.Get(-721684471 ^ 183469869 ^ -570304824)].ToString();
-                data[Strings.Get(1676378108 >> 6 ^ 26871801)] = StoreData.Values[Strings.Get(unchecked(1170784507 - -544261134) ^ 1714171663)].ToString();
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766136021)] = asistan_suggestion_name.Text;
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98360721)] = asistan_suggestion_surname.Text;
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699376156)] = asistan_suggestion_sub.Text;
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105736104)] = asistan_suggestion_subject.Text;
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000615492)] = asistan_suggestion_description.Text;
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346975865)] = StoreData.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570304824)].ToString();
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26871801)] = StoreData.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714171663)].ToString();
                 unchecked {
-                    data[Strings.Get(-1567835220 + 1353113885 ^ -214737499)] = Strings.Get(600654248 + -275693620 ^ 324942906);
+                    data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214737499)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 324942906);
                 }
                 genel.PostJson(data, url);
-                System.Windows.MessageBox.Show(Strings.Get(1676378108 >> 6 ^ 26535065));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26535065));
                 return;
             }
-            System.Windows.MessageBox.Show(Strings.Get(-1275714290 >> 3 ^ -161116877));
+            System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161116877));
         }
         
         private void NewSuggestion_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -35,7 +35,7 @@ namespace ixvivia {
         }
         
         private void ListSuggestions_Click(object sender, System.Windows.RoutedEventArgs e) {
-            string url = Strings.Get(unchecked(-1655916105 - -116289532) ^ -1541382037);
+            string url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541382037);
             asistan_suggestion_dataGrid.ItemsSource = Newtonsoft.Json.Linq.JArray.Parse(genel.PostJsonForResult(new Newtonsoft.Json.Linq.JObject(), url));
         }
         
@@ -221,21 +221,21 @@ namespace ixvivia {
             if (n11_score_grid.SelectedItems.Count == 1) {
                 foreach (System.Data.DataRowView row in n11_score_grid.SelectedItems) {
                     ProductLineChart.Series.Clear();
-                    string id = row.Row[Strings.Get(81569053 ^ 81533001)].ToString();
+                    string id = row.Row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81533001)].ToString();
                     System.Windows.Controls.DataVisualization.Charting.LineSeries series = new System.Windows.Controls.DataVisualization.Charting.LineSeries();
                     System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.DateTime, int>> points = new System.Collections.Generic.List<System.Collections.Generic.KeyValuePair<System.DateTime, int>>();
-                    string sql = Strings.Get(709329892 ^ 710723988);
+                    string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710723988);
                     System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-                    parameters[Strings.Get(-1847785865 ^ -1847825449)] = id;
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)] = id;
                     foreach (System.Data.DataRow scoreRow in Database.Select(sql, parameters).Rows) {
-                        points.Add(new System.Collections.Generic.KeyValuePair<System.DateTime, int>(System.Convert.ToDateTime(scoreRow[Strings.Get(1683383904 ^ 1682778700)].ToString()), System.Convert.ToInt32(scoreRow[Strings.Get(-77732692 << 1 ^ -156057448)].ToString())));
+                        points.Add(new System.Collections.Generic.KeyValuePair<System.DateTime, int>(System.Convert.ToDateTime(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682778700)].ToString()), System.Convert.ToInt32(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156057448)].ToString())));
                     }
                     series.DataContext = points;
-                    series.Title = Strings.Get(unchecked(-1304508922 + -1347451648) ^ 1643448126);
-                    series.DependentValuePath = Strings.Get(unchecked(1613569974 - -1475325055) ^ -1206092845);
-                    series.IndependentValuePath = Strings.Get(669228370 ^ 670617860);
+                    series.Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643448126);
+                    series.DependentValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206092845);
+                    series.IndependentValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670617860);
                     series.ItemsSource = points;
-                    series.SetResourceReference(System.Windows.FrameworkElement.StyleProperty, Strings.Get(709329892 ^ 710725508));
+                    series.SetResourceReference(System.Windows.FrameworkElement.StyleProperty, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710725508));
                     series.Tag = System.Drawing.Brushes.Red;
                     ProductLineChart.Series.Add(series);
                 }
@@ -260,14 +260,14 @@ namespace ixvivia {
         }
         
         private void Filter_Click(object sender, System.Windows.RoutedEventArgs e) {
-            date_start = datePicker1.SelectedDate.Value.ToString(Strings.Get(-1991632490 ^ -1992127634));
-            date_end = datePicker2.SelectedDate.Value.ToString(Strings.Get(81569053 ^ 81016805));
+            date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992127634));
+            date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81016805));
             LoadOrders();
         }
         
         private void Refresh_Click(object sender, System.Windows.RoutedEventArgs e) {
-            date_start = datePicker1.SelectedDate.Value.ToString(Strings.Get(1997367644 ^ 1996880804));
-            date_end = datePicker2.SelectedDate.Value.ToString(Strings.Get(1177036046 ^ 1176549366));
+            date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996880804));
+            date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176549366));
             LoadOrders();
         }
         
@@ -280,8 +280,8 @@ namespace ixvivia {
             System.DateTime start = System.DateTime.Now;
             start = new System.DateTime(start.Year, start.Month, start.Day, 0, 0, 0);
             datePicker1.SelectedDate = start;
-            date_start = datePicker1.SelectedDate.Value.ToString(Strings.Get(unchecked(-1761621506 + -1082395835) ^ 1450389435));
-            date_end = datePicker2.SelectedDate.Value.ToString(Strings.Get(-1870016855 ^ -1868819004 ^ 1919381));
+            date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450389435));
+            date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1919381));
             LoadOrders();
         }
         
@@ -294,8 +294,8 @@ namespace ixvivia {
             System.DateTime start = System.DateTime.Now.AddDays(-7d);
             start = new System.DateTime(start.Year, start.Month, start.Day, 0, 0, 0);
             datePicker1.SelectedDate = start;
-            date_start = datePicker1.SelectedDate.Value.ToString(Strings.Get(-1991632490 ^ -1992127634));
-            date_end = datePicker2.SelectedDate.Value.ToString(Strings.Get(1646283853 << 1 ^ -1001911710));
+            date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992127634));
+            date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001911710));
             LoadOrders();
         }
         
@@ -308,8 +308,8 @@ namespace ixvivia {
             System.DateTime start = System.DateTime.Now.AddDays(-30d);
             start = new System.DateTime(start.Year, start.Month, start.Day, 0, 0, 0);
             datePicker1.SelectedDate = start;
-            date_start = datePicker1.SelectedDate.Value.ToString(Strings.Get(1646283853 << 1 ^ -1001911710));
-            date_end = datePicker2.SelectedDate.Value.ToString(Strings.Get(-721684471 ^ 183469869 ^ -568529444));
+            date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001911710));
+            date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568529444));
             LoadOrders();
         }
         
@@ -325,8 +325,8 @@ namespace ixvivia {
             orderpie.DataContext = null;
             chart1.DataContext = null;
             product_grid.ItemsSource = null;
-            filter_pazaryeri_statu.DisplayMemberPath = Strings.Get(-1702120700 ^ -1702119052);
-            filter_pazaryeri_statu.SelectedValuePath = Strings.Get(unchecked(1170784507 - -544261134) ^ 1715026013);
+            filter_pazaryeri_statu.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119052);
+            filter_pazaryeri_statu.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026013);
             filter_pazaryeri_statu.ItemsSource = StoreData.store_order_status();
             filter_pazaryeri_statu.SelectedIndex = 0;
             filter_supplier.ItemsSource = null;
@@ -349,10 +349,10 @@ namespace ixvivia {
         private void MapFilter_Click(object sender, System.Windows.RoutedEventArgs e) {
             System.Collections.Hashtable filter = new System.Collections.Hashtable();
             if (datePicker1Map.SelectedDate.HasValue) {
-                filter[Strings.Get(-238965190 << 3 ^ -1912340002)] = datePicker1Map.SelectedDate.Value.ToString(Strings.Get(1665780206 ^ 1665227542));
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912340002)] = datePicker1Map.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665227542));
             }
             if (datePicker2Map.SelectedDate.HasValue) {
-                filter[Strings.Get(-771588689 << 4 ^ 539929310)] = datePicker2Map.SelectedDate.Value.ToString(Strings.Get(226356521 ^ 225804241));
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539929310)] = datePicker2Map.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225804241));
             }
             LoadMap(filter);
         }

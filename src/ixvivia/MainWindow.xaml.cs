@@ -8,8 +8,6 @@ using System.ServiceModel;
 using System.Web;
 using System.Windows;
 using System.Windows.Controls;
-using ixvivia.Models.Aliexpress;
-using ixvivia.Models.trendyol;
 using TweetSharp;
 using static System.Net.Mime.MediaTypeNames;
 

@@ -44,7 +44,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             ht["@template_name"] = template_name.Text;
             ht["@template_detail"] = template_detail.Text;
-            DataTable dt = dbase.executeQueryText(sql, ht);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
             if (dt.Rows.Count == 0)
             {
                 dbase.executeUpdateQueryText(ht, "insert into message_template (template_name,template_detail)values(@template_name,@template_detail)");
@@ -76,7 +76,7 @@ namespace ixvivia
                 ht["@template_name"] = '%' + search.Text + '%';
 
             }
-            DataTable dt = dbase.executeQueryText("select * from message_template " + where, ht);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from message_template " + where, ht);
             dataGrid1.ItemsSource = dt.DefaultView;
 
 
@@ -96,7 +96,7 @@ namespace ixvivia
                     string sql = "delete from message_template where id=@id";
                     Hashtable ht = new Hashtable();
                     ht["@id"] = dr["id"].ToString();
-                    dbase.executeUpdateQueryText(sql, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
                 }
             }
             this.refresh();

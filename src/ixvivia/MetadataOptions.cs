@@ -117,7 +117,7 @@ namespace ixvivia
 
         public static bool IsAllowed(long a)
         {
-            return JsonConvert.DeserializeObject<bool>(home.call("7964397f-09d8-429e-8490-4d2a29afb917", new object[] { a }, 400000)[@"vf~f3eIhB3q9N6aDExQlk1kE7rFgRp3HX1WrzUPkEVsW0EyfILE6D9wDmnBBZmlYmbKC2qJCxR/lKU+Wsytkaw=="].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("7964397f-09d8-429e-8490-4d2a29afb917", new object[] { a }, 400000)[@"vf~f3eIhB3q9N6aDExQlk1kE7rFgRp3HX1WrzUPkEVsW0EyfILE6D9wDmnBBZmlYmbKC2qJCxR/lKU+Wsytkaw=="].ToString());
         }
     }
 }

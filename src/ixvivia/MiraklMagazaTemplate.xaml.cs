@@ -64,7 +64,7 @@ namespace ixvivia
             {
 
                 // On failure the partly filled table is still returned.
-                Logger.ToLog(0, "", "", "mirakl-" + miraklName + "-template", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "mirakl-" + miraklName + "-template", 0, null);
             }
             return returnVal;
         }

@@ -1,4 +1,3 @@
-using BrisaLor.Class.N11;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -1,4 +1,3 @@
-using BrisaLor.Class.N11;
 using System.Windows;
 using System.Windows.Controls;
 

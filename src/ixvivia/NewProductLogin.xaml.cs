@@ -1,14 +1,9 @@
 using System.Windows.Input;
-using Ixvivia.Helper;
 using System.Windows.Controls;
 using System.Collections.Generic;
 using System.Windows;
-using Ixvivia.Cs_Class_Folder.Class;
-using IxviviaDbLayer;
 using System.Diagnostics;
-using Ixvivia.extension;
 using System.Data.SQLite;
-using IxviviaFunctions;
 
 namespace ixvivia
 {

@@ -10,7 +10,7 @@ namespace ixvivia
     /// Every update here logs and returns false when it throws, and returns true otherwise. True
     /// does not mean that any row matched.
     /// </summary>
-    class OgrenciKayitGuncelleme : VTTool
+    class OgrenciKayitGuncelleme : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         private static string IdParametreleri(string ids, Hashtable ht)
         {
@@ -43,12 +43,12 @@ namespace ixvivia
                 string strSQL = "update [sinav_talep] set [OnayDurum] =1, [Onaylayanid] = @ogrID, [OnayTarih]=getdate() where id = @sinavTalepId";
                 ht.Add("@sinavTalepId", id);
                 ht.Add("@ogrID", sinavTalepId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "SinavTalepOnayla: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SinavTalepOnayla: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -60,12 +60,12 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set [SinavTalepID] =@sinavTalepId, [OgrenciId] = @ogrID where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@ogrID", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OgrKaydiSinavTalepGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OgrKaydiSinavTalepGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -77,12 +77,12 @@ namespace ixvivia
                 string strSQL = "update [odeme_kaydi] set [SinavTalepID] =@sinavTalepId , OgrenciId = @ogrID  where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@ogrID", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OdemeKaydiSinavTalepGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OdemeKaydiSinavTalepGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -95,12 +95,12 @@ namespace ixvivia
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "SinavTalepOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SinavTalepOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -114,12 +114,12 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set OgrenciId =@ogrId , OgrenciSurecId = @ogrSurecId  where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OgrKayitlariOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OgrKayitlariOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -131,12 +131,12 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_degerlendirme_sinavi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "DegerlendirmeSinaviOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "DegerlendirmeSinaviOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -150,12 +150,12 @@ namespace ixvivia
                 string strSQL = "update [sinav_talep] set EpostaOnayDurum = 1, EpostaOnaylayanId = @userId,EpostaOnayTarih=getdate() where id = @id";
                 ht.Add("@id", id);
                 ht.Add("@userId", userId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "SinavTalepEpostaOnayla: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SinavTalepEpostaOnayla: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -167,12 +167,12 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_belge_talep] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "BelgeTalepOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "BelgeTalepOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -185,12 +185,12 @@ namespace ixvivia
                 // prefixes differ, so Add does not throw on a duplicate key.
                 string strSQL = "update [ogrenci_belge_talep] set OgrenciId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "BelgeTalepleriOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "BelgeTalepleriOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -202,12 +202,12 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_belge_talep] set IpTalepOgrId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "BelgeTalepIpOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "BelgeTalepIpOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -220,12 +220,12 @@ namespace ixvivia
                 // and OgrenciId is left as it was.
                 string strSQL = "update [ogrenci_belge_talep] set IpTalepOgrId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "BelgeTalepleriIpOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "BelgeTalepleriIpOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -238,12 +238,12 @@ namespace ixvivia
                 string strSQL = "update [sinav_katilimci_log] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "SinavKatilimciLogOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SinavKatilimciLogOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -255,12 +255,12 @@ namespace ixvivia
                 string strSQL = "update [ogr_kaydi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OgrKaydiOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OgrKaydiOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -279,12 +279,12 @@ namespace ixvivia
                 // time. For example, at 14:50 with durationMinute 15 it becomes "…15:05". A
                 // negative duration gives an earlier time, and seconds are dropped.
                 ht.Add("@endDate", DateTime.Now.AddMinutes(durationMinute).ToString("dd.MM.yyyy HH:mm"));
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "YerDegistirmeGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "YerDegistirmeGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -296,12 +296,12 @@ namespace ixvivia
                 string strSQL = "update [ogr_degerlendirme_sonuc] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "DegerlendirmeSonucOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "DegerlendirmeSonucOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -315,7 +315,7 @@ namespace ixvivia
             string sqlStr = "select identifier from repository where id = @id";
             Hashtable ht = new Hashtable();
             ht["@id"] = id;
-            DataTable dt1 = VTTool.GetDataTable(sqlStr, ht);
+            DataTable dt1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlStr, ht);
             // Without this early return, the Rows[0] lookups in the loop would throw for an
             // unknown id.
             if (dt1.Rows.Count == 0) return;
@@ -328,7 +328,7 @@ namespace ixvivia
 						where old.identifier=@id";
             Hashtable htArgs = new Hashtable();
             htArgs["@id"] = id;
-            DataTable dt = VTTool.GetDataTable(str, htArgs);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(str, htArgs);
 
             string dataString = string.Empty;
             foreach (DataRow dr in dt.Rows)
@@ -357,7 +357,7 @@ namespace ixvivia
             string sqlStr = "select identifier from repository where id = @id";
             Hashtable ht = new Hashtable();
             ht["@id"] = id;
-            DataTable dt1 = VTTool.GetDataTable(sqlStr, ht);
+            DataTable dt1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlStr, ht);
             if (dt1.Rows.Count == 0) return;
 
             string str = @"select old.identifier, old.key OldKey,new.[key] NewKey from stringmapping old -- Geçmişteki hangi stringi yapıştırmak isterseniz [string] sütunda onu yazıyoruz, bulunda, bulunmasada bu stringi bunluna deiştir
@@ -365,7 +365,7 @@ namespace ixvivia
 						where old.identifier=@id";
             Hashtable htArgs = new Hashtable();
             htArgs["@id"] = id;
-            DataTable dt = VTTool.GetDataTable(str, htArgs);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(str, htArgs);
 
             string dataString = string.Empty;
             foreach (DataRow dr in dt.Rows)
@@ -389,12 +389,12 @@ namespace ixvivia
                 string strSQL = "update [ogrenci_swayar_gelisim] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "GelisimOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "GelisimOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -406,12 +406,12 @@ namespace ixvivia
                 string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id=@id";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OdemeKaydiOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OdemeKaydiOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -425,12 +425,12 @@ namespace ixvivia
                 string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id in (@id)";
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "OdemeKayitlariOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "OdemeKayitlariOgrenciGuncelle: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -446,12 +446,12 @@ namespace ixvivia
                 ht.Add("@id", id);
                 ht.Add("@ogrId", ogrId);
                 ht.Add("@ogrSurecId", ogrSurecId);
-                VTTool.ExecuteNonQuery(strSQL, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
             }
             catch (Exception ex)
             {
-                LogManager.Log(0, "", "", "SinavTalepOgrSureciOnayla: " + ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "SinavTalepOgrSureciOnayla: " + ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -55,7 +55,7 @@ namespace ixvivia
 
             // Both branches close the window; the caller reads id and the variant fields
             // afterwards.
-            if(localApi.getResultLocalapi(sql, data).Rows.Count > 0)
+            if(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, data).Rows.Count > 0)
             {
                 OrderFormVaryantSelect VaryantSelect = new OrderFormVaryantSelect(this.id);
                 VaryantSelect.ShowDialog();

@@ -57,7 +57,7 @@ namespace ixvivia
             {
                 // An exception ends the walk at that level; entries already added stay in the
                 // list.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "Platin Market", "", "" + k.ToString());
+                Logging.LogHelper.writeLog(1, "Platin Market", "", "" + k.ToString());
             }
         }
         #endregion
@@ -91,7 +91,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString());
             }
         }
 

@@ -1,5 +1,3 @@
-using ixvivia._0_App._0_NeedType;
-using ixvivia.Model;
 using System;
 using System.Collections;
 using System.Collections.Generic;

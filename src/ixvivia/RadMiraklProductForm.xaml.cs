@@ -97,7 +97,7 @@ namespace ixvivia
                         // list for this category while Load is still running.
                         mirakl_category.Text = product.Rows[0]["category"+integration_name].ToString();
 
-                        DataTable dt = sqlite.getNewDataTable("Select" +
+                        DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("Select" +
                                                     " `mirakl_leadtime_to_ship" + integration_name + "`,`mirakl_max_order_quantity"+ integration_name + "`,`mirakl_min_order_quantity"+ integration_name + "`," +
                                                     " `mirakl_package_quantity" + integration_name + "`,`mirakl_logistic_class"+ integration_name + "`,`mirakl_ean_code"+integration_name+"`," +
                                                     " `option_create_product" + integration_name + @"`
@@ -219,7 +219,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                myk.newExceptionLog(0, "", "", "Ürün "+ miraklName + " formu kaydedilirken sorun oluştu.", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Ürün "+ miraklName + " formu kaydedilirken sorun oluştu.", 0, null);
             }
         }
 
@@ -264,7 +264,7 @@ namespace ixvivia
                         parameters2["@code"] = specTable.Rows[i]["code"].ToString();
                         parameters2["@dvalue"] = ht["dvalue"].ToString();
 
-                        DataTable dtx = sqlite.getNewDataTable(sequrey, parameters2);
+                        DataTable dtx = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sequrey, parameters2);
                         if (dtx.Rows.Count > 0)
                         {
                             ht["svalue"] = dtx.Rows[0]["value"].ToString();
@@ -378,7 +378,7 @@ namespace ixvivia
                 // On any failure the panel is emptied rather than left half built. The arrays may
                 // still hold partial controls that saveMiraklSpec would then write.
                 stac_mirakl_spec.Children.Clear();
-                myk.newExceptionLog(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -1,17 +1,4 @@
-using ixvivia.Cargo;
-using ixvivia.Dersnot.Kutuphane;
-using ixvivia.eanshare;
-using ixvivia.Models;
-using ixvivia.Models.Commission;
-using ixvivia.N11;
-using ixvivia.OtherOrder;
-using ixvivia.Panels;
-using ixvivia.Panels.Products;
-using ixvivia.Produces;
-using ixvivia.Stocks;
-using ixvivia.Trendyol;
 using HtmlAgilityPack;
-using GeniXCMS._plugins.printDocumentOfOrder;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -3,7 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Newtonsoft.Json;
 using System.Web.UI.WebControls;
-using ixvivia.HoroZ;
 using ixvivia;
 using TweetSharp;
 using System.Windows.Documents;

@@ -1,4 +1,3 @@
-using SimpleConstantsLib;
 using System;
 using System.Collections;
 using System.Windows.Controls;

@@ -1,7 +1,5 @@
-using ixvivia.Control;
 using System;
 using System.Data.SQLite;
-using ixvivia.Global;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.DataVisualization.Charting;

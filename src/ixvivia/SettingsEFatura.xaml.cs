@@ -1,4 +1,3 @@
-using FaturaGonder;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows.Controls;

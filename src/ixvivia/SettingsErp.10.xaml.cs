@@ -1,32 +1,17 @@
 using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
-using JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv;
 using oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using Microsoft.Win32;
-using ZerTrans;
 using Newtonsoft.Json;
-using ZirveSite.PlugIns.ProductPlugIn;
-using ZirveSite.SiparisIxviviasyon;
-using ZirveSite.PlugIns;
-using ZirveSite.PlugIns.FileManagerPlugIn;
-using IxviviaPanel.Classes;
-using IxviviaPanel.Classes.Abstract;
-using IxviviaPanel.Classes.IxviviaClasses;
-using IxviviaPanel.Classes.Outlet;
-using IxviviaPanel.Classes.Products;
 using Zen.Barcode;
 using System.Security.Cryptography;
 using System.Data.SQLite;
-using IxviviaPanel.Classes.HepsiAdress;
-using IxviviaPanel.Classes.amazoneIxvivia;
 using System.Diagnostics.Eventing.Reader;
 using System.Web;
-using IxviviaAPP.Classes.IxviviaClasses.PttAvm;
 using System.ComponentModel.Design.Serialization;
-using IxviviaPanel.Classes.Ixvivia;
 
 namespace ixvivia
 {
@@ -174,7 +159,7 @@ if (zirve_enable.IsChecked.Value)
 
         private void linknova_add_match_Click(object sender, RoutedEventArgs e)
         {
-            MvlFGHcwlOe.Add(new linknova_muhasebe_kod_setting());
+            MvlFGHcwlOe.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount());
             linknova_refresh();
         }
 
@@ -182,7 +167,7 @@ if (zirve_enable.IsChecked.Value)
         {
             // Same pattern as the supplier list: remove from the backing list while iterating
             // SelectedItems, then rebind through linknova_refresh.
-            foreach (linknova_muhasebe_kod_setting item in linknova_muhasebe_kod_settings_list.SelectedItems)
+            foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount item in linknova_muhasebe_kod_settings_list.SelectedItems)
             {
                 MvlFGHcwlOe.Remove(item);
             }

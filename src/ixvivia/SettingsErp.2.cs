@@ -2,7 +2,6 @@ namespace ixvivia
 {
     #region Using Directives
 
-    using CsQuery;
 
     using HtmlAgilityPack;
 
@@ -97,16 +96,16 @@ namespace ixvivia
         private void j3wFfBOi5aA() { NU0FG8Do9EC = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); DFKFVxAmgjb(); }
         private void GQjFfknoic8() { WxjFGdm0ED9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); rCeFVhDvYOQ(); }
         private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.HKgmlZESTGnZijWYLnCr>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
-        private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.EmB0Z0R3lLdAsAV9noI.eixNwfEXhFyQcQsFcePi>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
+        private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
         /// <summary>
-        /// Four loaders in a row share the namespace DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS. Each
+        /// Four loaders in a row share the class DdYGCqnFCv0iiQiWJkp.MappingOptions. Each
         /// one still refreshes only its own view.
         /// </summary>
-        private void bLnFf6xON4P() { BS4FGu20WbN = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.hIbgeTEseEsN0Hd6MbcY>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); cK7FV0swQpX(); }
-        private void dTTFf1apUjC() { DMDFGWyBCik = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.TpVWJIEsHUlegvWvA9YY>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); GXJFVyM2NJ5(); }
-        private void QHFFfZJFuDx() { YLEFGIDVaSh = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.O23nZ0EgqRu2GmREjMWP>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); QkdFVrp9wg3(); }
-        private void P7hFfie88wI() { vq3FG905c3m = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.fB3gITEgiVo7djk2C2rw>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); LxGFVmCArJb(); }
-        private void J6UFfdXpfAR() { x3SFHZtO9xQ = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.QntikvEglJfhe2m8uk5Q>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); QX5FVUe7c3H(); }
+        private void bLnFf6xON4P() { BS4FGu20WbN = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); cK7FV0swQpX(); }
+        private void dTTFf1apUjC() { DMDFGWyBCik = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); GXJFVyM2NJ5(); }
+        private void QHFFfZJFuDx() { YLEFGIDVaSh = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); QkdFVrp9wg3(); }
+        private void P7hFfie88wI() { vq3FG905c3m = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); LxGFVmCArJb(); }
+        private void J6UFfdXpfAR() { x3SFHZtO9xQ = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); QX5FVUe7c3H(); }
         /// <summary>
         /// The x4ClqXxSnWikrli5NMD group is spread across this file, here and again further down.
         /// Loading order between the groups is set by the caller, not by this order of declaration.
@@ -119,10 +118,10 @@ namespace ixvivia
         /// </summary>
         private void gPEFfeBjYBy() { ivKFGfAjtN1 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); V8MFD64bThw(); }
         private void fvFFfvmX8Ll() { It9FGaBkAo5 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); bsnFDp1eDa7(); }
-        private void hcvFfa92sBS() { AmNFGG8wXY2 = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.jHYbiVEsbPLvehtigtQV>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); g62FVTNGqN8(); }
-        private void TUWFf7eaxXH() { MvlFGHcwlOe = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.sQlSQ8EslSU8hdg47kMl>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); qhsFVQISXhd(); }
-        private void RRUFffTB8YZ() { g1LFGZZSbPO = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.VPopluEsk24dOyZovUcE>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); qheFVnOQ3Rq(); }
-        private void GCMFfVuoQFh() { B2wFGLvnOHC = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.wL5J4QEifhytVN8cbAHK>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); sZvFDCIw8ty(); }
+        private void hcvFfa92sBS() { AmNFGG8wXY2 = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); g62FVTNGqN8(); }
+        private void TUWFf7eaxXH() { MvlFGHcwlOe = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); qhsFVQISXhd(); }
+        private void RRUFffTB8YZ() { g1LFGZZSbPO = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); qheFVnOQ3Rq(); }
+        private void GCMFfVuoQFh() { B2wFGLvnOHC = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); sZvFDCIw8ty(); }
         /// <summary>
         /// The BVXKZennFMGcdWyX69o loaders are interleaved with other groups. Each method is
         /// self-contained, so they can be called in any order without depending on one another.
@@ -154,14 +153,14 @@ namespace ixvivia
         /// The hrpi8kxmPP6taZh9XRU group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.
         /// </summary>
-        private void iQeFfhsy1OG() { OGpFH2jhhwZ = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.EnJvmqEdEijSPQSElcS7>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); oU9FVzwHN3X(); }
-        private void ja8FfoAVTKM() { cPPFHpCJsCL = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.AnYK9IENCNJ1YdlbjDx4>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); q5kFDquG4PU(); }
-        private void X3dFfAE2aoh() { fdKFHbdcNjR = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.d4aeBfEdYjr49uOAnw3S>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); AoKFDjbt1bv(); }
+        private void iQeFfhsy1OG() { OGpFH2jhhwZ = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); oU9FVzwHN3X(); }
+        private void ja8FfoAVTKM() { cPPFHpCJsCL = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); q5kFDquG4PU(); }
+        private void X3dFfAE2aoh() { fdKFHbdcNjR = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); AoKFDjbt1bv(); }
         /// <summary>
         /// This group mixes keys from widely different ranges. Only the key's value matters, not
         /// how close it is to its neighbours.
         /// </summary>
-        private void ehuFf0uXEvT() { x1vFHCc3AcI = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.PViuVsEdoY0fc6QcBbAf>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); lwZFD8xIDnS(); }
+        private void ehuFf0uXEvT() { x1vFHCc3AcI = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); lwZFD8xIDnS(); }
         /// <summary>
         /// The R0axdDxbv742lBB58Hw loaders refresh four separate views one after another when
         /// called in sequence. Each refresh sees only its own field.

@@ -27,14 +27,7 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NPOI.XSSF.UserModel;
 using Encoding = System.Text.Encoding;
-using ZenCode;
 using ixvivia;
-using IxviviaWebAPI.Json.barkodoku;
-using ixvivia.AllPazaroPhoto;
-using ixvivia.Control.MarketTools;
-using ixvivia.Models;
-using ixvivia.Models.N11;
-using ixvivia.Services;
 using ListBoxItem = System.Windows.Controls.ListBoxItem;
 using System.Runtime.CompilerServices;
 

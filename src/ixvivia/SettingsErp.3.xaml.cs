@@ -6,7 +6,6 @@ using System.Resources;
 using System.Windows;
 using System.Windows.Controls;
 using Microsoft.Win32;
-using CsQuery;
 using System.Data.SQLite;
 using System.Security.Cryptography;
 using System.Windows.Threading;
@@ -14,20 +13,11 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Web.Services.Description;
 using System.Web.UI.WebControls;
-using EticaretOrderModels;
-using midas;
 using Facebook;
-using Lorsalix1.City_AddressReference;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using static HizlideasatModels.HizlideasatStokLink;
 using static genel.NebimVaryantTipiLink;
-using midas.Class;
-using HizlideasatModels;
-using EticaretModels;
-using NebimModels;
-using StokModels;
-using PazaramaModels;
 
 namespace ixvivia
 {
@@ -58,7 +48,7 @@ namespace ixvivia
             {
                 // The message tells the user which list failed to load; the exception is then
                 // rethrown so the caller still sees the failure.
-                NavFunctions.ShowMessage(0, "", "", "combobox code", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox code", 0, null);
                 throw hata2;
             }
         }
@@ -79,7 +69,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "combobox code 01", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox code 01", 0, null);
                 throw hata2;
             }
         }
@@ -99,7 +89,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "combobox code 02", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox code 02", 0, null);
                 throw hata2;
             }
         }
@@ -119,7 +109,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "combobox netsim_personel_list", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox netsim_personel_list", 0, null);
                 throw hata2;
             }
         }
@@ -139,7 +129,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "combobox netsim_kullanici_list", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox netsim_kullanici_list", 0, null);
                 throw hata2;
             }
         }
@@ -150,7 +140,7 @@ namespace ixvivia
             string sql = "SELECT * FROM " + Ln.tableName + " Where payPlan = 'True'";
             // The grid binds to a view over the returned table, so edits in the grid act on that
             // table.
-            logo_payplans.ItemsSource = Fn.plSqlReader(sql, new Hashtable()).DefaultView;
+            logo_payplans.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable()).DefaultView;
         }
         private void LoadSentezFirms()
         {
@@ -169,7 +159,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "sentez_firm_selection", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "sentez_firm_selection", 0, null);
                 throw hata2;
             }
         }
@@ -196,7 +186,7 @@ namespace ixvivia
             {
                 // Here the message also carries the full exception text, unlike most of the other
                 // lists.
-                NavFunctions.ShowMessage(0, "", "", "sentez_depo_selection" + hata2.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "sentez_depo_selection" + hata2.ToString(), 0, null);
                 throw hata2;
             }
         }
@@ -217,7 +207,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "sentez_cost_center_selection" + hata2.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "sentez_cost_center_selection" + hata2.ToString(), 0, null);
                 throw hata2;
             }
         }
@@ -288,7 +278,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "combobox code", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "combobox code", 0, null);
                 throw hata2;
             }
         }
@@ -318,7 +308,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "nebim_depo_list", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "nebim_depo_list", 0, null);
                 throw hata2;
             }
         }
@@ -353,7 +343,7 @@ namespace ixvivia
             }
             catch (Exception hata2)
             {
-                NavFunctions.ShowMessage(0, "", "", "nebim_sinif_list", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "nebim_sinif_list", 0, null);
                 throw hata2;
             }
         }

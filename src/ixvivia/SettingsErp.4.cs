@@ -12,7 +12,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Data;
 using System.Windows.Markup;
-using CsQuery;
 using Zen.Barcode;
 
 namespace ixvivia
@@ -32,7 +31,7 @@ namespace ixvivia
 			// Every selected row is removed from the backing collection, not from the view. The
 			// view is refreshed once, after the loop. If nothing is selected, the collection stays
 			// unchanged and the list is still rebuilt.
-			foreach (MikroV14Integration.MikroV14Client.TaxIdSetting item in mikrov14_tax_id_settings_list.SelectedItems)
+			foreach (MikroV14.MikroV14Javascript.TaxMapping item in mikrov14_tax_id_settings_list.SelectedItems)
 			{
 				mikroV14TaxIdSettings.Remove(item);
 			}
@@ -41,13 +40,13 @@ namespace ixvivia
 
 		private void AddMikroV14TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV14TaxIdSettings.Add(new MikroV14Integration.MikroV14Client.TaxIdSetting());
+			mikroV14TaxIdSettings.Add(new MikroV14.MikroV14Javascript.TaxMapping());
 			RefreshMikroV14TaxIdSettingsList();
 		}
 
 		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Client.TaxIdSetting item in mikrov16_tax_id_settings_list.SelectedItems)
+			foreach (Mikro.MikroJavascript.TaxMapping item in mikrov16_tax_id_settings_list.SelectedItems)
 			{
 				mikroV16TaxIdSettings.Remove(item);
 			}
@@ -56,13 +55,13 @@ namespace ixvivia
 
 		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16TaxIdSettings.Add(new MikroV16Integration.MikroV16Client.TaxIdSetting());
+			mikroV16TaxIdSettings.Add(new Mikro.MikroJavascript.TaxMapping());
 			RefreshMikroV16TaxIdSettingsList();
 		}
 
 		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Client.ProductQuantityStoreSetting item in mikrov16_product_quantity_store_settings_list.SelectedItems)
+			foreach (Mikro.MikroJavascript.ProductQuantityStoreSetting item in mikrov16_product_quantity_store_settings_list.SelectedItems)
 			{
 				mikroV16ProductQuantityStoreSettings.Remove(item);
 			}
@@ -71,7 +70,7 @@ namespace ixvivia
 
 		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductQuantityStoreSettings.Add(new MikroV16Integration.MikroV16Client.ProductQuantityStoreSetting());
+			mikroV16ProductQuantityStoreSettings.Add(new Mikro.MikroJavascript.ProductQuantityStoreSetting());
 			RefreshMikroV16ProductQuantityStoreSettingsList();
 		}
 
@@ -107,7 +106,7 @@ namespace ixvivia
 
 		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (MikroV16Integration.MikroV16Client.ProductCompatibleSetting item in mikrov16_product_compatibles_settings_list.SelectedItems)
+			foreach (Mikro.MikroJavascript.ProductCompatibleSetting item in mikrov16_product_compatibles_settings_list.SelectedItems)
 			{
 				mikroV16ProductCompatiblesSettings.Remove(item);
 			}
@@ -116,7 +115,7 @@ namespace ixvivia
 
 		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductCompatiblesSettings.Add(new MikroV16Integration.MikroV16Client.ProductCompatibleSetting());
+			mikroV16ProductCompatiblesSettings.Add(new Mikro.MikroJavascript.ProductCompatibleSetting());
 			RefreshMikroV16ProductCompatiblesSettingsList();
 		}
 
@@ -167,13 +166,13 @@ namespace ixvivia
 
 		private void AddEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaCariSupplierSettings.Add(new EtaIntegration.EtaClient.CariSupplierSetting());
+			etaCariSupplierSettings.Add(new EtaIntegration.EtaSettings.SupplierCodeMapping());
 			RefreshEtaCariSupplierSettingsList();
 		}
 
 		private void RemoveEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (EtaIntegration.EtaClient.CariSupplierSetting item in eta_cari_supplier_settings_list.SelectedItems)
+			foreach (EtaIntegration.EtaSettings.SupplierCodeMapping item in eta_cari_supplier_settings_list.SelectedItems)
 			{
 				etaCariSupplierSettings.Remove(item);
 			}
@@ -182,13 +181,13 @@ namespace ixvivia
 
 		private void AddEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaOrderSupplierSettings.Add(new EtaIntegration.EtaClient.OrderSupplierSetting());
+			etaOrderSupplierSettings.Add(new EtaIntegration.EtaSettings.SupplierFieldMapping());
 			RefreshEtaOrderSupplierSettingsList();
 		}
 
 		private void RemoveEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (EtaIntegration.EtaClient.OrderSupplierSetting item in eta_order_supplier_settings_list.SelectedItems)
+			foreach (EtaIntegration.EtaSettings.SupplierFieldMapping item in eta_order_supplier_settings_list.SelectedItems)
 			{
 				etaOrderSupplierSettings.Remove(item);
 			}
@@ -197,13 +196,13 @@ namespace ixvivia
 
 		private void AddEtaPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaPriceSettings.Add(new EtaIntegration.EtaClient.PriceSetting());
+			etaPriceSettings.Add(new EtaIntegration.EtaSettings.StorePriceMapping());
 			RefreshEtaPriceSettingsList();
 		}
 
 		private void RemoveEtaPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (EtaIntegration.EtaClient.PriceSetting item in eta_price_settings_list.SelectedItems)
+			foreach (EtaIntegration.EtaSettings.StorePriceMapping item in eta_price_settings_list.SelectedItems)
 			{
 				etaPriceSettings.Remove(item);
 			}
@@ -212,13 +211,13 @@ namespace ixvivia
 
 		private void AddParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			parasutSiparisSupplierSettings.Add(new ParasutIntegration.ParasutClient.siparis_supplier_setting());
+			parasutSiparisSupplierSettings.Add(new ParasutIntegration.ParasutModule.siparis_supplier_setting());
 			RefreshParasutSiparisSupplierSettingsList();
 		}
 
 		private void RemoveParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (ParasutIntegration.ParasutClient.siparis_supplier_setting item in parasut_siparis_supplier_settings_list.SelectedItems)
+			foreach (ParasutIntegration.ParasutModule.siparis_supplier_setting item in parasut_siparis_supplier_settings_list.SelectedItems)
 			{
 				parasutSiparisSupplierSettings.Remove(item);
 			}
@@ -227,13 +226,13 @@ namespace ixvivia
 
 		private void AddParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
 		{
-			parasutCariCategorySettings.Add(new ParasutIntegration.ParasutClient.cari_category_setting());
+			parasutCariCategorySettings.Add(new ParasutIntegration.ParasutModule.cari_category_setting());
 			RefreshParasutCariCategorySettingsList();
 		}
 
 		private void RemoveParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (ParasutIntegration.ParasutClient.cari_category_setting item in parasut_cari_category_settings_list.SelectedItems)
+			foreach (ParasutIntegration.ParasutModule.cari_category_setting item in parasut_cari_category_settings_list.SelectedItems)
 			{
 				parasutCariCategorySettings.Remove(item);
 			}
@@ -336,11 +335,11 @@ namespace ixvivia
 			// are computed inline and passed to TextTable.Get as they are.
 			if (RemoteErpIntegration.RemoteErpClient.login())
 			{
-				MessageBox.Show(Texts.TextTable.Get(565020837 ^ 1175469974 ^ 1738235467));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738235467));
 			}
 			else
 			{
-				MessageBox.Show(Texts.TextTable.Get(706973412 << 2 ^ -1465331162));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1465331162));
 			}
 		}
 
@@ -360,13 +359,13 @@ namespace ixvivia
 		{
 			// Shows a success or failure message depending only on the boolean result of the
 			// connection test.
-			if (MikroV16Integration.MikroV16Client.TestConnection())
+			if (Mikro.MikroJavascript.IsReady())
 			{
-				MessageBox.Show(Texts.TextTable.Get(-1336616984 ^ -501556139 ^ 1382611675));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382611675));
 			}
 			else
 			{
-				MessageBox.Show(Texts.TextTable.Get(214573872 ^ 216847008));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 216847008));
 			}
 		}
 
@@ -385,11 +384,11 @@ namespace ixvivia
 		{
 			if (NetsisIntegration.NetsisClient.TestConnection())
 			{
-				MessageBox.Show(Texts.TextTable.Get(-998565951 ^ 1022863683 ^ -123055320));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123055320));
 			}
 			else
 			{
-				MessageBox.Show(Texts.TextTable.Get(-1336616984 ^ -501556139 ^ 1380983779));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380983779));
 			}
 		}
 
@@ -412,16 +411,16 @@ namespace ixvivia
 		{
 			// Setup runs only after the user confirms with Yes. On failure, the full exception
 			// text is appended to the message so it can be reported.
-			if (MessageBoxResult.Yes == MessageBox.Show(Texts.TextTable.Get(1290234427 ^ 1291407205), "", MessageBoxButton.YesNo))
+			if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291407205), "", MessageBoxButton.YesNo))
 			{
 				try
 				{
 					ZirveIntegration.ZirveClient.RunSetup();
-					MessageBox.Show(Texts.TextTable.Get(unchecked(-1254557433 - -300956679) ^ -952989958));
+					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952989958));
 				}
 				catch (Exception ex)
 				{
-					MessageBox.Show(Texts.TextTable.Get(226356521 ^ 224529575) + ex.ToString());
+					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224529575) + ex.ToString());
 				}
 			}
 		}
@@ -430,11 +429,11 @@ namespace ixvivia
 		{
 			if (ZirveIntegration.ZirveClient.TestConnection())
 			{
-				MessageBox.Show(Texts.TextTable.Get(1116436151 ^ 1117085191));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117085191));
 			}
 			else
 			{
-				MessageBox.Show(Texts.TextTable.Get(unchecked(-1254557433 - -300956679) ^ -952689328));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952689328));
 			}
 		}
 
@@ -509,18 +508,18 @@ namespace ixvivia
 			DataTable dataTable = ZirveIntegration.ZirveClient.GetDepots();
 			// The display and value paths are set before items are added, so each ComboBoxItemEx
 			// shows its name and exposes its code as the value.
-			zirve_depo.DisplayMemberPath = Texts.TextTable.Get(1239844418 >> 2 ^ 309963744);
-			zirve_depo.SelectedValuePath = Texts.TextTable.Get(-2099699273 << 3 ^ 382273480);
+			zirve_depo.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309963744);
+			zirve_depo.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382273480);
 			// The depots are fetched again every time the drop-down opens. Clearing first keeps
 			// rows from being listed twice.
 			zirve_depo.Items.Clear();
 			foreach (DataRow row in dataTable.Rows)
 			{
-				zirve_depo.Items.Add(new ComboBoxItemEx(row[Texts.TextTable.Get(1997367644 ^ 1999345898)].ToString(), row[Texts.TextTable.Get(unchecked(-(1517311212)) ^ -1515627870)].ToString()));
+				zirve_depo.Items.Add(new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999345898)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1515627870)].ToString()));
 			}
 			// The saved depot is selected only after the items exist. SelectedValue needs a
 			// matching item, and with no match nothing is selected.
-			zirve_depo.SelectedValue = settings[Texts.TextTable.Get(1997367644 ^ 1998073378)].ToString();
+			zirve_depo.SelectedValue = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998073378)].ToString();
 		}
 
 		private void LoadSentezDepotSelection()
@@ -537,7 +536,7 @@ namespace ixvivia
 					// The saved setting is a comma-separated list of depot codes, for example
 					// "01,05". Comparison is exact, so codes must match character for character
 					// with no spaces. An empty setting gives a single empty code.
-					string[] array = settings[Texts.TextTable.Get(-383541636 ^ -382369106)].ToString().Split(',');
+					string[] array = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382369106)].ToString().Split(',');
 					foreach (string code in array)
 					{
 						if (code == item.GetCode())
@@ -552,7 +551,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				Logging.LogWriter.Write(0, Texts.TextTable.Get(unchecked(600654248 + -275693620) ^ 324975902), "", Texts.TextTable.Get(-771588689 << 4 ^ 536947514) + ex, 0, null);
+				Logging.LogWriter.Write(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324975902), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 536947514) + ex, 0, null);
 			}
 		}
 
@@ -567,7 +566,7 @@ namespace ixvivia
 				netsim_selected_store.ItemsSource = collectionView;
 				foreach (NetsimIntegration.NetsimClient.Store item in netsim_selected_store.Items)
 				{
-					string[] array = settings[Texts.TextTable.Get(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
+					string[] array = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
 					foreach (string code in array)
 					{
 						if (code == item.GetCode())
@@ -582,7 +581,7 @@ namespace ixvivia
 			{
 				unchecked
 				{
-					Logging.LogWriter.Write(0, Texts.TextTable.Get(-1655916105 - -116289532 ^ -1539631655), "", Texts.TextTable.Get(-(51722186) ^ -53724614) + ex, 0, null);
+					Logging.LogWriter.Write(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539631655), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -53724614) + ex, 0, null);
 				}
 			}
 		}

@@ -1,6 +1,5 @@
 namespace ixvivia
 {
-    using SqlKralV3;
     using System;
     using System.Collections;
     using System.Collections.Generic;
@@ -46,7 +45,7 @@ namespace ixvivia
             {
                 // Logging comes before the rethrow, so each load failure leaves a record even if
                 // the caller handles the exception.
-                SqlKral.LogdatabasePOS(0, "", "", "Wolvox -> price_list_error", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Wolvox -> price_list_error", 0);
                 throw ex;
             }
         }
@@ -72,7 +71,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Eta -> price_list_error", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Eta -> price_list_error", 0);
                 throw ex;
             }
         }
@@ -99,7 +98,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro eFatura -> price_list_error", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro eFatura -> price_list_error", 0);
                 throw ex;
             }
         }
@@ -126,7 +125,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> price_list_error", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> price_list_error", 0);
                 throw ex;
             }
         }
@@ -157,7 +156,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Webticari -> musteri_temsilcisi", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Webticari -> musteri_temsilcisi", 0);
                 throw ex;
             }
         }
@@ -186,7 +185,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_depo_list", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_depo_list", 0);
                 throw ex;
             }
         }
@@ -212,7 +211,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> siparis_cekme_deposu", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> siparis_cekme_deposu", 0);
                 throw ex;
             }
         }
@@ -239,7 +238,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_sip_fulfillment_depo", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_sip_fulfillment_depo", 0);
                 throw ex;
             }
         }
@@ -266,7 +265,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_doviz", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_doviz", 0);
                 throw ex;
             }
         }
@@ -292,7 +291,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_birim", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_birim", 0);
                 throw ex;
             }
         }
@@ -332,7 +331,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Paraşüt -> spt_depo , spt_ful_depo", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Paraşüt -> spt_depo , spt_ful_depo", 0);
                 throw ex;
             }
         }
@@ -358,7 +357,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_anafiyat", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_anafiyat", 0);
                 throw ex;
             }
         }
@@ -409,7 +408,7 @@ namespace ixvivia
             {
                 // This log text is the same as the one used by byte_anafiyat_list, so a log entry
                 // alone does not tell which of the two failed.
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16 -> byte_anafiyat", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16 -> byte_anafiyat", 0);
                 throw ex;
             }
         }
@@ -445,7 +444,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro", 0);
                 throw ex;
             }
         }
@@ -483,7 +482,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v16", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v16", 0);
                 throw ex;
             }
         }
@@ -512,7 +511,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v14", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v14", 0);
                 throw ex;
             }
         }
@@ -540,7 +539,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // This log text is the same as the one used by mikrov14_depo_list.
-                SqlKral.LogdatabasePOS(0, "", "", "Mikro v14", 0);
+                Logging.LogHelper.writeLog(0, "", "", "Mikro v14", 0);
                 throw ex;
             }
         }

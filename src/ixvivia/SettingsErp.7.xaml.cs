@@ -13,7 +13,7 @@ namespace ixvivia
         private void VegawinCariCodeAdd_Click(object a, RoutedEventArgs c)
         {
             // A new blank row is added and the list is refreshed so the grid shows it at once.
-            utUFGp4nW92.Add(new rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.zSvUfrEi34Nbl5y0nPoG());
+            utUFGp4nW92.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping());
             EsCFVe5W68E();
         }
 
@@ -21,7 +21,7 @@ namespace ixvivia
         {
             // SelectedItems is read while the bound list is edited; the list is refreshed only
             // after all selected rows are removed.
-            foreach (rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.zSvUfrEi34Nbl5y0nPoG item in vegawin_cari_code_settings_list.SelectedItems)
+            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping item in vegawin_cari_code_settings_list.SelectedItems)
             {
                 utUFGp4nW92.Remove(item);
             }
@@ -30,13 +30,13 @@ namespace ixvivia
 
         private void VegawinPriceAdd_Click(object a, RoutedEventArgs c)
         {
-            S6YFGCaZ6QF.Add(new rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.LemD27Eihk8Qnj7TdErn());
+            S6YFGCaZ6QF.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping());
             cXhFVvyxXYX();
         }
 
         private void VegawinPriceRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.LemD27Eihk8Qnj7TdErn item in vegawin_price_settings_list.SelectedItems)
+            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping item in vegawin_price_settings_list.SelectedItems)
             {
                 S6YFGCaZ6QF.Remove(item);
             }
@@ -46,7 +46,7 @@ namespace ixvivia
         private void TestLogin_Click(object a, RoutedEventArgs c)
         {
             // The sign-in check decides which of two messages is shown; nothing is stored here.
-            if(JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.Qnv4zQrt20())
+            if(JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.isActive())
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1702350762));
                 return;
@@ -61,7 +61,7 @@ namespace ixvivia
             // number; the price list below is loaded either way.
             if(genel.t4tJB6LdnY(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
             {
-                DataTable table = DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.MIbnPAOu41();
+                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.MIbnPAOu41();
                 string depolar = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469835103);
                 // Each row adds two columns around a separator and closes with a trailing
                 // separator, which is trimmed after the loop.
@@ -198,7 +198,7 @@ namespace ixvivia
             {
                 // Failures here are written to the log rather than shown, since this runs on every
                 // company change.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382606121) + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382606121) + e.ToString(), 0, null);
             }
             
         }

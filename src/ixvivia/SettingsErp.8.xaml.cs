@@ -86,9 +86,9 @@ namespace ixvivia
 		/// </summary>
 		private void FS5F9ELSCh4(object sender, RoutedEventArgs e)
 		{
-			if (EmB0Z0R3lLdAsAV9noI.UWvReKxs24())
+			if (NetsimIntegration.GetStatus())
 			{
-				DataTable dataTable = EmB0Z0R3lLdAsAV9noI.price_list();
+				DataTable dataTable = NetsimIntegration.price_list();
 				string priceEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161150327);
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -100,7 +100,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670526276)] = priceEntries;
 				this.netsim_price_list();
-				DataTable dataTable2 = EmB0Z0R3lLdAsAV9noI.z31RayajpF();
+				DataTable dataTable2 = NetsimIntegration.z31RayajpF();
 				string depotEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053962);
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -112,7 +112,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115312990)] = depotEntries;
 				this.netsim_depo_list();
-				DataTable dataTable3 = EmB0Z0R3lLdAsAV9noI.z31RayajpF();
+				DataTable dataTable3 = NetsimIntegration.z31RayajpF();
 				string warehouseEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53615640);
 				foreach (DataRow dataRow3 in dataTable3.Rows)
 				{
@@ -128,7 +128,7 @@ namespace ixvivia
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081559665)] = warehouseEntries;
 				this.fpiF7W2aqFd();
 				this.garF79ZpnXi();
-				DataTable dataTable4 = EmB0Z0R3lLdAsAV9noI.AHfRVDmT3s();
+				DataTable dataTable4 = NetsimIntegration.AHfRVDmT3s();
 				string fourthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405648671);
 				foreach (DataRow dataRow4 in dataTable4.Rows)
 				{
@@ -140,7 +140,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450132811)] = fourthEntries;
 				this.fU7F7IfZIif();
-				DataTable dataTable5 = EmB0Z0R3lLdAsAV9noI.zoVR79TLlR();
+				DataTable dataTable5 = NetsimIntegration.zoVR79TLlR();
 				string fifthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 932988879);
 				foreach (DataRow dataRow5 in dataTable5.Rows)
 				{
@@ -152,7 +152,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101341691)] = fifthEntries;
 				this.AIcF7wpu5ev();
-				DataTable dataTable6 = EmB0Z0R3lLdAsAV9noI.T0ORfoNJHx();
+				DataTable dataTable6 = NetsimIntegration.T0ORfoNJHx();
 				string sixthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53729382);
 				foreach (DataRow dataRow6 in dataTable6.Rows)
 				{
@@ -164,7 +164,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822567482)] = sixthEntries;
 				this.ErAF7GJCHKu();
-				DataTable dataTable7 = EmB0Z0R3lLdAsAV9noI.N5nRDAcrOh();
+				DataTable dataTable7 = NetsimIntegration.N5nRDAcrOh();
 				string personnelEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115918472);
 				foreach (DataRow dataRow7 in dataTable7.Rows)
 				{
@@ -176,7 +176,7 @@ namespace ixvivia
 				});
 				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763803913)] = personnelEntries;
 				this.netsim_personel_list();
-				DataTable dataTable8 = EmB0Z0R3lLdAsAV9noI.xniRWhwd1Y();
+				DataTable dataTable8 = NetsimIntegration.xniRWhwd1Y();
 				string userEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244181332);
 				foreach (DataRow dataRow8 in dataTable8.Rows)
 				{

@@ -1,19 +1,14 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS;
 using idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
 using dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
 using fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
-using JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv;
 using Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;
-using uTHViORXGGSe9yp6w8g.EmB0Z0R3lLdAsAV9noI;
 using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
 using x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL;
-using hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS;
 using R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210;
-using rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9;
 using usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH;
 
 namespace ixvivia
@@ -27,7 +22,7 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
         {
-            nWvFGw5ZU6l.Add(new zDDABPEgUPfcl06ssrrX());
+            nWvFGw5ZU6l.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping());
             ICKFVXHhKlp();
         }
 
@@ -37,7 +32,7 @@ namespace ixvivia
             // other type throws InvalidCastException. With nothing selected the loop does nothing,
             // but the refresh below still runs. Every Remove handler in this class follows this
             // pattern.
-            foreach (zDDABPEgUPfcl06ssrrX item in logogo_product_compatibles_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping item in logogo_product_compatibles_settings_list.SelectedItems)
             {
                 nWvFGw5ZU6l.Remove(item);
             }
@@ -259,7 +254,7 @@ namespace ixvivia
             // step throws, the user sees nothing and the list may not show the change.
             try
             {
-                g1LFGZZSbPO.Add(new VPopluEsk24dOyZovUcE());
+                g1LFGZZSbPO.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping());
                 qheFVnOQ3Rq();
             }
             catch (Exception)
@@ -273,7 +268,7 @@ namespace ixvivia
             // Rows removed before the failing step stay removed.
             try
             {
-                foreach (VPopluEsk24dOyZovUcE item in linknova_price_supplier_settings_list.SelectedItems)
+                foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping item in linknova_price_supplier_settings_list.SelectedItems)
                 {
                     g1LFGZZSbPO.Remove(item);
                 }
@@ -338,7 +333,7 @@ namespace ixvivia
         /// </summary>
         private void AddNetsimPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            Oy1FGe4TmWd.Add(new eixNwfEXhFyQcQsFcePi());
+            Oy1FGe4TmWd.Add(new uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping());
             veqFVACwMqR();
         }
 
@@ -363,7 +358,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveNetsimPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (eixNwfEXhFyQcQsFcePi item in netsim_price_settings_list.SelectedItems)
+            foreach (uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping item in netsim_price_settings_list.SelectedItems)
             {
                 Oy1FGe4TmWd.Remove(item);
             }
@@ -372,13 +367,13 @@ namespace ixvivia
 
         private void AddLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            BS4FGu20WbN.Add(new hIbgeTEseEsN0Hd6MbcY());
+            BS4FGu20WbN.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment());
             cK7FV0swQpX();
         }
 
         private void RemoveLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (hIbgeTEseEsN0Hd6MbcY item in logogo_siparis_supplier_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment item in logogo_siparis_supplier_settings_list.SelectedItems)
             {
                 BS4FGu20WbN.Remove(item);
             }
@@ -391,13 +386,13 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            DMDFGWyBCik.Add(new TpVWJIEsHUlegvWvA9YY());
+            DMDFGWyBCik.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes());
             GXJFVyM2NJ5();
         }
 
         private void RemoveLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (TpVWJIEsHUlegvWvA9YY item in logogo_siparis_supplier_code_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes item in logogo_siparis_supplier_code_settings_list.SelectedItems)
             {
                 DMDFGWyBCik.Remove(item);
             }
@@ -406,13 +401,13 @@ namespace ixvivia
 
         private void AddLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            vq3FG905c3m.Add(new fB3gITEgiVo7djk2C2rw());
+            vq3FG905c3m.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes());
             LxGFVmCArJb();
         }
 
         private void RemoveLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (fB3gITEgiVo7djk2C2rw item in logogo_cari_supplier_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes item in logogo_cari_supplier_settings_list.SelectedItems)
             {
                 vq3FG905c3m.Remove(item);
             }
@@ -424,13 +419,13 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            YLEFGIDVaSh.Add(new O23nZ0EgqRu2GmREjMWP());
+            YLEFGIDVaSh.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping());
             QkdFVrp9wg3();
         }
 
         private void RemoveLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (O23nZ0EgqRu2GmREjMWP item in logogo_option_price_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping item in logogo_option_price_settings_list.SelectedItems)
             {
                 YLEFGIDVaSh.Remove(item);
             }
@@ -439,13 +434,13 @@ namespace ixvivia
 
         private void AddLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            x3SFHZtO9xQ.Add(new QntikvEglJfhe2m8uk5Q());
+            x3SFHZtO9xQ.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping());
             QX5FVUe7c3H();
         }
 
         private void RemoveLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (QntikvEglJfhe2m8uk5Q item in logogo_price_settings_list.SelectedItems)
+            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping item in logogo_price_settings_list.SelectedItems)
             {
                 x3SFHZtO9xQ.Remove(item);
             }
@@ -503,13 +498,13 @@ namespace ixvivia
 
         private void AddWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            OGpFH2jhhwZ.Add(new EnJvmqEdEijSPQSElcS7());
+            OGpFH2jhhwZ.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite());
             oU9FVzwHN3X();
         }
 
         private void RemoveWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (EnJvmqEdEijSPQSElcS7 item in wolvox_siparis_supplier_settings_list.SelectedItems)
+            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite item in wolvox_siparis_supplier_settings_list.SelectedItems)
             {
                 OGpFH2jhhwZ.Remove(item);
             }
@@ -518,13 +513,13 @@ namespace ixvivia
 
         private void AddWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            cPPFHpCJsCL.Add(new AnYK9IENCNJ1YdlbjDx4());
+            cPPFHpCJsCL.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings());
             q5kFDquG4PU();
         }
 
         private void RemoveWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (AnYK9IENCNJ1YdlbjDx4 item in wolvox_cari_supplier_settings_list.SelectedItems)
+            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings item in wolvox_cari_supplier_settings_list.SelectedItems)
             {
                 cPPFHpCJsCL.Remove(item);
             }
@@ -533,13 +528,13 @@ namespace ixvivia
 
         private void AddWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            fdKFHbdcNjR.Add(new d4aeBfEdYjr49uOAnw3S());
+            fdKFHbdcNjR.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings());
             AoKFDjbt1bv();
         }
 
         private void RemoveWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (d4aeBfEdYjr49uOAnw3S item in wolvox_siparis_supplier_code_settings_list.SelectedItems)
+            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings item in wolvox_siparis_supplier_code_settings_list.SelectedItems)
             {
                 fdKFHbdcNjR.Remove(item);
             }
@@ -548,13 +543,13 @@ namespace ixvivia
 
         private void AddWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            x1vFHCc3AcI.Add(new PViuVsEdoY0fc6QcBbAf());
+            x1vFHCc3AcI.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings());
             lwZFD8xIDnS();
         }
 
         private void RemoveWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (PViuVsEdoY0fc6QcBbAf item in wolvox_price_settings_list.SelectedItems)
+            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings item in wolvox_price_settings_list.SelectedItems)
             {
                 x1vFHCc3AcI.Remove(item);
             }
@@ -652,13 +647,13 @@ namespace ixvivia
         /// </summary>
         private void AddLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            AmNFGG8wXY2.Add(new jHYbiVEsbPLvehtigtQV());
+            AmNFGG8wXY2.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem());
             g62FVTNGqN8();
         }
 
         private void RemoveLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (jHYbiVEsbPLvehtigtQV item in linknova_siparis_kod_settings_list.SelectedItems)
+            foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem item in linknova_siparis_kod_settings_list.SelectedItems)
             {
                 AmNFGG8wXY2.Remove(item);
             }
@@ -667,13 +662,13 @@ namespace ixvivia
 
         private void AddVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            B2wFGLvnOHC.Add(new wL5J4QEifhytVN8cbAHK());
+            B2wFGLvnOHC.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting());
             sZvFDCIw8ty();
         }
 
         private void RemoveVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (wL5J4QEifhytVN8cbAHK item in vegawin_siparis_supplier_settings_list.SelectedItems)
+            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting item in vegawin_siparis_supplier_settings_list.SelectedItems)
             {
                 B2wFGLvnOHC.Remove(item);
             }

@@ -28,9 +28,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.tXjECrE1bwHaRBBxuxfT> settingsList8;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.zSvUfrEi34Nbl5y0nPoG> settingsList9;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping> settingsList9;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.LemD27Eihk8Qnj7TdErn> settingsList10;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> settingsList10;
 
         private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.mqprDPEkGe3L5u1PYn5Z> settingsList11;
 
@@ -64,7 +64,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting> priceSettingsList;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.VPopluEsk24dOyZovUcE> settingsList21;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> settingsList21;
 
         private System.Collections.Generic.List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting> parasutPriceSettings;
 
@@ -74,7 +74,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.hX6opuEPc1JZaV8USHgH> settingsList24;
 
-        private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.EmB0Z0R3lLdAsAV9noI.eixNwfEXhFyQcQsFcePi> settingsList25;
+        private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> settingsList25;
 
         private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl> settingsList26;
 
@@ -88,21 +88,21 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9> settingsList31;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.hIbgeTEseEsN0Hd6MbcY> settingsList32;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment> settingsList32;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.TpVWJIEsHUlegvWvA9YY> settingsList33;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes> settingsList33;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.fB3gITEgiVo7djk2C2rw> settingsList34;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes> settingsList34;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.O23nZ0EgqRu2GmREjMWP> settingsList35;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping> settingsList35;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.zDDABPEgUPfcl06ssrrX> settingsList36;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping> settingsList36;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.jHYbiVEsbPLvehtigtQV> settingsList37;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem> settingsList37;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.sQlSQ8EslSU8hdg47kMl> settingsList38;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount> settingsList38;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.wL5J4QEifhytVN8cbAHK> settingsList39;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting> settingsList39;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI> settingsList40;
 
@@ -148,13 +148,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.sTw8L3ElSpuhvxtqihNq> settingsList61;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.EnJvmqEdEijSPQSElcS7> settingsList62;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite> settingsList62;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.d4aeBfEdYjr49uOAnw3S> settingsList63;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings> settingsList63;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.AnYK9IENCNJ1YdlbjDx4> settingsList64;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings> settingsList64;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.PViuVsEdoY0fc6QcBbAf> settingsList65;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings> settingsList65;
 
         private System.Collections.Generic.List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.siparis_supplier_setting> parasutSiparisSupplierSettings;
 
@@ -188,7 +188,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.Xh6c0WESWU7cooltBUpF> settingsList79;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.QntikvEglJfhe2m8uk5Q> settingsList80;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping> settingsList80;
 
         private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.xVPoa5EXFcQUloE2Zbh5> settingsList81;
 

@@ -8,7 +8,6 @@ using System.Collections;
 using Newtonsoft.Json;
 using System.Data.SQLite;
 using HtmlAgilityPack;
-using CsQuery.ExtensionMethods;
 using System.Timers;
 using System.Windows.Interop;
 using ComboBoxItem = ixvivia.ComboBoxItemEx;

@@ -1,9 +1,7 @@
-using CsQuery;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using Pazaryerleri;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,7 +36,7 @@ namespace ixvivia
                 // false.
                 if (this.isLoading)
                 {
-                    ixvivia.defined.elektron.message(0, "", "", "reportCommitErrors.TabIndex=0", 0);
+                    Logging.LogHelper.writeLog(0, "", "", "reportCommitErrors.TabIndex=0", 0);
                     return false;
                 }
 
@@ -205,7 +203,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    ixvivia.defined.elektron.message(0, "Alış Fiyatı Seçiniz", "", "BuyingPriceNull", 1);
+                    Logging.LogHelper.writeLog(0, "Alış Fiyatı Seçiniz", "", "BuyingPriceNull", 1);
 
                 }
                 settingsTable["smart_price_enable"] = smart_price_enable.IsChecked == true ? "1" : "0";
@@ -215,7 +213,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    ixvivia.defined.elektron.message(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_retail_sale_price.SelectedValue != null", 1);
+                    Logging.LogHelper.writeLog(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_retail_sale_price.SelectedValue != null", 1);
                 }
                 if (genel_packet_product_price.SelectedValue != null)
                 {
@@ -225,7 +223,7 @@ namespace ixvivia
                 {
                     // The text here repeats the retail-sale-price message; only the last argument
                     // tells this case apart.
-                    ixvivia.defined.elektron.message(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_packet_product_price.SelectedValue != null", 1);
+                    Logging.LogHelper.writeLog(0, "Perakende Satış Fiyatı Seçiniz", "", "genel_packet_product_price.SelectedValue != null", 1);
                 }
                 if (genel_erp_default_price.SelectedValue != null)
                 {
@@ -233,7 +231,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    ixvivia.defined.elektron.message(0, "Seçiniz", "", "genel_erp_default_price.SelectedValue != null", 1);
+                    Logging.LogHelper.writeLog(0, "Seçiniz", "", "genel_erp_default_price.SelectedValue != null", 1);
                 }
                 settingsTable["genel_order_erp_not_sync"] = genel_order_erp_not_sync.IsChecked == true ? "1" : "0";
                 settingsTable["genel_fulfillment_send_cargo_service"] = genel_fulfillment_send_cargo_service.IsChecked == true ? "1" : "0";
@@ -551,7 +549,7 @@ namespace ixvivia
                 // up here; the full exception text is passed on and the caller gets false. Values
                 // already written into settingsTable before the failure stay in memory but are not
                 // persisted.
-                ixvivia.defined.elektron.message(0, "", "", "settings.save.error:" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "settings.save.error:" + ex.ToString(), 0);
                 return false;
             }
         }

@@ -19,7 +19,7 @@ namespace ixvivia
                 SolidColorBrush foreground = new SolidColorBrush(Colors.Red);
                 // The tooltip text is decoded once and reused for every unlicensed control, so all
                 // marked controls show the same explanation.
-                string str = StringDecoder.Decode(1975374);
+                string str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1975374);
                 // Each check below follows the same rule: a false flag marks the control red and
                 // sets the tooltip. A true flag leaves the control untouched. This method never
                 // clears a mark it set earlier, so calling it again after a licence is granted
@@ -753,7 +753,7 @@ namespace ixvivia
                 // the checks after this loop (beymen, zalratra, idefix, aliexpressRu) do not run.
                 foreach (miraklSettingForm miraklSettingForm in this.pazaryeri.miraklSettingList)
                 {
-                    if (mirakl.mirakl_licences[StringDecoder.Decode(278836) + miraklSettingForm.integration_name + StringDecoder.Decode(1975494)].ToString() == StringDecoder.Decode(1843136))
+                    if (mirakl.mirakl_licences[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(278836) + miraklSettingForm.integration_name + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1975494)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1843136))
                     {
                         miraklSettingForm.mirakl_enable.Background = foreground;
                         miraklSettingForm.mirakl_enable.ToolTip = str;
@@ -784,7 +784,7 @@ namespace ixvivia
             {
                 // The failure is reported only through this dialog. The exception itself is not
                 // passed on or kept, and nothing after the failing check is applied.
-                MesajPenceresi.ShowDialog(0, string.Empty, string.Empty, StringDecoder.Decode(1975514), 0, null);
+                Logging.LogHelper.writeLog(0, string.Empty, string.Empty, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1975514), 0, null);
             }
         }
     }

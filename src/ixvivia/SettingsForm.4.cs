@@ -31,7 +31,6 @@ using Zen.Barcode;
 using System.Diagnostics.Eventing.Reader;
 using System.Windows.Documents;
 using NPOI.HPSF;
-using ixvivia.APIServices;
 
 using System.Windows.Forms.Integration;
 using System.Windows.Media.TextFormatting;
@@ -46,7 +45,6 @@ using MessageBox = System.Windows.MessageBox;
 using DataTable = System.Data.DataTable;
 using DataRow = System.Data.DataRow;
 using System.Xml.Serialization;
-using melnerio_s_communication;
 
 namespace ixvivia
 {
@@ -156,7 +154,7 @@ namespace ixvivia
                         new StreamReader(stream, Encoding.UTF8).ReadToEnd();
                     }
                 }
-                LogProcess.loghareketle(0, "", "", "HTTP CEVAP HATASI (SETTINGS:XSD VARYANT EXPORT): " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "HTTP CEVAP HATASI (SETTINGS:XSD VARYANT EXPORT): " + ex.ToString(), 0, null);
             }
         }
         

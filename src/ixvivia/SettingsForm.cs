@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.CodeDom;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Ixvivia.App;
 using System.Data.SQLite;
 using System.Security.Policy;
 using System.Windows.Controls.Primitives;
@@ -13,7 +12,6 @@ using System.Security.Cryptography;
 using System.Web;
 using System.Security.Authentication;
 using System.Diagnostics.Eventing.Reader;
-using Ixvivia.App.WPFSearchBar;
 using System.Windows.Markup;
 using System.Windows.Forms.Integration;
 using System.Windows.Threading;
@@ -37,14 +35,14 @@ namespace ixvivia
             // refused so newer settings are not overwritten.
             if (entsettings.getLastSaveDate() > Vf4jDmskmFB)
             {
-                System.Windows.MessageBox.Show(getInterfaceExpression(395));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(395));
                 return;
             }
             // Any minus sign anywhere in a rate field is refused, so "1-2" is rejected too; empty
             // fields are not rejected here.
             if (t_usd_rate.Text.Contains("-") || t_eur_rate.Text.Contains("-") || t_rub_rate.Text.Contains("-") || t_irr_rate.Text.Contains("-") || t_chf_rate.Text.Contains("-") || t_gbp_rate.Text.Contains("-") || t_jpy_rate.Text.Contains("-") || t_cny_rate.Text.Contains("-") || t_mad_rate.Text.Contains("-"))
             {
-                System.Windows.MessageBox.Show(getInterfaceExpression(396));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(396));
                 return;
             }
 
@@ -52,13 +50,13 @@ namespace ixvivia
             // filled and the cargo type is still "--".
             if (pazaryeri.cicek_sepeti_enable.IsChecked == true && pazaryeri.cicek_sepeti_supplier_id.Text != "" && pazaryeri.cicek_sepeti_api_key.Password != "" && pazaryeri.ciceksepeti_cargo_type.Text == "--")
             {
-                System.Windows.MessageBox.Show(getInterfaceExpression(368));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(368));
                 return;
             }
 
             if (DxqjD1ntioT)
             {
-                System.Windows.MessageBox.Show(getInterfaceExpression(31));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(31));
                 return;
             }
             if (SaveRates())
@@ -67,12 +65,12 @@ namespace ixvivia
                 // Recorded only after a successful save, so the check at the top does not block
                 // this window's own next save.
                 Vf4jDmskmFB = DateTime.Now;
-                System.Windows.MessageBox.Show(getInterfaceExpression(32));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(32));
                 return;
             }
             else
             {
-                System.Windows.MessageBox.Show(getInterfaceExpression(33));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(33));
                 return;
             }
 

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Web.UI.WebControls;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
-using ixvivia.Class;
 using ixvivia.Properties;
 
 

@@ -7,7 +7,6 @@ using Newtonsoft.Json;
 using System.Web.Services;
 using System.Security.Cryptography;
 using System.Xml.Serialization;
-using CsQuery;
 
 namespace ixvivia
 {

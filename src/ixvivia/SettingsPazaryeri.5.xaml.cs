@@ -1,4 +1,3 @@
-using CsQuery.ExtensionMethods;
 using Microsoft.SqlServer.Server;
 using System;
 using System.Collections;

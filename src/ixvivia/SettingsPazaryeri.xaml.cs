@@ -10,9 +10,6 @@ using System.Windows.Documents;
 using System.Windows.Ink;
 using System.Windows.Markup;
 using System.Xml.Serialization;
-using CsQuery;
-using ixvivia.Connector;
-using ixvivia.Model;
 using Newtonsoft.Json;
 
 namespace ixvivia

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using Newtonsoft.Json;
-using CsQuery;
 using HtmlAgilityPack;
 using Microsoft.Win32;
 using System.Web;

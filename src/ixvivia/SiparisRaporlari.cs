@@ -21,7 +21,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-    internal partial class SiparisRaporlari : VeriErisim
+    internal partial class SiparisRaporlari : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// This builds and runs the paged order report query. Filters come from obj, selected
@@ -256,13 +256,13 @@ namespace ixvivia
                 // The parts are concatenated in a fixed order: columns, the day column, the table
                 // and optional hint, then the WHERE/ORDER/OFFSET text. All user-supplied values in
                 // that text go through parametreler.
-                return VeriErisim.SorguCalistir(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"select " + sutunlar + @" " + siparis_tarihleri + @" from siparis_tra" + tabloIpucu + @" " + kosullar + @" ", parametreler);
             }
             catch (Exception hata)
             {
                 // The method name is prefixed to the exception text in the log so the error can be
                 // traced to this report. The exception is then rethrown to the caller.
-                HataLog.Ekle(0, "", "", @"ExceldenVeriMySql" + hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", @"ExceldenVeriMySql" + hata.ToString(), 0, null);
                 throw hata;
             }
         }

@@ -90,7 +90,7 @@ namespace ixvivia
         private void cargoTypeFill()
         {
             string Q = "select * from tblKargoTipleri";
-            this.cargo_type.ItemsSource = share.tableQuery(Q, new Hashtable()).DefaultView;
+            this.cargo_type.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Q, new Hashtable()).DefaultView;
         }
 
 
@@ -102,14 +102,14 @@ namespace ixvivia
         private void bankSettingsFill()
         {
             string Q = "select * from tblCariHesaplar where subeKodu=1 ";
-            this.bank_settings.ItemsSource = share.tableQuery(Q, new Hashtable()).DefaultView;
+            this.bank_settings.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Q, new Hashtable()).DefaultView;
 
         }
 
         private void paymentTypeFill()
         {
             string Q = "select * from tblPaymentType order by id asc";
-            this.payment_type.ItemsSource = share.tableQuery(Q, new Hashtable()).DefaultView;
+            this.payment_type.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Q, new Hashtable()).DefaultView;
 
         }
 
@@ -208,7 +208,7 @@ namespace ixvivia
             {
                 // Load errors are only logged, so the grids may stay empty without any message to
                 // the user.
-                log.logthis(0, "", "", $"designnarval printer getData.:{e.ToString()}", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", $"designnarval printer getData.:{e.ToString()}", 0, null);
             }
         }
 

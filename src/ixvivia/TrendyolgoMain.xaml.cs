@@ -162,7 +162,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogModel.Instance.Add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -246,7 +246,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogModel.Instance.Add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         private void selected_trendyolgo_process_update_enabled(object sender, RoutedEventArgs e)
@@ -266,7 +266,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogModel.Instance.Add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -300,7 +300,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                LogModel.Instance.Add(0, "", "", "Product name transfer failed.", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Product name transfer failed.", 0, null);
             }
 
         }

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using ixvivia_console;
 using Newtonsoft.Json;
 
 namespace ixvivia

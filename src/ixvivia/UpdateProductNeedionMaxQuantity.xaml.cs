@@ -1,4 +1,3 @@
-using BrisaLor.Class;
 using System;
 using System.Collections;
 using System.Collections.Generic;

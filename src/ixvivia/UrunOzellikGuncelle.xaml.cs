@@ -20,7 +20,7 @@ namespace ixvivia
 		{
 			try
 			{
-				string query = LIB.GetString(553977593 ^ 555854551);
+				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555854551);
 				Hashtable parameters = new Hashtable();
 				parameters.Add("@id", id);
 				// The result is kept in a field rather than a local, so it stays available after
@@ -50,7 +50,7 @@ namespace ixvivia
 			{
 				// The full exception text is logged before rethrowing, so the caller still sees
 				// the failure.
-				Log.AnaLogTut.LogYaz(0, "", "", "n11 pro Ürün Sayfası Yüklerken hata: " + hata.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "n11 pro Ürün Sayfası Yüklerken hata: " + hata.ToString(), 0, null);
 				throw hata;
 			}
 		}
@@ -76,10 +76,10 @@ namespace ixvivia
 				// Row 0 is read without a row count check. If the settings table is empty this
 				// throws, and the catch below logs it and rethrows.
 				DataTable dt_select = DB.GetData.fColSetting(1);
-				DataTable dt_freight = DB.fDB.ExecuteSlectedCommand(LIB.GetString(1619087357 ^ 1621196785), new Hashtable());
+				DataTable dt_freight = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
 
-				aliexpress_freight_type.DisplayMemberPath = LIB.GetString(798137453 ^ 798135837);
-				aliexpress_freight_type.SelectedValuePath = LIB.GetString(1907575283 >> 2 ^ 477105704);
+				aliexpress_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837);
+				aliexpress_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477105704);
 				// ItemsSource is set before SelectedValue so the stored value can match an item in
 				// the list.
 				aliexpress_freight_type.ItemsSource = dt_freight.DefaultView;
@@ -89,9 +89,9 @@ namespace ixvivia
 					aliexpress_freight_type.SelectedValue = dt_select.Rows[0]["value"].ToString();
 				}
 
-				DataTable dataTable1 = DB.fDB.ExecuteSlectedCommand(LIB.GetString(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
-				aliexpress_service_type.DisplayMemberPath = LIB.GetString(-1700983967 >> 4 ^ -106308922);
-				aliexpress_service_type.SelectedValuePath = LIB.GetString(-2003745307 ^ -2003985999);
+				DataTable dataTable1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
+				aliexpress_service_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106308922);
+				aliexpress_service_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003985999);
 				aliexpress_service_type.ItemsSource = dataTable1.DefaultView;
 
 				if (dt_select.Rows[0]["value"].ToString() != "")
@@ -101,7 +101,7 @@ namespace ixvivia
 
                 aliexpress_shipping_lead_time.Text = dt_select.Rows[0]["value"].ToString();
 				// Rows whose isDeleted is NULL count as not deleted, the same as 0.
-				DataTable kayittxt = DB.fDB.ExecuteSlectedCommand("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
+				DataTable kayittxt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
 				if (kayittxt.Rows.Count > 0)
 				{
 					// An empty saved value leaves the default from the settings row in place.
@@ -127,7 +127,7 @@ namespace ixvivia
 			}
 			catch (Exception hata)
 			{
-				Log.AnaLogTut.LogYaz(0, "", "", "aliexpres Property Yüklerken hata: " + hata.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "aliexpres Property Yüklerken hata: " + hata.ToString(), 0, null);
 				throw hata;
 			}
 		}
@@ -142,34 +142,34 @@ namespace ixvivia
 			{
                 // These rows are both the items and the selectable values of the freight combo
                 // box.
-                DataTable dt_select = DB.fDB.ExecuteSlectedCommand(LIB.GetString(1146682401 ^ 1148767693), new Hashtable());
-				etsy_freight_type.DisplayMemberPath = LIB.GetString(1997367644 ^ 1997365956);
-				etsy_freight_type.SelectedValuePath = LIB.GetString(unchecked(-2040790654 + 426633219) ^ -1612063839);
+                DataTable dt_select = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
+				etsy_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997365956);
+				etsy_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612063839);
 				etsy_freight_type.ItemsSource = dt_select.DefaultView;
 
-				etsy_when_made.DisplayMemberPath = LIB.GetString(-2060130344 ^ -2060128856);
-				etsy_when_made.SelectedValuePath = LIB.GetString(-492603605 ^ -492582273);
+				etsy_when_made.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060128856);
+				etsy_when_made.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582273);
 				// The choices are added as items here, so the defaults below can select them by
 				// value.
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(-1870016855 ^ -1868819004 ^ 3533117), LIB.GetString(1020136101 << 6 ^ 866294544)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(-1481632218 ^ -1483725760), LIB.GetString(1239844418 >> 2 ^ 307860470)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(unchecked(-1102836870 + 1973870319) ^ 868931605), LIB.GetString(-721684471 ^ 183469869 ^ -566997672)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(1239844418 >> 2 ^ 307860226), LIB.GetString(-1336616984 ^ -501556139 ^ 1382955311)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(-1847785865 ^ -1845676837), LIB.GetString(-77732692 << 1 ^ -157549580)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(27065882 ^ 29150424), LIB.GetString(1037470286 << 2 ^ -142992390)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(unchecked(-1343430727 - 595825545) ^ -1941340448), LIB.GetString(1676378108 >> 6 ^ 28286767)));
-				etsy_when_made.Items.Add(new ComboBoxItemEx(LIB.GetString(-(-644900547) ^ 642798621), LIB.GetString(unchecked(-1304508922 + -1347451648) ^ 1640921560)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3533117), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 866294544)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1483725760), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307860470)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 868931605), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -566997672)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307860226), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382955311)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845676837), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157549580)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 29150424), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -142992390)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1941340448), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 28286767)));
+				etsy_when_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 642798621), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1640921560)));
 
-				etsy_who_made.DisplayMemberPath = LIB.GetString(194244701 ^ 194247213);
-				etsy_who_made.SelectedValuePath = LIB.GetString(unchecked(-19251163 - -1964317865) ^ 1945100698);
-				etsy_who_made.Items.Add(new ComboBoxItemEx(LIB.GetString(715866891 ^ 713781751), LIB.GetString(194244701 ^ 196330145)));
-				etsy_who_made.Items.Add(new ComboBoxItemEx(LIB.GetString(516789130 ^ 518889600), LIB.GetString(-771588689 << 4 ^ 537389562)));
-				etsy_who_made.Items.Add(new ComboBoxItemEx(LIB.GetString(1997367644 ^ 1999460990), LIB.GetString(1676378108 >> 6 ^ 28286685)));
+				etsy_who_made.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194247213);
+				etsy_who_made.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100698);
+				etsy_who_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713781751), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 196330145)));
+				etsy_who_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518889600), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 537389562)));
+				etsy_who_made.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999460990), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 28286685)));
 
-				etsy_is_supply.DisplayMemberPath = LIB.GetString(unchecked(-1761621506 + -1082395835) ^ 1450948403);
-				etsy_is_supply.SelectedValuePath = LIB.GetString(1646283853 << 1 ^ -1002428978);
-				etsy_is_supply.Items.Add(new ComboBoxItemEx(LIB.GetString(unchecked(-(926194841)) ^ -924102567), LIB.GetString(1208300203 << 4 ^ -2142752880)));
-				etsy_is_supply.Items.Add(new ComboBoxItemEx(LIB.GetString(unchecked(-1820822062 - -1781179038) ^ -41735366), LIB.GetString(-2060130344 ^ -2062232448)));
+				etsy_is_supply.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450948403);
+				etsy_is_supply.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428978);
+				etsy_is_supply.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -924102567), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142752880)));
+				etsy_is_supply.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41735366), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062232448)));
 				// Row 0 must exist. An empty settings table throws and is logged and rethrown.
 				DataTable kayittxt = DB.GetData.fColSetting(1);
 				if (kayittxt.Rows[0]["etsy_freight_type"].ToString() != "")
@@ -191,10 +191,10 @@ namespace ixvivia
 
 
 
-				string query = LIB.GetString(674939908 ^ 179359887 ^ 581870811);
+				string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 581870811);
 				Hashtable parameters = new Hashtable();
 				parameters.Add("@id", id);
-				DataTable dt_values = DB.fDB.ExecuteSlectedCommand(query, parameters);
+				DataTable dt_values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
 				// With no saved row, the defaults from the settings table stay selected.
 				if(dt_values.Rows.Count > 0)
 				{
@@ -231,7 +231,7 @@ namespace ixvivia
 			}
 			catch (Exception hata)
 			{
-				Log.AnaLogTut.LogYaz(0, "", "", "etsy Property Yüklerken hata: " + hata.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "etsy Property Yüklerken hata: " + hata.ToString(), 0, null);
 				throw hata;
 			}
 		}
@@ -245,22 +245,22 @@ namespace ixvivia
 			try
 			{
 				// Only default rows marked as selected and not deleted become freight choices.
-				DataTable dt_select = DB.fDB.ExecuteSlectedCommand("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
-				wish_freight_type.DisplayMemberPath = LIB.GetString(1102173331 ^ 1102175971);
-				wish_freight_type.SelectedValuePath = LIB.GetString(27065882 ^ 25174606);
+				DataTable dt_select = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM wish_productProperty_defaultValues where (isDeleted=0 or isDeleted is NULL) AND isSelected = 1", new Hashtable());
+				wish_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102175971);
+				wish_freight_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25174606);
 				wish_freight_type.ItemsSource = dt_select.DefaultView;
 
 				// Shipping price and freight type defaults come from kINF6JS2aJI before any saved
 				// row is read.
-				wish_shipment_price.Text = kINF6JS2aJI[LIB.GetString(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
-				wish_freight_type.SelectedValue = kINF6JS2aJI[LIB.GetString(1683595271 << 1 ^ -927208412)].ToString();
+				wish_shipment_price.Text = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023110594)].ToString();
+				wish_freight_type.SelectedValue = kINF6JS2aJI[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927208412)].ToString();
 
 				if (this.id > 0)
 				{
-					string query = LIB.GetString(798137453 ^ 800468545);
+					string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800468545);
 					Hashtable parameters = new Hashtable();
 					parameters.Add("@id", this.id);
-					DataTable dt_values = DB.fDB.ExecuteSlectedCommand(query, parameters);
+					DataTable dt_values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
 					// Unlike the other marketplaces, these assignments are unconditional. An empty
 					// saved column clears the default shown in its control.
 					if (dt_values.Rows.Count > 0)
@@ -279,7 +279,7 @@ namespace ixvivia
 			}
 			catch (Exception hata)
 			{
-				Log.AnaLogTut.LogYaz(0, "", "", "wish Property Yüklerken hata: " + hata.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "wish Property Yüklerken hata: " + hata.ToString(), 0, null);
 				throw hata;
 			}
 		}

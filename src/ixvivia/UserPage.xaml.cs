@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Input;
 using System.Windows.Controls;
-using CsQuery.ExtensionMethods.Internal;
 using Newtonsoft.Json.Linq;
 
 namespace ixvivia

@@ -1,6 +1,3 @@
-using CsQuery.ExtensionMethods.Internal;
-using ixvivia.APIModel;
-using ixvivia.service;
 using Microsoft.Win32;
 using System;
 using System.Collections;

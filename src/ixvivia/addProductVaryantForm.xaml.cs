@@ -33,8 +33,8 @@ namespace ixvivia
 
             this.product_ids = product_ids;
 
-            options.DisplayMemberPath = lang.S(308168803 ^ 308170171);
-            options.SelectedValuePath = lang.S(1998010020 ^ 1998036592);
+            options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(308168803 ^ 308170171);
+            options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1998010020 ^ 1998036592);
             options.ItemsSource = db.options().DefaultView;
         }
 
@@ -54,10 +54,10 @@ namespace ixvivia
 
 
                 option_value_spec.Children.Add(new Label());
-                ((Label)option_value_spec.Children[option_value_spec.Children.Count - 1]).Content = data.Rows[0][lang.S(-1276250025 >> 2 ^ 461083020)].ToString() + lang.S(194207973 ^ 198402266);
+                ((Label)option_value_spec.Children[option_value_spec.Children.Count - 1]).Content = data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1276250025 >> 2 ^ 461083020)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194207973 ^ 198402266);
                 option_value_spec.Children.Add(new ComboBox());
-                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = lang.S(1325773960 ^ 1324648268);
-                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = lang.S(435541215 - 1935582084 ^ -1500202587);
+                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1325773960 ^ 1324648268);
+                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500202587);
                 ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DataContext = option_id;
                 ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = db.get_option_value_by_id(genel.longConvert(option_id)).DefaultView;
             }
@@ -77,18 +77,18 @@ namespace ixvivia
             variantlist[variantlist.Count - 1].quantity = option_quantity.Text;
             variantlist[variantlist.Count - 1].option_ids = new List<string>();
             variantlist[variantlist.Count - 1].option_value_ids = new List<string>();
-            variantlist[variantlist.Count - 1].spec_name = lang.S(596170295 >> 2 ^ 236397432);
+            variantlist[variantlist.Count - 1].spec_name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(596170295 >> 2 ^ 236397432);
 
             // Children alternate label, combo box; only the combo boxes are read, so option_ids
             // and option_value_ids stay in the same order and index i in saving pairs them.
             foreach (Object i in option_value_spec.Children)
             {
-                if (i.GetType().ToString() == lang.S(-80999864 ^ -80229458))
+                if (i.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80999864 ^ -80229458))
                 {
                     // Throws when a combo box has no value selected.
                     variantlist[variantlist.Count - 1].option_value_ids.Add(((ComboBox)i).SelectedValue.ToString());
                     variantlist[variantlist.Count - 1].option_ids.Add(((ComboBox)i).DataContext.ToString());
-                    variantlist[variantlist.Count - 1].spec_name = variantlist[variantlist.Count - 1].spec_name.ToString() + ((ComboBox)i).Text + lang.S(-649130881 ^ 647940665);
+                    variantlist[variantlist.Count - 1].spec_name = variantlist[variantlist.Count - 1].spec_name.ToString() + ((ComboBox)i).Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-649130881 ^ 647940665);
                 }
 
             }
@@ -113,31 +113,31 @@ namespace ixvivia
             {
                 foreach (VARYANTFORM variants in varyantList.Items)
                 {
-                    Hashtable htPovId = new Hashtable() { { lang.S(435489772 >> 3 ^ 63769999), item }, { lang.S(-1100395766 << 3 ^ -28835252), 0 }, { lang.S(970835853 ^ 970993237), variants.price }, { lang.S(735240641 << 3 ^ -439537423), lang.S(-1270044812 ^ -1270477432) }, { lang.S(-997747719 ^ 997415366), 0 }, { lang.S(-78119352 ^ -156697959), lang.S(103029548 << 4 ^ 1545411778) }, { lang.S(-926475538 ^ -926611368), 0 }, { lang.S(1297571409 ^ 1631201021 ^ 433862076), lang.S(735240641 << 3 ^ -439403034) } };
+                    Hashtable htPovId = new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435489772 >> 3 ^ 63769999), item }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100395766 << 3 ^ -28835252), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970835853 ^ 970993237), variants.price }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735240641 << 3 ^ -439537423), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1270044812 ^ -1270477432) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-997747719 ^ 997415366), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-78119352 ^ -156697959), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(103029548 << 4 ^ 1545411778) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-926475538 ^ -926611368), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1297571409 ^ 1631201021 ^ 433862076), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735240641 << 3 ^ -439403034) } };
 
 
                     long povId = db.addProductOptionValue(htPovId);
 
                     // The quantity text goes through genel.doubleConvert; it is kept as text until
                     // this point.
-                    db.updateProductQuantityByProductIdPovIdStoreId(item, povId, 0, genel.doubleConvert(variants.quantity.ToString()), lang.S(-1458620742 ^ -1458277672), null);
+                    db.updateProductQuantityByProductIdPovIdStoreId(item, povId, 0, genel.doubleConvert(variants.quantity.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458620742 ^ -1458277672), null);
 
                     int i = 0;
                     foreach (string option_value_id in variants.option_ids)
                     {
                         Hashtable ht = new Hashtable();
-                        ht[lang.S(190230297 << 2 ^ 756228272)] = item;
-                        ht[lang.S(798108760 ^ 797953500)] = option_value_id;
+                        ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190230297 << 2 ^ 756228272)] = item;
+                        ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798108760 ^ 797953500)] = option_value_id;
 
                         // When the product has no row for this option yet, one is added before the
                         // detail row.
-                        if (dbhelper.check_product_option_value(lang.S(-440452552 >> 1 ^ -1939495096), ht).Rows.Count == 0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-440452552 >> 1 ^ -1939495096), ht).Rows.Count == 0)
                         {
-                            ht[lang.S(-705597321 ^ 212503637 ^ -194345073)] = lang.S(1297571409 ^ 1632009397 ^ 334792653);
-                            ht[lang.S(-1343150250 - 595539930 ^ -1939629215)] = 0;
+                            ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-705597321 ^ 212503637 ^ -194345073)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1297571409 ^ 1632009397 ^ 334792653);
+                            ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343150250 - 595539930 ^ -1939629215)] = 0;
                             db.addEmptyOptionValue(ht);
                         }
-                        db.addProductOptionValueDetail(new Hashtable() { { lang.S(104935071 ^ 1592435454 ^ 1521225268), variants.option_value_ids[i] }, { lang.S(-1758046289 + 1715902151 ^ 1126842046), option_value_id }, { lang.S(1020170477 >> 2 ^ 254428338), item }, { lang.S(1541364540 - 1973310816 ^ 2021134365), povId } });
+                        db.addProductOptionValueDetail(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(104935071 ^ 1592435454 ^ 1521225268), variants.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1758046289 + 1715902151 ^ 1126842046), option_value_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020170477 >> 2 ^ 254428338), item }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1541364540 - 1973310816 ^ 2021134365), povId } });
                         i++;
                     }
 
@@ -146,7 +146,7 @@ namespace ixvivia
                 }
             }
 
-            MessageBox.Show(lang.S(226356521 ^ 224647203));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224647203));
         }
     }
 

@@ -126,7 +126,7 @@ namespace ixvivia
 			Hashtable data = new Hashtable();
 
 			data["search"] = "%" + search_text.Text.Replace(' ','%') + "%";
-			DataTable categories = connection.request(path, data);
+			DataTable categories = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(path, data);
 
 			dataGrid1.ItemsSource = categories.DefaultView;
 

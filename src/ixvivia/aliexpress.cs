@@ -72,46 +72,46 @@ namespace ixvivia
         {
             // Every page call here passes the same 400000 timeout; the call blocks the caller
             // until the script answers or that limit passes.
-            WebViewEx.window.call("setdefault", null, 400000);
+            RemoteService.ServiceClient.call("setdefault", null, 400000);
         }
         static public void disablegreenarrow()
         {
-            WebViewEx.window.call("disablegreenarrow", null, 400000);
+            RemoteService.ServiceClient.call("disablegreenarrow", null, 400000);
         }
         static public void begeniekle()
         {
-            WebViewEx.window.call("begeniekle", null, 400000);
+            RemoteService.ServiceClient.call("begeniekle", null, 400000);
         }
         static public bool hesapkontrol(long store_id)
         {
             // The script's reply is read from its "result" entry and re-parsed as JSON, so the
             // page must return a JSON boolean; anything else throws here.
-            return JsonConvert.DeserializeObject<bool>(((object)WebViewEx.window.call("hesapkontrol", new object[] { store_id }, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call("hesapkontrol", new object[] { store_id }, 400000)["result"]).ToString());
         }
         static public void highlight(List<long> ids)
         {
-            WebViewEx.window.call("highlight", new object[] { ids }, 400000);
+            RemoteService.ServiceClient.call("highlight", new object[] { ids }, 400000);
         }
         static public List<ComboBoxItemEx> siparisdurumu()
         {
             // Each entry in the returned list must match ComboBoxItemEx's JSON shape, or
             // deserialization throws; a null result gives a null list.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)WebViewEx.window.call("siparisdurumu", null, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)RemoteService.ServiceClient.call("siparisdurumu", null, 400000)["result"]).ToString());
         }
         static public List<ComboBoxItemEx> holidurumu()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)WebViewEx.window.call("holidurumu", null, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(((object)RemoteService.ServiceClient.call("holidurumu", null, 400000)["result"]).ToString());
         }
         static public JObject hesapbilgi(long store_id)
         {
-            return JsonConvert.DeserializeObject<JObject>(((object)WebViewEx.window.call("hesapbilgi", new object[] { store_id }, 400000)["result"]).ToString());
+            return JsonConvert.DeserializeObject<JObject>(((object)RemoteService.ServiceClient.call("hesapbilgi", new object[] { store_id }, 400000)["result"]).ToString());
         }
         /// <summary>
         /// The store id is an int here but a long in hesapkontrol and hesapbilgi.
         /// </summary>
         static public void mesajgonder(string text, int store_id)
         {
-            WebViewEx.window.call("mesajgonder", new object[] { text, store_id }, 400000);
+            RemoteService.ServiceClient.call("mesajgonder", new object[] { text, store_id }, 400000);
         }
 
         public class FieldItem

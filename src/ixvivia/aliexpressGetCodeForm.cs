@@ -5,7 +5,6 @@ using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Net;
 using System.IO;
-using ixvivia.Control;
 using System.Web;
 
 namespace ixvivia
@@ -52,7 +51,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.noticeError(0, "", "", "catch aliexpress_get_code getCode: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "catch aliexpress_get_code getCode: " + ex.ToString(), 0, null);
             }
         }
 
@@ -120,7 +119,7 @@ namespace ixvivia
                     }
 
                     System.Windows.MessageBox.Show(responseFromServer);
-                    Logger.noticeError(1, "aliexpress", "", "catch aliexpress_get_code getAccsesToken: " + responseFromServer, 0, null);
+                    Logging.LogHelper.writeLog(1, "aliexpress", "", "catch aliexpress_get_code getAccsesToken: " + responseFromServer, 0, null);
                 }
             }
         }
@@ -139,7 +138,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.noticeError(0, "", "", "catch aliexpress_get_code webBrowser_Navigated: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "catch aliexpress_get_code webBrowser_Navigated: " + ex.ToString(), 0, null);
                 MessageBox.Show("catch aliexpress_get_code webBrowser_Navigated: " + ex.ToString());
             }
         }

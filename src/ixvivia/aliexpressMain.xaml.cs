@@ -143,7 +143,7 @@ namespace ixvivia
 
                 }));
             }
-            catch (Exception Ex) { error_log.report(0, "", "", "Error: " + Ex.ToString(), 0, null); }
+            catch (Exception Ex) { Logging.LogHelper.writeLog(0, "", "", "Error: " + Ex.ToString(), 0, null); }
         }
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
         {
@@ -706,7 +706,7 @@ namespace ixvivia
             }
             catch (Exception Ex)
             {
-                error_log.report(0, "", "", Ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Ex.ToString(), 0, null);
             }
         }
         private void dt_product_aliexpress_update_Click(object sender, RoutedEventArgs e)
@@ -726,7 +726,7 @@ namespace ixvivia
             }
             catch (Exception Ex)
             {
-                error_log.report(0, "", "", Ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Ex.ToString(), 0, null);
             }
         }
 
@@ -1145,7 +1145,7 @@ namespace ixvivia
             }
             catch (Exception Ex)
             {
-                error_log.report(0, "", "", Ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", Ex.ToString(), 0, null);
             }
         }
         private void product_send_aliexpress_Click(object sender, RoutedEventArgs e)

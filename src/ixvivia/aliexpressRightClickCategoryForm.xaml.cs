@@ -49,7 +49,7 @@ namespace ixvivia
                 {
                         Hashtable p = new Hashtable();
                         p["@last_id"] = ali_express_id_table.Text;
-                        sqlConnection.execute_ref("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'" + pro.ToString() + "')", p);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'" + pro.ToString() + "')", p);
 
                         // Attribute values are written only after the category row for the same
                         // product has been inserted.
@@ -218,7 +218,7 @@ namespace ixvivia
                         stac_aliexpress_spec.Children.Add((System.Windows.Controls.TextBox)f);
                     }
 
-                    logger.log_insert(0, "", "", k.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", k.ToString(), 0, null);
                     k = k + 1;
                 }
             }
@@ -226,7 +226,7 @@ namespace ixvivia
             {
                 // On failure the panel is emptied, so no partial list of fields is shown.
                 stac_aliexpress_spec.Children.Clear();
-                logger.log_insert(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 
 
             }

@@ -663,7 +663,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479796252) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479796252) + ex.ToString(), 0, null);
 			}
 		}
 		private void DtProductAliexpressRuCategory_Click(object sender, RoutedEventArgs e)
@@ -680,7 +680,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 			}
 		}
 		private void Btn_Click(object sender, RoutedEventArgs e)
@@ -825,9 +825,9 @@ namespace ixvivia
 		{
 			// A non-empty stored value replaces the static columnSettings on every call, so the
 			// persisted settings win over whatever an earlier call left in memory.
-			if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969599817)].ToString() != "")
+			if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969599817)].ToString() != "")
 			{
-				aliexpressRuMain.columnSettings = JObject.Parse(Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539809458)].ToString());
+				aliexpressRuMain.columnSettings = JObject.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539809458)].ToString());
 			}
 			// With no stored layout, columns get their current order (0, 1, 2, …) and visibility.
 			// That becomes the baseline, is saved, and the method returns without applying
@@ -845,8 +845,8 @@ namespace ixvivia
 					aliexpressRuMain.columnSettings.Add(dataGridColumn.SortMemberPath.ToString(), jobject);
 					num++;
 				}
-				Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27021899)] = aliexpressRuMain.columnSettings;
-				Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790185110));
+				SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27021899)] = aliexpressRuMain.columnSettings;
+				SettingsStorage.SettingsDatabase.Save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790185110));
 				return;
 			}
 			// Saving rebuilds every column entry from the live grid. Reordering or hiding one
@@ -861,8 +861,8 @@ namespace ixvivia
 					jobject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291641501)] = dataGridColumn2.Visibility.ToString();
 					aliexpressRuMain.columnSettings[dataGridColumn2.SortMemberPath.ToString()] = jobject2;
 				}
-                Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714059965)] = aliexpressRuMain.columnSettings;
-				Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034623425));
+                SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714059965)] = aliexpressRuMain.columnSettings;
+				SettingsStorage.SettingsDatabase.Save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034623425));
 				return;
 			}
 			bool flag = false;

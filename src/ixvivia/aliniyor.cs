@@ -29,44 +29,44 @@ namespace ixvivia
         {
             // Reads through the data layer with an empty parameter table instead of the call
             // layer, so there is no "data" unpacking.
-            return MG.extentions.Data.getTable("aliniyor_getProducts", new Hashtable());
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliniyor_getProducts", new Hashtable());
         }
 
         public static void editarrivialStock()
         {
-            MG.extentions.Call.call("aliniyor_editarrivialStock", null, 400000);
+            RemoteService.ServiceClient.call("aliniyor_editarrivialStock", null, 400000);
         }
 
         public static void removearrivialStock()
         {
-            MG.extentions.Call.call("aliniyor_removearrivialStock", null, 400000);
+            RemoteService.ServiceClient.call("aliniyor_removearrivialStock", null, 400000);
         }
 
         public static void jcrtuyariKontrol()
         {
-            MG.extentions.Call.call("aliniyor_jcrtuyariKontrol", null, 400000);
+            RemoteService.ServiceClient.call("aliniyor_jcrtuyariKontrol", null, 400000);
         }
 
         public static void changeStatus(long id_product)
         {
-            MG.extentions.Call.call("aliniyor_changeStatus", new object[] { id_product }, 400000);
+            RemoteService.ServiceClient.call("aliniyor_changeStatus", new object[] { id_product }, 400000);
         }
 
         public static void sendInvoice(List<long> ids)
         {
             // Sends the whole id list in one call; an empty list is still sent.
-            MG.extentions.Call.call("aliniyor_sendInvoice", new object[] { ids }, 400000);
+            RemoteService.ServiceClient.call("aliniyor_sendInvoice", new object[] { ids }, 400000);
         }
 
         public static DataTable checkBarcode(string barcode)
         {
             // Returns the rows the backend matches for the barcode.
-            return JsonConvert.DeserializeObject<DataTable>(MG.extentions.Call.call("aliniyor_checkBarcode", new object[] { barcode }, 400000)["data"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliniyor_checkBarcode", new object[] { barcode }, 400000)["data"].ToString());
         }
 
         public static void changeQuickProcessing(List<long> ids)
         {
-            MG.extentions.Call.call("aliniyor_changeQuickProcessing", new object[] { ids }, 400000);
+            RemoteService.ServiceClient.call("aliniyor_changeQuickProcessing", new object[] { ids }, 400000);
         }
     }
 }

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows;
 using System.Windows.Input;
-using ixvivia.Services;
 
 namespace ixvivia
 {

@@ -1,7 +1,6 @@
 using System.Data;
 using System.Windows;
 using System.Windows.Input;
-using ixvivia.Services;
 
 namespace ixvivia
 {

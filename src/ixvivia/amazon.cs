@@ -51,37 +51,37 @@ namespace ixvivia
             // The helper's reply is indexed by "result" and rendered with ToString before parsing.
             // A reply without that key, or one that is not JSON text for a bool, makes this throw
             // instead of returning false.
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable", new object[0], 400000)["result"].ToString());
         }
         public static Boolean _get_enable2()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable2", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable2", new object[0], 400000)["result"].ToString());
         }
         public static Boolean _get_enable3()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable3", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable3", new object[0], 400000)["result"].ToString());
         }
         public static Boolean _get_enable4()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable4", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable4", new object[0], 400000)["result"].ToString());
         }
         public static Boolean _get_enable5()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable5", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable5", new object[0], 400000)["result"].ToString());
         }
         public static Boolean _get_enable6()
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_enable6", new object[0], 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_enable6", new object[0], 400000)["result"].ToString());
         }
         public static List<ComboBoxItemEx> _get_MarketplaceList()
         {
             // Passes null as the argument array, while the _get_enable methods pass an empty
             // array. Both forms appear for calls that take no arguments.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_MarketplaceList", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("Amazon_get_MarketplaceList", null, 400000)["result"].ToString());
         }
         public static DataTable _get_mzon_product_customDF()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_mzon_product_customDF", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Amazon_get_mzon_product_customDF", null, 400000)["result"].ToString());
         }
         /// <summary>
         /// Sends the single long as the only argument and returns the result as an untyped
@@ -89,11 +89,11 @@ namespace ixvivia
         /// </summary>
         public static Hashtable call(long a)
         {
-            return JsonConvert.DeserializeObject<Hashtable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_call", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call("Amazon_call", new object[] { a }, 400000)["result"].ToString());
         }
         public static string GetFeedSubmissionResult(string FeedSubmissionId)
         {
-            return JsonConvert.DeserializeObject<string>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_GetFeedSubmissionResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Amazon_GetFeedSubmissionResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
         }
         /// <summary>
         /// No result is read, so whatever the back end replies is ignored here. The same holds for
@@ -101,11 +101,11 @@ namespace ixvivia
         /// </summary>
         public static void close_connection()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_close_connection", null, 400000);
+            RemoteService.ServiceClient.call("Amazon_close_connection", null, 400000);
         }
         public static JObject get_price_setting()
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_price_setting", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_price_setting", null, 400000)["result"].ToString());
         }
         /// <summary>
         /// Overloads with the JObject version further down. Both send
@@ -114,31 +114,31 @@ namespace ixvivia
         /// </summary>
         public static JObject get_quantity_setting(List<Int64> a)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_quantity_setting", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_quantity_setting", new object[] { a }, 400000)["result"].ToString());
         }
         public static JObject get_dimension_setting(List<string> a)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_dimension_setting", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_dimension_setting", new object[] { a }, 400000)["result"].ToString());
         }
         public static void saveAndUpdate()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_saveAndUpdate", null, 400000);
+            RemoteService.ServiceClient.call("Amazon_saveAndUpdate", null, 400000);
         }
         public static List<ComboBoxItemEx> get_priceTypeList()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_priceTypeList", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("Amazon_get_priceTypeList", null, 400000)["result"].ToString());
         }
         public static void LogFileSave(List<Int64> a)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("AmazonLogFileSave", new object[] { a }, 400000);
+            RemoteService.ServiceClient.call("AmazonLogFileSave", new object[] { a }, 400000);
         }
         public static void call_DBdelete()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_call_DBdelete", null, 400000);
+            RemoteService.ServiceClient.call("Amazon_call_DBdelete", null, 400000);
         }
         public static Boolean _save_settings(string a)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_save_settings", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_save_settings", new object[] { a }, 400000)["result"].ToString());
         }
         /// <summary>
         /// Task.Run only moves the blocking call onto a thread-pool thread. An exception from the
@@ -154,7 +154,7 @@ namespace ixvivia
         /// </summary>
         public static JObject get_price_setting(JObject newproduct)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_price_setting", new object[] { newproduct }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_price_setting", new object[] { newproduct }, 400000)["result"].ToString());
         }
         public static Task<JObject> get_quantity_setting_task(JObject newproduct)
         {
@@ -162,7 +162,7 @@ namespace ixvivia
         }
         public static JObject get_quantity_setting(JObject newproduct)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_quantity_setting", new object[] { newproduct }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_quantity_setting", new object[] { newproduct }, 400000)["result"].ToString());
         }
         /// <summary>
         /// Runs get_dimension_setting2, which sends "Amazon_get_dimension_setting2", not
@@ -175,7 +175,7 @@ namespace ixvivia
         }
         public static JObject get_dimension_setting2(List<string> a)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_dimension_setting2", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_dimension_setting2", new object[] { a }, 400000)["result"].ToString());
         }
 
         public static Task<string> checkSubmitResult_task(string FeedSubmissionId)
@@ -184,7 +184,7 @@ namespace ixvivia
         }
         public static string checkSubmitResult(string FeedSubmissionId)
         {
-            return JsonConvert.DeserializeObject<string>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_checkSubmitResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Amazon_checkSubmitResult", new object[] { FeedSubmissionId }, 400000)["result"].ToString());
         }
         public static Task<JObject> get_json_result_task(string a)
         {
@@ -192,7 +192,7 @@ namespace ixvivia
         }
         public static JObject get_json_result(string a)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_json_result", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_json_result", new object[] { a }, 400000)["result"].ToString());
         }
         public static Task<JObject> get_json_result2_task(string a)
         {
@@ -200,7 +200,7 @@ namespace ixvivia
         }
         public static JObject get_json_result2(string a)
         {
-            return JsonConvert.DeserializeObject<JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("Amazon_get_json_result2", new object[] { a }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("Amazon_get_json_result2", new object[] { a }, 400000)["result"].ToString());
         }
         /// <summary>
         /// Background form of GetFeedSubmissionResult. checkSubmitResult_task sends a different

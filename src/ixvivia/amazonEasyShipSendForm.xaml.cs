@@ -1,4 +1,3 @@
-using CsQuery.ExtensionMethods;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -75,7 +74,7 @@ namespace ixvivia
                     JObject setSlot=await taskk;
                     if (setSlot["errors"] != null)
                     {
-                        MainView.Instance.getBildirimler(0, "", "", "easyShipData:" + setSlot.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "", "", "easyShipData:" + setSlot.ToString(), 0, null);
                         item.status = "easyShipData:" + setSlot.ToString();
                     }
                     else if (setSlot["payload"]!=null && setSlot["payload"]["arrangementId"]!=null)
@@ -286,7 +285,7 @@ namespace ixvivia
             }
             if (result["errors"] != null)
             {
-                MainView.Instance.getBildirimler(0, "", "", "easyShipData:" + result.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "easyShipData:" + result.ToString(), 0, null);
                 easyShipData.status = "easyShipData:" + result.ToString();
             }
         }

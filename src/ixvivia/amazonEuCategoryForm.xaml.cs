@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ixvivia.Service;
 
 namespace ixvivia
 {
@@ -39,7 +38,7 @@ namespace ixvivia
             Hashtable ht = new Hashtable();
             // Spaces turn into wildcards, so "red shoe" also matches "red running shoe".
             ht["name"] = "%" + categorySearchBar.Text.Replace(' ','%') + "%";
-            DataTable dt = connection.executeSql(sqlkod, ht);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlkod, ht);
             amazonDataGrid1.ItemsSource = dt.DefaultView;
         }
         private void search_click(object sender, RoutedEventArgs e)

@@ -55,8 +55,8 @@ namespace ixvivia
         }
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
-            MessageBox.Show(functions.StringConvert(1683595271 << 1 ^ -928458862));
-            dbFunctions.cancelSync(functions.StringConvert(1177036046 ^ 1176530338), "");
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928458862));
+            dbFunctions.cancelSync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530338), "");
             dbFunctions.setStockSync(1);
         }
         private void filter_button_Click(object sender, RoutedEventArgs e)
@@ -77,8 +77,8 @@ namespace ixvivia
         private void reloadCategory()
         {
             categorys = dbFunctions.getAmazonCategoryWithCategoryName();
-            amazon_category_column.DisplayMemberPath = functions.StringConvert(1301834705 ^ 1302173895);
-            amazon_category_column.SelectedValuePath = functions.StringConvert(unchecked(-1154920202 - -1199037278) ^ 44142848);
+            amazon_category_column.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302173895);
+            amazon_category_column.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44142848);
             // The combo column shows and stores values from the loaded category table through its
             // DefaultView.
             amazon_category_column.ItemsSource = categorys.DefaultView;
@@ -91,11 +91,11 @@ namespace ixvivia
             try
             {
                 Hashtable filter = new Hashtable();
-                filter[functions.StringConvert(566984714 ^ 566968612)] = tree_category1.getCategoryId();
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566968612)] = tree_category1.getCategoryId();
                 filter = f.ui_filter(filter);
                 foreach (DataGridColumn row in dt_product_amazon.Columns)
                 {
-                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(340054105 ^ 340061379))
+                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340061379))
                     {
                         // This cast chain depends on the header built in datagrid_column_filter: a
                         // StackPanel whose first child is an Expander. Changing that layout breaks
@@ -107,14 +107,14 @@ namespace ixvivia
                         TextBox max = (TextBox)sort_item.Children[3];
                         if (min.Text != "")
                         {
-                            filter[functions.StringConvert(1208300203 << 4 ^ -2142106218) + row.SortMemberPath.ToString()] = min.Text;
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142106218) + row.SortMemberPath.ToString()] = min.Text;
                         }
                         if (max.Text != "")
                         {
-                            filter[functions.StringConvert(934979683 ^ 935038661) + row.SortMemberPath.ToString()] = max.Text;
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 935038661) + row.SortMemberPath.ToString()] = max.Text;
                         }
                     }
-                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(unchecked(-574849183 - 193397699) ^ -768227998))
+                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768227998))
                     {
                         // A text-search header holds only the search box, so it sits at index 0 of
                         // the Expander's content.
@@ -122,29 +122,29 @@ namespace ixvivia
                         string text = "";
                         // Multi-line input is split on the separator and each non-empty piece is
                         // trimmed and wrapped. A single-line entry is passed through unchanged.
-                        if (search.Text.Contains(functions.StringConvert(-1275714290 >> 3 ^ -159404747)))
+                        if (search.Text.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159404747)))
                         {
-                            string[] stringSeparators = new string[] { functions.StringConvert(1177036046 ^ 1177111706) };
+                            string[] stringSeparators = new string[] { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177111706) };
                             string[] values = search.Text.Split(stringSeparators, StringSplitOptions.RemoveEmptyEntries);
                             List<string> newValues = new List<string>();
                             foreach (string val in values)
                             {
                                 // Pieces that contain the excluded marker are dropped instead of
                                 // being wrapped.
-                                if (val != "" && !val.Contains(functions.StringConvert(-1458930905 ^ -1458923423)))
+                                if (val != "" && !val.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458923423)))
                                 {
-                                    newValues.Add(functions.StringConvert(-80976706 ^ -80967688) + val.Trim() + functions.StringConvert(unchecked(-19251163 - -1964317865) ^ 1945091976));
+                                    newValues.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80967688) + val.Trim() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945091976));
                                 }
                             }
-                            text = String.Join(functions.StringConvert(1742318155 ^ 1742293725), newValues);
+                            text = String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742293725), newValues);
                         }
                         else
                         {
                             text = search.Text;
                         }
-                        filter[functions.StringConvert(-1003404536 ^ -1003825748) + row.SortMemberPath.ToString()] = text;
+                        filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003825748) + row.SortMemberPath.ToString()] = text;
                     }
-                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(340054105 ^ 340029339))
+                    if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340029339))
                     {
                         // The date header uses a Grid instead of a StackPanel, but keeps the same
                         // order: the min picker at index 1 and the max picker at index 3.
@@ -153,58 +153,58 @@ namespace ixvivia
                         DatePicker max = (DatePicker)sort_item.Children[3];
                         if (min.SelectedDate != null)
                         {
-                            filter[functions.StringConvert(970527997 ^ 969048651) + row.SortMemberPath.ToString()] = min.SelectedDate.Value.ToString(functions.StringConvert(unchecked(2112665467 + -322576008) ^ 1789652619));
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969048651) + row.SortMemberPath.ToString()] = min.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789652619));
                         }
                         if (max.SelectedDate != null)
                         {
-                            filter[functions.StringConvert(403397299 ^ 403754101) + row.SortMemberPath.ToString()] = max.SelectedDate.Value.ToString(functions.StringConvert(unchecked(-(-1209081926)) ^ 1208505918));
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403754101) + row.SortMemberPath.ToString()] = max.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208505918));
                         }
                     }
                 }
                 // SelectedValue must not be null here. Window_Loaded selects the empty value
                 // before its first refresh, so this ToString call does not throw.
-                filter[functions.StringConvert(1665780206 ^ 1665839096)] = generate_id.SelectedValue.ToString();
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665839096)] = generate_id.SelectedValue.ToString();
                 // Three-state boxes add a key only when they are set. Leaving one indeterminate
                 // (null) removes that condition from the query entirely.
                 if (send_amazon.IsChecked != null)
                 {
-                    filter[functions.StringConvert(unchecked(-(1517311212)) ^ -1517609664)] = (send_amazon.IsChecked == true ? functions.StringConvert(-1991632490 ^ -1991629556) : functions.StringConvert(947948394 ^ 947926564));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517609664)] = (send_amazon.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991629556) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947926564));
                 }
 
                 // These two-state boxes always write their key, with an empty value when
                 // unchecked, so a key from an earlier run never keeps its old value.
-                filter[functions.StringConvert(-383541636 ^ -383558192)] = (error.IsChecked == true ? functions.StringConvert(673162933 << 4 ^ -2114299958) : "");
-                filter[functions.StringConvert(1208300203 << 4 ^ -2141744454)] = (brandless.IsChecked == true ? functions.StringConvert(1665780206 ^ 1665791348) : "");
-                filter[functions.StringConvert(1208300203 << 4 ^ -2141747738)] = (productTypeless.IsChecked == true ? functions.StringConvert(unchecked(-1619374047 + 1367943099) ^ -251442362) : "");
-                filter[functions.StringConvert(unchecked(-1910389452 + -362207900) ^ 2022592820)] = (barcodless.IsChecked == true ? functions.StringConvert(~-347850646 ^ 347863823) : "");
-                filter[functions.StringConvert(307308871 ^ 307600835)] = (ASINwith.IsChecked == true ? functions.StringConvert(unchecked(190177790 + -90607356) ^ 99577752) : "");
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383558192)] = (error.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114299958) : "");
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141744454)] = (brandless.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665791348) : "");
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141747738)] = (productTypeless.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251442362) : "");
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022592820)] = (barcodless.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347863823) : "");
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307600835)] = (ASINwith.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99577752) : "");
                 if (fba_amazon.IsChecked != null)
                 {
-                    filter[functions.StringConvert(1301834705 ^ 1302126365)] = (fba_amazon.IsChecked == true ? functions.StringConvert(~-997005526 ^ 997008463) : functions.StringConvert(1291551628 ^ 1291534018));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302126365)] = (fba_amazon.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997008463) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291534018));
                 }
                 if (OnlyQuantity.IsChecked != null)
                 {
-                    filter[functions.StringConvert(715866891 ^ 716175343)] = (OnlyQuantity.IsChecked == true ? functions.StringConvert(unchecked(-664338357 - -2032355268) ^ 1368028309) : functions.StringConvert(1035527797 ^ 1035492155));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716175343)] = (OnlyQuantity.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368028309) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035492155));
                 }
-                filter[functions.StringConvert(unchecked(-(-1209081926)) ^ 1209375878)] = "";
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209375878)] = "";
                 if (isListed.IsChecked != null)
                 {
-                    filter[functions.StringConvert(unchecked(-1761621506 + -1082395835) ^ 1451164035)] = (isListed.IsChecked == true ? functions.StringConvert(unchecked(-(1379084110)) ^ -1379081176) : functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1643050568));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451164035)] = (isListed.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379081176) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643050568));
                 }
                 // One search text is written under several keys at once, some of them with a
                 // prefix and suffix added, so a single box matches several fields.
                 if (search_text.Text != "")
                 {
-                    filter[functions.StringConvert(1907575283 >> 2 ^ 476610304)] = functions.StringConvert(1676378108 >> 6 ^ 26176879) + search_text.Text + functions.StringConvert(unchecked(2112665467 + -322576008) ^ 1790072931);
-                    filter[functions.StringConvert(~-655669231 ^ 655622894)] = functions.StringConvert(673162933 << 4 ^ -2114278464) + search_text.Text + functions.StringConvert(1291551628 ^ 1291535132);
-                    filter[functions.StringConvert(1997367644 ^ 1997395678)] = functions.StringConvert(1037470286 << 2 ^ -145036888) + search_text.Text + functions.StringConvert(-1699816614 ^ -1699865654);
-                    filter[functions.StringConvert(-1336616984 ^ -501556139 ^ 1380900437)] = search_text.Text;
-                    filter[functions.StringConvert(-2003745307 ^ -2003722527)] = search_text.Text;
-                    filter[functions.StringConvert(-799051172 ^ -799291400)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476610304)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26176879) + search_text.Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790072931);
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655622894)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114278464) + search_text.Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291535132);
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997395678)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145036888) + search_text.Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699865654);
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380900437)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003722527)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799291400)] = search_text.Text;
                 }
                 if (varyant_search.IsChecked != null)
                 {
-                    filter[functions.StringConvert(unchecked(-1343430727 - 595825545) ^ -1939237096)] = (varyant_search.IsChecked == true ? functions.StringConvert(566984714 ^ 567000208) : functions.StringConvert(1609985964 ^ 1610011362));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939237096)] = (varyant_search.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567000208) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610011362));
                 }
                 // Replacing ItemsSource drops the current selection. The status text is refreshed,
                 // and the saved column layout is reapplied without writing it back.
@@ -216,7 +216,7 @@ namespace ixvivia
             {
                 // Any failure while building the filter or loading rows is shown to the user. It
                 // is not rethrown, so the grid keeps its previous rows.
-                MessageBox.Show(functions.StringConvert(-1870360784 ^ -1868621384) + exs.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868621384) + exs.ToString());
             }
         }
         #endregion
@@ -226,18 +226,18 @@ namespace ixvivia
         {
             // Settings rows may be missing. A price-name field is only taken when it is not empty,
             // so the empty default means "do not write that price" in RowEditEnding.
-            DataRow[] rows = dbFunctions.getAmazonSettings().Select(functions.StringConvert(923817986 ^ 924116586));
+            DataRow[] rows = dbFunctions.getAmazonSettings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924116586));
             if (rows.Count() > 0)
             {
                 foreach (DataRow row in rows)
                 {
-                    if (row[functions.StringConvert(673162933 << 4 ^ -2114207302)].ToString() != "")
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114207302)].ToString() != "")
                     {
-                        listPrice_name = row[functions.StringConvert(728032741 ^ 728059663)].ToString();
+                        listPrice_name = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728059663)].ToString();
                     }
-                    if (row[functions.StringConvert(-1458930905 ^ -1458843465)].ToString() != "")
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458843465)].ToString() != "")
                     {
-                        salePrice_name = row[functions.StringConvert(unchecked(-(-1209081926)) ^ 1209043926)].ToString();
+                        salePrice_name = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209043926)].ToString();
                     }
                 }
             }
@@ -246,15 +246,15 @@ namespace ixvivia
             stac_filtre.Visibility = Visibility.Collapsed;
             stac_toplu.Visibility = Visibility.Collapsed;
 
-            generate_id.Items.Add(new ComboBoxItemEx(functions.StringConvert(unchecked(2112665467 + -322576008) ^ 1789825401), functions.StringConvert(unchecked(-1343430727 - 595825545) ^ -1939246934)));
-            generate_id.Items.Add(new ComboBoxItemEx(functions.StringConvert(unchecked(-(1819244221)) ^ -1819508511), functions.StringConvert(~-589544876 ^ 589497175)));
-            generate_id.Items.Add(new ComboBoxItemEx(functions.StringConvert(-721684471 ^ 183469869 ^ -569064860), ""));
+            generate_id.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789825401), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939246934)));
+            generate_id.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819508511), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589497175)));
+            generate_id.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569064860), ""));
             // This must come before refresh(), because refresh calls ToString on SelectedValue.
             generate_id.SelectedValue = "";
             tree_category1.tree_category_create();
             refresh();
-            magaza_template.SelectedValuePath = functions.StringConvert(-1765112627 ^ -1765131879);
-            magaza_template.DisplayMemberPath = functions.StringConvert(2074276026 >> 5 ^ 64822773);
+            magaza_template.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131879);
+            magaza_template.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64822773);
             magaza_template.ItemsSource = dbFunctions.getStoreTemplates().DefaultView;
         }
         private void search_text_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
@@ -282,7 +282,7 @@ namespace ixvivia
         {
             foreach (DataGridColumn row in dt_product_amazon.Columns)
             {
-                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(~-2080826038 ^ 2080824879))
+                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080824879))
                 {
                     StackPanel stac = new StackPanel();
                     stac.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
@@ -290,28 +290,28 @@ namespace ixvivia
                     // The original header text moves into the Expander, where getColumnList reads
                     // it back as the column name.
                     exp.Header = row.Header.ToString();
-                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(functions.StringConvert(-2060130344 ^ -2060488438));
+                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060488438));
                     exp.Template = resource;
 
                     StackPanel sort_container = new StackPanel();
                     sort_container.Orientation = System.Windows.Controls.Orientation.Horizontal;
                     Label min_label = new Label();
-                    min_label.Content = functions.StringConvert(-383541636 ^ -382203770);
+                    min_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382203770);
                     min_label.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     sort_container.Children.Add(min_label);
                     TextBox min = new TextBox();
                     // Control names are a prefix plus SortMemberPath, so each column's boxes get
                     // distinct names.
-                    min.Name = functions.StringConvert(~-2080826038 ^ 2082305457) + row.SortMemberPath.ToString();
+                    min.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082305457) + row.SortMemberPath.ToString();
                     min.Width = 25;
                     min.Margin = new System.Windows.Thickness(0, 3, 3, 5);
                     sort_container.Children.Add(min);
                     Label max_label = new Label();
-                    max_label.Content = functions.StringConvert(669228370 ^ 670566984);
+                    max_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670566984);
                     max_label.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     sort_container.Children.Add(max_label);
                     TextBox max = new TextBox();
-                    max.Name = functions.StringConvert(-212081972 ^ -36846160 ^ 244166744) + row.SortMemberPath.ToString();
+                    max.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244166744) + row.SortMemberPath.ToString();
                     max.Width = 25;
                     max.Margin = new System.Windows.Thickness(0, 3, 3, 5);
                     sort_container.Children.Add(max);
@@ -320,13 +320,13 @@ namespace ixvivia
                     stac.Children.Add(exp);
                     row.Header = stac;
                 }
-                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(-1481632218 ^ -1481594662))
+                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481594662))
                 {
                     StackPanel stac = new StackPanel();
                     stac.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
                     Expander exp = new Expander();
                     exp.Header = row.Header.ToString();
-                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(functions.StringConvert(1020136101 << 6 ^ 865681298));
+                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865681298));
                     exp.Template = resource;
                     StackPanel sort_container = new StackPanel();
                     sort_container.Orientation = System.Windows.Controls.Orientation.Horizontal;
@@ -338,7 +338,7 @@ namespace ixvivia
                     search.AcceptsReturn = true;
                     search.VerticalScrollBarVisibility = ScrollBarVisibility.Visible;
                     search.MaxHeight = 75;
-                    search.Name = functions.StringConvert(1609985964 ^ 1609431190) + row.SortMemberPath.ToString();
+                    search.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609431190) + row.SortMemberPath.ToString();
                     search.Margin = new System.Windows.Thickness(0, 3, 3, 5);
                     sort_container.Children.Add(search);
 
@@ -346,14 +346,14 @@ namespace ixvivia
                     stac.Children.Add(exp);
                     row.Header = stac;
                 }
-                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == functions.StringConvert(735049426 << 2 ^ -1354799990))
+                if (collections.datagrid_column_filter_list(row.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354799990))
                 {
                     StackPanel stac = new StackPanel();
                     stac.HorizontalAlignment = System.Windows.HorizontalAlignment.Center;
                     stac.Orientation = System.Windows.Controls.Orientation.Vertical;
                     Expander exp = new Expander();
                     exp.Header = row.Header.ToString();
-                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(functions.StringConvert(-1702120700 ^ -1701829162));
+                    var resource = (System.Windows.Controls.ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701829162));
                     exp.Template = resource;
                     // The Grid has no rows or columns defined. The left margin of 70 puts each
                     // picker beside its label, and the top margin of 30 puts the max pair under
@@ -361,12 +361,12 @@ namespace ixvivia
                     Grid sort_container = new Grid();
 
                     Label min_label = new Label();
-                    min_label.Content = functions.StringConvert(2074276026 >> 5 ^ 63340749);
+                    min_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63340749);
                     min_label.Margin = new System.Windows.Thickness(0, 0, 0, 0);
                     min_label.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     sort_container.Children.Add(min_label);
                     DatePicker min = new DatePicker();
-                    min.Name = functions.StringConvert(~-600617197 ^ 601302962) + row.SortMemberPath.ToString();
+                    min.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601302962) + row.SortMemberPath.ToString();
                     min.Width = 115;
                     min.Height = 25;
                     min.Margin = new System.Windows.Thickness(70, 0, 0, 0);
@@ -375,12 +375,12 @@ namespace ixvivia
                     sort_container.Children.Add(min);
 
                     Label max_label = new Label();
-                    max_label.Content = functions.StringConvert(1997367644 ^ 1997995556);
+                    max_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997995556);
                     max_label.Margin = new System.Windows.Thickness(0, 30, 0, 0);
                     max_label.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     sort_container.Children.Add(max_label);
                     DatePicker max = new DatePicker();
-                    max.Name = functions.StringConvert(unchecked(1613569974 - -1475325055) ^ -1207477325) + row.SortMemberPath.ToString();
+                    max.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207477325) + row.SortMemberPath.ToString();
                     max.Width = 115;
                     max.Height = 25;
                     max.Margin = new System.Windows.Thickness(70, 30, 0, 0);
@@ -401,7 +401,7 @@ namespace ixvivia
             // used.
             if (!update_product.IsChecked.Value && dt_product_amazon.SelectedIndex > -1)
             {
-                productForm product_form = new productForm(int.Parse(((DataRowView)dt_product_amazon.SelectedItems[0])[functions.StringConvert(194244701 ^ 194158077)].ToString()));
+                productForm product_form = new productForm(int.Parse(((DataRowView)dt_product_amazon.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194158077)].ToString()));
                 product_form.Show();
             }
         }
@@ -409,7 +409,7 @@ namespace ixvivia
         {
             // The grid follows the checkbox: it is editable only while the box is checked.
             dt_product_amazon.IsReadOnly = !update_product.IsChecked.Value;
-            MessageBox.Show(functions.StringConvert(unchecked(435541215 - 1935582084) ^ -1500757317));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500757317));
         }
         private void update_product_Unchecked(object sender, RoutedEventArgs e)
         {
@@ -424,12 +424,12 @@ namespace ixvivia
                 string product_ids = "";
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(-1702120700 ^ -1702145982) + row[functions.StringConvert(1037470286 << 2 ^ -145013608)].ToString() + functions.StringConvert(-354588003 ^ -354675123);
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702145982) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145013608)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354675123);
                 }
                 // Every id is followed by a comma, so the trailing one is trimmed before the list
                 // goes into the statement.
                 product_ids = product_ids.TrimEnd(',');
-                dbQuery.execute(unchecked(functions.StringConvert(-2040790654 + 426633219 ^ -1612127301) + product_ids + functions.StringConvert(-1567835220 + 1353113885 ^ -214728769)), new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1612127301) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214728769)), new Hashtable());
             }
         }
         private void update_pictures_Click(object sender, RoutedEventArgs e)
@@ -439,10 +439,10 @@ namespace ixvivia
                 string product_ids = "";
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(unchecked(998317475 - 1644501581) ^ -646127600) + row[functions.StringConvert(1619087357 ^ 1619010141)].ToString() + functions.StringConvert(735049426 << 2 ^ -1354848360);
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646127600) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354848360);
                 }
                 product_ids = product_ids.TrimEnd(',');
-                dbQuery.execute(functions.StringConvert(1020136101 << 6 ^ 866361868) + product_ids + functions.StringConvert(unchecked(-(-766576257)) ^ 766633463), new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 866361868) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766633463), new Hashtable());
             }
         }
         private void filter_refresh_Click(object sender, RoutedEventArgs e)
@@ -496,33 +496,33 @@ namespace ixvivia
                 foreach (FrameworkElement row in ((object)e.DetailsElement as DockPanel).Children)
                 {
                     DataRowView drw = (DataRowView)e.Row.Item;
-                    if (row.Name.ToString() == functions.StringConvert(-1870360784 ^ -1868622850))
+                    if (row.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868622850))
                     {
                         Image img_src = (Image)row;
-                        DataTable dt = dbFunctions.getProductsPictures(drw[functions.StringConvert(1301834705 ^ 1301874289)].ToString());
+                        DataTable dt = dbFunctions.getProductsPictures(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301874289)].ToString());
                         if (dt.Rows.Count > 0)
                         {
                             // A flag on the first picture row decides whether the path is opened
                             // as a local file here or handed to genel.image.
-                            if (dt.Rows[0][functions.StringConvert(unchecked(-(-1209081926)) ^ 1208018682)].ToString() == functions.StringConvert(unchecked(-2040790654 + 426633219) ^ -1614195509))
+                            if (dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208018682)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614195509))
                             {
-                                img_src.Source = this.image(dt.Rows[0][functions.StringConvert(unchecked(-(-1013939275)) ^ 1014292651)].ToString());
+                                img_src.Source = this.image(dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014292651)].ToString());
 
                             }
                             else
                             {
-                                img_src.Source = genel.image(dt.Rows[0][functions.StringConvert(923817986 ^ 923518196)].ToString());
+                                img_src.Source = genel.image(dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923518196)].ToString());
                             }
 
                         }
                     }
-                    if (row.Name.ToString() == functions.StringConvert(~-347850646 ^ 347828311))
+                    if (row.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347828311))
                     {
 
                         foreach (var row_child in ((Grid)((GroupBox)row).Content).Children)
                         {
                             DataGrid get_data = (DataGrid)((ScrollViewer)(FrameworkElement)row_child).Content;
-                            DataTable dt = dbFunctions.getProductComponents(drw[functions.StringConvert(unchecked(-(-647989591)) ^ 647947511)].ToString());
+                            DataTable dt = dbFunctions.getProductComponents(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString());
                             // An empty result leaves the inner grid's previous ItemsSource as it
                             // was.
                             if (dt.Rows.Count > 0)
@@ -532,12 +532,12 @@ namespace ixvivia
                         }
 
                     }
-                    if (row.Name.ToString() == functions.StringConvert(151164171 ^ -383833739 ^ -536469132))
+                    if (row.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536469132))
                     {
                         foreach (var row_child in ((Grid)(((GroupBox)row).Content)).Children)
                         {
                             DataGrid get_data = (DataGrid)((ScrollViewer)(FrameworkElement)row_child).Content;
-                            DataTable dt = dbFunctions.getPricePerformance(genel.longConvert(drw[functions.StringConvert(728032741 ^ 728074309)].ToString()));
+                            DataTable dt = dbFunctions.getPricePerformance(genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728074309)].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 get_data.ItemsSource = dt.DefaultView;
@@ -635,8 +635,8 @@ namespace ixvivia
             // the same value each time.
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                args[functions.StringConvert(unchecked(-1820822062 - -1781179038) ^ -39342556)] = 0;
-                dbFunctions.updateProduct(args, genel.longConvert(row[functions.StringConvert(970527997 ^ 970566057)].ToString()));
+                args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39342556)] = 0;
+                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970566057)].ToString()));
             }
         }
         private void only_update_quantity_enable(object sender, RoutedEventArgs e)
@@ -644,8 +644,8 @@ namespace ixvivia
             Hashtable args = new Hashtable();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                args[functions.StringConvert(unchecked(768738189 - -1415449823) ^ -2110478792)] = 1;
-                dbFunctions.updateProduct(args, genel.longConvert(row[functions.StringConvert(-998565951 ^ 1022863683 ^ -125041706)].ToString()));
+                args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110478792)] = 1;
+                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706)].ToString()));
             }
         }
 
@@ -658,14 +658,14 @@ namespace ixvivia
                 this.Dispatcher.BeginInvoke(new Action(() =>
                 {
                     DataRowView row = e.Row.Item as DataRowView;
-                    long product_id = genel.longConvert(row[functions.StringConvert(1646283853 << 1 ^ -1002428978)].ToString());
-                    string sql = functions.StringConvert(unchecked(-(-1733394662)) ^ 1736047492);
+                    long product_id = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428978)].ToString());
+                    string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1736047492);
                     Hashtable args = new Hashtable();
-                    args[functions.StringConvert(706973412 << 2 ^ -1467054396)] = product_id;
+                    args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467054396)] = product_id;
                     // Rows[0] assumes the product exists. An empty result throws inside the
                     // dispatched action.
-                    DataRow product = dbQuery.select(sql, args).Rows[0];
-                    DataTable settings = dbFunctions.getSettingsByName(functions.StringConvert(728032741 ^ 728010593));
+                    DataRow product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, args).Rows[0];
+                    DataTable settings = dbFunctions.getSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728010593));
                     double listPrice = 0;
                     double salePrice = 0;
                     if (salePrice_name != "")
@@ -673,22 +673,22 @@ namespace ixvivia
                         // The edited price is divided by (1 + rate / 100) to remove tax before it
                         // is stored. For example, 118 at rate 18 gives 118 / 1.18 = 100. The
                         // result is formatted with the invariant culture and then parsed back.
-                        salePrice = genel.doubleConvert((genel.floatConvert(row[functions.StringConvert(1907575283 >> 2 ^ 476566134)].ToString()) / (1f + genel.floatConvert(row[functions.StringConvert(798137453 ^ 798121197)].ToString()) / 100f)).ToString(functions.StringConvert(1566613992 << 6 ^ 1476399776), CultureInfo.InvariantCulture));
-                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][functions.StringConvert(-1991632490 ^ -1991527930)].ToString(), salePrice, genel.longConvert(product[functions.StringConvert(unchecked(-(-647989591)) ^ 647947511)].ToString()), 0, 0, functions.StringConvert(1997367644 ^ 1998918372), null);
+                        salePrice = genel.doubleConvert((genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476566134)].ToString()) / (1f + genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798121197)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476399776), CultureInfo.InvariantCulture));
+                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991527930)].ToString(), salePrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998918372), null);
                     }
                     if (listPrice_name != "")
                     {
-                        listPrice = genel.doubleConvert((genel.floatConvert(row[functions.StringConvert(226356521 ^ 226405437)].ToString()) / (1f + genel.floatConvert(row[functions.StringConvert(1290234427 ^ 1290250939)].ToString()) / 100f)).ToString(functions.StringConvert(-2099699273 << 3 ^ 383870232), CultureInfo.InvariantCulture));
-                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][functions.StringConvert(unchecked(-1655916105 - -116289532) ^ -1539669159)].ToString(), listPrice, genel.longConvert(product[functions.StringConvert(214573872 ^ 214650512)].ToString()), 0, 0, functions.StringConvert(-1890571309 ^ 1129397733 ^ -869700210), null);
+                        listPrice = genel.doubleConvert((genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226405437)].ToString()) / (1f + genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290250939)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383870232), CultureInfo.InvariantCulture));
+                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539669159)].ToString(), listPrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -869700210), null);
                     }
                     // Two edited cells are written back to the product. The sync is then reset
                     // with 0, presumably so the change is sent again.
                     dbFunctions.updateProduct(new Hashtable()
                     {
-                        [functions.StringConvert(214573872 ^ 214623036)] = row[functions.StringConvert(566984714 ^ 566968326)].ToString(),
-                        [functions.StringConvert(~-655669231 ^ 655624306)] = row[functions.StringConvert(unchecked(-1154920202 - -1199037278) ^ 44143560)].ToString()
+                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214623036)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566968326)].ToString(),
+                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624306)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44143560)].ToString()
                     }, product_id);
-                    dbFunctions.setAllSyncProduct(genel.longConvert(product[functions.StringConvert(194244701 ^ 194158077)].ToString()), 0, "");
+                    dbFunctions.setAllSyncProduct(genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194158077)].ToString()), 0, "");
                 }), DispatcherPriority.Background);
             }
         }
@@ -700,15 +700,15 @@ namespace ixvivia
             {
                 // The id list is de-duplicated, so each product's pictures are handled once even
                 // if the same product appears in several rows.
-                if (!selected.Contains(genel.longConvert(row[functions.StringConvert(403397299 ^ 403322643)].ToString())))
+                if (!selected.Contains(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403322643)].ToString())))
                 {
-                    selected.Add(genel.longConvert(row[functions.StringConvert(1665780206 ^ 1665705038)].ToString()));
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665705038)].ToString()));
                 }
             }
             // The message appears only when the download call reports success.
             if (dbFunctions.downloadProductPictures(selected.ToArray()))
             {
-                MessageBox.Show(functions.StringConvert(-1870360784 ^ -1868622644));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868622644));
             }
         }
         private void picture_upload_Click(object sender, RoutedEventArgs e)
@@ -716,14 +716,14 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                if (!selected.Contains(genel.longConvert(row[functions.StringConvert(unchecked(-1154920202 - -1199037278) ^ 44057076)].ToString())))
+                if (!selected.Contains(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44057076)].ToString())))
                 {
-                    selected.Add(genel.longConvert(row[functions.StringConvert(1742318155 ^ 1742260203)].ToString()));
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742260203)].ToString()));
                 }
             }
             if (dbFunctions.uploadProductPictures(selected.ToArray()))
             {
-                MessageBox.Show(functions.StringConvert(unchecked(1170784507 - -544261134) ^ 1713512181));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713512181));
             }
         }
         private void send_amazon_Click(object sender, RoutedEventArgs e)
@@ -735,19 +735,19 @@ namespace ixvivia
                 Hashtable args;
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(1291551628 ^ 1291542730) + row[functions.StringConvert(1043030741 ^ 1042943861)].ToString() + functions.StringConvert(-212081972 ^ -36846160 ^ 244800428);
-                    selected.Add(genel.longConvert(row[functions.StringConvert(105393670 ^ 105464742)].ToString()));
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291542730) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042943861)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244800428);
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105464742)].ToString()));
                 }
                 product_ids = product_ids.TrimEnd(',');
                 args = new Hashtable();
                 // Failures are logged through infoLog rather than shown, so the user gets no
                 // message when the update fails.
-                dbQuery.execute(functions.StringConvert(-1699325390 ^ -1700418928) + product_ids + functions.StringConvert(-2003745307 ^ -2003337717), args);
-                MessageBox.Show(functions.StringConvert(-130967296 ^ -579277758 ^ 626131894));
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700418928) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003337717), args);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626131894));
             }
             catch (Exception exs)
             {
-                infoLog.add(0, "", "", exs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exs.ToString(), 0, null);
             }
         }
         private void send_amazon_remove_Click(object sender, RoutedEventArgs e)
@@ -759,17 +759,17 @@ namespace ixvivia
                 Hashtable args;
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(-1275714290 >> 3 ^ -159504409) + row[functions.StringConvert(-1699325390 ^ -1699268718)].ToString() + functions.StringConvert(194244701 ^ 194153613);
-                    selected.Add(genel.longConvert(row[functions.StringConvert(unchecked(555542302 - 1176484632) ^ -621002330)].ToString()));
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159504409) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699268718)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194153613);
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621002330)].ToString()));
                 }
                 product_ids = product_ids.TrimEnd(',');
                 args = new Hashtable();
-                dbQuery.execute(functions.StringConvert(798137453 ^ 797011309) + product_ids + functions.StringConvert(unchecked(2112665467 + -322576008) ^ 1790223133), args);
-                MessageBox.Show(functions.StringConvert(715866891 ^ 716191231));
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797011309) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790223133), args);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716191231));
             }
             catch (Exception exs)
             {
-                infoLog.add(0, "", "", exs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exs.ToString(), 0, null);
             }
         }
         private void detail_grid_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -782,14 +782,14 @@ namespace ixvivia
         private void setTotalText()
         {
             // The status line shows the rows currently listed and how many of them are selected.
-            statusText.Text = functions.StringConvert(796849109 ^ 795182287) + dt_product_amazon.Items.Count.ToString() + functions.StringConvert(unchecked(-(51722186)) ^ -51265680) + ostotal.ToString();
+            statusText.Text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795182287) + dt_product_amazon.Items.Count.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51265680) + ostotal.ToString();
         }
         private void updateProductCategory(object sender, RoutedEventArgs e)
         {
             List<long> stockCodeList = new List<long>();
             foreach (DataRowView product in dt_product_amazon.SelectedItems)
             {
-                stockCodeList.Add(genel.longConvert(product[functions.StringConvert(~-347850646 ^ 347777589)].ToString()));
+                stockCodeList.Add(genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589)].ToString()));
             }
             // A modal dialog, so the caller waits until category editing is finished.
             updateProductsAmazonCategoryForm upacForm = new updateProductsAmazonCategoryForm(0, stockCodeList);
@@ -800,7 +800,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(-1699325390 ^ -1699268718)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699268718)].ToString()));
             }
             updateProductsAmazonDiscountDate form = new updateProductsAmazonDiscountDate(selected);
             form.ShowDialog();
@@ -812,17 +812,17 @@ namespace ixvivia
             Hashtable args;
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                product_ids += functions.StringConvert(1301834705 ^ 1301842071) + row[functions.StringConvert(2074276026 >> 5 ^ 64780837)].ToString() + functions.StringConvert(-1388278023 ^ -1388187095);
-                selected.Add(genel.longConvert(row[functions.StringConvert(~-655669231 ^ 655743566)].ToString()));
+                product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301842071) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780837)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388187095);
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655743566)].ToString()));
             }
             product_ids = product_ids.TrimEnd(',');
             args = new Hashtable();
             // After a direct update, the product and queue caches are written back so that later
             // reads see the change.
-            dbQuery.execute(functions.StringConvert(unchecked(-(1819244221)) ^ -1817083241) + product_ids + functions.StringConvert(-459328755 ^ -459732765), args);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1817083241) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459732765), args);
             dbFunctions.setAllProductsCacheToDatabase();
             dbFunctions.setAllQueueCacheToDatabase();
-            MessageBox.Show(functions.StringConvert(934979683 ^ 933355159));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933355159));
         }
         private void pazaryeri_listesi_group_grid_show(object sender, KeyEventArgs e)
         {
@@ -842,7 +842,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(725059736 ^ 725017912)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)].ToString()));
             }
             updateProductsBrand upb = new updateProductsBrand(selected);
             upb.Show();
@@ -852,7 +852,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(unchecked(18243579 + -620372975) ^ -602058324)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602058324)].ToString()));
             }
             updateAmazonFulfillmentLatency upb = new updateAmazonFulfillmentLatency(selected);
             upb.Show();
@@ -862,7 +862,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(-1458930905 ^ -1458891129)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458891129)].ToString()));
             }
             updateAmazonGtinType upb = new updateAmazonGtinType(selected);
             upb.Show();
@@ -876,19 +876,19 @@ namespace ixvivia
                 Hashtable filter;
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(1789391138 ^ 1789334116) + row[functions.StringConvert(-1525896592 << 5 ^ -1584127072)].ToString() + functions.StringConvert(27065882 ^ 27099850);
-                    selected.Add(genel.longConvert(row[functions.StringConvert(unchecked(-(1517311212)) ^ -1517369676)].ToString()));
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789334116) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27099850);
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517369676)].ToString()));
                 }
                 product_ids = product_ids.TrimEnd(',');
                 filter = new Hashtable();
-                dbQuery.execute(functions.StringConvert(-799051172 ^ -797016558) + product_ids + functions.StringConvert(566984714 ^ 567131108), filter);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -797016558) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567131108), filter);
                 dbFunctions.setAllProductsCacheToDatabase();
                 dbFunctions.setAllQueueCacheToDatabase();
-                MessageBox.Show(functions.StringConvert(725059736 ^ 724369004));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724369004));
             }
             catch (Exception exs)
             {
-                infoLog.add(0, "", "", exs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exs.ToString(), 0, null);
             }
         }
         private void option_to_product_disable(object sender, RoutedEventArgs e)
@@ -900,28 +900,28 @@ namespace ixvivia
                 Hashtable filter;
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += functions.StringConvert(566984714 ^ 566977356) + row[functions.StringConvert(1609985964 ^ 1610023436)].ToString() + functions.StringConvert(~-2080826038 ^ 2080874085);
-                    selected.Add(genel.longConvert(row[functions.StringConvert(-998565951 ^ 1022863683 ^ -124923102)].ToString()));
+                    product_ids += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566977356) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610023436)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080874085);
+                    selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124923102)].ToString()));
                 }
                 product_ids = product_ids.TrimEnd(',');
                 filter = new Hashtable();
-                dbQuery.execute(functions.StringConvert(unchecked(-1376112659 + 1490112323) ^ 116028402) + product_ids + functions.StringConvert(827287946 >> 4 ^ 51563894), filter);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116028402) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51563894), filter);
                 dbFunctions.setAllProductsCacheToDatabase();
                 dbFunctions.setAllQueueCacheToDatabase();
-                MessageBox.Show(functions.StringConvert(unchecked(-1655916105 - -116289532) ^ -1541382329));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541382329));
             }
             catch (Exception exs)
             {
-                infoLog.add(0, "", "", exs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exs.ToString(), 0, null);
             }
         }
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
         {
             // Export requires a user permission. Without it, a message is shown and nothing is
             // exported.
-            if (!users.getUserPerm(functions.StringConvert(unchecked(-1761621506 + -1082395835) ^ 1449143071)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449143071)))
             {
-                MessageBox.Show(functions.StringConvert(unchecked(-1910389452 + -362207900) ^ 2022796268));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022796268));
                 return;
             }
             button_detail_excel_click();
@@ -935,14 +935,14 @@ namespace ixvivia
                 // with a separator.
                 foreach (DataRowView product in dt_product_amazon.Items)
                 {
-                    codeArray.Add(product[functions.StringConvert(unchecked(-(-1013939275)) ^ 1013846507)].ToString());
+                    codeArray.Add(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013846507)].ToString());
                 }
-                productToExcelList dte = new productToExcelList(string.Join(functions.StringConvert(-80976706 ^ -80968664), codeArray), functions.StringConvert(1676378108 >> 6 ^ 26199931));
+                productToExcelList dte = new productToExcelList(string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80968664), codeArray), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26199931));
                 dte.Show();
             }
             catch (Exception exs)
             {
-                MessageBox.Show(functions.StringConvert(709329892 ^ 710677868) + exs.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710677868) + exs.ToString());
             }
         }
         private void updateProductPrice(object sender, RoutedEventArgs e)
@@ -950,7 +950,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(unchecked(2112665467 + -322576008) ^ 1790178643)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790178643)].ToString()));
             }
             updateProductsPrice upp = new updateProductsPrice(selected);
             upp.Show();
@@ -958,15 +958,15 @@ namespace ixvivia
         private void mapment_feeds(object sender, RoutedEventArgs e)
         {
             // Only the first selected row is used. Selecting nothing makes SelectedItems[0] throw.
-            string feed_result = amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[functions.StringConvert(1239844418 >> 2 ^ 310212024)].ToString());
+            string feed_result = amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310212024)].ToString());
             XmlDocument doc = new XmlDocument();
             doc.LoadXml(feed_result.ToString());
-            foreach (XmlElement item in doc.GetElementsByTagName(functions.StringConvert(1683595271 << 1 ^ -929936072)))
+            foreach (XmlElement item in doc.GetElementsByTagName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929936072)))
             {
-                if (item.GetElementsByTagName(functions.StringConvert(1102173331 ^ 1100011989))[0] != null)
+                if (item.GetElementsByTagName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100011989))[0] != null)
                 {
-                    string code = item.GetElementsByTagName(functions.StringConvert(unchecked(998317475 - 1644501581) ^ -648212986))[0].InnerText;
-                    string message = item.GetElementsByTagName(functions.StringConvert(unchecked(-(-1105875171)) ^ 1103846821))[0].InnerText;
+                    string code = item.GetElementsByTagName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648212986))[0].InnerText;
+                    string message = item.GetElementsByTagName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1103846821))[0].InnerText;
                 }
             }
             amazonResult result = new amazonResult(feed_result);
@@ -974,17 +974,17 @@ namespace ixvivia
         }
         private void picture_feeds(object sender, RoutedEventArgs e)
         {
-            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[functions.StringConvert(-1890571309 ^ 1129397733 ^ -872037586)].ToString()));
+            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872037586)].ToString()));
             result.Show();
         }
         private void active_stock_feeds(object sender, RoutedEventArgs e)
         {
-            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[functions.StringConvert(1146682401 ^ 1146890793)].ToString()));
+            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146890793)].ToString()));
             result.Show();
         }
         private void active_price_feeds(object sender, RoutedEventArgs e)
         {
-            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[functions.StringConvert(unchecked(-(-647989591)) ^ 647716039)].ToString()));
+            amazonResult result = new amazonResult(amazon.GetFeedSubmissionResult(((DataRowView)dt_product_amazon.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647716039)].ToString()));
             result.Show();
         }
         private void yenile(object sender, RoutedEventArgs e)
@@ -998,7 +998,7 @@ namespace ixvivia
         {
             // Deletion asks for confirmation first. Any answer other than Yes stops it before the
             // selection is read.
-            if (MessageBoxResult.Yes != MessageBox.Show(functions.StringConvert(194244701 ^ 196276441), "", MessageBoxButton.YesNo))
+            if (MessageBoxResult.Yes != MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 196276441), "", MessageBoxButton.YesNo))
             {
                 return;
             }
@@ -1007,10 +1007,10 @@ namespace ixvivia
                 string product_ids = "";
                 foreach (DataRowView row in dt_product_amazon.SelectedItems)
                 {
-                    product_ids += unchecked(functions.StringConvert(998317475 - 1644501581 ^ -646127600) + row[functions.StringConvert(-80976706 ^ -80946710)].ToString() + functions.StringConvert(600654248 + -275693620 ^ 325057956));
+                    product_ids += unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646127600) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 325057956));
                 }
                 product_ids = product_ids.TrimEnd(',');
-                dbQuery.execute(functions.StringConvert(282399150 ^ 284433624) + product_ids + functions.StringConvert(970527997 ^ 970585995), new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284433624) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970585995), new Hashtable());
             }
         }
         private void b_all_asin_sync_Click(object sender, RoutedEventArgs e)
@@ -1023,17 +1023,17 @@ namespace ixvivia
                     Hashtable par;
                     foreach (DataRowView row in dt_product_amazon.SelectedItems)
                     {
-                        bas_ids = unchecked(bas_ids + functions.StringConvert(565020837 ^ 1175469974 ^ 1740461173) + row[functions.StringConvert(2112665467 + -322576008 ^ 1790059943)].ToString() + functions.StringConvert(768738189 - -1415449823 ^ -2110690116));
+                        bas_ids = unchecked(bas_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740461173) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790059943)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(768738189 - -1415449823 ^ -2110690116));
                     }
                     bas_ids = bas_ids.TrimEnd(',');
                     par = new Hashtable();
-                    par[functions.StringConvert(-1847785865 ^ -1847963595)] = functions.StringConvert(725059736 ^ 723794284);
-                    dbQuery.execute(functions.StringConvert(-1890571309 ^ 1129397733 ^ -870311872) + bas_ids + functions.StringConvert(unchecked(-1761621506 + -1082395835) ^ 1450925621), par);
+                    par[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847963595)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723794284);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870311872) + bas_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450925621), par);
                 }
             }
             catch (Exception exs)
             {
-                infoLog.add(0, "", "", exs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exs.ToString(), 0, null);
             }
 
         }
@@ -1052,20 +1052,20 @@ namespace ixvivia
                 if (count == 0)
                 {
                     count++;
-                    amazonProductCache frm = new amazonProductCache(drw[functions.StringConvert(unchecked(-1567835220 + 1353113885) ^ -214750775)].ToString());
+                    amazonProductCache frm = new amazonProductCache(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214750775)].ToString());
                     frm.ShowDialog();
                     string value = frm.getSelected();
                     // An empty selection from the dialog means nothing was chosen, so both the
                     // grid row and the database are left as they were.
                     if (value != "")
                     {
-                        drw[functions.StringConvert(970527997 ^ 970577137)] = value;
-                        drw[functions.StringConvert(-1847785865 ^ -1848001865)] = 1;
+                        drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970577137)] = value;
+                        drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848001865)] = 1;
                         dbFunctions.updateProduct(new Hashtable()
                         {
-                            [functions.StringConvert(unchecked(806147682 + -265137500) ^ 541059338)] = value,
-                            [functions.StringConvert(-1847785865 ^ -1848001865)] = 1
-                        }, genel.longConvert(drw[functions.StringConvert(1683595271 << 1 ^ -927728294)].ToString()));
+                            [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541059338)] = value,
+                            [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848001865)] = 1
+                        }, genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927728294)].ToString()));
                     }
                     frm.Close();
                 }
@@ -1078,8 +1078,8 @@ namespace ixvivia
             {
                 dbFunctions.updateProduct(new Hashtable()
                 {
-                    [functions.StringConvert(unchecked(435541215 - 1935582084) ^ -1500279397)] = 0
-                }, genel.longConvert(drw[functions.StringConvert(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500279397)] = 0
+                }, genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
 
             }
         }
@@ -1089,8 +1089,8 @@ namespace ixvivia
             {
                 dbFunctions.updateAmazonProduct(new Hashtable()
                 {
-                    [functions.StringConvert(194244701 ^ 194291231)] = 100
-                }, genel.longConvert(drw[functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1643062950)].ToString()));
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194291231)] = 100
+                }, genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643062950)].ToString()));
 
             }
         }
@@ -1099,8 +1099,8 @@ namespace ixvivia
         {
             // These two statements take no selection and run the same way regardless of which rows
             // are selected.
-            dbQuery.execute(functions.StringConvert(340054105 ^ 342220585), new Hashtable());
-            dbQuery.execute(functions.StringConvert(-2099699273 << 3 ^ 384310708), new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 342220585), new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 384310708), new Hashtable());
             dbFunctions.setAllProductsCacheToDatabase();
         }
         private void convert_afn(object sender, RoutedEventArgs e)
@@ -1108,7 +1108,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(~-347850646 ^ 347777589)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589)].ToString()));
             }
             updateIsFulfillment form = new updateIsFulfillment(selected);
             form.Show();
@@ -1118,7 +1118,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(725059736 ^ 725017912)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)].ToString()));
             }
             updateIsFulfillmentMfn form = new updateIsFulfillmentMfn(selected);
             form.Show();
@@ -1131,34 +1131,34 @@ namespace ixvivia
                 Hashtable args2 = new Hashtable();
                 // The length is capped at 30. The Substring calls below keep max_brand_length - 1
                 // characters, so a 40-character value keeps 29 and a 10-character value keeps 9.
-                int max_brand_length = row[functions.StringConvert(1037470286 << 2 ^ -145056712)].ToString().Length > 30 ? 30 : row[functions.StringConvert(unchecked(-1376112659 + 1490112323) ^ 114018864)].ToString().Length;
+                int max_brand_length = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145056712)].ToString().Length > 30 ? 30 : row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114018864)].ToString().Length;
                 // One settings value chooses between shortening (with a per-row type check) and
                 // simply cleaning the full text.
-                if (dbFunctions.amazonSettings[functions.StringConvert(1116436151 ^ 1117699445)].ToString() == functions.StringConvert(-1481632218 ^ -1481626948))
+                if (dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117699445)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481626948))
                 {
-                    if (row[functions.StringConvert(516789130 ^ 516879772)].ToString() == functions.StringConvert(947948394 ^ 947926184))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516879772)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947926184))
                     {
-                        args2[functions.StringConvert(unchecked(-1343430727 - 595825545) ^ -1941414616)] = genel.clearText(row[functions.StringConvert(796849109 ^ 796804821)].ToString()).Substring(0, max_brand_length - 1);
+                        args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1941414616)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796804821)].ToString()).Substring(0, max_brand_length - 1);
                     }
-                    else if (row[functions.StringConvert(unchecked(-(926194841)) ^ -926415503)].ToString() == functions.StringConvert(947948394 ^ 947959792))
+                    else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926415503)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947959792))
                     {
-                        string sql = functions.StringConvert(-1275714290 >> 3 ^ -161491483);
-                        args[functions.StringConvert(unchecked(-(-1733394662)) ^ 1733375462)] = row[functions.StringConvert(unchecked(-(-644900547)) ^ 644928451)].ToString();
+                        string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161491483);
+                        args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733375462)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644928451)].ToString();
                         // The suffix form is written only when the lookup finds a row. Otherwise
                         // that key stays unset for this row.
-                        if (dbQuery.select(sql, args).Rows.Count > 0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, args).Rows.Count > 0)
                         {
-                            args2[functions.StringConvert(-1336616984 ^ -501556139 ^ 1383013029)] = genel.clearText(row[functions.StringConvert(725059736 ^ 725040536)].ToString()).Substring(0, max_brand_length - 1) + functions.StringConvert(1566613992 << 6 ^ 1477011498) + row[functions.StringConvert(-1275714290 >> 3 ^ -159405823)].ToString();
+                            args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1383013029)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725040536)].ToString()).Substring(0, max_brand_length - 1) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477011498) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)].ToString();
                         }
                     }
                 }
                 else
                 {
-                    args2[functions.StringConvert(1997367644 ^ 1999403076)] = genel.clearText(row[functions.StringConvert(-771588689 << 4 ^ 539455472)].ToString());
+                    args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999403076)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539455472)].ToString());
                 }
-                string update_sql = functions.StringConvert(-130967296 ^ -579277758 ^ 627599216);
-                args2[functions.StringConvert(796849109 ^ 796806785)] = row[functions.StringConvert(-1100103795 << 2 ^ -105495712)].ToString();
-                dbQuery.execute(update_sql, args2);
+                string update_sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 627599216);
+                args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105495712)].ToString();
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(update_sql, args2);
             }
         }
         private void send_amazon_enable_button_Click(object sender, System.Windows.RoutedEventArgs e)
@@ -1168,39 +1168,39 @@ namespace ixvivia
             Hashtable args = new Hashtable();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                args[functions.StringConvert(-1481632218 ^ -1481334670)] = 1;
-                dbFunctions.updateProduct(args, genel.longConvert(row[functions.StringConvert(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString()));
+                args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481334670)] = 1;
+                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString()));
                 Hashtable storeData = new Hashtable();
-                storeData[functions.StringConvert(1551454586 >> 4 ^ 96925879)] = row[functions.StringConvert(214573872 ^ 214650512)].ToString();
-                dbQuery.execute(functions.StringConvert(-383541636 ^ -385708882), storeData);
+                storeData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96925879)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)].ToString();
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385708882), storeData);
             }
-            MessageBox.Show(functions.StringConvert(unchecked(-1102836870 + 1973870319) ^ 871472285));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871472285));
         }
         private void send_amazon_disable_button_Click(object sender, System.Windows.RoutedEventArgs e)
         {
             // Disabling asks for confirmation. Enabling does not.
-            if (MessageBoxResult.Yes != MessageBox.Show(functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1640978500), "", MessageBoxButton.YesNo))
+            if (MessageBoxResult.Yes != MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1640978500), "", MessageBoxButton.YesNo))
             {
                 return;
             }
             Hashtable args = new Hashtable();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                args[functions.StringConvert(unchecked(190177790 + -90607356) ^ 99345750)] = 0;
-                dbFunctions.updateProduct(args, genel.longConvert(row[functions.StringConvert(1043030741 ^ 1043062657)].ToString()));
+                args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99345750)] = 0;
+                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
                 Hashtable storeData = new Hashtable();
-                storeData[functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1643062950)] = row[functions.StringConvert(unchecked(-(1517311212)) ^ -1517369676)].ToString();
-                dbQuery.execute(functions.StringConvert(1239844418 >> 2 ^ 307803246), storeData);
+                storeData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643062950)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517369676)].ToString();
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307803246), storeData);
             }
-            MessageBox.Show(functions.StringConvert(-2003745307 ^ -2004208879));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004208879));
         }
         private void update_price_Click(object sender, RoutedEventArgs e)
         {
             // Updating prices requires a user permission. The menu item's CommandParameter chooses
             // which price column is updated.
-            if (!users.getUserPerm(functions.StringConvert(-1890571309 ^ 1129397733 ^ -870564184)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870564184)))
             {
-                MessageBox.Show(functions.StringConvert(970527997 ^ 969053577));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969053577));
                 return;
             }
             string column = ((MenuItem)e.Source).CommandParameter.ToString();
@@ -1210,15 +1210,15 @@ namespace ixvivia
                 {
                     // A zero id returns from the whole method, so any rows after it are not
                     // processed. Errors on a single row are ignored and the loop continues.
-                    if (genel.longConvert(row[functions.StringConvert(~-2080826038 ^ 2080792545)].ToString()) == 0)
+                    if (genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080792545)].ToString()) == 0)
                     {
                         return;
                     }
-                    string get_data = functions.StringConvert(~-997005526 ^ 994840251);
+                    string get_data = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994840251);
                     Hashtable val = new Hashtable();
-                    val[functions.StringConvert(1208300203 << 4 ^ -2142005276)] = row[functions.StringConvert(1230485496 ^ 1230441132)].ToString();
-                    val[functions.StringConvert(1037470286 << 2 ^ -142918112)] = column;
-                    dbQuery.execute(get_data, val);
+                    val[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142005276)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230441132)].ToString();
+                    val[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -142918112)] = column;
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(get_data, val);
                 }
                 catch (Exception)
                 {
@@ -1234,7 +1234,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> columns = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn column in dt_product_amazon.Columns)
             {
-                if (column.Header.ToString() == functions.StringConvert(-771588689 << 4 ^ 540824242))
+                if (column.Header.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540824242))
                 {
                     Expander exp = (Expander)((StackPanel)column.Header).Children[0];
                     columns.Add(new ColumnVisibility()
@@ -1307,9 +1307,9 @@ namespace ixvivia
         /// </summary>
         private void setDatagridColumnVisibility(bool save)
         {
-            if (userSettings.values[functions.StringConvert(~-997005526 ^ 998172477)].ToString() != "")
+            if (userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998172477)].ToString() != "")
             {
-                object_settings = JObject.Parse(userSettings.values[functions.StringConvert(~-2080826038 ^ 2081758557)].ToString());
+                object_settings = JObject.Parse(userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081758557)].ToString());
             }
             // On first use there is nothing stored: columns get their XAML order as display
             // indexes, that layout is saved, and nothing is applied.
@@ -1320,13 +1320,13 @@ namespace ixvivia
                 {
                     JObject item = new JObject();
                     column.DisplayIndex = index;
-                    item[functions.StringConvert(unchecked(-(-1013939275)) ^ 1014297793)] = index;
-                    item[functions.StringConvert(530985728 ^ 532528038)] = column.Visibility.ToString();
+                    item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014297793)] = index;
+                    item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532528038)] = column.Visibility.ToString();
                     object_settings.Add(column.SortMemberPath.ToString(), item);
                     index++;
                 }
-                userSettings.values[functions.StringConvert(669228370 ^ 670065338)] = object_settings;
-                userSettings.save(functions.StringConvert(-1699325390 ^ -1700420134));
+                userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670065338)] = object_settings;
+                userSettings.save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700420134));
                 return;
             }
             if (save)
@@ -1334,12 +1334,12 @@ namespace ixvivia
                 foreach (DataGridColumn column in dt_product_amazon.Columns)
                 {
                     JObject item = new JObject();
-                    item[functions.StringConvert(553977593 ^ 555650675)] = column.DisplayIndex;
-                    item[functions.StringConvert(1290234427 ^ 1291641501)] = column.Visibility.ToString();
+                    item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555650675)] = column.DisplayIndex;
+                    item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291641501)] = column.Visibility.ToString();
                     object_settings[column.SortMemberPath.ToString()] = item;
                 }
-                userSettings.values[functions.StringConvert(unchecked(-(1819244221)) ^ -1820100949)] = object_settings;
-                userSettings.save(functions.StringConvert(unchecked(1170784507 - -544261134) ^ 1714060001));
+                userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820100949)] = object_settings;
+                userSettings.save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714060001));
                 return;
             }
             bool resave = false;
@@ -1352,17 +1352,17 @@ namespace ixvivia
                         JObject item = JObject.Parse(object_settings[column.SortMemberPath.ToString()].ToString());
                         // A marker value in an entry means only visibility is restored and the
                         // display index is left as it is.
-                        if (item[functions.StringConvert(~-997005526 ^ 997625951)].ToString() != functions.StringConvert(1035527797 ^ 1035477613))
+                        if (item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997625951)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035477613))
                         {
-                            column.Visibility = item[functions.StringConvert(1020136101 << 6 ^ 865673702)].ToString() == functions.StringConvert(-1275714290 >> 3 ^ -161133537) ? Visibility.Visible : Visibility.Collapsed;
+                            column.Visibility = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865673702)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161133537) ? Visibility.Visible : Visibility.Collapsed;
                             // DisplayIndex throws if it is out of range, for example when the
                             // stored layout has more columns than the grid. The catch below
                             // handles that.
-                            column.DisplayIndex = genel.intConvert(item[functions.StringConvert(340054105 ^ 341792979)].ToString());
+                            column.DisplayIndex = genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341792979)].ToString());
                         }
                         else
                         {
-                            column.Visibility = item[functions.StringConvert(553977593 ^ 555650655)].ToString() == functions.StringConvert(-212081972 ^ -36846160 ^ 244166594) ? Visibility.Visible : Visibility.Collapsed;
+                            column.Visibility = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555650655)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244166594) ? Visibility.Visible : Visibility.Collapsed;
                         }
                     }
                     catch (Exception)
@@ -1373,7 +1373,7 @@ namespace ixvivia
                         resave = true;
                         try
                         {
-                            if (object_settings[column.SortMemberPath.ToString()].ToString() != functions.StringConvert(947948394 ^ 947933042))
+                            if (object_settings[column.SortMemberPath.ToString()].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947933042))
                             {
                                 column.DisplayIndex = (int)object_settings[column.SortMemberPath.ToString()];
                             }
@@ -1398,62 +1398,62 @@ namespace ixvivia
             try
             {
                 DataRowView row = (DataRowView)((Button)e.Source).DataContext;
-                string link_type = row[functions.StringConvert(970527997 ^ 970548229)].ToString();
-                if (link_type == functions.StringConvert(307308871 ^ 307316171))
+                string link_type = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970548229)].ToString();
+                if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307316171))
                 {
-                    Process.Start(functions.StringConvert(307308871 ^ 306872263) + row[functions.StringConvert(-1699325390 ^ -1699887340)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306872263) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699887340)].ToString());
                 }
-                else if (link_type == functions.StringConvert(307308871 ^ 307315869))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307315869))
                 {
-                    Process.Start(functions.StringConvert(-1222200801 ^ -1220727005) + row[functions.StringConvert(unchecked(-19251163 - -1964317865) ^ 1945420264)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220727005) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945420264)].ToString());
                 }
-                else if (link_type == functions.StringConvert(827287946 >> 4 ^ 51681424))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51681424))
                 {
-                    Process.Start(functions.StringConvert(970527997 ^ 969032225) + row[functions.StringConvert(1035527797 ^ 1034124115)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969032225) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034124115)].ToString());
                 }
-                else if (link_type == functions.StringConvert(unchecked(-1154920202 - -1199037278) ^ 44124122))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44124122))
                 {
-                    Process.Start(functions.StringConvert(1665780206 ^ 1666339970) + row[functions.StringConvert(307308871 ^ 306885729)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666339970) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306885729)].ToString());
                 }
-                else if (link_type == functions.StringConvert(1789391138 ^ 1789370238))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789370238))
                 {
-                    Process.Start(functions.StringConvert(-130967296 ^ -579277758 ^ 626190570) + row[functions.StringConvert(-1328264476 ^ 265117688 ^ -1090353094)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626190570) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090353094)].ToString());
                 }
-                else if (link_type == functions.StringConvert(-212081972 ^ -36846160 ^ 244730646))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244730646))
                 {
-                    Process.Start(functions.StringConvert(unchecked(806147682 + -265137500) ^ 539276506) + row[functions.StringConvert(-1700983967 >> 4 ^ -105755248)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539276506) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105755248)].ToString());
                 }
-                else if (link_type == functions.StringConvert(unchecked(190177790 + -90607356) ^ 99565122))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99565122))
                 {
-                    Process.Start(unchecked(functions.StringConvert(-(-1209081926) ^ 1208663626) + row[functions.StringConvert(-19251163 - -1964317865 ^ 1945420264)].ToString()));
+                    Process.Start(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1208663626) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945420264)].ToString()));
                 }
-                else if (link_type == functions.StringConvert(-1003404536 ^ -1003409798))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003409798))
                 {
-                    Process.Start(functions.StringConvert(669228370 ^ 670565138) + row[functions.StringConvert(81569053 ^ 80164923)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670565138) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80164923)].ToString());
                 }
-                else if (link_type == functions.StringConvert(1230485496 ^ 1230494058))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230494058))
                 {
-                    Process.Start(functions.StringConvert(unchecked(768738189 - -1415449823) ^ -2111074790) + row[functions.StringConvert(-1991632490 ^ -1991146320)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111074790) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991146320)].ToString());
                 }
-                else if (link_type == functions.StringConvert(715866891 ^ 715239425))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715239425))
                 {
-                    Process.Start(functions.StringConvert(673162933 << 4 ^ -2115897878) + row[functions.StringConvert(1212846870 ^ 1213271600)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115897878) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213271600)].ToString());
                 }
-                else if (link_type == functions.StringConvert(-212081972 ^ -36846160 ^ 244812406))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244812406))
                 {
-                    Process.Start(functions.StringConvert(-1269718958 ^ -1270714676) + row[functions.StringConvert(282399150 ^ 281971848)].ToString() + functions.StringConvert(1037470286 << 2 ^ -146160516) + dbFunctions.amazonSettings[functions.StringConvert(516789130 ^ 516016184)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270714676) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281971848)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146160516) + dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516016184)].ToString());
                 }
-                else if (link_type == functions.StringConvert(-354588003 ^ -354602681))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354602681))
                 {
-                    Process.Start(functions.StringConvert(-1458930905 ^ -1457799767) + dbFunctions.amazonSettings[functions.StringConvert(unchecked(-(-1209081926)) ^ 1209105516)].ToString() + functions.StringConvert(-130967296 ^ -579277758 ^ 626190916) + row[functions.StringConvert(-1269718958 ^ -1270203020)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457799767) + dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209105516)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626190916) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270203020)].ToString());
                 }
-                else if (link_type == functions.StringConvert(798137453 ^ 798159301))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798159301))
                 {
-                    Process.Start(functions.StringConvert(669228370 ^ 670564912) + row[functions.StringConvert(947948394 ^ 949687884)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670564912) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949687884)].ToString());
                 }
-                else if (link_type == functions.StringConvert(unchecked(-1567835220 + 1353113885) ^ -214698353))
+                else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214698353))
                 {
-                    Process.Start(functions.StringConvert(-721684471 ^ 183469869 ^ -569384810) + row[functions.StringConvert(725059736 ^ 724309438)].ToString() + functions.StringConvert(-2003745307 ^ -2004166127));
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569384810) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724309438)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004166127));
                 }
             }
             catch (Exception)
@@ -1470,7 +1470,7 @@ namespace ixvivia
                 // fail the cast and are ignored.
                 if (!update_product.IsChecked.Value && oldValue != newValue)
                 {
-                    MessageBox.Show(functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1643501458));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643501458));
                 }
             }
             catch (Exception)
@@ -1485,10 +1485,10 @@ namespace ixvivia
             {
                 // Ids here are joined with no prefix, only a trailing separator, which is then
                 // trimmed.
-                product_ids = product_ids + row[functions.StringConvert(unchecked(-1102836870 + 1973870319) ^ 871073737)].ToString() + functions.StringConvert(-212081972 ^ -36846160 ^ 244762602);
+                product_ids = product_ids + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871073737)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244762602);
             }
             ids = product_ids.TrimEnd(',');
-            dbQuery.execute(functions.StringConvert(1239844418 >> 2 ^ 307803862) + ids + functions.StringConvert(unchecked(-19251163 - -1964317865) ^ 1944676128), new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307803862) + ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944676128), new Hashtable());
         }
         private void A_amazon_only_update_quantity_off(object sender, RoutedEventArgs e)
         {
@@ -1496,22 +1496,22 @@ namespace ixvivia
             string ids;
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                product_ids = product_ids + row[functions.StringConvert(unchecked(18243579 + -620372975) ^ -602058324)].ToString() + functions.StringConvert(-238965190 << 3 ^ -1911713466);
+                product_ids = product_ids + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602058324)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911713466);
             }
             ids = product_ids.TrimEnd(',');
-            dbQuery.execute(functions.StringConvert(unchecked(-2040790654 + 426633219) ^ -1612120473) + ids + functions.StringConvert(-383541636 ^ -383408750), new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612120473) + ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383408750), new Hashtable());
         }
         private void keyword_Click(object sender, RoutedEventArgs e)
         {
-            if (!users.getUserPerm(functions.StringConvert(798137453 ^ 797947123)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797947123)))
             {
-                MessageBox.Show(functions.StringConvert(735049426 << 2 ^ -1356572100));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356572100));
                 return;
             }
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(unchecked(-1820822062 - -1781179038) ^ -39684656)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39684656)].ToString()));
             }
             // A new keyword window opens only when genel.canOpenWindow allows it.
             if (genel.canOpenWindow(typeof(ixvivia.UI.Pazaryerleri.amazon.amazonKeyword)))
@@ -1524,7 +1524,7 @@ namespace ixvivia
             List<long> selected = new List<long>();
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
-                selected.Add(genel.longConvert(row[functions.StringConvert(923817986 ^ 923874722)].ToString()));
+                selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923874722)].ToString()));
             }
             ixvivia.UI.Pazaryerleri.amazon.amazonNumberOfItems form = new ixvivia.UI.Pazaryerleri.amazon.amazonNumberOfItems(selected);
             form.Show();
@@ -1540,40 +1540,40 @@ namespace ixvivia
                 {
                     // Only rows with a positive value in this column are included. If none
                     // qualify, the method stops after showing a message.
-                    if (genel.intConvert(row[functions.StringConvert(1997367644 ^ 1997276412)].ToString()) > 0)
+                    if (genel.intConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997276412)].ToString()) > 0)
                     {
-                        product_ids = product_ids + functions.StringConvert(unchecked(-1655916105 - -116289532) ^ -1539585291) + row[functions.StringConvert(151164171 ^ -383833739 ^ -534982178)].ToString() + functions.StringConvert(1742318155 ^ 1742263963);
+                        product_ids = product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539585291) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534982178)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742263963);
                     }
                 }
                 product_ids = product_ids.TrimEnd(',');
                 // The template must be chosen before anything is written.
                 if (magaza_template.SelectedValue == null)
                 {
-                    MessageBox.Show(functions.StringConvert(1102173331 ^ 1101690281));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101690281));
                     return;
                 }
                 if (product_ids == "")
                 {
-                    MessageBox.Show(functions.StringConvert(unchecked(-(-1105875171)) ^ 1106375063));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106375063));
                     return;
                 }
                 // Rows[0] assumes the selected template still exists.
                 template = dbFunctions.getStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 args = new Hashtable();
-                args[functions.StringConvert(1102173331 ^ 1100086087)] = template[functions.StringConvert(796849109 ^ 794745857)];
-                dbQuery.execute(functions.StringConvert(unchecked(-1102836870 + 1973870319) ^ 869003799) + product_ids + functions.StringConvert(1683383904 ^ 1682988430), args);
+                args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100086087)] = template[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794745857)];
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 869003799) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682988430), args);
                 dbFunctions.setAllQueueCacheToDatabase();
                 args2 = new Hashtable();
                 // A second statement for the same products runs only if the user answers Yes.
-                if (MessageBoxResult.Yes == MessageBox.Show(functions.StringConvert(-383541636 ^ -385710264), "", MessageBoxButton.YesNo))
+                if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385710264), "", MessageBoxButton.YesNo))
                 {
-                    dbQuery.execute(functions.StringConvert(unchecked(-1761621506 + -1082395835) ^ 1449677431) + product_ids + functions.StringConvert(970527997 ^ 970927891), args2);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449677431) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970927891), args2);
                 }
-                MessageBox.Show(functions.StringConvert(unchecked(-1304508922 + -1347451648) ^ 1643499770));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643499770));
             }
             catch (Exception exs)
             {
-                MessageBox.Show(functions.StringConvert(-721684471 ^ 183469869 ^ -569522084) + exs.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569522084) + exs.ToString());
             }
         }
         private void dt_product_amazon_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -1584,10 +1584,10 @@ namespace ixvivia
             setTotalText();
             // In picker mode, selecting exactly one row stores its value in AsistanGetId and
             // closes the window, so the caller can read the choice.
-            if (ostotal == 1 && AsistanPostId == functions.StringConvert(~-347850646 ^ 347777589))
+            if (ostotal == 1 && AsistanPostId == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347777589))
             {
                 DataRowView row = (DataRowView)dt_product_amazon.SelectedItem;
-                AsistanGetId = row[functions.StringConvert(1301834705 ^ 1301862021)].ToString();
+                AsistanGetId = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021)].ToString();
                 Close();
             }
         }

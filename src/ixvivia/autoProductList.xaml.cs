@@ -13,11 +13,7 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Media.Imaging;
-using Protection;
-using TextResources;
-using DataAccess;
 using Logging;
-using Commands;
 
 namespace ixvivia
 {
@@ -31,7 +27,7 @@ namespace ixvivia
         private Label[] n11SpecNameLabel;
         private long id;
         private string productName = string.Empty;
-        private string hbProductUrl = StringTable.Get(unchecked(-(-1209081926)) ^ 1208151768);
+        private string hbProductUrl = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208151768);
         private static char[] separators;
         private static Dictionary<string, bool> stopWords;
         private string ggCategoryId = string.Empty;
@@ -66,14 +62,14 @@ namespace ixvivia
             RuntimeGuard.Initialize();
             InitializeComponent();
             this.id = id;
-            base.Title = StringTable.Get(1619087357 ^ 1620969563) + option_auto_product;
+            base.Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620969563) + option_auto_product;
             productName = option_auto_product;
         }
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // The message box blocks until dismissed, so the searches below start only after the
             // user closes it.
-            MessageBox.Show(StringTable.Get(-1388278023 ^ -1386231515));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386231515));
             try
             {
                 try
@@ -87,12 +83,12 @@ namespace ixvivia
                         {
                             // Any listing whose category is not in the database throws at Rows[0]
                             // and is silently skipped, as is any failure in its detail fetch.
-                            DataTable n11Categoryid = Database.getN11Categoryid((long)Convert.ToDouble(((object)item[StringTable.Get(-2003745307 ^ -2003729205)]).ToString()));
-                            Hashtable hashtable = n11.getProductDetail(((object)item[StringTable.Get(-472381259 ^ -473481037)]).ToString(), false);
-                            item.Add(StringTable.Get(-1699325390 ^ -1700195816), (JToken)n11Categoryid.Rows[0][StringTable.Get(unchecked(-1619374047 + 1367943099) ^ -251429460)].ToString());
-                            var serializedParent = (JToken)JObject.Parse(hashtable[StringTable.Get(1301834705 ^ 1300448929)].ToString());
+                            DataTable n11Categoryid = Database.getN11Categoryid((long)Convert.ToDouble(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003729205)]).ToString()));
+                            Hashtable hashtable = n11.getProductDetail(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473481037)]).ToString(), false);
+                            item.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700195816), (JToken)n11Categoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251429460)].ToString());
+                            var serializedParent = (JToken)JObject.Parse(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300448929)].ToString());
                             string value2 = serializedParent.ToString(Formatting.None);
-                            item.Add(StringTable.Get(-771588689 << 4 ^ 539795908), (JToken)value2);
+                            item.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539795908), (JToken)value2);
                             gritautohbs.Items.Add(item);
                             if (flag)
                             {
@@ -110,19 +106,19 @@ namespace ixvivia
                 }
                 try
                 {
-                    var url = StringTable.Get(unchecked(-(-1733394662)) ^ 1733216430);
+                    var url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733216430);
                     JArray jArray = gg.searchProducts(productName, url);
                     bool flag2 = true;
                     foreach (JObject item2 in jArray)
                     {
                         try
                         {
-                            Hashtable hashtable2 = gg.getProductDetail(((object)item2[StringTable.Get(970527997 ^ 969301069)]).ToString(), true);
-                            DataTable getGittiGidiyorCategoryid = Database.getGGCategoryid(hashtable2[StringTable.Get(unchecked(-(1379084110)) ^ -1378643850)].ToString());
-                            item2.Add(StringTable.Get(~-2080826038 ^ 2082056863), (JToken)getGittiGidiyorCategoryid.Rows[0][StringTable.Get(unchecked(435541215 - 1935582084) ^ -1499524023)].ToString());
-                            var serializedParent2 = (JToken)JObject.Parse(hashtable2[StringTable.Get(unchecked(435541215 - 1935582084) ^ -1499566039)].ToString());
+                            Hashtable hashtable2 = gg.getProductDetail(((object)item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969301069)]).ToString(), true);
+                            DataTable getGittiGidiyorCategoryid = Database.getGGCategoryid(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378643850)].ToString());
+                            item2.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082056863), (JToken)getGittiGidiyorCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499524023)].ToString());
+                            var serializedParent2 = (JToken)JObject.Parse(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499566039)].ToString());
                             string value4 = serializedParent2.ToString(Formatting.None);
-                            item2.Add(StringTable.Get(unchecked(555542302 - 1176484632) ^ -621390030), (JToken)value4);
+                            item2.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621390030), (JToken)value4);
                             gritautohbs.Items.Add(item2);
                             if (flag2)
                             {
@@ -144,10 +140,10 @@ namespace ixvivia
                 {
                     foreach (JObject item3 in gg.searchCatalogProducts(productName))
                     {
-                        string ggCategory = gg.getProductDetail(StringTable.Get(-1328264476 ^ 265117688 ^ -1090101766) + ((object)item3[StringTable.Get(~-589544876 ^ 591197467)]).ToString(), true)[StringTable.Get(-1870360784 ^ -1868838924)].ToString();
-                        item3.Add(StringTable.Get(-799051172 ^ -799034510), (JToken)ggCategory);
+                        string ggCategory = gg.getProductDetail(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090101766) + ((object)item3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591197467)]).ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868838924)].ToString();
+                        item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799034510), (JToken)ggCategory);
                         DataTable getGGCategoryid = Database.getGGCategoryid(ggCategory);
-                        item3.Add(StringTable.Get(unchecked(-(-1209081926)) ^ 1208903788), (JToken)getGGCategoryid.Rows[0][StringTable.Get(unchecked(176118743 - -647248413) ^ 823898342)].ToString());
+                        item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208903788), (JToken)getGGCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823898342)].ToString());
                         gritautohbs.Items.Add(item3);
                     }
                 }
@@ -161,8 +157,8 @@ namespace ixvivia
                     // its own detail request, so the window stays unresponsive while they run.
                     foreach (JObject item4 in HB_AutoProducts(productName))
                     {
-                        string value5 = ((JToken)JObject.Parse(hepsiburada.getProductDetail(hbProductUrl + ((object)item4[StringTable.Get(-1269718958 ^ -1269896990)])?.ToString(), true)[StringTable.Get(unchecked(-1343430727 - 595825545) ^ -1938422586)].ToString())).ToString(Formatting.None);
-                        item4.Add(StringTable.Get(1177036046 ^ 1176723002), (JToken)value5);
+                        string value5 = ((JToken)JObject.Parse(hepsiburada.getProductDetail(hbProductUrl + ((object)item4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269896990)])?.ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938422586)].ToString())).ToString(Formatting.None);
+                        item4.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176723002), (JToken)value5);
                         gritautohbs.Items.Add(item4);
                     }
                 }
@@ -193,28 +189,28 @@ namespace ixvivia
                 }
                 HtmlAgilityPack.HtmlDocument htmlDocument = new HtmlAgilityPack.HtmlDocument();
                 htmlDocument.LoadHtml(response);
-                HtmlAgilityPack.HtmlNodeCollection htmlNodeCollection = htmlDocument.DocumentNode.SelectNodes(StringTable.Get(1035527797 ^ 1034399613));
+                HtmlAgilityPack.HtmlNodeCollection htmlNodeCollection = htmlDocument.DocumentNode.SelectNodes(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034399613));
                 try
                 {
                     foreach (HtmlAgilityPack.HtmlNode item in htmlNodeCollection)
                     {
                         JObject jObject = new JObject();
-                        jObject[StringTable.Get(-1388278023 ^ -1386231971)] = item.Attributes[StringTable.Get(553977593 ^ 553979233)].Value;
-                        jObject[StringTable.Get(-1388278023 ^ -1386232247)] = item.Attributes[StringTable.Get(516789130 ^ 516790848)].Value;
-                        jObject[StringTable.Get(unchecked(-(-766576257)) ^ 766398269)] = StringTable.Get(1177036046 ^ 1176688574);
-                        jObject[StringTable.Get(-1003404536 ^ -1003615474)] = "";
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386231971)] = item.Attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553979233)].Value;
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386232247)] = item.Attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790848)].Value;
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766398269)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176688574);
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003615474)] = "";
                         jresult.Add(jObject);
                     }
                 }
                 catch (Exception ex)
                 {
-                    Logger.Write(0, "", "", StringTable.Get(340054105 ^ 341547393) + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341547393) + ex.ToString(), 0, null);
                 }
                 return jresult;
             }
             catch (Exception ex)
             {
-                Logger.Write(0, "", "", StringTable.Get(-1275714290 >> 3 ^ -161378591) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161378591) + ex.ToString(), 0, null);
             }
             return jresult;
         }
@@ -235,35 +231,35 @@ namespace ixvivia
                 webClient.Encoding = Encoding.UTF8;
                 unchecked
                 {
-                    webClient.Headers[StringTable.Get(-1343430727 - 595825545 ^ -1938758354)] = StringTable.Get(-(1819244221) ^ -1819294913);
+                    webClient.Headers[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938758354)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1819244221) ^ -1819294913);
                 }
-                webClient.Headers[StringTable.Get(unchecked(821260562 - -1902378538) ^ -1572330406)] = StringTable.Get(1102173331 ^ 1102178313);
-                string s2 = webClient.DownloadString(StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368720285) + s);
+                webClient.Headers[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572330406)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102178313);
+                string s2 = webClient.DownloadString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368720285) + s);
                 if (s2 == "")
                 {
                     return jresult;
                 }
                 // Takes only the first regex match; a page without one throws at index 0 and the
                 // caught error returns an empty array.
-                Match match = new Regex(StringTable.Get(1043030741 ^ 1043605775)).Matches(s2)[0];
+                Match match = new Regex(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043605775)).Matches(s2)[0];
                 JObject jObject = JObject.Parse(match.Groups[1].Value);
                 // The parallel arrays are read at the same index i, so the ones used beyond the
                 // first must be at least as long as the first or the loop throws part way.
-                for (int i = 0; i < jObject[StringTable.Get(1239844418 >> 2 ^ 308735414)].Count(); i++)
+                for (int i = 0; i < jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308735414)].Count(); i++)
                 {
                     JObject jObject2 = new JObject();
-                    jObject2[StringTable.Get(-799051172 ^ -801096712)] = (JToken)jObject[StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 46030940)][i].ToString();
-                    jObject2[StringTable.Get(735049426 << 2 ^ -1356819464)] = (JToken)jObject[StringTable.Get(2074276026 >> 5 ^ 63069091)][i].ToString();
-                    jObject2[StringTable.Get(1665780206 ^ 1666613330)] = (JToken)StringTable.Get(715866891 ^ 717061453);
-                    jObject2[StringTable.Get(530985728 ^ 532249350)] = (JToken)"";
-                    jObject2[StringTable.Get(~-997005526 ^ 997054971)] = (JToken)jObject[StringTable.Get(unchecked(-(-647989591)) ^ 645973361)][i].ToString();
+                    jObject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -801096712)] = (JToken)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 46030940)][i].ToString();
+                    jObject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356819464)] = (JToken)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63069091)][i].ToString();
+                    jObject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666613330)] = (JToken)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717061453);
+                    jObject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532249350)] = (JToken)"";
+                    jObject2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997054971)] = (JToken)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 645973361)][i].ToString();
                     jresult.Add(jObject2);
                 }
                 return jresult;
             }
             catch (Exception ex)
             {
-                Logger.Write(0, "", "", string.Concat(StringTable.Get(673162933 << 4 ^ -2115688686), ex.ToString()), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", string.Concat(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115688686), ex.ToString()), 0, null);
             }
             return jresult;
         }
@@ -360,12 +356,12 @@ namespace ixvivia
             JObject jObject = new JObject();
             // The non-short-circuit | evaluates both sides; if either source key is missing from
             // the row, ToString on null throws out of this method.
-            if (((object)row[StringTable.Get(827287946 >> 4 ^ 51101476)]).ToString() == StringTable.Get(1102173331 ^ 1102784035) | unchecked(((object)row[StringTable.Get(-1910389452 + -362207900 ^ 2023072548)]).ToString() == StringTable.Get(18243579 + -620372975 ^ -603754366)))
+            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51101476)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102784035) | unchecked(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2023072548)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -603754366)))
             {
-                Hashtable hashtable = n11.getProductDetail(((object)row[StringTable.Get(516789130 ^ 517135162)]).ToString(), true);
-                jObject[StringTable.Get(-1222200801 ^ -1220937191)] = (JToken)hashtable[StringTable.Get(unchecked(176118743 - -647248413) ^ 822925678)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[StringTable.Get(-1275714290 >> 3 ^ -161379161)]).ToString());
-                JObject jObject2 = JObject.Parse(hashtable[StringTable.Get(-850904237 ^ -850192861)].ToString());
+                Hashtable hashtable = n11.getProductDetail(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517135162)]).ToString(), true);
+                jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220937191)] = (JToken)hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822925678)].ToString();
+                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161379161)]).ToString());
+                JObject jObject2 = JObject.Parse(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850192861)].ToString());
                 // Columns and items are cleared before rebuilding because each listing has its own
                 // spec keys; one row is shown, the spec object itself, bound by key names.
                 spec_table.Columns.Clear();
@@ -382,22 +378,22 @@ namespace ixvivia
                 }
                 // Runs synchronously on the UI thread and downloads the product page again, so the
                 // window stalls until that request and the post finish or fail.
-                server_send(id.ToString(), ((object)row[StringTable.Get(-212081972 ^ -36846160 ^ 243888076)]).ToString(), productName, StringTable.Get(403397299 ^ 402761731), jObject2);
+                server_send(id.ToString(), ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243888076)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402761731), jObject2);
                 // Only the n11 branch sets picture_url, so after a GG or hepsiburada selection the
                 // save stores the picture from the last n11 listing shown, or an empty string.
-                picture_url = hashtable[StringTable.Get(798137453 ^ 797823185)].ToString();
-                image(hashtable[StringTable.Get(unchecked(-1820822062 - -1781179038) ^ -37989172)].ToString());
+                picture_url = hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797823185)].ToString();
+                image(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37989172)].ToString());
                 // The category id is parsed through double because it may arrive as a decimal
                 // string; a fractional part is cut off by the cast to long.
-                loadN11Specs((long)Convert.ToDouble(hashtable[StringTable.Get(1291551628 ^ 1290977924)].ToString()), jObject2);
+                loadN11Specs((long)Convert.ToDouble(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290977924)].ToString()), jObject2);
                 spec_table.Items.Add(jObject2);
             }
-            if (((object)row[StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 46032360)]).ToString() == StringTable.Get(-1328264476 ^ 265117688 ^ -1089522400))
+            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 46032360)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089522400))
             {
-                Hashtable hashtable2 = gg.getProductDetail(((object)row[StringTable.Get(307308871 ^ 307126775)]).ToString(), true);
-                jObject[StringTable.Get(-1269718958 ^ -1269897132)] = (JToken)hashtable2[StringTable.Get(1212846870 ^ 1213587396)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[StringTable.Get(-1481632218 ^ -1481679328)]).ToString());
-                JObject jObject3 = JObject.Parse(hashtable2[StringTable.Get(unchecked(-1343430727 - 595825545) ^ -1939862206)].ToString());
+                Hashtable hashtable2 = gg.getProductDetail(((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307126775)]).ToString(), true);
+                jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269897132)] = (JToken)hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213587396)].ToString();
+                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481679328)]).ToString());
+                JObject jObject3 = JObject.Parse(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939862206)].ToString());
                 spec_table.Columns.Clear();
                 spec_table.Items.Clear();
                 spec_table.Items.Refresh();
@@ -410,19 +406,19 @@ namespace ixvivia
                         Binding = new Binding(key2)
                     });
                 }
-                server_send(id.ToString(), ((object)row[StringTable.Get(-850904237 ^ -849906717)]).ToString(), productName, StringTable.Get(796849109 ^ 795399145), jObject3);
+                server_send(id.ToString(), ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849906717)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795399145), jObject3);
                 spec_table.Items.Add(jObject3);
-                loadGGSpecs(hashtable2[StringTable.Get(unchecked(-1567835220 + 1353113885) ^ -215166917)].ToString(), jObject3);
-                image(hashtable2[StringTable.Get(unchecked(18243579 + -620372975) ^ -603754212)].ToString());
+                loadGGSpecs(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215166917)].ToString(), jObject3);
+                image(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603754212)].ToString());
             }
             // hepsiburada rows get no category mapping, so they leave the field panels as the
             // previous selection left them.
-            if (((object)row[StringTable.Get(669228370 ^ 670881006)]).ToString() == StringTable.Get(unchecked(-1820822062 - -1781179038) ^ -38459850))
+            if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670881006)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38459850))
             {
-                Hashtable hashtable3 = hepsiburada.getProductDetail(hbProductUrl + ((object)row[StringTable.Get(unchecked(-1820822062 - -1781179038) ^ -37990208)]).ToString(), true);
-                jObject[StringTable.Get(1208300203 << 4 ^ -2142477642)] = (JToken)hashtable3[StringTable.Get(1035527797 ^ 1034398547)].ToString();
-                auto_html_productDescription.setHtml(((object)jObject[StringTable.Get(1146682401 ^ 1145549863)]).ToString());
-                JObject jObject4 = JObject.Parse(hashtable3[StringTable.Get(1676378108 >> 6 ^ 26273033)].ToString());
+                Hashtable hashtable3 = hepsiburada.getProductDetail(hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37990208)]).ToString(), true);
+                jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142477642)] = (JToken)hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034398547)].ToString();
+                auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549863)]).ToString());
+                JObject jObject4 = JObject.Parse(hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26273033)].ToString());
                 spec_table.Columns.Clear();
                 spec_table.Items.Clear();
                 spec_table.Items.Refresh();
@@ -435,8 +431,8 @@ namespace ixvivia
                         Binding = new Binding(key3)
                     });
                 }
-                server_send(id.ToString(), hbProductUrl + ((object)row[StringTable.Get(unchecked(821260562 - -1902378538) ^ -1572329588)]).ToString(), productName, StringTable.Get(728032741 ^ 728947619), jObject4);
-                image(hashtable3[StringTable.Get(553977593 ^ 555371455)].ToString());
+                server_send(id.ToString(), hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572329588)]).ToString(), productName, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728947619), jObject4);
+                image(hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555371455)].ToString());
                 spec_table.Items.Add(jObject4);
             }
         }
@@ -471,33 +467,33 @@ namespace ixvivia
                 for (int i = 0; i < array.Length; num++, i++)
                 {
                     object gg_productSpecObject = array[i];
-                    hashtable[StringTable.Get(unchecked(555542302 - 1176484632) ^ -621002330)] = productId;
-                    hashtable[StringTable.Get(-1890571309 ^ 1129397733 ^ -872342458)] = ggTemplateColumnData.Rows[num][StringTable.Get(unchecked(806147682 + -265137500) ^ 541008758)].ToString();
-                    hashtable[StringTable.Get(1646283853 << 1 ^ -1002400964)] = ggTemplateColumnData.Rows[num][StringTable.Get(unchecked(-(926194841)) ^ -926193471)].ToString();
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621002330)] = productId;
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872342458)] = ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758)].ToString();
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)] = ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926193471)].ToString();
                     // The casts with "as" give null when the stored control is not the expected
                     // type, and reading SelectedValue or Text then throws into the catch, which
                     // stops the remaining columns from saving.
-                    if (ggTemplateColumnData.Rows[num][StringTable.Get(1646283853 << 1 ^ -1002400964)].ToString() == StringTable.Get(214573872 ^ 215314000))
+                    if (ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215314000))
                     {
-                        hashtable[StringTable.Get(unchecked(555542302 - 1176484632) ^ -620943404)] = (gg_productSpecObject as ComboBox).SelectedValue;
+                        hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620943404)] = (gg_productSpecObject as ComboBox).SelectedValue;
                     }
-                    if (ggTemplateColumnData.Rows[num][StringTable.Get(-383541636 ^ -383543846)].ToString() == StringTable.Get(-77732692 << 1 ^ -156990410))
+                    if (ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383543846)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156990410))
                     {
-                        hashtable[StringTable.Get(151164171 ^ -383833739 ^ -534923348)] = (gg_productSpecObject as ComboBox).SelectedValue;
+                        hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534923348)] = (gg_productSpecObject as ComboBox).SelectedValue;
                     }
-                    if (unchecked(ggTemplateColumnData.Rows[num][StringTable.Get(-1376112659 + 1490112323 ^ 113996950)].ToString() == StringTable.Get(176118743 - -647248413 ^ 822925430)))
+                    if (unchecked(ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 113996950)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 822925430)))
                     {
-                        hashtable[StringTable.Get(1646283853 << 1 ^ -1002400952)] = (gg_productSpecObject as TextBox).Text;
+                        hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400952)] = (gg_productSpecObject as TextBox).Text;
                     }
                     // Multi-select columns insert one row per selected item and skip the single
                     // insert below; with nothing selected this column writes no row at all.
-                    if (ggTemplateColumnData.Rows[num][StringTable.Get(1043030741 ^ 1043032435)].ToString() == StringTable.Get(1116436151 ^ 1117010745))
+                    if (ggTemplateColumnData.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043032435)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117010745))
                     {
                         foreach (DataRowView selectedItem in (gg_productSpecObject as ListBox).SelectedItems)
                         {
                             unchecked
                             {
-                                hashtable[StringTable.Get(-664338357 - -2032355268 ^ 1368015837)] = selectedItem[StringTable.Get(1170784507 - -544261134 ^ 1715048155)];
+                                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368015837)] = selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715048155)];
                             }
                             Database.insertGGProductSpec(hashtable);
                         }
@@ -508,7 +504,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.Write(0, "", "", StringTable.Get(553977593 ^ 555371345) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555371345) + ex.ToString(), 0, null);
             }
         }
         private void saveN11Specs()
@@ -532,9 +528,9 @@ namespace ixvivia
                 Database.deleteN11ProductSpecs(id.ToString());
                 foreach (DataRow row in n11TemplateColumnData.Rows)
                 {
-                    hashtable[StringTable.Get(-238965190 << 3 ^ -1911808912)] = id;
-                    hashtable[StringTable.Get(709329892 ^ 708925674)] = row[StringTable.Get(-1847785865 ^ -1847784441)];
-                    hashtable[StringTable.Get(553977593 ^ 553802335)] = n11ProductSpecObject[num].SelectedValue;
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911808912)] = id;
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708925674)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441)];
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553802335)] = n11ProductSpecObject[num].SelectedValue;
                     Database.insertN11ProductSpec(hashtable);
                     num++;
                 }
@@ -550,7 +546,7 @@ namespace ixvivia
                 n11CategoryId = categoryId;
                 // Reads one key of the spec object; if that key is missing the cast null's
                 // ToString() throws and the catch clears the n11 panel.
-                string matchValue = ((object)spec[StringTable.Get(-383541636 ^ -382030322)]).ToString();
+                string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382030322)]).ToString();
                 n11TemplateColumnData = Database.getN11TemplateColumns(categoryId);
                 // Both arrays are sized from the template row count so index num addresses the
                 // same column in each.
@@ -559,18 +555,18 @@ namespace ixvivia
                 int num = 0;
                 foreach (DataRow row in n11TemplateColumnData.Rows)
                 {
-                    DataTable productSpecValue = Database.getN11ProductSpecValue(id, row[StringTable.Get(-1275714290 >> 3 ^ -159461679)].ToString());
+                    DataTable productSpecValue = Database.getN11ProductSpecValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159461679)].ToString());
                     n11ProductSpecObject[num] = new ComboBox();
-                    n11ProductSpecObject[num].ItemsSource = Database.getN11SpecValues(genel.longConvert(row[StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()))
+                    n11ProductSpecObject[num].ItemsSource = Database.getN11SpecValues(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()))
                         .DefaultView;
-                    n11ProductSpecObject[num].DisplayMemberPath = StringTable.Get(-1991632490 ^ -1991633946);
-                    n11ProductSpecObject[num].SelectedValuePath = StringTable.Get(1683595271 << 1 ^ -927774082);
+                    n11ProductSpecObject[num].DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991633946);
+                    n11ProductSpecObject[num].SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927774082);
                     // Value precedence, last write wins: a spec key equal to the column name
                     // first, else a stored match for matchValue, and finally a value already saved
                     // for this product, which overrides both.
-                    if ((object)spec[row[StringTable.Get(unchecked(-(1819244221)) ^ -1819245773)].ToString()] != null)
+                    if ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString()] != null)
                     {
-                        n11ProductSpecObject[num].SelectedValue = ((object)spec[row[StringTable.Get(unchecked(-1820822062 - -1781179038) ^ -39644672)].ToString()]).ToString();
+                        n11ProductSpecObject[num].SelectedValue = ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39644672)].ToString()]).ToString();
                     }
                     else if (matchValue != null)
                     {
@@ -578,8 +574,8 @@ namespace ixvivia
                         // is left with no preselection.
                         try
                         {
-                            DataTable specMatch = Database.findN11SpecMatch(categoryId, matchValue, row[StringTable.Get(-771588689 << 4 ^ 539480192)].ToString());
-                            n11ProductSpecObject[num].SelectedValue = specMatch.Rows[0][StringTable.Get(unchecked(-(1819244221)) ^ -1819245773)].ToString();
+                            DataTable specMatch = Database.findN11SpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString());
+                            n11ProductSpecObject[num].SelectedValue = specMatch.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString();
                         }
                         catch (Exception)
                         {
@@ -587,9 +583,9 @@ namespace ixvivia
                     }
                     // A saved value only replaces the earlier choice when it is not empty, so an
                     // empty saved value keeps the spec or match selection.
-                    if (productSpecValue.Rows.Count > 0 && productSpecValue.Rows[0][StringTable.Get(214573872 ^ 214794134)].ToString() != "")
+                    if (productSpecValue.Rows.Count > 0 && productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214794134)].ToString() != "")
                     {
-                        n11ProductSpecObject[num].SelectedValue = productSpecValue.Rows[0][StringTable.Get(151164171 ^ -383833739 ^ -535109416)];
+                        n11ProductSpecObject[num].SelectedValue = productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535109416)];
                     }
                     n11ProductSpecObject[num].IsEditable = true;
                     n11ProductSpecObject[num].Width = 200.0;
@@ -597,7 +593,7 @@ namespace ixvivia
                     n11ProductSpecObject[num].HorizontalAlignment = HorizontalAlignment.Left;
                     n11ProductSpecObject[num].VerticalAlignment = VerticalAlignment.Top;
                     n11SpecNameLabel[num] = new Label();
-                    n11SpecNameLabel[num].Content = row[StringTable.Get(~-2080826038 ^ 2080827589)]?.ToString() + ((row[StringTable.Get(2074276026 >> 5 ^ 64726817)].ToString() == StringTable.Get(1789391138 ^ 1789382072)) ? StringTable.Get(-2003745307 ^ -2003745017) : "");
+                    n11SpecNameLabel[num].Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080827589)]?.ToString() + ((row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64726817)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789382072)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003745017) : "");
                     n11SpecNameLabel[num].HorizontalAlignment = HorizontalAlignment.Left;
                     n11SpecNameLabel[num].VerticalAlignment = VerticalAlignment.Top;
                     n11SpecNameLabel[num].Width = 200.0;
@@ -614,14 +610,14 @@ namespace ixvivia
                     stac_n11_spec.Children.Add(n11SpecNameLabel[num2]);
                     stac_n11_spec.Children.Add(comboBox);
                     // Logs each added index, so one log entry per n11 field on every load.
-                    Logger.Write(0, "", "", num2.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", num2.ToString(), 0, null);
                     num2++;
                 }
             }
             catch (Exception e)
             {
                 stac_n11_spec.Children.Clear();
-                Logger.Write(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
             }
         }
         private void loadGGSpecs(string categoryId, JObject spec)
@@ -631,37 +627,37 @@ namespace ixvivia
                 ggCategoryId = categoryId;
                 // Trimmed here and for every value below so stored values with surrounding spaces
                 // still match the combo box entries.
-                string matchValue = ((object)spec[StringTable.Get(-459328755 ^ -460979329)]).ToString().Trim();
+                string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460979329)]).ToString().Trim();
                 ggTemplateColumnData = Database.getGGTemplateColumns(categoryId);
                 ggProductSpecObject = new object[ggTemplateColumnData.Rows.Count];
                 ggSpecNameLabel = new Label[ggTemplateColumnData.Rows.Count];
                 int num = 0;
                 foreach (DataRow row in ggTemplateColumnData.Rows)
                 {
-                    DataTable productSpecValue = Database.getGGProductSpecValue(id, row[StringTable.Get(-1481632218 ^ -1481630634)].ToString());
+                    DataTable productSpecValue = Database.getGGProductSpecValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634)].ToString());
                     // Three column types share the single-choice ComboBox; the later type checks
                     // are independent ifs, so a type matching several branches ends with the last
                     // control assigned.
-                    if (row[StringTable.Get(796849109 ^ 796850291)].ToString() == StringTable.Get(151164171 ^ -383833739 ^ -536678114) ||
-                        row[StringTable.Get(unchecked(-1102836870 + 1973870319) ^ 871031247)].ToString() == StringTable.Get(2074276026 >> 5 ^ 63068907) ||
-                        row[StringTable.Get(934979683 ^ 934978501)].ToString() == StringTable.Get(709329892 ^ 710463030))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796850291)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536678114) ||
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871031247)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63068907) ||
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934978501)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710463030))
                     {
                         ggProductSpecObject[num] = new ComboBox();
-                        DataTable specValues = Database.getGGSpecValues(row[StringTable.Get(-355606773 ^ -355638689)].ToString());
+                        DataTable specValues = Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638689)].ToString());
                         (ggProductSpecObject[num] as ComboBox).ItemsSource = specValues
                             .DefaultView;
-                        (ggProductSpecObject[num] as ComboBox).DisplayMemberPath = StringTable.Get(81569053 ^ 81571535);
-                        (ggProductSpecObject[num] as ComboBox).SelectedValuePath = StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500038519);
-                        if ((object)spec[row[StringTable.Get(unchecked(-(-644900547)) ^ 644902067)].ToString()] != null)
+                        (ggProductSpecObject[num] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571535);
+                        (ggProductSpecObject[num] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500038519);
+                        if ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644902067)].ToString()] != null)
                         {
-                            (ggProductSpecObject[num] as ComboBox).SelectedValue = ((object)spec[row[StringTable.Get(unchecked(-1655916105 - -116289532) ^ -1539628093)].ToString()]).ToString().Trim();
+                            (ggProductSpecObject[num] as ComboBox).SelectedValue = ((object)spec[row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539628093)].ToString()]).ToString().Trim();
                         }
                         else if (matchValue != null)
                         {
                             try
                             {
-                                DataTable specMatch = Database.findGGSpecMatch(categoryId, matchValue, row[StringTable.Get(1212846870 ^ 1212848486)].ToString());
-                                (ggProductSpecObject[num] as ComboBox).SelectedValue = specMatch.Rows[0][StringTable.Get(-2003745307 ^ -2003743177)].ToString().Trim();
+                                DataTable specMatch = Database.findGGSpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212848486)].ToString());
+                                (ggProductSpecObject[num] as ComboBox).SelectedValue = specMatch.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003743177)].ToString().Trim();
                             }
                             catch (Exception)
                             {
@@ -671,22 +667,22 @@ namespace ixvivia
                         // exists, even an empty one, unlike the n11 rule.
                         if (productSpecValue.Rows.Count > 0)
                         {
-                            (ggProductSpecObject[num] as ComboBox).SelectedValue = productSpecValue.Rows[0][StringTable.Get(unchecked(-1343430727 - 595825545) ^ -1939257374)];
+                            (ggProductSpecObject[num] as ComboBox).SelectedValue = productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257374)];
                         }
                         (ggProductSpecObject[num] as ComboBox).IsEditable = true;
                         (ggProductSpecObject[num] as ComboBox).Width = 200.0;
                         (ggProductSpecObject[num] as ComboBox).Height = 23.0;
                         (ggProductSpecObject[num] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
                     }
-                    if (row[StringTable.Get(-1991632490 ^ -1991634384)].ToString() == StringTable.Get(unchecked(2112665467 + -322576008) ^ 1789777277))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991634384)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789777277))
                     {
-                        DataTable listValues = Database.getGGSpecValues(row[StringTable.Get(-799051172 ^ -799027448)].ToString());
+                        DataTable listValues = Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799027448)].ToString());
                         ggProductSpecObject[num] = new ListBox();
                         (ggProductSpecObject[num] as ListBox).SelectionMode = SelectionMode.Multiple;
                         (ggProductSpecObject[num] as ListBox).ItemsSource = listValues
                             .DefaultView;
-                        (ggProductSpecObject[num] as ListBox).DisplayMemberPath = StringTable.Get(1291551628 ^ 1291552862);
-                        (ggProductSpecObject[num] as ListBox).SelectedValuePath = StringTable.Get(-2060130344 ^ -2060129270);
+                        (ggProductSpecObject[num] as ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291552862);
+                        (ggProductSpecObject[num] as ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060129270);
                         // The ListBox has no parent yet, but its Items view already reflects the
                         // ItemsSource assigned just above, so saved values can be selected before
                         // the control is shown.
@@ -697,7 +693,7 @@ namespace ixvivia
                             // product and column has the same value; with no saved rows nothing is
                             // preselected, and duplicate saved rows still select the entry just
                             // once.
-                            if (productSpecValue.Select().Where((DataRow x) => x[StringTable.Get(735049426 << 2 ^ -1354772326)].ToString() == listItem[StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368015837)].ToString()).Count() > 0)
+                            if (productSpecValue.Select().Where((DataRow x) => x[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354772326)].ToString() == listItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368015837)].ToString()).Count() > 0)
                             {
                                 (ggProductSpecObject[num] as ListBox).SelectedItems.Add(listItem);
                             }
@@ -707,7 +703,7 @@ namespace ixvivia
                         (ggProductSpecObject[num] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
                         (ggProductSpecObject[num] as ListBox).VerticalAlignment = VerticalAlignment.Top;
                     }
-                    if (row[StringTable.Get(565020837 ^ 1175469974 ^ 1740487829)].ToString() == StringTable.Get(-1100103795 << 2 ^ -106318872))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740487829)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106318872))
                     {
                         ggProductSpecObject[num] = new CheckBox();
                         (ggProductSpecObject[num] as CheckBox).Height = 16.0;
@@ -718,30 +714,30 @@ namespace ixvivia
                         // entry; any other value, or no saved row, leaves it unchecked.
                         if (productSpecValue.Rows.Count > 0)
                         {
-                            (ggProductSpecObject[num] as CheckBox).IsChecked = productSpecValue.Rows[0][StringTable.Get(1102173331 ^ 1102176065)].ToString() == StringTable.Get(1146682401 ^ 1146667195);
+                            (ggProductSpecObject[num] as CheckBox).IsChecked = productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102176065)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146667195);
                         }
                     }
-                    if (row[StringTable.Get(-77732692 << 1 ^ -155467010)].ToString() == StringTable.Get(unchecked(176118743 - -647248413) ^ 822925430))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155467010)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822925430))
                     {
                         // The result is discarded; only the TextBox below is used for this column.
-                        Database.getGGSpecValues(row[StringTable.Get(565020837 ^ 1175469974 ^ 1740442215)].ToString());
+                        Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215)].ToString());
                         ggProductSpecObject[num] = new TextBox();
                         if (productSpecValue.Rows.Count > 0)
                         {
-                            (ggProductSpecObject[num] as TextBox).Text = productSpecValue.Rows[0][StringTable.Get(-1870016855 ^ -1868819004 ^ 1429695)].ToString();
+                            (ggProductSpecObject[num] as TextBox).Text = productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429695)].ToString();
                         }
                         (ggProductSpecObject[num] as TextBox).Width = 200.0;
                         (ggProductSpecObject[num] as TextBox).Height = 23.0;
                         (ggProductSpecObject[num] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
                         (ggProductSpecObject[num] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
-                    if (row[StringTable.Get(-472381259 ^ -472382701)].ToString() == StringTable.Get(-1699816614 ^ -1699637624))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472382701)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699637624))
                     {
-                        Database.getGGSpecValues(row[StringTable.Get(725059736 ^ 725038540)].ToString());
+                        Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)].ToString());
                         ggProductSpecObject[num] = new TextBox();
                         if (productSpecValue.Rows.Count > 0)
                         {
-                            (ggProductSpecObject[num] as TextBox).Text = productSpecValue.Rows[0][StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 113997026)].ToString();
+                            (ggProductSpecObject[num] as TextBox).Text = productSpecValue.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113997026)].ToString();
                         }
                         (ggProductSpecObject[num] as TextBox).Width = 200.0;
                         (ggProductSpecObject[num] as TextBox).Height = 23.0;
@@ -752,7 +748,7 @@ namespace ixvivia
                     // The cast to bool throws if this column holds DBNull or a non-boolean, which
                     // clears the whole panel through the catch.
                     ggSpecNameLabel[num].Content =
-                        row[StringTable.Get(-1269718958 ^ -1269716446)].ToString() + ((bool)row[StringTable.Get(1037470286 << 2 ^ -145086998)] ? StringTable.Get(-238965190 << 3 ^ -1911721166) : "");
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716446)].ToString() + ((bool)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145086998)] ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911721166) : "");
                     ggSpecNameLabel[num].HorizontalAlignment = HorizontalAlignment.Left;
                     ggSpecNameLabel[num].VerticalAlignment = VerticalAlignment.Top;
                     ggSpecNameLabel[num].Width = 200.0;
@@ -771,30 +767,30 @@ namespace ixvivia
                     // Controls are added by comparing the runtime type name with a table entry; a
                     // control whose type name matches none of the four is skipped, so only its
                     // label appears and the panel shows a label with no control under it.
-                    if (value.GetType().ToString() == StringTable.Get(1230485496 ^ 1229718350))
+                    if (value.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229718350))
                     {
                         stac_gg_spec.Children.Add((ComboBox)value);
                     }
-                    if (value.GetType().ToString() == StringTable.Get(-238965190 << 3 ^ -1911407576))
+                    if (value.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911407576))
                     {
                         stac_gg_spec.Children.Add((ListBox)value);
                     }
-                    if (value.GetType().ToString() == StringTable.Get(226356521 ^ 224646723))
+                    if (value.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224646723))
                     {
                         stac_gg_spec.Children.Add((CheckBox)value);
                     }
-                    if (value.GetType().ToString() == StringTable.Get(unchecked(555542302 - 1176484632) ^ -622421764))
+                    if (value.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622421764))
                     {
                         stac_gg_spec.Children.Add((TextBox)value);
                     }
-                    Logger.Write(0, "", "", num2.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", num2.ToString(), 0, null);
                     num2++;
                 }
             }
             catch (Exception e)
             {
                 stac_gg_spec.Children.Clear();
-                Logger.Write(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -807,25 +803,25 @@ namespace ixvivia
             saveN11Specs();
             Database.updateProduct(new Hashtable
             {
-                [StringTable.Get(unchecked(-(-1733394662)) ^ 1733377330)] = auto_html_productDescription.getHtml(),
-                [StringTable.Get(-1890571309 ^ 1129397733 ^ -871929834)] = ggCategoryId,
-                [StringTable.Get(194244701 ^ 194687317)] = n11CategoryId.ToString()
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377330)] = auto_html_productDescription.getHtml(),
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871929834)] = ggCategoryId,
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194687317)] = n11CategoryId.ToString()
             }, id);
-            string text = StringTable.Get(735049426 << 2 ^ -1356819086);
+            string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356819086);
             Hashtable parameters = new Hashtable();
             Hashtable hashtable = new Hashtable();
-            hashtable[StringTable.Get(1177036046 ^ 1177110702)] = id;
-            hashtable[StringTable.Get(-2099699273 << 3 ^ 383140100)] = picture_url;
-            parameters[StringTable.Get(-130967296 ^ -579277758 ^ 625481954)] = id;
-            CommandRunner.Execute(text, parameters);
+            hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177110702)] = id;
+            hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383140100)] = picture_url;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625481954)] = id;
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(text, parameters);
             // hashtable always holds picture_url under its key, so the picture insert runs even
             // when the value is an empty string.
-            if (hashtable[StringTable.Get(unchecked(-1102836870 + 1973870319) ^ 871737045)] != null)
+            if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871737045)] != null)
             {
                 Database.insertProductPicture(new Hashtable
                 {
-                    [StringTable.Get(unchecked(-(1819244221)) ^ -1819155229)] = id,
-                    [StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368201989)] = hashtable[StringTable.Get(1102173331 ^ 1101961263)]
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)] = id,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368201989)] = hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101961263)]
                 });
             }
             Close();
@@ -842,28 +838,28 @@ namespace ixvivia
                 JObject jObject = new JObject();
                 WebClient webClient = new WebClient();
                 webClient.Encoding = Encoding.UTF8;
-                webClient.Headers[StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 114480686)] = StringTable.Get(~-347850646 ^ 346328553);
-                webClient.Headers[StringTable.Get(1566613992 << 6 ^ 1480012134)] = StringTable.Get(-1458930905 ^ -1458944067);
+                webClient.Headers[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114480686)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346328553);
+                webClient.Headers[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480012134)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458944067);
                 string html = webClient.DownloadString(pruduct_link);
                 if (html != "")
                 {
-                    jObject[StringTable.Get(798137453 ^ 797823695)] = DateTime.UtcNow.ToString(StringTable.Get(-1765112627 ^ -1765665227));
-                    jObject[StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 114665190)] =
-                        Database.userInfo[StringTable.Get(-1328264476 ^ 265117688 ^ -1089683668)].ToString();
-                    jObject[StringTable.Get(1177036046 ^ 1178438882)] =
-                        Database.userInfo[StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1207343655)].ToString();
-                    jObject[StringTable.Get(709329892 ^ 710027746)] =
-                        Database.userInfo[StringTable.Get(151164171 ^ -383833739 ^ -536340872)].ToString();
-                    jObject[StringTable.Get(282399150 ^ 281698158)] = id;
-                    jObject[StringTable.Get(340054105 ^ 341548683)] = pruduct_name;
-                    jObject[StringTable.Get(~-997005526 ^ 997348913)] = pruduct_link;
-                    jObject[StringTable.Get(403397299 ^ 403412549)] = pazaryeri;
-                    jObject[StringTable.Get(1997367644 ^ 1996886632)] = spec;
-                    jObject[StringTable.Get(-1700983967 >> 4 ^ -105472448)] = html;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797823695)] = DateTime.UtcNow.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765665227));
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114665190)] =
+                        Database.userInfo[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089683668)].ToString();
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1178438882)] =
+                        Database.userInfo[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207343655)].ToString();
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710027746)] =
+                        Database.userInfo[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536340872)].ToString();
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281698158)] = id;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341548683)] = pruduct_name;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997348913)] = pruduct_link;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403412549)] = pazaryeri;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996886632)] = spec;
+                    jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105472448)] = html;
                     string text = ((JToken)jObject).ToString(Formatting.None);
-                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(StringTable.Get(282399150 ^ 281697960));
-                    httpWebRequest.Method = StringTable.Get(unchecked(600654248 + -275693620) ^ 323378706);
-                    httpWebRequest.ContentType = StringTable.Get(-1222200801 ^ -1220645523);
+                    HttpWebRequest httpWebRequest = (HttpWebRequest)WebRequest.Create(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281697960));
+                    httpWebRequest.Method = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323378706);
+                    httpWebRequest.ContentType = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220645523);
                     using (TextWriter textWriter = new StreamWriter(httpWebRequest.GetRequestStream()))
                     {
                         textWriter.Write(text.ToString());
@@ -884,7 +880,7 @@ namespace ixvivia
             }
             catch (WebException e)
             {
-                Logger.Write(0, "", "", StringTable.Get(706973412 << 2 ^ -1466862350) + e.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466862350) + e.Message.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -898,10 +894,10 @@ namespace ixvivia
             separators = new char[4] { ' ', ',', ';', '.' };
             stopWords = new Dictionary<string, bool>
             {
-                [StringTable.Get(-1890571309 ^ 1129397733 ^ -870426154)] = true,
-                [StringTable.Get(798137453 ^ 797823875)] = true,
-                [StringTable.Get(1676378108 >> 6 ^ 27140823)] = true,
-                [StringTable.Get(unchecked(-(926194841)) ^ -925711337)] = true
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870426154)] = true,
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797823875)] = true,
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27140823)] = true,
+                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925711337)] = true
             };
         }
     }

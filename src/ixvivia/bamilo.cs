@@ -31,7 +31,7 @@ namespace ixvivia
         /// </summary>
         public static bool Check(long id)
         {
-            JToken response = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("qc3fsc+XR+/xMsaRMfZ6pYwNrBjT+C/HD76v3RvyC4A=", new object[1] { id }, 400000)["result"];
+            JToken response = RemoteService.ServiceClient.call("qc3fsc+XR+/xMsaRMfZ6pYwNrBjT+C/HD76v3RvyC4A=", new object[1] { id }, 400000)["result"];
             string json = response.ToString();
 
             return JsonConvert.DeserializeObject<bool>(json);
@@ -39,7 +39,7 @@ namespace ixvivia
 
         public static void Send(long id)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("qqfE++KzPpBa1EUz2r0hSDLpG/SECgFfqLg8+hVuQ8g=", new object[1] { id }, 400000);
+            RemoteService.ServiceClient.call("qqfE++KzPpBa1EUz2r0hSDLpG/SECgFfqLg8+hVuQ8g=", new object[1] { id }, 400000);
         }
 
         /// <summary>
@@ -47,7 +47,7 @@ namespace ixvivia
         /// </summary>
         public static JObject Connect(string first, string second, string third, string fourth)
         {
-            JToken response = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("8PuPKsxM1zMfkBWmv1f+Bj6OjAvyLDWKDnMf2EvRyc8XvrkYU5fujKsUE91gjx92", new object[4]
+            JToken response = RemoteService.ServiceClient.call("8PuPKsxM1zMfkBWmv1f+Bj6OjAvyLDWKDnMf2EvRyc8XvrkYU5fujKsUE91gjx92", new object[4]
             {
                 first,
                 second,
@@ -62,7 +62,7 @@ namespace ixvivia
 
         public static JObject Query(string value)
         {
-            JToken response = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("/UxtstyxycFh9u17ODhqQFP4f6Kx+bk/6a5HSKp9tnU=", new object[1] { value }, 400000)["result"];
+            JToken response = RemoteService.ServiceClient.call("/UxtstyxycFh9u17ODhqQFP4f6Kx+bk/6a5HSKp9tnU=", new object[1] { value }, 400000)["result"];
 
             string json = response.ToString();
 
@@ -71,12 +71,12 @@ namespace ixvivia
 
         public static void Synchronize()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("eQ9qLLg5ualxscS0n5v826+X/tzCUPPxZ6h3ijMdJkw=", null, 400000);
+            RemoteService.ServiceClient.call("eQ9qLLg5ualxscS0n5v826+X/tzCUPPxZ6h3ijMdJkw=", null, 400000);
         }
 
         public static void Refresh()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("XI+uKJG+Qod1ZbV7HAlJAnEV1bsyKm69Neuvj7SwMQU=", null, 400000);
+            RemoteService.ServiceClient.call("XI+uKJG+Qod1ZbV7HAlJAnEV1bsyKm69Neuvj7SwMQU=", null, 400000);
         }
     }
 }

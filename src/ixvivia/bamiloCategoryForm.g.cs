@@ -121,7 +121,7 @@ namespace ixvivia
             Hashtable parameters = new Hashtable();
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
             parameters["@fa_name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable table = sqlHelper.query(sql, parameters);
+            DataTable table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
             dataGrid1.ItemsSource = table.DefaultView;
         }
 

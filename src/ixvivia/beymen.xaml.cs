@@ -669,7 +669,7 @@ namespace ixvivia
             }
             catch (Exception exxs)
             {
-                Alert.alertError(0, "", "", "Beymen gönderim hatası " + exxs.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Beymen gönderim hatası " + exxs.ToString(), 0, null);
             }
         }
 
@@ -703,7 +703,7 @@ namespace ixvivia
             }
             catch (Exception exceptions)
             {
-                Alert.alertError(0, "", "", exceptions.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exceptions.ToString(), 0, null);
             }
         }
         private void dt_updateProductBeymenColorSizeGender_Click(object sender, RoutedEventArgs e)
@@ -720,7 +720,7 @@ namespace ixvivia
             }
             catch (Exception exceptions)
             {
-                Alert.alertError(0, "", "", exceptions.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exceptions.ToString(), 0, null);
             }
         }
 
@@ -1140,7 +1140,7 @@ namespace ixvivia
             }
             catch (Exception xls)
             {
-                Alert.alertError(0, "", "", xls.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", xls.ToString(), 0, null);
             }
         }
 
@@ -1162,7 +1162,7 @@ namespace ixvivia
             }
             catch (Exception xls)
             {
-                Alert.alertError(0, "", "", xls.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", xls.ToString(), 0, null);
             }
         }
 

@@ -1,13 +1,9 @@
 using ixvivia;
-using ixvivia.Marketplaces;
-using ixvivia.SqlServer;
-using ixvivia.TcpWebSocket.Client;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
 using Newtonsoft.Json.Linq;
 using System.Data.SqlTypes;
 using System.Windows;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -38,19 +34,19 @@ namespace ixvivia
         {
             // Every call waits up to 400000 for the server and expects a "data" field. Its text is
             // parsed again, so a null or non-object payload fails here or at the cast.
-            return (JObject)JsonConvert.DeserializeObject(call("birvbiry_menu", new object[] { param }, 400000)["data"].ToString());
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("birvbiry_menu", new object[] { param }, 400000)["data"].ToString());
         }
 
         public static JObject setOrderStatusToWaiting(string orderId)
         {
             // This sends the order id to the server command named here, not to a birvbiry-prefixed
             // one.
-            return (JObject)JsonConvert.DeserializeObject(call("ciceksepeti_set_order_status_to_waitting", new object[] { orderId }, 400000)["data"].ToString());
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ciceksepeti_set_order_status_to_waitting", new object[] { orderId }, 400000)["data"].ToString());
         }
 
         public static JObject uploadToItem(string productCode, string itemId, int quantity)
         {
-            return (JObject)JsonConvert.DeserializeObject(call("birvbiry_upload_to_item", new object[] { productCode, itemId, quantity }, 400000)["data"].ToString());
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("birvbiry_upload_to_item", new object[] { productCode, itemId, quantity }, 400000)["data"].ToString());
         }
     }
 }

@@ -69,7 +69,7 @@ namespace ixvivia
             }
             catch (Exception hatalar)
             {
-                log_kaydet.hata_logla(0, "", "", "product_supplierCB" + hatalar.ToString(),0,null);
+                Logging.LogHelper.writeLog(0, "", "", "product_supplierCB" + hatalar.ToString(),0,null);
             }
         }
 
@@ -91,7 +91,7 @@ namespace ixvivia
             }
             catch (Exception hatalar)
             {
-                log_kaydet.hata_logla(0, "", "", "brandsCB" + hatalar.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "brandsCB" + hatalar.ToString(), 0, null);
             }
         }
 
@@ -333,12 +333,12 @@ namespace ixvivia
                 // Activation also resets TaskID to 0 and clears the deactivation reason and
                 // description fields, so an earlier rejection reason does not remain on a
                 // reactivated product.
-                env_ixvivia.mssqlBaglantisi.setbirvbiry("update ProductsTable set status='active',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update ProductsTable set status='active',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
                 MessageBox.Show("Ürünler bir v bir  aktif edildi.");
             }
             catch (Exception hatalar)
             {
-                log_kaydet.hata_logla(0, "", "", hatalar.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hatalar.ToString(), 0, null);
             }
         }
 
@@ -360,12 +360,12 @@ namespace ixvivia
 
                 // Deactivation clears the same fields and resets TaskID to 0, just as activation
                 // does.
-                env_ixvivia.mssqlBaglantisi.setbirvbiry("update ProductsTable set status='inactive',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update ProductsTable set status='inactive',DeactiveDesc='',DeactiveReasonCode='',TaskID=0,Description='' where id in(" + _ids + ") ", bindatadao);
                 MessageBox.Show("Ürünler bir v bir %100 pasif edildi.");
             }
             catch (Exception hatalar)
             {
-                log_kaydet.hata_logla(0, "", "", hatalar.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hatalar.ToString(), 0, null);
             }
         }
 
@@ -385,7 +385,7 @@ namespace ixvivia
                 _ids = _ids.TrimEnd(',');
                 // Only TaskID is reset to 0 for the selected products; the status is left
                 // unchanged.
-                env_ixvivia.mssqlBaglantisi.setbirvbiry("update ProductsTable set TaskID=0 where id in(" + _ids + ") ", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update ProductsTable set TaskID=0 where id in(" + _ids + ") ", new Hashtable());
             }
         }
 

@@ -1,4 +1,3 @@
-using ixvivia.Class;
 using System;
 using System.Collections;
 using System.Data;

@@ -130,7 +130,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.log_add(0, "", "", "Arayüz Hata" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Arayüz Hata" + ex.ToString(), 0, null);
             }
         }
 
@@ -518,7 +518,7 @@ namespace ixvivia
                     list = list + "'" + genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()) + "',";
                 }
                 list = list.TrimEnd(',');
-                user_sql.execute("" + list + "", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("" + list + "", new Hashtable());
             }
         }
 
@@ -551,7 +551,7 @@ namespace ixvivia
                 Hashtable insert = new Hashtable();
                 insert["ID"] = genel.longConvert(row["ID"].ToString());
                 // The query has a PRODUCT_MAIN_ID parameter, but insert carries only ID.
-                if (user_sql.select("SELECT * FROM PRODUCT WHERE IS_SELL='1' AND PRODUCT_MAIN_ID=@PRODUCT_MAIN_ID", insert).Rows.Count > 1)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM PRODUCT WHERE IS_SELL='1' AND PRODUCT_MAIN_ID=@PRODUCT_MAIN_ID", insert).Rows.Count > 1)
                 {
                     data["IS_SELL"] = 0;
                     bisifiratController.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
@@ -560,7 +560,7 @@ namespace ixvivia
                         Hashtable hasht2 = new Hashtable();
                         hasht2["ID"] = row["ID"].ToString();
                         // Stock is zeroed through the row's ID, matched against PRODUCT_MAIN.ID.
-                        user_sql.execute("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
                     }
                 }
                 else
@@ -570,7 +570,7 @@ namespace ixvivia
 
                     Hashtable hasht2 = new Hashtable();
                     hasht2["ID"] = row["ID"].ToString();
-                    user_sql.execute("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE PRODUCT_MAIN SET STOCK=0 WHERE ID=@ID", hasht2);
                 }
             }
         }
@@ -589,7 +589,7 @@ namespace ixvivia
 
                 Hashtable hasht2 = new Hashtable();
                 hasht2["ID"] = row["ID"].ToString();
-                user_sql.execute("", hasht2);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("", hasht2);
             }
             MessageBox.Show("işlemler sonlanmıştır.");
         }
@@ -642,12 +642,12 @@ namespace ixvivia
                 list = list.TrimEnd(',');
 
                 Hashtable data = new Hashtable();
-                user_sql.execute("" + list + "", data);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("" + list + "", data);
                 MessageBox.Show("işlemler sonlanmıştır.");
             }
             catch (Exception ex)
             {
-                logs.log_add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -666,7 +666,7 @@ namespace ixvivia
                 if (genel.intConvert(row["PRODUCT_MAIN_ID"].ToString()) > 0)
                 {
                     // data is an empty table shared by the selects and the execute in this loop.
-                    foreach (DataRow r in user_sql.select("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
+                    foreach (DataRow r in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
                     {
                         if (genel.intConvert(r["BISIFIRT_CATEGORY_ID"].ToString()) > 0)
                         {
@@ -687,7 +687,7 @@ namespace ixvivia
 
                         // This inner query runs again for every row of the outer result, so one
                         // main product can queue the same rows more than once.
-                        foreach (DataRow p in user_sql.select("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
+                        foreach (DataRow p in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("" + genel.longConvert(row["ID"].ToString()) + "", data).Rows)
                         {
                             if (genel.intConvert(p["BISIFIRT_CATEGORY_ID"].ToString()) > 0)
                             {
@@ -705,7 +705,7 @@ namespace ixvivia
                             }
                         }
 
-                        user_sql.execute("" + genel.longConvert(row["ID"].ToString()) + "", data);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("" + genel.longConvert(row["ID"].ToString()) + "", data);
                     }
                 }
             }

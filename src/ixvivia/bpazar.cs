@@ -22,32 +22,32 @@ namespace ixvivia
 
         public static void saveSetting()
         {
-            apiCallExSync.call("saveSetting", null, 400000);
+            RemoteService.ServiceClient.call("saveSetting", null, 400000);
         }
 
         public static bool settingState()
         {
             // Every call reads the "data" field of the service reply and deserializes its string
             // form, so a missing field throws before deserializing.
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((apiCallExSync.call("settingState", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("settingState", null, 400000))["data"].ToString()));
         }
 
 
         public static List<ComboBoxItemEx> getCategorys()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getCategorys", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getCategorys", null, 400000))["data"].ToString()));
         }
 
         public static List<ComboBoxItemEx> getBrands()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getBrands", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getBrands", null, 400000))["data"].ToString()));
         }
 
         public static System.Data.DataTable getCatBrandRelations()
         {
             // The payload is deserialized straight into a DataTable, so its columns come from
             // whatever the service returns.
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>((apiCallExSync.call("getCatBrandRelations", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>((RemoteService.ServiceClient.call("getCatBrandRelations", null, 400000))["data"].ToString()));
         }
 
 
@@ -57,7 +57,7 @@ namespace ixvivia
         /// </summary>
         public static bool checkPaidProducts(long a)
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((apiCallExSync.call("checkPaidProducts", new object[] { a }, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("checkPaidProducts", new object[] { a }, 400000))["data"].ToString()));
         }
     }
 }

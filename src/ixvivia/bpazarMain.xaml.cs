@@ -470,7 +470,7 @@ namespace ixvivia
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler mağazaya tekrar gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
                     // sync=0 marks the rows as not yet sent.
-                    database.execute("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", syncValues);
                 }
                 MessageBox.Show("Mail şablonu ürünlere uygulandı.");
             }
@@ -494,7 +494,7 @@ namespace ixvivia
                     ids = ids + "'" + item["c3108026244"].ToString().Replace("'", "''") + "',";
                 }
                 ids = ids.TrimEnd(',');
-                database.execute("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET sync=0 WHERE product_id IN (" + ids + ")", new Hashtable());
             }
         }
 
@@ -537,7 +537,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -555,7 +555,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -573,7 +573,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -226,7 +226,7 @@ namespace ixvivia
             {
                 Hashtable hashtable = new Hashtable();
                 hashtable["@search"] = "%" + search_text.Text + "%";
-                ds = sqlLayer.sqlHelper.selectWithParams("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", hashtable);
+                ds = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", hashtable);
             }
             else
             {
@@ -262,7 +262,7 @@ namespace ixvivia
 
                 hashtable["@brand_id"] = genel.longConvert(item["Id"].ToString());
 
-                if (genel.longConvert(sqlLayer.sqlHelper.selectWithParams(sorgu, hashtable).Rows[0]["count"].ToString()) > 0)
+                if (genel.longConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, hashtable).Rows[0]["count"].ToString()) > 0)
                 {
                     MessageBox.Show("Silmeye Çalıştığınız Markaya Ait Ürünler Bulunmaktadır.");
                 }
@@ -633,7 +633,7 @@ namespace ixvivia
 
                 hashtable["@brand_name"] = item["BrandName"].ToString();
 
-                System.Data.DataTable ds = sqlLayer.sqlHelper.selectWithParams(sorgu, hashtable);
+                System.Data.DataTable ds = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, hashtable);
 
 
                 item["Id"] = ds.Rows[0]["id"].ToString();

@@ -32,8 +32,8 @@ namespace ixvivia
         {
             // Order ids are sent as one list; the result object is returned unchanged to the
             // caller.
-            var response = ApiClient.call(StringResources.Get(-459328755 ^ -457670011), new object[] { order_ids }, 400000);
-            return JsonConvert.DeserializeObject<JObject>(response[StringResources.Get(unchecked(-(-647989591)) ^ 647991201)].ToString());
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457670011), new object[] { order_ids }, 400000);
+            return JsonConvert.DeserializeObject<JObject>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647991201)].ToString());
         }
 
         /// <summary>
@@ -43,8 +43,8 @@ namespace ixvivia
         {
             // getSettings and getCalderelSettings hit different remote methods but decode to the
             // same settings type.
-            var response = ApiClient.call(StringResources.Get(-1700983967 >> 4 ^ -108109448), null, 400000);
-            return JsonConvert.DeserializeObject<List<calderelSettings>>(response[StringResources.Get(unchecked(-1820822062 - -1781179038) ^ -39641466)].ToString());
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108109448), null, 400000);
+            return JsonConvert.DeserializeObject<List<calderelSettings>>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39641466)].ToString());
         }
 
         /// <summary>
@@ -52,8 +52,8 @@ namespace ixvivia
         /// </summary>
         public static List<calderelSettings> getCalderelSettings()
         {
-            var response = ApiClient.call(StringResources.Get(-721684471 ^ 183469869 ^ -567030052), null, 400000);
-            return JsonConvert.DeserializeObject<List<calderelSettings>>(response[StringResources.Get(-721684471 ^ 183469869 ^ -569083438)].ToString());
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567030052), null, 400000);
+            return JsonConvert.DeserializeObject<List<calderelSettings>>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569083438)].ToString());
         }
 
         /// <summary>
@@ -61,10 +61,10 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> activeModul_getCategory()
         {
-            var response = ApiClient.call(StringResources.Get(1212846870 ^ 1215111462), null, 400000);
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1215111462), null, 400000);
             // Items must deserialize into id and name for calderelCategoryForm to show and return
             // them.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(response[StringResources.Get(unchecked(-130967296 ^ -579277758 ^ 625570740))].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-130967296 ^ -579277758 ^ 625570740))].ToString());
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ixvivia
         {
             // Fire-and-forget from the caller's view: the response is discarded, but the call
             // still blocks until it returns or times out.
-            ApiClient.call(StringResources.Get(1683595271 << 1 ^ -929762692), null, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929762692), null, 400000);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace ixvivia
         {
             // The response is ignored, so a remote refusal only surfaces if the call itself
             // throws.
-            ApiClient.call(StringResources.Get(unchecked(18243579 + -620372975) ^ -600076598), new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -600076598), new object[] { order_ids }, 400000);
         }
 
         static calderel()

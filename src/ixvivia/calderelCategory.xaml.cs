@@ -57,7 +57,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLog.Write(0, "", "", StringResources.Get(unchecked(176118743 - -647248413) ^ 825507030) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 825507030) + ex.ToString(), 0, null);
             }
         }
 

@@ -14,7 +14,7 @@ namespace ixvivia
         /// </summary>
         static public void SaveCargoInfo(long order_number, string UnShippedBarcode, string PackageWeight, string DesiPiece)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204075239), new object[] { order_number, UnShippedBarcode, PackageWeight, DesiPiece }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204075239), new object[] { order_number, UnShippedBarcode, PackageWeight, DesiPiece }, 400000);
         }
         /// <summary>
         /// Does the same as SaveCargoInfo but leaves out the piece value, so it uses a different
@@ -22,7 +22,7 @@ namespace ixvivia
         /// </summary>
         static public void SaveCargoWeight(long order_number, string UnShippedBarcode, string PackageWeight)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713869863), new object[] { order_number, UnShippedBarcode, PackageWeight }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713869863), new object[] { order_number, UnShippedBarcode, PackageWeight }, 400000);
         }
     }
 }

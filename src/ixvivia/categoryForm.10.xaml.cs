@@ -62,7 +62,7 @@ namespace ixvivia
             {
                 // After an error the panel is emptied and false is returned to the caller.
                 n11pro_spec_stack.Children.Clear();
-                MainWindow.LogMn.LogWrite(0, "", "", "n11pro category spec listesi sorgu hatası " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "n11pro category spec listesi sorgu hatası " + ex.ToString());
                 return false;
             }
         }
@@ -162,7 +162,7 @@ namespace ixvivia
                 // On any failure the panel is cleared, so a half-built list of labels and inputs
                 // is never shown. The error is only logged.
                 stac_trendyol_spec.Children.Clear();
-                MainWindow.LogMn.LogWrite(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>
@@ -299,7 +299,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_narwoo_spec.Children.Clear();
-                MainWindow.LogMn.LogWrite(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>
@@ -379,7 +379,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_aliniyor_spec.Children.Clear();
-                MainWindow.LogMn.LogWrite(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
     }

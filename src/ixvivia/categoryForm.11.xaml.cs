@@ -127,7 +127,7 @@ namespace ixvivia
                 // On any failure the panel is emptied rather than left half-built, and the
                 // exception is written to the log.
                 stac_bisifirat_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -215,7 +215,7 @@ namespace ixvivia
             {
                 // Clearing on failure keeps the panel from showing a partial set of fields.
                 stac_pazarama_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -298,7 +298,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_vodafonemall_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -405,7 +405,7 @@ namespace ixvivia
                 // A failure anywhere, including a bad cast or a missing column, leaves the Nevade
                 // panel empty and logs the exception.
                 stac_nevade_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

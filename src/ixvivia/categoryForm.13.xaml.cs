@@ -5,8 +5,6 @@ namespace ixvivia
     using System.Data;
     using System.Windows;
     using System.Windows.Controls;
-    using ixvivia.src;
-    using ixvivia.models;
 
     public partial class categoryForm : Window
     {
@@ -202,7 +200,7 @@ namespace ixvivia
                 // Any failure empties the panel, so a half-built list of attributes is never left
                 // on screen; the exception text is passed on to the logger.
                 stac_flo_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -501,7 +499,7 @@ namespace ixvivia
                 // On any error the panel is emptied, so no partial attribute list is left on
                 // screen.
                 stac_lamoda_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

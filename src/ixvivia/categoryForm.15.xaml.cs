@@ -157,7 +157,7 @@ namespace ixvivia
                     {
                         string theSQlQuery =$@"select chibuId from hb_attributeValues where categoryId=@categoryId and attributeName=@attributeName and valueName=@valueName";
                         Hashtable hashtable = new Hashtable() { { Property.categoryID , GX1jhCrjlGa.Rows[i][Property.attributevar].ToString()}, { Property.attributeName, _params[Property.attributeValue].ToString() } };
-                        DataTable hashtable_dt = sqlite.GetDataTable(theSQlQuery, hashtable);
+                        DataTable hashtable_dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(theSQlQuery, hashtable);
                         if (hashtable_dt.Rows.Count > 0)
                         {
                             _params[Property.attributeValueId] = hashtable_dt.Rows[0]["chibuId"].ToString();
@@ -282,7 +282,7 @@ namespace ixvivia
                 // On any failure the panel is emptied so that a half-built set of fields is never
                 // shown, and the error is recorded.
                 stac_eanship_spec.Children.Clear();
-                errorReport.AddError(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

@@ -126,7 +126,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so a half-built form is never shown. The
                 // error is logged.
                 stac_hb_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -229,7 +229,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_hb_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }

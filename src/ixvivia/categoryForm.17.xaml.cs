@@ -1,12 +1,3 @@
-using ixvivia.Pages.Dialog;
-using ixvivia.Service;
-using ixvivia.Service.Aliniyor;
-using ixvivia.Service.BisiFirat;
-using ixvivia.Service.Bpazar;
-using ixvivia.Service.Zalratra;
-using ixvivia.Service.Nevade;
-using ixvivia.Service.Pazarama;
-using ixvivia.Service.Vodafonemall;
 using System;
 using System.Data;
 using System.Windows;
@@ -156,7 +147,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so no partly built field list is left on
                 // screen.
                 stac_ciceksepeti_spec.Children.Clear();
-                mainWindow.ErrorLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 

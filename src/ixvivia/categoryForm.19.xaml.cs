@@ -102,7 +102,7 @@ namespace ixvivia
             {
                 // On any failure the panel is emptied rather than left with a partial form.
                 stac_idefix_spec.Children.Clear();
-                db.hataYaz(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -155,7 +155,7 @@ namespace ixvivia
                         Hashtable vt2 = new Hashtable();
                         vt2["@Name"] = YF3jhrTMWGN.Rows[count]["Name"].ToString();
                         vt2["@param_value"] = ht["text_value"].ToString();
-                        DataTable dt = rs.Execute(pmqd, vt2);
+                        DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(pmqd, vt2);
                         if (dt.Rows.Count > 0)
                         {
                             ht["param_value"] = dt.Rows[0]["id"].ToString();
@@ -168,7 +168,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                db.hataYaz(1, "", "", "beymen_SaveSpec : " + ex.ToString());
+                Logging.LogHelper.writeLog(1, "", "", "beymen_SaveSpec : " + ex.ToString());
             }
         }
         private void idefix_select_category_button_click(object sender, RoutedEventArgs e)
@@ -294,7 +294,7 @@ namespace ixvivia
             {
                 // On any failure the panel is emptied rather than left with a partial form.
                 stac_aliexpressRu_spec.Children.Clear();
-                db.hataYaz(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -349,7 +349,7 @@ namespace ixvivia
                         // after the specs were opened, the lookup runs against a different
                         // category than the controls.
                         vt2["@category_id"] = aliexpressRu_category.Text;
-                        DataTable dt = rs.Execute(pmqd, vt2);
+                        DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(pmqd, vt2);
                         if (dt.Rows.Count > 0)
                         {
                             ht["param_value"] = dt.Rows[0]["id"].ToString();
@@ -361,7 +361,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                db.hataYaz(1, "", "", "beymen_SaveSpec : " + ex.ToString());
+                Logging.LogHelper.writeLog(1, "", "", "beymen_SaveSpec : " + ex.ToString());
             }
         }
         private void comboBox_aliexpressRu_spec_TextChanged(object sender, TextChangedEventArgs e)

@@ -20,7 +20,7 @@ namespace ixvivia
         /// </summary>
         private static string Text(int id)
         {
-            return EncodedStrings.Get(id);
+            return e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(id);
         }
 
         /// <summary>

@@ -213,7 +213,7 @@ namespace ixvivia
                 // On any failure the attribute panel is emptied, so no half-built form is shown.
                 // The fabric panel is left as it was.
                 stac_modanisa_spec.Children.Clear();
-                Debug.WriteDebug(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -284,7 +284,7 @@ namespace ixvivia
 
                         prmtp["category_id"] = aLnjhTBCL1q.Rows[rowIndex]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
-                        DataTable start = database.Instance.select(qry, prmtp);
+                        DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
                         if (start.Rows.Count > 0)
                         {
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();
@@ -327,7 +327,7 @@ namespace ixvivia
 
                         prmtp["category_id"] = AhijhzPhtaE.Rows[rowIndex2]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
-                        DataTable start = database.Instance.select(qry, prmtp);
+                        DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
                         if (start.Rows.Count > 0)
                         {
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();

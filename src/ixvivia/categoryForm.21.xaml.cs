@@ -378,7 +378,7 @@ namespace ixvivia
                 // On any failure the panel is left empty, so no half-built picker list stays on
                 // screen, and the error is logged.
                 stac_op1001_spec.Children.Clear();
-                genel.error_add(0, "", "", f.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", f.ToString(), 0, null);
             }
         }
 

@@ -66,7 +66,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                fonksiyonlar.Log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -112,7 +112,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                fonksiyonlar.Log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -157,7 +157,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                fonksiyonlar.Log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -278,7 +278,7 @@ namespace ixvivia
             {
                 // On any error the panel is emptied, so a half-filled list is never shown.
                 stac_aliexpress_spec.Children.Clear();
-                fonksiyonlar.Log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -366,7 +366,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_etsy_spec.Children.Clear();
-                fonksiyonlar.Log(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 

@@ -167,7 +167,7 @@ namespace ixvivia
                 // On any failure, the panel is emptied rather than left half built, and the
                 // exception is logged.
                 stac_gg_spec.Children.Clear();
-                hataLog.kaydet(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         private void ozellikCombo_DropDownOpened(object a, EventArgs e)

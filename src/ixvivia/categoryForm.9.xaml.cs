@@ -115,7 +115,7 @@ namespace ixvivia
             {
                 stac_aliexpress_spec.Children.Clear();
                 // The full exception text goes to the notification, prefixed with "HATA: ".
-                calll.bilgi.notificationShow(0, "", "", "HATA: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "HATA: " + e.ToString(), 0, null);
                 return false;
             }
         }
@@ -232,7 +232,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 amazon_spec.Children.Clear();
-                calll.bilgi.notificationShow(0, "", "", "HATA: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "HATA: " + e.ToString(), 0, null);
                 return false;
             }
         }
@@ -323,7 +323,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 amazonEu_spec.Children.Clear();
-                calll.bilgi.notificationShow(0, "", "", "HATA: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "HATA: " + e.ToString(), 0, null);
                 return false;
             }
         }
@@ -413,7 +413,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 stac_n11_spec.Children.Clear();
-                calll.bilgi.notificationShow(0, "", "", "HATA: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "HATA: " + e.ToString(), 0, null);
                 return false;
             }
         }

@@ -67,7 +67,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "AliexpressCategoryJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "AliexpressCategoryJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -128,7 +128,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "lamoda bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "lamoda bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -179,7 +179,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "bamilo bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "bamilo bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -219,7 +219,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "Cdiscount taksimJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Cdiscount taksimJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
 
@@ -266,7 +266,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "ozon bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ozon bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -301,7 +301,7 @@ using Microsoft.SqlServer.Server;
                     c += 1;
                 }
             } catch (Exception ex) {
-                Log.log.ScyEp7yRR1i(0, "", "", "Rozetka bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Rozetka bilbaoJobLoader hatasý=" + ex.ToString(), 0, null);
             }
         }
         

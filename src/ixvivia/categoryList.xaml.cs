@@ -734,7 +734,7 @@ namespace ixvivia
                         args["parent_id"] = genel.longConvert(row.Row["category_id"].ToString());
                         // A category is deleted only if no category has it as parent_id. Otherwise
                         // the loop stops with a message, in the same way as above.
-                        if (database.ProductDataTable(query, args).Rows.Count==0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, args).Rows.Count==0)
                         { 
                         // Rows returned by getCategoryList for this ID are deleted before the
                         // category itself.
@@ -827,9 +827,9 @@ namespace ixvivia
                 // so the two join into one valid SET list. With no enabled Mirakl integration,
                 // only the fixed columns are set. The same parameter table is reused and only
                 // category_id changes from row to row.
-                database.ExecuteQuery("update categories set " + mirakl_query + set_query.TrimEnd(',') + " where category_id=@category_id", ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update categories set " + mirakl_query + set_query.TrimEnd(',') + " where category_id=@category_id", ht);
             }
-            this_global.info(0, "", "", "kategori eşleştirmeleri kopyalandı", 0, null);
+            Logging.LogHelper.writeLog(0, "", "", "kategori eşleştirmeleri kopyalandı", 0, null);
         }
 
         private void button6_Click(object sender, RoutedEventArgs e)
@@ -839,7 +839,7 @@ namespace ixvivia
                 string query = "select * from trendyol_categories where id=@id";
                 Hashtable ht = new Hashtable();
                 ht["id"] = r.Row["trendyol_category_id"].ToString();
-                DataTable dt = database.ProductDataTable(query, ht);
+                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht);
                 // Each selected row must have a trendyol_category_id with a matching row, or
                 // indexing Rows[0] throws. The name is written only to the grid row. It is saved
                 // when the row edit is committed through RowEditEnding, or not at all.
@@ -1265,7 +1265,7 @@ namespace ixvivia
                 string query = "update categories set parent_id=@parent_id where category_id in (" + category_ids + ")";
                 ht["parent_id"] = cb_parent_id.SelectedValue.ToString();
                 ht["category_id"] = cb_parent_id.SelectedValue.ToString();
-                database.ExecuteQuery(query, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, ht);
             }
             // Category paths are rebuilt after every click, even when the update was skipped.
             this_function.update_category_paths();
@@ -1548,7 +1548,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
 
@@ -1572,7 +1572,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1595,7 +1595,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1618,7 +1618,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1642,7 +1642,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1666,7 +1666,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1689,7 +1689,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1712,7 +1712,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1736,7 +1736,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1760,7 +1760,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1784,7 +1784,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1808,7 +1808,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1832,7 +1832,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1856,7 +1856,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -1880,7 +1880,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1903,7 +1903,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1926,7 +1926,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1949,7 +1949,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1987,7 +1987,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -2015,7 +2015,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -2055,7 +2055,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                this_global.info(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

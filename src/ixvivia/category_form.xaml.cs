@@ -75,7 +75,7 @@ namespace ixvivia
             }
             catch (Exception hata)
             {
-                islemler.bildirim_goster(0, "getValuesspec", "", "beymen special getValues hata : " + hata.ToString());
+                Logging.LogHelper.writeLog(0, "getValuesspec", "", "beymen special getValues hata : " + hata.ToString());
             }
         }
 
@@ -187,7 +187,7 @@ namespace ixvivia
                 // On any error the panel is emptied so a half-built list is not shown, but the
                 // arrays can still hold partial controls that a later save would write.
                 stac_beymen_spec.Children.Clear();
-                islemler.bildirim_goster(0, "", "", hata.ToString());
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString());
             }
         }
 
@@ -236,7 +236,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = Si8jhAGtt3S.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = vt.Sorgu.TabloCek(sorgu, parametreler);
+                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
                         // If no code matches, "values" is left unset and the row is saved without
                         // a name.
                         if (dtValue.Rows.Count > 0)
@@ -253,7 +253,7 @@ namespace ixvivia
             catch (Exception hata)
             {
                 // Errors are reported here, while the Needion save swallows them.
-                islemler.bildirim_goster(1, "", "", "beymen spec getValues hata : " + hata.ToString());
+                Logging.LogHelper.writeLog(1, "", "", "beymen spec getValues hata : " + hata.ToString());
             }
         }
 
@@ -321,7 +321,7 @@ namespace ixvivia
                         Hashtable parametreler = new Hashtable();
                         parametreler["spec_id"] = Br8jhxwVdNa.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
-                        DataTable dtValue = vt.Sorgu.TabloCek(sorgu, parametreler);
+                        DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
                         if (dtValue.Rows.Count > 0)
                         {
                             veriler["values"] = dtValue.Rows[0]["value_name"].ToString();
@@ -435,7 +435,7 @@ namespace ixvivia
             {
                 // The panel is cleared on failure, but the arrays can keep partly built contents.
                 stac_needion_spec.Children.Clear();
-                islemler.bildirim_goster(0, "", "", hata.ToString());
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString());
             }
         }
 

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -36,7 +35,7 @@ namespace ixvivia
         /// </summary>
         public static void threat_sync_category()
         {
-            call("ciceksepeti_category_threat_sync", null, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_category_threat_sync", null, 400000);
         }
 
         /// <summary>
@@ -45,7 +44,7 @@ namespace ixvivia
         /// </summary>
         public static void threatSendOrdersInvoiceLink(List<long> order_ids)
         {
-            call("ciceksepeti_send_order_invoice_link", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_send_order_invoice_link", new object[] { order_ids }, 400000);
         }
 
         /// <summary>
@@ -90,7 +89,7 @@ namespace ixvivia
 
         public static void sync_attribute(long category_id)
         {
-            call("ciceksepeti_attribute_sync", new object[] { category_id }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_attribute_sync", new object[] { category_id }, 400000);
         }
 
         /// <summary>
@@ -100,7 +99,7 @@ namespace ixvivia
         {
             // The reply's "data" must serialise to a JSON object, because an array or scalar makes
             // the JObject cast throw.
-            return (JObject)JsonConvert.DeserializeObject(call("ciceksepeti_variant_attribute_sync", new object[] { category_id }, 400000)["data"].ToString());
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ciceksepeti_variant_attribute_sync", new object[] { category_id }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -110,14 +109,14 @@ namespace ixvivia
         {
             // The "data" text must parse as an integer. Null or non-numeric text throws instead of
             // returning a default.
-            return (int)JsonConvert.DeserializeObject(call("ciceksepeti_kurulum_status_getir", null, 400000)["data"].ToString(),
+            return (int)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ciceksepeti_kurulum_status_getir", null, 400000)["data"].ToString(),
             typeof(int));
         }
 
         public static string getBatchId(string batch_id, long id)
         {
             // A JSON null in "data" comes back as a null string, so callers must handle null.
-            return (string)JsonConvert.DeserializeObject(call("ciceksepeti_batchid_status", new object[] { batch_id, id }, 400000)["data"].ToString(),
+            return (string)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ciceksepeti_batchid_status", new object[] { batch_id, id }, 400000)["data"].ToString(),
             typeof(string));
         }
 
@@ -125,14 +124,14 @@ namespace ixvivia
         {
             // The method string goes to the server alongside the ids, so its accepted values are
             // decided there.
-            call("ciceksepeti_send_order_cargo_tracking_code", new object[] { order_ids, method }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_send_order_cargo_tracking_code", new object[] { order_ids, method }, 400000);
         }
 
         public static void GetAllProductsTemp(bool method)
         {
             // The bool is passed through as the only argument, and its meaning is set by the
             // server command.
-            call("ciceksepeti_product_sync", new object[] { method }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_product_sync", new object[] { method }, 400000);
         }
 
         /// <summary>
@@ -140,12 +139,12 @@ namespace ixvivia
         /// </summary>
         public static void sendKargoTeslim(List<long> order_ids)
         {
-            call("ciceksepeti_send_order_tracking_delivering", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_send_order_tracking_delivering", new object[] { order_ids }, 400000);
         }
 
         public static string closeProductByProductId(long productId)
         {
-            return (string)JsonConvert.DeserializeObject(call("ciceksepeti_close_product_by_product_id", new object[] { productId }, 400000)["data"].ToString(),
+            return (string)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ciceksepeti_close_product_by_product_id", new object[] { productId }, 400000)["data"].ToString(),
             typeof(string));
         }
 
@@ -156,7 +155,7 @@ namespace ixvivia
         {
             // The dates go as raw long values, so their unit and epoch must match what the server
             // command expects.
-            call("ciceksepeti_get_finance", new object[] { start_date, end_date }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_get_finance", new object[] { start_date, end_date }, 400000);
         }
 
         /// <summary>
@@ -166,7 +165,7 @@ namespace ixvivia
         {
             // Only order_ids reach the server. The method parameter is not included in the
             // payload.
-            call("ciceksepeti_order_refundprocessstartreceivedprocess", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("ciceksepeti_order_refundprocessstartreceivedprocess", new object[] { order_ids }, 400000);
         }
     }
 }

@@ -1,4 +1,3 @@
-using ixvivia32;
 using System;
 using System.Collections;
 using System.Data;
@@ -506,7 +505,7 @@ namespace ixvivia
             {
                 // On any failure the panel is left empty rather than half built.
                 stac_gg_spec.Children.Clear();
-                History.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -604,14 +603,14 @@ namespace ixvivia
                 {
                     stac_n11_spec.Children.Add(n11Labels[j]);
                     stac_n11_spec.Children.Add((ComboBox)obj);
-                    History.Log(0, "", "", j.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", j.ToString(), 0, null);
                     j++;
                 }
             }
             catch (Exception ex)
             {
                 stac_n11_spec.Children.Clear();
-                History.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

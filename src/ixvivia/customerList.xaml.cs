@@ -22,7 +22,7 @@ namespace ixvivia
             // This check runs before Window_Loaded, so the supplier filter and category tree are
             // not set up yet; list_load reads them in whatever state they have after
             // InitializeComponent.
-            if (!users.getUserPerm(stringTable.get(-212081972 ^ -36846160 ^ 244132820)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244132820)))
             {
                 return;
             }
@@ -35,14 +35,14 @@ namespace ixvivia
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            if (!users.getUserPerm(stringTable.get(1230485496 ^ 1229765456)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229765456)))
             {
-                MessageBox.Show(stringTable.get(-998565951 ^ 1022863683 ^ -124305418));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124305418));
                 Close();
                 return;
             }
-            filter_supplier.DisplayMemberPath = stringTable.get(-1100103795 << 2 ^ -105450428);
-            filter_supplier.SelectedValuePath = stringTable.get(566984714 ^ 566967646);
+            filter_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428);
+            filter_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566967646);
             filter_supplier.ItemsSource = (IEnumerable)database.getSuppliers(true);
             // Starts with the empty value selected so the first search passes "" as the supplier
             // filter.
@@ -62,9 +62,9 @@ namespace ixvivia
         private void list_load()
         {
             Hashtable filter = new Hashtable();
-            filter[stringTable.get(340054105 ^ 340091179)] = text_search.Text;
-            filter[stringTable.get(1997367644 ^ 1997347236)] = filter_supplier.SelectedValue;
-            filter[stringTable.get(-1525896592 << 5 ^ -1584034002)] = tree_category2.getCategoryId();
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = text_search.Text;
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997347236)] = filter_supplier.SelectedValue;
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584034002)] = tree_category2.getCategoryId();
             customer_list.ItemsSource = database.getCustomers(filter).DefaultView;
         }
 
@@ -75,7 +75,7 @@ namespace ixvivia
             if (customer_list.SelectedIndex > -1)
             {
                 // Only the first selected row is opened, even when several are selected.
-                customerForm form = new customerForm(genel.longConvert(((DataRowView)customer_list.SelectedItems[0])[stringTable.get(-2099699273 << 3 ^ 382316780)].ToString()));
+                customerForm form = new customerForm(genel.longConvert(((DataRowView)customer_list.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382316780)].ToString()));
                 form.ShowDialog();
             }
         }
@@ -118,9 +118,9 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in customer_list.SelectedItems)
                 {
-                    ids.Add(genel.longConvert(row[stringTable.get(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
+                    ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
                 }
-                MessageForm form = new MessageForm(ids, stringTable.get(-1003404536 ^ -1002896318));
+                MessageForm form = new MessageForm(ids, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002896318));
                 form.ShowDialog();
             }
         }

@@ -1,8 +1,5 @@
 #region Using directives
 
-using Helpers;
-using Modules;
-using DataAccess;
 using System.Collections;
 using System.Data;
 using System.Windows;
@@ -24,7 +21,7 @@ namespace ixvivia
 		{
 			customer_data = new DataTable();					
 			this.InitializeComponent();
-			if (!users.getUserPerm(HtP(98)))
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(98)))
             {
 				return;
 			}			
@@ -39,8 +36,8 @@ namespace ixvivia
         private void search()
         {
 			Hashtable ht = new Hashtable();
-			ht[HtP(131)] = textSearch.Text;
-			ht[HtP(132)] = filter_supplier.SelectedValue;
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(131)] = textSearch.Text;
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(132)] = filter_supplier.SelectedValue;
 			customer_list.ItemsSource = functions.customerList(ht).DefaultView;
 		}
 
@@ -67,29 +64,29 @@ namespace ixvivia
             {
 				return;
             }
-			long id = genel.longConvert(((DataRowView)customer_list.SelectedItem)[HtP(23)].ToString());
+			long id = genel.longConvert(((DataRowView)customer_list.SelectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString());
 
 			string sql; Hashtable ht;
-			sql = HtP(133);
+			sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(133);
 			ht = new Hashtable();
-			ht[HtP(23)] = id;
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)] = id;
 			// Replaces the empty table set in the constructor, so callers can read the result once
 			// the window has closed.
-			customer_data = db.sorguVarmi(sql, ht);
+			customer_data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
 
 			this.Close();
 		}
 
 		private void Window_Loaded(object sender, RoutedEventArgs e)
 		{
-			if (!users.getUserPerm(HtP(98)))
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(98)))
 			{
-				MessageBox.Show(HtP(134));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(134));
 				this.Close();
 				return;
 			}
-			filter_supplier.DisplayMemberPath = HtP(0);
-			filter_supplier.SelectedValuePath = HtP(23);
+			filter_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0);
+			filter_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23);
 			filter_supplier.ItemsSource = functions.supplierList(true);
 			// Starts the supplier filter with an empty selection, which search passes on as the
 			// supplier value.

@@ -57,7 +57,7 @@ namespace ixvivia
                 {
                     try
                     {
-                        if (statusJson[column.ColumnName.ToString()].ToString() == stringTable.get(unchecked(-1102836870 + 1973870319) ^ 871822761))
+                        if (statusJson[column.ColumnName.ToString()].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871822761))
                         {
                             visible = false;
                         }
@@ -80,7 +80,7 @@ namespace ixvivia
         public void refresh_excel_list()
         {
             Hashtable parameters = new Hashtable();
-            DataTable table = localDb.getTable(stringTable.get(566984714 ^ 567554230), parameters);
+            DataTable table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567554230), parameters);
             datagrid_sablon.ItemsSource = table.DefaultView;
         }
 
@@ -99,25 +99,25 @@ namespace ixvivia
                     }
                 }
                 Microsoft.Win32.SaveFileDialog dialog = new Microsoft.Win32.SaveFileDialog();
-                dialog.DefaultExt = stringTable.get(-1847785865 ^ -1849279703);
-                dialog.Filter = stringTable.get(403397299 ^ 403728351);
+                dialog.DefaultExt = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849279703);
+                dialog.Filter = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403728351);
                 dialog.ShowDialog();
                 // FileName stays empty when the dialog is cancelled, so nothing is exported.
                 if (dialog.FileName.Length > 0)
                 {
                     if (genel.exportExcel(table, dialog.FileName))
                     {
-                        MessageBox.Show(stringTable.get(unchecked(-1820822062 - -1781179038) ^ -38263322));
+                        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38263322));
                     }
                     else
                     {
-                        MessageBox.Show(stringTable.get(1891673640 >> 3 ^ 235118791));
+                        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235118791));
                     }
                 }
             }
             catch (Exception ex)
             {
-                MessageBox.Show(stringTable.get(-2099699273 << 3 ^ 382901040) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382901040) + ex.ToString());
             }
         }
 
@@ -132,7 +132,7 @@ namespace ixvivia
             {
                 return;
             }
-            database.deleteSablon((long)((DataRowView)datagrid_sablon.SelectedItem)[stringTable.get(105393670 ^ 105419602)]);
+            database.deleteSablon((long)((DataRowView)datagrid_sablon.SelectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)]);
             refresh_excel_list();
         }
 
@@ -145,9 +145,9 @@ namespace ixvivia
                 statusJson[item.name] = item.value;
             }
             Hashtable data = new Hashtable();
-            data[stringTable.get(-1991632490 ^ -1991633946)] = sablon_name.Text;
-            data[stringTable.get(-1700983967 >> 4 ^ -106310080)] = statusJson.ToString();
-            data[stringTable.get(unchecked(-(-1013939275)) ^ 1013910707)] = stringTable.get(923817986 ^ 923789622);
+            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991633946)] = sablon_name.Text;
+            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106310080)] = statusJson.ToString();
+            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013910707)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923789622);
             // With no template selected this inserts a new row; the template grid is not refreshed
             // afterwards.
             if (id > 0L)
@@ -165,12 +165,12 @@ namespace ixvivia
             {
                 return;
             }
-            label_id.Content = row[stringTable.get(798137453 ^ 798105913)].ToString();
-            sablon_name.Text = row[stringTable.get(1043030741 ^ 1043032229)].ToString();
-            id = genel.longConvert(row[stringTable.get(798137453 ^ 798105913)].ToString());
+            label_id.Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105913)].ToString();
+            sablon_name.Text = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043032229)].ToString();
+            id = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105913)].ToString());
             // Applies the template's column settings; the checklist is rebuilt from dt, so names
             // that dt lacks are ignored.
-            status(row[stringTable.get(unchecked(-(51722186)) ^ -51720512)].ToString());
+            status(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51720512)].ToString());
             load();
         }
 

@@ -20,7 +20,7 @@ namespace ixvivia
         /// </summary>
         private void load()
         {
-            JArray list = (JArray)diaApi.getDepoGrup()[stringTable.get(-998565951 ^ 1022863683 ^ -124273944)];
+            JArray list = (JArray)diaApi.getDepoGrup()[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124273944)];
             dataGrid1.ItemsSource = list;
         }
     }

@@ -1,5 +1,4 @@
 using Newtonsoft.Json.Linq;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -26,7 +25,7 @@ namespace ixvivia
         {
             // The reply's "data" is parsed straight into a DataTable. Columns come from the JSON,
             // so any column name used later depends on the server's field names.
-            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price", new object[] { id }, 400000)["data"].ToString(),
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("eanship_get_price", new object[] { id }, 400000)["data"].ToString(),
             typeof(System.Data.DataTable));
         }
 
@@ -34,20 +33,20 @@ namespace ixvivia
         {
             // Sender and receiver are sent in this order, so swapping the arguments swaps them on
             // the server.
-            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_aras", new object[] { senderId, receiverId }, 400000)["data"].ToString(),
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("eanship_get_price_aras", new object[] { senderId, receiverId }, 400000)["data"].ToString(),
             typeof(System.Data.DataTable));
         }
 
         public static System.Data.DataTable getPriceMetropol()
         {
             // There are no arguments, so the same server-side list comes back on every call.
-            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_metropol", null, 400000)["data"].ToString(),
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("eanship_get_price_metropol", null, 400000)["data"].ToString(),
             typeof(System.Data.DataTable));
         }
 
         public static System.Data.DataTable getPriceMngKurye()
         {
-            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(call("eanship_get_price_mng_kurye", null, 400000)["data"].ToString(),
+            return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("eanship_get_price_mng_kurye", null, 400000)["data"].ToString(),
             typeof(System.Data.DataTable));
         }
     }

@@ -11,7 +11,7 @@ namespace ixvivia {
     }
     public static Hashtable getSettings() {
 
-      Hashtable dSettings= JsonConvert.DeserializeObject<Hashtable>(RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+      Hashtable dSettings= JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
       CMS.SETTINGS.values.Clear();
       foreach (string sg in dSettings.Keys) {
         if (dSettings[(object)sg] != null) {
@@ -31,21 +31,21 @@ namespace ixvivia {
     }
 
     public static void resetSettingsSave() {
-      RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000);
+      RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000);
     }
     public static bool loadSettings() {
       try {
-        bool isloaded=JsonConvert.DeserializeObject<bool>(RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
+        bool isloaded=JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
         getSettings();
         run_settings_change();
         return isloaded;
       } catch (Exception ex) {
-        Logger.write(0, "", "", "entsettings.loadSettings: " + ex.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", "entsettings.loadSettings: " + ex.ToString(), 0, null);
         throw ex;
       }
     }
     public static bool saveSettings(Hashtable usettings) {
-      return JsonConvert.DeserializeObject<bool>(RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,new object[] { usettings },400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,new object[] { usettings },400000)[(object)"data"].ToString());
     }
     public static bool saveSettingsByName(string name) {
       if (CMS.SETTINGS.values.ContainsKey(name)) {
@@ -55,10 +55,10 @@ namespace ixvivia {
     }
 
     public static void setLastSaveDate() {
-      RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000);
+      RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000);
     }
     public static DateTime getLastSaveDate() {
-      return JsonConvert.DeserializeObject<DateTime>(RemoteClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,null,400000)[(object)"data"].ToString());
+      return JsonConvert.DeserializeObject<DateTime>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,null,400000)[(object)"data"].ToString());
 
     }
   }

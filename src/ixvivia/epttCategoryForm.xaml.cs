@@ -180,7 +180,7 @@ group by e.id,e.name,ei.name
             // spaces stay literal in the LIKE pattern, so a match needs a space on each side of
             // the text.
             values["name"] = " " + search_text.Text.Replace(' ','%') + " ";
-            DataTable dataTable = ConnectionManager.dataTableSelectParams(query, values);
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, values);
 
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
@@ -210,7 +210,7 @@ group by e.id,e.name,ei.name
 
             Hashtable ht = new Hashtable();
             ht["categoryId"] = this.last_category_id;
-            DataTable dataTable = ConnectionManager.dataTableSelectParams(sql, ht);
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
             // Both the row count and the count value are checked, so an empty result lets the
             // window close.
             if (dataTable.Rows.Count > 0 && genel.toLong(dataTable.Rows[0]["sayi"].ToString()) > 0)

@@ -73,7 +73,7 @@ namespace ixvivia
                 {
                     Hashtable h1 = new Hashtable();
                     h1["str"] = row["StokKodu"].ToString();
-                    if (ConnectionManager.dataTableSelectParams(@"
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"
                   select
 pp.id
 from products as pp
@@ -88,7 +88,7 @@ where pp.code=@str", h1).Rows.Count == 0)
             }
             catch (Exception e)
             {
-                LogHelper.WriteLog(0, "", "", "Ürün Çekemedik Eptt Sistemi Bağlantı Hataları \r\n" + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Ürün Çekemedik Eptt Sistemi Bağlantı Hataları \r\n" + e.ToString(), 0, null);
             }
 
 

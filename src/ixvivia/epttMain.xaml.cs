@@ -451,7 +451,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
                 // The error is shown and then rethrown, so it reaches the dispatcher as an
                 // unhandled exception.
                 throw;
@@ -510,7 +510,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
             }
            
         }
@@ -536,7 +536,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
                 throw;
             }
         }
@@ -548,7 +548,7 @@ namespace ixvivia
                 string sql = "update product_eptt set eptt_product_id = '' where product_id = @product_id";
                 Hashtable ht = new Hashtable();
                 ht["product_id"] = genel.longConvert(item["product_id"].ToString());
-                eptt.executeQuery(sql, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
             }
         }
 
@@ -609,7 +609,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
             }
         }
         private void button_messages_Click(object sender, RoutedEventArgs e)
@@ -670,7 +670,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -682,7 +682,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(1, "Hata", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "Hata", "", "Hata: " + ex.ToString(), 0, null);
 
             }
 
@@ -739,7 +739,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -761,7 +761,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
 
@@ -1078,7 +1078,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.mesaj_kutusu(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

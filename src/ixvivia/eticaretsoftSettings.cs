@@ -278,24 +278,24 @@ namespace ixvivia
 			this.orderPrefix = "";
 			// The customer prefix has a default from the string table. The order prefix starts
 			// empty, so orders get no prefix until one is set.
-			this.customerPrefix = ProtectedStrings.StringTable.Get(unchecked(-574849183 - 193397699) ^ -768865518);
+			this.customerPrefix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768865518);
 			// Each price field holds a field name as text, not a number. The defaults come from
 			// the string table, one per price level.
-			this.priceNet = ProtectedStrings.StringTable.Get(unchecked(-(926194841)) ^ -926342411);
-			this.price1Net = ProtectedStrings.StringTable.Get(706973412 << 2 ^ -1467188832);
-			this.price2Net = ProtectedStrings.StringTable.Get(unchecked(-(1379084110)) ^ -1378968958);
-			this.price3Net = ProtectedStrings.StringTable.Get(194244701 ^ 194097615);
-			this.price4Net = ProtectedStrings.StringTable.Get(798137453 ^ 798023261);
-			this.price5Net = ProtectedStrings.StringTable.Get(340054105 ^ 340169367);
-			this.oldPrice = ProtectedStrings.StringTable.Get(-998565951 ^ 1022863683 ^ -124846320);
+			this.priceNet = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926342411);
+			this.price1Net = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467188832);
+			this.price2Net = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378968958);
+			this.price3Net = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194097615);
+			this.price4Net = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798023261);
+			this.price5Net = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340169367);
+			this.oldPrice = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124846320);
 			// syncDefault, note and storeIndex have no property here, so setters outside this
 			// class cannot change them. Any serialiser that works on public properties skips them,
 			// and they come back as these defaults after reload.
 			this.syncDefault = true;
 			// The order status and delivery term get their defaults from the string table. The
 			// sync_product and insert_sync_product flags stay false until set.
-			this.orderStatus = ProtectedStrings.StringTable.Get(unchecked(1170784507 - -544261134) ^ 1715026933);
-			this.deliveryTerm = ProtectedStrings.StringTable.Get(1742318155 ^ 1742280073);
+			this.orderStatus = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026933);
+			this.deliveryTerm = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280073);
 		}
 
 		/// <summary>

@@ -55,9 +55,9 @@ namespace ixvivia
         {
             // The cancel path first informs the user, then clears a stored value, and only then
             // runs sync mode 1.
-            MessageBox.Show(str._main.get(1789391138 ^ 1790731966));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790731966));
 
-            users._main.set_value(str._main.get(-1003404536 ^ -1002445984), "");
+            users._main.set_value(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002445984), "");
             users._main.run_sync(1);
         }
 
@@ -74,15 +74,15 @@ namespace ixvivia
             try
             {
                 Hashtable filter = new System.Collections.Hashtable();
-                filter[str._main.get(-1275714290 >> 3 ^ -159513201)] = tree_category1.getCategoryId();
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159513201)] = tree_category1.getCategoryId();
 
                 // send_etolye is three-state. In the indeterminate (null) state the key is left
                 // out entirely, so the filter doesn't restrict on it.
                 if (this.send_etolye.IsChecked != null)
                 {
-                    filter[str._main.get(-354588003 ^ -354867747)] = (this.send_etolye.IsChecked == true) ? str._main.get(-1275714290 >> 3 ^ -159451077) : str._main.get(unchecked(2112665467 + -322576008) ^ 1790059965);
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354867747)] = (this.send_etolye.IsChecked == true) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059965);
                 }
-                filter[str._main.get(1907575283 >> 2 ^ 476611392)] = (this.error.IsChecked == true) ? str._main.get(1609985964 ^ 1609978678) : "";
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476611392)] = (this.error.IsChecked == true) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609978678) : "";
 
                 // The product filter control may add or overwrite keys. It runs before the
                 // checkbox loop, so checkbox values under the same names take precedence.
@@ -90,9 +90,9 @@ namespace ixvivia
 
                 // Every checkbox in the filter panel writes a key named after the control itself.
                 // Renaming a checkbox in XAML therefore changes the filter key it sends.
-                foreach (CheckBox Checkbox in ((WrapPanel)this.FindName(str._main.get(1212846870 ^ 1213292170))).Children)
+                foreach (CheckBox Checkbox in ((WrapPanel)this.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213292170))).Children)
                 {
-                    filter[Checkbox.Name] = (Checkbox.IsChecked == true) ? str._main.get(530985728 ^ 530976666) : str._main.get(105393670 ^ 105419592);
+                    filter[Checkbox.Name] = (Checkbox.IsChecked == true) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419592);
                     // An indeterminate checkbox stores null rather than removing the key, so the
                     // key is present with no value.
                     if (Checkbox.IsChecked == null) filter[Checkbox.Name] = null;
@@ -101,18 +101,18 @@ namespace ixvivia
                 // fields. An empty box adds none of them.
                 if (search_text.Text != "")
                 {
-                    filter[str._main.get(-80976706 ^ -81250598)] = search_text.Text;
-                    filter[str._main.get(unchecked(-1102836870 + 1973870319) ^ 870997865)] = search_text.Text;
-                    filter[str._main.get(-1890571309 ^ 1129397733 ^ -872299554)] = search_text.Text;
-                    filter[str._main.get(1609985964 ^ 1610010670)] = search_text.Text;
-                    filter[str._main.get(unchecked(-(51722186)) ^ -51493442)] = search_text.Text;
-                    filter[str._main.get(-1481632218 ^ -1481358290)] = search_text.Text;
-                    filter[str._main.get(2074276026 >> 5 ^ 64571129)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81250598)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870997865)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872299554)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610010670)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51493442)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481358290)] = search_text.Text;
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64571129)] = search_text.Text;
                 }
 
                 foreach (DataGridColumn item in this.dt_product_etolye.Columns)
                 {
-                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(-2060130344 ^ -2060133566))
+                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060133566))
                     {
                         // These casts rely on the layout from datagrid_column_filter: header
                         // StackPanel, then Expander, then a StackPanel holding [0] min label, [1]
@@ -123,15 +123,15 @@ namespace ixvivia
                         TextBox fieldMax = (TextBox)headerPanel.Children[3];
                         if (fieldMin.Text != "")
                         {
-                            filter[str._main.get(1683595271 << 1 ^ -927832280) + item.SortMemberPath.ToString()] = fieldMin.Text;
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927832280) + item.SortMemberPath.ToString()] = fieldMin.Text;
                         }
                         if (fieldMax.Text != "")
                         {
-                            filter[str._main.get(796849109 ^ 796906867) + item.SortMemberPath.ToString()] = fieldMax.Text;
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796906867) + item.SortMemberPath.ToString()] = fieldMax.Text;
                         }
 
                     }
-                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(unchecked(-(-1209081926)) ^ 1209114298))
+                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209114298))
                     {
                         // Text filter headers hold a single TextBox at child 0 of the Expander's
                         // StackPanel, as built in datagrid_column_filter.
@@ -141,28 +141,28 @@ namespace ixvivia
                         // Multi-term input is split on the separator, and empty pieces are
                         // dropped. Pieces containing the excluded token are also skipped. Each
                         // remaining term is trimmed, wrapped, and rejoined into one filter value.
-                        if (field.Text.Contains(str._main.get(1566613992 << 6 ^ 1479086996)))
+                        if (field.Text.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479086996)))
                         {
-                            string[] separatingChars = { str._main.get(unchecked(176118743 - -647248413) ^ 823327840) };
+                            string[] separatingChars = { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823327840) };
                             string[] words = (field.Text).Split(separatingChars, System.StringSplitOptions.RemoveEmptyEntries);
                             List<string> textList = new List<string>();
                             foreach (string word in words)
                             {
-                                if (word != "" && !word.Contains(str._main.get(unchecked(-1619374047 + 1367943099) ^ -251423590)))
+                                if (word != "" && !word.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251423590)))
                                 {
-                                    textList.Add(str._main.get(unchecked(-(51722186)) ^ -51762320) + (word).Trim() + str._main.get(unchecked(-2040790654 + 426633219) ^ -1614214461));
+                                    textList.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51762320) + (word).Trim() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614214461));
                                 }
                             }
-                            value = string.Join(str._main.get(728032741 ^ 727975283), textList);
+                            value = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727975283), textList);
                         }
                         else
                         {
                             // Input without the separator goes through unchanged as a single term.
                             value = field.Text;
                         }
-                        filter[str._main.get(-1700983967 >> 4 ^ -105757166) + item.SortMemberPath.ToString()] = value;
+                        filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105757166) + item.SortMemberPath.ToString()] = value;
                     }
-                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(1891673640 >> 3 ^ 236497671))
+                    if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497671))
                     {
                         // Date filter headers use a Grid whose children are [0] min label, [1]
                         // start picker, [2] max label, [3] finish picker, so 1 and 3 are the
@@ -174,11 +174,11 @@ namespace ixvivia
                         // date is picked, and an empty picker adds no key.
                         if (!dpStart.SelectedDate.HasValue == false)
                         {
-                            filter[str._main.get(unchecked(-1567835220 + 1353113885) ^ -215479681) + item.SortMemberPath.ToString()] = dpStart.SelectedDate.Value.ToString(str._main.get(~-997005526 ^ 997486253));
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215479681) + item.SortMemberPath.ToString()] = dpStart.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997486253));
                         }
                         if (!dpFinish.SelectedDate.HasValue == false)
                         {
-                            filter[str._main.get(282399150 ^ 281970536) + item.SortMemberPath.ToString()] = dpFinish.SelectedDate.Value.ToString(str._main.get(715866891 ^ 716322163));
+                            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281970536) + item.SortMemberPath.ToString()] = dpFinish.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716322163));
                         }
 
                     }
@@ -193,7 +193,7 @@ namespace ixvivia
             {
                 // Any failure while building the filter or querying is shown as a message with the
                 // full exception, and the grid keeps its previous data.
-                MessageBox.Show(str._main.get(2074276026 >> 5 ^ 63340813) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63340813) + ex.ToString());
             }
 
         }
@@ -208,7 +208,7 @@ namespace ixvivia
             foreach (DataGridColumn item in this.dt_product_etolye.Columns)
             {
 
-                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(unchecked(-664338357 - -2032355268) ^ 1368028309))
+                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368028309))
                 {
 
                     StackPanel headerPanel = new StackPanel();
@@ -220,21 +220,21 @@ namespace ixvivia
 
 
 
-                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(str._main.get(151164171 ^ -383833739 ^ -536466772));
+                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536466772));
                     headerExpanderPanel.Template = exTemp;
 
                     StackPanel md = new StackPanel();
 
                     md.Orientation = Orientation.Horizontal;
                     Label min_label = new Label();
-                    min_label.Content = str._main.get(1907575283 >> 2 ^ 477578374);
+                    min_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477578374);
                     min_label.HorizontalAlignment = HorizontalAlignment.Left;
 
                     md.Children.Add(min_label);
                     TextBox fieldMin = new TextBox();
                     // Named by prefix plus SortMemberPath so each column's boxes get distinct
                     // names. refresh() still finds them by position, not by name.
-                    fieldMin.Name = str._main.get(674939908 ^ 179359887 ^ 579961743) + item.SortMemberPath.ToString();
+                    fieldMin.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579961743) + item.SortMemberPath.ToString();
                     // The narrow min/max boxes are 25 wide, which leaves room for only a few
                     // characters of a numeric bound.
                     fieldMin.Width = 25;
@@ -243,12 +243,12 @@ namespace ixvivia
                     md.Children.Add(fieldMin);
 
                     Label max_label = new Label();
-                    max_label.Content = str._main.get(1212846870 ^ 1213269004);
+                    max_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213269004);
                     max_label.HorizontalAlignment = HorizontalAlignment.Left;
 
                     md.Children.Add(max_label);
                     TextBox fieldMax = new TextBox();
-                    fieldMax.Name = str._main.get(1212846870 ^ 1213269042) + item.SortMemberPath.ToString();
+                    fieldMax.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213269042) + item.SortMemberPath.ToString();
                     fieldMax.Width = 25;
                     fieldMax.Margin = new Thickness(0, 3, 3, 5);
                     md.Children.Add(fieldMax);
@@ -261,7 +261,7 @@ namespace ixvivia
                     item.Header = headerPanel;
 
                 }
-                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(673162933 << 4 ^ -2114267732))
+                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267732))
                 {
 
                     StackPanel headerPanel = new StackPanel();
@@ -271,7 +271,7 @@ namespace ixvivia
 
 
 
-                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(str._main.get(81569053 ^ 80163791));
+                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80163791));
                     headerExpanderPanel.Template = exTemp;
 
                     StackPanel md = new StackPanel();
@@ -287,7 +287,7 @@ namespace ixvivia
                     field.AcceptsReturn = true;
                     field.VerticalScrollBarVisibility = ScrollBarVisibility.Visible;
                     field.MaxHeight = 75;
-                    field.Name = str._main.get(~-600617197 ^ 601302998) + item.SortMemberPath.ToString();
+                    field.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601302998) + item.SortMemberPath.ToString();
                     field.Margin = new Thickness(0, 3, 3, 5);
 
                     md.Children.Add(field);
@@ -300,7 +300,7 @@ namespace ixvivia
                     item.Header = headerPanel;
 
                 }
-                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == str._main.get(725059736 ^ 725038938))
+                if (collections.datagrid_column_filter_list(item.SortMemberPath.ToString()) == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038938))
                 {
 
                     StackPanel headerPanel = new StackPanel();
@@ -311,7 +311,7 @@ namespace ixvivia
 
 
 
-                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(str._main.get(unchecked(-(-766576257)) ^ 766152787));
+                    ControlTemplate exTemp = (ControlTemplate)this.FindResource(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766152787));
                     headerExpanderPanel.Template = exTemp;
 
 
@@ -319,7 +319,7 @@ namespace ixvivia
 
 
                     Label min_label = new Label();
-                    min_label.Content = str._main.get(unchecked(-1761621506 + -1082395835) ^ 1449142795);
+                    min_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449142795);
                     min_label.Margin = new Thickness(0, 0, 0, 0);
                     min_label.HorizontalAlignment = HorizontalAlignment.Left;
                     md.Children.Add(min_label);
@@ -327,7 +327,7 @@ namespace ixvivia
 
 
                     DatePicker fieldMin = new DatePicker();
-                    fieldMin.Name = str._main.get(-1991632490 ^ -1991143736) + item.SortMemberPath.ToString();
+                    fieldMin.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991143736) + item.SortMemberPath.ToString();
 
                     fieldMin.Width = 115;
                     fieldMin.Height = 25;
@@ -339,13 +339,13 @@ namespace ixvivia
                     md.Children.Add(fieldMin);
 
                     Label max_label = new Label();
-                    max_label.Content = str._main.get(1043030741 ^ 1043396013);
+                    max_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043396013);
                     max_label.Margin = new Thickness(0, 30, 0, 0);
                     max_label.HorizontalAlignment = HorizontalAlignment.Left;
 
                     md.Children.Add(max_label);
                     DatePicker fieldMax = new DatePicker();
-                    fieldMax.Name = str._main.get(1997367644 ^ 1997995738) + item.SortMemberPath.ToString();
+                    fieldMax.Name = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997995738) + item.SortMemberPath.ToString();
                     fieldMax.Width = 115;
                     fieldMax.Height = 25;
                     fieldMax.Margin = new Thickness(70, 30, 0, 0);
@@ -374,8 +374,8 @@ namespace ixvivia
         private void load_categories()
         {
             categorys = users._main.get_etolye_categories();
-            category_column.DisplayMemberPath = str._main.get(unchecked(-(-647989591)) ^ 647658049);
-            category_column.SelectedValuePath = str._main.get(565020837 ^ 1175469974 ^ 1740442215);
+            category_column.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647658049);
+            category_column.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215);
             category_column.ItemsSource = categorys.DefaultView;
         }
 
@@ -389,18 +389,18 @@ namespace ixvivia
 
             // When several settings rows match, later rows overwrite earlier ones, so the last
             // non-empty price name wins. Empty values never clear a name set earlier.
-            DataRow[] foundSubRows = users._main.get_marketplace_settings().Select(str._main.get(~-997005526 ^ 996756439));
+            DataRow[] foundSubRows = users._main.get_marketplace_settings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996756439));
             if (foundSubRows.Count() > 0)
             {
                 foreach (DataRow dRow in foundSubRows)
                 {
-                    if (dRow[str._main.get(798137453 ^ 798176903)].ToString() != "")
+                    if (dRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798176903)].ToString() != "")
                     {
-                        listPrice_name = dRow[str._main.get(553977593 ^ 553954323)].ToString();
+                        listPrice_name = dRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553954323)].ToString();
                     }
-                    if (dRow[str._main.get(-1328264476 ^ 265117688 ^ -1088897396)].ToString() != "")
+                    if (dRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088897396)].ToString() != "")
                     {
-                        salePrice_name = dRow[str._main.get(1177036046 ^ 1177128606)].ToString();
+                        salePrice_name = dRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177128606)].ToString();
                     }
                 }
             }
@@ -414,17 +414,17 @@ namespace ixvivia
 
 
 
-            magaza_template.SelectedValuePath = str._main.get(-1388278023 ^ -1388301395);
-            magaza_template.DisplayMemberPath = str._main.get(1116436151 ^ 1116437703);
+            magaza_template.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388301395);
+            magaza_template.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437703);
             magaza_template.ItemsSource = users._main.get_store_templates().DefaultView;
         }
         private void button_detail_excel_Click(object a, RoutedEventArgs c)
         {
             // Export is gated on a user permission; without it the window shows a message and
             // stops.
-            if (!users.getUserPerm(str._main.get(-238965190 << 3 ^ -1911101556)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911101556)))
             {
-                MessageBox.Show(str._main.get(1102173331 ^ 1101682151));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101682151));
                 return;
             };
             export_excel();
@@ -438,14 +438,14 @@ namespace ixvivia
                 // selected ones.
                 foreach (DataRowView rowData in dt_product_etolye.Items)
                 {
-                    selectedColumn.Add(rowData[str._main.get(1566613992 << 6 ^ 1479088032)].ToString());
+                    selectedColumn.Add(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479088032)].ToString());
                 }
-                productToExcelList excelListProduct = new productToExcelList(String.Join(str._main.get(unchecked(-1102836870 + 1973870319) ^ 870976255), selectedColumn), str._main.get(970527997 ^ 970045751));
+                productToExcelList excelListProduct = new productToExcelList(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870976255), selectedColumn), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970045751));
                 excelListProduct.Show();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(str._main.get(1043030741 ^ 1043395677) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043395677) + ex.ToString());
             }
         }
 
@@ -457,11 +457,11 @@ namespace ixvivia
             {
                 // Parses the id with Int32.Parse, so an id that is empty or beyond int range
                 // throws here.
-                productForm load = new productForm(Int32.Parse(((DataRowView)dt_product_etolye.SelectedItems[0])[str._main.get(1037470286 << 2 ^ -145013608)].ToString()));
+                productForm load = new productForm(Int32.Parse(((DataRowView)dt_product_etolye.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145013608)].ToString()));
                 load.Show();
                 return;
             }
-            MessageBox.Show(str._main.get(1290234427 ^ 1291590107));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291590107));
         }
 
         private void b_sync_Click(object a, RoutedEventArgs c)
@@ -472,12 +472,12 @@ namespace ixvivia
                 string product_id = "";
                 foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
                 {
-                    product_id += str._main.get(-2060130344 ^ -2060188514) + rowData[str._main.get(565020837 ^ 1175469974 ^ 1740442215)].ToString() + str._main.get(unchecked(-1761621506 + -1082395835) ^ 1450885523);
+                    product_id += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060188514) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450885523);
                 }
                 // Removes the trailing commas left after the last row's suffix, so the list ends
                 // cleanly.
                 product_id = product_id.TrimEnd(new char[] { ',' });
-                etolye_send_etolye._main.send(str._main.get(-1702120700 ^ -1701813548) + product_id + str._main.get(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
+                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701813548) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
             }
         }
         private void filter_button_Click(object a, RoutedEventArgs c)
@@ -488,12 +488,12 @@ namespace ixvivia
         {
             // Two confirmations: the first cancels the whole action, the second only decides
             // whether to also send each product when its query returns more than one row.
-            if (MessageBox.Show(str._main.get(1907575283 >> 2 ^ 477560852), "", MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477560852), "", MessageBoxButton.YesNo) != MessageBoxResult.Yes)
             {
                 return;
             }
             bool setSendEtolye = false;
-            if (MessageBox.Show(str._main.get(970527997 ^ 969064921), "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+            if (MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969064921), "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
                 setSendEtolye = true;
             }
@@ -503,31 +503,31 @@ namespace ixvivia
             foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
             {
                 Hashtable model = new Hashtable();
-                model[str._main.get(1239844418 >> 2 ^ 309906480)] = genel.longConvert(rowData[str._main.get(-1870360784 ^ -1870273904)].ToString());
+                model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309906480)] = genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)].ToString());
 
 
                 // More than one result row takes the first branch, where the extra send depends on
                 // the second answer. Zero or one row always resets and sends.
-                if (etolye_send_etolye._main.query(str._main.get(934979683 ^ 933330333), model).Rows.Count > 1)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933330333), model).Rows.Count > 1)
                 {
-                    filter[str._main.get(~1982248345 ^ -1982003930)] = 0;
-                    users._main.update_product(filter, genel.longConvert(rowData[str._main.get(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982003930)] = 0;
+                    users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
 
                     if (setSendEtolye)
                     {
                         Hashtable filterOpencart = new Hashtable();
-                        filterOpencart[str._main.get(1891673640 >> 3 ^ 236550501)] = rowData[str._main.get(-355606773 ^ -355683669)].ToString();
-                        etolye_send_etolye._main.send(str._main.get(214573872 ^ 215086520), filterOpencart);
+                        filterOpencart[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236550501)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355683669)].ToString();
+                        etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215086520), filterOpencart);
                     }
                 }
                 else
                 {
-                    filter[str._main.get(~-2080826038 ^ 2080550389)] = 0;
-                    users._main.update_product(filter, genel.longConvert(rowData[str._main.get(unchecked(-1619374047 + 1367943099) ^ -251409784)].ToString()));
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080550389)] = 0;
+                    users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251409784)].ToString()));
 
                     Hashtable filterQ = new Hashtable();
-                    filterQ[str._main.get(-1100103795 << 2 ^ -105409644)] = rowData[str._main.get(403397299 ^ 403322643)].ToString();
-                    etolye_send_etolye._main.send(str._main.get(-383541636 ^ -382187276), filterQ);
+                    filterQ[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105409644)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403322643)].ToString();
+                    etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382187276), filterQ);
                 }
 
 
@@ -535,7 +535,7 @@ namespace ixvivia
 
 
 
-            MessageBox.Show(str._main.get(-355606773 ^ -355030529));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355030529));
 
 
         }
@@ -548,20 +548,20 @@ namespace ixvivia
             {
                 // Each selected product is first marked with 1 locally and then sent, one send per
                 // row. A failure partway leaves earlier rows already marked and sent.
-                filter[str._main.get(1208300203 << 4 ^ -2141755920)] = 1;
-                users._main.update_product(filter, genel.longConvert(rowData[str._main.get(~-600617197 ^ 600575416)].ToString()));
+                filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141755920)] = 1;
+                users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()));
                 Hashtable filterQ = new Hashtable();
-                filterQ[str._main.get(unchecked(-1254557433 - -300956679) ^ -953657170)] = rowData[str._main.get(-1870360784 ^ -1870273904)].ToString();
-                etolye_send_etolye._main.send(str._main.get(-1222200801 ^ -1220713241), filterQ);
+                filterQ[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)].ToString();
+                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220713241), filterQ);
             }
 
-            MessageBox.Show(str._main.get(unchecked(-(-1105875171)) ^ 1106322967));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106322967));
         }
         private void etolye_update_enable_Checked(object a, RoutedEventArgs c)
         {
             // Mirrors the checkbox onto the grid: editing is allowed only while it is checked.
             this.dt_product_etolye.IsReadOnly = !(bool)this.etolye_update_enable.IsChecked;
-            MessageBox.Show(str._main.get(unchecked(-(926194841)) ^ -925888377));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925888377));
         }
         private void etolye_update_enable_Unchecked(object a, RoutedEventArgs c)
         {
@@ -579,12 +579,12 @@ namespace ixvivia
                 this.Dispatcher.BeginInvoke(new System.Action(() =>
                 {
                     DataRowView dataRow = c.Row.Item as DataRowView;
-                    long p_id = genel.longConvert(dataRow[str._main.get(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
+                    long p_id = genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
                     Hashtable filter = new Hashtable();
 
-                    filter[str._main.get(1609985964 ^ 1610531352)] = dataRow[str._main.get(unchecked(-2040790654 + 426633219) ^ -1614724047)];
-                    filter[str._main.get(194244701 ^ 194195537)] = dataRow[str._main.get(-1699816614 ^ -1699865770)];
-                    filter[str._main.get(-664338357 - -2032355268 ^ 1368498023)] = dataRow[str._main.get(-1102836870 + 1973870319 ^ 871447809)];
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610531352)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614724047)];
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194195537)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699865770)];
+                    filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368498023)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871447809)];
 
                     users._main.update_product(filter, p_id);
                     double price = 0.0d;
@@ -593,19 +593,19 @@ namespace ixvivia
                     {
                         // Removes a percentage from the entered price: net = gross / (1 +
                         // rate/100). For example, 118 with rate 18 gives 118 / 1.18 = 100.
-                        float rate = (genel.floatConvert(dataRow[str._main.get(-771588689 << 4 ^ 537899660)].ToString()) / (1 + (genel.floatConvert(dataRow[str._main.get(unchecked(-19251163 - -1964317865) ^ 1945082958)].ToString()) / 100)));
+                        float rate = (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 537899660)].ToString()) / (1 + (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945082958)].ToString()) / 100)));
                         // The float is formatted with the invariant culture and parsed back, which
                         // fixes the decimal places and avoids comma-decimal cultures.
-                        price = genel.doubleConvert(rate.ToString(str._main.get(1037470286 << 2 ^ -143507048), CultureInfo.InvariantCulture));
+                        price = genel.doubleConvert(rate.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -143507048), CultureInfo.InvariantCulture));
                         // Sale and list prices are written only when a price name was found in the
                         // marketplace settings at startup. Each price is skipped independently.
-                        users._main.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, price, genel.longConvert(dataRow[str._main.get(1619087357 ^ 1619010141)].ToString()), 0, 0, str._main.get(-472381259 ^ -472865409), null);
+                        users._main.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472865409), null);
                     }
                     if (this.listPrice_name != "")
                     {
-                        float rate = (genel.floatConvert(dataRow[str._main.get(unchecked(-(926194841)) ^ -924644395)].ToString()) / (1 + (genel.floatConvert(dataRow[str._main.get(1290234427 ^ 1290250939)].ToString()) / 100)));
-                        price = genel.doubleConvert(rate.ToString(str._main.get(1239844418 >> 2 ^ 307349808), CultureInfo.InvariantCulture));
-                        users._main.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, price, genel.longConvert(dataRow[str._main.get(-1765112627 ^ -1765021331)].ToString()), 0, 0, str._main.get(-1700983967 >> 4 ^ -106857092), null);
+                        float rate = (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -924644395)].ToString()) / (1 + (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290250939)].ToString()) / 100)));
+                        price = genel.doubleConvert(rate.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307349808), CultureInfo.InvariantCulture));
+                        users._main.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765021331)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106857092), null);
                     }
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -619,9 +619,9 @@ namespace ixvivia
                 {
                     // Only rows whose value here is positive are included; the other rows are
                     // skipped silently.
-                    if (genel.intConvert(rowData[str._main.get(530985728 ^ 531062432)].ToString()) > 0)
+                    if (genel.intConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531062432)].ToString()) > 0)
                     {
-                        changeItems += str._main.get(~-347850646 ^ 347808979) + rowData[str._main.get(1566613992 << 6 ^ 1479088032)].ToString() + str._main.get(565020837 ^ 1175469974 ^ 1740426211);
+                        changeItems += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347808979) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479088032)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740426211);
                     }
                 }
                 changeItems = changeItems.TrimEnd(new char[] { ',' });
@@ -629,7 +629,7 @@ namespace ixvivia
                 // check.
                 if (magaza_template.SelectedValue == null)
                 {
-                    MessageBox.Show(str._main.get(unchecked(821260562 - -1902378538) ^ -1572024826));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572024826));
                     return;
                 }
 
@@ -637,7 +637,7 @@ namespace ixvivia
                 if (changeItems == "")
                 {
 
-                    MessageBox.Show(str._main.get(-1481632218 ^ -1481918638));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481918638));
                     return;
                 }
 
@@ -646,8 +646,8 @@ namespace ixvivia
                 DataRow dt_model = users._main.get_store_template(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable product_update = new Hashtable();
-                product_update[str._main.get(-1328264476 ^ 265117688 ^ -1090338188)] = dt_model[str._main.get(194244701 ^ 193472473)];
-                etolye_send_etolye._main.send(str._main.get(-1336616984 ^ -501556139 ^ 1381358611) + changeItems + str._main.get(unchecked(1613569974 - -1475325055) ^ -1206192165), product_update);
+                product_update[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090338188)] = dt_model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193472473)];
+                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381358611) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206192165), product_update);
 
                 // The cache is reloaded right after the template send so later reads see the
                 // change.
@@ -657,15 +657,15 @@ namespace ixvivia
                 Hashtable model = new Hashtable();
 
                 // The second send is optional, and it reuses the same id list built above.
-                if (MessageBox.Show(str._main.get(-1870360784 ^ -1868605574), "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
+                if (MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868605574), "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    etolye_send_etolye._main.send(str._main.get(~-655669231 ^ 655322722) + changeItems + str._main.get(unchecked(-(-1013939275)) ^ 1013532581), model);
+                    etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655322722) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013532581), model);
                 }
-                MessageBox.Show(str._main.get(-1481632218 ^ -1481929254));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481929254));
             }
             catch (Exception exp)
             {
-                MessageBox.Show(str._main.get(-1702120700 ^ -1701706628) + exp.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701706628) + exp.ToString());
 
             }
         }
@@ -678,30 +678,30 @@ namespace ixvivia
                 List<long> productIds = new System.Collections.Generic.List<long>();
                 foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
                 {
-                    changeItems += str._main.get(-1820822062 - -1781179038 ^ -39584970) + rowData[str._main.get(-(1819244221) ^ -1819155229)].ToString() + str._main.get(-1870360784 ^ -1870269472);
+                    changeItems += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -39584970) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1819244221) ^ -1819155229)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870269472);
                     // productIds is filled but not read after the loop.
-                    productIds.Add(genel.longConvert(rowData[str._main.get(1683595271 << 1 ^ -927846994)].ToString()));
+                    productIds.Add(genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927846994)].ToString()));
                 }
                 changeItems = changeItems.TrimEnd(new char[] { ',' });
 
                 Hashtable filter = new Hashtable();
-                etolye_send_etolye._main.send(str._main.get(827287946 >> 4 ^ 51326818) + changeItems + str._main.get(-1275714290 >> 3 ^ -159842481), filter);
+                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51326818) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481), filter);
 
 
-                MessageBox.Show(str._main.get(unchecked(2112665467 + -322576008) ^ 1789521415));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789521415));
             }
             catch (Exception exp)
             {
 
                 // Failures here are only logged, not shown to the user.
-                logs._main.add_log(0, "", "", exp.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exp.ToString(), 0, null);
             }
         }
 
         private void button4_Click(object a, RoutedEventArgs c)
         {
             // The whole stock reset runs only after confirmation.
-            if (MessageBox.Show(str._main.get(unchecked(-1619374047 + 1367943099) ^ -250040982), "", MessageBoxButton.YesNo) != MessageBoxResult.Yes)
+            if (MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250040982), "", MessageBoxButton.YesNo) != MessageBoxResult.Yes)
             {
                 return;
             }
@@ -709,36 +709,36 @@ namespace ixvivia
             foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
             {
                 // Only products whose value here is positive get a stock movement.
-                if (genel.intConvert(rowData[str._main.get(-77732692 << 1 ^ -155487220)].ToString()) > 0)
+                if (genel.intConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)].ToString()) > 0)
                 {
                     Hashtable model = new Hashtable();
-                    model[str._main.get(105393670 ^ 105871428)] = 0;
-                    model[str._main.get(105393670 ^ 104905940)] = 0;
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105871428)] = 0;
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 104905940)] = 0;
                     // Each movement is stamped with the current local time in the given format.
-                    model[str._main.get(-77732692 << 1 ^ -156017732)] = System.DateTime.Now.ToString(str._main.get(unchecked(821260562 - -1902378538) ^ -1570767420));
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156017732)] = System.DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1570767420));
 
-                    model[str._main.get(-459328755 ^ -459383123)] = rowData[str._main.get(-1702120700 ^ -1702175068)].ToString();
-                    model[str._main.get(1665780206 ^ 1665775894)] = str._main.get(-799051172 ^ -799547498);
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459383123)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702175068)].ToString();
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665775894)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799547498);
 
-                    model[str._main.get(1230485496 ^ 1230037406)] = rowData[str._main.get(947948394 ^ 948446942)];
+                    model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230037406)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948446942)];
 
                     users._main.add_stock_movement(model);
                     // Variants with a value of 0 are skipped, so only variants that hold stock get
                     // their own movement.
-                    foreach (DataRow rowData_Variant in etolye_send_etolye._main.query(str._main.get(unchecked(768738189 - -1415449823) ^ -2110210634) + rowData[str._main.get(1146682401 ^ 1146720641)].ToString() + str._main.get(unchecked(-1102836870 + 1973870319) ^ 871158151), filter).Rows)
+                    foreach (DataRow rowData_Variant in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110210634) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146720641)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), filter).Rows)
                     {
-                        if (genel.intConvert(rowData_Variant[str._main.get(-1699816614 ^ -1700366610)].ToString()) != 0)
+                        if (genel.intConvert(rowData_Variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700366610)].ToString()) != 0)
                         {
                             Hashtable model2 = new Hashtable();
-                            model2[str._main.get(-355606773 ^ -355825335)] = 0;
-                            model2[str._main.get(728032741 ^ 728528695)] = 0;
-                            model2[str._main.get(1665780206 ^ 1665227530)] = System.DateTime.Now.ToString(str._main.get(403397299 ^ 402901067));
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355825335)] = 0;
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728528695)] = 0;
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665227530)] = System.DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402901067));
 
-                            model2[str._main.get(unchecked(435541215 - 1935582084) ^ -1500095237)] = rowData[str._main.get(-721684471 ^ 183469869 ^ -569044348)].ToString();
-                            model2[str._main.get(-383541636 ^ -383521148)] = str._main.get(1043030741 ^ 1042534175);
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500095237)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569044348)].ToString();
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383521148)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042534175);
 
-                            model2[str._main.get(~-589544876 ^ 589622221)] = rowData[str._main.get(1020136101 << 6 ^ 864683252)].ToString();
-                            model2[str._main.get(-1328264476 ^ 265117688 ^ -1089369772)] = rowData_Variant[str._main.get(unchecked(-(51722186)) ^ -52271742)].ToString();
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589622221)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864683252)].ToString();
+                            model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089369772)] = rowData_Variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52271742)].ToString();
 
                             users._main.add_stock_movement(model2);
                         }
@@ -747,12 +747,12 @@ namespace ixvivia
 
                     // The product's field is zeroed after its movements are recorded, and then the
                     // product is sent.
-                    users._main.update_product(new Hashtable() { [str._main.get(unchecked(1170784507 - -544261134) ^ 1715325513)] = 0 }, genel.longConvert(rowData[str._main.get(-1275714290 >> 3 ^ -159483403)].ToString()));
+                    users._main.update_product(new Hashtable() { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715325513)] = 0 }, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403)].ToString()));
 
 
 
 
-                    etolye_send_etolye._main.send(unchecked(str._main.get(555542302 - 1176484632 ^ -622397858) + rowData[str._main.get(725059736 ^ 725017912)].ToString() + str._main.get(-(-1209081926) ^ 1209473960)), new Hashtable());
+                    etolye_send_etolye._main.send(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -622397858) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209473960)), new Hashtable());
                 }
 
             }
@@ -769,7 +769,7 @@ namespace ixvivia
         private void update_status()
         {
             // The status shows the total rows currently in the grid and the selected count.
-            statusText.Text = str._main.get(565020837 ^ 1175469974 ^ 1738981417) + dt_product_etolye.Items.Count.ToString() + str._main.get(unchecked(768738189 - -1415449823) ^ -2111084758) + selectedCount.ToString();
+            statusText.Text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738981417) + dt_product_etolye.Items.Count.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111084758) + selectedCount.ToString();
         }
 
         private void Window_KeyDown(object a, KeyEventArgs c)
@@ -800,7 +800,7 @@ namespace ixvivia
             List<long> ids = new List<long>();
             foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
             {
-                ids.Add(genel.longConvert(rowData[str._main.get(1291551628 ^ 1291513388)].ToString()));
+                ids.Add(genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291513388)].ToString()));
             }
             // Opens the price window only if window_can_open allows it for that type.
             if (genel.window_can_open(typeof(updateProductsPrice)))
@@ -873,7 +873,7 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
                 {
-                    ids.Add(genel.longConvert(rowData[str._main.get(-1388278023 ^ -1388190887)].ToString()));
+                    ids.Add(genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388190887)].ToString()));
                 }
                 updateProductsEtolyeDeliveryTime excelWindow = new updateProductsEtolyeDeliveryTime(ids);
                 // Modal, so the grid stays blocked until delivery times are saved or closed.
@@ -881,7 +881,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                logs._main.add_log(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
 
             }
         }
@@ -890,7 +890,7 @@ namespace ixvivia
             List<long> ids = new List<long>();
             foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
             {
-                ids.Add(genel.longConvert(rowData[str._main.get(~-997005526 ^ 996963701)].ToString()));
+                ids.Add(genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996963701)].ToString()));
             }
             updateEtolyeCategory excelWindow = new updateEtolyeCategory(ids, 0);
             excelWindow.ShowDialog();
@@ -903,10 +903,10 @@ namespace ixvivia
                 string product_id = "";
                 foreach (DataRowView rowData in dt_product_etolye.SelectedItems)
                 {
-                    product_id += str._main.get(1146682401 ^ 1146625895) + rowData[str._main.get(1177036046 ^ 1177065562)].ToString() + str._main.get(unchecked(-2040790654 + 426633219) ^ -1614244523);
+                    product_id += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146625895) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065562)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614244523);
                 }
                 product_id = product_id.TrimEnd(new char[] { ',' });
-                etolye_send_etolye._main.send(str._main.get(unchecked(-(-647989591)) ^ 646206009) + product_id + str._main.get(-1847785865 ^ -1847728895), new Hashtable());
+                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646206009) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847728895), new Hashtable());
             }
         }
         private void details_expander_Expanded(object a, RoutedEventArgs c)
@@ -984,26 +984,26 @@ namespace ixvivia
                     DataRowView dataRow = (DataRowView)c.Row.Item;
                     // Details are matched by element name. Unnamed children match no branch and
                     // are skipped.
-                    if (item.Name.ToString() == str._main.get(unchecked(176118743 - -647248413) ^ 822610234))
+                    if (item.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822610234))
                     {
                         Image img = (Image)item;
-                        DataTable imgTable = users._main.get_product_images(dataRow[str._main.get(unchecked(-1567835220 + 1353113885) ^ -214765207)].ToString());
+                        DataTable imgTable = users._main.get_product_images(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)].ToString());
 
                         if (imgTable.Rows.Count > 0)
                         {
                             // One value picks a local file, read through image(); any other value
                             // goes through genel.image.
-                            if (imgTable.Rows[0][str._main.get(1146682401 ^ 1145649821)].ToString() == str._main.get(1891673640 >> 3 ^ 236497291))
+                            if (imgTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145649821)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497291))
                             {
-                                img.Source = image(imgTable.Rows[0][str._main.get(unchecked(-2040790654 + 426633219) ^ -1613597339)].ToString());
+                                img.Source = image(imgTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613597339)].ToString());
                             }
                             else
                             {
-                                img.Source = genel.image(imgTable.Rows[0][str._main.get(unchecked(-(-1209081926)) ^ 1208663216)].ToString());
+                                img.Source = genel.image(imgTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208663216)].ToString());
                             }
                         }
                     }
-                    if (item.Name.ToString() == str._main.get(unchecked(-1655916105 - -116289532) ^ -1539596687))
+                    if (item.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539596687))
                     {
                         Grid dockPanel = (Grid)((GroupBox)item).Content;
                         foreach (var control in dockPanel.Children)
@@ -1011,7 +1011,7 @@ namespace ixvivia
                             // Each child of the GroupBox grid is assumed to be a ScrollViewer
                             // holding a DataGrid; any other child makes this cast throw.
                             var subitem = (DataGrid)((ScrollViewer)((FrameworkElement)control)).Content;
-                            DataTable attributesTable = users._main.get_product_attributes(dataRow[str._main.get(-1525896592 << 5 ^ -1584127072)].ToString());
+                            DataTable attributesTable = users._main.get_product_attributes(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)].ToString());
                             // An empty table leaves the previous ItemsSource in place. Because
                             // rows are recycled, a reused row can show another product's data.
                             if (attributesTable.Rows.Count > 0)
@@ -1020,7 +1020,7 @@ namespace ixvivia
                             }
                         }
                     }
-                    if (item.Name.ToString() == str._main.get(2074276026 >> 5 ^ 63343247))
+                    if (item.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63343247))
                     {
                         Grid dockPanel = (Grid)((GroupBox)item).Content;
                         foreach (var control in dockPanel.Children)
@@ -1028,7 +1028,7 @@ namespace ixvivia
                             var subitem = (DataGrid)((ScrollViewer)((FrameworkElement)control)).Content;
 
 
-                            DataTable variantsTable = users._main.get_product_variants(genel.longConvert(dataRow[str._main.get(-1388278023 ^ -1388190887)].ToString()));
+                            DataTable variantsTable = users._main.get_product_variants(genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388190887)].ToString()));
                             if (variantsTable.Rows.Count > 0)
                             {
                                 subitem.ItemsSource = variantsTable.DefaultView;
@@ -1051,7 +1051,7 @@ namespace ixvivia
                 string value = ((TextBox)c.EditingElement).Text;
                 if (this.etolye_update_enable.IsChecked == false && key != value)
                 {
-                    MessageBox.Show(str._main.get(unchecked(-(-766576257)) ^ 766155285));
+                    MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766155285));
                 }
             }
             catch (Exception) { }
@@ -1065,64 +1065,64 @@ namespace ixvivia
                 DataRowView rowView = (DataRowView)((Button)c.Source).DataContext;
 
 
-                string xd1 = rowView[str._main.get(unchecked(-1820822062 - -1781179038) ^ -39622520)].ToString();
-                if (xd1 == str._main.get(1891673640 >> 3 ^ 236484681))
+                string xd1 = rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39622520)].ToString();
+                if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236484681))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-1870360784 ^ -1868572240) + rowView[str._main.get(-1700983967 >> 4 ^ -105755248)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868572240) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105755248)].ToString());
                 }
-                else if (xd1 == str._main.get(-77732692 << 1 ^ -155474814))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155474814))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(unchecked(-1102836870 + 1973870319) ^ 871462741) + rowView[str._main.get(214573872 ^ 215072278)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871462741) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215072278)].ToString());
                 }
-                else if (xd1 == str._main.get(unchecked(-1567835220 + 1353113885) ^ -214699327))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214699327))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-1388278023 ^ -1386489819) + rowView[str._main.get(709329892 ^ 710680258)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386489819) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710680258)].ToString());
                 }
-                else if (xd1 == str._main.get(728032741 ^ 728010347))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728010347))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-721684471 ^ 183469869 ^ -569384376) + rowView[str._main.get(1146682401 ^ 1145266439)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569384376) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145266439)].ToString());
                 }
-                else if (xd1 == str._main.get(unchecked(-1102836870 + 1973870319) ^ 871007285))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871007285))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(unchecked(-1761621506 + -1082395835) ^ 1449140459) + rowView[str._main.get(673162933 << 4 ^ -2115897738)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449140459) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115897738)].ToString());
                 }
-                else if (xd1 == str._main.get(1208300203 << 4 ^ -2142026022))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142026022))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-238965190 << 3 ^ -1911100404) + rowView[str._main.get(1646283853 << 1 ^ -1000667716)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911100404) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000667716)].ToString());
                 }
-                else if (xd1 == str._main.get(1230485496 ^ 1230494392))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230494392))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(unchecked(-1567835220 + 1353113885) ^ -215481659) + rowView[str._main.get(27065882 ^ 25649980)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215481659) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25649980)].ToString());
                 }
-                else if (xd1 == str._main.get(1208300203 << 4 ^ -2142025790))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142025790))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(2074276026 >> 5 ^ 63343045) + rowView[str._main.get(282399150 ^ 281971848)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63343045) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281971848)].ToString());
                 }
-                else if (xd1 == str._main.get(1907575283 >> 2 ^ 476888302))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476888302))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(1116436151 ^ 1116793025) + rowView[str._main.get(1646283853 << 1 ^ -1000667716)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116793025) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000667716)].ToString());
                 }
-                else if (xd1 == str._main.get(-1003404536 ^ -1002721278))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002721278))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(1789391138 ^ 1790734232) + rowView[str._main.get(2074276026 >> 5 ^ 63343267)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790734232) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63343267)].ToString());
                 }
-                else if (xd1 == str._main.get(827287946 >> 4 ^ 51731346))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51731346))
                 {
                     // This link also appends a value from the user settings, so it throws if that
                     // setting is missing; the catch swallows that.
-                    System.Diagnostics.Process.Start(str._main.get(-212081972 ^ -36846160 ^ 243657186) + rowView[str._main.get(1020136101 << 6 ^ 865678438)].ToString() + str._main.get(-1003404536 ^ -1004360116) + users._main.settings[str._main.get(1646283853 << 1 ^ -1001602264)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243657186) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865678438)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004360116) + users._main.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001602264)].ToString());
                 }
-                else if (xd1 == str._main.get(566984714 ^ 567008208))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567008208))
                 {
-                    System.Diagnostics.Process.Start(unchecked(str._main.get(934979683 ^ 933981933) + users._main.settings[str._main.get(-(1379084110) ^ -1379105640)].ToString() + str._main.get(806147682 + -265137500 ^ 539276800) + rowView[str._main.get(-1699816614 ^ -1699395972)].ToString()));
+                    System.Diagnostics.Process.Start(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933981933) + users._main.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379105640)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 539276800) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699395972)].ToString()));
                 }
-                else if (xd1 == str._main.get(1020136101 << 6 ^ 864208104))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864208104))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-354588003 ^ -356059649) + rowView[str._main.get(1212846870 ^ 1213271600)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356059649) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213271600)].ToString());
                 }
-                else if (xd1 == str._main.get(-1870360784 ^ -1870338698))
+                else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870338698))
                 {
-                    System.Diagnostics.Process.Start(str._main.get(-1100103795 << 2 ^ -106077818) + rowView[str._main.get(735049426 << 2 ^ -1356577170)].ToString() + str._main.get(194244701 ^ 193490857));
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106077818) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356577170)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193490857));
                 }
             }
             catch (Exception) { }
@@ -1145,9 +1145,9 @@ namespace ixvivia
         {
             // A non-empty stored status replaces the static settings. An empty one keeps whatever
             // an earlier window left in them.
-            if (get_helper._main.status[str._main.get(unchecked(-(-1209081926)) ^ 1208679488)].ToString() != "")
+            if (get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208679488)].ToString() != "")
             {
-                columnSettings = JObject.Parse(get_helper._main.status[str._main.get(~-589544876 ^ 590897581)].ToString());
+                columnSettings = JObject.Parse(get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590897581)].ToString());
             }
 
             if (columnSettings.Count == 0)
@@ -1160,15 +1160,15 @@ namespace ixvivia
                     // Columns collection.
                     item.DisplayIndex = i;
 
-                    el[str._main.get(-1870016855 ^ -1868819004 ^ 938983)] = i;
-                    el[str._main.get(-2003745307 ^ -2004169405)] = item.Visibility.ToString();
+                    el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 938983)] = i;
+                    el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004169405)] = item.Visibility.ToString();
 
                     columnSettings.Add(item.SortMemberPath.ToString(), el);
 
                     i++;
                 }
-                get_helper._main.status[str._main.get(-1481632218 ^ -1481913824)] = columnSettings;
-                get_helper._main.save_status(str._main.get(923817986 ^ 923501572));
+                get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481913824)] = columnSettings;
+                get_helper._main.save_status(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923501572));
                 return;
             }
             if (clean == true)
@@ -1176,12 +1176,12 @@ namespace ixvivia
                 foreach (DataGridColumn item in this.dt_product_etolye.Columns)
                 {
                     JObject el = new JObject();
-                    el[str._main.get(-459328755 ^ -461063289)] = (Int32)item.DisplayIndex;
-                    el[str._main.get(~-600617197 ^ 601307210)] = item.Visibility.ToString();
+                    el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -461063289)] = (Int32)item.DisplayIndex;
+                    el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601307210)] = item.Visibility.ToString();
                     columnSettings[item.SortMemberPath.ToString()] = el;
                 }
-                get_helper._main.status[str._main.get(-1890571309 ^ 1129397733 ^ -870659536)] = columnSettings;
-                get_helper._main.save_status(str._main.get(1239844418 >> 2 ^ 308444566));
+                get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870659536)] = columnSettings;
+                get_helper._main.save_status(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308444566));
                 return;
             }
             Boolean first = false;
@@ -1196,16 +1196,16 @@ namespace ixvivia
 
                         // For one stored value only visibility is applied, and the saved display
                         // index is ignored.
-                        if (el[str._main.get(1789391138 ^ 1790736808)].ToString() != str._main.get(unchecked(-(-644900547)) ^ 644915931))
+                        if (el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790736808)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644915931))
                         {
-                            item.Visibility = el[str._main.get(unchecked(-1910389452 + -362207900) ^ 2022793790)].ToString() == str._main.get(unchecked(18243579 + -620372975) ^ -603474766) ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+                            item.Visibility = el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022793790)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603474766) ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
                             // Setting DisplayIndex out of range throws. The catch then retries the
                             // entry in the older bare-index form.
-                            item.DisplayIndex = genel.intConvert(el[str._main.get(282399150 ^ 281975076)].ToString());
+                            item.DisplayIndex = genel.intConvert(el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281975076)].ToString());
                         }
                         else
                         {
-                            item.Visibility = el[str._main.get(1291551628 ^ 1289751338)].ToString() == str._main.get(1230485496 ^ 1229733702) ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+                            item.Visibility = el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289751338)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229733702) ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
                         }
                     }
                     catch (Exception)
@@ -1216,7 +1216,7 @@ namespace ixvivia
                         first = true;
                         try
                         {
-                            if (columnSettings[item.SortMemberPath.ToString()].ToString() != str._main.get(-238965190 << 3 ^ -1911704120))
+                            if (columnSettings[item.SortMemberPath.ToString()].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911704120))
                             {
                                 item.DisplayIndex = (int)columnSettings[item.SortMemberPath.ToString()];
                             }
@@ -1245,10 +1245,10 @@ namespace ixvivia
             update_status();
             // In picker mode, selecting exactly one row stores its value in AsistanGetId and
             // closes the window so the caller can read it.
-            if (selectedCount == 1 && this.AsistanPostId == str._main.get(566984714 ^ 566947242))
+            if (selectedCount == 1 && this.AsistanPostId == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566947242))
             {
                 DataRowView dataRow = (DataRowView)dt_product_etolye.SelectedItem;
-                this.AsistanGetId = dataRow[str._main.get(-850904237 ^ -850885113)].ToString();
+                this.AsistanGetId = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850885113)].ToString();
                 this.Close();
             }
 

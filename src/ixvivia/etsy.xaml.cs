@@ -158,7 +158,7 @@ namespace ixvivia
                     a++;
                 }
             }
-            catch (Exception ex) { stac_bamilo_spec.Children.Clear(); ixvivia.Logging.Logger.log(0, "", "", ex.ToString(), 0, null); }
+            catch (Exception ex) { stac_bamilo_spec.Children.Clear(); Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
 
         }
 
@@ -242,7 +242,7 @@ namespace ixvivia
                     a++;
                 }
             }
-            catch (Exception ex) { stac_aliexpress_spec.Children.Clear(); ixvivia.Logging.Logger.log(0, "", "", ex.ToString(), 0, null); }
+            catch (Exception ex) { stac_aliexpress_spec.Children.Clear(); Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace ixvivia
                     }
                 }
             }
-            catch (Exception ex) { stac_aliexpressRu_spec.Children.Clear(); ixvivia.Logging.Logger.log(0, "", "", ex.ToString(), 0, null); }
+            catch (Exception ex) { stac_aliexpressRu_spec.Children.Clear(); Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
         }
     }
 }

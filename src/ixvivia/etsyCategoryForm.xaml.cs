@@ -129,7 +129,7 @@ namespace ixvivia
             string sql = "SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE name LIKE @name";
             // Spaces become wildcards, so "wall art" matches "%wall%art%", that is, both words in
             // that order with anything between them.
-            DataTable dataTable = localdb.db.getDataTable(sql, new Hashtable { ["name"] = "%" + search_text.Text.Replace(' ', '%') + "%" });
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable { ["name"] = "%" + search_text.Text.Replace(' ', '%') + "%" });
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 

@@ -119,7 +119,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.write(0, "", "", "Messages: " + exc.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Messages: " + exc.ToString(), 0, null);
             }
         }
         #endregion
@@ -522,7 +522,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.write(0, "", "", exc.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
             }
         }
         private void dt_product_etsy_stop_etsy_Click(object sender, RoutedEventArgs e)
@@ -550,7 +550,7 @@ namespace ixvivia
             }
             catch (Exception v)
             {
-                log.write(0, "", "", v.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", v.ToString(), 0, null);
             }
         }
 

@@ -135,7 +135,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_etsy_spec.Children.Clear();
-                actionLogQuery.insertActionLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>

@@ -54,7 +54,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Log.kaydet(0, "", "", "FB logOut-" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "FB logOut-" + ex.ToString(), 0, null);
                 this.webBrowser1.Navigate("about:blank");
             }
         }
@@ -97,7 +97,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Log.kaydet(0, "", "", "get_token_from_fb-" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "get_token_from_fb-" + ex.ToString(), 0, null);
             }
         }
 

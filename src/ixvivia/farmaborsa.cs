@@ -20,7 +20,7 @@ namespace ixvivia
 
         public static void Sorgula(string id)
         {
-            apiCallExSync.call("Sorgula", new object[] { id }, 400000);
+            RemoteService.ServiceClient.call("Sorgula", new object[] { id }, 400000);
         }
 
         public static bool licence = false;
@@ -30,12 +30,12 @@ namespace ixvivia
         /// </summary>
         public static void talepDurumList(List<long> product_ids)
         {
-            apiCallExSync.call("talepDurumList", new object[] { product_ids }, 400000);
+            RemoteService.ServiceClient.call("talepDurumList", new object[] { product_ids }, 400000);
         }
 
         public static List<ComboBoxItemEx> getMiadTypes()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getMiadTypes", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getMiadTypes", null, 400000))["data"].ToString()));
         }
 
         public static bool autoprice_licence = false;
@@ -46,7 +46,7 @@ namespace ixvivia
         /// </summary>
         public static string closeProductByProductId(long product_id)
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>((apiCallExSync.call("closeProductByProductId", new object[] { product_id }, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("closeProductByProductId", new object[] { product_id }, 400000))["data"].ToString()));
         }
     }
 }

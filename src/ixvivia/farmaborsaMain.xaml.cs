@@ -1,4 +1,3 @@
-using Lq43BAEcPGVLJuu80R28;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections;
@@ -111,7 +110,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "!!!" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "!!!" + ex.ToString(), 0, null);
             }
         }
         private void HolidayStart_Click(object a, System.Windows.RoutedEventArgs c)
@@ -146,7 +145,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "farmaborsaMain_setSupplies_exception " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "farmaborsaMain_setSupplies_exception " + ex.ToString(), 0, null);
             }
         }
         private void LoadCurrencies()
@@ -171,7 +170,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "farmaborsaMain_setCurrency_exception " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "farmaborsaMain_setCurrency_exception " + ex.ToString(), 0, null);
             }
         }
         private void refresh()
@@ -511,7 +510,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "farmaborsaMain_setBrands_exception " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "farmaborsaMain_setBrands_exception " + ex.ToString(), 0, null);
             }
         }
         private void FilterButton_Click(object a, System.Windows.RoutedEventArgs c)
@@ -552,7 +551,7 @@ namespace ixvivia
                     hashtable["salePrice"] = dataRowView["salePrice"].ToString();
                     hashtable["taxRate"] = dataRowView["taxRate"].ToString();
                     hashtable["quantity"] = dataRowView["quantity"].ToString();
-                    rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "update farmaborsa product " + dataRowView["Title"].ToString() + ", price " + dataRowView["price"].ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "update farmaborsa product " + dataRowView["Title"].ToString() + ", price " + dataRowView["price"].ToString(), 0, null);
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BuZauRAFOv(hashtable, num);
                 }), DispatcherPriority.Background);
             }
@@ -618,7 +617,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         private void SendBarcodesToPool_Click(object a, System.Windows.RoutedEventArgs c)
@@ -642,7 +641,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         private void UpdateExpiryType_Click(object a, System.Windows.RoutedEventArgs c)
@@ -961,9 +960,9 @@ namespace ixvivia
         }
         private void ApplyColumnOrder(bool a)
         {
-            if (XShm18EcSTOawHG4ZegW.OsSEctuxXpC["farmaborsa_main"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["farmaborsa_main"].ToString() != "")
             {
-                columnOrder = JObject.Parse(XShm18EcSTOawHG4ZegW.OsSEctuxXpC["farmaborsa_main"].ToString());
+                columnOrder = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["farmaborsa_main"].ToString());
             }
 
             if (columnOrder.Count == 0)
@@ -979,8 +978,8 @@ namespace ixvivia
                     columnOrder.Add(dataGridColumn.SortMemberPath.ToString(), jobject);
                     num++;
                 }
-                XShm18EcSTOawHG4ZegW.OsSEctuxXpC["farmaborsa_main"] = columnOrder;
-                XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("kullanici_ayar");
+                SettingsStorage.SettingsDatabase.Settings["farmaborsa_main"] = columnOrder;
+                SettingsStorage.SettingsDatabase.Save("kullanici_ayar");
                 return;
             }
             if (a)
@@ -993,8 +992,8 @@ namespace ixvivia
                     jobject["visibility"] = dataGridColumn.Visibility.ToString();
                     columnOrder[dataGridColumn.SortMemberPath.ToString()] = jobject;
                 }
-                XShm18EcSTOawHG4ZegW.OsSEctuxXpC["farmaborsa_main"] = columnOrder;
-                XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("farmaborsaMain_52#2");
+                SettingsStorage.SettingsDatabase.Settings["farmaborsa_main"] = columnOrder;
+                SettingsStorage.SettingsDatabase.Save("farmaborsaMain_52#2");
                 return;
             }
             bool flag = false;

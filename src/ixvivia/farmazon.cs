@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -34,7 +33,7 @@ namespace ixvivia
         {
             // The param object is sent unchanged, so any required keys are defined by the server
             // command.
-            return (JObject)JsonConvert.DeserializeObject(call("farmazon_send_cargo_code", new object[] { param }, 400000)["data"].ToString());
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("farmazon_send_cargo_code", new object[] { param }, 400000)["data"].ToString());
         }
 
         /// <summary>
@@ -44,13 +43,13 @@ namespace ixvivia
         {
             // This is fire-and-forget. Nothing is returned, so data the server fetches must be
             // read elsewhere.
-            call("farmazon_product_get_data", null, 400000);
+            RemoteService.ServiceClient.call("farmazon_product_get_data", null, 400000);
         }
 
         public static void GetAllProductsTemp(bool tespit)
         {
             // The flag is passed as the only argument to the database-wide product command.
-            call("farmazon_product_get_all_database", new object[] { tespit }, 400000);
+            RemoteService.ServiceClient.call("farmazon_product_get_all_database", new object[] { tespit }, 400000);
         }
     }
 }

@@ -1,4 +1,3 @@
-using ixvivia.Code;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
@@ -196,7 +195,7 @@ namespace ixvivia
             // Sends the operation "get_token" with the tax number as its only argument, and reads
             // the "result" field of the reply as a JSON object. A reply without "result" fails on
             // ToString rather than returning null.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(WebServiceCom.call("get_token", new object[] { vkn }, 400000)["result"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("get_token", new object[] { vkn }, 400000)["result"].ToString());
         }
 
         public static void thread_SendInvoice(List<long> order_ids)
@@ -204,7 +203,7 @@ namespace ixvivia
             // The whole id list goes out as one argument in a single call, and the reply is
             // discarded. Any outcome the service reports is lost here, and failures surface only
             // as exceptions from the call.
-            WebServiceCom.call("SendInvoice", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("SendInvoice", new object[] { order_ids }, 400000);
         }
 
         public static bool GetToken()
@@ -212,7 +211,7 @@ namespace ixvivia
             // Uses the operation "GetToken", which differs from the "get_token" operation above,
             // and sends no arguments. The "result" text must parse as a JSON boolean, or
             // deserialization throws.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(WebServiceCom.call("GetToken", null, 400000)["result"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("GetToken", null, 400000)["result"].ToString());
         }
     }
 }

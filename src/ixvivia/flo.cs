@@ -27,41 +27,41 @@ namespace ixvivia
         {
             // The category id goes over as a string; attributes come back as a DataTable whose
             // columns follow the reply.
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(apiCallExSync.call("getAttributeByCategoryId", new object[] { a }, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getAttributeByCategoryId", new object[] { a }, 400000)["data"].ToString()));
         }
 
         public static List<ComboBoxItemEx> getExp()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(apiCallExSync.call("getExp", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getExp", null, 400000)["data"].ToString());
         }
         public static List<ComboBoxItemEx> brandList()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(apiCallExSync.call("brandList", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("brandList", null, 400000)["data"].ToString());
         }
 
         public static bool isimagewidthautoprice(long a)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(apiCallExSync.call("isimagewidthautoprice", new object[] { a }, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("isimagewidthautoprice", new object[] { a }, 400000)["data"].ToString());
         }
 
         public static void setExp()
         {
-            apiCallExSync.call("setExp", null, 400000);
+            RemoteService.ServiceClient.call("setExp", null, 400000);
         }
 
         public static void updateSetting()
         {
-            apiCallExSync.call("updateSetting", null, 400000);
+            RemoteService.ServiceClient.call("updateSetting", null, 400000);
         }
 
         public static void newOffers()
         {
-            apiCallExSync.call("newOffers", null, 400000);
+            RemoteService.ServiceClient.call("newOffers", null, 400000);
         }
 
         public static void updateAll()
         {
-            apiCallExSync.call("updateAll", null, 400000);
+            RemoteService.ServiceClient.call("updateAll", null, 400000);
         }
 
         /// <summary>
@@ -70,7 +70,7 @@ namespace ixvivia
         /// </summary>
         public static void updateCommissions()
         {
-            apiCallExSync.call("newCommission", null, 400000);
+            RemoteService.ServiceClient.call("newCommission", null, 400000);
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace ixvivia
         /// </summary>
         public static string getStockId(string a, string c, long e)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(apiCallExSync.call("getStockId", new object[] { a, c, e }, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getStockId", new object[] { a, c, e }, 400000)["data"].ToString());
         }
     }
 }

@@ -1,4 +1,3 @@
-using ixvivia.functions;
 using System;
 using System.Collections;
 using System.Data;
@@ -44,7 +43,7 @@ namespace ixvivia
             // in order.
             parameters["@name"] = "%" + search_text.Text.Replace(' ', '%') + "%";
 
-            DataTable dt = MySql.GetDataTable(sql,parameters);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql,parameters);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 

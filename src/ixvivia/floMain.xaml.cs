@@ -506,7 +506,7 @@ namespace ixvivia
                         string query = "select * from product_transform where relational_barcode=@relational_barcode";
                         Hashtable htt = new Hashtable();
                         htt["@relational_barcode"] = row["relational_barcode"].ToString();
-                        DataTable variants = tsk.runQuery(query, htt);
+                        DataTable variants = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, htt);
                         if (variants.Rows.Count > 0)
                         {
                             foreach (DataRow variant in variants.Rows)
@@ -546,7 +546,7 @@ namespace ixvivia
             {
                 // An exception ends the loop, so rows selected after the failing one stay
                 // unchanged. The failure is only written to the log, and no message is shown.
-                LogService.addLog(0, "", "", "Sorun:" + ev.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Sorun:" + ev.ToString(), 0, null);
             }
         }
 
@@ -594,7 +594,7 @@ namespace ixvivia
                 string query = "update product_transform set productIdString=0, barcode=0 where productId=@productId";
                 Hashtable ht = new Hashtable();
                 ht["@productId"] = genel.longConvert(row["productId"].ToString());
-                tsk.runQuery(query, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht);
             }
         }
 
@@ -694,7 +694,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = tsk.runQuery(query, htt);
+                DataTable dtt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -715,7 +715,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = tsk.runQuery(query, htt);
+                DataTable dtt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -750,7 +750,7 @@ namespace ixvivia
                 string query = "select productId from productInfos where barcodeId=@barcodeId";
                 Hashtable htt = new Hashtable();
                 htt["@barcodeId"] = row["barcode"].ToString();
-                DataTable dtt = tsk.runQuery(query, htt);
+                DataTable dtt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, htt);
                 if (dtt.Rows.Count > 0)
                 {
                     ids.Add(genel.longConvert(dtt.Rows[0]["productId"].ToString()));
@@ -798,7 +798,7 @@ namespace ixvivia
 
             }
             bids = bids.TrimEnd(',');
-            tsk.runQuery("update product_transform set flo_status='update' where productId in (" + bids + ")", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("update product_transform set flo_status='update' where productId in (" + bids + ")", new Hashtable());
 
 
         }
@@ -833,7 +833,7 @@ namespace ixvivia
             Hashtable htt = new Hashtable();
             htt["@productTransformId"] = productTransformId;
             // Rows[0] requires the transform row to still exist, and a missing row throws here.
-            DataRow product = tsk.runQuery(query, htt).Rows[0];
+            DataRow product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, htt).Rows[0];
             Hashtable update = new Hashtable();
             double price = 0;
             if (salePrice_name != "")

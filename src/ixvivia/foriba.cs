@@ -133,7 +133,7 @@ namespace ixvivia
 			// The reply's "data" entry is turned back into text and parsed as JSON, so only a
 			// boolean literal such as true or false is accepted there. Any other value makes
 			// DeserializeObject throw rather than return false.
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(API.call("thread_service.sendFatura", new object[] {order_id}, 400000 )["data"].ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("thread_service.sendFatura", new object[] {order_id}, 400000 )["data"].ToString());
 		}
 		
 		/// <summary>
@@ -146,7 +146,7 @@ namespace ixvivia
 			// argument, so the remote side must tell a batch from a single order by the argument's
 			// shape. Both calls pass the same 400000 as the third argument; keep them matched if
 			// one changes.
-			API.call("thread_service.sendFatura", new object[] { order_ids }, 400000);
+			RemoteService.ServiceClient.call("thread_service.sendFatura", new object[] { order_ids }, 400000);
 		}
 	}
 }

@@ -1,5 +1,3 @@
-using CsQuery;
-using ixvivia.MODEL;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -66,7 +64,7 @@ namespace ixvivia
                         Hashtable addValuesVL = new Hashtable();
                         addValuesVL["@VARYANTID"] = anEF6SpLWdd.Rows[iD]["VARYANTID"].ToString();
                         addValuesVL["@VARYANTSTR"] = addValues["@VARYANTSTR"].ToString();
-                        DataTable dtVariantsList = dbHelper.fbSelectQuery(query, addValuesVL);
+                        DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, addValuesVL);
                         // With no matching list entry, @VARYANTLISTID is never set and the insert
                         // goes ahead without it.
                         if (dtVariantsList.Rows.Count > 0)
@@ -108,7 +106,7 @@ namespace ixvivia
                         Hashtable addValuesVLL = new Hashtable();
                         addValuesVLL["@ATTRIBUTEID"] = uFyF6kjhJ8i.Rows[iD]["VARYANTID"].ToString();
                         addValuesVLL["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
-                        DataTable dtVariantsList = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        DataTable dtVariantsList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery, addValuesVLL);
                         if (dtVariantsList.Rows.Count > 0) {
 
                             // A match replaces the group id that was copied from the table row
@@ -202,7 +200,7 @@ namespace ixvivia
                         // long.
                         addValuesVLL["@OMNITRON_ATTRSETID"] = OMNITRON_ATTRSETID.ToString();
                         addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
-                        DataTable dtAttributes = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        DataTable dtAttributes = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery, addValuesVLL);
                         if (dtAttributes.Rows.Count > 0) {
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }
@@ -286,7 +284,7 @@ namespace ixvivia
                     Hashtable addValuesVLL3D = new Hashtable();
                     addValuesVLL3D["@ATTRIBUTEID"] = addValues["@ATTRIBUTEID"];
                     addValuesVLL3D["@ATTRIBUTE"] = addValues["@ATTRIBUTE"].ToString();
-                    DataTable dtVariantsList3D = dbHelper.fbSelectQuery(lastquery3D, addValuesVLL3D);
+                    DataTable dtVariantsList3D = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery3D, addValuesVLL3D);
                     // 0 is the default when no 3D value matches, so the insert always gets a
                     // DEGERID parameter.
                     addValues["@DEGERID"] = 0;
@@ -338,7 +336,7 @@ namespace ixvivia
                         Hashtable addValuesVLL = new Hashtable();
                         addValuesVLL["@OMNITRON_ATTRSETID"] = vFOF6Lri5qH.Rows[iD]["OMNITRON_ATTRSETID"].ToString();
                         addValuesVLL["@ATTRIBUTEID"] = addValues["@SELECTED_ATTRIBUTEID"].ToString();
-                        DataTable dtAttributes = dbHelper.fbSelectQuery(lastquery, addValuesVLL);
+                        DataTable dtAttributes = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(lastquery, addValuesVLL);
                         if (dtAttributes.Rows.Count > 0) {
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }

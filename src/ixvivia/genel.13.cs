@@ -464,7 +464,7 @@ namespace ixvivia
 			{
 				// Any exception from a job, including one thrown partway through the group loop,
 				// stops the remaining work and is only logged here; the caller never sees it.
-				ErrorLogger.Log(0, "", "", "Pazaryeri işlemi hatası: " + ex.Message.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "Pazaryeri işlemi hatası: " + ex.Message.ToString(), 0, null);
 			}
 		}
 

@@ -309,7 +309,7 @@ namespace ixvivia
 
                 // The error is logged with level 1, an empty title and empty detail, and the
                 // arguments 0 and null.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(hataSeviyesi, baslik, detay, hataMesaji, 0, null);
+                Logging.LogHelper.writeLog(hataSeviyesi, baslik, detay, hataMesaji, 0, null);
 
 
                 return false;

@@ -3,7 +3,6 @@ using Newtonsoft.Json.Linq;
 using System;
 using System.Collections;
 using System.Net;
-using ixvivia.Classes;
 using System.Threading;
 
 namespace ixvivia
@@ -52,7 +51,7 @@ namespace ixvivia
         /// </summary>
         public static Hashtable oOhQfO6AfI()
         {
-            return JsonConvert.DeserializeObject<Hashtable>(((object)HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571894424), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290235085)]).ToString());
+            return JsonConvert.DeserializeObject<Hashtable>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571894424), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290235085)]).ToString());
         }
 
         /// <summary>
@@ -100,7 +99,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114481706) + exc.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114481706) + exc.ToString(), 0, null);
                     }
                 }
                 // Reached only after the fourth failed attempt has been logged. The fallback

@@ -78,7 +78,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + ex.ToString());
             }
             return Result;
         }
@@ -124,7 +124,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + ex.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + ex.ToString());
                 }
             }
             return html;
@@ -182,7 +182,7 @@ namespace ixvivia
                 else
                 {
                     getUserAgent();
-                    XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + Error.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + Error.ToString());
                 }
             }
             return html;
@@ -226,7 +226,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + ex.ToString());
             }
             return Result;
         }
@@ -247,7 +247,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + ex.ToString());
             }
             return response;
         }
@@ -285,7 +285,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                XMLIslemleri.hataKaydet(0, "", "", "HTTP Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "HTTP Hata : " + ex.ToString());
             }
             return Result;
         }

@@ -180,7 +180,7 @@ namespace ixvivia
             {
                 // Any failure is logged and reported as false instead of being thrown to the
                 // caller.
-                Form1.LogKaydet(0, "", "", "FILE COMPRESS ERROR : " + ex.ToString(), 0, null); return false;
+                Logging.LogHelper.writeLog(0, "", "", "FILE COMPRESS ERROR : " + ex.ToString(), 0, null); return false;
             }
         }
         public static void DosyayaAc(string compressedFilePath, string destinationFilePath)

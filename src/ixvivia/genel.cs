@@ -109,7 +109,7 @@ namespace ixvivia
                 Hashtable parametreler = new Hashtable();
                 parametreler["sirketid"] = sirketId;
 
-                DataTable DtListele = Vt.Select(strSorgu, parametreler);
+                DataTable DtListele = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(strSorgu, parametreler);
 
                 int sira = 0;
 
@@ -122,7 +122,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                Hata.TryCatch(1, "Hata", "", "Hata : ", 0, null);
+                Logging.LogHelper.writeLog(1, "Hata", "", "Hata : ", 0, null);
             }
         }
 
@@ -134,7 +134,7 @@ namespace ixvivia
                 Hashtable parametreler = new Hashtable();
                 parametreler["sirketid"] = sirketId;
 
-                DataTable DtListele = Vt.Select(strSorgu, parametreler);
+                DataTable DtListele = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(strSorgu, parametreler);
 
                 int sira = 0;
 
@@ -147,7 +147,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                Hata.TryCatch(1, "Hata", "", "Hata : ", 0, null);
+                Logging.LogHelper.writeLog(1, "Hata", "", "Hata : ", 0, null);
             }
         }
 
@@ -161,7 +161,7 @@ namespace ixvivia
 
         public static void TumunuDurdur()
         {
-            Hata.TryCatch(0, "", "", "Servisler durduruluyor", 0, null);
+            Logging.LogHelper.writeLog(0, "", "", "Servisler durduruluyor", 0, null);
 
             modul01.stop();
             n11.stop();
@@ -298,7 +298,7 @@ namespace ixvivia
             idefix.stop();
             aliexpressRu.stop();
 
-            Hata.TryCatch(0, "", "", "Servisler durduruldu", 0, null);
+            Logging.LogHelper.writeLog(0, "", "", "Servisler durduruldu", 0, null);
         }
     }
 }

@@ -27,27 +27,27 @@ public static class getir
 	/// </summary>
 	public static void updateOrderStatusVerify(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(214573872 ^ 216882268), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 216882268), new object[] { order_ids }, 400000);
 	}
 
 	public static void updateOrderStatusPrepare(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(~-347850646 ^ 345815103), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345815103), new object[] { order_ids }, 400000);
 	}
 
 	public static void updateOrderStatusHandover(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(1035527797 ^ 1033869727), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033869727), new object[] { order_ids }, 400000);
 	}
 
 	public static void updateOrderStatusCancel(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-1003404536 ^ -1005141212), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005141212), new object[] { order_ids }, 400000);
 	}
 
 	public static void updateOrderStatusDeliver(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-1699325390 ^ -1701717416), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1701717416), new object[] { order_ids }, 400000);
 	}
 
 	/// <summary>
@@ -55,7 +55,7 @@ public static class getir
 	/// </summary>
 	public static void thread_sync_productMatching(bool save)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(340054105 ^ 342053107), new object[] { save }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 342053107), new object[] { save }, 400000);
 	}
 
 	/// <summary>
@@ -64,7 +64,7 @@ public static class getir
 	/// </summary>
 	public static JObject getData(string method)
 	{
-		return JsonConvert.DeserializeObject<JObject>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1619087357 ^ 1621544717), new object[] { method }, 400000)[StringVault.Strings.Get(unchecked(-1154920202 - -1199037278) ^ 44116642)].ToString());
+		return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621544717), new object[] { method }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44116642)].ToString());
 	}
 
 	/// <summary>
@@ -72,11 +72,11 @@ public static class getir
 	/// </summary>
 	public static int getGetirKurulumStatus()
 	{
-		return JsonConvert.DeserializeObject<int>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1566613992 << 6 ^ 1477442318), null, 400000)[StringVault.Strings.Get(-1003404536 ^ -1003403778)].ToString());
+		return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477442318), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003403778)].ToString());
 	}
 
 	public static void GetAllProductsTemp(bool tespit)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(226356521 ^ 224029793), new object[] { tespit }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224029793), new object[] { tespit }, 400000);
 	}
 }

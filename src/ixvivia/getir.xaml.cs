@@ -97,7 +97,7 @@ namespace ixvivia
             // ContinueWith without options runs whether the task finished or threw, so the
             // controls are always enabled again. Invoke moves that step back to the UI thread.
             Task.Factory.StartNew(() => {
-                dbsorgu.execute(Superstrings.siparisGetirSorgusu, new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(Superstrings.siparisGetirSorgusu, new Hashtable());
                 gg.fetchOrders(true);
             }).ContinueWith((al) => {
                 this.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(
@@ -458,7 +458,7 @@ namespace ixvivia
                         }
                         catch (Exception ex)
                         {
-                            log.write(0, "", "", Superstrings.urunEslestirmeHatasi + ex.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", Superstrings.urunEslestirmeHatasi + ex.ToString(), 0, null);
                         }
                     }
                 }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Data;
 using System.Windows.Controls;
-using ixvivia.Services;
 
 namespace ixvivia
 {

@@ -97,7 +97,7 @@ namespace ixvivia {
             {
                 // Failures are logged with the full exception text instead of being rethrown, so
                 // the dialog stays open after a failed search.
-                ixvivia.rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -599917728) + ex.ToString()), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", (e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -599917728) + ex.ToString()), 0, null);
             }
         }
         
@@ -227,7 +227,7 @@ namespace ixvivia {
                         }
                     }
                     // The position is logged on every pass, including rows without an input.
-                    ixvivia.rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", position.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", position.ToString(), 0, null);
                     position++;
                 }
             }
@@ -236,7 +236,7 @@ namespace ixvivia {
                 // On any failure the partly built panel is emptied so no half-filled set of fields
                 // remains.
                 this.stac_gg_spec.Children.Clear();
-                ixvivia.rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477033402));
             }
         }

@@ -1,4 +1,3 @@
-using ixvivia.control;
 using Newtonsoft.Json;
 using System;
 using System.Data;

@@ -21,8 +21,8 @@ namespace ixvivia
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             List<ComboBoxItemEx> categories = gg.getStoreCategories();
-            storeCategory.DisplayMemberPath = StringTable.Get(-1765112627 ^ -1765110083);
-            storeCategory.SelectedValuePath = StringTable.Get(1742318155 ^ 1742280479);
+            storeCategory.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765110083);
+            storeCategory.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479);
             storeCategory.ItemsSource = (IEnumerable)categories;
         }
 

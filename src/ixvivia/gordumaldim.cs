@@ -22,7 +22,7 @@ namespace ixvivia
         /// </summary>
         public static void updateSettings()
         {
-            apiCallExSync.call("updateSettings", null, 400000);
+            RemoteService.ServiceClient.call("updateSettings", null, 400000);
         }
     }
 }

@@ -228,7 +228,7 @@ namespace ixvivia
                     // The hbSku entry is the value that the later queries reference as @hbSku, so
                     // each tier searches with the same derived code.
                     whereHash["hbSku"] = stSku;
-                    DataTable whereClauseToUve = GetFilterProperties(uyesBuilder, whereHash);
+                    DataTable whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(uyesBuilder, whereHash);
 
                     // Only the first row is used. The listing's id and name are written onto that
                     // match row by its id.
@@ -254,7 +254,7 @@ namespace ixvivia
                         {
                             // ORDER BY on the product id makes Rows[0] the lowest matching product
                             // when several rows qualify.
-                            whereClauseToUve = GetFilterProperties("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_stock_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                            whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_stock_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                         }
                         if (whereClauseToUve.Rows.Count > 0)
                         {
@@ -272,7 +272,7 @@ namespace ixvivia
                         {
                             if (useVariantBarcode == "{Barcode}")
                             {
-                                whereClauseToUve = GetFilterProperties("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_barcode=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_barcode=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                             }
                             if (whereClauseToUve.Rows.Count > 0)
                             {
@@ -287,7 +287,7 @@ namespace ixvivia
                             {
                                 if (useVariantId == "{Id}")
                                 {
-                                    whereClauseToUve = GetFilterProperties("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_product_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                    whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_product_id=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                 }
                                 if (whereClauseToUve.Rows.Count > 0)
                                 {
@@ -304,7 +304,7 @@ namespace ixvivia
                                 {
                                     if (useBarcode == "{ProductCode}")
                                     {
-                                        whereClauseToUve = GetFilterProperties("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_model=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                        whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT uyes.* FROM opencart_product_supplier as ps INNER JOIN urun_eszleme as uyes ON ps.opencart_product_id=uyes.ProductId AND ps.opencart_model=@hbSku " + productSupplier + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                     }
                                     if (whereClauseToUve.Rows.Count > 0)
                                     {
@@ -323,7 +323,7 @@ namespace ixvivia
                                             // Because this is a LEFT OUTER JOIN, rows come back
                                             // even when no match row exists, and their p columns,
                                             // including id, are then null.
-                                            whereClauseToUve = GetFilterProperties("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_model=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                            whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_model=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                         }
                                         if (whereClauseToUve.Rows.Count > 0)
                                         {
@@ -338,7 +338,7 @@ namespace ixvivia
                                         {
                                             if (useBarcode2 == "{Barcode}")
                                             {
-                                                whereClauseToUve = GetFilterProperties("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                             }
                                             if (whereClauseToUve.Rows.Count > 0)
                                             {
@@ -353,7 +353,7 @@ namespace ixvivia
                                             {
                                                 if (useProductId == "{Id}")
                                                 {
-                                                    whereClauseToUve = GetFilterProperties("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_product_id=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                    whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_product_id=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                                 }
                                                 if (whereClauseToUve.Rows.Count > 0)
                                                 {
@@ -368,7 +368,7 @@ namespace ixvivia
                                                 {
                                                     if (useBarcode1 == "{Barcode}")
                                                     {
-                                                        whereClauseToUve = GetFilterProperties("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
+                                                        whereClauseToUve = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT p.* FROM opencart_product_supplier as ps LEFT OUTER JOIN urun_eszleme as p ON ps.opencart_product_id=p.ProductId WHERE ps.opencart_barcode=@hbSku " + productStatus + " ORDER BY ps.opencart_product_id ASC", whereHash);
                                                     }
                                                     if (whereClauseToUve.Rows.Count > 0)
                                                     {

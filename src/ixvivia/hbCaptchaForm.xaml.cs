@@ -26,7 +26,7 @@ namespace ixvivia
             }
             catch(Exception e)
 			{
-                genel.kod_html_hata_log(0, "", "", "captcha image html çözülürken hata oluştu." + e.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "captcha image html çözülürken hata oluştu." + e.ToString());
             }
         }
     }

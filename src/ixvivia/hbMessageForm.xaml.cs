@@ -36,10 +36,10 @@ namespace ixvivia
             {
                 // The query is bound to @id, so it matches at most the rows for this question;
                 // with no row the fields stay blank and nothing is marked seen.
-                string selCommand = StringTable.Get(970527997 ^ 972614937);
+                string selCommand = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 972614937);
                 System.Collections.Hashtable ht = new System.Collections.Hashtable();
                 ht["@id"] = id;
-                DataTable dt = database.getDataTable(selCommand, ht);
+                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(selCommand, ht);
                 foreach (DataRow dr in dt.Rows)
                 {
                     tb_questionSubject.Text = dr["questionSubject"].ToString();
@@ -68,7 +68,7 @@ namespace ixvivia
 
                 MessageBox.Show(ex.ToString());
 
-                logger.Log(0, "", "", "2019 UPDATE HATASI " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "2019 UPDATE HATASI " + ex.ToString(), 0, null);
             }
         }
 
@@ -85,9 +85,9 @@ namespace ixvivia
         {
             // Permission is checked before anything is sent, so an unpermitted user neither posts
             // to the marketplace nor changes the stored row.
-            if (!users.getUserPerm(StringTable.Get(566984714 ^ 567298948)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567298948)))
             {
-                MessageBox.Show(StringTable.Get(1733394662 ^ 1732945576));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1732945576));
                 return;
             }
             try
@@ -98,12 +98,12 @@ namespace ixvivia
                 hepsiburada.sendMessageStatic(conversation_id, message_body);
                 System.Collections.Hashtable changeValues1 = new System.Collections.Hashtable();
                 changeValues1["cevap"] = tb_answer.Text;
-                changeValues1["cevabiVeren"] = StringTable.Get(-1458930905 ^ -1458842067);
-                changeValues1["cevaplanmaTarihi"] = DateTime.Now.ToString(StringTable.Get(709329892 ^ 710690894));
+                changeValues1["cevabiVeren"] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458842067);
+                changeValues1["cevaplanmaTarihi"] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710690894));
                 changeValues1["seen"] = 1;
                 changeValues1["replyed"] = 1;
                 core.saveAnswer(changeValues1, id);
-                MessageBox.Show(StringTable.Get(-1765112627 ^ -1764667623) + tb_fullName.Text + StringTable.Get((1891673640 >> 3) ^ 235134767));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764667623) + tb_fullName.Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((1891673640 >> 3) ^ 235134767));
             }
             catch (Exception ex)
             {

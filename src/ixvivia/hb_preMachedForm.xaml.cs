@@ -6,7 +6,6 @@ using System.Data;
 using System.Diagnostics;
 using System.Linq;
 using Newtonsoft.Json.Linq;
-using ixvivia.Service;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
@@ -125,7 +124,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                Logger.Log(0, "", "", "" + e.ToString() + "", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + e.ToString() + "", 0, null);
             }
 
         }
@@ -649,7 +648,7 @@ namespace ixvivia
                 // With more than one status row, Marketplace is reset locally and the remote
                 // delete depends on the second answer. Otherwise the reset and the remote delete
                 // always both run.
-                if (webservice.veritabani_sql("products_update_status", h).Rows.Count > 1)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products_update_status", h).Rows.Count > 1)
                 {
                     ht["Marketplace"] = 0;
 
@@ -733,7 +732,7 @@ namespace ixvivia
 
                     // As in gg_set_send_gg_Click, the remote delete runs only when the status
                     // query returns at most one row.
-                    if (webservice.veritabani_sql("products_update_status", ht3).Rows.Count > 1)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products_update_status", ht3).Rows.Count > 1)
                     {
                         ht["Marketplace"] = 0;
 
@@ -966,7 +965,7 @@ namespace ixvivia
             }
             catch(Exception e)
             {
-                Logger.Log(0,"","","" + e.ToString() + "",0, null);
+                Logging.LogHelper.writeLog(0,"","","" + e.ToString() + "",0, null);
 
             }
         }
@@ -994,7 +993,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                Logger.Log(0, "", "", "" + e.ToString() + "", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + e.ToString() + "", 0, null);
 
             }
         }
@@ -1045,7 +1044,7 @@ namespace ixvivia
                     }
                 }
 
-                kaynac = webservice.veritabani_sql(mod, ss);
+                kaynac = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(mod, ss);
 
                 if (kaynac.Rows.Count > 0)
                 {
@@ -1425,7 +1424,7 @@ namespace ixvivia
                                     ht["Barkod"] = dst["barkod"].ToString();
                                     ht["store"] = "hepsiburada";
 
-                                    if (webservice.veritabani_sql("product_getir", ht).Rows[0]["id"].ToString() != "")
+                                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("product_getir", ht).Rows[0]["id"].ToString() != "")
                                     {
                                         DataRow row = rt.NewRow();
                                         row["PName"] = dst["productName"].ToString();
@@ -1460,7 +1459,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                Logger.Log(0, "", "", "" + e.ToString() + "", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + e.ToString() + "", 0, null);
 
             }
         }

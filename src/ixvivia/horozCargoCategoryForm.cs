@@ -19,7 +19,6 @@ using System.Data.Odbc;
 using System.Printing;
 using static ixvivia.eticaretVerilerGonderForm;
 using Row = System.Windows.Controls.Primitives.DataGridRow;
-using CsQuery.ExtensionMethods.Internal;
 
 namespace ixvivia
 {
@@ -65,7 +64,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                log.createErrorLog(1, "horoz_category", "", "populate catch Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(1, "horoz_category", "", "populate catch Hata : " + ex.ToString());
             }
 
         }
@@ -101,7 +100,7 @@ namespace ixvivia
             catch (Exception exc)
             {
                 // Errors are logged rather than shown, so the window stays open on failure.
-                log.createErrorLog(0, "", "", "Hata dataGrid1_MouseDoubleClick : " + exc.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Hata dataGrid1_MouseDoubleClick : " + exc.ToString());
             }
         }
 

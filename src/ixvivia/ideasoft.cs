@@ -1,15 +1,9 @@
-using WebApi;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Data;
 using System.Collections.Generic;
 using System.Dynamic;
 using System.Windows;
-using CsQuery;
-using CsQuery.ExtensionMethods;
-using CsQuery.ExtensionMethods.Internal;
-using CsQuery.Engine.PseudoClassSelectors;
-using CsQuery.Engine;
 
 
 namespace ixvivia
@@ -41,7 +35,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable activeModul_sync_category()
         {
-            return JsonConvert.DeserializeObject<DataTable>(vebAPI.call("ideasoft_get_category", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ideasoft_get_category", null, 400000)["result"].ToString());
         }
         
         /// <summary>
@@ -50,26 +44,26 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> activeModul_getCategoriesCache()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(vebAPI.call("ideasoft_get_category_cache", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("ideasoft_get_category_cache", null, 400000)["result"].ToString());
         }
 
         public static void activeModul_clearCategoriesCache()
         {
-            vebAPI.call("ideasoft_clear_category_cache", null, 400000);
+            RemoteService.ServiceClient.call("ideasoft_clear_category_cache", null, 400000);
         }
 
         public static void activeModul_thread_sync_options()
         {
-            vebAPI.call("ideasoft_thread_sync_options", null, 400000);
+            RemoteService.ServiceClient.call("ideasoft_thread_sync_options", null, 400000);
         }
         public static void activeModul_thread_sync_attributes()
         {
-            vebAPI.call("ideasoft_thread_sync_attributes", null, 400000);
+            RemoteService.ServiceClient.call("ideasoft_thread_sync_attributes", null, 400000);
         }
 
         public static void thread_thread_sync_sync_brands()
         {
-            vebAPI.call("ideasoft_thread_thread_sync_brands", null, 400000);
+            RemoteService.ServiceClient.call("ideasoft_thread_thread_sync_brands", null, 400000);
         }
         
         /// <summary>
@@ -77,12 +71,12 @@ namespace ixvivia
         /// </summary>
         public static List<ideasoftSettings> getIdeasoftSettings()
         {
-            return JsonConvert.DeserializeObject<List<ideasoftSettings>>(vebAPI.call("ideasoft_get_ideasoft_client_id", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<List<ideasoftSettings>>(RemoteService.ServiceClient.call("ideasoft_get_ideasoft_client_id", null, 400000)["result"].ToString());
         }
 
         public static string getCargoCode(string code)
         {
-            return JsonConvert.DeserializeObject<string>(vebAPI.call("ideasoft_get_cargo", new object[] { code }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("ideasoft_get_cargo", new object[] { code }, 400000)["result"].ToString());
         }
 
         /// <summary>
@@ -91,23 +85,23 @@ namespace ixvivia
         /// </summary>
         public static JObject activeModul_sendCargoByOrderId(List<long> order_ids)
         {
-            return JsonConvert.DeserializeObject<JObject>(vebAPI.call("ideasoft_send_cargo_by_order_id", new object[] { order_ids }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("ideasoft_send_cargo_by_order_id", new object[] { order_ids }, 400000)["result"].ToString());
         }
 
         public static string activeModul_getCargoCode(string order_id)
         {
-            return JsonConvert.DeserializeObject<string>(vebAPI.call("ideasoft_get_cargo_code_by_order_id", new object[] { order_id }, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("ideasoft_get_cargo_code_by_order_id", new object[] { order_id }, 400000)["result"].ToString());
         }        
         public static List<ideasoftSettings> getSettings()
         {
-            return JsonConvert.DeserializeObject<List<ideasoftSettings>>(vebAPI.call("ideasoft_get_ideasoft_client_id", null, 400000)["result"].ToString());
+            return JsonConvert.DeserializeObject<List<ideasoftSettings>>(RemoteService.ServiceClient.call("ideasoft_get_ideasoft_client_id", null, 400000)["result"].ToString());
         }
         /// <summary>
         /// The response is discarded, so a caller cannot tell which orders were marked delivered.
         /// </summary>
         public static void activeModul_sendCargoDeliveredByOrderId(List<long> order_ids)
         {
-            vebAPI.call("ideasoft_synchronized_cargo_delivered_by_order_id", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("ideasoft_synchronized_cargo_delivered_by_order_id", new object[] { order_ids }, 400000);
         }
     }
 }

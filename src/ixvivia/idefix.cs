@@ -50,37 +50,37 @@ namespace ixvivia
         public static void start() { enable = true; }
         public static void stop() { enable = false; }
 
-        public static void processStockOperations() { ixviviaControls.webServiceClient.call("idefix_processStockOperations", null, TIMEOUT); }
-        public static void processProductBrands() { ixviviaControls.webServiceClient.call("idefix_processProductBrands", null, TIMEOUT); }
-        public static void processProductCategories() { ixviviaControls.webServiceClient.call("idefix_processProductCategories", null, TIMEOUT); }
-        public static void processProducts() { ixviviaControls.webServiceClient.call("idefix_processProducts", null, TIMEOUT); }
-        public static void processProductById(long product_id) { ixviviaControls.webServiceClient.call("idefix_processProductById", new object[] { product_id }, TIMEOUT); }
+        public static void processStockOperations() { RemoteService.ServiceClient.call("idefix_processStockOperations", null, TIMEOUT); }
+        public static void processProductBrands() { RemoteService.ServiceClient.call("idefix_processProductBrands", null, TIMEOUT); }
+        public static void processProductCategories() { RemoteService.ServiceClient.call("idefix_processProductCategories", null, TIMEOUT); }
+        public static void processProducts() { RemoteService.ServiceClient.call("idefix_processProducts", null, TIMEOUT); }
+        public static void processProductById(long product_id) { RemoteService.ServiceClient.call("idefix_processProductById", new object[] { product_id }, TIMEOUT); }
         /// <summary>
         /// The DataTable is passed as the single call argument, so how it is serialized depends on
         /// the web service client.
         /// </summary>
-        public static void processProducts2(DataTable table) { ixviviaControls.webServiceClient.call("idefix_processProducts2", new object[] { table }, TIMEOUT); }
-        public static void processCategories(DataTable table) { ixviviaControls.webServiceClient.call("idefix_processCategories", new object[] { table }, TIMEOUT); }
-        public static void processProductAttributes(DataTable table) { ixviviaControls.webServiceClient.call("idefix_processProductAttributes", new object[] { table }, TIMEOUT); }
+        public static void processProducts2(DataTable table) { RemoteService.ServiceClient.call("idefix_processProducts2", new object[] { table }, TIMEOUT); }
+        public static void processCategories(DataTable table) { RemoteService.ServiceClient.call("idefix_processCategories", new object[] { table }, TIMEOUT); }
+        public static void processProductAttributes(DataTable table) { RemoteService.ServiceClient.call("idefix_processProductAttributes", new object[] { table }, TIMEOUT); }
         /// <summary>
         /// The whole id list goes as one argument in a single call; an empty list is still sent.
         /// </summary>
-        public static void orderPulling(List<long> order_ids) { ixviviaControls.webServiceClient.call("idefix_orderPulling", new object[] { order_ids }, TIMEOUT); }
+        public static void orderPulling(List<long> order_ids) { RemoteService.ServiceClient.call("idefix_orderPulling", new object[] { order_ids }, TIMEOUT); }
 
         /// <summary>
         /// The service reply is indexed by "data1" and that value's text is parsed again as JSON
         /// into a DataTable; if the key is absent the ToString call throws, and nothing here
         /// catches it.
         /// </summary>
-        public static DataTable getProductAttributes() { return JsonConvert.DeserializeObject<DataTable>(ixviviaControls.webServiceClient.call("idefix_productAttributes", null, TIMEOUT)["data1"].ToString()); }
-        public static DataTable getSubCategories() { return JsonConvert.DeserializeObject<DataTable>(ixviviaControls.webServiceClient.call("idefix_subCategories_new", null, TIMEOUT)["data1"].ToString()); }
-        public static DataTable getCategories() { return JsonConvert.DeserializeObject<DataTable>(ixviviaControls.webServiceClient.call("idefix_categories_new", null, TIMEOUT)["data1"].ToString()); }
-        public static DataTable getSubAttributes(string category_id) { return JsonConvert.DeserializeObject<DataTable>(ixviviaControls.webServiceClient.call("idefix_subAttributes_new", new object[] { category_id }, TIMEOUT)["data1"].ToString()); }
+        public static DataTable getProductAttributes() { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("idefix_productAttributes", null, TIMEOUT)["data1"].ToString()); }
+        public static DataTable getSubCategories() { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("idefix_subCategories_new", null, TIMEOUT)["data1"].ToString()); }
+        public static DataTable getCategories() { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("idefix_categories_new", null, TIMEOUT)["data1"].ToString()); }
+        public static DataTable getSubAttributes(string category_id) { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("idefix_subAttributes_new", new object[] { category_id }, TIMEOUT)["data1"].ToString()); }
 
         /// <summary>
         /// The "data1" text is parsed as a JSON string, so the server must send a quoted JSON
         /// string there, not a bare value.
         /// </summary>
-        public static string getAttributes(long product_id) { return JsonConvert.DeserializeObject<string>(ixviviaControls.webServiceClient.call("idefix_getAttributes", new object[] { product_id }, TIMEOUT)["data1"].ToString()); }
+        public static string getAttributes(long product_id) { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("idefix_getAttributes", new object[] { product_id }, TIMEOUT)["data1"].ToString()); }
     }
 }

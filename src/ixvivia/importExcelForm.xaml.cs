@@ -32,13 +32,13 @@ namespace ixvivia
             // Mode has no default selection, so an import cannot start until the user picks one.
             if (mode.SelectedValue == null)
             {
-                MessageBox.Show(data.get_string(0x1FC77E));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC77E));
                 return;
             }
 
             if (file.Text == "")
             {
-                MessageBox.Show(data.get_string(0x1FC79C));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC79C));
                 return;
             }
             import_excel();
@@ -72,22 +72,22 @@ namespace ixvivia
                 importer.dbuser = Base.Customer.dbuser;
                 // The database target is built from the customer's address and port joined by a
                 // separator string.
-                importer.db = Base.Customer.ipaddress + data.get_string(0xE096) + Base.Customer.dbport;
+                importer.db = Base.Customer.ipaddress + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xE096) + Base.Customer.dbport;
                 // Any exception from setup or import is shown to the user in full, including the
                 // stack trace, rather than closing the window.
                 importer.import();
             }
             catch (Exception er)
             {
-                MessageBox.Show(data.get_string(0x10F60A) + er.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x10F60A) + er.ToString());
             }
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
-            dlg.DefaultExt = data.get_string(0x1B3D5E);
-            dlg.Filter = data.get_string(0x1FC7BC);
+            dlg.DefaultExt = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1B3D5E);
+            dlg.Filter = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC7BC);
             bool? result = dlg.ShowDialog();
 
             if (result == true)
@@ -98,12 +98,12 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            Title = data.get_string(0x1FC80E) + Base.GlobalVars.setting[data.get_string(0x15A116)].ToString();
+            Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC80E) + Base.GlobalVars.setting[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x15A116)].ToString();
 
-            mode.DisplayMemberPath = data.get_string(0x0A70);
-            mode.SelectedValuePath = data.get_string(0xBD54);
-            mode.Items.Add(new ComboBoxItemEx(data.get_string(0x1FC82C), data.get_string(0x8489A)));
-            mode.Items.Add(new ComboBoxItemEx(data.get_string(0x1FC860), data.get_string(0x1FC880)));
+            mode.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0A70);
+            mode.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD54);
+            mode.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC82C), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x8489A)));
+            mode.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC860), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC880)));
 
             // These options stay disabled until a mode that allows them is selected in
             // mode_SelectionChanged.
@@ -126,8 +126,8 @@ namespace ixvivia
         {
             try
             {
-                product_supplier.DisplayMemberPath = data.get_string(0x0A70);
-                product_supplier.SelectedValuePath = data.get_string(0xBD54);
+                product_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0A70);
+                product_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD54);
 
                 DataTable suppliers = Base.GlobalVars.get_suppliers();
 
@@ -135,13 +135,13 @@ namespace ixvivia
 
                 // The first entry carries an empty value and is selected below, so the default is
                 // no supplier.
-                product_supplier.Items.Add(new ComboBoxItemEx(data.get_string(0xBD40), ""));
+                product_supplier.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD40), ""));
 
                 foreach (DataRow row in suppliers.Rows)
                 {
                     // Display text and value come from the same column, so the supplier is stored
                     // by that text.
-                    product_supplier.Items.Add(new ComboBoxItemEx(row[data.get_string(0x70F8)].ToString(), row[data.get_string(0x70F8)].ToString()));
+                    product_supplier.Items.Add(new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x70F8)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x70F8)].ToString()));
                 }
 
                 product_supplier.SelectedValue = "";
@@ -150,7 +150,7 @@ namespace ixvivia
             {
                 // A failed supplier load is only logged; the combo then keeps whatever entries
                 // were added before the failure.
-                logs.AddLog(0, "", "", data.get_string(0x1ECD8E) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1ECD8E) + ex.ToString(), 0, null);
             }
         }
 
@@ -173,7 +173,7 @@ namespace ixvivia
 
             // Only the first mode added in Window_Loaded enables the add, category, description
             // and channel options.
-            if (mode.SelectedValue.ToString() == data.get_string(0x8489A))
+            if (mode.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x8489A))
             {
                 product_add.IsEnabled = true;
                 product_compatibles_add.IsEnabled = true;

@@ -85,7 +85,7 @@ namespace ixvivia
             {
                 // A failed supplier load is only logged, so the list may be left empty or partly
                 // filled.
-                ent.addLog(0, "", "", "bindSupplier: " + e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "bindSupplier: " + e.ToString(), 0, null);
             }
 
 

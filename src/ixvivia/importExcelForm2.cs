@@ -1,5 +1,3 @@
-using CsQuery;
-using CsQuery.StringScanner;
 using e5maRXEyYc1fIZdgEjFZ;
 using g5lNEhyxbZgKYzA48txLU;
 using GBjE4lyT6UFaLn2EVx8wBB;

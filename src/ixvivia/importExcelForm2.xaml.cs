@@ -6,10 +6,8 @@ using System.Windows.Interop;
 using System.Windows.Controls;
 
 using Microsoft.Win32;
-using CsQuery.Engine.PseudoClassSelectors;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using useful;
 using HtmlAgilityPack;
 
 namespace ixvivia

@@ -2,15 +2,12 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using ixvivia.Classes;
-using Entegr;
 using HtmlAgilityPack;
 using Microsoft.Win32;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using System.Diagnostics;
-using ixvivia.Extensions;
 using NPOI.Util;
 
 namespace ixvivia

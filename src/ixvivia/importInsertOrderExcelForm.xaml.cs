@@ -9,11 +9,9 @@ using System.Windows.Ink;
 using System.Windows.Media.Animation;
 using Newtonsoft.Json.Linq;
 using System.Data;
-using ixvivia.exceldata;
 using System.Data.SQLite;
 using System.Net.NetworkInformation;
 using static ixvivia.orderModel;
-using ixvivia.MasterModel;
 
 
 namespace ixvivia

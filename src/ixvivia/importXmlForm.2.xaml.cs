@@ -1,4 +1,3 @@
-using BrendPack;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;

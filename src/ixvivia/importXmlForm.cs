@@ -1,5 +1,4 @@
 using ixvivia;
-using ixvivia_Module;
 using Facebook;
 using Microsoft.Web.WebView2.Wpf;
 using NPOI.HSSF.UserModel;

@@ -1,4 +1,3 @@
-using ixvivia.Models;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;

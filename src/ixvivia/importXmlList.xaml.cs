@@ -8,8 +8,6 @@ using System.Windows.Data;
 using System.Windows.Input;
 using Microsoft.Win32;
 using System.Web.Services;
-using ixvivia.Servisler;
-using ixvivia.Modals;
 
 
 using System;
@@ -320,7 +318,7 @@ namespace ixvivia
             {
                 // Any exception from the save is logged in full, and the user sees only a generic
                 // failure message.
-                log_Class.logEkle(0, "", "", "Fiyat Kaydedilemedi : " + x.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Fiyat Kaydedilemedi : " + x.ToString(), 0, null);
                 MessageBox.Show("Fiyatlar Kaydedilemedi.");
             }
         }
@@ -778,7 +776,7 @@ namespace ixvivia
             catch (Exception)
             {
 
-                log_Class.logEkle(0, "", "", "Filtre Hatalı.", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Filtre Hatalı.", 0, null);
             }
         }
 
@@ -788,7 +786,7 @@ namespace ixvivia
             // unchanged.
             foreach(string data in xml_Class._log_Queue)
             {
-                log_Class.logEkle(0, "", "", "Kuyruk : " + data, 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Kuyruk : " + data, 0, null);
             }
         }
     }

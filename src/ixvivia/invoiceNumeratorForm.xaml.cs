@@ -31,7 +31,7 @@ namespace ixvivia
             {
                 Hashtable parameters = new Hashtable();
                 parameters.Add("@invoice_rule", "E-" + invoice_numerator.Text);
-                db.executeInsertQuery("update settings set invoice_rule=@invoice_rule", parameters);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update settings set invoice_rule=@invoice_rule", parameters);
                 MessageBox.Show("Başarıyla Değiştirildi!");
             }
             catch (Exception)

@@ -1,4 +1,3 @@
-using hbDotNet;
 using HtmlAgilityPack;
 using Newtonsoft.Json.Linq;
 using System;

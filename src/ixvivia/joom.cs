@@ -25,12 +25,12 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> getAccountTypes()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getAccountTypes", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getAccountTypes", null, 400000))["data"].ToString()));
         }
 
         public static List<ComboBoxItemEx> getGTINTypes()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((apiCallExSync.call("getGTINTypes", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getGTINTypes", null, 400000))["data"].ToString()));
         }
     }
 }

@@ -48,7 +48,7 @@ namespace ixvivia
             }
             catch (Exception ee)
             {
-                LogCore.ErrorLogger.log(0, "", "", "Web brousr get code" + ee.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Web brousr get code" + ee.ToString(), 0, null);
             }
         }
 
@@ -108,7 +108,7 @@ namespace ixvivia
                         }
                     }
                     MessageBox.Show(errorBody);
-                    LogCore.ErrorLogger.log(1, "Hata", "", "Aliexpress request header girin." + errorBody, 0, null);
+                    Logging.LogHelper.writeLog(1, "Hata", "", "Aliexpress request header girin." + errorBody, 0, null);
                 }
             }
         }
@@ -128,7 +128,7 @@ namespace ixvivia
             }
             catch (Exception ee)
             {
-                LogCore.ErrorLogger.log(0, "", "", "Web Browser aliexpress webBrowser1_Navigating : " + ee.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Web Browser aliexpress webBrowser1_Navigating : " + ee.ToString(), 0, null);
                 MessageBox.Show("Hata AUTH Kodu2" + ee.ToString());
             }
         }

@@ -11,9 +11,6 @@ using System.Windows.Media;
 using System.Windows.Media.Imaging;
 using System.Windows.Controls;
 using System.Collections.Generic;
-using CsQuery;
-using CsQuery.ExtensionMethods.Internal;
-using CsQuery.Implementation;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Collections;
@@ -527,7 +524,7 @@ namespace ixvivia
 
                 }
                 nitems = nitems.TrimEnd(',');
-                sql_action.excuteReader("UPDATE joom_catalog_product SET catalog_resync_passive = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE joom_catalog_product SET catalog_resync_passive = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
             }
         }
 
@@ -542,7 +539,7 @@ namespace ixvivia
 
                 }
                 nitems = nitems.TrimEnd(',');
-                sql_action.excuteReader("UPDATE joom_catalog_product SET send_status = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE joom_catalog_product SET send_status = 0 WHERE product_id IN(" + nitems + ")", new Hashtable());
             }
         }
 
@@ -567,7 +564,7 @@ namespace ixvivia
                 select.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            sql_action.executeQuery("UPDATE joom_catalog_product SET price_quantity_update = 1 WHERE product_id IN(" + ids + ")", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE joom_catalog_product SET price_quantity_update = 1 WHERE product_id IN(" + ids + ")", new Hashtable());
             MessageBox.Show("Toplu ürün fiyat, kdv bilgileri eşleşen için joom ürünlerine gönderim yapıldı. Devam edecektir.");
         }
         private void dataGrid1_price_quantity_update_disable_Click(object sender, RoutedEventArgs e)
@@ -580,7 +577,7 @@ namespace ixvivia
                 select.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            sql_action.executeQuery("UPDATE joom_catalog_product SET price_quantity_update = 0 WHERE product_id IN(" + ids + ")", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE joom_catalog_product SET price_quantity_update = 0 WHERE product_id IN(" + ids + ")", new Hashtable());
             MessageBox.Show("Toplu ürün fiyat, kdv bilgileri eşleşen için joom ürünlerine gönderim yapıldı. Devam edecektir.");
         }
 
@@ -661,7 +658,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                messageBox.show(0,"","", "Ürün gönderim bilgileri getirilemedi. Hata:" + ex.ToString());
+                Logging.LogHelper.writeLog(0,"","", "Ürün gönderim bilgileri getirilemedi. Hata:" + ex.ToString());
             }
         }
 

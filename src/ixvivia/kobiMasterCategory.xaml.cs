@@ -66,7 +66,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLog.Write(0, "", "", StringResources.Get(530985728 ^ 528588574) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528588574) + ex.ToString(), 0, null);
             }
         }
 

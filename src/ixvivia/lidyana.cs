@@ -1,13 +1,9 @@
 using ixvivia;
-using ixvivia.SqlServer;
-using ixvivia.Weblium;
 using Newtonsoft.Json;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Security.Policy;
-using ixvivia.Marketplaces;
 using System.Windows.Threading;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -40,7 +36,7 @@ namespace ixvivia
         {
             // The export arrives as JSON and becomes a DataTable. A null or non-tabular "data"
             // fails at deserialisation.
-            return (DataTable)JsonConvert.DeserializeObject(call("lidyana_product_export", null, 400000)["data"].ToString(), typeof(DataTable));
+            return (DataTable)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("lidyana_product_export", null, 400000)["data"].ToString(), typeof(DataTable));
         }
     }
 }

@@ -97,7 +97,7 @@ namespace ixvivia
 			{
 				// Any failure ends the scan and is logged. Rows gathered before it are still
 				// shown.
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214787596) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214787596) + ex.ToString(), 0, null);
 			}
 			// The results are shown and the button is re-enabled after success and after failure
 			// alike.

@@ -32,11 +32,11 @@ namespace ixvivia
                 // equals OP1361, it is queued by the first branch. Otherwise it is queued whenever
                 // supplier differs from OP1359, whatever the flag. Reordering or merging these
                 // conditions changes which suppliers reach Calderel.
-                if (ixvivia.calderel.enable != true && supplier == global::ixvivia.ixvivia.OP1361)
+                if (ixvivia.calderel.enable != true && supplier == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1361))
                 {
                     setCalderelProductQueue(id, 0, syncOrder);
                 }
-                else if (supplier != global::ixvivia.ixvivia.OP1359)
+                else if (supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1359))
                 {
                     setCalderelProductQueue(id, 0, syncOrder);
                 }
@@ -64,23 +64,23 @@ namespace ixvivia
                 }
                 // From here on, most channels use the pattern "enabled and supplier is not this
                 // channel's own name", so a change is not echoed back to the channel it came from.
-                if (ixvivia.n11pro.enable && supplier != global::ixvivia.ixvivia.OP1434)
+                if (ixvivia.n11pro.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1434))
                 {
                     set_n11_pro_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.amazon.enable && supplier != global::ixvivia.ixvivia.OP1661996433)
+                if (ixvivia.amazon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661996433))
                 {
                     set_amazon_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.eptt.enable && supplier != global::ixvivia.ixvivia.OP1661997231)
+                if (ixvivia.eptt.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661997231))
                 {
                     set_eptt_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.trendyol.enable && supplier != global::ixvivia.ixvivia.OP1368)
+                if (ixvivia.trendyol.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1368))
                 {
                     set_trendyol_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.trendyolgo.enable && supplier != global::ixvivia.ixvivia.OP1365)
+                if (ixvivia.trendyolgo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1365))
                 {
                     set_trendyolgo_product_sync_all(id, 0, syncOrder);
                 }
@@ -89,19 +89,19 @@ namespace ixvivia
                     set_eskilidyana_product_sync_all(id, 0, syncOrder);
                 }
 
-                if (ixvivia.flo.enable && supplier != global::ixvivia.ixvivia.OP1353)
+                if (ixvivia.flo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1353))
                 {
                     set_flo_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.modanisa.enable && supplier != global::ixvivia.ixvivia.OP1371)
+                if (ixvivia.modanisa.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371))
                 {
                     set_modanisa_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.morhipo.enable && supplier != global::ixvivia.ixvivia.OP1567)
+                if (ixvivia.morhipo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1567))
                 {
                     set_morhipo_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.zebramo.enable && supplier != global::ixvivia.ixvivia.OP1919539859)
+                if (ixvivia.zebramo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1919539859))
                 {
                     set_zebramo_product_sync_all(id, 0, syncOrder);
                 }
@@ -113,7 +113,7 @@ namespace ixvivia
                 {
                     setSPProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.hepsiburada.enable && supplier != global::ixvivia.ixvivia.OP1413)
+                if (ixvivia.hepsiburada.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1413))
                 {
                     setHepsiburadaProductQueue(id, 0, syncOrder);
                 }
@@ -132,11 +132,11 @@ namespace ixvivia
                 {
                     setZoodmallProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.farmazon.enable && supplier != global::ixvivia.ixvivia.OP1870855335)
+                if (ixvivia.farmazon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1870855335))
                 {
                     set_farmazon_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.novadan.enable && supplier != global::ixvivia.ixvivia.OP1133875453)
+                if (ixvivia.novadan.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1133875453))
                 {
                     set_novadan_product_sync_all(id, 0, syncOrder);
                 }
@@ -146,17 +146,17 @@ namespace ixvivia
                 {
                     setHizliResimProductQueue(id, 0);
                 }
-                if (ixvivia.aliexpress.enable && supplier != global::ixvivia.ixvivia.OP3550)
+                if (ixvivia.aliexpress.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(3550))
                 {
                     // Aliexpress is the only channel here given 10 as the second argument; every
                     // other queue call passes 0 or 4.
                     setAliexpressProductQueue(id, 10, syncOrder);
                 }
-                if (ixvivia.ciceksepeti.enable && supplier != global::ixvivia.ixvivia.OP1916955201)
+                if (ixvivia.ciceksepeti.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1916955201))
                 {
                     setCiceksepetiProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.joom.enable && supplier != global::ixvivia.ixvivia.OP1127870956)
+                if (ixvivia.joom.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1127870956))
                 {
                     setJoomProductQueue(id, 0, syncOrder);
                 }
@@ -164,114 +164,114 @@ namespace ixvivia
                 {
                     setOmnitronProductQueue(id, 0);
                 }
-                if (ixvivia.bpazar.enable && supplier != global::ixvivia.ixvivia.OP2127403231)
+                if (ixvivia.bpazar.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2127403231))
                 {
                     // Bpazar takes no syncOrder argument.
                     setBpazarProductQueue(id, 0);
                 }
-                if (ixvivia.aliniyor.enable && supplier != global::ixvivia.ixvivia.OP1917875934)
+                if (ixvivia.aliniyor.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1917875934))
                 {
                     setAliniyorProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.needion.enable && supplier != global::ixvivia.ixvivia.OP2735206999)
+                if (ixvivia.needion.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)2735206999L)))
                 {
                     setNeedionProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.narwoo.enable && supplier != global::ixvivia.ixvivia.OP776295904)
+                if (ixvivia.narwoo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(776295904))
                 {
                     setNarwooProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.farmaborsa.enable && supplier != global::ixvivia.ixvivia.OP3213535814)
+                if (ixvivia.farmaborsa.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)3213535814L)))
                 {
                     setFarmaborsaProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.gordumaldim.enable && supplier != global::ixvivia.ixvivia.OP_436113239)
+                if (ixvivia.gordumaldim.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-436113239))
                 {
                     setGordumaldimProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.pazarama.enable && supplier != global::ixvivia.ixvivia.OP1892403648)
+                if (ixvivia.pazarama.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1892403648))
                 {
                     setPazaramaProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.bisifirat.enable && supplier != global::ixvivia.ixvivia.OP2041863855)
+                if (ixvivia.bisifirat.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2041863855))
                 {
                     setBisifiratProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.vodafonemall.enable && supplier != global::ixvivia.ixvivia.OP_353766881)
+                if (ixvivia.vodafonemall.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-353766881))
                 {
                     setVodafonemallProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.etsy.enable && supplier != global::ixvivia.ixvivia.OP_3347187617)
+                if (ixvivia.etsy.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-3347187617L)))
                 {
                     setEtsyProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.wish.enable && supplier != global::ixvivia.ixvivia.OP_1307664578)
+                if (ixvivia.wish.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1307664578))
                 {
                     setWishProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.iyifiyat.enable && supplier != global::ixvivia.ixvivia.OP_118357810)
+                if (ixvivia.iyifiyat.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-118357810))
                 {
                     setIyifiyatProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.turkcellpasaj.enable && supplier != global::ixvivia.ixvivia.OP565785204)
+                if (ixvivia.turkcellpasaj.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565785204))
                 {
                     setTurkcellpasajProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.op1001.enable && supplier != global::ixvivia.ixvivia.OP_309452504)
+                if (ixvivia.op1001.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-309452504))
                 {
                     setOp1001ProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.telvarel.enable && supplier != global::ixvivia.ixvivia.OP569264)
+                if (ixvivia.telvarel.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(569264))
                 {
                     setTelvarelProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.nevade.enable && supplier != global::ixvivia.ixvivia.OP_612464597)
+                if (ixvivia.nevade.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-612464597))
                 {
                     setNevadeProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.yapisepeti.enable && supplier != global::ixvivia.ixvivia.OP_129590098)
+                if (ixvivia.yapisepeti.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-129590098))
                 {
                     setYsepetiProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.etolye.enable && supplier != global::ixvivia.ixvivia.OP_1201791125)
+                if (ixvivia.etolye.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1201791125))
                 {
                     setEtolyeProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.getir.enable && supplier != global::ixvivia.ixvivia.OP236913908)
+                if (ixvivia.getir.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(236913908))
                 {
                     setGetirProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.zalratra.enable && supplier != global::ixvivia.ixvivia.OP_548308661)
+                if (ixvivia.zalratra.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-548308661))
                 {
                     setZalratraProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.beymen.enable && supplier != global::ixvivia.ixvivia.OP416416406)
+                if (ixvivia.beymen.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(416416406))
                 {
                     setBeymenProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.ozon.enable && supplier != global::ixvivia.ixvivia.OP1661997233)
+                if (ixvivia.ozon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661997233))
                 {
                     setOzonProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.sumka.enable && supplier != global::ixvivia.ixvivia.OP_1621027669)
+                if (ixvivia.sumka.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1621027669))
                 {
                     setSumkaProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.idefix.enable && supplier != global::ixvivia.ixvivia.OP_640713870)
+                if (ixvivia.idefix.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-640713870))
                 {
                     setIdefixProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.aliexpressRu.enable && supplier != global::ixvivia.ixvivia.OP_219247781)
+                if (ixvivia.aliexpressRu.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-219247781))
                 {
                     setAliexpressRuProductQueue(id, 0, syncOrder);
                 }
@@ -293,7 +293,7 @@ namespace ixvivia
             {
                 // Logs the failure, then rethrows. "throw Ex" resets the stack trace to this
                 // method, so callers see the failure as raised here.
-                Logger.log(0, global::ixvivia.ixvivia.OP802658820, "", global::ixvivia.ixvivia.OP1480759217 + Ex.Message.ToString(), 1, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(802658820), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1480759217) + Ex.Message.ToString(), 1, null);
                 throw Ex;
             }
 
@@ -321,11 +321,11 @@ namespace ixvivia
                 setOpencartProductQueue(id, 0, syncOrder);
                 // Same two-branch Calderel rule as the long overload: the first branch uses OP1361
                 // with the flag off, the second uses any supplier other than OP1359.
-                if (ixvivia.calderel.enable != true && supplier == global::ixvivia.ixvivia.OP1361)
+                if (ixvivia.calderel.enable != true && supplier == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1361))
                 {
                     setCalderelProductQueue(id, 0, syncOrder);
                 }
-                else if (supplier != global::ixvivia.ixvivia.OP1359)
+                else if (supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1359))
                 {
                     setCalderelProductQueue(id, 0, syncOrder);
                 }
@@ -333,44 +333,44 @@ namespace ixvivia
                 {
                     set_n11_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.n11pro.enable && supplier != global::ixvivia.ixvivia.OP1434)
+                if (ixvivia.n11pro.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1434))
                 {
                     set_n11_pro_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.amazon.enable && supplier != global::ixvivia.ixvivia.OP1661996433)
+                if (ixvivia.amazon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661996433))
                 {
                     set_amazon_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.eptt.enable && supplier != global::ixvivia.ixvivia.OP1661997231)
+                if (ixvivia.eptt.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661997231))
                 {
                     set_eptt_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.trendyol.enable && supplier != global::ixvivia.ixvivia.OP1368)
+                if (ixvivia.trendyol.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1368))
                 {
                     set_trendyol_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.trendyolgo.enable && supplier != global::ixvivia.ixvivia.OP1365)
+                if (ixvivia.trendyolgo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1365))
                 {
                     set_trendyolgo_product_sync_all(id, 0, syncOrder);
                 }
 
-                if (ixvivia.flo.enable && supplier != global::ixvivia.ixvivia.OP1353)
+                if (ixvivia.flo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1353))
                 {
                     set_flo_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.modanisa.enable && supplier != global::ixvivia.ixvivia.OP1371)
+                if (ixvivia.modanisa.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371))
                 {
                     set_modanisa_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.morhipo.enable && supplier != global::ixvivia.ixvivia.OP1567)
+                if (ixvivia.morhipo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1567))
                 {
                     set_morhipo_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.zebramo.enable && supplier != global::ixvivia.ixvivia.OP1919539859)
+                if (ixvivia.zebramo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1919539859))
                 {
                     set_zebramo_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.hepsiburada.enable && supplier != global::ixvivia.ixvivia.OP1413)
+                if (ixvivia.hepsiburada.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1413))
                 {
                     setHepsiburadaProductQueue(id, 0, syncOrder);
                 }
@@ -379,23 +379,23 @@ namespace ixvivia
                 {
                     setZoodmallProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.farmazon.enable && supplier != global::ixvivia.ixvivia.OP1870855335)
+                if (ixvivia.farmazon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1870855335))
                 {
                     set_farmazon_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.novadan.enable && supplier != global::ixvivia.ixvivia.OP1133875453)
+                if (ixvivia.novadan.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1133875453))
                 {
                     set_novadan_product_sync_all(id, 0, syncOrder);
                 }
-                if (ixvivia.aliexpress.enable && supplier != global::ixvivia.ixvivia.OP3550)
+                if (ixvivia.aliexpress.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(3550))
                 {
                     setAliexpressProductQueue(id, 10, syncOrder);
                 }
-                if (ixvivia.ciceksepeti.enable && supplier != global::ixvivia.ixvivia.OP1916955201)
+                if (ixvivia.ciceksepeti.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1916955201))
                 {
                     setCiceksepetiProductQueue(id, 0, syncOrder);
                 }                
-                if (ixvivia.joom.enable && supplier != global::ixvivia.ixvivia.OP1127870956)
+                if (ixvivia.joom.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1127870956))
                 {
                     setJoomProductQueue(id, 0, syncOrder);
                 }
@@ -403,68 +403,68 @@ namespace ixvivia
                 {
                     setOmnitronProductQueue(id, 0);
                 }
-                if (ixvivia.bpazar.enable && supplier != global::ixvivia.ixvivia.OP2127403231)
+                if (ixvivia.bpazar.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2127403231))
                 {
                     setBpazarProductQueue(id, 0);
                 }
-                if (ixvivia.aliniyor.enable && supplier != global::ixvivia.ixvivia.OP1917875934)
+                if (ixvivia.aliniyor.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1917875934))
                 {
                     setAliniyorProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.needion.enable && supplier != global::ixvivia.ixvivia.OP2735206999)
+                if (ixvivia.needion.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)2735206999L)))
                 {
                     setNeedionProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.narwoo.enable && supplier != global::ixvivia.ixvivia.OP776295904)
+                if (ixvivia.narwoo.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(776295904))
                 {
                     setNarwooProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.farmaborsa.enable && supplier != global::ixvivia.ixvivia.OP3213535814)
+                if (ixvivia.farmaborsa.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)3213535814L)))
                 {
                     setFarmaborsaProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.pazarama.enable && supplier != global::ixvivia.ixvivia.OP1892403648)
+                if (ixvivia.pazarama.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1892403648))
                 {
                     setPazaramaProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.bisifirat.enable && supplier != global::ixvivia.ixvivia.OP2041863855)
+                if (ixvivia.bisifirat.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2041863855))
                 {
                     setBisifiratProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.vodafonemall.enable && supplier != global::ixvivia.ixvivia.OP_353766881)
+                if (ixvivia.vodafonemall.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-353766881))
                 {
                     setVodafonemallProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.etsy.enable && supplier != global::ixvivia.ixvivia.OP_3347187617)
+                if (ixvivia.etsy.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked((int)-3347187617L)))
                 {
                     setEtsyProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.wish.enable && supplier != global::ixvivia.ixvivia.OP_1307664578)
+                if (ixvivia.wish.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1307664578))
                 {
                     setWishProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.iyifiyat.enable && supplier != global::ixvivia.ixvivia.OP_118357810)
+                if (ixvivia.iyifiyat.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-118357810))
                 {
                     setIyifiyatProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.turkcellpasaj.enable && supplier != global::ixvivia.ixvivia.OP565785204)
+                if (ixvivia.turkcellpasaj.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565785204))
                 {
                     setTurkcellpasajProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.op1001.enable && supplier != global::ixvivia.ixvivia.OP_309452504)
+                if (ixvivia.op1001.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-309452504))
                 {
                     setOp1001ProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.telvarel.enable && supplier != global::ixvivia.ixvivia.OP569264)
+                if (ixvivia.telvarel.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(569264))
                 {
                     setTelvarelProductQueue(id, 0, syncOrder);
                 }
-                if (ixvivia.nevade.enable && supplier != global::ixvivia.ixvivia.OP_612464597)
+                if (ixvivia.nevade.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-612464597))
                 {
                     setNevadeProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.yapisepeti.enable && supplier != global::ixvivia.ixvivia.OP_129590098)
+                if (ixvivia.yapisepeti.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-129590098))
                 {
                     setYsepetiProductQueue(id, 0, syncOrder);
                 }
@@ -472,27 +472,27 @@ namespace ixvivia
                 // Sumka comes before Etolye here, while the long overload queues Etolye first.
                 // Requests go out in call order, so the two overloads send them in different
                 // orders.
-                if (ixvivia.sumka.enable && supplier != global::ixvivia.ixvivia.OP_1621027669)
+                if (ixvivia.sumka.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1621027669))
                 {
                     setSumkaProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.etolye.enable && supplier != global::ixvivia.ixvivia.OP_1201791125)
+                if (ixvivia.etolye.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1201791125))
                 {
                     setEtolyeProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.getir.enable && supplier != global::ixvivia.ixvivia.OP236913908)
+                if (ixvivia.getir.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(236913908))
                 {
                     setGetirProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.beymen.enable && supplier != global::ixvivia.ixvivia.OP416416406)
+                if (ixvivia.beymen.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(416416406))
                 {
                     setBeymenProductQueue(id, 0, syncOrder);
                 }
 
-                if (ixvivia.ozon.enable && supplier != global::ixvivia.ixvivia.OP1661997233)
+                if (ixvivia.ozon.enable && supplier != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1661997233))
                 {
                     setOzonProductQueue(id, 0, syncOrder);
                 }
@@ -509,7 +509,7 @@ namespace ixvivia
             {
                 // The log call uses different constants from the long overload, so the two entry
                 // points can be told apart in the log.
-                Logger.log(0, global::ixvivia.ixvivia.OP1495093010, "", global::ixvivia.ixvivia.OP1610288060 + Ex.Message.ToString(), 1, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1495093010), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1610288060) + Ex.Message.ToString(), 1, null);
                 throw Ex;
             }
         }
@@ -525,13 +525,13 @@ namespace ixvivia
             try
             {
                 Hashtable p1 = new Hashtable();
-                string myInnerUrl = global::ixvivia.ixvivia.OP_1350978530;
+                string myInnerUrl = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1350978530);
 
                 // The keys used here for o, c and p are the same ones the String overload and
                 // setShopProductQueue use, so the worker reads all of them the same way.
-                p1[global::ixvivia.ixvivia.OP1396424786] = o;
-                p1[global::ixvivia.ixvivia.OP1645795950] = c;
-                p1[global::ixvivia.ixvivia.OP1627127418] = p;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396424786)] = o;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1645795950)] = c;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1627127418)] = p;
 
                 // The call is asynchronous, so a failure inside the worker or on the network after
                 // hand-off does not reach this catch and does not turn the result into false.
@@ -542,7 +542,7 @@ namespace ixvivia
             {
                 // Unlike setAllSyncProduct, this method swallows the exception. A failed Calderel
                 // queue does not stop the channels queued after it.
-                Logger.log(0, "", "", global::ixvivia.ixvivia.OP1610288060 + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1610288060) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -557,17 +557,17 @@ namespace ixvivia
                 Hashtable p1 = new Hashtable();
                 // The id is joined into the URL as given, with no encoding. For example, an id of
                 // "A12" produces the prefix, then "A12", then the suffix.
-                string myInnerUrl = global::ixvivia.ixvivia.OP_1307664077 + id + global::ixvivia.ixvivia.OP_1307650661;
+                string myInnerUrl = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1307664077) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1307650661);
 
-                p1[global::ixvivia.ixvivia.OP1645795950] = c;
-                p1[global::ixvivia.ixvivia.OP1627127418] = p;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1645795950)] = c;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1627127418)] = p;
 
                 worker.ExecuteAsyncHttpGet(myInnerUrl, p1);
                 return true;
             }
             catch (Exception Ex)
             {
-                Logger.log(0, "", "", global::ixvivia.ixvivia.OP1610288060 + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1610288060) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }
@@ -580,11 +580,11 @@ namespace ixvivia
             try
             {
                 Hashtable p1 = new Hashtable();
-                string myInnerUrl = global::ixvivia.ixvivia.OP1114038;
+                string myInnerUrl = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1114038);
 
-                p1[global::ixvivia.ixvivia.OP1396424786] = o;
-                p1[global::ixvivia.ixvivia.OP1645795950] = c;
-                p1[global::ixvivia.ixvivia.OP1627127418] = p;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396424786)] = o;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1645795950)] = c;
+                p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1627127418)] = p;
 
                 // As with the other queue calls, true means only that the request was started.
                 worker.ExecuteAsyncHttpGet(myInnerUrl, p1);
@@ -592,7 +592,7 @@ namespace ixvivia
             }
             catch (Exception Ex)
             {
-                Logger.log(0, "", "", global::ixvivia.ixvivia.OP1610288060 + Ex.Message.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1610288060) + Ex.Message.ToString(), 0, null);
                 return false;
             }
         }

@@ -6,13 +6,10 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Data;
 using System.Windows.Documents;
-using TreeViewControl;
 using System.Collections;
-using CsQuery.ExtensionMethods.Internal;
 using HtmlAgilityPack;
 using System.Printing;
 using HtmlDocument = HtmlAgilityPack.HtmlDocument;
-using CsQuery.Implementation;
 using System.Windows.Controls.Primitives;
 using Newtonsoft.Json;
 using System.Data;
@@ -362,7 +359,7 @@ namespace ixvivia
 
                     // The wish freight choices come from platform_options rows named
                     // wish_freight_type. They display "deeger" and store "kod".
-                    DataTable dt = dbProcess.ExecuteQuery("Select*from platform_options where name = 'wish_freight_type'", new Hashtable());
+                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("Select*from platform_options where name = 'wish_freight_type'", new Hashtable());
 
                     wish_freight_type.DisplayMemberPath = "deeger";
                     wish_freight_type.SelectedValuePath = "kod";

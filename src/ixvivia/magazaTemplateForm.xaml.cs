@@ -41,19 +41,19 @@ namespace ixvivia
             {
                 // The flag "1" loads freight types and "0" loads service types from the same query
                 // builder; both lists use the same name and id columns.
-                DataTable dt_list = sqlMaster.selectTable(QueryCommandGenerator.getQueryFreightServiceType("1"), new Hashtable());
+                DataTable dt_list = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryFreightServiceType("1"), new Hashtable());
                 aliexpress_freight_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
                 aliexpress_freight_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
                 aliexpress_freight_type.ItemsSource = dt_list.DefaultView;
 
-                DataTable dt_list2 = sqlMaster.selectTable(QueryCommandGenerator.getQueryFreightServiceType("0"), new Hashtable());
+                DataTable dt_list2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryFreightServiceType("0"), new Hashtable());
                 aliexpress_service_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
                 aliexpress_service_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
                 aliexpress_service_type.ItemsSource = dt_list2.DefaultView;
             }
             catch (Exception ex)
             {
-                Log.logEkle(0, "", "", "aliexpressStore() " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "aliexpressStore() " + ex.ToString());
                 // Rethrowing after logging lets the caller see the failure, but "throw ex" resets
                 // the stack trace to this line; the logged text keeps the original one.
                 throw ex;
@@ -83,7 +83,7 @@ namespace ixvivia
                 string query = QueryCommandGenerator.getQueryCiceksepetiSelect("magazaTemplateId = @magazaTemplateId");
                 Hashtable ht1 = new Hashtable();
                 ht1["@magazaTemplateId"] = id;
-                DataTable dt_ciceksepeti = sqlMaster.selectTable(query, ht1);
+                DataTable dt_ciceksepeti = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht1);
                 // With no saved row both boxes keep no selection; only the first row is read if
                 // several match.
                 if (dt_ciceksepeti.Rows.Count > 0)
@@ -98,7 +98,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Log.logEkle(0, "", "", "ciceksepetiStore() " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "ciceksepetiStore() " + ex.ToString());
                 throw ex;
             }
         }
@@ -141,7 +141,7 @@ namespace ixvivia
         {
             try
             {
-                DataTable etsy_shipping_template = sqlMaster.selectTable(QueryCommandGenerator.getQueryEtsySelectShippingTemplateList(), new Hashtable());
+                DataTable etsy_shipping_template = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryEtsySelectShippingTemplateList(), new Hashtable());
                 etsy_freight_type.DisplayMemberPath = "name";
                 etsy_freight_type.SelectedValuePath = "template_id";
                 etsy_freight_type.ItemsSource = etsy_shipping_template.DefaultView;
@@ -172,7 +172,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Log.logEkle(0, "", "", "etsyStore() " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "etsyStore() " + ex.ToString());
                 throw ex;
             }
         }

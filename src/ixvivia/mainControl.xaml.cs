@@ -10,13 +10,10 @@ using System.Data;
 using System.Security.Policy;
 using System.Windows.Automation;
 using System.Windows.Forms;
-using Elements.Models.Barcode;
-using Elements.Models.Image;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
-using shopify_uploader.Services;
 using KeyEventArgs = System.Windows.Input.KeyEventArgs;
 using MessageBox = System.Windows.MessageBox;
 using Task = System.Threading.Tasks.Task;
@@ -54,7 +51,7 @@ namespace ixvivia
             // Spaces become wildcards so the words match in order with anything between them, e.g.
             // "red box" becomes "%red%box%".
             ht["SumkaID"] = "%" + search_text.Text.Replace(' ', '%') + "%";
-            DataTable dataTable = mySqlService.select(commandText, ht);
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(commandText, ht);
             dataGrid1.ItemsSource = dataTable.DefaultView;
         }
 

@@ -100,24 +100,24 @@ namespace ixvivia
         /// Any failure, whether from the call, a missing "data1" or bad JSON, is swallowed and
         /// returns an empty string, so an empty result cannot be told apart from an error.
         /// </summary>
-        public static string activeModul_closeProductByProductId(long product_id, string integration_name) { try { return JsonConvert.DeserializeObject<string>(ixviviaControls.webServiceClient.call("mirakl_close_by_productId", new object[] { product_id, integration_name }, TIMEOUT)["data1"].ToString()); } catch { return ""; } }
+        public static string activeModul_closeProductByProductId(long product_id, string integration_name) { try { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("mirakl_close_by_productId", new object[] { product_id, integration_name }, TIMEOUT)["data1"].ToString()); } catch { return ""; } }
 
-        public static void activeModul_orderAdditionalFieldsByOrderIds(List<long> order_ids, string integration_name, string status) { ixviviaControls.webServiceClient.call("mirakl_orderAdditionalFieldsByOrderIds", new object[] { order_ids, integration_name, status }, TIMEOUT); }
+        public static void activeModul_orderAdditionalFieldsByOrderIds(List<long> order_ids, string integration_name, string status) { RemoteService.ServiceClient.call("mirakl_orderAdditionalFieldsByOrderIds", new object[] { order_ids, integration_name, status }, TIMEOUT); }
 
-        public static void activeModul_sync_category(string integration_name) { ixviviaControls.webServiceClient.call("syncCategory", new object[] { integration_name }, TIMEOUT); }
-        public static void activeModul_sync_attributes(string category_id, string integration_name) { ixviviaControls.webServiceClient.call("syncAttributes", new object[] { category_id, integration_name }, TIMEOUT); }
+        public static void activeModul_sync_category(string integration_name) { RemoteService.ServiceClient.call("syncCategory", new object[] { integration_name }, TIMEOUT); }
+        public static void activeModul_sync_attributes(string category_id, string integration_name) { RemoteService.ServiceClient.call("syncAttributes", new object[] { category_id, integration_name }, TIMEOUT); }
 
-        public static string activeModul_getStatus(string integration_name) { try { return JsonConvert.DeserializeObject<string>(ixviviaControls.webServiceClient.call("mirakl_getStatus", new object[] { integration_name }, TIMEOUT)["data1"].ToString()); } catch { return ""; } }
-        public static void activeModul_importStatusByProductId(List<long> IDs, string integration_name) { ixviviaControls.webServiceClient.call("mirakl_product_import_status_by_product_id", new object[] { IDs, integration_name }, TIMEOUT); }
+        public static string activeModul_getStatus(string integration_name) { try { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("mirakl_getStatus", new object[] { integration_name }, TIMEOUT)["data1"].ToString()); } catch { return ""; } }
+        public static void activeModul_importStatusByProductId(List<long> IDs, string integration_name) { RemoteService.ServiceClient.call("mirakl_product_import_status_by_product_id", new object[] { IDs, integration_name }, TIMEOUT); }
 
-        public static void activeModul_updateOrderTrackingInfo(string order_number, string integration_name) { ixviviaControls.webServiceClient.call("mirakl_update_order_tracking", new object[] { order_number, integration_name }, TIMEOUT); }
-        public static void activeModul_updateOrderTrackingInfo2(string order_number, string integration_name) { ixviviaControls.webServiceClient.call("mirakl_update_order_tracking_2", new object[] { order_number, integration_name }, TIMEOUT); }
+        public static void activeModul_updateOrderTrackingInfo(string order_number, string integration_name) { RemoteService.ServiceClient.call("mirakl_update_order_tracking", new object[] { order_number, integration_name }, TIMEOUT); }
+        public static void activeModul_updateOrderTrackingInfo2(string order_number, string integration_name) { RemoteService.ServiceClient.call("mirakl_update_order_tracking_2", new object[] { order_number, integration_name }, TIMEOUT); }
 
         /// <summary>
         /// Returns null on any failure, so callers binding the list must check for null. The delete
         /// flag is passed straight to the service.
         /// </summary>
-        public static List<ComboBoxItemEx> getLogisticClasses(string integration_name, bool delete = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixviviaControls.webServiceClient.call("mirakl_get_logistic_classes", new object[] { integration_name, delete }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
-        public static List<ComboBoxItemEx> getCarriers(string integration_name, bool update = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixviviaControls.webServiceClient.call("mirakl_get_carriers", new object[] { integration_name, update }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
+        public static List<ComboBoxItemEx> getLogisticClasses(string integration_name, bool delete = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("mirakl_get_logistic_classes", new object[] { integration_name, delete }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
+        public static List<ComboBoxItemEx> getCarriers(string integration_name, bool update = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("mirakl_get_carriers", new object[] { integration_name, update }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
     }
 }

@@ -1,4 +1,3 @@
-using ixvivia.Services;
 using System;
 using System.Collections;
 using System.Data;
@@ -35,7 +34,7 @@ namespace ixvivia
             // name; a double quote typed by the user is not escaped.
             parameters["§§propKey"] = "§[{\"key\":\"name\",\"operator\":\"like\",\"value\":\"" + this.search_text.Text.Replace(' ', '%') + "\"}]§";
 
-            DataTable aa = GenericService.getDataTable(apiUrl, parameters);
+            DataTable aa = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(apiUrl, parameters);
             dataGrid1.ItemsSource = aa.DefaultView;
         }
 

@@ -1,15 +1,11 @@
 using ixvivia;
-using ixvivia.SqlServer;
-using ixvivia.Weblium;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Security.Policy;
-using ixvivia.Marketplaces;
 using System.Windows.Threading;
-using static ixvivia.Api.ApiClient;
 
 namespace ixvivia
 {
@@ -41,83 +37,83 @@ namespace ixvivia
 
         public static void getClosingProductDate()
         {
-            call("trendyol_kapatma_get_product_date", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_kapatma_get_product_date", null, 400000);
         }
 
         public static void getNewProducts()
         {
-            call("trendyol_new_product_get_data", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_new_product_get_data", null, 400000);
         }
 
         public static void syncRecentProducts()
         {
-            call("trendyol_syn_product_recently_database", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_syn_product_recently_database", null, 400000);
         }
 
         public static void updateProducts()
         {
-            call("trendyol_update_product_database", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_update_product_database", null, 400000);
         }
 
         public static DataTable getCategoryList()
         {
             // The category list is whatever table the server returns. Its column layout is set by
             // the server reply.
-            return (DataTable)JsonConvert.DeserializeObject(call("trendyol_category_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
+            return (DataTable)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_category_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
         }
 
         public static JObject getCategoryAttributes(long category_id)
         {
             // Passing typeof(JObject) makes the result a JObject, and a null "data" gives a null
             // reference instead of throwing.
-            return (JObject)JsonConvert.DeserializeObject(call("trendyol_category_attribute_list_database", new object[] { category_id }, 400000)["data"].ToString(), typeof(JObject));
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_category_attribute_list_database", new object[] { category_id }, 400000)["data"].ToString(), typeof(JObject));
         }
 
         public static DataTable getAutoCloseList()
         {
             // The auto-close and auto-price lists below are fetched separately, each as its own
             // DataTable.
-            return (DataTable)JsonConvert.DeserializeObject(call("trendyol_update_product_auto_close_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
+            return (DataTable)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_update_product_auto_close_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
         }
 
         public static DataTable getAutoPriceList()
         {
-            return (DataTable)JsonConvert.DeserializeObject(call("trendyol_update_product_auto_price_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
+            return (DataTable)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_update_product_auto_price_list_database", null, 400000)["data"].ToString(), typeof(DataTable));
         }
 
         public static JObject getProductByProductId(long product_id)
         {
             // The result is null when the server's "data" is a JSON null, so callers should check
             // it before reading fields.
-            return (JObject)JsonConvert.DeserializeObject(call("trendyol_get_product_list_by_product_id", new object[] { product_id }, 400000)["data"].ToString(), typeof(JObject));
+            return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_get_product_list_by_product_id", new object[] { product_id }, 400000)["data"].ToString(), typeof(JObject));
         }
 
         public static DataTable getOrdersByPacketId(string packet_id)
         {
             // packet_id is sent as a string, so leading zeros or other formatting are kept exactly
             // as given.
-            return (DataTable)JsonConvert.DeserializeObject(call("trendyol_order_list_by_packet_id", new object[] { packet_id }, 400000)["data"].ToString(), typeof(DataTable));
+            return (DataTable)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_order_list_by_packet_id", new object[] { packet_id }, 400000)["data"].ToString(), typeof(DataTable));
         }
 
         public static void deleteArchivedProduct(string kod, string id)
         {
             // The code and the id are sent in this order, matching the pair used by the other
             // product commands.
-            call("trendyol_update_product_archive_delete", new object[] { kod, id }, 400000);
+            RemoteService.ServiceClient.call("trendyol_update_product_archive_delete", new object[] { kod, id }, 400000);
         }
 
         public static void orderMissingProductByOrderProductId(List<long> order_product_ids)
         {
             // These are order-product ids, not order ids, and the whole list goes in a single
             // call.
-            call("modanisa_order_missing_product_by_order_product_id", new object[] { order_product_ids }, 400000);
+            RemoteService.ServiceClient.call("modanisa_order_missing_product_by_order_product_id", new object[] { order_product_ids }, 400000);
         }
 
         public static void refundAcceptedOther(List<long> order_ids)
         {
             // The id list goes as one argument, and nothing comes back to confirm which refunds
             // were accepted.
-            call("trendyol_action_refund_accepted_other", new object[] { order_ids }, 400000);
+            RemoteService.ServiceClient.call("trendyol_action_refund_accepted_other", new object[] { order_ids }, 400000);
         }
     }
 }

@@ -1,5 +1,3 @@
-using ixvivia.helpers;
-using ixvivia.opencart;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;

@@ -25,14 +25,14 @@ namespace ixvivia
         /// Sends siteId and pkey in that order; the backend reads arguments by position.
         /// </summary>
         public static bool check_licence(long siteId, string pkey)
-        { return JsonConvert.DeserializeObject<bool>(jsonSender.call("morhipo/check_licence", new object[] { siteId, pkey }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("morhipo/check_licence", new object[] { siteId, pkey }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
    
         /// <summary>
         /// Passes 400000 directly instead of ConstantHelper.ckeys. The two hold the same value only
         /// while ckeys is unchanged.
         /// </summary>
         public static bool update_invoice(List<long> siteId, string pkey)
-        { return JsonConvert.DeserializeObject<bool>(jsonSender.call("morhipo/update_invoice", new object[] { siteId, pkey }, 400000)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("morhipo/update_invoice", new object[] { siteId, pkey }, 400000)[ConstantHelper.DataString].ToString()); }
         
     }
 }

@@ -45,14 +45,14 @@ namespace ixvivia
         /// </summary>
         public static bool N11_Urun_Paketlenebilir_mi_Kontrol(long spr_id)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Paketlenebilir_mi_Kontrol", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Urun_Paketlenebilir_mi_Kontrol", new object[]
             {
                 spr_id
             }, 400000)["r"]).ToString());
         }
         public static bool N11_Urun_Engel_Kaldir(long spr_id)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Engel_Kaldir", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Urun_Engel_Kaldir", new object[]
             {
                 spr_id
             }, 400000)["r"]).ToString());
@@ -63,7 +63,7 @@ namespace ixvivia
         /// </summary>
         public static string N11_Kontor_Kontrol()
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Kontor_Kontrol", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Kontor_Kontrol", null, 400000)["r"]).ToString());
         }
         /// <summary>
         /// "r" must hold a whole number that fits in an int. A value like 3000000000 overflows and
@@ -71,7 +71,7 @@ namespace ixvivia
         /// </summary>
         public static int N11_Ioid_Olustur()
         {
-            return JsonConvert.DeserializeObject<int>((webServis.call("N11_Ioid_Olustur", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<int>((RemoteService.ServiceClient.call("N11_Ioid_Olustur", null, 400000)["r"]).ToString());
         }
         /// <summary>
         /// For a DataTable, "r" must be an array of row objects. Newtonsoft takes the column names
@@ -79,7 +79,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable N11_Katalog_Urun_Sonraki(string mall_catalog_id, int baslangic)
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Katalog_Urun_Sonraki", new object[]
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Katalog_Urun_Sonraki", new object[]
             {
                 mall_catalog_id,
                 baslangic
@@ -87,11 +87,11 @@ namespace ixvivia
         }
         public static DataTable cloneData()
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("cloneData", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("cloneData", null, 400000)["r"]).ToString());
         }
         public static DataTable N11_Alt_Kategoriler()
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Alt_Kategoriler", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Alt_Kategoriler", null, 400000)["r"]).ToString());
         }
         /// <summary>
         /// Fire-and-forget from the caller's side. The reply is discarded, so whether the call
@@ -99,11 +99,11 @@ namespace ixvivia
         /// </summary>
         public static void N11_Kategori_Order_Guncelle()
         {
-            webServis.call("N11_Kategori_Order_Guncelle", null, 400000);
+            RemoteService.ServiceClient.call("N11_Kategori_Order_Guncelle", null, 400000);
         }
         public static void Progress_DB_Guncelle(long Progress_Id, string Status)
         {
-            webServis.call("Progress_DB_Guncelle", new object[]
+            RemoteService.ServiceClient.call("Progress_DB_Guncelle", new object[]
             {
                 Progress_Id,
                 Status
@@ -115,28 +115,28 @@ namespace ixvivia
         /// </summary>
         public static float N11_Kargo_Ucreti_Hesapla(long spr_id)
         {
-            return JsonConvert.DeserializeObject<float>((webServis.call("N11_Kargo_Ucreti_Hesapla", new object[]
+            return JsonConvert.DeserializeObject<float>((RemoteService.ServiceClient.call("N11_Kargo_Ucreti_Hesapla", new object[]
             {
                 spr_id
             }, 400000)["r"]).ToString());
         }
         public static JArray Teslim_Edilemeyen_Pozisyon_Manuel_Kontrol(string sprList)
         {
-            return JsonConvert.DeserializeObject<JArray>((webServis.call("Teslim_Edilemeyen_Pozisyon_Manuel_Kontrol", new object[]
+            return JsonConvert.DeserializeObject<JArray>((RemoteService.ServiceClient.call("Teslim_Edilemeyen_Pozisyon_Manuel_Kontrol", new object[]
             {
                 sprList
             }, 400000)["r"]).ToString());
         }
         public static JObject Hariten_Gonderilmesi_Gereken_Siparisler(List<long> spr_ids)
         {
-            return JsonConvert.DeserializeObject<JObject>((webServis.call("Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
+            return JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
             {
                 spr_ids
             }, 400000)["r"]).ToString());
         }
         public static JObject N11_Siparis_Detay(long Spr_Id, bool return_val)
         {
-            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay", new object[]
+            return JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("N11_Siparis_Detay", new object[]
             {
                 Spr_Id,
                 return_val
@@ -144,14 +144,14 @@ namespace ixvivia
         }
         public static void N11_Siparis_Hariten_Gonderilmesi_Gereken_Siparisler(List<long> spr_ids)
         {
-            webServis.call("N11_Siparis_Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
+            RemoteService.ServiceClient.call("N11_Siparis_Hariten_Gonderilmesi_Gereken_Siparisler", new object[]
             {
                 spr_ids
             }, 400000);
         }
         public static JObject N11_Siparis_Detay_Object(string ObjectData)
         {
-            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay_Object", new object[]
+            return JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("N11_Siparis_Detay_Object", new object[]
             {
                 ObjectData
             }, 400000)["r"]).ToString());
@@ -162,7 +162,7 @@ namespace ixvivia
         /// </summary>
         public static List<Hashtable> N11_Siparis_Listesi(string durum, bool detayli, long userId, bool yenile)
         {
-            return JsonConvert.DeserializeObject<List<Hashtable>>((webServis.call("N11_Siparis_Listesi", new object[]
+            return JsonConvert.DeserializeObject<List<Hashtable>>((RemoteService.ServiceClient.call("N11_Siparis_Listesi", new object[]
             {
                 durum,
                 detayli,
@@ -175,7 +175,7 @@ namespace ixvivia
         /// </summary>
         public static long N11_Siparis_Id_Bul(string siparisNo, long userId)
         {
-            return JsonConvert.DeserializeObject<long>((webServis.call("N11_Siparis_Id_Bul", new object[]
+            return JsonConvert.DeserializeObject<long>((RemoteService.ServiceClient.call("N11_Siparis_Id_Bul", new object[]
             {
                 siparisNo,
                 userId
@@ -183,11 +183,11 @@ namespace ixvivia
         }
         public static void N11_Sonraki_Kontrol()
         {
-            webServis.call("N11_Sonraki_Kontrol", null, 400000);
+            RemoteService.ServiceClient.call("N11_Sonraki_Kontrol", null, 400000);
         }
         public static bool N11_Hariten_Kontrol()
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Hariten_Kontrol", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Hariten_Kontrol", null, 400000)["r"]).ToString());
         }
         /// <summary>
         /// The JObject is passed to webServis.call as an argument object, not as pre-serialized
@@ -195,7 +195,7 @@ namespace ixvivia
         /// </summary>
         public static void N11_Urun_Onbellek_Guncelle(JObject jObject, bool onlyOne)
         {
-            webServis.call("N11_Urun_Onbellek_Guncelle", new object[]
+            RemoteService.ServiceClient.call("N11_Urun_Onbellek_Guncelle", new object[]
             {
                 jObject,
                 onlyOne
@@ -203,44 +203,44 @@ namespace ixvivia
         }
         public static DataTable N11_PreOrderlar_Getir()
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_PreOrderlar_Getir", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_PreOrderlar_Getir", null, 400000)["r"]).ToString());
         }
         public static DataTable N11_Siparis_Urunleri(long spr_id)
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Siparis_Urunleri", new object[]
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Siparis_Urunleri", new object[]
             {
                 spr_id
             }, 400000)["r"]).ToString());
         }
         public static void N11_Toplu_Listeleme_Set()
         {
-            webServis.call("N11_Toplu_Listeleme_Set", null, 400000);
+            RemoteService.ServiceClient.call("N11_Toplu_Listeleme_Set", null, 400000);
         }
         public static void Prepare_Progress_Json()
         {
-            webServis.call("Prepare_Progress_Json", null, 400000);
+            RemoteService.ServiceClient.call("Prepare_Progress_Json", null, 400000);
         }
         public static void N11_Ma_Thread_Value_Resetle()
         {
-            webServis.call("N11_Ma_Thread_Value_Resetle", null, 400000);
+            RemoteService.ServiceClient.call("N11_Ma_Thread_Value_Resetle", null, 400000);
         }
         public static void N11_Siparis_Toplu_Tetikleme_Yap(List<long> spr_ids)
         {
-            webServis.call("N11_Siparis_Toplu_Tetikleme_Yap", new object[]
+            RemoteService.ServiceClient.call("N11_Siparis_Toplu_Tetikleme_Yap", new object[]
             {
                 spr_ids
             }, 400000);
         }
         public static JObject N11_Onbellekten_Listele(JObject json)
         {
-            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Onbellekten_Listele", new object[]
+            return JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("N11_Onbellekten_Listele", new object[]
             {
                 json
             }, 400000)["r"]).ToString());
         }
         public static JArray N11_Kategori_Listesi(string mall_catalog_id, string stock_status)
         {
-            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Kategori_Listesi", new object[]
+            return JsonConvert.DeserializeObject<JArray>((RemoteService.ServiceClient.call("N11_Kategori_Listesi", new object[]
             {
                 mall_catalog_id,
                 stock_status
@@ -252,7 +252,7 @@ namespace ixvivia
         /// </summary>
         public static Hashtable N11_Tum_Urunleri_Listele(string mall_catalog_id, bool only_active)
         {
-            return JsonConvert.DeserializeObject<Hashtable>((webServis.call("N11_Tum_Urunleri_Listele", new object[]
+            return JsonConvert.DeserializeObject<Hashtable>((RemoteService.ServiceClient.call("N11_Tum_Urunleri_Listele", new object[]
             {
                 mall_catalog_id,
                 only_active
@@ -260,14 +260,14 @@ namespace ixvivia
         }
         public static JArray N11_Urun_Var_mi(string thisProId)
         {
-            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Urun_Var_mi", new object[]
+            return JsonConvert.DeserializeObject<JArray>((RemoteService.ServiceClient.call("N11_Urun_Var_mi", new object[]
             {
                 thisProId
             }, 400000)["r"]).ToString());
         }
         public static DataTable N11_Tam_Katalog_Urun(string mall_catalog_id, int baslangic)
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Tam_Katalog_Urun", new object[]
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Tam_Katalog_Urun", new object[]
             {
                 mall_catalog_id,
                 baslangic
@@ -275,7 +275,7 @@ namespace ixvivia
         }
         public static bool N11_Stok_Status(string stkCod, long sprId)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Stok_Status", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Stok_Status", new object[]
             {
                 stkCod,
                 sprId
@@ -283,32 +283,32 @@ namespace ixvivia
         }
         public static bool N11_Urun_Aktif_Kontrol_JArray(JArray proAr)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Aktif_Kontrol_JArray", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Urun_Aktif_Kontrol_JArray", new object[]
             {
                 proAr
             }, 400000)["r"]).ToString());
         }
         public static bool Kategori_Temizle()
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("Kategori_Temizle", new object[0], 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("Kategori_Temizle", new object[0], 400000)["r"]).ToString());
         }
         public static bool N11_Hata_Stok_Durumu(long sprId)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Hata_Stok_Durumu", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Hata_Stok_Durumu", new object[]
             {
                 sprId
             }, 400000)["r"]).ToString());
         }
         public static JArray N11_Urun_Resimleri(string urunIdList)
         {
-            return JsonConvert.DeserializeObject<JArray>((webServis.call("N11_Urun_Resimleri", new object[]
+            return JsonConvert.DeserializeObject<JArray>((RemoteService.ServiceClient.call("N11_Urun_Resimleri", new object[]
             {
                 urunIdList
             }, 400000)["r"]).ToString());
         }
         public static bool N11_Urun_Aktif_Kontrol(long pro_id, int statuu)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Urun_Aktif_Kontrol", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Urun_Aktif_Kontrol", new object[]
             {
                 pro_id,
                 statuu
@@ -316,7 +316,7 @@ namespace ixvivia
         }
         public static void Excel_Kayit(DataTable dt, string dosyaAdi, bool header)
         {
-            webServis.call("Excel_Kayit", new object[]
+            RemoteService.ServiceClient.call("Excel_Kayit", new object[]
             {
                 dt,
                 dosyaAdi,
@@ -325,14 +325,14 @@ namespace ixvivia
         }
         public static void N11_Enable_Status(bool durumu)
         {
-            webServis.call("N11_Enable_Status", new object[]
+            RemoteService.ServiceClient.call("N11_Enable_Status", new object[]
             {
                 durumu
             }, 400000);
         }
         public static bool N11_Switch_Durum(JArray tableId)
         {
-            return JsonConvert.DeserializeObject<bool>((webServis.call("N11_Switch_Durum", new object[]
+            return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Switch_Durum", new object[]
             {
                 tableId
             }, 400000)["r"]).ToString());
@@ -343,14 +343,14 @@ namespace ixvivia
         /// </summary>
         public static object N11_Odeme_Sekli(string odemeTipi)
         {
-            return JsonConvert.DeserializeObject<object>((webServis.call("N11_Odeme_Sekli", new object[]
+            return JsonConvert.DeserializeObject<object>((RemoteService.ServiceClient.call("N11_Odeme_Sekli", new object[]
             {
                 odemeTipi
             }, 400000)["r"]).ToString());
         }
         public static object N11_Pre_Order_Update_And_Get()
         {
-            return JsonConvert.DeserializeObject<object>((webServis.call("N11_Pre_Order_Update_And_Get", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<object>((RemoteService.ServiceClient.call("N11_Pre_Order_Update_And_Get", null, 400000)["r"]).ToString());
         }
         public static JArray N11_Selected_Catalog_Ids_Update(string auth, string url, string ids)
         {
@@ -410,14 +410,14 @@ namespace ixvivia
             {
                 // The full exception text, including the stack trace, goes to the error log. The
                 // numeric and empty arguments are passed unchanged on every failure.
-                hataKontrol.hatayiGonder(0, "", "", "Error received " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Error received " + ex.ToString(), 0, null);
             }
             // Reached only after an exception; result is still the empty array created above.
             return result;
         }
         public static string N11_Urun_Guncelle_XML(long pro_id, long model_id, long model_user_id)
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Urun_Guncelle_XML", new object[]
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Urun_Guncelle_XML", new object[]
             {
                 pro_id,
                 model_id,
@@ -426,7 +426,7 @@ namespace ixvivia
         }
         public static string N11_Urun_Sil_XML(long pro_id)
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Urun_Sil_XML", new object[]
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Urun_Sil_XML", new object[]
             {
                 pro_id
             }, 400000)["r"]).ToString());
@@ -436,11 +436,11 @@ namespace ixvivia
         /// </summary>
         public static List<string> N11_Return_Status()
         {
-            return JsonConvert.DeserializeObject<List<string>>((webServis.call("N11_Return_Status", null, 400000)["r"]).ToString());
+            return JsonConvert.DeserializeObject<List<string>>((RemoteService.ServiceClient.call("N11_Return_Status", null, 400000)["r"]).ToString());
         }
         public static void N11_Loglama(long spr_id, long userId)
         {
-            webServis.call("N11_Loglama", new object[]
+            RemoteService.ServiceClient.call("N11_Loglama", new object[]
             {
                 spr_id,
                 userId
@@ -452,7 +452,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable N11_Kargolari_Getir(string status1, string status2, long spr_id)
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Kargolari_Getir", new object[]
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Kargolari_Getir", new object[]
             {
                 status1,
                 status2,
@@ -461,7 +461,7 @@ namespace ixvivia
         }
         public static Hashtable N11_Onbellek_Sorgula(string code0)
         {
-            return JsonConvert.DeserializeObject<Hashtable>((webServis.call("N11_Onbellek_Sorgula", new object[]
+            return JsonConvert.DeserializeObject<Hashtable>((RemoteService.ServiceClient.call("N11_Onbellek_Sorgula", new object[]
             {
                 code0
             }, 400000)["r"]).ToString());
@@ -471,14 +471,14 @@ namespace ixvivia
         /// </summary>
         public static string N11_Parametre_Gonder(Hashtable parametreler)
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Parametre_Gonder", new object[]
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Parametre_Gonder", new object[]
             {
                 parametreler
             }, 400000)["r"]).ToString());
         }
         public static DataTable N11_Liste_Getir(string tur, string filtre)
         {
-            return JsonConvert.DeserializeObject<DataTable>((webServis.call("N11_Liste_Getir", new object[]
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_Liste_Getir", new object[]
             {
                 tur,
                 filtre
@@ -486,7 +486,7 @@ namespace ixvivia
         }
         public static string N11_Mesaj_Gonder(long spr_id, string baslik, string mesaj)
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Mesaj_Gonder", new object[]
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Mesaj_Gonder", new object[]
             {
                 spr_id,
                 baslik,
@@ -498,14 +498,14 @@ namespace ixvivia
         /// </summary>
         public static string N11_Siparis_Idleri_Gonder(List<long> spr_ids)
         {
-            return JsonConvert.DeserializeObject<string>((webServis.call("N11_Siparis_Idleri_Gonder", new object[]
+            return JsonConvert.DeserializeObject<string>((RemoteService.ServiceClient.call("N11_Siparis_Idleri_Gonder", new object[]
             {
                 spr_ids
             }, 400000)["r"]).ToString());
         }
         public static object uyeAt(long uyeId)
         {
-            return JsonConvert.DeserializeObject<object>((webServis.call("uyeAt", new object[]
+            return JsonConvert.DeserializeObject<object>((RemoteService.ServiceClient.call("uyeAt", new object[]
             {
                 uyeId
             }, 400000)["r"]).ToString());
@@ -515,14 +515,14 @@ namespace ixvivia
         /// </summary>
         public static void N11_Gonder_Siparisleri_Queue(List<long> idList)
         {
-            webServis.call("N11_Gonder_Siparisleri_Queue", new object[]
+            RemoteService.ServiceClient.call("N11_Gonder_Siparisleri_Queue", new object[]
             {
                 idList
             }, 400000);
         }
         public static JObject N11_Siparis_Detay_Fast(long sprId)
         {
-            return JsonConvert.DeserializeObject<JObject>((webServis.call("N11_Siparis_Detay_Fast", new object[]
+            return JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("N11_Siparis_Detay_Fast", new object[]
             {
                 sprId
             }, 400000)["r"]).ToString());
@@ -533,7 +533,7 @@ namespace ixvivia
         /// </summary>
         public static void N11_Queue_Update(DataTable dt)
         {
-            webServis.call("N11_Queue_Update", new object[]
+            RemoteService.ServiceClient.call("N11_Queue_Update", new object[]
             {
                 dt
             }, 400000);

@@ -61,7 +61,7 @@ namespace ixvivia {
 
 
             } catch (Exception ex) {
-                hata.hata_kontrol(0, "", "", "n11CatalogForm.xaml.cs | catalog_search | = " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "n11CatalogForm.xaml.cs | catalog_search | = " + ex.ToString(), 0, null);
             }
 
         }

@@ -250,7 +250,7 @@
                 // wrapped in them. For example, "red shoe" becomes "%red%shoe%", which matches any
                 // name containing "red" followed later by "shoe".
                 h[new StringBuilder("0k5q7g0w9A1f11X5P626feg47", 27).ToString()] = "%" + search_text.Text.Replace(' ', '%') + "%";
-                DataTable d = DbHelper.Instance.GetFilteredRows(query, h);
+                DataTable d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, h);
                 dataGrid1.ItemsSource = d.DefaultView;
             }
             private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)

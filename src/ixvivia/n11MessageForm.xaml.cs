@@ -40,7 +40,7 @@ namespace ixvivia
             catch (Exception err)
             {
                 MessageBox.Show(err.ToString());
-                errorLogger.add(0, "", "", "n11 mesaj detay: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "n11 mesaj detay: " + err.ToString(), 0, null);
             }
         }
 

@@ -38,7 +38,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                errorLogger.add(0, "", "", "n11 mesaj listesi: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "n11 mesaj listesi: " + err.ToString(), 0, null);
                 MessageBox.Show(err.ToString());
             }
         }

@@ -111,7 +111,7 @@ public partial class n11OrderForm : Window, IComponentConnector
         catch (Exception ex)
         {
             // Any failure, including a missing dynamic member, is logged and nothing is printed.
-            Log.err(0, "", "", ex.ToString(), 0, null);
+            Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
         }
     }
 }

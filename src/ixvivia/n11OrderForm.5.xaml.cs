@@ -4,9 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Web;
 using System.Windows;
 using System.Windows.Controls;
-using CsQuery;
-using ctrak;
-using Ixviviazyon.Code;
 using HtmlAgilityPack;
 using Microsoft.CSharp.RuntimeBinder;
 using Microsoft.Win32;
@@ -129,7 +126,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Any failure is only logged. No invoice is printed and the user gets no message.
-                HataLog.Instance.LogYaz(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

@@ -62,7 +62,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLogger.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

@@ -20,8 +20,6 @@ using VerticalAlignment = System.Windows.VerticalAlignment;
 using Application = System.Windows.Application;
 using Font = System.Drawing.Font;
 using Newtonsoft.Json.Converters;
-using CsQuery;
-using CsQuery.Utility;
 using System.Web;
 using System.Management;
 using System.Security.Cryptography;
@@ -170,7 +168,7 @@ namespace ixvivia
                 // The ids are joined straight into the IN list. An empty product_list gives "IN
                 // ()".
                 string delete_query = string.Join(",", product_list);
-                mysql.execute("DELETE FROM queue_n11pro_product_debits WHERE product_id IN ("+ delete_query + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM queue_n11pro_product_debits WHERE product_id IN ("+ delete_query + ")", new Hashtable());
                 n11proHelper.debits_deleted();
             }
 
@@ -184,7 +182,7 @@ namespace ixvivia
 
                     // This lookup filters on n11_product_id, while the delete above filters on
                     // product_id.
-                    DataTable dt = mysql.returnDataTable("SELECT * FROM queue_n11pro_product_debits WHERE n11_product_id=@n11_product_id AND quantity=@quantity", parameters);
+                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM queue_n11pro_product_debits WHERE n11_product_id=@n11_product_id AND quantity=@quantity", parameters);
                     if (dt.Rows.Count > 0)
                     {
                         long id = genel.longConvert(dt.Rows[0]["id"].ToString());

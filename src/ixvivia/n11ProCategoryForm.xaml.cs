@@ -122,7 +122,7 @@ namespace ixvivia
             // words in that order with any text between them.
             ht["@searchText"] = '%' + search_text.Text.Replace(' ', '%') + '%';
 
-            DataTable dataTable = mysql.returnDataTable(query, ht);
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht);
 
             this.dataGrid1.ItemsSource = (IEnumerable)dataTable.DefaultView;
         }

@@ -10,10 +10,8 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using ixvivia.Lq43BAEcPGVLJuu80R28;
 using ixvivia.PrVjLBOPJUjPViBdZLc;
-using ixvivia.r5tB92F0P75ZXEvrfQMS;
-using ixvivia.rAkZ6yEpdqfNVxf5ObaK;
+using r5tB92F0P75ZXEvrfQMS;
 using Newtonsoft.Json.Linq;
 
 namespace ixvivia
@@ -716,7 +714,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -745,7 +743,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -890,7 +888,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -913,7 +911,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -936,7 +934,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -955,7 +953,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -1185,9 +1183,9 @@ namespace ixvivia
             // A non-empty stored value always replaces the in-memory column_settings. Because the
             // field is static, an empty stored value leaves whatever an earlier window left
             // behind.
-            if (XShm18EcSTOawHG4ZegW.OsSEctuxXpC["product_n11pro_setting"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["product_n11pro_setting"].ToString() != "")
             {
-                column_settings = JObject.Parse(XShm18EcSTOawHG4ZegW.OsSEctuxXpC["product_n11pro_setting"].ToString());
+                column_settings = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["product_n11pro_setting"].ToString());
             }
 
             int ic;
@@ -1208,8 +1206,8 @@ namespace ixvivia
                     ic++;
                 }
 
-                XShm18EcSTOawHG4ZegW.OsSEctuxXpC["product_n11pro_setting"] = column_settings;
-                XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("product_n11pro_setting");
+                SettingsStorage.SettingsDatabase.Settings["product_n11pro_setting"] = column_settings;
+                SettingsStorage.SettingsDatabase.Save("product_n11pro_setting");
             }
             else if (v)
             {
@@ -1221,8 +1219,8 @@ namespace ixvivia
                     column_settings[item.SortMemberPath.ToString()] = s;
                 }
 
-                XShm18EcSTOawHG4ZegW.OsSEctuxXpC["product_n11pro_setting"] = column_settings;
-                XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("product_n11pro_setting");
+                SettingsStorage.SettingsDatabase.Settings["product_n11pro_setting"] = column_settings;
+                SettingsStorage.SettingsDatabase.Save("product_n11pro_setting");
             }
             else
             {

@@ -168,34 +168,34 @@ namespace ixvivia
             // The worker's reply is read from its "ret" field, whose text is deserialized again as
             // JSON into a bool. A reply without "ret" would throw here rather than return false.
             // The same 400_000 argument is passed on every worker call in this class.
-            return JsonConvert.DeserializeObject<bool>(global.worker.call("n11_sendFatura", new object[] { order_id }, 400_000)["ret"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("n11_sendFatura", new object[] { order_id }, 400_000)["ret"].ToString());
         }
         public static void thread_sendFatura(List<long> order_ids)
         {
             // Unlike sendFatura, the reply is ignored, so callers get no per-order result. The
             // whole id list is handed to the worker in one call, and an empty list is still sent.
-            global.worker.call("n11fatura_thread_sendFatura", new object[] { order_ids }, 400_000);
+            RemoteService.ServiceClient.call("n11fatura_thread_sendFatura", new object[] { order_ids }, 400_000);
         }
         public static string xmlCreateEArsiv(JObject xmldata, string tc)
         {
             // The returned XML is the JSON string decoded from "ret". A JSON null there comes back
             // as a null string, not an empty one. xmldata and tc are passed to the worker
             // unchanged, in that order.
-            return JsonConvert.DeserializeObject<string>(global.worker.call("n11_xmlCreateEArsiv", new object[] { xmldata, tc }, 400_000)["ret"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("n11_xmlCreateEArsiv", new object[] { xmldata, tc }, 400_000)["ret"].ToString());
         }
         public static string xmlCreateEfatura(JObject xmldata, string tc)
         {
             // This mirrors xmlCreateEArsiv but calls the e-invoice worker method. Keep the
             // argument order (xmldata, tc) in step with the worker's parameter list, since the
             // call is matched by position in the object array.
-            return JsonConvert.DeserializeObject<string>(global.worker.call("n11_xmlCreateEfatura", new object[] { xmldata, tc }, 400_000)["ret"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("n11_xmlCreateEfatura", new object[] { xmldata, tc }, 400_000)["ret"].ToString());
         }
         public static string getBarcode128(string data, int maxBarHeight, int scale)
         {
             // The image comes back as a string from "ret"; its encoding is whatever the worker
             // returns. maxBarHeight and scale are forwarded as given, with no range check on this
             // side.
-            return JsonConvert.DeserializeObject<string>(global.worker.call("n11_getBarcode128", new object[] { data, maxBarHeight, scale }, 400_000)["ret"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("n11_getBarcode128", new object[] { data, maxBarHeight, scale }, 400_000)["ret"].ToString());
         }
 
     }

@@ -29,7 +29,7 @@ internal static class n11ff
 
 	public static bool callFirst(List<string> ids)
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1043030741 ^ 1040981021), new object[] { ids }, 400000)[StringVault.Strings.Get(796849109 ^ 796849443)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1040981021), new object[] { ids }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796849443)].ToString());
 	}
 
 	public static Task<bool> callFirstAsync(List<string> ids)
@@ -46,6 +46,6 @@ internal static class n11ff
 
 	public static bool callSecond(List<string> ids)
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1551454586 >> 4 ^ 98626535), new object[] { ids }, 400000)[StringVault.Strings.Get(-492603605 ^ -492604963)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98626535), new object[] { ids }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604963)].ToString());
 	}
 }

@@ -29,7 +29,7 @@ namespace ixvivia
         /// empty object.
         /// </summary>
         public static JObject get_invoice_by_orderId(string orderId)
-        { return JsonConvert.DeserializeObject<JObject>(jsonSender.call("n11pro/get_invoice_by_orderId", new object[] { orderId }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("n11pro/get_invoice_by_orderId", new object[] { orderId }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
             
 
         /// <summary>
@@ -37,61 +37,61 @@ namespace ixvivia
         /// bool or this throws.
         /// </summary>
         public static bool check_licence(long siteId)
-        { return JsonConvert.DeserializeObject<bool>(jsonSender.call("n11pro/check_licence", new object[] { siteId }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("n11pro/check_licence", new object[] { siteId }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         /// <summary>
         /// All the list getters below follow this shape: one route, no arguments or a single one,
         /// and the DataString entry parsed into ComboBoxItemEx items.
         /// </summary>
         public static List<ComboBoxItemEx> get_outputType_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_outputType_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_outputType_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         /// <summary>
         /// These fire-and-forget loaders discard the backend response, so failures surface only as
         /// exceptions from jsonSender.call.
         /// </summary>
         public static void load_fats()
-        { jsonSender.call("n11pro/load_fats", null, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("n11pro/load_fats", null, ConstantHelper.ckeys); }
 
         public static void load_stock()
-        { jsonSender.call("n11pro/load_stock", null, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("n11pro/load_stock", null, ConstantHelper.ckeys); }
 
         public static void load_data()
-        { jsonSender.call("n11pro/load_data", null, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("n11pro/load_data", null, ConstantHelper.ckeys); }
 
         public static List<ComboBoxItemEx> get_bank_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_bank_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_bank_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         public static List<ComboBoxItemEx> get_unit_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_unit_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_unit_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         public static List<ComboBoxItemEx> get_vktax_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_vktax_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_vktax_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         public static List<ComboBoxItemEx> get_sendtype_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_sendtype_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_sendtype_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         /// <summary>
         /// charname is forwarded as the single argument to select which list the backend returns.
         /// </summary>
         public static List<ComboBoxItemEx> get_gdb_list(string charname)
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("n11pro/get_gdb_list", new object[] { charname }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("n11pro/get_gdb_list", new object[] { charname }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         /// <summary>
         /// update_stock and commit_stock send the same product object to different routes. Any
         /// required order between them rests with the callers.
         /// </summary>
         public static void update_stock(JObject product)
-        { jsonSender.call("n11pro/update_stock", new object[] { product }, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("n11pro/update_stock", new object[] { product }, ConstantHelper.ckeys); }
 
         public static void commit_stock(JObject product)
-        { jsonSender.call("n11pro/commit_stock", new object[] { product }, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("n11pro/commit_stock", new object[] { product }, ConstantHelper.ckeys); }
 
         /// <summary>
         /// The DataString entry must be a JSON array of row objects for the DataTable conversion to
         /// succeed.
         /// </summary>
         public static DataTable av_n11pro_cari()
-        { return JsonConvert.DeserializeObject<DataTable>(jsonSender.call("n11pro/av_n11pro_cari", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("n11pro/av_n11pro_cari", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
     }
 }

@@ -1,7 +1,5 @@
 using DataLayer;
 using Newtonsoft.Json.Linq;
-using RuntimeProtection;
-using StringProtection;
 using System.Collections;
 using System.Data;
 using System.Windows;
@@ -497,7 +495,7 @@ namespace ixvivia
 			InitializeComponent();
 			// The result of this permission check is discarded, so the constructor never blocks
 			// opening the window; access is enforced only in Window_Loaded.
-			users.getUserPerm(StringDecoder.Decode(1997367644 ^ 1999449140));
+			users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999449140));
 		}
 
 		/// <summary>
@@ -510,15 +508,15 @@ namespace ixvivia
 		{
 			// A failed permission check shows a message and closes the window before any order
 			// data is read; the return keeps the remaining setup from running on a closing window.
-			if (!users.getUserPerm(StringDecoder.Decode(1212846870 ^ 1214961278)))
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214961278)))
 			{
-				MessageBox.Show(StringDecoder.Decode(1102173331 ^ 1101682151));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101682151));
 				Close();
 				return;
 			}
 			// The title is a fixed text followed by a value read from Database.settings; ToString
 			// throws if that settings entry holds null.
-			Title = StringDecoder.Decode(-1517311212 ^ -1515196796) + Database.settings[StringDecoder.Decode(1789391138 ^ 1790070836)].ToString();
+			Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1515196796) + Database.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790070836)].ToString();
 			// Each marketplace's order actions are shown only when that marketplace is enabled.
 			// The code here only ever makes them visible and never hides them, so their default
 			// hidden state must come from the markup.
@@ -547,8 +545,8 @@ namespace ixvivia
 			}
 			// The display and value paths are set before ItemsSource so each supplier row is shown
 			// and selected by the right columns as soon as the list is bound.
-			c_supplier.DisplayMemberPath = StringDecoder.Decode(1177036046 ^ 1177038718);
-			c_supplier.SelectedValuePath = StringDecoder.Decode(-80976706 ^ -80946710);
+			c_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177038718);
+			c_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710);
 			// The supplier source is cast to IEnumerable because ItemsSource needs an enumerable;
 			// the true argument is passed through to Database.getSuppliers unchanged.
 			c_supplier.ItemsSource = (IEnumerable)Database.getSuppliers(true);

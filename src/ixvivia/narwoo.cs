@@ -26,7 +26,7 @@ namespace ixvivia
 
         public static void load_stock()
         {
-            jsonSender.call("narwoo/load_stock", null, ConstantHelper.ckeys);
+            RemoteService.ServiceClient.call("narwoo/load_stock", null, ConstantHelper.ckeys);
         }
 
         /// <summary>
@@ -34,34 +34,34 @@ namespace ixvivia
         /// </summary>
         public static void auto_load_stock(long stockCode)
         {
-            jsonSender.call("narwoo/auto_load_stock", new object[] { stockCode }, ConstantHelper.ckeys);
+            RemoteService.ServiceClient.call("narwoo/auto_load_stock", new object[] { stockCode }, ConstantHelper.ckeys);
         }
 
         public static List<ComboBoxItemEx> get_cinsiyetKod_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("narwoo/get_cinsiyetKod_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("narwoo/get_cinsiyetKod_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         public static List<ComboBoxItemEx> get_materialCode_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("narwoo/get_materialCode_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("narwoo/get_materialCode_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
         /// <summary>
         /// Unlike most getters, this returns the raw response JObject, so callers must read the
         /// DataString entry themselves.
         /// </summary>
         public static JObject get_fields_data(List<long> stockCode)
-        { return jsonSender.call("narwoo/get_fields_data", new object[] { stockCode }, ConstantHelper.ckeys); }
+        { return RemoteService.ServiceClient.call("narwoo/get_fields_data", new object[] { stockCode }, ConstantHelper.ckeys); }
 
         /// <summary>
         /// Also returns the raw response; callers pick the payload out themselves.
         /// </summary>
         public static JObject get_stocks_data(List<long> stockCode)
-        { return jsonSender.call("narwoo/get_stocks_data", new object[] { stockCode }, ConstantHelper.ckeys); }
+        { return RemoteService.ServiceClient.call("narwoo/get_stocks_data", new object[] { stockCode }, ConstantHelper.ckeys); }
 
         /// <summary>
         /// Both arguments are passed as strings. SiteIDS is forwarded unchanged, so any list
         /// formatting it needs is up to the caller.
         /// </summary>
         public static string get_stock_text(string stockCode, string SiteIDS)
-        { return JsonConvert.DeserializeObject<string>(jsonSender.call("narwoo/get_stock_text", new object[] { stockCode, SiteIDS }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("narwoo/get_stock_text", new object[] { stockCode, SiteIDS }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
     }
 }

@@ -117,7 +117,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", "Sipariş Eşleşmeyen Map Category  00-00 Err:595 " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Sipariş Eşleşmeyen Map Category  00-00 Err:595 " + ex.ToString(), 0, null);
             }
         }
 
@@ -556,7 +556,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -579,7 +579,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -597,7 +597,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -615,7 +615,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -633,7 +633,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                EMT.DataAccess.Log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

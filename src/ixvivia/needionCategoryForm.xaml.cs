@@ -34,7 +34,7 @@ namespace ixvivia
                 { "0", "%" + search_text.Text.Replace(' ', '%') + "%" }
             };
 
-            DataTable ara_dt = sqlite_db.ara(query, hashTable);
+            DataTable ara_dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashTable);
 
             dataGrid1.ItemsSource = ara_dt.DefaultView;
         }

@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using PrVjLBOPJUjPViBdZLc;
-using rAkZ6yEpdqfNVxf5ObaK;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -147,7 +146,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata " + ex, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "Hata " + ex, 0, null);
 			}
 		}
 
@@ -634,7 +633,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 			}
 		}
 
@@ -654,7 +653,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 			}
 		}
 
@@ -671,7 +670,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 			}
 		}
 
@@ -872,7 +871,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "Hata " + ex, 0, null);
+				Logging.LogHelper.writeLog(0, "", "", "Hata " + ex, 0, null);
 			}
 		}
 
@@ -1095,9 +1094,9 @@ namespace ixvivia
 			// Settings come from a shared store keyed "needion_product_column". An empty stored
 			// value leaves columnSettings as it was, which is the static object and may already be
 			// filled by an earlier window.
-			if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["needion_product_column"].ToString() != "")
+			if (SettingsStorage.SettingsDatabase.Settings["needion_product_column"].ToString() != "")
 			{
-				columnSettings = JObject.Parse(Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["needion_product_column"].ToString());
+				columnSettings = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["needion_product_column"].ToString());
 			}
 			// When nothing is stored yet, the current XAML order is written as the layout
 			// (tablo_index = position, tablo_sira = visibility) and saved.
@@ -1115,8 +1114,8 @@ namespace ixvivia
 					columnSettings.Add(column.SortMemberPath.ToString(), value);
 					displayIndex++;
 				}
-				Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["needion_product_column"] = columnSettings;
-				Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("needion_product_column");
+				SettingsStorage.SettingsDatabase.Settings["needion_product_column"] = columnSettings;
+				SettingsStorage.SettingsDatabase.Save("needion_product_column");
 			}
 			else
 			{
@@ -1133,8 +1132,8 @@ namespace ixvivia
 						};
 						columnSettings[column2.SortMemberPath.ToString()] = value2;
 					}
-					Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["needion_product_column"] = columnSettings;
-					Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("needion_product_column");
+					SettingsStorage.SettingsDatabase.Settings["needion_product_column"] = columnSettings;
+					SettingsStorage.SettingsDatabase.Save("needion_product_column");
 					return;
 				}
 				bool flag = false;

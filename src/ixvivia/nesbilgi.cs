@@ -148,7 +148,7 @@ namespace ixvivia
         {
             // The order id is wrapped in an object array because Helper.call takes its arguments
             // as a list.
-            var res = Helper.call("/fatura/sendInvoice", new object[] { order_id }, 400000);
+            var res = RemoteService.ServiceClient.call("/fatura/sendInvoice", new object[] { order_id }, 400000);
             return JsonConvert.DeserializeObject<bool>(res["message"].ToString());
         }
         /// <summary>
@@ -157,7 +157,7 @@ namespace ixvivia
         /// </summary>
         public static void thread_sendFatura(List<long> order_ids)
         {
-            var res = Helper.call("/fatura/thread_sendInvoice", new object[] { order_ids }, 400000);
+            var res = RemoteService.ServiceClient.call("/fatura/thread_sendInvoice", new object[] { order_ids }, 400000);
         }
 
         /// <summary>
@@ -166,7 +166,7 @@ namespace ixvivia
         /// </summary>
         public static JObject CheckCustomer(string vkn)
         {
-            var res = Helper.call("/fatura/checkCustomer", new object[] { vkn }, 400000);
+            var res = RemoteService.ServiceClient.call("/fatura/checkCustomer", new object[] { vkn }, 400000);
             return JsonConvert.DeserializeObject<JObject>(res["data"].ToString());
 
         }
@@ -178,7 +178,7 @@ namespace ixvivia
         /// </summary>
         public static bool SendNesInvoice(long order_id)
         {
-            var res = Helper.call("/fatura/sendNesInvoice", new object[] { order_id }, 400000);
+            var res = RemoteService.ServiceClient.call("/fatura/sendNesInvoice", new object[] { order_id }, 400000);
             return JsonConvert.DeserializeObject<bool>(res["data"].ToString());
         }
 
@@ -188,7 +188,7 @@ namespace ixvivia
         /// </summary>
         public static void thread_SendNesInvoice(List<long> order_ids)
         {
-            var res = Helper.call("/fatura/thread_SendNesInvoice", new object[] { order_ids }, 400000);
+            var res = RemoteService.ServiceClient.call("/fatura/thread_SendNesInvoice", new object[] { order_ids }, 400000);
         }
         /// <summary>
         /// Helper.call is given null arguments because this route takes no parameters. The boolean
@@ -196,7 +196,7 @@ namespace ixvivia
         /// </summary>
         public static bool GetToken()
         {
-            var res = Helper.call("/getToken", null, 400000);
+            var res = RemoteService.ServiceClient.call("/getToken", null, 400000);
             return JsonConvert.DeserializeObject<bool>( res["message"].ToString());
         }
 

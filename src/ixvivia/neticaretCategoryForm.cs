@@ -1,4 +1,3 @@
-using CsQuery;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using NPOI.OpenXmlFormats.Dml;

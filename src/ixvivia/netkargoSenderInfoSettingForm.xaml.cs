@@ -1,4 +1,3 @@
-using netkargo;
 using System;
 using System.Collections.Generic;
 using System.Windows;

@@ -36,16 +36,16 @@ namespace ixvivia
                 string firstNamePriceLetter = firstNamePrice.Substring(0, 1);
                 if (notAllowedFieldNames.Contains(firstNamePriceLetter))
                 {
-                    System.Windows.MessageBox.Show(es.global.Translation.getTranslation(352) + firstNamePriceLetter + es.global.Translation.getTranslation(353));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(352) + firstNamePriceLetter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(353));
                     return;
                 }
                 if (this.name.Text != "")
                 {
                     // Duplicates are detected by the generated code, not by the name. Two names
                     // that produce the same code are rejected.
-                    if (db.Query("SELECT id FROM prices WHERE code=@code", parameters).Rows.Count > 0)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM prices WHERE code=@code", parameters).Rows.Count > 0)
                     {
-                        System.Windows.MessageBox.Show(es.global.Translation.getTranslation(354));
+                        System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(354));
                     }
                     else
                     {
@@ -53,20 +53,20 @@ namespace ixvivia
                         // column is added, then every existing product is set to 0 in that column.
                         // Nothing undoes the earlier steps if a later one throws.
                         maliyet.add_new_price(parameters);
-                        db.runner("ALTER table products add price_" + firstNamePrice + " varchar(255)", new Hashtable());
-                        db.runner("UPDATE products SET price_" + firstNamePrice + "=0", new Hashtable());
-                        System.Windows.MessageBox.Show(es.global.Translation.getTranslation(355));
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ALTER table products add price_" + firstNamePrice + " varchar(255)", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET price_" + firstNamePrice + "=0", new Hashtable());
+                        System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(355));
                         this.Close();
                     }
                 }
                 else
                 {
-                    System.Windows.MessageBox.Show(es.global.Translation.getTranslation(356));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(356));
                 }
             }
             catch (Exception ex)
             {
-                System.Windows.MessageBox.Show(es.global.Translation.getTranslation(351) + ex.ToString());
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(351) + ex.ToString());
             }
         }
     }

@@ -28,9 +28,9 @@ namespace ixvivia
             {
                 // The duplicate check compares the exact name, so names differing only in spacing
                 // count as new stores.
-                if (db.Query("SELECT id FROM stores WHERE name=@name", p).Rows.Count > 0)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM stores WHERE name=@name", p).Rows.Count > 0)
                 {
-                    System.Windows.MessageBox.Show(es.global.Translation.getTranslation(357));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(357));
                 }
                 else
                 {
@@ -38,10 +38,10 @@ namespace ixvivia
                     // leaves the window open, and nothing is saved.
                     if (this.status.IsChecked == false)
                     {
-                        if (MessageBoxResult.Yes == System.Windows.MessageBox.Show(es.global.Translation.getTranslation(358),"", System.Windows.MessageBoxButton.YesNo))
+                        if (MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(358),"", System.Windows.MessageBoxButton.YesNo))
                         {
                             maliyet.add_new_store(p);
-                            System.Windows.MessageBox.Show(es.global.Translation.getTranslation(359));
+                            System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(359));
                             // The store list is reloaded before the smart-price, market-price and
                             // product-price data, which depend on the stores. The active path
                             // repeats the same order.
@@ -53,13 +53,13 @@ namespace ixvivia
                         }
                         else
                         {
-                            System.Windows.MessageBox.Show(es.global.Translation.getTranslation(360));
+                            System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(360));
                         }
                     }
                     else
                     {
                         maliyet.add_new_store(p);
-                        System.Windows.MessageBox.Show(es.global.Translation.getTranslation(361));
+                        System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(361));
                         maliyet.reloadStores();
                         maliyet.reloadSmartPriceData();
                         maliyet.reloadPlatformMarketPrices();
@@ -70,7 +70,7 @@ namespace ixvivia
             }
             else
             {
-                System.Windows.MessageBox.Show(es.global.Translation.getTranslation(350));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(350));
             }
 
         }

@@ -2,14 +2,12 @@ using System;
 using HtmlAgilityPack;
 using System.Net.Http;
 using System.Security.Policy;
-using CsQuery.StringScanner.Patterns;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Net.Http.Headers;
 using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Runtime.InteropServices.ComTypes;
-using CsQuery.ExtensionMethods;
 using System.Management;
 using System.Data.SQLite;
 using System.Dynamic;
@@ -44,7 +42,7 @@ namespace ixvivia
         {
             string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
 
-            return JsonConvert.DeserializeObject<JObject>(api.call(url, null, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(url, null, 400000)["body"].ToString());
         }
 
         /// <summary>
@@ -54,7 +52,7 @@ namespace ixvivia
         {
             string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
 
-            return JsonConvert.DeserializeObject<bool>(api.call(url, new object[] { settings }, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(url, new object[] { settings }, 400000)["body"].ToString());
         }
 
         /// <summary>
@@ -64,13 +62,13 @@ namespace ixvivia
         public static void refreshCargoTable()
         {
             string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/test";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static void refreshCompanyTable()
         {
             string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/company";
-            api.call(url, null, 400000);
+            RemoteService.ServiceClient.call(url, null, 400000);
         }
 
         public static JObject getCompany(string name)
@@ -79,7 +77,7 @@ namespace ixvivia
             // written and the name travels only as a call argument.
             string url = "https://api-ixviviasyon.nirvanaeticaret.com/base/company/{name}";
 
-            return JsonConvert.DeserializeObject<JObject>(api.call(url, new object[] { name }, 400000)["body"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(url, new object[] { name }, 400000)["body"].ToString());
         }
     }
 }

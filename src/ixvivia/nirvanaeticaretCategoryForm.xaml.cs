@@ -85,7 +85,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                SystemHelpers.AppendLog(0, "", "", "Categories selected from nirvana " + err.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "Categories selected from nirvana " + err.ToString(), 0);
             }
         }
     }

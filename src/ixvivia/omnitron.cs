@@ -31,16 +31,16 @@ namespace ixvivia
         /// takes none.
         /// </summary>
         public static void get_history_filter(List<long> siteId)
-        { jsonSender.call("omnitron/get_history_filter", new object[] { siteId }, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("omnitron/get_history_filter", new object[] { siteId }, ConstantHelper.ckeys); }
 
         public static void get_issuing_filter(List<long> siteId)
-        { jsonSender.call("omnitron/get_issuing_filter", new object[] { siteId }, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("omnitron/get_issuing_filter", new object[] { siteId }, ConstantHelper.ckeys); }
 
         public static void get_current_filter(List<long> siteId)
-        { jsonSender.call("omnitron/get_current_filter", new object[] { siteId }, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("omnitron/get_current_filter", new object[] { siteId }, ConstantHelper.ckeys); }
 
         public static void get_problem_filter()
-        { jsonSender.call("omnitron/get_problem_filter", null, ConstantHelper.ckeys); }
+        { RemoteService.ServiceClient.call("omnitron/get_problem_filter", null, ConstantHelper.ckeys); }
 
     }
 }

@@ -159,7 +159,7 @@ j++;
 } catch (Exception e) {
 // A failure partway through leaves no half-built field list on screen.
 stac_omnitron_spec.Children.Clear();
-rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e.ToString(), 0, null);
+Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
 }
 }
 /// <summary>
@@ -215,7 +215,7 @@ i++;
 } catch (Exception e) {
 // An exception stops the remaining rows of this product only. inputCategory moves on to the next
 // product.
-rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e.ToString(), 0, null);
+Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
 }
 }
 /// <summary>
@@ -265,7 +265,7 @@ i++;
 }
 } catch (Exception e) {
 // Same scope as saveSpec: the failure is logged, and the remaining products are still processed.
-rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e.ToString(), 0, null);
+Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
 }
 }
 }

@@ -25,19 +25,19 @@ namespace ixvivia
         {
             // The timeout argument 400000 is shared by every backend call in these channel
             // classes.
-            MG.extentions.Call.call("op1001_changeStatus", new object[] { id_product }, 400000);
+            RemoteService.ServiceClient.call("op1001_changeStatus", new object[] { id_product }, 400000);
         }
 
         public static void updateStocks()
         {
-            MG.extentions.Call.call("op1001_updateStocks", null, 400000);
+            RemoteService.ServiceClient.call("op1001_updateStocks", null, 400000);
         }
 
         public static DataTable getProducts()
         {
             // Assumes the response carries a "data" member; a missing member throws before
             // deserializing.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(MG.extentions.Call.call("op1001_getProducts", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("op1001_getProducts", null, 400000)["data"].ToString());
         }
     }
 }

@@ -133,7 +133,7 @@ namespace ixvivia
             }
             catch (Exception es)
             {
-                log.errorlog(0, "", "", "statusWriteHelper : " + es.ToString(),0,null);
+                Logging.LogHelper.writeLog(0, "", "", "statusWriteHelper : " + es.ToString(),0,null);
             }
         }
 
@@ -755,7 +755,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.errorlog(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -774,7 +774,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.errorlog(0, "", "", err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", err.ToString(), 0, null);
             }
         }
 
@@ -940,7 +940,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                log.errorlog(0, "", "", "op1001 close product : " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "op1001 close product : " + err.ToString(), 0, null);
             }
         }
 

@@ -41,36 +41,36 @@ namespace ixvivia
                     return;
                 }
                 optionValues.Clear();
-                gg_option.SelectedValuePath = StringTable.Get(796849109 ^ 796806785);
-                gg_option.DisplayMemberPath = StringTable.Get(-354588003 ^ -354590483);
+                gg_option.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785);
+                gg_option.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590483);
                 options = gg.getCategoryOptions(gg_categorys.SelectedValue.ToString());
                 Hashtable parameters;
                 string sql;
                 // The option list and the grid's value column are only rebuilt when the response
                 // carries this marker; otherwise the previous items stay.
-                if (options[StringTable.Get(798137453 ^ 800253365)].ToString() == StringTable.Get(1116436151 ^ 1117219821))
+                if (options[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800253365)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117219821))
                 {
                     gg_option.Items.Clear();
-                    foreach (JToken option in (IEnumerable<JToken>)options[StringTable.Get(1146682401 ^ 1148780927)])
+                    foreach (JToken option in (IEnumerable<JToken>)options[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148780927)])
                     {
-                        gg_option.Items.Add(new ComboBoxItemEx(option[StringTable.Get(unchecked(-19251163 - -1964317865) ^ 1945065150)].ToString(), option[StringTable.Get(214573872 ^ 216784476)].ToString()));
+                        gg_option.Items.Add(new ComboBoxItemEx(option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065150)].ToString(), option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 216784476)].ToString()));
                     }
-                    optionValueColumn.DisplayMemberPath = StringTable.Get(2074276026 >> 5 ^ 64822773);
-                    optionValueColumn.SelectedValuePath = StringTable.Get(unchecked(-1254557433 - -300956679) ^ -953579430);
+                    optionValueColumn.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64822773);
+                    optionValueColumn.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430);
                     // The column is bound to the same list instance that loadOptionValues clears
                     // and refills, so its choices follow the selected option without rebinding.
                     optionValueColumn.ItemsSource = (IEnumerable)optionValues;
                 }
                 parameters = new Hashtable();
-                parameters[StringTable.Get(unchecked(768738189 - -1415449823) ^ -2110363072)] = optionId;
-                parameters[StringTable.Get(unchecked(-(1517311212)) ^ -1517693644)] = gg_categorys.SelectedValue.ToString();
-                sql = StringTable.Get(565020837 ^ 1175469974 ^ 1738295887);
-                mappingTable = db.getTable(sql, parameters);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110363072)] = optionId;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517693644)] = gg_categorys.SelectedValue.ToString();
+                sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738295887);
+                mappingTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                 // With no stored mapping the option combo keeps whatever it held; the first row
                 // wins if several exist.
                 if (mappingTable.Rows.Count > 0)
                 {
-                    gg_option.SelectedValue = mappingTable.Rows[0][StringTable.Get(-1003404536 ^ -1005535960)].ToString();
+                    gg_option.SelectedValue = mappingTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005535960)].ToString();
                 }
             }
             catch (Exception ex)
@@ -93,43 +93,43 @@ namespace ixvivia
             // fail on ToString.
             if (gg_categorys.SelectedValue == null)
             {
-                MessageBox.Show(StringTable.Get(unchecked(-1910389452 + -362207900) ^ 2024477860));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2024477860));
                 return;
             }
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(709329892 ^ 711359880)] = gg_option.Text;
-            parameters[StringTable.Get(1646283853 << 1 ^ -1000249670)] = gg_option.SelectedValue;
-            parameters[StringTable.Get(1301834705 ^ 1302204925)] = optionId;
-            parameters[StringTable.Get(-1336616984 ^ -501556139 ^ 1380480413)] = gg_categorys.SelectedValue.ToString();
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 711359880)] = gg_option.Text;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000249670)] = gg_option.SelectedValue;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302204925)] = optionId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380480413)] = gg_categorys.SelectedValue.ToString();
             // Both statements share one parameter set; their order is kept as written because the
             // second may rely on the first.
-            db.execute(StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 116031932), parameters);
-            db.execute(StringTable.Get(-472381259 ^ -470157547), parameters);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116031932), parameters);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -470157547), parameters);
             for (int i = 0; i < dtg_option_value.Items.Count; i++)
             {
                 DataRowView row = (DataRowView)dtg_option_value.Items[i];
                 // A grid value with no matching marketplace value is saved with empty name and id
                 // rather than skipped, so every row gets written.
-                ComboBoxItemEx item = optionValues.Find(x => x.id == row[StringTable.Get(unchecked(-1761621506 + -1082395835) ^ 1449427121)].ToString());
+                ComboBoxItemEx item = optionValues.Find(x => x.id == row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449427121)].ToString());
                 Hashtable valueParameters = new Hashtable();
-                string sql = StringTable.Get(unchecked(821260562 - -1902378538) ^ -1569362064);
-                valueParameters[StringTable.Get(unchecked(-1761621506 + -1082395835) ^ 1451083631)] = optionId;
-                valueParameters[StringTable.Get(unchecked(176118743 - -647248413) ^ 823520212)] = gg_categorys.SelectedValue.ToString();
-                valueParameters[StringTable.Get(1891673640 >> 3 ^ 236690491)] = row[StringTable.Get(unchecked(-(51722186)) ^ -51822392)].ToString();
-                valueParameters[StringTable.Get(-492603605 ^ -490976975)] = item != null ? item.name : "";
-                valueParameters[StringTable.Get(-130967296 ^ -579277758 ^ 626411696)] = item != null ? item.id : "";
-                db.execute(sql, valueParameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1569362064);
+                valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451083631)] = optionId;
+                valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823520212)] = gg_categorys.SelectedValue.ToString();
+                valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236690491)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51822392)].ToString();
+                valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -490976975)] = item != null ? item.name : "";
+                valueParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626411696)] = item != null ? item.id : "";
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, valueParameters);
             }
         }
 
         private void refresh()
         {
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(-1275714290 >> 3 ^ -159859059)] = optionId;
-            string sql = StringTable.Get(unchecked(-(51722186)) ^ -53950010);
-            gg_categorys.DisplayMemberPath = StringTable.Get(-383541636 ^ -381893014);
-            gg_categorys.SelectedValuePath = StringTable.Get(1212846870 ^ 1213001014);
-            gg_categorys.ItemsSource = db.getTable(sql, parameters).DefaultView;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159859059)] = optionId;
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53950010);
+            gg_categorys.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381893014);
+            gg_categorys.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213001014);
+            gg_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters).DefaultView;
         }
 
         private void loadOptionValues()
@@ -139,29 +139,29 @@ namespace ixvivia
                 Hashtable parameters;
                 // Only the option whose id equals the selected value refills optionValues; if none
                 // matches, the list keeps its previous contents.
-                foreach (JToken option in (IEnumerable<JToken>)options[StringTable.Get(unchecked(435541215 - 1935582084) ^ -1497969659)])
+                foreach (JToken option in (IEnumerable<JToken>)options[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1497969659)])
                 {
-                    if (gg_option.SelectedValue != null && (string)gg_option.SelectedValue == option[StringTable.Get(-1525896592 << 5 ^ -1581993108)].ToString())
+                    if (gg_option.SelectedValue != null && (string)gg_option.SelectedValue == option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1581993108)].ToString())
                     {
                         optionValues.Clear();
-                        foreach (JToken value in (IEnumerable<JToken>)option[StringTable.Get(1116436151 ^ 1118401839)])
+                        foreach (JToken value in (IEnumerable<JToken>)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1118401839)])
                         {
-                            optionValues.Add(new ComboBoxItemEx(value[StringTable.Get(-1388278023 ^ -1388280533)].ToString(), value[StringTable.Get(-1847785865 ^ -1845557817)].ToString()));
+                            optionValues.Add(new ComboBoxItemEx(value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388280533)].ToString(), value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845557817)].ToString()));
                         }
                     }
                 }
                 parameters = new Hashtable();
-                parameters[StringTable.Get(1230485496 ^ 1230097876)] = optionId;
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230097876)] = optionId;
                 // Without a category the grid keeps its earlier rows, since the query needs that
                 // key.
                 if (gg_categorys.SelectedValue != null)
                 {
-                    parameters[StringTable.Get(unchecked(600654248 + -275693620) ^ 326927030)] = gg_categorys.SelectedValue.ToString();
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 326927030)] = gg_categorys.SelectedValue.ToString();
                     // The same category value is bound under two names because the query
                     // references it twice.
-                    parameters[StringTable.Get(-1991632490 ^ -1989666232)] = gg_categorys.SelectedValue.ToString();
-                    string sql = StringTable.Get(1609985964 ^ 1607756886);
-                    dtg_option_value.ItemsSource = db.getTable(sql, parameters).DefaultView;
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989666232)] = gg_categorys.SelectedValue.ToString();
+                    string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1607756886);
+                    dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -186,15 +186,15 @@ namespace ixvivia
                 return;
             }
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(1683383904 ^ 1682971724)] = optionId;
-            parameters[StringTable.Get(-2003745307 ^ -2003354683)] = gg_category.Text;
-            parameters[StringTable.Get(1290234427 ^ 1288082459)] = gg_option.SelectedValue;
-            parameters[StringTable.Get(-799051172 ^ -797012944)] = gg_option.Text;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682971724)] = optionId;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003354683)] = gg_category.Text;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1288082459)] = gg_option.SelectedValue;
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -797012944)] = gg_option.Text;
             // The insert only runs when the lookup finds no row for these values, which prevents
             // duplicate category links.
-            if (db.getTable(StringTable.Get(-1847785865 ^ -1845691637), parameters).Rows.Count == 0)
+            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845691637), parameters).Rows.Count == 0)
             {
-                db.getTable(StringTable.Get(1301834705 ^ 1304063047), parameters);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1304063047), parameters);
             }
             // Reloads the category combo so the new link appears; this resets its items and
             // selection.
@@ -218,57 +218,57 @@ namespace ixvivia
                 // looser one.
                 foreach (DataRowView row in (IEnumerable)dtg_option_value.Items)
                 {
-                    if (genel.longConvert(row[StringTable.Get(1230485496 ^ 1229490698)].ToString()) <= 0L)
+                    if (genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229490698)].ToString()) <= 0L)
                     {
                         // Within one pass the loop does not stop at a match, so when several items
                         // qualify the last one in optionValues wins.
                         foreach (ComboBoxItemEx item in optionValues)
                         {
-                            if (row[StringTable.Get(-1702120700 ^ -1702348252)].ToString() == item.name)
+                            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702348252)].ToString() == item.name)
                             {
-                                row[StringTable.Get(-1525896592 << 5 ^ -1584762854)] = item.name;
-                                row[StringTable.Get(-77732692 << 1 ^ -156961622)] = genel.longConvert(item.id);
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584762854)] = item.name;
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156961622)] = genel.longConvert(item.id);
                             }
                         }
                     }
                 }
                 foreach (DataRowView row in (IEnumerable)dtg_option_value.Items)
                 {
-                    if (genel.longConvert(row[StringTable.Get(unchecked(-1304508922 + -1347451648) ^ 1643214580)].ToString()) <= 0L)
+                    if (genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643214580)].ToString()) <= 0L)
                     {
                         foreach (ComboBoxItemEx item in optionValues)
                         {
-                            if (genel.normalize(row[StringTable.Get(1146682401 ^ 1146844417)].ToString()) == genel.normalize(item.name))
+                            if (genel.normalize(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146844417)].ToString()) == genel.normalize(item.name))
                             {
-                                row[StringTable.Get(-2060130344 ^ -2060723774)] = item.name;
-                                row[StringTable.Get(~-600617197 ^ 601066782)] = genel.longConvert(item.id);
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060723774)] = item.name;
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601066782)] = genel.longConvert(item.id);
                             }
                         }
                     }
                 }
                 foreach (DataRowView row in (IEnumerable)dtg_option_value.Items)
                 {
-                    if (genel.longConvert(row[StringTable.Get(unchecked(-19251163 - -1964317865) ^ 1945133372)].ToString()) <= 0L)
+                    if (genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945133372)].ToString()) <= 0L)
                     {
                         foreach (ComboBoxItemEx item in optionValues)
                         {
                             // The item name is escaped and matched case-insensitively anywhere in
                             // the row text, so "Red" also matches "Dark Red"; short names can
                             // therefore claim many rows.
-                            if (Regex.IsMatch(row[StringTable.Get(566984714 ^ 566757674)].ToString(), Regex.Escape(item.name), RegexOptions.IgnoreCase))
+                            if (Regex.IsMatch(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566757674)].ToString(), Regex.Escape(item.name), RegexOptions.IgnoreCase))
                             {
-                                row[StringTable.Get(-1269718958 ^ -1269916088)] = item.name;
-                                row[StringTable.Get(unchecked(-(926194841)) ^ -925606251)] = genel.longConvert(item.id);
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269916088)] = item.name;
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925606251)] = genel.longConvert(item.id);
                             }
                         }
                     }
                 }
                 // Changes are only made to the grid rows; nothing is stored until Save is pressed.
-                MessageBox.Show(StringTable.Get(706973412 << 2 ^ -1466595228));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466595228));
             }
             catch (Exception)
             {
-                MessageBox.Show(StringTable.Get(-2099699273 << 3 ^ 382908858));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382908858));
             }
         }
 

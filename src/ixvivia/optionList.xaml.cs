@@ -2,7 +2,6 @@ namespace ixvivia
 {
     using Helpers;
     using Modules;
-    using DataAccess;
     using System;
     using System.Collections;
     using System.Data;
@@ -24,7 +23,7 @@ namespace ixvivia
 			InitializeComponent();
 			// Without the permission the grid stays empty; Window_Loaded then shows the message
 			// and closes the window.
-			if (!users.getUserPerm(HtP(142)))
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(142)))
             {
 				return;
             }		
@@ -53,7 +52,7 @@ namespace ixvivia
 			{
 				// The key column is parsed with int.Parse, so an empty or non-numeric key throws
 				// here rather than opening the form.
-				optionForm neww = new optionForm(int.Parse(((DataRowView)dtg_optionList.SelectedItems[0])[HtP(23)].ToString()));
+				optionForm neww = new optionForm(int.Parse(((DataRowView)dtg_optionList.SelectedItems[0])[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
 				neww.Show();
 				// optionForm is shown modeless, so this refresh runs at once and does not reflect
 				// edits made in the form.
@@ -74,28 +73,28 @@ namespace ixvivia
 			{
                 #region var control
                 string sql1; Hashtable ht1;
-				sql1 = HtP(143);
+				sql1 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143);
 				ht1 = new Hashtable();
-				ht1[HtP(151)] = genel.longConvert(drv[HtP(23)].ToString());
-				DataTable DT1 = db.sorguVarmi(sql1, ht1);
+				ht1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151)] = genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString());
+				DataTable DT1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql1, ht1);
 
 				string sql2; Hashtable ht2;
-				sql2 = HtP(144);
+				sql2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(144);
 				ht2 = new Hashtable();
-				ht2[HtP(151)] = genel.longConvert(drv[HtP(23)].ToString());
-				DataTable DT2 = db.sorguVarmi(sql2, ht2);
+				ht2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151)] = genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString());
+				DataTable DT2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql2, ht2);
 				#endregion
 
 				// An option found by either lookup is kept; only when both return no rows is it
 				// removed and updated.
 				if (DT1.Rows.Count > 0 || DT2.Rows.Count > 0)
                 {
-					MessageBox.Show(HtP(145));
+					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(145));
                 }
                 else
                 {
-					functions.c_option(genel.longConvert(drv[HtP(23)].ToString()));
-					functions.option_update(genel.longConvert(drv[HtP(23)].ToString()));
+					functions.c_option(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
+					functions.option_update(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
 				}
 			}
 			refresh();
@@ -132,11 +131,11 @@ namespace ixvivia
 			{
 				DataRowView dr = e.Row.Item as DataRowView;			
 				Hashtable h = new Hashtable();
-				h[HtP(0)] = dr[HtP(0)].ToString();
-				h[HtP(108)] = dr[HtP(108)].ToString();
-				h[HtP(59)] = genel.longConvert(dr[HtP(59)].ToString());
+				h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0)].ToString();
+				h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(108)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(108)].ToString();
+				h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(59)] = genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(59)].ToString());
 				// The direct (long) cast throws if the key column does not hold a boxed long.
-				functions.option_update(h, (long)dr[HtP(23)]);
+				functions.option_update(h, (long)dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)]);
 			};
 			this.Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
 		}
@@ -144,7 +143,7 @@ namespace ixvivia
 		private void btn_Click(object sender, RoutedEventArgs e)
 		{
 			TooltipPopup.IsOpen = true;
-			youtube_list.ItemsSource = youtube.videoList(HtP(147));			
+			youtube_list.ItemsSource = youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(147));			
 		}
 
 		private void videoButton_Click(object sender, RoutedEventArgs e)
@@ -154,9 +153,9 @@ namespace ixvivia
 
 		private void Window_Loaded(object sender, RoutedEventArgs e)
 		{
-			if (!users.getUserPerm(HtP(142)))
+			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(142)))
 			{
-				MessageBox.Show(HtP(148));
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(148));
 				this.Close();
 			}
 		}
@@ -167,13 +166,13 @@ namespace ixvivia
 			foreach (DataRowView drv in dtg_optionList.SelectedItems)
 			{
 				string sql; Hashtable ht;
-				sql = HtP(149);
+				sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(149);
 				ht = new Hashtable();
-				ht[HtP(23)] = drv[HtP(23)].ToString();
-				DataTable dt = db.sorguVarmi( sql, ht );
+				ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString();
+				DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e( sql, ht );
 
 				// Assumes the lookup returns at least one row; an empty result throws here.
-				drv[HtP(152)] = dt.Rows[0][HtP(150)].ToString();
+				drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(152)] = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(150)].ToString();
 			}
 		}
 

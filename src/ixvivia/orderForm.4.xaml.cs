@@ -190,7 +190,7 @@ namespace ixvivia
                 if (dr.Rows[0]["stock_type_id"].ToString() != "3")
                 {
                     long w1 = OrderService.Products.AddOrderProduct(htabla);
-                    MarketplaceStock.Sync.UpdateStock(0, "", "", "id = " + w1.ToString(), 0);
+                    Logging.LogHelper.writeLog(0, "", "", "id = " + w1.ToString(), 0);
                     OrderService.Products.AddMovementDetail(w1, genel.longConvert(htabla["@p5802"].ToString()), 0);
                 }
                 else

@@ -1,7 +1,4 @@
 using Newtonsoft.Json.Linq;
-using ixvivia.services;
-using ixvivia.database;
-using ixvivia.logging;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -36,12 +33,12 @@ namespace ixvivia
                 string op_s = SQL.OrderProductSql();
                 Hashtable p_list = new Hashtable();
                 p_list["id"] = item["order_id"].ToString();
-                DataRow op_d = dbLayer.Select(op_s, p_list).Rows[0];
+                DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, p_list).Rows[0];
 
                 string o_all = SQL.OrdersSql();
                 Hashtable o_param = new Hashtable();
                 o_param["order_product_id"] = item["order_product_id"].ToString();
-                DataRow o_d = dbLayer.Select(o_all, o_param).Rows[0];
+                DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_all, o_param).Rows[0];
 
                 sql = op_d["marketplace"].ToString();
                 pC = o_d["username"].ToString();
@@ -77,7 +74,7 @@ namespace ixvivia
                 }
 
                 // The response is logged whether or not the call succeeded.
-                ApiLogClass.SaveLog(0, "", "", json.ToString());
+                Logging.LogHelper.writeLog(0, "", "", json.ToString());
             }
 
             if (sql == "bamilo")
@@ -98,12 +95,12 @@ namespace ixvivia
                 string op_s = SQL.OrderProductSql();
                 Hashtable op_param = new Hashtable();
                 op_param["id"] = item["order_id"].ToString();
-                DataRow op_d = dbLayer.Select(op_s, op_param).Rows[0];
+                DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, op_param).Rows[0];
 
                 string o_all = SQL.OrderByIdSql();
                 Hashtable o_param = new Hashtable();
                 o_param["id"] = item["id"].ToString();
-                DataRow o_d = dbLayer.Select(o_all, o_param).Rows[0];
+                DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_all, o_param).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
@@ -135,19 +132,19 @@ namespace ixvivia
                 string sql = SQL.OrderProductSql();
                 Hashtable order_param = new Hashtable();
                 order_param["id"] = item["order_id"].ToString();
-                DataRow op_d = dbLayer.Select(sql, order_param).Rows[0];
+                DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, order_param).Rows[0];
 
                 string sql2 = SQL.OrdersSql();
                 Hashtable order_param2 = new Hashtable();
                 order_param2["order_product_id"] = item["order_product_id"].ToString();
-                DataRow o_d = dbLayer.Select(sql2, order_param2).Rows[0];
+                DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql2, order_param2).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "inciturk")
                 {
                     JObject invoce = birvbiry.getOrderDeliveryInvoiceInfo(op_d["order_no"].ToString(), o_d["line_id"].ToString(), genel.valueConvert(o_d["quantity"].ToString()));
                     
                     // The raw response is logged before the check, so failed calls are kept too.
-                    ApiLogClass.SaveLog(0, "", "", invoce.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", invoce.ToString());
                     // The response is indexed directly; if it has no "response" key, the ToString
                     // call throws and the loop stops.
                     if (genel.CheckRequestIsOk(invoce["response"].ToString()))
@@ -157,7 +154,7 @@ namespace ixvivia
                         Hashtable b = new Hashtable();
                         b["order_product_id"] = item["order_product_id"].ToString();
                         // The UPDATE is run through Select; the returned table is not used.
-                        dbLayer.Select(qry, b);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, b);
                         // Refreshes the parent order once per shipped line.
                         PDService.UpdateProduct(genel.longConvert(item["order_id"].ToString()));
                     }
@@ -178,12 +175,12 @@ namespace ixvivia
                 string op_s = SQL.OrderProductSql();
                 Hashtable param = new Hashtable();
                 param["id"] = item["order_id"].ToString();
-                DataRow op_d = dbLayer.Select(op_s, param).Rows[0];
+                DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, param).Rows[0];
 
                 string o_s = SQL.OrderByIdSql();
                 Hashtable h = new Hashtable();
                 h["id"] = item["id"].ToString();
-                DataRow o_d = dbLayer.Select(o_s, h).Rows[0];
+                DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_s, h).Rows[0];
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
@@ -231,7 +228,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ApiLogClass.SaveLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Bir sorun oluştu. Hata " + ex.ToString());
             }
         }
@@ -255,7 +252,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ApiLogClass.SaveLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Bir sorun oluştu. Hata " + ex.ToString());
             }
         }
@@ -283,7 +280,7 @@ namespace ixvivia
                         h["id"] = product_option_value_id;
                         // The lookup is limited to product_id, so an option value from another
                         // product returns no rows and nothing is updated.
-                        DataTable t = dbLayer.Select(s, h);
+                        DataTable t = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s, h);
                         if (t.Rows.Count > 0)
                         {
                             // The line keeps its order_product_id and product_option_id, and only
@@ -314,11 +311,11 @@ namespace ixvivia
                 string s = SQL.OrderSql();
                 Hashtable h = new Hashtable();
                 h["id"] = id;
-                DataTable td = dbLayer.Select(s, h);
+                DataTable td = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s, h);
                 string s2 = SQL.OrderProductListSql();
                 Hashtable h2 = new Hashtable();
                 h2["order_id"] = id;
-                DataTable op_td = dbLayer.Select(s2, h2);
+                DataTable op_td = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s2, h2);
                 foreach (DataRow item in op_td.Rows)
                 {
                     // The selection loop is nested inside the loop over the order's lines, so each
@@ -352,7 +349,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Errors are only logged; the user sees no message.
-                ApiLogClass.SaveLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 

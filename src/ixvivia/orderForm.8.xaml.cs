@@ -91,7 +91,7 @@ namespace ixvivia
             catch (Exception err)
             {
                 // Errors are only logged, so a failed print shows no message to the user.
-                STATICLOG.yaz(0,"","",err.ToString());
+                Logging.LogHelper.writeLog(0,"","",err.ToString());
             }
             finally
             {

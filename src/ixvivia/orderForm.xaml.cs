@@ -6,7 +6,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Documents;
 using System.Windows.Media.Effects;
-using WPFApplication176;
 using System.Data.SQLite;
 using System.Windows.Automation;
 using System.Windows.Controls;
@@ -269,7 +268,7 @@ namespace ixvivia
                     if(genel.transactionEnable)
                         loadtransaction();
                 }
-                catch (Exception ex) { logClass.info(0, "", "", ex.ToString(), 0, null); }
+                catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
                 }
             
             lockCustomerFields();

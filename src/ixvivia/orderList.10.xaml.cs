@@ -75,13 +75,13 @@ namespace ixvivia
                     }
                     else
                     {
-                        hataRaporu.kaydet(0, "", "", "CARGO_PRINT", 0, null);
+                        Logging.LogHelper.writeLog(0, "", "", "CARGO_PRINT", 0, null);
                     }
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -104,7 +104,7 @@ namespace ixvivia
                     {
                         ["siparis_no"] = dr["siparis_no"].ToString()
                     };
-                    DataTable dtsiparisCargo = veriTabani.select(selectQuery, eklenecekler);
+                    DataTable dtsiparisCargo = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(selectQuery, eklenecekler);
                     if (dtsiparisCargo.Rows.Count > 0)
                     {
                         foreach (DataRow drcargo in dtsiparisCargo.Rows)
@@ -128,7 +128,7 @@ namespace ixvivia
                             }
                             else
                             {
-                                hataRaporu.kaydet(0, "", "", "CARGO_PRINT", 0, null);
+                                Logging.LogHelper.writeLog(0, "", "", "CARGO_PRINT", 0, null);
                             }
                         }
                     }
@@ -138,7 +138,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -153,12 +153,12 @@ namespace ixvivia
                 foreach (DataRowView d in dataGrid1.SelectedItems)
                 {
                     string returnyurl = aras.KargoDurum(d["siparis_no"].ToString());
-                    hataRaporu.kaydet(0, "", "", "Kargo durumu: " + returnyurl, 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Kargo durumu: " + returnyurl, 0, null);
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -176,7 +176,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -192,7 +192,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -204,12 +204,12 @@ namespace ixvivia
                 foreach (DataRowView d in dataGrid1.SelectedItems)
                 {
                     string returnyurl = horoz.TKodAl(d["siparis_no"].ToString());
-                    hataRaporu.kaydet(0, "", "", "Takip kodu: " + returnyurl, 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Takip kodu: " + returnyurl, 0, null);
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -242,7 +242,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            hataRaporu.kaydet(0, "", "", "CARGO_PRINT", 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", "CARGO_PRINT", 0, null);
                         }
                     }
                     else if (dbQ.ayarlar["yazdirma_sekli"].ToString() == "4")
@@ -278,14 +278,14 @@ namespace ixvivia
                         }
                         else
                         {
-                            hataRaporu.kaydet(0, "", "", "CARGO_PRINT", 0, null);
+                            Logging.LogHelper.writeLog(0, "", "", "CARGO_PRINT", 0, null);
                         }
                     }
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -297,12 +297,12 @@ namespace ixvivia
                 foreach (DataRowView dr in dataGrid1.SelectedItems)
                 {
                     string returnyurl = yurtici.KargoDetayiSiparisNo(dr["siparis_no"].ToString());
-                    hataRaporu.kaydet(0, "", "", "Kargo detayı: " + returnyurl, 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Kargo detayı: " + returnyurl, 0, null);
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -323,7 +323,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -335,12 +335,12 @@ namespace ixvivia
                 foreach (DataRowView dr in dataGrid1.SelectedItems)
                 {
                     string returnyurl = kargoServis.takipKoduAlSiparisNo(dr["siparis_no"].ToString());
-                    hataRaporu.kaydet(0, "", "", "Takip kodu: " + returnyurl, 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Takip kodu: " + returnyurl, 0, null);
                 }
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -423,7 +423,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }
@@ -450,7 +450,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                hataRaporu.kaydet(0, "", "", e.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Hata oluştu: " + e.ToString());
             }
         }

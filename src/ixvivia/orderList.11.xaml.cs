@@ -1,4 +1,3 @@
-using CsQuery.ExtensionMethods;
 using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
 using System;

@@ -25,16 +25,16 @@ namespace ixvivia
         {
             // Asks for confirmation only when the chosen cargo text and a stored parameter both
             // match specific values; answering No cancels the whole operation.
-            if (filter_cargo.Text == Strings.Get(1102173331 ^ 1100083543) && AppData.Params[Strings.Get(unchecked(-1254557433 - -300956679) ^ -952172574)].ToString() == Strings.Get(307308871 ^ 307303901) && MessageBoxResult.Yes != MessageBox.Show(Strings.Get(-1870360784 ^ -1868295900), "", MessageBoxButton.YesNo))
+            if (filter_cargo.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100083543) && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952172574)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307303901) && MessageBoxResult.Yes != MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868295900), "", MessageBoxButton.YesNo))
             {
                 return;
             }
 
             // Stops when this cargo option is selected but its required parameter is still empty,
             // so nothing is sent without that setting.
-            if (filter_cargo.Text == Strings.Get(1230485496 ^ 1232541686) && AppData.Params[Strings.Get(unchecked(-(-1733394662)) ^ 1732662242)].ToString() == "")
+            if (filter_cargo.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232541686) && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732662242)].ToString() == "")
             {
-                System.Windows.MessageBox.Show(Strings.Get(1907575283 >> 2 ^ 474772068));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474772068));
                 return;
             }
 
@@ -49,9 +49,9 @@ namespace ixvivia
             // first failing row and any orders already collected are dropped.
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                if (row[Strings.Get(1683383904 ^ 1683492186)].ToString() == Strings.Get(1891673640 >> 3 ^ 236497291))
+                if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683492186)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497291))
                 {
-                    long orderId = genel.longConvert(row[Strings.Get(530985728 ^ 531009108)].ToString());
+                    long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)].ToString());
 
                     // Orders whose buyer is abroad go only to the abroad warning list and are kept
                     // out of the cargo window and every tracking send below.
@@ -74,19 +74,19 @@ namespace ixvivia
 
                         // The three checks that follow are independent, so one order can be added
                         // to several tracking lists at once.
-                        if (row[Strings.Get(1212846870 ^ 1212867566)].ToString() == Strings.Get(725059736 ^ 725554558))
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212867566)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725554558))
                         {
-                            nevaF.Add(genel.longConvert(row[Strings.Get(-721684471 ^ 183469869 ^ -569064848)].ToString()));
+                            nevaF.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569064848)].ToString()));
                         }
 
-                        if (row[Strings.Get(-1870016855 ^ -1868819004 ^ 1420181)].ToString() == Strings.Get(unchecked(-(-1209081926)) ^ 1209093740))
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1420181)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209093740))
                         {
-                            kayitliMagazalar.Add(row[Strings.Get(1891673640 >> 3 ^ 236883201)].ToString());
+                            kayitliMagazalar.Add(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236883201)].ToString());
                         }
 
-                        if (row[Strings.Get(-(-644900547) ^ 644879931)].ToString() == Strings.Get(-(1379084110) ^ -1379093222))
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644879931)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379093222))
                         {
-                            urunKaydiYok.Add(genel.longConvert(row[Strings.Get(934979683 ^ 934942007)].ToString()));
+                            urunKaydiYok.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934942007)].ToString()));
                         }
                     }
                 }
@@ -94,8 +94,8 @@ namespace ixvivia
                 {
                     // The error is logged and the user is told which row failed before the handler
                     // returns.
-                    error.errorSave(0, Strings.Get(1291551628 ^ 1291045816), "", Strings.Get(-1388278023 ^ -1386205245) + row[Strings.Get(-1870016855 ^ -1868819004 ^ 1262249)].ToString(), 0, null);
-                    System.Windows.MessageBox.Show(Strings.Get(-1328264476 ^ 265117688 ^ -1086737370) + row[Strings.Get(unchecked(-1154920202 - -1199037278) ^ 44545424)].ToString());
+                    Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291045816), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386205245) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1262249)].ToString(), 0, null);
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086737370) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44545424)].ToString());
 
                     return;
                 }
@@ -105,12 +105,12 @@ namespace ixvivia
             // the user sees them first.
             if (faturaKaydiVar.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(-(-766576257)) ^ 766633495), faturaKaydiVar) + Strings.Get(796849109 ^ 794728599));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766633495), faturaKaydiVar) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794728599));
             }
 
             if (faturaKaydiYok.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(27065882 ^ 27008652), faturaKaydiYok) + Strings.Get(~-655669231 ^ 657724858));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27008652), faturaKaydiYok) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657724858));
             }
 
             if (cargoKdv.Count > 0)
@@ -123,19 +123,19 @@ namespace ixvivia
 
             // Each tracking send also requires its own stored parameter to match, so a non-empty
             // list alone is not enough to trigger it.
-            if (nevaF.Count > 0 && AppData.Params[Strings.Get(-1870016855 ^ -1868819004 ^ 912005)].ToString() == Strings.Get(unchecked(-(-1209081926)) ^ 1209114500))
+            if (nevaF.Count > 0 && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 912005)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209114500))
             {
-                ciceksepeti.sendKargoTakip(nevaF, Strings.Get(-355606773 ^ -355638793));
+                ciceksepeti.sendKargoTakip(nevaF, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638793));
             }
 
-            if (kayitliMagazalar.Count > 0 && AppData.Params[Strings.Get(-1154920202 - -1199037278 ^ 45684504)].ToString() == Strings.Get(-574849183 - 193397699 ^ -768260348))
+            if (kayitliMagazalar.Count > 0 && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 45684504)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -768260348))
             {
                 novadan.sendKargoTakip(kayitliMagazalar);
             }
 
-            if (urunKaydiYok.Count > 0 && AppData.Params[Strings.Get(1230485496 ^ 1229044730)].ToString() == Strings.Get(-1003404536 ^ -1003389038))
+            if (urunKaydiYok.Count > 0 && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229044730)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003389038))
             {
-                morhipo.sendKargoTakip(urunKaydiYok, Strings.Get(307308871 ^ 309430931));
+                morhipo.sendKargoTakip(urunKaydiYok, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 309430931));
             }
         }
 
@@ -150,7 +150,7 @@ namespace ixvivia
 
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                long orderId = genel.longConvert(row[Strings.Get(1997367644 ^ 1997394952)].ToString());
+                long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997394952)].ToString());
                 nevaF.Add(orderId);
 
                 // The returned value is unused here; the check is called again on the next line.
@@ -166,7 +166,7 @@ namespace ixvivia
             // when the handler then stops for lack of a selected cargo company.
             if (ozelVersiyon.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(1683595271 << 1 ^ -927752040), ozelVersiyon) + Strings.Get(unchecked(-1102836870 + 1973870319) ^ 868909355));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927752040), ozelVersiyon) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 868909355));
             }
 
             try
@@ -174,31 +174,31 @@ namespace ixvivia
                 // A null or empty selection stops the handler before any cargo service is called.
                 if (filter_cargo.SelectedValue == null || filter_cargo.SelectedValue.ToString() == "")
                 {
-                    System.Windows.MessageBox.Show(Strings.Get(-1388278023 ^ -1386153629));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386153629));
                     return;
                 }
 
                 // Each cargo service runs only when it is enabled and its key matches the selected
                 // value, so at most the service matching the selection receives the list.
-                if (aras.enable && filter_cargo.SelectedValue.ToString() == Strings.Get(1291551628 ^ 1291566870))
+                if (aras.enable && filter_cargo.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291566870))
                 {
                     aras.createOrdersVoid(nevaF);
                 }
 
-                if (mng.enable && filter_cargo.SelectedValue.ToString() == Strings.Get(565020837 ^ 1175469974 ^ 1740520885))
+                if (mng.enable && filter_cargo.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740520885))
                 {
                     mng.createOrdersVoid(nevaF);
                 }
 
-                if (yurtici.enable && filter_cargo.SelectedValue.ToString() == Strings.Get(1301834705 ^ 1301861677))
+                if (yurtici.enable && filter_cargo.SelectedValue.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301861677))
                 {
                     yurtici.kargoyaOrderAktar(nevaF);
                 }
             }
             catch (Exception Ex)
             {
-                error.errorSave(0, "", "", Ex.ToString(), 0, null);
-                System.Windows.MessageBox.Show(Strings.Get(1230485496 ^ 1229848704) + Ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", Ex.ToString(), 0, null);
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229848704) + Ex.ToString());
             }
         }
 
@@ -210,20 +210,20 @@ namespace ixvivia
         {
             try
             {
-                if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(Strings.Get(-80976706 ^ -80592416), "", System.Windows.MessageBoxButton.YesNo))
+                if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80592416), "", System.Windows.MessageBoxButton.YesNo))
                 {
                     foreach (DataRowView row in dataGrid1.SelectedItems)
                     {
-                        AppData.UpdateOrder(new Hashtable() { { Strings.Get(715866891 ^ 715920713), 8 } }, genel.longConvert(row[Strings.Get(151164171 ^ -383833739 ^ -534970070)].ToString()));
+                        AppData.UpdateOrder(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715920713), 8 } }, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString()));
                     }
 
-                    System.Windows.MessageBox.Show(Strings.Get(unchecked(-(-766576257)) ^ 764505037));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764505037));
                 }
             }
             catch (Exception Ex)
             {
-                error.errorSave(0, "", "", Ex.ToString(), 0, null);
-                System.Windows.MessageBox.Show(Strings.Get(-1700983967 >> 4 ^ -105879602) + Ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", Ex.ToString(), 0, null);
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105879602) + Ex.ToString());
             }
         }
 
@@ -238,14 +238,14 @@ namespace ixvivia
 
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                long orderId = genel.longConvert(row[Strings.Get(1676378108 >> 6 ^ 26153131)].ToString());
+                long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26153131)].ToString());
 
-                if (row[Strings.Get(-1991632490 ^ -1992258668)].ToString() == Strings.Get(-799051172 ^ -799060282))
+                if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992258668)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799060282))
                 {
                     faturaKaydiYok.Add(orderId);
                 }
 
-                if (row[Strings.Get(unchecked(-(-647989591)) ^ 647305715)].ToString() == Strings.Get(307308871 ^ 307303901))
+                if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647305715)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307303901))
                 {
                     faturaKaydiVar.Add(orderId);
                 }
@@ -253,12 +253,12 @@ namespace ixvivia
 
             if (faturaKaydiYok.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(2112665467 + -322576008) ^ 1790081125), faturaKaydiYok) + Strings.Get(565020837 ^ 1175469974 ^ 1738347731));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790081125), faturaKaydiYok) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738347731));
             }
 
             if (faturaKaydiVar.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(-1991632490 ^ -1991575296), faturaKaydiVar) + Strings.Get(unchecked(-(-1733394662)) ^ 1735468366));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991575296), faturaKaydiVar) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1735468366));
             }
         }
 
@@ -283,9 +283,9 @@ namespace ixvivia
 
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    long orderId = genel.longConvert(row[Strings.Get(1683595271 << 1 ^ -927728294)].ToString());
+                    long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927728294)].ToString());
 
-                    if (row[Strings.Get(unchecked(-1655916105 - -116289532) ^ -1540013431)].ToString() == Strings.Get(-(-644900547) ^ 644930445))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540013431)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644930445))
                     {
                         // The abroad check comes first, so an order that is both abroad and
                         // stock-invoiced ends up only in the abroad list.
@@ -306,7 +306,7 @@ namespace ixvivia
                             // example 3 orders give 6.
                             if (turkkep.enable && turkkep.licence)
                             {
-                                if (turkkep.sendFatura(genel.longConvert(row[Strings.Get(-1702120700 ^ -1702162864)].ToString())))
+                                if (turkkep.sendFatura(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162864)].ToString())))
                                 {
                                     siraNo += 1;
                                 }
@@ -318,7 +318,7 @@ namespace ixvivia
 
                             if (uyumsoftEfatura.enable && uyumsoftEfatura.licence)
                             {
-                                if (uyumsoftEfatura.sendFatura(genel.longConvert(row[Strings.Get(-1870360784 ^ -1870384540)].ToString())))
+                                if (uyumsoftEfatura.sendFatura(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)].ToString())))
                                 {
                                     siraNo += 1;
                                 }
@@ -330,7 +330,7 @@ namespace ixvivia
 
                             if (eFaturaServisi1.enable && eFaturaServisi1.licence)
                             {
-                                if (eFaturaServisi1.sendFatura(genel.longConvert(row[Strings.Get(27065882 ^ 27018062)].ToString())))
+                                if (eFaturaServisi1.sendFatura(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27018062)].ToString())))
                                 {
                                     siraNo += 1;
                                 }
@@ -342,7 +342,7 @@ namespace ixvivia
 
                             if (eFaturaServisi2.enable && eFaturaServisi2.licence)
                             {
-                                if (eFaturaServisi2.sendFatura(genel.longConvert(row[Strings.Get(-383541636 ^ -383573208)].ToString())))
+                                if (eFaturaServisi2.sendFatura(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383573208)].ToString())))
                                 {
                                     siraNo += 1;
                                 }
@@ -354,7 +354,7 @@ namespace ixvivia
 
                             if (eFaturaServisi3.enable && eFaturaServisi3.licence)
                             {
-                                if (eFaturaServisi3.sendFatura(genel.longConvert(row[Strings.Get(530985728 ^ 531009108)].ToString())))
+                                if (eFaturaServisi3.sendFatura(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)].ToString())))
                                 {
                                     siraNo += 1;
                                 }
@@ -399,7 +399,7 @@ namespace ixvivia
                     // A stored parameter selects which of the two send methods this provider uses.
                     if (nevaF.Count > 0)
                     {
-                        if (AppData.Params[Strings.Get(2112665467 + -322576008 ^ 1789577233)].ToString() == Strings.Get(176118743 - -647248413 ^ 823372142))
+                        if (AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1789577233)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823372142))
                         {
                             nesbilgi.thread_SendNesInvoice(nevaF);
                         }
@@ -415,7 +415,7 @@ namespace ixvivia
                     {
                         // When the parameter does not match, the batch falls back to the other
                         // provider if it is enabled, with no licence check on that fallback.
-                        if (AppData.Params[Strings.Get(-2099699273 << 3 ^ 382815860)].ToString() == Strings.Get(1619087357 ^ 1619129011))
+                        if (AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382815860)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619129011))
                         {
                             fastfatura.thread_SendInvoice(nevaF);
                         }
@@ -429,38 +429,38 @@ namespace ixvivia
                 {
                     // This provider also needs a parameter match, so the batch can be silently
                     // skipped.
-                    if (nevaF.Count > 0 && AppData.Params[Strings.Get(unchecked(-1655916105 - -116289532) ^ -1541182849)].ToString() == Strings.Get(~-600617197 ^ 600607862))
+                    if (nevaF.Count > 0 && AppData.Params[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541182849)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600607862))
                     {
                         ekFatura.thread_sendFatura(nevaF);
                     }
                 }
                 else
                 {
-                    System.Windows.MessageBox.Show(Strings.Get(553977593 ^ 556114353) + siraNo.ToString() + Strings.Get(-1328264476 ^ 265117688 ^ -1086737798) + siraNo2.ToString() + Strings.Get(923817986 ^ 925958026));
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 556114353) + siraNo.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086737798) + siraNo2.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 925958026));
                 }
 
                 if (ozelVersiyon.Count > 0)
                 {
-                    System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(-19251163 - -1964317865) ^ 1945091160), ozelVersiyon) + Strings.Get(796849109 ^ 794728599));
+                    System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945091160), ozelVersiyon) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794728599));
                 }
 
                 if (fStoktanGidecek.Count > 0)
                 {
-                    System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(-(926194841)) ^ -926186511), fStoktanGidecek) + Strings.Get(-238965190 << 3 ^ -1909646726));
+                    System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926186511), fStoktanGidecek) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909646726));
                 }
 
                 // Rows that failed the status check are logged and reported together rather than
                 // stopping the run, unlike the cargo handler.
                 if (nQV.Count > 0)
                 {
-                    string siparisler = String.Join(Strings.Get(unchecked(-(-1733394662)) ^ 1733386352), nQV);
-                    error.errorSave(0, Strings.Get(unchecked(-(-647989591)) ^ 647479651), "", Strings.Get(-1699325390 ^ -1701380712) + siparisler, 0, null);
-                    System.Windows.MessageBox.Show(Strings.Get(unchecked(-(1379084110)) ^ -1377009896) + siparisler);
+                    string siparisler = String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733386352), nQV);
+                    Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647479651), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1701380712) + siparisler, 0, null);
+                    System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1377009896) + siparisler);
                 }
             }
             catch (Exception Ex)
             {
-                System.Windows.MessageBox.Show(Strings.Get(798137453 ^ 797649685) + Ex.ToString());
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797649685) + Ex.ToString());
             }
         }
 
@@ -473,7 +473,7 @@ namespace ixvivia
                 {
                     // The second argument selects the print variant; the second-barcode handler
                     // passes 1 instead of 0.
-                    barkod.printBarcode(genel.longConvert(row[Strings.Get(1037470286 << 2 ^ -145058708)].ToString()), 0, true);
+                    barkod.printBarcode(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058708)].ToString()), 0, true);
                 }
             }
         }
@@ -484,7 +484,7 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    barkod.printBarcode(genel.longConvert(row[Strings.Get(105393670 ^ 105419602)].ToString()), 1, true);
+                    barkod.printBarcode(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)].ToString()), 1, true);
                 }
             }
         }
@@ -500,7 +500,7 @@ namespace ixvivia
 
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                long orderId = genel.longConvert(row[Strings.Get(1683383904 ^ 1683413812)].ToString());
+                long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413812)].ToString());
                 nevaG.Add(orderId);
 
                 faturaStoktanGidecekMi(orderId);
@@ -513,7 +513,7 @@ namespace ixvivia
 
             if (ozelVersiyon.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(-(926194841)) ^ -926186511), ozelVersiyon) + Strings.Get(1646283853 << 1 ^ -1000279080));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926186511), ozelVersiyon) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000279080));
             }
 
             // Opens modally with every selected order, including the ones just warned about.
@@ -527,7 +527,7 @@ namespace ixvivia
 
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                long orderId = genel.longConvert(row[Strings.Get(unchecked(-1102836870 + 1973870319) ^ 870995773)].ToString());
+                long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870995773)].ToString());
                 nevaG.Add(orderId);
             }
 
@@ -542,7 +542,7 @@ namespace ixvivia
 
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                long orderId = genel.longConvert(row[Strings.Get(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString());
+                long orderId = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString());
                 nevaG.Add(orderId);
 
                 faturaStoktanGidecekMi(orderId);
@@ -555,7 +555,7 @@ namespace ixvivia
 
             if (ozelVersiyon.Count > 0)
             {
-                System.Windows.MessageBox.Show(String.Join(Strings.Get(unchecked(1613569974 - -1475325055) ^ -1206113117), ozelVersiyon) + Strings.Get(-383541636 ^ -385616578));
+                System.Windows.MessageBox.Show(String.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206113117), ozelVersiyon) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385616578));
             }
 
             updateOrderCargoServiceInformation uOCSI = new updateOrderCargoServiceInformation(nevaG);

@@ -1,7 +1,6 @@
 using DdYGCqnFCv0iiQiWJkp;
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
-using rAkZ6yEpdqfNVxf5ObaK;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -524,7 +523,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -537,7 +536,7 @@ namespace ixvivia
                 // This makes one call per selected order, not a single batch.
                 foreach (object selectedItem in dataGrid1.SelectedItems)
                 {
-                    cbQCYin85xDq8rGOYAS.WCGnKvud9w(genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)].ToString()));
+                    MappingOptions.WCGnKvud9w(genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)].ToString()));
                 }
             }
         }
@@ -640,7 +639,7 @@ namespace ixvivia
                     }
                     catch (Exception ex)
                     {
-                        ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                     }
                     // This sits outside the try, so the status line is refreshed whether or not an
                     // update ran or failed.
@@ -684,7 +683,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -705,7 +704,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

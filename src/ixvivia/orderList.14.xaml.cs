@@ -187,7 +187,7 @@ namespace ixvivia
             }
             catch (Exception v)
             {
-                functions.exception_logging(0, "", "", v.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", v.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Bir hatayla karşılaşıldı." + v.ToString());
             }
 
@@ -213,7 +213,7 @@ namespace ixvivia
             }
             catch (Exception v)
             {
-                functions.exception_logging(0, "", "", v.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", v.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Bir hatayla karşılaşıldı." + v.ToString());
             }
         }
@@ -312,7 +312,7 @@ namespace ixvivia
             }
             catch(Exception ex)
             {
-                functions.exception_logging(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Bir hatayla karşılaşıldı." + ex.ToString());
             }
         }
@@ -427,7 +427,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                functions.exception_logging(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Bir hatayla karşılaşıldı." + ex.ToString());
             }
         }

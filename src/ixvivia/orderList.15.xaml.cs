@@ -288,7 +288,7 @@ namespace ixvivia
             }
             catch(Exception ex)
             {
-                logs.Default.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 MessageBox.Show("Err:" + ex.ToString());
             }
         }
@@ -305,7 +305,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.Default.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 MessageBox.Show("Err:" + ex.ToString());
             }
         }

@@ -5,7 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using HtmlAgilityPack;
-using CsQuery;
 using Newtonsoft.Json.Linq;
 using System.Data;
 using Newtonsoft.Json;
@@ -90,7 +89,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        Logger.Write(0, "printFaturaAll", "", string.Concat("Sipariş ID : ", row["shipmentPackageId"].ToString()), 0, null);
+                        Logging.LogHelper.writeLog(0, "printFaturaAll", "", string.Concat("Sipariş ID : ", row["shipmentPackageId"].ToString()), 0, null);
                         MessageBox.Show(string.Concat("Sipariş ID : ", row["shipmentPackageId"].ToString()));
                         return;
                     }
@@ -142,7 +141,7 @@ namespace ixvivia
             }
             catch (Exception er)
             {
-                Logger.Write(0, "", "", er.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", er.ToString(), 0, null);
                 MessageBox.Show(string.Concat("Sistemsel Bir Hata ", er.ToString()));
             }
             finally

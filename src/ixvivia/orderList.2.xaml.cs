@@ -9,7 +9,6 @@ using static ixvivia.Pazaryerleri.Ixviviasyonlar.Amazon.AmazonIxviviasyonu;
 using System.Web;
 using System.Windows.Input;
 using System.Windows.Threading;
-using ixvivia.Pazaryerleri.Bugsnag;
 using Microsoft.Web.WebView2.Wpf;
 using Microsoft.Web.WebView2.Core;
 using TweetSharp;

@@ -1,5 +1,3 @@
-using CsQuery;
-using ixvivia.collections;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

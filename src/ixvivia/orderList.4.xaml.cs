@@ -197,7 +197,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            log.logAdd(0, "orderDeleteError", "",
+                            Logging.LogHelper.writeLog(0, "orderDeleteError", "",
                               "Kargolanmış, siparişi silinemez: " + r["musteri"].ToString(), 0);
                             MessageBox.Show("Kargolanmış, siparişi silinemez: " + r["musteri"].ToString());
                             // This return also skips the not-found and blacklist summaries below,
@@ -250,7 +250,7 @@ namespace ixvivia
                 }
                 catch(Exception ex)
                 {
-                    log.logAdd(0, "", "", ex.ToString(), 0);
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
                     MessageBox.Show("Err : " + ex.ToString());
                     // A scan failure ends the handler before any status change is offered.
                     return;

@@ -38,7 +38,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            communication.save_exceptions(0, "", "", "order_id " + item["id"].ToString());
+                            Logging.LogHelper.writeLog(0, "", "", "order_id " + item["id"].ToString());
                             MessageBox.Show("order_id " + item["id"].ToString());
                             // Returning here skips the summary and "Tamamlandı!" messages. Rows
                             // updated earlier in the loop keep their new flags, since nothing
@@ -57,7 +57,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -96,7 +96,7 @@ namespace ixvivia
                     if (eksik_invoice_ids.Count > 0)
                     {
                         string muhasebe_alanlar = string.Join(",", eksik_invoice_ids);
-                        communication.save_exceptions(0, "", "", "eksik invoice varki: " + muhasebe_alanlar);
+                        Logging.LogHelper.writeLog(0, "", "", "eksik invoice varki: " + muhasebe_alanlar);
                         MessageBox.Show("eksik invoice varki: " + muhasebe_alanlar);
                     }
 
@@ -113,7 +113,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -136,7 +136,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            communication.save_exceptions(0, "", "", "order_id " + item["id"].ToString());
+                            Logging.LogHelper.writeLog(0, "", "", "order_id " + item["id"].ToString());
                             MessageBox.Show("order_id " + item["id"].ToString());
                             return;
                         }
@@ -152,7 +152,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -186,7 +186,7 @@ namespace ixvivia
             string sSql = @"select id from trendyol_orders where id=@id";
             Hashtable htParam = new Hashtable();
             htParam["@id"] = id;
-            if (DB.DataGet(sSql, htParam).Rows.Count > 0)
+            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sSql, htParam).Rows.Count > 0)
             {
                 return 1;
             }
@@ -195,7 +195,7 @@ namespace ixvivia
             string sSql2 = @"select id from amazon_orders where id=@id";
             Hashtable htParam2 = new Hashtable();
             htParam2["@id"] = id;
-            if (DB.DataGet(sSql2, htParam2).Rows.Count > 0)
+            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sSql2, htParam2).Rows.Count > 0)
             {
                 return 1;
             }
@@ -225,7 +225,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            communication.save_exceptions(0, "", "", "order_id " + item["id"].ToString());
+                            Logging.LogHelper.writeLog(0, "", "", "order_id " + item["id"].ToString());
                             MessageBox.Show("order_id " + item["id"].ToString());
                             // Returning here skips AsyncCargoDelete, so ids collected so far are
                             // not passed on. Cargo deletions already made for earlier rows stay in
@@ -240,7 +240,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -257,7 +257,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         private void sendHBCodes()
@@ -276,7 +276,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -294,7 +294,7 @@ namespace ixvivia
                         string sSql = @"select lorsalix_id,store_id,marketplace_id from orders where id = @id";
                         Hashtable param = new Hashtable();
                         param["@id"] = item["id"].ToString();
-                        DataTable dt = DB.DataGet(sSql, param);
+                        DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sSql, param);
                         // Rows[0] assumes the order row exists. An empty result throws, which
                         // aborts the loop for all remaining selected rows.
                         param_data["order_group_id"] = genel.intConvert(dt.Rows[0]["lorsalix_id"].ToString());
@@ -328,13 +328,13 @@ namespace ixvivia
                         JObject response = farmazon.SendCargoCode(param_data);
                         // The response is written to the exception log as a record of every send,
                         // whether it succeeded or not.
-                        communication.save_exceptions(0, "", "", "facebook cargo:" + response.ToString());
+                        Logging.LogHelper.writeLog(0, "", "", "facebook cargo:" + response.ToString());
                     }
                 }
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }
@@ -355,7 +355,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                communication.save_exceptions(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hata: " + ex.ToString());
             }
         }

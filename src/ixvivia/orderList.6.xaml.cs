@@ -25,7 +25,7 @@ namespace ixvivia
                     // reaching the list depends on how that helper treats empty or non-numeric
                     // cells.
                     ids.Add(genel.longConvert(
-                        row[encodedText.decode(674939908 ^ 179359887 ^ 579512799)].ToString()));
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579512799)].ToString()));
                 }
 
                 // A single exception from this batch call lands in the catch below and covers
@@ -36,11 +36,11 @@ namespace ixvivia
             {
                 // Logging runs before the message box, so the error is recorded even though the
                 // modal dialog blocks until the user closes it.
-                orders.activeModul_setEventLog(0, "", "",
-                    encodedText.decode(~-600617197 ^ 602720836) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, "", "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602720836) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(81569053 ^ 80024165) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80024165) + ex.ToString());
             }
         }
 
@@ -56,7 +56,7 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     ids.Add(genel.longConvert(
-                        row[encodedText.decode(-1328264476 ^ 265117688 ^ -1088837560)]
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837560)]
                             .ToString()));
                 }
 
@@ -64,11 +64,11 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "",
-                    encodedText.decode(728032741 ^ 725917499) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, "", "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 725917499) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(-130967296 ^ -579277758 ^ 626049594) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626049594) + ex.ToString());
             }
         }
 
@@ -84,7 +84,7 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     ids.Add(genel.longConvert(
-                        row[encodedText.decode(1035527797 ^ 1035492129)]
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035492129)]
                             .ToString()));
                 }
 
@@ -92,11 +92,11 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "",
-                    encodedText.decode(-1222200801 ^ -1224292037) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, "", "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224292037) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(1676378108 >> 6 ^ 26614407) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26614407) + ex.ToString());
             }
         }
 
@@ -111,13 +111,13 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     DataTable order = orderTable.getById(genel.longConvert(
-                        row[encodedText.decode(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
                     // An id that no longer matches a stored order yields an empty table and is
                     // skipped rather than raising an error.
                     if (order.Rows.Count > 0)
                     {
                         string cargoCode = ideasoft.activeModul_getCargoCode(
-                            order.Rows[0][encodedText.decode(unchecked(176118743 - -647248413) ^ 823444370)].ToString());
+                            order.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823444370)].ToString());
                         // An empty cargo code means none is available yet; skipping the update
                         // keeps any code already stored from being overwritten with an empty
                         // value.
@@ -126,8 +126,8 @@ namespace ixvivia
                             // Updates are written one at a time as the loop runs, so an exception
                             // partway through leaves the earlier rows already updated.
                             orderTable.update(
-                                new Hashtable { [encodedText.decode(unchecked(600654248 + -275693620) ^ 324281074)] = cargoCode },
-                                genel.longConvert(row[encodedText.decode(796849109 ^ 796806785)].ToString()));
+                                new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324281074)] = cargoCode },
+                                genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785)].ToString()));
                         }
                     }
                 }
@@ -136,11 +136,11 @@ namespace ixvivia
             {
                 // This handler passes a non-empty second argument to the event log, unlike most of
                 // the others, which pass "".
-                orders.activeModul_setEventLog(0, encodedText.decode(-721684471 ^ 183469869 ^ -569105534), "",
-                    encodedText.decode(unchecked(768738189 - -1415449823) ^ -2112853012) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569105534), "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2112853012) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(194244701 ^ 193611557) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193611557) + ex.ToString());
             }
         }
 
@@ -152,7 +152,7 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     ids.Add(genel.longConvert(
-                        row[encodedText.decode(unchecked(1170784507 - -544261134) ^ 1715026013)]
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026013)]
                             .ToString()));
                 }
 
@@ -160,11 +160,11 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "",
-                    encodedText.decode(-80976706 ^ -83093256) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, "", "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83093256) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(1043030741 ^ 1043518893) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043518893) + ex.ToString());
             }
         }
 
@@ -176,7 +176,7 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     ids.Add(genel.longConvert(
-                        row[encodedText.decode(unchecked(-1254557433 - -300956679) ^ -953579430)]
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430)]
                             .ToString()));
                 }
 
@@ -184,11 +184,11 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "",
-                    encodedText.decode(-1336616984 ^ -501556139 ^ 1382971175) + ex.ToString(),
+                Logging.LogHelper.writeLog(0, "", "",
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382971175) + ex.ToString(),
                     0,
                     null);
-                MessageBox.Show(encodedText.decode(unchecked(-1343430727 - 595825545) ^ -1938752696) + ex.ToString());
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938752696) + ex.ToString());
             }
         }
 
@@ -203,11 +203,11 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(unchecked(555542302 - 1176484632) ^ -620929794)]
-                            .ToString() == encodedText.decode(unchecked(-1376112659 + 1490112323) ^ 113972940))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620929794)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113972940))
                     {
                         ids.Add(genel.longConvert(
-                            row[encodedText.decode(516789130 ^ 516763358)].ToString()));
+                            row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516763358)].ToString()));
                     }
                 }
 
@@ -218,8 +218,8 @@ namespace ixvivia
             {
                 // The log text here is the bare exception without a prefix, unlike the handlers
                 // above.
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(282399150 ^ 281847510) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281847510) + ex.ToString());
             }
         }
 
@@ -234,11 +234,11 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(1013939275 ^ 1013910707)]
-                            .ToString() == encodedText.decode(27065882 ^ 27037714))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1013910707)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27037714))
                     {
                         ids.Add(genel.longConvert(
-                            row[encodedText.decode(340054105 ^ 340028685)].ToString()));
+                            row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340028685)].ToString()));
                     }
                 }
 
@@ -246,8 +246,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(unchecked(-1102836870 + 1973870319) ^ 871587089) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871587089) + ex.ToString());
             }
         }
 
@@ -263,19 +263,19 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(-1700983967 >> 4 ^ -106323890)]
-                            .ToString() == encodedText.decode(-1870360784 ^ -1869868330))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106323890)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869868330))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(669228370 ^ 669196294)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669196294)].ToString()));
                     }
                 }
 
-                ciceksepeti.sendKargoTakip(ids, encodedText.decode(unchecked(-19251163 - -1964317865) ^ 1945067604));
+                ciceksepeti.sendKargoTakip(ids, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945067604));
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(715866891 ^ 716371059) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716371059) + ex.ToString());
             }
         }
 
@@ -290,11 +290,11 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(unchecked(-19251163 - -1964317865) ^ 1945054262)]
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945054262)]
                             .ToString() ==
-                        encodedText.decode(unchecked(176118743 - -647248413) ^ 823855122))
+                        e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823855122))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(340054105 ^ 340028685)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340028685)].ToString()));
                     }
                 }
 
@@ -302,8 +302,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, encodedText.decode(1037470286 << 2 ^ -145574690), encodedText.decode(~-655669231 ^ 657771274), ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(-354588003 ^ -356196891) + ex.ToString());
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145574690), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657771274), ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356196891) + ex.ToString());
             }
         }
 
@@ -318,20 +318,20 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(-1525896592 << 5 ^ -1584054536)]
-                            .ToString() == encodedText.decode(674939908 ^ 179359887 ^ 578980205))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584054536)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578980205))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(194244701 ^ 194202889)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)].ToString()));
                     }
                 }
 
                 ciceksepeti.order_refundprocessstartreceivedprocess(ids,
-                    encodedText.decode(-130967296 ^ -579277758 ^ 627640334));
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 627640334));
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, encodedText.decode(unchecked(-2040790654 + 426633219) ^ -1614711709), encodedText.decode(1551454586 >> 4 ^ 99084421), ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(unchecked(-1655916105 - -116289532) ^ -1541234997) + ex.ToString());
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614711709), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 99084421), ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541234997) + ex.ToString());
             }
         }
 
@@ -342,20 +342,20 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(unchecked(600654248 + -275693620) ^ 324989324)]
-                            .ToString() == encodedText.decode(~-997005526 ^ 996508979))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324989324)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996508979))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
                     }
                 }
 
                 ciceksepeti.order_refundprocessstartreceivedprocess(ids,
-                    encodedText.decode(1209081926 ^ 1211194960));
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1211194960));
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, encodedText.decode(unchecked(-1154920202 - -1199037278) ^ 44675506), encodedText.decode(-77732692 << 1 ^ -157567176), ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(unchecked(1170784507 - -544261134) ^ 1713386097) + ex.ToString());
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44675506), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157567176), ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713386097) + ex.ToString());
             }
         }
 
@@ -367,18 +367,18 @@ namespace ixvivia
         {
             try
             {
-                if (MessageBoxResult.Yes == MessageBox.Show(encodedText.decode(-721684471 ^ 183469869 ^ -567017012), "", MessageBoxButton.YesNo))
+                if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567017012), "", MessageBoxButton.YesNo))
                 {
                     List<long> ids = new List<long>();
                     foreach (DataRowView row in dataGrid1.SelectedItems)
                     {
-                        if (row[encodedText.decode(-51722186 ^ -51726130)]
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51726130)]
                                 .ToString() ==
-                            encodedText.decode(674939908 ^ 179359887 ^ 579500537))
+                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579500537))
                         {
                             ids.Add(
                                 genel.longConvert(
-                                    row[encodedText.decode(530985728 ^ 531009108)]
+                                    row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)]
                                         .ToString()));
                         }
                     }
@@ -388,8 +388,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(214573872 ^ 215192648) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215192648) + ex.ToString());
             }
         }
 
@@ -401,17 +401,17 @@ namespace ixvivia
         {
             try
             {
-                if (MessageBoxResult.Yes == MessageBox.Show(encodedText.decode(1290234427 ^ 1288115651), "", MessageBoxButton.YesNo))
+                if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1288115651), "", MessageBoxButton.YesNo))
                 {
                     List<string> orderNumbers = new List<string>();
                     foreach (DataRowView row in dataGrid1.SelectedItems)
                     {
-                        if (row[encodedText.decode(-459328755 ^ -459324427)]
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459324427)]
                                 .ToString() ==
-                            encodedText.decode(1665780206 ^ 1665771460))
+                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665771460))
                         {
                             orderNumbers.Add(
-                                row[encodedText.decode(-238965190 << 3 ^ -1911822316)]
+                                row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911822316)]
                                     .ToString());
                         }
                     }
@@ -421,8 +421,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(1609985964 ^ 1609554132) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609554132) + ex.ToString());
             }
         }
 
@@ -434,15 +434,15 @@ namespace ixvivia
         {
             try
             {
-                if (MessageBoxResult.Yes == MessageBox.Show(encodedText.decode(unchecked(600654248 + -275693620) ^ 327025038), "", MessageBoxButton.YesNo))
+                if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327025038), "", MessageBoxButton.YesNo))
                 {
-                    orders.activeModul_execute(encodedText.decode(-1222200801 ^ -1224330343), new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224330343), new Hashtable());
                 }
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(1239844418 >> 2 ^ 308287208) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308287208) + ex.ToString());
             }
         }
 
@@ -453,15 +453,15 @@ namespace ixvivia
         {
             try
             {
-                if (MessageBoxResult.Yes == MessageBox.Show(encodedText.decode(1733394662 ^ 1735459538), "", MessageBoxButton.YesNo))
+                if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1735459538), "", MessageBoxButton.YesNo))
                 {
-                    orders.activeModul_execute(encodedText.decode(unchecked(-664338357 - -2032355268) ^ 1370147523), new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370147523), new Hashtable());
                 }
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(-80976706 ^ -80358458) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80358458) + ex.ToString());
             }
         }
 
@@ -476,10 +476,10 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(516789130 ^ 516809586)]
-                            .ToString() == encodedText.decode(unchecked(-1619374047 + 1367943099) ^ -251033864))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516809586)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251033864))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(-799051172 ^ -799027448)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799027448)].ToString()));
                     }
                 }
 
@@ -487,8 +487,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(1043030741 ^ 1043518893) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043518893) + ex.ToString());
             }
         }
 
@@ -499,19 +499,19 @@ namespace ixvivia
                 List<long> ids = new List<long>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    if (row[encodedText.decode(1177036046 ^ 1177048566)]
-                            .ToString() == encodedText.decode(unchecked(435541215 - 1935582084) ^ -1499484995))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177048566)]
+                            .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499484995))
                     {
-                        ids.Add(genel.longConvert(row[encodedText.decode(-771588689 << 4 ^ 539453348)].ToString()));
+                        ids.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453348)].ToString()));
                     }
                 }
 
-                ciceksepeti.sendKargoTakip(ids, encodedText.decode(unchecked(-19251163 - -1964317865) ^ 1945100850));
+                ciceksepeti.sendKargoTakip(ids, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100850));
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(unchecked(-1910389452 + -362207900) ^ 2022923744) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022923744) + ex.ToString());
             }
         }
 
@@ -526,18 +526,18 @@ namespace ixvivia
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
                     orderTable.update(
-                        new Hashtable { [encodedText.decode(unchecked(435541215 - 1935582084) ^ -1499632235)] = 0 },
-                        genel.longConvert(row[encodedText.decode(1230485496 ^ 1230441132)].ToString()));
+                        new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499632235)] = 0 },
+                        genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230441132)].ToString()));
                 }
 
                 // The completion message is shown only when every row updated without throwing,
                 // including when nothing was selected.
-                MessageBox.Show(encodedText.decode(-1870360784 ^ -1869035412));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869035412));
             }
             catch (Exception ex)
             {
-                orders.activeModul_setEventLog(0, "", "", ex.ToString(), 0, null);
-                MessageBox.Show(encodedText.decode(-1765112627 ^ -1764543563) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764543563) + ex.ToString());
             }
         }
 
@@ -547,36 +547,36 @@ namespace ixvivia
             // propagates out of the click handler and is neither logged nor shown by this method.
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                string query = encodedText.decode(1102173331 ^ 1100055409);
+                string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100055409);
 
                 Hashtable parameters = new Hashtable();
-                parameters[encodedText.decode(647989591 ^ 647967747)] =
-                    row[encodedText.decode(-80976706 ^ -80946710)].ToString();
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 647967747)] =
+                    row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710)].ToString();
                 // Takes Rows[0] without checking the row count, so an empty result throws
                 // IndexOutOfRangeException for that order and stops the remaining selected rows
                 // from being processed.
-                DataRow order = orders.activeModul_getData(query, parameters)
+                DataRow order = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters)
                     .Rows[0];
                 // The order detail is fetched and the update query run only when this field of the
                 // looked-up row equals the decoded value; other orders are skipped silently.
-                if (order[encodedText.decode(-1100103795 << 2 ^ -105476404)].ToString() == encodedText.decode(unchecked(2112665467 + -322576008) ^ 1790470627))
+                if (order[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105476404)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790470627))
                 {
                     JObject detail =
                         birvbiry.getOrderDetail(order[
-                            encodedText.decode(673162933 << 4 ^ -2114129260)].ToString());
+                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114129260)].ToString());
 
                     // The full marketplace response is written to the event log before the update,
                     // so the detail is kept even if the update query then fails.
-                    orders.activeModul_setEventLog(0, "", "", detail.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", detail.ToString(), 0, null);
 
                     string updateQuery =
-                        encodedText.decode(1013939275 ^ 1011875597);
+                        e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1011875597);
                     Hashtable updateParameters = new Hashtable();
-                    updateParameters[encodedText.decode(-354588003 ^ -354560055)] =
-                        row[encodedText.decode(unchecked(806147682 + -265137500) ^ 541037650)].ToString();
+                    updateParameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354560055)] =
+                        row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString();
                     // The update is sent through activeModul_getData and its returned table is
                     // discarded; only the side effect of the query matters here.
-                    orders.activeModul_getData(updateQuery, updateParameters);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(updateQuery, updateParameters);
                 }
             }
         }

@@ -24,19 +24,19 @@ namespace ixvivia
                 if (global.generalProperties["prStore"].ToString() == "")
                 {
                     MessageBox.Show(applang.getWord("prStoreBosHata"));
-                    genel.activitiLog(0, "", "", applang.getWord("prStoreBosHata"));
+                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreBosHata"));
                     return;
                 }
                 else if (global.generalProperties["prStore"].ToString().Length > 3)
                 {
                     MessageBox.Show(applang.getWord("prStoreHata"));
-                    genel.activitiLog(0, "", "", applang.getWord("prStoreHata"));
+                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreHata"));
                     return;
                 }
                 else if (global.generalProperties["prStore"].ToString().ToLower() == "digimarket")
                 {
                     MessageBox.Show(applang.getWord("digimarketPrintK"));
-                    genel.activitiLog(0, "", "", applang.getWord("digimarketPrintK"));
+                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("digimarketPrintK"));
                     return;
                 }
 
@@ -150,7 +150,7 @@ namespace ixvivia
                                     }
                                     else
                                     {
-                                        genel.activitiLog(0, "", "", "Yazdırma işlemi için zpl verisi bulunamadığı hatası. Pkt Index:" + row["id"].ToString());
+                                        Logging.LogHelper.writeLog(0, "", "", "Yazdırma işlemi için zpl verisi bulunamadığı hatası. Pkt Index:" + row["id"].ToString());
                                     }
                                 }
                             }
@@ -209,7 +209,7 @@ namespace ixvivia
             {
                 // Any exception stops processing of the remaining selected orders. Orders handled
                 // before the failure stay marked.
-                genel.activitiLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Ikinci yazıcı ve yazdirma yapilamaiyor"+ex.ToString());
             }
         }
@@ -233,7 +233,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hatasi" + ex.ToString());
             }
         }
@@ -260,7 +260,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 MessageBox.Show("Hatasi" + ex.ToString());
             }
         }
@@ -290,7 +290,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Failures are only logged. No message is shown to the user.
-                genel.activitiLog(0, "", "Toplu needionda paket bekliyora cevirme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda paket bekliyora cevirme işleminde hata oluştu. ", ex.ToString());
             }
         }
 
@@ -312,7 +312,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
             }
         }
 
@@ -334,7 +334,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
             }
         }
 
@@ -374,7 +374,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
             }
         }
 
@@ -412,7 +412,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
             }
         }
 
@@ -450,7 +450,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                genel.activitiLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Toplu needionda stok güncelleme işleminde hata oluştu. ", ex.ToString());
             }
         }
     }

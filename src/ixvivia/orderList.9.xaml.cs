@@ -32,9 +32,9 @@ namespace ixvivia
 				List<long> list = new List<long>();
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					if (genel.intConvert(item[StringProtection.Decoder.Get(~-655669231 ^ 655624890)].ToString()) > 0)
+					if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624890)].ToString()) > 0)
 					{
-						list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(-354588003 ^ -354560055)].ToString()));
+						list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354560055)].ToString()));
 					}
 				}
 				omnitron.sendOrders(list);
@@ -42,7 +42,7 @@ namespace ixvivia
 			catch (Exception ex)
 			{
 				// Failures are only logged, so the user sees no message from this action.
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(unchecked(-(-1013939275)) ^ 1011871241), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1011871241), ex.ToString(), 0, null);
 			}
 		}
 
@@ -56,16 +56,16 @@ namespace ixvivia
 				List<long> list = new List<long>();
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					if (genel.intConvert(item[StringProtection.Decoder.Get(1301834705 ^ 1301862021)].ToString()) > 0)
+					if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021)].ToString()) > 0)
 					{
-						list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(1551454586 >> 4 ^ 96938051)].ToString()));
+						list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96938051)].ToString()));
 					}
 				}
 				omnitron.updateOrders(list);
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(1208300203 << 4 ^ -2139899864), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2139899864), ex.ToString(), 0, null);
 			}
 		}
 
@@ -79,16 +79,16 @@ namespace ixvivia
 				List<long> list = new List<long>();
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					if (genel.intConvert(item[StringProtection.Decoder.Get(-2060130344 ^ -2060166516)].ToString()) > 0)
+					if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060166516)].ToString()) > 0)
 					{
-						list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(669228370 ^ 669196294)].ToString()));
+						list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669196294)].ToString()));
 					}
 				}
 				omnitron.completeOrders(list);
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(unchecked(18243579 + -620372975) ^ -600002842), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -600002842), ex.ToString(), 0, null);
 			}
 		}
 
@@ -100,24 +100,24 @@ namespace ixvivia
 		{
 			try
 			{
-				MessageBoxResult messageBoxResult = MessageBox.Show(StringProtection.Decoder.Get(27065882 ^ 29125978), "", MessageBoxButton.YesNo);
+				MessageBoxResult messageBoxResult = MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 29125978), "", MessageBoxButton.YesNo);
 				if (MessageBoxResult.Yes == messageBoxResult)
 				{
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						if (genel.intConvert(item[StringProtection.Decoder.Get(1116436151 ^ 1116457955)].ToString()) > 0)
+						if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116457955)].ToString()) > 0)
 						{
-							list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(1997367644 ^ 1997394952)].ToString()));
+							list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997394952)].ToString()));
 						}
 					}
 					// One status value is applied to every collected order in a single call.
-					vodafonemall.updateOrderStatus(list, StringProtection.Decoder.Get(1290234427 ^ 1288174021));
+					vodafonemall.updateOrderStatus(list, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1288174021));
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(-1991632490 ^ -1989505658), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989505658), ex.ToString(), 0, null);
 			}
 		}
 
@@ -125,23 +125,23 @@ namespace ixvivia
 		{
 			try
 			{
-				MessageBoxResult messageBoxResult = MessageBox.Show(StringProtection.Decoder.Get(unchecked(-19251163 - -1964317865) ^ 1942997156), "", MessageBoxButton.YesNo);
+				MessageBoxResult messageBoxResult = MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1942997156), "", MessageBoxButton.YesNo);
 				if (MessageBoxResult.Yes == messageBoxResult)
 				{
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						if (genel.intConvert(item[StringProtection.Decoder.Get(105393670 ^ 105419602)].ToString()) > 0)
+						if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)].ToString()) > 0)
 						{
-							list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(725059736 ^ 725038540)].ToString()));
+							list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)].ToString()));
 						}
 					}
-					vodafonemall.updateOrderStatus(list, StringProtection.Decoder.Get(1301834705 ^ 1303969487));
+					vodafonemall.updateOrderStatus(list, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1303969487));
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(796849109 ^ 794716101), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794716101), ex.ToString(), 0, null);
 			}
 		}
 
@@ -149,23 +149,23 @@ namespace ixvivia
 		{
 			try
 			{
-				MessageBoxResult messageBoxResult = MessageBox.Show(StringProtection.Decoder.Get(827287946 >> 4 ^ 53765036), "", MessageBoxButton.YesNo);
+				MessageBoxResult messageBoxResult = MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53765036), "", MessageBoxButton.YesNo);
 				if (MessageBoxResult.Yes == messageBoxResult)
 				{
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						if (genel.intConvert(item[StringProtection.Decoder.Get(530985728 ^ 531009108)].ToString()) > 0)
+						if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009108)].ToString()) > 0)
 						{
-							list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(unchecked(-(1819244221)) ^ -1819266025)].ToString()));
+							list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819266025)].ToString()));
 						}
 					}
-					vodafonemall.updateOrderStatus(list, StringProtection.Decoder.Get(unchecked(-1102836870 + 1973870319) ^ 868908941));
+					vodafonemall.updateOrderStatus(list, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 868908941));
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(-354588003 ^ -352452979), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352452979), ex.ToString(), 0, null);
 			}
 		}
 
@@ -173,23 +173,23 @@ namespace ixvivia
 		{
 			try
 			{
-				MessageBoxResult messageBoxResult = MessageBox.Show(StringProtection.Decoder.Get(-212081972 ^ -36846160 ^ 246854276), "", MessageBoxButton.YesNo);
+				MessageBoxResult messageBoxResult = MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246854276), "", MessageBoxButton.YesNo);
 				if (MessageBoxResult.Yes == messageBoxResult)
 				{
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						if (genel.intConvert(item[StringProtection.Decoder.Get(~-2080826038 ^ 2080792545)].ToString()) > 0)
+						if (genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080792545)].ToString()) > 0)
 						{
-							list.Add((long)genel.intConvert(item[StringProtection.Decoder.Get(-1700983967 >> 4 ^ -106336798)].ToString()));
+							list.Add((long)genel.intConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336798)].ToString()));
 						}
 					}
-					vodafonemall.updateOrderStatus(list, StringProtection.Decoder.Get(-1699816614 ^ -1701950052));
+					vodafonemall.updateOrderStatus(list, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701950052));
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", StringProtection.Decoder.Get(728032741 ^ 725905909), ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 725905909), ex.ToString(), 0, null);
 			}
 		}
 
@@ -210,7 +210,7 @@ namespace ixvivia
 				{
 					// An empty result means no label came back; that order is logged and neither
 					// printed nor marked.
-					string text = trendyol.getCargoLabel(item[StringProtection.Decoder.Get(565020837 ^ 1175469974 ^ 1740051637)].ToString(), genel.longConvert(item[StringProtection.Decoder.Get(-1336616984 ^ -501556139 ^ 1380890345)].ToString()));
+					string text = trendyol.getCargoLabel(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740051637)].ToString(), genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380890345)].ToString()));
 					if (text != "")
 					{
 						string text2 = "";
@@ -227,29 +227,29 @@ namespace ixvivia
 						Hashtable ht = new Hashtable
 						{
 							{
-								StringProtection.Decoder.Get(-212081972 ^ -36846160 ^ 245135946),
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 245135946),
 								1
 							},
 							{
-								StringProtection.Decoder.Get(~-347850646 ^ 347111511),
-								DateTime.Now.ToString(StringProtection.Decoder.Get(~-589544876 ^ 590032723))
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347111511),
+								DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590032723))
 							}
 						};
 						// The flag and time are written only after a print call that returned, so
 						// a marked order was at least handed to the spooler.
-						OrderStore.Orders.update(ht, genel.longConvert(item[StringProtection.Decoder.Get(1676378108 >> 6 ^ 26153131)].ToString()));
+						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26153131)].ToString()));
 						// Only orders that got a label are collected, which keeps skipped orders
 						// out of the printed report.
-						list.Add(genel.longConvert(item[StringProtection.Decoder.Get(unchecked(-1254557433 - -300956679) ^ -953579430)].ToString()));
+						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430)].ToString()));
 					}
 					else
 					{
-						AppLog.Logger.Write(0, "", "", StringProtection.Decoder.Get(1116436151 ^ 1118560353), 0, null);
+						Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1118560353), 0, null);
 					}
 				}
 				// Reporting needs three things at once: the client enabled, the setting matching
 				// the expected value, and a non-empty list.
-				if (ElectronAPI.Client.enable && OrderStore.Orders.settings[StringProtection.Decoder.Get(81569053 ^ 80244117)].ToString() == StringProtection.Decoder.Get(-1328264476 ^ 265117688 ^ -1088870010) && list.Count > 0)
+				if (ElectronAPI.Client.enable && OrderStore.Orders.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80244117)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088870010) && list.Count > 0)
 				{
 					ElectronAPI.Client.sendPrinted(list);
 				}
@@ -258,8 +258,8 @@ namespace ixvivia
 			{
 				// One failure stops the loop, so orders after it are neither printed nor marked,
 				// while the ones before it stay marked.
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(2074276026 >> 5 ^ 66945193) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 66945193) + ex.ToString());
 			}
 		}
 
@@ -279,15 +279,15 @@ namespace ixvivia
 					{
 						// Unlike the omnitron actions, every selected row is included with no
 						// positive-key filter.
-						list.Add(genel.longConvert(item[StringProtection.Decoder.Get(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
+						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
 					}
 					trendyol.sendOrders(list);
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(~-347850646 ^ 345723131) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345723131) + ex.ToString());
 			}
 		}
 
@@ -301,7 +301,7 @@ namespace ixvivia
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						list.Add(genel.longConvert(item[StringProtection.Decoder.Get(-1388278023 ^ -1388301395)].ToString()));
+						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388301395)].ToString()));
 					}
 					// The second argument is what separates this handler from the flagged update,
 					// which passes true.
@@ -310,8 +310,8 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(1146682401 ^ 1148742551) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148742551) + ex.ToString());
 			}
 		}
 
@@ -325,15 +325,15 @@ namespace ixvivia
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						list.Add(genel.longConvert(item[StringProtection.Decoder.Get(unchecked(555542302 - 1176484632) ^ -620916398)].ToString()));
+						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620916398)].ToString()));
 					}
 					trendyol.updateOrders(list, true);
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(unchecked(-1567835220 + 1353113885) ^ -216857461) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -216857461) + ex.ToString());
 			}
 		}
 
@@ -347,15 +347,15 @@ namespace ixvivia
 					List<long> list = new List<long>();
 					foreach (DataRowView item in dataGrid1.SelectedItems)
 					{
-						list.Add(genel.longConvert(item[StringProtection.Decoder.Get(unchecked(-(926194841)) ^ -926163405)].ToString()));
+						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926163405)].ToString()));
 					}
 					trendyol.refreshOrders(list);
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(1043030741 ^ 1040971107) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1040971107) + ex.ToString());
 			}
 		}
 
@@ -371,7 +371,7 @@ namespace ixvivia
 				printDialog.ShowDialog();
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					string text = aras.Barkod(item[StringProtection.Decoder.Get(unchecked(806147682 + -265137500) ^ 540651714)].ToString());
+					string text = aras.Barkod(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540651714)].ToString());
 					if (text != "")
 					{
 						string text2 = "";
@@ -384,26 +384,26 @@ namespace ixvivia
 						Hashtable ht = new Hashtable
 						{
 							{
-								StringProtection.Decoder.Get(unchecked(-1376112659 + 1490112323) ^ 113320454),
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113320454),
 								1
 							},
 							{
-								StringProtection.Decoder.Get(-1699325390 ^ -1698882064),
-								DateTime.Now.ToString(StringProtection.Decoder.Get(709329892 ^ 709824796))
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1698882064),
+								DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709824796))
 							}
 						};
-						OrderStore.Orders.update(ht, genel.longConvert(item[StringProtection.Decoder.Get(1551454586 >> 4 ^ 96938051)].ToString()));
+						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96938051)].ToString()));
 					}
 					else
 					{
-						AppLog.Logger.Write(0, "", "", StringProtection.Decoder.Get(1035527797 ^ 1033404083), 0, null);
+						Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033404083), 0, null);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(-1336616984 ^ -501556139 ^ 1382977519) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382977519) + ex.ToString());
 			}
 		}
 
@@ -415,7 +415,7 @@ namespace ixvivia
 				printDialog.ShowDialog();
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					string text = surat.Barkod(item[StringProtection.Decoder.Get(unchecked(-1619374047 + 1367943099) ^ -251269608)].ToString());
+					string text = surat.Barkod(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251269608)].ToString());
 					if (text != "")
 					{
 						string text2 = "";
@@ -428,26 +428,26 @@ namespace ixvivia
 						Hashtable ht = new Hashtable
 						{
 							{
-								StringProtection.Decoder.Get(1212846870 ^ 1212206624),
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212206624),
 								1
 							},
 							{
-								StringProtection.Decoder.Get(~-997005526 ^ 996564759),
-								DateTime.Now.ToString(StringProtection.Decoder.Get(1212846870 ^ 1212285422))
+								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996564759),
+								DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212285422))
 							}
 						};
-						OrderStore.Orders.update(ht, genel.longConvert(item[StringProtection.Decoder.Get(673162933 << 4 ^ -2114267644)].ToString()));
+						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267644)].ToString()));
 					}
 					else
 					{
-						AppLog.Logger.Write(0, "", "", StringProtection.Decoder.Get(1212846870 ^ 1214908930), 0, null);
+						Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214908930), 0, null);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(1997367644 ^ 1999498510) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999498510) + ex.ToString());
 			}
 		}
 
@@ -466,12 +466,12 @@ namespace ixvivia
 				{
 					// Runs the stored procedure once per selected row; each returned row may carry
 					// its own label.
-					string storedProcedureName = StringProtection.Decoder.Get(-354588003 ^ -352458479);
+					string storedProcedureName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352458479);
 					Hashtable parameters = new Hashtable
 					{
 						{
-							StringProtection.Decoder.Get(-1890571309 ^ 1129397733 ^ -872305822),
-							item[StringProtection.Decoder.Get(~-600617197 ^ 600575416)].ToString()
+							e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305822),
+							item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()
 						}
 					};
 					DataTable dataTable = Database.MSSQL.executeProcedure(storedProcedureName, parameters);
@@ -479,7 +479,7 @@ namespace ixvivia
 					{
 						foreach (DataRow row in dataTable.Rows)
 						{
-							string text2 = row[StringProtection.Decoder.Get(81569053 ^ 83632433)].ToString();
+							string text2 = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 83632433)].ToString();
 							if (text2 != "")
 							{
 								// Labels are appended in selection order and then in row order, so
@@ -488,22 +488,22 @@ namespace ixvivia
 								Hashtable parameters2 = new Hashtable
 								{
 									{
-										StringProtection.Decoder.Get(unchecked(-1655916105 - -116289532) ^ -1540262779),
+										e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540262779),
 										1
 									},
 									{
-										StringProtection.Decoder.Get(unchecked(-(1379084110)) ^ -1379426448),
-										DateTime.Now.ToString(StringProtection.Decoder.Get(214573872 ^ 214086088))
+										e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379426448),
+										DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214086088))
 									}
 								};
 								// An order can be marked once per non-empty row it returns, and it
 								// is marked before anything is printed; if the final print fails,
 								// orders stay marked without a label on paper.
-								OrderStore.Orders.update(parameters2, genel.longConvert(item[StringProtection.Decoder.Get(unchecked(-1761621506 + -1082395835) ^ 1450901527)].ToString()));
+								OrderStore.Orders.update(parameters2, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450901527)].ToString()));
 							}
 							else
 							{
-								AppLog.Logger.Write(0, "", "", StringProtection.Decoder.Get(unchecked(768738189 - -1415449823) ^ -2112845560), 0, null);
+								Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2112845560), 0, null);
 							}
 						}
 					}
@@ -513,8 +513,8 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(673162933 << 4 ^ -2116357402) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116357402) + ex.ToString());
 			}
 		}
 
@@ -528,18 +528,18 @@ namespace ixvivia
 			{
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
-					JObject jObject = Invoicing.InvoiceService.getInvoice(genel.longConvert(item[StringProtection.Decoder.Get(-1458930905 ^ -1458911629)].ToString()));
+					JObject jObject = Invoicing.InvoiceService.getInvoice(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458911629)].ToString()));
 					// An empty value means there is no document, and that order is skipped with no
 					// message.
-					if (jObject[StringProtection.Decoder.Get(725059736 ^ 722931162)].ToString() != "")
+					if (jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722931162)].ToString() != "")
 					{
 						// GetTempFileName creates an empty file under the base name; the suffix is
 						// added so the shell can pick a program to open it, and the empty base
 						// file stays behind.
-						string text = System.IO.Path.GetTempFileName() + StringProtection.Decoder.Get(unchecked(-574849183 - 193397699) ^ -770310446);
+						string text = System.IO.Path.GetTempFileName() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770310446);
 						// FromBase64String throws on malformed input, which ends the loop for the
 						// remaining orders.
-						byte[] bytes = Convert.FromBase64String(jObject[StringProtection.Decoder.Get(-1100103795 << 2 ^ -107578506)].ToString());
+						byte[] bytes = Convert.FromBase64String(jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107578506)].ToString());
 						File.WriteAllBytes(text, bytes);
 						System.Diagnostics.Process.Start(text);
 					}
@@ -547,8 +547,8 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				AppLog.Logger.Write(0, "", "", ex.ToString(), 0, null);
-				MessageBox.Show(StringProtection.Decoder.Get(unchecked(-1567835220 + 1353113885) ^ -216852325) + ex.ToString());
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -216852325) + ex.ToString());
 			}
 		}
 	}

@@ -16,7 +16,6 @@ using Newtonsoft.Json.Converters;
 using System.Net.Http;
 using System.Security.Policy;
 using static System.Net.WebRequestMethods;
-using Library;
 using Zen.Barcode;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
@@ -25,7 +24,6 @@ using System.Windows.Forms;
 using System.Web.UI.WebControls;
 using static System.Net.Mime.MediaTypeNames;
 using Microsoft.Web.WebView2.Wpf;
-using CsQuery.StringScanner.Patterns;
 
 namespace ixvivia
 {

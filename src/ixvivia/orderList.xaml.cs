@@ -40,7 +40,7 @@ public partial class orderList : Window {
 
         // If any one of these e-invoice services is enabled, both the send item and its change
         // variant are shown.
-        if (nesbilgi.enable || turkkep.enable || n11fatura.enable || foriba.enable || uyumsoftEfatura.enable || gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.enable || aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.enable || fastfatura.enable || sH3CDFMBJPsERMd3H5f.MeyERfMP3ouJI3NS9ij.enable || beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.enable || ub3fIYFAdpEOni6NAp2s.lKUbvtFAiFbwrUfw2mrn.enable) {
+        if (nesbilgi.enable || turkkep.enable || n11fatura.enable || foriba.enable || uyumsoftEfatura.enable || gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.enable || aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.enable || fastfatura.enable || sH3CDFMBJPsERMd3H5f.ShiftOptions.enable || beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.enable || ub3fIYFAdpEOni6NAp2s.lKUbvtFAiFbwrUfw2mrn.enable) {
             dataGrid1_send_efatura.Visibility = Visibility.Visible;
             dataGrid1_send_efatura_change_gui.Visibility = Visibility.Visible;
         }

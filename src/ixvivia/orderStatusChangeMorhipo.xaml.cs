@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Windows;
-using ixvivia.Serialization;
 
 namespace ixvivia
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Windows;
 using System.Windows.Controls;
-using ixvivia.Serialization;
 
 namespace ixvivia
 {
@@ -35,7 +34,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Errors are reported here, not thrown, so the grid keeps its previous rows.
-                SayHello.Say(0, "", "", " refresh() " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", " refresh() " + ex.ToString());
 
             }
         }

@@ -24,7 +24,7 @@ namespace ixvivia
 
        public static void get()
         {
-        jsonSender.call("ozon/get",null, ConstantHelper.ckeys);
+        RemoteService.ServiceClient.call("ozon/get",null, ConstantHelper.ckeys);
         }
 
         /// <summary>
@@ -32,7 +32,7 @@ namespace ixvivia
         /// </summary>
         public static void write_file(string s)
         {
-        jsonSender.call("ozon/write_file", null, ConstantHelper.ckeys);
+        RemoteService.ServiceClient.call("ozon/write_file", null, ConstantHelper.ckeys);
         }
 
         /// <summary>
@@ -41,12 +41,12 @@ namespace ixvivia
         /// </summary>
         public static bool check_licence(string stkn)
         {
-            return (bool)JsonConvert.DeserializeObject(jsonSender.call("ozon/check_licence", new object[] { stkn}, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString(),typeof(bool));
+            return (bool)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("ozon/check_licence", new object[] { stkn}, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString(),typeof(bool));
         }
 
         public static void update()
         {
-        jsonSender.call("ozon/update", null, ConstantHelper.ckeys);
+        RemoteService.ServiceClient.call("ozon/update", null, ConstantHelper.ckeys);
         }
 
     }

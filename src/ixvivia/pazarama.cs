@@ -27,13 +27,13 @@ namespace ixvivia
 
         public static void updateProducts()
         {
-            MG.extentions.Call.call("pazarama_updateProducts", null, 400000);
+            RemoteService.ServiceClient.call("pazarama_updateProducts", null, 400000);
         }
 
 
         public static void updateStocks()
         {
-            MG.extentions.Call.call("pazarama_updateStocks", null, 400000);
+            RemoteService.ServiceClient.call("pazarama_updateStocks", null, 400000);
         }
 
         /// <summary>
@@ -42,12 +42,12 @@ namespace ixvivia
         /// </summary>
         public static void updateProcess(string updateStockType)
         {
-            MG.extentions.Call.call("pazarama_updateProducts", new object[] { updateStockType }, 400000);
+            RemoteService.ServiceClient.call("pazarama_updateProducts", new object[] { updateStockType }, 400000);
         }
 
         public static DataTable getProducts()
         {
-            dynamic data = MG.extentions.Call.call("pazarama_getProducts", null, 400000);
+            dynamic data = RemoteService.ServiceClient.call("pazarama_getProducts", null, 400000);
             // The payload under "data" is serialized again and parsed into a DataTable, so its
             // columns come from the JSON.
             return JsonConvert.DeserializeObject<DataTable>(data["data"].ToString());
@@ -56,27 +56,27 @@ namespace ixvivia
 
         public static ObservableCollection<CategoryCls> CategoryList()
         {
-            dynamic syn_status = MG.extentions.Call.call("pazarama_categorylist", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("pazarama_categorylist", null, 400000);
             // Each JSON item fills name, id and status through the public setters.
             return JsonConvert.DeserializeObject<ObservableCollection<CategoryCls>>(syn_status["data"].ToString());
         }
 
         public static string GetCategoryAttributes(string cat_id, string qualification)
         {
-            dynamic syn_status = MG.extentions.Call.call("pazarama_getCategoryAttributes", new object[] { cat_id, qualification }, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("pazarama_getCategoryAttributes", new object[] { cat_id, qualification }, 400000);
             // The "data" value is parsed as a JSON string, so a non-string payload fails here.
             return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
         }
 
         public static DataTable BrandList()
         {
-            dynamic syn_status = MG.extentions.Call.call("pazarama_brandlist", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("pazarama_brandlist", null, 400000);
             return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
         }
 
         public static void SetNewVariants()
         {
-            MG.extentions.Call.call("pazarama_setvariants", null, 400000);
+            RemoteService.ServiceClient.call("pazarama_setvariants", null, 400000);
         }
 
         /// <summary>
@@ -84,7 +84,7 @@ namespace ixvivia
         /// </summary>
         private static string DocumentReader(JObject param)
         {
-            dynamic sonuc = MG.extentions.Call.call("pazarama_documentReader", new object[] { param }, 400000);
+            dynamic sonuc = RemoteService.ServiceClient.call("pazarama_documentReader", new object[] { param }, 400000);
             return JsonConvert.DeserializeObject<string>(sonuc["data"].ToString());
         }
 
@@ -143,13 +143,13 @@ namespace ixvivia
         /// </summary>
         public static DataTable PazarBrandsTable()
         {
-            dynamic syn_status = MG.extentions.Call.call("pazarama_PazarBrandsTable", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("pazarama_PazarBrandsTable", null, 400000);
             return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
         }
 
         public static DataTable PazarBrandsTable(string category_id)
         {
-            dynamic syn_status = MG.extentions.Call.call("pazarama_PazarBrandsTable2", new object[] { category_id }, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("pazarama_PazarBrandsTable2", new object[] { category_id }, 400000);
             return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
         }
 
@@ -158,7 +158,7 @@ namespace ixvivia
         /// </summary>
         public static JObject GetBrandsModelAttributes(List<long> BrandIds)
         {
-            return MG.extentions.Call.call("pazarama_GetBrandsModelAttributes", new object[] { BrandIds }, 400000);
+            return RemoteService.ServiceClient.call("pazarama_GetBrandsModelAttributes", new object[] { BrandIds }, 400000);
         }
 
         /// <summary>
@@ -166,12 +166,12 @@ namespace ixvivia
         /// </summary>
         public static void PazarProductTypeInsert(List<long> ModelKeys, int prodType)
         {
-            MG.extentions.Call.call("pazarama_PazarProductTypeInsert", new object[] { ModelKeys, prodType }, 400000);
+            RemoteService.ServiceClient.call("pazarama_PazarProductTypeInsert", new object[] { ModelKeys, prodType }, 400000);
         }
 
         public static void SetClassify(DataTable Datasource)
         {
-            MG.extentions.Call.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
+            RemoteService.ServiceClient.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
         }
     }
 }

@@ -148,7 +148,7 @@ namespace ixvivia
             }
             catch (Exception exErr)
             {
-                webRequestV2.ScyEp7yRR1i(0, "", "", "status : " + exErr.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "status : " + exErr.ToString(), 0, null);
             }
         }
 
@@ -486,7 +486,7 @@ namespace ixvivia
                     ids = ids + "('" + item["pimId"].ToString() + "'),";
                 }
                 ids = ids.TrimEnd(new char[] { ',' });
-                webRequest.Jf3F0XKqBYA("syncProductsPazarama.aspx?products=" + ids, new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("syncProductsPazarama.aspx?products=" + ids, new Hashtable());
             }
         }
 
@@ -529,7 +529,7 @@ namespace ixvivia
                 // Products with more than one matching ws_product row are only sent when the user
                 // agreed to send now. All other products are always sent. Both paths first set
                 // fiyat_aktar to 0. The same update table is reused for every product.
-                if (webRequest.DukF0k0rj1e("select id from ws_product where product_id = @id and ( fiyat_aktar = 0  or stok_aktar = 0 ) and pazarama=1 ", queryParams).Rows.Count > 1)
+                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from ws_product where product_id = @id and ( fiyat_aktar = 0  or stok_aktar = 0 ) and pazarama=1 ", queryParams).Rows.Count > 1)
                 {
                     update["fiyat_aktar"] = 0;
                     WrPazarama.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
@@ -537,7 +537,7 @@ namespace ixvivia
                     {
                         Hashtable sendParams = new Hashtable();
                         sendParams["id"] = item["id"].ToString();
-                        webRequest.Jf3F0XKqBYA("sendStocksPazarama.aspx?first=1", sendParams);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sendStocksPazarama.aspx?first=1", sendParams);
                     }
                 }
                 else
@@ -547,7 +547,7 @@ namespace ixvivia
 
                     Hashtable sendParams = new Hashtable();
                     sendParams["id"] = item["id"].ToString();
-                    webRequest.Jf3F0XKqBYA("sendStocksPazarama.aspx?first=1", sendParams);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sendStocksPazarama.aspx?first=1", sendParams);
                 }
             }
             MessageBox.Show("Kayıt Edildi.");
@@ -566,7 +566,7 @@ namespace ixvivia
 
                 Hashtable sendParams = new Hashtable();
                 sendParams["id"] = item["id"].ToString();
-                webRequest.Jf3F0XKqBYA("sendStocksPazarama.aspx", sendParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sendStocksPazarama.aspx", sendParams);
             }
             MessageBox.Show("Kayıt Edildi.");
         }
@@ -665,14 +665,14 @@ namespace ixvivia
                 Hashtable templateParams = new Hashtable();
                 templateParams["sablonId"] = template["sablonId"];
                 templateParams["sablonAdi"] = template["sablonAdi"];
-                webRequest.Jf3F0XKqBYA("setTemplatePazarama.aspx?products=" + ids + "&first=1", templateParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("setTemplatePazarama.aspx?products=" + ids + "&first=1", templateParams);
                 // The second confirmation sends the same id list as the template request.
                 // Declining leaves the template applied but not sent.
                 WrPazarama.XNCfVtwxwD();
                 Hashtable sendParams = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
-                    webRequest.Jf3F0XKqBYA("sendStocksPazarama.aspx?products=" + ids + "&first=1", sendParams);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sendStocksPazarama.aspx?products=" + ids + "&first=1", sendParams);
                 }
                 MessageBox.Show("İşlem tamamlandı.");
             }
@@ -750,13 +750,13 @@ namespace ixvivia
                 ids = ids.TrimEnd(new char[] { ',' });
                 Hashtable sendParams = new Hashtable();
 
-                webRequest.Jf3F0XKqBYA("sendStockForExcelIxviviaExcel.aspx?product=" + ids + "&first=1", sendParams);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sendStockForExcelIxviviaExcel.aspx?product=" + ids + "&first=1", sendParams);
 
                 MessageBox.Show("Kayıt Edildi.");
             }
             catch (System.Exception exErr)
             {
-                webRequestV2.ScyEp7yRR1i(0, "", "", exErr.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exErr.ToString(), 0, null);
             }
 
         }
@@ -778,7 +778,7 @@ namespace ixvivia
             }
             catch (System.Exception exErr)
             {
-                webRequestV2.ScyEp7yRR1i(0, "", "", exErr.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exErr.ToString(), 0, null);
             }
         }
 
@@ -797,7 +797,7 @@ namespace ixvivia
             }
             catch (System.Exception exErr)
             {
-                webRequestV2.ScyEp7yRR1i(0, "", "", exErr.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exErr.ToString(), 0, null);
             }
         }
 
@@ -840,7 +840,7 @@ namespace ixvivia
                     WrPazarama.rnDvgsxv55(productUpdate);
                     // The same reset is applied to every ws_product_list row of the product, with
                     // the same stock code priority as the product row.
-                    foreach (DataRow dr in webRequest.DukF0k0rj1e("select * from ws_product_list where product_id = " + genel.longConvert(item["id"].ToString()), queryParams).Rows)
+                    foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from ws_product_list where product_id = " + genel.longConvert(item["id"].ToString()), queryParams).Rows)
                     {
                         Hashtable listUpdate = new Hashtable();
                         listUpdate["brandCode"] = 0;
@@ -865,7 +865,7 @@ namespace ixvivia
 
 
 
-                    webRequest.Jf3F0XKqBYA("executefilterurun.aspx?id=" + item["id"].ToString() + "&first=1", new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("executefilterurun.aspx?id=" + item["id"].ToString() + "&first=1", new Hashtable());
                 }
             }
         }

@@ -311,7 +311,7 @@ namespace ixvivia
             {
                 // Errors are logged with the method name as a prefix, and the save stops at the
                 // failing row.
-                Logger.ZEppiV4l1(0, "", "", "AfterEditAmazon:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "AfterEditAmazon:" + ex.ToString());
             }
         }
 
@@ -493,7 +493,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.ZEppiV4l1(0, "", "", "AfterEditAliexpress:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "AfterEditAliexpress:" + ex.ToString());
             }
         }
 
@@ -561,7 +561,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.ZEppiV4l1(0, "", "", "AfterEditAliexpressRu:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "AfterEditAliexpressRu:" + ex.ToString());
             }
         }
     }

@@ -32,7 +32,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                notificationManager.addLog(0, "", "", "saveAmazonEu: ");
+                Logging.LogHelper.writeLog(0, "", "", "saveAmazonEu: ");
             }
         }
 
@@ -59,7 +59,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                notificationManager.addLog(0, "", "", "savescAmaz: ");
+                Logging.LogHelper.writeLog(0, "", "", "savescAmaz: ");
             }
         }
 

@@ -353,7 +353,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLog.write(0, "", "", "ExportExcel20_Click" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ExportExcel20_Click" + ex.ToString(), 0, null);
             }
         }
 

@@ -1,4 +1,3 @@
-using ixvivia.pazarama;
 using Newtonsoft.Json;
 using System;
 using System.Collections;
@@ -31,13 +30,13 @@ namespace ixvivia {
 
                 // Ids are joined with a separator from the string table in list order, giving one
                 // string.
-                deliveryIds = String.Join(global::StringData.StringTable.Get(-1702120700 ^ -1702145134), selectedDeliveries);
+                deliveryIds = String.Join(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702145134), selectedDeliveries);
 
-                global::MarketData.ProductMarketStore.InsertPazarama(new Hashtable { { global::StringData.StringTable.Get(-1765112627 ^ -1765626097), deliveryIds } , { global::StringData.StringTable.Get(unchecked(-(-644900547)) ^ 644479843), pazarama_installmentCount.Text } } , id);
+                global::MarketData.ProductMarketStore.InsertPazarama(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765626097), deliveryIds } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644479843), pazarama_installmentCount.Text } } , id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(555542302 - 1176484632) ^ -623335808), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -623335808), 0, null);
             }
         }
     }

@@ -15,10 +15,10 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteVodafonemall(id);
 
-                var data = new Hashtable { { global::StringData.StringTable.Get(796849109 ^ 795306355), vodafonemall_cargoCompany.SelectedValue } , { global::StringData.StringTable.Get(923817986 ^ 923386614), vodafonemall_alternativeCargoCompany.SelectedValue } , { global::StringData.StringTable.Get(-1870016855 ^ -1868819004 ^ 802819), vodafonemall_deliveryDuration.Text } , { global::StringData.StringTable.Get(unchecked(2112665467 + -322576008) ^ 1789592375), vodafonemall_maxSaleCount.Text } };
+                var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795306355), vodafonemall_cargoCompany.SelectedValue } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923386614), vodafonemall_alternativeCargoCompany.SelectedValue } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 802819), vodafonemall_deliveryDuration.Text } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789592375), vodafonemall_maxSaleCount.Text } };
 
                 // The quantity-update checkbox is stored as 1 or 0; an unset state counts as 0.
-                data[global::StringData.StringTable.Get(282399150 ^ 284294142)] = vodafonemall_quantity_update.IsChecked == true ? 1 : 0;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284294142)] = vodafonemall_quantity_update.IsChecked == true ? 1 : 0;
 
 
                 // Runs after the delete above, so a throw here leaves no row.
@@ -26,7 +26,7 @@ namespace ixvivia {
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(998317475 - 1644501581) ^ -648443404), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648443404), 0, null);
             }
         }
     }

@@ -15,20 +15,20 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteIyifiyat(id);
 
-                var data = new Hashtable { { global::StringData.StringTable.Get(1551454586 >> 4 ^ 98438127), iyifiyat_deliveryDay.Text } };
+                var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98438127), iyifiyat_deliveryDay.Text } };
 
                 // The discount flag is 1 only when checked.
-                data[global::StringData.StringTable.Get(unchecked(768738189 - -1415449823) ^ -2112864306)] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2112864306)] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
 
                 // Discount dates are parsed from the box text with toDate.
-                data[global::StringData.StringTable.Get(-1699816614 ^ -1701907428)] = global::ixvivia.genel.toDate(dt_iyifiyat_discountStartDate.Text);
-                data[global::StringData.StringTable.Get(~1982248345 ^ -1980144368)] = global::ixvivia.genel.toDate(dt_iyifiyat_discountEndDate.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701907428)] = global::ixvivia.genel.toDate(dt_iyifiyat_discountStartDate.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1980144368)] = global::ixvivia.genel.toDate(dt_iyifiyat_discountEndDate.Text);
 
                 global::MarketData.ProductMarketStore.InsertIyifiyat(data, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(435541215 - 1935582084) ^ -1498236003), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1498236003), 0, null);
             }
         }
 

@@ -82,7 +82,7 @@ namespace ixvivia
             {
                 // Errors are logged with zero and empty context values. The user sees only a
                 // generic message.
-                ixvivia.logging.logService.writeLog(0, "", "", "hata:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "hata:" + ex.ToString(), 0, null);
                 _ = MessageBox.Show("Sistemsel hata");
             }
         }
@@ -129,7 +129,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ixvivia.logging.logService.writeLog(0, "", "", "hata:" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "hata:" + ex.ToString(), 0, null);
                 _ = MessageBox.Show("Sistemsel hata");
             }
         }

@@ -21,7 +21,7 @@ namespace ixvivia {
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1204205865), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204205865), 0, null);
             }
         }
     }

@@ -17,11 +17,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteTurkcellPasaj(id);
 
-                global::MarketData.ProductMarketStore.InsertTurkcellPasaj(new Hashtable { { global::StringData.StringTable.Get(-355606773 ^ -355188499), turkcellpasaj_shipmentDay.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertTurkcellPasaj(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355188499), turkcellpasaj_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(1170784507 - -544261134) ^ 1713115123), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713115123), 0, null);
             }
         }
     }

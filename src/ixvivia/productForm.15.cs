@@ -16,11 +16,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteEtolye(id);
 
-                global::MarketData.ProductMarketStore.InsertEtolye(new Hashtable { { global::StringData.StringTable.Get(1035527797 ^ 1034105117), etolye_deliveryTime.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertEtolye(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034105117), etolye_deliveryTime.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(-1254557433 - -300956679) ^ -955466194), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955466194), 0, null);
             }
         }
     }

@@ -16,17 +16,17 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteZalratra(id);
 
-                var data = new Hashtable { { global::StringData.StringTable.Get(unchecked(-(-1733394662)) ^ 1733151708), zalratra_preparationDay.Text } };
+                var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733151708), zalratra_preparationDay.Text } };
 
                 // Both checkbox flags are stored as 1 or 0; an unset state counts as 0.
-                data[global::StringData.StringTable.Get(-2060130344 ^ -2062542878)] = zalratra_only_update_price_quantity.IsChecked == true ? 1 : 0;
-                data[global::StringData.StringTable.Get(226356521 ^ 223944109)] = zalratra_optionToProduct.IsChecked == true ? 1 : 0;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062542878)] = zalratra_only_update_price_quantity.IsChecked == true ? 1 : 0;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 223944109)] = zalratra_optionToProduct.IsChecked == true ? 1 : 0;
 
                 global::MarketData.ProductMarketStore.InsertZalratra(data, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(-2060130344 ^ -2062455584), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062455584), 0, null);
             }
         }
     }

@@ -15,28 +15,28 @@ namespace ixvivia {
                 // The table is built before the id check, so it is discarded for an unsaved
                 // product.
                 Hashtable data = new Hashtable();
-                data[global::StringData.StringTable.Get(214573872 ^ 214188468)] = amazon_bulletpoint_one.Text;
-                data[global::StringData.StringTable.Get(1230485496 ^ 1230624076)] = amazon_bulletpoint_two.Text;
-                data[global::StringData.StringTable.Get(-1100103795 << 2 ^ -105341744)] = amazon_bulletpoint_three.Text;
-                data[global::StringData.StringTable.Get(unchecked(-(1517311212)) ^ -1518221300)] = amazon_bulletpoint_four.Text;
-                data[global::StringData.StringTable.Get(-1222200801 ^ -1222061739)] = amazon_bulletpoint_five.Text;
-                data[global::StringData.StringTable.Get(-1702120700 ^ -1702506376)] = amazon_main_key.Text;
-                data[global::StringData.StringTable.Get(725059736 ^ 722902912)] = amazon_condition_type.SelectedValue;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214188468)] = amazon_bulletpoint_one.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230624076)] = amazon_bulletpoint_two.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105341744)] = amazon_bulletpoint_three.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1518221300)] = amazon_bulletpoint_four.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222061739)] = amazon_bulletpoint_five.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702506376)] = amazon_main_key.Text;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722902912)] = amazon_condition_type.SelectedValue;
                 // Only-update-quantity is stored as 1 or 0.
-                data[global::StringData.StringTable.Get(-77732692 << 1 ^ -157346642)] = amazon_only_update_quantity.IsChecked == true ? 1 : 0;
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157346642)] = amazon_only_update_quantity.IsChecked == true ? 1 : 0;
                 // Item count goes through toInt; bullet points are stored as entered.
-                data[global::StringData.StringTable.Get(934979683 ^ 933131859)] = global::ixvivia.genel.toInt(amazon_number_of_items.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933131859)] = global::ixvivia.genel.toInt(amazon_number_of_items.Text);
 
                 if (id == 0)
                     return;
 
                 // Unlike the market saves, this uses the product_id parameter rather than the id
                 // field.
-                global::MarketData.SpecFieldStore.Save(global::StringData.StringTable.Get(1116436151 ^ 1118764511) + product_id.ToString(), data);
+                global::MarketData.SpecFieldStore.Save(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1118764511) + product_id.ToString(), data);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(796849109 ^ 794524261), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794524261), 0, null);
             }
         }
     }

@@ -87,7 +87,7 @@ namespace ixvivia
             }
             catch (Exception ex)
 			{
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517006008) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517006008) + ex.ToString(), 0, null);
 				Asistan asistan = new Asistan(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768684132) + ex.ToString());
 				asistan.ShowDialog();
 				result = false;
@@ -396,7 +396,7 @@ namespace ixvivia
 				// Clearing here drops any fields added before the failure rather than showing a
 				// half-built list.
 				this.stac_gg_spec.Children.Clear();
-				rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 			}
 		}
     }

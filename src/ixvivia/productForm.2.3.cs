@@ -2,25 +2,25 @@ namespace ixvivia {
     public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
         private void AttributeTab7_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab7 == null) {
-                LoadAttributeTab7(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
+                LoadAttributeTab7(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
             }
         }
 
         private void ZalratraTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && zalratraAttributes == null) {
-                LoadZalratraAttributes(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(673162933 << 4 ^ -2114827374)].ToString()));
+                LoadZalratraAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
             }
         }
 
         private void AttributeTab8_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab8 == null) {
-                LoadAttributeTab8(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
+                LoadAttributeTab8(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
             }
         }
 
         private void AttributeTab9_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab9 == null) {
-                LoadAttributeTab9(productTable.Rows[0][StringVault.Cipher.Decode(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
+                LoadAttributeTab9(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
             }
         }
 
@@ -36,7 +36,7 @@ namespace ixvivia {
         private void AmazonPriceMax_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs args) {
             // Prices containing the checked character get a red border, and any other text returns
             // to Linen. This only marks the box; nothing is blocked or saved here.
-            if (amazon_price_max.Text.Contains(StringVault.Cipher.Decode(-1458930905 ^ -1458922575))) {
+            if (amazon_price_max.Text.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458922575))) {
                 amazon_price_max.BorderBrush = (System.Windows.Media.Brush)System.Windows.Media.Brushes.Red;
                 return;
             }
@@ -44,7 +44,7 @@ namespace ixvivia {
         }
 
         private void AmazonPriceMin_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs args) {
-            if (amazon_price_min.Text.Contains(StringVault.Cipher.Decode(1551454586 >> 4 ^ 96957825))) {
+            if (amazon_price_min.Text.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96957825))) {
                 amazon_price_min.BorderBrush = (System.Windows.Media.Brush)System.Windows.Media.Brushes.Red;
                 return;
             }
@@ -52,7 +52,7 @@ namespace ixvivia {
         }
 
         private void AmazonPriceBarem_TextChanged(object sender, System.Windows.Controls.TextChangedEventArgs args) {
-            if (amazon_price_barem.Text.Contains(StringVault.Cipher.Decode(unchecked(-1154920202 - -1199037278) ^ 44158146))) {
+            if (amazon_price_barem.Text.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44158146))) {
                 amazon_price_barem.BorderBrush = (System.Windows.Media.Brush)System.Windows.Media.Brushes.Red;
                 return;
             }
@@ -68,13 +68,13 @@ namespace ixvivia {
             // combo and open it for the user to pick. Zero hits leave the combo cleared and the id
             // unchanged.
             if (((Newtonsoft.Json.Linq.JContainer)results).Count == 1) {
-                n11_catalog_id.Text = ((object)results[0][(object)StringVault.Cipher.Decode(unchecked(-(-644900547)) ^ 643150965)]).ToString();
+                n11_catalog_id.Text = ((object)results[0][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)]).ToString();
             }
             if (((Newtonsoft.Json.Linq.JContainer)results).Count > 1) {
                 catalog_combo.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)genel.JArrayToDataTable(results)).GetList();
-                catalog_combo.DisplayMemberPath = StringVault.Cipher.Decode(unchecked(-(51722186)) ^ -53536016);
-                catalog_combo.SelectedValuePath = StringVault.Cipher.Decode(1291551628 ^ 1289638202);
-                System.Windows.MessageBox.Show(StringVault.Cipher.Decode(-1847785865 ^ -1845963611));
+                catalog_combo.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53536016);
+                catalog_combo.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289638202);
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845963611));
                 catalog_combo.IsDropDownOpen = true;
             }
         }
@@ -98,41 +98,41 @@ namespace ixvivia {
 
         private void CopyVariantAttributesButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             // Without the permission, a message is shown and nothing is read or written.
-            if (!users.getUserPerm(StringVault.Cipher.Decode(1907575283 >> 2 ^ 477231842))) {
-                System.Windows.MessageBox.Show(StringVault.Cipher.Decode(-1870360784 ^ -1868624316));
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477231842))) {
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868624316));
                 return;
             }
             System.Data.DataTable sourceTable = DataStore.Db.GetProductSourceRow(id.ToString());
             string sourceJson = "";
             if (sourceTable.Rows.Count > 0) {
-                sourceJson = sourceTable.Rows[0][StringVault.Cipher.Decode(1676378108 >> 6 ^ 25809887)].ToString();
+                sourceJson = sourceTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25809887)].ToString();
             }
             Newtonsoft.Json.Linq.JObject detail = gg.GetProductDetail(sourceJson);
             // Copying only goes ahead when the detail's status field has the expected value and
             // its option list is not empty. When no source row exists, an empty string is passed
             // to GetProductDetail.
-            if (((object)detail[StringVault.Cipher.Decode(827287946 >> 4 ^ 53776192)]).ToString() == StringVault.Cipher.Decode(unchecked(600654248 + -275693620) ^ 323132462) && System.Linq.Enumerable.Count<Newtonsoft.Json.Linq.JToken>((System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[StringVault.Cipher.Decode(1102173331 ^ 1099966925)]) != 0) {
+            if (((object)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53776192)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323132462) && System.Linq.Enumerable.Count<Newtonsoft.Json.Linq.JToken>((System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1099966925)]) != 0) {
                 foreach (System.Data.DataRow variant in DataStore.Db.GetProductVariants(id.ToString()).Rows) {
                     // Only variants whose field is still empty get attributes, so values a user
                     // already set are never overwritten.
-                    if (variant[StringVault.Cipher.Decode(-1003404536 ^ -1005220884)].ToString() == "") {
+                    if (variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005220884)].ToString() == "") {
                         System.Data.DataTable optionTable = DataStore.Db.GetProductOptions(id.ToString());
                         Newtonsoft.Json.Linq.JObject attributes = new Newtonsoft.Json.Linq.JObject();
                         bool found = false;
                         if (optionTable.Rows.Count > 0) {
-                            Newtonsoft.Json.Linq.JArray.Parse(optionTable.Rows[0][StringVault.Cipher.Decode(1290234427 ^ 1287843861)].ToString());
-                            System.Data.DataTable optionValues = DataStore.Db.GetVariantOptionValues(variant[StringVault.Cipher.Decode(-77732692 << 1 ^ -155487220)].ToString());
-                            foreach (Newtonsoft.Json.Linq.JObject option in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[StringVault.Cipher.Decode(unchecked(-1820822062 - -1781179038) ^ -41753298)]) {
+                            Newtonsoft.Json.Linq.JArray.Parse(optionTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1287843861)].ToString());
+                            System.Data.DataTable optionValues = DataStore.Db.GetVariantOptionValues(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)].ToString());
+                            foreach (Newtonsoft.Json.Linq.JObject option in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41753298)]) {
                                 Newtonsoft.Json.Linq.JObject entry = new Newtonsoft.Json.Linq.JObject();
                                 foreach (System.Data.DataRow valueRow in optionValues.Rows) {
-                                    if (((object)option[StringVault.Cipher.Decode(-1870360784 ^ -1870363328)]).ToString() == valueRow[StringVault.Cipher.Decode(-1222200801 ^ -1222199185)].ToString()) {
-                                        foreach (Newtonsoft.Json.Linq.JObject value in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)option[StringVault.Cipher.Decode(282399150 ^ 284627510)]) {
+                                    if (((object)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363328)]).ToString() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222199185)].ToString()) {
+                                        foreach (Newtonsoft.Json.Linq.JObject value in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284627510)]) {
                                             // Option value names are compared case-insensitively,
                                             // so "Red" in the source matches "red" locally.
-                                            if (((object)value[StringVault.Cipher.Decode(-1269718958 ^ -1269716096)]).ToString().ToLower() == valueRow[StringVault.Cipher.Decode(1683595271 << 1 ^ -927938258)].ToString().ToLower()) {
-                                                entry[StringVault.Cipher.Decode(-1765112627 ^ -1765109985)] = (Newtonsoft.Json.Linq.JToken)((object)value[StringVault.Cipher.Decode(-850904237 ^ -850907007)]).ToString();
+                                            if (((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716096)]).ToString().ToLower() == valueRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927938258)].ToString().ToLower()) {
+                                                entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765109985)] = (Newtonsoft.Json.Linq.JToken)((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850907007)]).ToString();
                                                 unchecked {
-                                                    entry[StringVault.Cipher.Decode(-(1379084110) ^ -1376855294)] = (Newtonsoft.Json.Linq.JToken)((object)value[StringVault.Cipher.Decode(-1304508922 + -1347451648 ^ 1640777910)]).ToString();
+                                                    entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1376855294)] = (Newtonsoft.Json.Linq.JToken)((object)value[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1304508922 + -1347451648 ^ 1640777910)]).ToString();
                                                 }
                                                 break;
                                             }
@@ -141,14 +141,14 @@ namespace ixvivia {
                                             // entry therefore keeps either the matched value or
                                             // empty strings. If the option matches no value row at
                                             // all, the entry stays an empty object.
-                                            entry[StringVault.Cipher.Decode(unchecked(1613569974 - -1475325055) ^ -1206073369)] = (Newtonsoft.Json.Linq.JToken)"";
-                                            entry[StringVault.Cipher.Decode(unchecked(-574849183 - 193397699) ^ -770213842)] = (Newtonsoft.Json.Linq.JToken)"";
+                                            entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206073369)] = (Newtonsoft.Json.Linq.JToken)"";
+                                            entry[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770213842)] = (Newtonsoft.Json.Linq.JToken)"";
                                         }
                                     }
                                 }
                                 // Every source option adds a key, even one that matched nothing,
                                 // so found becomes true as soon as any option exists.
-                                attributes.Add(((object)option[StringVault.Cipher.Decode(unchecked(600654248 + -275693620) ^ 324963076)]).ToString(), (Newtonsoft.Json.Linq.JToken)entry);
+                                attributes.Add(((object)option[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324963076)]).ToString(), (Newtonsoft.Json.Linq.JToken)entry);
                                 found = true;
                             }
                         }
@@ -157,15 +157,15 @@ namespace ixvivia {
                         // when it is non-empty.
                         if (found && ((Newtonsoft.Json.Linq.JContainer)attributes).Count > 0) {
                             System.Collections.Hashtable fields = new System.Collections.Hashtable();
-                            fields[(object)StringVault.Cipher.Decode(unchecked(-1254557433 - -300956679) ^ -955384342)] = (object)((Newtonsoft.Json.Linq.JToken)attributes).ToString(Newtonsoft.Json.Formatting.None, System.Array.Empty<Newtonsoft.Json.JsonConverter>());
-                            if (((object)attributes[StringVault.Cipher.Decode(unchecked(-(-1209081926)) ^ 1208337894)]).ToString() != "") {
-                                fields[(object)StringVault.Cipher.Decode(unchecked(-1254557433 - -300956679) ^ -952759532)] = (object)((object)attributes[StringVault.Cipher.Decode(1566613992 << 6 ^ 1480368032)][(object)StringVault.Cipher.Decode(282399150 ^ 282401404)]).ToString();
+                            fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -955384342)] = (object)((Newtonsoft.Json.Linq.JToken)attributes).ToString(Newtonsoft.Json.Formatting.None, System.Array.Empty<Newtonsoft.Json.JsonConverter>());
+                            if (((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208337894)]).ToString() != "") {
+                                fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952759532)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480368032)][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401404)]).ToString();
                                 unchecked {
-                                    fields[(object)StringVault.Cipher.Decode(-19251163 - -1964317865 ^ 1945133372)] = (object)((object)attributes[StringVault.Cipher.Decode(-(-1733394662) ^ 1732601158)][(object)StringVault.Cipher.Decode(-1700983967 >> 4 ^ -108276986)]).ToString();
+                                    fields[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945133372)] = (object)((object)attributes[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732601158)][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108276986)]).ToString();
                                 }
                             }
                             // The variant is updated by its id, converted with genel.longConvert.
-                            DataStore.Db.UpdateVariant(fields, genel.longConvert(variant[StringVault.Cipher.Decode(~1982248345 ^ -1982204110)].ToString()));
+                            DataStore.Db.UpdateVariant(fields, genel.longConvert(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204110)].ToString()));
                         }
                     }
                     // These refreshes run once per variant, including skipped ones, so the grid is
@@ -180,14 +180,14 @@ namespace ixvivia {
         private void CategoryCombo_DropDownOpened(object sender, System.EventArgs args) {
             category = DataStore.Db.GetCategories(0L);
             categoryView = category.DefaultView;
-            categoryView.Sort = StringVault.Cipher.Decode(unchecked(-19251163 - -1964317865) ^ 1944760280);
-            c_category.DisplayMemberPath = StringVault.Cipher.Decode(798137453 ^ 798453627);
-            c_category.SelectedValuePath = StringVault.Cipher.Decode(-1847785865 ^ -1847739613);
+            categoryView.Sort = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944760280);
+            c_category.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798453627);
+            c_category.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847739613);
             c_category.ItemsSource = (System.Collections.IEnumerable)categoryView;
             if (c_category.Text != "") {
                 // The selected value comes from the product row, not from the current text. The
                 // text only decides whether a selection is restored at all.
-                c_category.SelectedValue = (object)productTable.Rows[0][StringVault.Cipher.Decode(27065882 ^ 26899466)].ToString();
+                c_category.SelectedValue = (object)productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26899466)].ToString();
             }
         }
 
@@ -197,35 +197,35 @@ namespace ixvivia {
             // holds the first.
             System.Data.DataTable categories = DataStore.Db.GetCategories(0L);
             categoryView = categories.DefaultView;
-            categoryView.Sort = StringVault.Cipher.Decode(unchecked(-1154920202 - -1199037278) ^ 44359490);
-            c_product_category.DisplayMemberPath = StringVault.Cipher.Decode(1043030741 ^ 1043239363);
-            c_product_category.SelectedValuePath = StringVault.Cipher.Decode(-1100103795 << 2 ^ -105495712);
+            categoryView.Sort = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44359490);
+            c_product_category.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043239363);
+            c_product_category.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105495712);
             c_product_category.ItemsSource = (System.Collections.IEnumerable)categoryView;
         }
 
         private void BrandCombo_DropDownOpened(object sender, System.EventArgs args) {
             brandTable = DataStore.Db.brand();
             p_marka.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)brandTable).GetList();
-            p_marka.DisplayMemberPath = StringVault.Cipher.Decode(-850904237 ^ -850906845);
-            p_marka.SelectedValuePath = StringVault.Cipher.Decode(unchecked(-(1379084110)) ^ -1379113498);
+            p_marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850906845);
+            p_marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498);
             if (p_marka.Text != "") {
                 // With text present, the box is reset from productBrandTable's first row, which
                 // must have a row or this throws.
-                p_marka.Text = productBrandTable.Rows[0][StringVault.Cipher.Decode(unchecked(-1567835220 + 1353113885) ^ -214499429)].ToString();
+                p_marka.Text = productBrandTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214499429)].ToString();
             }
         }
 
         private void MarkaCombo_DropDownOpened(object sender, System.EventArgs args) {
             brandTable = DataStore.Db.brand();
             marka.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)brandTable).GetList();
-            marka.DisplayMemberPath = StringVault.Cipher.Decode(-492603605 ^ -492602021);
-            marka.SelectedValuePath = StringVault.Cipher.Decode(-1525896592 << 5 ^ -1584008364);
+            marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492602021);
+            marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584008364);
         }
 
         private void ProductBrandCombo_DropDownOpened(object sender, System.EventArgs args) {
             System.Data.DataTable brands = DataStore.Db.GetProductBrands();
-            product_brand.DisplayMemberPath = StringVault.Cipher.Decode(970527997 ^ 970530445);
-            product_brand.SelectedValuePath = StringVault.Cipher.Decode(-1275714290 >> 3 ^ -159483403);
+            product_brand.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445);
+            product_brand.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403);
             product_brand.ItemsSource = (System.Collections.IEnumerable)brands.DefaultView;
         }
 
@@ -252,7 +252,7 @@ namespace ixvivia {
             // text.
             System.Data.DataTable categoryRow = DataStore.Db.GetZalratraCategory(genel.ParseId(zalratra_category.Text));
             if (categoryRow.Rows.Count > 0) {
-                zalratra_cat_name_label.Content = (object)categoryRow.Rows[0][StringVault.Cipher.Decode(827287946 >> 4 ^ 51707112)].ToString();
+                zalratra_cat_name_label.Content = (object)categoryRow.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)].ToString();
             }
         }
 
@@ -261,7 +261,7 @@ namespace ixvivia {
             LoadWishAttributes(genel.longConvert(wish_category.Text));
             // The label is refreshed after each sync, and the category name comes from a lookup
             // table keyed by marketplace.
-            wish_cat_name_label.Content = (object)DataStore.Db.LookupCategoryName(StringVault.Cipher.Decode(unchecked(176118743 - -647248413) ^ 823867680), wish_category.Text);
+            wish_cat_name_label.Content = (object)DataStore.Db.LookupCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823867680), wish_category.Text);
         }
 
         private void FloTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
@@ -274,15 +274,15 @@ namespace ixvivia {
 
         private void OptionsCombo_DropDownOpened(object sender, System.EventArgs args) {
             optionTable = DataStore.Db.GetOptions();
-            options.DisplayMemberPath = StringVault.Cipher.Decode(-1100103795 << 2 ^ -105450428);
-            options.SelectedValuePath = StringVault.Cipher.Decode(unchecked(-1254557433 - -300956679) ^ -953579430);
+            options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428);
+            options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430);
             options.ItemsSource = (System.Collections.IEnumerable)optionTable.DefaultView;
         }
 
         private void ProductAttributeCombo_DropDownOpened(object sender, System.EventArgs args) {
             attributeTable = DataStore.Db.product_attribute();
-            product_attribute.DisplayMemberPath = StringVault.Cipher.Decode(151164171 ^ -383833739 ^ -535277720);
-            product_attribute.SelectedValuePath = StringVault.Cipher.Decode(-771588689 << 4 ^ 539453348);
+            product_attribute.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535277720);
+            product_attribute.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453348);
             product_attribute.ItemsSource = (System.Collections.IEnumerable)attributeTable.DefaultView;
         }
 

@@ -3,7 +3,6 @@ using System.Text;
 using System.Windows;
 using System.Windows.Controls;
 using Newtonsoft.Json.Linq;
-using CsQuery.ExtensionMethods;
 using System.IO.Compression;
 using System.ComponentModel;
 using Microsoft.Win32;

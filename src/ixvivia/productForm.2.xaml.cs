@@ -78,7 +78,7 @@ namespace ixvivia
             // IsBusy is raised before DataContext is set, so bindings attached later read the
             // current value rather than a change notification.
             this.IsBusy = true;
-            if (users.getUserPerm(StringTable.Get(340054105 ^ 341788165)))
+            if (users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341788165)))
             {
                 // Assumes selectWhere returns at least one row; with an empty table Rows[0] throws
                 // here, unlike the other constructor, which checks the count first.
@@ -92,27 +92,27 @@ namespace ixvivia
                 tmpStockCode = hb_st_sku.Text;
                 tmpBarcode = hb_barcode.Text;
                 tempSku = barcode.Text;
-                b_kaydet.ToolTip = StringTable.Get(728032741 ^ 725634129);
+                b_kaydet.ToolTip = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 725634129);
                 this.parentProduct = true;
                 this.b_kaydet_cik.Visibility = Visibility.Collapsed;
                 metaDataFormAdditional();
                 if (tab_paket)
                 {
-                    product_type.SelectedValue = StringTable.Get(673162933 << 4 ^ -2115811906);
+                    product_type.SelectedValue = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115811906);
                 }
                 else
                 {
-                    product_type.SelectedValue = StringTable.Get(unchecked(18243579 + -620372975) ^ -603908910);
+                    product_type.SelectedValue = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603908910);
                 }
                 // When the product tab is not wanted, the quick-add tab is made visible and
                 // selected instead, so the window opens on it.
                 if (tab_product)
                 {
-                    tabItem1.Visibility = genel.getVisibility(StringTable.Get(403397299 ^ 403400233));
+                    tabItem1.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403400233));
                 }
                 else
                 {
-                    tab_hizli_urun_ekle.Visibility = genel.getVisibility(StringTable.Get(-850904237 ^ -850917431));
+                    tab_hizli_urun_ekle.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850917431));
                     tabControl1.SelectedValue = tab_hizli_urun_ekle;
                     tab_hizli_urun_ekle.IsSelected = true;
                 }
@@ -161,13 +161,13 @@ namespace ixvivia
             pageState = new List<MiraklProductForm>();
             bAmazonTrConfirmFromCategory = true;
             Hashtable ht = new Hashtable();
-            ht.Add(StringTable.Get(1683383904 ^ 1683413812), id);
-            DataTable dt3 = DbHelper.Instance.Select(StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 42304918), ht);
+            ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683413812), id);
+            DataTable dt3 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 42304918), ht);
             // The stored status is used only for an existing product (id above zero) that has a
             // row; otherwise the value falls back to the status control's text.
             if (dt3.Rows.Count > 0 && id > 0L)
             {
-                this.status = dt3.Rows[0][StringTable.Get(1020136101 << 6 ^ 864184364)].ToString();
+                this.status = dt3.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864184364)].ToString();
             }
             else if (this.c_status != null)
             {
@@ -175,18 +175,18 @@ namespace ixvivia
             }
             // Whatever was read is normalised to one of two fixed values: one specific value maps
             // to the first, and anything else, including an empty string, maps to the second.
-            if (this.status == StringTable.Get(unchecked(-(-1209081926)) ^ 1209113864))
+            if (this.status == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209113864))
             {
-                this.status = StringTable.Get(unchecked(-(-644900547)) ^ 644553943);
+                this.status = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644553943);
             }
             else
             {
-                this.status = StringTable.Get(214573872 ^ 215046454);
+                this.status = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215046454);
             }
             this.InitializeComponent();
             // Without permission the constructor returns after InitializeComponent, leaving the
             // window with no data context, no loaded defaults and no timer.
-            if (!users.getUserPerm(StringTable.Get(669228370 ^ 670567182)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670567182)))
             {
                 return;
             }
@@ -200,7 +200,7 @@ namespace ixvivia
             {
                 // On an empty default table only a message is shown and construction carries on,
                 // so basicFormValues stays unset for the rest of the form.
-                MessageBox.Show(StringTable.Get(-1765112627 ^ -1762775335));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1762775335));
             }
             this.DataContext = this;
             this.createComboKategoriTree();
@@ -256,7 +256,7 @@ namespace ixvivia
             }
             catch (Exception arg)
             {
-                LogService.Instance.WriteLog(0, "", "", StringTable.Get(unchecked(806147682 + -265137500) ^ 539233726) + arg.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539233726) + arg.ToString(), 0, null);
             }
         }
         private void refreshMarketLogo()
@@ -269,7 +269,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogService.Instance.WriteLog(0, "", "", StringTable.Get(-355606773 ^ -355009613) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355009613) + ex.ToString(), 0, null);
             }
         }
         private void metaData2()
@@ -284,18 +284,18 @@ namespace ixvivia
         private void seriListesiHTML(DataTable dt)
         {
             List<ComboBoxItemEx> list = new List<ComboBoxItemEx>();
-            list.Add(new ComboBoxItemEx(StringTable.Get(947948394 ^ 948109648), StringTable.Get(-77732692 << 1 ^ -155487210)));
+            list.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948109648), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487210)));
             foreach (DataRow dataRow in dt.Rows)
             {
                 list.Add(new ComboBoxItemEx(string.Concat(new object[]
                 {
-                    dataRow[StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500038357)].ToString(),
-                    StringTable.Get(669228370 ^ 669228624),
-                    dataRow[StringTable.Get(-721684471 ^ 183469869 ^ -568855036)].ToString(),
-                    StringTable.Get(1742318155 ^ 1742467933),
-                    dataRow[StringTable.Get(1146682401 ^ 1146844383)].ToString(),
-                    StringTable.Get(-2060130344 ^ -2060188498)
-                }), dataRow[StringTable.Get(1301834705 ^ 1302061871)].ToString()));
+                    dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500038357)].ToString(),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669228624),
+                    dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568855036)].ToString(),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742467933),
+                    dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146844383)].ToString(),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060188498)
+                }), dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302061871)].ToString()));
             }
             this.seriListesiCombo.ItemsSource = list;
         }
@@ -313,58 +313,58 @@ namespace ixvivia
         /// </summary>
         private void metaDataFormAdditional()
         {
-            tabItem1.Visibility = genel.getVisibility(StringTable.Get(934979683 ^ 934941997));
-            tab_pictures.Visibility = genel.getVisibility(StringTable.Get(unchecked(821260562 - -1902378538) ^ -1571302798));
-            tab_pictures.Visibility = genel.getVisibility(StringTable.Get(-1890571309 ^ 1129397733 ^ -872305800));
-            tabItem4.Visibility = genel.getVisibility(StringTable.Get(-1458930905 ^ -1458911639));
-            tab_uyumluluk.Visibility = genel.getVisibility(StringTable.Get(1742318155 ^ 1742280453));
-            tabVaryant.Visibility = genel.getVisibility(StringTable.Get(81569053 ^ 81533011));
-            tab_eticaret.Visibility = genel.getVisibility(StringTable.Get(~-589544876 ^ 589496549));
-            tab_paket_ekle.Visibility = genel.getVisibility(StringTable.Get(unchecked(-(1379084110)) ^ -1379113476));
-            tab_hizli_urun_ekle.Visibility = genel.getVisibility(StringTable.Get(unchecked(-(1517311212)) ^ -1517349286));
-            tab_rekabet_analiz_main.Visibility = genel.getVisibility(StringTable.Get(1291551628 ^ 1291534018));
-            tab_product_campaign.Visibility = genel.getVisibility(StringTable.Get(-130967296 ^ -579277758 ^ 625592332));
-            tab_urunler.Visibility = genel.getVisibility(StringTable.Get(unchecked(-(51722186)) ^ -51743368));
-            tab_ean_share.Visibility = genel.getVisibility(StringTable.Get(~-600617197 ^ 600575394));
-            tabItem5.Visibility = genel.getVisibility(StringTable.Get(1146682401 ^ 1146634607));
-            tabItem3.Visibility = genel.getVisibility(StringTable.Get(566984714 ^ 566967620));
-            tab_n11.Visibility = genel.getVisibility(StringTable.Get(-1328264476 ^ 265117688 ^ -1088837550));
-            tab_gg.Visibility = genel.getVisibility(StringTable.Get(unchecked(-(-766576257)) ^ 766622671));
-            tab_hb.Visibility = genel.getVisibility(StringTable.Get(-850904237 ^ -850885091));
-            tab_eptt.Visibility = genel.getVisibility(StringTable.Get(unchecked(-1254557433 - -300956679) ^ -953579456));
-            tab_n11pro.Visibility = genel.getVisibility(StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500017643));
-            tab_amazon.Visibility = genel.getVisibility(StringTable.Get(1116436151 ^ 1116457977));
-            tab_amazonEu.Visibility = genel.getVisibility(StringTable.Get(unchecked(-1343430727 - 595825545) ^ -1939213954));
-            tab_mizu.Visibility = genel.getVisibility(StringTable.Get(1291551628 ^ 1291534018));
-            tab_evideapazaryeri.Visibility = genel.getVisibility(StringTable.Get(-472381259 ^ -472336901));
-            tab_sp.Visibility = genel.getVisibility(StringTable.Get(-492603605 ^ -492582299));
-            tab_zebramo.Visibility = genel.getVisibility(StringTable.Get(~-589544876 ^ 589496549));
-            tab_zoodmall.Visibility = genel.getVisibility(StringTable.Get(unchecked(190177790 + -90607356) ^ 99610188));
-            tab_lamoda.Visibility = genel.getVisibility(StringTable.Get(unchecked(190177790 + -90607356) ^ 99610188));
-            tab_bamilo.Visibility = genel.getVisibility(StringTable.Get(798137453 ^ 798105891));
-            tab_ozon.Visibility = genel.getVisibility(StringTable.Get(unchecked(-1761621506 + -1082395835) ^ 1450901517));
-            tab_rozetka.Visibility = genel.getVisibility(StringTable.Get(565020837 ^ 1175469974 ^ 1740442237));
-            tab_trendyol.Visibility = genel.getVisibility(StringTable.Get(-1699816614 ^ -1699846636));
-            tab_morhipo.Visibility = genel.getVisibility(StringTable.Get(~-600617197 ^ 600575394));
-            tab_commission.Visibility = genel.getVisibility(StringTable.Get(1037470286 << 2 ^ -145058698));
-            tab_aliexpress.Visibility = genel.getVisibility(StringTable.Get(553977593 ^ 554023863));
-            tab_ean_share.Visibility = genel.getVisibility(StringTable.Get(1035527797 ^ 1035492155));
-            tabAkakce.Visibility = genel.getVisibility(StringTable.Get(214573872 ^ 214605438));
-            tab_eanship.Visibility = genel.getVisibility(StringTable.Get(-354588003 ^ -354560045));
-            tab_farmazon.Visibility = genel.getVisibility(StringTable.Get(798137453 ^ 798105891));
-            tab_bisifirat.Visibility = genel.getVisibility(StringTable.Get(673162933 << 4 ^ -2114267618));
-            tab_pazarama.Visibility = genel.getVisibility(StringTable.Get(282399150 ^ 282438880));
-            tab_vodafonemall.Visibility = genel.getVisibility(StringTable.Get(unchecked(600654248 + -275693620) ^ 324942906));
-            tab_iyifiyat.Visibility = genel.getVisibility(StringTable.Get(1116436151 ^ 1116457977));
-            tab_nevade.Visibility = genel.getVisibility(StringTable.Get(1239844418 >> 2 ^ 309927134));
-            tab_etolye.Visibility = genel.getVisibility(StringTable.Get(-1870360784 ^ -1870384514));
-            tab_zalratra.Visibility = genel.getVisibility(StringTable.Get(unchecked(176118743 - -647248413) ^ 823339194));
-            tab_trendyolgo.Visibility = genel.getVisibility(StringTable.Get(-771588689 << 4 ^ 539453374));
+            tabItem1.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934941997));
+            tab_pictures.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571302798));
+            tab_pictures.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305800));
+            tabItem4.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458911639));
+            tab_uyumluluk.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280453));
+            tabVaryant.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81533011));
+            tab_eticaret.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589496549));
+            tab_paket_ekle.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113476));
+            tab_hizli_urun_ekle.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517349286));
+            tab_rekabet_analiz_main.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291534018));
+            tab_product_campaign.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625592332));
+            tab_urunler.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51743368));
+            tab_ean_share.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575394));
+            tabItem5.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146634607));
+            tabItem3.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566967620));
+            tab_n11.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837550));
+            tab_gg.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766622671));
+            tab_hb.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850885091));
+            tab_eptt.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579456));
+            tab_n11pro.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500017643));
+            tab_amazon.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116457977));
+            tab_amazonEu.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939213954));
+            tab_mizu.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291534018));
+            tab_evideapazaryeri.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472336901));
+            tab_sp.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492582299));
+            tab_zebramo.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589496549));
+            tab_zoodmall.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99610188));
+            tab_lamoda.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99610188));
+            tab_bamilo.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105891));
+            tab_ozon.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450901517));
+            tab_rozetka.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442237));
+            tab_trendyol.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699846636));
+            tab_morhipo.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575394));
+            tab_commission.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058698));
+            tab_aliexpress.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023863));
+            tab_ean_share.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035492155));
+            tabAkakce.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214605438));
+            tab_eanship.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354560045));
+            tab_farmazon.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798105891));
+            tab_bisifirat.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267618));
+            tab_pazarama.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438880));
+            tab_vodafonemall.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324942906));
+            tab_iyifiyat.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116457977));
+            tab_nevade.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309927134));
+            tab_etolye.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384514));
+            tab_zalratra.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823339194));
+            tab_trendyolgo.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374));
             // Without the campaign permission the campaign tab is reassigned using a different
             // key, which overrides the value set earlier in this method.
-            if (!users.getUserPerm(StringTable.Get(-1699325390 ^ -1701651434)))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1701651434)))
             {
-                tab_product_campaign.Visibility = genel.getVisibility(StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 114016894));
+                tab_product_campaign.Visibility = genel.getVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016894));
             }
         }
         /// <summary>
@@ -377,25 +377,25 @@ namespace ixvivia
             {
                 // The checkbox is ticked only when the stored field matches one exact string; any
                 // other value, including an empty one, leaves it unticked.
-                this.farmazon_optionToProduct.IsChecked = new bool?(this.farmazon_data.Rows[0][StringTable.Get(unchecked(1170784507 - -544261134) ^ 1713188701)].ToString() == StringTable.Get(1239844418 >> 2 ^ 309959946));
-                string query = StringTable.Get(-1458930905 ^ -1456549457);
+                this.farmazon_optionToProduct.IsChecked = new bool?(this.farmazon_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713188701)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309959946));
+                string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456549457);
                 Hashtable ht = new Hashtable();
-                ht.Add(StringTable.Get(unchecked(1170784507 - -544261134) ^ 1715005609), id);
+                ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715005609), id);
                 this.farmazon_temp_data = DbHelper.Instance.Select(query, ht);
                 // The listing fields are filled only when a saved listing row exists; otherwise
                 // the controls keep whatever they already showed.
                 if (this.farmazon_temp_data.Rows.Count > 0)
                 {
-                    this.farmazon_expiration.SelectedDate = new DateTime?(genel.parseDate(this.farmazon_temp_data.Rows[0][StringTable.Get(-2003745307 ^ -2003627519)].ToString()));
-                    this.farmazon_maxCount.Text = this.farmazon_temp_data.Rows[0][StringTable.Get(-2099699273 << 3 ^ 384673280)].ToString();
-                    this.farmazon_barcode.Text = this.farmazon_temp_data.Rows[0][StringTable.Get(-238965190 << 3 ^ -1911609780)].ToString();
-                    this.farmazon_ilan_id.Text = this.farmazon_temp_data.Rows[0][StringTable.Get(-2099699273 << 3 ^ 382425720)].ToString();
-                    this.farmazon_isfeatured.IsChecked = new bool?(this.farmazon_temp_data.Rows[0][StringTable.Get(-2060130344 ^ -2062529530)].ToString() == StringTable.Get(-1222200801 ^ -1222209915));
+                    this.farmazon_expiration.SelectedDate = new DateTime?(genel.parseDate(this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003627519)].ToString()));
+                    this.farmazon_maxCount.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 384673280)].ToString();
+                    this.farmazon_barcode.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911609780)].ToString();
+                    this.farmazon_ilan_id.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382425720)].ToString();
+                    this.farmazon_isfeatured.IsChecked = new bool?(this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062529530)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222209915));
                 }
             }
             catch (Exception ex)
             {
-                LogService.Instance.WriteLog(0, "", "", StringTable.Get(1646283853 << 1 ^ -1000065902) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000065902) + ex.ToString(), 0, null);
                 // Rethrowing with "throw ex" resets the stack trace to this method, so the full
                 // original trace is only available in the log line written just above.
                 throw ex;

@@ -22,15 +22,15 @@ namespace ixvivia
     /// selections, no duplicate.
     /// </summary>
     private void btn_add_option_value_Click(object a, RoutedEventArgs c) {
-      if (!users.getUserPerm(StringTable.Get(-492603605 ^ -490840139))) {
-        MessageBox.Show(StringTable.Get(226356521 ^ 224816221));
+      if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -490840139))) {
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224816221));
         return;
       }
 
       // Option values hang off a product id. A product that has not been saved yet (id 0) cannot
       // take any.
       if (id == 0L) {
-        MessageBox.Show(StringTable.Get(-130967296 ^ -579277758 ^ 627934044));
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 627934044));
         return;
       }
 
@@ -39,68 +39,68 @@ namespace ixvivia
         bool? isChecked = ck_send_gg.IsChecked;
         bool flag = true;
         if (isChecked.GetValueOrDefault() == flag & isChecked.HasValue)
-          products.Rows[0][StringTable.Get(947948394 ^ 948368714)].ToString();
+          products.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948368714)].ToString();
       }
 
       List<string> stringList = new List<string>();
       foreach (object child in option_value_spec.Children) {
-        if (child.GetType().ToString() == StringTable.Get(151164171 ^ -383833739 ^ -536475448)) {
+        if (child.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536475448)) {
           // Every spec combo must have a selection before anything is saved. If the user leaves
           // one empty, the method stops with nothing written.
           if ((object) ((Selector) child).SelectedValue == null) {
-            MessageBox.Show(StringTable.Get(1742318155 ^ 1744571317));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744571317));
             return;
           }
 
           // Each part is built from the combo's visible text and its selected value, with fixed
           // strings around them. The result must match the stored format that the duplicate check
           // below compares against.
-          stringList.Add(((ComboBox) child).Text + StringTable.Get(194244701 ^ 194095435) + ((Selector) child).SelectedValue + StringTable.Get(1146682401 ^ 1146633541));
+          stringList.Add(((ComboBox) child).Text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194095435) + ((Selector) child).SelectedValue + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146633541));
         }
       }
 
-      string str1 = string.Join(StringTable.Get(282399150 ^ 281321094), (IEnumerable<string>) stringList);
+      string str1 = string.Join(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281321094), (IEnumerable<string>) stringList);
       if (product_option_value.Items.Count > 0) {
         foreach (object obj in (IEnumerable) product_option_value.Items) {
           // A new option value counts as a duplicate only when its joined spec string matches an
           // existing row exactly. The comparison is by text, so the order of the children and the
           // separators must stay as they are in the Join above.
-          if (((DataRowView) obj)[StringTable.Get(~-589544876 ^ 589763629)].ToString() == str1) {
-            MessageBox.Show(StringTable.Get(226356521 ^ 223891303));
+          if (((DataRowView) obj)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589763629)].ToString() == str1) {
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 223891303));
             return;
           }
         }
       }
 
       long lastId = ProductRepository.addProductOptionValue(new Hashtable() {
-        [(object) StringTable.Get(947948394 ^ 948037322)] = (object) id,
-        [(object) StringTable.Get(~1982248345 ^ -1982204786)] = (object) option_quantity.Text,
-        [(object) StringTable.Get(unchecked (176118743 - -647248413) ^ 822638376)] = (object) (option_subract.Text == StringTable.Get(unchecked (-(-1733394662)) ^ 1735664214) ? 1 : 0),
-        [(object) StringTable.Get(-2003745307 ^ -2003364771)] = (object) option_price.Text,
-        [(object) StringTable.Get(1665780206 ^ 1666329452)] = (object) option_price_prefix.Text,
-        [(object) StringTable.Get(1997367644 ^ 1997966224)] = (object) option_points.Text,
-        [(object) StringTable.Get(-1890571309 ^ 1129397733 ^ -870374796)] = (object) option_points_prefix.Text,
-        [(object) StringTable.Get(1683383904 ^ 1682801918)] = (object) option_weight.Text,
-        [(object) StringTable.Get(unchecked (1613569974 - -1475325055) ^ -1207488869)] = (object) option_weight_prefix.Text,
-        [(object) StringTable.Get(1551454586 >> 4 ^ 96986607)] = (object) supplier
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948037322)] = (object) id,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204786)] = (object) option_quantity.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (176118743 - -647248413) ^ 822638376)] = (object) (option_subract.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1733394662)) ^ 1735664214) ? 1 : 0),
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003364771)] = (object) option_price.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666329452)] = (object) option_price_prefix.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997966224)] = (object) option_points.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870374796)] = (object) option_points_prefix.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682801918)] = (object) option_weight.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (1613569974 - -1475325055) ^ -1207488869)] = (object) option_weight_prefix.Text,
+        [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96986607)] = (object) supplier
       });
       // The stock for the new option value is written against the id just returned by the insert,
       // with 0 as the store argument. So the value row must exist before this call.
-      ProductRepository.updateProductQuantityByProductIdPovIdStoreId(id, lastId, 0L, genel.doubleConvert(option_quantity.Text.ToString()), StringTable.Get(1683383904 ^ 1682782968), null);
+      ProductRepository.updateProductQuantityByProductIdPovIdStoreId(id, lastId, 0L, genel.doubleConvert(option_quantity.Text.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682782968), null);
       // This loop matches children by type name, the same way the validation loop above does. Each
       // combo's DataContext carries the attribute it belongs to into the spec row.
       foreach (object child in option_value_spec.Children) {
-        if (child.GetType().ToString() == StringTable.Get(1043030741 ^ 1043388003)) {
+        if (child.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043388003)) {
           Hashtable data = new Hashtable();
-          data[(object) StringTable.Get(-212081972 ^ -36846160 ^ 244690818)] = ((Selector) child).SelectedValue;
-          data[(object) StringTable.Get(1146682401 ^ 1147045389)] = ((FrameworkElement) child).DataContext;
-          data[(object) StringTable.Get(827287946 >> 4 ^ 51747640)] = (object) id;
-          data[(object) StringTable.Get(unchecked (-1304508922 + -1347451648) ^ 1643062974)] = (object) lastId;
+          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244690818)] = ((Selector) child).SelectedValue;
+          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147045389)] = ((FrameworkElement) child).DataContext;
+          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = (object) id;
+          data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1304508922 + -1347451648) ^ 1643062974)] = (object) lastId;
           // This check runs only after addProductOptionValue and the quantity update have already
           // been written. Returning here leaves that option value row, its quantity, and any specs
           // saved earlier in this loop in place.
-          if (data[(object) StringTable.Get(unchecked (-(-1105875171)) ^ 1105844253)] == null) {
-            MessageBox.Show(StringTable.Get(1208300203 << 4 ^ -2139715572));
+          if (data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1105875171)) ^ 1105844253)] == null) {
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2139715572));
             return;
           }
 
@@ -112,15 +112,15 @@ namespace ixvivia
     }
 
     private void btn_delete_product_option_Click(object a, RoutedEventArgs c) {
-      if (!users.getUserPerm(StringTable.Get(1619087357 ^ 1620862819))) {
-        MessageBox.Show(StringTable.Get(-1388278023 ^ -1386541171));
+      if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620862819))) {
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386541171));
         return;
       }
 
       // An option can be deleted only once it has no option values left. While the value list is
       // not empty, the user is stopped here and nothing is removed.
       if (product_option_value.Items.Count != 0) {
-        MessageBox.Show(StringTable.Get(unchecked (435541215 - 1935582084) ^ -1498246569));
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (435541215 - 1935582084) ^ -1498246569));
         return;
       }
 
@@ -130,9 +130,9 @@ namespace ixvivia
       // The option row, its values and its specs are deleted one after another, with no
       // transaction around them. The refresh calls that follow reload every list, so the screen
       // shows whatever state is left in storage.
-      ProductRepository.deleteProductOption(selectedItem[StringTable.Get(1891673640 >> 3 ^ 236497297)].ToString());
-      ProductRepository.deleteProductOptionValues(id, genel.longConvert(selectedItem[StringTable.Get(-355606773 ^ -355752665)].ToString()));
-      ProductRepository.deleteProductOptionSpecs(id, genel.longConvert(selectedItem[StringTable.Get(unchecked (-1567835220 + 1353113885) ^ -214571291)].ToString()));
+      ProductRepository.deleteProductOption(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497297)].ToString());
+      ProductRepository.deleteProductOptionValues(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355752665)].ToString()));
+      ProductRepository.deleteProductOptionSpecs(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214571291)].ToString()));
       product_options_refresh();
       product_option_values_refresh();
       option_value_specs_refresh();
@@ -140,8 +140,8 @@ namespace ixvivia
     }
 
     private void btn_update_option_quantity_Click(object a, RoutedEventArgs c) {
-      if (!users.getUserPerm(StringTable.Get(-130967296 ^ -579277758 ^ 626286044))) {
-        MessageBox.Show(StringTable.Get(1291551628 ^ 1289749240));
+      if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626286044))) {
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289749240));
         return;
       }
 
@@ -149,7 +149,7 @@ namespace ixvivia
       // Only the rows selected in the value grid are passed to the quantity dialog. If nothing is
       // selected, the dialog gets an empty list.
       foreach (DataRowView selectedItem in product_option_value.SelectedItems) {
-        longList.Add(genel.longConvert(selectedItem[StringTable.Get(unchecked (-664338357 - -2032355268) ^ 1368061275)].ToString()));
+        longList.Add(genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-664338357 - -2032355268) ^ 1368061275)].ToString()));
       }
       // The dialog opens only if genel.isFormAvailable allows it. All lists are refreshed
       // afterwards either way.
@@ -166,12 +166,12 @@ namespace ixvivia
     private void btn_add_product_category_Click(object a, RoutedEventArgs c) {
       // A category can only be linked once the product has an id.
       if (id == 0L) {
-        MessageBox.Show(StringTable.Get(27065882 ^ 28925260));
+        MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 28925260));
       }
       else {
         ProductRepository.addProductCategory(new Hashtable() {
-          [(object) StringTable.Get(827287946 >> 4 ^ 51747640)] = (object) id,
-          [(object) StringTable.Get(1683383904 ^ 1683292730)] = c_product_category.SelectedValue
+          [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = (object) id,
+          [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683292730)] = c_product_category.SelectedValue
         });
         productCategorys_refresh();
       }
@@ -189,29 +189,29 @@ namespace ixvivia
     private void btn_save_n11_settings_Click(object a, RoutedEventArgs c) {
       // Sends the shipment templates, preparing days and condition flag to the service, then
       // reloads the n11 settings so later reads see the new values.
-      string functionName = StringTable.Get(1646283853 << 1 ^ -999998706);
+      string functionName = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999998706);
       Hashtable opcart_data = new Hashtable();
-      opcart_data[(object) StringTable.Get(715866891 ^ 715326643)] = cb_n11_shipmenttemplate.SelectedValue;
-      opcart_data[(object) StringTable.Get(735049426 << 2 ^ -1356440758)] = cb_n11_shipmenttemplate2.SelectedValue;
-      opcart_data[(object) StringTable.Get(798137453 ^ 797399097)] = t_n11_preparingday.Text;
+      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715326643)] = cb_n11_shipmenttemplate.SelectedValue;
+      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356440758)] = cb_n11_shipmenttemplate2.SelectedValue;
+      opcart_data[(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797399097)] = t_n11_preparingday.Text;
       Hashtable hashtable = opcart_data;
-      string key = StringTable.Get(unchecked (-1619374047 + 1367943099) ^ -250170460);
+      string key = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1619374047 + 1367943099) ^ -250170460);
       bool? isChecked = ck_n11_productcondition.IsChecked;
       bool flag = true;
       // An unchecked or indeterminate checkbox both send the second value. Only an explicit true
       // sends the first.
-      object obj = isChecked.GetValueOrDefault() == flag & isChecked.HasValue ? StringTable.Get(-771588689 << 4 ^ 539452428) : StringTable.Get(706973412 << 2 ^ -1467087094);
+      object obj = isChecked.GetValueOrDefault() == flag & isChecked.HasValue ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539452428) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094);
       hashtable[(object) key] = obj;
       complexOCServer.posOCService(functionName, opcart_data);
       ProductRepository.loadN11Settings();
-      MessageBox.Show(StringTable.Get(-1100103795 << 2 ^ -107779738));
+      MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107779738));
     }
 
     private void btn_delete_product_category_Click(object a, RoutedEventArgs c) {
       // Every selected category row is deleted one by one, and the list is reloaded once at the
       // end.
       foreach (object selectedItem in product_categorys.SelectedItems) {
-        ProductRepository.deleteProductCategory(((DataRowView) selectedItem)[StringTable.Get(1665780206 ^ 1665758394)].ToString());
+        ProductRepository.deleteProductCategory(((DataRowView) selectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758394)].ToString());
       }
 
       productCategorys_refresh();
@@ -246,19 +246,19 @@ namespace ixvivia
         foreach (DataRow row in (InternalDataCollectionBase) table.Rows) {
           // One assignment lookup is made for each attribute row. The saved value is also passed
           // to getN11AttributeValues, which loads at most 1000 values.
-          DataTable product_n11_assignment = ProductRepository.getProductN11Assignment(id, row[StringTable.Get(516789130 ^ 516790778)].ToString());
+          DataTable product_n11_assignment = ProductRepository.getProductN11Assignment(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
           n11SpecCombos[index1] = new ComboBox();
           string str = "";
           if (product_n11_assignment.Rows.Count != 0)
-            str = product_n11_assignment.Rows[0][StringTable.Get(~-2080826038 ^ 2080488979)].ToString();
-          (n11SpecCombos[index1] as ComboBox).ItemsSource = (IEnumerable) ProductRepository.getN11AttributeValues(categoryId.ToString(), row[StringTable.Get(1683383904 ^ 1683385360)].ToString(), str, 1000).DefaultView;
+            str = product_n11_assignment.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080488979)].ToString();
+          (n11SpecCombos[index1] as ComboBox).ItemsSource = (IEnumerable) ProductRepository.getN11AttributeValues(categoryId.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683385360)].ToString(), str, 1000).DefaultView;
           (n11SpecCombos[index1] as ComboBox).IsTextSearchEnabled = false;
-          (n11SpecCombos[index1] as ComboBox).DataContext = (object) row[StringTable.Get(340054105 ^ 340056617)].ToString();
+          (n11SpecCombos[index1] as ComboBox).DataContext = (object) row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340056617)].ToString();
           (n11SpecCombos[index1] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.n11SpecCombo_TextChanged));
-          (n11SpecCombos[index1] as ComboBox).DisplayMemberPath = StringTable.Get(-1847785865 ^ -1847784441);
-          (n11SpecCombos[index1] as ComboBox).SelectedValuePath = StringTable.Get(-1870016855 ^ -1868819004 ^ 1429789);
-          if (product_n11_assignment.Rows.Count > 0 && product_n11_assignment.Rows[0][StringTable.Get(unchecked (-1254557433 - -300956679) ^ -953259608)] != (object) "") {
-            (n11SpecCombos[index1] as ComboBox).SelectedValue = product_n11_assignment.Rows[0][StringTable.Get(unchecked (1613569974 - -1475325055) ^ -1206153069)];
+          (n11SpecCombos[index1] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441);
+          (n11SpecCombos[index1] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429789);
+          if (product_n11_assignment.Rows.Count > 0 && product_n11_assignment.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1254557433 - -300956679) ^ -953259608)] != (object) "") {
+            (n11SpecCombos[index1] as ComboBox).SelectedValue = product_n11_assignment.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (1613569974 - -1475325055) ^ -1206153069)];
           }
 
           (n11SpecCombos[index1] as ComboBox).IsEditable = true;
@@ -269,7 +269,7 @@ namespace ixvivia
           n11SpecLabels[index1] = new Label();
           // The label is the attribute name, plus an extra marker when the second column equals
           // the compared string.
-          n11SpecLabels[index1].Content = (object) (row[StringTable.Get(unchecked (-(-1209081926)) ^ 1209084470)] + (row[StringTable.Get(673162933 << 4 ^ -2114135052)].ToString() == StringTable.Get(unchecked (-1254557433 - -300956679) ^ -953611884) ? StringTable.Get(728032741 ^ 728033031) : ""));
+          n11SpecLabels[index1].Content = (object) (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1209081926)) ^ 1209084470)] + (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114135052)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1254557433 - -300956679) ^ -953611884) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728033031) : ""));
           n11SpecLabels[index1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
           n11SpecLabels[index1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
           n11SpecLabels[index1].Width = 200.0;
@@ -290,7 +290,7 @@ namespace ixvivia
       catch (Exception ex) {
         stac_n11_spec.Children.Clear();
         // Errors are logged and not shown to the user. The spec area is simply left empty.
-        ErrorLogger.saveErrorLog(0, "", "", ex.ToString(), 0, null);
+        Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
       }
     }
 
@@ -326,7 +326,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getGgCategory(gg_category.Text);
       if (table.Rows.Count <= 0)
         return;
-      gg_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(unchecked (-(-1209081926)) ^ 1208922704)].ToString();
+      gg_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1209081926)) ^ 1208922704)].ToString();
     }
 
     private void btn_select_omnitron_category_Click(object a, RoutedEventArgs c) {
@@ -346,7 +346,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getGgCategory(gg_category.Text);
       if (table.Rows.Count <= 0)
         return;
-      gg_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(530985728 ^ 532259094)].ToString();
+      gg_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532259094)].ToString();
     }
 
     private void btn_select_gg_store_category_Click(object a, RoutedEventArgs c) {
@@ -368,7 +368,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getN11Category(genel.parseCategoryId(n11_category.Text));
       if (table.Rows.Count <= 0)
         return;
-      n11_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(403397299 ^ 403614117)].ToString();
+      n11_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403614117)].ToString();
     }
 
     private void hb_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -380,7 +380,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getHbCategory(genel.parseCategoryId(hb_category.Text));
       if (table.Rows.Count <= 0)
         return;
-      hb_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(unchecked (-574849183 - 193397699) ^ -768571256)].ToString();
+      hb_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-574849183 - 193397699) ^ -768571256)].ToString();
     }
 
     private void op1001_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -396,7 +396,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getTrendyolCategory(trendyol_category.Text);
       if (table.Rows.Count <= 0)
         return;
-      trendyol_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(403397299 ^ 403614117)].ToString();
+      trendyol_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403614117)].ToString();
     }
 
     private void eptt_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -405,7 +405,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getEpttCategory(genel.parseCategoryId(eptt_category.Text));
       if (table.Rows.Count <= 0)
         return;
-      eptt_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(unchecked (-(1379084110)) ^ -1379325020)].ToString();
+      eptt_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(1379084110)) ^ -1379325020)].ToString();
     }
 
     private void n11pro_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -415,7 +415,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getN11proCategory(genel.parseCategoryId(n11pro_category.Text));
       if (table.Rows.Count <= 0)
         return;
-      n11pro_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(1146682401 ^ 1146949431)].ToString();
+      n11pro_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146949431)].ToString();
     }
 
     private void amazon_node_id_TextChanged(object a, TextChangedEventArgs c) {
@@ -426,10 +426,10 @@ namespace ixvivia
         return;
       // If the stored category has no name, the label is built from the two type combos instead.
       // Those combos need a selected value at that point.
-      if (table.Rows[0][StringTable.Get(unchecked (-(-1105875171)) ^ 1106625247)].ToString() != "")
-        amazon_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(1789391138 ^ 1790468894)].ToString();
+      if (table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1105875171)) ^ 1106625247)].ToString() != "")
+        amazon_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790468894)].ToString();
       else
-        amazon_cat_name_label.Content = (object) (amazon_product_category_type.SelectedValue.ToString() + StringTable.Get(-1222200801 ^ -1222225271) + amazon_product_subCategory_type.SelectedValue.ToString());
+        amazon_cat_name_label.Content = (object) (amazon_product_category_type.SelectedValue.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222225271) + amazon_product_subCategory_type.SelectedValue.ToString());
     }
 
     private void sp_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -439,7 +439,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getSpCategory(genel.parseCategoryId(sp_sanalpazar_store_category_code.Text));
       if (table.Rows.Count <= 0)
         return;
-      sp_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(530985728 ^ 532259168)].ToString();
+      sp_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532259168)].ToString();
     }
 
     private void modanisa_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -449,7 +449,7 @@ namespace ixvivia
       DataTable table = ProductRepository.getModanisaCategory(genel.parseCategoryId(modanisa_category.Text));
       if (table.Rows.Count <= 0)
         return;
-      modanisa_cat_name_label.Content = (object) table.Rows[0][StringTable.Get(1789391138 ^ 1789002292)].ToString();
+      modanisa_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789002292)].ToString();
     }
   }
 }

@@ -150,7 +150,7 @@ namespace ixvivia
                 // Clearing on failure removes any pairs added before the exception, so the panel
                 // is never left half built. The error text is passed to ScyEp7yRR1i.
                 stac_n11_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", exp.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exp.ToString(), 0, null);
                 return 0;
             }
         }
@@ -281,7 +281,7 @@ namespace ixvivia
                 // The failure path clears the panel and logs the exception, matching the other
                 // loader, but this method returns nothing to its caller.
                 stac_hb_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", exp.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exp.ToString(), 0, null);
             }
         }
     }

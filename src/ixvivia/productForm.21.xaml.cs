@@ -223,7 +223,7 @@ namespace ixvivia
                 // not shown. The fabric panel keeps whatever it held before. The full exception
                 // text goes to the log call.
                 stac_modanisa_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0 , "" , "" , e.ToString () , 0 , null );
+                Logging.LogHelper.writeLog (0 , "" , "" , e.ToString () , 0 , null );
 			}
 
         }
@@ -328,7 +328,7 @@ namespace ixvivia
                 // As above, a failure leaves the spec panel empty rather than partly filled, and
                 // the exception is logged.
                 stac_needion_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i (0 , "" , "" , e.ToString () , 0 , null );
+                Logging.LogHelper.writeLog (0 , "" , "" , e.ToString () , 0 , null );
 			}
 
 

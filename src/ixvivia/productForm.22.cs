@@ -114,7 +114,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so a half-built list of fields is never
                 // left on screen. The error is only logged.
                 stac_cdiscount_spec.Children.Clear();
-                tkl.hata_kaydet(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>
@@ -214,7 +214,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_ozon_spec.Children.Clear();
-                tkl.hata_kaydet(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>
@@ -325,7 +325,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_rozetka_spec.Children.Clear();
-                tkl.hata_kaydet(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         /// <summary>
@@ -377,7 +377,7 @@ namespace ixvivia
             }
             catch (Exception o)
             {
-                tkl.hata_kaydet(0, "", "", "Cdiscount marka zorunlu alış hatası:" + o.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Cdiscount marka zorunlu alış hatası:" + o.ToString());
             }
         }
         /// <summary>
@@ -425,7 +425,7 @@ namespace ixvivia
             }
             catch (Exception o)
             {
-                tkl.hata_kaydet(0, "", "", "Rozetka marka zorunlu alış hatası:" + o.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Rozetka marka zorunlu alış hatası:" + o.ToString());
             }
         }
     }

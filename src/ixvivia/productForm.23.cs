@@ -10,11 +10,11 @@ namespace ixvivia {
         private void ProductType_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             // One product type value shows the package tab and every other value hides it, so
             // switching types toggles the tab both ways.
-            if ((string)product_type.SelectedValue == StringVault.Cipher.Decode(unchecked(-1304508922 + -1347451648) ^ 1643340760)) {
-                tab_paket_ekle.Visibility = genel.ToVisibility(StringVault.Cipher.Decode(1551454586 >> 4 ^ 96971149));
+            if ((string)product_type.SelectedValue == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643340760)) {
+                tab_paket_ekle.Visibility = genel.ToVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96971149));
                 return;
             }
-            tab_paket_ekle.Visibility = genel.ToVisibility(StringVault.Cipher.Decode(1177036046 ^ 1177065536));
+            tab_paket_ekle.Visibility = genel.ToVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065536));
         }
 
         private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs args) {
@@ -24,7 +24,7 @@ namespace ixvivia {
             // Disposal runs before the prompt, so SaveChanges runs after ownedResource is already
             // released. Only Yes saves. No and Cancel both let the window close, because
             // args.Cancel is never set. With no changed fields, the window closes without asking.
-            if (System.Linq.Enumerable.Count<string>((System.Collections.Generic.IEnumerable<string>)changedFields) != 0 && System.Windows.MessageBox.Show(StringVault.Cipher.Decode(1212846870 ^ 1215250768), StringVault.Cipher.Decode(unchecked(-1567835220 + 1353113885) ^ -216652693), System.Windows.MessageBoxButton.YesNoCancel) == System.Windows.MessageBoxResult.Yes) {
+            if (System.Linq.Enumerable.Count<string>((System.Collections.Generic.IEnumerable<string>)changedFields) != 0 && System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1215250768), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -216652693), System.Windows.MessageBoxButton.YesNoCancel) == System.Windows.MessageBoxResult.Yes) {
                 SaveChanges();
             }
         }
@@ -41,38 +41,38 @@ namespace ixvivia {
             // check makes only a real tab switch load anything. The null check limits loading to
             // the first visit, and the empty-table check skips new products that have no row yet.
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && ciceksepetiAttributes == null) {
-                LoadCiceksepetiAttributes(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
+                LoadCiceksepetiAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
             }
         }
 
         private void AliniyorTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && aliniyorAttributes == null) {
-                LoadAliniyorAttributes(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(1683383904 ^ 1683902000)].ToString()));
+                LoadAliniyorAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
             }
         }
 
         private void AttributeTab3_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab3 == null) {
-                LoadAttributeTab3(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(-1388278023 ^ -1387749311)].ToString()));
+                LoadAttributeTab3(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387749311)].ToString()));
             }
         }
 
         private void AttributeTab4_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab4 == null) {
-                LoadAttributeTab4(genel.longConvert(productTable.Rows[0][StringVault.Cipher.Decode(unchecked(-(1517311212)) ^ -1517531012)].ToString()));
+                LoadAttributeTab4(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517531012)].ToString()));
             }
         }
 
         private void AttributeTab5_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab5 == null) {
                 // This loader takes the raw column text rather than a converted long.
-                LoadAttributeTab5(productTable.Rows[0][StringVault.Cipher.Decode(-2060130344 ^ -2059991534)].ToString());
+                LoadAttributeTab5(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059991534)].ToString());
             }
         }
 
         private void AttributeTab6_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab6 == null) {
-                LoadAttributeTab6(productTable.Rows[0][StringVault.Cipher.Decode(-2099699273 << 3 ^ 382394918)].ToString());
+                LoadAttributeTab6(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382394918)].ToString());
             }
         }
     }

@@ -13,7 +13,6 @@ using System.Data.SqlClient;
 using System.Security.Cryptography;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
-using rAkZ6yEpdqfNVxf5ObaK;
 using PrVjLBOPJUjPViBdZLc;
 namespace ixvivia
 {
@@ -140,7 +139,7 @@ namespace ixvivia
                 // After a failure the panel is left empty rather than half-filled. The full
                 // exception text is logged.
                 stac_bisifirat_spec.Children.Clear();
-                hatalar.HataKaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -232,7 +231,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_pazarama_spec.Children.Clear();
-                hatalar.HataKaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -321,7 +320,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_vodafonemall_spec.Children.Clear();
-                hatalar.HataKaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -442,7 +441,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_nevade_spec.Children.Clear();
-                hatalar.HataKaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }

@@ -73,7 +73,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so no half-built set of fields is left, and
                 // the exception text is shown to the user.
                 stac_yapisepeti_spec.Children.Clear();
-                anaWindow.mesajYaz(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -163,7 +163,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_sumka_spec.Children.Clear();
-                anaWindow.mesajYaz(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -235,7 +235,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_telvarel_brand.Children.Clear();
-                anaWindow.mesajYaz(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -214,7 +214,7 @@ namespace ixvivia
                         {
                             this.stac_trendyol_spec.Children.Add((item as TextBox));
                         }
-                        genel.log_add(0, "", "", a.ToString(), 0);
+                        Logging.LogHelper.writeLog(0, "", "", a.ToString(), 0);
                     }
                     a++;
                 }
@@ -222,7 +222,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 this.stac_trendyol_spec.Children.Clear();
-                genel.log_add(0, "", "", e.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0);
             }
 
         }
@@ -315,7 +315,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 this.stac_flo_spec.Children.Clear();
-                genel.log_add(0, "", "", e.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0);
             }
 
         }
@@ -410,7 +410,7 @@ namespace ixvivia
             catch (Exception e)
             {
                 this.stac_wish_spec.Children.Clear();
-                genel.log_add(0, "", "", e.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", e.ToString(), 0);
             }
 
         }

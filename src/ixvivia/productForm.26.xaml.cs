@@ -110,7 +110,7 @@ namespace ixvivia
                 // On any failure the panel is left empty, so no partial set of fields stays on
                 // screen, and the error is reported.
                 stac_zalratra_spec.Children.Clear();
-                ec.ham.setParagraph(0, "ec.e.getZalratraCatSpecs():", "ec.e.getBrandCatSpecValue():", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "ec.e.getZalratraCatSpecs():", "ec.e.getBrandCatSpecValue():", ex.ToString(), 0, null);
             }
         }
 
@@ -233,7 +233,7 @@ namespace ixvivia
                 // On failure the panel is emptied, so fields from the previous category do not
                 // stay visible.
                 stac_omnitron_spec.Children.Clear();
-                ec.ham.setParagraph(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

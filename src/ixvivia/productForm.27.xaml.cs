@@ -24,7 +24,6 @@ using System.Data.SQLite;
 using Zen.Barcode;
 using System.Windows.Shapes;
 using System.Windows.Controls.DataVisualization.Charting;
-using TwitterSharpApp.Controller;
 
 namespace ixvivia
     {
@@ -82,7 +81,7 @@ namespace ixvivia
                         // its id; sorgulaGelismisKategoriAlanlari3 keys it by html_id instead.
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlcomboboxesDegerList2.Rows[sayi]["select_type"].ToString();
                         ht4s["text"] = degerler["text"].ToString();
-                        DataTable dt4s = Veritabani.vt.DataTableDoldur(query33, ht4s);
+                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             degerler["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -254,7 +253,7 @@ namespace ixvivia
                         // Here the value table is keyed by the html_id column.
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlTexBoxesDegerList2.Rows[sayi]["html_id"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = Veritabani.vt.DataTableDoldur(query33, ht4s);
+                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -320,7 +319,7 @@ namespace ixvivia
                         Hashtable ht4s = new Hashtable();
                         ht4s["urun_gelismis_ozellik_id"] = dtComboboxDegerList2.Rows[sayi]["select_type"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = Veritabani.vt.DataTableDoldur(query33, ht4s);
+                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
@@ -367,7 +366,7 @@ namespace ixvivia
                         Hashtable ht4s = new Hashtable();
                         ht4s["urun_gelismis_ozellik_id"] = dtHtmlTexBoxesDegerList12.Rows[sayi3]["select_type"].ToString();
                         ht4s["text"] = textHtml["text"].ToString();
-                        DataTable dt4s = Veritabani.vt.DataTableDoldur(query33, ht4s);
+                        DataTable dt4s = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query33, ht4s);
                         if(dt4s.Rows.Count > 0)
                             {
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();

@@ -17,11 +17,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteAmazon(id);
 
-                global::MarketData.ProductMarketStore.InsertAmazon(new Hashtable { { global::StringData.StringTable.Get(-492603605 ^ -494425963), t_manufacturer.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertAmazon(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494425963), t_manufacturer.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(998317475 - 1644501581) ^ -648443162), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648443162), 0, null);
             }
         }
 

@@ -137,7 +137,7 @@ namespace ixvivia
             {
                 // Clearing here also removes rows that were already added before the failure.
                 this.stac_ciceksepeti_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -222,7 +222,7 @@ namespace ixvivia
                 // On failure this panel is emptied and the exception is logged the same way as the
                 // other builders.
                 this.stac_aliniyor_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -305,7 +305,7 @@ namespace ixvivia
             {
                 // A failure leaves this panel empty, and the exception is sent to the logger.
                 this.stac_narwoo_spec.Children.Clear();
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

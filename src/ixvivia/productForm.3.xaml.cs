@@ -4,7 +4,6 @@ using System.Data;
 using System.Collections;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using ixvivia.Pages;
 
 namespace ixvivia
 {
@@ -19,7 +18,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = QueryManager.getDataTable(Tekstil.ciceksepetisql, maps);
+                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Tekstil.ciceksepetisql, maps);
                 // When no row matches the id, every control keeps whatever it held before, so
                 // values from an earlier product can remain on screen.
                 if (dt.Rows.Count>0)
@@ -51,7 +50,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // The error is logged and then rethrown, so the caller still has to handle it.
-                main.log(0, "", "", "Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Hata : " + ex.ToString());
                 throw ex;
             }
         }
@@ -62,7 +61,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = QueryManager.getDataTable(Tekstil.aliniyorSql, maps);
+                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Tekstil.aliniyorSql, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -82,7 +81,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                main.log(0, "", "", "Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Hata : " + ex.ToString());
                 throw ex;
             }
         }
@@ -92,7 +91,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = QueryManager.getDataTable(Tekstil.joomproductform, maps);
+                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Tekstil.joomproductform, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -108,7 +107,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                main.log(0, "", "", "Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Hata : " + ex.ToString());
                 throw ex;
             }
         }
@@ -118,7 +117,7 @@ namespace ixvivia
             {
                 Hashtable maps = new Hashtable(); //parametreler
                 maps["@id"] = id;
-                System.Data.DataTable dt = QueryManager.getDataTable(Tekstil.narwooForm, maps);
+                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Tekstil.narwooForm, maps);
                 if (dt.Rows.Count > 0)
                 {
 
@@ -139,7 +138,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                main.log(0, "", "", "Hata : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Hata : " + ex.ToString());
                 throw ex;
             }
         }
@@ -152,7 +151,7 @@ namespace ixvivia
                 // This uses the form's id field, not a parameter, so that field must be set before
                 // this runs.
                 maps["@id"] = id;
-                System.Data.DataTable dt = QueryManager.getDataTable(Tekstil.Sql_n11_product_barem__list, maps);
+                System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Tekstil.Sql_n11_product_barem__list, maps);
                 // The grid binds to the table's DefaultView, so sorting or filtering in the grid
                 // does not change the underlying rows.
                 n11pro_baremlist.ItemsSource = dt.DefaultView;

@@ -1,4 +1,3 @@
-using CsQuery;
 using System.ComponentModel;
 using System.Web;
 using System.Web.Services;

@@ -26,10 +26,10 @@ namespace ixvivia
                 DataTable productOptions = optionData.productOptions.getByProduct(id.ToString());
                 JObject response = gg.getCategorySpecs(categoryCode);
 
-                if (response[stringStore.strings.get(-238965190 << 3 ^ -1909651448)].ToString() ==
-                    stringStore.strings.get(~1982248345 ^ -1983555780))
+                if (response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909651448)].ToString() ==
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983555780))
                 {
-                    if (response[stringStore.strings.get(553977593 ^ 556071847)].Count() ==
+                    if (response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 556071847)].Count() ==
                         0)
                     {
                         // With no category specs, options can only be linked to the product
@@ -39,9 +39,9 @@ namespace ixvivia
                         if (c_gg_optionToProduct.IsChecked == false)
                         {
                             if (MessageBoxResult.Yes == MessageBox.Show(
-                                    stringStore.strings.get(
+                                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                         unchecked(-(-647989591)) ^ 649728401),
-                                    stringStore.strings.get(-1991632490 ^ -1989181388),
+                                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989181388),
                                     MessageBoxButton.YesNo))
                             {
                                 c_gg_optionToProduct.IsChecked = true;
@@ -60,21 +60,21 @@ namespace ixvivia
                     // Builds a compact list of two string fields per response entry. The same
                     // serialized array is written to every option row updated below.
                     JArray jArray = new JArray();
-                    foreach (JObject item in response[stringStore.strings.get(725059736 ^ 722892230)])
+                    foreach (JObject item in response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722892230)])
                     {
                         JObject jObject = new JObject();
-                        jObject[stringStore.strings.get(81569053 ^ 81571535)] =
-                            item[stringStore.strings.get(unchecked(806147682 + -265137500) ^
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571535)] =
+                            item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^
                                                                           541008758)].ToString();
-                        jObject[stringStore.strings.get(706973412 << 2 ^ -1465108448)] =
-                            item[stringStore.strings.get(709329892 ^ 711360136)].ToString();
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1465108448)] =
+                            item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 711360136)].ToString();
                         jArray.Add(jObject);
                     }
 
                     // The outer loop runs over the same response collection that the emptiness
                     // check above counted.
                     foreach (JObject item in
-                             response[stringStore.strings.get(553977593 ^ 556071847)])
+                             response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 556071847)])
                     {
                         bool isNew = true;
                         // Only the first stored option whose lookup query returns rows is updated.
@@ -85,35 +85,33 @@ namespace ixvivia
                             {
                                 DataRow dataRow = (DataRow)enumerator.Current;
                                 string sorgu =
-                                    stringStore.strings.get(
+                                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                         -1890571309 ^ 1129397733 ^ -870019092);
                                 Hashtable hashtable = new Hashtable();
-                                hashtable[stringStore.strings.get(796849109 ^ 796806785)] =
-                                    dataRow[stringStore.strings.get(-1481632218 ^ -1481217014)]
+                                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785)] =
+                                    dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481217014)]
                                         .ToString();
                                 // A query is issued per product option row per spec entry. Twenty
                                 // rows and ten specs cost up to two hundred selects.
-                                if (database.db.select(sorgu, hashtable).Rows.Count >
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, hashtable).Rows.Count >
                                     0)
                                 {
                                     optionData.productOptions.update(new Hashtable
                                     {
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             970527997 ^ 970943197)] = categoryCode,
-                                        [stringStore.strings.get(
-                                            -383541636 ^ -385720304)] = item[stringStore
-                                            .strings.get(unchecked(-(-1209081926)) ^ 1209084470)]
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                                            -383541636 ^ -385720304)] = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209084470)]
                                             .ToString(),
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             2074276026 >> 5 ^ 66906533)] =
-                                        item[stringStore.strings.get(
+                                        item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                                 -130967296 ^ -579277758 ^ 627607598)]
                                             .ToString(),
-                                        [stringStore.strings.get(1646283853 << 1 ^
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^
                                                                                      -1000013132)] =
                                             jArray.ToString(Formatting.None)
-                                    }, genel.longConvert(dataRow[stringStore.strings
-                                        .get(1212846870 ^ 1212821058)].ToString()));
+                                    }, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821058)].ToString()));
                                     // All three screen refreshes run after each matched update, so
                                     // the grids reflect the new link before the next spec is
                                     // processed.
@@ -135,25 +133,24 @@ namespace ixvivia
                         // run from creating a duplicate option.
                         if (isNew)
                         {
-                            string sorgu = stringStore.strings.get(
+                            string sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                 -1458930905 ^ -1456479901);
                             Hashtable parametreler = new Hashtable
                             {
-                                [stringStore.strings.get(827287946 >> 4 ^ 51707112)] = item[
-                                    stringStore.strings.get(unchecked(176118743 - -647248413) ^
+                                [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)] = item[
+                                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^
                                                                                  823369604)].ToString()
                             };
-                            if (database.db.select(sorgu, parametreler).Rows.Count ==
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler).Rows.Count ==
                                 0)
                             {
                                 // The returned id is passed straight to the spec save without a
                                 // check here. gg_option_spec_values_save, shown below, ignores
                                 // non-positive ids.
                                 long optionId = gg_option_save(
-                                    item[stringStore.strings.get(970527997 ^ 970530445)]
+                                    item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)]
                                         .ToString());
-                                gg_option_spec_save(response, optionId, item[stringStore.strings
-                                    .get(unchecked(-(-1013939275)) ^ 1013937723)].ToString());
+                                gg_option_spec_save(response, optionId, item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013937723)].ToString());
                             }
                         }
                     }
@@ -181,7 +178,7 @@ namespace ixvivia
             if (optionId > 0)
             {
                 using (IEnumerator<JToken> enumerator = response[
-                           stringStore.strings.get(-1870360784 ^ -1868205458)].GetEnumerator()
+                           e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868205458)].GetEnumerator()
                       )
                 {
                     while (enumerator.MoveNext())
@@ -189,11 +186,11 @@ namespace ixvivia
                         JObject jObject = (JObject)enumerator.Current;
                         // The spec is matched by exact, case-sensitive string equality on the
                         // name.
-                        if (jObject[stringStore.strings.get(1230485496 ^ 1230486920)]
+                        if (jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230486920)]
                                 .ToString() == specName)
                         {
                             using (IEnumerator<JToken> enumerator2 =
-                                   jObject[stringStore.strings.get(
+                                   jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                        unchecked(-(51722186)) ^ -53949522)].GetEnumerator())
                             {
                                 while (enumerator2.MoveNext())
@@ -203,20 +200,20 @@ namespace ixvivia
                                     // every inserted value.
                                     optionData.productOptions.insertValue(new Hashtable
                                     {
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             -77732692 << 1 ^ -155339916)] = optionId,
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             -472381259 ^ -472153707)] =
-                                            valueItem[(object)stringStore.strings.get(
+                                            valueItem[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                                     unchecked(-1619374047 + 1367943099) ^ -251429874)]
                                                 .ToString(),
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             unchecked(-(-1733394662)) ^ 1733744292)] =
-                                            stringStore.strings.get(
+                                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                                 566984714 ^ 566967620),
-                                        [stringStore.strings.get(
+                                        [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             -1991632490 ^ -1989532984)] =
-                                            stringStore.strings.get(
+                                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                                 unchecked(-1820822062 - -1781179038) ^ -39606978)
                                     });
                                 }
@@ -236,7 +233,7 @@ namespace ixvivia
             // Clearing first keeps repeated fills from stacking old pickers under new ones.
             gg_option_value_spec.Children.Clear();
             using (IEnumerator<JToken> enumerator =
-                   response[stringStore.strings.get(unchecked(821260562 - -1902378538) ^
+                   response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^
                                                                  -1569287582)].GetEnumerator())
             {
                 while (enumerator.MoveNext())
@@ -246,25 +243,25 @@ namespace ixvivia
                     // added, so these steps must stay in add-then-configure order.
                     gg_option_value_spec.Children.Add(new Label());
                     ((Label)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).Content =
-                        jObject[stringStore.strings.get(-1269718958 ^ -1269716446)]
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269716446)]
                             .ToString();
                     // The spec key is kept in DataContext as a string so a later read can tell
                     // which spec a combo box belongs to.
                     gg_option_value_spec.Children.Add(new ComboBox());
                     ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1])
-                        .DisplayMemberPath = stringStore.strings.get(
+                        .DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                         unchecked(-(-644900547)) ^ 644902161);
                     ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1])
-                        .SelectedValuePath = stringStore.strings.get(105393670 ^
+                        .SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^
                                                                                          107621814);
                     ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).DataContext =
-                        jObject[stringStore.strings.get(-1847785865 ^ -1845691621)]
+                        jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845691621)]
                             .ToString();
                     // The cast to JArray throws if that field is missing or not an array. This
                     // method has no catch of its own, so the exception reaches its caller.
                     DataTable dataTable =
                         genel.jsonToDataTable(
-                            (JArray)jObject[stringStore.strings.get(-1847785865 ^
+                            (JArray)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^
                                 -1845557777)]);
                     ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).ItemsSource =
                         dataTable.DefaultView;

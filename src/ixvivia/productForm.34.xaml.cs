@@ -3,7 +3,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Windows;
 using System.Windows.Markup;
-using static ixvivia.StringProtection.Strings;
+using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia
 {
@@ -27,480 +27,480 @@ namespace ixvivia
         hashtable.Clear();
         // These three defaults are present for every branch that passes the shared table; branches
         // that build their own new Hashtable ignore them and send only the keys listed inline.
-        hashtable[Get(-1275714290 >> 3 ^ -159804701)] = 0;
-        hashtable[Get(706973412 << 2 ^ -1465989944)] = 2;
-        hashtable[Get(516789130 ^ 516771878)] = 0;
+        hashtable[y4qEyDjTuTl(-1275714290 >> 3 ^ -159804701)] = 0;
+        hashtable[y4qEyDjTuTl(706973412 << 2 ^ -1465989944)] = 2;
+        hashtable[y4qEyDjTuTl(516789130 ^ 516771878)] = 0;
         // The channel is compared as a string with ==, so matching is ordinal and case-sensitive;
         // a null cell becomes an empty string through ToString on DBNull rather than throwing.
-        string channel = urun[Get(105393670 ^ 105406206)].ToString();
+        string channel = urun[y4qEyDjTuTl(105393670 ^ 105406206)].ToString();
 
         // Branches are tested in order and only the first match runs, so if two Get results were
         // ever equal the later branch would be unreachable.
-        if (channel == Get(214573872 ^ 214585276))
+        if (channel == y4qEyDjTuTl(214573872 ^ 214585276))
         {
           // Adding a key with a null value still counts as naming that field in the update, which
           // is what these single-key branches rely on.
-          hashtable[Get(unchecked(-(-647989591)) ^ 646900905)] = null;
+          hashtable[y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646900905)] = null;
           // The product id is read from the row as text and converted with genel.longConvert;
           // every branch converts it the same way before sending.
-          MarketplaceSync.Sender.SendToMarketplace01(hashtable, genel.longConvert(urun[Get(566984714 ^ 566967646)].ToString()));
+          MarketplaceSync.Sender.SendToMarketplace01(hashtable, genel.longConvert(urun[y4qEyDjTuTl(566984714 ^ 566967646)].ToString()));
           // The view is refreshed after each individual send rather than once at the end, so the
           // grid reflects progress row by row.
           RefreshView();
         }
-        else if (channel == Get(unchecked(-1304508922 + -1347451648) ^ 1642997006))
+        else if (channel == y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642997006))
         {
-          hashtable[Get(-1525896592 << 5 ^ -1585173506)] = null;
-          MarketplaceSync.Sender.SendToMarketplace02(hashtable, genel.longConvert(urun[Get(1907575283 >> 2 ^ 476868392)].ToString()));
+          hashtable[y4qEyDjTuTl(-1525896592 << 5 ^ -1585173506)] = null;
+          MarketplaceSync.Sender.SendToMarketplace02(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1907575283 >> 2 ^ 476868392)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(-647989591)) ^ 648012941))
+        else if (channel == y4qEyDjTuTl(unchecked(-(-647989591)) ^ 648012941))
         {
-          hashtable[Get(-383541636 ^ -382534782)] = null;
-          MarketplaceSync.Sender.SendToMarketplace03(hashtable, genel.longConvert(urun[Get(-354588003 ^ -354560055)].ToString()));
+          hashtable[y4qEyDjTuTl(-383541636 ^ -382534782)] = null;
+          MarketplaceSync.Sender.SendToMarketplace03(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-354588003 ^ -354560055)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(51722186)) ^ -51731790))
+        else if (channel == y4qEyDjTuTl(unchecked(-(51722186)) ^ -51731790))
         {
-          hashtable[Get(1683595271 << 1 ^ -928897552)] = null;
-          MarketplaceSync.Sender.SendToMarketplace04(hashtable, genel.longConvert(urun[Get(728032741 ^ 727996593)].ToString()));
+          hashtable[y4qEyDjTuTl(1683595271 << 1 ^ -928897552)] = null;
+          MarketplaceSync.Sender.SendToMarketplace04(hashtable, genel.longConvert(urun[y4qEyDjTuTl(728032741 ^ 727996593)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(-1105875171)) ^ 1105240563))
+        else if (channel == y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105240563))
         {
           // This channel first passes the shared table through PrepareProductUpdate and then sends
           // a separate freshly built table through UpdateProduct, so the defaults on the shared
           // table do not reach the second call.
-          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[Get(1742318155 ^ 1742280479)].ToString()));
+          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString()));
           // The inline table repeats the same kinds of values as the defaults (0, 2, 0) plus an
           // empty string, because a new Hashtable starts with none of the shared keys.
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(934979683 ^ 933996551)] = 0,
-              [Get(unchecked(821260562 - -1902378538) ^ -1572368284)] = 2,
-              [Get(530985728 ^ 530873652)] = 0,
-              [Get(1020136101 << 6 ^ 864085976)] = ""
-          }, genel.longConvert(urun[Get(27065882 ^ 27018062)].ToString()));
+              [y4qEyDjTuTl(934979683 ^ 933996551)] = 0,
+              [y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572368284)] = 2,
+              [y4qEyDjTuTl(530985728 ^ 530873652)] = 0,
+              [y4qEyDjTuTl(1020136101 << 6 ^ 864085976)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(27065882 ^ 27018062)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(81569053 ^ 81579689))
+        else if (channel == y4qEyDjTuTl(81569053 ^ 81579689))
         {
           // Same two-step pattern as the previous channel: prepare with the shared table, then
           // update with an independent inline table.
-          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[Get(1037470286 << 2 ^ -145058708)].ToString()));
+          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1037470286 << 2 ^ -145058708)].ToString()));
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(-1702120700 ^ -1701137896)] = 0,
-              [Get(-1870016855 ^ -1868819004 ^ 336949)] = 2,
-              [Get(unchecked(-(1379084110)) ^ -1378987510)] = 0,
-              [Get(-492603605 ^ -492700563)] = ""
-          }, genel.longConvert(urun[Get(unchecked(-664338357 - -2032355268) ^ 1368061275)].ToString()));
+              [y4qEyDjTuTl(-1702120700 ^ -1701137896)] = 0,
+              [y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 336949)] = 2,
+              [y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378987510)] = 0,
+              [y4qEyDjTuTl(-492603605 ^ -492700563)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368061275)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(530985728 ^ 530995342))
+        else if (channel == y4qEyDjTuTl(530985728 ^ 530995342))
         {
-          hashtable[Get(~-655669231 ^ 654692880)] = null;
-          MarketplaceSync.Sender.SendToMarketplace05(hashtable, genel.longConvert(urun[Get(1683383904 ^ 1683413812)].ToString()));
+          hashtable[y4qEyDjTuTl(~-655669231 ^ 654692880)] = null;
+          MarketplaceSync.Sender.SendToMarketplace05(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1683383904 ^ 1683413812)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1003404536 ^ -1003410092))
+        else if (channel == y4qEyDjTuTl(-1003404536 ^ -1003410092))
         {
-          hashtable[Get(unchecked(600654248 + -275693620) ^ 324002954)] = null;
-          MarketplaceSync.Sender.SendToMarketplace06(hashtable, genel.longConvert(urun[Get(1102173331 ^ 1102145991)].ToString()));
+          hashtable[y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324002954)] = null;
+          MarketplaceSync.Sender.SendToMarketplace06(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1102173331 ^ 1102145991)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(516789130 ^ 516816864))
+        else if (channel == y4qEyDjTuTl(516789130 ^ 516816864))
         {
-          hashtable[Get(1037470286 << 2 ^ -146060090)] = null;
-          MarketplaceSync.Sender.SendToMarketplace07(hashtable, genel.longConvert(urun[Get(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()));
+          hashtable[y4qEyDjTuTl(1037470286 << 2 ^ -146060090)] = null;
+          MarketplaceSync.Sender.SendToMarketplace07(hashtable, genel.longConvert(urun[y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-19251163 - -1964317865) ^ 1945055630))
+        else if (channel == y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945055630))
         {
-          hashtable[Get(1230485496 ^ 1229378054)] = null;
+          hashtable[y4qEyDjTuTl(1230485496 ^ 1229378054)] = null;
           // Besides the null-valued field, this branch overwrites or adds numeric and empty-string
           // fields on top of the three defaults, so the sent table carries both sets of keys.
-          hashtable[Get(-492603605 ^ -492560023)] = 0;
-          hashtable[Get(-212081972 ^ -36846160 ^ 244770000)] = 0;
-          hashtable[Get(-1388278023 ^ -1387236959)] = 2;
-          hashtable[Get(934979683 ^ 934942471)] = "";
-          MarketplaceSync.Sender.SendToMarketplace08(hashtable, genel.longConvert(urun[Get(1208300203 << 4 ^ -2142005276)].ToString()));
+          hashtable[y4qEyDjTuTl(-492603605 ^ -492560023)] = 0;
+          hashtable[y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244770000)] = 0;
+          hashtable[y4qEyDjTuTl(-1388278023 ^ -1387236959)] = 2;
+          hashtable[y4qEyDjTuTl(934979683 ^ 934942471)] = "";
+          MarketplaceSync.Sender.SendToMarketplace08(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1208300203 << 4 ^ -2142005276)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1230485496 ^ 1230494346))
+        else if (channel == y4qEyDjTuTl(1230485496 ^ 1230494346))
         {
-          hashtable[Get(1665780206 ^ 1666755600)] = null;
-          MarketplaceSync.Sender.SendToMarketplace09(hashtable, genel.longConvert(urun[Get(unchecked(-(-766576257)) ^ 766622677)].ToString()));
+          hashtable[y4qEyDjTuTl(1665780206 ^ 1666755600)] = null;
+          MarketplaceSync.Sender.SendToMarketplace09(hashtable, genel.longConvert(urun[y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766622677)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1043030741 ^ 1043008583))
+        else if (channel == y4qEyDjTuTl(1043030741 ^ 1043008583))
         {
-          hashtable[Get(unchecked(2112665467 + -322576008) ^ 1789132045)] = null;
-          hashtable[Get(105393670 ^ 105442730)] = 0;
-          hashtable[Get(81569053 ^ 81533561)] = "";
-          MarketplaceSync.Sender.SendToMarketplace10(hashtable, genel.longConvert(urun[Get(~-600617197 ^ 600575416)].ToString()));
+          hashtable[y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789132045)] = null;
+          hashtable[y4qEyDjTuTl(105393670 ^ 105442730)] = 0;
+          hashtable[y4qEyDjTuTl(81569053 ^ 81533561)] = "";
+          MarketplaceSync.Sender.SendToMarketplace10(hashtable, genel.longConvert(urun[y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(-766576257)) ^ 767292811))
+        else if (channel == y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767292811))
         {
           // No extra key is added here, so this send receives only the three defaults written at
           // the top of the loop.
-          MarketplaceSync.Sender.SendToMarketplace11(hashtable, genel.longConvert(urun[Get(2074276026 >> 5 ^ 64858833)].ToString()));
+          MarketplaceSync.Sender.SendToMarketplace11(hashtable, genel.longConvert(urun[y4qEyDjTuTl(2074276026 >> 5 ^ 64858833)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1702120700 ^ -1702109392))
+        else if (channel == y4qEyDjTuTl(-1702120700 ^ -1702109392))
         {
           // This send gets a new table, so it carries exactly the four keys listed and none of the
           // loop defaults.
           MarketplaceSync.Sender.SendToMarketplace12(new Hashtable()
           {
-              [Get(81569053 ^ 81523551)] = 0,
-              [Get(530985728 ^ 531034284)] = 0,
-              [Get(-1275714290 >> 3 ^ -160547847)] = 2,
-              [Get(~-655669231 ^ 655624330)] = ""
-          }, genel.longConvert(urun[Get(unchecked(-(-1733394662)) ^ 1733377458)].ToString()));
+              [y4qEyDjTuTl(81569053 ^ 81523551)] = 0,
+              [y4qEyDjTuTl(530985728 ^ 531034284)] = 0,
+              [y4qEyDjTuTl(-1275714290 >> 3 ^ -160547847)] = 2,
+              [y4qEyDjTuTl(~-655669231 ^ 655624330)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377458)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(600654248 + -275693620) ^ 325004414))
+        else if (channel == y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325004414))
         {
           // Only three keys are sent here; unlike the neighbouring inline tables there is no entry
           // with value 2.
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(unchecked(998317475 - 1644501581) ^ -647133564)] = 0,
-              [Get(unchecked(-(1517311212)) ^ -1517397024)] = 0,
-              [Get(-1765112627 ^ -1765128975)] = ""
-          }, genel.longConvert(urun[Get(-850904237 ^ -850885113)].ToString()));
+              [y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647133564)] = 0,
+              [y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517397024)] = 0,
+              [y4qEyDjTuTl(-1765112627 ^ -1765128975)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(-850904237 ^ -850885113)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(-1733394662)) ^ 1733417788))
+        else if (channel == y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733417788))
         {
           // The shared table goes to PrepareProductUpdate before the second call is considered.
-          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[Get(-1388278023 ^ -1388301395)].ToString()));
+          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-1388278023 ^ -1388301395)].ToString()));
           Hashtable fields = new Hashtable();
-          fields[Get(~-655669231 ^ 655614380)] = 0;
-          fields[Get(-799051172 ^ -800092924)] = 2;
+          fields[y4qEyDjTuTl(~-655669231 ^ 655614380)] = 0;
+          fields[y4qEyDjTuTl(-799051172 ^ -800092924)] = 2;
           // UpdateProduct runs only when id is positive; for id of 0 or less the row is still
           // prepared and the view still refreshed, but no update is sent.
           if (id > 0L)
             MarketplaceSync.Sender.UpdateProduct(fields, id);
           RefreshView();
         }
-        else if (channel == Get(151164171 ^ -383833739 ^ -534891446))
+        else if (channel == y4qEyDjTuTl(151164171 ^ -383833739 ^ -534891446))
         {
           // Same guarded pattern as the branch above, with its own field keys.
-          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[Get(-1388278023 ^ -1388301395)].ToString()));
+          MarketplaceSync.Sender.PrepareProductUpdate(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-1388278023 ^ -1388301395)].ToString()));
           Hashtable fields = new Hashtable();
-          fields[Get(unchecked(-1376112659 + 1490112323) ^ 114043250)] = 0;
-          fields[Get(-1458930905 ^ -1457879937)] = 2;
+          fields[y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114043250)] = 0;
+          fields[y4qEyDjTuTl(-1458930905 ^ -1457879937)] = 2;
           if (id > 0L)
             MarketplaceSync.Sender.UpdateProduct(fields, id);
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(-1733394662)) ^ 1733422414))
+        else if (channel == y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733422414))
         {
-          hashtable[Get(~-600617197 ^ 601740562)] = null;
-          MarketplaceSync.Sender.SendToMarketplace13(hashtable, genel.longConvert(urun[Get(1037470286 << 2 ^ -145058708)].ToString()));
+          hashtable[y4qEyDjTuTl(~-600617197 ^ 601740562)] = null;
+          MarketplaceSync.Sender.SendToMarketplace13(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1037470286 << 2 ^ -145058708)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-850904237 ^ -850898667))
+        else if (channel == y4qEyDjTuTl(-850904237 ^ -850898667))
         {
           // This is the only branch that stores the value 10, alongside the null-valued field.
-          hashtable[Get(530985728 ^ 530670914)] = 10;
-          hashtable[Get(-1003404536 ^ -1004525834)] = null;
-          MarketplaceSync.Sender.SendToMarketplace14(hashtable, genel.longConvert(urun[Get(-1699325390 ^ -1699289242)].ToString()));
+          hashtable[y4qEyDjTuTl(530985728 ^ 530670914)] = 10;
+          hashtable[y4qEyDjTuTl(-1003404536 ^ -1004525834)] = null;
+          MarketplaceSync.Sender.SendToMarketplace14(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-1699325390 ^ -1699289242)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(728032741 ^ 725697221))
+        else if (channel == y4qEyDjTuTl(728032741 ^ 725697221))
         {
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(-130967296 ^ -579277758 ^ 625914724)] = 0,
-              [Get(-1222200801 ^ -1224534739)] = 0,
-              [Get(-850904237 ^ -848454653)] = ""
-          }, genel.longConvert(urun[Get(unchecked(176118743 - -647248413) ^ 823339168)].ToString()));
+              [y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625914724)] = 0,
+              [y4qEyDjTuTl(-1222200801 ^ -1224534739)] = 0,
+              [y4qEyDjTuTl(-850904237 ^ -848454653)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823339168)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(~-589544876 ^ 589550465))
+        else if (channel == y4qEyDjTuTl(~-589544876 ^ 589550465))
         {
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(-459328755 ^ -460450453)] = 0,
-              [Get(-383541636 ^ -383669552)] = 0,
-              [Get(-1328264476 ^ 265117688 ^ -1088741354)] = ""
-          }, genel.longConvert(urun[Get(-1481632218 ^ -1481593998)].ToString()));
+              [y4qEyDjTuTl(-459328755 ^ -460450453)] = 0,
+              [y4qEyDjTuTl(-383541636 ^ -383669552)] = 0,
+              [y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088741354)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(1517311212)) ^ -1515460854))
+        else if (channel == y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1515460854))
         {
           // Unlike the other inline tables, this one sends the value 1 in its fourth key where the
           // others use 2.
           MarketplaceSync.Sender.SendToMarketplace15(new Hashtable()
           {
-              [Get(unchecked(-574849183 - 193397699) ^ -768463396)] = 0,
-              [Get(unchecked(-(-1209081926)) ^ 1209132010)] = 0,
-              [Get(1997367644 ^ 1997395512)] = "",
-              [Get(-1100103795 << 2 ^ -106561172)] = 1
-          }, genel.longConvert(urun[Get(709329892 ^ 709312176)].ToString()));
+              [y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768463396)] = 0,
+              [y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209132010)] = 0,
+              [y4qEyDjTuTl(1997367644 ^ 1997395512)] = "",
+              [y4qEyDjTuTl(-1100103795 << 2 ^ -106561172)] = 1
+          }, genel.longConvert(urun[y4qEyDjTuTl(709329892 ^ 709312176)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1991632490 ^ -1991608966))
+        else if (channel == y4qEyDjTuTl(-1991632490 ^ -1991608966))
         {
           MarketplaceSync.Sender.SendToMarketplace16(new Hashtable()
           {
-              [Get(-2099699273 << 3 ^ 382622714)] = 0,
-              [Get(1997367644 ^ 1997384432)] = 0,
-              [Get(-1328264476 ^ 265117688 ^ -1088837000)] = "",
-              [Get(unchecked(-1343430727 - 595825545) ^ -1938181272)] = 2
-          }, genel.longConvert(urun[Get(1665780206 ^ 1665758394)].ToString()));
+              [y4qEyDjTuTl(-2099699273 << 3 ^ 382622714)] = 0,
+              [y4qEyDjTuTl(1997367644 ^ 1997384432)] = 0,
+              [y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837000)] = "",
+              [y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938181272)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(1665780206 ^ 1665758394)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(798137453 ^ 798160525))
+        else if (channel == y4qEyDjTuTl(798137453 ^ 798160525))
         {
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(194244701 ^ 193100447)] = 0,
-              [Get(unchecked(-1820822062 - -1781179038) ^ -39764892)] = 0,
-              [Get(-238965190 << 3 ^ -1911597636)] = "",
-              [Get(-77732692 << 1 ^ -157389274)] = 2
-          }, genel.longConvert(urun[Get(923817986 ^ 923854166)].ToString()));
+              [y4qEyDjTuTl(194244701 ^ 193100447)] = 0,
+              [y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39764892)] = 0,
+              [y4qEyDjTuTl(-238965190 << 3 ^ -1911597636)] = "",
+              [y4qEyDjTuTl(-77732692 << 1 ^ -157389274)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(923817986 ^ 923854166)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-1761621506 + -1082395835) ^ 1450265703))
+        else if (channel == y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450265703))
         {
           MarketplaceSync.Sender.SendToMarketplace17(new Hashtable()
           {
-              [Get(728032741 ^ 727954343)] = 0,
-              [Get(-1700983967 >> 4 ^ -106360038)] = 0,
-              [Get(-998565951 ^ 1022863683 ^ -125042202)] = "",
-              [Get(unchecked(435541215 - 1935582084) ^ -1501049341)] = 2
-          }, genel.longConvert(urun[Get(307308871 ^ 307336211)].ToString()));
+              [y4qEyDjTuTl(728032741 ^ 727954343)] = 0,
+              [y4qEyDjTuTl(-1700983967 >> 4 ^ -106360038)] = 0,
+              [y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125042202)] = "",
+              [y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1501049341)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(307308871 ^ 307336211)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1003404536 ^ -1002840740))
+        else if (channel == y4qEyDjTuTl(-1003404536 ^ -1002840740))
         {
           MarketplaceSync.Sender.SendToMarketplace18(new Hashtable()
           {
-              [Get(1619087357 ^ 1619401151)] = 0,
-              [Get(unchecked(-(1819244221)) ^ -1820297701)] = 2,
-              [Get(-1100103795 << 2 ^ -105497192)] = 0,
-              [Get(unchecked(-(-1013939275)) ^ 1013957423)] = ""
-          }, genel.longConvert(urun[Get(-1765112627 ^ -1765131879)].ToString()));
+              [y4qEyDjTuTl(1619087357 ^ 1619401151)] = 0,
+              [y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820297701)] = 2,
+              [y4qEyDjTuTl(-1100103795 << 2 ^ -105497192)] = 0,
+              [y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013957423)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(-1765112627 ^ -1765131879)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1481632218 ^ -1481071018))
+        else if (channel == y4qEyDjTuTl(-1481632218 ^ -1481071018))
         {
           MarketplaceSync.Sender.SendToMarketplace19(new Hashtable()
           {
-              [Get(934979683 ^ 935198241)] = 0,
-              [Get(1646283853 << 1 ^ -1001363518)] = 2,
-              [Get(-354588003 ^ -354571983)] = 0,
-              [Get(-1890571309 ^ 1129397733 ^ -872306350)] = ""
-          }, genel.longConvert(urun[Get(715866891 ^ 715914847)].ToString()));
+              [y4qEyDjTuTl(934979683 ^ 935198241)] = 0,
+              [y4qEyDjTuTl(1646283853 << 1 ^ -1001363518)] = 2,
+              [y4qEyDjTuTl(-354588003 ^ -354571983)] = 0,
+              [y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872306350)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(715866891 ^ 715914847)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1035527797 ^ 1035081549))
+        else if (channel == y4qEyDjTuTl(1035527797 ^ 1035081549))
         {
           MarketplaceSync.Sender.SendToMarketplace20(new Hashtable()
           {
-              [Get(725059736 ^ 724623066)] = 0,
-              [Get(unchecked(-(-1733394662)) ^ 1733378890)] = 0,
-              [Get(1742318155 ^ 1742279983)] = "",
-              [Get(unchecked(18243579 + -620372975) ^ -603143340)] = 2
-          }, genel.longConvert(urun[Get(-850904237 ^ -850885113)].ToString()));
+              [y4qEyDjTuTl(725059736 ^ 724623066)] = 0,
+              [y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733378890)] = 0,
+              [y4qEyDjTuTl(1742318155 ^ 1742279983)] = "",
+              [y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603143340)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(-850904237 ^ -850885113)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1997367644 ^ 1996986380))
+        else if (channel == y4qEyDjTuTl(1997367644 ^ 1996986380))
         {
           // The five assignments land in the shared table after the defaults, so any key equal to
           // a default key replaces that default rather than adding a second entry.
-          hashtable[Get(unchecked(1613569974 - -1475325055) ^ -1207064117)] = null;
-          hashtable[Get(1789391138 ^ 1788913504)] = 0;
-          hashtable[Get(unchecked(-(1819244221)) ^ -1820297701)] = 2;
-          hashtable[Get(-1890571309 ^ 1129397733 ^ -872295014)] = 0;
-          hashtable[Get(1609985964 ^ 1610010824)] = "";
-          MarketplaceSync.Sender.SendToMarketplace21(hashtable, genel.longConvert(urun[Get(-2060130344 ^ -2060166516)].ToString()));
+          hashtable[y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207064117)] = null;
+          hashtable[y4qEyDjTuTl(1789391138 ^ 1788913504)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820297701)] = 2;
+          hashtable[y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872295014)] = 0;
+          hashtable[y4qEyDjTuTl(1609985964 ^ 1610010824)] = "";
+          MarketplaceSync.Sender.SendToMarketplace21(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-2060130344 ^ -2060166516)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-(1517311212)) ^ -1517865810))
+        else if (channel == y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517865810))
         {
-          hashtable[Get(-1890571309 ^ 1129397733 ^ -871337016)] = null;
-          hashtable[Get(1676378108 >> 6 ^ 25754557)] = 0;
-          hashtable[Get(-1699325390 ^ -1700354710)] = 2;
-          hashtable[Get(1683383904 ^ 1683400140)] = 0;
-          hashtable[Get(-77732692 << 1 ^ -155486660)] = "";
-          MarketplaceSync.Sender.SendToMarketplace22(hashtable, genel.longConvert(urun[Get(-771588689 << 4 ^ 539453348)].ToString()));
+          hashtable[y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871337016)] = null;
+          hashtable[y4qEyDjTuTl(1676378108 >> 6 ^ 25754557)] = 0;
+          hashtable[y4qEyDjTuTl(-1699325390 ^ -1700354710)] = 2;
+          hashtable[y4qEyDjTuTl(1683383904 ^ 1683400140)] = 0;
+          hashtable[y4qEyDjTuTl(-77732692 << 1 ^ -155486660)] = "";
+          MarketplaceSync.Sender.SendToMarketplace22(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-771588689 << 4 ^ 539453348)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-574849183 - 193397699) ^ -767714060))
+        else if (channel == y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767714060))
         {
-          hashtable[Get(-80976706 ^ -79888064)] = null;
-          hashtable[Get(unchecked(-19251163 - -1964317865) ^ 1944586892)] = 0;
-          hashtable[Get(unchecked(806147682 + -265137500) ^ 540005982)] = 2;
-          hashtable[Get(unchecked(-1655916105 - -116289532) ^ -1539577313)] = 0;
-          hashtable[Get(-1765112627 ^ -1765131351)] = "";
-          MarketplaceSync.Sender.SendToMarketplace23(hashtable, genel.longConvert(urun[Get(-721684471 ^ 183469869 ^ -569064848)].ToString()));
+          hashtable[y4qEyDjTuTl(-80976706 ^ -79888064)] = null;
+          hashtable[y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944586892)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540005982)] = 2;
+          hashtable[y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539577313)] = 0;
+          hashtable[y4qEyDjTuTl(-1765112627 ^ -1765131351)] = "";
+          MarketplaceSync.Sender.SendToMarketplace23(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569064848)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-998565951 ^ 1022863683 ^ -125415448))
+        else if (channel == y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125415448))
         {
-          hashtable[Get(1177036046 ^ 1178157296)] = null;
-          hashtable[Get(unchecked(-1761621506 + -1082395835) ^ 1451027201)] = 0;
-          hashtable[Get(unchecked(1613569974 - -1475325055) ^ -1207159955)] = 2;
-          hashtable[Get(-998565951 ^ 1022863683 ^ -125010642)] = 0;
-          hashtable[Get(934979683 ^ 934942471)] = "";
-          MarketplaceSync.Sender.SendToMarketplace24(hashtable, genel.longConvert(urun[Get(1239844418 >> 2 ^ 309927108)].ToString()));
+          hashtable[y4qEyDjTuTl(1177036046 ^ 1178157296)] = null;
+          hashtable[y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451027201)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207159955)] = 2;
+          hashtable[y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125010642)] = 0;
+          hashtable[y4qEyDjTuTl(934979683 ^ 934942471)] = "";
+          MarketplaceSync.Sender.SendToMarketplace24(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1239844418 >> 2 ^ 309927108)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1765112627 ^ -1765660647))
+        else if (channel == y4qEyDjTuTl(-1765112627 ^ -1765660647))
         {
           // Here the numeric field is written before the null-valued one; key order has no effect
           // on a Hashtable, so only the set of keys and values matters.
-          hashtable[Get(970527997 ^ 970867391)] = 0;
-          hashtable[Get(403397299 ^ 404373325)] = null;
-          hashtable[Get(unchecked(555542302 - 1176484632) ^ -620915870)] = "";
-          MarketplaceSync.Sender.SendToMarketplace25(hashtable, genel.longConvert(urun[Get(151164171 ^ -383833739 ^ -534970070)].ToString()));
+          hashtable[y4qEyDjTuTl(970527997 ^ 970867391)] = 0;
+          hashtable[y4qEyDjTuTl(403397299 ^ 404373325)] = null;
+          hashtable[y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620915870)] = "";
+          MarketplaceSync.Sender.SendToMarketplace25(hashtable, genel.longConvert(urun[y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1222200801 ^ -1221717371))
+        else if (channel == y4qEyDjTuTl(-1222200801 ^ -1221717371))
         {
-          hashtable[Get(-998565951 ^ 1022863683 ^ -123872388)] = null;
-          hashtable[Get(-1765112627 ^ -1764896113)] = 0;
-          hashtable[Get(unchecked(-(1379084110)) ^ -1378080790)] = 2;
-          hashtable[Get(530985728 ^ 531034284)] = 0;
-          hashtable[Get(~-655669231 ^ 655624330)] = "";
-          MarketplaceSync.Sender.SendToMarketplace26(hashtable, genel.longConvert(urun[Get(unchecked(435541215 - 1935582084) ^ -1500017649)].ToString()));
+          hashtable[y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123872388)] = null;
+          hashtable[y4qEyDjTuTl(-1765112627 ^ -1764896113)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378080790)] = 2;
+          hashtable[y4qEyDjTuTl(530985728 ^ 531034284)] = 0;
+          hashtable[y4qEyDjTuTl(~-655669231 ^ 655624330)] = "";
+          MarketplaceSync.Sender.SendToMarketplace26(hashtable, genel.longConvert(urun[y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500017649)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1609985964 ^ 1610533356))
+        else if (channel == y4qEyDjTuTl(1609985964 ^ 1610533356))
         {
-          hashtable[Get(1891673640 >> 3 ^ 235499835)] = null;
-          hashtable[Get(-1328264476 ^ 265117688 ^ -1088535714)] = 0;
-          hashtable[Get(unchecked(176118743 - -647248413) ^ 822307500)] = 2;
-          hashtable[Get(-492603605 ^ -492587897)] = 0;
-          hashtable[Get(unchecked(1170784507 - -544261134) ^ 1715026541)] = "";
-          MarketplaceSync.Sender.SendToMarketplace27(hashtable, genel.longConvert(urun[Get(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
+          hashtable[y4qEyDjTuTl(1891673640 >> 3 ^ 235499835)] = null;
+          hashtable[y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088535714)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822307500)] = 2;
+          hashtable[y4qEyDjTuTl(-492603605 ^ -492587897)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026541)] = "";
+          MarketplaceSync.Sender.SendToMarketplace27(hashtable, genel.longConvert(urun[y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539599129)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(923817986 ^ 924495362))
+        else if (channel == y4qEyDjTuTl(923817986 ^ 924495362))
         {
-          hashtable[Get(1239844418 >> 2 ^ 308855918)] = null;
-          hashtable[Get(-721684471 ^ 183469869 ^ -569169562)] = 0;
-          hashtable[Get(735049426 << 2 ^ -1355865072)] = 2;
-          hashtable[Get(1146682401 ^ 1146634125)] = 0;
-          hashtable[Get(1020136101 << 6 ^ 864163364)] = "";
-          MarketplaceSync.Sender.SendToMarketplace28(hashtable, genel.longConvert(urun[Get(1676378108 >> 6 ^ 26153131)].ToString()));
+          hashtable[y4qEyDjTuTl(1239844418 >> 2 ^ 308855918)] = null;
+          hashtable[y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569169562)] = 0;
+          hashtable[y4qEyDjTuTl(735049426 << 2 ^ -1355865072)] = 2;
+          hashtable[y4qEyDjTuTl(1146682401 ^ 1146634125)] = 0;
+          hashtable[y4qEyDjTuTl(1020136101 << 6 ^ 864163364)] = "";
+          MarketplaceSync.Sender.SendToMarketplace28(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1676378108 >> 6 ^ 26153131)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(970527997 ^ 970044995))
+        else if (channel == y4qEyDjTuTl(970527997 ^ 970044995))
         {
-          hashtable[Get(565020837 ^ 1175469974 ^ 1739379405)] = null;
-          hashtable[Get(1230485496 ^ 1230037434)] = 0;
-          hashtable[Get(1020136101 << 6 ^ 865228312)] = 2;
-          hashtable[Get(-1269718958 ^ -1269734402)] = 0;
-          hashtable[Get(unchecked(-1154920202 - -1199037278) ^ 44143408)] = "";
-          MarketplaceSync.Sender.SendToMarketplace29(hashtable, genel.longConvert(urun[Get(1177036046 ^ 1177065562)].ToString()));
+          hashtable[y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739379405)] = null;
+          hashtable[y4qEyDjTuTl(1230485496 ^ 1230037434)] = 0;
+          hashtable[y4qEyDjTuTl(1020136101 << 6 ^ 865228312)] = 2;
+          hashtable[y4qEyDjTuTl(-1269718958 ^ -1269734402)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44143408)] = "";
+          MarketplaceSync.Sender.SendToMarketplace29(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1177036046 ^ 1177065562)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(998317475 - 1644501581) ^ -646665280))
+        else if (channel == y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646665280))
         {
-          hashtable[Get(516789130 ^ 517797492)] = null;
-          hashtable[Get(-459328755 ^ -459774641)] = 0;
-          hashtable[Get(725059736 ^ 724006848)] = 2;
-          hashtable[Get(unchecked(-(-1013939275)) ^ 1013956583)] = 0;
-          hashtable[Get(1301834705 ^ 1301861557)] = "";
-          MarketplaceSync.Sender.SendToMarketplace30(hashtable, genel.longConvert(urun[Get(566984714 ^ 566967646)].ToString()));
+          hashtable[y4qEyDjTuTl(516789130 ^ 517797492)] = null;
+          hashtable[y4qEyDjTuTl(-459328755 ^ -459774641)] = 0;
+          hashtable[y4qEyDjTuTl(725059736 ^ 724006848)] = 2;
+          hashtable[y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013956583)] = 0;
+          hashtable[y4qEyDjTuTl(1301834705 ^ 1301861557)] = "";
+          MarketplaceSync.Sender.SendToMarketplace30(hashtable, genel.longConvert(urun[y4qEyDjTuTl(566984714 ^ 566967646)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-1870016855 ^ -1868819004 ^ 1929733))
+        else if (channel == y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1929733))
         {
-          hashtable[Get(-77732692 << 1 ^ -156586842)] = null;
-          hashtable[Get(unchecked(435541215 - 1935582084) ^ -1500485863)] = 0;
-          hashtable[Get(-355606773 ^ -354607021)] = 2;
-          hashtable[Get(214573872 ^ 214622364)] = 0;
-          hashtable[Get(1102173331 ^ 1102146551)] = "";
-          MarketplaceSync.Sender.SendToMarketplace31(hashtable, genel.longConvert(urun[Get(1609985964 ^ 1610011384)].ToString()));
+          hashtable[y4qEyDjTuTl(-77732692 << 1 ^ -156586842)] = null;
+          hashtable[y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500485863)] = 0;
+          hashtable[y4qEyDjTuTl(-355606773 ^ -354607021)] = 2;
+          hashtable[y4qEyDjTuTl(214573872 ^ 214622364)] = 0;
+          hashtable[y4qEyDjTuTl(1102173331 ^ 1102146551)] = "";
+          MarketplaceSync.Sender.SendToMarketplace31(hashtable, genel.longConvert(urun[y4qEyDjTuTl(1609985964 ^ 1610011384)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(-383541636 ^ -383044682))
+        else if (channel == y4qEyDjTuTl(-383541636 ^ -383044682))
         {
-          hashtable[Get(1102173331 ^ 1101050221)] = null;
-          hashtable[Get(151164171 ^ -383833739 ^ -535107012)] = 0;
-          hashtable[Get(1037470286 << 2 ^ -146090400)] = 2;
-          hashtable[Get(947948394 ^ 947931334)] = 0;
-          hashtable[Get(unchecked(-(-1013939275)) ^ 1013957423)] = "";
-          MarketplaceSync.Sender.SendToMarketplace32(hashtable, genel.longConvert(urun[Get(674939908 ^ 179359887 ^ 579512799)].ToString()));
+          hashtable[y4qEyDjTuTl(1102173331 ^ 1101050221)] = null;
+          hashtable[y4qEyDjTuTl(151164171 ^ -383833739 ^ -535107012)] = 0;
+          hashtable[y4qEyDjTuTl(1037470286 << 2 ^ -146090400)] = 2;
+          hashtable[y4qEyDjTuTl(947948394 ^ 947931334)] = 0;
+          hashtable[y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013957423)] = "";
+          MarketplaceSync.Sender.SendToMarketplace32(hashtable, genel.longConvert(urun[y4qEyDjTuTl(674939908 ^ 179359887 ^ 579512799)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(unchecked(-1820822062 - -1781179038) ^ -39090606))
+        else if (channel == y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39090606))
         {
           MarketplaceSync.Sender.UpdateProduct(new Hashtable()
           {
-              [Get(1291551628 ^ 1290406462)] = 0,
-              [Get(1891673640 >> 3 ^ 238924647)] = 2,
-              [Get(unchecked(-(51722186)) ^ -51853654)] = 0,
-              [Get(-354588003 ^ -354458211)] = ""
-          }, genel.longConvert(urun[Get(-850904237 ^ -850885113)].ToString()));
+              [y4qEyDjTuTl(1291551628 ^ 1290406462)] = 0,
+              [y4qEyDjTuTl(1891673640 >> 3 ^ 238924647)] = 2,
+              [y4qEyDjTuTl(unchecked(-(51722186)) ^ -51853654)] = 0,
+              [y4qEyDjTuTl(-354588003 ^ -354458211)] = ""
+          }, genel.longConvert(urun[y4qEyDjTuTl(-850904237 ^ -850885113)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1907575283 >> 2 ^ 476816704))
+        else if (channel == y4qEyDjTuTl(1907575283 >> 2 ^ 476816704))
         {
-          hashtable[Get(669228370 ^ 670234796)] = null;
-          hashtable[Get(-1275714290 >> 3 ^ -159804701)] = 0;
-          hashtable[Get(-2060130344 ^ -2061232000)] = 2;
-          hashtable[Get(1043030741 ^ 1043046777)] = 0;
-          hashtable[Get(-80976706 ^ -80946214)] = "";
-          MarketplaceSync.Sender.SendToMarketplace33(hashtable, genel.longConvert(urun[Get(unchecked(1170784507 - -544261134) ^ 1715026013)].ToString()));
+          hashtable[y4qEyDjTuTl(669228370 ^ 670234796)] = null;
+          hashtable[y4qEyDjTuTl(-1275714290 >> 3 ^ -159804701)] = 0;
+          hashtable[y4qEyDjTuTl(-2060130344 ^ -2061232000)] = 2;
+          hashtable[y4qEyDjTuTl(1043030741 ^ 1043046777)] = 0;
+          hashtable[y4qEyDjTuTl(-80976706 ^ -80946214)] = "";
+          MarketplaceSync.Sender.SendToMarketplace33(hashtable, genel.longConvert(urun[y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026013)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(2074276026 >> 5 ^ 63706697))
+        else if (channel == y4qEyDjTuTl(2074276026 >> 5 ^ 63706697))
         {
           // The null-valued field is included inline in this table, since it does not go through
           // the shared one.
           MarketplaceSync.Sender.SendToMarketplace34(new Hashtable()
           {
-              [Get(553977593 ^ 553799867)] = 0,
-              [Get(669228370 ^ 670234796)] = null,
-              [Get(1290234427 ^ 1290250647)] = 0,
-              [Get(282399150 ^ 282439370)] = "",
-              [Get(-1481632218 ^ -1482626690)] = 2
-          }, genel.longConvert(urun[Get(-1702120700 ^ -1702162864)].ToString()));
+              [y4qEyDjTuTl(553977593 ^ 553799867)] = 0,
+              [y4qEyDjTuTl(669228370 ^ 670234796)] = null,
+              [y4qEyDjTuTl(1290234427 ^ 1290250647)] = 0,
+              [y4qEyDjTuTl(282399150 ^ 282439370)] = "",
+              [y4qEyDjTuTl(-1481632218 ^ -1482626690)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(-1702120700 ^ -1702162864)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(530985728 ^ 532099764))
+        else if (channel == y4qEyDjTuTl(530985728 ^ 532099764))
         {
           MarketplaceSync.Sender.SendToMarketplace35(new Hashtable()
           {
-              [Get(1102173331 ^ 1102480081)] = 0,
-              [Get(1035527797 ^ 1034519435)] = null,
-              [Get(unchecked(-(-1105875171)) ^ 1105892175)] = 0,
-              [Get(-1458930905 ^ -1458912189)] = "",
-              [Get(~-655669231 ^ 654592182)] = 2
-          }, genel.longConvert(urun[Get(1646283853 << 1 ^ -1002428978)].ToString()));
+              [y4qEyDjTuTl(1102173331 ^ 1102480081)] = 0,
+              [y4qEyDjTuTl(1035527797 ^ 1034519435)] = null,
+              [y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105892175)] = 0,
+              [y4qEyDjTuTl(-1458930905 ^ -1458912189)] = "",
+              [y4qEyDjTuTl(~-655669231 ^ 654592182)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(1646283853 << 1 ^ -1002428978)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(~-600617197 ^ 600055644))
+        else if (channel == y4qEyDjTuTl(~-600617197 ^ 600055644))
         {
           MarketplaceSync.Sender.SendToMarketplace36(new Hashtable()
           {
-              [Get(unchecked(806147682 + -265137500) ^ 540573508)] = 0,
-              [Get(-354588003 ^ -355725469)] = null,
-              [Get(unchecked(-(-1105875171)) ^ 1105892175)] = 0,
-              [Get(1291551628 ^ 1291533544)] = "",
-              [Get(403397299 ^ 404465131)] = 2
-          }, genel.longConvert(urun[Get(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
+              [y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540573508)] = 0,
+              [y4qEyDjTuTl(-354588003 ^ -355725469)] = null,
+              [y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105892175)] = 0,
+              [y4qEyDjTuTl(1291551628 ^ 1291533544)] = "",
+              [y4qEyDjTuTl(403397299 ^ 404465131)] = 2
+          }, genel.longConvert(urun[y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1683383904 ^ 1683943742))
+        else if (channel == y4qEyDjTuTl(1683383904 ^ 1683943742))
         {
-          hashtable[Get(~-997005526 ^ 998014251)] = null;
-          MarketplaceSync.Sender.SendToMarketplace37(hashtable, genel.longConvert(urun[Get(-238965190 << 3 ^ -1911698300)].ToString()));
+          hashtable[y4qEyDjTuTl(~-997005526 ^ 998014251)] = null;
+          MarketplaceSync.Sender.SendToMarketplace37(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-238965190 << 3 ^ -1911698300)].ToString()));
           RefreshView();
         }
-        else if (channel == Get(1291551628 ^ 1291000416))
+        else if (channel == y4qEyDjTuTl(1291551628 ^ 1291000416))
         {
-          hashtable[Get(unchecked(-(-1733394662)) ^ 1732306200)] = null;
-          MarketplaceSync.Sender.SendToMarketplace38(hashtable, genel.longConvert(urun[Get(-1847785865 ^ -1847739613)].ToString()));
+          hashtable[y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732306200)] = null;
+          MarketplaceSync.Sender.SendToMarketplace38(hashtable, genel.longConvert(urun[y4qEyDjTuTl(-1847785865 ^ -1847739613)].ToString()));
           RefreshView();
         }
 
@@ -510,18 +510,18 @@ namespace ixvivia
         {
           // The row's integration name is compared with each setting's integration_name using
           // ordinal string equality.
-          if (allSetting.integration_name == urun[Get(-1388278023 ^ -1388249599)].ToString())
+          if (allSetting.integration_name == urun[y4qEyDjTuTl(-1388278023 ^ -1388249599)].ToString())
           {
             // The integration name is passed along with the id so the update goes to the matching
             // integration.
             MarketplaceSync.Sender.UpdateMiraklProduct(new Hashtable()
             {
-                [Get(-1991632490 ^ -1991421996)] = 0,
-                [Get(566984714 ^ 567993844)] = null,
-                [Get(-1890571309 ^ 1129397733 ^ -872295014)] = 0,
-                [Get(1676378108 >> 6 ^ 26153627)] = "",
-                [Get(1891673640 >> 3 ^ 235465629)] = 2
-            }, genel.longConvert(urun[Get(unchecked(435541215 - 1935582084) ^ -1500017649)].ToString()), allSetting.integration_name);
+                [y4qEyDjTuTl(-1991632490 ^ -1991421996)] = 0,
+                [y4qEyDjTuTl(566984714 ^ 567993844)] = null,
+                [y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872295014)] = 0,
+                [y4qEyDjTuTl(1676378108 >> 6 ^ 26153627)] = "",
+                [y4qEyDjTuTl(1891673640 >> 3 ^ 235465629)] = 2
+            }, genel.longConvert(urun[y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500017649)].ToString()), allSetting.integration_name);
             RefreshView();
             // Stops at the first matching setting, so a row gets at most one Mirakl update even if
             // several settings share the same integration_name.

@@ -1,4 +1,3 @@
-using CsQuery;
 using System;
 using System.Collections;
 using System.Data;
@@ -169,7 +168,7 @@ namespace ixvivia
                 Hashtable ht = new Hashtable();
                 ht["updated_at"] = DateTime.Now.ToString(genel.sqlDateTime);
                 ht["id"] = ((DataRowView)e.Row.DataContext)["id"].ToString();
-                dbSql.save(sql, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
             });
 
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);
@@ -214,7 +213,7 @@ namespace ixvivia
 
             // The result column is read by the literal name "COUNT(id)", so the query text and
             // this key must match.
-            if (genel.intConvert(dbSql.getTable(sql, ht).Rows[0]["COUNT(id)"].ToString()) > 0)
+            if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht).Rows[0]["COUNT(id)"].ToString()) > 0)
             {
                 System.Windows.MessageBox.Show("Seri Numarası sistemde kayıtlı");
                 return;
@@ -269,7 +268,7 @@ namespace ixvivia
                         Hashtable ht = new Hashtable();
                         ht["id"] = genel.longConvert(drv["id"].ToString());
 
-                        dbSql.save(sql, ht);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
                     }
                 }
             }
@@ -337,7 +336,7 @@ namespace ixvivia
                         Hashtable ht = new Hashtable();
                         ht["id"] = genel.longConvert(drv["row_id"].ToString());
 
-                        dbSql.save(sql, ht);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
                     }
                 }
             }
@@ -360,7 +359,7 @@ namespace ixvivia
                 // Price rows are keyed by row_id, not id.
                 ht["id"] = ((DataRowView)e.Row.DataContext)["row_id"].ToString();
 
-                dbSql.save(sql, ht);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
             });
 
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);

@@ -73,7 +73,7 @@ namespace ixvivia
             {
                 // Any failure ends the loop, so rows inserted before the failure stay and the rest
                 // are missing.
-                FunctionPool.Functions.AddLog(0, "", "", "option_refresh hata:" + eh.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "option_refresh hata:" + eh.ToString());
             }
         }
         /// <summary>
@@ -118,7 +118,7 @@ namespace ixvivia
             }
             catch (Exception eh)
             {
-                FunctionPool.Functions.AddLog(0, "", "", "option_refresh hata:" + eh.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "option_refresh hata:" + eh.ToString());
             }
         }
 
@@ -461,7 +461,7 @@ namespace ixvivia
             {
                 // A failure while fetching or ranking only logs the error. Prices saved above are
                 // not rolled back.
-                FunctionPool.Functions.AddLog(0, "", "", "auto_price : hata" + eh.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "auto_price : hata" + eh.ToString());
             }
         }
     }

@@ -16,8 +16,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Forms;
 using System.Windows.Media.Media3D;
-using CsQuery.Utility;
-using ixvivia.database;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -29,7 +27,6 @@ using File = System.IO.File;
 using HorizontalAlignment = System.Windows.HorizontalAlignment;
 using Timer = System.Threading.Timer;
 using System.Drawing;
-using ixvivia.logging;
 using Microsoft.CSharp;
 using System.Resources;
 using System.Security.Cryptography.X509Certificates;
@@ -148,7 +145,7 @@ namespace ixvivia
             }
             catch (Exception e1)
             {
-                exc.error(0, "", "", "Analiz Rekabet: " + e1.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Analiz Rekabet: " + e1.ToString(), 0, null);
             }
         }
 
@@ -276,7 +273,7 @@ namespace ixvivia
                 }
                 catch (Exception e1)
                 {
-                    exc.error(0, "", "", "Amazon Rekabet Listesi: " + e1, 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Amazon Rekabet Listesi: " + e1, 0, null);
                 }
             }
         }
@@ -461,7 +458,7 @@ namespace ixvivia
             }
             catch (Exception e3)
             {
-                exc.error(0, "", "", "EAN Paylaşım Planı: " + e3.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "EAN Paylaşım Planı: " + e3.ToString(), 0, null);
             }
         }
         private void save_attribute_ValueChanged(object sender, SelectionChangedEventArgs selectionChangedEventArgs)

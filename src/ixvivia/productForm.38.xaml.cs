@@ -202,7 +202,7 @@ namespace ixvivia
                     string SQLPacket = "SELECT * FROM product_packet WHERE parent_id=@parent_id";
                     Hashtable dtPacket = new Hashtable();
                     dtPacket["parent_id"] = id;
-                    int packetCount = SQLite.mainDB.getDataTable(SQLPacket, dtPacket).Rows.Count;
+                    int packetCount = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SQLPacket, dtPacket).Rows.Count;
                 }
             }
             catch
@@ -298,7 +298,7 @@ namespace ixvivia
                         // The child is treated as having selectable sub-variants when it has any
                         // option values with unit_id 2.
                         string SQLAltUruns = "SELECT * FROM product_option_value WHERE product_id=@product_id AND unit_id=2";
-                        DataTable DT_alt_varyantlar = SQLite.mainDB.getDataTable(SQLAltUruns, new Hashtable { ["product_id"] = item_product_id });
+                        DataTable DT_alt_varyantlar = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SQLAltUruns, new Hashtable { ["product_id"] = item_product_id });
 
 
                         string b = "SELECT * FROM product where id = @id";
@@ -306,7 +306,7 @@ namespace ixvivia
 
                         da["id"] = item_product_id;
 
-                        DataTable item = SQLite.mainDB.getDataTable(b, da);
+                        DataTable item = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(b, da);
 
                         if (item.Rows.Count > 0)
                         {
@@ -344,7 +344,7 @@ namespace ixvivia
                                     {
                                         packet_eklenecek["product_option_value_id"] = price_sum_value;
                                         var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
-                                        AppLog.Instance.reLog(0, "packet_eklenecek", lastPacketID.ToString(), "Renvador2", 0);
+                                        Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Renvador2", 0);
                                     }
 
                                     // foreach bitiş
@@ -355,7 +355,7 @@ namespace ixvivia
                                     packet_eklenecek["product_option_value_id"] = 0;
                                     var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
 
-                                    AppLog.Instance.reLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
+                                    Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
                                     //alt ürünsüz paket ID /\/\/\/\
                                 }
                             }
@@ -364,7 +364,7 @@ namespace ixvivia
                                 packet_eklenecek["product_option_value_id"] = 0;
                                 var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
 
-                                AppLog.Instance.reLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
+                                Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
                                 //alt ürünsüz paket ID /\/\/\/\
                             }
 
@@ -387,7 +387,7 @@ namespace ixvivia
             }
             catch (Exception e1)
             {
-                AppLog.Instance.reLog(1, "productForm packet_add_Click", id.ToString(), e1.ToString(), 0);
+                Logging.LogHelper.writeLog(1, "productForm packet_add_Click", id.ToString(), e1.ToString(), 0);
             }
         }
 
@@ -417,7 +417,7 @@ namespace ixvivia
                     Hashtable dt2 = new Hashtable();
                     dt2["paid"] = id;
 
-                    DataTable pt1 = SQLite.mainDB.getDataTable(SQL2, dt2);
+                    DataTable pt1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SQL2, dt2);
 
                     if (pt1.Rows.Count > 0 && genel.priceConvert(pt1.Rows[0]["include_tax_pri"].ToString()) > 0)
                     {
@@ -449,7 +449,7 @@ namespace ixvivia
             }
             catch (Exception e1)
             {
-                AppLog.Instance.reLog(1, "productForm productPacketdataGrid1_rowDelete", "", e1.ToString(), 0);
+                Logging.LogHelper.writeLog(1, "productForm productPacketdataGrid1_rowDelete", "", e1.ToString(), 0);
             }
 
             return;
@@ -584,7 +584,7 @@ namespace ixvivia
             catch (Exception e)
             {
 
-                AppLog.Instance.reLog(0, "", "", "refresh error" + e.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "refresh error" + e.ToString(), 0);
             }
         }
 

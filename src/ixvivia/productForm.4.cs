@@ -33,27 +33,27 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOption(this.id);
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(-2099699273 << 3 ^ 382766270)] = ciceksepeti_deliveryType.SelectedValue,
-                    [Protection.StringDecoder.Decode(673162933 << 4 ^ -2115769452)] = ciceksepeti_deliveryMessageType.SelectedValue,
-                    [Protection.StringDecoder.Decode(-355606773 ^ -353584327)] = this.ciceksepeti_media_link.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382766270)] = ciceksepeti_deliveryType.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115769452)] = ciceksepeti_deliveryMessageType.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -353584327)] = this.ciceksepeti_media_link.Text
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(-1765112627 ^ -1762774667);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1762774667);
                 bool? isChecked = this.ciceksepeti_optionToProduct.IsChecked;
                 bool flag = true;
                 // IsChecked is a nullable bool. Only an explicit true picks the first value, so an
                 // unchecked box and an indeterminate (null) box store the same second value.
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-1102836870 + 1973870319) ^ 871028467) : Protection.StringDecoder.Decode(1566613992 << 6 ^ 1479067470);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871028467) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479067470);
                 Hashtable hashtable3 = hashtable;
-                string text2 = Protection.StringDecoder.Decode(unchecked(-1254557433 - -300956679) ^ -953445850);
+                string text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953445850);
                 isChecked = this.ciceksepeti_only_update_price_quantity.IsChecked;
                 flag = true;
-                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-(-1733394662)) ^ 1733409916) : Protection.StringDecoder.Decode(unchecked(1613569974 - -1475325055) ^ -1206095493);
+                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733409916) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095493);
                 hashtable3 = hashtable;
-                string text3 = Protection.StringDecoder.Decode(-1525896592 << 5 ^ -1583880114);
+                string text3 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583880114);
                 isChecked = this.ciceksepeti_update_quantity.IsChecked;
                 flag = true;
-                hashtable3[text3] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(2074276026 >> 5 ^ 64826143) : Protection.StringDecoder.Decode(-1700983967 >> 4 ^ -106336776);
+                hashtable3[text3] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64826143) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336776);
                 // The whole table is passed in one call, so the entries set one by one above must
                 // all be added before this point.
                 ixvivia.clsProduct.clsProduct.saveProductOption(hashtable, this.id);
@@ -63,7 +63,7 @@ namespace ixvivia
                 // Every failure inside the try, whether from the delete, a control read or the
                 // save, is swallowed here and only logged. The caller gets no signal that the
                 // options were not stored.
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-1890571309 ^ 1129397733 ^ -870015468), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870015468), 0, null);
             }
         }
 
@@ -83,20 +83,20 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa(this.id);
                 Hashtable setArray = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(-492603605 ^ -494817723)] = this.modanisa_season_id.SelectedValue,
-                    [Protection.StringDecoder.Decode(unchecked(-(1819244221)) ^ -1817030167)] = this.modanisa_origin_id.SelectedValue,
-                    [Protection.StringDecoder.Decode(1683595271 << 1 ^ -929982056)] = this.modanisa_size.Text,
-                    [Protection.StringDecoder.Decode(unchecked(176118743 - -647248413) ^ 825314368)] = this.modanisa_waist.Text,
-                    [Protection.StringDecoder.Decode(~-589544876 ^ 587293823)] = this.modanisa_length.Text,
-                    [Protection.StringDecoder.Decode(-1870016855 ^ -1868819004 ^ 3605147)] = this.modanisa_hip.Text,
-                    [Protection.StringDecoder.Decode(-721684471 ^ 183469869 ^ -566844106)] = this.modanisa_chest.Text,
-                    [Protection.StringDecoder.Decode(unchecked(-1820822062 - -1781179038) ^ -41432308)] = this.modanisa_barcode.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494817723)] = this.modanisa_season_id.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1817030167)] = this.modanisa_origin_id.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929982056)] = this.modanisa_size.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 825314368)] = this.modanisa_waist.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 587293823)] = this.modanisa_length.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3605147)] = this.modanisa_hip.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -566844106)] = this.modanisa_chest.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41432308)] = this.modanisa_barcode.Text
                 };
                 ixvivia.clsProduct.clsProduct.saveProductOptionModanisa(setArray, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-850904237 ^ -848448745), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -848448745), 0, null);
             }
         }
 
@@ -115,12 +115,12 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionHb(this.id);
                 ixvivia.clsProduct.clsProduct.saveProductOptionHb(new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(674939908 ^ 179359887 ^ 581884687)] = this.hb_video_link.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 581884687)] = this.hb_video_link.Text
                 }, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(unchecked(555542302 - 1176484632) ^ -623336346), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -623336346), 0, null);
             }
         }
 
@@ -139,14 +139,14 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionTrendyol(this.id);
                 ixvivia.clsProduct.clsProduct.saveProductOptionTrendyol(new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(unchecked(-1910389452 + -362207900) ^ 2022931832)] = this.trendyol_deliveryDuration.Text,
-                    [Protection.StringDecoder.Decode(-383541636 ^ -382073238)] = this.trendyol_shipmentAddressId.SelectedValue,
-                    [Protection.StringDecoder.Decode(2074276026 >> 5 ^ 63213515)] = this.trendyol_returningAddressId.SelectedValue
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022931832)] = this.trendyol_deliveryDuration.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382073238)] = this.trendyol_shipmentAddressId.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63213515)] = this.trendyol_returningAddressId.SelectedValue
                 }, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-998565951 ^ 1022863683 ^ -123128094), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123128094), 0, null);
             }
         }
 
@@ -166,7 +166,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-354588003 ^ -352787737), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352787737), 0, null);
             }
         }
 
@@ -185,12 +185,12 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteGetirProductOption(this.id);
                 ixvivia.clsProduct.clsProduct.saveProductOptionGetir(new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(728032741 ^ 725617071)] = this.getir_maxQuantity.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 725617071)] = this.getir_maxQuantity.Text
                 }, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(unchecked(-(1517311212)) ^ -1515576466), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1515576466), 0, null);
             }
         }
 
@@ -205,13 +205,13 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionNeedion(this.id);
                 ixvivia.clsProduct.clsProduct.saveProductOptionNeedion(new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(-1890571309 ^ 1129397733 ^ -870808352)] = this.needion_MaxDeliveryDay.Text,
-                    [Protection.StringDecoder.Decode(226356521 ^ 224477469)] = this.needion_MaxSaleQuantity.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870808352)] = this.needion_MaxDeliveryDay.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224477469)] = this.needion_MaxSaleQuantity.Text
                 }, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-459328755 ^ -457524331), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -457524331), 0, null);
             }
         }
 
@@ -230,21 +230,21 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionBeymen(this.id);
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(194244701 ^ 193476769)] = this.beymen_color_id.SelectedValue,
-                    [Protection.StringDecoder.Decode(706973412 << 2 ^ -1465142494)] = this.beymen_color_id.Text,
-                    [Protection.StringDecoder.Decode(-1003404536 ^ -1003845018)] = this.beymen_size_id.SelectedValue,
-                    [Protection.StringDecoder.Decode(947948394 ^ 949699376)] = this.beymen_gender_id.SelectedValue
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193476769)] = this.beymen_color_id.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1465142494)] = this.beymen_color_id.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003845018)] = this.beymen_size_id.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949699376)] = this.beymen_gender_id.SelectedValue
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(unchecked(-1304508922 + -1347451648) ^ 1640668696);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1640668696);
                 bool? isChecked = this.beymen_optionToProduct.IsChecked;
                 bool flag = true;
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(1146682401 ^ 1146667195) : Protection.StringDecoder.Decode(unchecked(-1304508922 + -1347451648) ^ 1643050568);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146667195) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643050568);
                 ixvivia.clsProduct.clsProduct.saveProductOptionBeymen(hashtable, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(1566613992 << 6 ^ 1477309130), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477309130), 0, null);
             }
         }
 
@@ -263,24 +263,24 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix(this.id);
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(unchecked(821260562 - -1902378538) ^ -1572126372)] = this.idefix_cargoCompanyId.SelectedValue,
-                    [Protection.StringDecoder.Decode(1239844418 >> 2 ^ 308645662)] = this.idefix_shipmentAddressId.SelectedValue,
-                    [Protection.StringDecoder.Decode(unchecked(-(-1105875171)) ^ 1106673185)] = this.idefix_returnAddressId.SelectedValue,
-                    [Protection.StringDecoder.Decode(-1702120700 ^ -1701340136)] = this.idefix_deliveryDuration.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572126372)] = this.idefix_cargoCompanyId.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308645662)] = this.idefix_shipmentAddressId.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106673185)] = this.idefix_returnAddressId.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701340136)] = this.idefix_deliveryDuration.Text
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(-492603605 ^ -494427595);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494427595);
                 bool? isChecked = this.idefix_optionToProduct.IsChecked;
                 bool flag = true;
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(-1003404536 ^ -1003389038) : Protection.StringDecoder.Decode(1789391138 ^ 1789348972);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003389038) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789348972);
                 // SelectedValue is null when no delivery type is chosen. In that case the key is
                 // still present in the table with a null value.
-                hashtable2[Protection.StringDecoder.Decode(-1481632218 ^ -1481885484)] = this.idefix_deliveryType.SelectedValue;
+                hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481885484)] = this.idefix_deliveryType.SelectedValue;
                 ixvivia.clsProduct.clsProduct.saveProductOptionIdefix(hashtable2, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(105393670 ^ 107849444), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 107849444), 0, null);
             }
         }
 
@@ -299,13 +299,13 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu(this.id);
                 ixvivia.clsProduct.clsProduct.saveProductOptionAliexpressRu(new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(~-997005526 ^ 997636429)] = this.aliexpressRu_freight_template_id.SelectedValue,
-                    [Protection.StringDecoder.Decode(-1870360784 ^ -1868616394)] = this.aliexpressRu_shipping_lead_time.Text
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997636429)] = this.aliexpressRu_freight_template_id.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868616394)] = this.aliexpressRu_shipping_lead_time.Text
                 }, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(1609985964 ^ 1607722838), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1607722838), 0, null);
             }
         }
 
@@ -324,25 +324,25 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionOp1001(this.id);
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(-721684471 ^ 183469869 ^ -567236666)] = this.op1001_maxCustomerQuantity.Text,
-                    [Protection.StringDecoder.Decode(-998565951 ^ 1022863683 ^ -122907260)] = this.op1001_deliveryNo.SelectedValue
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567236666)] = this.op1001_maxCustomerQuantity.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -122907260)] = this.op1001_deliveryNo.SelectedValue
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(unchecked(176118743 - -647248413) ^ 823651908);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823651908);
                 bool? isChecked = this.op1001_isDomesticProduction.IsChecked;
                 bool flag = true;
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-(-644900547)) ^ 644897369) : Protection.StringDecoder.Decode(-2003745307 ^ -2003699541);
-                hashtable2[Protection.StringDecoder.Decode(1566613992 << 6 ^ 1477223180)] = this.op1001_preparationDay.Text;
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644897369) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003699541);
+                hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477223180)] = this.op1001_preparationDay.Text;
                 Hashtable hashtable3 = hashtable;
-                string text2 = Protection.StringDecoder.Decode(-799051172 ^ -797201552);
+                string text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -797201552);
                 bool? isChecked2 = this.op1001_update_price_and_quantity.IsChecked;
                 bool flag2 = true;
-                hashtable3[text2] = ((isChecked2.GetValueOrDefault() == flag2) & isChecked2.HasValue) ? Protection.StringDecoder.Decode(1789391138 ^ 1789382072) : Protection.StringDecoder.Decode(unchecked(-(1379084110)) ^ -1379113476);
+                hashtable3[text2] = ((isChecked2.GetValueOrDefault() == flag2) & isChecked2.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789382072) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113476);
                 ixvivia.clsProduct.clsProduct.saveProductOptionOp1001(hashtable, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(unchecked(435541215 - 1935582084) ^ -1498236859), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1498236859), 0, null);
             }
         }
 
@@ -360,19 +360,19 @@ namespace ixvivia
                 }
                 ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel(this.id);
                 Hashtable hashtable = new Hashtable();
-                hashtable[Protection.StringDecoder.Decode(unchecked(998317475 - 1644501581) ^ -648488358)] = this.telvarel_preparationDay.Text;
-                hashtable[Protection.StringDecoder.Decode(-1765112627 ^ -1764550891)] = this.telvarel_min_sale_quantity.Text;
-                hashtable[Protection.StringDecoder.Decode(403397299 ^ 405766177)] = this.telvarel_max_sale_quantity.Text;
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648488358)] = this.telvarel_preparationDay.Text;
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764550891)] = this.telvarel_min_sale_quantity.Text;
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405766177)] = this.telvarel_max_sale_quantity.Text;
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(unchecked(-(-1733394662)) ^ 1732856172);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732856172);
                 bool? isChecked = this.telvarel_update_quantity.IsChecked;
                 bool flag = true;
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-1820822062 - -1781179038) ^ -39639830) : Protection.StringDecoder.Decode(1619087357 ^ 1619129011);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39639830) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619129011);
                 Hashtable hashtable3 = hashtable;
-                string text2 = Protection.StringDecoder.Decode(516789130 ^ 517298580);
+                string text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 517298580);
                 isChecked = this.telvarel_update_price.IsChecked;
                 flag = true;
-                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-2040790654 + 426633219) ^ -1614162657) : Protection.StringDecoder.Decode(-459328755 ^ -459305405);
+                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614162657) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305405);
                 // Only the null case is guarded. If the collection is empty, or its first item is
                 // not a ComboBox, the indexing or cast throws, and the whole save falls into the
                 // catch after the delete has already run.
@@ -381,13 +381,13 @@ namespace ixvivia
                     // If no item is selected, SelectedValue is null and ToString throws here. That
                     // happens after the delete, so the old options are lost and no new ones are
                     // written.
-                    hashtable[Protection.StringDecoder.Decode(-1336616984 ^ -501556139 ^ 1381365269)] = ((System.Windows.Controls.ComboBox)this.telvarel_cooperationType_comboBox[0]).SelectedValue.ToString();
+                    hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381365269)] = ((System.Windows.Controls.ComboBox)this.telvarel_cooperationType_comboBox[0]).SelectedValue.ToString();
                 }
                 ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel(hashtable, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(-1847785865 ^ -1845981375), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845981375), 0, null);
             }
         }
 
@@ -406,31 +406,31 @@ namespace ixvivia
                 ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor(this.id);
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(1212846870 ^ 1212333884)] = this.aliniyor_shipmenttemplate.SelectedValue,
-                    [Protection.StringDecoder.Decode(1035527797 ^ 1033988027)] = genel.toInt(this.aliniyor_preparingday.Text),
-                    [Protection.StringDecoder.Decode(~1982248345 ^ -1983853670)] = genel.toInt(this.aliniyor_EstimatedShippingCharge.Text),
-                    [Protection.StringDecoder.Decode(1566613992 << 6 ^ 1476952252)] = genel.toInt(this.aliniyor_GuaranteeTime.Text)
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212333884)] = this.aliniyor_shipmenttemplate.SelectedValue,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033988027)] = genel.toInt(this.aliniyor_preparingday.Text),
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983853670)] = genel.toInt(this.aliniyor_EstimatedShippingCharge.Text),
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476952252)] = genel.toInt(this.aliniyor_GuaranteeTime.Text)
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(1035527797 ^ 1033987125);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033987125);
                 bool? isChecked = this.aliniyor_SomeDayShipping.IsChecked;
                 bool flag = true;
                 // The unchecked branch here and on the domestic-production checkbox below decode
                 // the same value, so both flags share one "off" value.
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(-1991632490 ^ -1991629556) : Protection.StringDecoder.Decode(-771588689 << 4 ^ 539453374);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991629556) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374);
                 Hashtable hashtable3 = hashtable;
-                string text2 = Protection.StringDecoder.Decode(715866891 ^ 714077381);
+                string text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 714077381);
                 isChecked = this.aliniyor_domestic_production_enable.IsChecked;
                 flag = true;
-                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(unchecked(-(926194841)) ^ -926195715) : Protection.StringDecoder.Decode(-771588689 << 4 ^ 539453374);
+                hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926195715) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374);
                 // The catalog id is added last but is in the same table passed to the save on the
                 // next line.
-                hashtable[Protection.StringDecoder.Decode(-1700983967 >> 4 ^ -105409408)] = genel.toInt(this.aliniyor_catalog_id.Text);
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105409408)] = genel.toInt(this.aliniyor_catalog_id.Text);
                 ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor(hashtable, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(105393670 ^ 107849546), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 107849546), 0, null);
             }
         }
 
@@ -447,19 +447,19 @@ namespace ixvivia
                 // For example, 12.345678 is stored as 12.3457.
                 Hashtable hashtable = new Hashtable
                 {
-                    [Protection.StringDecoder.Decode(-212081972 ^ -36846160 ^ 243975658)] = this.joom_product_tags.Text,
-                    [Protection.StringDecoder.Decode(725059736 ^ 724290076)] = Math.Round((double)genel.toDecimal(this.joom_product_shipping_price.Text), 4)
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243975658)] = this.joom_product_tags.Text,
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724290076)] = Math.Round((double)genel.toDecimal(this.joom_product_shipping_price.Text), 4)
                 };
                 Hashtable hashtable2 = hashtable;
-                string text = Protection.StringDecoder.Decode(-1328264476 ^ 265117688 ^ -1086477190);
+                string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086477190);
                 bool? isChecked = this.joom_only_update_price_and_quantity.IsChecked;
                 bool flag = true;
-                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? Protection.StringDecoder.Decode(-2099699273 << 3 ^ 382284066) : Protection.StringDecoder.Decode(-1702120700 ^ -1702162870);
+                hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382284066) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162870);
                 ixvivia.clsProduct.clsProduct.saveProductOptionJoom(hashtable, this.id);
             }
             catch (Exception)
             {
-                mutual.logWrite(0, "", "", Protection.StringDecoder.Decode(827287946 >> 4 ^ 53575664), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53575664), 0, null);
             }
         }
     }

@@ -59,23 +59,23 @@ namespace ixvivia
             // Each hashtable lookup below calls ToString on the stored value, so every key read
             // here must be present and non-null, or FillForm throws a NullReferenceException
             // before any control changes.
-            int isN11 = ((hashtable[StringDecoder.Decode(-998565951 ^ 1022863683 ^ -123207034)].ToString() == StringDecoder.Decode(1291551628 ^ 1291566870)) ? 1 : 0);
+            int isN11 = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123207034)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291566870)) ? 1 : 0);
 
-            bool isTrendyol = ((hashtable[StringDecoder.Decode(unchecked(-664338357 - -2032355268) ^ 1368015487)].ToString() == StringDecoder.Decode(-1699816614 ^ -1699846636)) ? true : false);
+            bool isTrendyol = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368015487)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699846636)) ? true : false);
 
-            bool isHb = ((hashtable[StringDecoder.Decode(unchecked(1170784507 - -544261134) ^ 1715038863)].ToString() == StringDecoder.Decode(796849109 ^ 796806811)) ? true : false);
+            bool isHb = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715038863)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806811)) ? true : false);
 
-            bool isW = ((hashtable[StringDecoder.Decode(151164171 ^ -383833739 ^ -534969706)].ToString() == StringDecoder.Decode(-130967296 ^ -579277758 ^ 625592332)) ? true : false);
+            bool isW = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534969706)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625592332)) ? true : false);
 
-            bool isS = ((hashtable[StringDecoder.Decode(-1847785865 ^ -1847741211)].ToString() == StringDecoder.Decode(827287946 >> 4 ^ 51661782)) ? true : false);
+            bool isS = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847741211)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51661782)) ? true : false);
 
-            bool isE = ((hashtable[StringDecoder.Decode(-2040790654 + 426633219 ^ -1614195063)].ToString() == StringDecoder.Decode(-1336616984 ^ -501556139 ^ 1380890355)) ? true : false);
+            bool isE = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1614195063)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380890355)) ? true : false);
 
-            bool isPazarama = ((hashtable[StringDecoder.Decode(~1982248345 ^ -1982224052)].ToString() == StringDecoder.Decode(1646283853 << 1 ^ -1002428972)) ? true : false);
+            bool isPazarama = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982224052)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002428972)) ? true : false);
 
-            bool isCicekSepeti = ((hashtable[StringDecoder.Decode(715866891 ^ 716566199)].ToString() == StringDecoder.Decode(unchecked(1613569974 + 1475325055) ^ -1206095493)) ? true : false);
+            bool isCicekSepeti = ((hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716566199)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 + 1475325055) ^ -1206095493)) ? true : false);
 
-            _ = hashtable[StringDecoder.Decode(1116436151 ^ 1116831357)].ToString() != "";
+            _ = hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116831357)].ToString() != "";
 
             // These are the baseline states. Each check below only locks or unlocks one control on
             // top of them, so the baseline has to be set first.
@@ -97,23 +97,23 @@ namespace ixvivia
 
             // FEyF34x7ZXY must hold at least one row before FillForm is called. Only row 0 is
             // read, and an empty table throws here.
-            if (FEyF34x7ZXY.Rows[0][StringDecoder.Decode(1742318155 ^ 1744639571)].ToString() == StringDecoder.Decode(-1517311212 ^ -1517316210)) {
+            if (FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744639571)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1517316210)) {
                 c_status.IsEnabled = true;
             }
 
             // The category box is disabled only when the product has the N11 flag and the saved
             // row matches. In every other case it stays enabled from the baseline.
-            if (isN11 == 1 && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1328264476 ^ 265117688 ^ -1086478048)].ToString() == StringDecoder.Decode(565020837 ^ 1175469974 ^ 1740442237)) {
+            if (isN11 == 1 && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086478048)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442237)) {
                 c_category.IsEnabled = false;
             }
-            if (isTrendyol && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1700983967 >> 4 ^ -108172078)].ToString() == StringDecoder.Decode(-799051172 ^ -799027438))
+            if (isTrendyol && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108172078)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799027438))
             {
 
                 t_ProductName.IsReadOnly = true;
             }
             // When this matches, the option and price buttons are disabled together with
             // pPdF1rt9R5B, so variants cannot be added or removed.
-            if (isW && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1481632218 ^ -1481573904)].ToString() == StringDecoder.Decode(1212846870 ^ 1212821080))
+            if (isW && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481573904)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212821080))
             {
                 pPdF1rt9R5B = true;
                 option_add.IsEnabled = false;
@@ -125,31 +125,31 @@ namespace ixvivia
             // This runs after the block above and clears only the flag set there. The option
             // buttons and create_prices stay disabled unless the check further down enables them
             // again.
-            if (unchecked(isW && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1910389452 + -362207900 ^ 2021954460)].ToString() == StringDecoder.Decode(-1910389452 + -362207900 ^ 2022364674) && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-19251163 - -1964317865 ^ 1944135148)].ToString() == StringDecoder.Decode(1209081926 ^ 1209081052))) {
+            if (unchecked(isW && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2021954460)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2022364674) && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944135148)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209081052))) {
                 pPdF1rt9R5B = false;
             }
-            if (isS && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1388278023 ^ -1385942403)].ToString() == StringDecoder.Decode(unchecked(768738189 - -1415449823) ^ -2110739166)) {
+            if (isS && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1385942403)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110739166)) {
                 barcode.IsReadOnly = true;
             }
-            if (isE && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-212081972 ^ -36846160 ^ 246586326)].ToString() == StringDecoder.Decode(unchecked(-19251163 - -1964317865) ^ 1945100672))
+            if (isE && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246586326)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945100672))
             {
                 gtin.IsReadOnly = true;
             }
             // This lock needs the Pazarama flag, the row value and the Hb flag together. With any
             // one of them false, the currency box stays enabled from the baseline.
-            if (isPazarama && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(798137453 ^ 798127083)].ToString() == StringDecoder.Decode(unchecked(-1619374047 + 1367943099) ^ -251409774) && isHb) {
+            if (isPazarama && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798127083)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251409774) && isHb) {
                 c_currencyType.IsEnabled = false;
             }
             // This works like the currency check above. The tax box is disabled only when both the
             // Cicek Sepeti and Hb conditions hold.
-            if (isCicekSepeti && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(1208300203 << 4 ^ -2141993674)].ToString() == StringDecoder.Decode(-771588689 << 4 ^ 539453374) && isHb) {
+            if (isCicekSepeti && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141993674)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374) && isHb) {
                 c_kdv.IsEnabled = false;
             }
 
             // This must stay after the marketplace checks. When this hashtable value matches, it
             // re-enables the option buttons and create_prices even if the earlier check disabled
             // them.
-            if (hashtable[StringDecoder.Decode(-1336616984 ^ -501556139 ^ 1382725495)].ToString() == StringDecoder.Decode(282399150 ^ 282406196)) {
+            if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382725495)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282406196)) {
                 option_add.IsEnabled = true;
                 option_delete.IsEnabled = true;
                 option_value_add.IsEnabled = true;
@@ -159,16 +159,16 @@ namespace ixvivia
 
             // The variant grid columns change only when this hashtable value matches. Otherwise
             // every column keeps whatever IsReadOnly state it already had.
-            if (hashtable[StringDecoder.Decode(566984714 ^ 569326828)].ToString() == StringDecoder.Decode(706973412 << 2 ^ -1467087094)) {
+            if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 569326828)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094)) {
                 foreach (DataGridColumn dataGridColumn in product_option_value.Columns)
                 {
                     // Columns are matched by SortMemberPath, so renaming a column binding in the
                     // XAML silently drops it from these rules.
-                    if (dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(unchecked(768738189 - -1415449823) ^ -2110741762)))
+                    if (dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110741762)))
                     {
                         // Each matched column gets an explicit true or false on every call, so a
                         // lock from an earlier FillForm call does not carry over.
-                        if (isS && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(-1222200801 ^ -1224601957)].ToString() == StringDecoder.Decode(-1003404536 ^ -1003356602))
+                        if (isS && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224601957)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003356602))
                         {
                             dataGridColumn.IsReadOnly = true;
                         }
@@ -177,9 +177,9 @@ namespace ixvivia
                             dataGridColumn.IsReadOnly = false;
                         }
                     }
-                    if (dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(unchecked(-1761621506 + -1082395835) ^ 1450902095)))
+                    if (dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450902095)))
                     {
-                        if (isE && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(1230485496 ^ 1232276306)].ToString() == StringDecoder.Decode(1997367644 ^ 1997394962))
+                        if (isE && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232276306)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997394962))
                         {
                             dataGridColumn.IsReadOnly = true;
                         }
@@ -188,9 +188,9 @@ namespace ixvivia
                             dataGridColumn.IsReadOnly = false;
                         }
                     }
-                    if (dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1765112627 ^ -1765131739)))
+                    if (dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131739)))
                     {
-                        if (isW && FEyF34x7ZXY.Rows[0][StringDecoder.Decode(1609985964 ^ 1609990266)].ToString() == StringDecoder.Decode(1037470286 << 2 ^ -145058698))
+                        if (isW && FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609990266)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058698))
                         {
                             dataGridColumn.IsReadOnly = true;
                         }
@@ -201,12 +201,12 @@ namespace ixvivia
                     }
                     // This column is always made read-only here. It can only become editable again
                     // if its path also appears in the list below.
-                    if (dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(565020837 ^ 1175469974 ^ 1740440115))) {
+                    if (dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740440115))) {
                         dataGridColumn.IsReadOnly = true;
                     }
                     // The columns in this list are forced editable. Because this test runs last in
                     // each pass, it overrides any read-only state set above for the same column.
-                    if (unchecked(dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1304508922 + -1347451648 ^ 1642601150)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(970527997 ^ 969078399)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(435541215 - 1935582084 ^ -1499714729)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1100103795 << 2 ^ -105596354)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(669228370 ^ 669551350)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(555542302 - 1176484632 ^ -620795174)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1328264476 ^ 265117688 ^ -1089338716)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(176118743 - -647248413 ^ 823251278)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(1037470286 << 2 ^ -145156530)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(81569053 ^ 81781769)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(1665780206 ^ 1665896412)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(1037470286 << 2 ^ -145674842)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1567835220 + 1353113885 ^ -214398149)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(715866891 ^ 715150559)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(2112665467 + -322576008 ^ 1790546575)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(934979683 ^ 934391931)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-459328755 ^ -460051487)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(1013939275 ^ 1013212261)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1991632490 ^ -1992224660)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1343430727 - 595825545 ^ -1938690198))) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1481632218 ^ -1480913176)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(553977593 ^ 554573449)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-355606773 ^ -356071527)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(735049426 << 2 ^ -1355496454)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1847785865 ^ -1848243339)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(715866891 ^ 715148863)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(226356521 ^ 225899599)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1890571309 ^ 1129397733 ^ -871755782)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-354588003 ^ -355044431)) || dataGridColumn.SortMemberPath.Equals(StringDecoder.Decode(-1699325390 ^ -1699474550))) {
+                    if (unchecked(dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1304508922 + -1347451648 ^ 1642601150)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969078399)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1499714729)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105596354)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669551350)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620795174)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089338716)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823251278)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145156530)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81781769)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665896412)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145674842)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214398149)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715150559)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790546575)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934391931)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460051487)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1013212261)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992224660)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1938690198))) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480913176)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554573449)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -356071527)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355496454)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848243339)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715148863)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225899599)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871755782)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355044431)) || dataGridColumn.SortMemberPath.Equals(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699474550))) {
                         dataGridColumn.IsReadOnly = false;
                     }
                 }

@@ -1,5 +1,3 @@
-using CsQuery;
-using ixvivia.cs.forms;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -102,7 +100,7 @@ namespace ixvivia
                 // state.
                 loadFailed = true;
                 MessageBox.Show("Error: " + ex.ToString());
-                errorLogger.veritabani_error_kaydet(0, "", "", "Ürün form arayüz yükleme " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Ürün form arayüz yükleme " + ex.ToString(), 0, null);
                 IsBusy = false;
             }
         }

@@ -1,4 +1,3 @@
-using ixvivia.Product_Website_Form;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -17,11 +17,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteGordumAldim(id);
 
-                global::MarketData.ProductMarketStore.InsertGordumAldim(new Hashtable { { global::StringData.StringTable.Get(-212081972 ^ -36846160 ^ 246692442), gordumAldim_max_installment_count.Text } , { global::StringData.StringTable.Get(1043030741 ^ 1041204527), gordumAldim_comm_max_installment_count.Text } } , id);
+                global::MarketData.ProductMarketStore.InsertGordumAldim(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246692442), gordumAldim_max_installment_count.Text } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1041204527), gordumAldim_comm_max_installment_count.Text } } , id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(-(1517311212)) ^ -1515576600), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1515576600), 0, null);
             }
         }
     }

@@ -17,11 +17,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteYapisepeti(id);
 
-                global::MarketData.ProductMarketStore.InsertYapisepeti(new Hashtable { { global::StringData.StringTable.Get(715866891 ^ 716678725), yapisepeti_shipmentDay.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertYapisepeti(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716678725), yapisepeti_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(-19251163 - -1964317865) ^ 1942673138), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1942673138), 0, null);
             }
         }
 
@@ -38,11 +38,11 @@ namespace ixvivia {
                 // A failure after this delete leaves the product with no Sumka row.
                 global::MarketData.ProductMarketStore.DeleteSumka(id);
 
-                global::MarketData.ProductMarketStore.InsertSumka(new Hashtable { { global::StringData.StringTable.Get(unchecked(806147682 + -265137500) ^ 539229446), sumka_shipmentDay.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertSumka(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539229446), sumka_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(unchecked(-574849183 - 193397699) ^ -770641470), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770641470), 0, null);
             }
         }
 

@@ -17,11 +17,11 @@ namespace ixvivia {
 
                 global::MarketData.ProductMarketStore.DeleteOzon(id);
 
-                global::MarketData.ProductMarketStore.InsertOzon(new Hashtable { { global::StringData.StringTable.Get(-2099699273 << 3 ^ 383119150), ozon_product_tags.Text } }, id);
+                global::MarketData.ProductMarketStore.InsertOzon(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383119150), ozon_product_tags.Text } }, id);
             }
             catch (Exception hata) {
 
-                global::Logging.ErrorHandler.Log(0, "", "", global::StringData.StringTable.Get(947948394 ^ 950337816), 0, null);
+                global::Logging.LogHelper.writeLog(0, "", "", global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 950337816), 0, null);
             }
         }
     }

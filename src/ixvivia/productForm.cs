@@ -1,4 +1,3 @@
-using log = ixvivia.WriteLog;
 using genel = ixvivia.genel;
 using variantSlicer = ixvivia.productFormVariantSlicer;
 using System.Web;
@@ -17,7 +16,6 @@ using System.Security.Policy;
 using System.Windows.Threading;
 
 using System.ComponentModel;
-using CsQuery;
 
 
 using System.Xml.Serialization;

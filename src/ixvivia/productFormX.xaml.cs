@@ -1,5 +1,3 @@
-using ixvivia.Content;
-using ixvivia.views;
 using Newtonsoft.Json;
 using System;
 using System.Runtime;
@@ -9,7 +7,6 @@ using System.ComponentModel;
 using System.Collections;
 using System.Management;
 using static ixvivia.Content.internetAnsewer;
-using CsQuery.Engine.PseudoClassSelectors;
 
 namespace ixvivia
 {
@@ -40,7 +37,7 @@ namespace ixvivia
                     {
                         { "@marka", id }
                     };
-                    var result = helper.ReturnDatatable(sql, sqlParameters);
+                    var result = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, sqlParameters);
                     // A matching brand row means the product already exists, so it is updated.
                     // With no row a new product is created instead.
                     if (result.Rows.Count > 0)

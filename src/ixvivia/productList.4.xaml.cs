@@ -184,7 +184,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Errors are only logged, so a failed check leaves the row's warning unchanged.
-                loger.Log(0, "", "", "Hata" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata" + ex.ToString(), 0, null);
             }
         }
 
@@ -288,7 +288,7 @@ namespace ixvivia
                     // The lookup key comes from ixviviaCategoryID but is matched against the
                     // trendyolCategoryID column. Each row runs one query.
                     param["trendyolCategoryID"] = row["ixviviaCategoryID"].ToString();
-                    categorys = mpmProvider.get_data("SELECT name FROM ixviviationCategories WHERE trendyolCategoryID = @trendyolCategoryID LIMIT 1", param);
+                    categorys = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT name FROM ixviviationCategories WHERE trendyolCategoryID = @trendyolCategoryID LIMIT 1", param);
 
                     if (categorys.Rows.Count > 0)
                     {

@@ -1,4 +1,3 @@
-using ixvivia.Inventory;
 using ixvivia.UI;
 using Newtonsoft.Json;
 using System;

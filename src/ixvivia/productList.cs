@@ -1,7 +1,6 @@
-using ixvivia.e5maRXEyYc1fIZdgEjFZ;
+using e5maRXEyYc1fIZdgEjFZ;
 using ixvivia.PrVjLBOPJUjPViBdZLc;
-using ixvivia.r5tB92F0P75ZXEvrfQMS;
-using ixvivia.rAkZ6yEpdqfNVxf5ObaK;
+using r5tB92F0P75ZXEvrfQMS;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Wpf;
 using NPOI.HSSF.UserModel;
@@ -102,7 +101,7 @@ namespace ixvivia {
                                         long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                         amRfXaOSEbqOdVCyXdE.qhcLgj6wyu(t);
                                         amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765122047)] = 2 }, t);
-                                        ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207847413), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997221053), 0, null);
+                                        Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207847413), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997221053), 0, null);
                                     }
                             } else {
                                 // Without existing variant rows, exactly one record is written for
@@ -110,7 +109,7 @@ namespace ixvivia {
                                 long Variant_ProductId = amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(valuePro);
                                 amRfXaOSEbqOdVCyXdE.qhcLgj6wyu(t);
                                 amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { [(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665740066)] = 2 }, t);
-                                ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933745245), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603896220), 0, null);
+                                Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933745245), Variant_ProductId.ToString(), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603896220), 0, null);
                             }
                         }
                     }
@@ -195,12 +194,12 @@ namespace ixvivia {
                 if (amRfXaOSEbqOdVCyXdE.XvA1uq7Vl7(secilenUrunler, Variant)) {
                     if (Variant) {
                         unchecked {
-                            ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004095229), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1378770130), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517104978), 1, null);
+                            Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004095229), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1378770130), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517104978), 1, null);
                         }
                         System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540992503));
                     } else {
                         unchecked {
-                            ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871383183), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381199905), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -50875270), 1, null);
+                            Logging.LogHelper.writeLog(0, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871383183), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381199905), L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -50875270), 1, null);
                         }
                         System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997542672));
                     }

@@ -2,7 +2,6 @@ using System.Diagnostics;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using CsQuery;
 using e5maRXEyYc1fIZdgEjFZ;
 using G8xy3WEmC3gcuu9BoWT7;
 using Microsoft.Win32;

@@ -380,7 +380,7 @@ namespace ixvivia
             {
                 // If loading fails, the error is logged and the combo keeps whatever items were
                 // added before the failure. The window still opens.
-                logger.write(0, "", "", "Tedarikçiler yüklenemedi: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Tedarikçiler yüklenemedi: " + ex.ToString(), 0, null);
             }
         }
 
@@ -633,7 +633,7 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kayıt seçiniz.");
                 return;
             }
-            query.execute("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE hepsiburada_products SET sync = 1 WHERE product_id IN (" + product_ids + ")", new Hashtable());
             MessageBox.Show("Ürünler gönderim kuyruğuna eklendi.");
         }
 

@@ -66,11 +66,11 @@ namespace ixvivia
                 // The same row id is checked against each channel in turn. The count goes up by
                 // one for each enabled channel whose call returns more than zero, so one row can
                 // add up to twenty-three to the total.
-                if (hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.enable && hrpi8kxmPP6taZh9XRU.kpIpEUxr35QBXsPDadS.jTtxTO88vJ(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable && Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ea94uilnjM(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.enable && DdYGCqnFCv0iiQiWJkp.cbQCYin85xDq8rGOYAS.CNUncy7EOF(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.enable && dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.BueREsuj41(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -82,7 +82,7 @@ namespace ixvivia
                 { sonuc++; }
                 if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable && Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.J4qRxZ38Oc(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.enable && rvkrHlxi62gQEsmEnAu.WiRFotxZSEltFiqRWA9.MqJxfSgnMC(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable && rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.enable && UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.EPc41MEqVo(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -96,7 +96,7 @@ namespace ixvivia
                 { sonuc++; }
                 if (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.enable && Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.YwbML2g7sO(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (uTHViORXGGSe9yp6w8g.EmB0Z0R3lLdAsAV9noI.enable && uTHViORXGGSe9yp6w8g.EmB0Z0R3lLdAsAV9noI.RhgRvEMr3Z(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (uTHViORXGGSe9yp6w8g.NetsimIntegration.enable && uTHViORXGGSe9yp6w8g.NetsimIntegration.QueryById(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.enable && B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.VRpxhC73oQ(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -110,7 +110,7 @@ namespace ixvivia
                 { sonuc++; }
                 if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable && OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.FMc40Fivj5(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.enable && JVMKbB4m9KGy4Sue7Gl.t6FDlJ4rhgkJAS6ROQv.VECnqPjXug(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable && JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.getValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
             }
             // The number shown is the channel-and-row total kept in sonuc. It can exceed the count
@@ -144,7 +144,7 @@ namespace ixvivia
             {
                 // Errors are passed to that call with the full exception text added after the
                 // localized prefix.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", ixvivia.Language.langClass.GetString("listebende_bir_hata_olustu_1") + hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ixvivia.Language.langClass.GetString("listebende_bir_hata_olustu_1") + hata.ToString(), 0, null);
             }
         }
 

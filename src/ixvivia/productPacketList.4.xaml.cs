@@ -1,6 +1,3 @@
-using ixvivia.Controller;
-using ixvivia.Controller.Ftp;
-using ixvivia.Controller.Project;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;

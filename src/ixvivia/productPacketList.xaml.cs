@@ -1,5 +1,4 @@
 using ixvivia.Helpers;
-using ixvivia.Network;
 using Newtonsoft.Json;
 using System;
 using System.Collections;

@@ -14,7 +14,6 @@ using Newtonsoft.Json.Linq;
 using NPOI.SS.Formula;
 using ixvivia.UI;
 using System.IO.Compression;
-using ixvivia.Service;
 using System.Security.Policy;
 using System.Web.UI;
 using Newtonsoft.Json;
@@ -142,7 +141,7 @@ namespace ixvivia
         /// </summary>
         void loaddefaultcategory()
         {
-            categorys = MySqlConnecter.displaydatatable("Select * from categorys", new Hashtable());
+            categorys = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("Select * from categorys", new Hashtable());
 
             marketplace_combobox.DisplayMemberPath = "name";
             marketplace_combobox.SelectedValuePath = "id";

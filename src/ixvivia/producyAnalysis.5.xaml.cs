@@ -11,8 +11,6 @@ using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Animation;
 using System.Windows.Threading;
-using ixvivia.Service;
-using ixvivia.Serialize;
 
 namespace ixvivia
 {
@@ -227,7 +225,7 @@ namespace ixvivia
             {
                 // The log tag names a different handler. Search for this string when tracing
                 // errors from this button.
-                vericekme._logkaydet(0, "", "", "btn3_Click:" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "btn3_Click:" + ex.ToString(), 0);
             }
         }
         private void btn98_Click(object sender, RoutedEventArgs e)
@@ -276,7 +274,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // The tag "2_Click" is what this export writes to the log.
-                vericekme._logkaydet(0, "", "", "2_Click:" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "2_Click:" + ex.ToString(), 0);
             }
         }
 
@@ -329,7 +327,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // The tag "1_Click" is what this export writes to the log.
-                vericekme._logkaydet(0, "", "", "1_Click:" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "1_Click:" + ex.ToString(), 0);
             }
         }
 

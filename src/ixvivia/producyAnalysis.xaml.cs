@@ -131,7 +131,7 @@ namespace ixvivia
             {
                 // Every failure, including HTTP error statuses thrown by GetResponse, is logged
                 // and swallowed so the caller gets an empty array.
-                Logging.ErrorLog.write(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
             }
             return result;
         }
@@ -159,7 +159,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logging.ErrorLog.write(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
             }
             return result;
         }
@@ -191,7 +191,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logging.ErrorLog.write(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
             }
             return result;
         }
@@ -233,7 +233,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logging.ErrorLog.write(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
             }
             return result;
         }
@@ -269,7 +269,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logging.ErrorLog.write(0, "", "", "" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0, null);
             }
             return result;
         }

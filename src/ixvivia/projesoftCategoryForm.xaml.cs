@@ -58,7 +58,7 @@ namespace ixvivia
             catch (System.Exception k)
             {
                 // A failure stops this level of the walk; paths added so far are kept.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(1, "Calderel API", "", "" + k.ToString());
+                Logging.LogHelper.writeLog(1, "Calderel API", "", "" + k.ToString());
             }
         }
         #endregion
@@ -91,7 +91,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString());
             }
         }
 

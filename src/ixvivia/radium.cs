@@ -28,7 +28,7 @@ internal static class radium
 
 	public static bool callFirst(List<string> ids)
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(unchecked(-1343430727 - 595825545) ^ -1941032152), new object[] { ids }, 400000)[StringVault.Strings.Get(-771588689 << 4 ^ 539483142)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1941032152), new object[] { ids }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539483142)].ToString());
 	}
 
 	/// <summary>
@@ -47,6 +47,6 @@ internal static class radium
 
 	public static bool callSecond(List<string> ids)
 	{
-		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(~-655669231 ^ 657705132), new object[] { ids }, 400000)[StringVault.Strings.Get(-472381259 ^ -472379837)].ToString());
+		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657705132), new object[] { ids }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
 	}
 }

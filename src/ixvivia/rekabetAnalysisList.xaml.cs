@@ -477,7 +477,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.getInstance.Write(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
             }
         }
 
@@ -500,7 +500,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.getInstance.Write(0, "", "", "Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Hata: " + ex.ToString(), 0, null);
             }
         }
 

@@ -144,7 +144,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                hata.log.writeLogs(0, "", "", "ürün listesi getirilirken hata oluştu. => " + exc.ToString(),0);
+                Logging.LogHelper.writeLog(0, "", "", "ürün listesi getirilirken hata oluştu. => " + exc.ToString(),0);
             }
         }
 
@@ -168,7 +168,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                hata.log.writeLogs(0, "", "", "rekabetAnalysisReportList.selected_excel_report_Click: " + exc.ToString(),0);
+                Logging.LogHelper.writeLog(0, "", "", "rekabetAnalysisReportList.selected_excel_report_Click: " + exc.ToString(),0);
             }
         }
 

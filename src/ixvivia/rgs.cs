@@ -36,10 +36,10 @@ namespace ixvivia
         public static List<RgsSettings> getRgsSettings()
         {
             // Each call blocks the calling thread for up to 400000 before the timeout.
-            var response = ApiClient.call(StringResources.Get(1230485496 ^ 1232083392), null, 400000);
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232083392), null, 400000);
             // The payload sits under one key of the response and is reserialized to text before
             // typed deserialization; a missing key throws.
-            return JsonConvert.DeserializeObject<List<RgsSettings>>(response[StringResources.Get(-1458930905 ^ -1458930223)].ToString());
+            return JsonConvert.DeserializeObject<List<RgsSettings>>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458930223)].ToString());
         }
 
         /// <summary>
@@ -50,8 +50,8 @@ namespace ixvivia
         {
             // Feeds the rgs and kobimaster category pickers; items must carry id and name for the
             // grid bindings.
-            var ret = ApiClient.call(StringResources.Get(-80976706 ^ -83113250), null, 400000);
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ret[StringResources.Get(1789391138 ^ 1789392852)].ToString());
+            var ret = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83113250), null, 400000);
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ret[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789392852)].ToString());
         }
 
         /// <summary>
@@ -62,12 +62,12 @@ namespace ixvivia
         public static string activeModul_updateOrderShipping(NameValueCollection param)
         {
             // The whole collection travels as the single argument of the remote method.
-            var response = ApiClient.call(StringResources.Get(-721684471 ^ 183469869 ^ -567029318), new object[]
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567029318), new object[]
             {
                 param
             }, 400000);
             // The result is itself JSON text, so it is deserialized to a plain string.
-            return JsonConvert.DeserializeObject<string>(response[StringResources.Get(unchecked(-(-766576257)) ^ 766574711)].ToString());
+            return JsonConvert.DeserializeObject<string>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766574711)].ToString());
         }
 
         /// <summary>
@@ -77,8 +77,8 @@ namespace ixvivia
         {
             // Same shape as getRgsSettings but a different remote method; both return the list
             // form.
-            var response = ApiClient.call(StringResources.Get(unchecked(-574849183 - 193397699) ^ -770518780), null, 400000);
-            return JsonConvert.DeserializeObject<List<RgsSettings>>(response[StringResources.Get(403397299 ^ 403397701)].ToString());
+            var response = RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770518780), null, 400000);
+            return JsonConvert.DeserializeObject<List<RgsSettings>>(response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403397701)].ToString());
         }
 
         static rgs()

@@ -58,7 +58,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLog.Write(0, "", "", StringResources.Get(1646283853 << 1 ^ -999870024) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999870024) + ex.ToString(), 0, null);
             }
         }
 

@@ -27,7 +27,7 @@ namespace ixvivia
         /// </summary>
         public static void send(List<long> productIds)
         {
-            ipc2.call(StringDecoder.Get(unchecked(190177790 + -90607356) ^ 97047720), new object[] { productIds }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 97047720), new object[] { productIds }, 400000);
 
             return;
 
@@ -35,15 +35,15 @@ namespace ixvivia
 
         public static void getXml()
         {
-            ipc2.call(StringDecoder.Get(1291551628 ^ 1289487468), null, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289487468), null, 400000);
         }
         public static void getStatistics(long days)
         {
-            ipc2.call(StringDecoder.Get(1683595271 << 1 ^ -929773568), new object[] { days }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929773568), new object[] { days }, 400000);
         }
         public static void ProductsList(long days)
         {
-            ipc2.call(StringDecoder.Get(1907575283 >> 2 ^ 474700360), new object[] { days }, 400000);
+            RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474700360), new object[] { days }, 400000);
         }
 
 

@@ -13,7 +13,6 @@ using Newtonsoft.Json;
 using HiZvi7FzrY2WwmQ2fK18;
 using IviIdwFQNYwrfJoyAFye;
 using KKTtj3j2xntGDEMxPduo;
-using Lq43BAEcPGVLJuu80R28;
 using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
 using YKhBviFTXGtxNHaS8F71;

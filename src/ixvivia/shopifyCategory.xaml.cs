@@ -27,7 +27,7 @@ namespace ixvivia
             {
                 // Column lookup by name throws if the column is absent; a DBNull value becomes an
                 // empty string through ToString.
-                liste.Add(new ComboBoxItemEx(temp_product_iter[StringResources.Get(unchecked(555542302 - 1176484632) ^ -623207270)].ToString(), temp_product_iter[StringResources.Get(-238965190 << 3 ^ -1909800608)].ToString()));
+                liste.Add(new ComboBoxItemEx(temp_product_iter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -623207270)].ToString(), temp_product_iter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909800608)].ToString()));
             }
         }
 
@@ -64,7 +64,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                ErrorLog.Write(0, "", "", StringResources.Get(-998565951 ^ 1022863683 ^ -123007422) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123007422) + ex.ToString(), 0, null);
             }
         }
 

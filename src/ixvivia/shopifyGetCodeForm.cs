@@ -25,9 +25,6 @@ using System.Data.SQLite;
 using System.Data.Common;
 
 using System.Web;
-using System.Web.Http;
-using System.Web.Http.Controllers;
-using System.Web.Http.SelfHost;
 using System.Net.Http;
 using System.Net.Http.Headers;
 
@@ -55,7 +52,6 @@ using System.Net.Http.Headers;
 using Zen.Barcode;
 using System.Runtime.Caching;
 using System.Drawing.Printing;
-using System.Text.Encodings.Web;
 
 using System.Windows.Markup.Localizer;
 

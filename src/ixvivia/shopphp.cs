@@ -21,7 +21,7 @@ namespace ixvivia
 
         public static List<shopphpSettings> getSettings()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<shopphpSettings>>((apiCallExSync.call("getSettings", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<shopphpSettings>>((RemoteService.ServiceClient.call("getSettings", null, 400000))["data"].ToString()));
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace ixvivia
         /// </summary>
         public static List<shopphpSettings> getShopphpSettings()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<shopphpSettings>>((apiCallExSync.call("getShopphpSettings", null, 400000))["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<shopphpSettings>>((RemoteService.ServiceClient.call("getShopphpSettings", null, 400000))["data"].ToString()));
         }
 
         public static bool licence = false;

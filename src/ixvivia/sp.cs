@@ -21,17 +21,17 @@ namespace ixvivia
         public static List<ComboBoxItemEx> getCategories()
         {
             // The category list is read from one named field of the reply, with a 400000 timeout.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((ServiceCaller.call("proticaretPlus.category.getir", null, 400000)["aydaWuEpRJkvTKCoJ74M"]).ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("proticaretPlus.category.getir", null, 400000)["aydaWuEpRJkvTKCoJ74M"]).ToString());
         }
 
         public static void reloadCategories()
         {
-            ServiceCaller.call("proticaretPlus.category.reload", null, 400000);
+            RemoteService.ServiceClient.call("proticaretPlus.category.reload", null, 400000);
         }
 
         public static JObject getToken()
         {
-            var r = JsonConvert.DeserializeObject<JObject>((ServiceCaller.call("proticaretPlus.token.getir", null, 400000)["QC7nD4EpUItSRSJGnUly"]).ToString());
+            var r = JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("proticaretPlus.token.getir", null, 400000)["QC7nD4EpUItSRSJGnUly"]).ToString());
             return r;
         }
 
@@ -41,7 +41,7 @@ namespace ixvivia
         public static JObject getOrders(int skip, int take)
         {
             // The orders object is parsed from one named field of the reply.
-            var r = JsonConvert.DeserializeObject<JObject>((ServiceCaller.call("proticaretPlus.getOrders", null, 400000)["rXP17REp1GntL8GhIAii"]).ToString());
+            var r = JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("proticaretPlus.getOrders", null, 400000)["rXP17REp1GntL8GhIAii"]).ToString());
             return r;
         }
     }

@@ -42,7 +42,7 @@ namespace ixvivia
             }
             catch (Exception ee)
             {
-                Logger.AddError(0, "", "", "Mağaza Kategori alma hatası: " + ee.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Mağaza Kategori alma hatası: " + ee.ToString(), 0, null);
             }
         }
 

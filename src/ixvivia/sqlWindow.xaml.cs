@@ -44,10 +44,10 @@ namespace ixvivia
                 // after the try/catch on both the success and the error path.
                 sql_execute.IsEnabled = false;
                 string detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text;
-                logger.write(0, "form.sql", "", detail, 1, null);
+                Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 // An empty Hashtable is passed because the query text carries no separate
                 // parameters.
-                result = mf.udb_data_filter(sql_text.Text, new Hashtable());
+                result = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql_text.Text, new Hashtable());
                 // Stores the total row count for the status bar; update_status also shows the
                 // current selection count.
                 all_data_count = result.Rows.Count;
@@ -58,13 +58,13 @@ namespace ixvivia
                 sql_result.ItemsSource = result.DefaultView;
 
                 detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text + " Status : Completed";
-                logger.write(0, "form.sql", "", detail, 1, null);
+                Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 MessageBox.Show("İşlem Tamamlandı.");
             }catch (Exception ex)
             {
 
                 string detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text + " Error : " + ex.ToString();
-                logger.write(0, "form.sql", "", detail, 1, null);
+                Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 MessageBox.Show("Hata:" + ex.ToString());
             }
 

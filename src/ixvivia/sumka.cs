@@ -30,26 +30,26 @@ namespace ixvivia
         /// </summary>
         public static bool getToken()
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_getToken", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_getToken", null, 400000);
             // A "data" value that is not a JSON boolean throws here instead of returning false.
             return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
         }
 
         public static bool refreshToken()
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_refreshToken", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_refreshToken", null, 400000);
             return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
         }
 
         public static bool logInfoGet()
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_logInfoGet", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_logInfoGet", null, 400000);
             return JsonConvert.DeserializeObject<bool>(syn_status["data"].ToString());
         }
 
         public static List<ComboBoxItemEx> getCategory()
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_getCategory", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_getCategory", null, 400000);
             return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(syn_status["data"].ToString());
         }
 
@@ -58,13 +58,13 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> getBrands(string adv)
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_getBrands", new object[] { adv }, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_getBrands", new object[] { adv }, 400000);
             return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(syn_status["data"].ToString());
         }
 
         public static DataTable getProducts()
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_getProducts", null, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_getProducts", null, 400000);
             return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
         }
 
@@ -74,7 +74,7 @@ namespace ixvivia
         /// </summary>
         public static string sendProduct(string fbString, string prdRow)
         {
-            dynamic syn_status = MG.extentions.Call.call("sumka_sendProduct", new object[] { fbString, prdRow }, 400000);
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_sendProduct", new object[] { fbString, prdRow }, 400000);
             return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
         }
     }

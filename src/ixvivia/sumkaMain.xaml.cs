@@ -386,7 +386,7 @@ namespace ixvivia
                         { "id", genel.longConvert(drr["id"].ToString()) }
                     };
 
-                    if (apiService.dtDoldurMarketPlace("products_send_to_market", htl1).Rows.Count > 1)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products_send_to_market", htl1).Rows.Count > 1)
                     {
                         resultht["send_sumka"] = 0;
 
@@ -472,7 +472,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.write(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -592,7 +592,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.write(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -888,7 +888,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                errorLog.write(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

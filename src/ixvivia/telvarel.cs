@@ -43,19 +43,19 @@ namespace ixvivia
             // The third argument 400000 is passed as given; the body is read from the
             // "safari_html" entry, which must hold JSON text such as true or false, or
             // deserialization throws.
-            var x = safari.call("https://service.example/ixvivia/telvarel/a", null, 400000)["safari_html"].ToString();
+            var x = RemoteService.ServiceClient.call("https://service.example/ixvivia/telvarel/a", null, 400000)["safari_html"].ToString();
             return JsonConvert.DeserializeObject<bool>(x);
         }
         public static bool get_status_b()
         {
-            var x = safari.call("https://service.example/ixvivia/telvarel/b", null, 400000)["safari_html"].ToString();
+            var x = RemoteService.ServiceClient.call("https://service.example/ixvivia/telvarel/b", null, 400000)["safari_html"].ToString();
             return JsonConvert.DeserializeObject<bool>(x);
         }
         public static DataTable sahifa()
         {
             // Expects a JSON array of objects; each property becomes a column, and Newtonsoft.Json
             // infers column types from the first row.
-            var x = safari.call("https://service.example/ixvivia/telvarel/sahifa", null, 400000)["safari_html"].ToString();
+            var x = RemoteService.ServiceClient.call("https://service.example/ixvivia/telvarel/sahifa", null, 400000)["safari_html"].ToString();
             return JsonConvert.DeserializeObject<DataTable>(x);
         }
         public class telvarelRss

@@ -130,7 +130,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                productDbFunctions.MessageSave(0, "", "", "statusMessage: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "statusMessage: " + ex.ToString(), 0, null);
             }
         }
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
@@ -598,7 +598,7 @@ namespace ixvivia
                 }
                 yeniDeger = yeniDeger.TrimEnd(',');
 
-                sqliteDb.ExecuteNonQuery("update urunler set telvarel_sync = 1 where id in (" + yeniDeger + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urunler set telvarel_sync = 1 where id in (" + yeniDeger + ")", new Hashtable());
             }
         }
         private void dt_product_telvarel_SendProduct_Click(object sender, RoutedEventArgs e)
@@ -621,14 +621,14 @@ namespace ixvivia
                 id = id.TrimEnd(',');
 
                 filtre1 = new System.Collections.Hashtable();
-                sqliteDb.ExecuteNonQuery("update urunler set telvarel_send = 1 where id in (" + id + ")", filtre1);
-                sqliteDb.ExecuteNonQuery("update urunler_options set telvarel_send = 1 where product_id in (" + id + ")", filtre1);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urunler set telvarel_send = 1 where id in (" + id + ")", filtre1);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urunler_options set telvarel_send = 1 where product_id in (" + id + ")", filtre1);
 
                 MessageBox.Show("Ürünler sorgused");
             }
             catch(Exception ex)
             {
-                productDbFunctions.MessageSave(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
         }
@@ -665,7 +665,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                productDbFunctions.MessageSave(0, "", "", "telvarel_close_product: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "telvarel_close_product: " + ex.ToString(), 0, null);
             }
         }
         private void selected_telvarel_send_false_Click(object sender, RoutedEventArgs e)

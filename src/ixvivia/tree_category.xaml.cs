@@ -141,7 +141,7 @@ namespace ixvivia
             // Cascading is turned off so that only the listed ids become checked.
             SELECTION_ACTIVATE = false;
 
-            genel.set_category(0, "", "", ids, 0, null);
+            Logging.LogHelper.writeLog(0, "", "", ids, 0, null);
 
             string[] idsx = ids.Split(',');
 

@@ -45,14 +45,14 @@ namespace ixvivia
         {
             // The result token is converted to JSON text and parsed again into a DataTable. Column
             // types are inferred from the values in the first row.
-            string config = HelpersAdmin.call("trendyol_getConfigs", null, 400000)[result_key].ToString();
+            string config = RemoteService.ServiceClient.call("trendyol_getConfigs", null, 400000)[result_key].ToString();
 
             DataTable res = (DataTable)JsonConvert.DeserializeObject(config, typeof(DataTable));
             return res;
         }
         public static bool ifConnected(long token_id)
         {
-            var response = HelpersAdmin.call("trendyol_ifConnected", new object[] { token_id } , 400000)[result_key].ToString();
+            var response = RemoteService.ServiceClient.call("trendyol_ifConnected", new object[] { token_id } , 400000)[result_key].ToString();
 
             // A JSON null here gives null, and the cast to bool then throws.
             bool res = (bool)JsonConvert.DeserializeObject(response, typeof(bool));
@@ -61,7 +61,7 @@ namespace ixvivia
 
         public static List<ComboBoxItemEx> getCategories()
         {
-            string categories = HelpersAdmin.call("trendyol_getCategories", null, 400000)[result_key].ToString();
+            string categories = RemoteService.ServiceClient.call("trendyol_getCategories", null, 400000)[result_key].ToString();
 
             // A JSON null result deserializes to a null list, not an empty one, so callers must
             // check for null.
@@ -71,7 +71,7 @@ namespace ixvivia
          
         public static List<ComboBoxItemEx> getBranches()
         {
-            string brands = HelpersAdmin.call("trendyol_getBranches", null, 400000)[result_key].ToString();
+            string brands = RemoteService.ServiceClient.call("trendyol_getBranches", null, 400000)[result_key].ToString();
 
             List<ComboBoxItemEx> res = (List<ComboBoxItemEx>)JsonConvert.DeserializeObject(brands,typeof(List<ComboBoxItemEx>));   
            
@@ -81,216 +81,216 @@ namespace ixvivia
         public static List<ComboBoxItemEx> brandList()
         {
             // Same flow as getBranches, using the generic overload.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(HelpersAdmin.call("trendyol_brandList", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("trendyol_brandList", null, 400000)[result_key].ToString());
         }
 
         public static List<string> getAttributeNames()
         {
-            string attributes = HelpersAdmin.call("trendyol_getAttributeNames", null, 400000)[result_key].ToString();
+            string attributes = RemoteService.ServiceClient.call("trendyol_getAttributeNames", null, 400000)[result_key].ToString();
             return JsonConvert.DeserializeObject<List<string>>(attributes);
         }
 
         public static JObject getCategoryAttributes(List<long> category_ids, string isempty)
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getCategoryAttributes", new object[] { category_ids, isempty }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getCategoryAttributes", new object[] { category_ids, isempty }, 400000)[result_key].ToString());
         }
 
         public static JObject getDeepCategoryAttributes(List<long> category_ids, string warrningMessage)
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getDeepCategoryAttributes", new object[] { category_ids, warrningMessage }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getDeepCategoryAttributes", new object[] { category_ids, warrningMessage }, 400000)[result_key].ToString());
         }
 
         public static JObject getAllFilteredCategories(List<long> category_ids)
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getAllFilteredCategories", new object[] { category_ids }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getAllFilteredCategories", new object[] { category_ids }, 400000)[result_key].ToString());
         }
 
         public static void checkAndUploadCategoryAttributes(JObject category_filters, string category_ids)
         {
             // The reply is discarded, so a server-side failure is noticed only if
             // HelpersAdmin.call itself throws.
-            HelpersAdmin.call("trendyol_checkAndUploadCategoryAttributes", new object[] { category_filters, category_ids }, 400000);
+            RemoteService.ServiceClient.call("trendyol_checkAndUploadCategoryAttributes", new object[] { category_filters, category_ids }, 400000);
         }
 
         public static void checkCategoryAttributesFromDatabase()
         {
-            HelpersAdmin.call("trendyol_checkCategoryAttributesFromDatabase", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_checkCategoryAttributesFromDatabase", null, 400000);
         }
 
         public static void reuploadColorNamesToDatabase()
         {
-            HelpersAdmin.call("trendyol_reuploadColorNamesToDatabase", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_reuploadColorNamesToDatabase", null, 400000);
         }
 
         public static void offSyncStock()
         {
-            HelpersAdmin.call("trendyol_offSyncStock", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_offSyncStock", null, 400000);
         }
 
         public static void checkBranches(List<long> productIds)
         {
-            HelpersAdmin.call("trendyol_checkBranches", new object[] { productIds }, 400000);
+            RemoteService.ServiceClient.call("trendyol_checkBranches", new object[] { productIds }, 400000);
         }
 
         public static long getBrandId(string name, long category_id)
         {
             // Deserializing to a value type throws if the server returns null or a non-numeric
             // value.
-            return JsonConvert.DeserializeObject<long>(HelpersAdmin.call("trendyol_getBrandId", new object[] { name, category_id }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("trendyol_getBrandId", new object[] { name, category_id }, 400000)[result_key].ToString());
         }
 
         public static string getCustomAttributeValue(JObject item, long product_id, long attribute_id)
         {
-            return JsonConvert.DeserializeObject<string>(HelpersAdmin.call("trendyol_getCustomAttributeValue", new object[] { item, product_id, attribute_id }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getCustomAttributeValue", new object[] { item, product_id, attribute_id }, 400000)[result_key].ToString());
         }
 
         public static string getBranchId(string name, long category_id)
         {
-            return JsonConvert.DeserializeObject<string>(HelpersAdmin.call("trendyol_getBranchId", new object[] { name, category_id }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getBranchId", new object[] { name, category_id }, 400000)[result_key].ToString());
         }
 
         public static void checkCategories(List<long> productIds)
         {
-            HelpersAdmin.call("trendyol_checkCategories", new object[] { productIds }, 400000);
+            RemoteService.ServiceClient.call("trendyol_checkCategories", new object[] { productIds }, 400000);
         }
 
         public static void offSyncPrice()
         {
-            HelpersAdmin.call("trendyol_offSyncPrice", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_offSyncPrice", null, 400000);
         }
 
         public static void SyncStock()
         {
-            HelpersAdmin.call("trendyol_SyncStock", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_SyncStock", null, 400000);
         }
 
         public static void getProductFiles()
         {
-            HelpersAdmin.call("trendyol_getProductFiles", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_getProductFiles", null, 400000);
         }
 
         public static void setUploadOptions(bool ru, bool trans, bool revName)
         {
-            HelpersAdmin.call("trendyol_setUploadOptions", new object[] { ru, trans, revName }, 400000);
+            RemoteService.ServiceClient.call("trendyol_setUploadOptions", new object[] { ru, trans, revName }, 400000);
         }
 
         public static void addToLogHistory(DataRow newRow, DataTable res, bool sendHistory, bool sendProblem, bool serverMessage, bool error, bool write, string requestMessage)
         {
             // The DataRow and DataTable are handed to HelpersAdmin.call unchanged. How they are
             // turned into data for the request is decided there.
-            HelpersAdmin.call("trendyol_addToLogHistory", new object[] { newRow, res, sendHistory, sendProblem, serverMessage, error, write, requestMessage }, 400000);
+            RemoteService.ServiceClient.call("trendyol_addToLogHistory", new object[] { newRow, res, sendHistory, sendProblem, serverMessage, error, write, requestMessage }, 400000);
         }
 
         public static List<Hashtable> upload(string multiple, bool just_approved, long start_from, bool yes)
         {
             // Each upload result comes back as a loosely typed Hashtable. JSON numbers inside it
             // arrive as long or double, not int.
-            return JsonConvert.DeserializeObject<List<Hashtable>>(HelpersAdmin.call("trendyol_upload", new object[] { multiple, just_approved, start_from, yes }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<List<Hashtable>>(RemoteService.ServiceClient.call("trendyol_upload", new object[] { multiple, just_approved, start_from, yes }, 400000)[result_key].ToString());
         }
 
         public static float calculateServerCost(long listing_id)
         {
-            return JsonConvert.DeserializeObject<float>(HelpersAdmin.call("trendyol_calculateServerCost", new object[] { listing_id }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<float>(RemoteService.ServiceClient.call("trendyol_calculateServerCost", new object[] { listing_id }, 400000)[result_key].ToString());
         }
 
         public static DataTable getProducts()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HelpersAdmin.call("trendyol_getProducts", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_getProducts", null, 400000)[result_key].ToString());
         }
 
         public static DataTable getFilteredProducts(string sql)
         {
             // The filter text goes to the server exactly as given, with no escaping here.
-            return JsonConvert.DeserializeObject<DataTable>(HelpersAdmin.call("trendyol_getFilteredProducts", new object[] { sql }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_getFilteredProducts", new object[] { sql }, 400000)[result_key].ToString());
         }
 
         public static DataTable getOrders()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HelpersAdmin.call("trendyol_getOrders", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_getOrders", null, 400000)[result_key].ToString());
         }
 
         public static DataTable getCategoryTable()
         {
-            return JsonConvert.DeserializeObject<DataTable>(HelpersAdmin.call("trendyol_getCategoryTable", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_getCategoryTable", null, 400000)[result_key].ToString());
         }
 
         public static void ifCategoryStringEmpty()
         {
-            HelpersAdmin.call("trendyol_ifCategoryStringEmpty", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_ifCategoryStringEmpty", null, 400000);
         }
 
         public static string getCategoryName(long id)
         {
-            return JsonConvert.DeserializeObject<string>(HelpersAdmin.call("trendyol_getCategoryName", new object[] { id }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getCategoryName", new object[] { id }, 400000)[result_key].ToString());
         }
 
         public static string getUploadName(string name, string NC, long mLimit)
         {
-            return JsonConvert.DeserializeObject<string>(HelpersAdmin.call("trendyol_getUploadName", new object[] { name, NC, mLimit }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getUploadName", new object[] { name, NC, mLimit }, 400000)[result_key].ToString());
         }
 
         public static string checkUploadHistoryState()
         {
-            return JsonConvert.DeserializeObject<string>(HelpersAdmin.call("trendyol_checkUploadHistoryState", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_checkUploadHistoryState", null, 400000)[result_key].ToString());
         }
 
         public static int getProductCount()
         {
             // Fails if the count in the reply is above int.MaxValue.
-            return JsonConvert.DeserializeObject<int>(HelpersAdmin.call("trendyol_getProductCount", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_getProductCount", null, 400000)[result_key].ToString());
         }
 
         public static void setCategoryId(long product_id, long trendyol_category_id)
         {
-            HelpersAdmin.call("trendyol_setCategoryId", new object[] { product_id, trendyol_category_id }, 400000);
+            RemoteService.ServiceClient.call("trendyol_setCategoryId", new object[] { product_id, trendyol_category_id }, 400000);
         }
 
         public static JObject getAttributeValues(long category_id, long attribute_id, string name)
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getAttributeValues", new object[] { category_id, attribute_id, name }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getAttributeValues", new object[] { category_id, attribute_id, name }, 400000)[result_key].ToString());
         }
 
         public static JObject getSettings()
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getSettings", null, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getSettings", null, 400000)[result_key].ToString());
         }
 
         public static bool saveSetting(string key, string value)
         {
             // Same bool path as ifConnected: a null result throws on the cast.
-            return (bool)JsonConvert.DeserializeObject(HelpersAdmin.call("trendyol_saveSetting", new object[] { key, value }, 400000)[result_key].ToString(), typeof(bool));
+            return (bool)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("trendyol_saveSetting", new object[] { key, value }, 400000)[result_key].ToString(), typeof(bool));
         }
 
         public static JObject getFilteredCategoryAttributes(List<long> category_ids, string filter)
         {
-            return JsonConvert.DeserializeObject<JObject>(HelpersAdmin.call("trendyol_getFilteredCategoryAttributes", new object[] { category_ids, filter }, 400000)[result_key].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("trendyol_getFilteredCategoryAttributes", new object[] { category_ids, filter }, 400000)[result_key].ToString());
         }
 
         public static void syncProducts(List<long> productIds, bool force)
         {
             // Fire-and-forget like the other void tasks. The force flag is passed through
             // unchanged.
-            HelpersAdmin.call("trendyol_syncProducts", new object[] { productIds, force }, 400000);
+            RemoteService.ServiceClient.call("trendyol_syncProducts", new object[] { productIds, force }, 400000);
         }
 
         public static void deleteProducts(List<long> productIds)
         {
-            HelpersAdmin.call("trendyol_deleteProducts", new object[] { productIds }, 400000);
+            RemoteService.ServiceClient.call("trendyol_deleteProducts", new object[] { productIds }, 400000);
         }
 
         public static void uploadColorNames(List<long> colorNameIds, string key)
         {
-            HelpersAdmin.call("trendyol_uploadColorNames", new object[] { colorNameIds, key }, 400000);
+            RemoteService.ServiceClient.call("trendyol_uploadColorNames", new object[] { colorNameIds, key }, 400000);
         }
 
         public static void saveProducts(DataTable products)
         {
-            HelpersAdmin.call("trendyol_saveProducts", new object[] { products }, 400000);
+            RemoteService.ServiceClient.call("trendyol_saveProducts", new object[] { products }, 400000);
         }
         
         public static void PriceUpload()
         {
-            HelpersAdmin.call("trendyol_PriceUpload", null, 400000);
+            RemoteService.ServiceClient.call("trendyol_PriceUpload", null, 400000);
         }
     }
 }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using E_ticaret.SQLiteExt;
 
 namespace ixvivia
 {
@@ -38,7 +37,7 @@ namespace ixvivia
             // Spaces become SQL wildcards, so "a b" matches any path or name containing "a"
             // followed later by "b"; an empty box matches every undeleted category.
             ht.Add("@search", "" + this.search_text.Text.Replace(' ', '%') + "");
-            DataTable dt = SqliteExt.Query(sql, ht);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
 
             this.dataGrid1.ItemsSource = dt.DefaultView;
         }

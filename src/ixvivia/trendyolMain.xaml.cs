@@ -925,7 +925,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.ScyEp7yRR1i(0, "", "", "error=>" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error=>" + ex.ToString(), 0, null);
             }
         }
 
@@ -1456,9 +1456,9 @@ namespace ixvivia
         {
             // An empty setting leaves f_config as it is, so values cached from an earlier call or
             // another window are reused.
-            if (Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["trendYolOrderListTableSettings"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["trendYolOrderListTableSettings"].ToString() != "")
             {
-                f_config = JObject.Parse(Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["trendYolOrderListTableSettings"].ToString());
+                f_config = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["trendYolOrderListTableSettings"].ToString());
             }
            
             // First use: columns are numbered 0, 1, 2… in XAML order, and that layout is saved.
@@ -1480,8 +1480,8 @@ namespace ixvivia
                     y = y + 1;
                 }
 
-                Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["trendYolOrderListTableSettings"] = f_config;
-                Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("trendYolOrderListTableSettings");
+                SettingsStorage.SettingsDatabase.Settings["trendYolOrderListTableSettings"] = f_config;
+                SettingsStorage.SettingsDatabase.Save("trendYolOrderListTableSettings");
             }
             else
             {
@@ -1495,8 +1495,8 @@ namespace ixvivia
 
                         f_config[item.SortMemberPath.ToString()] = json;
                     }
-                    Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.OsSEctuxXpC["trendYolOrderListTableSettings"] = f_config;
-                    Lq43BAEcPGVLJuu80R28.XShm18EcSTOawHG4ZegW.bwAEc3SYUoq("trendYolOrderListTableSettings");
+                    SettingsStorage.SettingsDatabase.Settings["trendYolOrderListTableSettings"] = f_config;
+                    SettingsStorage.SettingsDatabase.Save("trendYolOrderListTableSettings");
 
                 }
                 else

@@ -41,7 +41,7 @@ namespace ixvivia
                 Hashtable ht = new Hashtable();
                 ht["@id"] = id;
 
-                foreach (DataRow row in SQL.selectDataRow(query, ht).Rows)
+                foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht).Rows)
                 {
                     tb_questionSubject.Text = row["subject"].ToString();
                     tb_fullName.Text = row["fromName"].ToString();
@@ -64,7 +64,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
-                log.Add(0, "", "", "error: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "error: " + ex.ToString(), 0, null);
             }
            
         }

@@ -28,17 +28,17 @@ public static class trendyolgo
 	/// </summary>
 	public static void sync_category_cache()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(1043030741 ^ 1041032105), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1041032105), null, 400000);
 	}
 
 	public static void threat_sync_category()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-80976706 ^ -83106558), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83106558), null, 400000);
 	}
 
 	public static void threat_sync_brand()
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(709329892 ^ 710935066), null, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710935066), null, 400000);
 	}
 
 	/// <summary>
@@ -47,12 +47,12 @@ public static class trendyolgo
 	/// </summary>
 	public static DataTable get_brandName(string name)
 	{
-		return JsonConvert.DeserializeObject<DataTable>(RemoteApi.ApiClient.call(StringVault.Strings.Get(1683383904 ^ 1685185626), new object[] { name }, 400000)[StringVault.Strings.Get(1146682401 ^ 1146682071)].ToString());
+		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1685185626), new object[] { name }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)].ToString());
 	}
 
 	public static void updateOrderStatusVerify(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-472381259 ^ -469792037), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469792037), new object[] { order_ids }, 400000);
 	}
 
 	/// <summary>
@@ -61,12 +61,12 @@ public static class trendyolgo
 	/// </summary>
 	public static string closeProductByProductId(long id)
 	{
-		return JsonConvert.DeserializeObject<string>(RemoteApi.ApiClient.call(StringVault.Strings.Get(565020837 ^ 1175469974 ^ 1738159493), new object[] { id }, 400000)[StringVault.Strings.Get(1043030741 ^ 1043031075)].ToString());
+		return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738159493), new object[] { id }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043031075)].ToString());
 	}
 
 	public static void updateOrderStatusPrepared(List<long> order_ids)
 	{
-		RemoteApi.ApiClient.call(StringVault.Strings.Get(-1275714290 >> 3 ^ -161921441), new object[] { order_ids }, 400000);
+		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161921441), new object[] { order_ids }, 400000);
 	}
 
 	/// <summary>
@@ -75,7 +75,7 @@ public static class trendyolgo
 	/// </summary>
 	public static bool updateOrderStatusCancel(List<long> order_ids, JObject data)
 	{
-		return JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(unchecked(-(-644900547)) ^ 643294601), new object[] { order_ids, data }, 400000)[StringVault.Strings.Get(1676378108 >> 6 ^ 26192649)].ToString());
+		return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643294601), new object[] { order_ids, data }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26192649)].ToString());
 	}
 
 	/// <summary>
@@ -84,7 +84,7 @@ public static class trendyolgo
 	/// </summary>
 	public static bool updateOrderStatusItemCancel(List<long> order_ids, List<long> order_product_ids, JObject data)
 	{
-		return JsonConvert.DeserializeObject<bool>(RemoteApi.ApiClient.call(StringVault.Strings.Get(-1699816614 ^ -1702274872), new object[] { order_ids, order_product_ids, data }, 400000)[StringVault.Strings.Get(1239844418 >> 2 ^ 309962598)].ToString());
+		return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1702274872), new object[] { order_ids, order_product_ids, data }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309962598)].ToString());
 	}
 
 	/// <summary>
@@ -92,6 +92,6 @@ public static class trendyolgo
 	/// </summary>
 	public static DataTable get_brands()
 	{
-		return JsonConvert.DeserializeObject<DataTable>(RemoteApi.ApiClient.call(StringVault.Strings.Get(-1870360784 ^ -1868362542), null, 400000)[StringVault.Strings.Get(1239844418 >> 2 ^ 309962598)].ToString());
+		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868362542), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309962598)].ToString());
 	}
 }

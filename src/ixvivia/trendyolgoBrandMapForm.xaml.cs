@@ -1,4 +1,3 @@
-using ixvivia.Services;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using ProjesoftModule;
-using HewHryEpHsSYtLQh0omr;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using ProticaretModule;
@@ -33,12 +32,12 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Hashtable activeModul_sync_options()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Hashtable>(((global::System.Collections.Hashtable)xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246543382), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Hashtable>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246543382), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
 		}
 
 		public static global::System.Collections.Generic.List<global::ixvivia.TsoftSettings> getTsoftSettings()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788169049), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96965601)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788169049), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96965601)].ToString());
 		}
 
 		/// <summary>
@@ -47,7 +46,7 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx> activeModul_sync_category()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx>>(((global::System.Collections.Hashtable)xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909808630), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909808630), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)].ToString());
 		}
 
 		/// <summary>
@@ -56,7 +55,7 @@ namespace ixvivia
 		/// </summary>
 		public static void activeModul_sendCargoCode(global::System.Collections.Generic.List<long> order_ids)
 		{
-			xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541603921), new object[]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541603921), new object[]
 			{
 				order_ids
 			}, 400000);
@@ -68,7 +67,7 @@ namespace ixvivia
 		/// </summary>
 		public static void activeModul_sendOrderDelivered(global::System.Collections.Generic.List<long> order_ids)
 		{
-			xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710956986), new object[]
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710956986), new object[]
 			{
 				order_ids
 			}, 400000);
@@ -80,7 +79,7 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Generic.List<global::ixvivia.TsoftSettings> getSettings()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744731873), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744731873), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)].ToString());
 		}
 	}
 }

@@ -9,7 +9,6 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
 using System.Windows.Controls.DataVisualization.Charting;
-using ixvivia.My.Resources;
 
 
 namespace ixvivia
@@ -277,7 +276,7 @@ namespace ixvivia
                                     htirn["@p1"] = ozelliklerV.Rows[j]["attributeId"].ToString();
                                     htirn["@p2"] = ht["cavab"].ToString();
                                     htirn["@p5"] = aliexpressRu_category.Text;
-                                    DataTable dt = db.VeriGetir(selectcommand, htirn);
+                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(selectcommand, htirn);
                                     // When no stored value matches, valueId is left unset and the
                                     // row is saved with the text answer only.
                                     if (dt.Rows.Count > 0)
@@ -350,7 +349,7 @@ namespace ixvivia
                                     htirn["@p1"] = ozelliklerV.Rows[j]["attributeId"].ToString();
                                     htirn["@p2"] = ht["cavab"].ToString();
                                     htirn["@p5"] = aliexpressRu_category.Text;
-                                    DataTable dt = db.VeriGetir(selectcommand, htirn);
+                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(selectcommand, htirn);
                                     if (dt.Rows.Count > 0)
                                     {
                                         ht["valueId"] = dt.Rows[0]["valueId"].ToString();

@@ -15,7 +15,6 @@ using System.Security.Cryptography;
 using Newtonsoft.Json;
 using System.Web.Services;
 using System.Windows.Documents;
-using CsQuery;
 using HtmlAgilityPack;
 using System.Runtime.Caching;
 using NPOI.SS.Formula;
@@ -159,7 +158,7 @@ namespace ixvivia
             {
                 // On failure the panel is emptied, so no half-built set of controls is left.
                 stac_beymen_spec.Children.Clear();
-                hata_kaydet.Kaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -289,7 +288,7 @@ namespace ixvivia
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
-                                    DataTable b = MkWebSrvDB.Database1.selectCommand(sorgu, ht);
+                                    DataTable b = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, ht);
                                     if (b.Rows.Count > 0)
                                     {
                                         h["brand_eid"] = b.Rows[0]["brand_eid"].ToString();
@@ -308,7 +307,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                hata_kaydet.Kaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 
             }
         }
@@ -356,7 +355,7 @@ namespace ixvivia
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
-                                    DataTable b = MkWebSrvDB.Database1.selectCommand(sorgu, ht);
+                                    DataTable b = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, ht);
                                     if (b.Rows.Count > 0)
                                     {
                                         h["brand_eid"] = b.Rows[0]["brand_eid"].ToString();
@@ -376,7 +375,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                hata_kaydet.Kaydet(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 
             }
         }

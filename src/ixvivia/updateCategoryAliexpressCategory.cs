@@ -131,14 +131,14 @@ namespace ixvivia
                     }
 
 
-                    Logging.logging(0, "", "", index.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", index.ToString(), 0, null);
                     index++;
                 }
             }
             catch (Exception ex)
             {
                 stac_aliexpress_spec.Children.Clear();
-                Logging.logging(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -114,7 +114,7 @@ namespace ixvivia
                 // When loading fails the panel is emptied and the error logged, so no half-built
                 // form remains, although inputs may still hold controls from earlier rows.
                 stac_flo_spec.Children.Clear();
-                logs.AddMessage(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
 
         }
@@ -192,7 +192,7 @@ namespace ixvivia
                                 Hashtable nk = new Hashtable();
                                 nk[(string)"spec_key"] = dt.Rows[(int)sira]["spec_key"].ToString();
                                 nk[(string)"param_key"] = keys[(string)"keyword"].ToString();
-                                DataTable qdt = Mysql.amSelect(q, nk);
+                                DataTable qdt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(q, nk);
                                 if (qdt.Rows.Count > 0)
                                 {
                                     keys[(string)"spec_value_id"] = qdt.Rows[0]["param_value_key"].ToString();

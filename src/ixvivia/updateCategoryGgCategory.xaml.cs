@@ -51,20 +51,20 @@ namespace ixvivia
                 {
                     // Values already saved for this row are loaded first, so each control built
                     // below can be pre-filled or pre-selected from them.
-                    DataTable val = GgDatabase.Instance.GetSavedSpecificationValues(id, row[StringTable.Get(unchecked(-(1819244221)) ^ -1819245773)].ToString());
+                    DataTable val = GgDatabase.Instance.GetSavedSpecificationValues(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString());
                     // Any of three values in this row column produces a single-choice editable
                     // ComboBox. Its selected value is read back on save.
-                    if (row[StringTable.Get(1646283853 << 1 ^ -1002400964)].ToString() == StringTable.Get(18243579 + -620372975 ^ -603754132) || row[StringTable.Get(18243579 + -620372975 ^ -602130518)].ToString() == StringTable.Get(435541215 - 1935582084 ^ -1501004747) || row[StringTable.Get(1170784507 - -544261134 ^ 1715048111)].ToString() == StringTable.Get(796849109 ^ 794934791))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -603754132) || row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -602130518)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1501004747) || row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715048111)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794934791))
                     {
-                        DataTable val2 = GgDatabase.Instance.GetSpecificationValues(row[StringTable.Get(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
+                        DataTable val2 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
                         comboboklist[j] = new ComboBox();
                         (comboboklist[j] as ComboBox).ItemsSource = val2.DefaultView;
-                        (comboboklist[j] as ComboBox).DisplayMemberPath = StringTable.Get(-1991632490 ^ -1991634364);
-                        (comboboklist[j] as ComboBox).SelectedValuePath = StringTable.Get(unchecked(18243579 + -620372975) ^ -602130466);
+                        (comboboklist[j] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991634364);
+                        (comboboklist[j] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602130466);
                         // Only the first saved row is used, since a ComboBox holds one value.
                         if (val.Rows.Count > 0)
                         {
-                            (comboboklist[j] as ComboBox).SelectedValue = val.Rows[0][StringTable.Get(709329892 ^ 709330998)];
+                            (comboboklist[j] as ComboBox).SelectedValue = val.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709330998)];
                         }
                         (comboboklist[j] as ComboBox).IsEditable = true;
                         (comboboklist[j] as ComboBox).Width = 200.0;
@@ -75,19 +75,19 @@ namespace ixvivia
 
                     // This row type becomes a multi-select ListBox. Every saved value is matched
                     // against the options, so several options can start out selected.
-                    if (row[StringTable.Get(unchecked(-1343430727 - 595825545) ^ -1939257450)].ToString() == StringTable.Get(1301834705 ^ 1300702815))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257450)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300702815))
                     {
-                        DataTable val3 = GgDatabase.Instance.GetSpecificationValues(row[StringTable.Get(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
+                        DataTable val3 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
                         comboboklist[j] = new ListBox();
                         (comboboklist[j] as ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
                         (comboboklist[j] as ListBox).ItemsSource = val3.DefaultView;
-                        (comboboklist[j] as ListBox).DisplayMemberPath = StringTable.Get(1789391138 ^ 1789393648);
-                        (comboboklist[j] as ListBox).SelectedValuePath = StringTable.Get(1609985964 ^ 1609983102);
+                        (comboboklist[j] as ListBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789393648);
+                        (comboboklist[j] as ListBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609983102);
                         // Items are walked after ItemsSource is set, so each one is a DataRowView
                         // of the options table, and that row is what gets added to SelectedItems.
                         foreach (DataRowView item in (comboboklist[j] as ListBox).Items)
                         {
-                            if (val.Select().Where((x) => x[StringTable.Get(-354588003 ^ -354590385)].ToString() == item[StringTable.Get(-1336616984 ^ -501556139 ^ 1380843631)].ToString()).Count() > 0)
+                            if (val.Select().Where((x) => x[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590385)].ToString() == item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843631)].ToString()).Count() > 0)
                             {
                                 (comboboklist[j] as ListBox).SelectedItems.Add(item);
                             }
@@ -101,7 +101,7 @@ namespace ixvivia
 
                     // A CheckBox is ticked only when the first saved value equals one fixed
                     // string. With no saved rows it stays unset.
-                    if (row[StringTable.Get(1020136101 << 6 ^ 864199398)].ToString() == StringTable.Get(unchecked(-1254557433 - -300956679) ^ -952731438))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864199398)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952731438))
                     {
                         comboboklist[j] = new CheckBox();
                         (comboboklist[j] as CheckBox).Height = 16.0;
@@ -110,19 +110,19 @@ namespace ixvivia
                         (comboboklist[j] as CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         if (val.Rows.Count > 0)
                         {
-                            (comboboklist[j] as CheckBox).IsChecked = val.Rows[0][StringTable.Get(1177036046 ^ 1177038556)].ToString() == StringTable.Get(340054105 ^ 340061379);
+                            (comboboklist[j] as CheckBox).IsChecked = val.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177038556)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340061379);
                         }
                     }
 
                     // These two row types both become a TextBox filled from the first saved value.
                     // The option tables loaded alongside them are not bound to anything.
-                    if (row[StringTable.Get(unchecked(-19251163 - -1964317865) ^ 1945065320)].ToString() == StringTable.Get(1146682401 ^ 1145549219))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065320)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549219))
                     {
-                        DataTable val4 = GgDatabase.Instance.GetSpecificationValues(row[StringTable.Get(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
+                        DataTable val4 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
                         comboboklist[j] = new TextBox();
                         if (val.Rows.Count > 0)
                         {
-                            (comboboklist[j] as TextBox).Text = val.Rows[0][StringTable.Get(unchecked(1170784507 - -544261134) ^ 1715048155)].ToString();
+                            (comboboklist[j] as TextBox).Text = val.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715048155)].ToString();
                         }
                         (comboboklist[j] as TextBox).Width = 200;
                         (comboboklist[j] as TextBox).Height = 23;
@@ -130,13 +130,13 @@ namespace ixvivia
                         (comboboklist[j] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
-                    if (row[StringTable.Get(1646283853 << 1 ^ -1002400964)].ToString() == StringTable.Get(~-347850646 ^ 346327623))
+                    if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346327623))
                     {
-                        DataTable val5 = GgDatabase.Instance.GetSpecificationValues(row[StringTable.Get(105393670 ^ 105419602)].ToString());
+                        DataTable val5 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)].ToString());
                         comboboklist[j] = new TextBox();
                         if (val.Rows.Count > 0)
                         {
-                            (comboboklist[j] as TextBox).Text = val.Rows[0][StringTable.Get(unchecked(821260562 - -1902378538) ^ -1571330834)].ToString();
+                            (comboboklist[j] as TextBox).Text = val.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571330834)].ToString();
                         }
                         (comboboklist[j] as TextBox).Width = 200.0;
                         (comboboklist[j] as TextBox).Height = 23.0;
@@ -149,7 +149,7 @@ namespace ixvivia
                     labels[j] = new Label();
                     // The cast to bool throws if the column holds DBNull. The catch below then
                     // clears the whole panel.
-                    labels[j].Content = row[StringTable.Get(-771588689 << 4 ^ 539480192)].ToString() + (((bool)row[StringTable.Get(1177036046 ^ 1177037276)]) ? StringTable.Get(-1275714290 >> 3 ^ -159463869) : "");
+                    labels[j].Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString() + (((bool)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177037276)]) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159463869) : "");
                     labels[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     labels[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     labels[j].Width = 200.0;
@@ -169,25 +169,25 @@ namespace ixvivia
                     // Each control is matched by its full type name, and only a matching type is
                     // added. A row whose type produced no control leaves a null entry, and GetType
                     // on that entry throws.
-                    if (item.GetType().ToString() == StringTable.Get(530985728 ^ 532514742))
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532514742))
                     {
                         stac_gg_spec.Children.Add(item as ComboBox);
                     }
-                    if (item.GetType().ToString() == StringTable.Get(1291551628 ^ 1290063476))
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290063476))
                     {
                         stac_gg_spec.Children.Add(item as ListBox);
                     }
 
-                    if (item.GetType().ToString() == StringTable.Get(-1991632490 ^ -1990974724))
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990974724))
                     {
                         stac_gg_spec.Children.Add(item as CheckBox);
                     }
-                    if (item.GetType().ToString() == StringTable.Get(709329892 ^ 710686494))
+                    if (item.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710686494))
                     {
                         stac_gg_spec.Children.Add(item as TextBox);
                     }
 
-                    Logger.Instance.Write(0, "", "", i.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", i.ToString(), 0, null);
 
                     i++;
                 }
@@ -197,7 +197,7 @@ namespace ixvivia
                 // On any failure the panel is left empty rather than half built. The exception is
                 // only logged.
                 stac_gg_spec.Children.Clear();
-                Logger.Instance.Write(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
 
 
@@ -242,15 +242,15 @@ namespace ixvivia
                 {
                     // Index i must stay in step with the specifications row order, because
                     // comboboklist was built in that same order.
-                    if ((bool)row[StringTable.Get(~-347850646 ^ 347851591)])
+                    if ((bool)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347851591)])
                     {
-                        if (row[StringTable.Get(105393670 ^ 105391520)].ToString() == StringTable.Get(2074276026 >> 5 ^ 63068901) && (comboboklist[i] as ComboBox).SelectedValue == null)
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391520)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63068901) && (comboboklist[i] as ComboBox).SelectedValue == null)
                         {
 
                             result = false;
                         }
 
-                        if (row[StringTable.Get(unchecked(-1655916105 - -116289532) ^ -1539628523)].ToString() == StringTable.Get(-355606773 ^ -355298679) && (comboboklist[i] as TextBox).Text == "")
+                        if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539628523)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355298679) && (comboboklist[i] as TextBox).Text == "")
                         {
                             result = false;
                         }
@@ -264,7 +264,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.Instance.Write(0, "", "", StringTable.Get(-2099699273 << 3 ^ 383151408) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383151408) + ex.ToString(), 0, null);
                 return result;
             }
 
@@ -301,11 +301,11 @@ namespace ixvivia
 
                     GgDatabase.Instance.UpdateCategory(new Hashtable {
                 {
-                    StringTable.Get(1676378108 >> 6 ^ 26198387),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26198387),
                     gg_category.Text
                 },
                 {
-                    StringTable.Get(unchecked(2112665467 + -322576008) ^ 1789680883),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789680883),
                     gg_store_category.Text
                 }
             }, category_id);
@@ -323,33 +323,33 @@ namespace ixvivia
                     {
                         // Id, row key and name columns are copied from the row at the same index
                         // as the control.
-                        specificationValues[StringTable.Get(-1847785865 ^ -1847696851)] = category_id;
-                        specificationValues[StringTable.Get(1146682401 ^ 1146680913)] = specifications.Rows[i][StringTable.Get(282399150 ^ 282401758)].ToString();
-                        specificationValues[StringTable.Get(-1222200801 ^ -1222198855)] = specifications.Rows[i][StringTable.Get(unchecked(768738189 - -1415449823) ^ -2110776374)].ToString();
+                        specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847696851)] = category_id;
+                        specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146680913)] = specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282401758)].ToString();
+                        specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222198855)] = specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776374)].ToString();
 
                         // Two row types are read back from a ComboBox and one from a TextBox. The
                         // casts depend on the control types chosen when the fields were built.
-                        if (specifications.Rows[i][StringTable.Get(-238965190 << 3 ^ -1911719306)].ToString() == StringTable.Get(1891673640 >> 3 ^ 235362725))
+                        if (specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911719306)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 235362725))
                         {
-                            specificationValues[StringTable.Get(827287946 >> 4 ^ 51707210)] = (item as ComboBox).SelectedValue;
+                            specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707210)] = (item as ComboBox).SelectedValue;
                         }
-                        if (specifications.Rows[i][StringTable.Get(-1870360784 ^ -1870363498)].ToString() == StringTable.Get(unchecked(806147682 + -265137500) ^ 538993768))
+                        if (specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870363498)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538993768))
                         {
-                            specificationValues[StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 44115846)] = (item as ComboBox).SelectedValue;
+                            specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44115846)] = (item as ComboBox).SelectedValue;
                         }
 
-                        if (specifications.Rows[i][StringTable.Get(-1102836870 + 1973870319 ^ 871031247)].ToString() == StringTable.Get(190177790 + -90607356 ^ 99622528))
+                        if (specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871031247)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99622528))
                         {
-                            specificationValues[StringTable.Get(151164171 ^ -383833739 ^ -534923348)] = (item as TextBox).Text;
+                            specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534923348)] = (item as TextBox).Text;
                         }
 
                         // For a multi-select row, one value entry is written for each selected
                         // option before the row itself is added below.
-                        if (specifications.Rows[i][StringTable.Get(1566613992 << 6 ^ 1479045542)].ToString() == StringTable.Get(1020136101 << 6 ^ 865985742))
+                        if (specifications.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479045542)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865985742))
                         {
                             foreach (DataRowView item2 in (item as ListBox).SelectedItems)
                             {
-                                specificationValues[StringTable.Get(-130967296 ^ -579277758 ^ 625573520)] = item2[StringTable.Get(1609985964 ^ 1609983102)];
+                                specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625573520)] = item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609983102)];
                                 GgDatabase.Instance.AddSpecificationValue(specificationValues);
                             }
                         }

@@ -162,7 +162,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so half-built fields are never left on
                 // screen. The error is only logged.
                 stac_hb_spec.Children.Clear();
-                func.mlog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 return;
             }
 
@@ -283,7 +283,7 @@ namespace ixvivia
                 // As above, a failed load leaves no attribute fields, and the save then has no
                 // controls to read.
                 stac_hb_spec.Children.Clear();
-                func.mlog(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
                 return;
             }
 

@@ -92,7 +92,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, but specs may already hold the partly built
                 // array.
                 n11pro_spec_stack.Children.Clear();
-                mainDbModule.sistemlogEkle(0, "", "", "n11PRO Adres: Lokasyon Okunamadı\nReceived : \n\n" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "n11PRO Adres: Lokasyon Okunamadı\nReceived : \n\n" + ex.ToString(), 0, null);
                 return false;
             }
         }
@@ -171,7 +171,7 @@ namespace ixvivia
                     }
                     catch (Exception ex2)
                     {
-                        mainDbModule.sistemlogEkle(0, "", "", "n11Pro Aktarım (Ürün Kategori özellikleri):\nMarketPlace Id " + category_id + "  Gereken Alanlar Bulunamadı\nReceived : \n\n" + ex2.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "", "", "n11Pro Aktarım (Ürün Kategori özellikleri):\nMarketPlace Id " + category_id + "  Gereken Alanlar Bulunamadı\nReceived : \n\n" + ex2.ToString(), 0, null);
                     }
                 }
                 catch (Exception ex)

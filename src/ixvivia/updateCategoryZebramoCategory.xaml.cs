@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;

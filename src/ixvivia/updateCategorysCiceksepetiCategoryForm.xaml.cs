@@ -202,7 +202,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so a partial attribute list is never shown.
                 // The controls array may still hold the entries built before the error.
                 stac_ciceksepeti_spec.Children.Clear();
-                functions.Log(0, "", "", exc.ToString());
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString());
             }
         }
 
@@ -282,7 +282,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters[Base64.Base64Decode("bmFtZQ==")] = get_ciceksepeti_category_attribute.Rows[i]["name"].ToString();
                             parameters[Base64.Base64Decode("dmFsdWU=")] = data[Base64.Base64Decode("ZGF0YV9pZA==")].ToString();
-                            DataTable dt = dbEngine.getData(sql, parameters);
+                            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                             if (dt.Rows.Count > 0)
                             {
                                 data[Base64.Base64Decode("ZGF0YV9pZA==")] = dt.Rows[0][Base64.Base64Decode("b3B0aW9uVmFsdWVJZA==")].ToString();

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Windows;
-using ixvivia_console;
 using Newtonsoft.Json;
 using System.Collections;
 

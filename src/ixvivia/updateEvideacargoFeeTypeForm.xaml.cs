@@ -1,4 +1,3 @@
-using ixvivia.satislar;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -22,7 +21,7 @@ namespace ixvivia
             // Rows[0] throws if a product ID has no row.
             foreach (long product_id in product_ids)
             {
-                DataTable dt = urunler.urun.getProduct("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
+                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM products WHERE id = " + product_id.ToString() + " ", new Hashtable());
                 evideapazaryeri_shipment_type_id.Text = dt.Rows[0]["evideapazaryeri_shipment_type_id"].ToString();
             }
         }
@@ -35,7 +34,7 @@ namespace ixvivia
                 {
                     // Only the value goes in as a parameter; the ID is a long, so concatenating it
                     // yields plain digits.
-                    urunler.urun.updateProduct("UPDATE products SET evideapazaryeri_shipment_type_id = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_shipment_type_id.Text } });
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET evideapazaryeri_shipment_type_id = @value WHERE id = " + product_id.ToString() + " ", new Hashtable { { "@value", this.evideapazaryeri_shipment_type_id.Text } });
                 }
                 catch (System.Exception ex)
                 {

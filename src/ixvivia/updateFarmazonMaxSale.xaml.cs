@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows;
 using System.Windows.Controls;
-using ixvivia.functions;
 
 namespace ixvivia
 {
@@ -36,7 +35,7 @@ namespace ixvivia
 
                    // The text is read through GetFloat, so a count like 3.5 is passed through
                    // rather than rejected.
-                   MySql.Query("UPDATE products SET sheet_max_order = '" + genel.GetFloat( this.farmazon_maxCount.Text).ToString() + "' WHERE id = '" + product_id.ToString() + "'", new Hashtable());
+                   r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET sheet_max_order = '" + genel.GetFloat( this.farmazon_maxCount.Text).ToString() + "' WHERE id = '" + product_id.ToString() + "'", new Hashtable());
                 }
                 catch (Exception)
                 {
@@ -48,7 +47,7 @@ namespace ixvivia
 
             if (MessageBoxResult.Yes == MessageBox.Show("Aktif ürün Listenizden Çıkarılsın mı ?","", MessageBoxButton.YesNo))
             {
-                MySql.Query("UPDATE products SET farmazon_allow = '0' WHERE id in(" + ids + ")", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET farmazon_allow = '0' WHERE id in(" + ids + ")", new Hashtable());
             }
             
             MessageBox.Show("Farmazon satış adetleri güncellenmiştir!");

@@ -46,20 +46,20 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=3 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 3;
-                    Methods.sqlUsing(updateSQL, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL, ht);
                     // This check always passes here because 0 already returned above.
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 1;
-                        Methods.sqlUsing(updateSQL2, ht2);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)
                 {
                     // A failing update is logged, and the loop goes on to the next id.
-                    Methods.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
                 }
                 Close();
             }
@@ -81,18 +81,18 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 1;
-                    Methods.sqlUsing(updateSQL, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL, ht);
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=1 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 1;
-                        Methods.sqlUsing(updateSQL2, ht2);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)
                 {
-                    Methods.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
                 }
                 Close();
             }

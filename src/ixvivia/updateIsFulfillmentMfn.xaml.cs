@@ -42,19 +42,19 @@ namespace ixvivia
                     string updateSQL = "update ixvivia_trendyol_product set isfulfillment=0 where productId=" + product_id.ToString() + " ";
                     Hashtable ht = new Hashtable();
                     ht["@action"] = 0;
-                    Methods.sqlUsing(updateSQL, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL, ht);
                     if (product_id != 0)
                     {
                         string updateSQL2 = "update ixvivia_n11_products set isfulfillment=0 where productId=" + product_id.ToString() + " ";
                         Hashtable ht2 = new Hashtable();
                         ht2["@action"] = 0;
-                        Methods.sqlUsing(updateSQL2, ht2);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateSQL2, ht2);
                     }
                 }
                 catch (Exception ex)
                 {
                     // Exceptions are logged rather than shown, so the user gets no error message.
-                    Methods.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "map var listleme" + ex.ToString(), 0, null);
                 }
                 Close();
             }

@@ -207,7 +207,7 @@ namespace ixvivia
                 // On any failure the panel is emptied so no half-built feature list stays on
                 // screen. The exception text is then shown through the message helper.
                 stac_modanisa_spec.Children.Clear();
-                helpers.mesajlar.mesajRenkleri(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -342,7 +342,7 @@ namespace ixvivia
                             pairs["key"] = tableX.Rows[i]["key"].ToString();
                             pairs["value_text"] = a1["feature_value_text"].ToString();
 
-                            DataTable text = helpers.sqLite.getData(query, pairs);
+                            DataTable text = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, pairs);
                             if (text.Rows.Count > 0)
                             {
                                 a1["feature_value_oid"] = text.Rows[0]["identifier"].ToString();
@@ -451,7 +451,7 @@ namespace ixvivia
                             pairs["key"] = tableX.Rows[i]["key"].ToString();
                             pairs["value_text"] = a1["feature_value_text"].ToString();
 
-                            DataTable text = helpers.sqLite.getData(query, pairs);
+                            DataTable text = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, pairs);
                             if (text.Rows.Count > 0)
                             {
                                 a1["feature_value_oid"] = text.Rows[0]["identifier"].ToString();

@@ -145,7 +145,7 @@ namespace ixvivia
                 // Clears the panel so a failed load leaves no half-built field list.
                 stac_needion_spec.Children.Clear();
 
-                log.genel_log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

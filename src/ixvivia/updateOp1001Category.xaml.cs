@@ -107,7 +107,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, but obj and dt3 may already hold the new
                 // partial arrays, which the save methods still iterate.
                 stac_op1001_spec.Children.Clear();
-                loghataci.hataYaz(0, "", "", h.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", h.ToString(), 0, null);
 
             }
         }
@@ -215,7 +215,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@ozellik_id"] = dt3.Rows[j]["op1001_kategori_ozellik_id"].ToString();
                             parameters["@value"] = urunOzellik["op1001_spec_varyant_value"].ToString();
-                            DataTable sd = sqlite.tablecek(sql, parameters);
+                            DataTable sd = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                             if (sd.Rows.Count > 0)
                             {
                                 urunOzellik["op1001_spec_value_id_"] = sd.Rows[0][0].ToString();
@@ -274,7 +274,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@ozellik_id"] = dt3.Rows[j]["op1001_kategori_ozellik_id"].ToString();
                             parameters["@value"] = familyOzellik["op1001_spec_varyant_value"].ToString();
-                            DataTable sd = sqlite.tablecek(sql, parameters);
+                            DataTable sd = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                             if (sd.Rows.Count > 0)
                             {
                                 familyOzellik["op1001_spec_value_id_"] = sd.Rows[0][0].ToString();

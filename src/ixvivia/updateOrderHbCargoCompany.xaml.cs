@@ -59,7 +59,7 @@ namespace ixvivia
                     }
                 }
             }
-            catch (Exception ex) { hataYonetimi.hataKaydet(0, "", "", ex.ToString(), 0, null); }
+            catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
             MessageBox.Show("İşlem bitmiştir");
             Close();
 

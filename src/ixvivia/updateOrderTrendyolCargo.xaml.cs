@@ -32,7 +32,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                debug.writeError(1, "", "", "Exception: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(1, "", "", "Exception: " + ex.ToString(), 0, null);
             }
 
             // Shown even when the call above threw, so a failed update is still reported as done.

@@ -1,4 +1,3 @@
-using CsQuery.Engine.PseudoClassSelectors;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;

@@ -71,7 +71,7 @@ namespace ixvivia
                         {
                             // The lookup matches only esit and platform, not attribute_id, so the
                             // first existing row on that platform is the one updated.
-                            DataTable existing = sqliteHelper.selectQuery("select * from urun_ozellik where esit=@esit and platform=@platform", values);
+                            DataTable existing = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from urun_ozellik where esit=@esit and platform=@platform", values);
 
                             if (existing.Rows.Count == 0)
                             {

@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -74,7 +73,7 @@ namespace ixvivia
                                 string analysisQuery = "select utun6 from urunlerimiz where keyfield=@keyfield";
                                 Hashtable analysisParameters = new Hashtable();
                                 analysisParameters["keyfield"] = row["urunlerimiz_keyfield"].ToString();
-                                DataTable analysisData = IxviviaConnect.GetDB(analysisQuery, analysisParameters);
+                                DataTable analysisData = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(analysisQuery, analysisParameters);
                                 foreach (DataRow row1 in analysisData.Rows)
                                 {
                                     sayfalama.GetProductAdditionalParameterMainInsertOrUpdate(markHashObject, genel.longConvert(row1["utun6"].ToString()));

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Windows.Controls;
 using System.Data;
 using System.Windows.Controls.Primitives;
-using DataAccess;
 
 namespace ixvivia
 {
@@ -91,7 +90,7 @@ namespace ixvivia
                 {
                     stac_n11_spec.Children.Add(label[j]);
                     stac_n11_spec.Children.Add(cc);
-                    genel.log2(0, "", "", j.ToString(), 0);
+                    Logging.LogHelper.writeLog(0, "", "", j.ToString(), 0);
                     j++;
                 }
             }
@@ -99,7 +98,7 @@ namespace ixvivia
             {
                 // On failure the panel is emptied and the exception is only logged.
                 stac_n11_spec.Children.Clear();
-                genel.log2(0, "", "", ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
             }
         }
         /// <summary>

@@ -10,14 +10,10 @@ using Newtonsoft.Json;
 
 using Microsoft.Web.WebView2.Wpf;
 using Microsoft.Web.WebView2.Core;
-using ixvivia.ServisHepsiBurada;
-using ixviviaWS.ServiceReferencendExpress;
-using ixvivia.Servis_References.ndExpress;
 using System.Linq.Expressions;
 
 using Newtonsoft.Json.Linq;
 
-using VeriModeli;
 
 namespace ixvivia
 {

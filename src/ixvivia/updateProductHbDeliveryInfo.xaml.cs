@@ -47,7 +47,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                log.info(0, "", "", "getHbShipmentProvider " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "getHbShipmentProvider " + ex.ToString());
             }
             // Shown whether or not the call threw; after an exception the response is still the
             // empty string.

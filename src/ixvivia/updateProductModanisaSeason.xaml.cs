@@ -1,5 +1,3 @@
-using ixvivia.controller;
-using ixvivia.service;
 using HtmlAgilityPack;
 using System;
 using System.Collections;

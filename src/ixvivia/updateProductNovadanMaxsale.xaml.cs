@@ -1,5 +1,3 @@
-using ixvivia.Bant;
-using ixvivia.Onbaski;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -38,7 +36,7 @@ namespace ixvivia
                 {
                     // The text is passed through genel.toNumber first, so the stored value is that
                     // number's string form rather than the raw input.
-                    QueryHandler.QueryH("update urunler set novadan_maxsale = '" + genel.toNumber(novadan_maxsale.Text).ToString() + "' where master_id in (select master_id from urunler where id='" + item.ToString() + "')", new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urunler set novadan_maxsale = '" + genel.toNumber(novadan_maxsale.Text).ToString() + "' where master_id in (select master_id from urunler where id='" + item.ToString() + "')", new Hashtable());
                 }
                 catch (Exception)
                 {

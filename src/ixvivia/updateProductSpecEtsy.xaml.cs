@@ -3,12 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using ixvivia.Control;
-using Trendyol.Buffer;
-using Trendyol.Database;
-using Trendyol.DatabaseTools;
-using Trendyol.Printer;
-using Trendyol.Control;
 
 namespace ixvivia
 {

@@ -98,7 +98,7 @@ namespace ixvivia {
                 sql = "select * from product_wish_category where wish_category=@id limit 1";
             }
 
-            DataTable cmn = Db.GetDataTable(sql, dt);
+            DataTable cmn = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, dt);
             
             // If no row matches, the box is cleared and no fields are built.
             if (cmn.Rows.Count > 0)
@@ -314,7 +314,7 @@ namespace ixvivia {
                 // On any failure the panel is emptied and the error is logged, but dynamicElements
                 // may be partly filled.
                 stac_wish_spec.Children.Clear();
-                functions.Log(0, "", "", exc.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
             }
         }
 
@@ -391,7 +391,7 @@ namespace ixvivia {
             catch (Exception exc)
             {
                 // One error stops the remaining fields for this id and is only logged.
-                functions.Log(0, "Özellik Grubu Oluşturulurken Hata", "", "Özellik Grubuna Özellikler Eklenirken Bir Hata Gerçekleşti. Hata Kodu:" + exc.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "Özellik Grubu Oluşturulurken Hata", "", "Özellik Grubuna Özellikler Eklenirken Bir Hata Gerçekleşti. Hata Kodu:" + exc.ToString(), 0, null);
             }
         }
         #endregion

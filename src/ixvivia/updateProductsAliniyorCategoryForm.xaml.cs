@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using ixvivia.Service;
 using System.Collections;
 
 namespace ixvivia
@@ -111,7 +110,7 @@ namespace ixvivia
                 // On any failure the panel is cleared, so no partial set of controls stays on
                 // screen.
                 stac_aliniyor_spec.Children.Clear();
-                Service.hata.hataYaz(0, "", "", exx.ToString());
+                Logging.LogHelper.writeLog(0, "", "", exx.ToString());
             }
         }
         /// <summary>
@@ -195,7 +194,7 @@ namespace ixvivia
 
                             hshs["spec_id"] = spec_list.Rows[i]["spec_id"].ToString();
                             hshs["name"] = ht["spec_value_name"].ToString();
-                            DataTable dtt = connection.executeSql(sqlkod, hshs);
+                            DataTable dtt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlkod, hshs);
                             if (dtt.Rows.Count > 0)
                             {
 

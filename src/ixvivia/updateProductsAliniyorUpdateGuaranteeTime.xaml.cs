@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using ixvivia.Service;
 using System.Collections;
 
 namespace ixvivia
@@ -46,7 +45,7 @@ namespace ixvivia
                 catch (Exception)
                 {
                     // A failure on one product is logged, and the loop goes on to the next one.
-                    Service.hata.hataYaz(0, "", "", "Beklenmedik Bir Hata Oluştu.");
+                    Logging.LogHelper.writeLog(0, "", "", "Beklenmedik Bir Hata Oluştu.");
                 }
             }
             MessageBox.Show("Garanti Süresi güncelleme işlemi tamamlanmıştır.");

@@ -26,7 +26,7 @@ namespace ixvivia
             this.ids = ids;
             this.type = type;
             Hashtable selectParams = new Hashtable();
-            DataTable category_type_dt = DB.vb.GetRow("select_amazon_product_category_list", selectParams);
+            DataTable category_type_dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select_amazon_product_category_list", selectParams);
             amazon_product_subCategory_type.DisplayMemberPath = "text";
             amazon_product_subCategory_type.SelectedValuePath = "value";
             // Both combo boxes start with a "please select" entry whose value is empty; the empty
@@ -58,7 +58,7 @@ namespace ixvivia
             Hashtable selectParams = new Hashtable();
             string procKey = "select_amazon_product_subCategory_list";
             Hashtable p = new Hashtable { { "categoryId", value } };
-            DataTable subCategory_type_dt = DB.vb.GetRow(procKey, p);
+            DataTable subCategory_type_dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(procKey, p);
             amazon_product_subCategory_type.DisplayMemberPath = "text";
             amazon_product_subCategory_type.SelectedValuePath = "value";
             foreach (DataRow item in subCategory_type_dt.Rows)
@@ -88,7 +88,7 @@ namespace ixvivia
                 if (amazon_spec_textbox == null) return;
                 // Stored spec values for this id are removed before the current inputs are
                 // written, so a save replaces the earlier values instead of adding to them.
-                DB.vb.pDelete("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
 
                 foreach (object item in amazon_spec_textbox)
                 {
@@ -108,14 +108,14 @@ namespace ixvivia
                     // not send it.
                     spec["id"] = amazon_spec_dt.Rows[i]["id"].ToString();
 
-                    DB.vb.pAdd("add_product_amazon_category", spec);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("add_product_amazon_category", spec);
 
                     i++;
                 }
             }
             catch (System.Exception ex)
             {
-                LogKaydet(0, "", "", "doProductAmazonSPEC" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "doProductAmazonSPEC" + ex.ToString());
             }
         }
         private void doLocalCategoryAmazonSPEC(long id)
@@ -131,7 +131,7 @@ namespace ixvivia
 
                 // The same delete procedure and "product_id" key are used here with a local
                 // category id.
-                DB.vb.pDelete("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete_product_amazon_spec_label", new Hashtable { { "product_id", id } });
 
                 foreach (object item in amazon_spec_textbox)
                 {
@@ -146,13 +146,13 @@ namespace ixvivia
                     {
                         spec["content"] = (item as TextBox).Text;
                     }
-                    DB.vb.pAdd("insert_local_category_amazon_spec_label", spec);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("insert_local_category_amazon_spec_label", spec);
                     i++;
                 }
             }
             catch (System.Exception ex)
             {
-                LogKaydet(0, "", "", "doModelAmazonSPEC" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "doModelAmazonSPEC" + ex.ToString());
             }
         }
         private void save_button_Click(object sender, RoutedEventArgs e)
@@ -223,7 +223,7 @@ namespace ixvivia
                 amazon_spec_dt = new DataTable();
                 // Only "collection" rows (shown as a ComboBox) and "string" rows (shown as a
                 // TextBox) are kept; rows of any other type get no input control.
-                IEnumerable<DataRow> query = DB.vb.GetRow("select_amazon_spec_for_category_local", new Hashtable {
+                IEnumerable<DataRow> query = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select_amazon_spec_for_category_local", new Hashtable {
                     { "amazon_cat_1", amazon_cat_1 }, { "amazon_cat_2", amazon_cat_2 }
                 }).Select().Where(x => x["type"].ToString() == "collection" || x["type"].ToString() == "string");
 
@@ -246,7 +246,7 @@ namespace ixvivia
                     // the pre-filled value shown is the one stored for the last id in the list.
                     foreach (long idproduct in ids)
                     {
-                        DataTable values = DB.vb.GetRow("select_product_amazon_categories",
+                        DataTable values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select_product_amazon_categories",
                         new Hashtable
                         {
                             {"product_id",idproduct},
@@ -257,7 +257,7 @@ namespace ixvivia
                             // For a collection row, the row's "content" column holds the
                             // subcategory id whose option list fills the ComboBox;
                             // genel.longConvert turns that text into a number for the lookup.
-                            DataTable xml_values = DB.vb.GetRow("select_amazon_product_category_subCategory_details_on_categoryId", new Hashtable { { "subcategoryId", genel.longConvert(item["content"].ToString()) } });
+                            DataTable xml_values = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select_amazon_product_category_subCategory_details_on_categoryId", new Hashtable { { "subcategoryId", genel.longConvert(item["content"].ToString()) } });
                             amazon_spec_textbox[i] = new System.Windows.Controls.ComboBox();
                             (amazon_spec_textbox[i] as System.Windows.Controls.ComboBox).ItemsSource = xml_values.DefaultView;
                             (amazon_spec_textbox[i] as System.Windows.Controls.ComboBox).DisplayMemberPath = "value";
@@ -341,7 +341,7 @@ namespace ixvivia
 
                     }
 
-                    LogKaydet(0, "", "", j.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", j.ToString());
                     j++;
                 }
 
@@ -352,7 +352,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, but amazon_spec_textbox may still hold
                 // controls from this call, and a later save still walks it.
                 amazon_spec.Children.Clear();
-                LogKaydet(0, "", "", "specEkranla:" + s.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "specEkranla:" + s.ToString());
                 return false;
             }
         }

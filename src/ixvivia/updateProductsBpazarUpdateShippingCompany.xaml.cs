@@ -41,7 +41,7 @@ namespace ixvivia
                 }
                 catch (Exception exc)
                 {
-                    logs.insert(1, "Bpazar Kargo Şirketi Güncelleme", "", "Hata: " + exc.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Bpazar Kargo Şirketi Güncelleme", "", "Hata: " + exc.ToString(), 0, null);
                 }
             }
             MessageBox.Show("Kargo Şirketi Alanları Güncellendi");

@@ -46,7 +46,7 @@ namespace ixvivia
                 {
                     // The log entry omits the exception and product id, so it only records that
                     // some save failed.
-                    logs.insert(0, "", "", "Kargo Mesafe Gün Alanı Güncellenemedi", 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", "Kargo Mesafe Gün Alanı Güncellenemedi", 0, null);
                 }
             }
             MessageBox.Show("Kargo Mesafe Gün Alanları Güncellendi");

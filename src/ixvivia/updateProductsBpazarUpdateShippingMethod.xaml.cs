@@ -43,7 +43,7 @@ namespace ixvivia
                 {
                     // Without a selection SelectedValue is null, so every product fails here and
                     // gets its own log entry.
-                    logs.insert(1, "Bpazar Kargo Yöntemi Güncelleme", "", "Hata: " + exc.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Bpazar Kargo Yöntemi Güncelleme", "", "Hata: " + exc.ToString(), 0, null);
                 }
             }
             MessageBox.Show("Geçerli Ürünleri Güncelleme Alanı Güncellendi");

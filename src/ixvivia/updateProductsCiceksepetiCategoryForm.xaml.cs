@@ -1,12 +1,3 @@
-using ixvivia.Barcode;
-using ixvivia.Models;
-using ixvivia.Models.Models.Cars;
-using ixvivia.Models.VarliklarRepository;
-using ixvivia.pttavmws;
-using ixvivia.Services;
-using ixvivia.CalderelPttAvmServices;
-using ixvivia.TurkcellPazaryeri;
-using ixvivia.TurkcellPazaryeriStok;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections;
@@ -193,7 +184,7 @@ namespace ixvivia
             {
                 // On any failure the panel is emptied, so no partly built attribute list is shown.
                 stac_ciceksepeti_spec.Children.Clear();
-                Help.messageReport(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 
@@ -313,7 +304,7 @@ namespace ixvivia
                             varyantBul["name"] = (((ComboBox)div).Text).ToString();
                             varyantBul["source"] = ciceksepeti_category.Text;
 
-                            DataTable varyantBulDt = mysqlNesne.SelectCommand("select value from ciceksepetiCategoryAttributeValue where value=?value and name=?name and source=?source", varyantBul);
+                            DataTable varyantBulDt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select value from ciceksepetiCategoryAttributeValue where value=?value and name=?name and source=?source", varyantBul);
                             if (varyantBulDt.Rows.Count > 0)
                             {
                                 data["attribute_id"] = varyantBulDt.Rows[0]["value"].ToString();

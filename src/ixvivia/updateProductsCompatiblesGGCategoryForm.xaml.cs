@@ -1,7 +1,3 @@
-using CsQuery.ExtensionMethods;
-using ixvivia.Control;
-using ixvivia.Ixviviations;
-using ixvivia.Helper;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -209,7 +205,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 // Any error leaves the field panel empty and logs the exception.
-                stac_gg_spec.Children.Clear(); log.add(0, "", "", ex.ToString(), 0, null);
+                stac_gg_spec.Children.Clear(); Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
-using ixvivia_console;
 
 namespace ixvivia
 {
@@ -30,7 +29,7 @@ namespace ixvivia
                     // it.
                     ht["@etolye_deliveryTime"] = etolye_deliveryTime.Text;
                     ht["@id"] = p_id;
-                    Db.Update(query, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query, ht);
                 }
                 catch (Exception ex)
                 {

@@ -40,7 +40,7 @@ namespace ixvivia
                 catch (Exception ex)
                 {
                     // A failure for one product is logged and the loop moves on to the next.
-                    logs.AddMessage(1, (string)"8c9af91c-f442-4ab3-92fa-965ff8113b8c", "", (string)"Hata : " + ex.ToString());
+                    Logging.LogHelper.writeLog(1, (string)"8c9af91c-f442-4ab3-92fa-965ff8113b8c", "", (string)"Hata : " + ex.ToString());
                 }
 
             }

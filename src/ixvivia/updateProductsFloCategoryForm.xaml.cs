@@ -122,7 +122,7 @@ namespace ixvivia
                 // arrays from this attempt.
                 stac_flo_spec.Children.Clear();
 
-                genel.ixvoVia(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 
             }
 
@@ -214,7 +214,7 @@ namespace ixvivia
                                 Hashtable hashtable1 = new Hashtable();
                                 hashtable1["@ParameterId"] = specs.Rows[i]["ParameterId"].ToString();
                                 hashtable1["@option_name"] = hashtable["value"].ToString();
-                                DataTable dt = mysql.GetDataLongQuery(query, hashtable1);
+                                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashtable1);
 
                                 if (dt.Rows.Count > 0)
                                 {

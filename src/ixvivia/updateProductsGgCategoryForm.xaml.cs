@@ -233,7 +233,7 @@ namespace ixvivia
             catch (System.Exception ex)
             {
                 stac_gg_spec.Children.Clear();
-                connection.report(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

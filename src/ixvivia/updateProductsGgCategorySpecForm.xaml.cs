@@ -62,7 +62,7 @@ namespace ixvivia
             }
             catch (Exception excp)
             {
-                logs.WriteToFileCrash(0, "", "", "" + excp.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "" + excp.ToString());
             }
         }
 
@@ -207,7 +207,7 @@ namespace ixvivia
                     {
                         stac_gg_spec.Children.Add((TextBox)item);
                     }
-                    logs.WriteToFileCrash(0, "", "", sayac.ToString());
+                    Logging.LogHelper.writeLog(0, "", "", sayac.ToString());
                     sayac++;
 
                 }
@@ -216,7 +216,7 @@ namespace ixvivia
             {
                 // On any failure the panel is left empty instead of showing a partial form.
                 stac_gg_spec.Children.Clear();
-                logs.WriteToFileCrash(0, "", "", "" + excp.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "" + excp.ToString());
             }
         }
 
@@ -266,7 +266,7 @@ namespace ixvivia
             }
             catch (Exception excp)
             {
-                logs.WriteToFileCrash(0, "", "", "" + excp.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "" + excp.ToString());
             }
 
             return returnValue;

@@ -1,4 +1,3 @@
-using hbDotNet;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -165,7 +164,7 @@ namespace ixvivia
             {
 
                 stac_hb_spec.Children.Clear();
-                logger.log(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -46,7 +46,7 @@ namespace ixvivia
                 }
                 catch (Exception ee)
                 {
-                    LogCore.ErrorLogger.log(1, "Hata", "", "Hata" + ee.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Hata", "", "Hata" + ee.ToString(), 0, null);
                 }
             }
             MessageBox.Show("Düzenleme Tamamland ...");

@@ -142,7 +142,7 @@ namespace ixvivia
             catch (Exception ex)
             {
              stac_idefix_spec.Children.Clear();
-             logs.add(0, "", "", ex.ToString(), 0, null);
+             Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         /// <summary>
@@ -270,7 +270,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = SQLite.SELECT_BY_PARAMETER(query_macth, theParameters);
+                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();
@@ -286,7 +286,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -334,7 +334,7 @@ namespace ixvivia
                                     Hashtable theParameters = new Hashtable();
                                     theParameters["@categoryID"] = specs.Rows[count]["id"].ToString();
                                     theParameters["@value"] = specs_simple["value"].ToString();
-                                    DataTable matchs = SQLite.SELECT_BY_PARAMETER(query_macth, theParameters);
+                                    DataTable matchs = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query_macth, theParameters);
                                     if (matchs.Rows.Count > 0)
                                     {
                                         specs_simple["value_id"] = matchs.Rows[0]["id"].ToString();
@@ -351,7 +351,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
     }

@@ -41,11 +41,11 @@ namespace ixvivia
                     Hashtable updatehs = new Hashtable();
                     updatehs["@shippingPrice"] = joom_shippingPrice.Text;
                     updatehs["@ProductID"] = aVARIABLE;
-                    SQLite.EXECUTE_QUERY(updatestr, updatehs);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updatestr, updatehs);
                 }
                 catch (Exception a)
                 {
-                    logs.add(1, " Dükkan Değiştirme Hatası", "", " Ürün ID: " + a.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, " Dükkan Değiştirme Hatası", "", " Ürün ID: " + a.ToString(), 0, null);
                 }
             }
             MessageBox.Show("Ürünlerin Kargo fiyatları Güncellendi!");

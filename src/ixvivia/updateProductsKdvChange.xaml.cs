@@ -1,5 +1,3 @@
-using ixvivia.cachce;
-using ixvivia.usercontrols;
 using HtmlAgilityPack;
 using NPOI.XSSF.UserModel;
 using System;
@@ -66,56 +64,56 @@ namespace ixvivia
                 // the steps that finished before it are not undone.
                 try
                 {
-                    dbHelper.execute("variants", new Hashtable());
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variants indexlendi", 1, null);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("variants", new Hashtable());
+                    Logging.LogHelper.writeLog(0, "", "", "variants indexlendi", 1, null);
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variants indexlendi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "variants indexlendi" + ex.ToString(), 1, null);
                     throw;
                 }
 
                 try
                 {
-                    dbHelper.execute("variantspazaryeri", new Hashtable());
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantskatalog indexlendi", 1, null);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("variantspazaryeri", new Hashtable());
+                    Logging.LogHelper.writeLog(0, "", "", "variantskatalog indexlendi", 1, null);
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantspazaryeri indexlendi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "variantspazaryeri indexlendi" + ex.ToString(), 1, null);
                     throw;
                 }
 
                 try
                 {
-                    dbHelper.execute("variantsProperties", new Hashtable());
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantsProperties indexlendi", 1, null);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("variantsProperties", new Hashtable());
+                    Logging.LogHelper.writeLog(0, "", "", "variantsProperties indexlendi", 1, null);
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantsProperties indexlendi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "variantsProperties indexlendi" + ex.ToString(), 1, null);
                     throw;
                 }
 
                 try
                 {
-                    dbHelper.execute("variantspazaryeriProperties", new Hashtable());
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantspazaryeriProperties indexlendi", 1, null);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("variantspazaryeriProperties", new Hashtable());
+                    Logging.LogHelper.writeLog(0, "", "", "variantspazaryeriProperties indexlendi", 1, null);
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "variantspazaryeriProperties indexlendi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "variantspazaryeriProperties indexlendi" + ex.ToString(), 1, null);
                     throw;
                 }
 
                 try
                 {
-                    dbHelper.execute("products", new Hashtable());
-                    taskHelper.processes.updateVariants.ind(0, "", "", "products indexlendi", 1, null);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products", new Hashtable());
+                    Logging.LogHelper.writeLog(0, "", "", "products indexlendi", 1, null);
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "products indexlendi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "products indexlendi" + ex.ToString(), 1, null);
                     throw;
                 }
 
@@ -182,14 +180,14 @@ namespace ixvivia
                                 // The column to reset travels under the empty-string key of the
                                 // parameter table.
                                 ht1[""] = barkod;
-                                dbHelper.execute("variants", ht1);
+                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("variants", ht1);
                                 // The log text gets the settings key, not the mapped column name,
                                 // so log lines can be matched back to settings.
-                                taskHelper.processes.updateVariants.ind(0, "", "", "barkodsizinde variants indexlendi" + barkodread, 1, null);
+                                Logging.LogHelper.writeLog(0, "", "", "barkodsizinde variants indexlendi" + barkodread, 1, null);
                             }
                             catch (Exception ex)
                             {
-                                taskHelper.processes.updateVariants.ind(0, "", "", "barkodsizinde variants indexlendi" + barkodread + " " + ex.ToString(), 1, null);
+                                Logging.LogHelper.writeLog(0, "", "", "barkodsizinde variants indexlendi" + barkodread + " " + ex.ToString(), 1, null);
                                 // The failure is logged and then rethrown, so the remaining keys
                                 // and all later steps do not run. Tables already cleared above
                                 // stay cleared.
@@ -205,92 +203,92 @@ namespace ixvivia
                     // clear after it.
                     if (!modul01Ayar.enable)
                     {
-                        dbHelper.execute("sanalPOSTOKENS", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sanalPOSTOKENS", new Hashtable());
                     }
                     if (!modul02Ayar.enable)
                     {
-                        dbHelper.execute("rssproducts", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("rssproducts", new Hashtable());
                     }
                     if (!modul03Ayar.enable)
                     {
-                        dbHelper.execute("ilceler", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ilceler", new Hashtable());
                     }
                     if (!modul04Ayar.enable)
                     {
-                        dbHelper.execute("kategoriESKItrendyol", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("kategoriESKItrendyol", new Hashtable());
                     }
                     if (!modul05Ayar.enable)
                     {
-                        dbHelper.execute("susinsularpgroups", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("susinsularpgroups", new Hashtable());
                     }
                     if (!modul06Ayar.enable)
                     {
-                        dbHelper.execute("roletablo", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roletablo", new Hashtable());
                     }
                     if (!modul07Ayar.enable)
                     {
-                        dbHelper.execute("roleurunListe", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleurunListe", new Hashtable());
                     }
                     if (!modul08Ayar.enable)
                     {
-                        dbHelper.execute("sanalposlar", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sanalposlar", new Hashtable());
                     }
                     if (!modul09Ayar.enable)
                     {
-                        dbHelper.execute("roleislemler", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleislemler", new Hashtable());
                     }
                     if (!modul10Ayar.enable)
                     {
-                        dbHelper.execute("taskrunlogs", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("taskrunlogs", new Hashtable());
                     }
                     if (!modul11Ayar.enable)
                     {
-                        dbHelper.execute("profilbilgiler", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("profilbilgiler", new Hashtable());
                     }
                     if (!modul12Ayar.enable)
                     {
-                        dbHelper.execute("roleNames", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleNames", new Hashtable());
                     }
                     if (!modul13Ayar.enable)
                     {
-                        dbHelper.execute("sayfalar", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sayfalar", new Hashtable());
                     }
                     if (!modul14Ayar.enable)
                     {
-                        dbHelper.execute("roleIDs", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleIDs", new Hashtable());
                     }
                     if (!modul15Ayar.enable)
                     {
-                        dbHelper.execute("iller", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("iller", new Hashtable());
                     }
                     if (!modul16Ayar.enable)
                     {
-                        dbHelper.execute("orderCargolog", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderCargolog", new Hashtable());
                     }
                     if (!modul17Ayar.enable)
                     {
-                        dbHelper.execute("orderOdemelog", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderOdemelog", new Hashtable());
                     }
                     if (!modul18Ayar.enable)
                     {
-                        dbHelper.execute("orderKargolog", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderKargolog", new Hashtable());
                     }
                     if (!modul19Ayar.enable)
                     {
-                        dbHelper.execute("orderOzelAlanlarlog", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderOzelAlanlarlog", new Hashtable());
                     }
                     if (!modul20Ayar.enable)
                     {
-                        dbHelper.execute("orderUrunlerlog", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderUrunlerlog", new Hashtable());
                     }
                     if (!modul21Ayar.enable)
                     {
-                        dbHelper.execute("orderProductAdetler", new Hashtable());
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderProductAdetler", new Hashtable());
                     }
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "moduller temizlenemedi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "moduller temizlenemedi" + ex.ToString(), 1, null);
                     throw;
                 }
 
@@ -319,19 +317,19 @@ namespace ixvivia
                             // Removes the comma left after the last parameter name, so "@p0,@p1,"
                             // becomes "@p0,@p1".
                             idler = idler.TrimEnd(new char[] { ',' });
-                            dbHelper.execute("DELETE FROM products WHERE id IN (" + idler + ")", parametreler);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM products WHERE id IN (" + idler + ")", parametreler);
                         }
                     }
                     else
                     {
                         // The parameter table is empty here because this delete takes no
                         // parameters.
-                        dbHelper.execute("DELETE FROM products", parametreler);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM products", parametreler);
                     }
                 }
                 catch (Exception ex)
                 {
-                    taskHelper.processes.updateVariants.ind(0, "", "", "ürünler silinemedi" + ex.ToString(), 1, null);
+                    Logging.LogHelper.writeLog(0, "", "", "ürünler silinemedi" + ex.ToString(), 1, null);
                     throw;
                 }
 
@@ -339,11 +337,11 @@ namespace ixvivia
                 // rethrows before it gets here.
                 SettingsStatics.propcolumns["kdvGuncelleme"] = 1;
                 entsettings.saveSettingsByName("kdvGuncelleme");
-                taskHelper.processes.updateVariants.ind(0, "", "", "kdv güncelleme tamamlandý", 1, null);
+                Logging.LogHelper.writeLog(0, "", "", "kdv güncelleme tamamlandý", 1, null);
 
                 // Both columns are the same COUNT(*), so "adet" and "toplam" always hold the same
                 // number. One is used for the test and the other for the message.
-                DataTable sonuc = dbHelper.getTable("SELECT COUNT(*) AS adet, COUNT(*) AS toplam FROM products", new Hashtable());
+                DataTable sonuc = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT COUNT(*) AS adet, COUNT(*) AS toplam FROM products", new Hashtable());
                 // Products left after the delete, from the id-based path, bring up the longer
                 // message that reports their count. When the table is empty, only the short
                 // message is shown.

@@ -1,8 +1,5 @@
 namespace ixvivia
 {
-    using Protection;
-    using Storage;
-    using Localization;
     using Logging;
     using System;
     using System.Collections;
@@ -46,18 +43,18 @@ namespace ixvivia
                     {
                         // Both the flag and the id are concatenated into the SQL, so the parameter
                         // table is empty.
-                        Database.Execute(StringTable.Get(-459328755 ^ -461155997) + optionToProduct.ToString() + StringTable.Get(-354588003 ^ -356448189) + id.ToString() + StringTable.Get(unchecked(-(1379084110)) ^ -1379137702), new Hashtable());
+                        Database.Execute(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -461155997) + optionToProduct.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356448189) + id.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379137702), new Hashtable());
                     }
                     catch (Exception exception)
                     {
                         unchecked
                         {
-                            ErrorLog.Write(1, StringTable.Get(-(1517311212) ^ -1517041660), "", StringTable.Get(-2040790654 + 426633219 ^ -1613395247) + exception.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517041660), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613395247) + exception.ToString(), 0, null);
                         }
                     }
                 }
             }
-            MessageBox.Show(StringTable.Get(-492603605 ^ -491193133));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491193133));
             base.Close();
         }
     }

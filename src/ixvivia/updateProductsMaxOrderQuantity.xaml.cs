@@ -40,12 +40,12 @@ namespace ixvivia
                     // The text is passed as typed; an empty box still runs the update for every
                     // id.
                     par["max"] = mirakl_max_order_quantity.Text;
-                    DB.ExecuteSQL(sql, par);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, par);
                 }
                 catch (Exception ex)
                 {
                     // A failure is logged and the loop goes on with the next id.
-                    File_Log.log(1, "", "", ex.ToString());
+                    Logging.LogHelper.writeLog(1, "", "", ex.ToString());
                 }
             }
             System.Windows.MessageBox.Show("Update process completed");

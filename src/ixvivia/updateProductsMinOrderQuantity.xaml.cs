@@ -38,12 +38,12 @@ namespace ixvivia
                     string sql = @"update products set " + integration_name + @"_min_order_quantity=:min where product_id=" + product_id.ToString();
                     System.Collections.Hashtable par = new System.Collections.Hashtable();
                     par["min"] = mirakl_min_order_quantity.Text;
-                    DB.ExecuteSQL(sql, par);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, par);
                 }
                 catch (Exception ex)
                 {
                     // A failure is logged and the loop goes on with the next id.
-                    File_Log.log(1, "", "", ex.ToString());
+                    Logging.LogHelper.writeLog(1, "", "", ex.ToString());
                 }
             }
             System.Windows.MessageBox.Show("Update process completed");

@@ -1,8 +1,3 @@
-using ixvivia.hepsi;
-using ixvivia.helpers;
-using ixvivia.mizu;
-using ixvivia.modanisa;
-using ixvivia.opencart;
 using HtmlAgilityPack;
 using System.Collections;
 using System.Collections.Generic;
@@ -113,7 +108,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = gender.SelectedValue.ToString();
 
-                        UserSQLite.dataBase.getData(sql, countTable);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, countTable);
                     }
 
                     // Attribute 5554 stores the selected brand_id string as its text, not the
@@ -125,7 +120,7 @@ namespace ixvivia
                         countTable["product_id"] = product_id;
                         countTable["text"] = brand.SelectedValue.ToString();
 
-                        UserSQLite.dataBase.getData(sql, countTable);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, countTable);
                     }
                 }
                 catch (System.Exception)

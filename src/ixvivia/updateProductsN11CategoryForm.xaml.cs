@@ -91,7 +91,7 @@ namespace ixvivia
                     stac_n11_spec.Children.Add(cb);
 
 
-                    Logger.write_log(0, "", "", ix.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", ix.ToString(), 0, null);
                     ix++;
                 }
 
@@ -100,7 +100,7 @@ namespace ixvivia
             {
                 // On any error the panel is emptied, leaving no half-built list.
                 stac_n11_spec.Children.Clear();
-                Logger.write_log(0, "", "", hata.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
             }
         }
 

@@ -96,7 +96,7 @@ namespace ixvivia
             {
                 // If loading fails partway, the panel is left empty and the failure is logged.
                 stac_n11pro_spec.Children.Clear();
-                etsy.etsy_order_log(0, "", "", "Listing Açılış Hatası:Özellik Listesi Yüklenemedi..." + err.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Listing Açılış Hatası:Özellik Listesi Yüklenemedi..." + err.ToString());
                 return false;
             }
         }
@@ -146,7 +146,7 @@ namespace ixvivia
                     }
                     catch (Exception error)
                     {
-                        etsy.etsy_order_log(0, "", "", "Listing Açılış Hatası:Spec Listesi Yüklenemedi..." + error.ToString());
+                        Logging.LogHelper.writeLog(0, "", "", "Listing Açılış Hatası:Spec Listesi Yüklenemedi..." + error.ToString());
                     }
                 }
                 catch (Exception err) { }

@@ -1,4 +1,3 @@
-using n11_Service.Service;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -41,7 +40,7 @@ namespace ixvivia
                 }
                 catch (Exception err) {
                     // Failures are logged and the loop goes on to the next product.
-                    etsy.etsy_order_log(0, "", "", "Listing Açılış Hatası:Spec Listesi Yüklenemedi...", 0);
+                    Logging.LogHelper.writeLog(0, "", "", "Listing Açılış Hatası:Spec Listesi Yüklenemedi...", 0);
                 }
 
             }

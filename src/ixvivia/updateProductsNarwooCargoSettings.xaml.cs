@@ -61,7 +61,7 @@ namespace ixvivia
                 catch (Exception ex)
                 {
                     // A failed product is logged and the loop moves on to the next one.
-                    logs.add(0, "", "", ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 
                 }
 

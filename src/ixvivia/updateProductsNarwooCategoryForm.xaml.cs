@@ -123,7 +123,7 @@ namespace ixvivia
                 // If any spec fails, the panel is cleared, but the arrays may still hold the
                 // partial build that onayla reads.
                 stac_narwoo_spec.Children.Clear();
-                logs.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -217,7 +217,7 @@ namespace ixvivia
                             Hashtable addr = new Hashtable();
                             addr["narwoo_pair_id"] = int_specs.Rows[i]["narwoo_pair_value_id"].ToString();
                             addr["val"] = add["value"].ToString();
-                            DataTable arr_data = mysql.customSelect(where, addr);
+                            DataTable arr_data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(where, addr);
                             if (arr_data.Rows.Count > 0){
                                 // When the typed text matches a known option, its id is stored
                                 // instead of the text; otherwise the raw text is kept.

@@ -46,7 +46,7 @@ namespace ixvivia
                     url_opener.set_product(new Hashtable(){
                         {"narwoo_max_cargo_time", genel.int_gonder(narwoo_max_cargo_time.Text)},
                     }, product_id);
-                }catch(Exception hata){ genel.hata_olustu(0, "", "", this.Name + ": content error", 0, null); }
+                }catch(Exception hata){ Logging.LogHelper.writeLog(0, "", "", this.Name + ": content error", 0, null); }
             }
 
             // This runs after every id has been tried, even when some of them raised an error.

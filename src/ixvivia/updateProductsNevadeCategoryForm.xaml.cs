@@ -125,7 +125,7 @@ namespace ixvivia
                 // On any error the panel is emptied, so a half-built attribute list is never
                 // shown.
                 stac_nevade_spec.Children.Clear();
-                genel.errorLogSave(0, "", "", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
         void myCombo_TextChanged(object sender, TextChangedEventArgs e)
@@ -215,7 +215,7 @@ namespace ixvivia
                                 Hashtable dh = new Hashtable();
                                 dh["nevade_spec_id"] = pId.ToString();
                                 dh["value"] = ht["value"].ToString();
-                                DataTable dt = sqlService.getSql(spsql, dh);
+                                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(spsql, dh);
                                 if (dt.Rows.Count > 0)
                                 {
                                     ht["valueid"] = dt.Rows[0]["valueid"].ToString();
@@ -233,7 +233,7 @@ namespace ixvivia
                     }
                     catch (Exception ex)
                     {
-                        genel.errorLogSave(0, "", "", "Ürün özellik eşleşmeleri eklenemedi." + ex.Message);
+                        Logging.LogHelper.writeLog(0, "", "", "Ürün özellik eşleşmeleri eklenemedi." + ex.Message);
                     }
                 }
                 MessageBox.Show("Güncelleme tamanlandı.");

@@ -171,7 +171,7 @@ namespace ixvivia
 
 				// The store id reaches the statement only through ht; the other values are
 				// concatenated into the text.
-				Global.ExecuteSql(hql, ht);
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString()==Base64.Decrypt("5YWs5byP"))
@@ -199,7 +199,7 @@ namespace ixvivia
 				{
 					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdi5jb2x1bW4=") + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("K2R1c3QucHJpY2UrYmFycXVlLmR1c3QqZHVzdC53ZWlnaHQvMTAwMCp1c3QuY3Vycl92YWx1ZStwb3YucGFja2FnZXBhY2thZ2luZypVc3QuQ3Vycl92YWx1ZSpnZW5lcmFsLlRheGkyIHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
 				}
-				Global.ExecuteSql(hql, ht);
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else if (islem.SelectedValue.ToString() == Base64.Decrypt("56iO55Sf"))
@@ -223,7 +223,7 @@ namespace ixvivia
 				{
 					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
 				}
-				Global.ExecuteSql(hql, ht);
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else
@@ -245,7 +245,7 @@ namespace ixvivia
 				{
 					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXByaWNlMV8q") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
 				}
-				Global.ExecuteSql(hql, ht);
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			

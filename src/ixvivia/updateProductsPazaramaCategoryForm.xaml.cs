@@ -66,7 +66,7 @@ namespace ixvivia
 
             if (pazarama_category.Text == "")
             {
-                MessageBox.Show(app.Text(33));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(33));
                 return;
             }
 
@@ -117,7 +117,7 @@ namespace ixvivia
                             Hashtable parameters = new Hashtable();
                             parameters["@value"] = kategoriler.Rows[colum]["value"].ToString();
                             parameters["@attributeId"] = hashtable["@valueId"].ToString();
-                            DataTable valueTable = sqlite.getData(sorgu, parameters);
+                            DataTable valueTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
                             if (valueTable.Rows.Count > 0)
                             {
                                 hashtable["@valueId"] = valueTable.Rows[0]["pazaramavaluecode"].ToString();
@@ -144,7 +144,7 @@ namespace ixvivia
                 }
             }
 
-            MessageBox.Show(app.Text(124));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(124));
             this.Close();
         }
 
@@ -236,7 +236,7 @@ namespace ixvivia
                 // On any failure the panel is emptied, so no half-built attribute list stays on
                 // screen.
                 stac_pazarama_spec.Children.Clear();
-                error.show(0, "", "", err.ToString());
+                Logging.LogHelper.writeLog(0, "", "", err.ToString());
 
             }
 

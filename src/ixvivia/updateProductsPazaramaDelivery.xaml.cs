@@ -65,7 +65,7 @@ namespace ixvivia
 
 
                     hashtable["@pazarama_deliveryDuration"] = list;
-                    sqlite.exec(sorgu, hashtable);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sorgu, hashtable);
 
                 }
                 catch (Exception err)
@@ -73,7 +73,7 @@ namespace ixvivia
 
                 }
             }
-            MessageBox.Show(app.Text(125));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(125));
             this.Close();
         }
 

@@ -36,18 +36,18 @@ namespace ixvivia
                     sorgu = "update products set pazarama_installmentCount=@pazarama_installmentCount where id=" + item.ToString() + ";";
                     Hashtable hashtable = new Hashtable();
                     hashtable["@pazarama_installmentCount"] = pazarama_installmentCount.Text;
-                    sqlite.exec(sorgu, hashtable);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sorgu, hashtable);
 
                 }
                 catch (Exception err)
                 {
                     // Errors are reported for each product, so a failing batch can show one dialog
                     // per product before the final message.
-                    error.show(1, app.Text(42), "", err.ToString());
+                    Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(42), "", err.ToString());
                 }
 
             }
-            MessageBox.Show(app.Text(126));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(126));
             this.Close();
 
         }

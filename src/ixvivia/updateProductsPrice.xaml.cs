@@ -153,7 +153,7 @@ namespace ixvivia {
                 Database.Execute(sql, parameters);
                 Helper.DoEvents();
             }
-            Log.Write(0, "", "", sql, 1, null);
+            Logging.LogHelper.writeLog(0, "", "", sql, 1, null);
             Helper.DoEvents();
             string priceColumn = degisecekFiyat.SelectedValue.ToString().Trim().Replace("", "");
             // The read-back query is built from idColumn and tableName, which stay empty unless

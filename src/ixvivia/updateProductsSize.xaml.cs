@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -36,7 +35,7 @@ namespace ixvivia
                 {
                     Hashtable parameters = new Hashtable();
                     parameters["sezon_tipi"] = trd_size.Text;
-                    IxviviaConnect.updateDb("UPDATE urunler SET sezon_tipi=@sezon_tipi WHERE id=" + product_id.ToString(), parameters);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE urunler SET sezon_tipi=@sezon_tipi WHERE id=" + product_id.ToString(), parameters);
                 }
                 catch (Exception)
                 {

@@ -40,7 +40,7 @@ namespace ixvivia
                     ht["shipment_day"] = sumka_shipmentDay.Text;
                     Connection.getSqlsw(url, ht);
                 }
-                catch (Exception ex) { debug.writeError(1, "SQL HATA", "", "Exception: " + ex.ToString(), 0, null); }
+                catch (Exception ex) { Logging.LogHelper.writeLog(1, "SQL HATA", "", "Exception: " + ex.ToString(), 0, null); }
             }
 
             MessageBox.Show("Güncellendi");

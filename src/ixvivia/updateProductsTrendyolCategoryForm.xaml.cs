@@ -106,7 +106,7 @@ namespace ixvivia
 						{
 							stac_trendyol_spec.Children.Add((TextBox)gdrow);
 						}
-						messageBoard.setMessage(0,"","",sayac2.ToString());
+						Logging.LogHelper.writeLog(0,"","",sayac2.ToString());
 					}
 					sayac2++;
 				}
@@ -114,7 +114,7 @@ namespace ixvivia
 			catch(Exception ex)
 			{
 				stac_trendyol_spec.Children.Clear();
-				messageBoard.setMessage(0,"","",ex.ToString());		
+				Logging.LogHelper.writeLog(0,"","",ex.ToString());		
 			}
 		}
 		/// <summary>
@@ -204,7 +204,7 @@ namespace ixvivia
 								
 								// Found JSON is stored alongside the value; when nothing matches,
 								// the row is saved without it.
-								DataTable datajson = database.ExecuteSelectQuery(jsondsql,ht2);
+								DataTable datajson = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(jsondsql,ht2);
 								if(datajson.Rows.Count > 0) ht["json"] = datajson.Rows[0]["json"].ToString();
 							}
 

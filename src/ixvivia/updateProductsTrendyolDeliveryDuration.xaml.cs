@@ -38,11 +38,11 @@ namespace ixvivia
 					// The text is stored as typed, including empty, which is written as is.
 					htpd["trendyol_delivery_duration"] = trendyol_deliveryDuration.Text;
 
-					database.ExecuteUpdateQuery(sqladres, htpd);
+					r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sqladres, htpd);
 				}
 				catch (Exception ex)
 				{
-					messageBoard.setMessage(1, "HATA", "", "Trendyol Urun Teslimat Suresi Guncellenirken Hata Olustu. \n" + ex.ToString());
+					Logging.LogHelper.writeLog(1, "HATA", "", "Trendyol Urun Teslimat Suresi Guncellenirken Hata Olustu. \n" + ex.ToString());
 				}
 			}
 			// Reached even when some updates failed; failures are reported through messageBoard

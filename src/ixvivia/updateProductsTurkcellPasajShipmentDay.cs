@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using csharp;
-using ixvivia.Service;
 
 namespace ixvivia
 {
@@ -40,11 +38,11 @@ namespace ixvivia
                     Hashtable ht = new Hashtable();
                     ht.Add("@turkcellpasaj_shippingDate_update_date", this.turkcellpasaj_shipmentDay.Text);
 
-                    db.ExecuteInsertSQL(sql1, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql1, ht);
                 }
                 catch (Exception ex)
                 {
-                    MyMessageBox.ShowHataGoster(1, "", "", "Hata: " + ex.ToString());
+                    Logging.LogHelper.writeLog(1, "", "", "Hata: " + ex.ToString());
                 }
             }
 

@@ -66,7 +66,7 @@ namespace ixvivia
                 }
                 catch (Exception exx)
                 {
-                    MainWindow.ErrorLog(1, "", "", "ASD" + exx.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "", "", "ASD" + exx.ToString(), 0, null);
                 }
             }
 

@@ -122,7 +122,7 @@ namespace ixvivia
                 // On any failure the panel is left empty instead of half filled, and the error is
                 // logged.
                 stac_vodafonemall_spec.Children.Clear();
-                MainWindow.ErrorLog(0, "", "", exx.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", exx.ToString(), 0, null);
             }
         }
         private void ComboBox_TextChanged(object sender, TextChangedEventArgs e)

@@ -26,7 +26,7 @@ namespace ixvivia
         {
             // Freight types come from the "getWishFreightType" table. Each one shows its "name"
             // and submits its "value".
-            DataTable dr = Connection.getDataTable("getWishFreightType", new System.Collections.Hashtable());
+            DataTable dr = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("getWishFreightType", new System.Collections.Hashtable());
             wish_freight_type.DisplayMemberPath = "name";
             wish_freight_type.SelectedValuePath = "value";
             wish_freight_type.ItemsSource = dr.DefaultView;
@@ -50,7 +50,7 @@ namespace ixvivia
                     ht["wish_freight_type"] = wish_freight_type.SelectedValue;
                     Connection.getSqlsw("updateWishFreightType", ht);
                 }
-                catch (Exception ex) { debug.writeError(0, "", "", "Döviz Aktarma Hatası", 0, null); }
+                catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", "Döviz Aktarma Hatası", 0, null); }
             }
 
             MessageBox.Show("Güncellendi");
@@ -71,7 +71,7 @@ namespace ixvivia
                     ht["wish_shipment_price"] = genel.doubleConvert(wish_shipment_price.Text).ToString("0.00");
                     Connection.getSqlsw("updateWishShipmentPrice", ht);
                 }
-                catch (Exception ex) { debug.writeError(0, "", "", "Döviz Aktarma Hatası", 0, null); }
+                catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", "Döviz Aktarma Hatası", 0, null); }
             }
 
             MessageBox.Show("Güncellendi");

@@ -56,13 +56,13 @@ namespace ixvivia
                     ht["@yapisepeti_shipmentDay"] = yapisepeti_shipmentDay.Text;
 
 
-                    sqlHelper.executeNonQuery(UpdateString, ht);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(UpdateString, ht);
 
                 }
                 catch (Exception hata)
                 {
                     // A failure for one id is logged and the loop moves on to the next id.
-                    loger.insertError(1, "", "", "" + hata.ToString(), 0);
+                    Logging.LogHelper.writeLog(1, "", "", "" + hata.ToString(), 0);
                 }
             }
 

@@ -1,9 +1,6 @@
 namespace ixvivia
 {
-    using Protection;
-    using Storage;
     using Marketplace;
-    using Localization;
     using Logging;
     using System;
     using System.Collections;
@@ -72,7 +69,7 @@ namespace ixvivia
             this.productIds = product_ids;
             this.status = status;
             base.DataContext = this;
-            this.Title = ((status == 1) ? StringTable.Get(-1275714290 >> 3 ^ -161310647) : StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 45969602));
+            this.Title = ((status == 1) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161310647) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45969602));
             this.loadCategory();
         }
 
@@ -84,20 +81,20 @@ namespace ixvivia
         {
             string str = "";
             Hashtable parametreler = new Hashtable();
-            parametreler[StringTable.Get(unchecked(-(-1733394662)) ^ 1733377458)] = this.productIds[0].ToString();
+            parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377458)] = this.productIds[0].ToString();
             if (this.status == 1)
             {
-                str = StringTable.Get(1043030741 ^ 1043808151);
+                str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043808151);
             }
             else
             {
-                str = StringTable.Get(unchecked(600654248 + -275693620) ^ 323149018);
+                str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323149018);
             }
             DataTable table1 = Database.Select(str, parametreler);
             // With no saved row the category box stays empty, and loadSpecs then receives an empty
             // id.
-            this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][StringTable.Get(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
-            this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(StringTable.Get(81569053 ^ 81515041), this.zalratra_category.Text);
+            this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
+            this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
             // Must run before loadSpecs, which looks up the existing spec values by this id.
             this.id = genel.longConvert(this.productIds[0].ToString());
             this.loadSpecs(this.zalratra_category.Text);
@@ -119,20 +116,20 @@ namespace ixvivia
                 {
                     // Looks up the value already stored for this product and spec so the combo box
                     // can preselect it.
-                    DataTable table1 = ZalratraRepository.GetProductSpecValue(this.id, row[StringTable.Get(unchecked(1170784507 - -544261134) ^ 1715048313)].ToString(), this.status);
+                    DataTable table1 = ZalratraRepository.GetProductSpecValue(this.id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715048313)].ToString(), this.status);
                     this.specControls[index] = new ComboBox();
                     string str = "";
-                    ((ComboBox) this.specControls[index]).ItemsSource = ZalratraRepository.GetSpecValues(row[StringTable.Get(unchecked(-(-766576257)) ^ 766676431)].ToString()).DefaultView;
+                    ((ComboBox) this.specControls[index]).ItemsSource = ZalratraRepository.GetSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766676431)].ToString()).DefaultView;
                     ((ComboBox) this.specControls[index]).IsTextSearchEnabled = false;
-                    ((ComboBox) this.specControls[index]).DataContext = row[StringTable.Get(unchecked(-(926194841)) ^ -926193385)].ToString();
+                    ((ComboBox) this.specControls[index]).DataContext = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926193385)].ToString();
                     ((ComboBox) this.specControls[index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.spec_TextChanged));
-                    ((ComboBox) this.specControls[index]).DisplayMemberPath = StringTable.Get(-1870016855 ^ -1868819004 ^ 1429789);
-                    ((ComboBox) this.specControls[index]).SelectedValuePath = StringTable.Get(-1699325390 ^ -1699327934);
+                    ((ComboBox) this.specControls[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1429789);
+                    ((ComboBox) this.specControls[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699327934);
                     // SelectedValue is set only when a non-empty stored value exists; otherwise
                     // the box starts blank.
                     if (table1.Rows.Count > 0)
                     {
-                        str = table1.Rows[0][StringTable.Get(1146682401 ^ 1147117703)].ToString();
+                        str = table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1147117703)].ToString();
                         if (str != "")
                         {
                             ((ComboBox) this.specControls[index]).SelectedValue = str;
@@ -146,7 +143,7 @@ namespace ixvivia
                     this.specLabels[index] = new Label();
                     // Label text is the spec name plus optional suffixes chosen by two other
                     // columns of the spec row.
-                    this.specLabels[index].Content = row[StringTable.Get(~-347850646 ^ 347852261)]?.ToString() + ((row[StringTable.Get(-1870016855 ^ -1868819004 ^ 1956521)].ToString() == StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500049983)) ? StringTable.Get(282399150 ^ 282399564) : "") + (genel.boolConvert(row[StringTable.Get(1566613992 << 6 ^ 1478523868)].ToString()) ? StringTable.Get(unchecked(-(-647989591)) ^ 646174543) : "");
+                    this.specLabels[index].Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347852261)]?.ToString() + ((row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1956521)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500049983)) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282399564) : "") + (genel.boolConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478523868)].ToString()) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646174543) : "");
                     this.specLabels[index].HorizontalAlignment = HorizontalAlignment.Left;
                     this.specLabels[index].VerticalAlignment = VerticalAlignment.Top;
                     this.specLabels[index].Width = 350.0;
@@ -162,11 +159,11 @@ namespace ixvivia
                     if (obj2 != null)
                     {
                         this.stac_zalratra_spec.Children.Add(this.specLabels[num2]);
-                        if (obj2.GetType().ToString() == StringTable.Get(530985728 ^ 532514742))
+                        if (obj2.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532514742))
                         {
                             this.stac_zalratra_spec.Children.Add((ComboBox) obj2);
                         }
-                        if (obj2.GetType().ToString() == StringTable.Get(-383541636 ^ -382195066))
+                        if (obj2.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382195066))
                         {
                             this.stac_zalratra_spec.Children.Add((TextBox) obj2);
                         }
@@ -177,7 +174,7 @@ namespace ixvivia
             catch (Exception exception)
             {
                 this.stac_zalratra_spec.Children.Clear();
-                ErrorLog.Write(0, StringTable.Get(-1700983967 >> 4 ^ -105994358), "", exception.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105994358), "", exception.ToString(), 0, null);
             }
         }
 
@@ -195,7 +192,7 @@ namespace ixvivia
             // put back after that character.
             if (box.Text.Length == 1)
             {
-                ((TextBox) box.Template.FindName(StringTable.Get(unchecked(-1655916105 - -116289532) ^ -1541401499), box)).CaretIndex = 1;
+                ((TextBox) box.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541401499), box)).CaretIndex = 1;
             }
             // Result limit grows with the text length: 3 characters give 3*10+10 = 40 rows.
             box.ItemsSource = ZalratraRepository.SearchSpecValues(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
@@ -215,7 +212,7 @@ namespace ixvivia
         {
             if (this.zalratra_category.Text == "")
             {
-                MessageBox.Show(StringTable.Get(-472381259 ^ -473672139));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473672139));
             }
             else
             {
@@ -223,7 +220,7 @@ namespace ixvivia
                 // them.
                 zalratra.loadCategoryAttributes(this.zalratra_category.Text);
                 this.loadSpecs(this.zalratra_category.Text);
-                this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(StringTable.Get(566984714 ^ 567080758), this.zalratra_category.Text);
+                this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
             }
         }
 
@@ -236,7 +233,7 @@ namespace ixvivia
         {
             if (this.zalratra_category.Text == "")
             {
-                MessageBox.Show(StringTable.Get(-1388278023 ^ -1386426247));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386426247));
             }
             else
             {
@@ -255,12 +252,12 @@ namespace ixvivia
                             }
                             if (this.status == 0)
                             {
-                                ZalratraRepository.UpdateProduct(new Hashtable { [StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
+                                ZalratraRepository.UpdateProduct(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
                                 ZalratraRepository.ClearProductSpecs(id.ToString());
                             }
                             else if (this.status == 1)
                             {
-                                ZalratraRepository.UpdateGroupProduct(new Hashtable { [StringTable.Get(1997367644 ^ 1996835230)] = this.zalratra_category.Text }, id);
+                                ZalratraRepository.UpdateGroupProduct(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996835230)] = this.zalratra_category.Text }, id);
                                 ZalratraRepository.ClearGroupProductSpecs(id.ToString());
                             }
                             int num = 0;
@@ -269,32 +266,32 @@ namespace ixvivia
                             foreach (object obj2 in this.specControls)
                             {
                                 Hashtable hashtable1 = new Hashtable {
-                                    [StringTable.Get(-1890571309 ^ 1129397733 ^ -871903944)] = this.specTable.Rows[num][StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 113997120)].ToString(),
-                                    [StringTable.Get(unchecked(-(1517311212)) ^ -1517543334)] = this.specTable.Rows[num][StringTable.Get(-77732692 << 1 ^ -155696618)].ToString(),
-                                    [StringTable.Get(728032741 ^ 727955867)] = "",
-                                    [StringTable.Get(-1847785865 ^ -1847960879)] = ((ComboBox) obj2).Text
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871903944)] = this.specTable.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113997120)].ToString(),
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517543334)] = this.specTable.Rows[num][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155696618)].ToString(),
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727955867)] = "",
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847960879)] = ((ComboBox) obj2).Text
                                 };
-                                string sql = StringTable.Get(1290234427 ^ 1291531399);
+                                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291531399);
                                 Hashtable parameters = new Hashtable {
-                                    [StringTable.Get(unchecked(-1154920202 - -1199037278) ^ 44214042)] = hashtable1[StringTable.Get(~1982248345 ^ -1982152408)],
-                                    [StringTable.Get(728032741 ^ 728035221)] = hashtable1[StringTable.Get(-354588003 ^ -354798021)].ToString()
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44214042)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982152408)],
+                                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354798021)].ToString()
                                 };
                                 DataTable table1 = Database.Select(sql, parameters);
                                 // Defaults to 0 when the lookup finds no matching row for the
                                 // typed text.
-                                hashtable1[StringTable.Get(674939908 ^ 179359887 ^ 579684597)] = 0;
+                                hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579684597)] = 0;
                                 if (table1.Rows.Count > 0)
                                 {
-                                    hashtable1[StringTable.Get(1239844418 >> 2 ^ 310312430)] = genel.longConvert(table1.Rows[0][StringTable.Get(-1481632218 ^ -1481112236)].ToString());
+                                    hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310312430)] = genel.longConvert(table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481112236)].ToString());
                                 }
                                 if (this.status == 0)
                                 {
-                                    hashtable1[StringTable.Get(553977593 ^ 553937753)] = id.ToString();
+                                    hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = id.ToString();
                                     ZalratraRepository.InsertProductSpec(hashtable1);
                                 }
                                 else if (this.status == 1)
                                 {
-                                    hashtable1[StringTable.Get(709329892 ^ 709158846)] = id.ToString();
+                                    hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709158846)] = id.ToString();
                                     ZalratraRepository.InsertGroupProductSpec(hashtable1);
                                 }
                                 num++;
@@ -302,11 +299,11 @@ namespace ixvivia
                         }
                         catch (Exception exception)
                         {
-                            ErrorLog.Write(0, StringTable.Get(unchecked(-(-1209081926)) ^ 1209423738), StringTable.Get(1212846870 ^ 1213647994), exception.ToString(), 0, null);
+                            Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209423738), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213647994), exception.ToString(), 0, null);
                         }
                     }
                 }
-                MessageBox.Show(StringTable.Get(-212081972 ^ -36846160 ^ 244165764));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244165764));
                 base.Close();
             }
         }

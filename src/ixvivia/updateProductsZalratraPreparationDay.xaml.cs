@@ -1,8 +1,5 @@
 namespace ixvivia
 {
-    using Protection;
-    using Storage;
-    using Localization;
     using Logging;
     using System;
     using System.Collections;
@@ -47,19 +44,19 @@ namespace ixvivia
                         }
                         // The id is put into the SQL text directly, while the day value goes in as
                         // a parameter.
-                        string sql = StringTable.Get(715866891 ^ 716645209) + id.ToString() + StringTable.Get(725059736 ^ 725047152);
+                        string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716645209) + id.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725047152);
                         Hashtable parameters = new Hashtable {
-                            [StringTable.Get(-1765112627 ^ -1764306953)] = this.zalratra_preparationDay.Text
+                            [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764306953)] = this.zalratra_preparationDay.Text
                         };
                         Database.Execute(sql, parameters);
                     }
                     catch (Exception exception)
                     {
-                        ErrorLog.Write(1, StringTable.Get(unchecked(-574849183 - 193397699) ^ -769058172), "", StringTable.Get(947948394 ^ 949807628) + exception.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769058172), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949807628) + exception.ToString(), 0, null);
                     }
                 }
             }
-            MessageBox.Show(StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500726621));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500726621));
             base.Close();
         }
     }

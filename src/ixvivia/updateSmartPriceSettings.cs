@@ -65,7 +65,7 @@ namespace ixvivia
         }
         private void updateSmartPriceSettings_db(object sender, RoutedEventArgs e)
         {
-            if (MessageBoxResult.Yes == System.Windows.MessageBox.Show(es.global.Translation.getTranslation(257),"", System.Windows.MessageBoxButton.YesNo))
+            if (MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(257),"", System.Windows.MessageBoxButton.YesNo))
             {
                 genel.debugQueryRunner();
                 // The ids are joined into the IN list, e.g. 4, 7, 9 becomes "4,7,9". The trailing
@@ -123,9 +123,9 @@ namespace ixvivia
                 // and the window closes.
                 if (setParameters != "")
                 {
-                    db.Query("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("UPDATE smart_price_settings SET " + setParameters + " WHERE id IN (" + idss + ")", parameters);
                 }
-                System.Windows.MessageBox.Show(es.global.Translation.getTranslation(156));
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(156));
                 this.Close();
             }
         }

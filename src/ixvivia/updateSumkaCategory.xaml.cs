@@ -111,7 +111,7 @@ namespace ixvivia
             {
                 // On any error the panel is emptied, so no half-built form is left showing.
                 stac_sumka_spec.Children.Clear();
-                debug.writeError(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
         private void sec_Click(object sender, RoutedEventArgs e)

@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -70,7 +69,7 @@ namespace ixvivia
 
             catch (Exception ex)
             {
-                bilgi_ata.log_olustur(0, "", "", "hata:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "hata:" + ex.ToString());
             }
         }
 
@@ -95,7 +94,7 @@ namespace ixvivia
                     parameters["eslestirilen_oto_kategori"] = categorys.SelectedValue.ToString();
                     // Both columns get the same selected value.
                     parameters["eslestirilen_oto_kategori_sayfa_siralama"] = categorys.SelectedValue.ToString();
-                    IxviviaConnect.updateDb(updateQuery, parameters);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(updateQuery, parameters);
                 }
                 catch (Exception)
                 {

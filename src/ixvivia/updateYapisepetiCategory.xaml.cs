@@ -118,7 +118,7 @@ namespace ixvivia
                 // On error the panel is emptied, but obje and attr_values keep whatever they held
                 // before, and the update button still uses them.
                 stac_yapisepeti_spec.Children.Clear();
-                loger.insertError(0, "", "", "" + hata.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "" + hata.ToString(), 0);
             }
         }
 

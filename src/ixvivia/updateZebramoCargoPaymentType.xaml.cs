@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using Newtonsoft.Json.Linq;
 using System;
 using System.Collections.Generic;
@@ -44,7 +43,7 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-                    Logger.create(1, "", "", "Hata : " + ex.ToString(), 0);
+                    Logging.LogHelper.writeLog(1, "", "", "Hata : " + ex.ToString(), 0);
                 }
             }
             // Shown even if some requests failed, and the window stays open.

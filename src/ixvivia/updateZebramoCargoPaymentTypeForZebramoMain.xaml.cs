@@ -1,4 +1,3 @@
-using ixvivia.Service;
 using System;
 using System.Collections.Generic;
 using System.Net.Http;
@@ -42,7 +41,7 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-                    Logger.create(1, "", "", "Hata : " + ex.ToString(), 0);
+                    Logging.LogHelper.writeLog(1, "", "", "Hata : " + ex.ToString(), 0);
                 }
             }
             // Appears even when some requests failed; the window stays open.

@@ -239,7 +239,7 @@ namespace ixvivia
             catch (Exception hata785)
             {
 
-                logger.instance.write(0, "", "", "hata : " + hata785.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "hata : " + hata785.ToString(), 0, null);
             }
 
 
@@ -442,7 +442,7 @@ namespace ixvivia
             catch (Exception hata785)
             {
 
-                logger.instance.write(0, "", "", "hata : " + hata785.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "hata : " + hata785.ToString(), 0, null);
             }
 
 

@@ -75,7 +75,7 @@ namespace ixvivia
             {
                 // Any failure while colouring is logged, and the status line keeps whatever it
                 // last showed.
-                logPrint(0, "", "", "Kataloğa ürün gönderimi çözümlemesi : " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Kataloğa ürün gönderimi çözümlemesi : " + ex.ToString());
             }
         }
         static productForm()

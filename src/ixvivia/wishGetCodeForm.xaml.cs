@@ -87,7 +87,7 @@ namespace ixvivia
                     // The raw error body is shown first, then the general failure message. The
                     // body is empty when the error has no response.
                     MessageBox.Show(resp);
-                    ixviviaLogs.errorLogAdd(1, "wish", "", "getAccsesToken - " + resp);
+                    Logging.LogHelper.writeLog(1, "wish", "", "getAccsesToken - " + resp);
                     MessageBox.Show("Token kodu alınamadı");
                 }
 
@@ -146,7 +146,7 @@ namespace ixvivia
                         resp = new System.IO.StreamReader(stream, Encoding.UTF8).ReadToEnd();
                     }
                 }
-                ixviviaLogs.errorLogAdd(0, "", "", "mainRequestEngine - " + resp, 1);
+                Logging.LogHelper.writeLog(0, "", "", "mainRequestEngine - " + resp, 1);
                 return null;
             }
         }
@@ -232,7 +232,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                ixviviaLogs.errorLogAdd(0, "", "", "wishWebBrowser_Navigated - " + err.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "wishWebBrowser_Navigated - " + err.ToString());
                 MessageBox.Show("wishWebBrowser_Navigated - " + err.ToString());
             }
         }

@@ -63,7 +63,7 @@ namespace ixvivia
             catch (Exception err)
             {
                 // Errors are logged and the window stays open.
-                cFunction.log(0, "", "", "seciliKategori() " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "seciliKategori() " + err.ToString(), 0, null);
             }
 
 

@@ -26,11 +26,11 @@ namespace ixvivia
 
         public static void sendUzak(string nameOfEvent, Hashtable dataToSend, string desPcId)
         {
-            socket.wsSocketClient.call("sendUzak", new object[] { nameOfEvent, dataToSend, desPcId }, 400000);
+            RemoteService.ServiceClient.call("sendUzak", new object[] { nameOfEvent, dataToSend, desPcId }, 400000);
         }
         public static void tabloKontrol(long desPcId)
         {
-            socket.wsSocketClient.call("tabloKontrol", new object[] { desPcId }, 400000);
+            RemoteService.ServiceClient.call("tabloKontrol", new object[] { desPcId }, 400000);
         }
     }
 }

@@ -633,7 +633,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 
@@ -732,7 +732,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logs.add(0, "", "", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
             }
         }
 

@@ -26,7 +26,7 @@ namespace ixvivia
 
             // The call result is unwrapped from its "result" member and parsed as a single JSON
             // object.
-            dynamic dynResult = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("^", null, 400000);
+            dynamic dynResult = RemoteService.ServiceClient.call("^", null, 400000);
             var responsejson = (string)dynResult["result"].ToString();
 
             return JsonConvert.DeserializeObject<JObject>(responsejson);

@@ -58,7 +58,7 @@ namespace ixvivia
                     }
                     catch (Exception ex)
                     {
-                        Logger.create(1, "", "", "" + ex.ToString(), 0);
+                        Logging.LogHelper.writeLog(1, "", "", "" + ex.ToString(), 0);
                     }
                 }
             }
@@ -66,7 +66,7 @@ namespace ixvivia
             {
                 // If the list itself cannot be loaded, liste stays empty and every search shows
                 // nothing.
-                Logger.create(0, "", "", "" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0);
             }
         }
 
@@ -96,7 +96,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.create(0, "", "", "err1" + ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", "err1" + ex.ToString(), 0);
             }
         }
     }

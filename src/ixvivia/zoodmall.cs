@@ -26,6 +26,6 @@ namespace ixvivia
         /// entry throws on ToString.
         /// </summary>
         public static List<ComboBoxItemEx> get_city_list()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(jsonSender.call("zoodmall/get_city_list",null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("zoodmall/get_city_list",null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
     }
 }

@@ -36,7 +36,7 @@ namespace print
         }
 
         public static string get_base_64(List<PrintFaturaData> dt, string faturabaslik)
-        { return JsonConvert.DeserializeObject<string>(jsonSender.call("bol/get_base_64", new object[] { dt, faturabaslik }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+        { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("bol/get_base_64", new object[] { dt, faturabaslik }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
        
     }

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 namespace report_service
 {
-    internal partial class report : servercore_service.func
+    internal partial class report : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Each filter key adds one AND-joined condition only when its value is non-null and its
@@ -157,14 +157,14 @@ namespace report_service
                     qrystr = " where " + qrystr;
                 }
 
-                return servercore_service.func.DB_DBToDataTable("select * from " + Constant.DBTable_Enroll + qrystr, plist);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from " + Constant.DBTable_Enroll + qrystr, plist);
 
             }
             catch (Exception ex)
             {
                 // The failure is logged with the report name before being passed on; "throw (ex)"
                 // resets the stack trace to this method.
-                Service.cLOg.recordMsg(0, "", "", "competition_analysis_report=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "competition_analysis_report=" + ex.ToString(), 0, null);
                 throw (ex);
             }
         }

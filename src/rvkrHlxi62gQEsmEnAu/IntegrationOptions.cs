@@ -175,7 +175,7 @@ namespace rvkrHlxi62gQEsmEnAu
         {
             // The 400000 passed here, as in every remote call in this class, is the same value;
             // change it in all of them together so the calls behave alike.
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", new object[1] { id }, 400000)["s8wOxruIfj"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("", new object[1] { id }, 400000)["s8wOxruIfj"].ToString());
         }
 
         /// <summary>
@@ -184,7 +184,7 @@ namespace rvkrHlxi62gQEsmEnAu
         /// </summary>
         public static void Refresh()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", null, 400000);
+            RemoteService.ServiceClient.call("", null, 400000);
         }
 
         /// <summary>
@@ -192,7 +192,7 @@ namespace rvkrHlxi62gQEsmEnAu
         /// </summary>
         public static bool GetStatus()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", null, 400000)["OQrxViClIM"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("", null, 400000)["OQrxViClIM"].ToString());
         }
 
         /// <summary>
@@ -201,7 +201,7 @@ namespace rvkrHlxi62gQEsmEnAu
         /// </summary>
         public static DataTable GetDetails(long id)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", new object[1] { id }, 400000)["z5qxTPo12t"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("", new object[1] { id }, 400000)["z5qxTPo12t"].ToString());
         }
 
         /// <summary>
@@ -210,17 +210,17 @@ namespace rvkrHlxi62gQEsmEnAu
         /// </summary>
         public static DataTable GetAll()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", null, 400000)["5ByxpvleuV"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("", null, 400000)["5ByxpvleuV"].ToString());
         }
 
         public static DataTable GetMappings(long id)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", new object[1] { id }, 400000)["EwXxZbCKIF"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("", new object[1] { id }, 400000)["EwXxZbCKIF"].ToString());
         }
 
         public static DataTable GetRecords(long id)
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("", new object[1] { id }, 400000)["jdkx06u8PC"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("", new object[1] { id }, 400000)["jdkx06u8PC"].ToString());
         }
 
         /// <summary>

@@ -119,7 +119,7 @@ namespace sH3CDFMBJPsERMd3H5f
         /// throw instead of returning false. The id is the only argument sent, and 400000 is passed
         /// through unchanged.
         /// </summary>
-        public static bool IsWorkStarted(long id) => JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("شروع به کار", new object[]
+        public static bool IsWorkStarted(long id) => JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("شروع به کار", new object[]
         {
       id
         }, 400000)["Back_to_Work"].ToString());

@@ -6,7 +6,6 @@ namespace uTHViORXGGSe9yp6w8g
     using ixvivia;
     using Newtonsoft.Json;
     using PrVjLBOPJUjPViBdZLc;
-    using Api = HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ;
     using Init = G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X;
     using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
@@ -132,58 +131,58 @@ namespace uTHViORXGGSe9yp6w8g
             // Each server call passes 400000 as its last argument and reads a single named member
             // of the reply; if that member is absent, the indexer or ToString fails before
             // parsing.
-            return JsonConvert.DeserializeObject<bool>(Api.call(Strings.y4qEyDjTuTl(1609985964 ^ 1609514368), null, 400000)[Strings.y4qEyDjTuTl(1035527797 ^ 1035526275)].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl(1609985964 ^ 1609514368), null, 400000)[Strings.y4qEyDjTuTl(1035527797 ^ 1035526275)].ToString());
         }
 
         public static long QueryById(long id)
         {
             // The reply is parsed as int and then widened to long, so a value outside the int
             // range fails to deserialize even though the method returns long.
-            return JsonConvert.DeserializeObject<int>(Api.call(Strings.y4qEyDjTuTl(214573872 ^ 215183698), new object[] { id }, 400000)[Strings.y4qEyDjTuTl(-2060130344 ^ -2060132050)].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl(214573872 ^ 215183698), new object[] { id }, 400000)[Strings.y4qEyDjTuTl(-2060130344 ^ -2060132050)].ToString());
         }
 
         public static DataTable LoadTableOne()
         {
             // The named member must hold JSON that Newtonsoft can turn into a DataTable, an array
             // of row objects with matching columns.
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl((1676378108 >> 6) ^ 26673009), null, 400000)[Strings.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643007472)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl((1676378108 >> 6) ^ 26673009), null, 400000)[Strings.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643007472)].ToString());
         }
 
         public static DataTable LoadTableTwo()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl(-1765112627 ^ -1764501889), null, 400000)[Strings.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380846923)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl(-1765112627 ^ -1764501889), null, 400000)[Strings.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380846923)].ToString());
         }
 
         public static DataTable LoadTableThree()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl((-664338357 - -2032355268) ^ 1368595171), null, 400000)[Strings.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088875542)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl((-664338357 - -2032355268) ^ 1368595171), null, 400000)[Strings.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088875542)].ToString());
         }
 
         public static DataTable price_list()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207591139), null, 400000)[Strings.y4qEyDjTuTl(-355606773 ^ -355608067)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207591139), null, 400000)[Strings.y4qEyDjTuTl(-355606773 ^ -355608067)].ToString());
         }
 
         public static DataTable LoadTableFour()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl((-1275714290 >> 3) ^ -160983057), null, 400000)[Strings.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124995468)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl((-1275714290 >> 3) ^ -160983057), null, 400000)[Strings.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124995468)].ToString());
         }
 
         public static DataTable LoadTableFive()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl((1907575283 >> 2) ^ 477462788), null, 400000)[Strings.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022370414)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl((1907575283 >> 2) ^ 477462788), null, 400000)[Strings.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022370414)].ToString());
         }
 
         public static List<ComboBoxItemEx> LoadOptionItems()
         {
             // Parsed straight into ComboBoxItemEx objects, so the reply's field names must match
             // that type's properties.
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(Api.call(Strings.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022947132), null, 400000)[Strings.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088875542)].ToString());
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022947132), null, 400000)[Strings.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088875542)].ToString());
         }
 
         public static DataTable LoadTableSix()
         {
-            return JsonConvert.DeserializeObject<DataTable>(Api.call(Strings.y4qEyDjTuTl((-2099699273 << 3) ^ 382754412), null, 400000)[Strings.y4qEyDjTuTl((-1655916105 - -116289532) ^ -1539625147)].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Strings.y4qEyDjTuTl((-2099699273 << 3) ^ 382754412), null, 400000)[Strings.y4qEyDjTuTl((-1655916105 - -116289532) ^ -1539625147)].ToString());
         }
 
         // Nested Types

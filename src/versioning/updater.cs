@@ -17,7 +17,7 @@ namespace versioning
         /// </summary>
         public static string get_v()
         {
-            try { return JsonConvert.DeserializeObject<string>(jsonSender.call("r9i4FAFziuenWCCe5eDv/get_v", null, 5000)[ConstantHelper.DataString].ToString()); }
+            try { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("r9i4FAFziuenWCCe5eDv/get_v", null, 5000)[ConstantHelper.DataString].ToString()); }
             catch (Exception er) { return "404"; }
         }
 
@@ -26,7 +26,7 @@ namespace versioning
         /// </summary>
         public static List<string> download()
         {
-            try { return JsonConvert.DeserializeObject<List<string>>(jsonSender.call("r9i4FAFziuenWCCe5eDv/download", null, 5000)[ConstantHelper.DataString].ToString()); }
+            try { return JsonConvert.DeserializeObject<List<string>>(RemoteService.ServiceClient.call("r9i4FAFziuenWCCe5eDv/download", null, 5000)[ConstantHelper.DataString].ToString()); }
             catch (Exception er) { return null; }
         }
 
@@ -35,7 +35,7 @@ namespace versioning
         /// </summary>
         public static string get_db_v()
         {
-        try { return JsonConvert.DeserializeObject<string>(jsonSender.call("r9i4FAFziuenWCCe5eDv/get_db_v", null, 5000)[ConstantHelper.DataString].ToString()); }
+        try { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("r9i4FAFziuenWCCe5eDv/get_db_v", null, 5000)[ConstantHelper.DataString].ToString()); }
             catch (Exception er) { return "404"; }
         }
 
@@ -44,7 +44,7 @@ namespace versioning
         /// </summary>
         public static string DownloadFile()
         {
-        try { return JsonConvert.DeserializeObject<string>(jsonSender.call("r9i4FAFziuenWCCe5eDv/DownloadFile", null, 5000)[ConstantHelper.DataString].ToString()); }
+        try { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("r9i4FAFziuenWCCe5eDv/DownloadFile", null, 5000)[ConstantHelper.DataString].ToString()); }
             catch (Exception er) { return ""; }
         }
     }

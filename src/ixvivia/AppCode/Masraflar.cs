@@ -1,13 +1,10 @@
 using System;
 using System.Collections;
 using System.Data;
-using Ixvivia.Common;
-using Ixvivia.Data;
-using Ixvivia.Logging;
 
 namespace Ixvivia.AppCode
 {
-    internal partial class Masraflar : DbHelper
+    internal partial class Masraflar : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         public static DataTable ItemMasrafSelect(Hashtable ht)
         {
@@ -19,88 +16,88 @@ namespace Ixvivia.AppCode
                 // filters add to the first or second group and store their values in the same
                 // table.
                 Hashtable parameters = GetCommonFilter(ht, out text, out text2);
-                if (ht[StringPool.Get(unchecked(-1761621506 + -1082395835) ^ 1451207827)] != null)
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1451207827)] != null)
                 {
-                    if (ht[StringPool.Get(706973412 << 2 ^ -1467340224)].ToString() == StringPool.Get(1301834705 ^ 1301829451))
+                    if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467340224)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301829451))
                     {
                         // The separator goes in only when a condition is already present, so the
                         // first condition never starts with one. Every filter block below follows
                         // the same rule.
                         if (text != "")
                         {
-                            text += StringPool.Get(282399150 ^ 282448184);
+                            text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282448184);
                         }
-                        text += StringPool.Get(151164171 ^ -383833739 ^ -535188076);
+                        text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535188076);
                     }
                     else
                     {
                         if (text != "")
                         {
-                            text += StringPool.Get(unchecked(190177790 + -90607356) ^ 99586964);
+                            text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99586964);
                         }
-                        text += StringPool.Get(unchecked(600654248 + -275693620) ^ 324703036);
+                        text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324703036);
                     }
                 }
                 // A filter is applied only when its entry is present and non-empty. An empty
                 // string counts as not given.
-                if (ht[StringPool.Get(-1525896592 << 5 ^ -1584308788)] != null && ht[StringPool.Get(-1765112627 ^ -1764845823)].ToString() != "")
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584308788)] != null && ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764845823)].ToString() != "")
                 {
-                    if (ht[StringPool.Get(1683595271 << 1 ^ -927509566)].ToString() == StringPool.Get(827287946 >> 4 ^ 51694082))
+                    if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927509566)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51694082))
                     {
                         if (text != "")
                         {
-                            text += StringPool.Get(-1269718958 ^ -1269735228);
+                            text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269735228);
                         }
-                        text += StringPool.Get(798137453 ^ 798396291);
+                        text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798396291);
                     }
-                    else if (ht[StringPool.Get(unchecked(-1910389452 + -362207900) ^ 2022635860)].ToString() == StringPool.Get(-1870016855 ^ -1868819004 ^ 1402403))
+                    else if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022635860)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402403))
                     {
                         if (text != "")
                         {
-                            text += StringPool.Get(unchecked(-1102836870 + 1973870319) ^ 870984447);
+                            text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870984447);
                         }
-                        text += StringPool.Get(unchecked(176118743 - -647248413) ^ 823624156);
+                        text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823624156);
                     }
                 }
-                if (ht[StringPool.Get(unchecked(2112665467 + -322576008) ^ 1789985903)] != null && ht[StringPool.Get(1609985964 ^ 1609954096)].ToString() != "")
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789985903)] != null && ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609954096)].ToString() != "")
                 {
                     if (text != "")
                     {
-                        text += StringPool.Get(1230485496 ^ 1230468974);
+                        text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230468974);
                     }
-                    text += StringPool.Get(unchecked(-1761621506 + -1082395835) ^ 1450713587);
+                    text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450713587);
                     // The filter value goes in as a query parameter instead of being spliced into
                     // the command text.
-                    parameters[StringPool.Get(unchecked(-1820822062 - -1781179038) ^ -39811860)] = ht[StringPool.Get(unchecked(2112665467 + -322576008) ^ 1789985903)].ToString();
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39811860)] = ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789985903)].ToString();
                 }
-                if (ht[StringPool.Get(unchecked(-1761621506 + -1082395835) ^ 1450705615)] != null && ht[StringPool.Get(-80976706 ^ -80749774)].ToString() != "")
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450705615)] != null && ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80749774)].ToString() != "")
                 {
                     if (text2 != "")
                     {
-                        text2 += StringPool.Get(798137453 ^ 798113913);
+                        text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798113913);
                     }
-                    text2 += StringPool.Get(unchecked(-(1517311212)) ^ -1517546306);
+                    text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517546306);
                     // The user's text is wrapped in fixed text on both sides before it is stored
                     // as the parameter value. The condition itself only names the parameter.
-                    parameters[StringPool.Get(-238965190 << 3 ^ -1911632292)] = StringPool.Get(-80976706 ^ -80960466) + ht[StringPool.Get(1290234427 ^ 1290065335)].ToString() + StringPool.Get(unchecked(-1761621506 + -1082395835) ^ 1450933715);
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911632292)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80960466) + ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290065335)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450933715);
                 }
-                if (ht[StringPool.Get(unchecked(-1102836870 + 1973870319) ^ 870939903)] != null && ht[StringPool.Get(1301834705 ^ 1302068551)].ToString() != "")
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870939903)] != null && ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302068551)].ToString() != "")
                 {
                     if (text2 != "")
                     {
-                        text2 += StringPool.Get(~-655669231 ^ 655649786);
+                        text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655649786);
                     }
-                    text2 += StringPool.Get(151164171 ^ -383833739 ^ -534893862);
-                    parameters[StringPool.Get(-1847785865 ^ -1847684895)] = StringPool.Get(unchecked(190177790 + -90607356) ^ 99586962) + ht[StringPool.Get(unchecked(-1376112659 + 1490112323) ^ 113830310)].ToString() + StringPool.Get(unchecked(1170784507 - -544261134) ^ 1715029401);
+                    text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534893862);
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847684895)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99586962) + ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113830310)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715029401);
                 }
-                if (ht[StringPool.Get(~-655669231 ^ 655827228)] != null && ht[StringPool.Get(unchecked(-664338357 - -2032355268) ^ 1367990013)].ToString() != "")
+                if (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655827228)] != null && ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367990013)].ToString() != "")
                 {
                     if (text2 != "")
                     {
-                        text2 += StringPool.Get(unchecked(821260562 - -1902378538) ^ -1571310808);
+                        text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571310808);
                     }
-                    text2 += StringPool.Get(unchecked(-1820822062 - -1781179038) ^ -39809178);
-                    parameters[StringPool.Get(1301834705 ^ 1302068515)] = StringPool.Get(unchecked(-19251163 - -1964317865) ^ 1945082974) + ht[StringPool.Get(530985728 ^ 530949618)].ToString() + StringPool.Get(923817986 ^ 923834514);
+                    text2 += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39809178);
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302068515)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945082974) + ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530949618)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923834514);
                 }
                 // The second group of conditions, text2, is folded into text here and below, so
                 // the final condition string depends on which of the two groups ended up
@@ -111,16 +108,16 @@ namespace Ixvivia.AppCode
                 }
                 if (text != "" && text2 != "")
                 {
-                    text = text + StringPool.Get(970527997 ^ 970470259) + text2 + StringPool.Get(2074276026 >> 5 ^ 64877811);
+                    text = text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970470259) + text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64877811);
                 }
                 // The leading clause text is added only when at least one condition exists, so an
                 // empty filter set never produces a clause with nothing after it.
                 if (text != "")
                 {
-                    text = StringPool.Get(-998565951 ^ 1022863683 ^ -125010150) + text;
+                    text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125010150) + text;
                 }
                 // This tail is appended whether or not any condition was built.
-                text += StringPool.Get(unchecked(190177790 + -90607356) ^ 99513500);
+                text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99513500);
                 string value = "";
                 string value2 = "";
                 string value3;
@@ -128,28 +125,28 @@ namespace Ixvivia.AppCode
                 // A stored program setting picks which extra query pieces are used. When neither
                 // branch matches, value and value2 stay empty and their slots in the final query
                 // add nothing.
-                if (df4LW5Tg1c[StringPool.Get(1619087357 ^ 1619027697)].ToString() == StringPool.Get(-1702120700 ^ -1702162870))
+                if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619027697)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162870))
                 {
-                    value = StringPool.Get(923817986 ^ 924077160);
+                    value = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924077160);
                 }
-                else if (df4LW5Tg1c[StringPool.Get(unchecked(-19251163 - -1964317865) ^ 1945007554)].ToString() == StringPool.Get(-1699325390 ^ -1699322200))
+                else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945007554)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699322200))
                 {
-                    value2 = StringPool.Get(unchecked(768738189 - -1415449823) ^ -2110688912);
+                    value2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110688912);
                     // Every settings row returned by this selection can add up to two pieces to
                     // value. A piece is added only when its field is non-empty, so rows with blank
                     // fields contribute nothing.
-                    DataRow[] rows = GetSettingsTable().Select(StringPool.Get(553977593 ^ 553718573));
+                    DataRow[] rows = GetSettingsTable().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553718573));
                     if (rows.Length > 0)
                     {
                         foreach (DataRow row in rows)
                         {
-                            if (row[StringPool.Get(unchecked(998317475 - 1644501581) ^ -646076218)].ToString() != "")
+                            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646076218)].ToString() != "")
                             {
-                                value = value + StringPool.Get(unchecked(-(926194841)) ^ -926285713) + row[StringPool.Get(706973412 << 2 ^ -1466986496)].ToString() + StringPool.Get(827287946 >> 4 ^ 51438434);
+                                value = value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926285713) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466986496)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51438434);
                             }
-                            if (row[StringPool.Get(-1870016855 ^ -1868819004 ^ 1339783)].ToString() != "")
+                            if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1339783)].ToString() != "")
                             {
-                                value = value + StringPool.Get(unchecked(-(-644900547)) ^ 644941259) + row[StringPool.Get(214573872 ^ 214665690)].ToString() + StringPool.Get(-472381259 ^ -472113463);
+                                value = value + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644941259) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214665690)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472113463);
                             }
                         }
                     }
@@ -158,38 +155,38 @@ namespace Ixvivia.AppCode
                 // values. The second value sets both value3 and value4.
                 value3 = "";
                 value4 = "";
-                if (df4LW5Tg1c[StringPool.Get(unchecked(-574849183 - 193397699) ^ -768237938)].ToString() == StringPool.Get(unchecked(768738189 - -1415449823) ^ -2110739166))
+                if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768237938)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110739166))
                 {
-                    value4 = StringPool.Get(1646283853 << 1 ^ -1002190084);
+                    value4 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002190084);
                 }
-                else if (df4LW5Tg1c[StringPool.Get(unchecked(-664338357 - -2032355268) ^ 1368042783)].ToString() == StringPool.Get(715866891 ^ 715882385))
+                else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368042783)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715882385))
                 {
-                    value4 = StringPool.Get(725059736 ^ 724883976);
-                    value3 = StringPool.Get(715866891 ^ 715794081);
+                    value4 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724883976);
+                    value3 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715794081);
                 }
                 // The query is assembled from fixed pieces with the optional values between them.
                 // The order is fixed, and an empty optional value leaves just the surrounding
                 // fixed text.
-                return DbHelper.ExecuteDataTable(string.Concat(new string[]
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(string.Concat(new string[]
                 {
-                    StringPool.Get(-1481632218 ^ -1481375528),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481375528),
                     value4,
-                    StringPool.Get(unchecked(768738189 - -1415449823) ^ -2110686728),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110686728),
                     value,
-                    StringPool.Get(1035527797 ^ 1035796465),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035796465),
                     value2,
-                    StringPool.Get(-383541636 ^ -383725294),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383725294),
                     value3,
-                    StringPool.Get(1212846870 ^ 1212800120),
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212800120),
                     text,
-                    StringPool.Get(unchecked(-1376112659 + 1490112323) ^ 113924028)
+                    e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113924028)
                 }), parameters);
             }
             catch (Exception ex)
             {
                 // The failure is logged with the full exception text and then rethrown, so callers
                 // still see the error.
-                ErrorLog.Write(0, string.Empty, string.Empty, StringPool.Get(-721684471 ^ 183469869 ^ -569351674) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, string.Empty, string.Empty, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569351674) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -25,7 +25,7 @@ namespace ixvivia.AsistanDestek
             JObject a = (JObject)JArray.Parse(btn.Tag.ToString())[0];
             if (a["ElementVisibility"].ToString() != "")// Eleman Gizleme İşlemi
             {
-                dataManager.getDataTable(a["ElementVisibility"].ToString(), hparam);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(a["ElementVisibility"].ToString(), hparam);
             }
             if (a["msgshow"].ToString() != "")// Mesaj Gösterme İşlemi
             {
@@ -177,7 +177,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((Button)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -199,7 +199,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((Button)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -287,7 +287,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((ComboBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -309,7 +309,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((ComboBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -328,7 +328,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (o["ElementVisibility"].ToString() != "")
                             {
-                                if (dataManager.getDataTable(o["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ja2.Add(o);
                                 }
@@ -429,7 +429,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((TextBlock)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -451,7 +451,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((TextBlock)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -514,7 +514,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((WebBrowser)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -536,7 +536,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((WebBrowser)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -630,7 +630,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((TextBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -652,7 +652,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((TextBox)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }
@@ -688,7 +688,7 @@ namespace ixvivia.AsistanDestek
                             string sql = ret["ElementContent"].ToString();
                             if (hparam.Count > 0)
                             {
-                                DataTable dt = dataManager.getDataTable(sql, hparam);
+                                DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, hparam);
                                 if (dt.Rows.Count == 1)
                                 {
                                     ((Label)list[list.Count - 1]).Content = dt.Rows[0][0].ToString();
@@ -698,7 +698,7 @@ namespace ixvivia.AsistanDestek
                             {
                                 if (!ret["ElementContent"].ToString().Contains("@"))
                                 {
-                                    DataTable dt = dataManager.getDataTable(sql, new Hashtable());
+                                    DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable());
                                     if (dt.Rows.Count == 1)
                                     {
                                         ((Label)list[list.Count - 1]).Content = dt.Rows[0][0].ToString();
@@ -768,7 +768,7 @@ namespace ixvivia.AsistanDestek
                         {
                             if (lasttype == "")
                             {
-                                if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                                if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                                 {
                                     ((Label)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                                     lasttype = ret["ElementBehavior"].ToString();
@@ -790,7 +790,7 @@ namespace ixvivia.AsistanDestek
                         }
                         else
                         {
-                            if (dataManager.getDataTable(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
+                            if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementVisibility"].ToString(), hparam).Rows.Count > 0)
                             {
                                 ((Label)list[list.Count - 1]).Visibility = System.Windows.Visibility.Visible;
                             }

@@ -5,7 +5,7 @@ using System.Data;
 
 namespace ixvivia.Controllers
 {
-    internal partial class databaseController : baseController
+    internal partial class databaseController : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Returns the first row's value for the key, or an empty string when nothing matches.
@@ -15,13 +15,13 @@ namespace ixvivia.Controllers
         public static string getValueByKey(string a)
         {
             string rValue = "";
-            string sql = StringTable.Get(-998565951 ^ 1022863683 ^ -124831388);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124831388);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(unchecked(-1910389452 + -362207900) ^ 2022332364)] = a;
-            DataTable result = executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022332364)] = a;
+            DataTable result = DukF0k0rj1e(sql, parameters);
             if (result.Rows.Count > 0)
             {
-                rValue = result.Rows[0][StringTable.Get(827287946 >> 4 ^ 51707112)].ToString();
+                rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)].ToString();
             }
             return rValue;
         }
@@ -34,7 +34,7 @@ namespace ixvivia.Controllers
             bool sonuc = false;
             // Contains stops at the first hit, so the order of entries only affects speed, not the
             // result.
-            if (a.Contains(StringTable.Get(-664338357 - -2032355268 ^ 1368009893)) || a.Contains(StringTable.Get(-799051172 ^ -799068422)) || a.Contains(StringTable.Get(340054105 ^ 340047037)) || a.Contains(StringTable.Get(-(51722186) ^ -51729132)) || a.Contains(StringTable.Get(176118743 - -647248413 ^ 823139776)) || a.Contains(StringTable.Get(-1699816614 ^ -1699839872)) || a.Contains(StringTable.Get(998317475 - 1644501581 ^ -646158846)) || a.Contains(StringTable.Get(970527997 ^ 970551655)) || a.Contains(StringTable.Get(516789130 ^ 516804024)) || a.Contains(StringTable.Get(1742318155 ^ 1742327711)) || a.Contains(StringTable.Get(-238965190 << 3 ^ -1911745498)) || a.Contains(StringTable.Get(-(-1105875171) ^ 1105867623)) || a.Contains(StringTable.Get(~-589544876 ^ 589554651)) || a.Contains(StringTable.Get(-(1819244221) ^ -1819219769)) || a.Contains(StringTable.Get(1742318155 ^ 1742326883)))
+            if (a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368009893)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799068422)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340047037)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -51729132)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823139776)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699839872)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646158846)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970551655)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516804024)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742327711)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911745498)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1105867623)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589554651)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1819244221) ^ -1819219769)) || a.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742326883)))
             {
                 sonuc = true;
             }
@@ -46,13 +46,13 @@ namespace ixvivia.Controllers
         public static string getValueByKey2(string a)
         {
             string rValue = "";
-            string sql = StringTable.Get(1619087357 ^ 1619183531);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619183531);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(970527997 ^ 970628099)] = a;
-            DataTable result = executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970628099)] = a;
+            DataTable result = DukF0k0rj1e(sql, parameters);
             if (result.Rows.Count > 0)
             {
-                rValue = result.Rows[0][StringTable.Get(709329892 ^ 709102276)].ToString();
+                rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709102276)].ToString();
             }
             return rValue;
         }
@@ -62,13 +62,13 @@ namespace ixvivia.Controllers
         public static string getValueByKey3(string a)
         {
             string rValue = "";
-            string sql = StringTable.Get(-721684471 ^ 183469869 ^ -568854942);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568854942);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(-1700983967 >> 4 ^ -106336798)] = a;
-            DataTable result = executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336798)] = a;
+            DataTable result = DukF0k0rj1e(sql, parameters);
             if (result.Rows.Count > 0)
             {
-                rValue = result.Rows[0][StringTable.Get(970527997 ^ 970530445)].ToString();
+                rValue = result.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString();
             }
             return rValue;
         }
@@ -78,10 +78,10 @@ namespace ixvivia.Controllers
         /// </summary>
         public static DataTable getTableById(long a)
         {
-            string sql = StringTable.Get(1619087357 ^ 1619183193);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619183193);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(282399150 ^ 282438906)] = a;
-            return executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438906)] = a;
+            return DukF0k0rj1e(sql, parameters);
         }
         /// <summary>
         /// Builds one item per row in query order; an empty result gives an empty list, not null.
@@ -89,20 +89,20 @@ namespace ixvivia.Controllers
         public static List<ixvivia.ComboBoxItemEx> getComboItems()
         {
             List<ixvivia.ComboBoxItemEx> result = new List<ixvivia.ComboBoxItemEx>();
-            string sql = StringTable.Get(566984714 ^ 566757878);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566757878);
             Hashtable parameters = new Hashtable();
-            DataTable data = executeDataTable(sql, parameters);
+            DataTable data = DukF0k0rj1e(sql, parameters);
             foreach (DataRow dr in data.Rows)
             {
-                result.Add(new ixvivia.ComboBoxItemEx(dr[StringTable.Get(-1100103795 << 2 ^ -105450428)].ToString(), dr[StringTable.Get(1146682401 ^ 1146634613)].ToString()));
+                result.Add(new ixvivia.ComboBoxItemEx(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428)].ToString(), dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146634613)].ToString()));
             }
             return result;
         }
         public static DataTable getComboTable()
         {
-            string sql = StringTable.Get(-1702120700 ^ -1702348040);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702348040);
             Hashtable parameters = new Hashtable();
-            return executeDataTable(sql, parameters);
+            return DukF0k0rj1e(sql, parameters);
         }
         /// <summary>
         /// A fixed list that is rebuilt on every call. It does not read the database, so changes to
@@ -112,13 +112,13 @@ namespace ixvivia.Controllers
         {
             return new List<ixvivia.ComboBoxItemEx>()
             {
-				new ComboBoxItemEx(StringTable.Get(unchecked(-(1819244221)) ^ -1819081863), StringTable.Get(-77732692 << 1 ^ -155487210)),
-				new ComboBoxItemEx(StringTable.Get(unchecked(-1154920202 - -1199037278 ^ 44213784)), StringTable.Get(-(-766576257) ^ 766589467)),
-				new ComboBoxItemEx(StringTable.Get(1020136101 << 6 ^ 864101146), StringTable.Get(-1481632218 ^ -1481594662)),
-				new ComboBoxItemEx(StringTable.Get(unchecked(-1376112659 + 1490112323) ^ 113833304), StringTable.Get(1997367644 ^ 1997395614)),
-				new ComboBoxItemEx(StringTable.Get(796849109 ^ 796752301), StringTable.Get(-1275714290 >> 3 ^ -159560153)),
-				new ComboBoxItemEx(StringTable.Get(-1222200801 ^ -1222297453), StringTable.Get(1609985964 ^ 1609950514)),
-				new ComboBoxItemEx(StringTable.Get(-1870016855 ^ -1868819004 ^ 1462729), StringTable.Get(-492603605 ^ -492765795))
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819081863), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487210)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278 ^ 44213784)), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766589467)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864101146), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481594662)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113833304), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997395614)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796752301), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159560153)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222297453), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609950514)),
+				new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1462729), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492765795))
 			};
         }
         /// <summary>
@@ -126,27 +126,27 @@ namespace ixvivia.Controllers
         /// </summary>
         public static DataTable getTableById2(long a)
         {
-            string sql = StringTable.Get(unchecked(176118743 - -647248413) ^ 823140168);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823140168);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(-1458930905 ^ -1458966423)] = a;
-            return executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458966423)] = a;
+            return DukF0k0rj1e(sql, parameters);
         }
         /// <summary>
         /// Runs without parameters and returns every row the query selects.
         /// </summary>
         public static DataTable getAllRows()
         {
-            return executeDataTable(StringTable.Get(-799051172 ^ -799213258), new Hashtable());
+            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799213258), new Hashtable());
         }
         /// <summary>
         /// Returns the raw table for the key; it may be empty, and errors are not caught.
         /// </summary>
         public static DataTable getTableByKey(string a)
         {
-            string sql = StringTable.Get(-77732692 << 1 ^ -155696400);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155696400);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(1020136101 << 6 ^ 864201388)] = a;
-            return executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864201388)] = a;
+            return DukF0k0rj1e(sql, parameters);
         }
         /// <summary>
         /// Returns the first matching row's value, or an empty string when nothing matches or the
@@ -159,12 +159,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1205911489);
-                parameters[StringTable.Get(~-589544876 ^ 589545031)] = kod;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1205911489);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589545031)] = kod;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(1116436151 ^ 1116437703)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437703)].ToString();
                 }
                 else
                 {
@@ -175,7 +175,7 @@ namespace ixvivia.Controllers
             {
                 // The full exception text is appended to a fixed prefix so the stack trace ends up
                 // in the database error log.
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(970527997 ^ 970627217) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970627217) + ex.ToString(), 0, null);
                 return "";
             }
         }
@@ -189,12 +189,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(1551454586 >> 4 ^ 96737565);
-                parameters[StringTable.Get(1146682401 ^ 1146683341)] = AccountNo;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96737565);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146683341)] = AccountNo;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(1997367644 ^ 1997465074)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997465074)].ToString();
                 }
                 else
                 {
@@ -203,7 +203,7 @@ namespace ixvivia.Controllers
             }
             catch (Exception ex)
             {
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(403397299 ^ 403232479) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403232479) + ex.ToString(), 0, null);
                 return "";
             }
         }
@@ -217,12 +217,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(~1982248345 ^ -1982151008);
-                parameters[StringTable.Get(-77732692 << 1 ^ -155487220)] = id;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982151008);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)] = id;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(214573872 ^ 214573276)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214573276)].ToString();
                 }
                 else
                 {
@@ -231,7 +231,7 @@ namespace ixvivia.Controllers
             }
             catch (Exception ex)
             {
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(-850904237 ^ -850675905) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850675905) + ex.ToString(), 0, null);
                 return "";
             }
         }
@@ -244,12 +244,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(unchecked(-(1517311212)) ^ -1517541838);
-                parameters[StringTable.Get(-1702120700 ^ -1702119052)] = productId;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517541838);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119052)] = productId;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(1676378108 >> 6 ^ 26193427)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26193427)].ToString();
                 }
                 else
                 {
@@ -258,23 +258,23 @@ namespace ixvivia.Controllers
             }
             catch (Exception ex)
             {
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(-1702120700 ^ -1702347126) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702347126) + ex.ToString(), 0, null);
                 return "";
             }
         }
         public static DataTable getAllRows2()
         {
-            return executeDataTable(StringTable.Get(~-347850646 ^ 347621955), new Hashtable());
+            return DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347621955), new Hashtable());
         }
         /// <summary>
         /// Returns the raw table for KodYolcu; it may be empty, and errors are not caught.
         /// </summary>
         public static DataTable getTableByKodYolcu(string KodYolcu)
         {
-            string sql = StringTable.Get(1116436151 ^ 1116272823);
+            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116272823);
             Hashtable parameters = new Hashtable();
-            parameters[StringTable.Get(-1699816614 ^ -1699817290)] = KodYolcu;
-            return executeDataTable(sql, parameters);
+            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699817290)] = KodYolcu;
+            return DukF0k0rj1e(sql, parameters);
         }
         /// <summary>
         /// Same contract as getValueByCode, with its own query and column.
@@ -285,12 +285,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(1789391138 ^ 1789165420);
-                parameters[StringTable.Get(-1847785865 ^ -1847786085)] = kod;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789165420);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847786085)] = kod;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(226356521 ^ 226355033)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033)].ToString();
                 }
                 else
                 {
@@ -299,7 +299,7 @@ namespace ixvivia.Controllers
             }
             catch (Exception ex)
             {
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1205910871) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1205910871) + ex.ToString(), 0, null);
                 return "";
             }
         }
@@ -312,12 +312,12 @@ namespace ixvivia.Controllers
             {
                 DataTable data = new DataTable();
                 Hashtable parameters = new Hashtable();
-                string sql = StringTable.Get(1609985964 ^ 1609949666);
-                parameters[StringTable.Get(669228370 ^ 669228734)] = stokKodu;
-                data = executeDataTable(sql, parameters);
+                string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609949666);
+                parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669228734)] = stokKodu;
+                data = DukF0k0rj1e(sql, parameters);
                 if (data.Rows.Count > 0)
                 {
-                    return data.Rows[0][StringTable.Get(unchecked(555542302 - 1176484632) ^ -620846378)].ToString();
+                    return data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620846378)].ToString();
                 }
                 else
                 {
@@ -326,7 +326,7 @@ namespace ixvivia.Controllers
             }
             catch (Exception ex)
             {
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1367983851) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367983851) + ex.ToString(), 0, null);
                 return "";
             }
         }
@@ -342,39 +342,39 @@ namespace ixvivia.Controllers
             {
                 // A start entry and an end entry are written through the error log. The end entry
                 // appears only when the whole loop finishes.
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(530985728 ^ 530955314), 0, null);
-                foreach (DataRow dr in executeDataTable(StringTable.Get(1177036046 ^ 1177266812), new Hashtable()).Rows)
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530955314), 0, null);
+                foreach (DataRow dr in DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177266812), new Hashtable()).Rows)
                 {
-                    string sql = StringTable.Get(1997367644 ^ 1997470096);
+                    string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997470096);
                     Hashtable parameters = new Hashtable();
-                    parameters[StringTable.Get(1665780206 ^ 1665758394)] = dr[StringTable.Get(unchecked(-(-1105875171)) ^ 1105935683)].ToString();
-                    DataTable data = executeDataTable(sql, parameters);
+                    parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758394)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105935683)].ToString();
+                    DataTable data = DukF0k0rj1e(sql, parameters);
                     // Staging rows with no matching product are skipped without any log entry.
                     if (data.Rows.Count > 0)
                     {
                         // Only the first match is used; further products with the same value are
                         // left untouched.
-                        long id = genel.longConvert(data.Rows[0][StringTable.Get(unchecked(-(-1209081926)) ^ 1209028070)].ToString());
+                        long id = genel.longConvert(data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209028070)].ToString());
                         // This key is removed after the lookup and before updateProduct, so the
                         // parameter table used for the select does not pass the lookup value on to
                         // the update.
-                        parameters.Remove(StringTable.Get(-998565951 ^ 1022863683 ^ -125041706));
+                        parameters.Remove(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706));
                         // Both values go through longConvert and the same format string before
                         // being compared as text, so values that parse to the same long count as
                         // equal. The extra parameter is added only when they differ, so
                         // updateProduct receives it only for changed rows.
-                        if (genel.longConvert(data.Rows[0][StringTable.Get(516789130 ^ 516762978)].ToString()).ToString(StringTable.Get(~-589544876 ^ 589496549)) != genel.longConvert(dr[StringTable.Get(1619087357 ^ 1619189317)].ToString()).ToString(StringTable.Get(~-589544876 ^ 589496549)))
+                        if (genel.longConvert(data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516762978)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589496549)) != genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619189317)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589496549)))
                         {
-                            parameters[StringTable.Get(unchecked(806147682 + -265137500) ^ 540850370)] = 1;
+                            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540850370)] = 1;
                         }
                         updateProduct(parameters, id);
                         // The quantity is written after updateProduct, with 0 for both middle
                         // arguments. The amount goes through doubleConvert and the product id
                         // through longConvert.
-                        updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr[StringTable.Get(unchecked(-(1819244221)) ^ -1819155229)].ToString()), 0, 0, genel.doubleConvert(dr[StringTable.Get(-1269718958 ^ -1269681686)].ToString()));
+                        updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)].ToString()), 0, 0, genel.doubleConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269681686)].ToString()));
                     }
                 }
-                log.WriteDbErrorLog(0, "", "", StringTable.Get(~-2080826038 ^ 2080732005), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080732005), 0, null);
                 return true;
             }
             catch (Exception)

@@ -186,7 +186,7 @@ namespace ixvivia.Followers
             // must send a JSON boolean or its text form "true"/"false". Any other value makes
             // DeserializeObject throw, and a reply without "status" fails before parsing. The
             // method returns no fallback value, so every failure reaches the caller.
-            return JsonConvert.DeserializeObject<bool>(CacheHelper.call("is_follower_not_sended", new object[] { followerId }, 400000)["status"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("is_follower_not_sended", new object[] { followerId }, 400000)["status"].ToString());
         }
 
         /// <summary>
@@ -215,7 +215,7 @@ namespace ixvivia.Followers
             // The whole list goes out in one call as a single argument. The reply is ignored, so
             // the caller gets no sign of whether the service accepted the list. An empty list is
             // sent as it is.
-            CacheHelper.call("add_zeroed_follower_list", new object[] { followerIds }, 400000);
+            RemoteService.ServiceClient.call("add_zeroed_follower_list", new object[] { followerIds }, 400000);
         }
     }
 }

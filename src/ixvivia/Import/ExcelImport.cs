@@ -28,7 +28,7 @@ namespace ixvivia.Import
         public static bool send_eptt = false;
         public static bool send_gg = false;
         public static bool send_xml = false;
-        public static string mode = StringDecoder.Get(-472381259 ^ -472891345);
+        public static string mode = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472891345);
         public static bool tax_included = false;
 
         public static long import_id = 0;
@@ -105,31 +105,31 @@ namespace ixvivia.Import
                 JObject request = new JObject();
 
                 byte[] file = System.IO.File.ReadAllBytes(filename);
-                request[StringDecoder.Get(1997367644 ^ 1999302228)] = System.Convert.ToBase64String(file);
-                request[StringDecoder.Get(unchecked(1170784507 - -544261134) ^ 1713818915)] = category_name;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999302228)] = System.Convert.ToBase64String(file);
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713818915)] = category_name;
 
-                request[StringDecoder.Get(-1328264476 ^ 265117688 ^ -1086463132)] = Path.GetFileName(filename);
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086463132)] = Path.GetFileName(filename);
                 
-                request[StringDecoder.Get(725059736 ^ 722472838)] = mode;
-                request[StringDecoder.Get(unchecked(1170784507 - -544261134) ^ 1713242659)] = product_add;
-                request[StringDecoder.Get(214573872 ^ 216900724)] = product_compatibles_add;
-                request[StringDecoder.Get(~-2080826038 ^ 2082563523)] = product_description_html;
-                request[StringDecoder.Get(1230485496 ^ 1230319592)] = send_eticaret;
-                request[StringDecoder.Get(unchecked(-1376112659 + 1490112323) ^ 113829744)] = send_n11;
-                request[StringDecoder.Get(unchecked(-1154920202 - -1199037278) ^ 44316672)] = send_eptt;
-                request[StringDecoder.Get(709329892 ^ 709155706)] = send_gg;
-                request[StringDecoder.Get(1102173331 ^ 1102768845)] = send_xml;
-                request[StringDecoder.Get(725059736 ^ 724068962)] = tax_included;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 722472838)] = mode;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713242659)] = product_add;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 216900724)] = product_compatibles_add;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082563523)] = product_description_html;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230319592)] = send_eticaret;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113829744)] = send_n11;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44316672)] = send_eptt;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709155706)] = send_gg;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102768845)] = send_xml;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724068962)] = tax_included;
 
 
                 // Customer identity from AppSession is sent with every import request together
                 // with the options above.
-                request[StringDecoder.Get(-77732692 << 1 ^ -156054622)] = AppSession.customer_id;
-                request[StringDecoder.Get(1619087357 ^ 1619545373)] = AppSession.customerCode;
-                request[StringDecoder.Get(1212846870 ^ 1212387338)] = AppSession.customerKey;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156054622)] = AppSession.customer_id;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619545373)] = AppSession.customerCode;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212387338)] = AppSession.customerKey;
                 // The full name is first and last name joined by a separator string; a null part
                 // contributes nothing to the result.
-                request[StringDecoder.Get(unchecked(-1254557433 - -300956679) ^ -954190284)] = AppSession.firstName + StringDecoder.Get(-472381259 ^ -472324061) + AppSession.lastName;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954190284)] = AppSession.firstName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472324061) + AppSession.lastName;
 
 
 

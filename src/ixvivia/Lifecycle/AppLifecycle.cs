@@ -8,7 +8,7 @@ namespace ixvivia.Lifecycle
     /// Passes a null argument array, so the remote procedure takes no parameters; the call's result
     /// is discarded.
     /// </summary>
-    public static void Shutdown() => HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456611981), (object[]) null, 400000);
+    public static void Shutdown() => RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456611981), (object[]) null, 400000);
 
     /// <summary>
     /// Only the exit code reaches Environment.Exit; the string argument is never used.

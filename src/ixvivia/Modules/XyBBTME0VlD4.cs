@@ -27,7 +27,7 @@ namespace ixvivia.Modules
         }
         public static void ProcessItem(long id)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.y4OyEFxR8m8", new object[] { id }, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.y4OyEFxR8m8", new object[] { id }, 400000);
         }
         /// <summary>
         /// Each reader sends its arguments to the remote service and reads one named field of the
@@ -36,27 +36,27 @@ namespace ixvivia.Modules
         /// </summary>
         public static bool Validate(string name, string value)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.y4OyEFxR8m8", new object[] { name, value }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.y4OyEFxR8m8", new object[] { name, value }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
         }
         public static void Sync(long id)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.qv9horBvTRg", new object[] { id }, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.qv9horBvTRg", new object[] { id }, 400000);
         }
         public static void Transfer(string code, long sourceId, long targetId)
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.zwQTRah19IW", new object[] { code, sourceId, targetId }, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.zwQTRah19IW", new object[] { code, sourceId, targetId }, 400000);
         }
         public static System.Data.DataTable GetTable(string key)
         {
-            return JsonConvert.DeserializeObject<System.Data.DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.289xzlod2P6", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
+            return JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.289xzlod2P6", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
         }
         public static System.Data.DataTable GetDetailTable(string key)
         {
-            return JsonConvert.DeserializeObject<System.Data.DataTable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.S9mN7B0DXMY", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.spjEHFLq9pG"].ToString());
+            return JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.S9mN7B0DXMY", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.spjEHFLq9pG"].ToString());
         }
         public static System.Collections.Hashtable GetSettings(string key)
         {
-            return JsonConvert.DeserializeObject<System.Collections.Hashtable>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.RjUaW7lWTaI", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T"].ToString());
+            return JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.RjUaW7lWTaI", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T"].ToString());
         }
         /// <summary>
         /// SaveTable and UpdateTable go through hfEEpyWimD2 rather than call. The other helpers
@@ -64,11 +64,11 @@ namespace ixvivia.Modules
         /// </summary>
         public static bool SaveTable(string key, System.Data.DataTable table)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.hfEEpyWimD2("VKVE0PvIMf4QYJ2yMlTO.8T8ujFtPcBf", new object[] { key, table }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.CallCompressed("VKVE0PvIMf4QYJ2yMlTO.8T8ujFtPcBf", new object[] { key, table }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
         }
         public static bool UpdateTable(string key, System.Data.DataTable table)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.hfEEpyWimD2("VKVE0PvIMf4QYJ2yMlTO.RjPqp0G2HpN", new object[] { key, table }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.CallCompressed("VKVE0PvIMf4QYJ2yMlTO.RjPqp0G2HpN", new object[] { key, table }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
         }
         /// <summary>
         /// The argument order here is table, then key, which is the reverse of SaveTable and
@@ -76,7 +76,7 @@ namespace ixvivia.Modules
         /// </summary>
         public static bool SendTable(System.Data.DataTable table, string key)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.y8Cc3qBLuMY", new object[] { table, key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.y8Cc3qBLuMY", new object[] { table, key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.7Ra6ylOB3n2"].ToString());
         }
         /// <summary>
         /// This uses the same remote name as GetSettings but sends a long id, and it reads a
@@ -84,11 +84,11 @@ namespace ixvivia.Modules
         /// </summary>
         public static List<global::ixvivia.ComboBoxItemEx> GetCategories(long id)
         {
-            return JsonConvert.DeserializeObject<List<global::ixvivia.ComboBoxItemEx>>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.RjUaW7lWTaI", new object[] { id }, 400000)["VKVE0PvIMf4QYJ2yMlTO.spjEHFLq9pG"].ToString());
+            return JsonConvert.DeserializeObject<List<global::ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.RjUaW7lWTaI", new object[] { id }, 400000)["VKVE0PvIMf4QYJ2yMlTO.spjEHFLq9pG"].ToString());
         }
         public static bool IsValid(string key)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
         }
 
         /// <summary>
@@ -156,19 +156,19 @@ namespace ixvivia
         public static bool running = false;
         public static bool Check(long id)
         {
-            return JsonConvert.DeserializeObject<bool>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt", new object[] { id }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt", new object[] { id }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
         }
         public static Newtonsoft.Json.Linq.JObject Request(string first, string second, string third, string fourth)
         {
-            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.FIHSo73YcKY", new object[] { first, second, third, fourth }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
+            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.FIHSo73YcKY", new object[] { first, second, third, fourth }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
         }
         public static Newtonsoft.Json.Linq.JObject Send(string first, string second, string third)
         {
-            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.YI2wlw7o6o1", new object[] { first, second, third }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
+            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.YI2wlw7o6o1", new object[] { first, second, third }, 400000)["VKVE0PvIMf4QYJ2yMlTO.arQqWE4Czgt"].ToString());
         }
         public static Newtonsoft.Json.Linq.JObject Get(string key)
         {
-            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.IPzpVlciFWN"].ToString());
+            return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", new object[] { key }, 400000)["VKVE0PvIMf4QYJ2yMlTO.IPzpVlciFWN"].ToString());
         }
         /// <summary>
         /// SyncStep1, SyncStep2 and SyncStep3 send the same request with no arguments, so the step
@@ -176,15 +176,15 @@ namespace ixvivia
         /// </summary>
         public static void SyncStep1()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
         }
         public static void SyncStep2()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
         }
         public static void SyncStep3()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.2ajFdNiqF8T", null, 400000);
         }
     }
 
@@ -245,7 +245,7 @@ namespace ixvivia
             catch (Exception hata)
             {
                 // Any exception here is only logged, and the window stays open.
-                rAkZ6yEpdqfNVxf5ObaK.ziJuW5EpiFgfpORcr0jr.gjYEptLDymH("VKVE0PvIMf4QYJ2yMlTO.pHGjxCuzXeY" + hata.ToString());
+                Logging.LogHelper.debug("VKVE0PvIMf4QYJ2yMlTO.pHGjxCuzXeY" + hata.ToString());
             }
         }
 
@@ -279,11 +279,11 @@ namespace ixvivia
         /// </summary>
         public static void SyncStep1()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.SX6QufkrIJX", null, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.SX6QufkrIJX", null, 400000);
         }
         public static void SyncStep2()
         {
-            HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call("VKVE0PvIMf4QYJ2yMlTO.DVk70b2GNOW", null, 400000);
+            RemoteService.ServiceClient.call("VKVE0PvIMf4QYJ2yMlTO.DVk70b2GNOW", null, 400000);
         }
     }
 }

@@ -12,7 +12,7 @@ namespace ixvivia.Remote
     /// </summary>
     public static JArray FetchArray(string a)
     {
-      return JsonConvert.DeserializeObject<JArray>(((object) HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602608940), new object[1]
+      return JsonConvert.DeserializeObject<JArray>(((object) RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602608940), new object[1]
       {
         (object) a
       }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105392368)]).ToString());
@@ -23,7 +23,7 @@ namespace ixvivia.Remote
     /// </summary>
     public static JArray FetchArraySecondary(string a)
     {
-      return JsonConvert.DeserializeObject<JArray>(((object) HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (2112665467 + -322576008) ^ 1788165393), new object[1]
+      return JsonConvert.DeserializeObject<JArray>(((object) RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (2112665467 + -322576008) ^ 1788165393), new object[1]
       {
         (object) a
       }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301835047)]).ToString());
@@ -35,7 +35,7 @@ namespace ixvivia.Remote
     /// </summary>
     public static JObject PostObject(JObject a)
     {
-      return JsonConvert.DeserializeObject<JObject>(((object) HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602609386), new object[1]{ (object) a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81568747)]).ToString());
+      return JsonConvert.DeserializeObject<JObject>(((object) RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602609386), new object[1]{ (object) a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81568747)]).ToString());
     }
 
     /// <summary>
@@ -43,7 +43,7 @@ namespace ixvivia.Remote
     /// </summary>
     public static JObject PostObjectSecondary(JObject a)
     {
-      return JsonConvert.DeserializeObject<JObject>(((object) HewHryEpHsSYtLQh0omr.xK60dcEpGEywPJNHXcjQ.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738150175), new object[1]{ (object) a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307310513)]).ToString());
+      return JsonConvert.DeserializeObject<JObject>(((object) RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738150175), new object[1]{ (object) a }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307310513)]).ToString());
     }
   }
 }

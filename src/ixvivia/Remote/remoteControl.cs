@@ -18,7 +18,7 @@ namespace ixvivia.remote
         
         public static void send()
         {
-            socket.wsSocketClient.call("fUKaAIMpEKnyOdpg1phW", null, 400000);
+            RemoteService.ServiceClient.call("fUKaAIMpEKnyOdpg1phW", null, 400000);
         }
       
     }

@@ -83,7 +83,7 @@ namespace ixvivia.Start
 				RuntimeGuard.Guard.Check();
 				this.storePrice = "";
 				this.accountingPrice = "";
-				this.accountingFormula = ProtectedStrings.StringTable.Get(-1003404536 ^ -1004149192);
+				this.accountingFormula = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004149192);
 			}
 
 			/// <summary>
@@ -215,37 +215,37 @@ namespace ixvivia.Start
 		{
 			return new System.Collections.Generic.List<ixvivia.ComboBoxItemEx>
 			{
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1239844418 >> 2 ^ 309996458), ""),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-355606773 ^ -355157473), ProtectedStrings.StringTable.Get(unchecked(176118743 - -647248413) ^ 822804370)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-383541636 ^ -382010584), ProtectedStrings.StringTable.Get(unchecked(806147682 + -265137500) ^ 539378544)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-2099699273 << 3 ^ 382756908), ProtectedStrings.StringTable.Get(1043030741 ^ 1043466323)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1116436151 ^ 1116869475), ProtectedStrings.StringTable.Get(715866891 ^ 716319133)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(176118743 - -647248413) ^ 822801376), ProtectedStrings.StringTable.Get(-130967296 ^ -579277758 ^ 626008036)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-1765112627 ^ -1764498791), ProtectedStrings.StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368597177)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(-1254557433 - -300956679) ^ -953134182), ProtectedStrings.StringTable.Get(1230485496 ^ 1229905214)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1789391138 ^ 1790875638), ProtectedStrings.StringTable.Get(-354588003 ^ -356253621)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(796849109 ^ 795317441), ProtectedStrings.StringTable.Get(-1100103795 << 2 ^ -105933614)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-1481632218 ^ -1482067598), ProtectedStrings.StringTable.Get(-1458930905 ^ -1458368047)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(435541215 - 1935582084) ^ -1500620205), ProtectedStrings.StringTable.Get(-1702120700 ^ -1701652432)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(-2060130344 ^ -2060612450), ProtectedStrings.StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368597373)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1676378108 >> 6 ^ 26658427), ProtectedStrings.StringTable.Get(1676378108 >> 6 ^ 26658383)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(194244701 ^ 193633183), ProtectedStrings.StringTable.Get(~-655669231 ^ 655219712)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(~-589544876 ^ 591057323), ProtectedStrings.StringTable.Get(unchecked(-(1819244221)) ^ -1819679377)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(566984714 ^ 567471156), ProtectedStrings.StringTable.Get(1619087357 ^ 1620583319)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1551454586 >> 4 ^ 98498923), ProtectedStrings.StringTable.Get(unchecked(-(-1209081926)) ^ 1208503534)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(821260562 - -1902378538) ^ -1571945594), ProtectedStrings.StringTable.Get(715866891 ^ 716320749)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1208300203 << 4 ^ -2142615992), ProtectedStrings.StringTable.Get(214573872 ^ 215174676)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(-664338357 - -2032355268) ^ 1368597817), ProtectedStrings.StringTable.Get(715866891 ^ 716320367)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(-(-647989591)) ^ 646374447), ProtectedStrings.StringTable.Get(553977593 ^ 555510639)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(934979683 ^ 933479883), ProtectedStrings.StringTable.Get(-492603605 ^ -491119891)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(-(-1013939275)) ^ 1014370707), ProtectedStrings.StringTable.Get(1291551628 ^ 1289940602)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(214573872 ^ 215174456), ProtectedStrings.StringTable.Get(-1870360784 ^ -1868701418)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1683383904 ^ 1682901080), ProtectedStrings.StringTable.Get(-355606773 ^ -355159715)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1116436151 ^ 1116870879), ProtectedStrings.StringTable.Get(-1765112627 ^ -1764496801)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1230485496 ^ 1229904222), ProtectedStrings.StringTable.Get(unchecked(-(1517311212)) ^ -1516845628)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(923817986 ^ 923350758), ProtectedStrings.StringTable.Get(unchecked(821260562 - -1902378538) ^ -1571946446)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(unchecked(-(-644900547)) ^ 644418017), ProtectedStrings.StringTable.Get(-472381259 ^ -473864199)),
-				new ixvivia.ComboBoxItemEx(ProtectedStrings.StringTable.Get(1619087357 ^ 1620582557), ProtectedStrings.StringTable.Get(unchecked(1613569974 - -1475325055) ^ -1207589953))
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309996458), ""),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355157473), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822804370)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382010584), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539378544)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382756908), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043466323)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116869475), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716319133)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822801376), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626008036)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764498791), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368597177)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953134182), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229905214)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790875638), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -356253621)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795317441), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105933614)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482067598), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458368047)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500620205), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701652432)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060612450), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368597373)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26658427), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26658383)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193633183), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655219712)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591057323), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819679377)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567471156), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620583319)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98498923), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208503534)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571945594), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716320749)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142615992), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215174676)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368597817), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716320367)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646374447), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 555510639)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933479883), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491119891)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1014370707), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289940602)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215174456), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868701418)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682901080), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355159715)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116870879), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764496801)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229904222), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1516845628)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923350758), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571946446)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644418017), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473864199)),
+				new ixvivia.ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620582557), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207589953))
 			};
 		}
 
@@ -265,7 +265,7 @@ namespace ixvivia.Start
 		/// </summary>
 		public static void RunCommand()
 		{
-			RemoteCall.Client.call(ProtectedStrings.StringTable.Get(-459328755 ^ -460956525), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460956525), null, 400000);
 		}
 
 		/// <summary>
@@ -275,7 +275,7 @@ namespace ixvivia.Start
 		/// </summary>
 		public static bool CheckStatus()
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteCall.Client.call(ProtectedStrings.StringTable.Get(307308871 ^ 306726649), null, 400000)[ProtectedStrings.StringTable.Get(1146682401 ^ 1146682071)]).ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306726649), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)]).ToString());
 		}
 
 		/// <summary>
@@ -286,7 +286,7 @@ namespace ixvivia.Start
 		/// </summary>
 		public static DataTable LoadTable()
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(((object)RemoteCall.Client.call(ProtectedStrings.StringTable.Get(-77732692 << 1 ^ -157112662), null, 400000)[ProtectedStrings.StringTable.Get(1676378108 >> 6 ^ 26192649)]).ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157112662), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26192649)]).ToString());
 		}
 
 		/// <summary>
@@ -295,12 +295,12 @@ namespace ixvivia.Start
 		/// </summary>
 		public static DataTable LoadSecondTable()
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(((object)RemoteCall.Client.call(ProtectedStrings.StringTable.Get(-1702120700 ^ -1701657834), null, 400000)[ProtectedStrings.StringTable.Get(516789130 ^ 516789628)]).ToString());
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701657834), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516789628)]).ToString());
 		}
 
 		public static void RunSecondCommand()
 		{
-			RemoteCall.Client.call(ProtectedStrings.StringTable.Get(unchecked(-1761621506 + -1082395835) ^ 1449315701), null, 400000);
+			RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449315701), null, 400000);
 		}
 
 		/// <summary>
@@ -309,10 +309,10 @@ namespace ixvivia.Start
 		/// </summary>
 		public static long QueryValue(long a)
 		{
-			return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(((object)RemoteCall.Client.call(ProtectedStrings.StringTable.Get(~-997005526 ^ 997484727), new object[1]
+			return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(((object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997484727), new object[1]
 			{
 				a
-			}, 400000)[ProtectedStrings.StringTable.Get(1646283853 << 1 ^ -1002398100)]).ToString());
+			}, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002398100)]).ToString());
 		}
 
 		/// <summary>

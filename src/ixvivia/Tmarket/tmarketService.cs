@@ -24,7 +24,7 @@ namespace ixvivia.Tmarket
         /// </summary>
         public static void updateStock(List<long> productIds)
         {
-            ServiceCaller.call("tmarket.updateStock", new object[1] { productIds }, 400000);
+            RemoteService.ServiceClient.call("tmarket.updateStock", new object[1] { productIds }, 400000);
         }
     }
 }

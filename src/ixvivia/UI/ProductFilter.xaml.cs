@@ -1,6 +1,4 @@
 using ixvivia;
-using ixvivia.genel_Class;
-using ixvivia.service;
 using System;
 using System.Collections;
 using System.Collections.Generic;

@@ -94,7 +94,7 @@ namespace ixvivia.etsymodule
             }
             catch (Exception ex)
             {
-                ErrorLog.Write(0, "", "", "FcpGetCategory", 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "FcpGetCategory", 0, null);
                 // Rethrowing with "throw ex" resets the stack trace to this method after the
                 // failure is logged.
                 throw ex;

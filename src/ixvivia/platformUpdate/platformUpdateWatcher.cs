@@ -46,12 +46,12 @@ namespace ixvivia.platformUpdate
 
         public static string getMessage()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>(apiCallExSync.call("getMessage", null, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getMessage", null, 400000)["data"].ToString()));
         }
 
         public static bool isPlatformUpdating()
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(apiCallExSync.call("isPlatformUpdating", null, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("isPlatformUpdating", null, 400000)["data"].ToString()));
         }
 
         /// <summary>
@@ -62,7 +62,7 @@ namespace ixvivia.platformUpdate
         {
             byte[] c = System.IO.File.ReadAllBytes((a["path"]).ToString());
             a["data"] = Convert.ToBase64String(c);
-            apiCallExSync.call("uploadTemplateFile", new object[] { a }, 400000);
+            RemoteService.ServiceClient.call("uploadTemplateFile", new object[] { a }, 400000);
         }
 
         private static void raiseMessage(string a)

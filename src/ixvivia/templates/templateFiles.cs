@@ -23,12 +23,12 @@ namespace ixvivia.templates
 
         public static string getTemplateFiles(long a)
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>(apiCallExSync.call("getTemplateFiles", new object[] { a }, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getTemplateFiles", new object[] { a }, 400000)["data"].ToString()));
         }
 
         public static bool templateFileType(long a, bool c)
         {
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(apiCallExSync.call("templateFileType", new object[] { a, c }, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("templateFileType", new object[] { a, c }, 400000)["data"].ToString()));
         }
 
         public static void opTemplateFile(long a)
@@ -52,7 +52,7 @@ namespace ixvivia.templates
         {
             // Uses the "check" service method; each item is expected to be a Base64 string, since
             // opTemplateFile iterates the items as strings.
-            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ArrayList>(apiCallExSync.call("check", new object[] { a }, 400000)["data"].ToString()));
+            return (Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.ArrayList>(RemoteService.ServiceClient.call("check", new object[] { a }, 400000)["data"].ToString()));
         }
     }
 }

@@ -61,7 +61,7 @@ namespace WeCartProductService {
 
         /// <remarks/>
         public productservice() {
-            this.Url = string.Concat(AppSettings.Values[EncodedStrings.Get(-1699325390 ^ -1699332050)].ToString(), EncodedStrings.Get(-1003404536 ^ -1003398852));
+            this.Url = string.Concat(AppSettings.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699332050)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003398852));
         }
 
         /// <remarks/>
@@ -89,13 +89,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#insertproduct", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("insertproductResponse")]
         public insertproductResponse insertproduct(insertproductRequest insertproductRequest) {
-            return ((insertproductResponse)(this.Invoke(EncodedStrings.Get(unchecked(-1343430727 - 595825545) ^ -1939253678), new object[] {
+            return ((insertproductResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939253678), new object[] {
                         insertproductRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Begininsertproduct(insertproductRequest insertproductRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(1676378108 >> 6 ^ 26195869), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26195869), new object[] {
                         insertproductRequest}, callback, asyncState);
         }
         
@@ -115,7 +115,7 @@ namespace WeCartProductService {
             if ((this.insertproductOperationCompleted == null)) {
                 this.insertproductOperationCompleted = new System.Threading.SendOrPostCallback(this.OninsertproductOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(-472381259 ^ -472378665), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472378665), new object[] {
                         insertproductRequest}, this.insertproductOperationCompleted, userState);
         }
         
@@ -130,13 +130,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#updateproductinfo", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("updateproductinfoResponse")]
         public updateproductinfoResponse updateproductinfo(updateproductinfoRequest updateproductinfoRequest) {
-            return ((updateproductinfoResponse)(this.Invoke(EncodedStrings.Get(unchecked(-(-1733394662)) ^ 1733401190), new object[] {
+            return ((updateproductinfoResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733401190), new object[] {
                         updateproductinfoRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Beginupdateproductinfo(updateproductinfoRequest updateproductinfoRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(-2099699273 << 3 ^ 382277432), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382277432), new object[] {
                         updateproductinfoRequest}, callback, asyncState);
         }
         
@@ -156,7 +156,7 @@ namespace WeCartProductService {
             if ((this.updateproductinfoOperationCompleted == null)) {
                 this.updateproductinfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateproductinfoOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(-1700983967 >> 4 ^ -106313162), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106313162), new object[] {
                         updateproductinfoRequest}, this.updateproductinfoOperationCompleted, userState);
         }
         
@@ -171,13 +171,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#saveproduct", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("saveproductResponse")]
         public updateproductinfoResponse saveproduct(updateproductinfoRequest saveproductRequest) {
-            return ((updateproductinfoResponse)(this.Invoke(EncodedStrings.Get(1116436151 ^ 1116433425), new object[] {
+            return ((updateproductinfoResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116433425), new object[] {
                         saveproductRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Beginsaveproduct(updateproductinfoRequest saveproductRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(unchecked(806147682 + -265137500) ^ 541012896), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541012896), new object[] {
                         saveproductRequest}, callback, asyncState);
         }
         
@@ -197,7 +197,7 @@ namespace WeCartProductService {
             if ((this.saveproductOperationCompleted == null)) {
                 this.saveproductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsaveproductOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(unchecked(190177790 + -90607356) ^ 99568036), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99568036), new object[] {
                         saveproductRequest}, this.saveproductOperationCompleted, userState);
         }
         
@@ -212,13 +212,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#getproductlist", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("getproductlistResponse")]
         public getproductlistResponse getproductlist(getproductlistRequest getproductlistRequest) {
-            return ((getproductlistResponse)(this.Invoke(EncodedStrings.Get(unchecked(-1910389452 + -362207900) ^ 2022371416), new object[] {
+            return ((getproductlistResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022371416), new object[] {
                         getproductlistRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Begingetproductlist(getproductlistRequest getproductlistRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(2074276026 >> 5 ^ 64818501), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64818501), new object[] {
                         getproductlistRequest}, callback, asyncState);
         }
         
@@ -238,7 +238,7 @@ namespace WeCartProductService {
             if ((this.getproductlistOperationCompleted == null)) {
                 this.getproductlistOperationCompleted = new System.Threading.SendOrPostCallback(this.OngetproductlistOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(unchecked(-(1819244221)) ^ -1819241597), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819241597), new object[] {
                         getproductlistRequest}, this.getproductlistOperationCompleted, userState);
         }
         
@@ -253,13 +253,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#updateproduct", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("updateproductResponse")]
         public updateproductResponse updateproduct(updateproductRequest updateproductRequest) {
-            return ((updateproductResponse)(this.Invoke(EncodedStrings.Get(-1525896592 << 5 ^ -1584048928), new object[] {
+            return ((updateproductResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584048928), new object[] {
                         updateproductRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Beginupdateproduct(updateproductRequest updateproductRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(-1388278023 ^ -1388276711), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388276711), new object[] {
                         updateproductRequest}, callback, asyncState);
         }
         
@@ -279,7 +279,7 @@ namespace WeCartProductService {
             if ((this.updateproductOperationCompleted == null)) {
                 this.updateproductOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdateproductOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(1037470286 << 2 ^ -145083432), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145083432), new object[] {
                         updateproductRequest}, this.updateproductOperationCompleted, userState);
         }
         
@@ -294,13 +294,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#updatevariant", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("updatevariantResponse")]
         public updatevariantResponse updatevariant(updatevariantRequest updatevariantRequest) {
-            return ((updatevariantResponse)(this.Invoke(EncodedStrings.Get(1290234427 ^ 1290236101), new object[] {
+            return ((updatevariantResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290236101), new object[] {
                         updatevariantRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult Beginupdatevariant(updatevariantRequest updatevariantRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(-2003745307 ^ -2003738853), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003738853), new object[] {
                         updatevariantRequest}, callback, asyncState);
         }
         
@@ -320,7 +320,7 @@ namespace WeCartProductService {
             if ((this.updatevariantOperationCompleted == null)) {
                 this.updatevariantOperationCompleted = new System.Threading.SendOrPostCallback(this.OnupdatevariantOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(-1765112627 ^ -1765106125), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765106125), new object[] {
                         updatevariantRequest}, this.updatevariantOperationCompleted, userState);
         }
         
@@ -335,13 +335,13 @@ namespace WeCartProductService {
         [System.Web.Services.Protocols.SoapRpcMethodAttribute("urn:productservice#uploadPicture", RequestNamespace="urn:productservice", ResponseNamespace="urn:productservice")]
         [return: System.Xml.Serialization.SoapElementAttribute("uploadPictureResponse")]
         public uploadPictureResponse uploadPicture(uploadPictureRequest uploadPictureRequest) {
-            return ((uploadPictureResponse)(this.Invoke(EncodedStrings.Get(unchecked(-574849183 - 193397699) ^ -768253822), new object[] {
+            return ((uploadPictureResponse)(this.Invoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768253822), new object[] {
                         uploadPictureRequest})[0]));
         }
         
         /// <remarks/>
         public System.IAsyncResult BeginuploadPicture(uploadPictureRequest uploadPictureRequest, System.AsyncCallback callback, object asyncState) {
-            return this.BeginInvoke(EncodedStrings.Get(2074276026 >> 5 ^ 64818329), new object[] {
+            return this.BeginInvoke(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64818329), new object[] {
                         uploadPictureRequest}, callback, asyncState);
         }
         
@@ -361,7 +361,7 @@ namespace WeCartProductService {
             if ((this.uploadPictureOperationCompleted == null)) {
                 this.uploadPictureOperationCompleted = new System.Threading.SendOrPostCallback(this.OnuploadPictureOperationCompleted);
             }
-            this.InvokeAsync(EncodedStrings.Get(-1847785865 ^ -1847779989), new object[] {
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847779989), new object[] {
                         uploadPictureRequest}, this.uploadPictureOperationCompleted, userState);
         }
         

@@ -24,7 +24,7 @@ namespace ixvivia.MarketPlaces.Tradeyol
         /// </summary>
         public static void updateStock(List<long> productIds)
         {
-            ServiceCaller.call("tradeyol.updateStock", new object[1] { productIds }, 400000);
+            RemoteService.ServiceClient.call("tradeyol.updateStock", new object[1] { productIds }, 400000);
         }
     }
 }

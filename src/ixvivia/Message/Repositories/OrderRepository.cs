@@ -10,7 +10,7 @@ namespace ixvivia.Message.Repositories
 	/// failure and rethrow it, while UpdatePrice, ExecuteForId and RecalculateOrder log and return
 	/// instead.
 	/// </summary>
-	internal class OrderRepository : ixvivia.Data.RepositoryBase
+	internal class OrderRepository : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
 		/// Shared by all callers. UpdateEntry reads it, so it must be assigned before that call.
@@ -25,19 +25,19 @@ namespace ixvivia.Message.Repositories
 			try
 			{
 				Hashtable hashtable = new Hashtable();
-				hashtable[Utils.Security.StringCoder.Decode(~-589544876 ^ 589683247)] = price;
-				hashtable[Utils.Security.StringCoder.Decode(1020136101 << 6 ^ 864273632)] = branch_id;
-				hashtable[Utils.Security.StringCoder.Decode(1020136101 << 6 ^ 864273656)] = firm_period_id;
-				hashtable[Utils.Security.StringCoder.Decode(735049426 << 2 ^ -1354847074)] = firm_id;
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589683247)] = price;
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864273632)] = branch_id;
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864273656)] = firm_period_id;
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354847074)] = firm_id;
 				// History is logged only after this statement succeeds; a failing update skips it.
-				ExecuteNonQuery(Utils.Security.StringCoder.Decode(~-997005526 ^ 996378733), hashtable);
+				Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996378733), hashtable);
 				// When a history table is given, the caller's table is filled, logged and the
 				// method returns, so the host-user record below is never built.
 				if (history != null)
 				{
-					history[Utils.Security.StringCoder.Decode(unchecked(18243579 + -620372975) ^ -602587322)] = Utils.Security.StringCoder.Decode(-130967296 ^ -579277758 ^ 624981536);
-					history[Utils.Security.StringCoder.Decode(1997367644 ^ 1996778482)] = barcode;
-					history[Utils.Security.StringCoder.Decode(-1100103795 << 2 ^ -104858298)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
+					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602587322)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 624981536);
+					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996778482)] = barcode;
+					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -104858298)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
 					Logging.Log.AddHistory(branch_id, history);
 					return;
 				}
@@ -45,19 +45,19 @@ namespace ixvivia.Message.Repositories
 				if (barcode != "")
 				{
 					Hashtable hashtable2 = new Hashtable();
-					hashtable2[Utils.Security.StringCoder.Decode(~-347850646 ^ 347260219)] = barcode;
-					hashtable2[Utils.Security.StringCoder.Decode(1301834705 ^ 1301375281)] = Class.Host.UserId;
-					hashtable2[Utils.Security.StringCoder.Decode(1665780206 ^ 1665190676)] = Class.Host.customer_id;
-					hashtable2[Utils.Security.StringCoder.Decode(unchecked(600654248 + -275693620) ^ 324502120)] = Class.Host.SerialNumber;
-					hashtable2[Utils.Security.StringCoder.Decode(1301834705 ^ 1301375211)] = Class.Host.Name + Utils.Security.StringCoder.Decode(715866891 ^ 715891613) + Class.Host.LastName;
-					hashtable2[Utils.Security.StringCoder.Decode(-2099699273 << 3 ^ 381685490)] = Utils.Security.StringCoder.Decode(-492603605 ^ -492145591);
-					hashtable2[Utils.Security.StringCoder.Decode(-1890571309 ^ 1129397733 ^ -871885500)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347260219)] = barcode;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375281)] = Class.Host.UserId;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665190676)] = Class.Host.customer_id;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324502120)] = Class.Host.SerialNumber;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375211)] = Class.Host.Name + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715891613) + Class.Host.LastName;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381685490)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492145591);
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871885500)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
 					Logging.Log.AddHistory(branch_id, hashtable2);
 				}
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(1301834705 ^ 1301740443) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301740443) + ex.ToString(), 0, null);
 			}
 		}
 
@@ -65,11 +65,11 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return Update(ht, Utils.Security.StringCoder.Decode(934979683 ^ 934475945), chal_id);
+				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934475945), chal_id);
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(-1269718958 ^ -1268829792) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1268829792) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -78,11 +78,11 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return Update(ht, Utils.Security.StringCoder.Decode(~-997005526 ^ 996493433), chal_id);
+				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996493433), chal_id);
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(340054105 ^ 340410981) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340410981) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -92,11 +92,11 @@ namespace ixvivia.Message.Repositories
 			// History is written before the update and under chal_id, while the row is updated
 			// with branch_id as its id. It is written even if the update then fails, and history
 			// must not be null.
-			history[Utils.Security.StringCoder.Decode(-1525896592 << 5 ^ -1583592118)] = Utils.Security.StringCoder.Decode(-459328755 ^ -459919249);
+			history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583592118)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459919249);
 			// The history records a shallow copy of ht taken before UpdateEntry or Update can
 			// change it.
 			Hashtable hashtable = (Hashtable)ht.Clone();
-			history[Utils.Security.StringCoder.Decode(516789130 ^ 516198648)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
+			history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516198648)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
 			Logging.Log.AddHistory(chal_id, history);
 			return UpdateEntry(ht, branch_id);
 		}
@@ -108,22 +108,22 @@ namespace ixvivia.Message.Repositories
 				// The right side is read only when the left check passes. Hosts must then be
 				// assigned and hold this key, or ToString throws; the exception is logged and
 				// rethrown.
-				if ((ht[Utils.Security.StringCoder.Decode(-1847785865 ^ -1847736761)] != null) && (Hosts[Utils.Security.StringCoder.Decode(1789391138 ^ 1789301332)].ToString() == Utils.Security.StringCoder.Decode(151164171 ^ -383833739 ^ -534937372)))
+				if ((ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847736761)] != null) && (Hosts[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789301332)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534937372)))
 				{
 					string text = "";
 					Hashtable hashtable = new Hashtable();
-					hashtable[Utils.Security.StringCoder.Decode(-472381259 ^ -472292083)] = chal_id;
-					text += Utils.Security.StringCoder.Decode(unchecked(555542302 - 1176484632) ^ -621560208);
-					hashtable[Utils.Security.StringCoder.Decode(unchecked(190177790 + -90607356) ^ 98687846)] = ht[Utils.Security.StringCoder.Decode(-1702120700 ^ -1702137036)].ToString();
+					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472292083)] = chal_id;
+					text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621560208);
+					hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 98687846)] = ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702137036)].ToString();
 					// This statement runs before Update, and it is not undone if Update then
 					// fails. Values go in as parameters, not into the concatenated text.
-					ExecuteNonQuery(Utils.Security.StringCoder.Decode(unchecked(-(51722186)) ^ -52143460) + text + Utils.Security.StringCoder.Decode(unchecked(-1567835220 + 1353113885) ^ -214102063), hashtable);
+					Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52143460) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214102063), hashtable);
 				}
-				return Update(ht, Utils.Security.StringCoder.Decode(unchecked(768738189 - -1415449823) ^ -2110235980), chal_id);
+				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110235980), chal_id);
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(unchecked(-19251163 - -1964317865) ^ 1944178510) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944178510) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -132,11 +132,11 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return UpdateBy(ht, Utils.Security.StringCoder.Decode(-799051172 ^ -799590268), chal_id, Utils.Security.StringCoder.Decode(unchecked(-1820822062 - -1781179038) ^ -39684656));
+				return ycIF0iZTEVX(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799590268), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39684656));
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(715866891 ^ 715466159) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715466159) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -145,11 +145,11 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return Update(ht, Utils.Security.StringCoder.Decode(unchecked(-1655916105 - -116289532) ^ -1540136161), chal_id);
+				return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540136161), chal_id);
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(unchecked(18243579 + -620372975) ^ -602755132) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602755132) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -160,12 +160,12 @@ namespace ixvivia.Message.Repositories
 			{
 				// Update's result is discarded and chal_id is returned unchanged, as in SaveEntry
 				// and SaveDetail.
-				Update(ht, Utils.Security.StringCoder.Decode(934979683 ^ 934473501), chal_id);
+				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934473501), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(unchecked(-1154920202 - -1199037278) ^ 45070426) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45070426) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -174,12 +174,12 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				Update(ht, Utils.Security.StringCoder.Decode(-1847785865 ^ -1848414607), chal_id);
+				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848414607), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(-2003745307 ^ -2002792025) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2002792025) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -192,14 +192,14 @@ namespace ixvivia.Message.Repositories
 			try
 			{
 				Hashtable hashtable = new Hashtable();
-				string commandText = Utils.Security.StringCoder.Decode(1146682401 ^ 1146513499);
-				hashtable[Utils.Security.StringCoder.Decode(unchecked(-1102836870 + 1973870319) ^ 870995773)] = branch_id;
-				ExecuteNonQuery(commandText, hashtable);
+				string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146513499);
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870995773)] = branch_id;
+				Jf3F0XKqBYA(commandText, hashtable);
 				return true;
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(~-2080826038 ^ 2080929403) + ex.Message.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080929403) + ex.Message.ToString(), 0, null);
 				return false;
 			}
 		}
@@ -208,12 +208,12 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				Update(ht, Utils.Security.StringCoder.Decode(-2099699273 << 3 ^ 382166426), chal_id);
+				O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382166426), chal_id);
 				return chal_id;
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(unchecked(-1376112659 + 1490112323) ^ 113634162) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113634162) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
@@ -222,63 +222,63 @@ namespace ixvivia.Message.Repositories
 		{
 			try
 			{
-				return Insert(ht, Utils.Security.StringCoder.Decode(1177036046 ^ 1176530112));
+				return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530112));
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(194244701 ^ 194864471) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194864471) + ex.ToString(), 0, null);
 				throw ex;
 			}
 		}
 
 		public static long UpdateMapping(Hashtable ht, long chal_id)
 		{
-			return Update(ht, Utils.Security.StringCoder.Decode(-1481632218 ^ -1481089048), chal_id);
+			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481089048), chal_id);
 		}
 
 		public static long UpdateLink(Hashtable ht, long chal_id)
 		{
-			return Update(ht, Utils.Security.StringCoder.Decode(unchecked(806147682 + -265137500) ^ 540130360), chal_id);
+			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540130360), chal_id);
 		}
 
 		public static long UpdateOption(Hashtable ht, long chal_id)
 		{
-			return Update(ht, Utils.Security.StringCoder.Decode(-1870016855 ^ -1868819004 ^ 1789451), chal_id);
+			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1789451), chal_id);
 		}
 
 		public static long UpdateStatus(Hashtable ht, long chal_id)
 		{
-			return Update(ht, Utils.Security.StringCoder.Decode(-1100103795 << 2 ^ -105354314), chal_id);
+			return O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105354314), chal_id);
 		}
 
 		public static long InsertMapping(Hashtable ht)
 		{
-			return Insert(ht, Utils.Security.StringCoder.Decode(-2099699273 << 3 ^ 381765526));
+			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381765526));
 		}
 
 		public static long InsertLink(Hashtable ht)
 		{
-			return Insert(ht, Utils.Security.StringCoder.Decode(-492603605 ^ -491920715));
+			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491920715));
 		}
 
 		public static long InsertOption(Hashtable ht)
 		{
-			return Insert(ht, Utils.Security.StringCoder.Decode(1676378108 >> 6 ^ 25682403));
+			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25682403));
 		}
 
 		public static long InsertStatus(Hashtable ht)
 		{
-			return Insert(ht, Utils.Security.StringCoder.Decode(-1525896592 << 5 ^ -1583621176));
+			return uyMF06s7Dev(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583621176));
 		}
 
 		public static long UpdateOrder(Hashtable ht, long chal_id)
 		{
 			// The timestamp is written into the caller's table, so ht changes for the caller too.
-			ht[Utils.Security.StringCoder.Decode(unchecked(176118743 - -647248413) ^ 824035874)] = DateTime.Now.ToString(Utils.Security.StringCoder.Decode(unchecked(-664338357 - -2032355268) ^ 1367530231));
-			long result = Update(ht, Utils.Security.StringCoder.Decode(unchecked(-(-644900547)) ^ 645797537), chal_id);
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 824035874)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367530231));
+			long result = O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645797537), chal_id);
 			// Queued only when ERP sync is enabled and both field checks pass. Queuing happens
 			// after Update returns, so if Update throws, nothing is queued.
-			if ((Erp.ErpSettings.enable && (ht[Utils.Security.StringCoder.Decode(unchecked(821260562 - -1902378538) ^ -1571800706)] != null)) && (ht[Utils.Security.StringCoder.Decode(unchecked(-1254557433 - -300956679) ^ -953261236)].ToString() == Utils.Security.StringCoder.Decode(934979683 ^ 934941997)))
+			if ((Erp.ErpSettings.enable && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571800706)] != null)) && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953261236)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934941997)))
 			{
 				Sync.SyncQueue.Add(Sync.SyncQueue.SyncType.ErpOrderSync, chal_id, 0L);
 			}
@@ -287,7 +287,7 @@ namespace ixvivia.Message.Repositories
 
 		public static long UpdateOrderLine(Hashtable ht, long chal_id)
 		{
-			return UpdateBy(ht, Utils.Security.StringCoder.Decode(-1699816614 ^ -1700359400), chal_id, Utils.Security.StringCoder.Decode(340054105 ^ 339949353));
+			return ycIF0iZTEVX(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700359400), chal_id, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 339949353));
 		}
 
 		public static bool RecalculateOrder(long branch_id)
@@ -309,23 +309,23 @@ namespace ixvivia.Message.Repositories
 			try
 			{
 				Hashtable hashtable = new Hashtable();
-				string commandText = Utils.Security.StringCoder.Decode(725059736 ^ 725163390);
-				hashtable[Utils.Security.StringCoder.Decode(unchecked(-(51722186)) ^ -51565868)] = branch_id;
+				string commandText = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725163390);
+				hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51565868)] = branch_id;
 				// With no rows the loop is skipped, and the order is still written with zero
 				// totals and a line count of zero.
-				foreach (DataRow dataRow in GetDataTable(commandText, hashtable).Rows)
+				foreach (DataRow dataRow in DukF0k0rj1e(commandText, hashtable).Rows)
 				{
 					// Quantity and the rate are rounded to four places before use.
-					quantity = global::System.Math.Round(ixvivia.genel.Dec(dataRow[Utils.Security.StringCoder.Decode(1907575283 >> 2 ^ 476867732)].ToString()), 4);
-					secondaryTotal += global::System.Math.Round(ixvivia.genel.Dec(dataRow[Utils.Security.StringCoder.Decode(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
+					quantity = global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
+					secondaryTotal += global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
 					lineCount += 1.0;
 					totalQuantity += quantity;
-					value = global::System.Math.Round(ixvivia.genel.Dec(dataRow[Utils.Security.StringCoder.Decode(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
+					value = global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
 					// The stored price includes VAT, so it is divided by 1 + rate/100 to get the
 					// net unit price. At rate 18, a price of 118 gives 100. The result is not
 					// rounded before the line totals use it.
-					unitPrice = ixvivia.genel.Dec(dataRow[Utils.Security.StringCoder.Decode(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
-					barcode = dataRow[Utils.Security.StringCoder.Decode(-1003404536 ^ -1003380702)].ToString();
+					unitPrice = ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
+					barcode = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003380702)].ToString();
 					// With quantity 2 and unit price 100, the line is 200 net and, at 18%, 36 VAT.
 					lineTotal = unitPrice * quantity;
 					lineVat = lineTotal * (value / 100.0);
@@ -334,13 +334,13 @@ namespace ixvivia.Message.Repositories
 					// to hold a boxed long, otherwise it throws and the method returns false.
 					UpdateOrderLine(new Hashtable
 					{
-						[Utils.Security.StringCoder.Decode(unchecked(-1910389452 + -362207900) ^ 2022331504)] = quantity,
-						[Utils.Security.StringCoder.Decode(553977593 ^ 553867073)] = unitPrice.ToString(Utils.Security.StringCoder.Decode(282399150 ^ 282814548)),
-						[Utils.Security.StringCoder.Decode(unchecked(-1304508922 + -1347451648) ^ 1642083192)] = value,
-						[Utils.Security.StringCoder.Decode(unchecked(-(51722186)) ^ -51840956)] = lineTotal.ToString(Utils.Security.StringCoder.Decode(796849109 ^ 795904559)),
-						[Utils.Security.StringCoder.Decode(unchecked(-(1819244221)) ^ -1818299559)] = lineVat.ToString(Utils.Security.StringCoder.Decode(827287946 >> 4 ^ 52072290)),
-						[Utils.Security.StringCoder.Decode(673162933 << 4 ^ -2114287494)] = barcode
-					}, (long)dataRow[Utils.Security.StringCoder.Decode(unchecked(-(-1209081926)) ^ 1209452342)]);
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022331504)] = quantity,
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553867073)] = unitPrice.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282814548)),
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642083192)] = value,
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51840956)] = lineTotal.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795904559)),
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1818299559)] = lineVat.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52072290)),
+						[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114287494)] = barcode
+					}, (long)dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209452342)]);
 					totalNet += lineTotal;
 					totalVat += lineVat;
 				}
@@ -348,18 +348,18 @@ namespace ixvivia.Message.Repositories
 				grandTotal = totalVat + totalNet;
 				UpdateOrder(new Hashtable
 				{
-					[Utils.Security.StringCoder.Decode(798137453 ^ 798010399)] = totalNet.ToString(Utils.Security.StringCoder.Decode(unchecked(-1376112659 + 1490112323) ^ 113633738)),
-					[Utils.Security.StringCoder.Decode(unchecked(-1343430727 - 595825545) ^ -1939392982)] = totalVat.ToString(Utils.Security.StringCoder.Decode(947948394 ^ 948837776)),
-					[Utils.Security.StringCoder.Decode(715866891 ^ 715510797)] = grandTotal.ToString(Utils.Security.StringCoder.Decode(unchecked(1613569974 - -1475325055) ^ -1206756657)),
-					[Utils.Security.StringCoder.Decode(1177036046 ^ 1176941102)] = lineCount,
-					[Utils.Security.StringCoder.Decode(~1982248345 ^ -1982597910)] = secondaryTotal,
-					[Utils.Security.StringCoder.Decode(307308871 ^ 308264569)] = totalQuantity
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798010399)] = totalNet.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113633738)),
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939392982)] = totalVat.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948837776)),
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715510797)] = grandTotal.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206756657)),
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176941102)] = lineCount,
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982597910)] = secondaryTotal,
+					[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 308264569)] = totalQuantity
 				}, branch_id);
 				return true;
 			}
 			catch (Exception ex)
 			{
-				Logging.Log.Error(0, "", "", Utils.Security.StringCoder.Decode(1291551628 ^ 1291130082) + ex.ToString(), 0, null);
+				Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291130082) + ex.ToString(), 0, null);
 				return false;
 			}
 		}

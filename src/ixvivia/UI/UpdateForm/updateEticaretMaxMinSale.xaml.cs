@@ -5,8 +5,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Windows.Interop;
-using ixvivia.service;
-using ixvivia.genel_Class;
 
 namespace ixvivia.UI.UpdateForm
 {

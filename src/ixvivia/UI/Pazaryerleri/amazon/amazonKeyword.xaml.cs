@@ -3,8 +3,6 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Forms;
-using ixvivia.Pazaryerleri.amazon;
-using ixvivia.service;
 
 namespace ixvivia.UI.Pazaryerleri.amazon
 {
