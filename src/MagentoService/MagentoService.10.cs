@@ -48,8 +48,8 @@ namespace MagentoService {
         public void customerCustomerUpdateAsync(string sessionId, int customerId, customerCustomerEntityToCreate customerData, object userState) {
             // The delegate is built on first use and reused by every later call. Each async call
             // routes completion through the same OncustomerCustomerUpdateOperationCompleted.
-            if ((this.HHk28Ox6Xh == null)) {
-                this.HHk28Ox6Xh = new System.Threading.SendOrPostCallback(this.OncustomerCustomerUpdateOperationCompleted);
+            if ((this.customerCustomerUpdateOperationCompleted == null)) {
+                this.customerCustomerUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerCustomerUpdateOperationCompleted);
             }
             // The completion callback is posted to the synchronization context that was current
             // when this call was made. A UI-thread caller therefore receives its notification on
@@ -57,19 +57,19 @@ namespace MagentoService {
             this.InvokeAsync("customerCustomerUpdate", new object[] {
                         sessionId,
                         customerId,
-                        customerData}, this.HHk28Ox6Xh, userState);
+                        customerData}, this.customerCustomerUpdateOperationCompleted, userState);
         }
         
         private void OncustomerCustomerUpdateOperationCompleted(object arg) {
-            // If nothing is attached to jyGpdFpgSm, the completion is discarded silently. That
+            // If nothing is attached to customerCustomerUpdateCompletedHandler, the completion is discarded silently. That
             // includes any Error the call produced, so a failed update goes unnoticed.
-            if ((this.jyGpdFpgSm != null)) {
+            if ((this.customerCustomerUpdateCompletedHandler != null)) {
                 // The framework always hands an InvokeCompletedEventArgs to this callback. The
                 // cast only widens the plain object parameter.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. Reading
                 // the result from the wrapper when Error is set rethrows that error.
-                this.jyGpdFpgSm(this, new customerCustomerUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerCustomerUpdateCompletedHandler(this, new customerCustomerUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -110,20 +110,20 @@ namespace MagentoService {
         public void customerCustomerDeleteAsync(string sessionId, int customerId, object userState) {
             // Same lazy, reused completion delegate pattern as the update call, bound to
             // OncustomerCustomerDeleteOperationCompleted.
-            if ((this.hul2F3VBrB == null)) {
-                this.hul2F3VBrB = new System.Threading.SendOrPostCallback(this.OncustomerCustomerDeleteOperationCompleted);
+            if ((this.customerCustomerDeleteOperationCompleted == null)) {
+                this.customerCustomerDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerCustomerDeleteOperationCompleted);
             }
             this.InvokeAsync("customerCustomerDelete", new object[] {
                         sessionId,
-                        customerId}, this.hul2F3VBrB, userState);
+                        customerId}, this.customerCustomerDeleteOperationCompleted, userState);
         }
         
         private void OncustomerCustomerDeleteOperationCompleted(object arg) {
-            // With no handler attached to dyRpNNGZkb, a completed delete, failed or not, is
+            // With no handler attached to customerCustomerDeleteCompletedHandler, a completed delete, failed or not, is
             // dropped silently.
-            if ((this.dyRpNNGZkb != null)) {
+            if ((this.customerCustomerDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dyRpNNGZkb(this, new customerCustomerDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerCustomerDeleteCompletedHandler(this, new customerCustomerDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -156,20 +156,20 @@ namespace MagentoService {
         }
         
         public void customerGroupListAsync(string sessionId, object userState) {
-            // The delegate is cached in H0w2EqSI0K after first use. Every group-list async call
+            // The delegate is cached in customerGroupListOperationCompleted after first use. Every group-list async call
             // then shares OncustomerGroupListOperationCompleted.
-            if ((this.H0w2EqSI0K == null)) {
-                this.H0w2EqSI0K = new System.Threading.SendOrPostCallback(this.OncustomerGroupListOperationCompleted);
+            if ((this.customerGroupListOperationCompleted == null)) {
+                this.customerGroupListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerGroupListOperationCompleted);
             }
             this.InvokeAsync("customerGroupList", new object[] {
-                        sessionId}, this.H0w2EqSI0K, userState);
+                        sessionId}, this.customerGroupListOperationCompleted, userState);
         }
         
         private void OncustomerGroupListOperationCompleted(object arg) {
-            // When qJkptAN9pj is null, the list result and any error are discarded.
-            if ((this.qJkptAN9pj != null)) {
+            // When customerGroupListCompletedHandler is null, the list result and any error are discarded.
+            if ((this.customerGroupListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.qJkptAN9pj(this, new customerGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerGroupListCompletedHandler(this, new customerGroupListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,20 +204,20 @@ namespace MagentoService {
         }
         
         public void customerAddressListAsync(string sessionId, int customerId, object userState) {
-            if ((this.A4h22Ap7iO == null)) {
-                this.A4h22Ap7iO = new System.Threading.SendOrPostCallback(this.OncustomerAddressListOperationCompleted);
+            if ((this.customerAddressListOperationCompleted == null)) {
+                this.customerAddressListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerAddressListOperationCompleted);
             }
             this.InvokeAsync("customerAddressList", new object[] {
                         sessionId,
-                        customerId}, this.A4h22Ap7iO, userState);
+                        customerId}, this.customerAddressListOperationCompleted, userState);
         }
         
         private void OncustomerAddressListOperationCompleted(object arg) {
-            // Handlers on CVGpe9MfXe receive customerAddressListCompletedEventArgs. With none
+            // Handlers on customerAddressListCompletedHandler receive customerAddressListCompletedEventArgs. With none
             // attached, the completion is ignored.
-            if ((this.CVGpe9MfXe != null)) {
+            if ((this.customerAddressListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CVGpe9MfXe(this, new customerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerAddressListCompletedHandler(this, new customerAddressListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -253,23 +253,23 @@ namespace MagentoService {
         }
         
         public void customerAddressCreateAsync(string sessionId, int customerId, customerAddressEntityCreate addressData, object userState) {
-            // The completion delegate is created once in FBM2bwsFbe and then shared by every
+            // The completion delegate is created once in customerAddressCreateOperationCompleted and then shared by every
             // address-create async call.
-            if ((this.FBM2bwsFbe == null)) {
-                this.FBM2bwsFbe = new System.Threading.SendOrPostCallback(this.OncustomerAddressCreateOperationCompleted);
+            if ((this.customerAddressCreateOperationCompleted == null)) {
+                this.customerAddressCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerAddressCreateOperationCompleted);
             }
             this.InvokeAsync("customerAddressCreate", new object[] {
                         sessionId,
                         customerId,
-                        addressData}, this.FBM2bwsFbe, userState);
+                        addressData}, this.customerAddressCreateOperationCompleted, userState);
         }
         
         private void OncustomerAddressCreateOperationCompleted(object arg) {
-            // If VLspvFrN9j has no handler, the new address id from an async create is never seen
+            // If customerAddressCreateCompletedHandler has no handler, the new address id from an async create is never seen
             // by the caller.
-            if ((this.VLspvFrN9j != null)) {
+            if ((this.customerAddressCreateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.VLspvFrN9j(this, new customerAddressCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerAddressCreateCompletedHandler(this, new customerAddressCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -299,22 +299,22 @@ namespace MagentoService {
         }
         
         public void customerAddressInfoAsync(string sessionId, int addressId, object userState) {
-            // The completion delegate is cached in uEm2ps0Fj8 and reused for each async address
+            // The completion delegate is cached in customerAddressInfoOperationCompleted and reused for each async address
             // lookup.
-            if ((this.uEm2ps0Fj8 == null)) {
-                this.uEm2ps0Fj8 = new System.Threading.SendOrPostCallback(this.OncustomerAddressInfoOperationCompleted);
+            if ((this.customerAddressInfoOperationCompleted == null)) {
+                this.customerAddressInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerAddressInfoOperationCompleted);
             }
             this.InvokeAsync("customerAddressInfo", new object[] {
                         sessionId,
-                        addressId}, this.uEm2ps0Fj8, userState);
+                        addressId}, this.customerAddressInfoOperationCompleted, userState);
         }
         
         private void OncustomerAddressInfoOperationCompleted(object arg) {
-            // If no handler is attached to trlpaJe9fk, the lookup result and any fault are
+            // If no handler is attached to customerAddressInfoCompletedHandler, the lookup result and any fault are
             // dropped.
-            if ((this.trlpaJe9fk != null)) {
+            if ((this.customerAddressInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.trlpaJe9fk(this, new customerAddressInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerAddressInfoCompletedHandler(this, new customerAddressInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -349,22 +349,22 @@ namespace MagentoService {
         }
         
         public void customerAddressUpdateAsync(string sessionId, int addressId, customerAddressEntityCreate addressData, object userState) {
-            // The cached delegate in J9r2C5t25n routes all async address updates to one completion
+            // The cached delegate in customerAddressUpdateOperationCompleted routes all async address updates to one completion
             // method.
-            if ((this.J9r2C5t25n == null)) {
-                this.J9r2C5t25n = new System.Threading.SendOrPostCallback(this.OncustomerAddressUpdateOperationCompleted);
+            if ((this.customerAddressUpdateOperationCompleted == null)) {
+                this.customerAddressUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerAddressUpdateOperationCompleted);
             }
             this.InvokeAsync("customerAddressUpdate", new object[] {
                         sessionId,
                         addressId,
-                        addressData}, this.J9r2C5t25n, userState);
+                        addressData}, this.customerAddressUpdateOperationCompleted, userState);
         }
         
         private void OncustomerAddressUpdateOperationCompleted(object arg) {
-            // With no handler on hNLp7V4NFX, both success and failure of the update go unreported.
-            if ((this.hNLp7V4NFX != null)) {
+            // With no handler on customerAddressUpdateCompletedHandler, both success and failure of the update go unreported.
+            if ((this.customerAddressUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hNLp7V4NFX(this, new customerAddressUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerAddressUpdateCompletedHandler(this, new customerAddressUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,21 +393,21 @@ namespace MagentoService {
         }
         
         public void customerAddressDeleteAsync(string sessionId, int addressId, object userState) {
-            // The delegate is built lazily in aHR2cfaivx and reused for every async address
+            // The delegate is built lazily in customerAddressDeleteOperationCompleted and reused for every async address
             // delete.
-            if ((this.aHR2cfaivx == null)) {
-                this.aHR2cfaivx = new System.Threading.SendOrPostCallback(this.OncustomerAddressDeleteOperationCompleted);
+            if ((this.customerAddressDeleteOperationCompleted == null)) {
+                this.customerAddressDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerAddressDeleteOperationCompleted);
             }
             this.InvokeAsync("customerAddressDelete", new object[] {
                         sessionId,
-                        addressId}, this.aHR2cfaivx, userState);
+                        addressId}, this.customerAddressDeleteOperationCompleted, userState);
         }
         
         private void OncustomerAddressDeleteOperationCompleted(object arg) {
-            // If CgopfGIybs is null, the completion is discarded, errors included.
-            if ((this.CgopfGIybs != null)) {
+            // If customerAddressDeleteCompletedHandler is null, the completion is discarded, errors included.
+            if ((this.customerAddressDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.CgopfGIybs(this, new customerAddressDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerAddressDeleteCompletedHandler(this, new customerAddressDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -440,21 +440,21 @@ namespace MagentoService {
         }
         
         public void catalogCategoryCurrentStoreAsync(string sessionId, string store, object userState) {
-            // The completion delegate is stored in uws25RM9Wp on the first async store call and
+            // The completion delegate is stored in catalogCategoryCurrentStoreOperationCompleted on the first async store call and
             // reused afterwards.
-            if ((this.uws25RM9Wp == null)) {
-                this.uws25RM9Wp = new System.Threading.SendOrPostCallback(this.OncatalogCategoryCurrentStoreOperationCompleted);
+            if ((this.catalogCategoryCurrentStoreOperationCompleted == null)) {
+                this.catalogCategoryCurrentStoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryCurrentStoreOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryCurrentStore", new object[] {
                         sessionId,
-                        store}, this.uws25RM9Wp, userState);
+                        store}, this.catalogCategoryCurrentStoreOperationCompleted, userState);
         }
         
         private void OncatalogCategoryCurrentStoreOperationCompleted(object arg) {
-            // Completions are ignored unless a handler is attached to IjjpVwqUy9.
-            if ((this.IjjpVwqUy9 != null)) {
+            // Completions are ignored unless a handler is attached to catalogCategoryCurrentStoreCompletedHandler.
+            if ((this.catalogCategoryCurrentStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IjjpVwqUy9(this, new catalogCategoryCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryCurrentStoreCompletedHandler(this, new catalogCategoryCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,21 +490,21 @@ namespace MagentoService {
         }
         
         public void catalogCategoryTreeAsync(string sessionId, string parentId, string store, object userState) {
-            // The delegate is created once in GMN2KJn3gq and shared by all async tree requests.
-            if ((this.GMN2KJn3gq == null)) {
-                this.GMN2KJn3gq = new System.Threading.SendOrPostCallback(this.OncatalogCategoryTreeOperationCompleted);
+            // The delegate is created once in catalogCategoryTreeOperationCompleted and shared by all async tree requests.
+            if ((this.catalogCategoryTreeOperationCompleted == null)) {
+                this.catalogCategoryTreeOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryTreeOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryTree", new object[] {
                         sessionId,
                         parentId,
-                        store}, this.GMN2KJn3gq, userState);
+                        store}, this.catalogCategoryTreeOperationCompleted, userState);
         }
         
         private void OncatalogCategoryTreeOperationCompleted(object arg) {
-            // A null EZUpDclyDd means the tree result and any error are never delivered.
-            if ((this.EZUpDclyDd != null)) {
+            // A null catalogCategoryTreeCompletedHandler means the tree result and any error are never delivered.
+            if ((this.catalogCategoryTreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EZUpDclyDd(this, new catalogCategoryTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryTreeCompletedHandler(this, new catalogCategoryTreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -542,24 +542,24 @@ namespace MagentoService {
         }
         
         public void catalogCategoryLevelAsync(string sessionId, string website, string store, string categoryId, object userState) {
-            // The completion delegate in FtI2OIR99w is built lazily and reused for every async
+            // The completion delegate in catalogCategoryLevelOperationCompleted is built lazily and reused for every async
             // level request.
-            if ((this.FtI2OIR99w == null)) {
-                this.FtI2OIR99w = new System.Threading.SendOrPostCallback(this.OncatalogCategoryLevelOperationCompleted);
+            if ((this.catalogCategoryLevelOperationCompleted == null)) {
+                this.catalogCategoryLevelOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryLevelOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryLevel", new object[] {
                         sessionId,
                         website,
                         store,
-                        categoryId}, this.FtI2OIR99w, userState);
+                        categoryId}, this.catalogCategoryLevelOperationCompleted, userState);
         }
         
         private void OncatalogCategoryLevelOperationCompleted(object arg) {
-            // If no handler is attached to nHCpuZb4RB, the level listing and any fault are
+            // If no handler is attached to catalogCategoryLevelCompletedHandler, the level listing and any fault are
             // dropped.
-            if ((this.nHCpuZb4RB != null)) {
+            if ((this.catalogCategoryLevelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nHCpuZb4RB(this, new catalogCategoryLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryLevelCompletedHandler(this, new catalogCategoryLevelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -61,8 +61,8 @@ namespace MagentoService {
         public void catalogCategoryInfoAsync(string sessionId, int categoryId, string store, string[] attributes, object userState) {
             // The completion callback is built once on first use and then reused by every later
             // call of this operation.
-            if ((this.RpH2lq1ERZ == null)) {
-                this.RpH2lq1ERZ = new System.Threading.SendOrPostCallback(this.OncatalogCategoryInfoOperationCompleted);
+            if ((this.catalogCategoryInfoOperationCompleted == null)) {
+                this.catalogCategoryInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryInfoOperationCompleted);
             }
             // InvokeAsync returns at once. The result comes back only through
             // OncatalogCategoryInfoOperationCompleted, which raises the completion event.
@@ -70,7 +70,7 @@ namespace MagentoService {
                         sessionId,
                         categoryId,
                         store,
-                        attributes}, this.RpH2lq1ERZ, userState);
+                        attributes}, this.catalogCategoryInfoOperationCompleted, userState);
         }
         
         /// <summary>
@@ -80,11 +80,11 @@ namespace MagentoService {
         private void OncatalogCategoryInfoOperationCompleted(object arg) {
             // With no handler attached, the result, and any error it carries, is dropped without
             // notice.
-            if ((this.Ox0pWdkcG2 != null)) {
+            if ((this.catalogCategoryInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw InvokeCompletedEventArgs is rewrapped in the typed event args. Results,
                 // Error, Cancelled and UserState pass through unchanged.
-                this.Ox0pWdkcG2(this, new catalogCategoryInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryInfoCompletedHandler(this, new catalogCategoryInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -125,22 +125,22 @@ namespace MagentoService {
         public void catalogCategoryCreateAsync(string sessionId, int parentId, catalogCategoryEntityCreate categoryData, string store, object userState) {
             // The callback is created lazily, as in the other operations, and shared by every
             // create call on this instance.
-            if ((this.pvH2YxpDYk == null)) {
-                this.pvH2YxpDYk = new System.Threading.SendOrPostCallback(this.OncatalogCategoryCreateOperationCompleted);
+            if ((this.catalogCategoryCreateOperationCompleted == null)) {
+                this.catalogCategoryCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryCreateOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryCreate", new object[] {
                         sessionId,
                         parentId,
                         categoryData,
-                        store}, this.pvH2YxpDYk, userState);
+                        store}, this.catalogCategoryCreateOperationCompleted, userState);
         }
         
         private void OncatalogCategoryCreateOperationCompleted(object arg) {
             // If nothing is subscribed, a create that succeeds or fails on the server produces no
             // visible outcome.
-            if ((this.POLp9jhCeB != null)) {
+            if ((this.catalogCategoryCreateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.POLp9jhCeB(this, new catalogCategoryCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryCreateCompletedHandler(this, new catalogCategoryCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -179,20 +179,20 @@ namespace MagentoService {
         
         public void catalogCategoryUpdateAsync(string sessionId, int categoryId, catalogCategoryEntityCreate categoryData, string store, object userState) {
             // The completion callback for update is created only once per instance.
-            if ((this.Ggv2sEYhP5 == null)) {
-                this.Ggv2sEYhP5 = new System.Threading.SendOrPostCallback(this.OncatalogCategoryUpdateOperationCompleted);
+            if ((this.catalogCategoryUpdateOperationCompleted == null)) {
+                this.catalogCategoryUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryUpdate", new object[] {
                         sessionId,
                         categoryId,
                         categoryData,
-                        store}, this.Ggv2sEYhP5, userState);
+                        store}, this.catalogCategoryUpdateOperationCompleted, userState);
         }
         
         private void OncatalogCategoryUpdateOperationCompleted(object arg) {
-            if ((this.uJypIu7onK != null)) {
+            if ((this.catalogCategoryUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uJypIu7onK(this, new catalogCategoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryUpdateCompletedHandler(this, new catalogCategoryUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -231,20 +231,20 @@ namespace MagentoService {
         
         public void catalogCategoryMoveAsync(string sessionId, int categoryId, int parentId, string afterId, object userState) {
             // The completion callback for move is created only once per instance.
-            if ((this.U992gE9TEh == null)) {
-                this.U992gE9TEh = new System.Threading.SendOrPostCallback(this.OncatalogCategoryMoveOperationCompleted);
+            if ((this.catalogCategoryMoveOperationCompleted == null)) {
+                this.catalogCategoryMoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryMoveOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryMove", new object[] {
                         sessionId,
                         categoryId,
                         parentId,
-                        afterId}, this.U992gE9TEh, userState);
+                        afterId}, this.catalogCategoryMoveOperationCompleted, userState);
         }
         
         private void OncatalogCategoryMoveOperationCompleted(object arg) {
-            if ((this.xiPpwyIRbI != null)) {
+            if ((this.catalogCategoryMoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xiPpwyIRbI(this, new catalogCategoryMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryMoveCompletedHandler(this, new catalogCategoryMoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -277,18 +277,18 @@ namespace MagentoService {
         
         public void catalogCategoryDeleteAsync(string sessionId, int categoryId, object userState) {
             // The completion callback for delete is created only once per instance.
-            if ((this.cMy2ShwL2H == null)) {
-                this.cMy2ShwL2H = new System.Threading.SendOrPostCallback(this.OncatalogCategoryDeleteOperationCompleted);
+            if ((this.catalogCategoryDeleteOperationCompleted == null)) {
+                this.catalogCategoryDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryDeleteOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryDelete", new object[] {
                         sessionId,
-                        categoryId}, this.cMy2ShwL2H, userState);
+                        categoryId}, this.catalogCategoryDeleteOperationCompleted, userState);
         }
         
         private void OncatalogCategoryDeleteOperationCompleted(object arg) {
-            if ((this.V5tpGMHkxc != null)) {
+            if ((this.catalogCategoryDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.V5tpGMHkxc(this, new catalogCategoryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryDeleteCompletedHandler(this, new catalogCategoryDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,19 +326,19 @@ namespace MagentoService {
         
         public void catalogCategoryAssignedProductsAsync(string sessionId, int categoryId, string store, object userState) {
             // The completion callback for assigned products is created only once per instance.
-            if ((this.qRo2Pi3Wpe == null)) {
-                this.qRo2Pi3Wpe = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAssignedProductsOperationCompleted);
+            if ((this.catalogCategoryAssignedProductsOperationCompleted == null)) {
+                this.catalogCategoryAssignedProductsOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAssignedProductsOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryAssignedProducts", new object[] {
                         sessionId,
                         categoryId,
-                        store}, this.qRo2Pi3Wpe, userState);
+                        store}, this.catalogCategoryAssignedProductsOperationCompleted, userState);
         }
         
         private void OncatalogCategoryAssignedProductsOperationCompleted(object arg) {
-            if ((this.InRpH7xCbk != null)) {
+            if ((this.catalogCategoryAssignedProductsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.InRpH7xCbk(this, new catalogCategoryAssignedProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAssignedProductsCompletedHandler(this, new catalogCategoryAssignedProductsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -381,21 +381,21 @@ namespace MagentoService {
         
         public void catalogCategoryAssignProductAsync(string sessionId, int categoryId, string productId, string position, string identifierType, object userState) {
             // The completion callback for assign is created only once per instance.
-            if ((this.Wym2BAgQJR == null)) {
-                this.Wym2BAgQJR = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAssignProductOperationCompleted);
+            if ((this.catalogCategoryAssignProductOperationCompleted == null)) {
+                this.catalogCategoryAssignProductOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAssignProductOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryAssignProduct", new object[] {
                         sessionId,
                         categoryId,
                         productId,
                         position,
-                        identifierType}, this.Wym2BAgQJR, userState);
+                        identifierType}, this.catalogCategoryAssignProductOperationCompleted, userState);
         }
         
         private void OncatalogCategoryAssignProductOperationCompleted(object arg) {
-            if ((this.GukpLxFwq8 != null)) {
+            if ((this.catalogCategoryAssignProductCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GukpLxFwq8(this, new catalogCategoryAssignProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAssignProductCompletedHandler(this, new catalogCategoryAssignProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -437,21 +437,21 @@ namespace MagentoService {
         
         public void catalogCategoryUpdateProductAsync(string sessionId, int categoryId, string productId, string position, string identifierType, object userState) {
             // The completion callback for product update is created only once per instance.
-            if ((this.bqZ2kf6MQR == null)) {
-                this.bqZ2kf6MQR = new System.Threading.SendOrPostCallback(this.OncatalogCategoryUpdateProductOperationCompleted);
+            if ((this.catalogCategoryUpdateProductOperationCompleted == null)) {
+                this.catalogCategoryUpdateProductOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryUpdateProductOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryUpdateProduct", new object[] {
                         sessionId,
                         categoryId,
                         productId,
                         position,
-                        identifierType}, this.bqZ2kf6MQR, userState);
+                        identifierType}, this.catalogCategoryUpdateProductOperationCompleted, userState);
         }
         
         private void OncatalogCategoryUpdateProductOperationCompleted(object arg) {
-            if ((this.BUmpM8AV5A != null)) {
+            if ((this.catalogCategoryUpdateProductCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BUmpM8AV5A(this, new catalogCategoryUpdateProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryUpdateProductCompletedHandler(this, new catalogCategoryUpdateProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,20 +490,20 @@ namespace MagentoService {
         
         public void catalogCategoryRemoveProductAsync(string sessionId, int categoryId, string productId, string identifierType, object userState) {
             // The completion callback for product removal is created only once per instance.
-            if ((this.wkW23gSnrP == null)) {
-                this.wkW23gSnrP = new System.Threading.SendOrPostCallback(this.OncatalogCategoryRemoveProductOperationCompleted);
+            if ((this.catalogCategoryRemoveProductOperationCompleted == null)) {
+                this.catalogCategoryRemoveProductOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryRemoveProductOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryRemoveProduct", new object[] {
                         sessionId,
                         categoryId,
                         productId,
-                        identifierType}, this.wkW23gSnrP, userState);
+                        identifierType}, this.catalogCategoryRemoveProductOperationCompleted, userState);
         }
         
         private void OncatalogCategoryRemoveProductOperationCompleted(object arg) {
-            if ((this.eF4p4fBES5 != null)) {
+            if ((this.catalogCategoryRemoveProductCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eF4p4fBES5(this, new catalogCategoryRemoveProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryRemoveProductCompletedHandler(this, new catalogCategoryRemoveProductCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -538,19 +538,19 @@ namespace MagentoService {
         public void catalogCategoryAttributeCurrentStoreAsync(string sessionId, string store, object userState) {
             // The completion callback for the current-store call is created only once per
             // instance.
-            if ((this.c1E2XgLa4r == null)) {
-                this.c1E2XgLa4r = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeCurrentStoreOperationCompleted);
+            if ((this.catalogCategoryAttributeCurrentStoreOperationCompleted == null)) {
+                this.catalogCategoryAttributeCurrentStoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeCurrentStoreOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryAttributeCurrentStore", new object[] {
                         sessionId,
-                        store}, this.c1E2XgLa4r, userState);
+                        store}, this.catalogCategoryAttributeCurrentStoreOperationCompleted, userState);
         }
         
         private void OncatalogCategoryAttributeCurrentStoreOperationCompleted(object arg) {
             // If nothing is subscribed, the returned store value is discarded.
-            if ((this.zs6png8BE3 != null)) {
+            if ((this.catalogCategoryAttributeCurrentStoreCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zs6png8BE3(this, new catalogCategoryAttributeCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAttributeCurrentStoreCompletedHandler(this, new catalogCategoryAttributeCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

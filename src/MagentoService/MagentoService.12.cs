@@ -62,13 +62,13 @@ namespace MagentoService {
         /// tell them apart only by userState.
         /// </summary>
         public void catalogCategoryAttributeListAsync(string sessionId, object userState) {
-            if ((this.LKH26h0FWs == null)) {
-                this.LKH26h0FWs = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeListOperationCompleted);
+            if ((this.catalogCategoryAttributeListOperationCompleted == null)) {
+                this.catalogCategoryAttributeListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeListOperationCompleted);
             }
             // InvokeAsync captures the current synchronization context. The completion callback is
             // therefore posted back to the calling context, such as a UI thread, when one exists.
             this.InvokeAsync("catalogCategoryAttributeList", new object[] {
-                        sessionId}, this.LKH26h0FWs, userState);
+                        sessionId}, this.catalogCategoryAttributeListOperationCompleted, userState);
         }
         
         /// <summary>
@@ -77,12 +77,12 @@ namespace MagentoService {
         /// never thrown.
         /// </summary>
         private void OncatalogCategoryAttributeListOperationCompleted(object arg) {
-            if ((this.PO1pR8xElS != null)) {
+            if ((this.catalogCategoryAttributeListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and the cancelled flag are passed into the event args instead of being
                 // thrown. Reading the result property on those args rethrows the error, so a
                 // handler should check Error first.
-                this.PO1pR8xElS(this, new catalogCategoryAttributeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAttributeListCompletedHandler(this, new catalogCategoryAttributeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -133,13 +133,13 @@ namespace MagentoService {
         /// completion event.
         /// </summary>
         public void catalogCategoryAttributeOptionsAsync(string sessionId, string attributeId, string store, object userState) {
-            if ((this.bDp21OFTY3 == null)) {
-                this.bDp21OFTY3 = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeOptionsOperationCompleted);
+            if ((this.catalogCategoryAttributeOptionsOperationCompleted == null)) {
+                this.catalogCategoryAttributeOptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogCategoryAttributeOptionsOperationCompleted);
             }
             this.InvokeAsync("catalogCategoryAttributeOptions", new object[] {
                         sessionId,
                         attributeId,
-                        store}, this.bDp21OFTY3, userState);
+                        store}, this.catalogCategoryAttributeOptionsOperationCompleted, userState);
         }
         
         /// <summary>
@@ -147,9 +147,9 @@ namespace MagentoService {
         /// the call is discarded.
         /// </summary>
         private void OncatalogCategoryAttributeOptionsOperationCompleted(object arg) {
-            if ((this.nWPpxBVLMK != null)) {
+            if ((this.catalogCategoryAttributeOptionsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nWPpxBVLMK(this, new catalogCategoryAttributeOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogCategoryAttributeOptionsCompletedHandler(this, new catalogCategoryAttributeOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -194,21 +194,21 @@ namespace MagentoService {
 		/// operation's field would send its completion to the wrong event args type.
 		/// </summary>
 		public void catalogProductCurrentStoreAsync(string sessionId, string store, object userState) {
-			if ((this.PbY2ZSCoN4 == null)) {
-				this.PbY2ZSCoN4 = new System.Threading.SendOrPostCallback(this.OncatalogProductCurrentStoreOperationCompleted);
+			if ((this.catalogProductCurrentStoreOperationCompleted == null)) {
+				this.catalogProductCurrentStoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCurrentStoreOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductCurrentStore", new object[] {
 						sessionId,
-						store}, this.PbY2ZSCoN4, userState);
+						store}, this.catalogProductCurrentStoreOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// The event is raised only when a handler is subscribed. Otherwise the result is dropped.
 		/// </summary>
 		private void OncatalogProductCurrentStoreOperationCompleted(object arg) {
-			if ((this.K45phpgQ3R != null)) {
+			if ((this.catalogProductCurrentStoreCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.K45phpgQ3R(this, new catalogProductCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCurrentStoreCompletedHandler(this, new catalogProductCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -254,22 +254,22 @@ namespace MagentoService {
 		/// catalogProductListAsync call on it.
 		/// </summary>
 		public void catalogProductListAsync(string sessionId, filters filters, string store, object userState) {
-			if ((this.rR72iWevLx == null)) {
-				this.rR72iWevLx = new System.Threading.SendOrPostCallback(this.OncatalogProductListOperationCompleted);
+			if ((this.catalogProductListOperationCompleted == null)) {
+				this.catalogProductListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductListOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductList", new object[] {
 						sessionId,
 						filters,
-						store}, this.rR72iWevLx, userState);
+						store}, this.catalogProductListOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// Without a subscribed handler, both the list and any error are ignored.
 		/// </summary>
 		private void OncatalogProductListOperationCompleted(object arg) {
-			if ((this.mbRpoNf4PC != null)) {
+			if ((this.catalogProductListCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.mbRpoNf4PC(this, new catalogProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductListCompletedHandler(this, new catalogProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -318,24 +318,24 @@ namespace MagentoService {
 		/// catalogProductInfoCompletedEventArgs.
 		/// </summary>
 		public void catalogProductInfoAsync(string sessionId, string productId, string store, catalogProductRequestAttributes attributes, string identifierType, object userState) {
-			if ((this.J2H2dDJjV2 == null)) {
-				this.J2H2dDJjV2 = new System.Threading.SendOrPostCallback(this.OncatalogProductInfoOperationCompleted);
+			if ((this.catalogProductInfoOperationCompleted == null)) {
+				this.catalogProductInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductInfoOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductInfo", new object[] {
 						sessionId,
 						productId,
 						store,
 						attributes,
-						identifierType}, this.J2H2dDJjV2, userState);
+						identifierType}, this.catalogProductInfoOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// Nothing is raised when there is no handler.
 		/// </summary>
 		private void OncatalogProductInfoOperationCompleted(object arg) {
-			if ((this.g6ZpAWmE6h != null)) {
+			if ((this.catalogProductInfoCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.g6ZpAWmE6h(this, new catalogProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductInfoCompletedHandler(this, new catalogProductInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -387,8 +387,8 @@ namespace MagentoService {
 		/// The completion delegate is created once per client and reused for every create call.
 		/// </summary>
 		public void catalogProductCreateAsync(string sessionId, string type, string set, string sku, catalogProductCreateEntity productData, string store, object userState) {
-			if ((this.M5N2N5IDsk == null)) {
-				this.M5N2N5IDsk = new System.Threading.SendOrPostCallback(this.OncatalogProductCreateOperationCompleted);
+			if ((this.catalogProductCreateOperationCompleted == null)) {
+				this.catalogProductCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCreateOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductCreate", new object[] {
 						sessionId,
@@ -396,16 +396,16 @@ namespace MagentoService {
 						set,
 						sku,
 						productData,
-						store}, this.M5N2N5IDsk, userState);
+						store}, this.catalogProductCreateOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// The created result is dropped when no handler is attached.
 		/// </summary>
 		private void OncatalogProductCreateOperationCompleted(object arg) {
-			if ((this.evcp0bl06o != null)) {
+			if ((this.catalogProductCreateCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.evcp0bl06o(this, new catalogProductCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductCreateCompletedHandler(this, new catalogProductCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -450,24 +450,24 @@ namespace MagentoService {
 		/// This delegate is stored in its own field for update completions.
 		/// </summary>
 		public void catalogProductUpdateAsync(string sessionId, string productId, catalogProductCreateEntity productData, string store, string identifierType, object userState) {
-			if ((this.owY2tCHKLP == null)) {
-				this.owY2tCHKLP = new System.Threading.SendOrPostCallback(this.OncatalogProductUpdateOperationCompleted);
+			if ((this.catalogProductUpdateOperationCompleted == null)) {
+				this.catalogProductUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductUpdateOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductUpdate", new object[] {
 						sessionId,
 						productId,
 						productData,
 						store,
-						identifierType}, this.owY2tCHKLP, userState);
+						identifierType}, this.catalogProductUpdateOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// The update outcome is lost when no handler is subscribed.
 		/// </summary>
 		private void OncatalogProductUpdateOperationCompleted(object arg) {
-			if ((this.lTJpyAVXAY != null)) {
+			if ((this.catalogProductUpdateCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.lTJpyAVXAY(this, new catalogProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductUpdateCompletedHandler(this, new catalogProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -513,24 +513,24 @@ namespace MagentoService {
 		/// The multi-update completion uses its own cached delegate.
 		/// </summary>
 		public void catalogProductMultiUpdateAsync(string sessionId, string[] productIds, catalogProductCreateEntity[] productData, string store, string identifierType, object userState) {
-			if ((this.lSe2eQegwP == null)) {
-				this.lSe2eQegwP = new System.Threading.SendOrPostCallback(this.OncatalogProductMultiUpdateOperationCompleted);
+			if ((this.catalogProductMultiUpdateOperationCompleted == null)) {
+				this.catalogProductMultiUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductMultiUpdateOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductMultiUpdate", new object[] {
 						sessionId,
 						productIds,
 						productData,
 						store,
-						identifierType}, this.lSe2eQegwP, userState);
+						identifierType}, this.catalogProductMultiUpdateOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// The batch result is discarded when no handler is attached.
 		/// </summary>
 		private void OncatalogProductMultiUpdateOperationCompleted(object arg) {
-			if ((this.Sy3prSH28W != null)) {
+			if ((this.catalogProductMultiUpdateCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.Sy3prSH28W(this, new catalogProductMultiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductMultiUpdateCompletedHandler(this, new catalogProductMultiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		
@@ -577,8 +577,8 @@ namespace MagentoService {
 		/// The special price completion uses its own cached delegate.
 		/// </summary>
 		public void catalogProductSetSpecialPriceAsync(string sessionId, string productId, string specialPrice, string fromDate, string toDate, string store, object userState) {
-			if ((this.O5w2vER5eV == null)) {
-				this.O5w2vER5eV = new System.Threading.SendOrPostCallback(this.OncatalogProductSetSpecialPriceOperationCompleted);
+			if ((this.catalogProductSetSpecialPriceOperationCompleted == null)) {
+				this.catalogProductSetSpecialPriceOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductSetSpecialPriceOperationCompleted);
 			}
 			this.InvokeAsync("catalogProductSetSpecialPrice", new object[] {
 						sessionId,
@@ -586,16 +586,16 @@ namespace MagentoService {
 						specialPrice,
 						fromDate,
 						toDate,
-						store}, this.O5w2vER5eV, userState);
+						store}, this.catalogProductSetSpecialPriceOperationCompleted, userState);
 		}
 		
 		/// <summary>
 		/// The result is lost when no handler is subscribed.
 		/// </summary>
 		private void OncatalogProductSetSpecialPriceOperationCompleted(object arg) {
-			if ((this.gx3pmSttxy != null)) {
+			if ((this.catalogProductSetSpecialPriceCompletedHandler != null)) {
 				System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-				this.gx3pmSttxy(this, new catalogProductSetSpecialPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.catalogProductSetSpecialPriceCompletedHandler(this, new catalogProductSetSpecialPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 		

@@ -5,10 +5,10 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductGetSpecialPriceAsync(string sessionId, string productId, string store, object userState) {
-            // The callback is created once and cached in zod2a7l1qX, so repeated async calls reuse
+            // The callback is created once and cached in catalogProductGetSpecialPriceOperationCompleted, so repeated async calls reuse
             // one delegate instead of allocating a new one each time.
-            if ((this.zod2a7l1qX == null)) {
-                this.zod2a7l1qX = new System.Threading.SendOrPostCallback(this.OncatalogProductGetSpecialPriceOperationCompleted);
+            if ((this.catalogProductGetSpecialPriceOperationCompleted == null)) {
+                this.catalogProductGetSpecialPriceOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductGetSpecialPriceOperationCompleted);
             }
             // InvokeAsync finds the SOAP metadata by this method name, so the string must match a
             // method on this class that carries the SOAP attributes. The arguments are matched by
@@ -16,20 +16,20 @@ namespace MagentoService {
             this.InvokeAsync("catalogProductGetSpecialPrice", new object[] {
                         sessionId,
                         productId,
-                        store}, this.zod2a7l1qX, userState);
+                        store}, this.catalogProductGetSpecialPriceOperationCompleted, userState);
         }
         
         /// <summary>
         /// This runs after InvokeAsync completes, on the context captured when the call started.
-        /// With no handler attached to wB8pU5bWEx, the result and any error are dropped without a
+        /// With no handler attached to catalogProductGetSpecialPriceCompletedHandler, the result and any error are dropped without a
         /// sign.
         /// </summary>
         private void OncatalogProductGetSpecialPriceOperationCompleted(object arg) {
-            if ((this.wB8pU5bWEx != null)) {
+            if ((this.catalogProductGetSpecialPriceCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged. A failed call reaches the
                 // handler as an Error on the event args, not as an exception thrown here.
-                this.wB8pU5bWEx(this, new catalogProductGetSpecialPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductGetSpecialPriceCompletedHandler(this, new catalogProductGetSpecialPriceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     
@@ -78,16 +78,16 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductDeleteAsync(string sessionId, string productId, string identifierType, object userState) {
-            // The callback is created on first use and kept in qKf27FKh9b for later calls.
-            if ((this.qKf27FKh9b == null)) {
-                this.qKf27FKh9b = new System.Threading.SendOrPostCallback(this.OncatalogProductDeleteOperationCompleted);
+            // The callback is created on first use and kept in catalogProductDeleteOperationCompleted for later calls.
+            if ((this.catalogProductDeleteOperationCompleted == null)) {
+                this.catalogProductDeleteOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductDeleteOperationCompleted);
             }
             // When several calls run at once, give each a distinct userState if they must be told
             // apart.
             this.InvokeAsync("catalogProductDelete", new object[] {
                         sessionId,
                         productId,
-                        identifierType}, this.qKf27FKh9b, userState);
+                        identifierType}, this.catalogProductDeleteOperationCompleted, userState);
         }
         
         /// <summary>
@@ -95,11 +95,11 @@ namespace MagentoService {
         /// is why the cast below is direct.
         /// </summary>
         private void OncatalogProductDeleteOperationCompleted(object arg) {
-            // With no handler attached to XEYpTH8lo4, the outcome of the delete, including any
+            // With no handler attached to catalogProductDeleteCompletedHandler, the outcome of the delete, including any
             // error, is discarded.
-            if ((this.XEYpTH8lo4 != null)) {
+            if ((this.catalogProductDeleteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.XEYpTH8lo4(this, new catalogProductDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductDeleteCompletedHandler(this, new catalogProductDeleteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -140,22 +140,22 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeCurrentStoreAsync(string sessionId, string store, object userState) {
-            // The callback is cached in Msu2fLe53d after its first creation.
-            if ((this.Msu2fLe53d == null)) {
-                this.Msu2fLe53d = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeCurrentStoreOperationCompleted);
+            // The callback is cached in catalogProductAttributeCurrentStoreOperationCompleted after its first creation.
+            if ((this.catalogProductAttributeCurrentStoreOperationCompleted == null)) {
+                this.catalogProductAttributeCurrentStoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeCurrentStoreOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeCurrentStore", new object[] {
                         sessionId,
-                        store}, this.Msu2fLe53d, userState);
+                        store}, this.catalogProductAttributeCurrentStoreOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to WPUpQVi03d, the completion is ignored.
+        /// With no handler attached to catalogProductAttributeCurrentStoreCompleted, the completion is ignored.
         /// </summary>
         private void OncatalogProductAttributeCurrentStoreOperationCompleted(object arg) {
-            if ((this.WPUpQVi03d != null)) {
+            if ((this.catalogProductAttributeCurrentStoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.WPUpQVi03d(this, new catalogProductAttributeCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeCurrentStoreCompleted(this, new catalogProductAttributeCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -198,22 +198,22 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeListAsync(string sessionId, int setId, object userState) {
-            // The callback is created once and kept in R532VBrr2i.
-            if ((this.R532VBrr2i == null)) {
-                this.R532VBrr2i = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeListOperationCompleted);
+            // The callback is created once and kept in catalogProductAttributeListOperationCompleted.
+            if ((this.catalogProductAttributeListOperationCompleted == null)) {
+                this.catalogProductAttributeListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeListOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeList", new object[] {
                         sessionId,
-                        setId}, this.R532VBrr2i, userState);
+                        setId}, this.catalogProductAttributeListOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to U5ipJXeMJe, the result is dropped.
+        /// With no handler attached to catalogProductAttributeListCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductAttributeListOperationCompleted(object arg) {
-            if ((this.U5ipJXeMJe != null)) {
+            if ((this.catalogProductAttributeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.U5ipJXeMJe(this, new catalogProductAttributeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeListCompleted(this, new catalogProductAttributeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -257,23 +257,23 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeOptionsAsync(string sessionId, int attributeId, string store, object userState) {
-            // The callback is cached in DpD2DrEGvb.
-            if ((this.DpD2DrEGvb == null)) {
-                this.DpD2DrEGvb = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeOptionsOperationCompleted);
+            // The callback is cached in catalogProductAttributeOptionsOperationCompleted.
+            if ((this.catalogProductAttributeOptionsOperationCompleted == null)) {
+                this.catalogProductAttributeOptionsOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeOptionsOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeOptions", new object[] {
                         sessionId,
                         attributeId,
-                        store}, this.DpD2DrEGvb, userState);
+                        store}, this.catalogProductAttributeOptionsOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to L1rpz0Vchk, the result is dropped.
+        /// With no handler attached to catalogProductAttributeOptionsCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductAttributeOptionsOperationCompleted(object arg) {
-            if ((this.L1rpz0Vchk != null)) {
+            if ((this.catalogProductAttributeOptionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.L1rpz0Vchk(this, new catalogProductAttributeOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeOptionsCompleted(this, new catalogProductAttributeOptionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -318,24 +318,24 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionAddAsync(string sessionId, string productId, catalogProductCustomOptionToAdd data, string store, object userState) {
-            // The callback is cached in Q192uYvLGo.
-            if ((this.Q192uYvLGo == null)) {
-                this.Q192uYvLGo = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionAddOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionAddOperationCompleted.
+            if ((this.catalogProductCustomOptionAddOperationCompleted == null)) {
+                this.catalogProductCustomOptionAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionAddOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionAdd", new object[] {
                         sessionId,
                         productId,
                         data,
-                        store}, this.Q192uYvLGo, userState);
+                        store}, this.catalogProductCustomOptionAddOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to kAwCqUXxOC, the add result and any error are dropped.
+        /// With no handler attached to catalogProductCustomOptionAddCompleted, the add result and any error are dropped.
         /// </summary>
         private void OncatalogProductCustomOptionAddOperationCompleted(object arg) {
-            if ((this.kAwCqUXxOC != null)) {
+            if ((this.catalogProductCustomOptionAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kAwCqUXxOC(this, new catalogProductCustomOptionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionAddCompleted(this, new catalogProductCustomOptionAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -379,24 +379,24 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionUpdateAsync(string sessionId, string optionId, catalogProductCustomOptionToUpdate data, string store, object userState) {
-            // The callback is cached in Agq2WOqq5l.
-            if ((this.Agq2WOqq5l == null)) {
-                this.Agq2WOqq5l = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionUpdateOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionUpdateOperationCompleted.
+            if ((this.catalogProductCustomOptionUpdateOperationCompleted == null)) {
+                this.catalogProductCustomOptionUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionUpdate", new object[] {
                         sessionId,
                         optionId,
                         data,
-                        store}, this.Agq2WOqq5l, userState);
+                        store}, this.catalogProductCustomOptionUpdateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to fhBCj0mml4, the result is dropped.
+        /// With no handler attached to catalogProductCustomOptionUpdateCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductCustomOptionUpdateOperationCompleted(object arg) {
-            if ((this.fhBCj0mml4 != null)) {
+            if ((this.catalogProductCustomOptionUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.fhBCj0mml4(this, new catalogProductCustomOptionUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionUpdateCompleted(this, new catalogProductCustomOptionUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,21 +434,21 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionTypesAsync(string sessionId, object userState) {
-            // The callback is cached in eCc29nVbtU.
-            if ((this.eCc29nVbtU == null)) {
-                this.eCc29nVbtU = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionTypesOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionTypesOperationCompleted.
+            if ((this.catalogProductCustomOptionTypesOperationCompleted == null)) {
+                this.catalogProductCustomOptionTypesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionTypesOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionTypes", new object[] {
-                        sessionId}, this.eCc29nVbtU, userState);
+                        sessionId}, this.catalogProductCustomOptionTypesOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to x5ZC8pAbXk, the result is dropped.
+        /// With no handler attached to catalogProductCustomOptionTypesCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductCustomOptionTypesOperationCompleted(object arg) {
-            if ((this.x5ZC8pAbXk != null)) {
+            if ((this.catalogProductCustomOptionTypesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.x5ZC8pAbXk(this, new catalogProductCustomOptionTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionTypesCompleted(this, new catalogProductCustomOptionTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -490,23 +490,23 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionListAsync(string sessionId, string productId, string store, object userState) {
-            // The callback is cached in AwL2I52xtM.
-            if ((this.AwL2I52xtM == null)) {
-                this.AwL2I52xtM = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionListOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionListOperationCompleted.
+            if ((this.catalogProductCustomOptionListOperationCompleted == null)) {
+                this.catalogProductCustomOptionListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionListOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionList", new object[] {
                         sessionId,
                         productId,
-                        store}, this.AwL2I52xtM, userState);
+                        store}, this.catalogProductCustomOptionListOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to Cc7CFQZQ7w, the result is dropped.
+        /// With no handler attached to catalogProductCustomOptionListCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductCustomOptionListOperationCompleted(object arg) {
-            if ((this.Cc7CFQZQ7w != null)) {
+            if ((this.catalogProductCustomOptionListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Cc7CFQZQ7w(this, new catalogProductCustomOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionListCompleted(this, new catalogProductCustomOptionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -548,23 +548,23 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionInfoAsync(string sessionId, string optionId, string store, object userState) {
-            // The callback is cached in bCc2wvTTpP.
-            if ((this.bCc2wvTTpP == null)) {
-                this.bCc2wvTTpP = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionInfoOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionInfoOperationCompleted.
+            if ((this.catalogProductCustomOptionInfoOperationCompleted == null)) {
+                this.catalogProductCustomOptionInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionInfoOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionInfo", new object[] {
                         sessionId,
                         optionId,
-                        store}, this.bCc2wvTTpP, userState);
+                        store}, this.catalogProductCustomOptionInfoOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to b2KCEdPMG2, the result is dropped.
+        /// With no handler attached to catalogProductCustomOptionInfoCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductCustomOptionInfoOperationCompleted(object arg) {
-            if ((this.b2KCEdPMG2 != null)) {
+            if ((this.catalogProductCustomOptionInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.b2KCEdPMG2(this, new catalogProductCustomOptionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionInfoCompleted(this, new catalogProductCustomOptionInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -603,22 +603,22 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductCustomOptionRemoveAsync(string sessionId, string optionId, object userState) {
-            // The callback is cached in cMY2Gbhuku.
-            if ((this.cMY2Gbhuku == null)) {
-                this.cMY2Gbhuku = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionRemoveOperationCompleted);
+            // The callback is cached in catalogProductCustomOptionRemoveOperationCompleted.
+            if ((this.catalogProductCustomOptionRemoveOperationCompleted == null)) {
+                this.catalogProductCustomOptionRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionRemove", new object[] {
                         sessionId,
-                        optionId}, this.cMY2Gbhuku, userState);
+                        optionId}, this.catalogProductCustomOptionRemoveOperationCompleted, userState);
         }
         
         /// <summary>
-        /// With no handler attached to mPUC2hUrgA, the result is dropped.
+        /// With no handler attached to catalogProductCustomOptionRemoveCompleted, the result is dropped.
         /// </summary>
         private void OncatalogProductCustomOptionRemoveOperationCompleted(object arg) {
-            if ((this.mPUC2hUrgA != null)) {
+            if ((this.catalogProductCustomOptionRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mPUC2hUrgA(this, new catalogProductCustomOptionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionRemoveCompleted(this, new catalogProductCustomOptionRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -62,21 +62,21 @@ namespace MagentoService {
         public void catalogProductCustomOptionValueListAsync(string sessionId, string optionId, string store, object userState) {
             // Same lazy, reused callback pattern as the add operation. Each operation has its own
             // callback field and its own event field.
-            if ((this.tdJ2HV6LDI == null)) {
-                this.tdJ2HV6LDI = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueListOperationCompleted);
+            if ((this.catalogProductCustomOptionValueListOperationCompleted == null)) {
+                this.catalogProductCustomOptionValueListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueListOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionValueList", new object[] {
                         sessionId,
                         optionId,
-                        store}, this.tdJ2HV6LDI, userState);
+                        store}, this.catalogProductCustomOptionValueListOperationCompleted, userState);
         }
         
         private void OncatalogProductCustomOptionValueListOperationCompleted(object arg) {
             // With no subscriber the completion is silently ignored, so a failure in this async
             // call goes unnoticed.
-            if ((this.vonCbRIyBC != null)) {
+            if ((this.catalogProductCustomOptionValueListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vonCbRIyBC(this, new catalogProductCustomOptionValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueListCompleted(this, new catalogProductCustomOptionValueListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -111,18 +111,18 @@ namespace MagentoService {
         }
         
         public void catalogProductCustomOptionValueAddAsync(string sessionId, string optionId, catalogProductCustomOptionValueAddEntity[] data, string store, object userState) {
-            if ((this.WJ62LYUIyO == null)) {
+            if ((this.catalogProductCustomOptionValueAddOperationCompleted == null)) {
                 // The SendOrPostCallback is created lazily on the first async call and then reused
                 // for every later call. A null check followed by an assignment is not atomic, so
                 // two threads making their first async call together can each create one. Both
                 // delegates point at the same handler, so either may win.
-                this.WJ62LYUIyO = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueAddOperationCompleted);
+                this.catalogProductCustomOptionValueAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueAddOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionValueAdd", new object[] {
                         sessionId,
                         optionId,
                         data,
-                        store}, this.WJ62LYUIyO, userState);
+                        store}, this.catalogProductCustomOptionValueAddOperationCompleted, userState);
         }
         
         /// <summary>
@@ -132,7 +132,7 @@ namespace MagentoService {
         /// and any error are dropped with no trace.
         /// </summary>
         private void OncatalogProductCustomOptionValueAddOperationCompleted(object arg) {
-            if ((this.DWLCpQAXJD != null)) {
+            if ((this.catalogProductCustomOptionValueAddCompleted != null)) {
                 // The cast holds only because every InvokeAsync call in this class uses this
                 // handler as its completion callback, and SoapHttpClientProtocol always passes an
                 // InvokeCompletedEventArgs. If a different callback object is wired here, this
@@ -141,7 +141,7 @@ namespace MagentoService {
                 // The raw Results array goes into the typed event args unread. If Error is set or
                 // the call was cancelled, the typed Result property is expected to raise when it
                 // is read, so handlers should check Error and Cancelled first.
-                this.DWLCpQAXJD(this, new catalogProductCustomOptionValueAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueAddCompleted(this, new catalogProductCustomOptionValueAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -172,19 +172,19 @@ namespace MagentoService {
         }
         
         public void catalogProductCustomOptionValueInfoAsync(string sessionId, string valueId, string store, object userState) {
-            if ((this.Aug2MnsSC8 == null)) {
-                this.Aug2MnsSC8 = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueInfoOperationCompleted);
+            if ((this.catalogProductCustomOptionValueInfoOperationCompleted == null)) {
+                this.catalogProductCustomOptionValueInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueInfoOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionValueInfo", new object[] {
                         sessionId,
                         valueId,
-                        store}, this.Aug2MnsSC8, userState);
+                        store}, this.catalogProductCustomOptionValueInfoOperationCompleted, userState);
         }
         
         private void OncatalogProductCustomOptionValueInfoOperationCompleted(object arg) {
-            if ((this.YP4CCV4Fec != null)) {
+            if ((this.catalogProductCustomOptionValueInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.YP4CCV4Fec(this, new catalogProductCustomOptionValueInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueInfoCompleted(this, new catalogProductCustomOptionValueInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -217,20 +217,20 @@ namespace MagentoService {
         }
         
         public void catalogProductCustomOptionValueUpdateAsync(string sessionId, string valueId, catalogProductCustomOptionValueUpdateEntity data, string store, object userState) {
-            if ((this.bn224a9HH4 == null)) {
-                this.bn224a9HH4 = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueUpdateOperationCompleted);
+            if ((this.catalogProductCustomOptionValueUpdateOperationCompleted == null)) {
+                this.catalogProductCustomOptionValueUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionValueUpdate", new object[] {
                         sessionId,
                         valueId,
                         data,
-                        store}, this.bn224a9HH4, userState);
+                        store}, this.catalogProductCustomOptionValueUpdateOperationCompleted, userState);
         }
         
         private void OncatalogProductCustomOptionValueUpdateOperationCompleted(object arg) {
-            if ((this.kLBCc8S5Zw != null)) {
+            if ((this.catalogProductCustomOptionValueUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kLBCc8S5Zw(this, new catalogProductCustomOptionValueUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueUpdateCompleted(this, new catalogProductCustomOptionValueUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -259,18 +259,18 @@ namespace MagentoService {
         }
         
         public void catalogProductCustomOptionValueRemoveAsync(string sessionId, string valueId, object userState) {
-            if ((this.ShE2nryco7 == null)) {
-                this.ShE2nryco7 = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueRemoveOperationCompleted);
+            if ((this.catalogProductCustomOptionValueRemoveOperationCompleted == null)) {
+                this.catalogProductCustomOptionValueRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductCustomOptionValueRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductCustomOptionValueRemove", new object[] {
                         sessionId,
-                        valueId}, this.ShE2nryco7, userState);
+                        valueId}, this.catalogProductCustomOptionValueRemoveOperationCompleted, userState);
         }
         
         private void OncatalogProductCustomOptionValueRemoveOperationCompleted(object arg) {
-            if ((this.BSnC5pmcVW != null)) {
+            if ((this.catalogProductCustomOptionValueRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.BSnC5pmcVW(this, new catalogProductCustomOptionValueRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductCustomOptionValueRemoveCompleted(this, new catalogProductCustomOptionValueRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,19 +301,19 @@ namespace MagentoService {
         }
         
         public void catalogProductAttributeSetCreateAsync(string sessionId, string attributeSetName, string skeletonSetId, object userState) {
-            if ((this.ExH2RQpQ8y == null)) {
-                this.ExH2RQpQ8y = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetCreateOperationCompleted);
+            if ((this.catalogProductAttributeSetCreateOperationCompleted == null)) {
+                this.catalogProductAttributeSetCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetCreateOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeSetCreate", new object[] {
                         sessionId,
                         attributeSetName,
-                        skeletonSetId}, this.ExH2RQpQ8y, userState);
+                        skeletonSetId}, this.catalogProductAttributeSetCreateOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetCreateOperationCompleted(object arg) {
-            if ((this.glvCK0gAYV != null)) {
+            if ((this.catalogProductAttributeSetCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.glvCK0gAYV(this, new catalogProductAttributeSetCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetCreateCompleted(this, new catalogProductAttributeSetCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -344,19 +344,19 @@ namespace MagentoService {
         }
         
         public void catalogProductAttributeSetRemoveAsync(string sessionId, string attributeSetId, string forceProductsRemove, object userState) {
-            if ((this.ocS2xohtnr == null)) {
-                this.ocS2xohtnr = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetRemoveOperationCompleted);
+            if ((this.catalogProductAttributeSetRemoveOperationCompleted == null)) {
+                this.catalogProductAttributeSetRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeSetRemove", new object[] {
                         sessionId,
                         attributeSetId,
-                        forceProductsRemove}, this.ocS2xohtnr, userState);
+                        forceProductsRemove}, this.catalogProductAttributeSetRemoveOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetRemoveOperationCompleted(object arg) {
-            if ((this.XjLCOO6WMR != null)) {
+            if ((this.catalogProductAttributeSetRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.XjLCOO6WMR(this, new catalogProductAttributeSetRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetRemoveCompleted(this, new catalogProductAttributeSetRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -384,17 +384,17 @@ namespace MagentoService {
         }
         
         public void catalogProductAttributeSetListAsync(string sessionId, object userState) {
-            if ((this.pHT2hKXsW4 == null)) {
-                this.pHT2hKXsW4 = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetListOperationCompleted);
+            if ((this.catalogProductAttributeSetListOperationCompleted == null)) {
+                this.catalogProductAttributeSetListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetListOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeSetList", new object[] {
-                        sessionId}, this.pHT2hKXsW4, userState);
+                        sessionId}, this.catalogProductAttributeSetListOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetListOperationCompleted(object arg) {
-            if ((this.mwgClAVj7R != null)) {
+            if ((this.catalogProductAttributeSetListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mwgClAVj7R(this, new catalogProductAttributeSetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetListCompleted(this, new catalogProductAttributeSetListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -429,21 +429,21 @@ namespace MagentoService {
         }
         
         public void catalogProductAttributeSetAttributeAddAsync(string sessionId, string attributeId, string attributeSetId, string attributeGroupId, string sortOrder, object userState) {
-            if ((this.MjM2o22Whb == null)) {
-                this.MjM2o22Whb = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetAttributeAddOperationCompleted);
+            if ((this.catalogProductAttributeSetAttributeAddOperationCompleted == null)) {
+                this.catalogProductAttributeSetAttributeAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetAttributeAddOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeSetAttributeAdd", new object[] {
                         sessionId,
                         attributeId,
                         attributeSetId,
                         attributeGroupId,
-                        sortOrder}, this.MjM2o22Whb, userState);
+                        sortOrder}, this.catalogProductAttributeSetAttributeAddOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetAttributeAddOperationCompleted(object arg) {
-            if ((this.mjhCYAw6yW != null)) {
+            if ((this.catalogProductAttributeSetAttributeAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.mjhCYAw6yW(this, new catalogProductAttributeSetAttributeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetAttributeAddCompleted(this, new catalogProductAttributeSetAttributeAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -474,8 +474,8 @@ namespace MagentoService {
         }
         
         public void catalogProductAttributeAddOptionAsync(string sessionId, string attribute, catalogProductAttributeOptionEntityToAdd data, object userState) {
-            if ((this.fyb2AhW1AQ == null)) {
-                this.fyb2AhW1AQ = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeAddOptionOperationCompleted);
+            if ((this.catalogProductAttributeAddOptionOperationCompleted == null)) {
+                this.catalogProductAttributeAddOptionOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeAddOptionOperationCompleted);
             }
             // Unlike the other operations, this class shows no completed-handler method for this
             // call. The callback field refers to a handler by name, so that handler must exist
@@ -483,7 +483,7 @@ namespace MagentoService {
             this.InvokeAsync("catalogProductAttributeAddOption", new object[] {
                         sessionId,
                         attribute,
-                        data}, this.fyb2AhW1AQ, userState);
+                        data}, this.catalogProductAttributeAddOptionOperationCompleted, userState);
         }
     }
 }

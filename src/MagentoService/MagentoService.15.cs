@@ -13,14 +13,14 @@ namespace MagentoService {
         /// there. With no handler attached, the result and any error are dropped without notice.
         /// </summary>
         private void OncatalogProductAttributeAddOptionOperationCompleted(object arg) {
-            if ((this.TG4CsqUiCK != null)) {
+            if ((this.catalogProductAttributeAddOptionCompleted != null)) {
                 // The base class always passes InvokeCompletedEventArgs here, so this cast cannot
                 // fail for callbacks it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are passed through unchanged. A SOAP
                 // fault or transport failure reaches the handler as Error, not as a thrown
                 // exception.
-                this.TG4CsqUiCK(this, new catalogProductAttributeAddOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeAddOptionCompleted(this, new catalogProductAttributeAddOptionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -70,15 +70,15 @@ namespace MagentoService {
             // The callback delegate is created on first use and then reused for every later call
             // on this instance. A non-null userState must be unique among calls still pending on
             // this instance, or the base class rejects it.
-            if ((this.dq9202fi9w == null)) {
-                this.dq9202fi9w = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetAttributeRemoveOperationCompleted);
+            if ((this.catalogProductAttributeSetAttributeRemoveOperationCompleted == null)) {
+                this.catalogProductAttributeSetAttributeRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetAttributeRemoveOperationCompleted);
             }
             // Returns at once. The outcome is reported only through the completion method, on the
             // context captured here.
             this.InvokeAsync("catalogProductAttributeSetAttributeRemove", new object[] {
                         sessionId,
                         attributeId,
-                        attributeSetId}, this.dq9202fi9w, userState);
+                        attributeSetId}, this.catalogProductAttributeSetAttributeRemoveOperationCompleted, userState);
         }
         
         /// <summary>
@@ -86,11 +86,11 @@ namespace MagentoService {
         /// result and any fault are discarded.
         /// </summary>
         private void OncatalogProductAttributeSetAttributeRemoveOperationCompleted(object arg) {
-            if ((this.peTCgPxu2F != null)) {
+            if ((this.catalogProductAttributeSetAttributeRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error is set when the service faulted. Check it before reading the result from
                 // the event arguments.
-                this.peTCgPxu2F(this, new catalogProductAttributeSetAttributeRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetAttributeRemoveCompleted(this, new catalogProductAttributeSetAttributeRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -137,22 +137,22 @@ namespace MagentoService {
         public void catalogProductAttributeSetGroupAddAsync(string sessionId, string attributeSetId, string groupName, object userState) {
             // The delegate is created only once per instance, so repeated calls reuse the same
             // callback.
-            if ((this.M8F2ydhFCJ == null)) {
-                this.M8F2ydhFCJ = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupAddOperationCompleted);
+            if ((this.catalogProductAttributeSetGroupAddOperationCompleted == null)) {
+                this.catalogProductAttributeSetGroupAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupAddOperationCompleted);
             }
             // Queued without blocking. The group id arrives through the completion method.
             this.InvokeAsync("catalogProductAttributeSetGroupAdd", new object[] {
                         sessionId,
                         attributeSetId,
-                        groupName}, this.M8F2ydhFCJ, userState);
+                        groupName}, this.catalogProductAttributeSetGroupAddOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetGroupAddOperationCompleted(object arg) {
-            if ((this.khNCSgTX80 != null)) {
+            if ((this.catalogProductAttributeSetGroupAddCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // If the call failed, the event arguments carry the fault in Error and no usable
                 // result.
-                this.khNCSgTX80(this, new catalogProductAttributeSetGroupAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetGroupAddCompleted(this, new catalogProductAttributeSetGroupAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -196,21 +196,21 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductAttributeSetGroupRenameAsync(string sessionId, string groupId, string groupName, object userState) {
             // The callback is created lazily once and reused for every later call.
-            if ((this.P3g2rGV8qW == null)) {
-                this.P3g2rGV8qW = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupRenameOperationCompleted);
+            if ((this.catalogProductAttributeSetGroupRenameOperationCompleted == null)) {
+                this.catalogProductAttributeSetGroupRenameOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupRenameOperationCompleted);
             }
             // Returns immediately. Completion is marshalled to the context captured at this point.
             this.InvokeAsync("catalogProductAttributeSetGroupRename", new object[] {
                         sessionId,
                         groupId,
-                        groupName}, this.P3g2rGV8qW, userState);
+                        groupName}, this.catalogProductAttributeSetGroupRenameOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetGroupRenameOperationCompleted(object arg) {
-            if ((this.v1DCPtZpWJ != null)) {
+            if ((this.catalogProductAttributeSetGroupRenameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The fault, if any, is passed through in Error rather than thrown.
-                this.v1DCPtZpWJ(this, new catalogProductAttributeSetGroupRenameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetGroupRenameCompleted(this, new catalogProductAttributeSetGroupRenameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -252,20 +252,20 @@ namespace MagentoService {
         public void catalogProductAttributeSetGroupRemoveAsync(string sessionId, string attributeGroupId, object userState) {
             // Creates the callback once per instance. A non-null userState must not match one
             // still pending on this instance.
-            if ((this.bEM2mqK4yn == null)) {
-                this.bEM2mqK4yn = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupRemoveOperationCompleted);
+            if ((this.catalogProductAttributeSetGroupRemoveOperationCompleted == null)) {
+                this.catalogProductAttributeSetGroupRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeSetGroupRemoveOperationCompleted);
             }
             // Non-blocking. The result arrives only through the completion method.
             this.InvokeAsync("catalogProductAttributeSetGroupRemove", new object[] {
                         sessionId,
-                        attributeGroupId}, this.bEM2mqK4yn, userState);
+                        attributeGroupId}, this.catalogProductAttributeSetGroupRemoveOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeSetGroupRemoveOperationCompleted(object arg) {
-            if ((this.ak2CBJMQ72 != null)) {
+            if ((this.catalogProductAttributeSetGroupRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are passed through unchanged from the base class.
-                this.ak2CBJMQ72(this, new catalogProductAttributeSetGroupRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeSetGroupRemoveCompleted(this, new catalogProductAttributeSetGroupRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -307,19 +307,19 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTypeListAsync(string sessionId, object userState) {
             // Creates the callback once per instance.
-            if ((this.NcB2U0Pa3m == null)) {
-                this.NcB2U0Pa3m = new System.Threading.SendOrPostCallback(this.OncatalogProductTypeListOperationCompleted);
+            if ((this.catalogProductTypeListOperationCompleted == null)) {
+                this.catalogProductTypeListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTypeListOperationCompleted);
             }
             // Non-blocking. The list arrives through the completion method.
             this.InvokeAsync("catalogProductTypeList", new object[] {
-                        sessionId}, this.NcB2U0Pa3m, userState);
+                        sessionId}, this.catalogProductTypeListOperationCompleted, userState);
         }
         
         private void OncatalogProductTypeListOperationCompleted(object arg) {
-            if ((this.UX8Ck4ZWnE != null)) {
+            if ((this.catalogProductTypeListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // On failure the list is unavailable and Error is set.
-                this.UX8Ck4ZWnE(this, new catalogProductTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTypeListCompleted(this, new catalogProductTypeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -363,21 +363,21 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductAttributeTierPriceInfoAsync(string sessionId, string productId, string identifierType, object userState) {
             // Creates the callback once per instance and reuses it.
-            if ((this.eJ02TFhQ1N == null)) {
-                this.eJ02TFhQ1N = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeTierPriceInfoOperationCompleted);
+            if ((this.catalogProductAttributeTierPriceInfoOperationCompleted == null)) {
+                this.catalogProductAttributeTierPriceInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeTierPriceInfoOperationCompleted);
             }
             // Non-blocking. Tier data arrives through the completion method.
             this.InvokeAsync("catalogProductAttributeTierPriceInfo", new object[] {
                         sessionId,
                         productId,
-                        identifierType}, this.eJ02TFhQ1N, userState);
+                        identifierType}, this.catalogProductAttributeTierPriceInfoOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeTierPriceInfoOperationCompleted(object arg) {
-            if ((this.gaVC3jYWEm != null)) {
+            if ((this.catalogProductAttributeTierPriceInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The tier array, or the error, reaches the handler through the event arguments.
-                this.gaVC3jYWEm(this, new catalogProductAttributeTierPriceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeTierPriceInfoCompleted(this, new catalogProductAttributeTierPriceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,8 +424,8 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductAttributeTierPriceUpdateAsync(string sessionId, string productId, catalogProductTierPriceEntity[] tierPrices, string identifierType, object userState) {
             // Creates the callback once per instance and reuses it.
-            if ((this.iAD2QHDcOL == null)) {
-                this.iAD2QHDcOL = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeTierPriceUpdateOperationCompleted);
+            if ((this.catalogProductAttributeTierPriceUpdateOperationCompleted == null)) {
+                this.catalogProductAttributeTierPriceUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeTierPriceUpdateOperationCompleted);
             }
             // The tierPrices array is read while the request is sent, so the caller should leave
             // it unchanged until completion.
@@ -433,15 +433,15 @@ namespace MagentoService {
                         sessionId,
                         productId,
                         tierPrices,
-                        identifierType}, this.iAD2QHDcOL, userState);
+                        identifierType}, this.catalogProductAttributeTierPriceUpdateOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeTierPriceUpdateOperationCompleted(object arg) {
-            if ((this.MwCCXJHUJl != null)) {
+            if ((this.catalogProductAttributeTierPriceUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The update result, or the fault, reaches the handler through the event
                 // arguments.
-                this.MwCCXJHUJl(this, new catalogProductAttributeTierPriceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeTierPriceUpdateCompleted(this, new catalogProductAttributeTierPriceUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -481,20 +481,20 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductAttributeMediaCurrentStoreAsync(string sessionId, string store, object userState) {
             // Creates the callback once per instance and reuses it.
-            if ((this.RPF2JyrTdy == null)) {
-                this.RPF2JyrTdy = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaCurrentStoreOperationCompleted);
+            if ((this.catalogProductAttributeMediaCurrentStoreOperationCompleted == null)) {
+                this.catalogProductAttributeMediaCurrentStoreOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaCurrentStoreOperationCompleted);
             }
             // Non-blocking. The completion method reports the outcome.
             this.InvokeAsync("catalogProductAttributeMediaCurrentStore", new object[] {
                         sessionId,
-                        store}, this.RPF2JyrTdy, userState);
+                        store}, this.catalogProductAttributeMediaCurrentStoreOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeMediaCurrentStoreOperationCompleted(object arg) {
-            if ((this.Q5cC6eAoWC != null)) {
+            if ((this.catalogProductAttributeMediaCurrentStoreCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Any fault reaches the handler in Error.
-                this.Q5cC6eAoWC(this, new catalogProductAttributeMediaCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaCurrentStoreCompleted(this, new catalogProductAttributeMediaCurrentStoreCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -541,22 +541,22 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductAttributeMediaListAsync(string sessionId, string productId, string store, string identifierType, object userState) {
             // Creates the callback once per instance and reuses it.
-            if ((this.CwF2zrv4OP == null)) {
-                this.CwF2zrv4OP = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaListOperationCompleted);
+            if ((this.catalogProductAttributeMediaListOperationCompleted == null)) {
+                this.catalogProductAttributeMediaListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaListOperationCompleted);
             }
             // Non-blocking. The image list arrives through the completion method.
             this.InvokeAsync("catalogProductAttributeMediaList", new object[] {
                         sessionId,
                         productId,
                         store,
-                        identifierType}, this.CwF2zrv4OP, userState);
+                        identifierType}, this.catalogProductAttributeMediaListOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeMediaListOperationCompleted(object arg) {
-            if ((this.DwnC1YnND7 != null)) {
+            if ((this.catalogProductAttributeMediaListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The image array, or the error, reaches the handler through the event arguments.
-                this.DwnC1YnND7(this, new catalogProductAttributeMediaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaListCompleted(this, new catalogProductAttributeMediaListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -605,8 +605,8 @@ namespace MagentoService {
         public void catalogProductAttributeMediaInfoAsync(string sessionId, string productId, string file, string store, string identifierType, object userState) {
             // The callback is created once per instance. A non-null userState must be unique among
             // pending calls on this instance.
-            if ((this.zrlbq3dH8u == null)) {
-                this.zrlbq3dH8u = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaInfoOperationCompleted);
+            if ((this.catalogProductAttributeMediaInfoOperationCompleted == null)) {
+                this.catalogProductAttributeMediaInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaInfoOperationCompleted);
             }
             // Non-blocking. The image data arrives only through the completion method this
             // callback wraps.
@@ -615,7 +615,7 @@ namespace MagentoService {
                         productId,
                         file,
                         store,
-                        identifierType}, this.zrlbq3dH8u, userState);
+                        identifierType}, this.catalogProductAttributeMediaInfoOperationCompleted, userState);
         }
     }
 }

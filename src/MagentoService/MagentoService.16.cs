@@ -3,15 +3,15 @@ namespace MagentoService {
         /// <summary>
         /// Runs once per finished background media info call, after InvokeAsync has posted the
         /// outcome back through the caller's synchronization context. With no handler attached in
-        /// EjGCZDO0M1, the result, any error and the cancel flag are all dropped without a trace.
+        /// catalogProductAttributeMediaInfoCompleted, the result, any error and the cancel flag are all dropped without a trace.
         /// </summary>
         private void OncatalogProductAttributeMediaInfoOperationCompleted(object arg) {
-            if ((this.EjGCZDO0M1 != null)) {
+            if ((this.catalogProductAttributeMediaInfoCompleted != null)) {
                 // The cast holds because InvokeAsync always passes an InvokeCompletedEventArgs to
                 // this callback. Results may be null when Error is set, so the typed event args
                 // must read it only after checking Error.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EjGCZDO0M1(this, new catalogProductAttributeMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaInfoCompleted(this, new catalogProductAttributeMediaInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -67,24 +67,24 @@ namespace MagentoService {
         public void catalogProductAttributeMediaTypesAsync(string sessionId, string setId, object userState) {
             // The delegate is built lazily and then reused by every later call of this operation.
             // After the first call, the same SendOrPostCallback instance is handed to InvokeAsync.
-            if ((this.dp1bjX6mMN == null)) {
-                this.dp1bjX6mMN = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaTypesOperationCompleted);
+            if ((this.catalogProductAttributeMediaTypesOperationCompleted == null)) {
+                this.catalogProductAttributeMediaTypesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaTypesOperationCompleted);
             }
             // If userState is not null and is already in use by another pending call, the base
             // class rejects it. A null userState does not have this restriction.
             this.InvokeAsync("catalogProductAttributeMediaTypes", new object[] {
                         sessionId,
-                        setId}, this.dp1bjX6mMN, userState);
+                        setId}, this.catalogProductAttributeMediaTypesOperationCompleted, userState);
         }
         
         /// <summary>
-        /// This is the same completion pattern as above: an unset kcrCi6gDbo means the outcome of
+        /// This is the same completion pattern as above: an unset catalogProductAttributeMediaTypesCompleted means the outcome of
         /// the media types call is dropped.
         /// </summary>
         private void OncatalogProductAttributeMediaTypesOperationCompleted(object arg) {
-            if ((this.kcrCi6gDbo != null)) {
+            if ((this.catalogProductAttributeMediaTypesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.kcrCi6gDbo(this, new catalogProductAttributeMediaTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaTypesCompleted(this, new catalogProductAttributeMediaTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -132,27 +132,27 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeMediaCreateAsync(string sessionId, string productId, catalogProductAttributeMediaCreateEntity data, string store, string identifierType, object userState) {
-            // The eRjb8lRC0Y delegate is cached the first time the method is used, in the same way
+            // The catalogProductAttributeMediaCreateOperationCompleted delegate is cached the first time the method is used, in the same way
             // as for the other operations.
-            if ((this.eRjb8lRC0Y == null)) {
-                this.eRjb8lRC0Y = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaCreateOperationCompleted);
+            if ((this.catalogProductAttributeMediaCreateOperationCompleted == null)) {
+                this.catalogProductAttributeMediaCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaCreateOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeMediaCreate", new object[] {
                         sessionId,
                         productId,
                         data,
                         store,
-                        identifierType}, this.eRjb8lRC0Y, userState);
+                        identifierType}, this.catalogProductAttributeMediaCreateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises LS9CdXZGRN only when a handler is attached, so a failed create with no listener
+        /// Raises catalogProductAttributeMediaCreateCompleted only when a handler is attached, so a failed create with no listener
         /// goes unnoticed.
         /// </summary>
         private void OncatalogProductAttributeMediaCreateOperationCompleted(object arg) {
-            if ((this.LS9CdXZGRN != null)) {
+            if ((this.catalogProductAttributeMediaCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LS9CdXZGRN(this, new catalogProductAttributeMediaCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaCreateCompleted(this, new catalogProductAttributeMediaCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,10 +203,10 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeMediaUpdateAsync(string sessionId, string productId, string file, catalogProductAttributeMediaCreateEntity data, string store, string identifierType, object userState) {
-            // The iUMbFosXVX delegate is built once and then reused by all later background update
+            // The catalogProductAttributeMediaUpdateOperationCompleted delegate is built once and then reused by all later background update
             // calls.
-            if ((this.iUMbFosXVX == null)) {
-                this.iUMbFosXVX = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaUpdateOperationCompleted);
+            if ((this.catalogProductAttributeMediaUpdateOperationCompleted == null)) {
+                this.catalogProductAttributeMediaUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeMediaUpdate", new object[] {
                         sessionId,
@@ -214,16 +214,16 @@ namespace MagentoService {
                         file,
                         data,
                         store,
-                        identifierType}, this.iUMbFosXVX, userState);
+                        identifierType}, this.catalogProductAttributeMediaUpdateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises ey4CNLj4Es only when a handler is attached.
+        /// Raises catalogProductAttributeMediaUpdateCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductAttributeMediaUpdateOperationCompleted(object arg) {
-            if ((this.ey4CNLj4Es != null)) {
+            if ((this.catalogProductAttributeMediaUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ey4CNLj4Es(this, new catalogProductAttributeMediaUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaUpdateCompleted(this, new catalogProductAttributeMediaUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -265,24 +265,24 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductAttributeMediaRemoveAsync(string sessionId, string productId, string file, string identifierType, object userState) {
-            // The J3XbE4tdAb delegate is created once and then reused.
-            if ((this.J3XbE4tdAb == null)) {
-                this.J3XbE4tdAb = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaRemoveOperationCompleted);
+            // The catalogProductAttributeMediaRemoveOperationCompleted delegate is created once and then reused.
+            if ((this.catalogProductAttributeMediaRemoveOperationCompleted == null)) {
+                this.catalogProductAttributeMediaRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeMediaRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductAttributeMediaRemove", new object[] {
                         sessionId,
                         productId,
                         file,
-                        identifierType}, this.J3XbE4tdAb, userState);
+                        identifierType}, this.catalogProductAttributeMediaRemoveOperationCompleted, userState);
         }
         
         /// <summary>
-        /// The outcome of a remove is lost if Y4kCtNffx8 has no handler attached.
+        /// The outcome of a remove is lost if catalogProductAttributeMediaRemoveCompleted has no handler attached.
         /// </summary>
         private void OncatalogProductAttributeMediaRemoveOperationCompleted(object arg) {
-            if ((this.Y4kCtNffx8 != null)) {
+            if ((this.catalogProductAttributeMediaRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Y4kCtNffx8(this, new catalogProductAttributeMediaRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeMediaRemoveCompleted(this, new catalogProductAttributeMediaRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -326,24 +326,24 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductLinkListAsync(string sessionId, string type, string productId, string identifierType, object userState) {
-            // The qlPb2TM3Q7 delegate is cached on first use.
-            if ((this.qlPb2TM3Q7 == null)) {
-                this.qlPb2TM3Q7 = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkListOperationCompleted);
+            // The catalogProductLinkListOperationCompleted delegate is cached on first use.
+            if ((this.catalogProductLinkListOperationCompleted == null)) {
+                this.catalogProductLinkListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkListOperationCompleted);
             }
             this.InvokeAsync("catalogProductLinkList", new object[] {
                         sessionId,
                         type,
                         productId,
-                        identifierType}, this.qlPb2TM3Q7, userState);
+                        identifierType}, this.catalogProductLinkListOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises gdWCet6h9E only when a handler is attached.
+        /// Raises catalogProductLinkListCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductLinkListOperationCompleted(object arg) {
-            if ((this.gdWCet6h9E != null)) {
+            if ((this.catalogProductLinkListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gdWCet6h9E(this, new catalogProductLinkListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkListCompleted(this, new catalogProductLinkListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductLinkAssignAsync(string sessionId, string type, string productId, string linkedProductId, catalogProductLinkEntity data, string identifierType, object userState) {
-            // The dNNbbYYpFB delegate is cached on first use.
-            if ((this.dNNbbYYpFB == null)) {
-                this.dNNbbYYpFB = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkAssignOperationCompleted);
+            // The catalogProductLinkAssignOperationCompleted delegate is cached on first use.
+            if ((this.catalogProductLinkAssignOperationCompleted == null)) {
+                this.catalogProductLinkAssignOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkAssignOperationCompleted);
             }
             this.InvokeAsync("catalogProductLinkAssign", new object[] {
                         sessionId,
@@ -399,16 +399,16 @@ namespace MagentoService {
                         productId,
                         linkedProductId,
                         data,
-                        identifierType}, this.dNNbbYYpFB, userState);
+                        identifierType}, this.catalogProductLinkAssignOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises H1wCv2ycbB only when a handler is attached.
+        /// Raises catalogProductLinkAssignCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductLinkAssignOperationCompleted(object arg) {
-            if ((this.H1wCv2ycbB != null)) {
+            if ((this.catalogProductLinkAssignCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.H1wCv2ycbB(this, new catalogProductLinkAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkAssignCompleted(this, new catalogProductLinkAssignCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -451,9 +451,9 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductLinkUpdateAsync(string sessionId, string type, string productId, string linkedProductId, catalogProductLinkEntity data, string identifierType, object userState) {
-            // The TTsbpRh7CC delegate is cached on first use.
-            if ((this.TTsbpRh7CC == null)) {
-                this.TTsbpRh7CC = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkUpdateOperationCompleted);
+            // The catalogProductLinkUpdateOperationCompleted delegate is cached on first use.
+            if ((this.catalogProductLinkUpdateOperationCompleted == null)) {
+                this.catalogProductLinkUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogProductLinkUpdate", new object[] {
                         sessionId,
@@ -461,16 +461,16 @@ namespace MagentoService {
                         productId,
                         linkedProductId,
                         data,
-                        identifierType}, this.TTsbpRh7CC, userState);
+                        identifierType}, this.catalogProductLinkUpdateOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises Y3FCaIbaFg only when a handler is attached.
+        /// Raises catalogProductLinkUpdateCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductLinkUpdateOperationCompleted(object arg) {
-            if ((this.Y3FCaIbaFg != null)) {
+            if ((this.catalogProductLinkUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Y3FCaIbaFg(this, new catalogProductLinkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkUpdateCompleted(this, new catalogProductLinkUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -511,25 +511,25 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductLinkRemoveAsync(string sessionId, string type, string productId, string linkedProductId, string identifierType, object userState) {
-            // The CPdbCE8NwQ delegate is cached on first use.
-            if ((this.CPdbCE8NwQ == null)) {
-                this.CPdbCE8NwQ = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkRemoveOperationCompleted);
+            // The catalogProductLinkRemoveOperationCompleted delegate is cached on first use.
+            if ((this.catalogProductLinkRemoveOperationCompleted == null)) {
+                this.catalogProductLinkRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductLinkRemove", new object[] {
                         sessionId,
                         type,
                         productId,
                         linkedProductId,
-                        identifierType}, this.CPdbCE8NwQ, userState);
+                        identifierType}, this.catalogProductLinkRemoveOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises xZ5C7l77OR only when a handler is attached.
+        /// Raises catalogProductLinkRemoveCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductLinkRemoveOperationCompleted(object arg) {
-            if ((this.xZ5C7l77OR != null)) {
+            if ((this.catalogProductLinkRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.xZ5C7l77OR(this, new catalogProductLinkRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkRemoveCompleted(this, new catalogProductLinkRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -566,21 +566,21 @@ namespace MagentoService {
         
         /// <remarks/>
         public void catalogProductLinkTypesAsync(string sessionId, object userState) {
-            // The Wpdbc3potm delegate is cached on first use.
-            if ((this.Wpdbc3potm == null)) {
-                this.Wpdbc3potm = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkTypesOperationCompleted);
+            // The catalogProductLinkTypesOperationCompleted delegate is cached on first use.
+            if ((this.catalogProductLinkTypesOperationCompleted == null)) {
+                this.catalogProductLinkTypesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkTypesOperationCompleted);
             }
             this.InvokeAsync("catalogProductLinkTypes", new object[] {
-                        sessionId}, this.Wpdbc3potm, userState);
+                        sessionId}, this.catalogProductLinkTypesOperationCompleted, userState);
         }
         
         /// <summary>
-        /// Raises eweCf5FnFU only when a handler is attached.
+        /// Raises catalogProductLinkTypesCompleted only when a handler is attached.
         /// </summary>
         private void OncatalogProductLinkTypesOperationCompleted(object arg) {
-            if ((this.eweCf5FnFU != null)) {
+            if ((this.catalogProductLinkTypesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eweCf5FnFU(this, new catalogProductLinkTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkTypesCompleted(this, new catalogProductLinkTypesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -51,25 +51,25 @@ namespace MagentoService {
         public void catalogProductLinkAttributesAsync(string sessionId, string type, object userState) {
             // The delegate is created once on first use and then reused for every later call. The
             // completion method it points to is fixed, so it is safe to cache.
-            if ((this.yUBb5mOXmW == null)) {
-                this.yUBb5mOXmW = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkAttributesOperationCompleted);
+            if ((this.catalogProductLinkAttributesOperationCompleted == null)) {
+                this.catalogProductLinkAttributesOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductLinkAttributesOperationCompleted);
             }
             // InvokeAsync captures the caller's synchronization context, so the completion
             // callback runs on that context.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043025341), new object[] {
                         sessionId,
-                        type}, this.yUBb5mOXmW, userState);
+                        type}, this.catalogProductLinkAttributesOperationCompleted, userState);
         }
         
         private void OncatalogProductLinkAttributesOperationCompleted(object arg) {
             // When no handler is attached, the result, including any error, is dropped without
             // notice.
-            if ((this.n2lCV9TG58 != null)) {
+            if ((this.catalogProductLinkAttributesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as they are. If Error is set,
                 // reading the typed result from the event args throws, so handlers must check
                 // Error first.
-                this.n2lCV9TG58(this, new catalogProductLinkAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductLinkAttributesCompleted(this, new catalogProductLinkAttributesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -110,19 +110,19 @@ namespace MagentoService {
         public void catalogProductAttributeCreateAsync(string sessionId, catalogProductAttributeEntityToCreate data, object userState) {
             // The delegate is cached on first use, as in the other Async methods. Concurrent first
             // calls may each create one, and since they are equivalent this causes no harm.
-            if ((this.gf9bKlPT3v == null)) {
-                this.gf9bKlPT3v = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeCreateOperationCompleted);
+            if ((this.catalogProductAttributeCreateOperationCompleted == null)) {
+                this.catalogProductAttributeCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeCreateOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850914057), new object[] {
                         sessionId,
-                        data}, this.gf9bKlPT3v, userState);
+                        data}, this.catalogProductAttributeCreateOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeCreateOperationCompleted(object arg) {
             // Without a subscriber, the completion, including any error, is silently ignored.
-            if ((this.DV3CDCNCUv != null)) {
+            if ((this.catalogProductAttributeCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DV3CDCNCUv(this, new catalogProductAttributeCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeCreateCompleted(this, new catalogProductAttributeCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -159,20 +159,20 @@ namespace MagentoService {
         
         public void catalogProductAttributeUpdateAsync(string sessionId, string attribute, catalogProductAttributeEntityToUpdate data, object userState) {
             // The cached delegate is shared by all update calls made on this instance.
-            if ((this.C43bOrMKWC == null)) {
-                this.C43bOrMKWC = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeUpdateOperationCompleted);
+            if ((this.catalogProductAttributeUpdateOperationCompleted == null)) {
+                this.catalogProductAttributeUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeUpdateOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728025607), new object[] {
                         sessionId,
                         attribute,
-                        data}, this.C43bOrMKWC, userState);
+                        data}, this.catalogProductAttributeUpdateOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeUpdateOperationCompleted(object arg) {
             // If no handler is attached, the outcome, including any error, is discarded.
-            if ((this.hG6Cu9xY8b != null)) {
+            if ((this.catalogProductAttributeUpdateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hG6Cu9xY8b(this, new catalogProductAttributeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeUpdateCompleted(this, new catalogProductAttributeUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -204,19 +204,19 @@ namespace MagentoService {
         
         public void catalogProductAttributeRemoveAsync(string sessionId, string attribute, object userState) {
             // The delegate is created lazily, once per instance.
-            if ((this.TEHblPLAUt == null)) {
-                this.TEHblPLAUt = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeRemoveOperationCompleted);
+            if ((this.catalogProductAttributeRemoveOperationCompleted == null)) {
+                this.catalogProductAttributeRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeRemoveOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589532555), new object[] {
                         sessionId,
-                        attribute}, this.TEHblPLAUt, userState);
+                        attribute}, this.catalogProductAttributeRemoveOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeRemoveOperationCompleted(object arg) {
             // A missing handler means the outcome is not reported.
-            if ((this.lI0CWaQOM9 != null)) {
+            if ((this.catalogProductAttributeRemoveCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lI0CWaQOM9(this, new catalogProductAttributeRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeRemoveCompleted(this, new catalogProductAttributeRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -249,19 +249,19 @@ namespace MagentoService {
         
         public void catalogProductAttributeInfoAsync(string sessionId, string attribute, object userState) {
             // The delegate is cached once per instance.
-            if ((this.aDhbY0RpAJ == null)) {
-                this.aDhbY0RpAJ = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeInfoOperationCompleted);
+            if ((this.catalogProductAttributeInfoOperationCompleted == null)) {
+                this.catalogProductAttributeInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductAttributeInfoOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51709848), new object[] {
                         sessionId,
-                        attribute}, this.aDhbY0RpAJ, userState);
+                        attribute}, this.catalogProductAttributeInfoOperationCompleted, userState);
         }
         
         private void OncatalogProductAttributeInfoOperationCompleted(object arg) {
             // With no handler attached, nothing is reported.
-            if ((this.Or1C9tI8Xk != null)) {
+            if ((this.catalogProductAttributeInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Or1C9tI8Xk(this, new catalogProductAttributeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductAttributeInfoCompleted(this, new catalogProductAttributeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -296,19 +296,19 @@ namespace MagentoService {
         
         public void salesOrderListAsync(string sessionId, filters filters, object userState) {
             // The delegate is cached on first use.
-            if ((this.XxlbspM0qj == null)) {
-                this.XxlbspM0qj = new System.Threading.SendOrPostCallback(this.OnsalesOrderListOperationCompleted);
+            if ((this.salesOrderListOperationCompleted == null)) {
+                this.salesOrderListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947960818), new object[] {
                         sessionId,
-                        filters}, this.XxlbspM0qj, userState);
+                        filters}, this.salesOrderListOperationCompleted, userState);
         }
         
         private void OnsalesOrderListOperationCompleted(object arg) {
             // Without a handler, the list result and any error are dropped.
-            if ((this.Oe9CIi5kVE != null)) {
+            if ((this.salesOrderListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Oe9CIi5kVE(this, new salesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderListCompleted(this, new salesOrderListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -339,19 +339,19 @@ namespace MagentoService {
         
         public void salesOrderInfoAsync(string sessionId, string orderIncrementId, object userState) {
             // The delegate is cached on first use.
-            if ((this.G6vbgFYcJl == null)) {
-                this.G6vbgFYcJl = new System.Threading.SendOrPostCallback(this.OnsalesOrderInfoOperationCompleted);
+            if ((this.salesOrderInfoOperationCompleted == null)) {
+                this.salesOrderInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInfoOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26189127), new object[] {
                         sessionId,
-                        orderIncrementId}, this.G6vbgFYcJl, userState);
+                        orderIncrementId}, this.salesOrderInfoOperationCompleted, userState);
         }
         
         private void OnsalesOrderInfoOperationCompleted(object arg) {
             // Without a handler, the outcome is dropped.
-            if ((this.s5wCwqwOcq != null)) {
+            if ((this.salesOrderInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s5wCwqwOcq(this, new salesOrderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInfoCompleted(this, new salesOrderInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -393,8 +393,8 @@ namespace MagentoService {
         
         public void salesOrderAddCommentAsync(string sessionId, string orderIncrementId, string status, string comment, int notify, bool notifySpecified, object userState) {
             // The delegate is cached on first use.
-            if ((this.HZBbSC5ohb == null)) {
-                this.HZBbSC5ohb = new System.Threading.SendOrPostCallback(this.OnsalesOrderAddCommentOperationCompleted);
+            if ((this.salesOrderAddCommentOperationCompleted == null)) {
+                this.salesOrderAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderAddCommentOperationCompleted);
             }
             // Argument order is the same as in the blocking call. A mismatch would shift values
             // into the wrong elements.
@@ -404,14 +404,14 @@ namespace MagentoService {
                         status,
                         comment,
                         notify,
-                        notifySpecified}, this.HZBbSC5ohb, userState);
+                        notifySpecified}, this.salesOrderAddCommentOperationCompleted, userState);
         }
         
         private void OnsalesOrderAddCommentOperationCompleted(object arg) {
             // Without a handler, the outcome is dropped.
-            if ((this.a5TCGkeJa8 != null)) {
+            if ((this.salesOrderAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.a5TCGkeJa8(this, new salesOrderAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderAddCommentCompleted(this, new salesOrderAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -442,19 +442,19 @@ namespace MagentoService {
         
         public void salesOrderHoldAsync(string sessionId, string orderIncrementId, object userState) {
             // The delegate is cached on first use.
-            if ((this.zGXbP6YbmZ == null)) {
-                this.zGXbP6YbmZ = new System.Threading.SendOrPostCallback(this.OnsalesOrderHoldOperationCompleted);
+            if ((this.salesOrderHoldOperationCompleted == null)) {
+                this.salesOrderHoldOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderHoldOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646172078), new object[] {
                         sessionId,
-                        orderIncrementId}, this.zGXbP6YbmZ, userState);
+                        orderIncrementId}, this.salesOrderHoldOperationCompleted, userState);
         }
         
         private void OnsalesOrderHoldOperationCompleted(object arg) {
             // Without a handler, the outcome is dropped.
-            if ((this.suSCHJ3M0i != null)) {
+            if ((this.salesOrderHoldCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.suSCHJ3M0i(this, new salesOrderHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderHoldCompleted(this, new salesOrderHoldCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -485,19 +485,19 @@ namespace MagentoService {
         
         public void salesOrderUnholdAsync(string sessionId, string orderIncrementId, object userState) {
             // The delegate is cached on first use.
-            if ((this.fspbBgDsiy == null)) {
-                this.fspbBgDsiy = new System.Threading.SendOrPostCallback(this.OnsalesOrderUnholdOperationCompleted);
+            if ((this.salesOrderUnholdOperationCompleted == null)) {
+                this.salesOrderUnholdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderUnholdOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530973220), new object[] {
                         sessionId,
-                        orderIncrementId}, this.fspbBgDsiy, userState);
+                        orderIncrementId}, this.salesOrderUnholdOperationCompleted, userState);
         }
         
         private void OnsalesOrderUnholdOperationCompleted(object arg) {
             // Without a handler, the outcome is dropped.
-            if ((this.IZ1CLty3Zj != null)) {
+            if ((this.salesOrderUnholdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.IZ1CLty3Zj(this, new salesOrderUnholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderUnholdCompleted(this, new salesOrderUnholdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -528,14 +528,14 @@ namespace MagentoService {
         
         public void salesOrderCancelAsync(string sessionId, string orderIncrementId, object userState) {
             // The delegate is cached once per instance and reused by every cancel call.
-            if ((this.KtAbkZx5k9 == null)) {
-                this.KtAbkZx5k9 = new System.Threading.SendOrPostCallback(this.o8BFUn5JDU);
+            if ((this.salesOrderCancelOperationCompleted == null)) {
+                this.salesOrderCancelOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderCancelOperationCompleted);
             }
             // The array order must match the blocking cancel call. The cached delegate receives
             // the completion on the captured context.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450937355), new object[] {
                         sessionId,
-                        orderIncrementId}, this.KtAbkZx5k9, userState);
+                        orderIncrementId}, this.salesOrderCancelOperationCompleted, userState);
         }
     }
 }

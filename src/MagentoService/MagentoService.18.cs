@@ -6,9 +6,9 @@ namespace MagentoService {
     public partial class MagentoService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void onsalesOrderCancelOperationCompleted(object arg) {
-            if ((this.aYDCMu4xUT != null)) {
+            if ((this.salesOrderCancelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aYDCMu4xUT(this, new salesOrderCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCancelCompleted(this, new salesOrderCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -39,18 +39,18 @@ namespace MagentoService {
         }
         
         public void salesOrderShipmentListAsync(string sessionId, filters filters, object userState) {
-            if ((this.YIib36sZEs == null)) {
-                this.YIib36sZEs = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentListOperationCompleted);
+            if ((this.salesOrderShipmentListOperationCompleted == null)) {
+                this.salesOrderShipmentListOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentListOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentList", new object[] {
                         sessionId,
-                        filters}, this.YIib36sZEs, userState);
+                        filters}, this.salesOrderShipmentListOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentListOperationCompleted(object arg) {
-            if ((this.K9YC44mPU8 != null)) {
+            if ((this.salesOrderShipmentListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.K9YC44mPU8(this, new salesOrderShipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentListCompleted(this, new salesOrderShipmentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -80,18 +80,18 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentInfoAsync(string sessionId, string shipmentIncrementId, object userState) {
-            if ((this.PY1bXGejFf == null)) {
-                this.PY1bXGejFf = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentInfoOperationCompleted);
+            if ((this.salesOrderShipmentInfoOperationCompleted == null)) {
+                this.salesOrderShipmentInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentInfoOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentInfo", new object[] {
                         sessionId,
-                        shipmentIncrementId}, this.PY1bXGejFf, userState);
+                        shipmentIncrementId}, this.salesOrderShipmentInfoOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentInfoOperationCompleted(object arg) {
-            if ((this.zPGCn14dOl != null)) {
+            if ((this.salesOrderShipmentInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zPGCn14dOl(this, new salesOrderShipmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentInfoCompleted(this, new salesOrderShipmentInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -129,8 +129,8 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentCreateAsync(string sessionId, string orderIncrementId, orderItemIdQty[] itemsQty, string comment, int email, int includeComment, object userState) {
-            if ((this.QOrb65o8Jy == null)) {
-                this.QOrb65o8Jy = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentCreateOperationCompleted);
+            if ((this.salesOrderShipmentCreateOperationCompleted == null)) {
+                this.salesOrderShipmentCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentCreateOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentCreate", new object[] {
                         sessionId,
@@ -138,13 +138,13 @@ namespace MagentoService {
                         itemsQty,
                         comment,
                         email,
-                        includeComment}, this.QOrb65o8Jy, userState);
+                        includeComment}, this.salesOrderShipmentCreateOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentCreateOperationCompleted(object arg) {
-            if ((this.hVGCR9FMu8 != null)) {
+            if ((this.salesOrderShipmentCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hVGCR9FMu8(this, new salesOrderShipmentCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentCreateCompleted(this, new salesOrderShipmentCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -180,21 +180,21 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentAddCommentAsync(string sessionId, string shipmentIncrementId, string comment, string email, string includeInEmail, object userState) {
-            if ((this.gnGb1hvNAh == null)) {
-                this.gnGb1hvNAh = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentAddCommentOperationCompleted);
+            if ((this.salesOrderShipmentAddCommentOperationCompleted == null)) {
+                this.salesOrderShipmentAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentAddCommentOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentAddComment", new object[] {
                         sessionId,
                         shipmentIncrementId,
                         comment,
                         email,
-                        includeInEmail}, this.gnGb1hvNAh, userState);
+                        includeInEmail}, this.salesOrderShipmentAddCommentOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentAddCommentOperationCompleted(object arg) {
-            if ((this.DhuCx1IXPY != null)) {
+            if ((this.salesOrderShipmentAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DhuCx1IXPY(this, new salesOrderShipmentAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentAddCommentCompleted(this, new salesOrderShipmentAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -230,21 +230,21 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentAddTrackAsync(string sessionId, string shipmentIncrementId, string carrier, string title, string trackNumber, object userState) {
-            if ((this.oPqbZqaCy2 == null)) {
-                this.oPqbZqaCy2 = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentAddTrackOperationCompleted);
+            if ((this.salesOrderShipmentAddTrackOperationCompleted == null)) {
+                this.salesOrderShipmentAddTrackOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentAddTrackOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentAddTrack", new object[] {
                         sessionId,
                         shipmentIncrementId,
                         carrier,
                         title,
-                        trackNumber}, this.oPqbZqaCy2, userState);
+                        trackNumber}, this.salesOrderShipmentAddTrackOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentAddTrackOperationCompleted(object arg) {
-            if ((this.DqaChmfa4y != null)) {
+            if ((this.salesOrderShipmentAddTrackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DqaChmfa4y(this, new salesOrderShipmentAddTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentAddTrackCompleted(this, new salesOrderShipmentAddTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -276,19 +276,19 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentRemoveTrackAsync(string sessionId, string shipmentIncrementId, string trackId, object userState) {
-            if ((this.weEbiQrXxd == null)) {
-                this.weEbiQrXxd = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentRemoveTrackOperationCompleted);
+            if ((this.salesOrderShipmentRemoveTrackOperationCompleted == null)) {
+                this.salesOrderShipmentRemoveTrackOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentRemoveTrackOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentRemoveTrack", new object[] {
                         sessionId,
                         shipmentIncrementId,
-                        trackId}, this.weEbiQrXxd, userState);
+                        trackId}, this.salesOrderShipmentRemoveTrackOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentRemoveTrackOperationCompleted(object arg) {
-            if ((this.Y2eCoq3Cqj != null)) {
+            if ((this.salesOrderShipmentRemoveTrackCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Y2eCoq3Cqj(this, new salesOrderShipmentRemoveTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentRemoveTrackCompleted(this, new salesOrderShipmentRemoveTrackCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -320,19 +320,19 @@ namespace MagentoService {
         }
 
         public void salesOrderShipmentSendInfoAsync(string sessionId, string shipmentIncrementId, string comment, object userState) {
-            if ((this.gAqbd5U3cm == null)) {
-                this.gAqbd5U3cm = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentSendInfoOperationCompleted);
+            if ((this.salesOrderShipmentSendInfoOperationCompleted == null)) {
+                this.salesOrderShipmentSendInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentSendInfoOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentSendInfo", new object[] {
                         sessionId,
                         shipmentIncrementId,
-                        comment}, this.gAqbd5U3cm, userState);
+                        comment}, this.salesOrderShipmentSendInfoOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentSendInfoOperationCompleted(object arg) {
-            if ((this.hNICALUxoq != null)) {
+            if ((this.salesOrderShipmentSendInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hNICALUxoq(this, new salesOrderShipmentSendInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentSendInfoCompleted(this, new salesOrderShipmentSendInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -363,18 +363,18 @@ namespace MagentoService {
         }
         
         public void salesOrderShipmentGetCarriersAsync(string sessionId, string orderIncrementId, object userState) {
-            if ((this.YojbN1gvib == null)) {
-                this.YojbN1gvib = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentGetCarriersOperationCompleted);
+            if ((this.salesOrderShipmentGetCarriersOperationCompleted == null)) {
+                this.salesOrderShipmentGetCarriersOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderShipmentGetCarriersOperationCompleted);
             }
             this.InvokeAsync("salesOrderShipmentGetCarriers", new object[] {
                         sessionId,
-                        orderIncrementId}, this.YojbN1gvib, userState);
+                        orderIncrementId}, this.salesOrderShipmentGetCarriersOperationCompleted, userState);
         }
 
         private void onsalesOrderShipmentGetCarriersOperationCompleted(object arg) {
-            if ((this.yEwC0Hd1OL != null)) {
+            if ((this.salesOrderShipmentGetCarriersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.yEwC0Hd1OL(this, new salesOrderShipmentGetCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderShipmentGetCarriersCompleted(this, new salesOrderShipmentGetCarriersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -405,18 +405,18 @@ namespace MagentoService {
         }
         
         public void salesOrderInvoiceListAsync(string sessionId, filters filters, object userState) {
-            if ((this.FXjbtgJNo6 == null)) {
-                this.FXjbtgJNo6 = new System.Threading.SendOrPostCallback(this.onsalesOrderInvoiceListOperationCompleted);
+            if ((this.salesOrderInvoiceListOperationCompleted == null)) {
+                this.salesOrderInvoiceListOperationCompleted = new System.Threading.SendOrPostCallback(this.onsalesOrderInvoiceListOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceList", new object[] {
                         sessionId,
-                        filters}, this.FXjbtgJNo6, userState);
+                        filters}, this.salesOrderInvoiceListOperationCompleted, userState);
         }
 
         private void onsalesOrderInvoiceListOperationCompleted(object arg) {
-            if ((this.zl4CyVZNCf != null)) {
+            if ((this.salesOrderInvoiceListCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zl4CyVZNCf(this, new salesOrderInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceListCompleted(this, new salesOrderInvoiceListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

@@ -10,15 +10,15 @@ namespace MagentoService {
         /// thread that started the call.
         /// </summary>
         public void salesOrderInvoiceInfoAsync(string sessionId, string invoiceIncrementId, object userState) {
-            if ((this.AKUbeh84Wo == null)) {
-                this.AKUbeh84Wo = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceInfoOperationCompleted);
+            if ((this.salesOrderInvoiceInfoOperationCompleted == null)) {
+                this.salesOrderInvoiceInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceInfoOperationCompleted);
             }
             // Two calls that are outstanding at the same time must not share the same non-null
             // userState. The protocol keys pending operations by that object and rejects a
             // duplicate. userState is also the key that CancelAsync uses.
             this.InvokeAsync("salesOrderInvoiceInfo", new object[] {
                         sessionId,
-                        invoiceIncrementId}, this.AKUbeh84Wo, userState);
+                        invoiceIncrementId}, this.salesOrderInvoiceInfoOperationCompleted, userState);
         }
 	
         /// <summary>
@@ -26,12 +26,12 @@ namespace MagentoService {
         /// call. Subscribe before starting the call if failures matter.
         /// </summary>
         private void OnsalesOrderInvoiceInfoOperationCompleted(object arg) {
-            if ((this.OR3CrZLhSb != null)) {
+            if ((this.salesOrderInvoiceInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error, Cancelled and UserState are passed through unchanged. The event args
                 // throw when Result is read after an error or a cancellation, so check Error and
                 // Cancelled first.
-                this.OR3CrZLhSb(this, new salesOrderInvoiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceInfoCompleted(this, new salesOrderInvoiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -96,8 +96,8 @@ namespace MagentoService {
         /// order must match the synchronous method.
         /// </summary>
         public void salesOrderInvoiceCreateAsync(string sessionId, string invoiceIncrementId, orderItemIdQty[] itemsQty, string comment, string email, string includeComment, object userState) {
-            if ((this.bp2bvLked2 == null)) {
-                this.bp2bvLked2 = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCreateOperationCompleted);
+            if ((this.salesOrderInvoiceCreateOperationCompleted == null)) {
+                this.salesOrderInvoiceCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCreateOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceCreate", new object[] {
                         sessionId,
@@ -105,16 +105,16 @@ namespace MagentoService {
                         itemsQty,
                         comment,
                         email,
-                        includeComment}, this.bp2bvLked2, userState);
+                        includeComment}, this.salesOrderInvoiceCreateOperationCompleted, userState);
         }
         
         /// <summary>
         /// Without a subscriber, both the result and any error are discarded.
         /// </summary>
         private void OnsalesOrderInvoiceCreateOperationCompleted(object arg) {
-            if ((this.s5UCmVBsa5 != null)) {
+            if ((this.salesOrderInvoiceCreateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.s5UCmVBsa5(this, new salesOrderInvoiceCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCreateCompleted(this, new salesOrderInvoiceCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -163,24 +163,24 @@ namespace MagentoService {
         /// Concurrent calls with the same non-null userState are rejected.
         /// </summary>
         public void salesOrderInvoiceAddCommentAsync(string sessionId, string invoiceIncrementId, string comment, string email, string includeComment, object userState) {
-            if ((this.r8rbaxYj8f == null)) {
-                this.r8rbaxYj8f = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceAddCommentOperationCompleted);
+            if ((this.salesOrderInvoiceAddCommentOperationCompleted == null)) {
+                this.salesOrderInvoiceAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceAddCommentOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceAddComment", new object[] {
                         sessionId,
                         invoiceIncrementId,
                         comment,
                         email,
-                        includeComment}, this.r8rbaxYj8f, userState);
+                        includeComment}, this.salesOrderInvoiceAddCommentOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, the outcome is dropped silently.
         /// </summary>
         private void OnsalesOrderInvoiceAddCommentOperationCompleted(object arg) {
-            if ((this.C5ICUmpV4q != null)) {
+            if ((this.salesOrderInvoiceAddCommentCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.C5ICUmpV4q(this, new salesOrderInvoiceAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceAddCommentCompleted(this, new salesOrderInvoiceAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -218,21 +218,21 @@ namespace MagentoService {
         /// overlapping calls that will be cancelled separately.
         /// </summary>
         public void salesOrderInvoiceCaptureAsync(string sessionId, string invoiceIncrementId, object userState) {
-            if ((this.xTwb7CDccB == null)) {
-                this.xTwb7CDccB = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCaptureOperationCompleted);
+            if ((this.salesOrderInvoiceCaptureOperationCompleted == null)) {
+                this.salesOrderInvoiceCaptureOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCaptureOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceCapture", new object[] {
                         sessionId,
-                        invoiceIncrementId}, this.xTwb7CDccB, userState);
+                        invoiceIncrementId}, this.salesOrderInvoiceCaptureOperationCompleted, userState);
         }
         
         /// <summary>
         /// Errors reach the caller only through this event, so a missing subscriber hides them.
         /// </summary>
         private void OnsalesOrderInvoiceCaptureOperationCompleted(object arg) {
-            if ((this.JSMCTpyroF != null)) {
+            if ((this.salesOrderInvoiceCaptureCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JSMCTpyroF(this, new salesOrderInvoiceCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCaptureCompleted(this, new salesOrderInvoiceCaptureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -270,21 +270,21 @@ namespace MagentoService {
         /// context.
         /// </summary>
         public void salesOrderInvoiceVoidAsync(string sessionId, string invoiceIncrementId, object userState) {
-            if ((this.pLBbfC1vNV == null)) {
-                this.pLBbfC1vNV = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceVoidOperationCompleted);
+            if ((this.salesOrderInvoiceVoidOperationCompleted == null)) {
+                this.salesOrderInvoiceVoidOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceVoidOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceVoid", new object[] {
                         sessionId,
-                        invoiceIncrementId}, this.pLBbfC1vNV, userState);
+                        invoiceIncrementId}, this.salesOrderInvoiceVoidOperationCompleted, userState);
         }
         
         /// <summary>
         /// A missing subscriber drops the result and any error.
         /// </summary>
         private void OnsalesOrderInvoiceVoidOperationCompleted(object arg) {
-            if ((this.OxwCQWaFib != null)) {
+            if ((this.salesOrderInvoiceVoidCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OxwCQWaFib(this, new salesOrderInvoiceVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceVoidCompleted(this, new salesOrderInvoiceVoidCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -320,21 +320,21 @@ namespace MagentoService {
         /// Overlapping calls need distinct non-null userState values, or a null one.
         /// </summary>
         public void salesOrderInvoiceCancelAsync(string sessionId, string invoiceIncrementId, object userState) {
-            if ((this.dqcbVoTejZ == null)) {
-                this.dqcbVoTejZ = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCancelOperationCompleted);
+            if ((this.salesOrderInvoiceCancelOperationCompleted == null)) {
+                this.salesOrderInvoiceCancelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderInvoiceCancelOperationCompleted);
             }
             this.InvokeAsync("salesOrderInvoiceCancel", new object[] {
                         sessionId,
-                        invoiceIncrementId}, this.dqcbVoTejZ, userState);
+                        invoiceIncrementId}, this.salesOrderInvoiceCancelOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, the outcome is discarded.
         /// </summary>
         private void OnsalesOrderInvoiceCancelOperationCompleted(object arg) {
-            if ((this.vFiCJOKJkV != null)) {
+            if ((this.salesOrderInvoiceCancelCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.vFiCJOKJkV(this, new salesOrderInvoiceCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderInvoiceCancelCompleted(this, new salesOrderInvoiceCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -382,21 +382,21 @@ namespace MagentoService {
         /// serialized.
         /// </summary>
         public void salesOrderCreditmemoListAsync(string sessionId, filters filters, object userState) {
-            if ((this.Y9tbDOpH79 == null)) {
-                this.Y9tbDOpH79 = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoListOperationCompleted);
+            if ((this.salesOrderCreditmemoListOperationCompleted == null)) {
+                this.salesOrderCreditmemoListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoListOperationCompleted);
             }
             this.InvokeAsync("salesOrderCreditmemoList", new object[] {
                         sessionId,
-                        filters}, this.Y9tbDOpH79, userState);
+                        filters}, this.salesOrderCreditmemoListOperationCompleted, userState);
         }
         
         /// <summary>
         /// Errors are only visible through this event.
         /// </summary>
         private void OnsalesOrderCreditmemoListOperationCompleted(object arg) {
-            if ((this.NlDCzRbrgl != null)) {
+            if ((this.salesOrderCreditmemoListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.NlDCzRbrgl(this, new salesOrderCreditmemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoListCompletedHandler(this, new salesOrderCreditmemoListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -434,21 +434,21 @@ namespace MagentoService {
         /// userState.
         /// </summary>
         public void salesOrderCreditmemoInfoAsync(string sessionId, string creditmemoIncrementId, object userState) {
-            if ((this.MYibu35v9F == null)) {
-                this.MYibu35v9F = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoInfoOperationCompleted);
+            if ((this.salesOrderCreditmemoInfoOperationCompleted == null)) {
+                this.salesOrderCreditmemoInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoInfoOperationCompleted);
             }
             this.InvokeAsync("salesOrderCreditmemoInfo", new object[] {
                         sessionId,
-                        creditmemoIncrementId}, this.MYibu35v9F, userState);
+                        creditmemoIncrementId}, this.salesOrderCreditmemoInfoOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, the result and any error are dropped.
         /// </summary>
         private void OnsalesOrderCreditmemoInfoOperationCompleted(object arg) {
-            if ((this.SGKcqH8CR2 != null)) {
+            if ((this.salesOrderCreditmemoInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.SGKcqH8CR2(this, new salesOrderCreditmemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoInfoCompletedHandler(this, new salesOrderCreditmemoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -516,8 +516,8 @@ namespace MagentoService {
         /// The arguments, Specified flags included, must stay in signature order.
         /// </summary>
         public void salesOrderCreditmemoCreateAsync(string sessionId, string orderIncrementId, salesOrderCreditmemoData creditmemoData, string comment, int notifyCustomer, bool notifyCustomerSpecified, int includeComment, bool includeCommentSpecified, string refundToStoreCreditAmount, object userState) {
-            if ((this.dHmbW36ZtU == null)) {
-                this.dHmbW36ZtU = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoCreateOperationCompleted);
+            if ((this.salesOrderCreditmemoCreateOperationCompleted == null)) {
+                this.salesOrderCreditmemoCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoCreateOperationCompleted);
             }
             this.InvokeAsync("salesOrderCreditmemoCreate", new object[] {
                         sessionId,
@@ -528,16 +528,16 @@ namespace MagentoService {
                         notifyCustomerSpecified,
                         includeComment,
                         includeCommentSpecified,
-                        refundToStoreCreditAmount}, this.dHmbW36ZtU, userState);
+                        refundToStoreCreditAmount}, this.salesOrderCreditmemoCreateOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, both the outcome and any error are lost.
         /// </summary>
         private void OnsalesOrderCreditmemoCreateOperationCompleted(object arg) {
-            if ((this.OmQcjDqe8w != null)) {
+            if ((this.salesOrderCreditmemoCreateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.OmQcjDqe8w(this, new salesOrderCreditmemoCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoCreateCompletedHandler(this, new salesOrderCreditmemoCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

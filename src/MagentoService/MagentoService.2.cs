@@ -17,13 +17,13 @@ namespace MagentoService {
         /// handler twice makes it run twice, and removing one that was never added does nothing.
         /// </summary>
         public event callCompletedEventHandler callCompleted {
-            add { this.U5SpKdqCkb += value; }
-            remove { this.U5SpKdqCkb -= value; }
+            add { this.callCompletedHandler += value; }
+            remove { this.callCompletedHandler -= value; }
         }
         
         public event multiCallCompletedEventHandler multiCallCompleted {
-            add { this.iNypOw239L += value; }
-            remove { this.iNypOw239L -= value; }
+            add { this.multiCallCompletedHandler += value; }
+            remove { this.multiCallCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -31,58 +31,58 @@ namespace MagentoService {
         /// and handlers added after that point never see that completion.
         /// </summary>
         public event endSessionCompletedEventHandler endSessionCompleted {
-            add { this.mOUpltba0S += value; }
-            remove { this.mOUpltba0S -= value; }
+            add { this.endSessionCompletedHandler += value; }
+            remove { this.endSessionCompletedHandler -= value; }
         }
         
         public event loginCompletedEventHandler loginCompleted {
-            add { this.bFjpYEfkNc += value; }
-            remove { this.bFjpYEfkNc -= value; }
+            add { this.loginCompletedHandler += value; }
+            remove { this.loginCompletedHandler -= value; }
         }
         
         public event startSessionCompletedEventHandler startSessionCompleted {
-            add { this.gU8psomvlW += value; }
-            remove { this.gU8psomvlW -= value; }
+            add { this.startSessionCompletedHandler += value; }
+            remove { this.startSessionCompletedHandler -= value; }
         }
         
         public event resourcesCompletedEventHandler resourcesCompleted {
-            add { this.AfvpgXPsvT += value; }
-            remove { this.AfvpgXPsvT -= value; }
+            add { this.resourcesCompletedHandler += value; }
+            remove { this.resourcesCompletedHandler -= value; }
         }
         
         public event globalFaultsCompletedEventHandler globalFaultsCompleted {
-            add { this.aUopSqSsvq += value; }
-            remove { this.aUopSqSsvq -= value; }
+            add { this.globalFaultsCompletedHandler += value; }
+            remove { this.globalFaultsCompletedHandler -= value; }
         }
         
         public event resourceFaultsCompletedEventHandler resourceFaultsCompleted {
-            add { this.ELgpPl1Fmi += value; }
-            remove { this.ELgpPl1Fmi -= value; }
+            add { this.resourceFaultsCompletedHandler += value; }
+            remove { this.resourceFaultsCompletedHandler -= value; }
         }
         
         public event storeListCompletedEventHandler storeListCompleted {
-            add { this.f0hpBAt1xZ += value; }
-            remove { this.f0hpBAt1xZ -= value; }
+            add { this.storeListCompletedHandler += value; }
+            remove { this.storeListCompletedHandler -= value; }
         }
         
         public event storeInfoCompletedEventHandler storeInfoCompleted {
-            add { this.lFgpkjME5R += value; }
-            remove { this.lFgpkjME5R -= value; }
+            add { this.storeInfoCompletedHandler += value; }
+            remove { this.storeInfoCompletedHandler -= value; }
         }
         
         public event magentoInfoCompletedEventHandler magentoInfoCompleted {
-            add { this.tELp3b7qvD += value; }
-            remove { this.tELp3b7qvD -= value; }
+            add { this.magentoInfoCompletedHandler += value; }
+            remove { this.magentoInfoCompletedHandler -= value; }
         }
         
         public event directoryCountryListCompletedEventHandler directoryCountryListCompleted {
-            add { this.dcMpXP8OTI += value; }
-            remove { this.dcMpXP8OTI -= value; }
+            add { this.directoryCountryListCompletedHandler += value; }
+            remove { this.directoryCountryListCompletedHandler -= value; }
         }
         
         public event directoryRegionListCompletedEventHandler directoryRegionListCompleted {
-            add { this.ug7p6IV5RI += value; }
-            remove { this.ug7p6IV5RI -= value; }
+            add { this.directoryRegionListCompletedHandler += value; }
+            remove { this.directoryRegionListCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -91,58 +91,58 @@ namespace MagentoService {
         /// because sharing one would fire a handler for the wrong call's completion.
         /// </summary>
         public event customerCustomerListCompletedEventHandler customerCustomerListCompleted {
-            add { this.y1bp1KAS9Z += value; }
-            remove { this.y1bp1KAS9Z -= value; }
+            add { this.customerCustomerListCompletedHandler += value; }
+            remove { this.customerCustomerListCompletedHandler -= value; }
         }
         
         public event customerCustomerCreateCompletedEventHandler customerCustomerCreateCompleted {
-            add { this.LxjpZS5VZc += value; }
-            remove { this.LxjpZS5VZc -= value; }
+            add { this.customerCustomerCreateCompletedHandler += value; }
+            remove { this.customerCustomerCreateCompletedHandler -= value; }
         }
         
         public event customerCustomerInfoCompletedEventHandler customerCustomerInfoCompleted {
-            add { this.EEwpiT2xvL += value; }
-            remove { this.EEwpiT2xvL -= value; }
+            add { this.customerCustomerInfoCompletedHandler += value; }
+            remove { this.customerCustomerInfoCompletedHandler -= value; }
         }
         
         public event customerCustomerUpdateCompletedEventHandler customerCustomerUpdateCompleted {
-            add { this.jyGpdFpgSm += value; }
-            remove { this.jyGpdFpgSm -= value; }
+            add { this.customerCustomerUpdateCompletedHandler += value; }
+            remove { this.customerCustomerUpdateCompletedHandler -= value; }
         }
         
         public event customerCustomerDeleteCompletedEventHandler customerCustomerDeleteCompleted {
-            add { this.dyRpNNGZkb += value; }
-            remove { this.dyRpNNGZkb -= value; }
+            add { this.customerCustomerDeleteCompletedHandler += value; }
+            remove { this.customerCustomerDeleteCompletedHandler -= value; }
         }
         
         public event customerGroupListCompletedEventHandler customerGroupListCompleted {
-            add { this.qJkptAN9pj += value; }
-            remove { this.qJkptAN9pj -= value; }
+            add { this.customerGroupListCompletedHandler += value; }
+            remove { this.customerGroupListCompletedHandler -= value; }
         }
         
         public event customerAddressListCompletedEventHandler customerAddressListCompleted {
-            add { this.CVGpe9MfXe += value; }
-            remove { this.CVGpe9MfXe -= value; }
+            add { this.customerAddressListCompletedHandler += value; }
+            remove { this.customerAddressListCompletedHandler -= value; }
         }
         
         public event customerAddressCreateCompletedEventHandler customerAddressCreateCompleted {
-            add { this.VLspvFrN9j += value; }
-            remove { this.VLspvFrN9j -= value; }
+            add { this.customerAddressCreateCompletedHandler += value; }
+            remove { this.customerAddressCreateCompletedHandler -= value; }
         }
         
         public event customerAddressInfoCompletedEventHandler customerAddressInfoCompleted {
-            add { this.trlpaJe9fk += value; }
-            remove { this.trlpaJe9fk -= value; }
+            add { this.customerAddressInfoCompletedHandler += value; }
+            remove { this.customerAddressInfoCompletedHandler -= value; }
         }
         
         public event customerAddressUpdateCompletedEventHandler customerAddressUpdateCompleted {
-            add { this.hNLp7V4NFX += value; }
-            remove { this.hNLp7V4NFX -= value; }
+            add { this.customerAddressUpdateCompletedHandler += value; }
+            remove { this.customerAddressUpdateCompletedHandler -= value; }
         }
         
         public event customerAddressDeleteCompletedEventHandler customerAddressDeleteCompleted {
-            add { this.CgopfGIybs += value; }
-            remove { this.CgopfGIybs -= value; }
+            add { this.customerAddressDeleteCompletedHandler += value; }
+            remove { this.customerAddressDeleteCompletedHandler -= value; }
         }
         
         /// <summary>
@@ -150,8 +150,8 @@ namespace MagentoService {
         /// subscribes should remove its handler when it closes.
         /// </summary>
         public event catalogCategoryCurrentStoreCompletedEventHandler catalogCategoryCurrentStoreCompleted {
-            add { this.IjjpVwqUy9 += value; }
-            remove { this.IjjpVwqUy9 -= value; }
+            add { this.catalogCategoryCurrentStoreCompletedHandler += value; }
+            remove { this.catalogCategoryCurrentStoreCompletedHandler -= value; }
         }
 
     }

@@ -10,8 +10,8 @@ namespace MagentoService {
         public void salesOrderCreditmemoAddCommentAsync(string sessionId, string creditmemoIncrementId, string comment, int notifyCustomer, bool notifyCustomerSpecified, int includeComment, bool includeCommentSpecified, object userState) {
             // The callback delegate is created on first use and cached in the field, so repeated
             // async calls reuse one instance instead of allocating a new delegate each time.
-            if ((this.Ocmb9NUpBD == null)) {
-                this.Ocmb9NUpBD = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoAddCommentOperationCompleted);
+            if ((this.salesOrderCreditmemoAddCommentOperationCompleted == null)) {
+                this.salesOrderCreditmemoAddCommentOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoAddCommentOperationCompleted);
             }
             // The operation name string must match the method carrying the SoapDocumentMethod
             // attribute, because InvokeAsync finds the serialisation metadata by that name.
@@ -22,7 +22,7 @@ namespace MagentoService {
                         notifyCustomer,
                         notifyCustomerSpecified,
                         includeComment,
-                        includeCommentSpecified}, this.Ocmb9NUpBD, userState);
+                        includeCommentSpecified}, this.salesOrderCreditmemoAddCommentOperationCompleted, userState);
         }
         
         /// <summary>
@@ -31,13 +31,13 @@ namespace MagentoService {
         /// dropped without notice.
         /// </summary>
         private void OnsalesOrderCreditmemoAddCommentOperationCompleted(object arg) {
-            if ((this.Ajxc8IZyHp != null)) {
+            if ((this.salesOrderCreditmemoAddCommentCompletedHandler != null)) {
                 // The cast is sound because InvokeAsync always hands its completion callback an
                 // InvokeCompletedEventArgs.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Error and Cancelled are forwarded unchanged. Reading the typed result on the
                 // event args of a failed or cancelled call throws instead of returning a value.
-                this.Ajxc8IZyHp(this, new salesOrderCreditmemoAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoAddCommentCompletedHandler(this, new salesOrderCreditmemoAddCommentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -90,12 +90,12 @@ namespace MagentoService {
         /// instance, or InvokeAsync throws.
         /// </summary>
         public void salesOrderCreditmemoCancelAsync(string sessionId, string creditmemoIncrementId, object userState) {
-            if ((this.wX2bIDdjlV == null)) {
-                this.wX2bIDdjlV = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoCancelOperationCompleted);
+            if ((this.salesOrderCreditmemoCancelOperationCompleted == null)) {
+                this.salesOrderCreditmemoCancelOperationCompleted = new System.Threading.SendOrPostCallback(this.OnsalesOrderCreditmemoCancelOperationCompleted);
             }
             this.InvokeAsync("salesOrderCreditmemoCancel", new object[] {
                         sessionId,
-                        creditmemoIncrementId}, this.wX2bIDdjlV, userState);
+                        creditmemoIncrementId}, this.salesOrderCreditmemoCancelOperationCompleted, userState);
         }
         
         /// <summary>
@@ -103,9 +103,9 @@ namespace MagentoService {
         /// attached.
         /// </summary>
         private void OnsalesOrderCreditmemoCancelOperationCompleted(object arg) {
-            if ((this.hxNcFR32vg != null)) {
+            if ((this.salesOrderCreditmemoCancelCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hxNcFR32vg(this, new salesOrderCreditmemoCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.salesOrderCreditmemoCancelCompletedHandler(this, new salesOrderCreditmemoCancelCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,18 +141,18 @@ namespace MagentoService {
         }
         
         public void catalogInventoryStockItemListAsync(string sessionId, string[] productIds, object userState) {
-            if ((this.z1fbwt2dix == null)) {
-                this.z1fbwt2dix = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemListOperationCompleted);
+            if ((this.catalogInventoryStockItemListOperationCompleted == null)) {
+                this.catalogInventoryStockItemListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemListOperationCompleted);
             }
             this.InvokeAsync("catalogInventoryStockItemList", new object[] {
                         sessionId,
-                        productIds}, this.z1fbwt2dix, userState);
+                        productIds}, this.catalogInventoryStockItemListOperationCompleted, userState);
         }
         
         private void OncatalogInventoryStockItemListOperationCompleted(object arg) {
-            if ((this.GCTcEFqfeg != null)) {
+            if ((this.catalogInventoryStockItemListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.GCTcEFqfeg(this, new catalogInventoryStockItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogInventoryStockItemListCompletedHandler(this, new catalogInventoryStockItemListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -190,22 +190,22 @@ namespace MagentoService {
         }
         
         public void catalogInventoryStockItemUpdateAsync(string sessionId, string productId, catalogInventoryStockItemUpdateEntity data, object userState) {
-            if ((this.X0ybGyWNeh == null)) {
-                this.X0ybGyWNeh = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemUpdateOperationCompleted);
+            if ((this.catalogInventoryStockItemUpdateOperationCompleted == null)) {
+                this.catalogInventoryStockItemUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogInventoryStockItemUpdate", new object[] {
                         sessionId,
                         productId,
-                        data}, this.X0ybGyWNeh, userState);
+                        data}, this.catalogInventoryStockItemUpdateOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OncatalogInventoryStockItemUpdateOperationCompleted(object arg) {
-            if ((this.JpBc2GtNSE != null)) {
+            if ((this.catalogInventoryStockItemUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.JpBc2GtNSE(this, new catalogInventoryStockItemUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogInventoryStockItemUpdateCompletedHandler(this, new catalogInventoryStockItemUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,19 +244,19 @@ namespace MagentoService {
         }
         
         public void catalogInventoryStockItemMultiUpdateAsync(string sessionId, string[] productIds, catalogInventoryStockItemUpdateEntity[] productData, object userState) {
-            if ((this.e8lbHZ1dSR == null)) {
-                this.e8lbHZ1dSR = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemMultiUpdateOperationCompleted);
+            if ((this.catalogInventoryStockItemMultiUpdateOperationCompleted == null)) {
+                this.catalogInventoryStockItemMultiUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogInventoryStockItemMultiUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogInventoryStockItemMultiUpdate", new object[] {
                         sessionId,
                         productIds,
-                        productData}, this.e8lbHZ1dSR, userState);
+                        productData}, this.catalogInventoryStockItemMultiUpdateOperationCompleted, userState);
         }
         
         private void OncatalogInventoryStockItemMultiUpdateOperationCompleted(object arg) {
-            if ((this.zsCcbJXsdF != null)) {
+            if ((this.catalogInventoryStockItemMultiUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.zsCcbJXsdF(this, new catalogInventoryStockItemMultiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogInventoryStockItemMultiUpdateCompletedHandler(this, new catalogInventoryStockItemMultiUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -291,21 +291,21 @@ namespace MagentoService {
         }
 
         public void shoppingCartCreateAsync(string sessionId, string store, object userState) {
-            if ((this.diUbLn7dAY == null)) {
-                this.diUbLn7dAY = new System.Threading.SendOrPostCallback(this.OnshoppingCartCreateOperationCompleted);
+            if ((this.shoppingCartCreateOperationCompleted == null)) {
+                this.shoppingCartCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartCreateOperationCompleted);
             }
             this.InvokeAsync("shoppingCartCreate", new object[] {
                         sessionId,
-                        store}, this.diUbLn7dAY, userState);
+                        store}, this.shoppingCartCreateOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OnshoppingCartCreateOperationCompleted(object arg) {
-            if ((this.RhocpPrmqn != null)) {
+            if ((this.shoppingCartCreateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.RhocpPrmqn(this, new shoppingCartCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCreateCompletedHandler(this, new shoppingCartCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -341,22 +341,22 @@ namespace MagentoService {
         }
         
         public void shoppingCartInfoAsync(string sessionId, int quoteId, string store, object userState) {
-            if ((this.mHKbMKjxYC == null)) {
-                this.mHKbMKjxYC = new System.Threading.SendOrPostCallback(this.OnshoppingCartInfoOperationCompleted);
+            if ((this.shoppingCartInfoOperationCompleted == null)) {
+                this.shoppingCartInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartInfoOperationCompleted);
             }
             this.InvokeAsync("shoppingCartInfo", new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.mHKbMKjxYC, userState);
+                        store}, this.shoppingCartInfoOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OnshoppingCartInfoOperationCompleted(object arg) {
-            if ((this.AtYcC6Yxnr != null)) {
+            if ((this.shoppingCartInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AtYcC6Yxnr(this, new shoppingCartInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartInfoCompletedHandler(this, new shoppingCartInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -396,23 +396,23 @@ namespace MagentoService {
         }
         
         public void shoppingCartOrderAsync(string sessionId, int quoteId, string store, string[] agreements, object userState) {
-            if ((this.Gtqb4n3Eka == null)) {
-                this.Gtqb4n3Eka = new System.Threading.SendOrPostCallback(this.OnshoppingCartOrderOperationCompleted);
+            if ((this.shoppingCartOrderOperationCompleted == null)) {
+                this.shoppingCartOrderOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartOrderOperationCompleted);
             }
             this.InvokeAsync("shoppingCartOrder", new object[] {
                         sessionId,
                         quoteId,
                         store,
-                        agreements}, this.Gtqb4n3Eka, userState);
+                        agreements}, this.shoppingCartOrderOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OnshoppingCartOrderOperationCompleted(object arg) {
-            if ((this.ATDccKlv9Z != null)) {
+            if ((this.shoppingCartOrderCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ATDccKlv9Z(this, new shoppingCartOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartOrderCompletedHandler(this, new shoppingCartOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -449,22 +449,22 @@ namespace MagentoService {
         }
 
         public void shoppingCartTotalsAsync(string sessionId, int quoteId, string store, object userState) {
-            if ((this.pyRbn7CMAS == null)) {
-                this.pyRbn7CMAS = new System.Threading.SendOrPostCallback(this.OnshoppingCartTotalsOperationCompleted);
+            if ((this.shoppingCartTotalsOperationCompleted == null)) {
+                this.shoppingCartTotalsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartTotalsOperationCompleted);
             }
             this.InvokeAsync("shoppingCartTotals", new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.pyRbn7CMAS, userState);
+                        store}, this.shoppingCartTotalsOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OnshoppingCartTotalsOperationCompleted(object arg) {
-            if ((this.Euec5DSOgW != null)) {
+            if ((this.shoppingCartTotalsCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Euec5DSOgW(this, new shoppingCartTotalsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartTotalsCompletedHandler(this, new shoppingCartTotalsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,22 +502,22 @@ namespace MagentoService {
         }
 
         public void shoppingCartLicenseAsync(string sessionId, int quoteId, string store, object userState) {
-            if ((this.Q5PbRyyW1s == null)) {
-                this.Q5PbRyyW1s = new System.Threading.SendOrPostCallback(this.OnshoppingCartLicenseOperationCompleted);
+            if ((this.shoppingCartLicenseOperationCompleted == null)) {
+                this.shoppingCartLicenseOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartLicenseOperationCompleted);
             }
             this.InvokeAsync("shoppingCartLicense", new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.Q5PbRyyW1s, userState);
+                        store}, this.shoppingCartLicenseOperationCompleted, userState);
         }
         
         /// <summary>
         /// Same dispatch as the other completion handlers.
         /// </summary>
         private void OnshoppingCartLicenseOperationCompleted(object arg) {
-            if ((this.MfPcKuNJB0 != null)) {
+            if ((this.shoppingCartLicenseCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.MfPcKuNJB0(this, new shoppingCartLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartLicenseCompletedHandler(this, new shoppingCartLicenseCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

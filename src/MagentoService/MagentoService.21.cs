@@ -17,8 +17,8 @@ namespace MagentoService {
         public void shoppingCartProductAddAsync(string sessionId, int quoteId, shoppingCartProductEntity[] productsData, string store, object userState) {
             // The completion delegate is made on first use and then reused for every later
             // asynchronous add on this client.
-            if ((this.RYHbxLl31f == null)) {
-                this.RYHbxLl31f = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductAddOperationCompleted);
+            if ((this.shoppingCartProductAddOperationCompleted == null)) {
+                this.shoppingCartProductAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductAddOperationCompleted);
             }
             // userState is passed through to the completed event so the caller can match each
             // completion to its own request.
@@ -26,7 +26,7 @@ namespace MagentoService {
                         sessionId,
                         quoteId,
                         productsData,
-                        store}, this.RYHbxLl31f, userState);
+                        store}, this.shoppingCartProductAddOperationCompleted, userState);
         }
         
         /// <summary>
@@ -35,13 +35,13 @@ namespace MagentoService {
         /// dropped.
         /// </summary>
         private void OnshoppingCartProductAddOperationCompleted(object arg) {
-            if ((this.Ss3cOI3Vrl != null)) {
+            if ((this.shoppingCartProductAddCompletedHandler != null)) {
                 // InvokeAsync always hands the callback an InvokeCompletedEventArgs, so this cast
                 // holds.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied into the typed event
                 // arguments unchanged. Error is filled in place of a thrown exception.
-                this.Ss3cOI3Vrl(this, new shoppingCartProductAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductAddCompletedHandler(this, new shoppingCartProductAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -95,23 +95,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartProductUpdateAsync(string sessionId, int quoteId, shoppingCartProductEntity[] productsData, string store, object userState) {
             // Same lazy, reused completion delegate as the add call, one per operation.
-            if ((this.wQ1bhU1Ba7 == null)) {
-                this.wQ1bhU1Ba7 = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductUpdateOperationCompleted);
+            if ((this.shoppingCartProductUpdateOperationCompleted == null)) {
+                this.shoppingCartProductUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductUpdateOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403402223), new object[] {
                         sessionId,
                         quoteId,
                         productsData,
-                        store}, this.wQ1bhU1Ba7, userState);
+                        store}, this.shoppingCartProductUpdateOperationCompleted, userState);
         }
         
         /// <summary>
         /// Runs once per asynchronous update. It is silent when nothing is subscribed.
         /// </summary>
         private void OnshoppingCartProductUpdateOperationCompleted(object arg) {
-            if ((this.jZdclmnW2J != null)) {
+            if ((this.shoppingCartProductUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.jZdclmnW2J(this, new shoppingCartProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductUpdateCompletedHandler(this, new shoppingCartProductUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -158,14 +158,14 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartProductRemoveAsync(string sessionId, int quoteId, shoppingCartProductEntity[] productsData, string store, object userState) {
             // The delegate is cached per operation so that repeat calls don't allocate a new one.
-            if ((this.ERaboOJqM9 == null)) {
-                this.ERaboOJqM9 = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductRemoveOperationCompleted);
+            if ((this.shoppingCartProductRemoveOperationCompleted == null)) {
+                this.shoppingCartProductRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductRemoveOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64823319), new object[] {
                         sessionId,
                         quoteId,
                         productsData,
-                        store}, this.ERaboOJqM9, userState);
+                        store}, this.shoppingCartProductRemoveOperationCompleted, userState);
         }
         
         /// <summary>
@@ -173,9 +173,9 @@ namespace MagentoService {
         /// completion.
         /// </summary>
         private void OnshoppingCartProductRemoveOperationCompleted(object arg) {
-            if ((this.wfbcY0aEL2 != null)) {
+            if ((this.shoppingCartProductRemoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.wfbcY0aEL2(this, new shoppingCartProductRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductRemoveCompletedHandler(this, new shoppingCartProductRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -222,24 +222,24 @@ namespace MagentoService {
         
         /// <remarks/>
         public void shoppingCartProductListAsync(string sessionId, int quoteId, string store, object userState) {
-            if ((this.R9xbA1XMPm == null)) {
-                this.R9xbA1XMPm = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductListOperationCompleted);
+            if ((this.shoppingCartProductListOperationCompleted == null)) {
+                this.shoppingCartProductListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductListOperationCompleted);
             }
             // Completion is reported through OnshoppingCartProductListOperationCompleted. The
             // event's result is the product array.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479036360), new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.R9xbA1XMPm, userState);
+                        store}, this.shoppingCartProductListOperationCompleted, userState);
         }
         
         /// <summary>
         /// Raises the typed list event only when someone has subscribed.
         /// </summary>
         private void OnshoppingCartProductListOperationCompleted(object arg) {
-            if ((this.Xjecs9E4Wl != null)) {
+            if ((this.shoppingCartProductListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.Xjecs9E4Wl(this, new shoppingCartProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductListCompletedHandler(this, new shoppingCartProductListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -286,23 +286,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartProductMoveToCustomerQuoteAsync(string sessionId, int quoteId, shoppingCartProductEntity[] productsData, string store, object userState) {
             // Created once, then reused by every asynchronous move on this client.
-            if ((this.Q1bb06ypni == null)) {
-                this.Q1bb06ypni = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductMoveToCustomerQuoteOperationCompleted);
+            if ((this.shoppingCartProductMoveToCustomerQuoteOperationCompleted == null)) {
+                this.shoppingCartProductMoveToCustomerQuoteOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartProductMoveToCustomerQuoteOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571333946), new object[] {
                         sessionId,
                         quoteId,
                         productsData,
-                        store}, this.Q1bb06ypni, userState);
+                        store}, this.shoppingCartProductMoveToCustomerQuoteOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing when nothing is subscribed to the move completion.
         /// </summary>
         private void OnshoppingCartProductMoveToCustomerQuoteOperationCompleted(object arg) {
-            if ((this.DuQcgd4eqA != null)) {
+            if ((this.shoppingCartProductMoveToCustomerQuoteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.DuQcgd4eqA(this, new shoppingCartProductMoveToCustomerQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartProductMoveToCustomerQuoteCompletedHandler(this, new shoppingCartProductMoveToCustomerQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -349,23 +349,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartCustomerSetAsync(string sessionId, int quoteId, shoppingCartCustomerEntity customerData, string store, object userState) {
             // The delegate is cached per operation.
-            if ((this.uqqbyDLA4e == null)) {
-                this.uqqbyDLA4e = new System.Threading.SendOrPostCallback(this.OnshoppingCartCustomerSetOperationCompleted);
+            if ((this.shoppingCartCustomerSetOperationCompleted == null)) {
+                this.shoppingCartCustomerSetOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartCustomerSetOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620948404), new object[] {
                         sessionId,
                         quoteId,
                         customerData,
-                        store}, this.uqqbyDLA4e, userState);
+                        store}, this.shoppingCartCustomerSetOperationCompleted, userState);
         }
         
         /// <summary>
         /// Forwards the outcome of the asynchronous customer set to subscribers, if there are any.
         /// </summary>
         private void OnshoppingCartCustomerSetOperationCompleted(object arg) {
-            if ((this.UcycSIg7qV != null)) {
+            if ((this.shoppingCartCustomerSetCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.UcycSIg7qV(this, new shoppingCartCustomerSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCustomerSetCompletedHandler(this, new shoppingCartCustomerSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -411,23 +411,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartCustomerAddressesAsync(string sessionId, int quoteId, shoppingCartCustomerAddressEntity[] customerAddressData, string store, object userState) {
             // Created on first asynchronous address call, then reused.
-            if ((this.RqLbrNjjsD == null)) {
-                this.RqLbrNjjsD = new System.Threading.SendOrPostCallback(this.OnshoppingCartCustomerAddressesOperationCompleted);
+            if ((this.shoppingCartCustomerAddressesOperationCompleted == null)) {
+                this.shoppingCartCustomerAddressesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartCustomerAddressesOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516795382), new object[] {
                         sessionId,
                         quoteId,
                         customerAddressData,
-                        store}, this.RqLbrNjjsD, userState);
+                        store}, this.shoppingCartCustomerAddressesOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing without a subscriber.
         /// </summary>
         private void OnshoppingCartCustomerAddressesOperationCompleted(object arg) {
-            if ((this.FsXcPUyqu6 != null)) {
+            if ((this.shoppingCartCustomerAddressesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FsXcPUyqu6(this, new shoppingCartCustomerAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCustomerAddressesCompletedHandler(this, new shoppingCartCustomerAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -472,23 +472,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartShippingMethodAsync(string sessionId, int quoteId, string shippingMethod, string store, object userState) {
             // The delegate is cached per operation.
-            if ((this.EocbmMcnHY == null)) {
-                this.EocbmMcnHY = new System.Threading.SendOrPostCallback(this.OnshoppingCartShippingMethodOperationCompleted);
+            if ((this.shoppingCartShippingMethodOperationCompleted == null)) {
+                this.shoppingCartShippingMethodOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartShippingMethodOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116425741), new object[] {
                         sessionId,
                         quoteId,
                         shippingMethod,
-                        store}, this.EocbmMcnHY, userState);
+                        store}, this.shoppingCartShippingMethodOperationCompleted, userState);
         }
         
         /// <summary>
         /// Raises the shipping method completion only when there is a subscriber.
         /// </summary>
         private void OnshoppingCartShippingMethodOperationCompleted(object arg) {
-            if ((this.nXRcBFh6Oe != null)) {
+            if ((this.shoppingCartShippingMethodCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.nXRcBFh6Oe(this, new shoppingCartShippingMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartShippingMethodCompletedHandler(this, new shoppingCartShippingMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -532,22 +532,22 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartShippingListAsync(string sessionId, int quoteId, string store, object userState) {
             // The delegate is cached per operation.
-            if ((this.jkXbUWg03g == null)) {
-                this.jkXbUWg03g = new System.Threading.SendOrPostCallback(this.OnshoppingCartShippingListOperationCompleted);
+            if ((this.shoppingCartShippingListOperationCompleted == null)) {
+                this.shoppingCartShippingListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartShippingListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614163593), new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.jkXbUWg03g, userState);
+                        store}, this.shoppingCartShippingListOperationCompleted, userState);
         }
         
         /// <summary>
         /// Does nothing without a subscriber.
         /// </summary>
         private void OnshoppingCartShippingListOperationCompleted(object arg) {
-            if ((this.FmHckVt3RQ != null)) {
+            if ((this.shoppingCartShippingListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.FmHckVt3RQ(this, new shoppingCartShippingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartShippingListCompletedHandler(this, new shoppingCartShippingListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -592,23 +592,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartPaymentMethodAsync(string sessionId, int quoteId, shoppingCartPaymentMethodEntity paymentData, string store, object userState) {
             // Created on first use, then reused.
-            if ((this.ugnbToK5Ut == null)) {
-                this.ugnbToK5Ut = new System.Threading.SendOrPostCallback(this.OnshoppingCartPaymentMethodOperationCompleted);
+            if ((this.shoppingCartPaymentMethodOperationCompleted == null)) {
+                this.shoppingCartPaymentMethodOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartPaymentMethodOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142039146), new object[] {
                         sessionId,
                         quoteId,
                         paymentData,
-                        store}, this.ugnbToK5Ut, userState);
+                        store}, this.shoppingCartPaymentMethodOperationCompleted, userState);
         }
         
         /// <summary>
         /// Forwards the payment completion only when someone has subscribed.
         /// </summary>
         private void OnshoppingCartPaymentMethodOperationCompleted(object arg) {
-            if ((this.X7Fc3atZvG != null)) {
+            if ((this.shoppingCartPaymentMethodCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.X7Fc3atZvG(this, new shoppingCartPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartPaymentMethodCompletedHandler(this, new shoppingCartPaymentMethodCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -60,13 +60,13 @@ namespace MagentoService {
         public void shoppingCartPaymentListAsync(string sessionId, int quoteId, string store, object userState) {
             // The callback delegate is created once and then reused by every later async call of
             // this operation, so repeat calls do not allocate a new delegate.
-            if ((this.u53bQyoEEh == null)) {
-                this.u53bQyoEEh = new System.Threading.SendOrPostCallback(this.OnshoppingCartPaymentListOperationCompleted);
+            if ((this.shoppingCartPaymentListOperationCompleted == null)) {
+                this.shoppingCartPaymentListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartPaymentListOperationCompleted);
             }
             this.InvokeAsync("shoppingCartPaymentList", new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.u53bQyoEEh, userState);
+                        store}, this.shoppingCartPaymentListOperationCompleted, userState);
         }
         
         /// <summary>
@@ -75,12 +75,12 @@ namespace MagentoService {
         /// seen.
         /// </summary>
         private void OnshoppingCartPaymentListOperationCompleted(object arg) {
-            if ((this.bdicX4Kni2 != null)) {
+            if ((this.shoppingCartPaymentListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as they are. Reading the
                 // result from the event args when Error is set or Cancelled is true throws, so
                 // handlers should check those first.
-                this.bdicX4Kni2(this, new shoppingCartPaymentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartPaymentListCompletedHandler(this, new shoppingCartPaymentListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,23 +128,23 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartCouponAddAsync(string sessionId, int quoteId, string couponCode, string store, object userState) {
             // The delegate is cached on first use, and later coupon-add calls share it.
-            if ((this.Ei3bJ3q3Vd == null)) {
-                this.Ei3bJ3q3Vd = new System.Threading.SendOrPostCallback(this.OnshoppingCartCouponAddOperationCompleted);
+            if ((this.shoppingCartCouponAddOperationCompleted == null)) {
+                this.shoppingCartCouponAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartCouponAddOperationCompleted);
             }
             this.InvokeAsync("shoppingCartCouponAdd", new object[] {
                         sessionId,
                         quoteId,
                         couponCode,
-                        store}, this.Ei3bJ3q3Vd, userState);
+                        store}, this.shoppingCartCouponAddOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, the outcome of an async coupon add is discarded.
         /// </summary>
         private void OnshoppingCartCouponAddOperationCompleted(object arg) {
-            if ((this.F7yc6mEojE != null)) {
+            if ((this.shoppingCartCouponAddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.F7yc6mEojE(this, new shoppingCartCouponAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCouponAddCompletedHandler(this, new shoppingCartCouponAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -185,22 +185,22 @@ namespace MagentoService {
         /// <remarks/>
         public void shoppingCartCouponRemoveAsync(string sessionId, int quoteId, string store, object userState) {
             // The delegate is created once and reused by every coupon-remove call.
-            if ((this.bXCbzNAL24 == null)) {
-                this.bXCbzNAL24 = new System.Threading.SendOrPostCallback(this.OnshoppingCartCouponRemoveOperationCompleted);
+            if ((this.shoppingCartCouponRemoveOperationCompleted == null)) {
+                this.shoppingCartCouponRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OnshoppingCartCouponRemoveOperationCompleted);
             }
             this.InvokeAsync("shoppingCartCouponRemove", new object[] {
                         sessionId,
                         quoteId,
-                        store}, this.bXCbzNAL24, userState);
+                        store}, this.shoppingCartCouponRemoveOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, both the result and any error of the async call are lost.
         /// </summary>
         private void OnshoppingCartCouponRemoveOperationCompleted(object arg) {
-            if ((this.LeJc10Oesd != null)) {
+            if ((this.shoppingCartCouponRemoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LeJc10Oesd(this, new shoppingCartCouponRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.shoppingCartCouponRemoveCompletedHandler(this, new shoppingCartCouponRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -244,22 +244,22 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTagListAsync(string sessionId, string productId, string store, object userState) {
             // The delegate is cached on first use.
-            if ((this.UiXpq6t8gW == null)) {
-                this.UiXpq6t8gW = new System.Threading.SendOrPostCallback(this.OncatalogProductTagListOperationCompleted);
+            if ((this.catalogProductTagListOperationCompleted == null)) {
+                this.catalogProductTagListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTagListOperationCompleted);
             }
             this.InvokeAsync("catalogProductTagList", new object[] {
                         sessionId,
                         productId,
-                        store}, this.UiXpq6t8gW, userState);
+                        store}, this.catalogProductTagListOperationCompleted, userState);
         }
         
         /// <summary>
         /// Results reach subscribers through catalogProductTagListCompletedEventArgs.
         /// </summary>
         private void OncatalogProductTagListOperationCompleted(object arg) {
-            if ((this.gMtcZOjob9 != null)) {
+            if ((this.catalogProductTagListCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gMtcZOjob9(this, new catalogProductTagListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagListCompletedHandler(this, new catalogProductTagListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,19 +300,19 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTagInfoAsync(string sessionId, string tagId, string store, object userState) {
             // The delegate is cached on first use.
-            if ((this.fSnpjdb4dI == null)) {
-                this.fSnpjdb4dI = new System.Threading.SendOrPostCallback(this.OncatalogProductTagInfoOperationCompleted);
+            if ((this.catalogProductTagInfoOperationCompleted == null)) {
+                this.catalogProductTagInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTagInfoOperationCompleted);
             }
             this.InvokeAsync("catalogProductTagInfo", new object[] {
                         sessionId,
                         tagId,
-                        store}, this.fSnpjdb4dI, userState);
+                        store}, this.catalogProductTagInfoOperationCompleted, userState);
         }
         
         private void OncatalogProductTagInfoOperationCompleted(object arg) {
-            if ((this.AmyciNlxyb != null)) {
+            if ((this.catalogProductTagInfoCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AmyciNlxyb(this, new catalogProductTagInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagInfoCompletedHandler(this, new catalogProductTagInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -354,18 +354,18 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTagAddAsync(string sessionId, catalogProductTagAddEntity data, object userState) {
             // The delegate is cached on first use.
-            if ((this.lDUp82pXtx == null)) {
-                this.lDUp82pXtx = new System.Threading.SendOrPostCallback(this.OncatalogProductTagAddOperationCompleted);
+            if ((this.catalogProductTagAddOperationCompleted == null)) {
+                this.catalogProductTagAddOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTagAddOperationCompleted);
             }
             this.InvokeAsync("catalogProductTagAdd", new object[] {
                         sessionId,
-                        data}, this.lDUp82pXtx, userState);
+                        data}, this.catalogProductTagAddOperationCompleted, userState);
         }
         
         private void OncatalogProductTagAddOperationCompleted(object arg) {
-            if ((this.PgjcdnYqrx != null)) {
+            if ((this.catalogProductTagAddCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.PgjcdnYqrx(this, new catalogProductTagAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagAddCompletedHandler(this, new catalogProductTagAddCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -408,20 +408,20 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTagUpdateAsync(string sessionId, string tagId, catalogProductTagUpdateEntity data, string store, object userState) {
             // The delegate is cached on first use.
-            if ((this.YNNpFMZw0p == null)) {
-                this.YNNpFMZw0p = new System.Threading.SendOrPostCallback(this.OncatalogProductTagUpdateOperationCompleted);
+            if ((this.catalogProductTagUpdateOperationCompleted == null)) {
+                this.catalogProductTagUpdateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTagUpdateOperationCompleted);
             }
             this.InvokeAsync("catalogProductTagUpdate", new object[] {
                         sessionId,
                         tagId,
                         data,
-                        store}, this.YNNpFMZw0p, userState);
+                        store}, this.catalogProductTagUpdateOperationCompleted, userState);
         }
         
         private void OncatalogProductTagUpdateOperationCompleted(object arg) {
-            if ((this.aKhcNX2lcA != null)) {
+            if ((this.catalogProductTagUpdateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aKhcNX2lcA(this, new catalogProductTagUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagUpdateCompletedHandler(this, new catalogProductTagUpdateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -460,18 +460,18 @@ namespace MagentoService {
         /// <remarks/>
         public void catalogProductTagRemoveAsync(string sessionId, string tagId, object userState) {
             // The delegate is cached on first use.
-            if ((this.PmLpE5ssZH == null)) {
-                this.PmLpE5ssZH = new System.Threading.SendOrPostCallback(this.OncatalogProductTagRemoveOperationCompleted);
+            if ((this.catalogProductTagRemoveOperationCompleted == null)) {
+                this.catalogProductTagRemoveOperationCompleted = new System.Threading.SendOrPostCallback(this.OncatalogProductTagRemoveOperationCompleted);
             }
             this.InvokeAsync("catalogProductTagRemove", new object[] {
                         sessionId,
-                        tagId}, this.PmLpE5ssZH, userState);
+                        tagId}, this.catalogProductTagRemoveOperationCompleted, userState);
         }
         
         private void OncatalogProductTagRemoveOperationCompleted(object arg) {
-            if ((this.uEEctHmhyF != null)) {
+            if ((this.catalogProductTagRemoveCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.uEEctHmhyF(this, new catalogProductTagRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.catalogProductTagRemoveCompletedHandler(this, new catalogProductTagRemoveCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -518,20 +518,20 @@ namespace MagentoService {
         /// <remarks/>
         public void giftMessageSetForQuoteAsync(string sessionId, string quoteId, giftMessageEntity giftMessage, string store, object userState) {
             // The delegate is cached on first use.
-            if ((this.orDp2xBZry == null)) {
-                this.orDp2xBZry = new System.Threading.SendOrPostCallback(this.OngiftMessageSetForQuoteOperationCompleted);
+            if ((this.giftMessageSetForQuoteOperationCompleted == null)) {
+                this.giftMessageSetForQuoteOperationCompleted = new System.Threading.SendOrPostCallback(this.OngiftMessageSetForQuoteOperationCompleted);
             }
             this.InvokeAsync("giftMessageSetForQuote", new object[] {
                         sessionId,
                         quoteId,
                         giftMessage,
-                        store}, this.orDp2xBZry, userState);
+                        store}, this.giftMessageSetForQuoteOperationCompleted, userState);
         }
         
         private void OngiftMessageSetForQuoteOperationCompleted(object arg) {
-            if ((this.P1fcekrZa0 != null)) {
+            if ((this.giftMessageSetForQuoteCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.P1fcekrZa0(this, new giftMessageSetForQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.giftMessageSetForQuoteCompletedHandler(this, new giftMessageSetForQuoteCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -575,23 +575,23 @@ namespace MagentoService {
         /// <remarks/>
         public void giftMessageSetForQuoteItemAsync(string sessionId, string quoteItemId, giftMessageEntity giftMessage, string store, object userState) {
             // The delegate is cached on first use.
-            if ((this.mDepbFP5RW == null)) {
-                this.mDepbFP5RW = new System.Threading.SendOrPostCallback(this.OngiftMessageSetForQuoteItemOperationCompleted);
+            if ((this.giftMessageSetForQuoteItemOperationCompleted == null)) {
+                this.giftMessageSetForQuoteItemOperationCompleted = new System.Threading.SendOrPostCallback(this.OngiftMessageSetForQuoteItemOperationCompleted);
             }
             this.InvokeAsync("giftMessageSetForQuoteItem", new object[] {
                         sessionId,
                         quoteItemId,
                         giftMessage,
-                        store}, this.mDepbFP5RW, userState);
+                        store}, this.giftMessageSetForQuoteItemOperationCompleted, userState);
         }
         
         /// <summary>
         /// With no subscriber, the outcome of the async call is discarded.
         /// </summary>
         private void OngiftMessageSetForQuoteItemOperationCompleted(object arg) {
-            if ((this.J6ucvh4SZS != null)) {
+            if ((this.giftMessageSetForQuoteItemCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.J6ucvh4SZS(this, new giftMessageSetForQuoteItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.giftMessageSetForQuoteItemCompletedHandler(this, new giftMessageSetForQuoteItemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -52,15 +52,15 @@ namespace MagentoService {
         public void callAsync(string sessionId, string apiPath, object args, object userState) {
             // The callback delegate is created once and reused for every later async call of this
             // operation.
-            if ((this.BoeERitZEd == null)) {
-                this.BoeERitZEd = new System.Threading.SendOrPostCallback(this.OncallOperationCompleted);
+            if ((this.callOperationCompleted == null)) {
+                this.callOperationCompleted = new System.Threading.SendOrPostCallback(this.OncallOperationCompleted);
             }
             // InvokeAsync raises completion through OncallOperationCompleted on the
             // synchronization context that was current when the call started.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291558572), new object[] {
                         sessionId,
                         apiPath,
-                        args}, this.BoeERitZEd, userState);
+                        args}, this.callOperationCompleted, userState);
         }
         
         /// <summary>
@@ -69,13 +69,13 @@ namespace MagentoService {
         /// </summary>
         private void OncallOperationCompleted(object arg) {
             // With no subscriber the result, including any error, is dropped silently.
-            if ((this.U5SpKdqCkb != null)) {
+            if ((this.callCompletedHandler != null)) {
                 // InvokeAsync always posts an InvokeCompletedEventArgs, so this cast holds for
                 // callbacks it raises.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are copied as they are. Reading the
                 // result from the new args throws if Error is set or Cancelled is true.
-                this.U5SpKdqCkb(this, new callCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.callCompletedHandler(this, new callCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -120,14 +120,14 @@ namespace MagentoService {
         /// <remarks/>
         public void multiCallAsync(string sessionId, object calls, object options, object userState) {
             // Created on first use and reused afterwards.
-            if ((this.L8AExJxllp == null)) {
-                this.L8AExJxllp = new System.Threading.SendOrPostCallback(this.OnmultiCallOperationCompleted);
+            if ((this.multiCallOperationCompleted == null)) {
+                this.multiCallOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmultiCallOperationCompleted);
             }
             // Completion is routed to OnmultiCallOperationCompleted through the cached delegate.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665782978), new object[] {
                         sessionId,
                         calls,
-                        options}, this.L8AExJxllp, userState);
+                        options}, this.multiCallOperationCompleted, userState);
         }
         
         /// <summary>
@@ -135,11 +135,11 @@ namespace MagentoService {
         /// </summary>
         private void OnmultiCallOperationCompleted(object arg) {
             // No subscriber means the outcome is ignored.
-            if ((this.iNypOw239L != null)) {
+            if ((this.multiCallCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancel flags go to the handler, so subscribers must check them
                 // before reading the result.
-                this.iNypOw239L(this, new multiCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.multiCallCompletedHandler(this, new multiCallCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -182,12 +182,12 @@ namespace MagentoService {
         /// <remarks/>
         public void endSessionAsync(string sessionId, object userState) {
             // Created once; later calls reuse the same delegate.
-            if ((this.JAGEh29TCK == null)) {
-                this.JAGEh29TCK = new System.Threading.SendOrPostCallback(this.OnendSessionOperationCompleted);
+            if ((this.endSessionOperationCompleted == null)) {
+                this.endSessionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnendSessionOperationCompleted);
             }
             // The completion is delivered to OnendSessionOperationCompleted.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665782956), new object[] {
-                        sessionId}, this.JAGEh29TCK, userState);
+                        sessionId}, this.endSessionOperationCompleted, userState);
         }
         
         /// <summary>
@@ -195,10 +195,10 @@ namespace MagentoService {
         /// </summary>
         private void OnendSessionOperationCompleted(object arg) {
             // Without a subscriber the outcome, including errors, is lost.
-            if ((this.mOUpltba0S != null)) {
+            if ((this.endSessionCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The bool result is read lazily from Results through the event args.
-                this.mOUpltba0S(this, new endSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.endSessionCompletedHandler(this, new endSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,13 +242,13 @@ namespace MagentoService {
         /// <remarks/>
         public void loginAsync(string username, string apiKey, object userState) {
             // Created on the first async login and reused afterwards.
-            if ((this.KQbEokdBWp == null)) {
-                this.KQbEokdBWp = new System.Threading.SendOrPostCallback(this.OnloginOperationCompleted);
+            if ((this.loginOperationCompleted == null)) {
+                this.loginOperationCompleted = new System.Threading.SendOrPostCallback(this.OnloginOperationCompleted);
             }
             // Completion goes to OnloginOperationCompleted through the cached delegate.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236456351), new object[] {
                         username,
-                        apiKey}, this.KQbEokdBWp, userState);
+                        apiKey}, this.loginOperationCompleted, userState);
         }
         
         /// <summary>
@@ -256,10 +256,10 @@ namespace MagentoService {
         /// </summary>
         private void OnloginOperationCompleted(object arg) {
             // With no subscriber, the session id from an async login is never seen by the caller.
-            if ((this.bFjpYEfkNc != null)) {
+            if ((this.loginCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Subscribers get the session id from the event args only when no error occurred.
-                this.bFjpYEfkNc(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loginCompletedHandler(this, new loginCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -274,7 +274,7 @@ namespace MagentoService {
                 shoppingCartPaymentMethodCompletedEventHandler d;
                 // This is a snapshot of the current handler list. Delegates cannot be changed, so
                 // combining creates a new instance.
-                var c = this.X7Fc3atZvG;
+                var c = this.shoppingCartPaymentMethodCompletedHandler;
                 do
                 {
                     // If CompareExchange returns something other than d, another thread changed
@@ -282,7 +282,7 @@ namespace MagentoService {
                     d = c;
                     var b = (shoppingCartPaymentMethodCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.X7Fc3atZvG, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartPaymentMethodCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             // Mirrors add. Removing a handler that was never added leaves the list unchanged, and
@@ -290,7 +290,7 @@ namespace MagentoService {
             remove 
              {
                 shoppingCartPaymentMethodCompletedEventHandler d;
-                var c = this.X7Fc3atZvG;
+                var c = this.shoppingCartPaymentMethodCompletedHandler;
                 do
                 {
                     d = c;
@@ -298,7 +298,7 @@ namespace MagentoService {
                     // added twice must be removed twice.
                     var b = (shoppingCartPaymentMethodCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.X7Fc3atZvG, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartPaymentMethodCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -311,13 +311,13 @@ namespace MagentoService {
             add
             {
                 shoppingCartPaymentListCompletedEventHandler d;
-                var c = this.bdicX4Kni2;
+                var c = this.shoppingCartPaymentListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartPaymentListCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.bdicX4Kni2, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartPaymentListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             // Same retry rule: the loop repeats until no other thread has changed the field
@@ -325,13 +325,13 @@ namespace MagentoService {
             remove 
              {
                 shoppingCartPaymentListCompletedEventHandler d;
-                var c = this.bdicX4Kni2;
+                var c = this.shoppingCartPaymentListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartPaymentListCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.bdicX4Kni2, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartPaymentListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -343,26 +343,26 @@ namespace MagentoService {
             add
             {
                 shoppingCartCouponAddCompletedEventHandler d;
-                var c = this.F7yc6mEojE;
+                var c = this.shoppingCartCouponAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartCouponAddCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.F7yc6mEojE, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartCouponAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             // Removing the last handler leaves the field null.
             remove 
              {
                 shoppingCartCouponAddCompletedEventHandler d;
-                var c = this.F7yc6mEojE;
+                var c = this.shoppingCartCouponAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartCouponAddCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.F7yc6mEojE, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartCouponAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -374,25 +374,25 @@ namespace MagentoService {
             add
             {
                 shoppingCartCouponRemoveCompletedEventHandler d;
-                var c = this.LeJc10Oesd;
+                var c = this.shoppingCartCouponRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartCouponRemoveCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.LeJc10Oesd, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartCouponRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 shoppingCartCouponRemoveCompletedEventHandler d;
-                var c = this.LeJc10Oesd;
+                var c = this.shoppingCartCouponRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (shoppingCartCouponRemoveCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.LeJc10Oesd, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.shoppingCartCouponRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -404,25 +404,25 @@ namespace MagentoService {
             add
             {
                 catalogProductTagListCompletedEventHandler d;
-                var c = this.gMtcZOjob9;
+                var c = this.catalogProductTagListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagListCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.gMtcZOjob9, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductTagListCompletedEventHandler d;
-                var c = this.gMtcZOjob9;
+                var c = this.catalogProductTagListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagListCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.gMtcZOjob9, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -434,25 +434,25 @@ namespace MagentoService {
             add
             {
                 catalogProductTagInfoCompletedEventHandler d;
-                var c = this.AmyciNlxyb;
+                var c = this.catalogProductTagInfoCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagInfoCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.AmyciNlxyb, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagInfoCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductTagInfoCompletedEventHandler d;
-                var c = this.AmyciNlxyb;
+                var c = this.catalogProductTagInfoCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagInfoCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.AmyciNlxyb, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagInfoCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -464,25 +464,25 @@ namespace MagentoService {
             add
             {
                 catalogProductTagAddCompletedEventHandler d;
-                var c = this.PgjcdnYqrx;
+                var c = this.catalogProductTagAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagAddCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.PgjcdnYqrx, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductTagAddCompletedEventHandler d;
-                var c = this.PgjcdnYqrx;
+                var c = this.catalogProductTagAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagAddCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.PgjcdnYqrx, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -494,25 +494,25 @@ namespace MagentoService {
             add
             {
                 catalogProductTagUpdateCompletedEventHandler d;
-                var c = this.aKhcNX2lcA;
+                var c = this.catalogProductTagUpdateCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagUpdateCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.aKhcNX2lcA, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagUpdateCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductTagUpdateCompletedEventHandler d;
-                var c = this.aKhcNX2lcA;
+                var c = this.catalogProductTagUpdateCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagUpdateCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.aKhcNX2lcA, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagUpdateCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -524,25 +524,25 @@ namespace MagentoService {
             add
             {
                 catalogProductTagRemoveCompletedEventHandler d;
-                var c = this.uEEctHmhyF;
+                var c = this.catalogProductTagRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagRemoveCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.uEEctHmhyF, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductTagRemoveCompletedEventHandler d;
-                var c = this.uEEctHmhyF;
+                var c = this.catalogProductTagRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductTagRemoveCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.uEEctHmhyF, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductTagRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -554,25 +554,25 @@ namespace MagentoService {
             add
             {
                 giftMessageSetForQuoteCompletedEventHandler d;
-                var c = this.P1fcekrZa0;
+                var c = this.giftMessageSetForQuoteCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.P1fcekrZa0, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 giftMessageSetForQuoteCompletedEventHandler d;
-                var c = this.P1fcekrZa0;
+                var c = this.giftMessageSetForQuoteCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.P1fcekrZa0, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -584,25 +584,25 @@ namespace MagentoService {
             add
             {
                 giftMessageSetForQuoteItemCompletedEventHandler d;
-                var c = this.J6ucvh4SZS;
+                var c = this.giftMessageSetForQuoteItemCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteItemCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.J6ucvh4SZS, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteItemCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 giftMessageSetForQuoteItemCompletedEventHandler d;
-                var c = this.J6ucvh4SZS;
+                var c = this.giftMessageSetForQuoteItemCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteItemCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.J6ucvh4SZS, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteItemCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -614,25 +614,25 @@ namespace MagentoService {
             add
             {
                 giftMessageSetForQuoteProductCompletedEventHandler d;
-                var c = this.nyGcaNfRAT;
+                var c = this.giftMessageSetForQuoteProductCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteProductCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.nyGcaNfRAT, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteProductCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 giftMessageSetForQuoteProductCompletedEventHandler d;
-                var c = this.nyGcaNfRAT;
+                var c = this.giftMessageSetForQuoteProductCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (giftMessageSetForQuoteProductCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.nyGcaNfRAT, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.giftMessageSetForQuoteProductCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -644,25 +644,25 @@ namespace MagentoService {
             add
             {
                 catalogProductDownloadableLinkAddCompletedEventHandler d;
-                var c = this.Y7Qc7Rq9WZ;
+                var c = this.catalogProductDownloadableLinkAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkAddCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.Y7Qc7Rq9WZ, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductDownloadableLinkAddCompletedEventHandler d;
-                var c = this.Y7Qc7Rq9WZ;
+                var c = this.catalogProductDownloadableLinkAddCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkAddCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.Y7Qc7Rq9WZ, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkAddCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -674,25 +674,25 @@ namespace MagentoService {
             add
             {
                 catalogProductDownloadableLinkListCompletedEventHandler d;
-                var c = this.Johcfa8yEQ;
+                var c = this.catalogProductDownloadableLinkListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkListCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.Johcfa8yEQ, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductDownloadableLinkListCompletedEventHandler d;
-                var c = this.Johcfa8yEQ;
+                var c = this.catalogProductDownloadableLinkListCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkListCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.Johcfa8yEQ, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkListCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }
@@ -704,25 +704,25 @@ namespace MagentoService {
             add
             {
                 catalogProductDownloadableLinkRemoveCompletedEventHandler d;
-                var c = this.WDGcVFGxR9;
+                var c = this.catalogProductDownloadableLinkRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkRemoveCompletedEventHandler)System.Delegate.Combine(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.WDGcVFGxR9, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
             remove 
              {
                 catalogProductDownloadableLinkRemoveCompletedEventHandler d;
-                var c = this.WDGcVFGxR9;
+                var c = this.catalogProductDownloadableLinkRemoveCompletedHandler;
                 do
                 {
                     d = c;
                     var b = (catalogProductDownloadableLinkRemoveCompletedEventHandler)System.Delegate.Remove(d,
 
-                        value); c = System.Threading.Interlocked.CompareExchange(ref this.WDGcVFGxR9, b, d);
+                        value); c = System.Threading.Interlocked.CompareExchange(ref this.catalogProductDownloadableLinkRemoveCompletedHandler, b, d);
                 } while ((object)c != (object)d); 
             }
         }

@@ -38,14 +38,14 @@ namespace MagentoService
         {
             // The completion delegate is created once on first use and then shared by every later
             // startSession call from this instance.
-            if ((this.RWEEAVu545 == null))
+            if ((this.startSessionOperationCompleted == null))
             {
-                this.RWEEAVu545 = new System.Threading.SendOrPostCallback(this.OnstartSessionOperationCompleted);
+                this.startSessionOperationCompleted = new System.Threading.SendOrPostCallback(this.OnstartSessionOperationCompleted);
             }
             // InvokeAsync captures the caller's synchronization context at this point. The
             // completed event is therefore raised there, such as on a UI thread, and not on the
             // network thread.
-            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354584587), new object[0], this.RWEEAVu545, userState);
+            this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354584587), new object[0], this.startSessionOperationCompleted, userState);
         }
 
         /// <summary>
@@ -54,14 +54,14 @@ namespace MagentoService
         /// </summary>
         private void OnstartSessionOperationCompleted(object arg)
         {
-            if ((this.gU8psomvlW != null))
+            if ((this.startSessionCompletedHandler != null))
             {
                 // The framework always passes InvokeCompletedEventArgs here, so this cast does not
                 // check the type.
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The error and cancel flag are forwarded unchanged, so subscribers must check
                 // them before reading the result.
-                this.gU8psomvlW(this, new startSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.startSessionCompletedHandler(this, new startSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -115,14 +115,14 @@ namespace MagentoService
         /// </summary>
         public void resourcesAsync(string sessionId, object userState)
         {
-            if ((this.JBaE0M54nT == null))
+            if ((this.resourcesOperationCompleted == null))
             {
-                this.JBaE0M54nT = new System.Threading.SendOrPostCallback(this.OnresourcesOperationCompleted);
+                this.resourcesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnresourcesOperationCompleted);
             }
             // The session id is the only request value. An invalid or expired id comes back as a
             // fault through the completed event's Error.
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579471631), new object[] {
-                        sessionId}, this.JBaE0M54nT, userState);
+                        sessionId}, this.resourcesOperationCompleted, userState);
         }
 
         /// <summary>
@@ -130,10 +130,10 @@ namespace MagentoService
         /// </summary>
         private void OnresourcesOperationCompleted(object arg)
         {
-            if ((this.AfvpgXPsvT != null))
+            if ((this.resourcesCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.AfvpgXPsvT(this, new resourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resourcesCompletedHandler(this, new resourcesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -177,12 +177,12 @@ namespace MagentoService
         /// </summary>
         public void globalFaultsAsync(string sessionId, object userState)
         {
-            if ((this.AeyEyxRJ7h == null))
+            if ((this.globalFaultsOperationCompleted == null))
             {
-                this.AeyEyxRJ7h = new System.Threading.SendOrPostCallback(this.OnglobalFaultsOperationCompleted);
+                this.globalFaultsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnglobalFaultsOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354774830), new object[] {
-                        sessionId}, this.AeyEyxRJ7h, userState);
+                        sessionId}, this.globalFaultsOperationCompleted, userState);
         }
 
         /// <summary>
@@ -190,10 +190,10 @@ namespace MagentoService
         /// </summary>
         private void OnglobalFaultsOperationCompleted(object arg)
         {
-            if ((this.aUopSqSsvq != null))
+            if ((this.globalFaultsCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.aUopSqSsvq(this, new globalFaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.globalFaultsCompletedHandler(this, new globalFaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -242,13 +242,13 @@ namespace MagentoService
         /// </summary>
         public void resourceFaultsAsync(string sessionId, string resourceName, object userState)
         {
-            if ((this.AIXErrR5d5 == null))
+            if ((this.resourceFaultsOperationCompleted == null))
             {
-                this.AIXErrR5d5 = new System.Threading.SendOrPostCallback(this.OnresourceFaultsOperationCompleted);
+                this.resourceFaultsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnresourceFaultsOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222201431), new object[] {
                         sessionId,
-                        resourceName}, this.AIXErrR5d5, userState);
+                        resourceName}, this.resourceFaultsOperationCompleted, userState);
         }
 
         /// <summary>
@@ -256,10 +256,10 @@ namespace MagentoService
         /// </summary>
         private void OnresourceFaultsOperationCompleted(object arg)
         {
-            if ((this.ELgpPl1Fmi != null))
+            if ((this.resourceFaultsCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ELgpPl1Fmi(this, new resourceFaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.resourceFaultsCompletedHandler(this, new resourceFaultsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -301,12 +301,12 @@ namespace MagentoService
         /// </summary>
         public void storeListAsync(string sessionId, object userState)
         {
-            if ((this.gvvEmu5Kuy == null))
+            if ((this.storeListOperationCompleted == null))
             {
-                this.gvvEmu5Kuy = new System.Threading.SendOrPostCallback(this.OnstoreListOperationCompleted);
+                this.storeListOperationCompleted = new System.Threading.SendOrPostCallback(this.OnstoreListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003397410), new object[] {
-                        sessionId}, this.gvvEmu5Kuy, userState);
+                        sessionId}, this.storeListOperationCompleted, userState);
         }
 
         /// <summary>
@@ -314,10 +314,10 @@ namespace MagentoService
         /// </summary>
         private void OnstoreListOperationCompleted(object arg)
         {
-            if ((this.f0hpBAt1xZ != null))
+            if ((this.storeListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.f0hpBAt1xZ(this, new storeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.storeListCompletedHandler(this, new storeListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -364,13 +364,13 @@ namespace MagentoService
         /// </summary>
         public void storeInfoAsync(string sessionId, string storeId, object userState)
         {
-            if ((this.HUWEUWBaTo == null))
+            if ((this.storeInfoOperationCompleted == null))
             {
-                this.HUWEUWBaTo = new System.Threading.SendOrPostCallback(this.OnstoreInfoOperationCompleted);
+                this.storeInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnstoreInfoOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383548528), new object[] {
                         sessionId,
-                        storeId}, this.HUWEUWBaTo, userState);
+                        storeId}, this.storeInfoOperationCompleted, userState);
         }
 
         /// <summary>
@@ -378,10 +378,10 @@ namespace MagentoService
         /// </summary>
         private void OnstoreInfoOperationCompleted(object arg)
         {
-            if ((this.lFgpkjME5R != null))
+            if ((this.storeInfoCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.lFgpkjME5R(this, new storeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.storeInfoCompletedHandler(this, new storeInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -424,12 +424,12 @@ namespace MagentoService
         /// </summary>
         public void magentoInfoAsync(string sessionId, object userState)
         {
-            if ((this.cVyETWy5Il == null))
+            if ((this.magentoInfoOperationCompleted == null))
             {
-                this.cVyETWy5Il = new System.Threading.SendOrPostCallback(this.OnmagentoInfoOperationCompleted);
+                this.magentoInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnmagentoInfoOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159458653), new object[] {
-                        sessionId}, this.cVyETWy5Il, userState);
+                        sessionId}, this.magentoInfoOperationCompleted, userState);
         }
 
         /// <summary>
@@ -437,10 +437,10 @@ namespace MagentoService
         /// </summary>
         private void OnmagentoInfoOperationCompleted(object arg)
         {
-            if ((this.tELp3b7qvD != null))
+            if ((this.magentoInfoCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.tELp3b7qvD(this, new magentoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.magentoInfoCompletedHandler(this, new magentoInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -484,12 +484,12 @@ namespace MagentoService
         /// </summary>
         public void directoryCountryListAsync(string sessionId, object userState)
         {
-            if ((this.pBgEQYwHkg == null))
+            if ((this.directoryCountryListOperationCompleted == null))
             {
-                this.pBgEQYwHkg = new System.Threading.SendOrPostCallback(this.OndirectoryCountryListOperationCompleted);
+                this.directoryCountryListOperationCompleted = new System.Threading.SendOrPostCallback(this.OndirectoryCountryListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620940774), new object[] {
-                        sessionId}, this.pBgEQYwHkg, userState);
+                        sessionId}, this.directoryCountryListOperationCompleted, userState);
         }
 
         /// <summary>
@@ -498,10 +498,10 @@ namespace MagentoService
         /// </summary>
         private void OndirectoryCountryListOperationCompleted(object arg)
         {
-            if ((this.dcMpXP8OTI != null))
+            if ((this.directoryCountryListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dcMpXP8OTI(this, new directoryCountryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directoryCountryListCompletedHandler(this, new directoryCountryListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -544,13 +544,13 @@ namespace MagentoService
         /// </summary>
         public void directoryRegionListAsync(string sessionId, string country, object userState)
         {
-            if ((this.OnqEJ4ZdEY == null))
+            if ((this.directoryRegionListOperationCompleted == null))
             {
-                this.OnqEJ4ZdEY = new System.Threading.SendOrPostCallback(this.OndirectoryRegionListOperationCompleted);
+                this.directoryRegionListOperationCompleted = new System.Threading.SendOrPostCallback(this.OndirectoryRegionListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715051329), new object[] {
                         sessionId,
-                        country}, this.OnqEJ4ZdEY, userState);
+                        country}, this.directoryRegionListOperationCompleted, userState);
         }
 
         /// <summary>
@@ -558,10 +558,10 @@ namespace MagentoService
         /// </summary>
         private void OndirectoryRegionListOperationCompleted(object arg)
         {
-            if ((this.ug7p6IV5RI != null))
+            if ((this.directoryRegionListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ug7p6IV5RI(this, new directoryRegionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.directoryRegionListCompletedHandler(this, new directoryRegionListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -610,13 +610,13 @@ namespace MagentoService
         /// </summary>
         public void customerCustomerListAsync(string sessionId, filters filters, object userState)
         {
-            if ((this.XgnEzH2QjL == null))
+            if ((this.customerCustomerListOperationCompleted == null))
             {
-                this.XgnEzH2QjL = new System.Threading.SendOrPostCallback(this.OncustomerCustomerListOperationCompleted);
+                this.customerCustomerListOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerCustomerListOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145082550), new object[] {
                         sessionId,
-                        filters}, this.XgnEzH2QjL, userState);
+                        filters}, this.customerCustomerListOperationCompleted, userState);
         }
 
         /// <summary>
@@ -624,10 +624,10 @@ namespace MagentoService
         /// </summary>
         private void OncustomerCustomerListOperationCompleted(object arg)
         {
-            if ((this.y1bp1KAS9Z != null))
+            if ((this.customerCustomerListCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.y1bp1KAS9Z(this, new customerCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerCustomerListCompletedHandler(this, new customerCustomerListCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -676,13 +676,13 @@ namespace MagentoService
         /// </summary>
         public void customerCustomerCreateAsync(string sessionId, customerCustomerEntityToCreate customerData, object userState)
         {
-            if ((this.MpH2qqMtvA == null))
+            if ((this.customerCustomerCreateOperationCompleted == null))
             {
-                this.MpH2qqMtvA = new System.Threading.SendOrPostCallback(this.OncustomerCustomerCreateOperationCompleted);
+                this.customerCustomerCreateOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerCustomerCreateOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450943453), new object[] {
                         sessionId,
-                        customerData}, this.MpH2qqMtvA, userState);
+                        customerData}, this.customerCustomerCreateOperationCompleted, userState);
         }
 
         /// <summary>
@@ -690,10 +690,10 @@ namespace MagentoService
         /// </summary>
         private void OncustomerCustomerCreateOperationCompleted(object arg)
         {
-            if ((this.LxjpZS5VZc != null))
+            if ((this.customerCustomerCreateCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.LxjpZS5VZc(this, new customerCustomerCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerCustomerCreateCompletedHandler(this, new customerCustomerCreateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -746,14 +746,14 @@ namespace MagentoService
         /// </summary>
         public void customerCustomerInfoAsync(string sessionId, int customerId, string[] attributes, object userState)
         {
-            if ((this.byW2j06Efc == null))
+            if ((this.customerCustomerInfoOperationCompleted == null))
             {
-                this.byW2j06Efc = new System.Threading.SendOrPostCallback(this.OncustomerCustomerInfoOperationCompleted);
+                this.customerCustomerInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OncustomerCustomerInfoOperationCompleted);
             }
             this.InvokeAsync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105394376), new object[] {
                         sessionId,
                         customerId,
-                        attributes}, this.byW2j06Efc, userState);
+                        attributes}, this.customerCustomerInfoOperationCompleted, userState);
         }
 
         /// <summary>
@@ -762,10 +762,10 @@ namespace MagentoService
         /// </summary>
         private void OncustomerCustomerInfoOperationCompleted(object arg)
         {
-            if ((this.EEwpiT2xvL != null))
+            if ((this.customerCustomerInfoCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.EEwpiT2xvL(this, new customerCustomerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.customerCustomerInfoCompletedHandler(this, new customerCustomerInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -823,6 +823,9 @@ namespace WeCartProductService {
     }
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void insertproductCompletedEventHandler(object sender, insertproductCompletedEventArgs e);
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class insertproductCompletedEventArgs : AsyncCompletedEventArgs {
@@ -840,6 +843,9 @@ namespace WeCartProductService {
             }
         }
     }
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void updateproductinfoCompletedEventHandler(object sender, updateproductinfoCompletedEventArgs e);
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
@@ -861,6 +867,9 @@ namespace WeCartProductService {
     }
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void saveproductCompletedEventHandler(object sender, saveproductCompletedEventArgs e);
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class saveproductCompletedEventArgs : AsyncCompletedEventArgs {
@@ -878,6 +887,9 @@ namespace WeCartProductService {
             }
         }
     }
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void getproductlistCompletedEventHandler(object sender, getproductlistCompletedEventArgs e);
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
@@ -899,6 +911,9 @@ namespace WeCartProductService {
     }
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void updateproductCompletedEventHandler(object sender, updateproductCompletedEventArgs e);
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class updateproductCompletedEventArgs : AsyncCompletedEventArgs {
@@ -918,6 +933,9 @@ namespace WeCartProductService {
     }
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void updatevariantCompletedEventHandler(object sender, updatevariantCompletedEventArgs e);
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
     [DesignerCategoryAttribute("code")]
     public class updatevariantCompletedEventArgs : AsyncCompletedEventArgs {
@@ -935,6 +953,9 @@ namespace WeCartProductService {
             }
         }
     }
+
+    [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
+    public delegate void uploadPictureCompletedEventHandler(object sender, uploadPictureCompletedEventArgs e);
 
     [GeneratedCodeAttribute("wsdl", "4.0.30319.1")]
     [DebuggerStepThroughAttribute()]
