@@ -107,7 +107,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The lookup key goes through ToString, so a missing key throws
                 // NullReferenceException here. That exception is then logged and rethrown by the
                 // catch below.
-                if (yJhG1TYnRj(parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)].ToString()).Rows.Count == 0)
+                if (amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476954588)].ToString()).Rows.Count == 0)
                 {
                     // This write has to come before the parameters table is built, or the copy
                     // below would miss the flag.
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-597201737 ^ 1404775528);
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1837537990) ^ 2057481067)] = product_id;
-                return hnAtWx4cvdj8bayyYvpH(sql, parameters);
+                return DukF0k0rj1e(sql, parameters);
             });
         }
 

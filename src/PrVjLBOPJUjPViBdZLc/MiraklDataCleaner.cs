@@ -93,7 +93,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // Runs last, only after every statement above has succeeded; an exception earlier
                 // means it is never reached.
-                r2ouuDxBGM(0, key);
+                amRfXaOSEbqOdVCyXdE.r2ouuDxBGM(0, key);
 
                 ixvivia.genel.log(logGetType.FunctionEnd, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004402922));
                 return true;

@@ -3,13 +3,12 @@ using System.Collections.Generic;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
 		/// Holds the shared options read by the checks below. It must be assigned before F4LdNXUGqm
 		/// runs, because the method indexes it directly and never tests it for null.
 		/// </summary>
-		public static Hashtable df4LW5Tg1c;
 
 		/// <summary>
 		/// Builds the names of every enabled channel, in a fixed order: the settings flags first,

@@ -24,7 +24,7 @@ namespace PrVjLBOPJUjPViBdZLc
             else if (Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516733574)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602144618))
             {
                 join = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517368824);
-                DataRow[] categoryIds = AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539739585));
+                DataRow[] categoryIds = amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539739585));
                 if (categoryIds.Count() > 0)
                 {
                     foreach (DataRow row in categoryIds)
@@ -40,7 +40,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                 }
 
-                foreach (ixvivia.ComboBoxItemEx item in OHMdV2lVVA())
+                foreach (ixvivia.ComboBoxItemEx item in amRfXaOSEbqOdVCyXdE.OHMdV2lVVA())
                 {
                     if (item.id != "")
                     {
@@ -93,7 +93,7 @@ namespace PrVjLBOPJUjPViBdZLc
             else if (Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479103244)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571335258))
             {
                 join = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236549593);
-                DataRow[] categoryIds = AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383662096));
+                DataRow[] categoryIds = amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383662096));
                 if (categoryIds.Count() > 0)
                 {
                     foreach (DataRow row in categoryIds)
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864256076)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666))
                 {
                     where = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647948363);
-                    DataRow[] categoryIds = AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459473371));
+                    DataRow[] categoryIds = amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459473371));
                     if (categoryIds.Count() > 0)
                     {
                         foreach (DataRow row in categoryIds)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using r5tB92F0P75ZXEvrfQMS;
 using System.Windows;
 using System.Windows.Controls;
 using System.Media;

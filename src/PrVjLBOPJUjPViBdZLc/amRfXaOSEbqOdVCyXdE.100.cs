@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// exception log it and return false. Keep that shape when adding a helper, so that failures
     /// stay logged and callers keep getting a bool rather than an exception.
     /// </summary>
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Records an action against the item with this string identifier. It returns false and

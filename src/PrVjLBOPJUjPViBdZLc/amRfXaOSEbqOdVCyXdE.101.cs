@@ -43,7 +43,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // A row passes only when t4tJB6LdnY returns a value above zero, so a zero
                         // or negative result queues nothing. The same test guards most loops
                         // below.
-                        if (ixvivia.genel.t4tJB6LdnY(i[y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939213450)].ToString()) > 0)
+                        if (ixvivia.genel.intConvert(i[y4qEyDjTuTl(unchecked(-1343430727 - 595825545)^-1939213450)].ToString()) > 0)
                         {
                             // This record sets 10 in its second numeric field, where most records
                             // below set 0. The value is repeated in the two records of the
@@ -65,7 +65,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Same pattern as the loop above, with 0 in both numeric fields.
                     foreach (DataRow j in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-(-644900547))^645461473) + idList + y4qEyDjTuTl(1102173331 ^ 1102573437), emptyParams).Rows)
                     {
-                        if (ixvivia.genel.t4tJB6LdnY(j[y4qEyDjTuTl(796849109^796806275)].ToString()) > 0)
+                        if (ixvivia.genel.intConvert(j[y4qEyDjTuTl(796849109^796806275)].ToString()) > 0)
                         {
                             Hashtable n = new Hashtable
                             {
@@ -317,7 +317,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // One record per row with a parsed value above zero.
                     foreach (DataRow urunol in DukF0k0rj1e(y4qEyDjTuTl(unchecked(768738189 - -1415449823)^-2110223164) + idList + y4qEyDjTuTl(435541215 - 1935582084 ^ -1500443979), emptyParams).Rows)
                     {
-                        if ( ixvivia.genel.t4tJB6LdnY(urunol[y4qEyDjTuTl(unchecked(-(1379084110))^-1379646072)].ToString()) > 0)
+                        if ( ixvivia.genel.intConvert(urunol[y4qEyDjTuTl(unchecked(-(1379084110))^-1379646072)].ToString()) > 0)
                         {
                             Hashtable m = new Hashtable
                             {
@@ -443,7 +443,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // Same positive-value filter as the earlier single-record loops.
                     foreach (DataRow kk in DukF0k0rj1e(y4qEyDjTuTl(934979683 ^ 934426483) + idList + y4qEyDjTuTl(-1702120700 ^ -1702000406), emptyParams).Rows)
                     {
-                        if (ixvivia.genel.t4tJB6LdnY(kk[y4qEyDjTuTl(1301834705 ^ 1301345395)].ToString()) > 0)
+                        if (ixvivia.genel.intConvert(kk[y4qEyDjTuTl(1301834705 ^ 1301345395)].ToString()) > 0)
                         {
                             Hashtable m = new Hashtable
                             {
@@ -465,7 +465,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             // The first record needs a value above zero. The inner loop below runs
                             // for each outer row, whatever that check gave.
-                            if (ixvivia.genel.t4tJB6LdnY(pp[y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44666064)].ToString()) > 0)
+                            if (ixvivia.genel.intConvert(pp[y4qEyDjTuTl(unchecked(-1154920202 - -1199037278)^44666064)].ToString()) > 0)
                             {
                                 Hashtable m = new Hashtable
                                 {
@@ -483,7 +483,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             // returns the same rows on each pass of the outer loop.
                             foreach (DataRow mal in DukF0k0rj1e(y4qEyDjTuTl(827287946>>4^52188718) + idList + y4qEyDjTuTl(827287946>>4^51563894), emptyParams).Rows)
                             {
-                                if (ixvivia.genel.t4tJB6LdnY(mal[y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871778638)].ToString()) > 0)
+                                if (ixvivia.genel.intConvert(mal[y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871778638)].ToString()) > 0)
                                 {
                                     Hashtable m = new Hashtable
                                     {
@@ -508,7 +508,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         foreach (DataRow pnk in DukF0k0rj1e(y4qEyDjTuTl(1035527797 ^ 1034962697) + idList + y4qEyDjTuTl(unchecked(-(-1105875171))^1106012941), emptyParams).Rows)
                         {
-                            if (ixvivia.genel.t4tJB6LdnY(pnk[y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)].ToString()) > 0)
+                            if (ixvivia.genel.intConvert(pnk[y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088915268)].ToString()) > 0)
                             {
                                 Hashtable ps = new Hashtable
                                 {
@@ -576,7 +576,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             DataTable alt = DukF0k0rj1e(y4qEyDjTuTl(unchecked(-1619374047+1367943099)^-250883414) + idList + y4qEyDjTuTl(674939908 ^ 179359887 ^ 579612517), emptyParams);
                             foreach (DataRow l in alt.Rows)
                             {
-                                if (ixvivia.genel.t4tJB6LdnY(l[y4qEyDjTuTl(1035527797 ^ 1034960979)].ToString()) > 0)
+                                if (ixvivia.genel.intConvert(l[y4qEyDjTuTl(1035527797 ^ 1034960979)].ToString()) > 0)
                                 {
                                     Hashtable m = new Hashtable
                                     {
@@ -594,7 +594,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             // come back.
                             if (alt.Rows.Count <= 0)
                             {
-                                if (ixvivia.genel.t4tJB6LdnY(p[y4qEyDjTuTl(-1847785865 ^ -1848270767)].ToString()) > 0)
+                                if (ixvivia.genel.intConvert(p[y4qEyDjTuTl(-1847785865 ^ -1848270767)].ToString()) > 0)
                                 {
                                     Hashtable m = new Hashtable
                                     {
@@ -645,7 +645,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         foreach (DataRow trendyolcg in DukF0k0rj1e(y4qEyDjTuTl(unchecked(435541215 - 1935582084)^-1499490687) + idList + y4qEyDjTuTl(unchecked(-(1517311212))^-1517711110), emptyParams).Rows)
                         {
-                            if (ixvivia.genel.t4tJB6LdnY(trendyolcg[y4qEyDjTuTl(-1458930905 ^ -1459432609)].ToString()) > 0)
+                            if (ixvivia.genel.intConvert(trendyolcg[y4qEyDjTuTl(-1458930905 ^ -1459432609)].ToString()) > 0)
                             {
                                 Hashtable m = new Hashtable
                                 {
@@ -667,7 +667,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         foreach (DataRow n11 in DukF0k0rj1e(y4qEyDjTuTl(-1699325390 ^ -1698761992) + idList + y4qEyDjTuTl(-771588689 << 4 ^ 539091230), emptyParams).Rows)
                         {
-                            if (ixvivia.genel.t4tJB6LdnY(n11[y4qEyDjTuTl(1646283853<<1^-1001901618)].ToString()) > 0)
+                            if (ixvivia.genel.intConvert(n11[y4qEyDjTuTl(1646283853<<1^-1001901618)].ToString()) > 0)
                             {
                                 Hashtable m = new Hashtable
                                 {
@@ -694,7 +694,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         DataTable dt = DukF0k0rj1e(a5vvvv, db);
                         // Only the first row is read, and one record is queued for the whole id
                         // list.
-                        if (ixvivia.genel.t4tJB6LdnY(dt.Rows[0][y4qEyDjTuTl(-1100103795 << 2 ^ -104966176)].ToString()) > 0)
+                        if (ixvivia.genel.intConvert(dt.Rows[0][y4qEyDjTuTl(-1100103795 << 2 ^ -104966176)].ToString()) > 0)
                         {
                             Hashtable m = new Hashtable
                             {
@@ -711,7 +711,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // numeric field.
                         foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(unchecked(806147682 + -265137500)^540508392) + idList + y4qEyDjTuTl(-850904237 ^ -850526019), emptyParams).Rows)
                         {
-                            if(ixvivia.genel.t4tJB6LdnY(row[y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450383315)].ToString())>0)
+                            if(ixvivia.genel.intConvert(row[y4qEyDjTuTl(unchecked(-1761621506 + -1082395835)^1450383315)].ToString())>0)
                             {
                                 Hashtable m = new Hashtable
                                 {
@@ -818,7 +818,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         foreach (DataRow w1 in DukF0k0rj1e(y4qEyDjTuTl(-1870360784 ^ -1869864426) + idList + y4qEyDjTuTl(-1222200801 ^ -1222604303), emptyParams).Rows)
                         {
-                            if (ixvivia.genel.t4tJB6LdnY(w1[y4qEyDjTuTl(1290234427 ^ 1290782607)].ToString()) > 0)
+                            if (ixvivia.genel.intConvert(w1[y4qEyDjTuTl(1290234427 ^ 1290782607)].ToString()) > 0)
                             {
                                 Hashtable m = new Hashtable
                                 {
@@ -835,7 +835,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             {
                                 // This test is != 0, unlike the > 0 used elsewhere, so negative
                                 // parsed values also queue a record.
-                                if (ixvivia.genel.t4tJB6LdnY(w2[y4qEyDjTuTl(-1702120700 ^ -1702682960)].ToString()) != 0)
+                                if (ixvivia.genel.intConvert(w2[y4qEyDjTuTl(-1702120700 ^ -1702682960)].ToString()) != 0)
                                 {
                                     Hashtable m = new Hashtable
                                     {
@@ -893,7 +893,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     foreach (DataRow nn in DukF0k0rj1e(y4qEyDjTuTl(unchecked(176118743 - -647248413)^823867948) + idList + y4qEyDjTuTl(unchecked(-(-647989591))^647606969), emptyParams).Rows)
                     {
                         // Same positive-value filter as the other single-record loops.
-                        if (ixvivia.genel.t4tJB6LdnY(nn[y4qEyDjTuTl(-492603605 ^ -492058763)].ToString()) > 0)
+                        if (ixvivia.genel.intConvert(nn[y4qEyDjTuTl(-492603605 ^ -492058763)].ToString()) > 0)
                         {
                             Hashtable m = new Hashtable
                             {
@@ -914,11 +914,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 // statement with that number bound as its only parameter.
                 foreach (DataRow vat in DukF0k0rj1e(y4qEyDjTuTl(1609985964 ^ 1610538960) + idList + y4qEyDjTuTl(-1991632490 ^ -1991499144), emptyParams).Rows)
                 {
-                    if(ixvivia.genel.t4tJB6LdnY(vat[y4qEyDjTuTl(1239844418>>2^309927108)].ToString() ) > 0)
+                    if(ixvivia.genel.intConvert(vat[y4qEyDjTuTl(1239844418>>2^309927108)].ToString() ) > 0)
                     {
                         Hashtable db = new Hashtable
                         {
-                            [y4qEyDjTuTl(-2060130344 ^ -2059619188)] = ixvivia.genel.t4tJB6LdnY(vat[y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString())
+                            [y4qEyDjTuTl(-2060130344 ^ -2059619188)] = ixvivia.genel.intConvert(vat[y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString())
                         };
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(y4qEyDjTuTl(1683595271<<1^-927207200), db);
                     }

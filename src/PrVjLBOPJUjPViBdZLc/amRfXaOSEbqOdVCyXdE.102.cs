@@ -9,7 +9,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.Linq;
 using static r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW;
-using static r5tB92F0P75ZXEvrfQMS.libYogj6U3UdPjz9WCJf;
 using static ixvivia.genel;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
@@ -33,7 +32,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(307308871 ^ 307887749)+ids+y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871944744), pr).Rows) {
                     // A follow-up entry is written only when the value parsed by t4tJB6LdnY is
                     // above zero; rows at zero or below are skipped.
-                    if (t4tJB6LdnY(row[y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324943410)].ToString()) > 0) {
+                    if (ixvivia.genel.intConvert(row[y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324943410)].ToString()) > 0) {
                         // The entry made by this first loop starts with 10 in its second field,
                         // while the other three loops start it with 0.
                         Hashtable ht0 = new Hashtable() { [y4qEyDjTuTl(1291551628 ^ 1291638222)] = 0, [y4qEyDjTuTl(796849109 ^ 796287239)] = 10 };
@@ -50,7 +49,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     }
                 }
                 foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44692488)+ids+y4qEyDjTuTl(214573872 ^ 214702302), pr).Rows) {
-                    if (t4tJB6LdnY(row[y4qEyDjTuTl(-771588689 << 4 ^ 539452838)].ToString()) > 0) {
+                    if (ixvivia.genel.intConvert(row[y4qEyDjTuTl(-771588689 << 4 ^ 539452838)].ToString()) > 0) {
                         Hashtable ht0 = new Hashtable() { [y4qEyDjTuTl(1789391138 ^ 1788913504)] = 0, [y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089370162)] = 0 };
                         ht0[y4qEyDjTuTl(1997367644 ^ 1996880824)] = DateTime.Now.ToString(y4qEyDjTuTl(1566613992 << 6 ^ 1478551800));
                         ht0[y4qEyDjTuTl(1239844418 >> 2 ^ 309906480)] = row[y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)].ToString();
@@ -61,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc {
 
                 }
                 foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739943873)+ids+y4qEyDjTuTl(-355606773 ^ -355736347), pr).Rows) {
-                    if (t4tJB6LdnY(row[y4qEyDjTuTl(340054105 ^ 340527613)].ToString()) > 0) {
+                    if (ixvivia.genel.intConvert(row[y4qEyDjTuTl(340054105 ^ 340527613)].ToString()) > 0) {
                         Hashtable ht0 = new Hashtable() { [y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214644085)] = 0, [y4qEyDjTuTl(-1100103795 << 2 ^ -104960794)] = 0 };
                         ht0[y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -250878664)] = DateTime.Now.ToString(y4qEyDjTuTl(-1870360784 ^ -1869865528));
                         ht0[y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)] = row[y4qEyDjTuTl(~-600617197 ^ 600694092)].ToString();
@@ -71,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                     }
                 }
                 foreach (DataRow row in DukF0k0rj1e(y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021798746)+ids+y4qEyDjTuTl(1020136101 << 6 ^ 864326318), pr).Rows) {
-                    if (t4tJB6LdnY(row[y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209646460)].ToString()) > 0) {
+                    if (ixvivia.genel.intConvert(row[y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209646460)].ToString()) > 0) {
                         Hashtable ht0 = new Hashtable() { [y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99091776)] = 0, [y4qEyDjTuTl(unchecked(-(-766576257)) ^ 767136851)] = 0 };
                         ht0[y4qEyDjTuTl(1609985964 ^ 1610546504)] = DateTime.Now.ToString(y4qEyDjTuTl(282399150 ^ 282952534));
                         ht0[y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768338370)] = row[y4qEyDjTuTl(226356521 ^ 226263177)].ToString();

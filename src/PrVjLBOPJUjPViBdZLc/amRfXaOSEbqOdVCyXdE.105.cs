@@ -31,7 +31,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     hshDeger[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539146658)] = item[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString();
                     // A row counts as out of stock when the field is null or its converted value
                     // is zero or negative; an empty result throws here and stops the whole pass.
-                    dsEntStbSlt = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767790886), hshDeger);if (dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194705821)] == null || genel.t4tJB6LdnY(dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539939632)].ToString()) <= 0)
+                    dsEntStbSlt = DukF0k0rj1e(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767790886), hshDeger);if (dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194705821)] == null || genel.intConvert(dsEntStbSlt.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539939632)].ToString()) <= 0)
                     {
                         deger = 0;
                     }

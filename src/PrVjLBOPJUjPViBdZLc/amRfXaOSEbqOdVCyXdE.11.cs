@@ -255,7 +255,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     birlesimeki = " left join fatura_ekalan on fatura_ekalan.fatura_id=parasut_faturas.id";
                     // Only settings rows for the parasut_faturas table supply extra fields.
-                    DataRow[] satirlar = ayarlarigetir().Select("tablo='parasut_faturas'");
+                    DataRow[] satirlar = AMusEdmYi1().Select("tablo='parasut_faturas'");
                     if (satirlar.Count() > 0)
                     {
                         foreach (DataRow satir in satirlar)

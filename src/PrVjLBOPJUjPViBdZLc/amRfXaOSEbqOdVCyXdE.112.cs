@@ -3,7 +3,7 @@ using System.Data;
 using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc {
-	internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
 		public static DataTable pn0d14kUwn(Hashtable hashParameters) {
 			try {
 				Hashtable h = new Hashtable();

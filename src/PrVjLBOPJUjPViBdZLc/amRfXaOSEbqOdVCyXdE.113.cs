@@ -7,7 +7,7 @@ using System.Data;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         public static System.Data.DataTable A6EdZ6fVCS(System.Collections.Hashtable filters)
 		{

@@ -7,7 +7,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
 		/// Builds the selection-box entries in a fixed order: a blank entry, three marketplaces

@@ -178,7 +178,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // Same logging shape as the other lookups: zero and empty strings for the leading
                 // arguments, and the prefix plus ex.ToString() as the message.
-                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578900613) + ex.ToString(), 0, (Exception)null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578900613) + ex.ToString(), 0, null);
                 return (DataTable)null;
             }
         }
@@ -199,7 +199,7 @@ namespace PrVjLBOPJUjPViBdZLc
             }
             catch (Exception ex)
             {
-                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823710508) + ex.ToString(), 0, (Exception)null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823710508) + ex.ToString(), 0, null);
                 return (DataTable)null;
             }
         }
@@ -223,7 +223,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 // The full exception text, stack trace included, goes into the log message after a
                 // fixed prefix, and the caller only sees a null result.
-                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467646562) + ex.ToString(), 0, (Exception)null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467646562) + ex.ToString(), 0, null);
                 return (DataTable)null;
             }
         }

@@ -67,13 +67,6 @@ namespace PrVjLBOPJUjPViBdZLc{
             return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702873902), new System.Collections.Hashtable());
         }
 
-        public static System.Data.DataTable GetById(long id){
-            string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283023716);
-            System.Collections.Hashtable parameters = new System.Collections.Hashtable();
-            parameters[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709101738)] = (object)id;
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
-        }
-
         public static System.Data.DataTable GetDefaultList()
         {
             return GetList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869820964));

@@ -3,7 +3,6 @@ using System.Collections;
 using r5tB92F0P75ZXEvrfQMS;
 using System.Data;
 using System.Data.OleDb;
-using djsJCxAt0nOIQGmmzUyO;
 using System.Linq;
 
 namespace PrVjLBOPJUjPViBdZLc

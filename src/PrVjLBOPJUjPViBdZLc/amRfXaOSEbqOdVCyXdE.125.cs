@@ -1,7 +1,6 @@
 using System;
 using System.Linq;
 using System.Data;
-using PrVjLBOPJUjPViBdZLc.OV7ZoMxke2nGZocmCX0;
 using PrVjLBOPJUjPViBdZLc;
 using System.Collections;
 

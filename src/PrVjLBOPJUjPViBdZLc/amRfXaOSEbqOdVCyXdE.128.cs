@@ -26,7 +26,6 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 using System.Data.SqlClient;
 using System.Drawing.Drawing2D;
 using Newtonsoft.Json;
-using WGSDGjoioYVV9B4IjSyO;
 namespace PrVjLBOPJUjPViBdZLc
 {
     partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW

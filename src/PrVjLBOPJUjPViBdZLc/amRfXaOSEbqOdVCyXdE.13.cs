@@ -119,7 +119,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 rptTable.GetErrors();
-                Logging.LogHelper.writeLog(PPgFoJEgoNYhPKKS0oUi.Y5QbNQEGfCgvoLJEWdV8, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459466419) + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459466419) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static Hashtable YTevcsnsDI(String documentType, Int64 dateStamp, Int64 invoiceId, Hashtable headerValues, Int32 slot, String scannerCode, String groupCode, Int32 vatFree = 0)
         {
-            ixvivia.genel.lGkQdHrlUZ();
+            ixvivia.genel.KulturAyarla();
             Int64 lineId = 0;
             Hashtable result = new Hashtable();
             try
@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 idParams["rid"] = invoiceId;
                 // Rows[0] throws when no EERP record matches, which lands in the catch and returns
                 // null.
-                headerFactor = ixvivia.genel.QHwJSvGHn4(DukF0k0rj1e("select OZELKOD1 from EERP WHERE RID=@rid", idParams).Rows[0]["OZELKOD1"].ToString());
+                headerFactor = ixvivia.genel.decimalConvert(DukF0k0rj1e("select OZELKOD1 from EERP WHERE RID=@rid", idParams).Rows[0]["OZELKOD1"].ToString());
                 DataTable invoiceRows = DukF0k0rj1e("select FATDETSERISIRA,CARIKODU,PROBNO,OZELKOD3,ACIKLAMA1,ACIKLAMA2,TETKINO3 FROM FAT WHERE RID=@rid", idParams);
                 // With no invoice rows nothing is saved; the failure is logged with the scanner
                 // code and null is returned.
@@ -83,7 +83,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         line["ISINKODU"] = (String)stockTable.Rows[0]["ISINKODU"].ToString();
                         line["RESIMADI"] = (String)stockTable.Rows[0]["RESIMADI"].ToString();
                         line["FATDETSERISIRA"] = (String)stockTable.Rows[0]["FATDETSERISIRA"].ToString();
-                        line["kdv_hesabindekiler"] = ixvivia.genel.t4tJB6LdnY(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
+                        line["kdv_hesabindekiler"] = ixvivia.genel.intConvert(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
                         line["ADI"] = (String)stockTable.Rows[0]["ADI"].ToString();
                         line["CARIGRUPID"] = (String)stockTable.Rows[0]["CARIGRUPID"].ToString();
                         if (df4LW5Tg1c["vergiorneksec"].ToString() == "3")
@@ -96,7 +96,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         {
                             diffVat = true;
                         }
-                        Decimal vatRate = ixvivia.genel.QHwJSvGHn4(stockTable.Rows[0]["KDV"].ToString());
+                        Decimal vatRate = ixvivia.genel.decimalConvert(stockTable.Rows[0]["KDV"].ToString());
                         String vatText = "";
                         // A vatFree call and the SOR, FSO and AR1 types always compute with a 0%
                         // rate. The VAT text then comes from the header, unless the vergiorneksec
@@ -124,12 +124,12 @@ namespace PrVjLBOPJUjPViBdZLc
                             // Worked example: toplam2 1000, ADET 2, factor 500, BIRIMFIYAT 4, VAT
                             // 18 gives 1000*2/500/4/1.18, about 0.8475, which is the net share of
                             // the row before tax.
-                            quantity = ixvivia.genel.QHwJSvGHn4(headerValues["toplam2"].ToString()) * ixvivia.genel.QHwJSvGHn4(invoiceRow["ADET"].ToString()) / headerFactor / ixvivia.genel.QHwJSvGHn4(invoiceRow["BIRIMFIYAT"].ToString()) / ((100 + vatRate) / 100);
+                            quantity = ixvivia.genel.decimalConvert(headerValues["toplam2"].ToString()) * ixvivia.genel.decimalConvert(invoiceRow["ADET"].ToString()) / headerFactor / ixvivia.genel.decimalConvert(invoiceRow["BIRIMFIYAT"].ToString()) / ((100 + vatRate) / 100);
                         }
                         // This multiplies the VAT back in, so in the example 0.8475 * 1.18 gives
                         // about 1.00.
                         Decimal quantityWithVat = quantity * ((100 + vatRate) / 100);
-                        Decimal unitPrice = ixvivia.genel.QHwJSvGHn4(headerValues["kur2"].ToString()) * ixvivia.genel.QHwJSvGHn4(invoiceRow["BIRIMFIYAT"].ToString());
+                        Decimal unitPrice = ixvivia.genel.decimalConvert(headerValues["kur2"].ToString()) * ixvivia.genel.decimalConvert(invoiceRow["BIRIMFIYAT"].ToString());
                         // Both the amount and the VAT are rounded to 4 places before they are
                         // added up, so the totals are sums of rounded values.
                         Decimal lineAmount = Math.Round(quantity * unitPrice, 4);
@@ -196,7 +196,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 {
                                     diffVat = false;
                                 }
-                                if (taxField != "" && ixvivia.genel.QHwJSvGHn4(preTable.Rows[0][taxField].ToString()) > Decimal.Zero)
+                                if (taxField != "" && ixvivia.genel.decimalConvert(preTable.Rows[0][taxField].ToString()) > Decimal.Zero)
                                 {
                                     // This writes into the caller's headerValues, so the caller
                                     // sees the new rate after the call.

@@ -30,7 +30,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // count goes up by one per row, whatever its quantity. usedAmount adds each
                     // quantity rounded to 4 decimals. For example, rows of 1.23456 and 2 give
                     // count 2 and usedAmount 3.2346.
-                    amount = Math.Round(genel.jkuJYfV6kY(row["Miktar"].ToString()), 4); count = count + 1; usedAmount = usedAmount + amount;
+                    amount = Math.Round(genel.floatConvert(row["Miktar"].ToString()), 4); count = count + 1; usedAmount = usedAmount + amount;
                     if (row["EsemeId"].ToString() != "")
                     {
                         Hashtable pr = new Hashtable(); String e2 = ("Select * From cssas4_Esemeler Where ID=@eid");

@@ -4,7 +4,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		public static long HpX7OFZTND(Hashtable fields, long id)
 		{

@@ -6,7 +6,7 @@ using System.Data.SQLite;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
       
             public static void c4gVSiOHt5(long id)

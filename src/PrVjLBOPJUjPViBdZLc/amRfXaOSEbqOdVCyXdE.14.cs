@@ -9,9 +9,8 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
-        public static Hashtable df4LW5Tg1c;
 
 
         public static DataTable nUkl2rI0YX(List<string> options, JArray items, JObject filter)

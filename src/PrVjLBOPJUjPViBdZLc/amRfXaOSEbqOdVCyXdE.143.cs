@@ -15,7 +15,7 @@ using NPOI.OpenXmlFormats.Dml.Diagram;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
 		public static void OKdugQ6Qaj(string value)
 		{

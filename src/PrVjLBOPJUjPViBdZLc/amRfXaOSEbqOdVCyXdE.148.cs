@@ -7,7 +7,7 @@ using e5maRXEyYc1fIZdgEjFZ;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         public static bool Vkl9OLKpgv(string queryPart, long firstValue, long secondValue)
         {

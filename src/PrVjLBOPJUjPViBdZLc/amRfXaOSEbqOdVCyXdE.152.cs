@@ -2,7 +2,7 @@ using System;
 using System.Collections;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE: r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE: r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		public static bool QEuwC9kBHD(int id)
 		{

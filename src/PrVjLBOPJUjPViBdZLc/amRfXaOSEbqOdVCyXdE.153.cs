@@ -4,7 +4,7 @@ using System.Data;
 using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc {
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     { 
           /// <summary>
           /// Runs one stored command with a single integer record id bound as its only parameter,

@@ -7,7 +7,7 @@ using Newtonsoft.Json.Linq;
 using static ixvivia.genel;
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Sipariş aktarım listele
@@ -163,8 +163,8 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (Param["dev_store_id"] != null && Param["dev_page"] != null)
                 {
-                    long limit = longConvert(Param["dev_store_id"].ToString());
-                    long total = ((longConvert(Param["dev_page"].ToString()) - 1) * limit);
+                    long limit = ixvivia.genel.longConvert(Param["dev_store_id"].ToString());
+                    long total = ((ixvivia.genel.longConvert(Param["dev_page"].ToString()) - 1) * limit);
                     sqlWhere += " limit ";
 
                     parameters["ELIMIT"] = limit;

@@ -11,7 +11,7 @@ using ixvivia;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
 	{
 		public static DataTable ya9lCCQHc0(Hashtable criteria)
 		{

@@ -13,10 +13,9 @@ using Zen.Barcode;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
 
-        public static Hashtable df4LW5Tg1c;
         public static DataTable Ymwlcbp3xa(List<string> pSecilenDetaylar, JArray pDetaylar, JObject pAnaVeri)
         {
 
@@ -130,7 +129,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871088997)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -620949348))
                 {
                     alanJoin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870270932);
-                    DataRow[] satirlar = AlanTablosu().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450829007));
+                    DataRow[] satirlar = AMusEdmYi1().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450829007));
                     if (satirlar.Count() > 0)
                     {
                         foreach (DataRow satir in satirlar)

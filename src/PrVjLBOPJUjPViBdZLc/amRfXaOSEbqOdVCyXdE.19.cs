@@ -8,9 +8,8 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
-        public static Hashtable df4LW5Tg1c;
         public static DataTable CC9l5VOMQ6(Hashtable a)
         {
             DataTable tabela = new DataTable();

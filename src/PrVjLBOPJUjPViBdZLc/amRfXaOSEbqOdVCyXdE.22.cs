@@ -7,7 +7,7 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
 		/// Builds a SELECT over fatura_bilgisi_giden_hareketleri aliased fbgh from the filter keys

@@ -2,7 +2,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     using System.Collections;
 
-    internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         public static long o06ldiM86D(Hashtable criteria)
         {

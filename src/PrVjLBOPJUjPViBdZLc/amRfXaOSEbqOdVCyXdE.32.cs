@@ -1,8 +1,5 @@
 using e5maRXEyYc1fIZdgEjFZ;
-using gkJSsyrKjIQ25ukJ5qOS;
 using r5tB92F0P75ZXEvrfQMS;
-using RokvH7V5Ldscre53QuYQ;
-using Sj02LGhwGq6rfLRZNs2;
 using System;
 using System.Collections;
 using System.Data;

@@ -79,7 +79,7 @@ namespace PrVjLBOPJUjPViBdZLc
 							long existingId2 = ixvivia.genel.longConvert(dataTable2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379027694)].ToString());
 							// Both values go through the same conversion and format before
 							// comparing, so the check is about the shown value, not the raw text.
-							if (ixvivia.genel.jkuJYfV6kY(dataTable2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740513573)) != ixvivia.genel.jkuJYfV6kY(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159558375)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251600438)))
+							if (ixvivia.genel.floatConvert(dataTable2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27017458)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740513573)) != ixvivia.genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159558375)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251600438)))
 							{
 								hashtable4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013771663)] = 1;
 							}
@@ -87,7 +87,7 @@ namespace PrVjLBOPJUjPViBdZLc
 							// The quantity is reset only for rows that matched an entry, and only
 							// after that entry has been updated. The two zero ids are passed as
 							// fixed values for every row.
-							updateProductQuantityByProductIdPovIdStoreId(ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309906480)].ToString()), 0L, 0L, ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733431646)].ToString()), "", null);
+							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309906480)].ToString()), 0L, 0L, ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733431646)].ToString()), "", null);
 						}
 					}
 				}

@@ -7,9 +7,8 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
-        public static Hashtable df4LW5Tg1c;
 
         public static DataTable C27YbjVxxr(Hashtable a)
         {

@@ -292,7 +292,7 @@ namespace PrVjLBOPJUjPViBdZLc
             catch (Exception ex)
             {
                 // The full exception text is logged before it is raised again.
-                Logging.LogHelper.writeLog(jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159735051) + ex.ToString(), jhD21CBVsbPDdR5lFFrU.TaSbsypABRPsSO0XB4XV, null);
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159735051) + ex.ToString(), 0, null);
                 // Using throw ex resets the stack trace to this line, so the original trace can
                 // only be seen in the log entry above.
                 throw ex;

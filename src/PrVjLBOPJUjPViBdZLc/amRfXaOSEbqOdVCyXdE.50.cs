@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
 	using Strings = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
-	internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		public static DataTable SsVYOy8qKa(List<string> columnNames, JArray items, JObject filter)
 		{

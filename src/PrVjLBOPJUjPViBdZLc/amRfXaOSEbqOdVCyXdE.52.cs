@@ -6,7 +6,6 @@ using System.Linq;
 using Newtonsoft.Json.Linq;
 using System.Collections.Generic;
 using r5tB92F0P75ZXEvrfQMS;
-using v2wIeen4wTZCbH7FSIfJ;
 
 namespace PrVjLBOPJUjPViBdZLc
 {

@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1343430727 - 595825545) ^ -1938964500) + ex.ToString(), 0, (Exception) null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1343430727 - 595825545) ^ -1938964500) + ex.ToString(), 0, null);
         throw ex;
       }
     }

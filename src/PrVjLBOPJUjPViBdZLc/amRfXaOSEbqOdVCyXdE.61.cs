@@ -9,9 +9,8 @@ using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
 
 namespace PrVjLBOPJUjPViBdZLc {
-  internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
+  internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
 
-    public static Hashtable df4LW5Tg1c; //Filtreleme ile ilgili bilgiler.
 
     public static DataTable JZcY1PSNM9(List<String> visibleColumns, //Hangi kolonlar gosterilecek.
                                          JArray values, //Json modelindeki degerler.

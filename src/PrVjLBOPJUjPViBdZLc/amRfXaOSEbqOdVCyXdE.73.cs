@@ -5,14 +5,9 @@ using System.Management;
 using System.Net.NetworkInformation;
 using System.Data;
 using e5maRXEyYc1fIZdgEjFZ;
-using s7CB7DmtGV1CxYPqXhC3;
-using CS00AEco1jyAi5x62EwW;
-using IwIcOnqn9jKsYf0fTy0a;
 using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
 using System.Windows;
-using BPOaf2YFfa7LRqZzZZb8;
-using s7CB7DmtGV1CxYPqXhC3.QsaDt3wZqG6QyIQiqQVe;
 using System.Web;
 
 namespace PrVjLBOPJUjPViBdZLc

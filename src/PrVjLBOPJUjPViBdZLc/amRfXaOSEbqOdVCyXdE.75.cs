@@ -9,7 +9,7 @@ using r5tB92F0P75ZXEvrfQMS;
 namespace PrVjLBOPJUjPViBdZLc
 { 
     #region "AMC Object" 
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         #region "GENERIC RUN"
         public static DataTable mvgYHeQVPa(Hashtable htParams)

@@ -7,7 +7,7 @@ using System.Web;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         public static DataTable L06YLi0LiJ(System.Collections.Generic.List<string> columns, JArray jA, JObject jO)
         {

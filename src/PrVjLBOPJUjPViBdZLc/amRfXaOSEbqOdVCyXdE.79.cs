@@ -105,7 +105,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtStok = lKyLFDBHBe(pDonem, pFirmaId);
                 if (dtStok.Rows.Count > 0)
                 {
-                    pStokKdvOran = ixvivia.genel.t4tJB6LdnY(dtStok.Rows[0]["KDVORANI"].ToString());
+                    pStokKdvOran = ixvivia.genel.intConvert(dtStok.Rows[0]["KDVORANI"].ToString());
                 }
                 
                 bool pKdvDahil = false;
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             pFiyat = pFiyat - pIskontoTutar;
                         }
                     }
-                    else if (ixvivia.genel.t4tJB6LdnY(dtBarkod.Rows[0]["ISKONTO_YUZDE"].ToString()) == 1 && ixvivia.genel.t4tJB6LdnY(dtBarkod.Rows[0]["ISKONTO_TUTAR"].ToString()) > 0)
+                    else if (ixvivia.genel.intConvert(dtBarkod.Rows[0]["ISKONTO_YUZDE"].ToString()) == 1 && ixvivia.genel.intConvert(dtBarkod.Rows[0]["ISKONTO_TUTAR"].ToString()) > 0)
                     {
                         if (ixvivia.genel.doubleConvert(dtBarkod.Rows[0]["ISKONTO_TUTAR"].ToString()) >= pFiyat)
                         {
@@ -348,7 +348,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dtStok = lKyLFDBHBe(pDonem, pFirmaId);
                 if (dtStok.Rows.Count > 0)
                 {
-                    pStokKdvOran = ixvivia.genel.t4tJB6LdnY(dtStok.Rows[0]["KDVORANI"].ToString());
+                    pStokKdvOran = ixvivia.genel.intConvert(dtStok.Rows[0]["KDVORANI"].ToString());
                 }
 
                 bool pKdvDahil = false;
@@ -415,7 +415,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     // Each row overwrites the previous value, so with several rows only the last
                     // one counts.
-                    pCompanyCode = ixvivia.genel.t4tJB6LdnY(dr["COMPANYCODE"].ToString());
+                    pCompanyCode = ixvivia.genel.intConvert(dr["COMPANYCODE"].ToString());
                 }
                 return pCompanyCode;
 

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// Static query helpers that build a command text plus a Hashtable of named parameters and run
 	/// it through the inherited DukF0k0rj1e.
 	/// </summary>
-	internal class amRfXaOSEbqOdVCyXdE :
+	internal partial class amRfXaOSEbqOdVCyXdE :
 		gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>

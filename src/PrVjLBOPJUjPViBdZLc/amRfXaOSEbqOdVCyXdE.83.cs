@@ -11,7 +11,7 @@ namespace PrVjLBOPJUjPViBdZLc
   /// DukF0k0rj1e. Queries take their values only through that table; search text is never spliced
   /// into the query.
   /// </summary>
-  internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+  internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
   {
     /// <summary>
     /// Search helper with three query choices. Search text given: the search query, whatever

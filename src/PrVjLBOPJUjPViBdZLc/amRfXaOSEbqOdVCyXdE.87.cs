@@ -3,7 +3,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		public static bool iFSBMYKetS(Hashtable values)
 		{

@@ -9,7 +9,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// chosen entries into a new table and hand it to iL6F0tF0dqJ. Readers return a long from
     /// uyMF06s7Dev.
     /// </summary>
-    internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Copies six entries from input into a new table under the key names the callee expects,

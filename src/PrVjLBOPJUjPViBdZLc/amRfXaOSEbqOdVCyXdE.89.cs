@@ -12,7 +12,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// copied as null, because Hashtable's indexer returns null for a missing key rather than
     /// throwing.
     /// </summary>
-    class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Returns true once iL6F0tF0dqJ returns without throwing; any exception, including one

@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// call returns without throwing. On any exception it logs the message and returns false, so
     /// callers must check the result rather than catch.
     /// </summary>
-    internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Builds four parameters from the incoming record. A key absent from values is read back

@@ -5,7 +5,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// helper catches any exception, logs it and returns a fallback value, so callers must check
     /// the result instead of relying on an exception.
     /// </summary>
-    class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Copies five chosen entries from the caller's table into a fresh parameter set, so only

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using r5tB92F0P75ZXEvrfQMS;
 namespace PrVjLBOPJUjPViBdZLc
 {
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW

@@ -107,19 +107,19 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Either condition is enough: quantity at or below zero, or stock_quantity
                         // exactly zero. Each row returned by the control procedure is then reset
                         // to zero.
-                        if (genel.t4tJB6LdnY(dt.Rows[0]["quantity"].ToString()) <= 0 || genel.t4tJB6LdnY(dt.Rows[0]["stock_quantity"].ToString()) == 0)
+                        if (genel.intConvert(dt.Rows[0]["quantity"].ToString()) <= 0 || genel.intConvert(dt.Rows[0]["stock_quantity"].ToString()) == 0)
                         {
                             sql = "sp_product_controll_by_product_id";
                             Hashtable par3 = new Hashtable();
                             par3.Add("@product_id", product_id);
                             foreach (DataRow dr in DukF0k0rj1e(sql, par3).Rows)
                             {
-                                updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr["product_id"].ToString()), 0, 0, 0.0, "", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr["product_id"].ToString()), 0, 0, 0.0, "", null);
                                 // Rows are flagged for sync only when a movement id is given. With
                                 // movement_id 0 the quantities are reset but nothing is queued.
                                 if (movement_id > 0)
                                 {
-                                    setAllSyncProduct(genel.longConvert(dr["product_id"].ToString()), 2, "");
+                                    ixvivia.lorsalix.setAllSyncProduct(genel.longConvert(dr["product_id"].ToString()), 2, "");
                                 }
                             }
                         }
@@ -143,7 +143,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                                 // Rows[0] is read without checking the row count. An empty result
                                 // throws, and the method then returns false through the catch.
-                                if (genel.t4tJB6LdnY(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
+                                if (genel.intConvert(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
                                 {
                                     code = "";
                                 }
@@ -154,7 +154,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 p.Add("@product_id", product_id);
                                 sql = "ixvivia_product_control_product_stock_code_by_product_id";
 
-                                if (genel.t4tJB6LdnY(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
+                                if (genel.intConvert(DukF0k0rj1e(sql, p).Rows[0]["cnt"].ToString()) > 0)
                                 {
                                     code = "";
                                 }
@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                         // This runs whenever movement_id is positive, even if the code was blanked
                         // above. In that case the product is flagged with an empty code.
-                        setAllSyncProduct(product_id, 2, code);
+                        ixvivia.lorsalix.setAllSyncProduct(product_id, 2, code);
                     }
                 }
 

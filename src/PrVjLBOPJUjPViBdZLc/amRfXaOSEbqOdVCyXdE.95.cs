@@ -1,6 +1,6 @@
 namespace PrVjLBOPJUjPViBdZLc
 {
-  class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+  partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
   {
     public static long IUlX5tmL5u(System.Collections.Hashtable parameters)
     {

@@ -4,7 +4,7 @@ using System;
 using System.Collections;
 namespace PrVjLBOPJUjPViBdZLc
 {
-	internal class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+	internal partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
 		/// This passes the caller's table through unchanged, with an empty string as the second

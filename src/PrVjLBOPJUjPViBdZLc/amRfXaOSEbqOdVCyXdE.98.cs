@@ -7,7 +7,7 @@ namespace PrVjLBOPJUjPViBdZLc {
     /// a logged message and a false result. The methods differ only in the integer arguments given
     /// to y4qEyDjTuTl and in whether the value is a long or a string.
     /// </summary>
-    internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW {
         /// <summary>
         /// Returns true only when no exception escaped the routine call. Whatever Jf3F0XKqBYA
         /// reports back is never read, so a call that raises no exception is counted as success.

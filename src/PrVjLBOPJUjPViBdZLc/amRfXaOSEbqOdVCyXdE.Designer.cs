@@ -174,7 +174,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997383728)] = integration_code;
-                return ixvivia.genel.t4tJB6LdnY(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788987496), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106282738)].ToString());
+                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1788987496), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106282738)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579611953) + ex.ToString(), 0, null);
@@ -186,7 +186,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return ixvivia.genel.t4tJB6LdnY(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864325820), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116268303)].ToString());
+                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864325820), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116268303)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715453803) + ex.ToString(), 0, null);
@@ -198,7 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             try {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
-                return ixvivia.genel.t4tJB6LdnY(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997231094), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059962784)].ToString());
+                return ixvivia.genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997231094), parameters).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059962784)].ToString());
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567130902) + ex.ToString(), 0, null);

@@ -6,7 +6,7 @@ using System.Collections;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
-    internal class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
         /// Builds the listing query from the filter table and returns its rows. The suffix is

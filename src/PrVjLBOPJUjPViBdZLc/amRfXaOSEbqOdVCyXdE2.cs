@@ -44,8 +44,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pMasterUrlAdi"] = htParams["pMasterUrlAdi"];
                 pm["pRunningUrl"] = htParams["pRunningUrl"];
                 pm["pUserNames"] = htParams["pUserNames"];
-                // The long returned by DbSqlPrc is passed straight back to the caller.
-                return (DbSqlPrc(strSQL, pm));
+                // The long returned by iL6F0tF0dqJ is passed straight back to the caller.
+                return (iL6F0tF0dqJ(strSQL, pm));
             }
             catch (Exception getEr) 
             { 
@@ -74,14 +74,14 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pAppPath"] = htParams["pAppPath"];
                 pm["pAppTheme"] = htParams["pAppTheme"];
                 pm["pRootUrl"] = htParams["pRootUrl"];
-                // The result of DbSqlPrc is ignored; true means only that no exception was thrown.
+                // Jf3F0XKqBYA returns nothing; true means only that no exception was thrown.
                 Jf3F0XKqBYA(strSQL, pm);
                 return true;
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530672144) + getEr.Message.ToString(), 0); throw getEr; }
         }
         /// <summary>
-        /// Takes the same eight parameters as the update method but returns the result of DbSqlPrc
+        /// Takes the same eight parameters as the update method but returns the result of iL6F0tF0dqJ
         /// rather than true.
         /// </summary>
         public static long oD1BDZpf40(Hashtable htParams)
@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 pm["pAppPath"] = htParams["pAppPath"];
                 pm["pAppTheme"] = htParams["pAppTheme"];
                 pm["pRootUrl"] = htParams["pRootUrl"];
-                return (DbSqlPrc(strSQL, pm));
+                return (iL6F0tF0dqJ(strSQL, pm));
             }
             catch (Exception getEr) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715395609) + getEr.Message.ToString(), 0); throw getEr; }
         }
@@ -162,7 +162,7 @@ namespace PrVjLBOPJUjPViBdZLc
             return DukF0k0rj1e(strSQL, htParams);
         }
         /// <summary>
-        /// Deletes by id through DbSqlExc rather than DbSqlPrc. An error is logged and turned into
+        /// Deletes by id with its own fixed statement. An error is logged and turned into
         /// false instead of being thrown.
         /// </summary>
         public static bool o4lBI009ia(long pUrlId)

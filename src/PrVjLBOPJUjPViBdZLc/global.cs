@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static List<ixvivia.ComboBoxItemEx> Get_Label_Cmb()
         {
-            DataTable Dt = MMkYJ7AtV5();
+            DataTable Dt = amRfXaOSEbqOdVCyXdE.MMkYJ7AtV5();
             List<ixvivia.ComboBoxItemEx> LstCmb = new List<ixvivia.ComboBoxItemEx>();
             foreach (DataRow Dr in Dt.Rows)
             {
@@ -146,7 +146,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         public static List<ixvivia.ComboBoxItemEx> Get_Active_Label_Cmb()
         {
-            DataTable Dt = aaKWE3XLPn();
+            DataTable Dt = amRfXaOSEbqOdVCyXdE.aaKWE3XLPn();
             List<ixvivia.ComboBoxItemEx> LstCmb = new List<ixvivia.ComboBoxItemEx>();
             // The "All" entry with an empty value always comes first, even when no rows are
             // active.

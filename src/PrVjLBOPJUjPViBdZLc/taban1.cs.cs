@@ -133,7 +133,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Logging.LogHelper.writeLog(0, y4qEyDjTuTl(589950), id.ToString(), y4qEyDjTuTl(589978) + aktar, 1, null);
                     if (syncProducts == true)
                     {
-                        setAllSyncProduct(sendeNum, 0, dttm.Rows[0][y4qEyDjTuTl(28920)].ToString());
+                        ixvivia.lorsalix.setAllSyncProduct(sendeNum, 0, dttm.Rows[0][y4qEyDjTuTl(28920)].ToString());
                     }
                 }
                 b3 = new Hashtable();
@@ -170,16 +170,16 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable degerler = new Hashtable();
                 degerler[y4qEyDjTuTl(590510)] = y4qEyDjTuTl(590538);
-                degerler[y4qEyDjTuTl(590560)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.cf1Ec97lM2p;
-                degerler[y4qEyDjTuTl(590586)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_id;
-                degerler[y4qEyDjTuTl(590620)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.S0SEcWFJFdf;
-                degerler[y4qEyDjTuTl(590650)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.PfWEcw7Zh1W + y4qEyDjTuTl(57494) + Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.ysrEcGQcimL;
+                degerler[y4qEyDjTuTl(590560)] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                degerler[y4qEyDjTuTl(590586)] = ixvivia.Software.AccountSession.customer_id;
+                degerler[y4qEyDjTuTl(590620)] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                degerler[y4qEyDjTuTl(590650)] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + y4qEyDjTuTl(57494) + ixvivia.Software.AccountSession.ysrEcGQcimL;
                 degerler[y4qEyDjTuTl(590666)] = y4qEyDjTuTl(590690);
 
                 Hashtable bayi = new Hashtable();
                 // Only the single amount column is sent, wrapped in a small JSON object, as the
                 // payload for this card.
-                bayi[y4qEyDjTuTl(48872)] = ixvivia.genel.t4tJB6LdnY(dttmstokkarti.Rows[0][y4qEyDjTuTl(48872)].ToString());
+                bayi[y4qEyDjTuTl(48872)] = ixvivia.genel.intConvert(dttmstokkarti.Rows[0][y4qEyDjTuTl(48872)].ToString());
                 degerler[y4qEyDjTuTl(590706)] = Newtonsoft.Json.JsonConvert.SerializeObject(bayi, Newtonsoft.Json.Formatting.None);
                 // Nothing is sent when the card lookup finds no rows.
                 Logging.LogHelper.logIdExists(id, degerler);
@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     DataTable dttmstokkarti2 = DukF0k0rj1e(y4qEyDjTuTl(591952), hstbl2);
                     // An item is orderable only when the looked-up value is present and above
                     // zero; a null or non-positive value sets the flag to 0.
-                    if (dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)] == null || ixvivia.genel.t4tJB6LdnY(dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)].ToString()) <= 0)
+                    if (dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)] == null || ixvivia.genel.intConvert(dttmstokkarti2.Rows[0][y4qEyDjTuTl(592320)].ToString()) <= 0)
                     {
                         siparisKontrol = 0;
                     }

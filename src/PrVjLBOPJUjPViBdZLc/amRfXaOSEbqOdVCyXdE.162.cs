@@ -1,0 +1,295 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using ixvivia;
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+    // Members that the other parts of this class call but that stood in none of them. They are
+    // written from their callers; where the callers do not show what a member does, its body is
+    // left empty or neutral, as for the channel handlers that already stand empty beside them.
+    partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    {
+        // SQL pieces of the product list query in CC9l5VOMQ6 (.19); their text stands nowhere.
+        private static string PRODUTO = "";
+        private static string PRODUTO_F_IDHASH = "";
+        private static string PRODUTO_IMAGENS_ic = "";
+        private static string PRODUTO_F_FILTROS = "";
+
+        /// <summary>
+        /// Writes values to the product row with this id and returns what the base update returns.
+        /// </summary>
+        public static long eADvVm7mHf(Hashtable values, long id)
+        {
+            return O4VF01MxgaD(values, "product", id);
+        }
+
+        /// <summary>
+        /// Writes values to the order row with this id and returns what the base update returns.
+        /// </summary>
+        public static long A6MvmL4Zog(Hashtable values, long id)
+        {
+            return O4VF01MxgaD(values, "orders", id);
+        }
+
+        /// <summary>
+        /// The update beside MH0ekbYF9Q: the same table, the row with this id.
+        /// </summary>
+        public static long fgnGPjfgt5(Hashtable values, long id)
+        {
+            return O4VF01MxgaD(values, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864739368), id);
+        }
+
+        /// <summary>
+        /// The update beside QSxvlhXIZn: the same account table, the row with this id.
+        /// </summary>
+        public static long R84vGBbr16(Hashtable values, long id)
+        {
+            return O4VF01MxgaD(values, "cariInsertUpdate", id);
+        }
+
+        /// <summary>
+        /// Adds a category and returns its new id.
+        /// </summary>
+        public static long insertCategory(Hashtable values)
+        {
+            return uyMF06s7Dev(values, "category");
+        }
+
+        /// <summary>
+        /// The store template with this id.
+        /// </summary>
+        public static DataTable YeBglB0haU(long id)
+        {
+            try
+            {
+                Hashtable parameters = new Hashtable();
+                parameters["id"] = id;
+                return DukF0k0rj1e("SELECT * FROM magaza_template WHERE id=@id", parameters);
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "YeBglB0haU " + ex.ToString(), 0, null);
+                throw ex;
+            }
+        }
+
+        /// <summary>
+        /// The key columns of every table in the MySQL database, as TABLE_NAME and COLUMN_NAME.
+        /// </summary>
+        public static DataTable GetTableMaxRow()
+        {
+            return DukF0k0rj1e("SELECT TABLE_NAME, COLUMN_NAME FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = DATABASE() AND CONSTRAINT_NAME = 'PRIMARY' ORDER BY TABLE_NAME, ORDINAL_POSITION", new Hashtable());
+        }
+
+        public static string dFPsc915cH()
+        {
+            return "";
+        }
+
+        public static string ERlHIfYUsS(string value)
+        {
+            return "";
+        }
+
+        public static string cQDH9n195X(string value)
+        {
+            return "";
+        }
+
+        public static Hashtable sorguhavingbirlestir(Hashtable filters, out string having, out string where)
+        {
+            having = "";
+            where = "";
+            return new Hashtable();
+        }
+
+        public static Hashtable cenerateExecuteParameters(Hashtable filters, out string condition, out string columns)
+        {
+            condition = "";
+            columns = "";
+            return new Hashtable();
+        }
+
+        public static DataTable aaKWE3XLPn()
+        {
+            return new DataTable();
+        }
+
+        public static DataTable Mm0sbbpeE0()
+        {
+            return new DataTable();
+        }
+
+        public static DataTable kr0W2x5DnZ()
+        {
+            return new DataTable();
+        }
+
+        public static DataTable KRglIlc01t()
+        {
+            return new DataTable();
+        }
+
+        public static List<ComboBoxItemEx> U3Ddvd6tmU()
+        {
+            return new List<ComboBoxItemEx>();
+        }
+
+        public static long jiNvpbJTYG(Hashtable values)
+        {
+            return 0;
+        }
+
+        public static long gswOraJRIB(Hashtable values, long id)
+        {
+            return 0;
+        }
+
+        public static long Tl6Oyi7ido(Hashtable values)
+        {
+            return 0;
+        }
+
+        public static long x6MGSBGxZg(Hashtable values, long id)
+        {
+            return 0;
+        }
+
+        public static long lO4a5D5ucp(Hashtable values, long id)
+        {
+            return 0;
+        }
+
+        public static long CnJvRwVhau(Hashtable values, long id)
+        {
+            return 0;
+        }
+
+        public static long m96vU2IKPo(Hashtable values, long id)
+        {
+            return 0;
+        }
+
+        public static void uR4ZjDCU60(List<string> configurables)
+        {
+        }
+
+        public static void APW36XW2hi(long id, long value, int option)
+        {
+        }
+
+        public static void yHE3XDJ4it(long id, long firstAccountId, long secondAccountId, string description, int option)
+        {
+        }
+
+        public static void SGELSDPGn3(long id, int option)
+        {
+        }
+
+        public static void SVx1wXKSWT(List<long> ids)
+        {
+        }
+
+        public static void psND38Oefv()
+        {
+        }
+
+        public static void g2QLlnJML4(string orderNumbers)
+        {
+        }
+
+        public static void Y2uLP5CKjW(string orderNumbers)
+        {
+        }
+
+        // Channel handlers of quHun7FJuZ (by id).
+        public static void ALvDm6AvWA(long id) { }
+        public static void BF9DKK6uhb(long id) { }
+        public static void DIKDlX2bgQ(long id) { }
+        public static void IigDXeweQB(long id) { }
+        public static void TSED6vcYIy(long id) { }
+        public static void Tm3DcM7L1x(long id) { }
+        public static void VDaDi9es50(long id) { }
+        public static void WEvDSop4bk(long id) { }
+        public static void dI9DZQeLcU(long id) { }
+        public static void oMXDdu4HyM(long id) { }
+        public static void uP3DsqaPdt(long id) { }
+        public static void v5qDBs93Ka(long id) { }
+        public static void vK4D1nW0c5(long id) { }
+        public static void vXeDt7PegQ(long id) { }
+        public static void zraDe5I6vX(long id) { }
+
+        // Channel handlers of kXyuR3EN6U (by code).
+        public static void Ag3DzhijcJ(string id) { }
+        public static void CPYD52Znvx(string id) { }
+        public static void D3WuKo8btF(string id) { }
+        public static void DFRusQDTiQ(string id) { }
+        public static void HvAuCvuXXA(string id) { }
+        public static void PwfDUN3wO2(string id) { }
+        public static void QknDkqFr7k(string id) { }
+        public static void SI0u29vL7a(string id) { }
+        public static void V23ul2OVne(string id) { }
+        public static void XQ9DO3rADo(string id) { }
+        public static void YlpuYEBZBy(string id) { }
+        public static void a3uDJRMUcd(string id) { }
+        public static void dGcuEKEQre(string id) { }
+        public static void dpNupCLRTK(string id) { }
+        public static void eygDY8Doo2(string id) { }
+        public static void fBbuqt1Q81(string id) { }
+        public static void g1gDCqyLv1(string id) { }
+        public static void ijcuF3F4wr(string id) { }
+        public static void ipGDgYYdGo(string id) { }
+        public static void iqJujNF02l(string id) { }
+        public static void n97DTLiDpY(string id) { }
+        public static void qOhuOnNKxp(string id) { }
+        public static void sAQDPwVewj(string id) { }
+        public static void wXTu56n3wD(string id) { }
+        public static void wYfubE0LxZ(string id) { }
+        public static void wlbDQ7QmtD(string id) { }
+        public static void y64ucgrXAn(string id) { }
+
+        // State of the Task.Run calls in GetProductAsync, GetProductDataAsync,
+        // GetProductHierarchyAsync and VZvG6kRXU8: each runs the query beside it for one product.
+        private sealed class EbL6qCEKSTw48YeZ8K2r
+        {
+            public long product_id;
+
+            internal DataTable iKDEKPDA6KS()
+            {
+                return GetDetailsById(product_id);
+            }
+        }
+
+        private sealed class SyIhrNEKBKKgpp0wXbjy
+        {
+            public long product_id;
+
+            internal DataTable SnFEKkndGLv()
+            {
+                return GetProductData(product_id);
+            }
+        }
+
+        private sealed class pwYtp3EK3TADQ2PhcKFQ
+        {
+            public long product_id;
+
+            internal DataTable H4iEKXpb8er()
+            {
+                return GetProductHierarchy(product_id);
+            }
+        }
+
+        private sealed class zILfmwEKZZ8uBixpOXCp
+        {
+            public string product_id;
+
+            internal DataTable asYEKixxw5v()
+            {
+                return yJhG1TYnRj(product_id);
+            }
+        }
+    }
+}
