@@ -4,7 +4,7 @@ namespace ixvivia
     /// Static map from encoded keys to settings. It holds no state, so calls from any thread give
     /// the same answer.
     /// </summary>
-    internal static class genel
+    internal static partial class genel
     {
         /// <summary>
         /// The key must match a case label exactly. The comparison is ordinal and case-sensitive,

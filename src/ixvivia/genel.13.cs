@@ -52,6 +52,11 @@ namespace ixvivia
 					_sstatus = value;
 				}
 			}
+
+			public void SetId(string id)
+			{
+				_svalue = id;
+			}
 		}
 
 		/// <summary>
@@ -308,163 +313,6 @@ namespace ixvivia
 				{
 					_erp_currencyType = value;
 				}
-			}
-		}
-
-		/// <summary>
-		/// Starts the sync job named by the platform key for the given user.
-		/// </summary>
-		public static void RunPlatformJob(string otherPlatform, int xUserId)
-		{
-			try
-			{
-				string text = otherPlatform;
-				// Keys are matched exactly and case-sensitively; a differently cased key is
-				// treated as unknown and goes to the default branch.
-				switch (text)
-				{
-				case "platform01":
-					PlatformJobs.RunPlatform01(xUserId);
-					break;
-				case "platform02":
-					PlatformJobs.RunPlatform02(xUserId);
-					break;
-				case "platform03":
-					PlatformJobs.RunPlatform03(xUserId);
-					break;
-				case "platform04":
-					PlatformJobs.RunPlatform04(xUserId);
-					break;
-				case "platform05":
-					PlatformJobs.RunPlatform05(xUserId);
-					break;
-				case "platform06":
-					PlatformJobs.RunPlatform06(xUserId);
-					break;
-				case "platform07":
-					PlatformJobs.RunPlatform07(xUserId);
-					break;
-				case "platform08":
-					PlatformJobs.RunPlatform08(xUserId);
-					break;
-				case "platform09":
-					PlatformJobs.RunPlatform09(xUserId);
-					break;
-				case "platform10":
-					PlatformJobs.RunPlatform10(xUserId);
-					break;
-				case "platform11":
-					PlatformJobs.RunPlatform11(xUserId);
-					break;
-				case "platform12":
-					PlatformJobs.RunPlatform12(xUserId);
-					break;
-				case "platform13":
-					PlatformJobs.RunPlatform13(xUserId);
-					break;
-				case "platform14":
-					PlatformJobs.RunPlatform14(xUserId);
-					break;
-				case "platform15":
-					PlatformJobs.RunPlatform15(xUserId);
-					break;
-				case "platform16":
-					PlatformJobs.RunPlatform16(xUserId);
-					break;
-				case "platform17":
-					PlatformJobs.RunPlatform17(xUserId);
-					break;
-				case "platform18":
-					PlatformJobs.RunPlatform18(xUserId);
-					break;
-				case "platform19":
-					PlatformJobs.RunPlatform19(xUserId);
-					break;
-				case "platform20":
-					PlatformJobs.RunPlatform20(xUserId);
-					break;
-				case "platform21":
-					PlatformJobs.RunPlatform21(xUserId);
-					break;
-				case "platform22":
-					PlatformJobs.RunPlatform22(xUserId);
-					break;
-				case "platform23":
-					PlatformJobs.RunPlatform23(xUserId);
-					break;
-				case "platform24":
-					PlatformJobs.RunPlatform24(xUserId);
-					break;
-				case "platform25":
-					PlatformJobs.RunPlatform25(xUserId);
-					break;
-				case "platform26":
-					PlatformJobs.RunPlatform26(xUserId);
-					break;
-				case "platform27":
-					PlatformJobs.RunPlatform27(xUserId);
-					break;
-				case "platform28":
-					PlatformJobs.RunPlatform28(xUserId);
-					break;
-				case "platform29":
-					PlatformJobs.RunPlatform29(xUserId);
-					break;
-				case "platform30":
-					PlatformJobs.RunPlatform30(xUserId);
-					break;
-				case "platform31":
-					PlatformJobs.RunPlatform31(xUserId);
-					break;
-				case "platform32":
-					PlatformJobs.RunPlatform32(xUserId);
-					break;
-				case "platform33":
-					PlatformJobs.RunPlatform33(xUserId);
-					break;
-				case "platform34":
-					PlatformJobs.RunPlatform34(xUserId);
-					break;
-				case "platform35":
-					PlatformJobs.RunPlatform35(xUserId);
-					break;
-				case "platform36":
-					PlatformJobs.RunPlatform36(xUserId);
-					break;
-				case "platform37":
-					PlatformJobs.RunPlatform37(xUserId);
-					break;
-				case "platform38":
-					PlatformJobs.RunPlatform38(xUserId);
-					break;
-				case "platform39":
-					PlatformJobs.RunPlatform39(xUserId);
-					break;
-				default:
-					// Keys outside the fixed list fall through here; a null or unmatched key that
-					// does not contain "MarketPlacePlus" does nothing and logs nothing. The match
-					// is a case-sensitive substring, so any key containing it runs the whole
-					// group.
-					if (text != null && text.Contains("MarketPlacePlus"))
-					{
-						// Every enabled integration of the group runs in turn, one after another,
-						// for the same user; disabled entries are skipped.
-						foreach (miraklSettings current in mirakl.getMiraklSettings())
-						{
-							if (current.enable)
-							{
-								PlatformJobs.RunMirakl(xUserId, current.integration_name);
-							}
-						}
-					}
-					break;
-				}
-			}
-			catch (Exception ex)
-			{
-				// Any exception from a job, including one thrown partway through the group loop,
-				// stops the remaining work and is only logged here; the caller never sees it.
-				Logging.LogHelper.writeLog(0, "", "", "Pazaryeri işlemi hatası: " + ex.Message.ToString(), 0, null);
 			}
 		}
 

@@ -6,22 +6,22 @@ namespace ixvivia
 	internal static partial class genel
 	{
 		/// <summary>
-		/// Builds one checkbox row per entry from ItemProvider.Default.GetItems(), in the order
+		/// Builds one checkbox row per entry from PrVjLBOPJUjPViBdZLc.ComboItemList.GetItems(), in the order
 		/// that call returns them. Returns an empty collection when the provider yields no entries.
 		/// Each call returns a new collection, so ticks made on an earlier result are not carried
 		/// over.
 		/// </summary>
-		public static ObservableCollection<genel.SelectionItem> GetSelectionItems()
+		public static ObservableCollection<genel.ServiceState> GetSelectionItems()
 		{
 			// Filled before it is returned, so change notifications raised while adding go to no
 			// subscriber.
-			ObservableCollection<genel.SelectionItem> observableCollection = new ObservableCollection<genel.SelectionItem>();
-			foreach (ComboBoxItemEx comboBoxItemEx in ItemProvider.Default.GetItems())
+			ObservableCollection<genel.ServiceState> observableCollection = new ObservableCollection<genel.ServiceState>();
+			foreach (ComboBoxItemEx comboBoxItemEx in PrVjLBOPJUjPViBdZLc.ComboItemList.GetItems())
 			{
 				// This second variable refers to the same collection as observableCollection;
 				// adding through it fills the returned collection.
-				ObservableCollection<genel.SelectionItem> observableCollection2 = observableCollection;
-				genel.SelectionItem selectionItem = new genel.SelectionItem
+				ObservableCollection<genel.ServiceState> observableCollection2 = observableCollection;
+				genel.ServiceState selectionItem = new genel.ServiceState
 				{
 					sname = comboBoxItemEx.name
 				};

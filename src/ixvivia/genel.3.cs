@@ -5,7 +5,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    static class genel
+    static partial class genel
     {
 
 

@@ -66,7 +66,7 @@ namespace ixvivia
                 try
                 {
                     // Called before every attempt, including the retries.
-                    lGkQdHrlUZ();
+                    KulturAyarla();
                     HttpWebRequest request = (HttpWebRequest)HttpWebRequest.Create(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382060032));
                     request.Credentials = System.Net.CredentialCache.DefaultCredentials;
                     request.Method = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115776640);

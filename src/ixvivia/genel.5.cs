@@ -45,7 +45,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        hepsiburada.Stop();
+                        hepsiburada.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347842951)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383520658)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669229512))
                     {
@@ -53,7 +53,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        n11.Stop();
+                        n11.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530996970)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251454922)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997362630))
                     {
@@ -61,7 +61,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        n11pro.Stop();
+                        n11pro.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847759379)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368007573)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589529393))
                     {
@@ -77,7 +77,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        trendyol.Stop();
+                        trendyol.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927781540)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64846551)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715059091))
                     {
@@ -85,7 +85,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        lidyana.Stop();
+                        lidyana.stop();
                     }
                     if (unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539619787)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766601991)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424749)))
                     {
@@ -93,7 +93,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        modanisa.Stop();
+                        modanisa.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740495497)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244730566)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307303901))
                     {
@@ -101,7 +101,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        morhipo.Stop();
+                        morhipo.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699334490)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699825714)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600607862))
                     {
@@ -149,7 +149,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        xml.Stop();
+                        xml.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102178971)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222210537)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766589467))
                     {
@@ -389,7 +389,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        lamoda.Stop();
+                        lamoda.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 624971000)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 624971000)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251442362))
                     {
@@ -397,7 +397,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        ozon.Stop();
+                        ozon.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600635186)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105408984)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850917431))
                     {
@@ -503,7 +503,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        yurtici.Stop();
+                        yurtici.end();
                     }
                     if (unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368010633)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600627050)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1733409916)))
                     {
@@ -511,7 +511,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        mng.Stop();
+                        mng.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459319885)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354612189)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911730870))
                     {
@@ -519,7 +519,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        aras.Stop();
+                        aras.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043006951)] != null && unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715069499)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790092393)))
                     {
@@ -543,7 +543,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        ups.Stop();
+                        ups.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997344402)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269708900)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113984426))
                     {
@@ -575,7 +575,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        horoz.Stop();
+                        horoz.stop();
                     }
                     if (unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766059141)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1713479949)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823372142)))
                     {
@@ -712,7 +712,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        mizu.Stop();
+                        mizu.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002373654)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541019254)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579479569))
                     {
@@ -728,7 +728,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        link.Stop();
+                        link.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553994867)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870347334)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003389038))
                     {
@@ -760,7 +760,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        zebramo.Stop();
+                        zebramo.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220621091)] != null && unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 539449284)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 324976110)))
                     {
@@ -784,7 +784,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        amazon.Stop();
+                        amazon.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340049537)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702109732)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301829451))
                     {
@@ -792,7 +792,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        zoodmall.Stop();
+                        zoodmall.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619076515)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035504683)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459337833))
                     {
@@ -800,7 +800,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        aliexpress.Stop();
+                        aliexpress.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355364604)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002938556)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584041318))
                     {
@@ -808,7 +808,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        amazonEu.Stop();
+                        amazonEu.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2021913658)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380390175)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796839759))
                     {
@@ -848,7 +848,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        novadan.Stop();
+                        novadan.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534916986)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64846717)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766589467))
                     {
@@ -856,7 +856,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        joom.Stop();
+                        joom.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997344542)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060156518)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982236932))
                     {
@@ -872,7 +872,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        omnitron.Stop();
+                        omnitron.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194222765)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945056830)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796839759))
                     {
@@ -880,7 +880,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        bpazar.Stop();
+                        bpazar.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459317383)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355617921)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1435639))
                     {
@@ -888,7 +888,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        flo.Stop();
+                        flo.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934146419)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601614844)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003732097))
                     {
@@ -904,7 +904,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        narwoo.Stop();
+                        narwoo.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355491098)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290561941)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194235591))
                     {
@@ -912,7 +912,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        aliniyor.Stop();
+                        aliniyor.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990340756)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646471597)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383540506))
                     {
@@ -936,7 +936,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        n11ff.Stop();
+                        n11ff.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 478110188)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355542771)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479034522))
                     {
@@ -944,7 +944,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        radium.Stop();
+                        radium.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102717567)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715175399)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64826143))
                     {
@@ -952,7 +952,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        gordumaldim.Stop();
+                        gordumaldim.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610442940)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539811296)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291566870))
                     {
@@ -960,7 +960,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        needion.Stop();
+                        needion.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643521236)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923285456)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579479569))
                     {
@@ -984,7 +984,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        bisifirat.Stop();
+                        bisifirat.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291833231)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106013824)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947959792))
                     {
@@ -1000,7 +1000,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        sendeo.Stop();
+                        sendeo.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621400438)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212256666)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927761260))
                     {
@@ -1008,7 +1008,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        pazarama.Stop();
+                        pazarama.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347301931)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647440105)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080824879))
                     {
@@ -1016,7 +1016,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        etsy.Stop();
+                        etsy.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291000896)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381784692)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991629556))
                     {
@@ -1024,7 +1024,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        vodafonemall.Stop();
+                        vodafonemall.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003059047)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81157729)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699813440))
                     {
@@ -1032,7 +1032,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        nirvanaeticaret.Stop();
+                        nirvanaeticaret.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578994079)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619649769)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926195715))
                     {
@@ -1040,7 +1040,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        wish.Stop();
+                        wish.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535488440)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81002795)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424749))
                     {
@@ -1048,7 +1048,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        iyifiyat.Stop();
+                        iyifiyat.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578991579)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642523222)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290229409))
                     {
@@ -1056,7 +1056,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        turkcellpasaj.Stop();
+                        turkcellpasaj.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864991186)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535715092)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579479569))
                     {
@@ -1072,7 +1072,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        op1001.Stop();
+                        op1001.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927207830)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535490022)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847772435))
                     {
@@ -1080,7 +1080,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        telvarel.Stop();
+                        telvarel.uncheck();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 402673765)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176711128)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290229409))
                     {
@@ -1088,7 +1088,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        nevade.Stop();
+                        nevade.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52187436)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114794268)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382284066))
                     {
@@ -1096,7 +1096,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        yapisepeti.Stop();
+                        yapisepeti.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871776616)] != null && unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209633000)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500049983)))
                     {
@@ -1104,7 +1104,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        sumka.Stop();
+                        sumka.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51139040)] != null && unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1910389452 + -362207900 ^ 2022854112)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953611884)))
                     {
@@ -1112,7 +1112,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        hepsijet.Stop();
+                        hepsijet.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000805232)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386677517)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666))
                     {
@@ -1136,7 +1136,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        etolye.Stop();
+                        etolye.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1387781601)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176537576)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222209915))
                     {
@@ -1144,7 +1144,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        zalratra.Stop();
+                        zalratra.stop();
                     }
                     if (unchecked(AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1613569974 - -1475325055 ^ -1206014141)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715005055)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282406196)))
                     {
@@ -1171,7 +1171,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        beymen.Stop();
+                        beymen.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214327768)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531263976)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403400233))
                     {
@@ -1179,7 +1179,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        idefix.Stop();
+                        idefix.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -355392739)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614438395)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459337833))
                     {
@@ -1187,7 +1187,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        aliexpressRu.Stop();
+                        aliexpressRu.stop();
                     }
                     // asia is started last on every enabled pass, with no setting of its own, and
                     // this method never stops it on the enabled path.
@@ -1197,7 +1197,7 @@ namespace ixvivia
                 {
                     // When the service is off or disabled, all jobs are stopped in one call
                     // instead of going through each setting.
-                    stopAllServices();
+                    TumunuDurdur();
                 }
             }
             catch (Exception ex)
@@ -1210,6 +1210,314 @@ namespace ixvivia
             // logged failure.
             Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764547909), 0, null);
         }//service_check
+
+
+        public static void TumunuDurdur()
+        {
+            Logging.LogHelper.writeLog(0, "", "", "Servisler durduruluyor", 0, null);
+
+            modul01.stop();
+            n11.stop();
+            n11pro.stop();
+            eptt.stop();
+            trendyol.stop();
+            lidyana.stop();
+            modanisa.stop();
+            morhipo.stop();
+            gg.stop();
+            modul02.stop();
+            modul03.stop();
+            modul04.stop();
+            xml.stop();
+            modul05.stop();
+            modul06.stop();
+            modul07.stop();
+            modul08.stop();
+            modul09.stop();
+            modul10.stop();
+            modul11.stop();
+            hepsiburada.stop(); modul12.stop();
+            modul13.stop();
+            modul14.stop();
+            modul15.stop();
+            calderel.stop();
+            modul16.stop();
+            modul17.stop();
+            shopphp.stop();
+            ideasoft.stop();
+            tsoft.stop();
+            modul18.stop();
+            modul19.stop();
+            modul20.stop();
+            modul21.stop();
+            ciceksepeti.stop();
+            farmazon.stop();
+            kobimaster.stop();
+            hipotenus.stop();
+            eticaretsoft.stop();
+            rgs.stop();
+            modul22.stop();
+            lamoda.stop();
+            modul23.stop();
+            modul24.stop();
+            modul25.stop();
+            modul26.stop();
+            modul27.stop();
+            modul28.stop();
+            modul29.stop();
+            modul30.stop();
+            modul31.stop();
+            modul32.stop();
+            modul33.stop();
+            yurtici.end();
+            mng.stop();
+            aras.stop();
+            modul34.stop();
+            surat.stop();
+            modul35.stop();
+            modul36.stop();
+            ups.stop();
+            horoz.stop();
+            modul37.stop();
+            modul38.stop();
+            modul39.stop();
+            modul40.stop();
+            akakce.stop();
+            modul41.stop();
+            modul42.stop();
+            modul43.stop();
+            nesbilgi.stop();
+            fastfatura.stop();
+            n11fatura.stop();
+            foriba.stop();
+            uyumsoftEfatura.stop();
+            mizu.stop();
+            modul44.stop();
+            modul45.stop();
+            link.stop();
+            modul46.stop();
+            modul47.stop();
+            modul48.stop();
+            zebramo.stop();
+            modul49.stop();
+            modul50.stop();
+            amazon.stop();
+            zoodmall.stop();
+            aliexpress.stop();
+            amazonEu.stop();
+            modul51.stop();
+            modul52.stop();
+            modul53.stop();
+            modul54.stop();
+            modul55.stop();
+            joom.stop();
+            modul56.stop();
+            omnitron.stop();
+            flo.stop();
+            modul57.stop();
+            narwoo.stop();
+            aliniyor.stop();
+            farmaborsa.stop();
+            n11ff.stop();
+            radium.stop();
+            gordumaldim.stop();
+            needion.stop();
+            modul58.stop();
+            modul59.stop();
+            bisifirat.stop();
+            pazarama.stop();
+            modul60.stop();
+            sendeo.stop();
+            etsy.stop();
+            vodafonemall.stop();
+            nirvanaeticaret.stop();
+            wish.stop();
+            iyifiyat.stop();
+            turkcellpasaj.stop();
+            getir.stop();
+            op1001.stop();
+            telvarel.uncheck();
+            yapisepeti.stop();
+            hepsijet.stop();
+            netkargo.stop();
+            modul61.stop();
+            etolye.stop();
+            zalratra.stop();
+            modul62.stop();
+            mirakl.stop();
+            beymen.stop();
+            sumka.stop();
+            modul63.stop();
+            idefix.stop();
+            aliexpressRu.stop();
+
+            Logging.LogHelper.writeLog(0, "", "", "Servisler durduruldu", 0, null);
+        }
+
+        /// <summary>
+        /// A Mirakl integration counts as active when its enable flag is set.
+        /// </summary>
+        static bool isMiraklSettingActive(miraklSettings ayar)
+        {
+            return ayar.enable;
+        }
+
+        /// <summary>
+        /// Starts the sync job named by the platform key for the given user.
+        /// </summary>
+        public static void RunPlatformJob(string otherPlatform, int xUserId)
+        {
+            try
+            {
+                string text = otherPlatform;
+                // Keys are matched exactly and case-sensitively; a differently cased key is
+                // treated as unknown and goes to the default branch.
+                switch (text)
+                {
+                case "platform01":
+                    PlatformJobs.RunPlatform01(xUserId);
+                    break;
+                case "platform02":
+                    PlatformJobs.RunPlatform02(xUserId);
+                    break;
+                case "platform03":
+                    PlatformJobs.RunPlatform03(xUserId);
+                    break;
+                case "platform04":
+                    PlatformJobs.RunPlatform04(xUserId);
+                    break;
+                case "platform05":
+                    PlatformJobs.RunPlatform05(xUserId);
+                    break;
+                case "platform06":
+                    PlatformJobs.RunPlatform06(xUserId);
+                    break;
+                case "platform07":
+                    PlatformJobs.RunPlatform07(xUserId);
+                    break;
+                case "platform08":
+                    PlatformJobs.RunPlatform08(xUserId);
+                    break;
+                case "platform09":
+                    PlatformJobs.RunPlatform09(xUserId);
+                    break;
+                case "platform10":
+                    PlatformJobs.RunPlatform10(xUserId);
+                    break;
+                case "platform11":
+                    PlatformJobs.RunPlatform11(xUserId);
+                    break;
+                case "platform12":
+                    PlatformJobs.RunPlatform12(xUserId);
+                    break;
+                case "platform13":
+                    PlatformJobs.RunPlatform13(xUserId);
+                    break;
+                case "platform14":
+                    PlatformJobs.RunPlatform14(xUserId);
+                    break;
+                case "platform15":
+                    PlatformJobs.RunPlatform15(xUserId);
+                    break;
+                case "platform16":
+                    PlatformJobs.RunPlatform16(xUserId);
+                    break;
+                case "platform17":
+                    PlatformJobs.RunPlatform17(xUserId);
+                    break;
+                case "platform18":
+                    PlatformJobs.RunPlatform18(xUserId);
+                    break;
+                case "platform19":
+                    PlatformJobs.RunPlatform19(xUserId);
+                    break;
+                case "platform20":
+                    PlatformJobs.RunPlatform20(xUserId);
+                    break;
+                case "platform21":
+                    PlatformJobs.RunPlatform21(xUserId);
+                    break;
+                case "platform22":
+                    PlatformJobs.RunPlatform22(xUserId);
+                    break;
+                case "platform23":
+                    PlatformJobs.RunPlatform23(xUserId);
+                    break;
+                case "platform24":
+                    PlatformJobs.RunPlatform24(xUserId);
+                    break;
+                case "platform25":
+                    PlatformJobs.RunPlatform25(xUserId);
+                    break;
+                case "platform26":
+                    PlatformJobs.RunPlatform26(xUserId);
+                    break;
+                case "platform27":
+                    PlatformJobs.RunPlatform27(xUserId);
+                    break;
+                case "platform28":
+                    PlatformJobs.RunPlatform28(xUserId);
+                    break;
+                case "platform29":
+                    PlatformJobs.RunPlatform29(xUserId);
+                    break;
+                case "platform30":
+                    PlatformJobs.RunPlatform30(xUserId);
+                    break;
+                case "platform31":
+                    PlatformJobs.RunPlatform31(xUserId);
+                    break;
+                case "platform32":
+                    PlatformJobs.RunPlatform32(xUserId);
+                    break;
+                case "platform33":
+                    PlatformJobs.RunPlatform33(xUserId);
+                    break;
+                case "platform34":
+                    PlatformJobs.RunPlatform34(xUserId);
+                    break;
+                case "platform35":
+                    PlatformJobs.RunPlatform35(xUserId);
+                    break;
+                case "platform36":
+                    PlatformJobs.RunPlatform36(xUserId);
+                    break;
+                case "platform37":
+                    PlatformJobs.RunPlatform37(xUserId);
+                    break;
+                case "platform38":
+                    PlatformJobs.RunPlatform38(xUserId);
+                    break;
+                case "platform39":
+                    PlatformJobs.RunPlatform39(xUserId);
+                    break;
+                default:
+                    // Keys outside the fixed list fall through here; a null or unmatched key that
+                    // does not contain "MarketPlacePlus" does nothing and logs nothing. The match
+                    // is a case-sensitive substring, so any key containing it runs the whole
+                    // group.
+                    if (text != null && text.Contains("MarketPlacePlus"))
+                    {
+                        // Every enabled integration of the group runs in turn, one after another,
+                        // for the same user; disabled entries are skipped.
+                        foreach (miraklSettings current in mirakl.getMiraklSettings())
+                        {
+                            if (current.enable)
+                            {
+                                PlatformJobs.RunMirakl(xUserId, current.integration_name);
+                            }
+                        }
+                    }
+                    break;
+                }
+            }
+            catch (Exception ex)
+            {
+                // Any exception from a job, including one thrown partway through the group loop,
+                // stops the remaining work and is only logged here; the caller never sees it.
+                Logging.LogHelper.writeLog(0, "", "", "Pazaryeri işlemi hatası: " + ex.Message.ToString(), 0, null);
+            }
+        }
 
     }//Class
 }

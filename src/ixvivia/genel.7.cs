@@ -57,7 +57,7 @@ namespace ixvivia
             {
                 return new JObject();
             }
-            guvenlikSertifikasi();
+            global::Startup.Program.enableTls12();
             JObject Result = new JObject();
             try
             {
@@ -205,7 +205,7 @@ namespace ixvivia
 
         public static string SendCollectionRequestUrlEncoded(JObject paramList, string url)
         {
-            guvenlikSertifikasi();
+            global::Startup.Program.enableTls12();
             string Result = "";
             try
             {
@@ -233,7 +233,7 @@ namespace ixvivia
 
         public static string http_isle_BOX(string url)
         {
-            guvenlikSertifikasi();
+            global::Startup.Program.enableTls12();
 
             string response = "";
             try
@@ -264,7 +264,7 @@ namespace ixvivia
 
         public static JArray httpisleGonderJSONDizi(JObject paramList, string url)
         {
-            guvenlikSertifikasi();
+            global::Startup.Program.enableTls12();
             JArray Result = new JArray();
             try
             {

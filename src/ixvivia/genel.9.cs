@@ -265,23 +265,24 @@ namespace ixvivia
             // Each value is the TL amount for one unit of that currency. The old Turkish lira
             // codes all count as 1.
             Hashtable Base = new Hashtable();
+            Hashtable kurlar = oOhQfO6AfI();
             Base["TL"] = 1.0d;
             Base["TRL"] = 1.0d;
             Base["YTL"] = 1.0d;
-            Base["USD"] = doubleConvert(DataHelper.CurrencyValues["USD"].ToString());
-            Base["EUR"] = doubleConvert(DataHelper.CurrencyValues["EUR"].ToString());
-            Base["GBP"] = doubleConvert(DataHelper.CurrencyValues["GBP"].ToString());
-            Base["CHF"] = doubleConvert(DataHelper.CurrencyValues["CHF"].ToString());
-            Base["AUD"] = doubleConvert(DataHelper.CurrencyValues["AUD"].ToString());
-            Base["JPY"] = doubleConvert(DataHelper.CurrencyValues["JPY"].ToString());
-            Base["CAD"] = doubleConvert(DataHelper.CurrencyValues["CAD"].ToString());
-            Base["KWD"] = doubleConvert(DataHelper.CurrencyValues["KWD"].ToString());
-            Base["BGN"] = doubleConvert(DataHelper.CurrencyValues["BGN"].ToString());
-            Base["DKK"] = doubleConvert(DataHelper.CurrencyValues["DKK"].ToString());
-            Base["RUB"] = doubleConvert(DataHelper.CurrencyValues["RUB"].ToString());
-            Base["RON"] = doubleConvert(DataHelper.CurrencyValues["RON"].ToString());
-            Base["SAR"] = doubleConvert(DataHelper.CurrencyValues["SAR"].ToString());
-            Base["SEK"] = doubleConvert(DataHelper.CurrencyValues["SEK"].ToString());
+            Base["USD"] = doubleConvert(kurlar["USD"].ToString());
+            Base["EUR"] = doubleConvert(kurlar["EUR"].ToString());
+            Base["GBP"] = doubleConvert(kurlar["GBP"].ToString());
+            Base["CHF"] = doubleConvert(kurlar["CHF"].ToString());
+            Base["AUD"] = doubleConvert(kurlar["AUD"].ToString());
+            Base["JPY"] = doubleConvert(kurlar["JPY"].ToString());
+            Base["CAD"] = doubleConvert(kurlar["CAD"].ToString());
+            Base["KWD"] = doubleConvert(kurlar["KWD"].ToString());
+            Base["BGN"] = doubleConvert(kurlar["BGN"].ToString());
+            Base["DKK"] = doubleConvert(kurlar["DKK"].ToString());
+            Base["RUB"] = doubleConvert(kurlar["RUB"].ToString());
+            Base["RON"] = doubleConvert(kurlar["RON"].ToString());
+            Base["SAR"] = doubleConvert(kurlar["SAR"].ToString());
+            Base["SEK"] = doubleConvert(kurlar["SEK"].ToString());
 
             double NewValue = 0.0d;
             double OldValue = 0.0d;

@@ -1,0 +1,580 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.IO;
+using System.Text;
+using System.Windows;
+using System.Windows.Media.Imaging;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    internal static partial class genel
+    {
+        /// <summary>
+        /// The client's own settings that the login window reads and writes (remember, email,
+        /// password, auto_login). getConfig fills it from the settings file beside the program;
+        /// saveSetting writes it back.
+        /// </summary>
+        public static Hashtable drarevio = new Hashtable();
+
+        /// <summary>
+        /// Name of the plain key=value settings file under path.
+        /// </summary>
+        public static string ayarDosyasi = "ixvivia_ayarlar.txt";
+
+        public static int run = 0;
+        public static bool isDemo = false;
+
+        /// <summary>
+        /// When false, SendCollectionRequest returns an empty object without sending anything.
+        /// </summary>
+        public static bool veriGonder = true;
+
+        /// <summary>
+        /// Browser user agents fetched by getUserAgent; null until a fetch succeeds.
+        /// </summary>
+        public static JArray userAgents = null;
+
+        /// <summary>
+        /// Format used when dates are written as text into the database.
+        /// </summary>
+        public static string vYVzSV9f9r = "yyyy-MM-dd HH:mm:ss";
+
+        /// <summary>
+        /// Visibility for controls that are switched off (Collapsed).
+        /// </summary>
+        public static System.Windows.Visibility Gorunmez = System.Windows.Visibility.Collapsed;
+
+        /// <summary>
+        /// Reads the settings file into drarevio. Keys the login window reads always exist
+        /// afterwards: a missing file or a missing line leaves remember and auto_login "false"
+        /// and email and password empty. Each line is key=value; the first '=' splits, lines
+        /// without one are skipped, and a later line with the same key wins.
+        /// </summary>
+        public static void getConfig()
+        {
+            drarevio = new Hashtable();
+            drarevio["remember"] = "false";
+            drarevio["email"] = "";
+            drarevio["password"] = "";
+            drarevio["auto_login"] = "false";
+            try
+            {
+                if (File.Exists(path + ayarDosyasi))
+                {
+                    foreach (string satir in File.ReadAllLines(path + ayarDosyasi, Encoding.UTF8))
+                    {
+                        int esittir = satir.IndexOf('=');
+                        if (esittir > 0)
+                        {
+                            drarevio[satir.Substring(0, esittir).Trim()] = satir.Substring(esittir + 1);
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "getConfig : " + ex.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// Writes every entry of drarevio to the settings file as key=value lines, replacing the
+        /// file. Line breaks inside a value are dropped so each entry stays on one line. Returns
+        /// false, after logging, when the file cannot be written.
+        /// </summary>
+        public static bool saveSetting()
+        {
+            try
+            {
+                StringBuilder sb = new StringBuilder();
+                foreach (DictionaryEntry entry in drarevio)
+                {
+                    string deger = entry.Value == null ? "" : entry.Value.ToString().Replace("\r", "").Replace("\n", "");
+                    sb.Append(entry.Key.ToString()).Append('=').Append(deger).Append("\r\n");
+                }
+                File.WriteAllText(path + ayarDosyasi, sb.ToString(), Encoding.UTF8);
+                return true;
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "saveSetting : " + ex.ToString(), 0, null);
+                return false;
+            }
+        }
+
+        /// <summary>
+        /// Number text in either notation: "12.5", "12,5", "1.234,5" and "1,234.5" all read as
+        /// decimals. When both separators appear, the last one is the decimal mark and the other
+        /// is dropped; a lone comma is a decimal comma. Null, DBNull and blank give null.
+        /// </summary>
+        static string sayiMetni(object a)
+        {
+            if (a == null || a is DBNull)
+            {
+                return null;
+            }
+            string s = a.ToString().Trim().Replace(" ", "");
+            if (s == "")
+            {
+                return null;
+            }
+            int virgul = s.LastIndexOf(',');
+            int nokta = s.LastIndexOf('.');
+            if (virgul >= 0 && nokta >= 0)
+            {
+                if (virgul > nokta)
+                {
+                    s = s.Replace(".", "").Replace(',', '.');
+                }
+                else
+                {
+                    s = s.Replace(",", "");
+                }
+            }
+            else if (virgul >= 0)
+            {
+                s = s.Replace(',', '.');
+            }
+            return s;
+        }
+
+        /// <summary>
+        /// Text, number or cell value to double. Both decimal marks are accepted (see sayiMetni).
+        /// Null, empty and unreadable input give 0.
+        /// </summary>
+        public static double doubleConvert(object a)
+        {
+            if (a is double)
+            {
+                return (double)a;
+            }
+            string s = sayiMetni(a);
+            double sonuc;
+            if (s != null && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
+            {
+                return sonuc;
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Reads the text with the given culture first (no group separators); text that this
+        /// culture cannot read goes through the one-argument rule, so "12,5" with the invariant
+        /// culture still gives 12.5. Unreadable input gives 0.
+        /// </summary>
+        public static double doubleConvert(object a, IFormatProvider kultur)
+        {
+            double sonuc;
+            if (a != null && !(a is DBNull) && double.TryParse(a.ToString().Trim(), NumberStyles.Float, kultur, out sonuc))
+            {
+                return sonuc;
+            }
+            return doubleConvert(a);
+        }
+
+        /// <summary>
+        /// Text, number or cell value to float, by the doubleConvert rule. Unreadable input gives 0.
+        /// </summary>
+        public static float floatConvert(object a)
+        {
+            return (float)doubleConvert(a);
+        }
+
+        public static float floatConvert(object a, IFormatProvider kultur)
+        {
+            return (float)doubleConvert(a, kultur);
+        }
+
+        /// <summary>
+        /// Text, number or cell value to decimal, with the same separator rule as doubleConvert.
+        /// Null, empty and unreadable input give 0.
+        /// </summary>
+        public static decimal decimalConvert(object a)
+        {
+            if (a is decimal)
+            {
+                return (decimal)a;
+            }
+            string s = sayiMetni(a);
+            decimal sonuc;
+            if (s != null && decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
+            {
+                return sonuc;
+            }
+            return 0;
+        }
+
+        public static decimal decimalConvert(object a, IFormatProvider kultur)
+        {
+            decimal sonuc;
+            if (a != null && !(a is DBNull) && decimal.TryParse(a.ToString().Trim(), NumberStyles.Float, kultur, out sonuc))
+            {
+                return sonuc;
+            }
+            return decimalConvert(a);
+        }
+
+        /// <summary>
+        /// Text, number or cell value to long. Whole numbers are read as they are; a decimal text
+        /// such as "12,00" or "7.9" is cut to its whole part (12, 7). Null, empty, unreadable and
+        /// out-of-range input give 0.
+        /// </summary>
+        public static long longConvert(object a)
+        {
+            if (a is long)
+            {
+                return (long)a;
+            }
+            if (a is int)
+            {
+                return (int)a;
+            }
+            string s = sayiMetni(a);
+            if (s == null)
+            {
+                return 0;
+            }
+            long sonuc;
+            if (long.TryParse(s, NumberStyles.Integer, CultureInfo.InvariantCulture, out sonuc))
+            {
+                return sonuc;
+            }
+            decimal ondalik;
+            if (decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out ondalik) && ondalik >= long.MinValue && ondalik <= long.MaxValue)
+            {
+                return (long)decimal.Truncate(ondalik);
+            }
+            return 0;
+        }
+
+        /// <summary>
+        /// Same rule as longConvert for int: whole numbers as they are, decimals cut to the whole
+        /// part, and null, empty, unreadable or out-of-int-range input give 0.
+        /// </summary>
+        public static int intConvert(object a)
+        {
+            if (a is int)
+            {
+                return (int)a;
+            }
+            long sonuc = longConvert(a);
+            if (sonuc < int.MinValue || sonuc > int.MaxValue)
+            {
+                return 0;
+            }
+            return (int)sonuc;
+        }
+
+        /// <summary>
+        /// Any value to text: null and DBNull give "", anything else its ToString.
+        /// </summary>
+        public static string stringConvert(object a)
+        {
+            if (a == null || a is DBNull)
+            {
+                return "";
+            }
+            return a.ToString();
+        }
+
+        /// <summary>
+        /// Text to date. The current culture is tried first, then the invariant culture and the
+        /// database formats (yyyy-MM-dd HH:mm:ss, yyyy-MM-dd, dd.MM.yyyy HH:mm:ss, dd.MM.yyyy).
+        /// Null, empty or unreadable text gives DateTime.MinValue.
+        /// </summary>
+        public static DateTime jNKJ6QUJk0(string a)
+        {
+            DateTime tarih;
+            if (string.IsNullOrWhiteSpace(a))
+            {
+                return DateTime.MinValue;
+            }
+            a = a.Trim();
+            if (DateTime.TryParse(a, CultureInfo.CurrentCulture, DateTimeStyles.None, out tarih))
+            {
+                return tarih;
+            }
+            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
+            {
+                return tarih;
+            }
+            if (DateTime.TryParse(a, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
+            {
+                return tarih;
+            }
+            return DateTime.MinValue;
+        }
+
+        /// <summary>
+        /// Text to date with the given culture; text it cannot read goes through jNKJ6QUJk0.
+        /// </summary>
+        public static DateTime SlsJXCX5NE(string a, IFormatProvider kultur)
+        {
+            DateTime tarih;
+            if (a != null && DateTime.TryParse(a.Trim(), kultur, DateTimeStyles.None, out tarih))
+            {
+                return tarih;
+            }
+            return jNKJ6QUJk0(a);
+        }
+
+        /// <summary>
+        /// Date text in the stored form yyyy-MM-dd, whatever form it was given in (read by the
+        /// jNKJ6QUJk0 rule). Empty or unreadable text gives "".
+        /// </summary>
+        public static string nOcJ1IDAPV(string tarihMetni)
+        {
+            DateTime tarih = jNKJ6QUJk0(tarihMetni);
+            if (tarih == DateTime.MinValue)
+            {
+                return "";
+            }
+            return tarih.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>
+        /// Price with the VAT rate (in percent) added: 100 at 20 gives 120.
+        /// </summary>
+        public static double price_with_vat(double fiyat, double kdvOrani)
+        {
+            return fiyat * (100 + kdvOrani) / 100;
+        }
+
+        /// <summary>
+        /// True for "1" and "true" in any letter case (surrounding spaces ignored), and for the
+        /// bool true; false for anything else, null and DBNull included.
+        /// </summary>
+        public static bool IsTrue(object deger)
+        {
+            if (deger == null || deger is DBNull)
+            {
+                return false;
+            }
+            string metin = deger.ToString().Trim().ToLowerInvariant();
+            return metin == "1" || metin == "true";
+        }
+
+        /// <summary>
+        /// Visible for true, Collapsed for false.
+        /// </summary>
+        public static System.Windows.Visibility VisibilityToEnum(bool gorunur)
+        {
+            return gorunur ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
+        }
+
+        /// <summary>
+        /// Visibility of the parts that every signed-in account sees: always Visible.
+        /// </summary>
+        public static System.Windows.Visibility isDev()
+        {
+            return System.Windows.Visibility.Visible;
+        }
+
+        /// <summary>
+        /// Loads a picture from a local path or a web address, fully read at load time so the
+        /// file is not kept locked. An empty, missing or unreadable source gives null, which
+        /// leaves the image control empty.
+        /// </summary>
+        public static BitmapImage image(string kaynak)
+        {
+            try
+            {
+                if (string.IsNullOrWhiteSpace(kaynak))
+                {
+                    return null;
+                }
+                BitmapImage resim = new BitmapImage();
+                resim.BeginInit();
+                resim.CacheOption = BitmapCacheOption.OnLoad;
+                resim.UriSource = new Uri(kaynak, UriKind.RelativeOrAbsolute);
+                resim.EndInit();
+                return resim;
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "image : " + kaynak + " " + ex.ToString(), 0, null);
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// Extension of a file path with its leading dot (".jpg"), or "" when it has none.
+        /// </summary>
+        public static string MskJO06Grp(string dosyaYolu)
+        {
+            return Path.GetExtension(dosyaYolu);
+        }
+
+        /// <summary>
+        /// One user agent from userAgents chosen at random, or a fixed desktop browser user agent
+        /// while none has been fetched.
+        /// </summary>
+        public static string getRandomBrowserUserAgent()
+        {
+            if (userAgents != null && userAgents.Count > 0)
+            {
+                JToken secilen = userAgents[new Random().Next(userAgents.Count)];
+                if (secilen != null && secilen["userAgent"] != null)
+                {
+                    return secilen["userAgent"].ToString();
+                }
+            }
+            return "Mozilla/5.0 (Windows NT 10.0; Win64; x64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/120.0.0.0 Safari/537.36";
+        }
+
+        /// <summary>
+        /// True when the signed-in account's licence allows the window. The account's licence
+        /// must be signed in and unexpired (AccountSession.expire_date). A module window (a type
+        /// whose name ends in "Main", such as etsyMain) also needs its module in the selected
+        /// store's licence (ServiceClient.licenseInfo.perms, key: the type name without "Main",
+        /// lower case, or the full type name) set to "1" or "true"; a module the licence lacks
+        /// gives false. The window is not opened by this check.
+        /// </summary>
+        public static bool RequiresLicense(Type pencereTipi)
+        {
+            if (pencereTipi == null)
+            {
+                return false;
+            }
+            if (ixvivia.Software.AccountSession.expire_date < DateTime.Now)
+            {
+                return false;
+            }
+            string ad = pencereTipi.Name;
+            if (!ad.EndsWith("Main"))
+            {
+                return true;
+            }
+            Hashtable izinler = RemoteService.ServiceClient.licenseInfo == null ? null : RemoteService.ServiceClient.licenseInfo.perms;
+            if (izinler == null)
+            {
+                return false;
+            }
+            string modul = ad.Substring(0, ad.Length - 4).ToLowerInvariant();
+            object deger = izinler[modul] ?? izinler[ad];
+            if (deger == null)
+            {
+                return false;
+            }
+            string metin = deger.ToString().Trim().ToLowerInvariant();
+            return metin == "1" || metin == "true";
+        }
+
+        /// <summary>
+        /// Text key for Encrypt and Decrypt: the lower-case hex SHA-256 of the UTF-8 text
+        /// (64 characters). A null text counts as empty.
+        /// </summary>
+        public static string createKeyStr(string a)
+        {
+            using (System.Security.Cryptography.SHA256 sha = System.Security.Cryptography.SHA256.Create())
+            {
+                byte[] ozet = sha.ComputeHash(Encoding.UTF8.GetBytes(a ?? ""));
+                StringBuilder sb = new StringBuilder();
+                foreach (byte b in ozet)
+                {
+                    sb.Append(b.ToString("x2"));
+                }
+                return sb.ToString();
+            }
+        }
+
+        /// <summary>
+        /// Key or IV bytes of the given length from the UTF-8 text: longer text is cut, shorter
+        /// text is padded with zero bytes.
+        /// </summary>
+        static byte[] anahtarBaytlari(string a, int uzunluk)
+        {
+            byte[] sonuc = new byte[uzunluk];
+            byte[] metin = Encoding.UTF8.GetBytes(a ?? "");
+            Array.Copy(metin, sonuc, Math.Min(metin.Length, uzunluk));
+            return sonuc;
+        }
+
+        /// <summary>
+        /// AES-256-CBC with PKCS7 padding. The key is the first 32 bytes and the IV the first 16
+        /// bytes of the UTF-8 texts (zero-padded when shorter). Gives the cipher text as Base64.
+        /// </summary>
+        public static string Encrypt(string metin, string anahtar, string vektor)
+        {
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
+            {
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = anahtarBaytlari(anahtar, 32);
+                aes.IV = anahtarBaytlari(vektor, 16);
+                using (System.Security.Cryptography.ICryptoTransform sifreleyici = aes.CreateEncryptor())
+                {
+                    byte[] girdi = Encoding.UTF8.GetBytes(metin ?? "");
+                    return Convert.ToBase64String(sifreleyici.TransformFinalBlock(girdi, 0, girdi.Length));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Reverse of Encrypt with the same key and IV rule. Text that is not Base64, or does not
+        /// decrypt with this key, throws (FormatException or CryptographicException).
+        /// </summary>
+        public static string Decrypt(string sifreli, string anahtar, string vektor)
+        {
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
+            {
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = anahtarBaytlari(anahtar, 32);
+                aes.IV = anahtarBaytlari(vektor, 16);
+                using (System.Security.Cryptography.ICryptoTransform cozucu = aes.CreateDecryptor())
+                {
+                    byte[] girdi = Convert.FromBase64String((sifreli ?? "").Trim());
+                    return Encoding.UTF8.GetString(cozucu.TransformFinalBlock(girdi, 0, girdi.Length));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Random text of the given length from upper- and lower-case letters and digits, drawn
+        /// with the cryptographic generator. A length below 1 gives "".
+        /// </summary>
+        public static string RandomString(int uzunluk)
+        {
+            const string harfler = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
+            if (uzunluk < 1)
+            {
+                return "";
+            }
+            byte[] rastgele = new byte[uzunluk];
+            using (System.Security.Cryptography.RandomNumberGenerator rng = System.Security.Cryptography.RandomNumberGenerator.Create())
+            {
+                rng.GetBytes(rastgele);
+            }
+            StringBuilder sb = new StringBuilder(uzunluk);
+            foreach (byte b in rastgele)
+            {
+                sb.Append(harfler[b % harfler.Length]);
+            }
+            return sb.ToString();
+        }
+
+        /// <summary>
+        /// The string hash the switch in KarsilikBul is keyed on (32-bit FNV-1a over the UTF-16
+        /// characters; null gives 0).
+        /// </summary>
+        static class an
+        {
+            internal static uint ComputeStringHash(string s)
+            {
+                uint num = 0;
+                if (s != null)
+                {
+                    num = 2166136261u;
+                    for (int i = 0; i < s.Length; i++)
+                    {
+                        num = (s[i] ^ num) * 16777619u;
+                    }
+                }
+                return num;
+            }
+        }
+    }
+}
