@@ -254,7 +254,7 @@ namespace Dao
 
                 // The error is logged with the full exception text and then thrown again, so
                 // callers still see the failure.
-                ixvivia.Log.ErrorLog.LogYaz(0, "", "", "ReportDao/listeleriCek:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "ReportDao/listeleriCek:" + ex.ToString());
                 throw ex;
             }
 
@@ -497,7 +497,7 @@ namespace Dao
             {
 
                 // Logged with the same tag as the main report before being thrown again.
-                ixvivia.Log.ErrorLog.LogYaz(0, "", "", "ReportDao/listeleriCek:" + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "ReportDao/listeleriCek:" + ex.ToString());
                 throw ex;
             }
 

@@ -105,8 +105,8 @@ namespace FileArchiving
 			try
 			{
 				NameValueCollection nameValueCollection = new NameValueCollection();
-				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1516801002)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.access_token;
-				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229069822)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_ixvivia_id.ToString();
+				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1516801002)] = ixvivia.Software.AccountSession.access_token;
+				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229069822)] = ixvivia.Software.AccountSession.customer_ixvivia_id.ToString();
 				string url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1607588604);
 				// The boundary embeds the current tick count so each request gets a distinct
 				// separator that is unlikely to appear inside a field value.
@@ -163,8 +163,8 @@ namespace FileArchiving
 			try
 			{
 				NameValueCollection nameValueCollection = new NameValueCollection();
-				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969001983)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.access_token;
-				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608762794)] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_ixvivia_id.ToString();
+				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969001983)] = ixvivia.Software.AccountSession.access_token;
+				nameValueCollection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1608762794)] = ixvivia.Software.AccountSession.customer_ixvivia_id.ToString();
 				// Both the raw target and the derived output path are checked before anything is
 				// sent, so a name with ".." or a rooted path is rejected without a request.
 				if (!IsInsideBasePath(ixvivia.genel.path + fileName) || !IsInsideBasePath(ixvivia.genel.path + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355301425) + fileName.Replace(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157123018), "")))

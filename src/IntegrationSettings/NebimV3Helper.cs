@@ -714,7 +714,7 @@ namespace IntegrationSettings
         /// </summary>
         public static void InitializeRemote()
         {
-            RemoteService.ApiClient.call("nPML2PT", null, 400000);
+            RemoteService.ServiceClient.call("nPML2PT", null, 400000);
         }
 
         /// <summary>
@@ -727,7 +727,7 @@ namespace IntegrationSettings
             // converted to text and parsed as an int, then widened to long. A result outside the
             // int range fails parsing even though the method returns long. A missing key in the
             // response fails before parsing starts.
-            return (long)JsonConvert.DeserializeObject<int>(RemoteService.ApiClient.call("A4EHMTeDdOd", new object[]
+            return (long)JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("A4EHMTeDdOd", new object[]
             {
                 a
             }, 400000)["ccrpFKRlndY"].ToString());
@@ -739,17 +739,17 @@ namespace IntegrationSettings
             // back into text and deserialized into combo items, so it must be a JSON array of
             // objects that ComboBoxItemEx can bind to. Any exception from the call or the parse
             // reaches the caller.
-            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ApiClient.call("xhpyuuhROcT", null, 400000)["ccrpFKRlndY"].ToString());
+            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("xhpyuuhROcT", null, 400000)["ccrpFKRlndY"].ToString());
         }
 
         public static List<ixvivia.ComboBoxItemEx> GetSecondOptionList()
         {
-            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ApiClient.call("oUYsUNJmUySNvBctmB9", null, 400000)["ccrpFKRlndY"].ToString());
+            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("oUYsUNJmUySNvBctmB9", null, 400000)["ccrpFKRlndY"].ToString());
         }
 
         public static List<ixvivia.ComboBoxItemEx> GetThirdOptionList()
         {
-            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ApiClient.call("OGVW3HJCGVeBGLvPMOt", null, 400000)["ccrpFKRlndY"].ToString());
+            return JsonConvert.DeserializeObject<List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("OGVW3HJCGVeBGLvPMOt", null, 400000)["ccrpFKRlndY"].ToString());
         }
 
         /// <summary>
@@ -757,7 +757,7 @@ namespace IntegrationSettings
         /// </summary>
         public static void FinalizeRemote()
         {
-            RemoteService.ApiClient.call("uCjFjvuNSjW", null, 400000);
+            RemoteService.ServiceClient.call("uCjFjvuNSjW", null, 400000);
         }
     }
 }

@@ -7,7 +7,7 @@ using Newtonsoft.Json;
 namespace Marketplace
 {
     /// <summary>
-    /// Thin wrapper over API.Client calls plus two mapping types; enable and working are plain
+    /// Thin wrapper over ServiceClient calls plus two mapping types; enable and working are plain
     /// static fields with no locking, so callers on other threads see no ordering guarantee.
     /// </summary>
     internal static class MarketService
@@ -232,19 +232,19 @@ namespace Marketplace
         {
             // The count field is deserialized as bool, so the reply must hold true or false; a
             // numeric count such as 3 makes Json.NET throw instead of yielding true.
-            return JsonConvert.DeserializeObject<bool>(API.Client.call("getCategoryCount", (object)null, 400000)["categoryActiveCount"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("getCategoryCount", null, 400000)["categoryActiveCount"].ToString());
         }
 
         public static bool HasStores()
         {
             // Same rule as the category check: storeActiveCount must arrive as a JSON boolean, not
             // a number.
-            return JsonConvert.DeserializeObject<bool>(API.Client.call("getStoreCount", (object)null, 400000)["storeActiveCount"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("getStoreCount", null, 400000)["storeActiveCount"].ToString());
         }
 
         public static void MarketSetupAddPage()
         {
-            API.Client.call("marketSetup_addPage", (object)null, 400000);
+            RemoteService.ServiceClient.call("marketSetup_addPage", null, 400000);
         }
 
         public static DataTable GetMarketList()
@@ -252,32 +252,32 @@ namespace Marketplace
             // Each list reader takes one named field from the reply and reads it as a JSON table;
             // a missing field makes the indexer fail before deserializing, and the field name must
             // match what the service returns.
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getMarketListResult", (object)null, 400000)["storeSearchJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getMarketListResult", null, 400000)["storeSearchJson"].ToString());
         }
 
         public static DataTable GetCategoryList()
         {
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getCategoryListResult", (object)null, 400000)["categoryListJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryListResult", null, 400000)["categoryListJson"].ToString());
         }
 
         public static DataTable GetVariantsByProductCode()
         {
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getMarketVariantListByProductCode", (object)null, 400000)["productCodeVariantJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getMarketVariantListByProductCode", null, 400000)["productCodeVariantJson"].ToString());
         }
 
         public static DataTable GetVariantPaging()
         {
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getMarketVariantPaging", (object)null, 400000)["pagingJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getMarketVariantPaging", null, 400000)["pagingJson"].ToString());
         }
 
         public static DataTable GetAttributeGroupPriceList()
         {
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getKaradenizAttributeGroupPriceList", (object)null, 400000)["listJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getKaradenizAttributeGroupPriceList", null, 400000)["listJson"].ToString());
         }
 
         public static DataTable GetSupplierProducts()
         {
-            return JsonConvert.DeserializeObject<DataTable>(API.Client.call("getJuniperProducts", (object)null, 400000)["entityDataJson"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getJuniperProducts", null, 400000)["entityDataJson"].ToString());
         }
     }
 }

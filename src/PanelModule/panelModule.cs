@@ -30,7 +30,7 @@ namespace PanelModule
 		/// </summary>
 		public static bool setState(long id, bool value, string note)
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059927), new object[]
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059927), new object[]
 			{
 				id,
 				value,

@@ -47,7 +47,7 @@ namespace Printing
             // A limit of 0 or 1 lines per page falls through to the single-page branch below.
             if (this.templateTable.Rows.Count > 0)
             {
-                pageItemCount = ixvivia.genel.t4tJB6LdnY(this.templateTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764703695)].ToString());
+                pageItemCount = ixvivia.genel.intConvert(this.templateTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764703695)].ToString());
             }
             // Paging only applies when the template allows more than one line per page. Example:
             // 23 lines with 10 per page gives Ceiling(2.3) = 3 pages, indexed 0 to 2, each

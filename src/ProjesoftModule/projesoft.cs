@@ -30,9 +30,9 @@ namespace ProjesoftModule
 
 		public static global::System.Data.DataTable getOptionsTable()
 		{
-			// The remote reply must be a Hashtable: a null reply or another type throws here. The
-			// selected entry holds JSON text, which is parsed into a DataTable.
-			return JsonConvert.DeserializeObject<global::System.Data.DataTable>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1762830941), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105392368)].ToString());
+			// A null reply throws here. The selected entry holds JSON text, which is parsed into a
+			// DataTable.
+			return JsonConvert.DeserializeObject<global::System.Data.DataTable>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1762830941), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105392368)].ToString());
 		}
 
 		/// <summary>
@@ -43,12 +43,12 @@ namespace ProjesoftModule
 		{
 			// A missing reply entry yields null, and calling ToString on it throws
 			// NullReferenceException, so a failed lookup never gives an empty list.
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ProjesoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 196354533), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579474045)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ProjesoftSettings>>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 196354533), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579474045)].ToString());
 		}
 
 		public static global::System.Collections.Generic.List<global::ixvivia.ProjesoftSettings> getSettings()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ProjesoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 29044732), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539483142)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ProjesoftSettings>>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 29044732), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539483142)].ToString());
 		}
 	}
 }

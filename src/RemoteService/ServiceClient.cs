@@ -98,7 +98,7 @@ namespace RemoteService
                 wr.Headers["Authorization"] = authK;
                 wr.Headers["jwt"] = ixvivia.Software.AccountSession.access_token;
                 wr.Headers["Accept-Encoding"] = "gzip,deflate";
-                wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.cc3zsy0Wc6.ToString();
+                wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.vt.ToString();
                 wr.ContentType = "application/json";
                 wr.Timeout = execTimeout;
                 StreamWriter sw = new StreamWriter(wr.GetRequestStream());
@@ -214,7 +214,7 @@ namespace RemoteService
                 wr.Headers["Authorization"] = authK;
                 wr.Headers["jwt"] = ixvivia.Software.AccountSession.access_token;
 
-                wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.cc3zsy0Wc6.ToString();
+                wr.UserAgent = "SeldavexDesktop/" + ixvivia.genel.vt.ToString();
                 wr.ContentType = "application/json";
                 wr.CachePolicy = new RequestCachePolicy(RequestCacheLevel.BypassCache);
                 wr.ReadWriteTimeout = 5 * 60 * 1000; /* timeout 5 min */
@@ -380,6 +380,21 @@ namespace RemoteService
         {
             call("firma_baglantisi", new object[] { serverid, database }, 400000);
         }
+        /// <summary>
+        /// Asks the selected account's agent to update itself (updateProgram's ixvivia update
+        /// buttons, IxviviaControl): mode 2 and the release to install.
+        /// </summary>
+        public static void startUpdate(int mode, string release)
+        {
+            call("update", new object[] { mode, release }, 400000);
+        }
+        /// <summary>
+        /// Asks the selected account's agent to shut down (IxviviaControl).
+        /// </summary>
+        public static void Y2eEpruhUxH()
+        {
+            call("shutdown", null, 400000);
+        }
         public static long ExecInt64(string sql, Hashtable parameters)
         {
             Newtonsoft.Json.Linq.JObject jparam = new Newtonsoft.Json.Linq.JObject();
@@ -391,6 +406,15 @@ namespace RemoteService
         public static void importExcel(Newtonsoft.Json.Linq.JObject param)
         {
             Execute("importExcelFile", param);
+        }
+
+        /// <summary>
+        /// Asks the selected account's agent for its version; the account list reads "isSuccess"
+        /// and "Data"."VERSION" from the reply.
+        /// </summary>
+        public static Newtonsoft.Json.Linq.JObject getVersionControl()
+        {
+            return Newtonsoft.Json.Linq.JObject.Parse(Execute("getversioncontrol", new Newtonsoft.Json.Linq.JObject()));
         }
 
         public static ixvivia.WebServiceResult GetMasterInfo()

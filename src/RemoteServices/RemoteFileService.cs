@@ -23,6 +23,8 @@ namespace RemoteServices
 
 
 
+        public delegate void ResultHandler(string result);
+
         public static event RemoteFileService.ResultHandler Received;
 
         /// <summary>

@@ -89,10 +89,10 @@ namespace Repositories
                     return id;
                 }
 
-                // Resending applies only when df4LW5Tg1c["sendToTW"] is "1". Each of store_id,
+                // Resending applies only when PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sendToTW"] is "1". Each of store_id,
                 // action_type_id and posid adds one OR condition to the WHERE clause and one
                 // assignment to the SET clause.
-                if (df4LW5Tg1c["sendToTW"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sendToTW"].ToString() == "1")
                 {
                     string twc = "";
                     string twSet = "";
@@ -171,9 +171,9 @@ namespace Repositories
                 {
 
                     // Runs only when priceName is the column configured in
-                    // df4LW5Tg1c["order_base_cost"]. This happens before the column-name check
+                    // PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["order_base_cost"]. This happens before the column-name check
                     // below, so it runs even if that check later rejects the name.
-                    if (df4LW5Tg1c["sendToTW"].ToString() == "1" && df4LW5Tg1c["order_base_cost"].ToString() != "" && priceName == df4LW5Tg1c["order_base_cost"].ToString())
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sendToTW"].ToString() == "1" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["order_base_cost"].ToString() != "" && priceName == PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["order_base_cost"].ToString())
                     {
                         Hashtable inventoryParams = new Hashtable();
                         inventoryParams["cost"] = Math.Round(priceValue, 4);

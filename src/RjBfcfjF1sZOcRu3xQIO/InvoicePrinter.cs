@@ -11,7 +11,7 @@ namespace RjBfcfjF1sZOcRu3xQIO
     using System.Windows.Markup;
     using System.Windows.Threading;
     using System.Windows.Xps.Packaging;
-    using EeANJZj29HwdcuwkjP9H;
+    using Printing;
     using ixvivia;
     using Newtonsoft.Json;
 
@@ -56,7 +56,7 @@ namespace RjBfcfjF1sZOcRu3xQIO
 
         public static string CreateXpsBase64(List<PrintFaturaData> datas, string path)
         {
-            omnovfj2WVr3w1VYEoO2 paginator = new omnovfj2WVr3w1VYEoO2(datas, path);
+            FaturaPaginator paginator = new FaturaPaginator(datas, path);
             MemoryStream stream = new MemoryStream();
             Package xpsPackage = 
                 Package.Open(stream, FileMode.Create, FileAccess.ReadWrite);

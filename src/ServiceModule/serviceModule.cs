@@ -33,7 +33,7 @@ namespace ServiceModule
 		/// </summary>
 		public static bool send(global::System.Collections.Hashtable data)
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100349829), new object[]
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100349829), new object[]
 			{
 				data
 			}, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923819764)].ToString());
@@ -44,12 +44,12 @@ namespace ServiceModule
 		/// </summary>
 		public static global::Newtonsoft.Json.Linq.JObject getInfo()
 		{
-			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 536874956), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584051978)].ToString());
+			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 536874956), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584051978)].ToString());
 		}
 
 		public static global::Newtonsoft.Json.Linq.JObject test()
 		{
-			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>(((global::System.Collections.Hashtable)unchecked(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1515684226), (object[])null, 400000)))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517310494)].ToString());
+			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>((unchecked(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1515684226), (object[])null, 400000)))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1517311212) ^ -1517310494)].ToString());
 		}
 
 		/// <summary>
@@ -58,27 +58,27 @@ namespace ServiceModule
 		/// </summary>
 		public static bool checkFirst()
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 667175130), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003746029)].ToString());
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 667175130), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003746029)].ToString());
 		}
 
 		public static bool checkSecond()
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059321), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113998278)].ToString());
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239059321), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113998278)].ToString());
 		}
 
 		public static bool checkThird()
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2001301481), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060132050)].ToString());
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2001301481), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060132050)].ToString());
 		}
 
 		public static bool checkFourth()
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994758399), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214721985)].ToString());
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994758399), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214721985)].ToString());
 		}
 
 		public static bool checkFifth()
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710956472), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710956472), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
 		}
 	}
 }

@@ -30,7 +30,7 @@ namespace SyncModule
 		/// </summary>
 		public static bool sendFlag(long id, bool state)
 		{
-			return JsonConvert.DeserializeObject<bool>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082551397), new object[]
+			return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082551397), new object[]
 			{
 				id,
 				state
@@ -43,7 +43,7 @@ namespace SyncModule
 		/// </summary>
 		public static global::Newtonsoft.Json.Linq.JObject query(long id, int count, bool flag)
 		{
-			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>(((global::System.Collections.Hashtable)unchecked(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1942521914), new object[]
+			return JsonConvert.DeserializeObject<global::Newtonsoft.Json.Linq.JObject>((unchecked(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1942521914), new object[]
 			{
 				id,
 				count,

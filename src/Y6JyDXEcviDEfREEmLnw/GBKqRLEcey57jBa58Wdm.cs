@@ -1,9 +1,9 @@
 using System;
 using Newtonsoft.Json.Linq;
 
-namespace Y6JyDXEcviDEfREEmLnw
+namespace ixvivia.Software
 {
-    static partial class GBKqRLEcey57jBa58Wdm
+    static partial class AccountSession
     {
         /// <summary>
         /// Sorts the values present in the flat record into five new section objects, then writes

@@ -13,7 +13,7 @@ using System.Drawing.Imaging;
 
 namespace ixvivia
 {
-	public partial class SettingsForm : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class SettingsForm : Window
 	{
 		string listingLogoFile = "";
 		string siparisCekTologoFile = "";

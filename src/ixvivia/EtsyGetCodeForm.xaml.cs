@@ -84,7 +84,7 @@ namespace ixvivia
                 }
                 string token = etsy.getAccessToken(code);
 
-                ent.db.settings["code"] = code;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["code"] = code;
                 entsettings.saveSettingsByName("etsy");
 
                 if(token != "")

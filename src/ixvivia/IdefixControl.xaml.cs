@@ -557,14 +557,14 @@ namespace ixvivia
 
                     if (listPrice_name != "")
                     {
-                        tax_included_list_price = genel.doubleConvert((genel.jkuJYfV6kY(row["list_price_idefix"].ToString()) / (1 + (genel.jkuJYfV6kY(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                        tax_included_list_price = genel.doubleConvert((genel.floatConvert(row["list_price_idefix"].ToString()) / (1 + (genel.floatConvert(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                         // The list price goes to the price list named fiyatlisteID, and the sale
                         // price goes to the one named varsayilan, both scoped to "idefix".
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(listPrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
                     }
                     if (salePrice_name != "")
                     {
-                        tax_included_list_price = genel.doubleConvert((genel.jkuJYfV6kY(row["price"].ToString()) / (1 + (genel.jkuJYfV6kY(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                        tax_included_list_price = genel.doubleConvert((genel.floatConvert(row["price"].ToString()) / (1 + (genel.floatConvert(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(salePrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
                     }
                 };
@@ -962,7 +962,7 @@ namespace ixvivia
                                 if (jo["visibility"].ToString() != "")
                                 {
                                     col.Visibility = jo["visibility"].ToString() == "Visible" ? Visibility.Visible : Visibility.Collapsed;
-                                    col.DisplayIndex = genel.t4tJB6LdnY(jo["index"].ToString());
+                                    col.DisplayIndex = genel.intConvert(jo["index"].ToString());
                                 }
                                 else
                                 {
@@ -1241,7 +1241,7 @@ namespace ixvivia
                     // Only selected products with stock above 0 get the template. The template is
                     // checked after the ids are built, but both checks return before anything is
                     // written.
-                    if (genel.t4tJB6LdnY(emp["quantity"].ToString()) > 0)
+                    if (genel.intConvert(emp["quantity"].ToString()) > 0)
                     {
                         ids = ids + "'" + genel.longConvert(emp["url_id"].ToString()).ToString() + "',";
                     }

@@ -11,6 +11,8 @@ using System.Windows.Controls;
 using System.Windows.Forms;
 using System.Management;
 
+using RemoteService;
+
 namespace ixvivia
 {
 	/// <summary>
@@ -41,7 +43,7 @@ namespace ixvivia
 					{
 						// The first argument is the same value, 2, for all three update variants;
 						// only the second argument selects which one runs.
-						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1433007));
+						ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1433007));
 					}
 				}
 			}
@@ -64,7 +66,7 @@ namespace ixvivia
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 800410365), "", MessageBoxButton.YesNo))
 					{
 						// This runs only after a Yes answer in the confirmation box.
-						RemoteService.ServiceClient.CompanyConnection();
+						ServiceClient.CompanyConnection();
 					}
 				}
 			}
@@ -90,7 +92,7 @@ namespace ixvivia
 				{
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 869088505), "", MessageBoxButton.YesNo))
 					{
-						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528606634));
+						ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528606634));
 					}
 				}
 			}
@@ -108,7 +110,7 @@ namespace ixvivia
 				{
 					if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 326719460), "", MessageBoxButton.YesNo))
 					{
-						RemoteService.ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086405718));
+						ServiceClient.CompanyConnectionTo(2, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086405718));
 					}
 				}
 			}

@@ -15,11 +15,11 @@ namespace ixvivia
         {
             this.InitializeComponent();
 
-            // Closes every window except the login and config windows. The main window is flagged
+            // Closes every window except the login window. The main window is flagged
             // first so that its own close handling can tell this was a planned close.
             foreach (Window window in App.Current.Windows)
             {
-                if (window.GetType() != typeof(ixviviaLogin) && window.GetType() != typeof(configForm))
+                if (window.GetType() != typeof(Login))
                 {
                     if (typeof(MainWindow) == window.GetType())
                     {
@@ -47,8 +47,8 @@ namespace ixvivia
             if (RemoteService.ServiceClient.ixvivias.Count == 1)
             {
                 this.ixvivia_list.SelectedItem = (object)RemoteService.ServiceClient.ixvivias[0];
-                ConnectionManager.selectIxvivia(RemoteService.ServiceClient.ixvivias[0]);
-                if (autoConnect && ConnectionManager.current().cloud_enable == 1L)
+                RemoteService.ServiceClient.licenseInfo = RemoteService.ServiceClient.ixvivias[0];
+                if (autoConnect && RemoteService.ServiceClient.licenseInfo.cloud_enable == 1L)
                 {
                     ixvivia.Properties.Settings.Default["communicationMode"] = (object)"1";
                 }
@@ -65,7 +65,7 @@ namespace ixvivia
             ixvivia.Properties.Settings.Default.Save();
             if (this.ixvivia_list.SelectedItem != null)
             {
-                ConnectionManager.selectIxvivia((IxviviaAccount)this.ixvivia_list.SelectedItem);
+                RemoteService.ServiceClient.licenseInfo = (uGexd3ECKtm2GbDTjjE5.US3QabEC52fkq1sMyH02)this.ixvivia_list.SelectedItem;
                 this.connect();
             }
         }
@@ -78,12 +78,12 @@ namespace ixvivia
         {
             genel.getConfig();
             entsettings.getSettings();
-            CurrentSession.load(ConnectionManager.current().getConnectionInfo());
+            Software.AccountSession.load(RemoteService.ServiceClient.licenseInfo.noXECLHJUU2());
             genel.service_check();
             this.Visibility = Visibility.Hidden;
 
             // Opens the update form next to the main window when the printer_form setting is "1".
-            if (entsettings.settings["printer_form"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["printer_form"].ToString() == "1")
             {
                 updateProductsKdvChange updateProductsKdvChange = new updateProductsKdvChange();
                 updateProductsKdvChange.Show();
@@ -105,33 +105,33 @@ namespace ixvivia
         {
             try
             {
-                CurrentSession.customer_ixvivia_id = ConnectionManager.current().getCustomerIxviviaId();
+                Software.AccountSession.customer_ixvivia_id = RemoteService.ServiceClient.licenseInfo.getCustomerIxviviaId();
                 ixvivia.users.permissions = null;
-                ixvivia.users.permissions = ConnectionManager.current().perms;
-                ConnectionManager.current().setVersion(0L);
+                ixvivia.users.permissions = RemoteService.ServiceClient.licenseInfo.perms;
+                RemoteService.ServiceClient.licenseInfo.setVersion(0L);
 
-                Newtonsoft.Json.Linq.JObject versionControl = ConnectionManager.getVersionControl();
+                Newtonsoft.Json.Linq.JObject versionControl = RemoteService.ServiceClient.getVersionControl();
                 if (versionControl["isSuccess"] != null && (bool)versionControl["isSuccess"])
                 {
-                    ConnectionManager.current().setVersion(genel.longConvert(versionControl["Data"]["VERSION"].ToString()));
-                    if (ConnectionManager.current().getVersion() == genel.programVersion)
+                    RemoteService.ServiceClient.licenseInfo.setVersion(genel.longConvert(versionControl["Data"]["VERSION"].ToString()));
+                    if (RemoteService.ServiceClient.licenseInfo.getVersion() == genel.vt)
                     {
                         this.openMainWindow();
                     }
                     else
                     {
-                        if (ConnectionManager.current().getVersion() > genel.programVersion)
+                        if (RemoteService.ServiceClient.licenseInfo.getVersion() > genel.vt)
                         {
                             // 6 is MessageBoxResult.Yes.
-                            if (6 == (int)MessageBox.Show("Güncelleme var : yeni verisyon " + genel.programVersion.ToString() + " sizdeki versiyon " + ConnectionManager.current().getVersion().ToString() + ".Güncelleme yapmak istiyor musunuz ?", "", MessageBoxButton.YesNo))
+                            if (6 == (int)MessageBox.Show("Güncelleme var : yeni verisyon " + genel.vt.ToString() + " sizdeki versiyon " + RemoteService.ServiceClient.licenseInfo.getVersion().ToString() + ".Güncelleme yapmak istiyor musunuz ?", "", MessageBoxButton.YesNo))
                             {
                                 updateProgram updateProgram = new updateProgram();
                                 updateProgram.Show();
                             }
                         }
-                        if (ConnectionManager.current().getVersion() < genel.programVersion)
+                        if (RemoteService.ServiceClient.licenseInfo.getVersion() < genel.vt)
                         {
-                            if (6 == (int)MessageBox.Show("Güncelleme var : yeni verisyon " + genel.programVersion.ToString() + " sizdeki versiyon " + ConnectionManager.current().getVersion().ToString() + ".Güncelleme yapmak istiyor musunuz ?", "", MessageBoxButton.YesNo))
+                            if (6 == (int)MessageBox.Show("Güncelleme var : yeni verisyon " + genel.vt.ToString() + " sizdeki versiyon " + RemoteService.ServiceClient.licenseInfo.getVersion().ToString() + ".Güncelleme yapmak istiyor musunuz ?", "", MessageBoxButton.YesNo))
                             {
                                 updateProgram updateProgram = new updateProgram();
                                 updateProgram.Show();
@@ -140,7 +140,7 @@ namespace ixvivia
 
                         // Even when the versions differ, the main window opens if the gap is under
                         // 6, for example 105 against 101, or if a login token was given.
-                        if (Math.Abs(genel.programVersion - ConnectionManager.current().getVersion()) < 6 || genel.token != "")
+                        if (Math.Abs(genel.vt - RemoteService.ServiceClient.licenseInfo.getVersion()) < 6 || genel.token != "")
                         {
                             this.openMainWindow();
                         }
@@ -170,7 +170,7 @@ namespace ixvivia
         private void ixvivia_list_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e)
         {
             // Choosing an account that has cloud enabled forces the cloud mode, value "1".
-            if (this.ixvivia_list.SelectedItem != null && ((IxviviaAccount)this.ixvivia_list.SelectedItem).cloud_enable == 1L)
+            if (this.ixvivia_list.SelectedItem != null && ((uGexd3ECKtm2GbDTjjE5.US3QabEC52fkq1sMyH02)this.ixvivia_list.SelectedItem).cloud_enable == 1L)
                 this.connection_type.SelectedValue = (object)"1";
         }
     }

@@ -12,14 +12,14 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-	public partial class KurulumAsistanMain : Window, IComponentConnector, IStyleConnector
+	public partial class KurulumAsistanMain : Window
 	{
 		/// <summary>
 		/// Flattens one product row and its JSON settings into string values keyed by name.
 		/// </summary>
 		private Hashtable BuildProductTable(DataRow row)
 		{
-			genel.lGkQdHrlUZ();
+			genel.KulturAyarla();
 			Hashtable hashtable = new Hashtable();
 			// Parsing happens before the try, so a row whose "features" is not valid JSON throws
 			// out of this method instead of yielding a partial table.
@@ -88,7 +88,7 @@ namespace ixvivia
 		/// </summary>
 		private Hashtable BuildMarketplacePriceTable(DataRow row)
 		{
-			genel.lGkQdHrlUZ();
+			genel.KulturAyarla();
 			Hashtable hashtable = new Hashtable();
 			JObject jobject = JObject.Parse(row["features"].ToString());
 			try

@@ -24,7 +24,7 @@ namespace ixvivia
     /// </summary>
     private void LoadTemplateGrid()
     {
-      genel.lGkQdHrlUZ();
+      genel.KulturAyarla();
       if (comboBox7.SelectedValue != null)
       {
         PftjIQxnEHb = genel.longConvert(comboBox7.SelectedValue.ToString());

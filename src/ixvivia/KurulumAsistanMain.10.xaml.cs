@@ -158,7 +158,7 @@ namespace ixvivia
                     hash.Clear();
                     if (drv[1].ToString() == "N11")
                     {
-                        float kdv = genel.jkuJYfV6kY(combo_kdv.Text);
+                        float kdv = genel.floatConvert(combo_kdv.Text);
                         Int64 ad = genel.longConvert(drv["id"].ToString());
                         hash["id"] = kdv;
                         hash["type"] = "product";
@@ -186,7 +186,7 @@ namespace ixvivia
                     string tbl = "ixvivia_product";
                     Hashtable condhash = new Hashtable();
                     condhash["id"] = drv["id"].ToString();
-                    condhash["type"] = genel.jkuJYfV6kY(combo_temp_kdv.Text);
+                    condhash["type"] = genel.floatConvert(combo_temp_kdv.Text);
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(tbl, condhash);                    
                 }
                 LoadTempProducts();
@@ -197,7 +197,7 @@ namespace ixvivia
         {
             // A new UserPage opens only when the check on its type allows it, so repeated clicks
             // do not stack windows.
-            if (genel.IE3Q66DVOw(typeof(UserPage)))
+            if (genel.PencereAcilabilirMi(typeof(UserPage)))
             { 
                 UserPage usr = new UserPage();
                 usr.Show(); 

@@ -21,6 +21,18 @@ namespace ixvivia
         public KurulumAsistanMain()
         {
             InitializeComponent();
+            categorys = new DataTable();
+
+            // Column order is path, cat_name, isTemp, cat_id; code that adds rows by position must
+            // follow this order.
+            categorys.Columns.Add("path", typeof(string));
+            categorys.Columns.Add("cat_name", typeof(string));
+            // isTemp is typed bool so each row can be told apart as temporary or not without
+            // parsing strings.
+            categorys.Columns.Add("isTemp", typeof(bool));
+            // cat_id is kept as a string rather than a number, so identifiers with leading zeros
+            // or letters keep their exact text.
+            categorys.Columns.Add("cat_id", typeof(string));
             genel.settings_load();
             asistan_kurulum_settings_load();
             asistan_kurulum_product();
@@ -81,7 +93,7 @@ namespace ixvivia
             // saveSettingsByName persists whatever value that key holds at the time of the call.
             ixvivia.asistan_kurulum_info_eticaret.save_status_data["amazon_ProductUpdate"] = 1;
             entsettings.saveSettingsByName("amazon_ProductUpdate");
-            if (genel.IsFormOpen(typeof(IxviviaSettings)))
+            if (genel.PencereAcilabilirMi(typeof(IxviviaSettings)))
             {
                 new importXmlList().Show();
             }

@@ -16,7 +16,7 @@ using NPOI.XSSF.UserModel;
 using System.Security.Cryptography;
 namespace ixvivia
 {
-    public partial class KurulumAsistanMain : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class KurulumAsistanMain : Window
     {
         /// <summary>
         /// Writes a fixed list of assistant options back to their defaults. Each option is written

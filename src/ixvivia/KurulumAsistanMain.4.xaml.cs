@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-	public partial class KurulumAsistanMain : Window, IComponentConnector, IStyleConnector
+	public partial class KurulumAsistanMain : Window
 	{
 		/// <summary>
 		/// Acts only when exactly one row is picked in one product grid and none in the other. The

@@ -21,7 +21,7 @@ using Microsoft.Web.WebView2.Core;
 
 namespace ixvivia
 {
-    public partial class KurulumAsistanMain : Window, IComponentConnector, IStyleConnector
+    public partial class KurulumAsistanMain : Window
     {
         /// <summary>
         /// Loads the records matching the single selected row of dataGrid1. With any other

@@ -4,7 +4,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-	public partial class KurulumAsistanMain : Window, IComponentConnector, IStyleConnector
+	public partial class KurulumAsistanMain : Window
 	{
 		private void StartStepNext_Click(object sender, RoutedEventArgs e)
 		{

@@ -35,15 +35,15 @@ namespace ixvivia
                 // skipped.
                 if (radioButton_xml.IsChecked == true)
                 {
-                    // The window opens only when genel.sayimiKontrol allows it for that type.
-                    if (genel.sayimiKontrol(typeof(importXmlList)))
+                    // The window opens only when genel.PencereAcilabilirMi allows it for that type.
+                    if (genel.PencereAcilabilirMi(typeof(importXmlList)))
                         new importXmlList().Show();
 
                     return;
                 }
                 if (radioButton_excel.IsChecked == true)
                 {
-                    if (genel.sayimiKontrol(typeof(importExcelList)))
+                    if (genel.PencereAcilabilirMi(typeof(importExcelList)))
                         new importExcelList().Show();
                     return;
                 }
@@ -126,7 +126,7 @@ namespace ixvivia
                     }
                     if (radioButton_excel.IsChecked == true)
                     {
-                        if (genel.sayimiKontrol(typeof(sqlToExcelList)))
+                        if (genel.PencereAcilabilirMi(typeof(sqlToExcelList)))
                             new sqlToExcelList().ShowDialog();
 
                         // ShowDialog blocks, so the controls unlock only after the export window
@@ -140,7 +140,7 @@ namespace ixvivia
                     }
                     if (radioButton_xml.IsChecked == true)
                     {
-                        if (genel.sayimiKontrol(typeof(sqlToXmlList)))
+                        if (genel.PencereAcilabilirMi(typeof(sqlToXmlList)))
                             new sqlToXmlList().ShowDialog();
 
                         button1.IsEnabled = true;

@@ -28,7 +28,7 @@ namespace ixvivia
 	/// <summary>
 	/// KurulumAsistanMain.xaml etkileşim mantığı
 	/// </summary>
-	public partial class KurulumAsistanMain : Window, IComponentConnector, IStyleConnector
+	public partial class KurulumAsistanMain : Window
 	{
 		/// <summary>
 		/// Builds the variant table from the catalogue. When saveToDatabase is false it only fills
@@ -41,7 +41,7 @@ namespace ixvivia
 		{
 			try
 			{
-				genel.lGkQdHrlUZ();
+				genel.KulturAyarla();
 				DataTable dataTable = new DataTable();
 				dataTable.Columns.Add("stokkodu");
 				dataTable.Columns.Add("varyantsirasi");
@@ -457,7 +457,7 @@ namespace ixvivia
 					// computed 120.00 becomes 100.00 after division and rounding to two places. A
 					// margin of -100 gives a factor of zero and a DivideByZeroException, which
 					// ends the whole run through the catch.
-					decimal margin = genel.sAuJP5a4tH(dataRow["product_march"].ToString(), CultureInfo.InvariantCulture);
+					decimal margin = genel.decimalConvert(dataRow["product_march"].ToString(), CultureInfo.InvariantCulture);
 					decimal marginFactor = (new decimal(100) + margin) / new decimal(100);
 					decimal websitePrice = default(decimal);
 					decimal websiteDiscountPrice = default(decimal);
@@ -475,12 +475,12 @@ namespace ixvivia
 						if (mainStorehouse["catalogisaddprice"].ToString() == mainStorehouse["catalograte"].ToString())
 						{
 							websitePrice = default(decimal);
-							websiteDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(mainStorehouse["catalograte"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalogisaddprice"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							websiteDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(mainStorehouse["catalograte"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalogisaddprice"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						else
 						{
-							websitePrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(mainStorehouse["catalogisaddprice"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalogisaddprice"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
-							websiteDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(mainStorehouse["catalogisaddprice"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							websitePrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(mainStorehouse["catalogisaddprice"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalogisaddprice"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							websiteDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(mainStorehouse["catalogisaddprice"].ToString(), CultureInfo.InvariantCulture), mainStorehouse["catalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						extraPrices["websitebirimfiyati"] = websitePrice;
 						extraPrices["websiteindirimlifiyat"] = websiteDiscountPrice;
@@ -494,13 +494,13 @@ namespace ixvivia
 							// product update with the rest of the hashtable.
 							hashtable["n11isadd"] = 0;
 							trendyolPrice = default(decimal);
-							trendyolDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(storeInfo["trendyolcatalograte"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							trendyolDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(storeInfo["trendyolcatalograte"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						else
 						{
 							hashtable["n11isadd"] = 3;
-							trendyolDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(storeInfo["trendyolcatalogisadd"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
-							trendyolPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(storeInfo["trendyolcatalogisadd"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalogisadd"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							trendyolDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(storeInfo["trendyolcatalogisadd"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							trendyolPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(storeInfo["trendyolcatalogisadd"].ToString(), CultureInfo.InvariantCulture), storeInfo["trendyolcatalogisadd"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						extraPrices["trendyolbirimfiyati"] = trendyolPrice;
 						extraPrices["trendyolindirimlifiyat"] = trendyolDiscountPrice;
@@ -512,12 +512,12 @@ namespace ixvivia
 						if (genel.doubleConvert(otherStorehouse["maxkdv"].ToString()) <= 0.0)
 						{
 							categoryPrice = default(decimal);
-							categoryDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdv"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							categoryDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdv"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						else
 						{
-							categoryPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdvrate"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
-							categoryDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdv"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							categoryPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdvrate"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							categoryDiscountPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(otherStorehouse["kategoribirimfiyati"].ToString(), CultureInfo.InvariantCulture), otherStorehouse["maxkdv"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						extraPrices["kategoribirimfiyati"] = categoryPrice;
 						extraPrices["kategoriindirimlifiyat"] = categoryDiscountPrice;
@@ -526,11 +526,11 @@ namespace ixvivia
 					{
 						if (genel.doubleConvert(websiteStorehouse["hepsiburadacatalogisadd"].ToString()) <= 0.0)
 						{
-							hepsiburadaPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(websiteStorehouse["hepsiburadacatalogisadd"].ToString(), CultureInfo.InvariantCulture), websiteStorehouse["hepsiburadacatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							hepsiburadaPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(websiteStorehouse["hepsiburadacatalogisadd"].ToString(), CultureInfo.InvariantCulture), websiteStorehouse["hepsiburadacatalograte"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						else
 						{
-							hepsiburadaPrice = Math.Round(System.Convert.ToDecimal(genel.PWOJRJ22LW(genel.doubleConvert(websiteStorehouse["hepsiburadacatalogisadd"].ToString(), CultureInfo.InvariantCulture), websiteStorehouse["hepsiburadacatalogisadd"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
+							hepsiburadaPrice = Math.Round(System.Convert.ToDecimal(genel.DovizCevir(genel.doubleConvert(websiteStorehouse["hepsiburadacatalogisadd"].ToString(), CultureInfo.InvariantCulture), websiteStorehouse["hepsiburadacatalogisadd"].ToString(), dataRow["hesapkuru"].ToString())) / marginFactor, 2);
 						}
 						extraPrices["hepsiburadabirimfiyati"] = hepsiburadaPrice;
 					}
@@ -820,7 +820,7 @@ namespace ixvivia
 							{
 								categoryCode = categories.Rows[0]["id"].ToString();
 							}
-							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xkWNfhGsFm(genel.t4tJB6LdnY(variantId.ToString()));
+							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xkWNfhGsFm(genel.intConvert(variantId.ToString()));
 							if (variantCategory.Rows.Count > 0 && variantCategory.Rows[0]["cgUyS8FA40"].ToString() == "")
 							{
 								Hashtable categoryValues = new Hashtable();

@@ -49,7 +49,7 @@ namespace ixvivia
         private Hashtable UrunGuncellemeParametreleri(DataRow _r)
         {
 
-            genel.lGkQdHrlUZ();
+            genel.KulturAyarla();
             Hashtable ht = new Hashtable();
 
             // Parsing sits outside the try, so a null or malformed "detay" value throws to the
@@ -133,7 +133,7 @@ namespace ixvivia
         /// </summary>
         private Hashtable UrunEklemeParametreleri(DataRow _r)
         {
-            genel.lGkQdHrlUZ();
+            genel.KulturAyarla();
             Hashtable ht = new Hashtable();
 
             // The same parse and partial-fill rules apply as in UrunGuncellemeParametreleri.

@@ -4,7 +4,7 @@ namespace ixvivia {
     /// <summary>
     /// KurulumAsistanMain
     /// </summary>
-    public partial class KurulumAsistanMain : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class KurulumAsistanMain : System.Windows.Window {
 
         private void LoadFinalProducts()
         {

@@ -52,23 +52,7 @@ namespace ixvivia
             /// </summary>
             JObject setupInfo;
             JArray setupList;
-            DataGrid urlMappingGrid;
-            DataGrid marketplaceMapGrid;
-            DataGrid sourceCategoriesGrid;
             
-            System.Windows.Controls.TextBlock sourceStatus;
-            System.Windows.Controls.Label labelTotalProduct;
-            System.Windows.Controls.Label from_product_total;
-            System.Windows.Controls.Label new_product_total;
-            System.Windows.Controls.Label from_categories_total;
-            System.Windows.Controls.Label new_categories_total;
-            System.Windows.Controls.Label new_product_price_change;
-            System.Windows.Controls.Label new_product_stock_total;
-            System.Windows.Controls.Button updateCheckButton;
-            System.Windows.Controls.Label new_brand_total;
-            System.Windows.Controls.Label labelDpage;
-            System.Windows.Controls.TextBox erp_user;
-            System.Windows.Controls.Image CSHA;
             JArray Gerp_list;
             JArray G360_list;
             bool isProcessing;
@@ -126,28 +110,6 @@ namespace ixvivia
             bool isImportRunning;
 
         #endregion variables
-        /// <summary>
-        /// Builds the in-memory category table before any step fills it, so rows can be added as
-        /// soon as the window is shown.
-        /// </summary>
-        public KurulumAsistanMain()
-        {
-            // InitializeComponent must run first so the XAML-defined controls exist before any
-            // field setup touches them.
-            this.InitializeComponent();
-            categorys = new DataTable();
-
-            // Column order is path, cat_name, isTemp, cat_id; code that adds rows by position must
-            // follow this order.
-            categorys.Columns.Add("path", typeof(string));
-            categorys.Columns.Add("cat_name", typeof(string));
-            // isTemp is typed bool so each row can be told apart as temporary or not without
-            // parsing strings.
-            categorys.Columns.Add("isTemp", typeof(bool));
-            // cat_id is kept as a string rather than a number, so identifiers with leading zeros
-            // or letters keep their exact text.
-            categorys.Columns.Add("cat_id", typeof(string));
-        }
 
         bool isClosing;
     }

@@ -1,7 +1,6 @@
 using System;
 using System.Threading;
 using System.Timers;
-using Facebook;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System.ServiceModel;
@@ -107,15 +106,15 @@ namespace ixvivia
                         {
                             critical = genel.longConvert(rss["critic_new"].ToString());
                         }
-                        if (critic_version_no > genel.version_no && genel.version_no < genel.downloadUpdate.getUpdateVersiyon(version))
+                        if (critic_version_no > genel.vt && genel.vt < genel.guncelleme.getUpdateVersiyon(version))
                         {
                             if (critical == 1)
                             {
-                                genel.checkUpdate(2, version);
+                                genel.guncelleme.startUpdate(2, version);
                             }
                             else if (MessageBoxResult.Yes == MessageBox.Show("Güncelleme  bulundu. Güncellemek ister misiniz?", "", MessageBoxButton.YesNo))
                             {
-                                genel.checkUpdate(2, version);
+                                genel.guncelleme.startUpdate(2, version);
                             }
                         }
                     }
@@ -153,7 +152,7 @@ namespace ixvivia
             try
             {
 
-                this.Title = "IxviviaPOS " + genel.version_no.ToString() + "  " + (genel.isDemo ? "Demo" : "Gerçek");
+                this.Title = "IxviviaPOS " + genel.vt.ToString() + "  " + (genel.isDemo ? "Demo" : "Gerçek");
                 remember.IsChecked = false;
                 auto_login.IsChecked = false;
                 if (genel.drarevio["remember"].ToString() == "true")
@@ -204,7 +203,7 @@ namespace ixvivia
         {
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.F12)
             {
-                gecustom_windows.Open();
+                new IxviviaControl().Show();
 
             }
         }

@@ -8,7 +8,6 @@ using System.Windows.Controls;
 using System.Windows.Input;
 using System.Windows.Threading;
 using Microsoft.Web.WebView2.Core;
-using static ixvivia.setting;
 using Path = System.IO.Path;
 using Window = System.Windows.Window;
 
@@ -139,7 +138,7 @@ namespace ixvivia
             {
 
             }
-            appExit.shutdown(0, "context_exit");
+            Lifecycle.AppLifecycle.Exit(0, "context_exit");
         }
 
         private void NotifyIcon_DoubleClick(object sender, EventArgs e)
@@ -202,9 +201,9 @@ namespace ixvivia
 
         private void xmlList_Click(object sender, RoutedEventArgs e)
         {
-            if (genel.RequiresLicense(typeof(xmlList)))
+            if (genel.RequiresLicense(typeof(sqlToXmlList)))
             {
-                xmlList startForm = new xmlList();
+                sqlToXmlList startForm = new sqlToXmlList();
                 startForm.Show();
             }
         }
@@ -232,12 +231,12 @@ namespace ixvivia
             // Refresh has no license check.
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.F5)
             {
-                refreshMain();
+                ApplyUserPermissions();
             }
             // Opens the same target as dabadaMain_Click, also without a license check.
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.F12)
             {
-                setting.openDabada();
+                Logging.LogHelper.showDebugForm();
             }
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.F8 && genel.RequiresLicense(typeof(importInsertOrderExcelForm)))
             {
@@ -259,8 +258,8 @@ namespace ixvivia
                 // The notification counter is reset before the license check, so it is cleared
                 // even when the order window is refused. Errors are ignored so the window can
                 // still open.
-                orderNotification.clear();
-                orderNotification.order_count = 0;
+                Notifications.Counters.clear();
+                Notifications.Counters.order_count = 0;
             }
             catch (Exception)
             {
@@ -338,7 +337,7 @@ namespace ixvivia
                 {
 
                 }
-                appExit.shutdown(0, "button_exit");
+                Lifecycle.AppLifecycle.Exit(0, "button_exit");
             }
         }
 
@@ -474,10 +473,10 @@ namespace ixvivia
 
         private void sqlToXml_Click(object sender, RoutedEventArgs e)
         {
-            // Opens the same xmlList window as xmlList_Click.
-            if (genel.RequiresLicense(typeof(xmlList)))
+            // Opens the same sqlToXmlList window as xmlList_Click.
+            if (genel.RequiresLicense(typeof(sqlToXmlList)))
             {
-                xmlList startForm = new xmlList();
+                sqlToXmlList startForm = new sqlToXmlList();
                 startForm.Show();
             }
         }
@@ -485,7 +484,7 @@ namespace ixvivia
         private void dabadaMain_Click(object sender, RoutedEventArgs e)
         {
             // No license check, the same as Ctrl+F12.
-            setting.openDabada();
+            Logging.LogHelper.showDebugForm();
         }
 
         private void messageMainForm_Click(object sender, RoutedEventArgs e)

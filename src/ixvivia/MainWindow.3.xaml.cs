@@ -3,7 +3,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-	public partial class MainWindow : System.Windows.Window, IComponentConnector, IStyleConnector
+	public partial class MainWindow : System.Windows.Window
 	{
 		private void load_summary_report()
 		{
@@ -33,7 +33,7 @@ namespace ixvivia
 				System.Collections.Hashtable hashtable2 = new System.Collections.Hashtable();
 				System.Collections.Generic.List<string> list = new System.Collections.Generic.List<string>();
 				string text3 = "";
-				System.Collections.IEnumerator enumerator = filter_supplier.Items.GetEnumerator();
+				System.Collections.IEnumerator enumerator = ((System.Collections.IEnumerable)filter_supplier.Items).GetEnumerator();
 				try
 				{
 					while (enumerator.MoveNext())
@@ -129,7 +129,7 @@ namespace ixvivia
 							// added, and the sum is rounded again for display. Rows of 1.004 and
 							// 1.004 give 1.00 + 1.00 = 2.00, not the 2.01 that rounding the sum
 							// 2.008 would give.
-							num2 += System.Math.Round(genel.PWOJRJ22LW(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1779318)].ToString()), text4, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48476)), 2);
+							num2 += System.Math.Round(genel.DovizCevir(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1779318)].ToString()), text4, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48476)), 2);
 							// The pie slice and its label use the row's own rounded column value,
 							// not the converted amount that goes into num2. The slice sizes
 							// therefore need not add up to the total shown in p_total.
@@ -137,7 +137,7 @@ namespace ixvivia
 						}
 						else
 						{
-							num2 += System.Math.Round(genel.PWOJRJ22LW(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString()), text4, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48476)), 2);
+							num2 += System.Math.Round(genel.DovizCevir(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString()), text4, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(48476)), 2);
 							list3.Add(new System.Collections.Generic.KeyValuePair<string, double>(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(944210)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1779338) + System.Math.Round(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString()), 2).ToString(), System.Math.Round(System.Convert.ToDouble(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(143474)].ToString()), 2)));
 						}
 						// The count column must hold whole-number text, because Convert.ToInt32
@@ -266,7 +266,7 @@ namespace ixvivia
 			}
 			if (harita_tab.IsSelected && e.Source is System.Windows.Controls.TabControl)
 			{
-				y5QjpXVYRQd(new System.Collections.Hashtable());
+				LoadHepsijetCityCounts(new System.Collections.Hashtable());
 			}
 		}
 
@@ -286,7 +286,7 @@ namespace ixvivia
 
 		private void morhipo_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
-			if (genel.IE3Q66DVOw(typeof(morhipoMain)))
+			if (genel.PencereAcilabilirMi(typeof(morhipoMain)))
 			{
 				new morhipoMain().Show();
 			}
@@ -414,7 +414,7 @@ namespace ixvivia
 		/// </summary>
 		public static JArray getServerProductDetail(string product_id, string url)
 		{
-			genel.lGkQdHrlUZ();
+			genel.KulturAyarla();
 			JArray result = new JArray();
 			try
 			{
@@ -534,7 +534,7 @@ namespace ixvivia
 
 		private void modanisa_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
-			if (genel.IE3Q66DVOw(typeof(modanisaMain)))
+			if (genel.PencereAcilabilirMi(typeof(modanisaMain)))
 			{
 				new modanisaMain().Show();
 			}

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 
 using System.Drawing.Imaging;
 
-using Facebook;
 using System.Dynamic;
 using System.Windows.Threading;
 using System.Speech.Synthesis;
@@ -30,9 +29,7 @@ using NPOI.SS.Util;
 using NPOI.XSSF.UserModel;
 using NPOI.POIFS.FileSystem;
 using HtmlAgilityPack;
-using TweetSharp;
 using System.Drawing.Printing;
-using Zen.Barcode;
 using System.Runtime.Caching;
 
 

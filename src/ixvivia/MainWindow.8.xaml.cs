@@ -101,7 +101,7 @@ namespace ixvivia
 
             // These defaults are set before the id check, so a new profile gets them. For a saved
             // profile, the separators and xml_enable are overwritten further down.
-            FillModuleList();
+            xmlModulleriGetir();
             FillTemplateList();
             decimal_sperator.Text = ",";
             quantity_decimal_sperator.Text = ",";
@@ -155,7 +155,7 @@ namespace ixvivia
                 xml_file.Text = xmlTable.Rows[0]["file"].ToString();
                 xml_name.Text = xmlTable.Rows[0]["name"].ToString();
                 xml_url.Text = xmlTable.Rows[0]["url"].ToString();
-                // FillModuleList has already run above, so the saved module is among the list
+                // xmlModulleriGetir has already run above, so the saved module is among the list
                 // items at the point where it is selected.
                 xml_modul_list.SelectedValue = xmlTable.Rows[0]["modul"].ToString();
 

@@ -1198,7 +1198,7 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
             {
                 product_ids.Add(genel.longConvert(dtV["Id"].ToString()));
             }
-            if (genel.formAccess(typeof(updateProductsPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(product_ids).Show();
             }

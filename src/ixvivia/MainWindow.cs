@@ -56,7 +56,7 @@ namespace ixvivia
 
             // The download thread runs with invariant culture so number and date text does not
             // follow the user's regional settings.
-            System.Threading.Thread download_product = new System.Threading.Thread(n11_products_download);
+            System.Threading.Thread download_product = new System.Threading.Thread(downloadCurrentData);
             download_product.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;
             download_product.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             download_product.Start();
@@ -217,7 +217,7 @@ namespace ixvivia
                 dialog.ShowDialog();
                 // A cancelled dialog leaves FileName empty, which skips the export. Success is
                 // only reported when ExportToExcel returns true.
-                if (dialog.FileName.Length > 0 && genel.ExportToExcel(table, dialog.FileName))
+                if (dialog.FileName.Length > 0 && genel.haQJudiijh(table, dialog.FileName))
                 {
                     MessageBox.Show("Dosya kaydedildi.");
                 }
@@ -257,7 +257,7 @@ namespace ixvivia
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // Opens lidyanaMain only if no such window is already open.
-            if (genel.IsWindowNotOpen(typeof(lidyanaMain)))
+            if (genel.PencereAcilabilirMi(typeof(lidyanaMain)))
             {
                 lidyanaMain lidyanamain = new lidyanaMain();
                 lidyanamain.Show();
@@ -295,7 +295,7 @@ namespace ixvivia
                 JObject json = new JObject();
                 json.Add("data", cb.Text);
                 json.Add("access_token", "YOUR_ACCESS_TOKEN");
-                JArray jar = JArray.Parse(genel.PostJson(json, sayfa));
+                JArray jar = JArray.Parse(genel.SendCollectionRequestUrlEncoded(json, sayfa));
 
                 // ItemsSource is cleared first so the new array is always rebound.
                 asistan_help_search.ItemsSource = null;
@@ -351,7 +351,7 @@ namespace ixvivia
                     ((System.Windows.Controls.Button)treeViewItems[i].Header).Content = dr["name"].ToString();
                     ((System.Windows.Controls.Button)treeViewItems[i].Header).Background = Brushes.Snow;
 
-                    ((System.Windows.Controls.Button)treeViewItems[i].Header).Click += category_button_Click;
+                    ((System.Windows.Controls.Button)treeViewItems[i].Header).Click += userAsistanCategoryFilter_Click;
                     TreeViewItem[] childs = tree_categoryx(dr["id"].ToString());
                     if (childs.Length > 0)
                     {

@@ -2,7 +2,7 @@
 
 namespace ixvivia {
     
-    public partial class MainWindow : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class MainWindow : System.Windows.Window {
         
         private void SendSuggestion_Click(object sender, System.Windows.RoutedEventArgs e) {
             string url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646237845);
@@ -16,12 +16,12 @@ namespace ixvivia {
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699376156)] = asistan_suggestion_sub.Text;
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105736104)] = asistan_suggestion_subject.Text;
                 data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000615492)] = asistan_suggestion_description.Text;
-                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346975865)] = StoreData.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570304824)].ToString();
-                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26871801)] = StoreData.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714171663)].ToString();
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346975865)] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570304824)].ToString();
+                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26871801)] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714171663)].ToString();
                 unchecked {
                     data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1567835220 + 1353113885 ^ -214737499)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(600654248 + -275693620 ^ 324942906);
                 }
-                genel.PostJson(data, url);
+                genel.SendCollectionRequestUrlEncoded(data, url);
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26535065));
                 return;
             }
@@ -36,23 +36,23 @@ namespace ixvivia {
         
         private void ListSuggestions_Click(object sender, System.Windows.RoutedEventArgs e) {
             string url = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541382037);
-            asistan_suggestion_dataGrid.ItemsSource = Newtonsoft.Json.Linq.JArray.Parse(genel.PostJsonForResult(new Newtonsoft.Json.Linq.JObject(), url));
+            asistan_suggestion_dataGrid.ItemsSource = Newtonsoft.Json.Linq.JArray.Parse(genel.SendCollectionRequestUrlEncoded(new Newtonsoft.Json.Linq.JObject(), url));
         }
         
         private void OpenNovadan_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(novadanMain))) {
+            if (genel.PencereAcilabilirMi(typeof(novadanMain))) {
                 new novadanMain().Show();
             }
         }
         
         private void OpenBpazar_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(bpazarMain))) {
+            if (genel.PencereAcilabilirMi(typeof(bpazarMain))) {
                 new bpazarMain().Show();
             }
         }
         
         private void OpenUserPage_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(UserPage))) {
+            if (genel.PencereAcilabilirMi(typeof(UserPage))) {
                 new UserPage().Show();
             }
         }
@@ -65,145 +65,145 @@ namespace ixvivia {
         }
         
         private void OpenKurulumAsistan_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(KurulumAsistanMain))) {
+            if (genel.PencereAcilabilirMi(typeof(KurulumAsistanMain))) {
                 new KurulumAsistanMain().Show();
             }
         }
         
         private void OpenFlo_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(floMain))) {
+            if (genel.PencereAcilabilirMi(typeof(floMain))) {
                 new floMain().Show();
             }
         }
         
         private void OpenAliniyor_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(aliniyorMain))) {
+            if (genel.PencereAcilabilirMi(typeof(aliniyorMain))) {
                 new aliniyorMain().Show();
             }
         }
         
         private void OpenNarwoo_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(narwooMain))) {
+            if (genel.PencereAcilabilirMi(typeof(narwooMain))) {
                 new narwooMain().Show();
             }
         }
         
         private void OpenJoom_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(joomMain))) {
+            if (genel.PencereAcilabilirMi(typeof(joomMain))) {
                 new joomMain().Show();
             }
         }
         
         private void OpenOzon_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(ozonMain))) {
+            if (genel.PencereAcilabilirMi(typeof(ozonMain))) {
                 new ozonMain().Show();
             }
         }
         
         private void OpenFarmaborsa_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(farmaborsaMain))) {
+            if (genel.PencereAcilabilirMi(typeof(farmaborsaMain))) {
                 new farmaborsaMain().Show();
             }
         }
         
         private void OpenGordumaldim_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(gordumaldimMain))) {
+            if (genel.PencereAcilabilirMi(typeof(gordumaldimMain))) {
                 new gordumaldimMain().Show();
             }
         }
         
         private void OpenNeedion_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(needionMain))) {
+            if (genel.PencereAcilabilirMi(typeof(needionMain))) {
                 new needionMain().Show();
             }
         }
         
         private void OpenPazarama_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(pazaramaMain))) {
+            if (genel.PencereAcilabilirMi(typeof(pazaramaMain))) {
                 new pazaramaMain().Show();
             }
         }
         
         private void OpenVodafonemall_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(vodafonemallMain))) {
+            if (genel.PencereAcilabilirMi(typeof(vodafonemallMain))) {
                 new vodafonemallMain().Show();
             }
         }
         
         private void OpenBisifirat_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(bisifiratMain))) {
+            if (genel.PencereAcilabilirMi(typeof(bisifiratMain))) {
                 new bisifiratMain().Show();
             }
         }
         
         private void OpenIyifiyat_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(iyifiyatMain))) {
+            if (genel.PencereAcilabilirMi(typeof(iyifiyatMain))) {
                 new iyifiyatMain().Show();
             }
         }
         
         private void OpenOmnitron_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(omnitronMain))) {
+            if (genel.PencereAcilabilirMi(typeof(omnitronMain))) {
                 new omnitronMain().Show();
             }
         }
         
         private void OpenNevade_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(nevadeMain))) {
+            if (genel.PencereAcilabilirMi(typeof(nevadeMain))) {
                 new nevadeMain().Show();
             }
         }
         
         private void OpenTurkcellPasaj_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(turkcellpasajMain))) {
+            if (genel.PencereAcilabilirMi(typeof(turkcellpasajMain))) {
                 new turkcellpasajMain().Show();
             }
         }
         
         private void OpenOp1001_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(op1001Main))) {
+            if (genel.PencereAcilabilirMi(typeof(op1001Main))) {
                 new op1001Main().Show();
             }
         }
         
         private void OpenTelvarel_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(telvarelMain))) {
+            if (genel.PencereAcilabilirMi(typeof(telvarelMain))) {
                 new telvarelMain().Show();
             }
         }
         
         private void OpenYapisepeti_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(yapisepetiMain))) {
+            if (genel.PencereAcilabilirMi(typeof(yapisepetiMain))) {
                 new yapisepetiMain().Show();
             }
         }
         
         private void OpenSumka_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(sumkaMain))) {
+            if (genel.PencereAcilabilirMi(typeof(sumkaMain))) {
                 new sumkaMain().Show();
             }
         }
         
         private void OpenEtolye_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(etolyeMain))) {
+            if (genel.PencereAcilabilirMi(typeof(etolyeMain))) {
                 new etolyeMain().Show();
             }
         }
         
         private void OpenBeymen_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(beymenMain))) {
+            if (genel.PencereAcilabilirMi(typeof(beymenMain))) {
                 new beymenMain().Show();
             }
         }
         
         private void OpenIdefix_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(idefixMain))) {
+            if (genel.PencereAcilabilirMi(typeof(idefixMain))) {
                 new idefixMain().Show();
             }
         }
         
         private void OpenZalratra_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(zalratraMain))) {
+            if (genel.PencereAcilabilirMi(typeof(zalratraMain))) {
                 new zalratraMain().Show();
             }
         }
@@ -212,7 +212,7 @@ namespace ixvivia {
         }
         
         private void OpenFulfillment_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(fulfillmentList))) {
+            if (genel.PencereAcilabilirMi(typeof(fulfillmentList))) {
                 new fulfillmentList().Show();
             }
         }
@@ -227,7 +227,7 @@ namespace ixvivia {
                     string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710723988);
                     System.Collections.Hashtable parameters = new System.Collections.Hashtable();
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847825449)] = id;
-                    foreach (System.Data.DataRow scoreRow in Database.Select(sql, parameters).Rows) {
+                    foreach (System.Data.DataRow scoreRow in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters).Rows) {
                         points.Add(new System.Collections.Generic.KeyValuePair<System.DateTime, int>(System.Convert.ToDateTime(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682778700)].ToString()), System.Convert.ToInt32(scoreRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156057448)].ToString())));
                     }
                     series.DataContext = points;
@@ -254,7 +254,7 @@ namespace ixvivia {
         }
         
         private void OpenPriceProfit_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(priceProfitFrom))) {
+            if (genel.PencereAcilabilirMi(typeof(priceProfitFrom))) {
                 new priceProfitFrom().Show();
             }
         }
@@ -262,13 +262,13 @@ namespace ixvivia {
         private void Filter_Click(object sender, System.Windows.RoutedEventArgs e) {
             date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992127634));
             date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81016805));
-            LoadOrders();
+            load_summary_report();
         }
         
         private void Refresh_Click(object sender, System.Windows.RoutedEventArgs e) {
             date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996880804));
             date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176549366));
-            LoadOrders();
+            load_summary_report();
         }
         
         private void Today_Selected(object sender, System.Windows.RoutedEventArgs e) {
@@ -282,7 +282,7 @@ namespace ixvivia {
             datePicker1.SelectedDate = start;
             date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450389435));
             date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1919381));
-            LoadOrders();
+            load_summary_report();
         }
         
         private void LastWeek_Selected(object sender, System.Windows.RoutedEventArgs e) {
@@ -296,7 +296,7 @@ namespace ixvivia {
             datePicker1.SelectedDate = start;
             date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1992127634));
             date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001911710));
-            LoadOrders();
+            load_summary_report();
         }
         
         private void LastMonth_Selected(object sender, System.Windows.RoutedEventArgs e) {
@@ -310,7 +310,7 @@ namespace ixvivia {
             datePicker1.SelectedDate = start;
             date_start = datePicker1.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001911710));
             date_end = datePicker2.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568529444));
-            LoadOrders();
+            load_summary_report();
         }
         
         private void ResetFilters_Click(object sender, System.Windows.RoutedEventArgs e) {
@@ -327,7 +327,7 @@ namespace ixvivia {
             product_grid.ItemsSource = null;
             filter_pazaryeri_statu.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119052);
             filter_pazaryeri_statu.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715026013);
-            filter_pazaryeri_statu.ItemsSource = StoreData.store_order_status();
+            filter_pazaryeri_statu.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.store_order_status();
             filter_pazaryeri_statu.SelectedIndex = 0;
             filter_supplier.ItemsSource = null;
             filter_supplier.ItemsSource = collections.refresh_supplier(false);
@@ -341,7 +341,7 @@ namespace ixvivia {
         }
         
         private void OpenSmartPrice_Click(object sender, System.Windows.RoutedEventArgs e) {
-            if (genel.CanOpenWindow(typeof(productSmartPriceList))) {
+            if (genel.PencereAcilabilirMi(typeof(productSmartPriceList))) {
                 new productSmartPriceList().Show();
             }
         }
@@ -354,7 +354,7 @@ namespace ixvivia {
             if (datePicker2Map.SelectedDate.HasValue) {
                 filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539929310)] = datePicker2Map.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225804241));
             }
-            LoadMap(filter);
+            LoadHepsijetCityCounts(filter);
         }
     }
 }

@@ -1,4 +1,3 @@
-using Facebook;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Core;
 using System.Collections.Generic;
@@ -8,7 +7,6 @@ using System.ServiceModel;
 using System.Web;
 using System.Windows;
 using System.Windows.Controls;
-using TweetSharp;
 using static System.Net.Mime.MediaTypeNames;
 
 namespace ixvivia

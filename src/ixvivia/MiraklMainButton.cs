@@ -42,7 +42,7 @@ namespace ixvivia
     {
       // The screen opens only when the role check for miraklMain passes; otherwise the click does
       // nothing.
-      if (genel.role_control(typeof(miraklMain))) // rol kontrolü
+      if (genel.RequiresLicense(typeof(miraklMain))) // rol kontrolü
       {
         new miraklMain(integration_name).Show();
       }

@@ -169,15 +169,15 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            // The list is reloaded from SQLite each time the popup opens.
-            youtube_list.ItemsSource = youtube_SQLite.değerler("New_Product_Login_Youtube");
+            // The list is reloaded each time the popup opens.
+            youtube_list.ItemsSource = apiLinks.GetMarketplaceYoutube("New_Product_Login_Youtube");
 
         }
 
         private void Hyperlink_Click(object sender, RoutedEventArgs e)
         {
 
-            // Tag holds the bound Link. If Tag is null, ToString throws. On .NET Framework,
+            // Tag holds the bound url. If Tag is null, ToString throws. On .NET Framework,
             // Process.Start opens the string with the shell, which sends a URL to the default
             // browser.
             Process.Start(((System.Windows.Controls.Button)e.Source).Tag.ToString());

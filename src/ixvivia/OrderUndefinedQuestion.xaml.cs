@@ -241,7 +241,7 @@ namespace ixvivia
             
                 // The chat id is read from the constructor's hashtable. If the caller leaves out
                 // "chat_id", ToString on the missing entry throws before anything is sent.
-                OrderUndefined_newmessage(genel.to_int(data_hashtable["chat_id"].ToString()));
+                OrderUndefined_newmessage(genel.intConvert(data_hashtable["chat_id"].ToString()));
                 this.Close();
                 // This assignment runs after Close has been called on the window.
                 wtf = "";

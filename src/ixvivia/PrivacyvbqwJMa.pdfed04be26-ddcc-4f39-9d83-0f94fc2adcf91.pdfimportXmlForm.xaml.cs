@@ -1,7 +1,5 @@
 using e5maRXEyYc1fIZdgEjFZ;
-using JSM5AawMWTWxejA4flc;
 using PrVjLBOPJUjPViBdZLc;
-using qPkkQ6opcDPdIOTGqTq;
 using System.Data;
 using System.Windows;
 using System.Windows.Controls;

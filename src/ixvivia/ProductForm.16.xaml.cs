@@ -35,13 +35,13 @@ namespace ixvivia
                 allValues.Add("category2", c_category2.SelectedValue);
                 // Converts the VAT rate to a divisor. For example, a rate of 18 gives (18 + 100) /
                 // 100 = 1.18. A gross price of 118 divided by it gives a net 100.
-                decimal kdvToKatsayi = (genel.QHwJSvGHn4(c_kdv.Text) + 100) / (100);
+                decimal kdvToKatsayi = (genel.decimalConvert(c_kdv.Text) + 100) / (100);
                 allValues.Add("up_date", miad.SelectedDate?.ToString(genel.vYVzSV9f9r));
                 // When the license says prices include VAT, the price is stored net: the entered
                 // gross price divided by the VAT divisor, rounded to 4 decimals.
                 if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                 {
-                    allValues.Add("price", Math.Round(genel.QHwJSvGHn4(critical_price.Text) / kdvToKatsayi, 4));
+                    allValues.Add("price", Math.Round(genel.decimalConvert(critical_price.Text) / kdvToKatsayi, 4));
 
                     if (Lisans.df4LW5Tg1c["amazon_active"].ToString() == "true")
                     {
@@ -68,10 +68,10 @@ namespace ixvivia
                 allValues.Add("supplier", supplier);
                 allValues.Add("datestart", genel.nOcJ1IDAPV(dp_startDate.Text));
                 allValues.Add("dateend", genel.nOcJ1IDAPV(dp_endDate.Text));
-                allValues.Add("min_sale_quantity", genel.t4tJB6LdnY(min_purchase_quantity.Text));
-                allValues.Add("max_sale_quantity", genel.t4tJB6LdnY(max_purchase_quantity.Text));
+                allValues.Add("min_sale_quantity", genel.intConvert(min_purchase_quantity.Text));
+                allValues.Add("max_sale_quantity", genel.intConvert(max_purchase_quantity.Text));
                 allValues.Add("currency", c_currencyType.SelectedValue);
-                allValues.Add("kdv", genel.t4tJB6LdnY(c_kdv.Text));
+                allValues.Add("kdv", genel.intConvert(c_kdv.Text));
                 allValues.Add("arac_aciklama", html_productDescription.getHtml());
                 allValues.Add("ek_aciklama_1", html_productDescription1.getHtml());
                 allValues.Add("ek_aciklama_2", html_productDescription2.getHtml());
@@ -107,7 +107,7 @@ namespace ixvivia
                     allValues.Add("eticaret_active_xml", ck_send_xml.IsChecked == true ? "true" : "false");
                 }
                 allValues.Add("eticaret_active_category", eticaret_category.Text);
-                allValues.Add("shipmentCompanies", genel.jkuJYfV6kY(shipment_cost.Text));
+                allValues.Add("shipmentCompanies", genel.floatConvert(shipment_cost.Text));
                 allValues.Add("sub_name", sub_name.Text);
                 allValues.Add("sub2_name", sub_name2.Text);
                 // The "do not update" flags are stored as the integers 1/0, unlike the
@@ -151,9 +151,9 @@ namespace ixvivia
                     SoLF1BmGEda = false;
                     allValues.Add("eticaret_active_n11", ck_send_n11.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_n11", n11_category.Text);
-                    allValues.Add("eticaret_catalogId_n11", genel.t4tJB6LdnY(n11_catalog_id.Text));
+                    allValues.Add("eticaret_catalogId_n11", genel.intConvert(n11_catalog_id.Text));
                     allValues.Add("eticaret_product_seller_code_n11", n11_product_seller_code.Text);
-                    allValues.Add("eticaret_product_max_purchase_quantity_n11", genel.t4tJB6LdnY(n11_max_purchase_quantity.Text));
+                    allValues.Add("eticaret_product_max_purchase_quantity_n11", genel.intConvert(n11_max_purchase_quantity.Text));
                     allValues.Add("eticaret_shipment_template_n11", cb_n11_shipmenttemplate.Text);
                     allValues.Add("eticaret_shipment_template2_n11", cb_n11_shipmenttemplate2.Text);
                     allValues.Add("eticaret_product_availability_n11", t_n11_preparingday.Text);
@@ -163,7 +163,7 @@ namespace ixvivia
                     allValues.Add("eticaret_discount_type_n11", c_n11_discountType.SelectedValue);
                     allValues.Add("eticaret_discount_start_n11", genel.nOcJ1IDAPV(dt_n11_discountStartDate.Text));
                     allValues.Add("eticaret_discount_end_n11", genel.nOcJ1IDAPV(dt_n11_discountEndDate.Text));
-                    allValues.Add("eticaret_commission_n11", genel.jkuJYfV6kY(n11_commission.Text));
+                    allValues.Add("eticaret_commission_n11", genel.floatConvert(n11_commission.Text));
 
 
 
@@ -171,9 +171,9 @@ namespace ixvivia
                     allValues.Add("eticaret_product_url_n11", n11_product_url.Text);
                     // Formatted with the invariant culture and two decimals, so the separator is
                     // always a dot. For example, 12.5 becomes "12.50".
-                    allValues.Add("eticaret_max_price_n11", genel.jkuJYfV6kY(n11_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_min_price_n11", genel.jkuJYfV6kY(n11_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_price_unfavorable_n11", genel.jkuJYfV6kY(n11_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_max_price_n11", genel.floatConvert(n11_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_min_price_n11", genel.floatConvert(n11_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_price_unfavorable_n11", genel.floatConvert(n11_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     // Applies only when automatic pricing, a product URL and the smart price
                     // option are all set. Hashtable.Remove does nothing for a key that is not in
                     // the map.
@@ -242,9 +242,9 @@ namespace ixvivia
                     allValues.Add("amazon_externalProductIdType", amazon_external_product_id_type.SelectedValue);
                     allValues.Add("amazon_autoprice_enable", amazon_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("amazon_product_url", amazon_product_url.Text);
-                    allValues.Add("amazon_max_price", genel.jkuJYfV6kY(amazon_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("amazon_min_price", genel.jkuJYfV6kY(amazon_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("amazon_price_unfavorable", genel.jkuJYfV6kY(amazon_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("amazon_max_price", genel.floatConvert(amazon_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("amazon_min_price", genel.floatConvert(amazon_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("amazon_price_unfavorable", genel.floatConvert(amazon_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
 
                 if (Lisans.df4LW5Tg1c["amazonEu_active"].ToString() == "true")
@@ -306,7 +306,7 @@ namespace ixvivia
                 {
                     allValues.Add("eticaret_active_eptt", ck_send_eptt.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_eptt", eptt_category.Text);
-                    allValues.Add("eptt_commission", genel.jkuJYfV6kY(eptt_commission.Text));
+                    allValues.Add("eptt_commission", genel.floatConvert(eptt_commission.Text));
 
                     allValues.Add("eptt_update_price_and_quantity_on_update", c_eptt_optionToProduct.IsChecked == true ? 1 : 0);
                 }
@@ -316,12 +316,12 @@ namespace ixvivia
                     rm9F1XMfXpC = false;
                     allValues.Add("eticaret_active_trd", ck_send_trendyol.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_trd", trendyol_category.Text);
-                    allValues.Add("eticaret_active_commission_trd", genel.jkuJYfV6kY(trendyol_commission.Text));
+                    allValues.Add("eticaret_active_commission_trd", genel.floatConvert(trendyol_commission.Text));
                     allValues.Add("trendyol_autoprice_enable", trendyol_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("trendyol_speed_autoprice_enable", trendyol_speed_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("trendyol_product_url", trendyol_product_url.Text);
-                    allValues.Add("trendyol_max_price", genel.jkuJYfV6kY(trendyol_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("trendyol_min_price", genel.jkuJYfV6kY(trendyol_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("trendyol_max_price", genel.floatConvert(trendyol_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("trendyol_min_price", genel.floatConvert(trendyol_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     if (trendyol_autoprice_enable.IsChecked == true && trendyol_product_url.Text != "" && smart_price_enable.IsChecked == true)
                     {
                         if (Lisans.pZ0sOThkIo("trendyol_update_price_quantity", id, 0) > 0)
@@ -333,7 +333,7 @@ namespace ixvivia
                             allValues.Remove("trendyol_update_price");
                         }
                     }
-                    allValues.Add("trendyol_price_unfavorable", genel.jkuJYfV6kY(trendyol_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("trendyol_price_unfavorable", genel.floatConvert(trendyol_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("cargo_firm_id", trendyol_cargo_firm_id.SelectedValue);
                     allValues.Add("update_trendyol_details_if_available", c_trd_optionToProduct.IsChecked == true ? 1 : 0);
                     allValues.Add("trendyol_update_price_quantity", trendyol_update_price_quantity.IsChecked == true ? 1 : 0);
@@ -418,7 +418,7 @@ namespace ixvivia
 
                     allValues.Add("gg_shippingCost", cb_gg_shipping_cost_cf.SelectedValue);
                     allValues.Add("shippingFeeTRY_gg", t_gg_shipping_cost_try.Text);
-                    allValues.Add("gg_commission", genel.jkuJYfV6kY(gg_commission.Text));
+                    allValues.Add("gg_commission", genel.floatConvert(gg_commission.Text));
 
                     allValues.Add("gg_subtitle_enable", c_gg_subtitle_enable.IsChecked == true ? 1 : 0);
 
@@ -440,9 +440,9 @@ namespace ixvivia
 
                     allValues.Add("gg_autoprice_enable", gg_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("gg_product_url", gg_product_url.Text);
-                    allValues.Add("gg_max_price", genel.jkuJYfV6kY(gg_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("gg_min_price", genel.jkuJYfV6kY(gg_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("gg_price_unfavorable", genel.jkuJYfV6kY(gg_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("gg_max_price", genel.floatConvert(gg_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("gg_min_price", genel.floatConvert(gg_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("gg_price_unfavorable", genel.floatConvert(gg_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("gg_update_price_quantity_on_update", c_gg_optionToProduct.IsChecked == true ? 1 : 0);
                     allValues.Add("gg_update_price_quantity", c_gg_update_price_quantity.IsChecked == true ? 1 : 0);
                 }
@@ -467,18 +467,18 @@ namespace ixvivia
                 {
                     TWtF13Pi51B = false;
                     allValues.Add("eticaret_active_hb", ck_send_hb.IsChecked == true ? "true" : "false");
-                    allValues.Add("eticaret_active_commission_hb", genel.jkuJYfV6kY(hb_commission.Text));
+                    allValues.Add("eticaret_active_commission_hb", genel.floatConvert(hb_commission.Text));
                     allValues.Add("eticaret_hb_sku", hb_sku.Text);
                     allValues.Add("eticaret_hb_st_sku", hb_st_sku.Text);
                     allValues.Add("eticaret_hb_barcode", hb_barcode.Text);
                     allValues.Add("eticaret_hb_dispatch_time", genel.longConvert(hb_dispatch_time.Text));
                     allValues.Add("eticaret_category", hb_category.Text);
-                    allValues.Add("eticaret_max_count", genel.t4tJB6LdnY(hb_max_count.Text));
+                    allValues.Add("eticaret_max_count", genel.intConvert(hb_max_count.Text));
                     allValues.Add("hb_autoprice_enable", hb_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("hepsiburada_speed_autoprice_enable", hb_speed_autoprice_enable.IsChecked == true ? 1 : 0);
                     allValues.Add("hb_product_url", hb_product_url.Text);
-                    allValues.Add("hb_max_price", genel.jkuJYfV6kY(hb_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("hb_min_price", genel.jkuJYfV6kY(hb_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("hb_max_price", genel.floatConvert(hb_price_max.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("hb_min_price", genel.floatConvert(hb_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     if (hb_autoprice_enable.IsChecked == true && hb_product_url.Text != "" && smart_price_enable.IsChecked == true)
                     {
                         if (Lisans.pZ0sOThkIo("hepsiburada_update_price_quantity", id, 0) > 0)
@@ -490,7 +490,7 @@ namespace ixvivia
                             allValues.Remove("hb_update_price");
                         }
                     }
-                    allValues.Add("hb_price_unfavorable", genel.jkuJYfV6kY(hb_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("hb_price_unfavorable", genel.floatConvert(hb_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("hb_shipping_profile_name", hb_shipping_profile_name.Text);
                     allValues.Add("hepsiburada_claimAddressLabel", hb_claimAddressLabel.Text);
                     allValues.Add("hepsiburada_shippingAddressLabel", hb_shippingAddressLabel.Text);
@@ -504,8 +504,8 @@ namespace ixvivia
                     allValues.Add("eticaret_active_lamoda", ck_send_lamoda.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_lamoda", lamoda_category.Text);
 
-                    allValues.Add("eticaret_price_lamoda", genel.jkuJYfV6kY(lamoda_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_price2_lamoda", genel.jkuJYfV6kY(lamoda_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_price_lamoda", genel.floatConvert(lamoda_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_price2_lamoda", genel.floatConvert(lamoda_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 if (Lisans.df4LW5Tg1c["bpazar_active"].ToString() == "true")
                 {
@@ -520,8 +520,8 @@ namespace ixvivia
                     y7LF11V5dNp = false;
                     allValues.Add("eticaret_active_bamilo", ck_send_bamilo.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_bamilo_category", bamilo_category.Text);
-                    allValues.Add("eticaret_max_price_bamilo", genel.jkuJYfV6kY(bamilo_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_min_price_bamilo", genel.jkuJYfV6kY(bamilo_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_max_price_bamilo", genel.floatConvert(bamilo_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_min_price_bamilo", genel.floatConvert(bamilo_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 if (Lisans.df4LW5Tg1c["ozon_active"].ToString() == "true")
                 {
@@ -532,15 +532,15 @@ namespace ixvivia
                 {
                     allValues.Add("eticaret_active_rozetka", ck_send_rozetka.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_rozetka", rozetka_category.Text);
-                    allValues.Add("eticaret_max_price_rozetka", genel.jkuJYfV6kY(rozetka_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_min_price_rozetka", genel.jkuJYfV6kY(rozetka_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_max_price_rozetka", genel.floatConvert(rozetka_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_min_price_rozetka", genel.floatConvert(rozetka_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 if (Lisans.df4LW5Tg1c["cdiscount_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_cdiscount", ck_send_cdiscount.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_cdiscount", cdiscount_category.Text);
-                    allValues.Add("eticaret_max_price_cdiscount", genel.jkuJYfV6kY(cdiscount_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                    allValues.Add("eticaret_min_price_cdiscount", genel.jkuJYfV6kY(cdiscount_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_max_price_cdiscount", genel.floatConvert(cdiscount_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
+                    allValues.Add("eticaret_min_price_cdiscount", genel.floatConvert(cdiscount_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
                 if (Lisans.df4LW5Tg1c["farmazon_active"].ToString() == "true")
                 {
@@ -714,10 +714,10 @@ namespace ixvivia
                     Hashtable dbAbout = new Hashtable();
 
                     dbAbout.Add("table", "ixvivia_product");
-                    dbAbout.Add("md5", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.cf1Ec97lM2p);
-                    dbAbout.Add("customer_id", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_id);
-                    dbAbout.Add("ilk_yukle", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.S0SEcWFJFdf);
-                    dbAbout.Add("guncelleme_zamani", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.PfWEcw7Zh1W + "-" + Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.ysrEcGQcimL);
+                    dbAbout.Add("md5", ixvivia.Software.AccountSession.cf1Ec97lM2p);
+                    dbAbout.Add("customer_id", ixvivia.Software.AccountSession.customer_id);
+                    dbAbout.Add("ilk_yukle", ixvivia.Software.AccountSession.S0SEcWFJFdf);
+                    dbAbout.Add("guncelleme_zamani", ixvivia.Software.AccountSession.PfWEcw7Zh1W + "-" + ixvivia.Software.AccountSession.ysrEcGQcimL);
                     // A shallow copy of the collected map is serialized to JSON and stored as the
                     // record content.
                     dbAbout.Add("content", JsonConvert.SerializeObject(allValues.Clone()));
@@ -773,7 +773,7 @@ namespace ixvivia
                                 int fastDiscountIsAmount = 0;
                                 if (c_n11_discountType.SelectedValue != null)
                                 {
-                                    fastDiscountIsAmount = genel.t4tJB6LdnY(c_n11_discountType.SelectedValue.ToString());
+                                    fastDiscountIsAmount = genel.intConvert(c_n11_discountType.SelectedValue.ToString());
                                 }
 
                                 // Every store is combined with every variant row, so each variant
@@ -786,7 +786,7 @@ namespace ixvivia
                                     {
                                         // Only rows whose pov value converts to 0 get a price
                                         // written.
-                                        if (genel.t4tJB6LdnY(_dr["pov"].ToString()) == 0)
+                                        if (genel.intConvert(_dr["pov"].ToString()) == 0)
                                         {
 
                                             long storeId = genel.longConvert(_cat["id"].ToString());
@@ -804,7 +804,7 @@ namespace ixvivia
                                                     {
                                                         // Same gross-to-net division as the main price. For
                                                         // example, 236 / 1.18 = 200.
-                                                        _fastProductPrice = genel.doubleConvert((genel.QHwJSvGHn4(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
+                                                        _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                                     }
                                                     else
                                                     {
@@ -819,7 +819,7 @@ namespace ixvivia
                                             }
                                             else if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                             {
-                                                _fastProductPrice = genel.doubleConvert((genel.QHwJSvGHn4(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
+                                                _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                             }
                                             else
                                             {
@@ -902,7 +902,7 @@ namespace ixvivia
                     int fastDiscountIsAmount = 0;
                     if (c_n11_discountType.SelectedValue != null)
                     {
-                        fastDiscountIsAmount = genel.t4tJB6LdnY(c_n11_discountType.SelectedValue.ToString());
+                        fastDiscountIsAmount = genel.intConvert(c_n11_discountType.SelectedValue.ToString());
                     }
 
                     foreach (DataRow _cat in Lisans.QAaYznoqOv().Rows)
@@ -910,7 +910,7 @@ namespace ixvivia
 
                         foreach (DataRow _dr in APXF10fDyV3.Rows)
                         {
-                            if (genel.t4tJB6LdnY(_dr["pov"].ToString()) == 0)
+                            if (genel.intConvert(_dr["pov"].ToString()) == 0)
                             {
                                 long storeId = genel.longConvert(_cat["id"].ToString());
                                 string povId = _dr["pov_id"].ToString();
@@ -925,7 +925,7 @@ namespace ixvivia
                                     {
                                         if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                         {
-                                            _fastProductPrice = genel.doubleConvert((genel.QHwJSvGHn4(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
+                                            _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                         }
                                         else
                                         {
@@ -940,7 +940,7 @@ namespace ixvivia
                                 }
                                 else if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                 {
-                                    _fastProductPrice = genel.doubleConvert((genel.QHwJSvGHn4(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
+                                    _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                 }
                                 else
                                 {
@@ -976,10 +976,10 @@ namespace ixvivia
 
                     Hashtable updateProductValues = new Hashtable();
                     updateProductValues.Add("table", "ixvivia_product");
-                    updateProductValues.Add("md5", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.cf1Ec97lM2p);
-                    updateProductValues.Add("customer_id", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_id);
-                    updateProductValues.Add("ilk_yukle", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.S0SEcWFJFdf);
-                    updateProductValues.Add("guncelleme_zamani", Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.PfWEcw7Zh1W + "-" + Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.ysrEcGQcimL);
+                    updateProductValues.Add("md5", ixvivia.Software.AccountSession.cf1Ec97lM2p);
+                    updateProductValues.Add("customer_id", ixvivia.Software.AccountSession.customer_id);
+                    updateProductValues.Add("ilk_yukle", ixvivia.Software.AccountSession.S0SEcWFJFdf);
+                    updateProductValues.Add("guncelleme_zamani", ixvivia.Software.AccountSession.PfWEcw7Zh1W + "-" + ixvivia.Software.AccountSession.ysrEcGQcimL);
                     // The record update gets the same account and version details as the insert,
                     // but no serialized content.
                     Lisans.oSdvfEdGgH(allValues, id, updateProductValues);

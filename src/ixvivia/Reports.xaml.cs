@@ -11,7 +11,7 @@ namespace ixvivia
     {
         public Reports()
         {
-            Program3.Load();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
         }
 

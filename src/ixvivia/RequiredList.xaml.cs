@@ -90,7 +90,7 @@ namespace ixvivia
             // exported.
             if (saveFileDialog.FileName.Length > 0)
             {
-                if (genel.ExportDataTableToExcel(data, saveFileDialog.FileName))
+                if (genel.haQJudiijh(data, saveFileDialog.FileName))
                 {
                     MessageBox.Show("Ürün Listesi Dışa Aktarıldı");
                 }

@@ -1,6 +1,6 @@
 namespace ixvivia
 {
-    public partial class SettingsCargo : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class SettingsCargo : System.Windows.Controls.UserControl
     {
         private void AseCwbCounterSave_Click(object sender, System.Windows.RoutedEventArgs e)
         {
@@ -83,20 +83,5 @@ namespace ixvivia
             RefreshNetkargoSenderInfoSettingsList();
         }
 
-        /// <summary>
-        /// InitializeComponent
-        /// </summary>
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent()
-        {
-            if (BKhFaUaUcBv)
-            {
-                return;
-            }
-            BKhFaUaUcBv = true;
-            System.Uri resourceLocater = new System.Uri("/ixvivia;component/settingscargoform.xaml", System.UriKind.Relative);
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-        }
     }
 }

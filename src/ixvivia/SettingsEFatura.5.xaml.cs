@@ -12,10 +12,6 @@ namespace ixvivia
     /// </summary>
     public partial class SettingsEFatura : UserControl
     {
-        public SettingsEFatura()
-        {
-          
-        }
 
     
 

@@ -21,9 +21,6 @@ namespace ixvivia
         List<ComboBoxItemEx> n11faturam_invoice_types;
         List<ComboBoxItemEx> digitalplanet_invoice_types;
         List<ComboBoxItemEx> edm_type;
-        List<ComboBoxItemEx> edm_product_name;
-        List<ComboBoxItemEx> edm_kdv_istisna;
-        List<ComboBoxItemEx> edm_profileID;
         List<ComboBoxItemEx> iziBiz_type;
         List<ComboBoxItemEx> iziBiz_product_name;
         List<ComboBoxItemEx> iziBiz_kdv_istisna;
@@ -41,20 +38,11 @@ namespace ixvivia
         List<ComboBoxItemEx> n11faturam_eticaret_kargo_codes;
         List<ComboBoxItemEx> n11faturam_trendyol_kargo_codes;
         List<ComboBoxItemEx> crssoft_enable_types;
-        List<ComboBoxItemEx> elogo_kdv_istisna;
-        List<ComboBoxItemEx> fastfatura_ozel_matrah_reason;
         List<ComboBoxItemEx> elogo_profileID;
-        List<ComboBoxItemEx> elogo_product_name;
         /// <summary>
         /// Hashtable keys and values are untyped objects, so every read needs a cast, and a missing
         /// key returns null rather than throwing.
         /// </summary>
         Hashtable settings_values;
-        public SettingsEFatura()
-        {
-            // Must run before any named XAML control is touched, since those fields are only set
-            // inside this call.
-            InitializeComponent();
-        }
     }
 }

@@ -27,7 +27,7 @@ namespace ixvivia {
     using System.Xml.Serialization;
     using Facebook;
 
-    public partial class SettingsErp : UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class SettingsErp : UserControl {
         /// <summary>
         /// Fills the webticari_depo picker from a stored setting. The setting is a ';'-separated
         /// list of "name,id" entries, and only the part of id before the first '-' is kept. For

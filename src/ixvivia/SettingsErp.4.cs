@@ -16,7 +16,7 @@ using Zen.Barcode;
 
 namespace ixvivia
 {
-	public partial class SettingsErp : UserControl, IComponentConnector, IStyleConnector
+	public partial class SettingsErp : UserControl
 	{
 		private void AddOtherErpSetting_Click(object sender, RoutedEventArgs e)
 		{

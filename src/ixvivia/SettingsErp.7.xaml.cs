@@ -59,7 +59,7 @@ namespace ixvivia
         {
             // The warehouse list is only reloaded when the stored setting reads as a positive
             // number; the price list below is loaded either way.
-            if(genel.t4tJB6LdnY(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
+            if(genel.intConvert(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
             {
                 DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.MIbnPAOu41();
                 string depolar = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469835103);

@@ -14,7 +14,7 @@ using uTHViORXGGSe9yp6w8g;
 
 namespace ixvivia
 {
-	public partial class SettingsErp : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class SettingsErp : System.Windows.Controls.UserControl
 	{
 		/// <summary>
 		/// Loads three lists from the source checked on line 25 into the settings. Each list is

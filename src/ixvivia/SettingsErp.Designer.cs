@@ -32,7 +32,7 @@ using static ixvivia.LogoGoModel;
 
 namespace ixvivia
 {
-    public partial class SettingsErp : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class SettingsErp : System.Windows.Controls.UserControl
     {
         void SaveBytePriceSettings()
         {

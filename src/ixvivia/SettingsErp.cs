@@ -3,7 +3,7 @@ namespace ixvivia
     /// <summary>
     /// SettingsErp
     /// </summary>
-    public partial class SettingsErp : System.Windows.Controls.UserControl, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class SettingsErp : System.Windows.Controls.UserControl
     {
         #region Constructors
 

@@ -6,7 +6,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-public partial class SettingsEticaret : UserControl, IComponentConnector, IStyleConnector
+public partial class SettingsEticaret : UserControl
 {
 /// <summary>
 /// Writes every option on this panel into the shared _settings table and returns that same table,

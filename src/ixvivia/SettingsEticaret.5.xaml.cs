@@ -228,20 +228,5 @@ namespace ixvivia
             hipotenus.activeModul_sync_brands();
         }
 
-        /// <summary>
-        /// InitializeComponent
-        /// </summary>
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public void InitializeComponent()
-        {
-            if (HxAFRLnh0l3)
-            {
-                return;
-            }
-            HxAFRLnh0l3 = true;
-            System.Uri resourceLocater = new System.Uri("/local_delete;component/setting_html/settingseticaret.xaml", System.UriKind.Relative);
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-        }
     }
 }

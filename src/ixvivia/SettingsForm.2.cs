@@ -19,7 +19,7 @@ using Zen.Barcode;
 
 namespace ixvivia
 {
-    public partial class SettingsForm : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class SettingsForm : System.Windows.Window
     {
         /// <summary>
         /// Collects every settings control into settingsTable, then hands the table through erp,

@@ -39,8 +39,8 @@ namespace ixvivia
 				List<ComboBoxItemEx> price_column_list = DataAccess.Instance.GetPriceColumns();
 				List<string> template_list = genel.GetTemplateList();
 				List<ComboBoxItemEx> order_status_list = DataAccess.Instance.GetOrderStatuses();
-				List<ComboBoxItemEx> hour_list = genel.GetHourList();
-				List<ComboBoxItemEx> hour_list2 = genel.GetMinuteList();
+				List<ComboBoxItemEx> hour_list = genel.GetHourItems();
+				List<ComboBoxItemEx> hour_list2 = genel.GetMinuteItems();
 				// This is a second fetch of the price columns, separate from price_column_list.
 				// All combos bound to price_column_list2 share that one list instance, and the
 				// genel_ price combos share the other one.
@@ -465,7 +465,7 @@ namespace ixvivia
 				genel_order_default_name.Text = (string)settings["genel_order_default_name"].ToString();
 				genel_order_default_kdv_id.Text = (string)settings["genel_order_default_kdv_id"].ToString();
 				genel_order_service_default_kdv_id.Text = (string)settings["genel_order_service_default_kdv_id"].ToString();
-				// Items are boxed ints. The stored value is turned into an int by genel.ParseInt
+				// Items are boxed ints. The stored value is turned into an int by genel.intConvert
 				// so that SelectedValue can equal one of them; a string "18" would not match the
 				// boxed int 18.
 				genel_product_default_kdv_id.Items.Add((object)0);
@@ -474,7 +474,7 @@ namespace ixvivia
 				genel_product_default_kdv_id.Items.Add((object)18);
 				genel_product_default_kdv_id.Items.Add((object)10);
 				genel_product_default_kdv_id.Items.Add((object)20);
-				genel_product_default_kdv_id.SelectedValue = genel.ParseInt(settings["genel_product_default_kdv_id"].ToString());
+				genel_product_default_kdv_id.SelectedValue = genel.intConvert(settings["genel_product_default_kdv_id"].ToString());
 				// The currency codes are plain strings, and the stored default_currencyType must
 				// equal one of them exactly to be shown as selected.
 				default_currencyType.Items.Add("TRY");
@@ -555,12 +555,12 @@ namespace ixvivia
 				// last set.
 				try
 				{
-					marketplace_price_settings.Visibility = genel.GetVisibility("0");
+					marketplace_price_settings.Visibility = genel.GorunurlukDonustur("0");
 					// This reads the flag from DataAccess.Instance.Settings, not from the local
 					// settings object used above.
 					if (DataAccess.Instance.Settings["backup_service"].ToString() == "1")
 					{
-						marketplace_price_settings.Visibility = genel.GetVisibility("1");
+						marketplace_price_settings.Visibility = genel.GorunurlukDonustur("1");
 						System.Data.DataTable marketplace_prices = DataAccess.Instance.GetMarketplacePrices();
 						if (marketplace_prices.Rows.Count > 0)
 						{
@@ -575,10 +575,10 @@ namespace ixvivia
 				// the same flag.
 				try
 				{
-					marketplace_store_quantity_settings.Visibility = genel.GetVisibility("0");
+					marketplace_store_quantity_settings.Visibility = genel.GorunurlukDonustur("0");
 					if (DataAccess.Instance.Settings["backup_service"].ToString() == "1")
 					{
-						marketplace_store_quantity_settings.Visibility = genel.GetVisibility("1");
+						marketplace_store_quantity_settings.Visibility = genel.GorunurlukDonustur("1");
 						System.Data.DataTable marketplace_stores = DataAccess.Instance.GetMarketplaceStores();
 						if (marketplace_stores.Rows.Count > 0)
 						{

@@ -3,7 +3,7 @@ using System.Windows.Media;
 
 namespace ixvivia
 {
-    public partial class SettingsForm : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public partial class SettingsForm : System.Windows.Window
     {
         // Method
         void ayarlariGizle()

@@ -224,7 +224,7 @@ namespace ixvivia
             string seciliPB    = combo_cargo_price_currency.SelectedValue.ToString();
             int maxDesi = 0;
             try {
-                maxDesi = genel.ToInt(cargo_price_max_desi.Text);
+                maxDesi = genel.intConvert(cargo_price_max_desi.Text);
             } catch (Exception ex) {
                 MessageBox.Show("Lütfen geçerli sayısal bir desi değeri girin.");
             }
@@ -258,7 +258,7 @@ namespace ixvivia
             string seciliPB    = combo_cargo_price_currency.SelectedValue.ToString();
             int maxDesi = 0;
             try {
-                maxDesi = genel.ToInt(cargo_price_max_desi.Text);
+                maxDesi = genel.intConvert(cargo_price_max_desi.Text);
             } catch (Exception ex) {
                 MessageBox.Show("Lütfen geçerli sayısal bir desi değeri girin.");
             }
@@ -312,7 +312,7 @@ namespace ixvivia
                 string seciliPB    = combo_cargo_price_currency.SelectedValue.ToString();
                 int maxDesi = 0;
                 try {
-                    maxDesi = genel.ToInt(cargo_price_max_desi.Text);
+                    maxDesi = genel.intConvert(cargo_price_max_desi.Text);
                 } catch (Exception ex) {
                     MessageBox.Show("Lütfen geçerli sayısal bir desi değeri girin.");
                 }
@@ -357,7 +357,7 @@ namespace ixvivia
             {
                 int maxDesi = 0;
                 try {
-                    maxDesi = genel.ToInt(cargo_price_max_desi.Text);
+                    maxDesi = genel.intConvert(cargo_price_max_desi.Text);
                 } catch (Exception ex) {
                     MessageBox.Show("Lütfen geçerli sayısal bir desi değeri girin.");
                 }
@@ -394,7 +394,7 @@ namespace ixvivia
                 string seciliPB    = combo_cargo_price_currency.SelectedValue.ToString();
                 int maxDesi = 0;
                 try {
-                    maxDesi = genel.ToInt(cargo_price_max_desi.Text);
+                    maxDesi = genel.intConvert(cargo_price_max_desi.Text);
                 } catch (Exception ex) {
                     MessageBox.Show("Lütfen geçerli sayısal bir desi değeri girin.");
                 }

@@ -12,7 +12,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-	public partial class SettingsForm : System.Windows.Window, System.Windows.Markup.IComponentConnector
+	public partial class SettingsForm : System.Windows.Window
 	{
 		/// <summary>
 		/// Builds the accounting-system tab set from erp_settings in the setup JSON. Every tab is
@@ -266,7 +266,7 @@ namespace ixvivia
 		/// <summary>
 		/// Runs synchronously, unlike the other RowEditEnding handlers, so it reads the row before
 		/// the edit is committed and may send the value from before the edit. The price text goes
-		/// through genel.stringToSqlDouble, and the row's kisi_fiyat_id is the key passed to the
+		/// through genel.doubleConvert, and the row's kisi_fiyat_id is the key passed to the
 		/// update.
 		/// </summary>
 		private void MarketplacePrices_RowEditEnding(object sender, System.Windows.Controls.DataGridRowEditEndingEventArgs e)
@@ -275,7 +275,7 @@ namespace ixvivia
 			MssqlClass.update_marketplace_prices(new System.Collections.Hashtable
 			{
 				{ "id", item["id"].ToString() },
-				{ "fiyat", genel.stringToSqlDouble(item["fiyat"].ToString()) }
+				{ "fiyat", genel.doubleConvert(item["fiyat"].ToString()) }
 			}, genel.longConvert(item["kisi_fiyat_id"].ToString()));
 		}
 

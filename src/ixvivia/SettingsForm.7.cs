@@ -53,9 +53,9 @@ namespace ixvivia
                 {
                     guncelle = 1;
                 }
-                // Compared as numbers through genel.istr, so text forms that convert to the same
+                // Compared as numbers through genel.longConvert, so text forms that convert to the same
                 // value do not count as a change.
-                if (genel.istr(row["bagli"].ToString()) != genel.istr(drv["bagli"].ToString()))
+                if (genel.longConvert(row["bagli"].ToString()) != genel.longConvert(drv["bagli"].ToString()))
                 {
                     guncelle = 1;
                 }
@@ -93,26 +93,26 @@ namespace ixvivia
                 hash.Add("@custom_title", drv["custom_title"].ToString());
                 hash.Add("@deger", drv["deger"].ToString());
                 hash.Add("@tip", drv["tip"].ToString());
-                if (genel.istr(row["tip"].ToString()) != genel.istr(drv["tip"].ToString()))
+                if (genel.longConvert(row["tip"].ToString()) != genel.longConvert(drv["tip"].ToString()))
                 {
                     guncelle = 1;
                 }
-                if (genel.istr(drv["tip"].ToString()) == 1)
+                if (genel.longConvert(drv["tip"].ToString()) == 1)
                 {
-                    if (genel.istr(row["deger"].ToString()) != genel.istr(drv["deger"].ToString()))
+                    if (genel.longConvert(row["deger"].ToString()) != genel.longConvert(drv["deger"].ToString()))
                     {
                         guncelle = 1;
                     }
                 }
                 // This check covers every type, so the value comparison inside the type-1 branch
                 // above adds nothing to the outcome.
-                if (genel.istr(row["deger"].ToString()) != genel.istr(drv["deger"].ToString()))
+                if (genel.longConvert(row["deger"].ToString()) != genel.longConvert(drv["deger"].ToString()))
                 {
                     guncelle = 1;
                 }
-                // The name is compared through genel.istr like the numeric fields, so names that
+                // The name is compared through genel.longConvert like the numeric fields, so names that
                 // convert to the same number are treated as equal.
-                if (genel.istr(row["ozellikname"].ToString()) != genel.istr(drv["ozellikname"].ToString()))
+                if (genel.longConvert(row["ozellikname"].ToString()) != genel.longConvert(drv["ozellikname"].ToString()))
                 {
                     guncelle = 1;
                 }
@@ -173,7 +173,7 @@ namespace ixvivia
                 int koseli = 0;
                 // The value is kept only unless the stored type is 1, the row's type is 0 and
                 // other linked rows already point at this attribute.
-                if (genel.istr(row["tip"].ToString()) == 1 && genel.istr(SeciliSatir["tip"].ToString()) == 0 && tablobagliozellikli.Rows.Count > 0)
+                if (genel.longConvert(row["tip"].ToString()) == 1 && genel.longConvert(SeciliSatir["tip"].ToString()) == 0 && tablobagliozellikli.Rows.Count > 0)
                 {
                     koseli = 1;
                 }
@@ -186,7 +186,7 @@ namespace ixvivia
                 }
                 if (koseli == 0)
                 {
-                    hash.Add("@deger", genel.istr(SeciliSatir["deger"].ToString()));
+                    hash.Add("@deger", genel.longConvert(SeciliSatir["deger"].ToString()));
                 }
                 else
                 {
@@ -194,7 +194,7 @@ namespace ixvivia
                     // at all.
                     System.Windows.MessageBox.Show("Bu özellik başka bir özelliğe bağlı olduğundan kendisini değerli yapamazsınız...");
                 }
-                hash.Add("@sira", genel.istr(SeciliSatir["sira"].ToString()));
+                hash.Add("@sira", genel.longConvert(SeciliSatir["sira"].ToString()));
                 // The insert runs even after the warning, only without the value.
                 DovizEx.bagpropstableExInsert(hash, (long)SeciliSatir["ozellikid"]);
             }

@@ -22,7 +22,7 @@ using NPOI.XSSF.UserModel;
 
 namespace ixvivia
 {
-    public partial class SettingsForm : Window, IComponentConnector, IStyleConnector
+    public partial class SettingsForm : Window
     {
 
         /// <summary>

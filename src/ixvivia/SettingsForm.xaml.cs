@@ -171,7 +171,7 @@ namespace ixvivia
                     // The hashtable must hold all eight currency codes used below. A missing key
                     // returns null from the Hashtable indexer, and ToString then throws before the
                     // layout is changed.
-                    Hashtable ayarlar = genel.GetCurrency();
+                    Hashtable ayarlar = genel.oOhQfO6AfI();
 
                     t_usd_rate.Text = ayarlar["USD"].ToString();
                     t_eur_rate.Text = ayarlar["EUR"].ToString();

@@ -9,7 +9,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-	public partial class SettingsPazaryeri : UserControl, IComponentConnector, IStyleConnector
+	public partial class SettingsPazaryeri : UserControl
 	{
 		private void btn_save_Click(object a, RoutedEventArgs e)
 		{

@@ -177,20 +177,20 @@ namespace ixvivia
                 // Which order-date column can be selected depends on the chosen date basis. For
                 // teslim_tarihi only siparis_tarihi can be selected, and for
                 // kargoya_verilme_zamani only siparis_zamani.
-                if (df4LW5Tg1c[@"istenenDeger"].ToString() == "teslim_tarihi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[@"istenenDeger"].ToString() == "teslim_tarihi")
                 {
                     if (Filtreler.Contains(@"siparis_tarihi"))
                     {
                         sutunlar += @",siparis_tra.siparis_tarihi siparis_tarihi";
                     }
                 }
-                else if (df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani" && Filtreler.Contains(@"siparis_zamani"))
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani" && Filtreler.Contains(@"siparis_zamani"))
                 {
                     sutunlar += @",siparis_tra.siparis_zamani siparis_zamani";
                 }
 
                 siparis_tarihleri = "";
-                if (df4LW5Tg1c[@"istenenDeger"].ToString() == "teslim_tarihi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[@"istenenDeger"].ToString() == "teslim_tarihi")
                 {
                     if (Filtreler.Contains(@"teslim_edilme_durumu"))
                     {
@@ -200,7 +200,7 @@ namespace ixvivia
     when CONVERT(date, siparis_tra.siparis_tarihi) = CONVERT(date, GETDATE()) then 'Bugün' else 'Yarın' end teslim_edilme_durumu";
                     }
                 }
-                else if (df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani")
                 {
                     // This adds a grouping-day column. It goes after the chosen columns in the
                     // select list, not inside sutunlar.
@@ -247,7 +247,7 @@ namespace ixvivia
                 sutunlar = sutunlar.Trim(new char[] { ',' });
 
                 tabloIpucu = "";
-                if (df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[@"istenenDeger"].ToString() == "kargoya_verilme_zamani")
                 {
                     // The nolock hint is only applied for the kargoya_verilme_zamani basis.
                     tabloIpucu = @" with (nolock)";

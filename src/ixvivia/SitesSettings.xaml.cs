@@ -23,13 +23,13 @@ namespace ixvivia
         {
             // The stored setting must hold a JSON array; a missing key throws on ToString, and a
             // JSON null leaves the list null so the Add handler would then throw.
-            hp0jDy8vIuq = JsonConvert.DeserializeObject<List<genel.DWnToPEtmBVtZ4ENmQPW>>(WanjDUrpMYg["genel_supplier_pazaryeri_urunadi_settings"].ToString());
+            hp0jDy8vIuq = JsonConvert.DeserializeObject<List<genel.MarketPlaceErpSetting>>(WanjDUrpMYg["genel_supplier_pazaryeri_urunadi_settings"].ToString());
             erpMarcketPlaceSendSupplierSettingsFill();
         }
 
         private void genelMarketPlaceProductNameShareSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
-            hp0jDy8vIuq.Add(new genel.DWnToPEtmBVtZ4ENmQPW());
+            hp0jDy8vIuq.Add(new genel.MarketPlaceErpSetting());
 
             erpMarcketPlaceSendSupplierSettingsFill();
 
@@ -41,7 +41,7 @@ namespace ixvivia
             // because the grid is only rebound afterwards.
             foreach (var item in erp_market_place_send_supplier_settings_list.SelectedItems)
             {
-                hp0jDy8vIuq.Remove((genel.DWnToPEtmBVtZ4ENmQPW)item);
+                hp0jDy8vIuq.Remove((genel.MarketPlaceErpSetting)item);
             }
             erpMarcketPlaceSendSupplierSettingsFill();
         }
@@ -58,13 +58,13 @@ namespace ixvivia
         private void genel_currencyType_settings()
         {
             // Same rule as the product-name list: the stored value must be a JSON array, not null.
-            IDMjDrQ86Ai = JsonConvert.DeserializeObject<List<genel.MQ24o7EeEDDLjDFMZ8Cs>>(WanjDUrpMYg["genel_currencyType_settings"].ToString());
+            IDMjDrQ86Ai = JsonConvert.DeserializeObject<List<genel.SupplierCurrencySetting>>(WanjDUrpMYg["genel_currencyType_settings"].ToString());
             erpCurrencyTypeSettingsFill();
         }
 
         private void genelErpCurrencyTypeSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
-            IDMjDrQ86Ai.Add(new genel.MQ24o7EeEDDLjDFMZ8Cs());
+            IDMjDrQ86Ai.Add(new genel.SupplierCurrencySetting());
 
             erpCurrencyTypeSettingsFill();
         }
@@ -73,7 +73,7 @@ namespace ixvivia
         {
             foreach (var item in erp_currencyType_settings_list.SelectedItems)
             {
-                IDMjDrQ86Ai.Remove((genel.MQ24o7EeEDDLjDFMZ8Cs)item);
+                IDMjDrQ86Ai.Remove((genel.SupplierCurrencySetting)item);
             }
             erpCurrencyTypeSettingsFill();
         }
@@ -342,7 +342,7 @@ namespace ixvivia
             }
             // The platform and expiry values go through the genel converters, so a blank or
             // malformed cell becomes whatever those converters return rather than throwing here.
-            DvqjD6IAaeM = genel.t4tJB6LdnY(row["platform"].ToString());
+            DvqjD6IAaeM = genel.intConvert(row["platform"].ToString());
             rcHjDZbpCpv = row["service_id"].ToString();
             hrcjDidMUJg = row["service_type"].ToString();
             sSNjDdhmfA3 = row["auth_key"].ToString();
@@ -350,7 +350,7 @@ namespace ixvivia
             dLojDtEHFlw = row["access_token"].ToString();
             aTZjDeGS20q = row["created"].ToString();
             ey3jDvns8h7 = row["token_type"].ToString();
-            dRBjDVPD5yv = genel.jkuJYfV6kY(row["expires_in"].ToString());
+            dRBjDVPD5yv = genel.floatConvert(row["expires_in"].ToString());
         }
 
         private void calismayaBasliyorPrintButton_Click(object sender, RoutedEventArgs e)
@@ -412,7 +412,7 @@ namespace ixvivia
                     httable["refreshToken"] = row["refreshToken"].ToString();
                     // The expiry value is normalised through the numeric converter and written
                     // with two decimals, so "3600" is sent as "3600.00".
-                    httable["expires_in"] = genel.jkuJYfV6kY(row["expires_in"].ToString()).ToString("0.00");
+                    httable["expires_in"] = genel.floatConvert(row["expires_in"].ToString()).ToString("0.00");
                     designNarval.PVKEboZgpnq(httable);
                     designNarval.bKAEb0AL0jm(row["adet"].ToString(), row["altLimit"].ToString());
 

@@ -248,7 +248,7 @@ namespace ixvivia
 				{
 					// The outer tab is made visible before it is selected so the selection lands
 					// on a shown tab.
-					tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624));
+					tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624));
 					tabControl1.SelectedValue = (object)tabItem4;
 					tab_pazaryerleri.SelectedValue = (object)tab_n11;
 					tab_n11_control.SelectedValue = (object)tab_n11_genel;
@@ -256,7 +256,7 @@ namespace ixvivia
 				}
 				if (((System.Windows.Controls.CheckBox)sender).Content.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2112508254))
 				{
-					tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458944067));
+					tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458944067));
 					tabControl1.SelectedValue = (object)tabItem4;
 					tab_pazaryerleri.SelectedValue = (object)tab_gg;
 					tab_gg_control.SelectedValue = (object)tab_gg_genel;
@@ -264,7 +264,7 @@ namespace ixvivia
 				}
 				if (((System.Windows.Controls.CheckBox)sender).Content.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456486947))
 				{
-					tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094));
+					tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094));
 					tabControl1.SelectedValue = (object)tabItem4;
 					tab_pazaryerleri.SelectedValue = (object)tab_hb;
 					tab_hb_control.SelectedValue = (object)tab_hb_genel;
@@ -272,7 +272,7 @@ namespace ixvivia
 				}
 				if (((System.Windows.Controls.CheckBox)sender).Content.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1735671744))
 				{
-					tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539631831));
+					tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539631831));
 					tabControl1.SelectedValue = (object)tabItem4;
 					tab_pazaryerleri.SelectedValue = (object)tab_trendyol;
 					// This last branch has no return. Nothing follows it, so it behaves the same
@@ -294,7 +294,7 @@ namespace ixvivia
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
 				// Trendyol Go settings live under tab_hizliesnaf, not under tabItem4 like the
 				// other marketplaces.
-				tab_hizliesnaf.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802));
+				tab_hizliesnaf.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802));
 				tabControl1.SelectedValue = (object)tab_hizliesnaf;
 				tab_control_hizliesnaf.SelectedValue = (object)tab_trendyolgo;
 			}
@@ -307,7 +307,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53562236) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062460456));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_n11;
 				tab_n11_control.SelectedValue = (object)tab_n11_genel;
@@ -325,7 +325,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1211407778) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1820822062 - -1781179038 ^ -41507216));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742313169));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742313169));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_wish;
 				tab_wish_control.SelectedValue = (object)tab_wish_genel;
@@ -341,7 +341,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 587595855) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744573515));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035524847));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035524847));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_wish;
 				// The ozon settings page is selected inside tab_wish's tab control, so tab_wish is
@@ -358,7 +358,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 518532718) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764721281));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864196058));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864196058));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_gg;
 				tab_gg_control.SelectedValue = (object)tab_gg_genel;
@@ -371,7 +371,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 569261550) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602476268));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146667195));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146667195));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_hb;
 				tab_hb_control.SelectedValue = (object)tab_hb_genel;
@@ -386,7 +386,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 711081472) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98708247));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_trendyol;
 				trendyol_tabControl2.SelectedValue = (object)tab_trendyol_genel;
@@ -399,7 +399,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -353869073) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933172835));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472370129));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472370129));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_farmaborsa;
 				tab_farmaborsa_control.SelectedValue = (object)tab_farmaborsa_genel;
@@ -412,7 +412,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 528715492) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1377212750));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_etsy;
 				tab_etsy_control.SelectedValue = (object)tab_etsy_genel;
@@ -425,7 +425,7 @@ namespace ixvivia
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1701582890) + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713126153));
 				((System.Windows.Controls.CheckBox)sender).IsChecked = new bool?(true);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102178313));
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1102178313));
 				tabControl1.SelectedValue = (object)tabItem4;
 				tab_pazaryerleri.SelectedValue = (object)tab_mizu;
 				mizu_tabControl2.SelectedValue = (object)tab_mizu_genel;

@@ -34,8 +34,8 @@ namespace ixvivia
 					n11pro_discountDateEnable.IsChecked = PDqF3n5qPfF.Rows[0]["n11pro_discountDateEnable"].ToString() == "1";
 					// Dates are parsed with the invariant culture, so the stored format does not
 					// depend on the user's regional settings.
-					n11pro_discountStart.SelectedDate = genel.StrToDate(PDqF3n5qPfF.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-					n11pro_discountEnd.SelectedDate = genel.StrToDate(PDqF3n5qPfF.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_discountStart.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountStart"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+					n11pro_discountEnd.SelectedDate = genel.SlsJXCX5NE(PDqF3n5qPfF.Rows[0]["n11pro_discountEnd"].ToString(), System.Globalization.CultureInfo.InvariantCulture);
 					n11pro_shipmenttemplate.SelectedValue = PDqF3n5qPfF.Rows[0]["shipmenttemplate"].ToString();
 					n11pro_preparingday.Text = PDqF3n5qPfF.Rows[0]["n11pro_preparingday"].ToString();
 					n11pro_minimumSaleQuantity.Text = PDqF3n5qPfF.Rows[0]["n11pro_minimumSaleQuantity"].ToString();

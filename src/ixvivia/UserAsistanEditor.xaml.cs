@@ -121,7 +121,7 @@ namespace ixvivia
             
             JArray data = JArray.Parse(genel.connection_common(new JObject(), action));
 
-            categorys = genel.ToDataTableFromCSharpSucks(data);
+            categorys = genel.JsonToDataTable(data);
 
             tree_category_create();
         }
@@ -380,7 +380,7 @@ namespace ixvivia
             reflesh_asistan();
             // The child grid is bound to a DataTable view built from dd, not to the JArray, so
             // edits in this view are not written back into help.
-            elements_child.ItemsSource = genel.ToDataTableFromCSharpSucks(dd).DefaultView;
+            elements_child.ItemsSource = genel.JsonToDataTable(dd).DefaultView;
 
         }
 
@@ -537,7 +537,7 @@ namespace ixvivia
             Hashtable my_hash = new Hashtable();
 
             my_hash["table"] = sablon.SelectedItem.ToString();
-            DataTable mydata = utils.SqlQuery(url, my_hash);
+            DataTable mydata = Logging.LogHelper.postRequest(url, my_hash);
 
             // Rows are numbered in query order starting at 1; a table with three columns yields
             // "1", "2", "3".

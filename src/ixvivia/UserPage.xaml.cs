@@ -153,7 +153,7 @@ namespace ixvivia
         {
             if (e.Source.GetType() == typeof(MenuItem) && ((MenuItem)e.Source).Parent != null && ((MenuItem)e.Source).Parent.GetType() == typeof(ContextMenu) &&
                 ((ContextMenu)((MenuItem)e.Source).Parent).PlacementTarget != null && ((ContextMenu)((MenuItem)e.Source).Parent).PlacementTarget.GetType() == typeof(PasswordBox))
-                    ((PasswordBox)((ContextMenu)((MenuItem)e.Source).Parent).PlacementTarget).Password = genel.randomString(8);
+                    ((PasswordBox)((ContextMenu)((MenuItem)e.Source).Parent).PlacementTarget).Password = genel.RandomString(8);
         }
 
         /// <summary>

@@ -142,7 +142,7 @@ namespace ixvivia
 
             // Stored with two decimals whatever was typed, for example 5 becomes "5.00" and 3.456
             // becomes "3.46".
-            data["wish_shipment_price"] = genel.toDouble(wish_shipment_price.Text).ToString("F2");
+            data["wish_shipment_price"] = genel.doubleConvert(wish_shipment_price.Text).ToString("F2");
             data["wish_freight_type"] = wish_freight_type.SelectedValue;
 
             if (maga.current.settings[MiraklList.vodafonemall.ToString()].ToString() == "true")

@@ -20,30 +20,30 @@ namespace ixvivia
         public static void stop() { enable = false; }
 
         public static void InitService()
-        { ixvivia.database.webservice.call("aliexpressRu_InitService", null, 400000); }
+        { RemoteService.ServiceClient.call("aliexpressRu_InitService", null, 400000); }
 
         public static void autosync()
-        { ixvivia.database.webservice.call("aliexpressRu_autosync", null, 400000); }
+        { RemoteService.ServiceClient.call("aliexpressRu_autosync", null, 400000); }
 
         /// <summary>
         /// Element [1] of the reply must hold a JSON table; its columns come from the reply, not
         /// from this code.
         /// </summary>
         public static DataTable LoadProvider()
-        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("aliexpressRu_LoadProvider", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliexpressRu_LoadProvider", null, 400000)[1].ToString()); }
 
         public static void SetProvider(long providerID)
-        { ixvivia.database.webservice.call("aliexpressRu_SetProvider", new object[] { providerID }, 400000); }
+        { RemoteService.ServiceClient.call("aliexpressRu_SetProvider", new object[] { providerID }, 400000); }
 
         public static string getProviderName()
-        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("aliexpressRu_getProviderName", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("aliexpressRu_getProviderName", null, 400000)[1].ToString()); }
 
         /// <summary>
         /// Same request name as the parameterless overload; the service tells them apart only by
         /// the presence of the provider ID.
         /// </summary>
         public static string getProviderName(long providerID)
-        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("aliexpressRu_getProviderName", new object[] { providerID }, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("aliexpressRu_getProviderName", new object[] { providerID }, 400000)[1].ToString()); }
 
     }
 }

@@ -486,12 +486,12 @@ namespace ixvivia
 						// 118 with rate 18 gives 118 / 1.18 = 100. The result is formatted with
 						// the invariant culture, so the decimal separator stays a dot whatever the
 						// machine locale.
-						num2 = genel.doubleConvert((genel.jkuJYfV6kY(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934394055)].ToString()) / (1f + genel.jkuJYfV6kY(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647973335)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204199291), CultureInfo.InvariantCulture));
+						num2 = genel.doubleConvert((genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934394055)].ToString()) / (1f + genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647973335)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204199291), CultureInfo.InvariantCulture));
 						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 726433997), null);
 					}
 					if (this.salePrice_name != "")
 					{
-						num2 = genel.doubleConvert((genel.jkuJYfV6kY(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994409881)].ToString()) / (1f + genel.jkuJYfV6kY(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534938370)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000000470), CultureInfo.InvariantCulture));
+						num2 = genel.doubleConvert((genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994409881)].ToString()) / (1f + genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534938370)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000000470), CultureInfo.InvariantCulture));
 						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568583458), null);
 					}
 					PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oeV7FkJF8m(new Hashtable
@@ -881,7 +881,7 @@ namespace ixvivia
 						if (jobject3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449145801)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27015682))
 						{
 							dataGridColumn3.Visibility = ((jobject3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25654972)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213275048)) ? Visibility.Visible : Visibility.Collapsed);
-							dataGridColumn3.DisplayIndex = genel.t4tJB6LdnY(jobject3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590886177)].ToString());
+							dataGridColumn3.DisplayIndex = genel.intConvert(jobject3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590886177)].ToString());
 						}
 						else
 						{
@@ -1135,7 +1135,7 @@ namespace ixvivia
 					DataRowView dataRowView = (DataRowView)obj;
 					// Only rows whose numeric field is positive are included. The template is
 					// applied to those rows alone.
-					if (genel.t4tJB6LdnY(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003818427)].ToString()) > 0)
+					if (genel.intConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003818427)].ToString()) > 0)
 					{
 						text = text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472323085) + dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911808912)].ToString().Replace("'", "''") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742263963);
 					}

@@ -64,6 +64,12 @@ namespace ixvivia
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliniyor_checkBarcode", new object[] { barcode }, 400000)["data"].ToString());
         }
 
+        public static DataTable getProdutIdList(string search)
+        {
+            // Returns the catalog rows the backend finds for the search text.
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliniyor_getProdutIdList", new object[] { search }, 400000)["data"].ToString());
+        }
+
         public static void changeQuickProcessing(List<long> ids)
         {
             RemoteService.ServiceClient.call("aliniyor_changeQuickProcessing", new object[] { ids }, 400000);

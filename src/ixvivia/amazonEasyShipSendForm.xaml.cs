@@ -184,7 +184,7 @@ namespace ixvivia
         {
             return Task.Run(delegate
             {
-                genel.setSecurityProtocol();
+                global::Startup.Program.enableTls12();
                 string tempFileName = Path.GetTempFileName();
                 File.Delete(tempFileName);
                 string pdfPath = tempFileName += ".pdf";

@@ -1513,8 +1513,8 @@ namespace ixvivia
             {
                 selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39684656)].ToString()));
             }
-            // A new keyword window opens only when genel.canOpenWindow allows it.
-            if (genel.canOpenWindow(typeof(ixvivia.UI.Pazaryerleri.amazon.amazonKeyword)))
+            // A new keyword window opens only when genel.PencereAcilabilirMi allows it.
+            if (genel.PencereAcilabilirMi(typeof(ixvivia.UI.Pazaryerleri.amazon.amazonKeyword)))
             {
                 new ixvivia.UI.Pazaryerleri.amazon.amazonKeyword(selected).Show();
             }

@@ -179,7 +179,7 @@ namespace ixvivia
         /// </summary>
         public static JArray N11_AutoProducts(string response)
         {
-            genel.prepareConnection();
+            global::Startup.Program.enableTls12();
             JArray jresult = new JArray();
             try
             {
@@ -220,7 +220,7 @@ namespace ixvivia
         /// </summary>
         public static JArray HB_AutoProducts(string urun_raw)
         {
-            genel.prepareConnection();
+            global::Startup.Program.enableTls12();
             JArray jresult = new JArray();
             try
             {

@@ -20,7 +20,7 @@ namespace ixvivia
                 // Only the exact string "True" enables this; "true", an empty value or any other
                 // text reads as disabled. A missing key fails on the dictionary lookup or on
                 // ToString.
-                if (AppConfig.Current.Values["BirvBiry_Status"].ToString() != "True")
+                if (SettingsStorage.SettingsDatabase.Settings["BirvBiry_Status"].ToString() != "True")
                 {
                     return false;
                 }

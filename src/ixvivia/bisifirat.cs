@@ -43,16 +43,16 @@ namespace ixvivia
         /// The order ID is sent as-is; nothing is returned or checked here.
         /// </summary>
         public static void OrderMail(long id)
-        { ixvivia.database.webservice.call("bisifirat_OrderMail", new object[] { id }, 400000);  }
+        { RemoteService.ServiceClient.call("bisifirat_OrderMail", new object[] { id }, 400000);  }
 
         public static void InitService()
-        { ixvivia.database.webservice.call("bisifirat_InitService", null, 400000); }
+        { RemoteService.ServiceClient.call("bisifirat_InitService", null, 400000); }
 
         public static void autosync()
-        { ixvivia.database.webservice.call("bisifirat_autosync", null, 400000); }
+        { RemoteService.ServiceClient.call("bisifirat_autosync", null, 400000); }
 
         public static void SendCancelSms()
-        { ixvivia.database.webservice.call("bisifirat_SendCancelSms", null, 400000); }
+        { RemoteService.ServiceClient.call("bisifirat_SendCancelSms", null, 400000); }
 
         /// <summary>
         /// Both arguments are sent unchanged and in this order; the reply's element [1] must be a
@@ -60,12 +60,12 @@ namespace ixvivia
         /// </summary>
         public static string LoadSellerCentralLogin(string key, string a)
         { 
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("bisifirat_LoadSellerCentralLogin", new object[] { key, a }, 400000)[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("bisifirat_LoadSellerCentralLogin", new object[] { key, a }, 400000)[1].ToString());
         }
 
         public static DataTable LoadProvider()
         {
-            return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("bisifirat_LoadProvider", null, 400000)[1].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("bisifirat_LoadProvider", null, 400000)[1].ToString());
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable LoadLogin(string company)
         {
-            return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("bisifirat_LoadLogin", new object[] { company }, 400000)[1].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("bisifirat_LoadLogin", new object[] { company }, 400000)[1].ToString());
         }
     }
 }

@@ -767,7 +767,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(row["ID"].ToString()));
             }
 
-            if (genel.canOpenForm(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 updateProductsPrice form = new updateProductsPrice(ids);
                 form.Show();

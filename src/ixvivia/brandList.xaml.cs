@@ -71,115 +71,115 @@ namespace ixvivia
                 || dataLayer.dbOperations.settings["HOPIHOP"].ToString() == "1"
                 || dataLayer.dbOperations.settings["BEYMEN"].ToString() == "1")
             {
-                col_marketplace.Visibility = genel.toVisibility("1");
+                col_marketplace.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["TRENDYOL"].ToString() == "1")
             {
-                col_trendyol.Visibility = genel.toVisibility("1");
-                dataGrid1_trendyol_brand_map.Visibility = genel.toVisibility("1");
+                col_trendyol.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_trendyol_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["TRENDYOLGO"].ToString() == "1")
             {
-                col_trendyolgo.Visibility = genel.toVisibility("1");
-                dataGrid1_trendyolgo_brand_map.Visibility = genel.toVisibility("1");
+                col_trendyolgo.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_trendyolgo_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["FLO"].ToString() == "1")
             {
-                col_flo.Visibility = genel.toVisibility("1");
-                dataGrid1_flo_brand_map.Visibility = genel.toVisibility("1");
+                col_flo.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_flo_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["EANSHIP-FLO"].ToString() == "1")
             {
-                col_eanship.Visibility = genel.toVisibility("1");
-                dataGrid1_eanship_brand_map.Visibility = genel.toVisibility("1");
+                col_eanship.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_eanship_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["MODANISA"].ToString() == "1")
             {
-                col_modanisa.Visibility = genel.toVisibility("1");
-                dataGrid1_modanisa_brand_map.Visibility = genel.toVisibility("1");
+                col_modanisa.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_modanisa_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["NEEDION"].ToString() == "1")
             {
-                col_needion.Visibility = genel.toVisibility("1");
-                dataGrid1_needion_brand_map.Visibility = genel.toVisibility("1");
+                col_needion.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_needion_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["PAZARAMA"].ToString() == "1")
             {
-                col_pazarama.Visibility = genel.toVisibility("1");
-                dataGrid1_pazarama_brand_map.Visibility = genel.toVisibility("1");
+                col_pazarama.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_pazarama_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["BISIFIRAT"].ToString() == "1")
             {
-                col_bisifirat.Visibility = genel.toVisibility("1");
-                dataGrid1_bisifirat_brand_map.Visibility = genel.toVisibility("1");
+                col_bisifirat.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_bisifirat_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["VODAFONEMALL"].ToString() == "1")
             {
-                col_vodafonemall.Visibility = genel.toVisibility("1");
-                dataGrid1_vodafonemall_brand_map.Visibility = genel.toVisibility("1");
+                col_vodafonemall.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_vodafonemall_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["IYIFIYAT"].ToString() == "1")
             {
-                col_iyifiyat.Visibility = genel.toVisibility("1");
-                dataGrid1_iyifiyat_brand_map.Visibility = genel.toVisibility("1");
+                col_iyifiyat.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_iyifiyat_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["NEVADE"].ToString() == "1")
             {
-                col_nevade.Visibility = genel.toVisibility("1");
-                dataGrid1_nevade_brand_map.Visibility = genel.toVisibility("1");
+                col_nevade.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_nevade_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["YAPISEPETI"].ToString() == "1")
             {
-                col_yapisepeti.Visibility = genel.toVisibility("1");
-                dataGrid1_yapisepeti_brand_map.Visibility = genel.toVisibility("1");
+                col_yapisepeti.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_yapisepeti_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
 
             if (dataLayer.dbOperations.settings["ETOLYE"].ToString() == "1")
             {
-                col_etolye.Visibility = genel.toVisibility("1");
-                dataGrid1_etolye_brand_map.Visibility = genel.toVisibility("1");
+                col_etolye.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_etolye_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["ZALRATRA"].ToString() == "1")
             {
-                col_zalratra.Visibility = genel.toVisibility("1");
-                dataGrid1_zalratra_brand_map.Visibility = genel.toVisibility("1");
+                col_zalratra.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_zalratra_brand_map.Visibility = genel.GorunurlukDonustur("1");
 
             }
             if (dataLayer.dbOperations.settings["TELVAREL"].ToString() == "1")
             {
-                col_telvarel.Visibility = genel.toVisibility("1");
+                col_telvarel.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["MEDIAMARKT"].ToString() == "1")
             {
-                col_mediamarkt.Visibility = genel.toVisibility("1");
+                col_mediamarkt.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["PAZARAMA"].ToString() == "1")
             {
-                col_pazarama_code.Visibility = genel.toVisibility("1");
+                col_pazarama_code.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["IDEFIX"].ToString() == "1")
             {
-                col_idefix_code.Visibility = genel.toVisibility("1");
+                col_idefix_code.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["HOPIHOP"].ToString() == "1")
             {
-                col_hopihop.Visibility = genel.toVisibility("1");
+                col_hopihop.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["BEYMEN"].ToString() == "1")
             {
-                col_beymen.Visibility = genel.toVisibility("1");
-                dataGrid1_beymen_brand_map.Visibility = genel.toVisibility("1");
+                col_beymen.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_beymen_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
             if (dataLayer.dbOperations.settings["SUMKA"].ToString() == "1")
             {
-                col_sumka.Visibility = genel.toVisibility("1");
-                dataGrid1_sumka_brand_map.Visibility = genel.toVisibility("1");
+                col_sumka.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_sumka_brand_map.Visibility = genel.GorunurlukDonustur("1");
 
             }
             if (idefix.enable)
             {
-                col_idefix.Visibility = genel.toVisibility("1");
-                dataGrid1_idefix_brand_map.Visibility = genel.toVisibility("1");
+                col_idefix.Visibility = genel.GorunurlukDonustur("1");
+                dataGrid1_idefix_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
 
         }

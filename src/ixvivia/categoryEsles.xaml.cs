@@ -231,7 +231,7 @@ namespace ixvivia
                 Hashtable upd = new Hashtable();
                 // The store id is parsed with the invariant culture, so a decimal point is read
                 // the same way on every machine locale.
-                upd[Base64Decode("ZGF0YV9zdG9yZV9pZA==")] = genel.parseNumber(drv[Base64Decode("ZGF0YV9zdG9yZV9pZA==")].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+                upd[Base64Decode("ZGF0YV9zdG9yZV9pZA==")] = genel.doubleConvert(drv[Base64Decode("ZGF0YV9zdG9yZV9pZA==")].ToString(), System.Globalization.CultureInfo.InvariantCulture);
                 upd[Base64Decode("Y2F0ZWdvcnlJZA==")] = drv[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
                 upd[Base64Decode("bjExX2NhdGVnb3J5X2lk")] = drv[Base64Decode("bjExX2NhdGVnb3J5X2lk")].ToString();
                 upd[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")] = drv[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();

@@ -80,7 +80,7 @@ namespace ixvivia
                 // changes.
                 if ((object)KSJjhLarW4D != datacontext)
                 {
-                    yTPjhM7hspG = genel.jsonArrayToDataTable((JArray)xSdjhHNkV8s[datacontext][attributeIndex]["values"]).DefaultView;//veri kaynağını buna bağlıyoruz
+                    yTPjhM7hspG = genel.JsonToDataTable((JArray)xSdjhHNkV8s[datacontext][attributeIndex]["values"]).DefaultView;//veri kaynağını buna bağlıyoruz
                     yTPjhM7hspG.Sort = "caclulation DESC";//sıralama
                 }
                 DataTable dt = new DataTable();

@@ -34,12 +34,12 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Turns a looked-up string into a Visibility through genel.ToVisibility, so the state each
+        /// Turns a looked-up string into a Visibility through genel.GorunurlukDonustur, so the state each
         /// control gets depends entirely on the string behind the id.
         /// </summary>
         private static Visibility VisibilityOf(int id)
         {
-            return genel.ToVisibility(Text(id));
+            return genel.GorunurlukDonustur(Text(id));
         }
 
         /// <summary>

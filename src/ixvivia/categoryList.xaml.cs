@@ -146,40 +146,40 @@ namespace ixvivia
         {
             // When the settings language is "tr", each marketplace column and its context menu
             // item are collapsed; for any other language they are shown. For trendyolgo, telvarel and
-            // zalratra, column visibility comes from genel.getVisibility and only the menu item
+            // zalratra, column visibility comes from genel.GorunurlukDonustur and only the menu item
             // follows the fixed rule. Each block sets both states, so calling this again gives the
             // same result.
             if (this_function.settings["language"].ToString() == "tr")
             {
-                col_trendyolgo.Visibility = genel.getVisibility("tr");
+                col_trendyolgo.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_trendyolgo_category.Visibility = Visibility.Collapsed;
             }
             else
             {
-                col_trendyolgo.Visibility = genel.getVisibility("en");
+                col_trendyolgo.Visibility = genel.GorunurlukDonustur("en");
                 dgCategory_update_trendyolgo_category.Visibility = Visibility.Visible;
             }
 
             if (this_function.settings["language"].ToString() == "tr")
             {
-                col_telvarel.Visibility = genel.getVisibility("tr");
+                col_telvarel.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_telvarel_category.Visibility = Visibility.Collapsed;
             }
             else
             {
-                col_telvarel.Visibility = genel.getVisibility("en");
+                col_telvarel.Visibility = genel.GorunurlukDonustur("en");
                 dgCategory_update_telvarel_category.Visibility = Visibility.Visible;
             }
 
 
             if (this_function.settings["language"].ToString() == "tr")
             {
-                col_zalratra.Visibility = genel.getVisibility("tr");
+                col_zalratra.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_zalratra_category.Visibility = Visibility.Collapsed;
             }
             else
             {
-                col_zalratra.Visibility = genel.getVisibility("en");
+                col_zalratra.Visibility = genel.GorunurlukDonustur("en");
                 dgCategory_update_zalratra_category.Visibility = Visibility.Visible;
             }
 

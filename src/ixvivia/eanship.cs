@@ -12,7 +12,7 @@ namespace ixvivia
         {
             get
             {
-                if (AppConfig.Current.Values["EanShip_Status"].ToString() != "True")
+                if (SettingsStorage.SettingsDatabase.Settings["EanShip_Status"].ToString() != "True")
                 {
                     return false;
                 }

@@ -3,6 +3,7 @@ using System.Collections;
 using Newtonsoft.Json;
 
 namespace ixvivia {
+  public delegate void settings_changex();
   public static partial class entsettings {
     public static event settings_changex settings_change;
     static void run_settings_change() {
@@ -12,22 +13,26 @@ namespace ixvivia {
     public static Hashtable getSettings() {
 
       Hashtable dSettings= JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
-      CMS.SETTINGS.values.Clear();
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Clear();
       foreach (string sg in dSettings.Keys) {
         if (dSettings[(object)sg] != null) {
-          CMS.SETTINGS.values[(object)sg]=dSettings[(object)sg].ToString();
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]=dSettings[(object)sg].ToString();
         }
       }
 
-      if (CMS.SETTINGS.values.Count>0) {
+      if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Count>0) {
         Hashtable defSettings=prepareSettings();
         foreach (string sg in defSettings.Keys) {
-          if (CMS.SETTINGS.values[(object)sg]==null) {
-            CMS.SETTINGS.values[(object)sg]=defSettings[(object)sg];
+          if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]==null) {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)sg]=defSettings[(object)sg];
           }
         }
       }
-      return CMS.SETTINGS.values;
+      return PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+    }
+
+    static Hashtable prepareSettings() {
+      return JsonConvert.DeserializeObject<Hashtable>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null,400000)[(object)"data"].ToString());
     }
 
     public static void resetSettingsSave() {
@@ -48,8 +53,8 @@ namespace ixvivia {
       return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(typeof(entsettings).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name,new object[] { usettings },400000)[(object)"data"].ToString());
     }
     public static bool saveSettingsByName(string name) {
-      if (CMS.SETTINGS.values.ContainsKey(name)) {
-        return saveSettings(new Hashtable() { { name,CMS.SETTINGS.values[(object)name] } });
+      if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.ContainsKey(name)) {
+        return saveSettings(new Hashtable() { { name,PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)name] } });
       }
       return false;
     }

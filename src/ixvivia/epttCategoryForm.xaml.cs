@@ -213,7 +213,7 @@ group by e.id,e.name,ei.name
             DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
             // Both the row count and the count value are checked, so an empty result lets the
             // window close.
-            if (dataTable.Rows.Count > 0 && genel.toLong(dataTable.Rows[0]["sayi"].ToString()) > 0)
+            if (dataTable.Rows.Count > 0 && genel.longConvert(dataTable.Rows[0]["sayi"].ToString()) > 0)
             {
                 MessageBox.Show("Bu eşleştirme daha önce yapılmış.");
                 e.Cancel = true;

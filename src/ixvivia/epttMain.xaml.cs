@@ -1053,7 +1053,7 @@ namespace ixvivia
             {
                 product_ids.Add(genel.longConvert(item["product_id"].ToString()));
             }
-            if (genel.permission(typeof(updateProductsPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(product_ids).Show();
             }

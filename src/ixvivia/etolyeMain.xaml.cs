@@ -803,7 +803,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291513388)].ToString()));
             }
             // Opens the price window only if window_can_open allows it for that type.
-            if (genel.window_can_open(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 var updateProductsPriceForm = new updateProductsPrice(ids);
                 updateProductsPriceForm.Show();

@@ -21,17 +21,17 @@ namespace ixvivia
 
         public static JArray LoadAccounts()
         {
-            return JsonConvert.DeserializeObject<JArray>(ixvivia.database.webservice.call("etsy_LoadAccounts", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_LoadAccounts", new object[] { })[1].ToString());
         }
 
         public static void InitAccounts()
         {
-            ixvivia.database.webservice.call("etsy_InitAccounts", new object[] { });
+            RemoteService.ServiceClient.call("etsy_InitAccounts", new object[] { });
         }
 
         public static bool isAuthenticate()
         {
-            return JsonConvert.DeserializeObject<bool>(ixvivia.database.webservice.call("etsy_isAuthenticate", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_isAuthenticate", new object[] { })[1].ToString());
         }
 
         /// <summary>
@@ -40,57 +40,57 @@ namespace ixvivia
         /// </summary>
         public static void SelectAccount(JArray selected_all_stores, string type, JObject storeData)
         {
-            ixvivia.database.webservice.call("etsy_SelectAccount", new object[] { selected_all_stores, type, storeData });
+            RemoteService.ServiceClient.call("etsy_SelectAccount", new object[] { selected_all_stores, type, storeData });
         }
 
         public static void DeselectAccount(JArray selected_all_stores, string type, JObject storeData)
         {
-            ixvivia.database.webservice.call("etsy_DeselectAccount", new object[] { selected_all_stores, type, storeData });
+            RemoteService.ServiceClient.call("etsy_DeselectAccount", new object[] { selected_all_stores, type, storeData });
         }
         
         public static JArray GetShippingProfiles(string shop_profile_id)
         {
-            return JsonConvert.DeserializeObject<JArray>(ixvivia.database.webservice.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })[1].ToString());
         }
 
         public static void ApplyAccountChanges(JArray all_stores)
         {
-            ixvivia.database.webservice.call("etsy_ApplyAccountChanges", new object[] { all_stores });
+            RemoteService.ServiceClient.call("etsy_ApplyAccountChanges", new object[] { all_stores });
         }
 
         public static string getStoreProvider(JObject storeData,string store_code)
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_getStoreProvider", new object[] { storeData, store_code })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getStoreProvider", new object[] { storeData, store_code })[1].ToString());
         }
 
         public static void sync_product()
         {
-            ixvivia.database.webservice.call("etsy_sync_product", new object[] { });
+            RemoteService.ServiceClient.call("etsy_sync_product", new object[] { });
         }
 
         public static void sync_stock()
         {
-            ixvivia.database.webservice.call("etsy_sync_stock", new object[] { });
+            RemoteService.ServiceClient.call("etsy_sync_stock", new object[] { });
         }
 
         public static void sync_price()
         {
-            ixvivia.database.webservice.call("etsy_sync_price", new object[] { });
+            RemoteService.ServiceClient.call("etsy_sync_price", new object[] { });
         }
 
         public static void send_tracking()
         {
-            ixvivia.database.webservice.call("etsy_send_tracking", new object[] { });
+            RemoteService.ServiceClient.call("etsy_send_tracking", new object[] { });
         }
 
         public static bool refreshAuth()
         {
-            return JsonConvert.DeserializeObject<bool>(ixvivia.database.webservice.call("etsy_refreshAuth", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_refreshAuth", new object[] { })[1].ToString());
         }
 
         public static void sync_order()
         {
-            ixvivia.database.webservice.call("etsy_sync_order", new object[] { });
+            RemoteService.ServiceClient.call("etsy_sync_order", new object[] { });
         }
 
         /// <summary>
@@ -98,12 +98,12 @@ namespace ixvivia
         /// </summary>
         public static string getListingId(String sku)
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_getListingId", new object[] { sku })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getListingId", new object[] { sku })[1].ToString());
         }
 
         public static void delete_product(String sku)
         {
-            ixvivia.database.webservice.call("etsy_delete_product", new object[] { sku });
+            RemoteService.ServiceClient.call("etsy_delete_product", new object[] { sku });
         }
 
         /// <summary>
@@ -112,7 +112,7 @@ namespace ixvivia
         /// </summary>
         public static bool deleteListing(long listing_id)
         {
-            return JsonConvert.DeserializeObject<bool>(ixvivia.database.webservice.call("etsy_deleteListing", new object[] { listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_deleteListing", new object[] { listing_id })[1].ToString());
         }
 
         /// <summary>
@@ -120,10 +120,10 @@ namespace ixvivia
         /// type's shape.
         /// </summary>
         public static List<ComboBoxItemEx> shipping_profile()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("etsy_shipping_profile", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shipping_profile", new object[] { })[1].ToString()); }
 
         public static List<ComboBoxItemEx> shop_section()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("etsy_shop_section", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shop_section", new object[] { })[1].ToString()); }
 
         /// <summary>
         /// Arguments go in the order values, then receipt ID; update_listing follows the same order
@@ -131,12 +131,12 @@ namespace ixvivia
         /// </summary>
         public static string get_receipt_update(String values, String receipt_id)
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_get_receipt_update", new object[] { values, receipt_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_receipt_update", new object[] { values, receipt_id })[1].ToString());
         }
 
         public static string update_listing(String values, String listing_id)
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_update_listing", new object[] { values, listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_update_listing", new object[] { values, listing_id })[1].ToString());
         }
 
         /// <summary>
@@ -145,17 +145,27 @@ namespace ixvivia
         /// </summary>
         public static string apiRequest(String method, String url, NameValueCollection parameters)
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_apiRequest", new object[] { method, url, parameters })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_apiRequest", new object[] { method, url, parameters })[1].ToString());
         }
 
         public static string getShopId()
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_getShopId", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getShopId", new object[] { })[1].ToString());
         }
 
         public static string getMarketCode()
         {
-            return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("etsy_getMarketCode", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getMarketCode", new object[] { })[1].ToString());
+        }
+
+        public static string getAccessToken(string code)
+        {
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getAccessToken", new object[] { code })[1].ToString());
+        }
+
+        public static void loadUserInfo()
+        {
+            RemoteService.ServiceClient.call("etsy_loadUserInfo", new object[] { });
         }
     }
 }

@@ -563,7 +563,7 @@ namespace ixvivia
                 string text = "";
                 foreach (DataRowView dataRowView in this.dt_product_farmaborsa.SelectedItems)
                 {
-                    if (genel.t4tJB6LdnY(dataRowView["farmaborsa_item"].ToString()) > 0)
+                    if (genel.intConvert(dataRowView["farmaborsa_item"].ToString()) > 0)
                     {
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(new Hashtable
                         {
@@ -722,7 +722,7 @@ namespace ixvivia
             {
                 list.Add(genel.longConvert(dataRowView["Product_id"].ToString()));
             }
-            if (genel.IE3Q66DVOw(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(list).Show();
             }
@@ -799,7 +799,7 @@ namespace ixvivia
             }
             foreach (DataRowView dataRowView in this.dt_product_farmaborsa.SelectedItems)
             {
-                if (genel.t4tJB6LdnY(dataRowView["progress"].ToString()) > 0)
+                if (genel.intConvert(dataRowView["progress"].ToString()) > 0)
                 {
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(new Hashtable
                     {
@@ -1010,7 +1010,7 @@ namespace ixvivia
                             if (jobject2["visibility"].ToString() != "Visible")
                             {
                                 dataGridColumn2.Visibility = ((jobject2["visibility"].ToString() == "True") ? Visibility.Visible : Visibility.Collapsed);
-                                dataGridColumn2.DisplayIndex = genel.t4tJB6LdnY(jobject2["index"].ToString());
+                                dataGridColumn2.DisplayIndex = genel.intConvert(jobject2["index"].ToString());
                                 continue;
                             }
                             dataGridColumn2.Visibility = ((jobject2["visibility"].ToString() == "True") ? Visibility.Visible : Visibility.Collapsed);

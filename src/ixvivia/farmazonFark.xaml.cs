@@ -267,7 +267,7 @@ namespace ixvivia
             params_detay_kayit[""] = "";
             params_detay_kayit[""] = rowview[""].ToString();
             params_detay_kayit[""] = 0;
-            params_detay_kayit[""] = "" + DateTime.Now.ToString(genel.setting_date);
+            params_detay_kayit[""] = "" + DateTime.Now.ToString(genel.vYVzSV9f9r);
             // The detail record follows the same rule: update if one exists, otherwise insert.
             if (ds_detay.Rows.Count == 0)
             {
@@ -1023,7 +1023,7 @@ namespace ixvivia
                     var sql = "update products set status_id=1,mp_kdv=@kdv where mp_id=@product_id";
                     var params_sql = new Hashtable();
                     params_sql["@product_id"] = item[3].ToString();
-                    params_sql["@kdv"] = genel.kdvConvert(comboBox_kdv.Text);
+                    params_sql["@kdv"] = genel.doubleConvert(comboBox_kdv.Text);
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, params_sql);
                 }
                 // The list is reloaded once after all updates.

@@ -862,7 +862,7 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(row["productId"].ToString()));
             }
-            if (genel.formPermission(typeof(updateProductsPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(ids).Show();
             }

@@ -155,11 +155,11 @@ namespace ixvivia
             {
                 if (optionforms.GetData_["n11"].ToString() == "0")
                 {
-                    n11_defination.Visibility = genel.def("0");
+                    n11_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["gittigidiyor"].ToString() == "0")
                 {
-                    gg_defination.Visibility = genel.def("0");
+                    gg_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["trendyol"].ToString() == "0")
                 {
@@ -167,122 +167,122 @@ namespace ixvivia
                     // are off. If just one is on, the field stays visible.
                     if (optionforms.GetData_["flo"].ToString() == "0")
                     {
-                        trendyol_flo_option_label.Visibility = genel.def("0");
-                        trendyol_flo_option_name.Visibility = genel.def("0");
+                        trendyol_flo_option_label.Visibility = genel.GorunurlukDonustur("0");
+                        trendyol_flo_option_name.Visibility = genel.GorunurlukDonustur("0");
                     }
-                    trd_defination.Visibility = genel.def("0");
+                    trd_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["hb"].ToString() == "0")
                 {
-                    hb_defination.Visibility = genel.def("0");
+                    hb_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["ae"].ToString() == "0")
                 {
-                    ae_defination.Visibility = genel.def("0");
-                    aliexpress_option_label.Visibility = genel.def("0");
-                    aliexpress_option_name.Visibility = genel.def("0");
-                    aliexpress_column.Visibility = genel.def("0");
+                    ae_defination.Visibility = genel.GorunurlukDonustur("0");
+                    aliexpress_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    aliexpress_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    aliexpress_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["ciceksepeti"].ToString() == "0")
                 {
-                    ciceksepeti_defination.Visibility = genel.def("0");
+                    ciceksepeti_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["flo"].ToString() == "0")
                 {
-                    flo_defination.Visibility = genel.def("0");
+                    flo_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
 
                 if (optionforms.GetData_["modanisa"].ToString() == "0")
                 {
-                    modanisa_defination.Visibility = genel.def("0");
-                    modanisa_option_name.Visibility = genel.def("0");
-                    modanisa_option_label.Visibility = genel.def("0");
+                    modanisa_defination.Visibility = genel.GorunurlukDonustur("0");
+                    modanisa_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    modanisa_option_label.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["pazarama"].ToString() == "0")
                 {
-                    pazarama_defination.Visibility = genel.def("0");
+                    pazarama_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["etsy"].ToString() == "0")
                 {
-                    etsy_defination.Visibility = genel.def("0");
-                    etsy_option_label.Visibility = genel.def("0");
-                    etsy_option_name.Visibility = genel.def("0");
-                    etsy_column.Visibility = genel.def("0");
+                    etsy_defination.Visibility = genel.GorunurlukDonustur("0");
+                    etsy_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    etsy_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    etsy_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["vodafonemall"].ToString() == "0")
                 {
-                    vodafonemall_defination.Visibility = genel.def("0");
+                    vodafonemall_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["n11pro"].ToString() == "0")
                 {
-                    n11pro_defination.Visibility = genel.def("0");
+                    n11pro_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["nevade"].ToString() == "0")
                 {
-                    nevade_defination.Visibility = genel.def("0");
+                    nevade_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["bisifirat"].ToString() == "0")
                 {
-                    bisifirat_defination.Visibility = genel.def("0");
+                    bisifirat_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["morhipo"].ToString() == "0")
                 {
-                    morhipo_option_label.Visibility = genel.def("0");
-                    morhipo_option_name.Visibility = genel.def("0");
+                    morhipo_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    morhipo_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["akakce"].ToString() == "0")
                 {
-                    akakce_option_label.Visibility = genel.def("0");
-                    akakce_option_name.Visibility = genel.def("0");
+                    akakce_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    akakce_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["wish"].ToString() == "0")
                 {
-                    wish_option_label.Visibility = genel.def("0");
-                    wish_option_name.Visibility = genel.def("0");
-                    wish_column.Visibility = genel.def("0");
+                    wish_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    wish_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    wish_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["iyifiyat"].ToString() == "0")
                 {
-                    iyifiyat_option_label.Visibility = genel.def("0");
-                    iyifiyat_option_name.Visibility = genel.def("0");
-                    iyifiyat_column.Visibility = genel.def("0");
+                    iyifiyat_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    iyifiyat_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    iyifiyat_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["joom"].ToString() == "0")
                 {
-                    joom_option_label.Visibility = genel.def("0");
-                    joom_option_name.Visibility = genel.def("0");
+                    joom_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    joom_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["yapisepeti"].ToString() == "0")
                 {
-                    yapisepeti_option_label.Visibility = genel.def("0");
-                    yapisepeti_option_name.Visibility = genel.def("0");
-                    yapisepeti_column.Visibility = genel.def("0");
+                    yapisepeti_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    yapisepeti_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    yapisepeti_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["sumka"].ToString() == "0")
                 {
-                    sumka_option_label.Visibility = genel.def("0");
-                    sumka_option_name.Visibility = genel.def("0");
-                    sumka_column.Visibility = genel.def("0");
+                    sumka_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    sumka_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    sumka_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 // The "bonus" flag controls the Beymen controls and the Beymen column below.
                 if (optionforms.GetData_["bonus"].ToString() == "0")
                 {
-                    beymen_option_name.Visibility = genel.def("0");
-                    beymen_option_label.Visibility = genel.def("0");
+                    beymen_option_name.Visibility = genel.GorunurlukDonustur("0");
+                    beymen_option_label.Visibility = genel.GorunurlukDonustur("0");
                 }
                 // The E-Ticaret field is hidden first and shown again only if the check below
                 // finds at least one enabled marketplace. Keep these two steps in this order.
-                eticaret_option_label.Visibility = genel.def("0");
-                eticaret_option_name.Visibility = genel.def("0");
+                eticaret_option_label.Visibility = genel.GorunurlukDonustur("0");
+                eticaret_option_name.Visibility = genel.GorunurlukDonustur("0");
 
                 // Idefix and Aliexpress Ru read their own enable fields here instead of GetData_.
                 if (!idefix.enable)
                 {
-                    idefix_defination.Visibility = genel.def("0");
+                    idefix_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (!aliexpressRu.enable)
                 {
-                    aliexpressRu_defination.Visibility = genel.def("0");
+                    aliexpressRu_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
 
                 #region eticaret
@@ -307,27 +307,27 @@ namespace ixvivia
                     optionforms.GetData_["hb"].ToString() == "1" ||
                     optionforms.GetData_["wish"].ToString() == "1")
                 {
-                    eticaret_option_label.Visibility = genel.def("1");
-                    eticaret_option_name.Visibility = genel.def("1");
+                    eticaret_option_label.Visibility = genel.GorunurlukDonustur("1");
+                    eticaret_option_name.Visibility = genel.GorunurlukDonustur("1");
                 }
                 #endregion
 
                 if (optionforms.GetData_["amazon"].ToString() == "0")
                 {
-                    amazon_option_label.Visibility = genel.def("0");
-                    amazon_option_name.Visibility = genel.def("0");
+                    amazon_option_label.Visibility = genel.GorunurlukDonustur("0");
+                    amazon_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["joom"].ToString() == "0")
                 {
-                    joom_column.Visibility = genel.def("0");
+                    joom_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["zalratra"].ToString() == "0")
                 {
-                    zalratra_defination.Visibility = genel.def("0");
+                    zalratra_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
                 if (optionforms.GetData_["bonus"].ToString() == "0")
                 {
-                    beymen_column.Visibility = genel.def("0");
+                    beymen_column.Visibility = genel.GorunurlukDonustur("0");
                 }
 
                 // Each enabled Mirakl integration gets a button created at runtime. The button's

@@ -527,7 +527,7 @@ namespace ixvivia
         private static decimal netPrice(DataRowView order, string priceKey, DataRow product, decimal vatFactor)
         {
             double price = genel.doubleConvert(order[priceKey].ToString(), CultureInfo.InvariantCulture);
-            return Math.Round(Convert.ToDecimal(genel.currencyConvert(price, Superstrings.currencyDefault, product[Superstrings.currency].ToString())) / vatFactor, 2);
+            return Math.Round(Convert.ToDecimal(genel.DovizCevir(price, Superstrings.currencyDefault, product[Superstrings.currency].ToString())) / vatFactor, 2);
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace ixvivia
             link[Superstrings.linkSource] = Superstrings.linkSourceValue;
             link[Superstrings.dn] = order[genel.dn].ToString();
             link[Superstrings.isDeleted] = 0;
-            link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.dateFormat);
+            link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.vYVzSV9f9r);
             if (links.Rows.Count == 0)
             {
                 vt.addProductLink(link);

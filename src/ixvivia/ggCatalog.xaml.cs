@@ -126,9 +126,9 @@ namespace ixvivia {
                 {
                     // IDs and keys are parsed to int through the shared helper so they can be
                     // compared directly in SpecCombo_SelectionChanged.
-                    this.specIds[index] = ixvivia.genel.t4tJB6LdnY(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021)].ToString());
-                    this.specKeys[index] = ixvivia.genel.t4tJB6LdnY(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269350098)].ToString());
-                    this.childSpecKeys[index] = ixvivia.genel.t4tJB6LdnY(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51570722)].ToString());
+                    this.specIds[index] = ixvivia.genel.intConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301862021)].ToString());
+                    this.specKeys[index] = ixvivia.genel.intConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269350098)].ToString());
+                    this.childSpecKeys[index] = ixvivia.genel.intConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51570722)].ToString());
                     // Only rows whose type is in supportedTypes get a control; the rest stay null
                     // and are skipped both when placing controls and when searching.
                     if (supportedTypes.Contains(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647988007)].ToString()))
@@ -249,21 +249,21 @@ namespace ixvivia {
                 // The combo's Tag holds its row index, set when the combo was built, so
                 // childSpecKeys is looked up by that same position; a value of 0 or less means no
                 // dependent specification.
-                if ((this.childSpecKeys[ixvivia.genel.t4tJB6LdnY(combo.Tag.ToString())] > 0))
+                if ((this.childSpecKeys[ixvivia.genel.intConvert(combo.Tag.ToString())] > 0))
                 {
                     for (int i = 0; (i < this.specInputs.Length); i++)
                     {
                         // Every input whose specKeys entry equals this combo's child key is
                         // refreshed, so one choice can repopulate several lists; rows without an
                         // input are skipped through the null check.
-                        if (((this.specKeys[i] == this.childSpecKeys[ixvivia.genel.t4tJB6LdnY(combo.Tag.ToString())]) 
+                        if (((this.specKeys[i] == this.childSpecKeys[ixvivia.genel.intConvert(combo.Tag.ToString())]) 
                                     && ((combo.SelectedItem != null) 
                                     && (this.specInputs[i] != null))))
                         {
                             // The dependent list is reloaded from the selected item's row, so
                             // SelectedItem must be a DataRowView, which holds because every combo
                             // is bound to a DataTable's DefaultView.
-                            int selectedValue = ixvivia.genel.t4tJB6LdnY(((System.Data.DataRowView)(combo.SelectedItem))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25775235)].ToString());
+                            int selectedValue = ixvivia.genel.intConvert(((System.Data.DataRowView)(combo.SelectedItem))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25775235)].ToString());
                             ((System.Windows.Controls.ComboBox)(this.specInputs[i])).ItemsSource = null;
                             ((System.Windows.Controls.ComboBox)(this.specInputs[i])).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GvBPXoaaUo(this.specIds[i].ToString(), selectedValue).DefaultView;
                         }
@@ -295,7 +295,7 @@ namespace ixvivia {
         {
             // The search runs on every keystroke; the count box is parsed through the helper, so
             // its behaviour on empty or non-numeric text depends on that helper.
-            System.Data.DataTable result = gg.xdeE827neWj(categoryCode, gg_catalog_search.Text, 1, ixvivia.genel.t4tJB6LdnY(gg_catalog_count.Text));
+            System.Data.DataTable result = gg.xdeE827neWj(categoryCode, gg_catalog_search.Text, 1, ixvivia.genel.intConvert(gg_catalog_count.Text));
             catalog_list.ItemsSource = result.DefaultView;
         }
     }

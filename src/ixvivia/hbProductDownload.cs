@@ -20,8 +20,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Forms;
 using System.Windows.Threading;
-using static ixvivia.hb_product_clss;
-using static ixvivia.statustAPP;
 
 namespace ixvivia
 {

@@ -1240,7 +1240,7 @@ namespace ixvivia
                 p.Add(genel.longConvert(d["id"].ToString()));
             }
 
-            if (genel.form_can_open(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 updateProductsPrice dd = new updateProductsPrice(p);
                 dd.Show();

@@ -29,7 +29,7 @@ namespace ixvivia
         /// Clears the flag again. It also makes no remote call, and calls already in progress are
         /// not stopped.
         /// </summary>
-        public static void Dx5jjdsDejD()
+        public static void stop()
         {
             enable = false;
         }
@@ -120,7 +120,7 @@ namespace ixvivia
                 c
             }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-51722186 ^ -51720512)].ToString());
         }
-        public static long CVEjjabVCe7(long a, string c)
+        public static long setImage(long a, string c)
         {
             return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99971730), new object[]
             {
@@ -408,14 +408,14 @@ namespace ixvivia
                 a
             }, 400000);
         }
-        public static DataTable MxRj8CGThMo()
+        public static DataTable getNotifications()
         {
             // Json.NET builds the DataTable's columns from the first row of the reply, so a column
             // missing or null there can give a wrong column type. An empty array gives a table
             // with no columns.
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626220792), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269717340)].ToString());
         }
-        public static void RLoj8ckElWC(JArray a)
+        public static void readMarkNotification(JArray a)
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458548515), new object[]
             {

@@ -308,7 +308,7 @@ namespace ixvivia
                         DataTable dtsaw = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("eski_fark_path", parameters);
                         // When no row comes back, kdv is 0. For kdv 18, (100 + 18) / 100 gives
                         // 1.18.
-                        float kdv = dtsaw.Rows.Count > 0 ? genel.floatParse(dtsaw.Rows[0]["kdv"].ToString(), CultureInfo.InvariantCulture) : 0;
+                        float kdv = dtsaw.Rows.Count > 0 ? genel.floatConvert(dtsaw.Rows[0]["kdv"].ToString(), CultureInfo.InvariantCulture) : 0;
                         float kdvCarpan = (100 + kdv) / 100;
                         // Nothing is written when the lookup returns no row, though both grids
                         // still refresh.

@@ -43,7 +43,7 @@ namespace ixvivia
 
                 // On first load the box is empty, so the day count is whatever bos_kontrol_integer
                 // returns for empty text, e.g. 0 gives a single-day range.
-                int day = genel.bos_kontrol_integer(this.hepsijet_availableDay.Text);
+                int day = genel.intConvert(this.hepsijet_availableDay.Text);
                 gun = DateTime.Now;
                 // With 3 days from 2024-05-10 the range is
                 // startDate=2024-05-10&endDate=2024-05-13.
@@ -58,7 +58,7 @@ namespace ixvivia
                         // a count, kept only when above zero.
                         foreach (Newtonsoft.Json.Linq.JObject item in response["message"][0]["value"][0]["value"][0]["value"])
                         {
-                            if (genel.bos_kontrol_integer(item["key"].ToString()) > 0)
+                            if (genel.intConvert(item["key"].ToString()) > 0)
                             {
                                 hepsijet_deliveryDate.Items.Add(new ComboBoxItemEx(item["value"].ToString(), item["value"].ToString()));
                             }
@@ -94,7 +94,7 @@ namespace ixvivia
             {
                 // The order number is passed as the shipment id together with the picked date
                 // string.
-                hepsijet.createShipment(new List<long>() { genel.bos_kontrol_integer(dr["siparis_numara"].ToString()) }, true, hepsijet_deliveryDate.SelectedValue.ToString());
+                hepsijet.createShipment(new List<long>() { genel.intConvert(dr["siparis_numara"].ToString()) }, true, hepsijet_deliveryDate.SelectedValue.ToString());
             }
             MessageBox.Show("Güncelleme tamamlanmıştır.");
             this.Close();

@@ -50,7 +50,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogMode.Exception, "", "", "ideasoftGetCodeForm getCode Hata: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ideasoftGetCodeForm getCode Hata: " + err.ToString(), 0, null);
             }
         }
 
@@ -118,7 +118,7 @@ namespace ixvivia
                     }
 
                     System.Windows.MessageBox.Show(ErrorResponse);
-                    Logger.Log(Logger.LogMode.Error, "", "", "ideasoftGetCodeForm getAccsesToken Hata: " + ErrorResponse, 0, null);
+                    Logging.LogHelper.writeLog(1, "", "", "ideasoftGetCodeForm getAccsesToken Hata: " + ErrorResponse, 0, null);
                 }
             }
 
@@ -138,7 +138,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.Log(Logger.LogMode.Exception, "", "", "ideasoftGetCodeForm WebBrowser1_Navigated1 Hata: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ideasoftGetCodeForm WebBrowser1_Navigated1 Hata: " + ex.ToString(), 0, null);
                 System.Windows.MessageBox.Show("Kod alnırken hata aldı. Bu yüzden kodu siteden ayarlar kısmından manuel almanız gerekmektedir. Hata detayı: " + ex.ToString());
             }
         }

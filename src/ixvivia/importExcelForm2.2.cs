@@ -45,26 +45,26 @@ namespace ixvivia
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938389484)] = setting_quantity_add.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368028309) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136296);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37957088)] = setting_quantity_interest.IsChecked == true ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600607862) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699289220);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996416123)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224529609);
-            // The session fields are copied from AppSession.Current as they are at this moment. A
+            // The session fields are copied from AccountSession as they are at this moment. A
             // later login or logout does not change a record already built.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309371760)] = AppSession.Current.UserId;
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912310998)] = AppSession.Current.customer_id;
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848375957)] = AppSession.Current.SessionKey;
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309371760)] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1912310998)] = ixvivia.Software.AccountSession.customer_id;
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848375957)] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
             // The first and last name are joined with the string between them. If either part is
             // null, string concatenation treats it as empty, so only the separator and the other
             // part remain.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002946510)] = AppSession.Current.FirstName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992410) + AppSession.Current.LastName;
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002946510)] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992410) + ixvivia.Software.AccountSession.ysrEcGQcimL;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213553040)] = FileName.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644852825)] = p_id.Text;
-            // The product code is passed through genel.Truncate with a limit of 100. Barcode,
+            // The product code is passed through genel.Kisalt with a limit of 100. Barcode,
             // GTIN, MPN and name below use 255. Keep these limits in step with whatever receives
             // the record.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864429274)] = genel.Truncate(p_productCode.Text, 100);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864429274)] = genel.Kisalt(p_productCode.Text, 100);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794900851)] = pov_parentProductCode.Text;
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310165984)] = genel.Truncate(p_barcode.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983479630)] = genel.Truncate(p_gtin.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796628501)] = genel.Truncate(p_mpn.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766872555)] = genel.Truncate(p_productName.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310165984)] = genel.Kisalt(p_barcode.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983479630)] = genel.Kisalt(p_gtin.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796628501)] = genel.Kisalt(p_mpn.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766872555)] = genel.Kisalt(p_productName.Text, 255);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480044772)] = p_productSubName.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540545528)] = p_productSubName2.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541086563)] = p_magaza_template.Text;
@@ -106,7 +106,7 @@ namespace ixvivia
             }
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63101523)] = p_gg_cargo_price.Text;
             // The currency text is cut to 5 characters before it is sent.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300735531)] = genel.Truncate(p_currencyType.Text, 5);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300735531)] = genel.Kisalt(p_currencyType.Text, 5);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532282650)] = p_kdv_id.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733185224)] = p_hb_sku.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386266437)] = p_hb_dispatch_time.Text;
@@ -159,8 +159,8 @@ namespace ixvivia
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622659348)] = p_wish_shipment_price.Text;
             // The brand is limited to 100 characters and the model to 255, matching the limits
             // used for the identifiers above.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517540650)] = genel.Truncate(pc_marka.Text, 100);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849502865)] = genel.Truncate(pc_model.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517540650)] = genel.Kisalt(pc_marka.Text, 100);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849502865)] = genel.Kisalt(pc_model.Text, 255);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539032618)] = pc_seri.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034367819)] = pc_hacim.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569660810)] = pc_yil.Text;
@@ -170,18 +170,18 @@ namespace ixvivia
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701550438)] = pc_desen.Text;
             // Only the five free fields are truncated. The other pc_ values go out at their full
             // length.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368759741)] = genel.Truncate(pc_alan1.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37958218)] = genel.Truncate(pc_alan2.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700163608)] = genel.Truncate(pc_alan3.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969326867)] = genel.Truncate(pc_alan4.Text, 255);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356853942)] = genel.Truncate(pc_alan5.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368759741)] = genel.Kisalt(pc_alan1.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37958218)] = genel.Kisalt(pc_alan2.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700163608)] = genel.Kisalt(pc_alan3.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969326867)] = genel.Kisalt(pc_alan4.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356853942)] = genel.Kisalt(pc_alan5.Text, 255);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64509997)] = pc_gender.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724065934)] = picture_path.Text;
             // This key is always sent as an empty string, whatever has been entered in the window.
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80509630)] = "";
             // The picture URL is truncated to 255 characters, while the picture path above is sent
             // unchanged.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738694913)] = genel.Truncate(picture_url.Text, 255);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738694913)] = genel.Kisalt(picture_url.Text, 255);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117036795)] = picture_group_code.Text;
             // JArray.FromObject serializes the list contents as they are at this point. Items
             // added to jsonList1–4 or product_specs afterwards do not appear in the record.

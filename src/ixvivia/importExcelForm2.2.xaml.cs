@@ -125,7 +125,7 @@ namespace ixvivia
 
                 JArray a = genel.importExceltoData(setEColumn());
 
-                dataGrid1.ItemsSource = genel.convertToDatatable(a).DefaultView;
+                dataGrid1.ItemsSource = genel.JsonToDataTable(a).DefaultView;
 
             }
             catch (Exception ex)

@@ -19,16 +19,5 @@ namespace ixvivia
     /// </summary>
     public partial class importExcelForm2 : Window, System.Windows.Markup.IStyleConnector
     {
-        [System.Diagnostics.DebuggerNonUserCode()]
-        [System.CodeDom.Compiler.GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        void System.Windows.Markup.IStyleConnector.Connect(int connectionId, object target)
-        {
-            if ((connectionId == 389))
-            {
-                ((System.Windows.Controls.Button)(target)).Click += new System.Windows.RoutedEventHandler(this.feed_insert_into_account_Click);
-                return;
-            }
-        }
     }
 }

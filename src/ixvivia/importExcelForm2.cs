@@ -1,18 +1,9 @@
 using e5maRXEyYc1fIZdgEjFZ;
-using g5lNEhyxbZgKYzA48txLU;
-using GBjE4lyT6UFaLn2EVx8wBB;
-using IUptaUmb0GIwzEbjNNtE8gj;
-using m0320tjAAQaEXlQJswe0;
-using M9QRA6t5vnxJG2yq0Ym;
-using MHh83dlC4TP13EwQBja;
 using Microsoft.Win32;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using o8vdxHldDXK9BLKtzIu;
 using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
-using r5tB92F0P75ZXEvrfQMS.ldNSTFBqCUCvIVkRfEtE;
-using rVYlURhUt1PJzVE7PONun;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -20,7 +11,6 @@ using System.Linq;
 using System.Runtime.Serialization.Json;
 using System.Windows;
 using System.Windows.Controls;
-using X26SdEhlBEN9vOLxVcxZvNJJ;
 using Zen.Barcode;
 
 namespace ixvivia

@@ -18,16 +18,13 @@ namespace ixvivia {
     /// Interaction logic for importXmlForm.xaml
     /// </summary>
     public partial class importXmlForm : System.Windows.Window {
-        List<ComboBoxItemEx> product_tags;
         /// <summary>
         /// An empty id or an empty name leaves product_tags unchanged. The id is checked first, and
         /// the name is checked only after it.
         /// </summary>
         private void AddProductTag(string tagName, string tagId)
         {
-            atVnXJEHGSAeWEmKyNW1 customTag = new atVnXJEHGSAeWEmKyNW1();
-            customTag.Id = tagId;
-            if (customTag.Id == "")
+            if (tagId == "")
             {
                 return;
             }
@@ -35,9 +32,9 @@ namespace ixvivia {
             {
                 return;
             }
-            // Adds only when no existing entry in product_tags satisfies the customTag predicate.
-            if (product_tags.Where(customTag.BBREHHSfmV1).Count() == 0) {
-                product_tags.Add(new ComboBoxItemEx(tagName, customTag.Id));
+            // Adds only when no existing entry in product_tags has this id.
+            if (product_tags.Where(x => x.id == tagId).Count() == 0) {
+                product_tags.Add(new ComboBoxItemEx(tagName, tagId));
             }
         }
     }

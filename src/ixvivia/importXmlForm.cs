@@ -12,7 +12,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Xml.Serialization;
-using static ixvivia_Module.Draw_Manager;
 
 
 namespace ixvivia
@@ -34,7 +33,7 @@ namespace ixvivia
 
         private void xml_specs_add(object sender, RoutedEventArgs e)
         {
-            KyEjQDGhN9n.Add(new xml_import.spec());
+            specItems.Add(new XmlSpecItem());
             xml_specs_list_render();
         }
 
@@ -43,15 +42,15 @@ namespace ixvivia
             // ItemsSource is cleared first because assigning the same collection again would not
             // make the list redraw added or removed rows.
             xml_specs_list.ItemsSource = null;
-            xml_specs_list.ItemsSource = KyEjQDGhN9n;
+            xml_specs_list.ItemsSource = specItems;
         }
 
         private void xml_specs_remove(object sender, RoutedEventArgs e)
         {
             var sel_items = xml_specs_list.SelectedItems;
-            foreach (xml_import.spec r in sel_items)
+            foreach (XmlSpecItem r in sel_items)
             {
-                KyEjQDGhN9n.Remove(r);
+                specItems.Remove(r);
             }
             xml_specs_list_render();
         }

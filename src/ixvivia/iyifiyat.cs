@@ -17,23 +17,23 @@ namespace ixvivia
         public static void stop() { enable = false; }
 
         public static void autosync()
-        { ixvivia.database.webservice.call("iyifiyat_autosync", null, 400000); }
+        { RemoteService.ServiceClient.call("iyifiyat_autosync", null, 400000); }
         public static void InitService()
-        { ixvivia.database.webservice.call("iyifiyat_InitService", null, 400000); }
+        { RemoteService.ServiceClient.call("iyifiyat_InitService", null, 400000); }
         public static void SendCancelSms()
-        { ixvivia.database.webservice.call("iyifiyat_SendCancelSms", null, 400000); }
+        { RemoteService.ServiceClient.call("iyifiyat_SendCancelSms", null, 400000); }
         public static List<ComboBoxItemEx> getWarehouses()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("iyifiyat_getWarehouses", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getWarehouses", null, 400000)[1].ToString()); }
         /// <summary>
         /// The category ID is sent as the only argument; the service decides which entries come
         /// back.
         /// </summary>
         public static List<ComboBoxItemEx> getCategory(long categoryID)
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(ixvivia.database.webservice.call("iyifiyat_getCategory", new object[] { categoryID }, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getCategory", new object[] { categoryID }, 400000)[1].ToString()); }
         public static DataTable LoadProvider()
-        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("iyifiyat_LoadProvider", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("iyifiyat_LoadProvider", null, 400000)[1].ToString()); }
         public static string LoadSellerCentralID(string key, string a)
-        { return JsonConvert.DeserializeObject<string>(ixvivia.database.webservice.call("iyifiyat_LoadSellerCentralID", new object[] { key, a }, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("iyifiyat_LoadSellerCentralID", new object[] { key, a }, 400000)[1].ToString()); }
         /// <summary>
         /// Built locally with no service call; a fresh list is created on every call, so callers
         /// may change it freely.

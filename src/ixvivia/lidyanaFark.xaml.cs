@@ -65,7 +65,7 @@ namespace ixvivia
 			lidyana_guids.Clear();
 			try
 			{
-				DataTable dataTable = lidyana.FC5FJB7VafX();
+				DataTable dataTable = lidyana.productExport();
 				foreach (DataRow row in dataTable.Rows)
 				{
 					Hashtable hashtable = new Hashtable();

@@ -571,7 +571,7 @@ namespace ixvivia
                         ht["date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                         ht["barcode"] = item["barcode"].ToString();
                         ht["description"] = "Lidyana Pasife Alındı";
-                        ht["product_id"] = genel.idConvert(item["Id"].ToString());
+                        ht["product_id"] = genel.longConvert(item["Id"].ToString());
                         productRequest.syncLogSave(ht);
 
                         string sql = "select * from products where main_barcode=@barcode";
@@ -589,7 +589,7 @@ namespace ixvivia
                                 xx["date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
                                 xx["barcode"] = item["barcode"].ToString();
                                 xx["description"] = "Lidyana Pasife Alındı";
-                                xx["product_id"] = genel.idConvert(variant["Id"].ToString());
+                                xx["product_id"] = genel.longConvert(variant["Id"].ToString());
                                 productRequest.syncLogSave(xx);
                             }
                         }

@@ -793,9 +793,9 @@ namespace ixvivia
                             else
                             {
                                 vodafonemall_alternativeCargoCompany.SelectedValue = "";
-                                vodafonemall_alternativeCargoCompany_label.Visibility = genel.toVisibility("Hidden");
-                                vodafonemall_alternativeCargoCompany.Visibility = genel.toVisibility("Hidden");
-                                vodafonemall_alternativeCargoCompany_info.Visibility = genel.toVisibility("Hidden");
+                                vodafonemall_alternativeCargoCompany_label.Visibility = genel.GorunurlukDonustur("Hidden");
+                                vodafonemall_alternativeCargoCompany.Visibility = genel.GorunurlukDonustur("Hidden");
+                                vodafonemall_alternativeCargoCompany_info.Visibility = genel.GorunurlukDonustur("Hidden");
                             }
                         }
                     }

@@ -6,7 +6,7 @@ namespace ixvivia {
     /// <summary>
     /// MagazaTemplateForm.xaml etkileşim mantığı
     /// </summary>
-    public partial class magazaTemplateForm : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class magazaTemplateForm : Window {
         /// <summary>
         /// This is the id passed to the constructor. It is public, so callers can read which
         /// template the window was opened for.

@@ -201,9 +201,9 @@ namespace ixvivia
                     // The alternative choice is cleared before it is hidden, so a hidden value is
                     // not kept with the template.
                     vodafonemall_alternativeCargoCompany.SelectedValue = "";
-                    vodafonemall_alternativeCargoCompany_label.Visibility = genel.toVisibility("Collapsed");
-                    vodafonemall_alternativeCargoCompany.Visibility = genel.toVisibility("Collapsed");
-                    vodafonemall_alternativeCargoCompany_info.Visibility = genel.toVisibility("Collapsed");
+                    vodafonemall_alternativeCargoCompany_label.Visibility = genel.GorunurlukDonustur("Collapsed");
+                    vodafonemall_alternativeCargoCompany.Visibility = genel.GorunurlukDonustur("Collapsed");
+                    vodafonemall_alternativeCargoCompany_info.Visibility = genel.GorunurlukDonustur("Collapsed");
                 }
             }
         }

@@ -79,7 +79,7 @@ namespace ixvivia
                         }
                         else if (store_name == "ciceksepeti" || store_name == "n11" || store_name == "hepsiburada" || store_name == "etsy_com" || store_name == "idefix" || store_name == "milanuno")
                         {
-                            check_box.Content = genel.firstCharToUpper(store_name);
+                            check_box.Content = genel.BasHarfleriBuyut(store_name);
                         }
                         else
                         {

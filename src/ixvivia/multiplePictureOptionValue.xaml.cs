@@ -49,7 +49,7 @@ namespace ixvivia
         {
             ComboBoxItemEx comboBoxItemEx = (ComboBoxItemEx)multiple_picture_option_value_combobox.SelectedValue;
             // This needs a selected item. Saving before any selection leaves "picture" unset.
-            parameters["picture"] = genel.firstCharToUpper(comboBoxItemEx.id.ToString());
+            parameters["picture"] = genel.BasHarfleriBuyut(comboBoxItemEx.id.ToString());
         }
 
         //Kaydet butonuna basıldığında en başta idleri çekiyor sonrasındada idleri güncelliyor

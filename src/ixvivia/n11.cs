@@ -11,7 +11,7 @@ using System.Net;
 namespace ixvivia
 {
     /// <summary>
-    /// Static helper whose members forward to the remote service through webServis.call, mostly
+    /// Static helper whose members forward to the remote service through RemoteService.ServiceClient.call, mostly
     /// with the same 400000 value as the last argument. Each returning member reads the "r" field
     /// of the reply, turns it back into JSON text and deserializes that into the declared return
     /// type.
@@ -190,8 +190,8 @@ namespace ixvivia
             return JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("N11_Hariten_Kontrol", null, 400000)["r"]).ToString());
         }
         /// <summary>
-        /// The JObject is passed to webServis.call as an argument object, not as pre-serialized
-        /// text. How it is encoded is left to webServis.
+        /// The JObject is passed to RemoteService.ServiceClient.call as an argument object, not as pre-serialized
+        /// text. How it is encoded is left to RemoteService.ServiceClient.
         /// </summary>
         public static void N11_Urun_Onbellek_Guncelle(JObject jObject, bool onlyOne)
         {
@@ -379,7 +379,7 @@ namespace ixvivia
         public static JArray IsPost(JObject myParameters, string u)
         {
             // Runs before the request is created so that it applies to this connection.
-            genel.SertifikaOnay();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {
@@ -467,7 +467,7 @@ namespace ixvivia
             }, 400000)["r"]).ToString());
         }
         /// <summary>
-        /// The Hashtable is handed to webServis.call as is. The reply's "r" must be a JSON string.
+        /// The Hashtable is handed to RemoteService.ServiceClient.call as is. The reply's "r" must be a JSON string.
         /// </summary>
         public static string N11_Parametre_Gonder(Hashtable parametreler)
         {
@@ -528,7 +528,7 @@ namespace ixvivia
             }, 400000)["r"]).ToString());
         }
         /// <summary>
-        /// The whole table goes in one call. Its rows and columns are encoded by webServis.call,
+        /// The whole table goes in one call. Its rows and columns are encoded by RemoteService.ServiceClient.call,
         /// not here.
         /// </summary>
         public static void N11_Queue_Update(DataTable dt)
@@ -536,6 +536,25 @@ namespace ixvivia
             RemoteService.ServiceClient.call("N11_Queue_Update", new object[]
             {
                 dt
+            }, 400000);
+        }
+        public static DataTable getQuestionList()
+        {
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_getQuestionList", null, 400000)["r"]).ToString());
+        }
+        public static DataTable getQuestionDetail(long id)
+        {
+            return JsonConvert.DeserializeObject<DataTable>((RemoteService.ServiceClient.call("N11_getQuestionDetail", new object[]
+            {
+                id
+            }, 400000)["r"]).ToString());
+        }
+        public static void answerQuestion(long id, string message)
+        {
+            RemoteService.ServiceClient.call("N11_answerQuestion", new object[]
+            {
+                id,
+                message
             }, 400000);
         }
     }

@@ -1057,7 +1057,7 @@ namespace ixvivia
                 products.Add(genel.longConvert(r["p_id"].ToString()));
             }
 
-            if (genel.IsPermission(typeof(updateProductsPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 updateProductsPrice w = new updateProductsPrice(products);
                 w.Show();
@@ -1582,7 +1582,7 @@ namespace ixvivia
                 products.Add(genel.longConvert(r["p_id"].ToString()));
             }
 
-            if (genel.IsPermission(typeof(updateProductsN11Discount)))
+            if (genel.RequiresLicense(typeof(updateProductsN11Discount)))
             {
                 updateProductsN11Discount w = new updateProductsN11Discount(products);
                 w.Show();

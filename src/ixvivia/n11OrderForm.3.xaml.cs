@@ -7,7 +7,7 @@ using System.Windows.Markup;
 
 namespace ixvivia;
 
-public partial class n11OrderForm : Window, IComponentConnector
+public partial class n11OrderForm : Window
 {
     private void faturaYazdir_Click(object a, RoutedEventArgs c)
     {

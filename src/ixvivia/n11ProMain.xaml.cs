@@ -10,7 +10,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
-using ixvivia.PrVjLBOPJUjPViBdZLc;
+using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
 using Newtonsoft.Json.Linq;
 
@@ -624,7 +624,7 @@ namespace ixvivia
                 foreach (DataRowView dr in this.dt_product_n11pro.SelectedItems)
                 {
                     // Only rows with a positive product_id go into the list.
-                    if (genel.t4tJB6LdnY(dr["product_id"].ToString()) > 0)
+                    if (genel.intConvert(dr["product_id"].ToString()) > 0)
                     {
                         ss = ss + "," + dr["product_id"].ToString() + ",";
                     }
@@ -1239,7 +1239,7 @@ namespace ixvivia
                             if (t["Visibility"].ToString() != "Collapsed")
                             {
                                 item.Visibility = t["Visibility"].ToString() == "Visible" ? Visibility.Visible : Visibility.Collapsed;
-                                item.DisplayIndex = genel.t4tJB6LdnY(t["DisplayIndex"].ToString());
+                                item.DisplayIndex = genel.intConvert(t["DisplayIndex"].ToString());
                             }
                             else
                             {

@@ -411,7 +411,7 @@ namespace ixvivia
                                         {
                                             ht_n11_options["force_original_price"] = 0;
                                             mainPrice = Math.Round(
-                                                genel.currencyConvert(
+                                                genel.DovizCevir(
                                                     genel.doubleConvert(bnats["sell_price"].ToString(), CultureInfo.InvariantCulture),
                                                     "TRY",
                                                     dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
@@ -420,14 +420,14 @@ namespace ixvivia
                                         {
                                             ht_n11_options["force_original_price"] = 3;
                                             mainPrice = Math.Round(
-                                                genel.currencyConvert(
+                                                genel.DovizCevir(
                                                     genel.doubleConvert(bnats["sell_price"].ToString(), CultureInfo.InvariantCulture),
                                                     "TRY",
                                                     dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
 
                                             toBeCrossPrice =
                                               Math.Round(
-                                                  genel.currencyConvert(
+                                                  genel.DovizCevir(
                                                       genel.doubleConvert(bnats["list_price"].ToString(), CultureInfo.InvariantCulture),
                                                       "TRY",
                                                       dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
@@ -549,7 +549,7 @@ namespace ixvivia
 
 
                                             mainPrice = Math.Round(
-                                            genel.currencyConvert(
+                                            genel.DovizCevir(
                                                 genel.doubleConvert((bnats["sell_price"].ToString()), CultureInfo.InvariantCulture),
                                                 "TRY",
                                                 dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
@@ -559,12 +559,12 @@ namespace ixvivia
                                             ht_n11_options["force_original_price"] = 3;
 
 
-                                            mainPrice = Math.Round(genel.currencyConvert(
+                                            mainPrice = Math.Round(genel.DovizCevir(
                                                 genel.doubleConvert((bnats["sell_price"].ToString()), CultureInfo.InvariantCulture),
                                                 "TRY",
                                                 dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
 
-                                            toBeCrossPrice = Math.Round(genel.currencyConvert(
+                                            toBeCrossPrice = Math.Round(genel.DovizCevir(
                                                 genel.doubleConvert((bnats["list_price"].ToString()), CultureInfo.InvariantCulture),
                                                 "TRY",
                                                 dt2.Rows[0]["price_currency"].ToString()) / div_vat, 2);
@@ -1094,7 +1094,7 @@ namespace ixvivia
                     qpw["f0pid"] = item["pid"].ToString();
                     // The selected rate is applied to each linked product by pid. Rows without a
                     // link pass an empty id.
-                    qpw["vat"] = genel.vatConvert(comboBox_kdv.Text);
+                    qpw["vat"] = genel.doubleConvert(comboBox_kdv.Text);
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(selQr, qpw);
                 }
 

@@ -713,7 +713,7 @@ namespace ixvivia
                 list.Add(genel.longConvert(selectedItem["id"].ToString()));
             }
 
-            if (genel.hasPermission(typeof(change_price)))
+            if (genel.RequiresLicense(typeof(change_price)))
             {
                 new updateProductsPrice(list).Show();
             }

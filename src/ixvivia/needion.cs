@@ -115,12 +115,12 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Every call goes through the main window's call channel with the same timeout value of
-        /// 400000. The cast assumes the main window is a MainWindow and throws otherwise.
+        /// Every call goes through RemoteService.ServiceClient with the same timeout value of
+        /// 400000.
         /// </summary>
         public static void cron_start()
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto", null, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto", null, 400000);
         }
 
         /// <summary>
@@ -129,12 +129,12 @@ namespace ixvivia
         /// </summary>
         public static DataTable get_sayfa()
         {
-            return JsonConvert.DeserializeObject<DataTable>(((MainWindow)App.Current.MainWindow).call("cron_needion_auto_last", null, 400000)["sayfa_json"].ToString());
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("cron_needion_auto_last", null, 400000)["sayfa_json"].ToString());
         }
 
         public static void cron_set_time()
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_save_time", null, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_save_time", null, 400000);
         }
 
         /// <summary>
@@ -143,12 +143,12 @@ namespace ixvivia
         /// </summary>
         public static bool cron_get_time()
         {
-            return JsonConvert.DeserializeObject<bool>(((MainWindow)App.Current.MainWindow).call("cron_needion_get_time", null, 400000)["start"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("cron_needion_get_time", null, 400000)["start"].ToString());
         }
 
         public static void product_stock_update_save(long productId)
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_product_stock_update_save", new object[] { productId }, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_product_stock_update_save", new object[] { productId }, 400000);
         }
 
         /// <summary>
@@ -157,7 +157,7 @@ namespace ixvivia
         /// </summary>
         public static JObject get_product(long product_id)
         {
-            return JsonConvert.DeserializeObject<JObject>(((MainWindow)App.Current.MainWindow).call("cron_needion_auto_get_product", new object[] { product_id }, 400000)["stock_json"].ToString());
+            return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call("cron_needion_auto_get_product", new object[] { product_id }, 400000)["stock_json"].ToString());
         }
 
         /// <summary>
@@ -166,12 +166,12 @@ namespace ixvivia
         /// </summary>
         public static void product_price_update_save(string nesne_json)
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_product_price_update_save", new object[] { nesne_json }, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_product_price_update_save", new object[] { nesne_json }, 400000);
         }
 
         public static void product_sku_update_barcode_save(string nesne_json)
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_product_sku_update_barcode_save", new object[] { nesne_json }, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_product_sku_update_barcode_save", new object[] { nesne_json }, 400000);
         }
 
         /// <summary>
@@ -180,12 +180,12 @@ namespace ixvivia
         /// </summary>
         public static void log_write(List<long> updateQueues)
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_log_write", new object[] { updateQueues }, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_log_write", new object[] { updateQueues }, 400000);
         }
 
         public static void log_write_product(List<long> updateQueues)
         {
-            ((MainWindow)App.Current.MainWindow).call("cron_needion_auto_log_write_product", new object[] { updateQueues }, 400000);
+            RemoteService.ServiceClient.call("cron_needion_auto_log_write_product", new object[] { updateQueues }, 400000);
         }
     }
 }

@@ -574,9 +574,9 @@ namespace ixvivia
 				string text = "";
 				foreach (DataRowView selectedItem in dt_product_needion.SelectedItems)
 				{
-					// Only ids for which genel.t4tJB6LdnY returns more than zero are sent. The
+					// Only ids for which genel.intConvert returns more than zero are sent. The
 					// list is quoted and comma-joined, for example '12','34'.
-					if (genel.t4tJB6LdnY(selectedItem["md5_id"].ToString()) > 0)
+					if (genel.intConvert(selectedItem["md5_id"].ToString()) > 0)
 					{
 						text = text + "'" + selectedItem["md5_id"].ToString() + "',";
 					}
@@ -717,7 +717,7 @@ namespace ixvivia
 			{
 				list.Add(genel.longConvert(selectedItem["md5_id"].ToString()));
 			}
-			if (genel.IE3Q66DVOw(typeof(needionMain)))
+			if (genel.PencereAcilabilirMi(typeof(needionMain)))
 			{
 				new updateProductsPrice(list).Show();
 			}
@@ -1152,7 +1152,7 @@ namespace ixvivia
 						if (jObject["tablo_index"].ToString() != "-1")
 						{
 							column3.Visibility = ((jObject["tablo_sira"].ToString() == "Visible") ? Visibility.Visible : Visibility.Collapsed);
-							column3.DisplayIndex = genel.t4tJB6LdnY(jObject["tablo_index"].ToString());
+							column3.DisplayIndex = genel.intConvert(jObject["tablo_index"].ToString());
 							continue;
 						}
 						column3.Visibility = ((jObject["tablo_sira"].ToString() == "Visible") ? Visibility.Visible : Visibility.Collapsed);

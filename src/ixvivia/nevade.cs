@@ -20,16 +20,16 @@ namespace ixvivia
         public static void stop() { enable = false; }
 
         public static void autosync()
-        { ixvivia.database.webservice.call("nevade_autosync", null, 400000); }
+        { RemoteService.ServiceClient.call("nevade_autosync", null, 400000); }
         public static void InitService()
-        { ixvivia.database.webservice.call("nevade_InitService", null, 400000); }
+        { RemoteService.ServiceClient.call("nevade_InitService", null, 400000); }
         public static DataTable LoadSellerCenter()
-        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("nevade_LoadSellerCenter", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("nevade_LoadSellerCenter", null, 400000)[1].ToString()); }
         /// <summary>
         /// Sends the position in the list, not an ID, so it must match the row order from
         /// LoadSellerCenter.
         /// </summary>
         public static void ChangeSellerCenter(int selectIndex)
-        { ixvivia.database.webservice.call("nevade_ChangeSellerCenter", new object[] { selectIndex }, 400000); }
+        { RemoteService.ServiceClient.call("nevade_ChangeSellerCenter", new object[] { selectIndex }, 400000); }
     }
 }

@@ -132,7 +132,7 @@ namespace ixvivia
                 // The free amount is the stock minus the total of the existing campaigns. For
                 // example, stock 10 with campaigns totalling 7 leaves 3, and a total of 12 would
                 // give -2, which is then clamped to 0.
-                int campaignTotalQ = genel.Convert(dt_campaign_all.Rows[0]["total"].ToString());
+                int campaignTotalQ = genel.intConvert(dt_campaign_all.Rows[0]["total"].ToString());
                 maxCampaignQuantity = maxCampaignQuantity - campaignTotalQ;
 
             }
@@ -168,8 +168,8 @@ namespace ixvivia
 
             // SelectedDate is nullable, so a cleared picker sends null instead of a formatted
             // date.
-            hashcampaign["start_date"] = start_date.SelectedDate?.ToString(genel.fullTime);
-            hashcampaign["end_date"] = end_date.SelectedDate?.ToString(genel.fullTime);
+            hashcampaign["start_date"] = start_date.SelectedDate?.ToString(genel.vYVzSV9f9r);
+            hashcampaign["end_date"] = end_date.SelectedDate?.ToString(genel.vYVzSV9f9r);
             // Every new campaign is stored with active 0, whichever status is chosen.
             hashcampaign["active"] = 0;
             if(status.SelectedValue.ToString() == "Aktif")
@@ -196,20 +196,20 @@ namespace ixvivia
            
             // The entered quantity is checked against the raw stock first and then against the
             // free amount below. Both messages show the free amount.
-            if (p_quantity < genel.Convert(quantity.Text))
+            if (p_quantity < genel.intConvert(quantity.Text))
             {
                 MessageBox.Show("Adet bilgisini kontrol ediniz, ürün adet: " + maxCampaignQuantity.ToString()); return;
                
             }
 
-            if (maxCampaignQuantity < genel.Convert(quantity.Text))
+            if (maxCampaignQuantity < genel.intConvert(quantity.Text))
             {
                 MessageBox.Show("Adet bilgisini kontrol ediniz, maksimum: " + maxCampaignQuantity.ToString()); return;
 
             }
             // Runs after the upper-bound checks, so zero or a negative entry is only reported when
             // it passes those.
-            if (genel.Convert(quantity.Text) <= 0)
+            if (genel.intConvert(quantity.Text) <= 0)
             {
                 MessageBox.Show("Adet bilgisini kontrol ediniz"); return;
             }
@@ -220,7 +220,7 @@ namespace ixvivia
             }
 
             // Hitting the maximum exactly only shows a notice; the save still goes ahead.
-            if(maxCampaignQuantity == genel.Convert(quantity.Text) ) { 
+            if(maxCampaignQuantity == genel.intConvert(quantity.Text) ) { 
             
               MessageBox.Show("Maksimum kadar kampanya oluşturuldu"); 
             }

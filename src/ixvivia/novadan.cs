@@ -91,7 +91,7 @@ namespace ixvivia
         /// </summary>
         public static bool login()
         {
-            return JsonConvert.DeserializeObject<bool>(((MainWindow)Application.Current.MainWindow).call("novadan_login", null, 400000)["sessionid"].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("novadan_login", null, 400000)["sessionid"].ToString());
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace ixvivia
         /// </summary>
         public static void gonder(List<string> Orders)
         {
-            ((MainWindow)Application.Current.MainWindow).call("novadan_gonder", new object[] { Orders }, 400000);
+            RemoteService.ServiceClient.call("novadan_gonder", new object[] { Orders }, 400000);
         }
     }
 }

@@ -822,7 +822,7 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(product["product_id"].ToString()));
             }
-            if (genel.windowNotOpen(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(ids).Show();
             }

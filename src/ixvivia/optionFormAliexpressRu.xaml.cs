@@ -193,7 +193,7 @@ namespace ixvivia
 
                 // For rows with no earlier match, the hafizadakiID and hafizadakiDeger keys are
                 // filled, but temp_sql has no parameters by those names.
-                if (item["value_name"].ToString() == "" || genel.t4tJB6LdnY(item["value_name"].ToString()) == 0)
+                if (item["value_name"].ToString() == "" || genel.intConvert(item["value_name"].ToString()) == 0)
                 {
                     ht["hafizadakiID"] = item["name"].ToString();
                     ht["hafizadakiDeger"] = "";

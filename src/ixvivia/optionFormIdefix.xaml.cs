@@ -144,7 +144,7 @@ namespace ixvivia
                 hashtable2[y4qEyDjTuTl(-238965190 << 3 ^ -1911469922)] = comboBoxItemEx != null ? comboBoxItemEx.id : "";
                 // When the checked column is empty or converts to zero, two parameters are
                 // overwritten before the row is written.
-                if (row[y4qEyDjTuTl(1239844418 >> 2 ^ 308648158)].ToString() == "" || genel.t4tJB6LdnY(row[y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938459266)].ToString()) == 0L)
+                if (row[y4qEyDjTuTl(1239844418 >> 2 ^ 308648158)].ToString() == "" || genel.intConvert(row[y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938459266)].ToString()) == 0L)
                 {
                     hashtable2[y4qEyDjTuTl(1043030741 ^ 1043815375)] = row[y4qEyDjTuTl(-472381259 ^ -473681489)].ToString();
                     hashtable2[y4qEyDjTuTl(226356521 ^ 224515175)] = "";

@@ -45,7 +45,7 @@ namespace ixvivia
                 foreach (System.Data.DataRow row in options.Rows)
                 {
                     string select_text = "";
-                    if (genel.IntegerConvert(row["is_aspect"].ToString()) == 1)
+                    if (genel.intConvert(row["is_aspect"].ToString()) == 1)
                     {
                         select_text = "-ASPECT";
                     }

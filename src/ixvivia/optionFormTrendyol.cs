@@ -122,7 +122,7 @@ namespace ixvivia
 				hashtable2["@option_id_"] = ((comboBoxItemEx != null) ? comboBoxItemEx.id : "");
 				// A row with no chosen value (empty, or read as 0) stores its own value_name in
 				// option_id and clears option_id_. This overrides the two lines above.
-				if (dataRowView["option_id"].ToString() == "" || genel.t4tJB6LdnY(dataRowView["option_id"].ToString()) == 0)
+				if (dataRowView["option_id"].ToString() == "" || genel.intConvert(dataRowView["option_id"].ToString()) == 0)
 				{
 					hashtable2["@option_id"] = dataRowView["value_name"].ToString();
 					hashtable2["@option_id_"] = "";

@@ -148,7 +148,7 @@ namespace ixvivia
 
                 // Cost per line is price converted to TL, plus VAT, times quantity. Example: 10
                 // USD at rate 30, VAT 20 and quantity 2 gives 300 × 1.2 × 2 = 720 TL.
-                cost = cost + (genel.exchangeConvert(genel.doubleConvert(row["platform_price"].ToString()), unit, "TL") * (1 + genel.doubleConvert(row["platform_vat"].ToString()) / 100) * genel.doubleConvert(row["quantity"].ToString()));
+                cost = cost + (genel.DovizCevir(genel.doubleConvert(row["platform_price"].ToString()), unit, "TL") * (1 + genel.doubleConvert(row["platform_vat"].ToString()) / 100) * genel.doubleConvert(row["quantity"].ToString()));
             }
             
             // label_maliyet holds the unrounded cost, and bind_orderTransaction parses it back, so
@@ -279,11 +279,6 @@ namespace ixvivia
 
         private void txt_NftPrice_TextChanged(object sender, TextChangedEventArgs e)
         {
-        }
-
-        private void dtg_order_product_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-
         }
 
         private void bind_serialno()

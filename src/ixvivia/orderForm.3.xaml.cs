@@ -17,9 +17,6 @@ namespace ixvivia
 {
     public partial class orderForm : Window
     {
-        public long id = 0;
-        private long customer_id = 0;
-        public DataTable order = null;
 
         private void save()
         {

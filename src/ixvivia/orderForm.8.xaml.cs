@@ -111,19 +111,19 @@ namespace ixvivia
             // kdv dahil fiyat
             double product_sales_price_kdv = genel.doubleConvert(this.orderProduct.Rows[0]["sales_price_kdv"].ToString())*((100+genel.doubleConvert(this.orderProduct.Rows[0]["order_kdv"].ToString()))/100);
 
-            double order_product_dealer_price = genel.numberConvert(RowView["dealer_price"].ToString());
-            double order_product_kdv = genel.numberConvert(RowView["order_kdv"].ToString());
-            double order_product_disprice = Math.Round(genel.numberConvert(RowView["disprice"].ToString()), 4);
+            double order_product_dealer_price = genel.doubleConvert(RowView["dealer_price"].ToString());
+            double order_product_kdv = genel.doubleConvert(RowView["order_kdv"].ToString());
+            double order_product_disprice = Math.Round(genel.doubleConvert(RowView["disprice"].ToString()), 4);
 
             // Prices are compared at four decimals so formatting noise alone does not count as an
             // edit of disprice.
-            if (Math.Round(genel.numberConvert(RowView["disprice"].ToString()),4) != Math.Round(genel.doubleConvert(this.orderProduct.Rows[0]["disprice"].ToString()),4))
+            if (Math.Round(genel.doubleConvert(RowView["disprice"].ToString()),4) != Math.Round(genel.doubleConvert(this.orderProduct.Rows[0]["disprice"].ToString()),4))
             {
                 if (soapService.settings["dealer_fiyat_hesaplama"].ToString() == "1")
                 {
                     // When dealer pricing is on, an edited disprice is treated as VAT-inclusive
                     // and reduced to net, e.g. 118 at 18% becomes 100.
-                    order_product_disprice = Math.Round(genel.numberConvert(RowView["disprice"].ToString()) / ((100 + genel.doubleConvert(RowView["order_kdv"].ToString())) / 100), 4);
+                    order_product_disprice = Math.Round(genel.doubleConvert(RowView["disprice"].ToString()) / ((100 + genel.doubleConvert(RowView["order_kdv"].ToString())) / 100), 4);
                 }
             }
 
@@ -160,7 +160,7 @@ namespace ixvivia
                 satir_bilgi.Remove("dealer_price");
             }
 
-            satir_bilgi["tax_total"] = genel.numberConvert(RowView["tax_total"].ToString());
+            satir_bilgi["tax_total"] = genel.doubleConvert(RowView["tax_total"].ToString());
             soapService.updateProduct(satir_bilgi, System.Int64.Parse(RowView["id"].ToString()));
 
             // Stock is recalculated only when one of the three price fields differs as text from

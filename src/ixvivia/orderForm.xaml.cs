@@ -104,7 +104,7 @@ namespace ixvivia
                 {
                 status.SelectedValue = "1";
                 order_process.SelectedValue = "2";
-                product_undefined.Visibility = genel.visibility("true");
+                product_undefined.Visibility = genel.GorunurlukDonustur("true");
                 return;
                 }
             else
@@ -236,16 +236,16 @@ namespace ixvivia
                     invoice_hour.Text = "";
                     if (order.Rows[0]["updateInvoies"].ToString() != "")
                     {
-                        invoice_date.SelectedDate = genel.dateConvert(order.Rows[0]["updateInvoies"].ToString());
-                        invoice_hour.Text = genel.dateConvert(order.Rows[0]["updateInvoies"].ToString()).ToString("HH:mm");
+                        invoice_date.SelectedDate = genel.jNKJ6QUJk0(order.Rows[0]["updateInvoies"].ToString());
+                        invoice_hour.Text = genel.jNKJ6QUJk0(order.Rows[0]["updateInvoies"].ToString()).ToString("HH:mm");
                     }
                     // The same clearing is applied for the ship date when updateShip is empty.
                     ship_date.SelectedDate = null;
                     ship_hour.Text = "";
                     if (order.Rows[0]["updateShip"].ToString() != "")
                     {
-                        ship_date.SelectedDate = genel.dateConvert(order.Rows[0]["updateShip"].ToString());
-                        ship_hour.Text = genel.dateConvert(order.Rows[0]["updateShip"].ToString()).ToString("HH:mm");
+                        ship_date.SelectedDate = genel.jNKJ6QUJk0(order.Rows[0]["updateShip"].ToString());
+                        ship_hour.Text = genel.jNKJ6QUJk0(order.Rows[0]["updateShip"].ToString()).ToString("HH:mm");
                     }
 
                     // genel.cashConvert maps the stored payment type to a value of the cash table
@@ -259,7 +259,7 @@ namespace ixvivia
                     delivered_date.Text = "";
                     if (order.Rows[0]["delivered_date"].ToString() != "")
                     {
-                        delivered_date.SelectedDate = genel.dateConvert(order.Rows[0]["delivered_date"].ToString());
+                        delivered_date.SelectedDate = genel.jNKJ6QUJk0(order.Rows[0]["delivered_date"].ToString());
                     }
                     // Items, log and transactions load only after the header fields, and only if
                     // nothing above threw.

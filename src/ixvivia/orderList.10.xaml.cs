@@ -47,7 +47,7 @@ namespace ixvivia
                             // order. For example, "QUJD,REVG" gives "ABC" + "DEF" = "ABCDEF".
                             foreach (string da in returnyurl.Split(','))
                             {
-                                returnyurlmerge += genel.Base64Decode(da);
+                                returnyurlmerge += genel.b64e(da);
                             }
                             RawPrinterHelper.SendStringToPrinter(printDlg.PrintQueue.Name, returnyurlmerge);
                             var subeler = new Hashtable();

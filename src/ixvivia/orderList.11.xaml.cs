@@ -28,7 +28,7 @@ namespace ixvivia
                 JObject filter = get_filter(); // Filtreleri al
 
                 // Sipariş listesini almak ve Excel'e aktarmak için gerekli işlemler
-                if (genel.exportDataTableToExcel(Models.Order.Orders.OrderList(new List<string>
+                if (genel.haQJudiijh(Models.Order.Orders.OrderList(new List<string>
                 {
                     "order_id",  // Sipariş ID'si
                     "order_number",  // Sipariş numarası
@@ -198,7 +198,7 @@ namespace ixvivia
                 saveFileDialog.ShowDialog(); // Dosya kaydetme iletişim kutusunu gösterir
                 if (saveFileDialog.FileName.Length > 0) // Eğer bir dosya yolu seçilirse
                 {
-                    if (genel.exportDataTableToExcel(dataTable, saveFileDialog.FileName))
+                    if (genel.haQJudiijh(dataTable, saveFileDialog.FileName))
                     {
                         MessageBox.Show("Dosya kaydedildi"); // Başarı mesajı göster
                     }

@@ -466,7 +466,7 @@ namespace ixvivia
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.excelKaydet(dt, dlg.FileName))
+                    if (genel.haQJudiijh(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }
@@ -504,7 +504,7 @@ namespace ixvivia
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.excelKaydet(dt, dlg.FileName))
+                    if (genel.haQJudiijh(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }
@@ -548,13 +548,13 @@ namespace ixvivia
 
                 Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
                 // This export uses the .xlsx extension, while the other exports use .xls. The same
-                // genel.excelKaydet writes both.
+                // genel.haQJudiijh writes both.
                 dlg.DefaultExt = ".xlsx";
                 dlg.Filter = "Excell Dosyası|*.xlsx";
                 dlg.ShowDialog();
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.excelKaydet(dt, dlg.FileName))
+                    if (genel.haQJudiijh(dt, dlg.FileName))
                     {
                         System.Windows.MessageBox.Show("Kaydedildi");
                     }

@@ -45,7 +45,7 @@ namespace ixvivia
     /// <summary>
     /// orderList.xaml etkileşim mantığı
     /// </summary>
-    public partial class orderList : Window, IComponentConnector, IStyleConnector
+    public partial class orderList : Window
     {
         /// <summary>
         /// Prints every barcode stored for each selected order, after one print dialog, and marks

@@ -618,14 +618,14 @@ namespace ixvivia
                 // salePrice 118 with vat 18 gives 118 / 1.18 = 100.00. The value is rounded to two
                 // decimals with the invariant culture, so a comma-decimal locale still parses it
                 // back correctly.
-                price = genel.doubleConvert((genel.jkuJYfV6kY(row["salePrice"].ToString()) / (1f + genel.jkuJYfV6kY(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
+                price = genel.doubleConvert((genel.floatConvert(row["salePrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
                 WrPazarama.updateProductPricesByProductIdPovIdStoreId("salePrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
             }
             if (listPrice_name != "")
             {
                 // Same net-of-VAT conversion for the list price. It is only sent when
                 // initializeList found a list price name.
-                price = genel.doubleConvert((genel.jkuJYfV6kY(row["listPrice"].ToString()) / (1f + genel.jkuJYfV6kY(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
+                price = genel.doubleConvert((genel.floatConvert(row["listPrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
                 WrPazarama.updateProductPricesByProductIdPovIdStoreId("listPrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
             }
             update["quantity"] = row["quantity"];
@@ -643,7 +643,7 @@ namespace ixvivia
                 {
                     // Only ids that convert to a positive number are collected. If none remain,
                     // the "select product" message stops the action.
-                    if (genel.t4tJB6LdnY(item["id"].ToString()) > 0)
+                    if (genel.intConvert(item["id"].ToString()) > 0)
                     {
                         ids = ids + "('" + item["id"].ToString() + "'),";
                     }
@@ -820,7 +820,7 @@ namespace ixvivia
             Hashtable queryParams = new System.Collections.Hashtable();
             foreach (DataRowView item in dt_product_pazarama.SelectedItems)
             {
-                if (genel.t4tJB6LdnY(item["id"].ToString()) > 0)
+                if (genel.intConvert(item["id"].ToString()) > 0)
                 {
                     Hashtable productUpdate = new System.Collections.Hashtable();
                     productUpdate["brandCode"] = 0;
@@ -878,7 +878,7 @@ namespace ixvivia
             {
                 updatePriceProductId.Add(genel.longConvert(item["id"].ToString()));
             }
-            if (genel.IE3Q66DVOw(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(updatePriceProductId).Show();
             }
@@ -1231,7 +1231,7 @@ namespace ixvivia
                                     // The values "Visible" and anything else map to visible and
                                     // collapsed. sira sets the display position.
                                     column.Visibility = row["goster"].ToString() == "Visible" ? System.Windows.Visibility.Visible : System.Windows.Visibility.Collapsed;
-                                    column.DisplayIndex = genel.t4tJB6LdnY(row["sira"].ToString());
+                                    column.DisplayIndex = genel.intConvert(row["sira"].ToString());
                                 }
                                 else
                                 {

@@ -33,7 +33,7 @@ namespace ixvivia
             // the first row's type, so a caller reading it after closing without a pick gets the
             // first template's type.
             if (template_dt.Rows.Count > 0)
-                template_sablon_tipi = genel.integerConvert(template_dt.Rows[0]["SABLONTIPI"].ToString());
+                template_sablon_tipi = genel.intConvert(template_dt.Rows[0]["SABLONTIPI"].ToString());
         }
 
 
@@ -80,7 +80,7 @@ namespace ixvivia
                 DataRowView drv = (DataRowView)template_desing.SelectedItem;
                 template_id = genel.longConvert(drv["ID"].ToString());
                 template_name = drv["NAME"].ToString();
-                template_sablon_tipi = genel.integerConvert(drv["SABLONTIPI"].ToString());
+                template_sablon_tipi = genel.intConvert(drv["SABLONTIPI"].ToString());
                 this.Close();
             }
         }

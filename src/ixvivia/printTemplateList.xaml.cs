@@ -260,7 +260,7 @@ namespace ixvivia
         {
             // The download happens before the try block, so an exception from the request or from
             // SelectedValue being null is not caught by the handler below.
-            string js = genel.WebUrlToString("https://templates.example/tpl_list.php?type=" + comboBox1.SelectedValue.ToString());
+            string js = genel.httpisle("https://templates.example/tpl_list.php?type=" + comboBox1.SelectedValue.ToString());
 
             try
             {

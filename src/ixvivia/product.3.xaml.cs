@@ -27,7 +27,7 @@ namespace ixvivia
                 // when the flag is false and the form is not in "Select" mode.
                 MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("/PbOdlDVr1nShUdtAEuwJg=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.visibilityConvert(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_bpazar;
                 tab_bpazar_control.SelectedValue = tab_bpazar_genel;
@@ -40,7 +40,7 @@ namespace ixvivia
             {
                 MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.visibilityConvert(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_vodafonemall;
                 vodafonemall_tabControl2.SelectedValue = tab_vodafonemall_genel;
@@ -53,7 +53,7 @@ namespace ixvivia
             {
                 MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("HeVL3sleRJe56pYl7IU9MA=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.visibilityConvert(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_flo;
                 flo_tabControl2.SelectedValue = tab_flo_genel;

@@ -25,9 +25,7 @@ using DataTable = System.Data.DataTable;
 using Size = System.Windows.Size;
 using Window = System.Windows.Window;
 using System.Data.SQLite;
-using static ixvivia.integrator;
 using System.CodeDom;
-using static ixvivia.OpencartModel;
 using System.Windows.Ink;
 using System.Windows.Markup;
 using Microsoft.Web.WebView2.Core;
@@ -53,7 +51,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using NPOI.Util;
-using static ixvivia.OpencartModel;
 using NPOI.XSSF;
 using static ixvivia.MainWindow;
 
@@ -344,7 +341,7 @@ namespace ixvivia
                 // FileName stays empty when the dialog is cancelled, so this skips the export.
                 if (dialog.FileName.Length > 0)
                 {
-                    if (genel.exportToExcel(dt, dialog.FileName))
+                    if (genel.haQJudiijh(dt, dialog.FileName))
                     {
                         // Shown only when exportToExcel reports success.
                         MessageBox.Show("Excel başarıyla aktarıldı.");

@@ -196,7 +196,7 @@ namespace ixvivia
                 // leaves no packet type selected.
                 cargo_packet_type.SelectedValue = productTable.Rows[0]["cargo_packet_type"].ToString();
                 warehouse_rack_number.Text = productTable.Rows[0]["warehouse_rack_number"].ToString();
-                miad.SelectedDate = genel.dateConvert(productTable.Rows[0]["miad"].ToString());
+                miad.SelectedDate = genel.jNKJ6QUJk0(productTable.Rows[0]["miad"].ToString());
 
                 // CİNSE ÖZEL
                 gtin.Text = productTable.Rows[0]["barcode2"].ToString();

@@ -134,10 +134,10 @@ namespace ixvivia
                     b_kaydet.ToolTip = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						unchecked(-(-647989591)) ^ 649797859);
 
-                    if (tabItem4.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    if (tabItem4.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						unchecked(-(-647989591)) ^ 648000973)))
                     {
-                        tab_urunler.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tab_urunler.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							unchecked(18243579 + -620372975) ^ -602144618));
                         // This branch also swaps the save button for the save-and-exit button, so
                         // it is treated as the last step of the flow.
@@ -147,63 +147,63 @@ namespace ixvivia
                         b_kaydet_cik.Visibility = Visibility.Visible;
                         b_kaydet.Visibility = Visibility.Collapsed;
                     }
-                    else if (y10F1Ssxc4o && gohF1gIJMPN && tabItem4.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    else if (y10F1Ssxc4o && gohF1gIJMPN && tabItem4.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						-354588003 ^ -354593273)))
                     {
-                        tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							2074276026 >> 5 ^ 64826143));
                         tabControl1.SelectedValue = tabItem4;
                     }
-                    else if (tab_paket_ekle.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    else if (tab_paket_ekle.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							27065882 ^ 27050624))
-							&& tab_pictures.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+							&& tab_pictures.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							725059736 ^ 725070850)))
 				    {
-                        tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							105393670 ^ 105386652));
                         tabControl1.SelectedValue = tabItem4;
                     }
-                    else if (tabVaryant.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    else if (tabVaryant.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1102173331 ^ 1102178313))
-							&& tab_pictures.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+							&& tab_pictures.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1020136101 << 6 ^ 864196058)))
 				    {
-                        tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							unchecked(-1820822062 - -1781179038) ^ -39639830));
                         tabControl1.SelectedValue = tabItem4;
                     }
-				    else if (!y10F1Ssxc4o && tab_pictures.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+				    else if (!y10F1Ssxc4o && tab_pictures.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1212846870 ^ 1212854156)))
                     {
-                        tab_paket_ekle.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tab_paket_ekle.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							282399150 ^ 282406196));
                         tabControl1.SelectedValue = tab_paket_ekle;
                     }
-                    else if (!gohF1gIJMPN && tab_pictures.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    else if (!gohF1gIJMPN && tab_pictures.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1177036046 ^ 1177033108)))
 				    {
-                        tabVaryant.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tabVaryant.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							530985728 ^ 530976666));
                         tabControl1.SelectedValue = tabVaryant;
                     }
-				    else if (tab_pictures.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+				    else if (tab_pictures.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1177036046 ^ 1177033108)))
 				    {
 
-					    tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+					    tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							unchecked(1613569974 - -1475325055) ^ -1206062929));
 					    tabControl1.SelectedValue = tabItem4;
                     }
-                    else if (tabItem1.Visibility == genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                    else if (tabItem1.Visibility == genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							-1100103795 << 2 ^ -105463122)))
                     {
-                        tab_pictures.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                        tab_pictures.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							unchecked(-(926194841)) ^ -926195715));
                         tabControl1.SelectedValue = tab_pictures;
                     }
 				    else if (!x2hF1sj2SVq)
 				    {
-					    tabItem1.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+					    tabItem1.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							1020136101 << 6 ^ 864196058));
 					    tabControl1.SelectedValue = tabItem1;
 				    }
@@ -239,7 +239,7 @@ namespace ixvivia
 				label40.BorderBrush = (Brushes.Red);
 				// The outer tab must be made visible and selected before the inner marketplace
 				// tab, or the selection would land on a hidden page.
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 						unchecked(806147682 + -265137500) ^ 541005212));
 				tabControl1.SelectedValue = tabItem4;
 				tab_pazaryerleri.SelectedValue = tab_n11;
@@ -259,7 +259,7 @@ namespace ixvivia
 						947948394 ^ 950301532));
 
 				label40_Copy.BorderBrush = (Brushes.Red);
-				tabItem4.Visibility = genel.ehpQXOJd7E(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+				tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
 							unchecked(821260562 - -1902378538) ^ -1571335258));
 				tabControl1.SelectedValue = tabItem4;
 

@@ -25,7 +25,7 @@ namespace ixvivia {
                 // Only-update-quantity is stored as 1 or 0.
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -157346642)] = amazon_only_update_quantity.IsChecked == true ? 1 : 0;
                 // Item count goes through toInt; bullet points are stored as entered.
-                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933131859)] = global::ixvivia.genel.toInt(amazon_number_of_items.Text);
+                data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933131859)] = global::ixvivia.genel.intConvert(amazon_number_of_items.Text);
 
                 if (id == 0)
                     return;

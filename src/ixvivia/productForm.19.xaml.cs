@@ -35,8 +35,8 @@ namespace ixvivia
                 {
                     // Per-attribute flags are stored at the same index as the control. The combo
                     // box's Tag carries that index, so handlers can find them.
-                    ssOFXubbOoZ[i] = genel.stringToIntparse(((Newtonsoft.Json.Linq.JObject)property)["displayable"].ToString());
-                    pfoFXVjGRJV[i] = genel.stringToIntparse(((Newtonsoft.Json.Linq.JObject)property)["selectable"].ToString());
+                    ssOFXubbOoZ[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["displayable"].ToString());
+                    pfoFXVjGRJV[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["selectable"].ToString());
                     // Saved values for this product and attribute. An empty table leaves each
                     // control unfilled rather than failing.
                     DataTable dt_filter = PPvalueAl.DtProductsValuesUrunId(id, ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString());

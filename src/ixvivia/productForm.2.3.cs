@@ -71,7 +71,7 @@ namespace ixvivia {
                 n11_catalog_id.Text = ((object)results[0][(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643150965)]).ToString();
             }
             if (((Newtonsoft.Json.Linq.JContainer)results).Count > 1) {
-                catalog_combo.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)genel.JArrayToDataTable(results)).GetList();
+                catalog_combo.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)genel.JsonToDataTable(results)).GetList();
                 catalog_combo.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53536016);
                 catalog_combo.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289638202);
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1845963611));
@@ -248,9 +248,9 @@ namespace ixvivia {
             }
             zalratra.SyncAttributes(zalratra_category.Text);
             LoadZalratraAttributes(genel.longConvert(zalratra_category.Text));
-            // The lookup uses genel.ParseId, while the load uses genel.longConvert on the same
+            // The lookup uses genel.longConvert, while the load uses genel.longConvert on the same
             // text.
-            System.Data.DataTable categoryRow = DataStore.Db.GetZalratraCategory(genel.ParseId(zalratra_category.Text));
+            System.Data.DataTable categoryRow = DataStore.Db.GetZalratraCategory(genel.longConvert(zalratra_category.Text));
             if (categoryRow.Rows.Count > 0) {
                 zalratra_cat_name_label.Content = (object)categoryRow.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)].ToString();
             }

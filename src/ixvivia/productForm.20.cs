@@ -151,9 +151,9 @@ namespace ixvivia
       foreach (DataRowView selectedItem in product_option_value.SelectedItems) {
         longList.Add(genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-664338357 - -2032355268) ^ 1368061275)].ToString()));
       }
-      // The dialog opens only if genel.isFormAvailable allows it. All lists are refreshed
+      // The dialog opens only if genel.PencereAcilabilirMi allows it. All lists are refreshed
       // afterwards either way.
-      if (genel.isFormAvailable(typeof (updateProductOptionQuantity2Settings))) {
+      if (genel.PencereAcilabilirMi(typeof (updateProductOptionQuantity2Settings))) {
         new updateProductOptionQuantity2Settings(longList).ShowDialog();
       }
 
@@ -238,7 +238,7 @@ namespace ixvivia
     /// </summary>
     private void createN11Specs(string categoryId, JArray attributes) {
       try {
-        DataTable table = genel.jArrayToDataTable(attributes);
+        DataTable table = genel.JsonToDataTable(attributes);
         n11AttributesTable = table;
         this.n11SpecCombos = new ComboBox[table.Rows.Count];
         n11SpecLabels = new Label[table.Rows.Count];
@@ -365,7 +365,7 @@ namespace ixvivia
       if (!tab_n11.IsSelected || n11_category.Text.Length != 7)
         return;
       n11CatAttributes_refresh(genel.longConvert(n11_category.Text));
-      DataTable table = ProductRepository.getN11Category(genel.parseCategoryId(n11_category.Text));
+      DataTable table = ProductRepository.getN11Category(genel.longConvert(n11_category.Text));
       if (table.Rows.Count <= 0)
         return;
       n11_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403614117)].ToString();
@@ -377,7 +377,7 @@ namespace ixvivia
       // Unlike n11, there is no length check here, so every text change while the tab is selected
       // triggers a lookup.
       hbCatAttributes_refresh(genel.longConvert(hb_category.Text));
-      DataTable table = ProductRepository.getHbCategory(genel.parseCategoryId(hb_category.Text));
+      DataTable table = ProductRepository.getHbCategory(genel.longConvert(hb_category.Text));
       if (table.Rows.Count <= 0)
         return;
       hb_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-574849183 - 193397699) ^ -768571256)].ToString();
@@ -402,7 +402,7 @@ namespace ixvivia
     private void eptt_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_eptt.IsSelected)
         return;
-      DataTable table = ProductRepository.getEpttCategory(genel.parseCategoryId(eptt_category.Text));
+      DataTable table = ProductRepository.getEpttCategory(genel.longConvert(eptt_category.Text));
       if (table.Rows.Count <= 0)
         return;
       eptt_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(1379084110)) ^ -1379325020)].ToString();
@@ -412,7 +412,7 @@ namespace ixvivia
       if (!tab_n11pro.IsSelected)
         return;
       n11proCatAttributes_refresh(genel.longConvert(n11pro_category.Text));
-      DataTable table = ProductRepository.getN11proCategory(genel.parseCategoryId(n11pro_category.Text));
+      DataTable table = ProductRepository.getN11proCategory(genel.longConvert(n11pro_category.Text));
       if (table.Rows.Count <= 0)
         return;
       n11pro_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146949431)].ToString();
@@ -436,7 +436,7 @@ namespace ixvivia
       if (!tab_sp.IsSelected)
         return;
       // The lookup reads the store category code box, not a category box of its own.
-      DataTable table = ProductRepository.getSpCategory(genel.parseCategoryId(sp_sanalpazar_store_category_code.Text));
+      DataTable table = ProductRepository.getSpCategory(genel.longConvert(sp_sanalpazar_store_category_code.Text));
       if (table.Rows.Count <= 0)
         return;
       sp_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532259168)].ToString();
@@ -446,7 +446,7 @@ namespace ixvivia
       if (!tab_modanisa.IsSelected)
         return;
       modanisaCatAttributes_refresh(genel.longConvert(modanisa_category.Text));
-      DataTable table = ProductRepository.getModanisaCategory(genel.parseCategoryId(modanisa_category.Text));
+      DataTable table = ProductRepository.getModanisaCategory(genel.longConvert(modanisa_category.Text));
       if (table.Rows.Count <= 0)
         return;
       modanisa_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789002292)].ToString();

@@ -138,7 +138,7 @@ namespace ixvivia
                 {
                     DataTable dtr = veri_tabani_islemleri.kg_ozon_getir(id, r["attribute_id"].ToString());
 
-                    if (genel.IntDonusum(r["dictionary_id"].ToString()) == 0)
+                    if (genel.intConvert(r["dictionary_id"].ToString()) == 0)
                     {
                         control_ozon[sayac] = new TextBox();
                         if (dtr.Rows.Count>0 && dtr.Rows[0]["ozon_kg_value"] != "")

@@ -11,10 +11,10 @@ namespace ixvivia {
             // One product type value shows the package tab and every other value hides it, so
             // switching types toggles the tab both ways.
             if ((string)product_type.SelectedValue == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643340760)) {
-                tab_paket_ekle.Visibility = genel.ToVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96971149));
+                tab_paket_ekle.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96971149));
                 return;
             }
-            tab_paket_ekle.Visibility = genel.ToVisibility(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065536));
+            tab_paket_ekle.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065536));
         }
 
         private void Window_Closing(object sender, System.ComponentModel.CancelEventArgs args) {

@@ -49,7 +49,7 @@ namespace ixvivia
                     }
                     // A second query with the same requirements; a count above 1 counts as a
                     // duplicate, so exactly one match is still accepted.
-                    if (genel.t4tJB6LdnY(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 649529867), requirements).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910115710)].ToString()) > 1)
+                    if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 649529867), requirements).Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1910115710)].ToString()) > 1)
                     {
                         duplicate = true;
                     }
@@ -283,9 +283,9 @@ namespace ixvivia
             internal void Save()
             {
                 System.Data.DataRowView dr = args.Row.Item as System.Data.DataRowView;
-                // The price goes through genel.jkuJYfV6kY and is formatted before saving; the time
+                // The price goes through genel.floatConvert and is formatted before saving; the time
                 // uses DateTime.Now in genel.vYVzSV9f9r format, so it is local time.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qLNeoxZSCH(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553867073), genel.jkuJYfV6kY(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927657546)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269680572)) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657530304), DateTime.Now.ToString(genel.vYVzSV9f9r) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194203017), dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058580)].ToString() } }, genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qLNeoxZSCH(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553867073), genel.floatConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927657546)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269680572)) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657530304), DateTime.Now.ToString(genel.vYVzSV9f9r) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194203017), dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058580)].ToString() } }, genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
                 // Called only after the write above, so the refresh sees the saved value.
                 form.R6GFKEf97N9();
             }
@@ -336,7 +336,7 @@ namespace ixvivia
                 {
                     // Turns a percentage into a multiplier: a rate of 18 gives (18 + 100) / 100 =
                     // 1.18. The sum is divided in float, so the fraction is kept.
-                    float tax = (genel.jkuJYfV6kY(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209131206)].ToString()) + 100) / 100;
+                    float tax = (genel.floatConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209131206)].ToString()) + 100) / 100;
                     double alispci = genel.doubleConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609580052)].ToString());
                     if (alispci < 0)
                     {

@@ -291,7 +291,7 @@ namespace ixvivia
             {
                 var comboBox = (ComboBox)sender;
                 var dataContext = comboBox.DataContext;
-                var num = genel.ToInt(comboBox.Tag.ToString());
+                var num = genel.intConvert(comboBox.Tag.ToString());
                 comboBox.IsTextSearchEnabled = false;
                 comboBox.IsDropDownOpen = true;
                 if (comboBox.Text.Length == 1)
@@ -305,7 +305,7 @@ namespace ixvivia
                     // The values come from the JSON array of the selected category at index Tag.
                     // They are converted to a table and sorted so the suggestions appear
                     // alphabetically.
-                    HWtF19bTsDn = genel.JArrayToDataTable((Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][num]["values"]).DefaultView;
+                    HWtF19bTsDn = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][num]["values"]).DefaultView;
                     HWtF19bTsDn.Sort = "subCategoryValue ASC";
                 }
 
@@ -335,7 +335,7 @@ namespace ixvivia
             var comboBox = (ComboBox)sender;
             var dataContext = comboBox.DataContext;
             var text =
-                (Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][genel.ToInt(comboBox.Tag.ToString())]["values"];
+                (Newtonsoft.Json.Linq.JArray)RG4F1Mj57a4[n11_category.Text][genel.intConvert(comboBox.Tag.ToString())]["values"];
             var mylist =
                 new Newtonsoft.Json.Linq.JArray(text.Cast<Newtonsoft.Json.Linq.JToken>().Take(100));
             comboBox.ItemsSource = mylist;
@@ -414,7 +414,7 @@ namespace ixvivia
             {
                 var comboBox = (ComboBox)sender;
                 var dataContext = comboBox.DataContext;
-                var num = genel.ToInt(comboBox.Tag.ToString());
+                var num = genel.intConvert(comboBox.Tag.ToString());
                 comboBox.IsTextSearchEnabled = false;
                 comboBox.IsDropDownOpen = true;
                 if (comboBox.Text.Length == 1)
@@ -427,7 +427,7 @@ namespace ixvivia
                 // sorted before filtering.
                 if ((object)oaeF1ntNy7m != dataContext)
                 {
-                    xu2F1Wujcfv = genel.JArrayToDataTable((Newtonsoft.Json.Linq.JArray)gR6F1HmYu7W[hb_category.Text][num]["values"]).DefaultView;
+                    xu2F1Wujcfv = genel.JsonToDataTable((Newtonsoft.Json.Linq.JArray)gR6F1HmYu7W[hb_category.Text][num]["values"]).DefaultView;
                     xu2F1Wujcfv.Sort = "subCategoryValue ASC";
                 }
 

@@ -176,8 +176,8 @@ namespace ixvivia
                     aliData["product_id"] = id;
                     aliData["freight_type"] = aliexpress_freight_type.SelectedValue;
                     aliData["service_type"] = aliexpress_service_type.SelectedValue;
-                    // genel.toInt turns the lead-time text into a number before it is stored.
-                    aliData["shipping_lead_time"] = genel.toInt(aliexpress_shipping_lead_time.Text);
+                    // genel.intConvert turns the lead-time text into a number before it is stored.
+                    aliData["shipping_lead_time"] = genel.intConvert(aliexpress_shipping_lead_time.Text);
                     // The checkbox is stored as 1 when checked and 0 when unchecked or
                     // indeterminate, because IsChecked is a nullable bool.
                     aliData["inventory_policy "] = aliexpress_update_price_quantity.IsChecked == true ? 1 : 0;
@@ -315,7 +315,7 @@ namespace ixvivia
                     Hashtable pHash = new Hashtable()
                     {
                         { "product_id", id },
-                        { "shipment_price", genel.toDecimal(wish_shipment_price.Text).ToString("F2") },
+                        { "shipment_price", genel.decimalConvert(wish_shipment_price.Text).ToString("F2") },
                         { "freight_type",wish_freight_type.SelectedValue },
                         { "product_tags", wish_product_tags.Text },
                         { "condition_type", wish_condition_type.SelectedValue },

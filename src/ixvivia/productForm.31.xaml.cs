@@ -260,7 +260,7 @@ namespace ixvivia
                     // The cast to JArray throws if that field is missing or not an array. This
                     // method has no catch of its own, so the exception reaches its caller.
                     DataTable dataTable =
-                        genel.jsonToDataTable(
+                        genel.JsonToDataTable(
                             (JArray)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^
                                 -1845557777)]);
                     ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).ItemsSource =

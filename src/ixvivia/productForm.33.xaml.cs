@@ -149,7 +149,7 @@ namespace ixvivia
                                     column.Visibility = tmp["Visibility"].ToString() == "Visible"
                                         ? Visibility.Visible
                                         : Visibility.Collapsed;
-                                    column.DisplayIndex = genel.t4tJB6LdnY(tmp["DisplayIndex"].ToString());
+                                    column.DisplayIndex = genel.intConvert(tmp["DisplayIndex"].ToString());
                                 }
                                 else
                                 {

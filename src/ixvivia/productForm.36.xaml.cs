@@ -190,7 +190,7 @@ namespace ixvivia
                 f.ShowDialog();
                 // A catalog id that does not convert to a positive integer counts as "nothing
                 // chosen", so no update is made.
-                if (genel.int32Convert(f.lastCatalog) > 0)
+                if (genel.intConvert(f.lastCatalog) > 0)
                 {
 
                     DataRowView drv = product_option_value.SelectedItem as DataRowView;
@@ -215,7 +215,7 @@ namespace ixvivia
             {
                 n11CatalogForm f = new n11CatalogForm(n11_category.Text);
                 f.ShowDialog();
-                if (genel.int32Convert(f.lastCatalog) > 0)
+                if (genel.intConvert(f.lastCatalog) > 0)
                 {
 
                     DataRowView drv = product_option_value.SelectedItem as DataRowView;

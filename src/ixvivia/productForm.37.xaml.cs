@@ -387,9 +387,9 @@ namespace ixvivia
             if (id > 0)
             {
                 System.Windows.MessageBox.Show("SİSTEME KAYIT EDİLDİ!!! Kaydedilen ürün n11 ixviviasyonlarının bütün özelliğine sahiptir.");
-                // Visibility here comes from genel.showGridChange("1") rather than a fixed Visible
+                // Visibility here comes from genel.GorunurlukDonustur("1") rather than a fixed Visible
                 // value.
-                tabItem1.Visibility = genel.showGridChange("1");
+                tabItem1.Visibility = genel.GorunurlukDonustur("1");
                 tabControl1.SelectedValue = tabItem1;
             }
             else if (id == 0)

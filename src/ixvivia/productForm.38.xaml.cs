@@ -325,7 +325,7 @@ namespace ixvivia
                             // Formatted with en-US so the stored value always uses a dot as the
                             // decimal separator, whatever the user's culture.
                             packet_eklenecek["include_tax_pri"] = item_includeTaxPrice.ToString(CultureInfo.GetCultureInfo("en-US")); //stockEffectSign
-                            packet_eklenecek["ntBYprice"] = genel.priceConvert(item.Rows[0]["price"].ToString());
+                            packet_eklenecek["ntBYprice"] = genel.doubleConvert(item.Rows[0]["price"].ToString());
                             if (DT_alt_varyantlar.Rows.Count > 0)
                             {
 
@@ -419,7 +419,7 @@ namespace ixvivia
 
                     DataTable pt1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SQL2, dt2);
 
-                    if (pt1.Rows.Count > 0 && genel.priceConvert(pt1.Rows[0]["include_tax_pri"].ToString()) > 0)
+                    if (pt1.Rows.Count > 0 && genel.doubleConvert(pt1.Rows[0]["include_tax_pri"].ToString()) > 0)
                     {
 
                         Hashtable dt = new Hashtable();

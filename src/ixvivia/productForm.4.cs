@@ -392,8 +392,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// The numeric fields go through genel.toInt before storing, unlike the other marketplaces
-        /// that store raw text. What a blank or non-numeric box turns into depends on genel.toInt.
+        /// The numeric fields go through genel.intConvert before storing, unlike the other marketplaces
+        /// that store raw text. What a blank or non-numeric box turns into depends on genel.intConvert.
         /// </summary>
         private void saveAliniyor(long product_id)
         {
@@ -407,9 +407,9 @@ namespace ixvivia
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212333884)] = this.aliniyor_shipmenttemplate.SelectedValue,
-                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033988027)] = genel.toInt(this.aliniyor_preparingday.Text),
-                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983853670)] = genel.toInt(this.aliniyor_EstimatedShippingCharge.Text),
-                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476952252)] = genel.toInt(this.aliniyor_GuaranteeTime.Text)
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033988027)] = genel.intConvert(this.aliniyor_preparingday.Text),
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983853670)] = genel.intConvert(this.aliniyor_EstimatedShippingCharge.Text),
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476952252)] = genel.intConvert(this.aliniyor_GuaranteeTime.Text)
                 };
                 Hashtable hashtable2 = hashtable;
                 string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1033987125);
@@ -425,7 +425,7 @@ namespace ixvivia
                 hashtable3[text2] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926195715) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374);
                 // The catalog id is added last but is in the same table passed to the save on the
                 // next line.
-                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105409408)] = genel.toInt(this.aliniyor_catalog_id.Text);
+                hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105409408)] = genel.intConvert(this.aliniyor_catalog_id.Text);
                 ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor(hashtable, this.id);
             }
             catch (Exception)
@@ -448,7 +448,7 @@ namespace ixvivia
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243975658)] = this.joom_product_tags.Text,
-                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724290076)] = Math.Round((double)genel.toDecimal(this.joom_product_shipping_price.Text), 4)
+                    [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724290076)] = Math.Round((double)genel.decimalConvert(this.joom_product_shipping_price.Text), 4)
                 };
                 Hashtable hashtable2 = hashtable;
                 string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086477190);

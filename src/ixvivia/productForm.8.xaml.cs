@@ -327,9 +327,9 @@ namespace ixvivia
                     // Clears the alternative company so a hidden field does not keep a value from
                     // defaults or storage.
                     this.vodafonemall_alternativeCargoCompany.SelectedValue = "";
-                    this.vodafonemall_alternativeCargoCompany_label.Visibility = genel.toVisibility("Collapsed");
-                    this.vodafonemall_alternativeCargoCompany.Visibility = genel.toVisibility("Collapsed");
-                    this.vodafonemall_alternativeCargoCompany_info.Visibility = genel.toVisibility("Collapsed");
+                    this.vodafonemall_alternativeCargoCompany_label.Visibility = genel.GorunurlukDonustur("Collapsed");
+                    this.vodafonemall_alternativeCargoCompany.Visibility = genel.GorunurlukDonustur("Collapsed");
+                    this.vodafonemall_alternativeCargoCompany_info.Visibility = genel.GorunurlukDonustur("Collapsed");
                 }
             }
         }

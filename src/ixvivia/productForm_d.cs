@@ -112,7 +112,7 @@ namespace ixvivia
 			{
 				ComboBox comboBox = (ComboBox)a;
 				object dataContext = comboBox.DataContext;
-				int num = genel.t4tJB6LdnY(comboBox.Tag.ToString());
+				int num = genel.intConvert(comboBox.Tag.ToString());
 				string text = comboBox.Uid.ToString().Split(new char[]
 				{
 					';'
@@ -183,7 +183,7 @@ namespace ixvivia
 		{
 			ComboBox comboBox = (ComboBox)a;
 			object dataContext = comboBox.DataContext;
-			int num = genel.t4tJB6LdnY(comboBox.Tag.ToString());
+			int num = genel.intConvert(comboBox.Tag.ToString());
 			string text = comboBox.Uid.ToString().Split(new char[]
 			{
 				';'
@@ -223,7 +223,7 @@ namespace ixvivia
 		{
 			ComboBox comboBox = (ComboBox)a;
 			object dataContext = comboBox.DataContext;
-			int num = genel.t4tJB6LdnY(comboBox.Tag.ToString());
+			int num = genel.intConvert(comboBox.Tag.ToString());
 			// Shows the first 100 entries of the parameter's "values" array from gR6F1HmYu7W
 			// without filtering. Tag must parse to a valid index into "params".
 			JArray jarray = new JArray(Enumerable.Take((JArray)((JArray)this.gR6F1HmYu7W["params"])[num]["values"], 100));

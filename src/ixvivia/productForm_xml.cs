@@ -48,7 +48,7 @@ namespace ixvivia
                     nVariant["urunKoduSyncDb"] = variantRow[11].ToString();
                     nVariant["tip"] = variantRow[16].ToString();
                     // Stored as a two-decimal string, e.g. 12.5 becomes "12.50".
-                    nVariant["defaultMarketplace"] = genel.fConvert(variantRow[24].ToString()).ToString("0.00");
+                    nVariant["defaultMarketplace"] = genel.floatConvert(variantRow[24].ToString()).ToString("0.00");
 
                     foreach (DataRow AllMarketSetting in AyarGenel.productDb.getAllMPSetting().Rows)
                     {
@@ -60,7 +60,7 @@ namespace ixvivia
                         // variant table but read from the form row.
                         if(AyarGenel.productDb.settings["tbl_option"].ToString() == "1")
                         {
-                            if (genel.IntConvert(AllMarketSetting["multi_price"].ToString()) == 1 && variantProductDataSet.Columns.Contains(AllMarketSetting["default_std"].ToString() + "TLModel") && genel.IntConvert(variantRow[AllMarketSetting["default_std"].ToString() + "TLModel"].ToString()) == 1)
+                            if (genel.intConvert(AllMarketSetting["multi_price"].ToString()) == 1 && variantProductDataSet.Columns.Contains(AllMarketSetting["default_std"].ToString() + "TLModel") && genel.intConvert(variantRow[AllMarketSetting["default_std"].ToString() + "TLModel"].ToString()) == 1)
                             {
                                 skip = true;
                             }
@@ -172,7 +172,7 @@ namespace ixvivia
                     nVariant["supplier_code"] = variantRow["supplier_code"].ToString();
                     nVariant["supplier_price"] = variantRow["supplier_price"].ToString();
                     nVariant["supplier_currency"] = variantRow["supplier_currency"].ToString();
-                    nVariant["status"] = genel.IntConvert(variantRow["status"].ToString());
+                    nVariant["status"] = genel.intConvert(variantRow["status"].ToString());
                     nVariant["sort_order"] = variantRow["sort_order"].ToString();
                     nVariant["note"] = variantRow["note"].ToString();
                     // nVariant never gets an "expDateSync" key in this method, so this Remove has

@@ -315,7 +315,7 @@ namespace ixvivia
             sfd.ShowDialog();
 
             if (sfd.FileName.Length > 0)
-                if (genel.SaveExcell(IuZFi9pppxw, sfd.FileName))
+                if (genel.haQJudiijh(IuZFi9pppxw, sfd.FileName))
                 {
                     MessageBox.Show("Ürünler exceline kaydedildi.");
                 }
@@ -374,7 +374,7 @@ namespace ixvivia
 
             // canOpenWindow decides whether the form is opened at all. When it returns false,
             // nothing is shown and no message is displayed.
-            if (genel.canOpenWindow(typeof(addProductVaryantForm)))
+            if (genel.PencereAcilabilirMi(typeof(addProductVaryantForm)))
             {
                 addProductVaryantForm addProductVaryantForm = new addProductVaryantForm(ids);
                 addProductVaryantForm.Show();
@@ -396,7 +396,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(product["productID"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(addProductAutoVaryantForm)))
+            if (genel.PencereAcilabilirMi(typeof(addProductAutoVaryantForm)))
             {
                 addProductAutoVaryantForm addProductVaryantForm = new addProductAutoVaryantForm(ids);
                 addProductVaryantForm.Show();
@@ -418,7 +418,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(product["productID"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateProductsCategory)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsCategory)))
             {
                 updateProductsCategory updateProductsCategoryDialog = new updateProductsCategory(ids, false);
                 // This form is modal, so the data reload below waits until the dialog has closed.
@@ -445,7 +445,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(product["productID"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateProductsBrand)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsBrand)))
             {
                 updateProductsBrand updateProductsBrandDialog = new updateProductsBrand(ids);
                 // The brand, price and variant forms are not modal, so this window does not reload
@@ -471,7 +471,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(product["productID"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 updateProductsPrice updateProductsPriceDialog = new updateProductsPrice(ids);
                 updateProductsPriceDialog.Show();

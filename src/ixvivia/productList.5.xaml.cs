@@ -36,7 +36,7 @@ namespace ixvivia
 
             // The window is opened only when canOpenWindow allows it. If it refuses, the click
             // does nothing and shows no message.
-            if (genel.canOpenWindow(typeof(updateProductsSmartPriceSettings)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsSmartPriceSettings)))
             {
                 // The ids are the selection at click time. Rows selected later do not reach the
                 // open window.
@@ -122,7 +122,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductsN11Discount)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsN11Discount)))
             {
                 updateProductsN11Discount form = new updateProductsN11Discount(ids);
                 form.Show();
@@ -145,7 +145,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(row["productId"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateCompetitionPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateCompetitionPrice)))
             {
                 updateCompetitionPrice form = new updateCompetitionPrice(ids);
                 form.Show();
@@ -167,7 +167,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductSubname)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductSubname)))
             {
                 updateProductSubname form = new updateProductSubname(ids);
                 form.Show();
@@ -192,7 +192,7 @@ namespace ixvivia
 
 
 
-            if (genel.canOpenWindow(typeof(updateProductQuantity2Settings)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductQuantity2Settings)))
             {
                 updateProductQuantity2Settings form = new updateProductQuantity2Settings(ids);
                 form.Show();
@@ -216,7 +216,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductCriticalStockSettings)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductCriticalStockSettings)))
             {
                 updateProductCriticalStockSettings form = new updateProductCriticalStockSettings(ids);
                 form.Show();
@@ -239,7 +239,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductInvoicename)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductInvoicename)))
             {
                 updateProductInvoicename form = new updateProductInvoicename(ids);
                 form.Show();
@@ -267,7 +267,7 @@ namespace ixvivia
                 }
 
 
-                if (genel.canOpenWindow(typeof(updateProductCurrencyType)))
+                if (genel.PencereAcilabilirMi(typeof(updateProductCurrencyType)))
                 {
                     updateProductCurrencyType form = new updateProductCurrencyType(ids);
                     form.Show();
@@ -290,7 +290,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductShipmentcost)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductShipmentcost)))
             {
                 updateProductShipmentcost form = new updateProductShipmentcost(ids);
                 form.Show();
@@ -313,7 +313,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductCommission)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductCommission)))
             {
                 updateProductCommission form = new updateProductCommission(ids);
                 form.Show();
@@ -336,7 +336,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductAkakceKargo)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductAkakceKargo)))
             {
                 updateProductAkakceKargo form = new updateProductAkakceKargo(ids);
                 form.Show();
@@ -359,7 +359,7 @@ namespace ixvivia
             }
 
 
-            if (genel.canOpenWindow(typeof(updateProductAutoPriceEnable)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductAutoPriceEnable)))
             {
                 updateProductAutoPriceEnable form = new updateProductAutoPriceEnable(ids);
                 form.Show();
@@ -409,7 +409,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(row["productId"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateProductDesi)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductDesi)))
             {
                 updateProductDesi form = new updateProductDesi(ids);
                 form.Show();
@@ -431,7 +431,7 @@ namespace ixvivia
                 ids.Add(genel.longConvert(row["productId"].ToString()));
             }
 
-            if (genel.canOpenWindow(typeof(updateProductWarehouseRackNumber)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductWarehouseRackNumber)))
             {
                 updateProductWarehouseRackNumber form = new updateProductWarehouseRackNumber(ids);
                 form.Show();
@@ -455,7 +455,7 @@ namespace ixvivia
             // This window takes one comma-joined string instead of a List<long>, and without the
             // "@" prefix. For example, [12, 7] becomes "12,7", and an empty selection gives "".
             string idsCombined = string.Join(",", ids);
-            if (genel.canOpenWindow(typeof(updateProductKdvId)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductKdvId)))
             {
                 updateProductKdvId updateProdKdvId = new updateProductKdvId(idsCombined);
                 updateProdKdvId.Show();

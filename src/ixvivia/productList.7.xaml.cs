@@ -248,7 +248,7 @@ namespace ixvivia
                     cngControl = true;
 
                 // Descriptions are compared after numberConvert, not as raw strings.
-                if (genel.numberConvert(selectedRow["description"].ToString()).ToString("") != genel.numberConvert(drPro1["description"].ToString()).ToString(""))
+                if (genel.doubleConvert(selectedRow["description"].ToString()).ToString("") != genel.doubleConvert(drPro1["description"].ToString()).ToString(""))
                     cngControl = true;
 
                 // The sync field write, the sync mark and the sync queue entry only happen when

@@ -130,7 +130,7 @@ namespace ixvivia {
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
                     secilenUrunler.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString()));
                 }
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555640)))) {
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555640)))) {
                     new updateFarmazonMiad(secilenUrunler).Show();
                 }
             } else {
@@ -221,13 +221,13 @@ namespace ixvivia {
         /// </summary>
         private void ProductCompatibles_Click(object a, System.Windows.RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270204914))) {
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555884)))) { new productCompatiblesList().Show(); }
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555884)))) { new productCompatiblesList().Show(); }
             } else { System.Windows.MessageBox.Show((L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579966463))); return; }
         }
 
         private void ProductPackets_Click(object a, System.Windows.RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213269322))) {
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555368)))) { new productPacketList().Show(); }
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555368)))) { new productPacketList().Show(); }
             } else { System.Windows.MessageBox.Show((L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25657198))); return; }
         }
 
@@ -242,7 +242,7 @@ namespace ixvivia {
                     secilenUrunler.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString()));
                 }
 
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555960)))) {
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555960)))) {
                     new updateProductsCategory(secilenUrunler, true).Show();
                 }
             } else {
@@ -292,7 +292,7 @@ namespace ixvivia {
 
         private void ProductOptionValues_Click(object a, System.Windows.RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368514131))) {
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555915)))) { new productOptionValueList().Show(); }
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555915)))) { new productOptionValueList().Show(); }
             } else { System.Windows.MessageBox.Show((L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2004171631))); return; }
         }
 
@@ -306,7 +306,7 @@ namespace ixvivia {
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
                     Ids.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307336211)].ToString()));
                 }
-                if (genel.IE3Q66DVOw(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555937)))) {
+                if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555937)))) {
                     new updateCountryOfOrigin(Ids).Show();
                 }
             } else {

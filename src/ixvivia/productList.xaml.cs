@@ -161,7 +161,7 @@ namespace ixvivia
                                 {
                                     // Any "l" value other than "Visible" collapses the column.
                                     column.Visibility = columns["l"].ToString() == "Visible" ? Visibility.Visible : Visibility.Collapsed;
-                                    column.DisplayIndex = genel.toInt(columns["s"].ToString());
+                                    column.DisplayIndex = genel.intConvert(columns["s"].ToString());
                                 }
                                 else
                                 {

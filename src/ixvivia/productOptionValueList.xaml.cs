@@ -646,7 +646,7 @@ namespace ixvivia
             }
             // The ids are collected before the permission check. Without permission, nothing
             // happens and no message is shown.
-            if (genel.hasPermission(typeof(updateProductsOptionPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsOptionPrice)))
             {
                 new updateProductsOptionPrice(ids).Show();
             }
@@ -659,7 +659,7 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(row["product_option_value_id"].ToString()));
             }
-            if (genel.hasPermission(typeof(updateProductOptionQuantity2Settings)))
+            if (genel.RequiresLicense(typeof(updateProductOptionQuantity2Settings)))
             {
                 new updateProductOptionQuantity2Settings(ids).ShowDialog();
             }
@@ -816,7 +816,7 @@ namespace ixvivia
             dialog.ShowDialog();
             // FileName stays empty when the dialog is cancelled, so no export is attempted in that
             // case.
-            if (dialog.FileName.Length > 0 && genel.exportExcel(product_option_values, dialog.FileName))
+            if (dialog.FileName.Length > 0 && genel.haQJudiijh(product_option_values, dialog.FileName))
             {
                 MessageBox.Show("Excel dosyası kaydedildi.");
             }

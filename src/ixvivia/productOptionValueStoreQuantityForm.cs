@@ -13,7 +13,6 @@ using G8xy3WEmC3gcuu9BoWT7;
 using PrVjLBOPJUjPViBdZLc;
 using e5maRXEyYc1fIZdgEjFZ;
 using r5tB92F0P75ZXEvrfQMS;
-using Y6JyDXEcviDEfREEmLnw;
 
 namespace ixvivia;
 
@@ -32,26 +31,26 @@ public class productOptionValueStoreQuantityForm : Window, IComponentConnector
 
 		internal void SaveQuantity()
 		{
-			DataRow storedRow = amRfXaOSEbqOdVCyXdE.HxpOhZc79t(owner.product_id, owner.product_option_value_id, genel.t4tJB6LdnY(row["store_id"].ToString())).Rows[0];
+			DataRow storedRow = amRfXaOSEbqOdVCyXdE.HxpOhZc79t(owner.product_id, owner.product_option_value_id, genel.intConvert(row["store_id"].ToString())).Rows[0];
 			long productStoreId = genel.longConvert(row["product_store_id"].ToString());
 			Hashtable hashtable = new Hashtable();
-			hashtable["product_option_quantity"] = genel.t4tJB6LdnY(row["quantity"].ToString());
+			hashtable["product_option_quantity"] = genel.intConvert(row["quantity"].ToString());
 			if (owner.quantity2Control == 1)
 			{
-				hashtable["product_option_quantity2"] = genel.t4tJB6LdnY(row["quantity2"].ToString());
+				hashtable["product_option_quantity2"] = genel.intConvert(row["quantity2"].ToString());
 			}
 			gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(hashtable, "product_store", productStoreId);
-			bool quantityChanged = genel.t4tJB6LdnY(row["quantity"].ToString()) != genel.t4tJB6LdnY(storedRow["quantity"].ToString());
+			bool quantityChanged = genel.intConvert(row["quantity"].ToString()) != genel.intConvert(storedRow["quantity"].ToString());
 			if (quantityChanged)
 			{
 				hashtable = new Hashtable();
 				hashtable["task_status"] = 1;
 				Hashtable hashtable2 = new Hashtable();
 				hashtable2["task_status_description"] = "Stok güncellenmesi tamamlandı.";
-				hashtable2["module_id"] = GBKqRLEcey57jBa58Wdm.cf1Ec97lM2p;
-				hashtable2["module_user_id"] = GBKqRLEcey57jBa58Wdm.customer_id;
-				hashtable2["api_id"] = GBKqRLEcey57jBa58Wdm.S0SEcWFJFdf;
-				hashtable2["log_description"] = GBKqRLEcey57jBa58Wdm.PfWEcw7Zh1W + "-" + GBKqRLEcey57jBa58Wdm.ysrEcGQcimL;
+				hashtable2["module_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+				hashtable2["module_user_id"] = ixvivia.Software.AccountSession.customer_id;
+				hashtable2["api_id"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+				hashtable2["log_description"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + "-" + ixvivia.Software.AccountSession.ysrEcGQcimL;
 				amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(hashtable, owner.product_id, hashtable2);
 				amRfXaOSEbqOdVCyXdE.quHun7FJuZ(owner.product_id);
 				amRfXaOSEbqOdVCyXdE.setAllSyncProduct(owner.product_id, 0L, "");

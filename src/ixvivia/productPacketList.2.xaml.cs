@@ -342,7 +342,7 @@ namespace ixvivia
 
             // The editor opens only when this check on the form type passes; otherwise the handler
             // does nothing more.
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.addProductVaryantForm)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.addProductVaryantForm)))
             {
                 addProductVaryantForm newP = new addProductVaryantForm(item);
                 newP.Show();
@@ -363,7 +363,7 @@ namespace ixvivia
                 item.Add(ixvivia.genel.longConvert(pp[ixvivia.Language.langClass.GetString("id")].ToString()));
             }
 
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.addProductAutoVaryantForm)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.addProductAutoVaryantForm)))
             {
                 addProductAutoVaryantForm newP = new addProductAutoVaryantForm(item);
                 newP.Show();
@@ -384,7 +384,7 @@ namespace ixvivia
                 item.Add(ixvivia.genel.longConvert(pp[ixvivia.Language.langClass.GetString("id")].ToString()));
             }
 
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.updateProductsCategory)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.updateProductsCategory)))
             {
                 ixvivia.updateProductsCategory newP = new ixvivia.updateProductsCategory(item, false);
                 // This editor is modal, so listele runs only after it closes. That lets the grid
@@ -409,7 +409,7 @@ namespace ixvivia
                 item.Add(ixvivia.genel.longConvert(pp[ixvivia.Language.langClass.GetString("id")].ToString()));
             }
 
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.updateProductsBrand)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.updateProductsBrand)))
             {
                 // This editor is non-modal and no reload follows, so the grid keeps its old values
                 // until it is refreshed.
@@ -432,7 +432,7 @@ namespace ixvivia
                 item.Add(ixvivia.genel.longConvert(pp[ixvivia.Language.langClass.GetString("id")].ToString()));
             }
 
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.updateProductsPrice)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.updateProductsPrice)))
             {
                 // As with the brand editor, this one is opened non-modally and the list is not
                 // reloaded afterwards.
@@ -455,7 +455,7 @@ namespace ixvivia
                 item.Add(ixvivia.genel.longConvert(pp[ixvivia.Language.langClass.GetString("id")].ToString()));
             }
 
-            if (ixvivia.genel.IE3Q66DVOw(typeof(ixvivia.updateProductsN11Discount)))
+            if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.updateProductsN11Discount)))
             {
                 // The discount editor is also opened non-modally, with the selected ids in
                 // selection order.

@@ -17,7 +17,7 @@ namespace ixvivia
         /// <summary>
         /// Opens the competition price form for the selected rows. This and the similar handlers
         /// below share one pattern: stop with a message when the permission is missing, collect one
-        /// id per selected row, then open the form only if genel.kontrol allows it for that form
+        /// id per selected row, then open the form only if genel.PencereAcilabilirMi allows it for that form
         /// type.
         /// </summary>
         private void varyantguncelleselectedmenuItemTiklama(object sender, RoutedEventArgs e)
@@ -34,7 +34,7 @@ namespace ixvivia
             {
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["USyErfeiRNWuluLH0lRI"].ToString()));
             }
-            if (genel.kontrol(typeof(updateCompetitionPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateCompetitionPrice)))
             {
                 updateCompetitionPrice updateCompetitionPriceForm = new updateCompetitionPrice(dataGrid1SelectedRows);
                 updateCompetitionPriceForm.Show();
@@ -54,7 +54,7 @@ namespace ixvivia
             {
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["cNeNgLjLWvEqbVhXTClG"].ToString()));
             }
-            if (genel.kontrol(typeof(updateProductSubname)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductSubname)))
             {
                 updateProductSubname updateProductSSubnameForm = new updateProductSubname(dataGrid1SelectedRows);
                 updateProductSSubnameForm.Show();
@@ -75,7 +75,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["Kqx39lLvtT8tewdABaLk"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductQuantity2Settings)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductQuantity2Settings)))
             {
                 updateProductQuantity2Settings updateProductQuantityForm = new updateProductQuantity2Settings(dataGrid1SelectedRows);
                 updateProductQuantityForm.Show();
@@ -96,7 +96,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["z9puuGRpMUGyyGZ8XrBX"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductCriticalStockSettings)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductCriticalStockSettings)))
             {
                 updateProductCriticalStockSettings updateProductCriticalBarcodeForm = new updateProductCriticalStockSettings(dataGrid1SelectedRows);
                 updateProductCriticalBarcodeForm.Show();
@@ -117,7 +117,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["HsCpNqeQa9tswXfWXXjD"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductInvoicename)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductInvoicename)))
             {
                 updateProductInvoicename updateProductInvoicenameForm = new updateProductInvoicename(dataGrid1SelectedRows);
                 updateProductInvoicenameForm.Show();
@@ -137,7 +137,7 @@ namespace ixvivia
             {
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["WE31432c1vF1KbEyLDsf"].ToString()));
             }
-            if (genel.kontrol(typeof(updateProductCurrencyType)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductCurrencyType)))
             {
                 updateProductCurrencyType updateProductCurrencyTypeForm = new updateProductCurrencyType(dataGrid1SelectedRows);
                 updateProductCurrencyTypeForm.Show();
@@ -158,7 +158,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["vhtvbfBgrYD6MtU1SRLC"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductShipmentcost)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductShipmentcost)))
             {
                 updateProductShipmentcost filter = new updateProductShipmentcost(dataGrid1SelectedRows);
                 filter.Show();
@@ -178,7 +178,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["pvSW154VUofbxmBaICo0"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductCommission)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductCommission)))
             {
                 updateProductCommission filter = new updateProductCommission(dataGrid1SelectedRows);
                 filter.Show();
@@ -198,7 +198,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["n4unRUFubN9U8JKO1X8I"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductAkakceKargo)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductAkakceKargo)))
             {
                 updateProductAkakceKargo filter = new updateProductAkakceKargo(dataGrid1SelectedRows);
                 filter.Show();
@@ -220,7 +220,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["fLE6Marytt0OOvOIwvjO"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductAutoPriceEnable)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductAutoPriceEnable)))
             {
                 updateProductAutoPriceEnable filter = new updateProductAutoPriceEnable(dataGrid1SelectedRows);
                 filter.Show();
@@ -273,7 +273,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["Lv0B4b0XM6nW2ZZK4Dh1"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductDesi)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductDesi)))
             {
                 updateProductDesi filter = new updateProductDesi(dataGrid1SelectedRows);
                 filter.Show();
@@ -297,7 +297,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["Kqx39lLvtT8tewdABaLk"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateProductWarehouseRackNumber)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductWarehouseRackNumber)))
             {
                 updateProductWarehouseRackNumber updateProductWarehouseRackNumberFormm = new updateProductWarehouseRackNumber(dataGrid1SelectedRows);
                 updateProductWarehouseRackNumberFormm.Show();
@@ -415,7 +415,7 @@ namespace ixvivia
                 dataGrid1SelectedRows.Add(genel.longConvert(drv["CNvZrXxrTjw05pmIoLOP"].ToString()));
             }
 
-            if (genel.kontrol(typeof(updateFarmazonMiad)))
+            if (genel.PencereAcilabilirMi(typeof(updateFarmazonMiad)))
             {
                 updateFarmazonMiad updateFarmazonMiadForm = new updateFarmazonMiad(dataGrid1SelectedRows);
                 updateFarmazonMiadForm.Show();

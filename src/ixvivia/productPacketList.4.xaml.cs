@@ -25,7 +25,7 @@ namespace ixvivia
 
 
 
-            if (genel.OpenWindowForOneTimeCheck(typeof(productCompatiblesList)))
+            if (genel.PencereAcilabilirMi(typeof(productCompatiblesList)))
             {
                 new productCompatiblesList().Show();
             }
@@ -49,7 +49,7 @@ namespace ixvivia
             }
             // The editor opens only if OpenWindowForOneTimeCheck allows it, so a second instance
             // is not opened.
-            if (genel.OpenWindowForOneTimeCheck(typeof(updateProductsCategory)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsCategory)))
             {
                 new updateProductsCategory(ids, true).Show();
             }
@@ -107,7 +107,7 @@ namespace ixvivia
                 return;
             }
 
-            if (genel.OpenWindowForOneTimeCheck(typeof(productOptionValueList)))
+            if (genel.PencereAcilabilirMi(typeof(productOptionValueList)))
             {
                 new productOptionValueList().Show();
             }
@@ -125,7 +125,7 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(item["ixvivia_id"].ToString()));
             }
-            if (genel.OpenWindowForOneTimeCheck(typeof(updateCountryOfOrigin)))
+            if (genel.PencereAcilabilirMi(typeof(updateCountryOfOrigin)))
             {
                 new updateCountryOfOrigin(ids).Show();
             }

@@ -417,7 +417,7 @@ namespace ixvivia
                     isChanged = true;
                 // desi is compared after numberConvert on both sides, so different spellings of
                 // the same number do not count as a change.
-                if (genel.numberConvert(this.selectedProductPacketRow["desi"].ToString()).ToString("") != genel.numberConvert(dr["desi"].ToString()).ToString(""))
+                if (genel.doubleConvert(this.selectedProductPacketRow["desi"].ToString()).ToString("") != genel.doubleConvert(dr["desi"].ToString()).ToString(""))
                     isChanged = true;
 
                 // Both conditions are needed: a detected change alone writes nothing unless

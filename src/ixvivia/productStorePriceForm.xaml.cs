@@ -105,9 +105,9 @@ namespace ixvivia
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610029178), this.store.SelectedValue);
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579565867), this.product_id);
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51665522), this.product_option_value_id);
-            // The entered text is converted by genel.t4tJB6LdnY before use, not passed as raw
+            // The entered text is converted by genel.intConvert before use, not passed as raw
             // text.
-            _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403394913), genel.t4tJB6LdnY(this.value.Text));
+            _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403394913), genel.intConvert(this.value.Text));
 
             // An id above zero means a variant, so its record is looked up. Zero or below uses the
             // product-level lookup.

@@ -97,9 +97,9 @@ namespace ixvivia
                 // The store comes from the combo box, not from the edited row. The combo box must
                 // therefore show the row's store when the edit is made.
                 _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035571619), this.store.SelectedValue);
-                // The edited cell is converted by the same genel.t4tJB6LdnY routine used for typed
+                // The edited cell is converted by the same genel.intConvert routine used for typed
                 // values.
-                _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823339804), genel.t4tJB6LdnY(_drv[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142006184)].ToString()));
+                _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823339804), genel.intConvert(_drv[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142006184)].ToString()));
                 _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282360846), this.product_id);
                 _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340114913), this.product_option_value_id);
 
@@ -127,7 +127,7 @@ namespace ixvivia
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619015723), this.store.SelectedValue);
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904), this.product_id);
             _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64780861), this.product_option_value_id);
-            _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644929579), genel.t4tJB6LdnY(this.value.Text));
+            _ht.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644929579), genel.intConvert(this.value.Text));
 
             // An id above zero means a variant lookup. Zero or below uses the product-level
             // lookup.

@@ -199,7 +199,7 @@ namespace ixvivia
                                 DataTable liverpolDT = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(liverpoolSQL, liverpoolParam);
                                 if (liverpolDT.Rows.Count > 0)
                                 {
-                                    number = genel.t4tJB6LdnY(liverpolDT.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301332485)].ToString());
+                                    number = genel.intConvert(liverpolDT.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301332485)].ToString());
                                 }
                                 running = rgsUrl + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116305994) + number.ToString();
                             }

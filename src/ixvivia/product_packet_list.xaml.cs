@@ -215,7 +215,7 @@ namespace ixvivia
                             column.Visibility = c["visible"].ToString() == "Visible" ? Visibility.Visible : Visibility.Collapsed;
                             // Setting DisplayIndex outside 0..Columns.Count-1 throws, which also
                             // lands in the catch.
-                            column.DisplayIndex = genel.toint(c["index"].ToString());
+                            column.DisplayIndex = genel.intConvert(c["index"].ToString());
                         }
                         else
                         {

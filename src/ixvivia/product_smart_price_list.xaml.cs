@@ -643,8 +643,8 @@ namespace ixvivia
                 idList.Add(genel.longConvert(selecteditem["id"].ToString()));
 
             }
-            // genel.CreateInstance decides whether a new settings window may open.
-            if (genel.CreateInstance(typeof(updateSmartPriceSettings)))
+            // genel.PencereAcilabilirMi decides whether a new settings window may open.
+            if (genel.PencereAcilabilirMi(typeof(updateSmartPriceSettings)))
             {
                 var f = new updateSmartPriceSettings(idList);
                 f.Show();

@@ -198,7 +198,7 @@ namespace ixvivia
                 string query = "SELECT * FROM product_marketplace_field WHERE marketplace = 'ozon' AND product_id = @id";
                 Hashtable hashtable = new Hashtable();
                 hashtable["@id"] = id;
-                DataTable dataTable = genel.dbProcessSelect(query, hashtable);
+                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     ozon_product_tags.Text = dataTable.Rows[0]["tags"].ToString();
@@ -251,7 +251,7 @@ namespace ixvivia
                 var query = "SELECT * FROM product_marketplace_field WHERE marketplace = 'trendyol' AND product_id = @id";
                 Hashtable hashtable = new Hashtable();
                 hashtable["@id"] = id;
-                DataTable dataTable = genel.dbProcessSelect(query, hashtable);
+                DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, hashtable);
                 if (dataTable.Rows.Count > 0)
                 {
                     trendyol_cargo_firm_id.SelectedValue = dataTable.Rows[0]["cargo_id"].ToString();

@@ -105,7 +105,7 @@ namespace ixvivia
         {
             // Called before every request so connection settings are applied even when this static
             // method runs without the window.
-            genel.prepareWebRequest();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {
@@ -138,7 +138,7 @@ namespace ixvivia
 
         public static JArray getServerProductDetail(string sku_id, string url)
         {
-            genel.prepareWebRequest();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {
@@ -170,7 +170,7 @@ namespace ixvivia
         /// </summary>
         public static JArray GGgetServerProductDetail(string sku_id)
         {
-            genel.prepareWebRequest();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {
@@ -206,7 +206,7 @@ namespace ixvivia
             {
                 return new JArray();
             }
-            genel.prepareWebRequest();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {
@@ -248,7 +248,7 @@ namespace ixvivia
             {
                 return new JArray();
             }
-            genel.prepareWebRequest();
+            global::Startup.Program.enableTls12();
             JArray result = new JArray();
             try
             {

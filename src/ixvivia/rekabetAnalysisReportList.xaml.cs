@@ -24,7 +24,7 @@ namespace ixvivia
 
         public rekabetAnalysisReportList()
         {
-            Program3.Load();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             date_init();
         }
@@ -59,7 +59,7 @@ namespace ixvivia
             // dt is replaced by liste() straight after, so this brand query's result is never
             // shown.
             string query = "select * from brand";
-            dt = genel.sqlconnect(query, new Hashtable());
+            dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, new Hashtable());
             liste();
         }
 
@@ -159,7 +159,7 @@ namespace ixvivia
                 // A cancelled dialog leaves FileName empty, so nothing is written.
                 if (dlg.FileName.Length > 0)
                 {
-                    if (genel.tableToExcel(dt, dlg.FileName))
+                    if (genel.haQJudiijh(dt, dlg.FileName))
                     {
                         MessageBox.Show("Excel'e aktarma başarılı.");
                     }

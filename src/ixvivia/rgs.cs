@@ -83,7 +83,7 @@ namespace ixvivia
 
         static rgs()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

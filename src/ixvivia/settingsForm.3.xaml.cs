@@ -97,7 +97,7 @@ namespace ixvivia
         }
         void genel_supplier_order_erp_settings_get_setting()
         {
-            A6RjDosURrQ = JsonConvert.DeserializeObject<List<genel.supplier_order_erp_setting>>(WanjDUrpMYg["data"].ToString());
+            A6RjDosURrQ = JsonConvert.DeserializeObject<List<genel.SupplierErpCode>>(WanjDUrpMYg["data"].ToString());
             refresh_genel_supplier_order_erp_settings_list();
         }
         void refresh_genel_supplier_order_erp_settings_list()
@@ -110,12 +110,12 @@ namespace ixvivia
         }
         private void btn_supplier_order_erp_settings_add_Click(object sender, RoutedEventArgs e)
         {
-            A6RjDosURrQ.Add(new genel.supplier_order_erp_setting());
+            A6RjDosURrQ.Add(new genel.SupplierErpCode());
             refresh_genel_supplier_order_erp_settings_list();
         }
         private void btn_supplier_order_erp_settings_delete_Click(object sender, RoutedEventArgs e)
         {
-            foreach (genel.supplier_order_erp_setting item in genel_supplier_order_erp_settings_list.SelectedItems)
+            foreach (genel.SupplierErpCode item in genel_supplier_order_erp_settings_list.SelectedItems)
             {
                 A6RjDosURrQ.Remove(item);
             }
@@ -503,7 +503,7 @@ namespace ixvivia
         {
             try
             {
-                Hashtable datatable = genel.get_exchange();
+                Hashtable datatable = genel.oOhQfO6AfI();
                 t_usd_rate.Text = datatable["USD"].ToString();
                 t_eur_rate.Text = datatable["EUR"].ToString();
                 t_rub_rate.Text = datatable["RUB"].ToString();

@@ -106,7 +106,7 @@ namespace ixvivia
 	        }
 	        catch (Exception ex)
 	        {
-	            log.ins(0, "Помилка завантаження синхронізації з біржою: ", "", "Помилка: " + ex.ToString(), 0, null);
+	            Logging.LogHelper.writeLog(0, "Помилка завантаження синхронізації з біржою: ", "", "Помилка: " + ex.ToString(), 0, null);
 	        }
 
 
@@ -170,7 +170,7 @@ namespace ixvivia
                 		html = webEx.Message;
                 	}
                 	System.Windows.MessageBox.Show(html);
-	            	log.ins(1, "Помилка отримання токену синхронізації з біржою: ", "", "Помилка: " + html, 0, null);
+	            	Logging.LogHelper.writeLog(1, "Помилка отримання токену синхронізації з біржою: ", "", "Помилка: " + html, 0, null);
                 }
             }
         }
@@ -193,7 +193,7 @@ namespace ixvivia
 	        catch (Exception ex)
 	        {
 	            
-	            log.ins(0, "Помилка отримання токену синхронізації з біржою: ", "", "Помилка: " + ex.ToString(), 0, null);
+	            Logging.LogHelper.writeLog(0, "Помилка отримання токену синхронізації з біржою: ", "", "Помилка: " + ex.ToString(), 0, null);
 	            System.Windows.MessageBox.Show("Помилка отримання кода: " + ex.ToString());
 	        }
 	    }

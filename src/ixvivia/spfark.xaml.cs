@@ -78,7 +78,7 @@ namespace ixvivia
 
             // A one-item request is made only to read the total count, which sets how many pages
             // the loop fetches.
-            int count = ixvivia.genel.toInt(ixvivia.sp.getProducts(0, 1)["total_products_count"].ToString());
+            int count = ixvivia.genel.intConvert(ixvivia.sp.getProducts(0, 1)["total_products_count"].ToString());
 
             // Pages of 50: a count of 120 gives offsets 0, 50 and 100.
             for (int i = 0; i < count; i += 50)
@@ -117,7 +117,7 @@ namespace ixvivia
                             id = ProductsObj["item_number"].ToString(),
                             name = ProductsObj["item_name"].ToString(),
                             tanimli = 1,
-                            product_id = ixvivia.genel.toInt(importFarkTrendyol1.Rows[0]["onlineId"].ToString())
+                            product_id = ixvivia.genel.intConvert(importFarkTrendyol1.Rows[0]["onlineId"].ToString())
 
                         });
                     }

@@ -6,7 +6,6 @@ using System.Windows.Input;
 using System.Data;
 using G8xy3WEmC3gcuu9BoWT7;
 using PrVjLBOPJUjPViBdZLc;
-using WQLEnlE2zDmQc28ArKB3;
 
 
 namespace ixvivia

@@ -868,7 +868,7 @@ namespace ixvivia
                 pIds.Add(genel.longConvert(dr["id"].ToString()));
             }
 
-            if (genel.formNotOpen(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(pIds).Show();
             }

@@ -735,8 +735,8 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(row["product_main_id"].ToString()));
             }
-            // The price window is opened only when genel.IsChildActive returns true for its type.
-            if (genel.IsChildActive(typeof(updateProductsPrice)))
+            // The price window is opened only when genel.PencereAcilabilirMi returns true for its type.
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 updateProductsPrice window = new updateProductsPrice(ids);
                 window.Show();

@@ -292,5 +292,20 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("trendyol_PriceUpload", null, 400000);
         }
+
+        public static JObject getMessageList()
+        {
+            return JObject.Parse(RemoteService.ServiceClient.call("trendyol_getMessageList", null, 400000)[result_key].ToString());
+        }
+
+        public static JObject getMessageList(long startDate, long endDate, string status)
+        {
+            return JObject.Parse(RemoteService.ServiceClient.call("trendyol_getMessageList", new object[] { startDate, endDate, status }, 400000)[result_key].ToString());
+        }
+
+        public static bool replyMessage(string questionId, string text)
+        {
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("trendyol_replyMessage", new object[] { questionId, text }, 400000)[result_key].ToString());
+        }
     }
 }

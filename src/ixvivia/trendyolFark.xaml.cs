@@ -379,12 +379,12 @@ namespace ixvivia
                                     // decimals after currency conversion.
                                     if (row["converted"].ToString() == row["fiyat"].ToString())
                                     {
-                                        yenifiyatx2 = Math.Round(genel.dovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
+                                        yenifiyatx2 = Math.Round(genel.DovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
                                     }
                                     else
                                     {
-                                        yenifiyatx = Math.Round(genel.dovizCevir(genel.doubleConvert(row["converted"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
-                                        yenifiyatx2 = Math.Round(genel.dovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
+                                        yenifiyatx = Math.Round(genel.DovizCevir(genel.doubleConvert(row["converted"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
+                                        yenifiyatx2 = Math.Round(genel.DovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
                                     }
                                 }
 
@@ -473,7 +473,7 @@ namespace ixvivia
                                 // written, and the price stays as it was.
                                 if (genel.doubleConvert(dr["fiyat"].ToString()) == 0)
                                 {
-                                    yenifiyatx = Math.Round(genel.dovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
+                                    yenifiyatx = Math.Round(genel.DovizCevir(genel.doubleConvert(row["fiyat"].ToString(), System.Globalization.CultureInfo.InvariantCulture), genel.dovizkuru, dt_s.Rows[0]["doviz_turu"].ToString()) / percent1, 2);
                                 }
 
                                 magazafiyat["cur_alis"] = row["fiyat"].ToString();

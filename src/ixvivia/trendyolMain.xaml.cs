@@ -1274,13 +1274,13 @@ namespace ixvivia
                         // sale_price 118 with tax 18 gives 118 / 1.18 = 100.00. The math is done
                         // in float, and InvariantCulture keeps the decimal point a "." for
                         // doubleConvert.
-                        price = genel.doubleConvert((genel.jkuJYfV6kY(dr["sale_price"].ToString()) / (1f + genel.jkuJYfV6kY(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
+                        price = genel.doubleConvert((genel.floatConvert(dr["sale_price"].ToString()) / (1f + genel.floatConvert(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
                     }
 
                     if (listPrice_name != "")
                     {
-                        price = genel.doubleConvert((genel.jkuJYfV6kY(dr["list_price"].ToString()) / (1f + genel.jkuJYfV6kY(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
+                        price = genel.doubleConvert((genel.floatConvert(dr["list_price"].ToString()) / (1f + genel.floatConvert(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
                     }
 
@@ -1291,10 +1291,10 @@ namespace ixvivia
 
                     Hashtable filter_where = new Hashtable();
                     filter_where["process"] = "trendyol";
-                    filter_where["supplier_id"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.cf1Ec97lM2p;
-                    filter_where["customer_id"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.customer_id;
-                    filter_where["user_id"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.S0SEcWFJFdf;
-                    filter_where["user"] = Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.PfWEcw7Zh1W + " " + Y6JyDXEcviDEfREEmLnw.GBKqRLEcey57jBa58Wdm.ysrEcGQcimL;
+                    filter_where["supplier_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                    filter_where["customer_id"] = ixvivia.Software.AccountSession.customer_id;
+                    filter_where["user_id"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                    filter_where["user"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + " " + ixvivia.Software.AccountSession.ysrEcGQcimL;
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(filter, genel.longConvert(prdr["product_id"].ToString()), filter_where);
 
@@ -1374,8 +1374,8 @@ namespace ixvivia
                 ids_list.Add(genel.longConvert(i["product_id"].ToString()));
             }
 
-            // The new window opens only when genel.IE3Q66DVOw allows it for this window type.
-            if (genel.IE3Q66DVOw(typeof(updateCompetitionPrice)))
+            // The new window opens only when genel.PencereAcilabilirMi allows it for this window type.
+            if (genel.PencereAcilabilirMi(typeof(updateCompetitionPrice)))
             {
                 new updateCompetitionPrice(ids_list).Show();
             }
@@ -1517,7 +1517,7 @@ namespace ixvivia
                                     // Setting DisplayIndex shifts other columns, so applying the
                                     // indexes in column order gives the saved layout only when the
                                     // stored indexes form a consistent permutation.
-                                    item.DisplayIndex = genel.t4tJB6LdnY(d["i"].ToString());
+                                    item.DisplayIndex = genel.intConvert(d["i"].ToString());
                                 }
                                 else
                                 {
@@ -1836,7 +1836,7 @@ namespace ixvivia
                 {
                     // Ids that do not parse to a positive number are left out, so an empty
                     // selection gives an empty str and the warning below.
-                    if (genel.t4tJB6LdnY(row_dt_product_trendyol["product_id"].ToString()) > 0)
+                    if (genel.intConvert(row_dt_product_trendyol["product_id"].ToString()) > 0)
                     {
                         str = str + "'" + row_dt_product_trendyol["product_id"].ToString() + "',";
                     }

@@ -58,7 +58,7 @@ namespace ixvivia
                     
                     // This runs inside the row loop, so the record is marked read only when its
                     // row was found.
-                    messageData.setRead(htt, id);
+                    setRead(htt, id);
                 }
             }
             catch (Exception ex)
@@ -94,13 +94,45 @@ namespace ixvivia
                 htt["@secim"] = 1;
                 htt["@markSend"] = 1;
                 
-                messageData.setAnswer(htt, id);
+                setAnswer(htt, id);
                 MessageBox.Show(tb_fullName.Text + " müşterisi için verdiğiniz cevap başarıyla müşteriye iletilmiştir.");
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        /// <summary>
+        /// Marks the sf_messages_data row read: each "@column" key of values is set on the row with
+        /// this id.
+        /// </summary>
+        private void setRead(Hashtable values, long id)
+        {
+            updateMessageRow(values, id);
+        }
+
+        /// <summary>
+        /// Stores the answer on the sf_messages_data row: each "@column" key of values is set on the
+        /// row with this id.
+        /// </summary>
+        private void setAnswer(Hashtable values, long id)
+        {
+            updateMessageRow(values, id);
+        }
+
+        private void updateMessageRow(Hashtable values, long id)
+        {
+            Hashtable parameters = new Hashtable();
+            System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();
+            foreach (DictionaryEntry value in values)
+            {
+                string name = value.Key.ToString().TrimStart('@');
+                columns.Add("`" + name + "` = @" + name);
+                parameters["@" + name] = value.Value;
+            }
+            parameters["@id"] = id;
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE sf_messages_data SET " + string.Join(", ", columns) + " WHERE id = @id", parameters);
         }
 
         private void btn_template_Click(object sender, RoutedEventArgs e)

@@ -32,12 +32,12 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Hashtable activeModul_sync_options()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Hashtable>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246543382), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Hashtable>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246543382), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472379837)].ToString());
 		}
 
 		public static global::System.Collections.Generic.List<global::ixvivia.TsoftSettings> getTsoftSettings()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788169049), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96965601)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1788169049), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96965601)].ToString());
 		}
 
 		/// <summary>
@@ -46,7 +46,7 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx> activeModul_sync_category()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909808630), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.ComboBoxItemEx>>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909808630), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146682071)].ToString());
 		}
 
 		/// <summary>
@@ -79,7 +79,7 @@ namespace ixvivia
 		/// </summary>
 		public static global::System.Collections.Generic.List<global::ixvivia.TsoftSettings> getSettings()
 		{
-			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>(((global::System.Collections.Hashtable)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744731873), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)].ToString());
+			return JsonConvert.DeserializeObject<global::System.Collections.Generic.List<global::ixvivia.TsoftSettings>>((RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1744731873), (object[])null, 400000))[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926194287)].ToString());
 		}
 	}
 }

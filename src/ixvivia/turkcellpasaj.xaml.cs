@@ -515,7 +515,7 @@ namespace ixvivia
             }
             // The price window opens only under a license for updateProductsPrice; otherwise the
             // click does nothing, with no message.
-            if (genel.hasLicense(typeof(updateProductsPrice)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 updateProductsPrice x = new updateProductsPrice(ids1);
                 x.Show();

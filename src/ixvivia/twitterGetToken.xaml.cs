@@ -40,8 +40,8 @@ namespace ixvivia
                 // this authorisation.
                 OAuthAccessToken access = service.GetAccessToken(toKen, pin);
                 // The access token and secret are saved under these setting keys for later use.
-                AppSettings.Setting["twitterApiKey"] = access.Token;
-                AppSettings.Setting["twitterApiSecret"] = access.TokenSecret;
+                SettingsStorage.SettingsDatabase.Settings["twitterApiKey"] = access.Token;
+                SettingsStorage.SettingsDatabase.Settings["twitterApiSecret"] = access.TokenSecret;
                 MessageBox.Show("Twitter ile bağlantı yapıldı, Kullanıcı Adı :" + access.ScreenName);
             }
         }

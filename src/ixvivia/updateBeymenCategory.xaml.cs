@@ -41,7 +41,7 @@ namespace ixvivia
         {
             // The casing setup runs before InitializeComponent, so the controls are created after
             // it.
-            genel.TurkishTraditionalCasing();
+            genel.KulturAyarla();
             category = new Hashtable();
             InitializeComponent();
             this.ids = ids;

@@ -300,7 +300,7 @@ namespace ixvivia
                 object cmbid = auto_txt.DataContext;
                 // The Tag holds the position of this attribute in categoryAttributes. Indexing the
                 // JSON by it only works while controls are built in the same order as that array.
-                int cmbid_tag = genel.gettag(auto_txt.Tag.ToString());
+                int cmbid_tag = genel.intConvert(auto_txt.Tag.ToString());
 
                 auto_txt.IsTextSearchEnabled = false;
                 auto_txt.IsDropDownOpen = true;
@@ -345,7 +345,7 @@ namespace ixvivia
         {
             ComboBox auto_txt = (ComboBox)sender;
             object cmbid = auto_txt.DataContext;
-            int cmbid_tag = genel.gettag(auto_txt.Tag.ToString());
+            int cmbid_tag = genel.intConvert(auto_txt.Tag.ToString());
             JArray tkim1 = new JArray();
             // Opening the dropdown shows only the first 100 values. Typing then filters the full
             // list in get_values_txt.

@@ -30,7 +30,7 @@ namespace ixvivia
             {
                 try
                 {
-                    DbQueries.updateProductFields(new Hashtable() { ["farmazon_expiration"] = genel.ToDate(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
+                    DbQueries.updateProductFields(new Hashtable() { ["farmazon_expiration"] = genel.jNKJ6QUJk0(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
                 }
                 catch (Exception)
                 {

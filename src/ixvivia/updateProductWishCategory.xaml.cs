@@ -54,7 +54,7 @@ namespace ixvivia {
         /// <param name="status">hangi kategori</param>
         public updateProductWishCategory(List<long> category_ids, int status)
         {
-            genel.Custom();
+            genel.KulturAyarla();
                 category = new Hashtable();
                 this.InitializeComponent();
 

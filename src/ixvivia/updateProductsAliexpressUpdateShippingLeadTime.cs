@@ -41,9 +41,9 @@ namespace ixvivia
                     // open.
                     if (pid == 0) { return; }
                     Hashtable ht = new Hashtable();
-                    // The text goes through genel.intNullConvert before storing, rather than being
+                    // The text goes through genel.intConvert before storing, rather than being
                     // stored as typed.
-                    ht["aliexpress_shipping_lead_time"] = genel.intNullConvert(aliexpress_shipping_lead_time.Text);
+                    ht["aliexpress_shipping_lead_time"] = genel.intConvert(aliexpress_shipping_lead_time.Text);
                     ht["id"] = pid;
 
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET aliexpress_shipping_lead_time = @aliexpress_shipping_lead_time WHERE id = @id", ht);

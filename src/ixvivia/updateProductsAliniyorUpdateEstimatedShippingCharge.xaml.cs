@@ -37,9 +37,9 @@ namespace ixvivia
                 {
                     if (a == 0) return;
                     
-                        // The text goes through genel.int_then_zero before it is saved as
+                        // The text goes through genel.intConvert before it is saved as
                         // estimated_kargo_day. Each product is written and logged in its own call.
-                        connection.executeSql_with_log(new Hashtable() { { "estimated_kargo_day", genel.int_then_zero(aliniyor_EstimatedShippingCharge.Text) } }, a);
+                        connection.executeSql_with_log(new Hashtable() { { "estimated_kargo_day", genel.intConvert(aliniyor_EstimatedShippingCharge.Text) } }, a);
 
                 }
                 catch (Exception)

@@ -37,9 +37,9 @@ namespace ixvivia
                 {
                     if (a == 0) return;
                     
-                        // The text goes through genel.int_then_zero before it is saved as
+                        // The text goes through genel.intConvert before it is saved as
                         // warranty_months. Each product is written and logged in its own call.
-                        connection.executeSql_with_log(new Hashtable() { { "warranty_months", genel.int_then_zero(aliniyor_GuaranteeTime.Text) } }, a);
+                        connection.executeSql_with_log(new Hashtable() { { "warranty_months", genel.intConvert(aliniyor_GuaranteeTime.Text) } }, a);
 
                 }
                 catch (Exception)

@@ -47,11 +47,11 @@ namespace ixvivia
 
             foreach (var id in ids)
             {
-                // Both dates go through genel.get_first_character_specialist before being stored.
+                // Both dates go through genel.nOcJ1IDAPV before being stored.
                 if (id != 0)
                     Class1.edit_product(new Hashtable() { 
-                    { "amazon_discountStartDate", genel.get_first_character_specialist(dt_amazon_discountStartDate.Text) },
-                    { "amazon_discountEndDate", genel.get_first_character_specialist(dt_amazon_discountEndDate.Text) },
+                    { "amazon_discountStartDate", genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text) },
+                    { "amazon_discountEndDate", genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text) },
                     { "amazon_discountDateEnable", amazon_discountDateEnable.IsChecked == true?1:0 } }, id);
             }
 

@@ -36,7 +36,7 @@ namespace ixvivia
                     Hashtable data = new Hashtable();
                     // With nothing selected, SelectedValue is null and ToString throws; that lands
                     // in the catch and is logged once per product.
-                    data["bpazar_shipping_company_id"] = genel.tryParseInt(bpazar_shipping_company_id.SelectedValue.ToString());
+                    data["bpazar_shipping_company_id"] = genel.intConvert(bpazar_shipping_company_id.SelectedValue.ToString());
                     Dao.Products.update(data, productId);
                 }
                 catch (Exception exc)

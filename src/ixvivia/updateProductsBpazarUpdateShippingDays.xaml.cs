@@ -37,9 +37,9 @@ namespace ixvivia
                         return;
                     }
                     Hashtable data = new Hashtable();
-                    // The raw text goes through genel.tryParseInt, with no empty check before
+                    // The raw text goes through genel.intConvert, with no empty check before
                     // saving.
-                    data["bpazar_shipping_days"] = genel.tryParseInt(bpazar_shipping_days.Text);
+                    data["bpazar_shipping_days"] = genel.intConvert(bpazar_shipping_days.Text);
                     Dao.Products.update(data, productId);
                 }
                 catch (Exception)

@@ -53,9 +53,9 @@ namespace ixvivia
                 int j = 0;
                 foreach (DataRow xmlspec in xmlSpecs.Rows)
                 {
-                    specIds[j] = genel.convertToInt(xmlspec["specId"].ToString());
-                    parentIds[j] = genel.convertToInt(xmlspec["parent_specID"].ToString());
-                    optionIds[j] = genel.convertToInt(xmlspec["optionId"].ToString());
+                    specIds[j] = genel.intConvert(xmlspec["specId"].ToString());
+                    parentIds[j] = genel.intConvert(xmlspec["parent_specID"].ToString());
+                    optionIds[j] = genel.intConvert(xmlspec["optionId"].ToString());
 
                     var gg_fill_ = SQLFunctions.gg_product_Specs_Select(id, xmlspec["specId"].ToString());
 
@@ -238,18 +238,18 @@ namespace ixvivia
             {
                 ComboBox comboBox = (ComboBox)sender;
                 // Tag holds the row index j from setItems, which indexes the parallel arrays.
-                if (parentIds[genel.convertToInt(comboBox.Tag.ToString())] > 0)
+                if (parentIds[genel.intConvert(comboBox.Tag.ToString())] > 0)
                 {
                     for (int i = 0; i < values.Length; i++)
                     {
                         // Each field whose optionIds entry equals this combo's parentIds entry
                         // gets its options reloaded, filtered by the option_id just selected;
                         // values[i] is cast to ComboBox.
-                        if (optionIds[i] == parentIds[genel.convertToInt(comboBox.Tag.ToString())] && comboBox.SelectedItem != null)
+                        if (optionIds[i] == parentIds[genel.intConvert(comboBox.Tag.ToString())] && comboBox.SelectedItem != null)
                         {
                             if (values[i] != null)
                             {
-                                int optionId = genel.convertToInt(((DataRowView)comboBox.SelectedItem)["option_id"].ToString());
+                                int optionId = genel.intConvert(((DataRowView)comboBox.SelectedItem)["option_id"].ToString());
 
                                 ((ComboBox)values[i]).ItemsSource = null;
                                 ((ComboBox)values[i]).ItemsSource = SQLFunctions.getSpecOptions2(specIds[i].ToString(), optionId).DefaultView;

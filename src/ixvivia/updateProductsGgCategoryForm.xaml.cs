@@ -60,9 +60,9 @@ namespace ixvivia
                 int i = 0;
                 foreach (System.Data.DataRow row in ggSpec.Rows)
                 {
-                    categoryId[i] = genel.t4tJB6LdnY(row["category_id"].ToString());
-                    subCategoryId[i] = genel.t4tJB6LdnY(row["sub_category_id"].ToString());
-                    specCategory[i] = genel.t4tJB6LdnY(row["spec_category"].ToString());
+                    categoryId[i] = genel.intConvert(row["category_id"].ToString());
+                    subCategoryId[i] = genel.intConvert(row["sub_category_id"].ToString());
+                    specCategory[i] = genel.intConvert(row["spec_category"].ToString());
                     // This loads the value already stored for this attribute and the form's id. It
                     // supplies the initial selection or text for each control kind.
                     System.Data.DataTable newTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUQim5JPg5(id, row["name"].ToString());
@@ -266,7 +266,7 @@ namespace ixvivia
                 // Tag holds this combo's row index in ggSpec, set when the field was built, so the
                 // lookup reaches the same row's spec_category. A value above zero marks a combo
                 // whose choice drives other fields.
-                if (specCategory[genel.t4tJB6LdnY(c.Tag.ToString())] > 0)
+                if (specCategory[genel.intConvert(c.Tag.ToString())] > 0)
                 {
                     for (int i = 0; i < formSpec.Length; i++)
                     {
@@ -274,7 +274,7 @@ namespace ixvivia
                         // A field depends on this combo when its sub_category_id equals this
                         // combo's spec_category. Its item list is reloaded with the chosen item's
                         // id, so its options follow the parent's selection.
-                        if (subCategoryId[i] == specCategory[genel.t4tJB6LdnY(c.Tag.ToString())])
+                        if (subCategoryId[i] == specCategory[genel.intConvert(c.Tag.ToString())])
                         {
                             if (c.SelectedItem != null)
                             {
@@ -283,7 +283,7 @@ namespace ixvivia
                                     // SelectedItem is a DataRowView because every combo is bound
                                     // to a DataTable's DefaultView. The "id" column matches the
                                     // SelectedValuePath set in getSpec.
-                                    int selectedItemId = genel.t4tJB6LdnY(((System.Data.DataRowView)c.SelectedItem)["id"].ToString());
+                                    int selectedItemId = genel.intConvert(((System.Data.DataRowView)c.SelectedItem)["id"].ToString());
                                     ((System.Windows.Controls.ComboBox)formSpec[i]).ItemsSource = null;
                                     ((System.Windows.Controls.ComboBox)formSpec[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GvBPXoaaUo(categoryId[i].ToString(), selectedItemId).DefaultView;
                                 }

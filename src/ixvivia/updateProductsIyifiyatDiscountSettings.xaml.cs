@@ -36,10 +36,10 @@ namespace ixvivia
                     // IsChecked is a nullable bool, so only an explicit true gives 1; false or
                     // null give 0.
                     data["iyifiyat_discountEnable"] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
-                    // The DatePicker text is passed through genel.dateConvert for both dates; the
+                    // The DatePicker text is passed through genel.jNKJ6QUJk0 for both dates; the
                     // result is stored as returned.
-                    data["iyifiyat_discountStartDate"] = genel.dateConvert(dt_iyifiyat_discountStartDate.Text);
-                    data["iyifiyat_discountEndDate"] = genel.dateConvert(dt_iyifiyat_discountEndDate.Text);
+                    data["iyifiyat_discountStartDate"] = genel.jNKJ6QUJk0(dt_iyifiyat_discountStartDate.Text);
+                    data["iyifiyat_discountEndDate"] = genel.jNKJ6QUJk0(dt_iyifiyat_discountEndDate.Text);
                     // The flag and both dates go in one settings update per product; a failure is
                     // logged and the loop continues.
                     AppCore.AppState.updateProductSettings(data, id);

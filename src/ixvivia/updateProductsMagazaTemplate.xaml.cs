@@ -40,70 +40,70 @@ namespace ixvivia
             // Each status value must be present in app.settings. A missing key makes ToString fail
             // on null and the window fails to open.
             if (app.settings["n11_status"].ToString() == "1")
-                template_n11.Visibility = genel.boolToVisibility("1");
+                template_n11.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["n11pro_status"].ToString() == "1")
-                template_n11pro.Visibility = genel.boolToVisibility("1");
+                template_n11pro.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["gg_status"].ToString() == "1")
-                template_gg.Visibility = genel.boolToVisibility("1");
+                template_gg.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["sp_status"].ToString() == "1")
-                template_sp.Visibility = genel.boolToVisibility("1");
+                template_sp.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["ae_status"].ToString() == "1")
-                template_ae.Visibility = genel.boolToVisibility("1");
+                template_ae.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["hb_status"].ToString() == "1")
-                template_hb.Visibility = genel.boolToVisibility("1");
+                template_hb.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["cs_status"].ToString() == "1")
-                template_cs.Visibility = genel.boolToVisibility("1");
+                template_cs.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["bpazar_status"].ToString() == "1")
-                template_bpazar.Visibility = genel.boolToVisibility("1");
+                template_bpazar.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["aliniyor_status"].ToString() == "1")
-                template_aliniyor.Visibility = genel.boolToVisibility("1");
+                template_aliniyor.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["needion_status"].ToString() == "1")
-                template_needion.Visibility = genel.boolToVisibility("1");
+                template_needion.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["narwoo_status"].ToString() == "1")
-                template_narwoo.Visibility = genel.boolToVisibility("1");
+                template_narwoo.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["trendyol_status"].ToString() == "1")
-                template_trendyol.Visibility = genel.boolToVisibility("1");
+                template_trendyol.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["vfmall_status"].ToString() == "1")
-                template_vfmall.Visibility = genel.boolToVisibility("1");
+                template_vfmall.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["pazarama_status"].ToString() == "1")
-                template_pazarama.Visibility = genel.boolToVisibility("1");
+                template_pazarama.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["iyifiyat_status"].ToString() == "1")
-                template_iyifiyat.Visibility = genel.boolToVisibility("1");
+                template_iyifiyat.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["turkcellpasaj_status"].ToString() == "1")
-                template_turkcellpasaj.Visibility = genel.boolToVisibility("1");
+                template_turkcellpasaj.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["yapisepeti_status"].ToString() == "1")
-                template_yapisepeti.Visibility = genel.boolToVisibility("1");
+                template_yapisepeti.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["etolye_status"].ToString() == "1")
-                template_etolye.Visibility = genel.boolToVisibility("1");
+                template_etolye.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["op1001_status"].ToString() == "1")
-                template_op1001.Visibility = genel.boolToVisibility("1");
+                template_op1001.Visibility = genel.GorunurlukDonustur("1");
 
             if (app.settings["amazon_status"].ToString() == "1")
-                template_amazon.Visibility = genel.boolToVisibility("1");
+                template_amazon.Visibility = genel.GorunurlukDonustur("1");
 
             if (idefix.enable)
-                template_idefix.Visibility = genel.boolToVisibility("1");
+                template_idefix.Visibility = genel.GorunurlukDonustur("1");
 
             if (aliexpressRu.enable)
-                template_aliexpressRu.Visibility = genel.boolToVisibility("1");
+                template_aliexpressRu.Visibility = genel.GorunurlukDonustur("1");
         }
 
         /// <summary>

@@ -88,7 +88,7 @@ namespace ixvivia
 			int store_id=0;
 			if (stores.SelectedValue!=null)
             {
-				store_id= genel.objectToInt(stores.SelectedValue.ToString());
+				store_id= genel.intConvert(stores.SelectedValue.ToString());
 			}
 			Hashtable ht = new Hashtable();
 			ht["store_id"] = store_id;

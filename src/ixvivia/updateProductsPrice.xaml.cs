@@ -71,7 +71,7 @@ namespace ixvivia {
             // parameter.
             int storeId = 0;
             if (stores.SelectedValue != null) {
-                storeId = genel.ToInt(stores.SelectedValue.ToString());
+                storeId = genel.intConvert(stores.SelectedValue.ToString());
             }
             Hashtable parameters = new Hashtable();
             parameters[""] = storeId;

@@ -134,7 +134,7 @@ namespace ixvivia
                 string[] version_s = wc.DownloadString("https://resource.ixviviapos.example/pos/" + this.versiyon_type + "/" + curVersion + "/32/version.txt").Split(';');
                 if (version_s.Length == 1)
                 {
-                    if (genel.programVersion < genel.parseVersion(version_s[0].ToString()))
+                    if (genel.vt < genel.longConvert(version_s[0].ToString()))
                     {
                         //eğer dosyalar varsa sil
                         if (File.Exists(genel.path + "garrizo_setup.exe"))
@@ -262,25 +262,25 @@ namespace ixvivia
 
         private void ixvivia_beta_update_button_Click(object sender, RoutedEventArgs e)
         {
-            if (mysql.offline_mod_active == 0)
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 == 0)
             {
                 MessageBox.Show("Offline Kullanıcılar Online Modu Tercih Edemez!");
                 return;
             }
             if (MessageBoxResult.Yes == MessageBox.Show("ONLINE VERSİYON tercih ediyorsunuz.onaylıyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                socket.wsSocketClient.startUpdate(2, versionKey);
+                RemoteService.ServiceClient.startUpdate(2, versionKey);
             }
         }
 
         private void ixvivia_main_update_button_Click(object sender, RoutedEventArgs e)
         {
-            if (mysql.offline_mod_active == 0)
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 == 0)
             {
                 MessageBox.Show("Offline Kullanıcılar Online Modu Tercih Edemez!");
                 return;
             }
-            socket.wsSocketClient.startUpdate(2, "main");
+            RemoteService.ServiceClient.startUpdate(2, "main");
         }
 
         private void beta_update_button_KeyDown(object sender, KeyEventArgs e)

@@ -82,7 +82,7 @@ namespace ixvivia
                 // their current value in every selected row.
                 if (commission.Text != "")
                 {
-                    parameters["@commission"] = genel.decimalParser(commission.Text.ToString());
+                    parameters["@commission"] = genel.decimalConvert(commission.Text.ToString());
                     setParameters += "commission=@commission, ";
                 }
                 if (additional_cost.Text != "")
@@ -90,7 +90,7 @@ namespace ixvivia
                     // A decimal comma is turned into a dot before priceParse, so "12,5" is passed
                     // as "12.5". The same is done for cargo_price but not for commission or
                     // profit_value.
-                    parameters["@additional_cost"] = genel.priceParse(additional_cost.Text.ToString().Replace(',', '.'));
+                    parameters["@additional_cost"] = genel.doubleConvert(additional_cost.Text.ToString().Replace(',', '.'));
                     setParameters += "additional_cost=@additional_cost, ";
                 }
                 if ((profit_type.SelectedValue.ToString() != ""))
@@ -100,12 +100,12 @@ namespace ixvivia
                 }
                 if (profit_value.Text != "")
                 {
-                    parameters["@profit_value"] = genel.decimalParser(profit_value.Text.ToString());
+                    parameters["@profit_value"] = genel.decimalConvert(profit_value.Text.ToString());
                     setParameters += "profit_value=@profit_value, ";
                 }
                 if (cargo_price.Text != "")
                 {
-                    parameters["@cargo_price"] = genel.priceParse(cargo_price.Text.ToString().Replace(',', '.'));
+                    parameters["@cargo_price"] = genel.doubleConvert(cargo_price.Text.ToString().Replace(',', '.'));
                     setParameters += "cargo_price=@cargo_price, ";
                 }
                 if ((cargo_name.SelectedValue.ToString() != ""))

@@ -41,7 +41,7 @@ namespace ixvivia
         /// </summary>
         public updateWishProductTag(List<long> category_ids, int status)
         {
-            genel.Custom();
+            genel.KulturAyarla();
                 category = new Hashtable();
                 this.InitializeComponent();
            

@@ -108,7 +108,7 @@ namespace ixvivia
 
         private void nevadeAttributesLoad_Click(object a, RoutedEventArgs c)
         {
-            nevade.getCategoryAttributes(genel.toLong(this.nevade_category.Text));
+            nevade.getCategoryAttributes(genel.longConvert(this.nevade_category.Text));
             this.loadNevadeAttributes(genel.longConvert(this.nevade_category.Text));
         }
 
@@ -121,7 +121,7 @@ namespace ixvivia
         private void sumkaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.loadSumkaAttributes(this.sumka_category.Text);
-            DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategory(genel.toLong(this.sumka_category.Text));
+            DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategory(genel.longConvert(this.sumka_category.Text));
             // The category name label is set only when the category id matches a stored row.
             // Otherwise it keeps its previous text.
             if (dataTable.Rows.Count > 0)
@@ -408,7 +408,7 @@ namespace ixvivia
                     // Only rows with image_type "0" and a positive ru_id are bound. The first row
                     // that fails this test shows the error and stops the loop, so rows after it
                     // are left as they were.
-                    if (dataRow["image_type"].ToString() == "0" && genel.toLong(dataRow["ru_id"].ToString()) > 0L)
+                    if (dataRow["image_type"].ToString() == "0" && genel.longConvert(dataRow["ru_id"].ToString()) > 0L)
                     {
                         // For the "ciceksepeti" type code, a new image row with id 0 is inserted
                         // first. It copies this row's disabled flag and uses productImage_id as
@@ -455,9 +455,9 @@ namespace ixvivia
                     DataRow dataRow = (DataRow)obj;
                     // Only image rows with a positive ru_id are closed. Each result is handled per
                     // row, so several messages and reloads can appear for one click.
-                    if (genel.toLong(dataRow["ru_id"].ToString()) > 0L)
+                    if (genel.longConvert(dataRow["ru_id"].ToString()) > 0L)
                     {
-                        string product_option_id = gg.closeProduct(genel.toLong(dataRow["productImage_id"].ToString()), genel.toLong(dataRow["option_id"].ToString()), this.id);
+                        string product_option_id = gg.closeProduct(genel.longConvert(dataRow["productImage_id"].ToString()), genel.longConvert(dataRow["option_id"].ToString()), this.id);
                         if (product_option_id == "SUCCESS")
                         {
                             this.ggClosed = true;

@@ -14,18 +14,18 @@ namespace ixvivia
 
             // Maximum and minimum must be above zero. The step price (barem) may be zero but not
             // negative, so a zero step passes validation.
-            if (genel.to_float(hb_price_max.Text) <= 0)
+            if (genel.floatConvert(hb_price_max.Text) <= 0)
             {
                 MessageBox.Show("hepsiburada maximum fiyat girilmelidir.");
                 return;
             }
-            if (genel.to_float(hb_price_min.Text) <= 0)
+            if (genel.floatConvert(hb_price_min.Text) <= 0)
             {
                 MessageBox.Show("hepsiburada minimum fiyat girilmelidir.");
                 return;
             }
 
-            if (genel.to_float(hb_price_barem.Text) < 0)
+            if (genel.floatConvert(hb_price_barem.Text) < 0)
             {
                 MessageBox.Show("hepsiburada barem fiyat girilmelidir.");
                 return;
@@ -33,7 +33,7 @@ namespace ixvivia
 
 
             // Equal maximum and minimum are allowed; only a maximum below the minimum is refused.
-            if (genel.to_float(hb_price_max.Text) < genel.to_float(hb_price_min.Text))
+            if (genel.floatConvert(hb_price_max.Text) < genel.floatConvert(hb_price_min.Text))
             {
                 MessageBox.Show("hepsiburada maximum fiyat minimum fiyattan küçük olamaz.");
                 return;
@@ -122,10 +122,10 @@ namespace ixvivia
 
             // Invariant culture makes the stored value always use "." as the decimal separator,
             // whatever the machine's regional settings.
-            q["hepsiburada_price_max"] = genel.to_float(hb_price_max.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["hepsiburada_price_max"] = genel.floatConvert(hb_price_max.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 
-            q["hepsiburada_price_min"] = genel.to_float(hb_price_min.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["hepsiburada_price_min"] = genel.floatConvert(hb_price_min.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             if (hb_autoprice_enable.IsChecked == true && hb_product_url.Text != "")
             {
@@ -148,7 +148,7 @@ namespace ixvivia
 
             // The step price is added after the smart-price block, so it is saved in the same
             // update as the other fields.
-            q["hepsiburada_price_barem"] = genel.to_float(hb_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["hepsiburada_price_barem"] = genel.floatConvert(hb_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             veritabani.instance.update_product(q, id);
 
@@ -164,7 +164,7 @@ namespace ixvivia
 
                 // The sale price is the cost plus the VAT rate picked in c_kdv. For example, a
                 // cost of 100 at 20 gives 120.
-                double uygulanan_fiyat1 = genel.price_with_vat((float)alis_price, genel.to_float(c_kdv.SelectedValue.ToString()));
+                double uygulanan_fiyat1 = genel.price_with_vat((float)alis_price, genel.floatConvert(c_kdv.SelectedValue.ToString()));
 
 
                 veritabani.instance.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
@@ -248,25 +248,25 @@ namespace ixvivia
         private void trendyol_shuffle(object a, RoutedEventArgs c)
         {
 
-            if (genel.to_float(trendyol_price_max.Text) <= 0)
+            if (genel.floatConvert(trendyol_price_max.Text) <= 0)
             {
                 MessageBox.Show("trendyol maximum fiyat girilmelidir.");
                 return;
             }
-            if (genel.to_float(trendyol_price_min.Text) <= 0)
+            if (genel.floatConvert(trendyol_price_min.Text) <= 0)
             {
                 MessageBox.Show("trendyol minimum fiyat girilmelidir.");
                 return;
             }
 
-            if (genel.to_float(trendyol_price_barem.Text) < 0)
+            if (genel.floatConvert(trendyol_price_barem.Text) < 0)
             {
                 MessageBox.Show("trendyol barem fiyat girilmelidir.");
                 return;
             }
 
 
-            if (genel.to_float(trendyol_price_max.Text) < genel.to_float(trendyol_price_min.Text))
+            if (genel.floatConvert(trendyol_price_max.Text) < genel.floatConvert(trendyol_price_min.Text))
             {
                 MessageBox.Show("trendyol maximum fiyat minimum fiyattan küçük olamaz.");
                 return;
@@ -298,10 +298,10 @@ namespace ixvivia
             q["trendyol_product_url"] = trendyol_product_url.Text;
 
 
-            q["trendyol_price_max"] = genel.to_float(trendyol_price_max.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["trendyol_price_max"] = genel.floatConvert(trendyol_price_max.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
 
-            q["trendyol_price_min"] = genel.to_float(trendyol_price_min.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["trendyol_price_min"] = genel.floatConvert(trendyol_price_min.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             if (trendyol_autoprice_enable.IsChecked == true && trendyol_product_url.Text != "")
             {
@@ -322,7 +322,7 @@ namespace ixvivia
 
             }
 
-            q["trendyol_price_barem"] = genel.to_float(trendyol_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
+            q["trendyol_price_barem"] = genel.floatConvert(trendyol_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
             veritabani.instance.update_product(q, id);
 
@@ -343,7 +343,7 @@ namespace ixvivia
                 // through Item3.
                 if (data.Item4 <= 0)
                 {
-                    uygulanan_fiyat2 = genel.price_with_vat((float)alis_price_trendyol, genel.to_float(c_kdv.SelectedValue.ToString()));
+                    uygulanan_fiyat2 = genel.price_with_vat((float)alis_price_trendyol, genel.floatConvert(c_kdv.SelectedValue.ToString()));
                 }
                 else
                 {
@@ -353,7 +353,7 @@ namespace ixvivia
                     // 120, and 120 × 1.20 gives 144.
                     double fazlalik_alis = 1.20;
 
-                    uygulanan_fiyat1 = genel.price_with_vat((float)alis_price_trendyol, genel.to_float(c_kdv.SelectedValue.ToString()));
+                    uygulanan_fiyat1 = genel.price_with_vat((float)alis_price_trendyol, genel.floatConvert(c_kdv.SelectedValue.ToString()));
 
 
                     // If Item2 is already at or above the VAT-inclusive cost, the Trendyol price

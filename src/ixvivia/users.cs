@@ -17,7 +17,7 @@ namespace ixvivia {
   public static class users {
 
 
-    internal static Hashtable ixvivia_perm=new Hashtable();
+    internal static Hashtable permissions=new Hashtable();
     public class ENTSESSION {
       public string access_token { get; set; }
       public string jti { get; set; }
@@ -43,10 +43,13 @@ namespace ixvivia {
       if (perm_code=="") {
         return false;
       }
-      if (ixvivia_perm[(object)perm_code]!=null&&ixvivia_perm[(object)perm_code].ToString()==true.ToString()) {
+      if (permissions[(object)perm_code]!=null&&permissions[(object)perm_code].ToString()==true.ToString()) {
         return true;
       }
       return false;
+    }
+    public static string getUserPermMessageBoxContent() {
+      return "Bu işlemi yapmaya yetkiniz bulunmamaktadır.";
     }
     static JObject admin_user_perms=new JObject();
     public static bool getUserPermByUserId(long customer_user_id,string perm_code) {
@@ -59,7 +62,7 @@ namespace ixvivia {
         JObject newUser=new JObject();
         newUser[(object)"group_name"]=(JValue)userd[(object)"group_name"].ToString();
         JObject groupPerms=new JObject();
-        JToken[] groupHasPerms=((JArray)userd[(object)"group_has_perm"]).Where(x => x[(object)"perm_group_id"].ToString()==CMS.IXVIVIA.customer_ixvivia_id.ToString()).ToArray();
+        JToken[] groupHasPerms=((JArray)userd[(object)"group_has_perm"]).Where(x => x[(object)"perm_group_id"].ToString()==Software.AccountSession.customer_ixvivia_id.ToString()).ToArray();
         if (groupHasPerms!=null&&groupHasPerms.Count()>0&&groupHasPerms[0][(object)"perm_lines"]!=null) {
           foreach (JObject jsong in groupHasPerms[0][(object)"perm_lines"]) {
             groupPerms[jsong[(object)"perm_code"].ToString()]=jsong[(object)"permitted"].ToString();
@@ -146,7 +149,7 @@ namespace ixvivia {
     static JObject request(string a, JObject p) {
 
       string requestUri=CMS.IXVIVIA.IXVIVIA_API_URI;
-      string requestString=new JObject() { {"timestamp",DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss") }, {"access_token",CMS.IXVIVIA.access_token }, { "action", a }, { "data", p } }.ToString(Newtonsoft.Json.Formatting.None);
+      string requestString=new JObject() { {"timestamp",DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss") }, {"access_token",Software.AccountSession.access_token }, { "action", a }, { "data", p } }.ToString(Newtonsoft.Json.Formatting.None);
       requestString=genel.Encrypt(requestString, genel.createKeyStr(("ENCRYPTION_KEY_PLACEHOLDER")), genel.createKeyStr("ENCRYPTION_IV_PLACEHOLDER"));
 
       HttpWebRequest request = (HttpWebRequest)WebRequest.Create(requestUri);

@@ -9,7 +9,7 @@ namespace ixvivia
 {
     /// <summary>
     /// Static gateway for one marketplace: an on/off flag, a fixed column preset, and thin wrappers
-    /// that send named commands through main_v2.wRequest and unpack one field of the reply.
+    /// that send named commands through RemoteService.ServiceClient and unpack one field of the reply.
     /// </summary>
     internal static class vodafonemall
     {
@@ -271,7 +271,7 @@ namespace ixvivia
         /// </summary>
         public static void Install()
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 105,
                 110,
@@ -290,7 +290,7 @@ namespace ixvivia
         /// </summary>
         public static void InstallSecond()
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 105,
                 110,
@@ -308,7 +308,7 @@ namespace ixvivia
         /// </summary>
         public static void SettingsInsert(string value)
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -337,7 +337,7 @@ namespace ixvivia
         /// </summary>
         public static void SettingsGet()
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -364,7 +364,7 @@ namespace ixvivia
         {
             // Deserializing to string means the field must hold a JSON string or null. A number or
             // object in that field makes Json.NET throw.
-            return JsonConvert.DeserializeObject<string>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -412,7 +412,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable RawOrderSelect()
         {
-            return JsonConvert.DeserializeObject<DataTable>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 97,
@@ -463,7 +463,7 @@ namespace ixvivia
         /// </summary>
         public static void RawOrderUpdate(string status, List<long> ids)
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 97,
@@ -494,7 +494,7 @@ namespace ixvivia
         /// </summary>
         public static bool CatalogImportCheck(List<long> ids)
         {
-            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 107,
                 97,
@@ -556,7 +556,7 @@ namespace ixvivia
         /// </summary>
         public static JArray RawOrderList()
         {
-            return JsonConvert.DeserializeObject<JArray>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 97,
@@ -603,7 +603,7 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> CreateCategoryList()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 99,
                 114,
@@ -660,7 +660,7 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> CategoryPropertiesList()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 103,
                 101,
@@ -729,7 +729,7 @@ namespace ixvivia
         /// </summary>
         public static string CreateData(long id)
         {
-            return JsonConvert.DeserializeObject<string>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 99,
                 114,
@@ -774,7 +774,7 @@ namespace ixvivia
         /// </summary>
         public static void UpdateStock(List<long> ids, string value)
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 117,
                 112,

@@ -110,7 +110,7 @@ namespace ixvivia
         /// </summary>
         public static void SettingsOpen()
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -135,7 +135,7 @@ namespace ixvivia
         /// </summary>
         public static bool SettingsGet()
         {
-            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -166,7 +166,7 @@ namespace ixvivia
         /// </summary>
         public static JObject ProductPick(List<long> ids)
         {
-            return main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -201,7 +201,7 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> ProductImportCheck()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -250,7 +250,7 @@ namespace ixvivia
         /// </summary>
         public static void RunOrderSelect()
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 117,
@@ -277,7 +277,7 @@ namespace ixvivia
         /// </summary>
         public static void UpdateStock(string value)
         {
-            main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 117,
                 112,

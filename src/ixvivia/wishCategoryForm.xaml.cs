@@ -20,7 +20,7 @@ namespace ixvivia
         public string last_category_name;
         public wishCategoryForm()
         {
-            genel.Custom();
+            genel.KulturAyarla();
                 // Empty strings mean nothing was picked; the caller reads these after ShowDialog
                 // returns.
                 last_category_id = "";

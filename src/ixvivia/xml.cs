@@ -9,6 +9,10 @@ namespace ixvivia
     {
         public static bool enable = false;
 
+        public delegate void MessageArrivedHandler(string message);
+
+        public delegate void DataArrivedHandler(string data);
+
         public static event MessageArrivedHandler MessageArrived;
 
         public static event DataArrivedHandler DataArrived;

@@ -326,7 +326,7 @@ namespace ixvivia
         /// </summary>
         public static bool RunOrderSelect()
         {
-            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 117,
@@ -361,7 +361,7 @@ namespace ixvivia
         /// </summary>
         public static bool SettingsHeaderGet()
         {
-            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -408,7 +408,7 @@ namespace ixvivia
         /// </summary>
         public static bool ProductImportCheck()
         {
-            return JsonConvert.DeserializeObject<bool>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,
@@ -456,7 +456,7 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> RunOrderList()
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 117,
@@ -499,7 +499,7 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> UpdateStock(string value)
         {
-            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 117,
                 112,
@@ -533,7 +533,7 @@ namespace ixvivia
         /// </summary>
         public static DataTable RawOrderSelect()
         {
-            return JsonConvert.DeserializeObject<DataTable>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 114,
                 97,
@@ -584,7 +584,7 @@ namespace ixvivia
         /// </summary>
         public static string SettingsRequest(string key, string value)
         {
-            return JsonConvert.DeserializeObject<string>(main_v2.wRequest.call(Encoding.UTF8.GetString(new byte[]
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call(Encoding.UTF8.GetString(new byte[]
             {
                 115,
                 101,

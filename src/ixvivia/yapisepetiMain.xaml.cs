@@ -644,9 +644,9 @@ namespace ixvivia
             {
                 ids.Add(genel.longConvert(dt["id"].ToString()));
             }
-            // The price window opens only when genel.isWindowAvailable allows it; otherwise the
+            // The price window opens only when genel.PencereAcilabilirMi allows it; otherwise the
             // click does nothing.
-            if (genel.isWindowAvailable(typeof(updateProductsPrice)))
+            if (genel.PencereAcilabilirMi(typeof(updateProductsPrice)))
             {
                 updateProductsPrice pc = new updateProductsPrice(ids);
                 pc.Show();

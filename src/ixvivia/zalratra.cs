@@ -16,25 +16,25 @@ namespace ixvivia
         public static void stop() { enable = false; }
 
         public static void autosync()
-        { ixvivia.database.webservice.call("zalratra_autosync", null, 400000); }
+        { RemoteService.ServiceClient.call("zalratra_autosync", null, 400000); }
 
         public static void InitService()
-        { ixvivia.database.webservice.call("zalratra_InitService", null, 400000); }
+        { RemoteService.ServiceClient.call("zalratra_InitService", null, 400000); }
 
         /// <summary>
         /// Returns whatever table the service sends in element [1].
         /// </summary>
         public static DataTable LoadSellerCentral()
-        { return JsonConvert.DeserializeObject<DataTable>(ixvivia.database.webservice.call("zalratra_LoadSellerCentral", null, 400000)[1].ToString()); }
+        { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("zalratra_LoadSellerCentral", null, 400000)[1].ToString()); }
 
         /// <summary>
         /// Add and delete both identify the account only by the company string.
         /// </summary>
         public static void AddSellerCentral(string company)
-        { ixvivia.database.webservice.call("zalratra_AddSellerCentral", new object[] { company }, 400000); }
+        { RemoteService.ServiceClient.call("zalratra_AddSellerCentral", new object[] { company }, 400000); }
 
         public static void DeleteSellerCentral(string company)
-        { ixvivia.database.webservice.call("zalratra_DeleteSellerCentral", new object[] { company }, 400000); }
+        { RemoteService.ServiceClient.call("zalratra_DeleteSellerCentral", new object[] { company }, 400000); }
 
     }
 }

@@ -10,6 +10,7 @@ namespace uGexd3ECKtm2GbDTjjE5
     public class US3QabEC52fkq1sMyH02
     {
         long store_id;
+        long version;
         Hashtable config = new Hashtable();
 
         public string ixvivia_name = "";
@@ -35,6 +36,36 @@ namespace uGexd3ECKtm2GbDTjjE5
         public Hashtable noXECLHJUU2()
         {
             return config;
+        }
+
+        /// <summary>
+        /// The store id set by EYfEClHZG58; the account list keeps it as the session's
+        /// customer_ixvivia_id.
+        /// </summary>
+        public long getCustomerIxviviaId()
+        {
+            return store_id;
+        }
+
+        /// <summary>
+        /// The version the account's agent reported in the account list's version check.
+        /// </summary>
+        public long getVersion()
+        {
+            return version;
+        }
+
+        public void setVersion(long version)
+        {
+            this.version = version;
+        }
+
+        /// <summary>
+        /// The account list shows each account by its name.
+        /// </summary>
+        public override string ToString()
+        {
+            return ixvivia_name;
         }
     }
 }

@@ -139,7 +139,7 @@ namespace Ixvivia_PRO.Raporlama
             {
                 // The exception is logged first and then rethrown, so the caller still sees the
                 // failure.
-                Ixvivia_PRO.Loglama.Logger.WriteLog(0, "", "", "Exception=" + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "Exception=" + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -443,7 +443,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return ExecuteDataTable(sql, sql_parameters);
+                return DukF0k0rj1e(sql, sql_parameters);
             });
         }
 
@@ -471,7 +471,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return ExecuteDataTable(sql, sql_parameters);
+                return DukF0k0rj1e(sql, sql_parameters);
             });
         }
 
@@ -499,7 +499,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@id", id);
 
-                return ExecuteDataTable(sql, sql_parameters);
+                return DukF0k0rj1e(sql, sql_parameters);
             });
         }
 
@@ -566,7 +566,7 @@ namespace Ixvivia_PRO.Raporlama
 
                 sql_parameters.Add("@firmaAdi", numara);
 
-                return ExecuteDataTable(sql, sql_parameters);
+                return DukF0k0rj1e(sql, sql_parameters);
             });
         }
 

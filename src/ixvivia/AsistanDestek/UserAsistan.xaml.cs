@@ -338,7 +338,7 @@ namespace ixvivia.AsistanDestek
                                 ja2.Add(o);
                             }
                         }
-                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)genel.DtConvert(ja2)).GetList();
+                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)genel.JsonToDataTable(ja2)).GetList();
                         ((ComboBox)list[list.Count - 1]).DisplayMemberPath = "msgshow";
                         ((ComboBox)list[list.Count - 1]).SelectedValuePath = "selectedvalue";
                     }

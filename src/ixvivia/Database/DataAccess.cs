@@ -110,7 +110,7 @@ namespace ixvivia.Database
             }
             catch (Exception ex)
             {
-                logger.LogMessage(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345785041) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345785041) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -146,7 +146,7 @@ namespace ixvivia.Database
             }
             catch (Exception ex)
             {
-                logger.LogMessage(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538487978) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538487978) + ex.ToString(), 0, null);
                 throw ex;
             }
         }
@@ -179,7 +179,7 @@ namespace ixvivia.Database
             }
             catch (Exception ex)
             {
-                logger.LogMessage(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732264590) + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732264590) + ex.ToString(), 0, null);
                 throw ex;
             }
         }

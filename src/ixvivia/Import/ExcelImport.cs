@@ -40,6 +40,8 @@ namespace ixvivia.Import
 
         public static string supplier = "";
 
+        public delegate void StatusHandler(string value);
+
         public static event StatusHandler StatusChanged;
 
         /// <summary>
@@ -81,7 +83,7 @@ namespace ixvivia.Import
                 try
                 {
 
-                    string status = ipc2.getImportStatus().result.ToString();
+                    string status = RemoteService.ServiceClient.getImportStatus().result.ToString();
                     ExcelImport.OnStatusChanged(status);
                 }
                 catch
@@ -124,16 +126,16 @@ namespace ixvivia.Import
 
                 // Customer identity from AppSession is sent with every import request together
                 // with the options above.
-                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156054622)] = AppSession.customer_id;
-                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619545373)] = AppSession.customerCode;
-                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212387338)] = AppSession.customerKey;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156054622)] = ixvivia.Software.AccountSession.customer_id;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619545373)] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212387338)] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
                 // The full name is first and last name joined by a separator string; a null part
                 // contributes nothing to the result.
-                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954190284)] = AppSession.firstName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472324061) + AppSession.lastName;
+                request[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954190284)] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472324061) + ixvivia.Software.AccountSession.ysrEcGQcimL;
 
 
 
-                ipc2.importExcel(request);
+                RemoteService.ServiceClient.importExcel(request);
                 return;
             }
             catch (Exception ex)

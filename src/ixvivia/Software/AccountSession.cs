@@ -29,6 +29,19 @@ namespace ixvivia.Software
         public static long active_ixvivia_id = 0;
         public static long aux_id;
         public static int aux_flag;
+        /// <summary>
+        /// Session values that other windows copy into the records they send (ids, then the two
+        /// name parts joined by a separator). Nothing in this class fills them, so they keep their
+        /// defaults until a caller sets them.
+        /// </summary>
+        public static long cf1Ec97lM2p;
+        public static string S0SEcWFJFdf;
+        public static string PfWEcw7Zh1W;
+        public static string ysrEcGQcimL;
+        /// <summary>
+        /// Settings sections written by UZ6EcVGj4i4 from a store's "_1EGyO" record.
+        /// </summary>
+        public static JObject mMJEcLkf0f0 = new JObject();
 
         /// <summary>
         /// Posts the encrypted token and secret, then on status "200" with message "Success"
@@ -46,9 +59,9 @@ namespace ixvivia.Software
                 JObject postvalues = new JObject() { { "createtime",  DateTime.UtcNow.ToString() }, { "access_token", accessToken },{ "secret",secret }  };
                 string requestBody = postvalues.ToString(Newtonsoft.Json.Formatting.None);
 
-                requestBody = genel.uKlJy4vtKq(requestBody, "ENCRYPT_KEY", "ENCRYPT_IV");
+                requestBody = genel.Encrypt(requestBody, "ENCRYPT_KEY", "ENCRYPT_IV");
                 WebClient client = new WebClient();
-                responsevalues = JObject.Parse(genel.verJmaywj1(client.UploadString("https://api.accounts.example/account/get_ixvivia_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_USER_INFO"));
+                responsevalues = JObject.Parse(genel.Decrypt(client.UploadString("https://api.accounts.example/account/get_ixvivia_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_USER_INFO"));
                 // The store list is cleared before the status check, so a reply that is not a
                 // success still leaves the list empty.
                 RemoteService.ServiceClient.ixvivias.Clear();
@@ -158,10 +171,10 @@ namespace ixvivia.Software
 
                 JObject postvalues = new JObject() { { "createtime", DateTime.UtcNow.ToString() }, { "access_token", accessToken }, { "secret", "YOUR_APP_SECRET" } };
                 string requestBody = postvalues.ToString(Newtonsoft.Json.Formatting.None);
-                requestBody = genel.uKlJy4vtKq(requestBody, "ENCRYPT_KEY", "ENCRYPT_IV");
+                requestBody = genel.Encrypt(requestBody, "ENCRYPT_KEY", "ENCRYPT_IV");
 
                 WebClient client = new WebClient();
-                responsevalues = JObject.Parse(genel.verJmaywj1(client.UploadString("https://api.accounts.example/account/check_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_CHECK"));
+                responsevalues = JObject.Parse(genel.Decrypt(client.UploadString("https://api.accounts.example/account/check_user_info", "POST", requestBody), "DECRYPT_KEY", "DECRYPT_IV_CHECK"));
                 // Cleared before the status check, as in GetUserInfo, so a failed check empties
                 // the store list.
                 RemoteService.ServiceClient.ixvivias.Clear();
@@ -235,6 +248,13 @@ namespace ixvivia.Software
                 responsevalues["status"] = false;
                 return responsevalues;
             }
+        }
+        /// <summary>
+        /// Describes the machine the program runs on, kept in client_info after a sign-in.
+        /// </summary>
+        private static string stHEcuqrl6I()
+        {
+            return Environment.MachineName;
         }
     }
 }

@@ -80,7 +80,7 @@ namespace ixvivia.Start
 			{
 				// The guard check runs before any field is assigned, so a failing check leaves no
 				// half-built row.
-				RuntimeGuard.Guard.Check();
+				G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 				this.storePrice = "";
 				this.accountingPrice = "";
 				this.accountingFormula = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004149192);
@@ -93,7 +93,7 @@ namespace ixvivia.Start
 			/// </summary>
 			static PriceMapping()
 			{
-				ProtectedStrings.StringTable.Initialize();
+				e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
 			}
 		}
 
@@ -136,14 +136,14 @@ namespace ixvivia.Start
 			/// </summary>
 			public MarketPlaceMapping()
 			{
-				RuntimeGuard.Guard.Check();
+				G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 				this.marketPlace = "";
 				this.send = true;
 			}
 
 			static MarketPlaceMapping()
 			{
-				ProtectedStrings.StringTable.Initialize();
+				e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
 			}
 		}
 
@@ -183,14 +183,14 @@ namespace ixvivia.Start
 
 			public SupplierMapping()
 			{
-				RuntimeGuard.Guard.Check();
+				G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 				this.supplierName = "";
 				this.accountingCode = "";
 			}
 
 			static SupplierMapping()
 			{
-				ProtectedStrings.StringTable.Initialize();
+				e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
 			}
 		}
 
@@ -321,7 +321,7 @@ namespace ixvivia.Start
 		/// </summary>
 		static Turbo()
 		{
-			ProtectedStrings.StringTable.Initialize();
+			e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
 		}
 	}
 }

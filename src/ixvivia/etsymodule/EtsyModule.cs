@@ -81,7 +81,7 @@ namespace ixvivia.etsymodule
                 // Expects entries separated by ';', each as "text,value" with at least one comma;
                 // an entry with no comma throws IndexOutOfRangeException. A trailing ';' yields an
                 // empty entry and also throws.
-                string[] _strCategory = ins.IsInit["GetCategory"].ToString().Split(';');
+                string[] _strCategory = FcpGetCategory().Split(';');
 
                 foreach (string item in _strCategory)
                 {
@@ -117,27 +117,27 @@ namespace ixvivia.etsymodule
         public static void ServerStart()
         {
             // Every remote call here waits up to 400000, the same timeout for all operations.
-            RemoteService.Client.call("Server_Start", null, 400000);
+            RemoteService.ServiceClient.call("Server_Start", null, 400000);
         }
         public static long okumaayıkonusetti(long _startid)
         {
             // The reply's "Data" is parsed as an int and widened to long, so a value outside the
             // int range fails to deserialize.
-            return JsonConvert.DeserializeObject<int>(RemoteService.Client.call("Set_Reload", new object[] { _startid }, 400000)["Data"].ToString());
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("Set_Reload", new object[] { _startid }, 400000)["Data"].ToString());
         }
         public static string okumaayıkonu()
         {
             // "Data" must hold JSON text, such as a quoted string, for DeserializeObject<string>
             // to read it; a missing "Data" key throws before parsing.
-            return JsonConvert.DeserializeObject<string>(RemoteService.Client.call("Get_Reload", null, 400000)["Data"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Get_Reload", null, 400000)["Data"].ToString());
         }
         public static string Address()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.Client.call("Get_Address", null, 400000)["Data"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Get_Address", null, 400000)["Data"].ToString());
         }
         public static string FcpGetCategory()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.Client.call("Get_Category", null, 400000)["Data"].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Get_Category", null, 400000)["Data"].ToString());
         }
 
 

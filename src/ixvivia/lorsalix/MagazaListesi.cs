@@ -2,7 +2,7 @@ using System.Collections.ObjectModel;
 using System.Windows.Controls;
 using System.Windows.Data;
 
-namespace ixvivia.lorsalix
+namespace ixvivia
 {
     /// <summary>
     /// Supplies the store lists for the store drop-down. Each call builds a fresh collection, so no

@@ -316,15 +316,15 @@ namespace ixvivia.Message.Repositories
 				foreach (DataRow dataRow in DukF0k0rj1e(commandText, hashtable).Rows)
 				{
 					// Quantity and the rate are rounded to four places before use.
-					quantity = global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
-					secondaryTotal += global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
+					quantity = global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
+					secondaryTotal += global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
 					lineCount += 1.0;
 					totalQuantity += quantity;
-					value = global::System.Math.Round(ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
+					value = global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
 					// The stored price includes VAT, so it is divided by 1 + rate/100 to get the
 					// net unit price. At rate 18, a price of 118 gives 100. The result is not
 					// rounded before the line totals use it.
-					unitPrice = ixvivia.genel.Dec(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
+					unitPrice = ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
 					barcode = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003380702)].ToString();
 					// With quantity 2 and unit price 100, the line is 200 net and, at 18%, 36 VAT.
 					lineTotal = unitPrice * quantity;
