@@ -119,11 +119,12 @@ internal static class serviceSync
 	}
 
 	/// <summary>
-	/// A reply whose text is not a list of these items throws here.
+	/// The untyped overload is cast to the list type; a reply whose text is not a list of these
+	/// items throws here.
 	/// </summary>
 	public static List<ComboBoxItemEx> getComboItems()
 	{
-		return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1941032464), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571329590)].ToString(), typeof(List<ComboBoxItemEx>));
+		return (List<ComboBoxItemEx>)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1941032464), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571329590)].ToString(), typeof(List<ComboBoxItemEx>));
 	}
 
 	/// <summary>

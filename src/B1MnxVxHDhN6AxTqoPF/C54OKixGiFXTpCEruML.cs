@@ -1,0 +1,60 @@
+using Newtonsoft.Json;
+using RemoteService;
+
+namespace B1MnxVxHDhN6AxTqoPF
+{
+    /// <summary>
+    /// Integration module for Webticari, in the shape of the modules beside it: start and stop only
+    /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
+    /// and the settings screens keep their mapping rows in the nested classes.
+    /// </summary>
+    static class C54OKixGiFXTpCEruML
+    {
+        public static bool enable;
+
+        public class price_setting
+        {
+        }
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// Sends the product packet with the given id to Webticari through the host; the reply's "result" is a JSON int, above 0 when it was taken.
+        /// </summary>
+        public static int VRpxhC73oQ(long a)
+        {
+            return JsonConvert.DeserializeObject<int>(ServiceClient.call("webticari_send_packet", new object[] { a }, 400000)["result"].ToString());
+        }
+
+        /// <summary>
+        /// Starts the transfer to Webticari on the host. The reply is ignored, so only an exception reports a failure.
+        /// </summary>
+        public static void dqoxxj4idu()
+        {
+            ServiceClient.call("webticari_transfer", null, 400000);
+        }
+
+        public static string TBmx0kMG9B()
+        {
+            return ServiceClient.call("webticari_session", null, 400000)["result"].ToString();
+        }
+
+        public static string WcqxoQTLB3()
+        {
+            return ServiceClient.call("webticari_list_1", null, 400000)["result"].ToString();
+        }
+
+        public static string AClxAg5MJP()
+        {
+            return ServiceClient.call("webticari_list_2", null, 400000)["result"].ToString();
+        }
+    }
+}

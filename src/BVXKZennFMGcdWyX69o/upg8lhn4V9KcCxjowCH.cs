@@ -1,0 +1,89 @@
+using System.Data;
+using Newtonsoft.Json;
+using RemoteService;
+
+namespace BVXKZennFMGcdWyX69o
+{
+    /// <summary>
+    /// Integration module for Mikro v16, in the shape of the modules beside it: start and stop only
+    /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
+    /// and the settings screens keep their mapping rows in the nested classes.
+    /// </summary>
+    static class upg8lhn4V9KcCxjowCH
+    {
+        public static bool enable;
+
+        public class sBoX2gEBR5WEkHEV8M2T
+        {
+        }
+
+        public class CPfQiOEP6tNCf5s3vjaI
+        {
+        }
+
+        public class aUwHHTEPRgpo32xeA6SY
+        {
+        }
+
+        public class WZxSF3EPrJnrLZGpiRg8
+        {
+        }
+
+        public class E9P6rJEBXGXnLGI7UPaN
+        {
+        }
+
+        public class epT6dSEBsyuTn46KTitg
+        {
+        }
+
+        public class jw6kbYEBzTWafPH9ByVS
+        {
+        }
+
+        public class Flv9j3EBwFwbf06G3VsZ
+        {
+        }
+
+        public static void start()
+        {
+            enable = true;
+        }
+
+        public static void stop()
+        {
+            enable = false;
+        }
+
+        /// <summary>
+        /// Sends the product packet with the given id to Mikro v16 through the host; the reply's "result" is a JSON int, above 0 when it was taken.
+        /// </summary>
+        public static int axtnmXbRkq(long a)
+        {
+            return JsonConvert.DeserializeObject<int>(ServiceClient.call("mikrov16_send_packet", new object[] { a }, 400000)["result"].ToString());
+        }
+
+        /// <summary>
+        /// Starts the transfer to Mikro v16 on the host. The reply is ignored, so only an exception reports a failure.
+        /// </summary>
+        public static void Na6nrrTxHB()
+        {
+            ServiceClient.call("mikrov16_transfer", null, 400000);
+        }
+
+        public static bool J5FnUglWbj()
+        {
+            return JsonConvert.DeserializeObject<bool>(ServiceClient.call("mikrov16_connect", null, 400000)["result"].ToString());
+        }
+
+        public static DataTable HqEnQfx1ok()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("mikrov16_depots", null, 400000)["result"].ToString());
+        }
+
+        public static DataTable yRbnT7gahQ()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("mikrov16_price_lists", null, 400000)["result"].ToString());
+        }
+    }
+}
