@@ -184,11 +184,12 @@ namespace ixvivia
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738694913)] = genel.Kisalt(picture_url.Text, 255);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117036795)] = picture_group_code.Text;
             // JArray.FromObject serializes the list contents as they are at this point. Items
-            // added to jsonList1–4 or product_specs afterwards do not appear in the record.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80497974)] = JArray.FromObject(jsonList1);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481654090)] = JArray.FromObject(jsonList2);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871709893)] = JArray.FromObject(jsonList3);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98059219)] = JArray.FromObject(jsonList4);
+            // added to the four marketplace spec lists or product_specs afterwards do not appear
+            // in the record.
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80497974)] = JArray.FromObject(qA4jTIPnuVO);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481654090)] = JArray.FromObject(Q8xjTwh96MO);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871709893)] = JArray.FromObject(zVtjTGopEJL);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98059219)] = JArray.FromObject(HxbjTH5iBtl);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99648992)] = JArray.FromObject(product_specs);
             // The variant price and the four name/value pairs are read as raw text, with no check
             // that each name has a value.

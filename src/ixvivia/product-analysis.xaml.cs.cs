@@ -7,17 +7,17 @@ namespace ixvivia
     {
         static producyAnalysis()
         {
-            listCounter = 0;
-            dataList1 = new Newtonsoft.Json.Linq.JArray();
-            dataList2 = new Newtonsoft.Json.Linq.JArray();
-            dataList3 = new Newtonsoft.Json.Linq.JArray();
-            dataList4 = new Newtonsoft.Json.Linq.JArray();
-            dataList5 = new Newtonsoft.Json.Linq.JArray();
-            dataList6 = new Newtonsoft.Json.Linq.JArray();
-            dataList7 = new Newtonsoft.Json.Linq.JArray();
-            dataList8 = new Newtonsoft.Json.Linq.JArray();
-            dataList9 = new Newtonsoft.Json.Linq.JArray();
-            dataList10 = new Newtonsoft.Json.Linq.JArray();
+            timerCounter = 0;
+            serverData1 = new Newtonsoft.Json.Linq.JArray();
+            serverData2 = new Newtonsoft.Json.Linq.JArray();
+            serverData3 = new Newtonsoft.Json.Linq.JArray();
+            serverData4 = new Newtonsoft.Json.Linq.JArray();
+            serverData5 = new Newtonsoft.Json.Linq.JArray();
+            serverData6 = new Newtonsoft.Json.Linq.JArray();
+            serverData7 = new Newtonsoft.Json.Linq.JArray();
+            serverData8 = new Newtonsoft.Json.Linq.JArray();
+            serverData9 = new Newtonsoft.Json.Linq.JArray();
+            serverData10 = new Newtonsoft.Json.Linq.JArray();
         }
 
     }
