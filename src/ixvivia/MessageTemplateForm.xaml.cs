@@ -47,13 +47,13 @@ namespace ixvivia
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht);
             if (dt.Rows.Count == 0)
             {
-                dbase.executeUpdateQueryText(ht, "insert into message_template (template_name,template_detail)values(@template_name,@template_detail)");
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("insert into message_template (template_name,template_detail)values(@template_name,@template_detail)", ht);
             }
             else
             {
                 long id = genel.longConvert(dt.Rows[0]["id"].ToString());
                 // Only the first match is updated if several rows share the name.
-                dbase.update(ht, "message_template", id);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(ht, "message_template", id);
             }
             this.refresh();
 

@@ -24,9 +24,9 @@ namespace ixvivia
             // The seller settings are read once, when the window is built. Changes made to them
             // later only take effect in a new window.
             joAccountInfo.Add("query_type","CODE");
-            joAccountInfo.Add("app_key", MarketAccount.seller["api_key"].ToString());
-            joAccountInfo.Add("app_secret", MarketAccount.seller["api_secret"].ToString());
-            joAccountInfo.Add("app_call_back_url", MarketAccount.seller["app_call_back_url"].ToString());
+            joAccountInfo.Add("app_key", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["api_key"].ToString());
+            joAccountInfo.Add("app_secret", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["api_secret"].ToString());
+            joAccountInfo.Add("app_call_back_url", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["app_call_back_url"].ToString());
 
             InitializeComponent();
 
@@ -81,12 +81,12 @@ namespace ixvivia
                     // The tokens are written to the settings before the refresh_token check below.
                     // An empty refresh token is therefore still saved, and the user only sees the
                     // error message.
-                    MarketAccount.seller["access_token"] = ((alinan_mesaj["access_token"]).ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["access_token"] = ((alinan_mesaj["access_token"]).ToString());
                     aliexpress_access_code.Text = ((alinan_mesaj["access_token"])).ToString();
-                    MarketAccount.seller["refresh_token"] = ((alinan_mesaj["refresh_token"])).ToString();
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["refresh_token"] = ((alinan_mesaj["refresh_token"])).ToString();
                     double expires_in = genel.doubleConvert(((alinan_mesaj["expires_in"])).ToString());
                     // expires_in is stored as a number, not as the string from the response.
-                    MarketAccount.seller["expires_in"] = expires_in;
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["expires_in"] = expires_in;
 
                     entsettings.saveSettingsByName("access_token");
                     entsettings.saveSettingsByName("refresh_token");

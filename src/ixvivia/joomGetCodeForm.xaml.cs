@@ -22,8 +22,8 @@ namespace ixvivia
         {
             authParams = new JObject();
             url = "";
-            authParams.Add("client_id", AppCore.AppState.settings["aliexpress_client_id"].ToString());
-            authParams.Add("client_secret", AppCore.AppState.settings["aliexpress_redirect_uri"].ToString());
+            authParams.Add("client_id", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_client_id"].ToString());
+            authParams.Add("client_secret", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_redirect_uri"].ToString());
             authParams.Add("redirect_uri", "code");
             InitializeComponent();
             url = authParams["auth_url"]?.ToString() + "/auth?response_type=code&client_id=" + authParams["client_id"]?.ToString();
@@ -74,13 +74,13 @@ namespace ixvivia
                     JObject jsonVal = JObject.Parse(content);
                     // The access token, refresh token and expiry are written to settings first,
                     // then each is saved by name in turn.
-                    AppCore.AppState.settings["aliexpress_token"] = jsonVal["result"]["access_token"].ToString();
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_token"] = jsonVal["result"]["access_token"].ToString();
                     aliexpress_access_code.Text = jsonVal["result"]["access_token"].ToString();
-                    AppCore.AppState.settings["aliexpress_code"] = jsonVal["result"]["refresh_token"].ToString();
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_code"] = jsonVal["result"]["refresh_token"].ToString();
                     // expires_in is stored as a number as returned, not as an absolute expiry
                     // time.
                     double expiresIn = genel.doubleConvert(jsonVal["result"]["expires_in"].ToString());
-                    AppCore.AppState.settings["aliexpress_token_valid_time"] = expiresIn;
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_token_valid_time"] = expiresIn;
                     entsettings.saveSettingsByName("aliexpress_token");
                     entsettings.saveSettingsByName("aliexpress_code");
                     entsettings.saveSettingsByName("aliexpress_token_valid_time");

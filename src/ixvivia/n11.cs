@@ -557,5 +557,19 @@ namespace ixvivia
                 message
             }, 400000);
         }
+        /// <summary>
+        /// Starts the difference run of n11fark on the backend.
+        /// </summary>
+        public static void startProgress()
+        {
+            RemoteService.ServiceClient.call("N11_startProgress", null, 400000);
+        }
+        /// <summary>
+        /// Progress of the difference run; 99 or more, or -1, means the run is over.
+        /// </summary>
+        public static int getProgrss()
+        {
+            return JsonConvert.DeserializeObject<int>((RemoteService.ServiceClient.call("N11_getProgrss", null, 400000)["r"]).ToString());
+        }
     }
 }

@@ -307,5 +307,23 @@ namespace ixvivia
         {
             return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("trendyol_replyMessage", new object[] { questionId, text }, 400000)[result_key].ToString());
         }
+
+        /// <summary>
+        /// Starts the difference run of trendyolFark on the backend; the flags are passed through
+        /// unchanged.
+        /// </summary>
+        public static void Fark(bool a, bool c, bool e)
+        {
+            RemoteService.ServiceClient.call("trendyol_Fark", new object[] { a, c, e }, 400000);
+        }
+
+        /// <summary>
+        /// Progress of the difference run as the backend reports it; 99 or more, or -1, means the
+        /// run is over.
+        /// </summary>
+        public static int progress()
+        {
+            return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_progress", null, 400000)[result_key].ToString());
+        }
     }
 }

@@ -109,7 +109,7 @@ namespace ixvivia
         /// </summary>
         private void setRead(Hashtable values, long id)
         {
-            updateMessageRow(values, id);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "sf_messages_data", id);
         }
 
         /// <summary>
@@ -118,21 +118,7 @@ namespace ixvivia
         /// </summary>
         private void setAnswer(Hashtable values, long id)
         {
-            updateMessageRow(values, id);
-        }
-
-        private void updateMessageRow(Hashtable values, long id)
-        {
-            Hashtable parameters = new Hashtable();
-            System.Collections.Generic.List<string> columns = new System.Collections.Generic.List<string>();
-            foreach (DictionaryEntry value in values)
-            {
-                string name = value.Key.ToString().TrimStart('@');
-                columns.Add("`" + name + "` = @" + name);
-                parameters["@" + name] = value.Value;
-            }
-            parameters["@id"] = id;
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE sf_messages_data SET " + string.Join(", ", columns) + " WHERE id = @id", parameters);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "sf_messages_data", id);
         }
 
         private void btn_template_Click(object sender, RoutedEventArgs e)
