@@ -227,23 +227,23 @@ namespace ixvivia
             // this point, no handler runs for it. Every PasswordBox shares one handler, so that
             // handler has to tell the boxes apart by sender. Any new PasswordBox needs its own
             // line here, or its value will never reach the handler.
-            fastfatura_password.PasswordChanged += PasswordBox_PasswordChanged;
-            nesbilgi_password.PasswordChanged += PasswordBox_PasswordChanged;
+            fastfatura_password.PasswordChanged += txtPassword_PasswordChanged;
+            nesbilgi_password.PasswordChanged += txtPassword_PasswordChanged;
             // These two handlers apply only to the nesbilgi cargo grid. No other DataGrid on these
             // tabs gets them.
             cargo_type1.RowEditEnding += cargo_type1_RowEditEnding;
             cargo_type1.SelectionChanged += cargo_type1_SelectionChanged;
-            turkkep_password.PasswordChanged += PasswordBox_PasswordChanged;
-            n11faturam_password.PasswordChanged += PasswordBox_PasswordChanged;
-            foriba_password.PasswordChanged += PasswordBox_PasswordChanged;
-            uyumsoftEfatura_password.PasswordChanged += PasswordBox_PasswordChanged;
-            digitalPlanet_password.PasswordChanged += PasswordBox_PasswordChanged;
-            edm_password.PasswordChanged += PasswordBox_PasswordChanged;
-            izibiz_password.PasswordChanged += PasswordBox_PasswordChanged;
-            elogo_password.PasswordChanged += PasswordBox_PasswordChanged;
+            turkkep_password.PasswordChanged += txtPassword_PasswordChanged;
+            n11faturam_password.PasswordChanged += txtPassword_PasswordChanged;
+            foriba_password.PasswordChanged += txtPassword_PasswordChanged;
+            uyumsoftEfatura_password.PasswordChanged += txtPassword_PasswordChanged;
+            digitalPlanet_password.PasswordChanged += txtPassword_PasswordChanged;
+            edm_password.PasswordChanged += txtPassword_PasswordChanged;
+            izibiz_password.PasswordChanged += txtPassword_PasswordChanged;
+            elogo_password.PasswordChanged += txtPassword_PasswordChanged;
             // The elogo API key shares the password handler, so the handler must also handle this
             // box as a sender.
-            elogo_apikey.PasswordChanged += PasswordBox_PasswordChanged;
+            elogo_apikey.PasswordChanged += txtPassword_PasswordChanged;
         }
 
         /// <summary>

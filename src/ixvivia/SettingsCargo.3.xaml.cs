@@ -6,6 +6,8 @@ namespace ixvivia
 {
     public partial class SettingsCargo : System.Windows.Controls.UserControl
     {
+        System.Collections.Hashtable usettings;
+
         /// <summary>
         /// Fills every carrier input on the panel from the saved settings table and keeps the table
         /// in this.usettings. Every key read below must be present. A missing key gives null, and

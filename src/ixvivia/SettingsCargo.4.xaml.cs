@@ -17,9 +17,9 @@ namespace ixvivia
         public System.Collections.Hashtable save()
         {
             // The table is not copied: every write below goes straight into the panel's shared
-            // settingsTable. Keys this method never assigns keep their earlier values. The
+            // usettings. Keys this method never assigns keep their earlier values. The
             // returned object is that same shared table.
-            System.Collections.Hashtable save = settingsTable;
+            System.Collections.Hashtable save = usettings;
             // Checkboxes are stored as the strings "1" or "0". Comparing with "== true" maps both
             // unchecked and an indeterminate (null) state to "0". Code reading these keys should
             // compare against "1", not parse a bool.
@@ -290,7 +290,7 @@ namespace ixvivia
             RefreshSettings();
 
             // The caller is handed the shared table itself. Any change the caller makes to it also
-            // shows up in this panel's settingsTable.
+            // shows up in this panel's usettings.
             return save;
         }
     }

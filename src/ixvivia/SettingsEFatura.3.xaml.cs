@@ -10,7 +10,7 @@ namespace ixvivia
     {
         /// <summary>
         /// Fills every option list for the e-invoice and e-archive providers and then shows the
-        /// saved values from usettings. It reads every key with settings[key].ToString(). Each key
+        /// saved values from usettings. It reads every key with settings_values[key].ToString(). Each key
         /// must therefore be present and non-null. A missing key makes the Hashtable indexer return
         /// null, and the ToString call throws. That stops the load partway, so the controls after
         /// that key keep their defaults, and the exception reaches the caller.
@@ -21,7 +21,7 @@ namespace ixvivia
             {
                 // The table is kept in the field so other members of the class work on the same
                 // instance the caller passed in, not a copy.
-                settings = usettings;
+                settings_values = usettings;
 
                 // Every list is bound with the same paths. SelectedValue is compared against the
                 // item's Value and Text is shown. A saved setting must therefore equal a Value
@@ -195,160 +195,160 @@ namespace ixvivia
                 fastfatura_product_code.Items.Add(new ComboBoxItemEx("ProductCode", "3"));
                 // Switches are on only for the exact string "1". "true", "1 " or "01" all leave
                 // the box unchecked, so whatever saves these keys must write "1" for on.
-                fastfatura_enable.IsChecked = settings["fastfatura_enable"].ToString() == "1" ? true : false;
-                fastfaturaV2_enable.IsChecked = settings["fastfaturaV2_enable"].ToString() == "1" ? true : false;
+                fastfatura_enable.IsChecked = settings_values["fastfatura_enable"].ToString() == "1" ? true : false;
+                fastfaturaV2_enable.IsChecked = settings_values["fastfaturaV2_enable"].ToString() == "1" ? true : false;
                 // SelectedValue is set only after all ItemsSource bindings above. The lists must
                 // already hold entries for the saved value to pick one.
-                fastfatura_InvoiceType.SelectedValue = settings["fastfatura_InvoiceType"].ToString();
-                fastfatura_ozel_matrah_reason.SelectedValue = settings["fastfatura_ozel_matrah_reason"].ToString();
-                fastfatura_eInvoiceType.SelectedValue = settings["fastfatura_eInvoiceType"].ToString();
-                fastfatura_product_storename_use.SelectedValue = settings["fastfatura_product_storename_use"].ToString();
-                fastfatura_kdv_istisna.SelectedValue = settings["fastfatura_kdv_istisna"].ToString();
-                fastfatura_site_URL.Text = settings["fastfatura_site_URL"].ToString();
-                fastfatura_username.Text = settings["fastfatura_username"].ToString();
+                fastfatura_InvoiceType.SelectedValue = settings_values["fastfatura_InvoiceType"].ToString();
+                fastfatura_ozel_matrah_reason.SelectedValue = settings_values["fastfatura_ozel_matrah_reason"].ToString();
+                fastfatura_eInvoiceType.SelectedValue = settings_values["fastfatura_eInvoiceType"].ToString();
+                fastfatura_product_storename_use.SelectedValue = settings_values["fastfatura_product_storename_use"].ToString();
+                fastfatura_kdv_istisna.SelectedValue = settings_values["fastfatura_kdv_istisna"].ToString();
+                fastfatura_site_URL.Text = settings_values["fastfatura_site_URL"].ToString();
+                fastfatura_username.Text = settings_values["fastfatura_username"].ToString();
                 // Saved passwords are shown through PasswordBox.Password, so the text is masked on
                 // screen but still read from the settings table as plain strings.
-                fastfatura_password.Password = settings["fastfatura_password"].ToString();
-                fastfatura_efatura_seri.Text = settings["fastfatura_efatura_seri"].ToString();
-                fastfatura_earsiv_seri.Text = settings["fastfatura_earsiv_seri"].ToString();
+                fastfatura_password.Password = settings_values["fastfatura_password"].ToString();
+                fastfatura_efatura_seri.Text = settings_values["fastfatura_efatura_seri"].ToString();
+                fastfatura_earsiv_seri.Text = settings_values["fastfatura_earsiv_seri"].ToString();
                 // As with all switches, only the stored "1" turns this on. An empty string leaves
                 // it off.
-                fastfatura_create_invoice_date.IsChecked = settings["fastfatura_create_invoice_date"].ToString() == "1" ? true : false;
-                fastfatura_n11parapuan_cikar.IsChecked = settings["fastfatura_n11parapuan_cikar"].ToString() == "1" ? true : false;
-                fastfatura_send_delivery_address.IsChecked = settings["fastfatura_send_delivery_address"].ToString() == "1" ? true : false;
-                fastfatura_invoice_add_option_value_name.IsChecked = settings["fastfatura_invoice_add_option_value_name"].ToString() == "1" ? true : false;
-                fastfatura_tasiyici.Text = settings["fastfatura_tasiyici"].ToString();
-                fastfatura_tasiyici_vno.Text = settings["fastfatura_tasiyici_vno"].ToString();
-                fastfatura_company_vkn.Text = settings["fastfatura_company_vkn"].ToString();
-                fastfatura_company_tax_office.Text = settings["fastfatura_company_tax_office"].ToString();
-                fastfatura_company_alias.Text = settings["fastfatura_company_alias"].ToString();
-                fastfatura_company.Text = settings["fastfatura_company"].ToString();
-                fastfatura_company_city.Text = settings["fastfatura_company_city"].ToString();
-                fastfatura_company_districts.Text = settings["fastfatura_company_districts"].ToString();
-                fastfatura_company_adress.Text = settings["fastfatura_company_adress"].ToString();
-                fastfatura_company_mail.Text = settings["fastfatura_company_mail"].ToString();
-                fastfatura_company_phone.Text = settings["fastfatura_company_phone"].ToString();
-                fastfatura_order_note.Text = settings["fastfatura_order_note"].ToString();
+                fastfatura_create_invoice_date.IsChecked = settings_values["fastfatura_create_invoice_date"].ToString() == "1" ? true : false;
+                fastfatura_n11parapuan_cikar.IsChecked = settings_values["fastfatura_n11parapuan_cikar"].ToString() == "1" ? true : false;
+                fastfatura_send_delivery_address.IsChecked = settings_values["fastfatura_send_delivery_address"].ToString() == "1" ? true : false;
+                fastfatura_invoice_add_option_value_name.IsChecked = settings_values["fastfatura_invoice_add_option_value_name"].ToString() == "1" ? true : false;
+                fastfatura_tasiyici.Text = settings_values["fastfatura_tasiyici"].ToString();
+                fastfatura_tasiyici_vno.Text = settings_values["fastfatura_tasiyici_vno"].ToString();
+                fastfatura_company_vkn.Text = settings_values["fastfatura_company_vkn"].ToString();
+                fastfatura_company_tax_office.Text = settings_values["fastfatura_company_tax_office"].ToString();
+                fastfatura_company_alias.Text = settings_values["fastfatura_company_alias"].ToString();
+                fastfatura_company.Text = settings_values["fastfatura_company"].ToString();
+                fastfatura_company_city.Text = settings_values["fastfatura_company_city"].ToString();
+                fastfatura_company_districts.Text = settings_values["fastfatura_company_districts"].ToString();
+                fastfatura_company_adress.Text = settings_values["fastfatura_company_adress"].ToString();
+                fastfatura_company_mail.Text = settings_values["fastfatura_company_mail"].ToString();
+                fastfatura_company_phone.Text = settings_values["fastfatura_company_phone"].ToString();
+                fastfatura_order_note.Text = settings_values["fastfatura_order_note"].ToString();
                 // This matches "1", "2" or "3" from the three entries added above. Any other saved
                 // code leaves the combo empty.
-                fastfatura_product_code.SelectedValue = settings["fastfatura_product_code"].ToString();
-                fastfatura_product_note_use_warehouse_rack_number.IsChecked = settings["fastfatura_product_note_use_warehouse_rack_number"].ToString() == "1" ? true : false;
+                fastfatura_product_code.SelectedValue = settings_values["fastfatura_product_code"].ToString();
+                fastfatura_product_note_use_warehouse_rack_number.IsChecked = settings_values["fastfatura_product_note_use_warehouse_rack_number"].ToString() == "1" ? true : false;
                 // The nesbilgi section follows the same rules as fastfatura: exact "1" for
                 // switches and exact Value strings for combos.
-                nesbilgi_enable.IsChecked = settings["nesbilgi_enable"].ToString() == "1" ? true : false;
-                nesbilgi_InvoiceType.SelectedValue = settings["nesbilgi_InvoiceType"].ToString();
-                nesbilgi_eInvoiceType.SelectedValue = settings["nesbilgi_eInvoiceType"].ToString();
-                nesbilgi_product_storename_use.SelectedValue = settings["nesbilgi_product_storename_use"].ToString();
-                nesbilgi_kdv_istisna.SelectedValue = settings["nesbilgi_kdv_istisna"].ToString();
-                nesbilgi_site_URL.Text = settings["nesbilgi_site_URL"].ToString();
-                nesbilgi_username.Text = settings["nesbilgi_username"].ToString();
-                nesbilgi_password.Password = settings["nesbilgi_password"].ToString();
-                nesbilgi_efatura_seri.Text = settings["nesbilgi_efatura_seri"].ToString();
-                nesbilgi_earsiv_seri.Text = settings["nesbilgi_earsiv_seri"].ToString();
-                nesbilgi_n11parapuan_cikar.IsChecked = settings["nesbilgi_n11parapuan_cikar"].ToString() == "1" ? true : false;
-                nesbilgi_tasiyici.Text = settings["nesbilgi_tasiyici"].ToString();
-                nesbilgi_tasiyici_vno.Text = settings["nesbilgi_tasiyici_vno"].ToString();
-                nesbilgi_use_new_system.IsChecked = settings["nesbilgi_use_new_system"].ToString() == "1" ? true : false;
-                nesbilgi_company_vkn.Text = settings["nesbilgi_company_vkn"].ToString();
-                nesbilgi_company_tax_office.Text = settings["nesbilgi_company_tax_office"].ToString();
-                nesbilgi_company_alias.Text = settings["nesbilgi_company_alias"].ToString();
-                nesbilgi_company.Text = settings["nesbilgi_company"].ToString();
-                nesbilgi_company_city.Text = settings["nesbilgi_company_city"].ToString();
-                nesbilgi_company_districts.Text = settings["nesbilgi_company_districts"].ToString();
-                nesbilgi_company_adress.Text = settings["nesbilgi_company_adress"].ToString();
-                nesbilgi_company_mail.Text = settings["nesbilgi_company_mail"].ToString();
-                nesbilgi_company_phone.Text = settings["nesbilgi_company_phone"].ToString();
-                nesbilgi_order_note.Text = settings["nesbilgi_order_note"].ToString();
-                nesbilgi_product_note_use_warehouse_rack_number.IsChecked = settings["nesbilgi_product_note_use_warehouse_rack_number"].ToString() == "1" ? true : false;
-                nesbilgi_send_delivery_address.IsChecked = settings["nesbilgi_send_delivery_address"].ToString() == "1" ? true : false;
+                nesbilgi_enable.IsChecked = settings_values["nesbilgi_enable"].ToString() == "1" ? true : false;
+                nesbilgi_InvoiceType.SelectedValue = settings_values["nesbilgi_InvoiceType"].ToString();
+                nesbilgi_eInvoiceType.SelectedValue = settings_values["nesbilgi_eInvoiceType"].ToString();
+                nesbilgi_product_storename_use.SelectedValue = settings_values["nesbilgi_product_storename_use"].ToString();
+                nesbilgi_kdv_istisna.SelectedValue = settings_values["nesbilgi_kdv_istisna"].ToString();
+                nesbilgi_site_URL.Text = settings_values["nesbilgi_site_URL"].ToString();
+                nesbilgi_username.Text = settings_values["nesbilgi_username"].ToString();
+                nesbilgi_password.Password = settings_values["nesbilgi_password"].ToString();
+                nesbilgi_efatura_seri.Text = settings_values["nesbilgi_efatura_seri"].ToString();
+                nesbilgi_earsiv_seri.Text = settings_values["nesbilgi_earsiv_seri"].ToString();
+                nesbilgi_n11parapuan_cikar.IsChecked = settings_values["nesbilgi_n11parapuan_cikar"].ToString() == "1" ? true : false;
+                nesbilgi_tasiyici.Text = settings_values["nesbilgi_tasiyici"].ToString();
+                nesbilgi_tasiyici_vno.Text = settings_values["nesbilgi_tasiyici_vno"].ToString();
+                nesbilgi_use_new_system.IsChecked = settings_values["nesbilgi_use_new_system"].ToString() == "1" ? true : false;
+                nesbilgi_company_vkn.Text = settings_values["nesbilgi_company_vkn"].ToString();
+                nesbilgi_company_tax_office.Text = settings_values["nesbilgi_company_tax_office"].ToString();
+                nesbilgi_company_alias.Text = settings_values["nesbilgi_company_alias"].ToString();
+                nesbilgi_company.Text = settings_values["nesbilgi_company"].ToString();
+                nesbilgi_company_city.Text = settings_values["nesbilgi_company_city"].ToString();
+                nesbilgi_company_districts.Text = settings_values["nesbilgi_company_districts"].ToString();
+                nesbilgi_company_adress.Text = settings_values["nesbilgi_company_adress"].ToString();
+                nesbilgi_company_mail.Text = settings_values["nesbilgi_company_mail"].ToString();
+                nesbilgi_company_phone.Text = settings_values["nesbilgi_company_phone"].ToString();
+                nesbilgi_order_note.Text = settings_values["nesbilgi_order_note"].ToString();
+                nesbilgi_product_note_use_warehouse_rack_number.IsChecked = settings_values["nesbilgi_product_note_use_warehouse_rack_number"].ToString() == "1" ? true : false;
+                nesbilgi_send_delivery_address.IsChecked = settings_values["nesbilgi_send_delivery_address"].ToString() == "1" ? true : false;
                 // turkkep has no invoice type or tax exemption list here. Its only combo is the
                 // store name option bound above.
-                turkkep_enable.IsChecked = settings["turkkep_enable"].ToString() == "1" ? true : false;
-                turkkep_username.Text = settings["turkkep_username"].ToString();
-                turkkep_password.Password = settings["turkkep_password"].ToString();
-                turkkep_site_url.Text = settings["turkkep_site_url"].ToString();
-                turkkep_tasiyici.Text = settings["turkkep_tasiyici"].ToString();
-                turkkep_tasiyici_vkn.Text = settings["turkkep_tasiyici_vkn"].ToString();
-                turkkep_product_storename_use.SelectedValue = settings["turkkep_product_storename_use"].ToString();
-                foriba_enable.IsChecked = settings["foriba_enable"].ToString() == "1" ? true : false;
-                foriba_username.Text = settings["foriba_username"].ToString();
-                foriba_password.Password = settings["foriba_password"].ToString();
-                foriba_VKN.Text = settings["foriba_VKN"].ToString();
-                foriba_role.Text = settings["foriba_role"].ToString();
-                foriba_identifier.Text = settings["foriba_identifier"].ToString();
-                foriba_odeme_notu.Text = settings["foriba_odeme_notu"].ToString();
-                foriba_product_storename_use.SelectedValue = settings["foriba_product_storename_use"].ToString();
-                foriba_website_url.Text = settings["foriba_website_url"].ToString();
-                foriba_company_name.Text = settings["foriba_company_name"].ToString();
-                foriba_address.Text = settings["foriba_address"].ToString();
-                foriba_district.Text = settings["foriba_district"].ToString();
-                foriba_city.Text = settings["foriba_city"].ToString();
-                foriba_tax_office.Text = settings["foriba_tax_office"].ToString();
-                foriba_tel.Text = settings["foriba_tel"].ToString();
-                foriba_email.Text = settings["foriba_email"].ToString();
-                foriba_earsiv_onek.Text = settings["foriba_earsiv_onek"].ToString();
-                foriba_earsiv_sube.Text = settings["foriba_earsiv_sube"].ToString();
-                foriba_kdv_istisna.SelectedValue = settings["foriba_kdv_istisna"].ToString();
+                turkkep_enable.IsChecked = settings_values["turkkep_enable"].ToString() == "1" ? true : false;
+                turkkep_username.Text = settings_values["turkkep_username"].ToString();
+                turkkep_password.Password = settings_values["turkkep_password"].ToString();
+                turkkep_site_url.Text = settings_values["turkkep_site_url"].ToString();
+                turkkep_tasiyici.Text = settings_values["turkkep_tasiyici"].ToString();
+                turkkep_tasiyici_vkn.Text = settings_values["turkkep_tasiyici_vkn"].ToString();
+                turkkep_product_storename_use.SelectedValue = settings_values["turkkep_product_storename_use"].ToString();
+                foriba_enable.IsChecked = settings_values["foriba_enable"].ToString() == "1" ? true : false;
+                foriba_username.Text = settings_values["foriba_username"].ToString();
+                foriba_password.Password = settings_values["foriba_password"].ToString();
+                foriba_VKN.Text = settings_values["foriba_VKN"].ToString();
+                foriba_role.Text = settings_values["foriba_role"].ToString();
+                foriba_identifier.Text = settings_values["foriba_identifier"].ToString();
+                foriba_odeme_notu.Text = settings_values["foriba_odeme_notu"].ToString();
+                foriba_product_storename_use.SelectedValue = settings_values["foriba_product_storename_use"].ToString();
+                foriba_website_url.Text = settings_values["foriba_website_url"].ToString();
+                foriba_company_name.Text = settings_values["foriba_company_name"].ToString();
+                foriba_address.Text = settings_values["foriba_address"].ToString();
+                foriba_district.Text = settings_values["foriba_district"].ToString();
+                foriba_city.Text = settings_values["foriba_city"].ToString();
+                foriba_tax_office.Text = settings_values["foriba_tax_office"].ToString();
+                foriba_tel.Text = settings_values["foriba_tel"].ToString();
+                foriba_email.Text = settings_values["foriba_email"].ToString();
+                foriba_earsiv_onek.Text = settings_values["foriba_earsiv_onek"].ToString();
+                foriba_earsiv_sube.Text = settings_values["foriba_earsiv_sube"].ToString();
+                foriba_kdv_istisna.SelectedValue = settings_values["foriba_kdv_istisna"].ToString();
 
                 // This starts the uyumsoft section. It has two separate type combos,
                 // uyumsoftEfatura_type and uyumsoftFatura_type, each with its own key and list.
-                uyumsoftEfatura_enable.IsChecked = settings["uyumsoftEfatura_enable"].ToString() == "1" ? true : false;
-                uyumsoftEfatura_create_invoice_date.IsChecked = settings["uyumsoftEfatura_create_invoice_date"].ToString() == "1" ? true : false;
-                uyumsoftEfatura_username.Text = settings["uyumsoftEfatura_username"].ToString();
-                uyumsoftEfatura_password.Password = settings["uyumsoftEfatura_password"].ToString();
-                uyumsoftEfatura_vkn.Text = settings["uyumsoftEfatura_vkn"].ToString();
-                uyumsoftEfatura_tax_office.Text = settings["uyumsoftEfatura_tax_office"].ToString();
-                uyumsoftEfatura_identifier.Text = settings["uyumsoftEfatura_identifier"].ToString();
-                uyumsoftEfatura_odeme_notu.Text = settings["uyumsoftEfatura_odeme_notu"].ToString();
-                uyumsoftEfatura_product_storename_use.SelectedValue = settings["uyumsoftEfatura_product_storename_use"].ToString();
-                uyumsoftEfatura_product_note.SelectedValue = settings["uyumsoftEfatura_product_note"].ToString();
+                uyumsoftEfatura_enable.IsChecked = settings_values["uyumsoftEfatura_enable"].ToString() == "1" ? true : false;
+                uyumsoftEfatura_create_invoice_date.IsChecked = settings_values["uyumsoftEfatura_create_invoice_date"].ToString() == "1" ? true : false;
+                uyumsoftEfatura_username.Text = settings_values["uyumsoftEfatura_username"].ToString();
+                uyumsoftEfatura_password.Password = settings_values["uyumsoftEfatura_password"].ToString();
+                uyumsoftEfatura_vkn.Text = settings_values["uyumsoftEfatura_vkn"].ToString();
+                uyumsoftEfatura_tax_office.Text = settings_values["uyumsoftEfatura_tax_office"].ToString();
+                uyumsoftEfatura_identifier.Text = settings_values["uyumsoftEfatura_identifier"].ToString();
+                uyumsoftEfatura_odeme_notu.Text = settings_values["uyumsoftEfatura_odeme_notu"].ToString();
+                uyumsoftEfatura_product_storename_use.SelectedValue = settings_values["uyumsoftEfatura_product_storename_use"].ToString();
+                uyumsoftEfatura_product_note.SelectedValue = settings_values["uyumsoftEfatura_product_note"].ToString();
                 // This matches "1" (take from product name) or "2" (take from stock code), the
                 // only two entries added to this combo.
-                uyumsoftEfatura_product_code.SelectedValue = settings["uyumsoftEfatura_product_code"].ToString();
-                uyumsoftEfatura_type.SelectedValue = settings["uyumsoftEfatura_type"].ToString();
-                uyumsoftEfatura_site.Text = settings["uyumsoftEfatura_site"].ToString();
-                uyumsoftEfatura_invoice_name.Text = settings["uyumsoftEfatura_invoice_name"].ToString();
-                uyumsoftEfatura_city.Text = settings["uyumsoftEfatura_city"].ToString();
-                uyumsoftEfatura_districts.Text = settings["uyumsoftEfatura_districts"].ToString();
-                uyumsoftEfatura_adress.Text = settings["uyumsoftEfatura_adress"].ToString();
-                uyumsoftEfatura_mail.Text = settings["uyumsoftEfatura_mail"].ToString();
-                uyumsoftEfatura_tel.Text = settings["uyumsoftEfatura_tel"].ToString();
+                uyumsoftEfatura_product_code.SelectedValue = settings_values["uyumsoftEfatura_product_code"].ToString();
+                uyumsoftEfatura_type.SelectedValue = settings_values["uyumsoftEfatura_type"].ToString();
+                uyumsoftEfatura_site.Text = settings_values["uyumsoftEfatura_site"].ToString();
+                uyumsoftEfatura_invoice_name.Text = settings_values["uyumsoftEfatura_invoice_name"].ToString();
+                uyumsoftEfatura_city.Text = settings_values["uyumsoftEfatura_city"].ToString();
+                uyumsoftEfatura_districts.Text = settings_values["uyumsoftEfatura_districts"].ToString();
+                uyumsoftEfatura_adress.Text = settings_values["uyumsoftEfatura_adress"].ToString();
+                uyumsoftEfatura_mail.Text = settings_values["uyumsoftEfatura_mail"].ToString();
+                uyumsoftEfatura_tel.Text = settings_values["uyumsoftEfatura_tel"].ToString();
                 // This reads a different key and list from uyumsoftEfatura_type above, so the two
                 // types are saved and restored independently.
-                uyumsoftFatura_type.SelectedValue = settings["uyumsoftFatura_type"].ToString();
-                uyumsoftEfatura_vergiMuhafiyetKodu.Text = settings["uyumsoftEfatura_vergiMuhafiyetKodu"].ToString();
-                uyumsoftEfatura_vergiMuhafiyetAciklamasi.Text = settings["uyumsoftEfatura_vergiMuhafiyetAciklamasi"].ToString();
-                uyumsoftEfatura_esmm_send_website.IsChecked = settings["uyumsoftEfatura_esmm_send_website"].ToString() == "1" ? true : false;
-                uyumsoftEfatura_magaza.Text = settings["uyumsoftEfatura_magaza"].ToString();
+                uyumsoftFatura_type.SelectedValue = settings_values["uyumsoftFatura_type"].ToString();
+                uyumsoftEfatura_vergiMuhafiyetKodu.Text = settings_values["uyumsoftEfatura_vergiMuhafiyetKodu"].ToString();
+                uyumsoftEfatura_vergiMuhafiyetAciklamasi.Text = settings_values["uyumsoftEfatura_vergiMuhafiyetAciklamasi"].ToString();
+                uyumsoftEfatura_esmm_send_website.IsChecked = settings_values["uyumsoftEfatura_esmm_send_website"].ToString() == "1" ? true : false;
+                uyumsoftEfatura_magaza.Text = settings_values["uyumsoftEfatura_magaza"].ToString();
                 // This must match "", "01" or "03". An empty saved value selects the "..." entry.
-                uyumsoftEfatura_deliveryType.SelectedValue = settings["uyumsoftEfatura_deliveryType"].ToString();
-                uyumsoftEfatura_earsiv_info_enable.IsChecked = settings["uyumsoftEfatura_earsiv_info_enable"].ToString() == "1" ? true : false;
-                uyumsoftEfatura_efatura_onek.Text = settings["uyumsoftEfatura_efatura_onek"].ToString();
-                uyumsoftEfatura_earsiv_onek.Text = settings["uyumsoftEfatura_earsiv_onek"].ToString();
+                uyumsoftEfatura_deliveryType.SelectedValue = settings_values["uyumsoftEfatura_deliveryType"].ToString();
+                uyumsoftEfatura_earsiv_info_enable.IsChecked = settings_values["uyumsoftEfatura_earsiv_info_enable"].ToString() == "1" ? true : false;
+                uyumsoftEfatura_efatura_onek.Text = settings_values["uyumsoftEfatura_efatura_onek"].ToString();
+                uyumsoftEfatura_earsiv_onek.Text = settings_values["uyumsoftEfatura_earsiv_onek"].ToString();
                 // This sets the crssoft combo filled near the top. A saved "2" selects E-Adisyon,
                 // "1" Aktif and "0" Pasif.
-                crssoft_enable.SelectedValue = settings["crssoft_enable"].ToString();
+                crssoft_enable.SelectedValue = settings_values["crssoft_enable"].ToString();
                 // The n11faturam switches and carrier choices below are independent keys. Turning
                 // a *_kargo_kullan switch on does not change which carrier is selected.
-                n11faturam_create_gib.IsChecked = settings["n11faturam_create_gib"].ToString() == "1" ? true : false;
-                n11faturam_enable.IsChecked = settings["n11faturam_enable"].ToString() == "1" ? true : false;
-                n11_faturam_trendyol_kargo_kullan.IsChecked = settings["n11_faturam_trendyol_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_eticaret_kargo_kullan.IsChecked = settings["n11_faturam_eticaret_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_amazon_kargo_kullan.IsChecked = settings["n11_faturam_amazon_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_n11_kargo_kullan.IsChecked = settings["n11_faturam_n11_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_gg_kargo_kullan.IsChecked = settings["n11_faturam_gg_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_eptt_kargo_kullan.IsChecked = settings["n11_faturam_eptt_kargo_kullan"].ToString() == "1" ? true : false;
-                n11_faturam_use_barcode.IsChecked = settings["n11_faturam_use_barcode"].ToString() == "1" ? true : false;
-                n11faturam_product_storename_use.SelectedValue = settings["n11faturam_product_storename_use"].ToString();
-                n11faturam_product_note.SelectedValue = settings["n11faturam_product_note"].ToString();
-                n11_faturam_invoiceType.SelectedValue = settings["n11_faturam_invoiceType"].ToString();
-                n11faturam_username.Text = settings["n11faturam_username"].ToString();
-                n11faturam_firma_kodu.Text = settings["n11faturam_firma_kodu"].ToString();
-                n11_faturam_odeme_notu.Text = settings["n11_faturam_odeme_notu"].ToString();
-                n11faturam_site_URL.Text = settings["n11faturam_site_URL"].ToString();
-                n11faturam_password.Password = settings["n11faturam_password"].ToString();
-                n11faturam_kdv_istisna.SelectedValue = settings["n11faturam_kdv_istisna"].ToString();
-                n11faturam_firma_vkn.Text = settings["n11faturam_firma_vkn"].ToString();
+                n11faturam_create_gib.IsChecked = settings_values["n11faturam_create_gib"].ToString() == "1" ? true : false;
+                n11faturam_enable.IsChecked = settings_values["n11faturam_enable"].ToString() == "1" ? true : false;
+                n11_faturam_trendyol_kargo_kullan.IsChecked = settings_values["n11_faturam_trendyol_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_eticaret_kargo_kullan.IsChecked = settings_values["n11_faturam_eticaret_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_amazon_kargo_kullan.IsChecked = settings_values["n11_faturam_amazon_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_n11_kargo_kullan.IsChecked = settings_values["n11_faturam_n11_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_gg_kargo_kullan.IsChecked = settings_values["n11_faturam_gg_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_eptt_kargo_kullan.IsChecked = settings_values["n11_faturam_eptt_kargo_kullan"].ToString() == "1" ? true : false;
+                n11_faturam_use_barcode.IsChecked = settings_values["n11_faturam_use_barcode"].ToString() == "1" ? true : false;
+                n11faturam_product_storename_use.SelectedValue = settings_values["n11faturam_product_storename_use"].ToString();
+                n11faturam_product_note.SelectedValue = settings_values["n11faturam_product_note"].ToString();
+                n11_faturam_invoiceType.SelectedValue = settings_values["n11_faturam_invoiceType"].ToString();
+                n11faturam_username.Text = settings_values["n11faturam_username"].ToString();
+                n11faturam_firma_kodu.Text = settings_values["n11faturam_firma_kodu"].ToString();
+                n11_faturam_odeme_notu.Text = settings_values["n11_faturam_odeme_notu"].ToString();
+                n11faturam_site_URL.Text = settings_values["n11faturam_site_URL"].ToString();
+                n11faturam_password.Password = settings_values["n11faturam_password"].ToString();
+                n11faturam_kdv_istisna.SelectedValue = settings_values["n11faturam_kdv_istisna"].ToString();
+                n11faturam_firma_vkn.Text = settings_values["n11faturam_firma_vkn"].ToString();
                 // The six carrier combos below are each bound just before their value is set. This
                 // keeps the rule that items exist before a selection is made.
                 n11_faturam_trendyol_kargo.SelectedValuePath = "Value";
@@ -359,126 +359,126 @@ namespace ixvivia
                 // Each marketplace has its own key. For example, n11_faturam_trendyol_kargo and
                 // n11_faturam_gg_kargo may hold different carriers even though they share one
                 // list.
-                n11_faturam_trendyol_kargo.SelectedValue = settings["n11_faturam_trendyol_kargo"].ToString();
-                n11faturam_earsiv_onek.Text = settings["n11faturam_earsiv_onek"].ToString();
+                n11_faturam_trendyol_kargo.SelectedValue = settings_values["n11_faturam_trendyol_kargo"].ToString();
+                n11faturam_earsiv_onek.Text = settings_values["n11faturam_earsiv_onek"].ToString();
                 n11_faturam_eticaret_kargo.SelectedValuePath = "Value";
                 n11_faturam_eticaret_kargo.DisplayMemberPath = "Text";
                 n11_faturam_eticaret_kargo.ItemsSource = N11kargofirmalarEF;
-                n11_faturam_eticaret_kargo.SelectedValue = settings["n11_faturam_eticaret_kargo"].ToString();
+                n11_faturam_eticaret_kargo.SelectedValue = settings_values["n11_faturam_eticaret_kargo"].ToString();
                 n11_faturam_gg_kargo.SelectedValuePath = "Value";
                 n11_faturam_gg_kargo.DisplayMemberPath = "Text";
                 n11_faturam_gg_kargo.ItemsSource = N11kargofirmalarEF;
-                n11_faturam_gg_kargo.SelectedValue = settings["n11_faturam_gg_kargo"].ToString();
+                n11_faturam_gg_kargo.SelectedValue = settings_values["n11_faturam_gg_kargo"].ToString();
                 n11_faturam_n11_kargo.SelectedValuePath = "Value";
                 n11_faturam_n11_kargo.DisplayMemberPath = "Text";
                 n11_faturam_n11_kargo.ItemsSource = N11kargofirmalarEF;
-                n11_faturam_n11_kargo.SelectedValue = settings["n11_faturam_n11_kargo"].ToString();
+                n11_faturam_n11_kargo.SelectedValue = settings_values["n11_faturam_n11_kargo"].ToString();
                 n11_faturam_amazon_kargo.SelectedValuePath = "Value";
                 n11_faturam_amazon_kargo.DisplayMemberPath = "Text";
                 n11_faturam_amazon_kargo.ItemsSource = N11kargofirmalarEF;
-                n11_faturam_amazon_kargo.SelectedValue = settings["n11_faturam_amazon_kargo"].ToString();
+                n11_faturam_amazon_kargo.SelectedValue = settings_values["n11_faturam_amazon_kargo"].ToString();
                 n11_faturam_eptt_kargo.SelectedValuePath = "Value";
                 n11_faturam_eptt_kargo.DisplayMemberPath = "Text";
                 n11_faturam_eptt_kargo.ItemsSource = N11kargofirmalarEF;
-                n11_faturam_eptt_kargo.SelectedValue = settings["n11_faturam_eptt_kargo"].ToString();
-                n11faturam_send_order_note.IsChecked = settings["n11faturam_send_order_note"].ToString() == "1" ? true : false;
-                n11faturam_n11parapuan_cikar.IsChecked = settings["n11faturam_n11parapuan_cikar"].ToString() == "1" ? true : false;
+                n11_faturam_eptt_kargo.SelectedValue = settings_values["n11_faturam_eptt_kargo"].ToString();
+                n11faturam_send_order_note.IsChecked = settings_values["n11faturam_send_order_note"].ToString() == "1" ? true : false;
+                n11faturam_n11parapuan_cikar.IsChecked = settings_values["n11faturam_n11parapuan_cikar"].ToString() == "1" ? true : false;
                 // digitalPlanet keeps its e-archive and e-invoice prefixes under separate keys,
                 // digitalPlanet_earsiv_onek and digitalPlanet_efatura_onek.
-                digitalPlanet_enable.IsChecked = settings["digitalPlanet_enable"].ToString() == "1" ? true : false;
-                digitalPlanet_firma_kodu.Text = settings["digitalPlanet_firma_kodu"].ToString();
-                digitalPlanet_username.Text = settings["digitalPlanet_username"].ToString();
-                digitalPlanet_password.Password = settings["digitalPlanet_password"].ToString();
-                digitalPlanet_invoiceType.SelectedValue = settings["digitalPlanet_invoiceType"].ToString();
-                digitalPlanet_create_gib.IsChecked = settings["digitalPlanet_create_gib"].ToString() == "1" ? true : false;
-                digitalPlanet_parapuan_cikar.IsChecked = settings["digitalPlanet_parapuan_cikar"].ToString() == "1" ? true : false;
-                digitalPlanet_use_barcode.IsChecked = settings["digitalPlanet_use_barcode"].ToString() == "1" ? true : false;
-                digitalPlanet_send_order_note_text.Text = settings["digitalPlanet_send_order_note_text"].ToString();
-                digitalPlanet_earsiv_onek.Text = settings["digitalPlanet_earsiv_onek"].ToString();
-                digitalPlanet_efatura_onek.Text = settings["digitalPlanet_efatura_onek"].ToString();
-                digitalPlanet_site_URL.Text = settings["digitalPlanet_site_URL"].ToString();
-                digitalPlanet_kdv_istisna.SelectedValue = settings["digitalPlanet_kdv_istisna"].ToString();
-                digitalPlanet_product_storename_use.SelectedValue = settings["digitalPlanet_product_storename_use"].ToString();
+                digitalPlanet_enable.IsChecked = settings_values["digitalPlanet_enable"].ToString() == "1" ? true : false;
+                digitalPlanet_firma_kodu.Text = settings_values["digitalPlanet_firma_kodu"].ToString();
+                digitalPlanet_username.Text = settings_values["digitalPlanet_username"].ToString();
+                digitalPlanet_password.Password = settings_values["digitalPlanet_password"].ToString();
+                digitalPlanet_invoiceType.SelectedValue = settings_values["digitalPlanet_invoiceType"].ToString();
+                digitalPlanet_create_gib.IsChecked = settings_values["digitalPlanet_create_gib"].ToString() == "1" ? true : false;
+                digitalPlanet_parapuan_cikar.IsChecked = settings_values["digitalPlanet_parapuan_cikar"].ToString() == "1" ? true : false;
+                digitalPlanet_use_barcode.IsChecked = settings_values["digitalPlanet_use_barcode"].ToString() == "1" ? true : false;
+                digitalPlanet_send_order_note_text.Text = settings_values["digitalPlanet_send_order_note_text"].ToString();
+                digitalPlanet_earsiv_onek.Text = settings_values["digitalPlanet_earsiv_onek"].ToString();
+                digitalPlanet_efatura_onek.Text = settings_values["digitalPlanet_efatura_onek"].ToString();
+                digitalPlanet_site_URL.Text = settings_values["digitalPlanet_site_URL"].ToString();
+                digitalPlanet_kdv_istisna.SelectedValue = settings_values["digitalPlanet_kdv_istisna"].ToString();
+                digitalPlanet_product_storename_use.SelectedValue = settings_values["digitalPlanet_product_storename_use"].ToString();
                 // The edm section reads its profile and product name combos, which were bound near
                 // the top of this method.
-                edm_enable.IsChecked = settings["edm_enable"].ToString() == "1" ? true : false;
-                edm_username.Text = settings["edm_username"].ToString();
-                edm_password.Password = settings["edm_password"].ToString();
-                edm_company_vkn.Text = settings["edm_company_vkn"].ToString();
-                edm_sender_mail.Text = settings["edm_sender_mail"].ToString();
-                edm_sender_il.Text = settings["edm_sender_il"].ToString();
-                edm_sender_ilce.Text = settings["edm_sender_ilce"].ToString();
-                edm_sender_kapino.Text = settings["edm_sender_kapino"].ToString();
-                edm_sender_postakodu.Text = settings["edm_sender_postakodu"].ToString();
-                edm_sender_adres.Text = settings["edm_sender_adres"].ToString();
-                edm_sender_sirketismi.Text = settings["edm_sender_sirketismi"].ToString();
-                edm_sender_vergidairesi.Text = settings["edm_sender_vergidairesi"].ToString();
-                edm_sender_telefonno.Text = settings["edm_sender_telefonno"].ToString();
-                edm_sender_odemenotu.Text = settings["edm_sender_odemenotu"].ToString();
-                edm_WebAdresi.Text = settings["edm_WebAdresi"].ToString();
-                edm_product_name.SelectedValue = settings["edm_product_name"].ToString();
-                edm_kdv_istisna.SelectedValue = settings["edm_kdv_istisna"].ToString();
-                edm_sender_urn.Text = settings["edm_sender_urn"].ToString();
-                edm_profileID.SelectedValue = settings["edm_profileID"].ToString();
-                edm_n11parapuan_cikar.IsChecked = settings["edm_n11parapuan_cikar"].ToString() == "1" ? true : false;
-                edm_create_efatura_url.IsChecked = settings["edm_create_efatura_url"].ToString() == "1" ? true : false;
-                edm_kamu_efatura.IsChecked = settings["edm_kamu_efatura"].ToString() == "1" ? true : false;
+                edm_enable.IsChecked = settings_values["edm_enable"].ToString() == "1" ? true : false;
+                edm_username.Text = settings_values["edm_username"].ToString();
+                edm_password.Password = settings_values["edm_password"].ToString();
+                edm_company_vkn.Text = settings_values["edm_company_vkn"].ToString();
+                edm_sender_mail.Text = settings_values["edm_sender_mail"].ToString();
+                edm_sender_il.Text = settings_values["edm_sender_il"].ToString();
+                edm_sender_ilce.Text = settings_values["edm_sender_ilce"].ToString();
+                edm_sender_kapino.Text = settings_values["edm_sender_kapino"].ToString();
+                edm_sender_postakodu.Text = settings_values["edm_sender_postakodu"].ToString();
+                edm_sender_adres.Text = settings_values["edm_sender_adres"].ToString();
+                edm_sender_sirketismi.Text = settings_values["edm_sender_sirketismi"].ToString();
+                edm_sender_vergidairesi.Text = settings_values["edm_sender_vergidairesi"].ToString();
+                edm_sender_telefonno.Text = settings_values["edm_sender_telefonno"].ToString();
+                edm_sender_odemenotu.Text = settings_values["edm_sender_odemenotu"].ToString();
+                edm_WebAdresi.Text = settings_values["edm_WebAdresi"].ToString();
+                edm_product_name.SelectedValue = settings_values["edm_product_name"].ToString();
+                edm_kdv_istisna.SelectedValue = settings_values["edm_kdv_istisna"].ToString();
+                edm_sender_urn.Text = settings_values["edm_sender_urn"].ToString();
+                edm_profileID.SelectedValue = settings_values["edm_profileID"].ToString();
+                edm_n11parapuan_cikar.IsChecked = settings_values["edm_n11parapuan_cikar"].ToString() == "1" ? true : false;
+                edm_create_efatura_url.IsChecked = settings_values["edm_create_efatura_url"].ToString() == "1" ? true : false;
+                edm_kamu_efatura.IsChecked = settings_values["edm_kamu_efatura"].ToString() == "1" ? true : false;
                 // izibiz has both a series (izibiz_earsiv_seri) and prefixes (*_onek). Each is
                 // restored from its own key as it was saved.
-                izibiz_enable.IsChecked = settings["izibiz_enable"].ToString() == "1" ? true : false;
-                izibiz_username.Text = settings["izibiz_username"].ToString();
-                izibiz_password.Password = settings["izibiz_password"].ToString();
-                izibiz_company_vkn.Text = settings["izibiz_company_vkn"].ToString();
-                izibiz_sender_mail.Text = settings["izibiz_sender_mail"].ToString();
-                izibiz_WebAdresi.Text = settings["izibiz_WebAdresi"].ToString();
-                izibiz_sender_il.Text = settings["izibiz_sender_il"].ToString();
-                izibiz_sender_ilce.Text = settings["izibiz_sender_ilce"].ToString();
-                izibiz_sender_kapino.Text = settings["izibiz_sender_kapino"].ToString();
-                izibiz_sender_postakodu.Text = settings["izibiz_sender_postakodu"].ToString();
-                izibiz_sender_adres.Text = settings["izibiz_sender_adres"].ToString();
-                izibiz_sender_sirketismi.Text = settings["izibiz_sender_sirketismi"].ToString();
-                izibiz_sender_vergidairesi.Text = settings["izibiz_sender_vergidairesi"].ToString();
-                izibiz_sender_telefonno.Text = settings["izibiz_sender_telefonno"].ToString();
-                izibiz_sender_odemenotu.Text = settings["izibiz_sender_odemenotu"].ToString();
-                izibiz_product_name.SelectedValue = settings["izibiz_product_name"].ToString();
-                izibiz_kdv_istisna.SelectedValue = settings["izibiz_kdv_istisna"].ToString();
-                izibiz_sender_urn.Text = settings["izibiz_sender_urn"].ToString();
-                izibiz_earsiv_send_mail.IsChecked = settings["izibiz_earsiv_send_mail"].ToString() == "1" ? true : false;
-                izibiz_earsiv_send_sms.IsChecked = settings["izibiz_earsiv_send_sms"].ToString() == "1" ? true : false;
-                izibiz_earsiv_seri.Text = settings["izibiz_earsiv_seri"].ToString();
-                izibiz_document_name.Text = settings["izibiz_document_name"].ToString();
-                izibiz_einvoice_document_name.Text = settings["izibiz_einvoice_document_name"].ToString();
-                izibiz_earsiv_onek.Text = settings["izibiz_earsiv_onek"].ToString();
-                izibiz_efatura_onek.Text = settings["izibiz_efatura_onek"].ToString();
+                izibiz_enable.IsChecked = settings_values["izibiz_enable"].ToString() == "1" ? true : false;
+                izibiz_username.Text = settings_values["izibiz_username"].ToString();
+                izibiz_password.Password = settings_values["izibiz_password"].ToString();
+                izibiz_company_vkn.Text = settings_values["izibiz_company_vkn"].ToString();
+                izibiz_sender_mail.Text = settings_values["izibiz_sender_mail"].ToString();
+                izibiz_WebAdresi.Text = settings_values["izibiz_WebAdresi"].ToString();
+                izibiz_sender_il.Text = settings_values["izibiz_sender_il"].ToString();
+                izibiz_sender_ilce.Text = settings_values["izibiz_sender_ilce"].ToString();
+                izibiz_sender_kapino.Text = settings_values["izibiz_sender_kapino"].ToString();
+                izibiz_sender_postakodu.Text = settings_values["izibiz_sender_postakodu"].ToString();
+                izibiz_sender_adres.Text = settings_values["izibiz_sender_adres"].ToString();
+                izibiz_sender_sirketismi.Text = settings_values["izibiz_sender_sirketismi"].ToString();
+                izibiz_sender_vergidairesi.Text = settings_values["izibiz_sender_vergidairesi"].ToString();
+                izibiz_sender_telefonno.Text = settings_values["izibiz_sender_telefonno"].ToString();
+                izibiz_sender_odemenotu.Text = settings_values["izibiz_sender_odemenotu"].ToString();
+                izibiz_product_name.SelectedValue = settings_values["izibiz_product_name"].ToString();
+                izibiz_kdv_istisna.SelectedValue = settings_values["izibiz_kdv_istisna"].ToString();
+                izibiz_sender_urn.Text = settings_values["izibiz_sender_urn"].ToString();
+                izibiz_earsiv_send_mail.IsChecked = settings_values["izibiz_earsiv_send_mail"].ToString() == "1" ? true : false;
+                izibiz_earsiv_send_sms.IsChecked = settings_values["izibiz_earsiv_send_sms"].ToString() == "1" ? true : false;
+                izibiz_earsiv_seri.Text = settings_values["izibiz_earsiv_seri"].ToString();
+                izibiz_document_name.Text = settings_values["izibiz_document_name"].ToString();
+                izibiz_einvoice_document_name.Text = settings_values["izibiz_einvoice_document_name"].ToString();
+                izibiz_earsiv_onek.Text = settings_values["izibiz_earsiv_onek"].ToString();
+                izibiz_efatura_onek.Text = settings_values["izibiz_efatura_onek"].ToString();
                 // The elogo section, like the others, needs every key present. It also has the
                 // apikey key in addition to username and password.
-                elogo_enable.IsChecked = settings["elogo_enable"].ToString() == "1" ? true : false;
-                elogo_username.Text = settings["elogo_username"].ToString();
-                elogo_password.Password = settings["elogo_password"].ToString();
+                elogo_enable.IsChecked = settings_values["elogo_enable"].ToString() == "1" ? true : false;
+                elogo_username.Text = settings_values["elogo_username"].ToString();
+                elogo_password.Password = settings_values["elogo_password"].ToString();
                 // The API key is shown in a PasswordBox like the passwords, so it is masked but
                 // loaded the same way from a plain string.
-                elogo_apikey.Password = settings["elogo_apikey"].ToString();
-                elogo_company_vkn.Text = settings["elogo_company_vkn"].ToString();
-                elogo_sender_mail.Text = settings["elogo_sender_mail"].ToString();
-                elogo_WebAdresi.Text = settings["elogo_WebAdresi"].ToString();
-                elogo_sender_il.Text = settings["elogo_sender_il"].ToString();
-                elogo_sender_ilce.Text = settings["elogo_sender_ilce"].ToString();
-                elogo_sender_kapino.Text = settings["elogo_sender_kapino"].ToString();
-                elogo_sender_postakodu.Text = settings["elogo_sender_postakodu"].ToString();
-                elogo_sender_adres.Text = settings["elogo_sender_adres"].ToString();
-                elogo_sender_sirketismi.Text = settings["elogo_sender_sirketismi"].ToString();
-                elogo_sender_vergidairesi.Text = settings["elogo_sender_vergidairesi"].ToString();
-                elogo_sender_telefonno.Text = settings["elogo_sender_telefonno"].ToString();
-                elogo_sender_odemenotu.Text = settings["elogo_sender_odemenotu"].ToString();
-                elogo_product_name.SelectedValue = settings["elogo_product_name"].ToString();
-                elogo_kdv_istisna.SelectedValue = settings["elogo_kdv_istisna"].ToString();
-                elogo_sender_urn.Text = settings["elogo_sender_urn"].ToString();
-                elogo_document_name.Text = settings["elogo_document_name"].ToString();
-                elogo_einvoice_document_name.Text = settings["elogo_einvoice_document_name"].ToString();
-                elogo_earsiv_onek.Text = settings["elogo_earsiv_onek"].ToString();
-                elogo_efatura_onek.Text = settings["elogo_efatura_onek"].ToString();
-                elogo_use_barcode.IsChecked = settings["elogo_use_barcode"].ToString() == "1" ? true : false;
-                elogo_ProfileID.SelectedValue = settings["elogo_ProfileID"].ToString();
+                elogo_apikey.Password = settings_values["elogo_apikey"].ToString();
+                elogo_company_vkn.Text = settings_values["elogo_company_vkn"].ToString();
+                elogo_sender_mail.Text = settings_values["elogo_sender_mail"].ToString();
+                elogo_WebAdresi.Text = settings_values["elogo_WebAdresi"].ToString();
+                elogo_sender_il.Text = settings_values["elogo_sender_il"].ToString();
+                elogo_sender_ilce.Text = settings_values["elogo_sender_ilce"].ToString();
+                elogo_sender_kapino.Text = settings_values["elogo_sender_kapino"].ToString();
+                elogo_sender_postakodu.Text = settings_values["elogo_sender_postakodu"].ToString();
+                elogo_sender_adres.Text = settings_values["elogo_sender_adres"].ToString();
+                elogo_sender_sirketismi.Text = settings_values["elogo_sender_sirketismi"].ToString();
+                elogo_sender_vergidairesi.Text = settings_values["elogo_sender_vergidairesi"].ToString();
+                elogo_sender_telefonno.Text = settings_values["elogo_sender_telefonno"].ToString();
+                elogo_sender_odemenotu.Text = settings_values["elogo_sender_odemenotu"].ToString();
+                elogo_product_name.SelectedValue = settings_values["elogo_product_name"].ToString();
+                elogo_kdv_istisna.SelectedValue = settings_values["elogo_kdv_istisna"].ToString();
+                elogo_sender_urn.Text = settings_values["elogo_sender_urn"].ToString();
+                elogo_document_name.Text = settings_values["elogo_document_name"].ToString();
+                elogo_einvoice_document_name.Text = settings_values["elogo_einvoice_document_name"].ToString();
+                elogo_earsiv_onek.Text = settings_values["elogo_earsiv_onek"].ToString();
+                elogo_efatura_onek.Text = settings_values["elogo_efatura_onek"].ToString();
+                elogo_use_barcode.IsChecked = settings_values["elogo_use_barcode"].ToString() == "1" ? true : false;
+                elogo_ProfileID.SelectedValue = settings_values["elogo_ProfileID"].ToString();
                 // Tab headers are set up last, after every control holds its saved value.
                 AddSettingsTabHeaders();
             }

@@ -1,5 +1,5 @@
 using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
-using oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
+using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
@@ -20,65 +20,65 @@ namespace ixvivia
         public void zirve_save()
         {
 
-            x9cFHNJTVCW["zirve_vt_host"] = zirve_vt_host.Text;
-            x9cFHNJTVCW["zirve_password"] = zirve_password.Password;
-            x9cFHNJTVCW["zirve_username"] = zirve_username.Text;
-            x9cFHNJTVCW["zirve_veritabani"] = zirve_veritabani.Text;
-            x9cFHNJTVCW["zirve_sube"] = zirve_sube.Text;
+            settingsTable["zirve_vt_host"] = zirve_vt_host.Text;
+            settingsTable["zirve_password"] = zirve_password.Password;
+            settingsTable["zirve_username"] = zirve_username.Text;
+            settingsTable["zirve_veritabani"] = zirve_veritabani.Text;
+            settingsTable["zirve_sube"] = zirve_sube.Text;
             // SelectedValue is stored as is and is null when nothing is selected. The same applies
             // to the status and warehouse combos.
-            x9cFHNJTVCW["zirve_product_name"] = zirve_product_name.SelectedValue;
-            x9cFHNJTVCW["zirve_product_code"] = zirve_product_code.SelectedValue;
-            x9cFHNJTVCW["zirve_status"] = zirve_status.SelectedValue;
-            x9cFHNJTVCW["zirve_muh_code"] = zirve_muh_code.Text;
-            x9cFHNJTVCW["zirve_ozel_kod1"] = z_ozel_kod1.Text;
-            x9cFHNJTVCW["zirve_ozel_kod2"] = z_ozel_kod2.Text;
-            x9cFHNJTVCW["zirve_aciklama"] = zirve_aciklama.Text;
-            x9cFHNJTVCW["zirve_satici"] = z_satici.Text;
+            settingsTable["zirve_product_name"] = zirve_product_name.SelectedValue;
+            settingsTable["zirve_product_code"] = zirve_product_code.SelectedValue;
+            settingsTable["zirve_status"] = zirve_status.SelectedValue;
+            settingsTable["zirve_muh_code"] = zirve_muh_code.Text;
+            settingsTable["zirve_ozel_kod1"] = z_ozel_kod1.Text;
+            settingsTable["zirve_ozel_kod2"] = z_ozel_kod2.Text;
+            settingsTable["zirve_aciklama"] = zirve_aciklama.Text;
+            settingsTable["zirve_satici"] = z_satici.Text;
 // IsChecked.Value requires a non-null state, so these boxes must not be three-state. These flags
 // are stored as the integers 1/0, while the options further down are stored as the strings
 // "1"/"0".
 if (zirve_enable.IsChecked.Value)
 
-                x9cFHNJTVCW["zirve_enable"] = 1;
+                settingsTable["zirve_enable"] = 1;
             else
-                x9cFHNJTVCW["zirve_enable"] = 0;
+                settingsTable["zirve_enable"] = 0;
             
           
             if (zirve_ozelkod1_fixed.IsChecked.Value)
-                x9cFHNJTVCW["zirve_ozelkod1_fixed"] = 1;
+                settingsTable["zirve_ozelkod1_fixed"] = 1;
             else
-                x9cFHNJTVCW["zirve_ozelkod1_fixed"] = 0;
+                settingsTable["zirve_ozelkod1_fixed"] = 0;
 
             if (zirve_ozelkod2_fixed.IsChecked.Value)
-                x9cFHNJTVCW["zirve_ozelkod2_fixed"] = 1;
+                settingsTable["zirve_ozelkod2_fixed"] = 1;
             else
-                x9cFHNJTVCW["zirve_ozelkod2_fixed"] = 0;
+                settingsTable["zirve_ozelkod2_fixed"] = 0;
             if (zirve_enable.IsChecked.Value)
 
-                x9cFHNJTVCW["zirve_enable"] = 1;
+                settingsTable["zirve_enable"] = 1;
             else
-                x9cFHNJTVCW["zirve_enable"] = 0;
+                settingsTable["zirve_enable"] = 0;
 
             // Comparing with true maps both unchecked and null to "0".
-            x9cFHNJTVCW["zirve_product_vat_included"] = zirve_product_vat_included.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_siparis_onek"] = zirve_siparis_onek.Text;
-            x9cFHNJTVCW["zirve_depo_kullan"] = zirve_depo_kullan.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_depo"] = zirve_depo.SelectedValue;
-            x9cFHNJTVCW["zirve_sync_brand"] = zirve_sync_brand.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_sync_category"] = zirve_sync_category.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_sync_product"] = zirve_sync_product.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_sync_picture"] = zirve_sync_picture.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_sync_order"] = zirve_sync_order.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_product_vat_included"] = zirve_product_vat_included.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_siparis_onek"] = zirve_siparis_onek.Text;
+            settingsTable["zirve_depo_kullan"] = zirve_depo_kullan.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_depo"] = zirve_depo.SelectedValue;
+            settingsTable["zirve_sync_brand"] = zirve_sync_brand.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_sync_category"] = zirve_sync_category.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_sync_product"] = zirve_sync_product.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_sync_picture"] = zirve_sync_picture.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_sync_order"] = zirve_sync_order.IsChecked == true ? "1" : "0";
             // Both match lists are stored as JSON strings inside the settings map and must be
             // deserialized back into the same element types when loaded.
-            x9cFHNJTVCW["zirve_muhasebe_settings"] = JsonConvert.SerializeObject(WulFHKTwc5O);
-            x9cFHNJTVCW["zirve_muhasebe_kod_settings"] = JsonConvert.SerializeObject(vhhFHlJTEEQ);
-            x9cFHNJTVCW["zirve_no_update_price"] = zirve_no_update_price.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_dont_update_description"] = zirve_dont_update_description.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_no_update_name"] = zirve_no_update_name.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_no_update_quantity"] = zirve_no_update_quantity.IsChecked == true ? "1" : "0";
-            x9cFHNJTVCW["zirve_no_update_barcode"] = zirve_no_update_barcode.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_muhasebe_settings"] = JsonConvert.SerializeObject(WulFHKTwc5O);
+            settingsTable["zirve_muhasebe_kod_settings"] = JsonConvert.SerializeObject(vhhFHlJTEEQ);
+            settingsTable["zirve_no_update_price"] = zirve_no_update_price.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_dont_update_description"] = zirve_dont_update_description.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_no_update_name"] = zirve_no_update_name.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_no_update_quantity"] = zirve_no_update_quantity.IsChecked == true ? "1" : "0";
+            settingsTable["zirve_no_update_barcode"] = zirve_no_update_barcode.IsChecked == true ? "1" : "0";
         }
 
         private void MikroCari_ToolPasswordBox_Loaded(object sender, RoutedEventArgs e)
@@ -147,14 +147,14 @@ if (zirve_enable.IsChecked.Value)
 
             // This replaces the whole supplier list with the stored JSON, and it reads the same
             // key that zirve_supplier_settings_save writes. The key must already exist in the map.
-            wpSFGtv0pye = JsonConvert.DeserializeObject<List<mikrov14_cari_supplier_setting>>(x9cFHNJTVCW["mikrov14_supplier_settings"].ToString());
+            wpSFGtv0pye = JsonConvert.DeserializeObject<List<mikrov14_cari_supplier_setting>>(settingsTable["mikrov14_supplier_settings"].ToString());
             mikrov14_supplier_settings_refresh();
 
         }
 
         private void zirve_supplier_settings_save()
         {
-            x9cFHNJTVCW["mikrov14_supplier_settings"] = JsonConvert.SerializeObject(wpSFGtv0pye);
+            settingsTable["mikrov14_supplier_settings"] = JsonConvert.SerializeObject(wpSFGtv0pye);
         }
 
         private void linknova_add_match_Click(object sender, RoutedEventArgs e)

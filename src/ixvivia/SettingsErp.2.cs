@@ -40,151 +40,151 @@ namespace ixvivia
         /// matching refresh method. The field is assigned before the refresh call, so the refresh
         /// always sees the new list.
         /// </summary>
-        private void nDQFf2MlcSg() { dRhFG26uxlE = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); MmkFVfTnrIO(); }
+        private void nDQFf2MlcSg() { dRhFG26uxlE = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); MmkFVfTnrIO(); }
         /// <summary>
         /// If the stored text is the JSON literal null, DeserializeObject returns null and the
         /// field becomes null. The refresh method is still called, so it must tolerate a null list.
         /// </summary>
-        private void rVOFfbeswsr() { g16FHOgBdeI = JsonConvert.DeserializeObject<List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); i9JFVVe56GL(); }
+        private void rVOFfbeswsr() { g16FHOgBdeI = JsonConvert.DeserializeObject<List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); i9JFVVe56GL(); }
         /// <summary>
         /// Several loaders read from the same namespace with different element types. Each key must
         /// pair with the element type its JSON was written from, because Json.NET fills only
         /// properties whose names match and silently leaves the others at their defaults.
         /// </summary>
-        private void o0CFfpFlcYP() { wOxFGgE47uZ = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); j6oFVD89o4T(); }
-        private void MHkFfCHxqjj() { SnyFGSlT9dC = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); AGhFVuaCE5m(); }
-        private void jSdFfccbjtT() { FJHFGPCIE6l = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); ENBFVWJs8dc(); }
+        private void o0CFfpFlcYP() { wOxFGgE47uZ = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); j6oFVD89o4T(); }
+        private void MHkFfCHxqjj() { SnyFGSlT9dC = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); AGhFVuaCE5m(); }
+        private void jSdFfccbjtT() { FJHFGPCIE6l = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); ENBFVWJs8dc(); }
         /// <summary>
         /// This loader and the next share a namespace but use different keys and element types.
         /// Swapping their keys would not fail loudly if the property names happen to overlap.
         /// </summary>
-        private void eQwFf5vjjNg() { vTQFGV5DZQ9 = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); jIwFV9snYZb(); }
-        private void pdiFfKI2BJr() { QngFGDQADgY = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); xdVFVISI56S(); }
+        private void eQwFf5vjjNg() { vTQFGV5DZQ9 = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); jIwFV9snYZb(); }
+        private void pdiFfKI2BJr() { QngFGDQADgY = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); xdVFVISI56S(); }
         /// <summary>
         /// The supplier, order, payment-type, compatible-product and price settings below use types
         /// from one namespace. Their keys come from consecutive calls in one range, so keep each
         /// key next to its type when editing.
         /// </summary>
-        private void f3XFfOeFE4O() { CudFGBgK0gb = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573510)].ToString()); DrWFVwhpHsN(); }
+        private void f3XFfOeFE4O() { CudFGBgK0gb = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573510)].ToString()); DrWFVwhpHsN(); }
         /// <summary>
         /// The order-supplier settings load separately from the supplier settings above. Each list
         /// has its own field and its own refresh, so reloading one does not touch the other.
         /// </summary>
-        private void ODDFflHeQyq() { JUTFGkSa5IC = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573566)].ToString()); fVhFVGDJsIm(); }
-        private void b6PFfYrnGXk() { qHrFG3YTjY5 = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573628)].ToString()); lsbFVHh1TQu(); }
-        private void V61FfsmnhdB() { NlOFGXL6bKH = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573736)].ToString()); orcFVLxADyC(); }
+        private void ODDFflHeQyq() { JUTFGkSa5IC = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573566)].ToString()); fVhFVGDJsIm(); }
+        private void b6PFfYrnGXk() { qHrFG3YTjY5 = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573628)].ToString()); lsbFVHh1TQu(); }
+        private void V61FfsmnhdB() { NlOFGXL6bKH = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573736)].ToString()); orcFVLxADyC(); }
         /// <summary>
         /// Three loaders deserialize a type named price_setting, each from a different namespace.
         /// These are distinct types, so one field's list cannot be assigned to another's, and each
         /// JSON key must match its own namespace's class.
         /// </summary>
-        private void lSUFfggY1HW() { tiHFG6p9J3V = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573804)].ToString()); o93FVM99c6x(); }
+        private void lSUFfggY1HW() { tiHFG6p9J3V = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573804)].ToString()); o93FVM99c6x(); }
         /// <summary>
         /// This price_setting comes from a different namespace than the one above, with its own key
         /// and refresh method.
         /// </summary>
-        private void MOkFfSvxQA2() { nkYFG1MjL7X = JsonConvert.DeserializeObject<List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1545616)].ToString()); x7OFV4upY0o(); }
+        private void MOkFfSvxQA2() { nkYFG1MjL7X = JsonConvert.DeserializeObject<List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1545616)].ToString()); x7OFV4upY0o(); }
         /// <summary>
         /// This is the third price_setting variant. Its key is unrelated to the other two, so the
         /// three price lists are stored and restored independently.
         /// </summary>
-        private void OVuFfPHbhil() { oBGFGiYqq0H = JsonConvert.DeserializeObject<List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); gJxFVRqa7dw(); }
+        private void OVuFfPHbhil() { oBGFGiYqq0H = JsonConvert.DeserializeObject<List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); gJxFVRqa7dw(); }
         /// <summary>
         /// Deserialization replaces the whole list rather than merging into it. Any list the view
         /// held before is dropped once the refresh rebinds.
         /// </summary>
-        private void j3wFfBOi5aA() { NU0FG8Do9EC = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); DFKFVxAmgjb(); }
-        private void GQjFfknoic8() { WxjFGdm0ED9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); rCeFVhDvYOQ(); }
-        private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.HKgmlZESTGnZijWYLnCr>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
-        private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
+        private void j3wFfBOi5aA() { NU0FG8Do9EC = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); DFKFVxAmgjb(); }
+        private void GQjFfknoic8() { WxjFGdm0ED9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); rCeFVhDvYOQ(); }
+        private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.HKgmlZESTGnZijWYLnCr>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
+        private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
         /// <summary>
         /// Four loaders in a row share the class DdYGCqnFCv0iiQiWJkp.MappingOptions. Each
         /// one still refreshes only its own view.
         /// </summary>
-        private void bLnFf6xON4P() { BS4FGu20WbN = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); cK7FV0swQpX(); }
-        private void dTTFf1apUjC() { DMDFGWyBCik = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); GXJFVyM2NJ5(); }
-        private void QHFFfZJFuDx() { YLEFGIDVaSh = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); QkdFVrp9wg3(); }
-        private void P7hFfie88wI() { vq3FG905c3m = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); LxGFVmCArJb(); }
-        private void J6UFfdXpfAR() { x3SFHZtO9xQ = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); QX5FVUe7c3H(); }
+        private void bLnFf6xON4P() { BS4FGu20WbN = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); cK7FV0swQpX(); }
+        private void dTTFf1apUjC() { DMDFGWyBCik = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); GXJFVyM2NJ5(); }
+        private void QHFFfZJFuDx() { YLEFGIDVaSh = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); QkdFVrp9wg3(); }
+        private void P7hFfie88wI() { vq3FG905c3m = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); LxGFVmCArJb(); }
+        private void J6UFfdXpfAR() { x3SFHZtO9xQ = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); QX5FVUe7c3H(); }
         /// <summary>
         /// The x4ClqXxSnWikrli5NMD group is spread across this file, here and again further down.
         /// Loading order between the groups is set by the caller, not by this order of declaration.
         /// </summary>
-        private void OlKFfN0gixa() { DXXFGvmxsya = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); tK9FVJPoLxo(); }
-        private void FM2FftDMJZJ() { CP6FG72SnwU = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); F4sFDXUgORi(); }
+        private void OlKFfN0gixa() { DXXFGvmxsya = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); tK9FVJPoLxo(); }
+        private void FM2FftDMJZJ() { CP6FG72SnwU = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); F4sFDXUgORi(); }
         /// <summary>
         /// This key value sits far outside the range of its siblings. It is still resolved by the
         /// same y4qEyDjTuTl call, so the lookup works the same way.
         /// </summary>
-        private void gPEFfeBjYBy() { ivKFGfAjtN1 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); V8MFD64bThw(); }
-        private void fvFFfvmX8Ll() { It9FGaBkAo5 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); bsnFDp1eDa7(); }
-        private void hcvFfa92sBS() { AmNFGG8wXY2 = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); g62FVTNGqN8(); }
-        private void TUWFf7eaxXH() { MvlFGHcwlOe = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); qhsFVQISXhd(); }
-        private void RRUFffTB8YZ() { g1LFGZZSbPO = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); qheFVnOQ3Rq(); }
-        private void GCMFfVuoQFh() { B2wFGLvnOHC = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); sZvFDCIw8ty(); }
+        private void gPEFfeBjYBy() { ivKFGfAjtN1 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); V8MFD64bThw(); }
+        private void fvFFfvmX8Ll() { It9FGaBkAo5 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); bsnFDp1eDa7(); }
+        private void hcvFfa92sBS() { AmNFGG8wXY2 = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); g62FVTNGqN8(); }
+        private void TUWFf7eaxXH() { MvlFGHcwlOe = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); qhsFVQISXhd(); }
+        private void RRUFffTB8YZ() { g1LFGZZSbPO = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); qheFVnOQ3Rq(); }
+        private void GCMFfVuoQFh() { B2wFGLvnOHC = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); sZvFDCIw8ty(); }
         /// <summary>
         /// The BVXKZennFMGcdWyX69o loaders are interleaved with other groups. Each method is
         /// self-contained, so they can be called in any order without depending on one another.
         /// </summary>
-        private void BCaFfDtvTLo() { BFVFGMXDBZ2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); m3iFDc0aaZm(); }
-        private void yCgFfupeGIX() { W9jFG4SEPR9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); vtFFD5F69H5(); }
-        private void qMWFfW7Y2om() { vg9FGnWIjEY = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
+        private void BCaFfDtvTLo() { BFVFGMXDBZ2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); m3iFDc0aaZm(); }
+        private void yCgFfupeGIX() { W9jFG4SEPR9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); vtFFD5F69H5(); }
+        private void qMWFfW7Y2om() { vg9FGnWIjEY = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
         /// <summary>
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.
         /// </summary>
-        private void NVLFf98kVxO() { gWCFGRFEXgT = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.i27q9AESo7ImnhpWue1t>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); dAEFDOCtqb9(); }
-        private void GpHFfImguJS() { QW9FGxVhmvw = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.P3swg9ESO4mNHnjkhhPE>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); IoeFDliu5Qv(); }
-        private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.bKpobKESXlgZCfRKudiy>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
-        private void j2AFfGmijmP() { OvyFGo1VYA2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); HvKFDsbrEM6(); }
-        private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.x8qBjrES271HDYCKU5Dn>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
-        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.Y4exFCEPgCwZhlTsT44S>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
+        private void NVLFf98kVxO() { gWCFGRFEXgT = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.i27q9AESo7ImnhpWue1t>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); dAEFDOCtqb9(); }
+        private void GpHFfImguJS() { QW9FGxVhmvw = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.P3swg9ESO4mNHnjkhhPE>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); IoeFDliu5Qv(); }
+        private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.bKpobKESXlgZCfRKudiy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
+        private void j2AFfGmijmP() { OvyFGo1VYA2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); HvKFDsbrEM6(); }
+        private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.x8qBjrES271HDYCKU5Dn>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
+        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.Y4exFCEPgCwZhlTsT44S>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
         /// <summary>
         /// An element type missing a property that appears in the JSON does not cause an error by
         /// default, because Json.NET ignores unknown members. Renaming a property on the class
         /// therefore drops that value without warning.
         /// </summary>
-        private void pGiFfMUrmkF() { eNkFGmxITFR = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); Rj3FDkUM0uf(); }
-        private void NU3Ff47PpuS() { UAYFGUQ7Eb3 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); tA7FD3a8X55(); }
-        private void LTCFfnFntSY() { M4SFGy9KGJg = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); zQuFDPgUdsi(); }
-        private void BunFfR9xayQ() { rfKFGrAykIX = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); ryfFDBdO7bv(); }
-        private void Y4lFfxiVp4r() { LvVFGTgG9gP = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); ApeFD1HdWBf(); }
+        private void pGiFfMUrmkF() { eNkFGmxITFR = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); Rj3FDkUM0uf(); }
+        private void NU3Ff47PpuS() { UAYFGUQ7Eb3 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); tA7FD3a8X55(); }
+        private void LTCFfnFntSY() { M4SFGy9KGJg = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); zQuFDPgUdsi(); }
+        private void BunFfR9xayQ() { rfKFGrAykIX = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); ryfFDBdO7bv(); }
+        private void Y4lFfxiVp4r() { LvVFGTgG9gP = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); ApeFD1HdWBf(); }
         /// <summary>
         /// The hrpi8kxmPP6taZh9XRU group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.
         /// </summary>
-        private void iQeFfhsy1OG() { OGpFH2jhhwZ = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); oU9FVzwHN3X(); }
-        private void ja8FfoAVTKM() { cPPFHpCJsCL = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); q5kFDquG4PU(); }
-        private void X3dFfAE2aoh() { fdKFHbdcNjR = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); AoKFDjbt1bv(); }
+        private void iQeFfhsy1OG() { OGpFH2jhhwZ = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); oU9FVzwHN3X(); }
+        private void ja8FfoAVTKM() { cPPFHpCJsCL = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); q5kFDquG4PU(); }
+        private void X3dFfAE2aoh() { fdKFHbdcNjR = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); AoKFDjbt1bv(); }
         /// <summary>
         /// This group mixes keys from widely different ranges. Only the key's value matters, not
         /// how close it is to its neighbours.
         /// </summary>
-        private void ehuFf0uXEvT() { x1vFHCc3AcI = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); lwZFD8xIDnS(); }
+        private void ehuFf0uXEvT() { x1vFHCc3AcI = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); lwZFD8xIDnS(); }
         /// <summary>
         /// The R0axdDxbv742lBB58Hw loaders refresh four separate views one after another when
         /// called in sequence. Each refresh sees only its own field.
         /// </summary>
-        private void JywFfy82u8D() { aXrFHBJuvo0 = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); S3AFDF4Vt0U(); }
-        private void kltFfri1GLd() { ddiFH3KssxK = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); SJcFDEBiSUy(); }
-        private void WgQFfmAW9SJ() { YpIFHktBOBR = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); xkvFD2bLQnw(); }
-        private void Hn4FfUVtAgi() { WBfFHXOxTRO = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); NyjFDbpeZBy(); }
+        private void JywFfy82u8D() { aXrFHBJuvo0 = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); S3AFDF4Vt0U(); }
+        private void kltFfri1GLd() { ddiFH3KssxK = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); SJcFDEBiSUy(); }
+        private void WgQFfmAW9SJ() { YpIFHktBOBR = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); xkvFD2bLQnw(); }
+        private void Hn4FfUVtAgi() { WBfFHXOxTRO = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); NyjFDbpeZBy(); }
         /// <summary>
         /// The two loaders in this namespace are independent. If one fails, the other's field and
         /// view are left unchanged.
         /// </summary>
-        private void rm0FfT8GtTc() { JreFGQW2JFy = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.pRX12TEkbCOsi1Nnqb5g>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); WYPFDZEJNq0(); }
-        private void WDxFfQ7UR25() { cs3FGJfYhGP = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.t2e9gUEkgMErhg25SMh1>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); MnhFDi7YI1l(); }
+        private void rm0FfT8GtTc() { JreFGQW2JFy = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.pRX12TEkbCOsi1Nnqb5g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); WYPFDZEJNq0(); }
+        private void WDxFfQ7UR25() { cs3FGJfYhGP = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.t2e9gUEkgMErhg25SMh1>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); MnhFDi7YI1l(); }
         /// <summary>
         /// The last two loaders follow the same contract as the rest. Adding a new setting means
         /// adding a field, a key, an element type and a refresh method in the same shape.
         /// </summary>
-        private void A4UFfJ9wbOv() { et1FHqqUek9 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); O6tFDd1WBrK(); }
+        private void A4UFfJ9wbOv() { et1FHqqUek9 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); O6tFDd1WBrK(); }
         /// <summary>
         /// This is the final loader. Its refresh method does not come right after the previous
         /// one's in naming, so it must be checked by hand when wiring up the view.
         /// </summary>
-        private void nkXFfzj2VDE() { gZuFHjwBiF8 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); W8TFVj0CxiW(); }
+        private void nkXFfzj2VDE() { gZuFHjwBiF8 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); W8TFVj0CxiW(); }
         #endregion
     }
 }

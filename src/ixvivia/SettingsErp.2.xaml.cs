@@ -46,7 +46,7 @@ namespace ixvivia
                 // Each stored entry must be "a,b" and entries are split on ';'. An entry without a
                 // comma makes wa[1] throw. An empty setting also throws, because Split gives one
                 // empty item. The error is logged and rethrown.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_company_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_company_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     // The first argument is "a,b," with a trailing comma, and the second is b
@@ -60,7 +60,7 @@ namespace ixvivia
                 logogo_company.ItemsSource = co;
                 // The saved value is matched against the item values set above. If nothing
                 // matches, the picker is left with no selection and no error is raised.
-                logogo_company.SelectedValue = x9cFHNJTVCW[ErpSettings.logogo_company_no].ToString();
+                logogo_company.SelectedValue = settingsTable[ErpSettings.logogo_company_no].ToString();
                 
             }
             catch (Exception exc)
@@ -78,7 +78,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.vegawin_company_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.vegawin_company_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     // This uses the same "a,b," value form as the logogo company list. The saved
@@ -90,7 +90,7 @@ namespace ixvivia
                 }
 
                 vegawin_company.ItemsSource = co;
-                vegawin_company.SelectedValue = x9cFHNJTVCW[ErpSettings.vegawin_company_no].ToString();
+                vegawin_company.SelectedValue = settingsTable[ErpSettings.vegawin_company_no].ToString();
 
             }
             catch (Exception exc)
@@ -108,14 +108,14 @@ namespace ixvivia
                 co.Clear();
                 // Periods use plain wa[0] and wa[1] with no composite value. A saved period_no
                 // matches only the entry's own first field.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_period_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_period_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
                 logogo_period.ItemsSource = co;
-                logogo_period.SelectedValue = x9cFHNJTVCW[ErpSettings.logogo_period_no].ToString();
+                logogo_period.SelectedValue = settingsTable[ErpSettings.logogo_period_no].ToString();
 
             }
             catch (Exception exc)
@@ -131,14 +131,14 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.vegawin_period_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.vegawin_period_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
                 vegawin_period.ItemsSource = co;
-                vegawin_period.SelectedValue = x9cFHNJTVCW[ErpSettings.vegawin_period_no].ToString();
+                vegawin_period.SelectedValue = settingsTable[ErpSettings.vegawin_period_no].ToString();
 
             }
             catch (Exception exc)
@@ -154,7 +154,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> wh = new List<ComboBoxItemEx>();
                 wh.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_warehouse_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_warehouse_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -172,7 +172,7 @@ namespace ixvivia
                     // The saved warehouse numbers are a comma-separated list, and Contains checks
                     // each one for an exact whole-string match. For example, "1,3" selects the
                     // items with id "1" and "3" but not "13".
-                    if (x9cFHNJTVCW[ErpSettings.logogo_warehouse_no].ToString().Split(',')
+                    if (settingsTable[ErpSettings.logogo_warehouse_no].ToString().Split(',')
                         .Contains(waw.id))
                     {
                         // Items are added to SelectedItems one by one, so this picker must allow
@@ -185,13 +185,13 @@ namespace ixvivia
                 // The three order pickers take single values from their own settings keys,
                 // separate from the multi-select list above.
                 logogo_siparis_warehouse.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_warehouse_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_warehouse_no].ToString();
 
                 logogo_siparis_alis_warehouse.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_alis_warehouse_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_alis_warehouse_no].ToString();
 
                 logogo_siparis_fulfillment_warehouse.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_fulfillment_warehouse_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_fulfillment_warehouse_no].ToString();
 
             }
             catch (Exception exc)
@@ -219,7 +219,7 @@ namespace ixvivia
                 {
                     // This matches the same comma-separated id list as the local warehouse
                     // pickers, compared exactly per id.
-                    if (x9cFHNJTVCW[ErpSettings.expres_depo_no].ToString().Split(',').Contains(waw.id))
+                    if (settingsTable[ErpSettings.expres_depo_no].ToString().Split(',').Contains(waw.id))
                     {
                         expres_depo.SelectedItems.Add(waw);
                     }
@@ -244,7 +244,7 @@ namespace ixvivia
                 wh.Clear();
                 // The source list is read from the isyeri_no key and the selection from
                 // siparis_isyeri_no. Both must be present in the settings.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_isyeri_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_isyeri_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -252,7 +252,7 @@ namespace ixvivia
 
                 logogo_siparis_isyeri.ItemsSource = wh;
                 logogo_siparis_isyeri.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_isyeri_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_isyeri_no].ToString();
 
             }
             catch (Exception exc)
@@ -270,7 +270,7 @@ namespace ixvivia
                 wh.Clear();
                 // The stored format is the same as the other lists: entries joined by ';', each
                 // "a,b".
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_bolum_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_bolum_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -278,7 +278,7 @@ namespace ixvivia
 
                 logogo_siparis_bolum.ItemsSource = wh;
                 logogo_siparis_bolum.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_bolum_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_bolum_no].ToString();
 
             }
             catch (Exception exc)
@@ -296,7 +296,7 @@ namespace ixvivia
                 wh.Clear();
                 // The stored format is the same as the other lists: entries joined by ';', each
                 // "a,b".
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_fabrika_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_fabrika_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -304,7 +304,7 @@ namespace ixvivia
 
                 logogo_siparis_fabrika.ItemsSource = wh;
                 logogo_siparis_fabrika.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.logogo_siparis_fabrika_no].ToString();
+                    settingsTable[ErpSettings.logogo_siparis_fabrika_no].ToString();
 
             }
             catch (Exception exc)
@@ -321,7 +321,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> wh = new List<ComboBoxItemEx>();
                 wh.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.vegawin_warehouse_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.vegawin_warehouse_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -336,7 +336,7 @@ namespace ixvivia
                 {
                     // Saved warehouse ids are compared exactly against each item id, as in the
                     // logogo warehouse list.
-                    if (x9cFHNJTVCW[ErpSettings.vegawin_warehouse_no].ToString().Split(',')
+                    if (settingsTable[ErpSettings.vegawin_warehouse_no].ToString().Split(',')
                         .Contains(waw.id))
                     {
                         vegawin_warehouse.SelectedItems.Add(waw);
@@ -346,9 +346,9 @@ namespace ixvivia
 
                 // The order and fulfillment warehouses take single values from their own keys.
                 vegawin_siparis_warehouse.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.vegawin_siparis_warehouse_no].ToString();
+                    settingsTable[ErpSettings.vegawin_siparis_warehouse_no].ToString();
                 vegawin_siparis_fulfillment_warehouse.SelectedValue =
-                    x9cFHNJTVCW[ErpSettings.vegawin_siparis_fulfillment_warehouse_no].ToString();
+                    settingsTable[ErpSettings.vegawin_siparis_fulfillment_warehouse_no].ToString();
             }
             catch (Exception exc)
             {
@@ -365,7 +365,7 @@ namespace ixvivia
                 wh.Clear();
                 // The dia depots use the same "a,b;a,b" stored format and the same exact-id
                 // multi-selection.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.dia_depo_list].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.dia_depo_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -375,7 +375,7 @@ namespace ixvivia
 
                 foreach (var waw in wh)
                 {
-                    if (x9cFHNJTVCW[ErpSettings.dia_depo_no].ToString().Split(',')
+                    if (settingsTable[ErpSettings.dia_depo_no].ToString().Split(',')
                         .Contains(waw.id))
                     {
                         dia_depo.SelectedItems.Add(waw);
@@ -397,7 +397,7 @@ namespace ixvivia
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
                 // The price entries are parsed the same way, with wa[0] and wa[1] per entry.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.vegawin_price_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.vegawin_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -423,7 +423,7 @@ namespace ixvivia
 
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.logogo_price_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.logogo_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
@@ -491,8 +491,8 @@ namespace ixvivia
 
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
-                x9cFHNJTVCW[ErpSettings.netsim_price_no].ToString();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.netsim_price_no].ToString().Split(';'))
+                settingsTable[ErpSettings.netsim_price_no].ToString();
+                foreach (string item in settingsTable[ErpSettings.netsim_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     // Values use the "a,b," composite form, so a saved choice has to match that
@@ -517,7 +517,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
-                foreach (string item in x9cFHNJTVCW[ErpSettings.netsim_depo_no].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.netsim_depo_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     // Each entry needs both fields, or wa[1] throws and the error is logged and
@@ -540,14 +540,14 @@ namespace ixvivia
                 co.Clear();
                 // The list is read from netsim_order_depo and the selection from
                 // netsim_order_depo_no.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.netsim_order_depo].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.netsim_order_depo].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
                 }
                 netsim_order_depo.ItemsSource = co;
                 // The saved value must be in the "a,b," form to match an item.
-                netsim_order_depo.SelectedValue = x9cFHNJTVCW[ErpSettings.netsim_order_depo_no].ToString();
+                netsim_order_depo.SelectedValue = settingsTable[ErpSettings.netsim_order_depo_no].ToString();
             }
             catch (Exception exc)
             {
@@ -564,14 +564,14 @@ namespace ixvivia
                 co.Clear();
                 // The list is read from netsim_order_fulfillment_deposu and the selection from
                 // netsim_order_fulfillment_depo_no.
-                foreach (string item in x9cFHNJTVCW[ErpSettings.netsim_order_fulfillment_deposu].ToString().Split(';'))
+                foreach (string item in settingsTable[ErpSettings.netsim_order_fulfillment_deposu].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
                 }
                 netsim_order_fulfillment_depo.ItemsSource = co;
                 // The saved value must be in the "a,b," form to match an item.
-                netsim_order_fulfillment_depo.SelectedValue = x9cFHNJTVCW[ErpSettings.netsim_order_fulfillment_depo_no].ToString();
+                netsim_order_fulfillment_depo.SelectedValue = settingsTable[ErpSettings.netsim_order_fulfillment_depo_no].ToString();
             }
             catch (Exception exc)
             {

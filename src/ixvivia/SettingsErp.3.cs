@@ -38,7 +38,7 @@ namespace ixvivia {
                 List<ComboBoxItemEx> Items2 = new List<ComboBoxItemEx>();
                 Items2.Clear();
 
-                string[] depo2_list = this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -104971492)].ToString().Split(';');
+                string[] depo2_list = this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -104971492)].ToString().Split(';');
                 foreach (string _depo in depo2_list) {
                     // Every entry must contain a comma, or _split[1] throws and the catch below
                     // logs it and rethrows. An empty setting splits into one empty entry, so it
@@ -54,7 +54,7 @@ namespace ixvivia {
                 foreach (ComboBoxItemEx comboItem in Items2) {
                     // A second setting holds the selected ids as a ','-separated list. They are
                     // matched by exact string equality against the id before its '-'.
-                    if (this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25914768)].ToString().Split(',').Contains(comboItem.id)) { webticari_depo.SelectedItems.Add(comboItem); }
+                    if (this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25914768)].ToString().Split(',').Contains(comboItem.id)) { webticari_depo.SelectedItems.Add(comboItem); }
                 }
             } catch (Exception mistake) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1377160832), 0, null);
@@ -78,7 +78,7 @@ namespace ixvivia {
                 // Removes every trailing ';', not just the last one, so a stored list never ends
                 // in an empty entry. For example, "A,1;B,2;" becomes "A,1;B,2".
                 Depots = Depots.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404734331)] = Depots as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404734331)] = Depots as object;
                 // Called only after the new depot string has replaced the stored value.
                 this.wolvox_price_list();
             } else {
@@ -118,39 +118,39 @@ namespace ixvivia {
                 // each row.
                 foreach (DataRow tableRow in table.Rows) { Depots += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1819244221) ^ -1816763581)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368041625), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710771696)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584109940)); Maliyet_Depolari += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98664215)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699300700), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(190177790 + -90607356 ^ 99963670)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945007170)); }
                 Depots = Depots.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 59293)] = Depots as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 59293)] = Depots as object;
                 Maliyet_Depolari = Maliyet_Depolari.TrimEnd(';');
                 // The same Maliyet_Depolari string is stored under two different setting keys.
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620341485)] = Maliyet_Depolari as object;
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728881217)] = Maliyet_Depolari as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620341485)] = Maliyet_Depolari as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728881217)] = Maliyet_Depolari as object;
 
                 DataTable tableSBU = Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.W7KMhkIfMP();
                 string DepotsSBU = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306898799);
 
                 foreach (DataRow tableRow in tableSBU.Rows) { DepotsSBU += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83194188)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850863163) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090317048)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022425108); }
                 DepotsSBU = DepotsSBU.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100298298)] = DepotsSBU as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100298298)] = DepotsSBU as object;
 
                 DataTable tableSIP = Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.NokMArXhyU();
                 string DepotsSIP = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208675950);
 
                 foreach (DataRow tableRow in tableSIP.Rows) { DepotsSIP += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 27871221)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982223632) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220759029)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088930416); }
                 DepotsSIP = DepotsSIP.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369404757)] = DepotsSIP as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369404757)] = DepotsSIP as object;
 
                 DataTable tableSIPFULFILL = Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.C5NMRyVDu8();
                 string DepotsSIPFULFILL = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458457329);
 
                 foreach (DataRow tableRow in tableSIPFULFILL.Rows) { DepotsSIPFULFILL += tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1357303480)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799042870) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800755128)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105950831); }
                 DepotsSIPFULFILL = DepotsSIPFULFILL.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081677111)] = DepotsSIPFULFILL as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081677111)] = DepotsSIPFULFILL as object;
 
                 DataTable table2 = Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.Q4hMoJCpVG();
                 string DepotsPLATFORM = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622403026);
 
                 foreach (DataRow tableRow in table2.Rows) { DepotsPLATFORM += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053834)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309936390), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 825589748)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699253570)); }
                 DepotsPLATFORM = DepotsPLATFORM.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229095736)] = DepotsPLATFORM as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229095736)] = DepotsPLATFORM as object;
 
                 // The pickers are refreshed only after every setting above has been written. This
                 // keeps them from reading a mix of old and new values.
@@ -178,7 +178,7 @@ namespace ixvivia {
 
                 foreach (DataRow dataRow in dataTable.Rows) { Depots = Depots + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1175375652)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472324061) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -532982216)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27121302); }
                 Depots = Depots.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243481980)] = Depots as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243481980)] = Depots as object;
 
                 DataTable table = usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.HPDn7xaJtp();
                 string DepotsPriceLists = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800801676);
@@ -186,7 +186,7 @@ namespace ixvivia {
                 foreach (DataRow dataRow in table.Rows) { DepotsPriceLists = DepotsPriceLists + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602561202)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291543322) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657612190)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042958937); }
                 DepotsPriceLists = DepotsPriceLists.TrimEnd(';');
                 // Stored before mikro_price_list runs below.
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539637042)] = DepotsPriceLists as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539637042)] = DepotsPriceLists as object;
 
                 this.mikro_depo_list();
                 this.mikro_price_list();
@@ -205,7 +205,7 @@ namespace ixvivia {
             foreach (DataRow tableRow in tableSiparisTurleri.Rows) { Siparis_Turleri += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226786)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 114007974), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379113498)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81628561)); }
             // An empty table stores only the trimmed starting value.
             Siparis_Turleri = Siparis_Turleri.TrimEnd(';');
-            this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603241576)] = Siparis_Turleri as object;
+            this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603241576)] = Siparis_Turleri as object;
             // Refresh runs after the order-type setting has been replaced.
             this.s4hFWEhljr2();
         }
@@ -241,7 +241,7 @@ namespace ixvivia {
                 // Uses the same starting text as the depot string in gTuFWClDkSE.
                 foreach (DataRow tableRow in table.Rows) { Depots += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 764931243)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(176118743 - -647248413 ^ 823358818), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053776)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106366918)); }
                 Depots = Depots.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739124689)] = Depots as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739124689)] = Depots as object;
 
                 DataTable table2 = K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.MFQnLBIIMO();
                 string DepotsPLATFORM = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106090468);
@@ -250,7 +250,7 @@ namespace ixvivia {
                 DepotsPLATFORM = DepotsPLATFORM.TrimEnd(';');
                 // Stored before mikrov14_depo_list and mikrov14_price_list run, so both are
                 // refreshed after the new values are in place.
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647406030)] = DepotsPLATFORM as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -647406030)] = DepotsPLATFORM as object;
 
                 this.mikrov14_depo_list();
                 this.mikrov14_price_list();
@@ -283,7 +283,7 @@ namespace ixvivia {
                 foreach (DataRow tableRow in table.Rows) { Depots = Depots + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53616068)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850863163) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53730482)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796908377); }
                 // As with the other lists, an empty result stores just the trimmed starting value.
                 Depots = Depots.TrimEnd(';');
-                this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849448255)] = Depots as object;
+                this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849448255)] = Depots as object;
 
                 this.logogo_company_list();
             } else {

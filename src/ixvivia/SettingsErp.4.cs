@@ -519,7 +519,7 @@ namespace ixvivia
 			}
 			// The saved depot is selected only after the items exist. SelectedValue needs a
 			// matching item, and with no match nothing is selected.
-			zirve_depo.SelectedValue = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998073378)].ToString();
+			zirve_depo.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998073378)].ToString();
 		}
 
 		private void LoadSentezDepotSelection()
@@ -536,7 +536,7 @@ namespace ixvivia
 					// The saved setting is a comma-separated list of depot codes, for example
 					// "01,05". Comparison is exact, so codes must match character for character
 					// with no spaces. An empty setting gives a single empty code.
-					string[] array = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382369106)].ToString().Split(',');
+					string[] array = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382369106)].ToString().Split(',');
 					foreach (string code in array)
 					{
 						if (code == item.GetCode())
@@ -566,7 +566,7 @@ namespace ixvivia
 				netsim_selected_store.ItemsSource = collectionView;
 				foreach (NetsimIntegration.NetsimClient.Store item in netsim_selected_store.Items)
 				{
-					string[] array = settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
+					string[] array = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
 					foreach (string code in array)
 					{
 						if (code == item.GetCode())

@@ -22,7 +22,7 @@ namespace ixvivia
             // The key comes from StringTable.Get with an integer computed at compile time.
             // Changing either constant or the operator picks a different entry, so values saved
             // earlier can no longer be found under the new key.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 
 ^ -80012048)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList70);
         }
@@ -33,7 +33,7 @@ SerializeObject((object)settingsList70);
         /// </summary>
         private void SaveSettingsList82()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 
 ^ 716971377)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList82);
         }
@@ -41,7 +41,7 @@ SerializeObject((object)settingsList82);
         {
             // A left shift of an int constant drops the high bits instead of failing, so the
             // shifted value can change sign. The XOR operand is matched to that wrapped result.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 
 << 4 ^ -2142989592)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList23);
         }
@@ -49,25 +49,25 @@ SerializeObject((object)settingsList23);
         {
             // The unchecked wrapper is needed because this constant addition or subtraction goes
             // past the int range. Without it the compiler rejects the expression as an overflow.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) 
 ^ -622145324)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList10);
         }
         private void SaveSettingsList45()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 
 << 2 ^ -106870504)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList45);
         }
         private void SaveSettingsList22()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 
 ^ -354791089)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList22);
         }
         private void SaveSettingsList31()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 
 ^ 969911439)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList31);
         }
@@ -78,7 +78,7 @@ SerializeObject((object)settingsList31);
         /// </summary>
         private void SaveSettingsList01()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 
 ^ 80233435)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList01);
         }
@@ -87,20 +87,20 @@ SerializeObject((object)settingsList01);
             // A right shift of a positive int divides by a power of two and drops the remainder
             // bits. The XOR operand is matched to that result, not to the literal before the
             // shift.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 
 >> 3 ^ 235729857)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
 settingsList02);
         }
         private void SaveSettingsList03()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 
 >> 2 ^ 477639988)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList03);
         }
         private void SaveSettingsList04()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 
 ^ 728914977)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
 settingsList04);
@@ -109,26 +109,26 @@ settingsList04);
         {
             // Negating a negative constant gives back the positive value. The unchecked wrapper
             // only matters for the expressions that go past the int range.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) 
 ^ 765917831)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList05);
         }
         private void SaveSettingsList13()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 
 << 2 ^ -1466372482)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
 settingsList13);
         }
         private void SaveSettingsList71()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) 
 ^ -38506382)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList71);
         }
         private void SaveSettingsList49()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) 
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) 
 ^ -1612763367)] = (object)Newtonsoft.Json.JsonConvert.
 SerializeObject((object)settingsList49);
         }
@@ -157,45 +157,45 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList06()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531746014)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList06);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531746014)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList06);
         }
         private void SaveSettingsList07()
         {
             // Bitwise complement of x is -x - 1, so ~-347850646 equals 347850645 before the XOR is
             // applied.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346972393)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList07);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346972393)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList07);
         }
         private void SaveSettingsList08()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723547344)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList08);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723547344)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList08);
         }
         private void SaveSettingsList09()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081496637)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList09);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081496637)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList09);
         }
         private void SaveSettingsList11()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193720703)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList11);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193720703)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList11);
         }
         private void SaveSettingsList12()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568153290)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList12);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568153290)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList12);
         }
         private void SaveSettingsList14()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404598751)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList14);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404598751)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList14);
         }
         private void SaveSettingsList15()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822438448)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList15);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822438448)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList15);
         }
         private void SaveSettingsList16()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList16);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList16);
         }
         private void SaveSettingsList17()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716982157)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList17);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716982157)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList17);
         }
         /// <summary>
         /// The Netsis option price grid's data is stored through the same indexer as the numbered
@@ -206,152 +206,152 @@ SerializeObject((object)settingsList49);
         {
             // Two XORs in a row are applied left to right. Reordering the operands gives the same
             // result, but changing any single value moves the key.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871931934)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsisOptionPriceSettings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871931934)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsisOptionPriceSettings);
         }
         private void SaveSettingsList18()
         {
             // This sum passes the int range, and it wraps only because of unchecked. The same base
             // expression appears in SaveSettingsList46, and only the XOR operand tells the two
             // keys apart.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642594450)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList18);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642594450)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList18);
         }
         private void SaveSettingsList19()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList19);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList19);
         }
         private void SaveSettingsList20()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList20);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList20);
         }
         private void SaveSettingsList21()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList21);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList21);
         }
         private void SaveSettingsList24()
         {
             // This shares its first operand with SaveSettingsList82 and SaveSettingsList17. Only
             // the second operand picks the key, so edit that operand with care.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList24);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList24);
         }
         private void SaveSettingsList25()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList25);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList25);
         }
         private void SaveSettingsList26()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList26);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList26);
         }
         private void SaveSettingsList27()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList27);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList27);
         }
         private void SaveSettingsList28()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList28);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList28);
         }
         private void SaveSettingsList29()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList29);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList29);
         }
         private void SaveSettingsList30()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList30);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList30);
         }
         private void SaveSettingsList32()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList32);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList32);
         }
         private void SaveSettingsList33()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList33);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList33);
         }
         private void SaveSettingsList34()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList34);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList34);
         }
         private void SaveSettingsList35()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList35);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList35);
         }
         private void SaveSettingsList36()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081510481)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList36);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081510481)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList36);
         }
         private void SaveSettingsList37()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList37);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList37);
         }
         private void SaveSettingsList38()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList38);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList38);
         }
         private void SaveSettingsList39()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList39);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList39);
         }
         private void SaveSettingsList40()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList40);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList40);
         }
         private void SaveSettingsList41()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList41);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList41);
         }
         private void SaveSettingsList42()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1585225880)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList42);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1585225880)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList42);
         }
         private void SaveSettingsList43()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList43);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList43);
         }
         private void SaveSettingsList44()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList44);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList44);
         }
         private void SaveSettingsList46()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList46);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList46);
         }
         private void SaveSettingsList47()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList47);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList47);
         }
         private void SaveSettingsList48()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList48);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList48);
         }
         private void SaveSettingsList50()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList50);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList50);
         }
         private void SaveSettingsList51()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList51);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList51);
         }
         private void SaveSettingsList52()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList52);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList52);
         }
         private void SaveSettingsList53()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList53);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList53);
         }
         private void SaveSettingsList54()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList54);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList54);
         }
         private void SaveSettingsList55()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList55);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList55);
         }
         private void SaveSettingsList56()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList56);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList56);
         }
         private void SaveSettingsList57()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList57);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList57);
         }
         /// <summary>
         /// The Mikro price grid's list is stored like the numbered lists.
@@ -359,101 +359,101 @@ SerializeObject((object)settingsList49);
         /// </summary>
         private void SaveMikroPriceSettings()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945781530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikroPriceSettings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945781530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikroPriceSettings);
         }
         private void SaveSettingsList58()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList58);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList58);
         }
         private void SaveSettingsList59()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList59);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList59);
         }
         private void SaveSettingsList60()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList60);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList60);
         }
         private void SaveSettingsList61()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList61);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList61);
         }
         private void SaveSettingsList62()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList62);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList62);
         }
         private void SaveSettingsList63()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList63);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList63);
         }
         private void SaveSettingsList64()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList64);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList64);
         }
         private void SaveSettingsList65()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList65);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList65);
         }
         private void SaveSettingsList66()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList66);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList66);
         }
         private void SaveSettingsList67()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList67);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList67);
         }
         private void SaveSettingsList68()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList68);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList68);
         }
         private void SaveSettingsList69()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146061879)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList69);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146061879)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList69);
         }
         private void SaveSettingsList72()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949255930)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList72);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949255930)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList72);
         }
         private void SaveSettingsList73()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1667054648)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList73);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1667054648)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList73);
         }
         private void SaveSettingsList74()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList74);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList74);
         }
         private void SaveSettingsList75()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList75);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList75);
         }
         private void SaveSettingsList76()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList76);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList76);
         }
         private void SaveSettingsList77()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList77);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList77);
         }
         private void SaveSettingsList78()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList78);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList78);
         }
         private void SaveSettingsList79()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530608130)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList79);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530608130)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList79);
         }
         private void SaveSettingsList80()
         {
             // This shares its first two XOR operands with SaveSettingsList83, so the last operand
             // alone tells these two keys apart.
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570219420)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList80);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570219420)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList80);
         }
         private void SaveSettingsList81()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699117446)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList81);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699117446)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList81);
         }
         private void SaveSettingsList83()
         {
-            settings[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570220144)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList83);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570220144)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList83);
         }
     }
 }

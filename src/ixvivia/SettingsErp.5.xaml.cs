@@ -27,7 +27,7 @@ namespace ixvivia
                 // The stored value is read as "id,text" pairs joined by ';'. For example,
                 // "3,Main;5,Outlet" gives the items (3, Main) and (5, Outlet), after the blank
                 // entry above.
-                foreach (string price_list in this.x9cFHNJTVCW["winolvox_pricelist"].ToString().Split(';'))
+                foreach (string price_list in this.settingsTable["winolvox_pricelist"].ToString().Split(';'))
                 {
                     // Text after a second comma in a pair is dropped. A pair with no comma,
                     // including the single empty piece that an empty setting splits into, makes
@@ -58,7 +58,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // Unlike the Wolvox list, no blank entry is added, so the list holds only the
                 // stored pairs.
-                foreach (string price_list in this.x9cFHNJTVCW["eta_pricelist"].ToString().Split(';'))
+                foreach (string price_list in this.settingsTable["eta_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -87,7 +87,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // Same "id,text;id,text" format as the other price lists. An empty or malformed
                 // setting throws, and the catch logs and rethrows it.
-                foreach (string price_list in this.x9cFHNJTVCW["mikroefatura_pricelist"].ToString().Split(';'))
+                foreach (string price_list in this.settingsTable["mikroefatura_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -114,7 +114,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // The v16 price list is read from its own key, apart from the Mikro eFatura and
                 // v14 lists.
-                foreach (string price_list in this.x9cFHNJTVCW["mikrov16_pricelist"].ToString().Split(';'))
+                foreach (string price_list in this.settingsTable["mikrov16_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -142,7 +142,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // The same setting is used both to build the items and, below, as the preselected
                 // value.
-                foreach (string plasiyer_list in this.x9cFHNJTVCW["webticari_musteri_temsilcisi"].ToString().Split(';'))
+                foreach (string plasiyer_list in this.settingsTable["webticari_musteri_temsilcisi"].ToString().Split(';'))
                 {
                     string[] strArray = plasiyer_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -152,7 +152,7 @@ namespace ixvivia
                 this.webticari_musteri_temsilcisi.ItemsSource = (IEnumerable)comboBoxItemExList;
                 // SelectedValue matches an item's id only if the id equals the whole stored string
                 // exactly. If nothing matches, no item is selected.
-                this.webticari_musteri_temsilcisi.SelectedValue = (object)this.x9cFHNJTVCW["webticari_musteri_temsilcisi"].ToString();
+                this.webticari_musteri_temsilcisi.SelectedValue = (object)this.settingsTable["webticari_musteri_temsilcisi"].ToString();
             }
             catch (Exception ex)
             {
@@ -172,7 +172,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string byte_depo in this.x9cFHNJTVCW["byte_depo"].ToString().Split(';'))
+                foreach (string byte_depo in this.settingsTable["byte_depo"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -181,7 +181,7 @@ namespace ixvivia
                 // show and what SelectedValue compares against come from the control's own setup.
                 this.byte_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
                 // Preselection uses the same key that supplied the list.
-                this.byte_depo.SelectedValue = (object)this.x9cFHNJTVCW["byte_depo"].ToString();
+                this.byte_depo.SelectedValue = (object)this.settingsTable["byte_depo"].ToString();
             }
             catch (Exception ex)
             {
@@ -201,13 +201,13 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // The order-pull warehouse list comes from "siparis_cekme_deposu", not from
                 // "byte_depo".
-                foreach (string byte_depo in this.x9cFHNJTVCW["siparis_cekme_deposu"].ToString().Split(';'))
+                foreach (string byte_depo in this.settingsTable["siparis_cekme_deposu"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_sip_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.byte_sip_depo.SelectedValue = (object)this.x9cFHNJTVCW["siparis_cekme_deposu"].ToString();
+                this.byte_sip_depo.SelectedValue = (object)this.settingsTable["siparis_cekme_deposu"].ToString();
             }
             catch (Exception ex)
             {
@@ -228,13 +228,13 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // The fulfillment warehouse key is spelled "byte_sip_ful_depo" in settings, which
                 // differs from the control name.
-                foreach (string byte_depo in this.x9cFHNJTVCW["byte_sip_ful_depo"].ToString().Split(';'))
+                foreach (string byte_depo in this.settingsTable["byte_sip_ful_depo"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_sip_fulfillment_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.byte_sip_fulfillment_depo.SelectedValue = (object)this.x9cFHNJTVCW["byte_sip_ful_depo"].ToString();
+                this.byte_sip_fulfillment_depo.SelectedValue = (object)this.settingsTable["byte_sip_ful_depo"].ToString();
             }
             catch (Exception ex)
             {
@@ -255,13 +255,13 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // Currency choices use the same pair format, so each currency needs an id and a
                 // display text.
-                foreach (string byte_doviz in this.x9cFHNJTVCW["byte_doviz"].ToString().Split(';'))
+                foreach (string byte_doviz in this.settingsTable["byte_doviz"].ToString().Split(';'))
                 {
                     string[] strArray = byte_doviz.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_doviz.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.byte_doviz.SelectedValue = (object)this.x9cFHNJTVCW["byte_doviz"].ToString();
+                this.byte_doviz.SelectedValue = (object)this.settingsTable["byte_doviz"].ToString();
             }
             catch (Exception ex)
             {
@@ -281,13 +281,13 @@ namespace ixvivia
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
                 // Unit choices use the same pair format as the other lists.
-                foreach (string byte_birim in this.x9cFHNJTVCW["byte_birim"].ToString().Split(';'))
+                foreach (string byte_birim in this.settingsTable["byte_birim"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_birim.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.byte_birim.SelectedValue = (object)this.x9cFHNJTVCW["byte_birim"].ToString();
+                this.byte_birim.SelectedValue = (object)this.settingsTable["byte_birim"].ToString();
             }
             catch (Exception ex)
             {
@@ -307,7 +307,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // Key names here must match the stored setting byte for byte, including the
                 // Turkish characters.
-                foreach (string byte_depo in this.x9cFHNJTVCW["paraşüt_depo_listesi"].ToString().Split(';'))
+                foreach (string byte_depo in this.settingsTable["paraşüt_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -317,16 +317,16 @@ namespace ixvivia
                 this.parasut_order_warehouse.ItemsSource = (IEnumerable)comboBoxItemExList;
                 // Order and fulfillment warehouses are preselected from separate keys, "spt_depo"
                 // and "spt_fulfill_depo".
-                this.parasut_order_warehouse.SelectedValue = (object)this.x9cFHNJTVCW["spt_depo"].ToString();
+                this.parasut_order_warehouse.SelectedValue = (object)this.settingsTable["spt_depo"].ToString();
                 this.parasut_order_fulfillment_warehouse.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.parasut_order_fulfillment_warehouse.SelectedValue = (object)this.x9cFHNJTVCW["spt_fulfill_depo"].ToString();
+                this.parasut_order_fulfillment_warehouse.SelectedValue = (object)this.settingsTable["spt_fulfill_depo"].ToString();
                 this.parasut_product_warehouse.ItemsSource = (IEnumerable)comboBoxItemExList;
 
                 // The product warehouse control is multi-select, since it takes SelectedItems.Add.
                 // An item is selected when its id matches, exactly and case-sensitively, one
                 // comma-separated piece of the setting.
                 foreach (ComboBoxItemEx comboBoxItemEx in comboBoxItemExList)
-                    if (this.x9cFHNJTVCW["paraşüt_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["paraşüt_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.parasut_product_warehouse.SelectedItems.Add((object)comboBoxItemEx);
             }
             catch (Exception ex)
@@ -346,7 +346,7 @@ namespace ixvivia
                 // The main-price list fills a single combo box, with no preselection done here.
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string byte_birim in this.x9cFHNJTVCW["byte_anafiyat"].ToString().Split(';'))
+                foreach (string byte_birim in this.settingsTable["byte_anafiyat"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -373,7 +373,7 @@ namespace ixvivia
                 // its own saved choice.
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string byte_birim in this.x9cFHNJTVCW["mikroplasiyer"].ToString().Split(';'))
+                foreach (string byte_birim in this.settingsTable["mikroplasiyer"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -393,16 +393,16 @@ namespace ixvivia
                 // The saved key for each marketplace does not always follow the control name. The
                 // GG control reads "byteplasiyermikro" and the N11 control reads
                 // "byteplasiyernetsis". Keep these pairs together when renaming.
-                this.byte_gg_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyermikro"].ToString();
-                this.byte_hb_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyerhb"].ToString();
-                this.byte_n11_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyernetsis"].ToString();
-                this.byte_akakce_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyerakakce"].ToString();
-                this.byte_farmazon_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyerfarmazon"].ToString();
-                this.byte_evidea_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyerevidea"].ToString();
-                this.byte_trendyol_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyertrendyol"].ToString();
-                this.byte_ciceksepeti_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyerciceksepeti"].ToString();
-                this.byte_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyer"].ToString();
-                this.byte_eptt_plasiyer.SelectedValue = (object)this.x9cFHNJTVCW["byteplasiyereptt"].ToString();
+                this.byte_gg_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyermikro"].ToString();
+                this.byte_hb_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyerhb"].ToString();
+                this.byte_n11_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyernetsis"].ToString();
+                this.byte_akakce_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyerakakce"].ToString();
+                this.byte_farmazon_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyerfarmazon"].ToString();
+                this.byte_evidea_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyerevidea"].ToString();
+                this.byte_trendyol_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyertrendyol"].ToString();
+                this.byte_ciceksepeti_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyerciceksepeti"].ToString();
+                this.byte_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyer"].ToString();
+                this.byte_eptt_plasiyer.SelectedValue = (object)this.settingsTable["byteplasiyereptt"].ToString();
             }
             catch (Exception ex)
             {
@@ -423,7 +423,7 @@ namespace ixvivia
                 // One warehouse list feeds both the stock and the price warehouse selectors.
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string str in this.x9cFHNJTVCW["mikro_depo_listesi"].ToString().Split(';'))
+                foreach (string str in this.settingsTable["mikro_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -436,9 +436,9 @@ namespace ixvivia
                 {
                     // Matching splits on ',' only, with no trimming. A stored id with a space next
                     // to the comma does not match.
-                    if (this.x9cFHNJTVCW["mikro_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["mikro_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.mikro_depo.SelectedItems.Add((object)comboBoxItemEx);
-                    if (this.x9cFHNJTVCW["mikro_fiyat_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["mikro_fiyat_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.mikro_price_depo.SelectedItems.Add((object)comboBoxItemEx);
                 }
             }
@@ -458,7 +458,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string str in this.x9cFHNJTVCW["mikrov16_depo_listesi"].ToString().Split(';'))
+                foreach (string str in this.settingsTable["mikrov16_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -472,11 +472,11 @@ namespace ixvivia
                 this.b3CFLPXT5Jo.ItemsSource = (IEnumerable)comboBoxItemExList;
                 foreach (ComboBoxItemEx comboBoxItemEx in comboBoxItemExList)
                 {
-                    if (this.x9cFHNJTVCW["mikrov16_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["mikrov16_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.mikrov16_depo.SelectedItems.Add((object)comboBoxItemEx);
                     // The price-warehouse selection comes from "mikrov16_fiyat_depo_listesi",
                     // separate from the key that built the list.
-                    if (this.x9cFHNJTVCW["mikrov16_fiyat_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["mikrov16_fiyat_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.mikrov16_price_depo.SelectedItems.Add((object)comboBoxItemEx);
                 }
             }
@@ -496,7 +496,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
-                foreach (string str in this.x9cFHNJTVCW["mikrov14_depo_listesi"].ToString().Split(';'))
+                foreach (string str in this.settingsTable["mikrov14_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
@@ -505,7 +505,7 @@ namespace ixvivia
                 this.mikrov14_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
                 foreach (ComboBoxItemEx comboBoxItemEx in comboBoxItemExList)
                 {
-                    if (this.x9cFHNJTVCW["mikrov14_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
+                    if (this.settingsTable["mikrov14_depo_listesi"].ToString().Split(',').Contains<string>((string)comboBoxItemEx.id))
                         this.mikrov14_depo.SelectedItems.Add((object)comboBoxItemEx);
                 }
             }
@@ -527,7 +527,7 @@ namespace ixvivia
                 comboBoxItemExList.Clear();
                 // The v14 price list is bound without a blank entry or preselection, the same as
                 // the other price lists apart from Wolvox.
-                foreach (string plasiyer_list in this.x9cFHNJTVCW["mikrov14_pricelist"].ToString().Split(';'))
+                foreach (string plasiyer_list in this.settingsTable["mikrov14_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = plasiyer_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));

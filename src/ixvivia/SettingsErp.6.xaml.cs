@@ -3,10 +3,10 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
-using Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM;
+using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
+using static Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM;
 using MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D;
-using oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
+using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia
@@ -23,7 +23,7 @@ namespace ixvivia
 			{
 				// The selected company key is stored first, then every query below is filtered by
 				// that same key.
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(566984714 ^ 567005702)))] = logogo_company.SelectedValue.ToString();
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(566984714 ^ 567005702)))] = logogo_company.SelectedValue.ToString();
 				// Each query converts the selected value with genel.longConvert on its own; all
 				// five must receive the same key.
 				DataTable dataTable = DdYGCqnFCv0iiQiWJkp.MappingOptions.r0mnlU4OGq(genel.longConvert(logogo_company.SelectedValue.ToString()));
@@ -40,7 +40,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(194244701 ^ 193313249)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(194244701 ^ 193313249)))] = text;
 				DataTable dataTable2 = DdYGCqnFCv0iiQiWJkp.MappingOptions.AAbnYCWTRp(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(-1700983967 >> 4 ^ -108053962)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
@@ -51,7 +51,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(-383541636 ^ -382348188)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-383541636 ^ -382348188)))] = text;
 				DataTable dataTable3 = DdYGCqnFCv0iiQiWJkp.MappingOptions.Wq5nsqVsMx(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1290234427 ^ 1291625491)));
 				foreach (DataRow dataRow3 in dataTable3.Rows)
@@ -62,7 +62,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(1177036046 ^ 1178496974)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1177036046 ^ 1178496974)))] = text;
 				DataTable dataTable4 = DdYGCqnFCv0iiQiWJkp.MappingOptions.oKOngx2yaa(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1789391138 ^ 1790721802)));
 				foreach (DataRow dataRow4 in dataTable4.Rows)
@@ -80,7 +80,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1619374047 + 1367943099) ^ -250266424)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1619374047 + 1367943099) ^ -250266424)))] = text;
 				DataTable dataTable5 = DdYGCqnFCv0iiQiWJkp.MappingOptions.AHQnS7rWp7(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(~-600617197 ^ 601325252)));
 				foreach (DataRow dataRow5 in dataTable5.Rows)
@@ -91,7 +91,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(798137453 ^ 797234951)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(798137453 ^ 797234951)))] = text;
 				// The list refreshes run only after all five entries above have been written.
 				logogo_period_list();
 				logogo_warehouse_list();
@@ -116,11 +116,11 @@ namespace ixvivia
 
 		/// <summary>
 		/// Loads three tables in order, flattens each into one string the same way, writes it to
-		/// x9cFHNJTVCW, then refreshes the lists.
+		/// settingsTable, then refreshes the lists.
 		/// </summary>
 		private void NebimLoad_Click(object a, RoutedEventArgs c)
 		{
-			// The result is written to x9cFHNJTVCW even when the table is empty.
+			// The result is written to settingsTable even when the table is empty.
 			DataTable dataTable = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.D2uRp1ByJ9();
 			string text = y4qEyDjTuTl(674939908 ^ 179359887 ^ 581762719);
 			foreach (DataRow dataRow in dataTable.Rows)
@@ -138,7 +138,7 @@ namespace ixvivia
 			{
 				';'
 			});
-			x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(-1847785865 ^ -1849016795)))] = text;
+			settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-1847785865 ^ -1849016795)))] = text;
 			DataTable dataTable2 = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.FMeRCKuD2m();
 			string text2 = y4qEyDjTuTl(Convert.ToInt32(unchecked(1789391138 ^ 1786846114)));
 			// With no rows, text2 keeps its starting value and the 15-slot scan is skipped.
@@ -165,7 +165,7 @@ namespace ixvivia
 			{
 				';'
 			});
-			x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(1609985964 ^ 1608603610)))] = text2;
+			settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1609985964 ^ 1608603610)))] = text2;
 			DataTable dataTable3 = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.E6mRbDTGU0();
 			string text3 = y4qEyDjTuTl(Convert.ToInt32(unchecked(1291551628 ^ 1289580350)));
 			foreach (DataRow dataRow2 in dataTable3.Rows)
@@ -176,7 +176,7 @@ namespace ixvivia
 			{
 				';'
 			});
-			x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(190177790 + -90607356) ^ 100166552)))] = text3;
+			settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(190177790 + -90607356) ^ 100166552)))] = text3;
 			nebim_depo_list();
 			nebim_price_list();
 			nebim_sinif_list();
@@ -214,7 +214,7 @@ namespace ixvivia
 
 		/// <summary>
 		/// Lists are loaded only after the connection check passes. On failure only a message is
-		/// shown, and x9cFHNJTVCW is left unchanged.
+		/// shown, and settingsTable is left unchanged.
 		/// </summary>
 		private void VegawinConnect_Click(object a, RoutedEventArgs c)
 		{
@@ -234,7 +234,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(-238965190 << 3 ^ -1910791858)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-238965190 << 3 ^ -1910791858)))] = text;
 				// The company list refresh runs after the entry above is written.
 				vegawin_company_list();
 			}
@@ -255,7 +255,7 @@ namespace ixvivia
 			bool flag = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[y4qEyDjTuTl(Convert.ToInt32(unchecked(1116436151 ^ 1116417527)))].ToString() == y4qEyDjTuTl(Convert.ToInt32(unchecked(-(-1733394662) ^ 1733409916))) && vegawin_company.SelectedValue != null;
 			if (flag)
 			{
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(~-2080826038 ^ 2081436361)))] = vegawin_company.SelectedValue.ToString();
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(~-2080826038 ^ 2081436361)))] = vegawin_company.SelectedValue.ToString();
 				DataTable dataTable = rvkrHlxi62gQEsmEnAu.IntegrationOptions.R3OxuWsZOD(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1239844418 >> 2 ^ 308235140)));
 				foreach (DataRow dataRow in dataTable.Rows)
@@ -266,7 +266,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(1035527797 ^ 1034827423)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1035527797 ^ 1034827423)))] = text;
 				DataTable dataTable2 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.FOwxIWouDh(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1890571309 ^ 1129397733) ^ -869794782)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
@@ -277,7 +277,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(715866891 ^ 717066875)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(715866891 ^ 717066875)))] = text;
 				DataTable dataTable3 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.Mcnx9OFmPh(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				// This string is built differently from the others. One fixed entry is added
 				// before the rows and two after them, so it is never empty even when the table has
@@ -298,7 +298,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(1208300203 << 4 ^ -2142896978)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1208300203 << 4 ^ -2142896978)))] = text;
 				// The refreshes run after all three entries are written.
 				vegawin_period_list();
 				vegawin_warehouse_list();
@@ -358,7 +358,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				x9cFHNJTVCW[y4qEyDjTuTl(Convert.ToInt32(unchecked(1683595271 << 1 ^ -928765042)))] = text;
+				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1683595271 << 1 ^ -928765042)))] = text;
 				eta_price_list();
 			}
 			else

@@ -59,7 +59,7 @@ namespace ixvivia
         {
             // The warehouse list is only reloaded when the stored setting reads as a positive
             // number; the price list below is loaded either way.
-            if(genel.intConvert(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
+            if(genel.intConvert(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
             {
                 DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.MIbnPAOu41();
                 string depolar = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469835103);
@@ -72,7 +72,7 @@ namespace ixvivia
                 }
                 // With no rows the trim leaves the starting text as it was.
                 depolar = depolar.TrimEnd(';');
-                x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215762018)] = depolar;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215762018)] = depolar;
             }
             logogo_price_list();
         }
@@ -95,9 +95,9 @@ namespace ixvivia
                     // A saved company code is put back in the list, even before the server's
                     // entries arrive, so the stored selection can still be shown when the server
                     // list does not hold it.
-                    if(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927791592)].ToString() != "")
+                    if(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927791592)].ToString() != "")
                     {
-                        firms.Add(new ComboBoxItemEx(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584068586)].ToString(), x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 648007489)].ToString()));
+                        firms.Add(new ComboBoxItemEx(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584068586)].ToString(), settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 648007489)].ToString()));
                     }
                     foreach (JObject row in result[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997596351)])
                     {
@@ -110,7 +110,7 @@ namespace ixvivia
                     // Restoring the saved value fires SelectionChanged, which loads periods again;
                     // the call below still runs so periods are filled when the value did not
                     // change.
-                    dia_firmakodu.SelectedValue = x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244736362)].ToString();
+                    dia_firmakodu.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244736362)].ToString();
 
                     LoadDiaPeriods(); // donem choose.
                 }
@@ -159,9 +159,9 @@ namespace ixvivia
                 {
                     List<ComboBoxItemEx> periods = new List<ComboBoxItemEx>();
                     periods.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589313937), ""));
-                    if(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230500272)].ToString() != "")
+                    if(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230500272)].ToString() != "")
                     {
-                        periods.Add(new ComboBoxItemEx(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379098886)].ToString(), x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209099790)].ToString()));
+                        periods.Add(new ComboBoxItemEx(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379098886)].ToString(), settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209099790)].ToString()));
                     }
                     // Periods and branches both come from the company object already returned by
                     // sign-in, so no extra server call is made here.
@@ -171,15 +171,15 @@ namespace ixvivia
                     }
                     dia_donemkodu.ItemsSource = null;
                     dia_donemkodu.ItemsSource = periods;
-                    dia_donemkodu.SelectedValue = x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766591177)].ToString();
+                    dia_donemkodu.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766591177)].ToString();
 
                     // The branch chooser is filled in the same way as the period chooser: an empty
                     // first entry, then the saved value, then the server entries.
                     List<ComboBoxItemEx> branches = new List<ComboBoxItemEx>();
                     branches.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1254557433 - -300956679) ^ -953499852), ""));
-                    if(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1655916105 - -116289532) ^ -1541198243)].ToString() != "")
+                    if(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1655916105 - -116289532) ^ -1541198243)].ToString() != "")
                     {
-                        branches.Add(new ComboBoxItemEx(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699291980)].ToString(), x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381370963)].ToString()));
+                        branches.Add(new ComboBoxItemEx(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699291980)].ToString(), settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381370963)].ToString()));
                     }
                     foreach (JObject row in firm[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929714582)])
                     {
@@ -187,7 +187,7 @@ namespace ixvivia
                     }
                     dia_siparis_kaynaksube.ItemsSource = null;
                     dia_siparis_kaynaksube.ItemsSource = branches;
-                    dia_siparis_kaynaksube.SelectedValue = x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26716689)].ToString();
+                    dia_siparis_kaynaksube.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26716689)].ToString();
 
                     // Warehouses depend on the branch chosen above, so they are loaded after the
                     // branch selection has been restored.
@@ -240,15 +240,15 @@ namespace ixvivia
 
                         List<ComboBoxItemEx> depots = new List<ComboBoxItemEx>();
                         depots.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481401316), ""));
-                        if(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306786041)].ToString() != "")
+                        if(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306786041)].ToString() != "")
                         {
-                            depots.Add(new ComboBoxItemEx(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732872024)].ToString(), x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868789618)].ToString()));
+                            depots.Add(new ComboBoxItemEx(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1733394662) ^ 1732872024)].ToString(), settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868789618)].ToString()));
                         }
                         List<ComboBoxItemEx> fulfillmentDepots = new List<ComboBoxItemEx>();
                         fulfillmentDepots.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302061547), ""));
-                        if(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 905839)].ToString() != "")
+                        if(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 905839)].ToString() != "")
                         {
-                            fulfillmentDepots.Add(new ComboBoxItemEx(x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790965792)].ToString(), x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797611375)].ToString()));
+                            fulfillmentDepots.Add(new ComboBoxItemEx(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790965792)].ToString(), settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797611375)].ToString()));
                         }
                         // Each warehouse is added to both the source and the fulfilment chooser,
                         // so both offer the same warehouses of the chosen branch.
@@ -259,10 +259,10 @@ namespace ixvivia
                         }
                         dia_siparis_kaynakdepo.ItemsSource = null;
                         dia_siparis_kaynakdepo.ItemsSource = depots;
-                        dia_siparis_kaynakdepo.SelectedValue = x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289978930)].ToString();
+                        dia_siparis_kaynakdepo.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289978930)].ToString();
                         dia_siparis_fulfillment_kaynakdepo.ItemsSource = null;
                         dia_siparis_fulfillment_kaynakdepo.ItemsSource = fulfillmentDepots;
-                        dia_siparis_fulfillment_kaynakdepo.SelectedValue = x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870768844)].ToString();
+                        dia_siparis_fulfillment_kaynakdepo.SelectedValue = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870768844)].ToString();
                     }
 
                     // The code list walks every branch of the company, not only the selected one,
@@ -283,7 +283,7 @@ namespace ixvivia
                     // TrimEnd removes every trailing ';', not only the one added after the last
                     // entry.
                     depolar = depolar.TrimEnd(';');
-                    x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1254557433 - -300956679) ^ -953076006)] = depolar;
+                    settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1254557433 - -300956679) ^ -953076006)] = depolar;
 
                     // The stored code list is written before this call so the call sees the new
                     // list.

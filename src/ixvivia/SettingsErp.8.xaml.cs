@@ -1,4 +1,4 @@
-using Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
+using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using MgFd9gRKGiDulCfA7KA;
 using MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D;
 using R0axdDxbv742lBB58Hw;
@@ -45,7 +45,7 @@ namespace ixvivia
 				});
 				// The joined list must be written into the settings before the refresh on the next
 				// line, which then reads the updated value.
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1369199581)] = firstEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1369199581)] = firstEntries;
 				this.ba5F7LBf04Z();
 				DataTable dataTable = dkO4kBx2BoqLTGh0210.eSBxK940sk();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590902147);
@@ -57,7 +57,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477810278)] = secondEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477810278)] = secondEntries;
 				this.ln4F7MOqVuh();
 				DataTable dataTable2 = dkO4kBx2BoqLTGh0210.KHmxYYT5Pk();
 				string thirdEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213291838);
@@ -69,7 +69,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50523110)] = thirdEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50523110)] = thirdEntries;
 				this.jZvF74OOHPo();
 				// This confirmation is shown only after all three lists are stored and refreshed.
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1211615550));
@@ -98,7 +98,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670526276)] = priceEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670526276)] = priceEntries;
 				this.netsim_price_list();
 				DataTable dataTable2 = NetsimIntegration.z31RayajpF();
 				string depotEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053962);
@@ -110,7 +110,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115312990)] = depotEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115312990)] = depotEntries;
 				this.netsim_depo_list();
 				DataTable dataTable3 = NetsimIntegration.z31RayajpF();
 				string warehouseEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53615640);
@@ -122,10 +122,10 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291033769)] = warehouseEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291033769)] = warehouseEntries;
 				// The same warehouse list is stored under two setting keys. Both refreshes below
 				// run only after both keys are written.
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081559665)] = warehouseEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081559665)] = warehouseEntries;
 				this.fpiF7W2aqFd();
 				this.garF79ZpnXi();
 				DataTable dataTable4 = NetsimIntegration.AHfRVDmT3s();
@@ -138,7 +138,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450132811)] = fourthEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450132811)] = fourthEntries;
 				this.fU7F7IfZIif();
 				DataTable dataTable5 = NetsimIntegration.zoVR79TLlR();
 				string fifthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 932988879);
@@ -150,7 +150,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101341691)] = fifthEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101341691)] = fifthEntries;
 				this.AIcF7wpu5ev();
 				DataTable dataTable6 = NetsimIntegration.T0ORfoNJHx();
 				string sixthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53729382);
@@ -162,7 +162,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822567482)] = sixthEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822567482)] = sixthEntries;
 				this.ErAF7GJCHKu();
 				DataTable dataTable7 = NetsimIntegration.N5nRDAcrOh();
 				string personnelEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115918472);
@@ -174,7 +174,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763803913)] = personnelEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763803913)] = personnelEntries;
 				this.netsim_personel_list();
 				DataTable dataTable8 = NetsimIntegration.xniRWhwd1Y();
 				string userEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244181332);
@@ -188,7 +188,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849033199)] = userEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1849033199)] = userEntries;
 				this.netsim_kullanici_list();
 				// This is reached only after every list above has been loaded without an
 				// exception. Nothing in this method catches failures, so an error from a data call
@@ -326,7 +326,7 @@ namespace ixvivia
 				});
 				// The two lists are both stored before either refresh runs. The refreshes are then
 				// called in the reverse order: warehouses first, then prices.
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156321992)] = firstEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156321992)] = firstEntries;
 				DataTable dataTable2 = upg8lhn4V9KcCxjowCH.yRbnT7gahQ();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999918962);
 				foreach (DataRow dataRow2 in dataTable2.Rows)
@@ -337,7 +337,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603340892)] = secondEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603340892)] = secondEntries;
 				this.mikrov16_depo_list();
 				this.mikrov16_price_list();
 			}
@@ -372,7 +372,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207214427)] = firstEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207214427)] = firstEntries;
 				this.SdZFWFh129b();
 				string s2 = C54OKixGiFXTpCEruML.AClxAg5MJP();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246470246);
@@ -388,7 +388,7 @@ namespace ixvivia
 				{
 					';'
 				});
-				this.x9cFHNJTVCW[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714296483)] = secondEntries;
+				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714296483)] = secondEntries;
 				this.webticari_depo_list();
 			}
 			else

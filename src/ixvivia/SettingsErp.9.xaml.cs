@@ -3,12 +3,12 @@ using System.Windows;
 using System.Windows.Controls;
 using idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
 using dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
-using fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
-using Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
-using BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;
+using static fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
+using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
+using static BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;
 using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
-using x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL;
-using R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210;
+using static x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL;
+using static R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210;
 using usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH;
 
 namespace ixvivia

@@ -23,7 +23,7 @@ namespace ixvivia
             {
                 // A missing "pazar" key throws here and is logged by the catch below, so the
                 // caller still gets a list.
-                if (zLJFRwNiB01["pazar"].ToString() == "shopify")
+                if (usettings["pazar"].ToString() == "shopify")
                 {
                     foreach(Hashtable item in support_classes.B2BDatabase.getInstance().ShopifyLokasyonlariGetir())
                     {
@@ -50,7 +50,7 @@ namespace ixvivia
                 {
                     // The saved statuses are one comma-separated string, and a match needs the
                     // exact text, so "a, b" does not match "b".
-                    string[] checked_stats = zLJFRwNiB01["woocommerce_order_status"].ToString().Split(',');
+                    string[] checked_stats = usettings["woocommerce_order_status"].ToString().Split(',');
                     foreach(string cs in checked_stats)
                     {
                         if (cs == cont.text)

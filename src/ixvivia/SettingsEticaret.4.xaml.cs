@@ -29,7 +29,7 @@ namespace ixvivia
             if (Core.updateStoreId(info))
             {
                 genel_token.Password = store_id;
-                settings[Constants.STORE_ID] = store_id;
+                usettings[Constants.STORE_ID] = store_id;
                 // The settings file is saved before readStoreId runs, so the reload sees the token
                 // that was just stored.
                 entsettings.saveSettingsByName("Settings.ixvivia");
@@ -166,7 +166,7 @@ namespace ixvivia
             if(nirvanaeticaret.updateToken(info))
             {
                 nirvanaeticaret_token.Password = api_key;
-                settings[Constants.SHOPPHP_PASSWORD] = api_key;
+                usettings[Constants.SHOPPHP_PASSWORD] = api_key;
                 // The settings file is saved before setSettings is called, so that call works with
                 // the new key.
                 entsettings.saveSettingsByName("Settings.ixvivia");
@@ -627,7 +627,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            calderelSettingsList = JsonConvert.DeserializeObject<List<calderelSettings>>(settings["calderel_settings"].ToString());
+            calderelSettingsList = JsonConvert.DeserializeObject<List<calderelSettings>>(usettings["calderel_settings"].ToString());
             calderelSettingsRefresh();
         }
 
@@ -635,7 +635,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            projesoftSettingsList = JsonConvert.DeserializeObject<List<ProjesoftSettings>>(settings["projesoft_settings"].ToString());
+            projesoftSettingsList = JsonConvert.DeserializeObject<List<ProjesoftSettings>>(usettings["projesoft_settings"].ToString());
             projesoftSettingsRefresh();
         }
 
@@ -643,7 +643,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            shopphpSettingsList = JsonConvert.DeserializeObject<List<shopphpSettings>>(settings["shopphp_settings"].ToString());
+            shopphpSettingsList = JsonConvert.DeserializeObject<List<shopphpSettings>>(usettings["shopphp_settings"].ToString());
             shopphpSettingsRefresh();
         }
 
@@ -651,7 +651,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            ideasoftSettingsList = JsonConvert.DeserializeObject<List<ideasoftSettings>>(settings["ideasoft_settings"].ToString());
+            ideasoftSettingsList = JsonConvert.DeserializeObject<List<ideasoftSettings>>(usettings["ideasoft_settings"].ToString());
             ideasoftSettingsRefresh();
         }
 
@@ -659,7 +659,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            shopifySettingsList = JsonConvert.DeserializeObject<List<shopifySettings>>(settings["shopify_settings"].ToString());
+            shopifySettingsList = JsonConvert.DeserializeObject<List<shopifySettings>>(usettings["shopify_settings"].ToString());
             shopifySettingsRefresh();
         }
 
@@ -667,7 +667,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            rgsSettingsList = JsonConvert.DeserializeObject<List<RgsSettings>>(settings["rgs_settings"].ToString());
+            rgsSettingsList = JsonConvert.DeserializeObject<List<RgsSettings>>(usettings["rgs_settings"].ToString());
             rgsSettingsRefresh();
         }
 
@@ -675,7 +675,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            neticaretSettingsList = JsonConvert.DeserializeObject<List<NeticaretSettings>>(settings["neticaret_settings"].ToString());
+            neticaretSettingsList = JsonConvert.DeserializeObject<List<NeticaretSettings>>(usettings["neticaret_settings"].ToString());
             NeticaretSettingsRefresh();
         }
 
@@ -683,7 +683,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            tsoftSettingsList = JsonConvert.DeserializeObject<List<TsoftSettings>>(settings["tsoft_settings"].ToString());
+            tsoftSettingsList = JsonConvert.DeserializeObject<List<TsoftSettings>>(usettings["tsoft_settings"].ToString());
             tsoftSettingsRefresh();
         }
 
@@ -691,7 +691,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            eticaretsoftSettingsList = JsonConvert.DeserializeObject<List<eticaretsoftSettings>>(settings["eticaretsoft_settings"].ToString());
+            eticaretsoftSettingsList = JsonConvert.DeserializeObject<List<eticaretsoftSettings>>(usettings["eticaretsoft_settings"].ToString());
             eticaretsoftSettingsRefresh();
         }
 
@@ -699,7 +699,7 @@ namespace ixvivia
         {
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
-            kobimasterSettingsList = JsonConvert.DeserializeObject<List<KobimasterSettings>>(settings["kobimaster_settings"].ToString());
+            kobimasterSettingsList = JsonConvert.DeserializeObject<List<KobimasterSettings>>(usettings["kobimaster_settings"].ToString());
             KobimasterSettingsRefresh();
         }
     }

@@ -11,37 +11,37 @@ namespace ixvivia
     {
         private void read_settings_hipotenus()
         {
-            eY6FRVlVtAg = JsonConvert.DeserializeObject<List<HipotenusSettings>>(zLJFRwNiB01["hipotenus"].ToString());
+            eY6FRVlVtAg = JsonConvert.DeserializeObject<List<HipotenusSettings>>(usettings["hipotenus"].ToString());
             Set_datagrid_hipotenus();
         }
 
         private void read_settings_platinmarket()
         {
-            HI3FRvgyRl2 = JsonConvert.DeserializeObject<List<PlatinmarketSettings>>(zLJFRwNiB01["platinmarket"].ToString());
+            HI3FRvgyRl2 = JsonConvert.DeserializeObject<List<PlatinmarketSettings>>(usettings["platinmarket"].ToString());
             Set_datagrid_platinmarket();
         }
 
         private void read_settings_proticaret()
         {
-            YxtFRuKX7uM = JsonConvert.DeserializeObject<List<ProticaretSettings>>(zLJFRwNiB01["proticaret"].ToString());
+            YxtFRuKX7uM = JsonConvert.DeserializeObject<List<ProticaretSettings>>(usettings["proticaret"].ToString());
             Set_datagrid_proticaret();
         }
 
         private void read_settings_ocart_special_price()
         {
-            zK9FRIqdBE0 = JsonConvert.DeserializeObject<List<BnGI0dEtpgite2w1tUdB>>(zLJFRwNiB01["ocart_specialprice"].ToString());
+            zK9FRIqdBE0 = JsonConvert.DeserializeObject<List<BnGI0dEtpgite2w1tUdB>>(usettings["ocart_specialprice"].ToString());
             Set_datagrid_ocart_special_price();
         }
 
         private void read_settings_ocart_product_filter()
         {
-            H9eFR9NtSUh = JsonConvert.DeserializeObject<List<j2Emv2EtSxO1ERJmM2kD>>(zLJFRwNiB01["ocart_productfilter"].ToString());
+            H9eFR9NtSUh = JsonConvert.DeserializeObject<List<j2Emv2EtSxO1ERJmM2kD>>(usettings["ocart_productfilter"].ToString());
             Set_datagrid_ocart_product_filter();
         }
 
         private void read_settings_ocart_order_custom_filed()
         {
-            w4eFRWdLDjA = JsonConvert.DeserializeObject<List<jQ9b27Et1RN5gr2wRsjZ>>(zLJFRwNiB01["ocart_ordercustomfield"].ToString());
+            w4eFRWdLDjA = JsonConvert.DeserializeObject<List<jQ9b27Et1RN5gr2wRsjZ>>(usettings["ocart_ordercustomfield"].ToString());
             Set_datagrid_ocart_order_custom_filed();
         }
         private void Set_datagrid_calderel()
@@ -145,82 +145,82 @@ namespace ixvivia
 
         private void AktarCalderelSettings()
         {
-            zLJFRwNiB01["calderel"] = JsonConvert.SerializeObject(dwIFRZJSeBm);
+            usettings["calderel"] = JsonConvert.SerializeObject(dwIFRZJSeBm);
         }
 
         private void AktarProjesoftSettings()
         {
-            zLJFRwNiB01["projesoft"] = JsonConvert.SerializeObject(J49FRD60Nbm);
+            usettings["projesoft"] = JsonConvert.SerializeObject(J49FRD60Nbm);
         }
 
         private void AktarShopphpSettings()
         {
-            zLJFRwNiB01["shopphp"] = JsonConvert.SerializeObject(GWHFRi946BA);
+            usettings["shopphp"] = JsonConvert.SerializeObject(GWHFRi946BA);
         }
 
         private void AktarIdeasoftSettings()
         {
-            zLJFRwNiB01["ideasoft"] = JsonConvert.SerializeObject(MHTFRdQ71CK);
+            usettings["ideasoft"] = JsonConvert.SerializeObject(MHTFRdQ71CK);
         }
 
         private void AktarShopifySettings()
         {
-            zLJFRwNiB01["shopify"] = JsonConvert.SerializeObject(klTFRNWppCf);
+            usettings["shopify"] = JsonConvert.SerializeObject(klTFRNWppCf);
         }
 
         private void AktarRgsSettings()
         {
-            zLJFRwNiB01["rgs"] = JsonConvert.SerializeObject(gIPFRt0RB0M);
+            usettings["rgs"] = JsonConvert.SerializeObject(gIPFRt0RB0M);
         }
 
         private void AktarNeticaretSettings()
         {
-            zLJFRwNiB01["neticaret"] = JsonConvert.SerializeObject(FjwFReqMbiq);
+            usettings["neticaret"] = JsonConvert.SerializeObject(FjwFReqMbiq);
         }
 
         private void Aktarkodimaster()
         {
-            zLJFRwNiB01["kodimaster"] = JsonConvert.SerializeObject(ss4FRfjn0eD);
+            usettings["kodimaster"] = JsonConvert.SerializeObject(ss4FRfjn0eD);
         }
 
         private void AktarTsoftSettings()
         {
-            zLJFRwNiB01["tsoft"] = JsonConvert.SerializeObject(irfFRaQACO8);
+            usettings["tsoft"] = JsonConvert.SerializeObject(irfFRaQACO8);
         }
 
         private void Aktareticaretsoft()
         {
-            zLJFRwNiB01["eticaretsoft"] = JsonConvert.SerializeObject(CLjFR71iS6w);
+            usettings["eticaretsoft"] = JsonConvert.SerializeObject(CLjFR71iS6w);
         }
 
         private void Aktarproticaret()
         {
-            zLJFRwNiB01["proticaret"] = JsonConvert.SerializeObject(YxtFRuKX7uM);
+            usettings["proticaret"] = JsonConvert.SerializeObject(YxtFRuKX7uM);
         }
 
         private void AktarHipotenusSettings()
         {
-            zLJFRwNiB01["hipotenus"] = JsonConvert.SerializeObject(eY6FRVlVtAg);
+            usettings["hipotenus"] = JsonConvert.SerializeObject(eY6FRVlVtAg);
         }
 
         private void AktarPlatinmarketSettings()
         {
-            zLJFRwNiB01["platinmarket"] = JsonConvert.SerializeObject(HI3FRvgyRl2);
+            usettings["platinmarket"] = JsonConvert.SerializeObject(HI3FRvgyRl2);
         }
 
         private void AktarOcart_special_price_settings()
         {
-            zLJFRwNiB01["ocart_specialprice"] = JsonConvert.SerializeObject(zK9FRIqdBE0);
+            usettings["ocart_specialprice"] = JsonConvert.SerializeObject(zK9FRIqdBE0);
         }
 
         private void AktarOcart_product_filter_settings()
         {
-            zLJFRwNiB01["ocart_productfilter"] = JsonConvert.SerializeObject(H9eFR9NtSUh);
+            usettings["ocart_productfilter"] = JsonConvert.SerializeObject(H9eFR9NtSUh);
         }
 
         private void AktarOcart_order_custom_filed_settings()
         {
-            zLJFRwNiB01["ocart_ordercustomfield"] = JsonConvert.SerializeObject(w4eFRWdLDjA);
+            usettings["ocart_ordercustomfield"] = JsonConvert.SerializeObject(w4eFRWdLDjA);
         }
        
         private void sync_brands(object sender, RoutedEventArgs e)

@@ -15,10 +15,10 @@ namespace ixvivia
         private void AttachEventHandlers()
         {
             nirvanaeticaret_connection_test.Click += new RoutedEventHandler(nirvanaeticaret_connection_test_Click);
-            // One handler, PasswordBox_PasswordChanged, serves all six PasswordBoxes. It has to
+            // One handler, seePasswordClick, serves all six PasswordBoxes. It has to
             // tell them apart by its sender argument, so any new PasswordBox sent to it must be
             // one that handler can recognise.
-            nirvanaeticaret_token.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
+            nirvanaeticaret_token.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             nirvanaeticaret_b_setToken.Click += new RoutedEventHandler(nirvanaeticaret_b_setToken_Click);
             nirvanaeticaret_import_button.Click += new RoutedEventHandler(nirvanaeticaret_import_button_Click);
             // TextChanged fires on every keystroke, and also when the Text property is set from
@@ -27,7 +27,7 @@ namespace ixvivia
             ocart_url.TextChanged += new TextChangedEventHandler(ocart_url_TextChanged);
             button5.Click += new RoutedEventHandler(button5_Click);
             // This is the second PasswordBox on the shared password handler.
-            genel_token.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
+            genel_token.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             b_setToken.Click += new RoutedEventHandler(b_setToken_Click);
             b_dil.Click += new RoutedEventHandler(b_dil_Click);
             ocart_delete_products.Click += new RoutedEventHandler(ocart_delete_products_Click);
@@ -68,7 +68,7 @@ namespace ixvivia
             Neticaret_add_modul.Click += new RoutedEventHandler(Neticaret_add_modul_Click);
             Neticaret_delete_button.Click += new RoutedEventHandler(Neticaret_delete_button_Click);
             // The WeCart secret joins the shared password handler.
-            wecart_apisecret.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
+            wecart_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             wecart_import.Click += new RoutedEventHandler(wecart_import_Click);
             platinmarket_add_modul.Click += new RoutedEventHandler(platinmarket_add_modul_Click);
             platinmarket_delete_button.Click += new RoutedEventHandler(platinmarket_delete_button_Click);
@@ -93,12 +93,12 @@ namespace ixvivia
             shopify_delete_button.Click += new RoutedEventHandler(shopify_delete_button_Click);
             get_shopify_code.Click += new RoutedEventHandler(get_shopify_code_Click);
             // The WooCommerce secret joins the shared password handler.
-            woocommerce_apisecret.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
+            woocommerce_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             woocommerce_product_import.Click += new RoutedEventHandler(woocommerce_product_import_Click);
             // Both Faprika PasswordBoxes are attached last. Any failure earlier in this method
             // leaves them without handlers, so their values would not be picked up.
-            faprika_apisecret.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
-            faprika_password.PasswordChanged += new RoutedEventHandler(PasswordBox_PasswordChanged);
+            faprika_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
+            faprika_password.PasswordChanged += new RoutedEventHandler(seePasswordClick);
         }
     }
 }

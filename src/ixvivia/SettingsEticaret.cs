@@ -15,6 +15,8 @@ namespace ixvivia
 {
     public partial class SettingsEticaret : UserControl
     {
+        System.Collections.Hashtable usettings;
+
         /// <summary>
         /// Fills every dropdown of the settings screen, then copies the saved values in usettings
         /// into the matching controls. Each saved value is read with ToString(), so a key missing

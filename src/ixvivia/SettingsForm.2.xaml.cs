@@ -8,6 +8,8 @@ namespace ixvivia
 {
 	public partial class SettingsForm : Window
 	{
+		System.Collections.Hashtable settings;
+
 		/// <summary>
 		/// Fills every control on the settings window from the stored configuration. It returns
 		/// true only when every step runs without an exception escaping. Any exception that reaches

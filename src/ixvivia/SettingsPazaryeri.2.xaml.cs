@@ -16,6 +16,7 @@ namespace ixvivia
             // the XAML layout is built.
             miraklSettingList = new List<miraklSettingForm>();
             InitializeComponent();
+            AttachControlEvents();
         }
     }
 }

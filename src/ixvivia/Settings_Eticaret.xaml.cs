@@ -18,6 +18,7 @@ namespace ixvivia
         {
             // Loads the XAML layout; named controls are null until this runs.
             InitializeComponent();
+            AttachEventHandlers();
         }
     }
 }
