@@ -20,7 +20,7 @@ namespace ixvivia
         {
             InitializeComponent();
             // Throws if the setting key is absent, which would stop the window from opening.
-            Title = "Excel Sipariş Aktar   " + Globals.AppSettings.values["marketplaceIxviviaId"].ToString();
+            Title = "Excel Sipariş Aktar   " + SettingsStorage.SettingsDatabase.Settings["marketplaceIxviviaId"].ToString();
             // The importer may report from another thread, so status text is marshalled onto the
             // UI dispatcher; Invoke blocks the caller until the text is set.
             ExcelOrderImport.SetStatusHandler((message) =>

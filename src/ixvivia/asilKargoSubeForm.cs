@@ -14,7 +14,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Documents;
-using static ixvivia.oneclickForm;
 using Application = System.Windows.Application;
 using Encoding = System.Text.Encoding;
 namespace ixvivia

@@ -49,6 +49,10 @@ namespace ixvivia
             var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl(-1222200801 ^ -1223774393), new object[1] { bel_no }, 400000);
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(sres[Texts.y4qEyDjTuTl(-1458930905 ^ -1458930223)].ToString());
         }
+        public static void yurtici_cancel_shipment(long pkey, bool status)
+        {
+            _ = RemoteService.ServiceClient.call("yurtici_cancel_shipment", new object[2] { pkey, status }, 400000);
+        }
         public static string GetPaketStatus(List<long> pkey_list)
         {
             var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl((176118743 - -647248413) ^ 825985142), new object[1] { pkey_list }, 400000);

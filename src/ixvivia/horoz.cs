@@ -31,6 +31,14 @@ namespace ixvivia
 		}
 
 		/// <summary>
+		/// Cancels the shipment of the package with the given key. The reply is ignored.
+		/// </summary>
+		public static void horoz_cancel_shipment(long pkey, bool status)
+		{
+			RemoteService.ServiceClient.call("horoz_cancel_shipment", new object[] { pkey, status }, 400000);
+		}
+
+		/// <summary>
 		/// Items are built by Json.NET from the reply, so their property names must match the JSON
 		/// keys.
 		/// </summary>

@@ -11,7 +11,6 @@ using Newtonsoft.Json.Linq;
 using System.Data;
 using System.Data.SQLite;
 using System.Net.NetworkInformation;
-using static ixvivia.orderModel;
 
 
 namespace ixvivia

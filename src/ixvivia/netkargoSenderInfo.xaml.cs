@@ -30,11 +30,11 @@ namespace ixvivia
             this.netkargo_sender_info.Items.Clear();
             // An empty setting becomes an empty JSON array so deserialization yields no items
             // instead of null.
-            if (uygulama.ayarlar["netkargo_sender_info"].ToString() == "")
+            if (SettingsStorage.SettingsDatabase.Settings["netkargo_sender_info"].ToString() == "")
             {
-                uygulama.ayarlar["netkargo_sender_info"] = "[]";
+                SettingsStorage.SettingsDatabase.Settings["netkargo_sender_info"] = "[]";
             }
-            List<netkargo.sender_info_setting> rootObject = JsonConvert.DeserializeObject<List<netkargo.sender_info_setting>>(uygulama.ayarlar["netkargo_sender_info"].ToString());
+            List<netkargo.sender_info_setting> rootObject = JsonConvert.DeserializeObject<List<netkargo.sender_info_setting>>(SettingsStorage.SettingsDatabase.Settings["netkargo_sender_info"].ToString());
             foreach (var item in rootObject)
             {
                 // Entries without a code can't be used as a sender and are left out.

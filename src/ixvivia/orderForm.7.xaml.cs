@@ -259,15 +259,15 @@ namespace ixvivia
 
         private void InitializeComponent()
         {
-            Loaded += orderForm_Loaded;
+            Loaded += Window_Loaded;
             dtg_order_product.RowEditEnding += dtg_order_product_RowEditEnding;
             dtg_order_product.SelectionChanged += dtg_order_product_SelectionChanged;
-            dtg_order_product.ColumnReordered += dtg_order_product_ColumnReordered;
+            dtg_order_product.ColumnReordered += DataGridCheckbox_ColumnReordered;
             open_order_undefined.Click += open_order_undefined_Click;
-            open_product.Click += open_product_Click;
+            open_product.Click += OpenProduct_Click;
             open_packet_product.Click += open_packet_product_Click;
-            update_variant.Click += update_variant_Click;
-            serino_form.Click += serino_form_Click;
+            update_variant.Click += Select_varyant;
+            serino_form.Click += b_serino_Click;
             Lamoda_ReadyToShip.Click += Lamoda_ReadyToShip_Click;
             Lamoda_SetStatusToShipped.Click += Lamoda_SetStatusToShipped_Click;
             Lamoda_Canceled.Click += Lamoda_Canceled_Click;
@@ -276,21 +276,21 @@ namespace ixvivia
             trendyol_Canceled.Click += trendyol_Canceled_Click;
             orderMissingProductByOrderProductId.Click += orderMissingProductByOrderProductId_Click;
             vodafonemall_Canceled.Click += vodafonemall_Canceled_Click;
-            trendyolgo_Canceled.Click += trendyolgo_Canceled_Click;
+            trendyolgo_Canceled.Click += CancelOrder_Click;
             tabControl1.SelectionChanged += tabControl1_SelectionChanged;
-            open_invoice_url.Click += open_invoice_url_Click;
+            open_invoice_url.Click += OpenInvoice_Click;
             cargoArama.Click += cargoArama_Click;
             t_fax.TextChanged += t_fax_TextChanged;
-            customerSearch.Click += customerSearch_Click;
+            customerSearch.Click += SearchCustomer_Click;
             button1.Click += button1_Click;
             button3.Click += button3_Click;
             button2.Click += button2_Click;
             btn.Click += btn_Click;
-            b_save.Click += b_save_Click;
-            b_kaydet_cik.Click += b_kaydet_cik_Click;
-            update_product_kdv.Checked += update_product_kdv_Checked;
+            b_save.Click += save_Click;
+            b_kaydet_cik.Click += btn_close_Click;
+            update_product_kdv.Checked += update_kdv;
             b_add_product.Click += b_add_product_Click;
-            b_delete_product.Click += b_delete_product_Click;
+            b_delete_product.Click += b_remove_product_Click;
             b_printInvoice.Click += b_printInvoice_Click;
 
             var resetProductKdvButtonStyle = new Style(typeof(Button));
@@ -313,6 +313,22 @@ namespace ixvivia
             // fields print as blank. HtmlEncode escapes characters such as <, >, & and quotes, so
             // order data cannot change the markup.
             return System.Net.WebUtility.HtmlEncode("" + value);
+        }
+
+        /// <summary>
+        /// Once the WebView2 of one invoice is ready, its HTML is loaded; the page's own script
+        /// then opens the print dialog. A failed start is only logged.
+        /// </summary>
+        private void webView2_EnsureCoreWebView2Completed(object sender, CoreWebView2InitializationCompletedEventArgs e, string html)
+        {
+            if (e.IsSuccess)
+            {
+                ((WebView2)sender).CoreWebView2.NavigateToString(html);
+            }
+            else
+            {
+                Logging.LogHelper.writeLog(0, "", "", e.InitializationException.ToString());
+            }
         }
 
         private async void batchPrintInvoicesButtonClickHandler(object sender, RoutedEventArgs e)

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Microsoft.Win32;
-using static ixvivia.Pazaryerleri.Ixviviasyonlar.Amazon.AmazonIxviviasyonu;
 using System.Web;
 using System.Windows.Input;
 using System.Windows.Threading;

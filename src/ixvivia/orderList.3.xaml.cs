@@ -9,23 +9,13 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
 using Microsoft.Win32;
-using static ixvivia.cApiOrder;
-using static ixvivia.whatsapp;
-using static ixvivia.whatsapp_templates;
-using static ixvivia.messages_templates;
 using System.Runtime.CompilerServices;
-using static ixvivia.pttMng;
 using System.Windows.Forms;
 using System.ServiceModel;
 using System.Data.SQLite;
-using static ixvivia.sendApi;
-using static ixvivia.debug;
-using static ixvivia.order;
 using System.Printing;
 using Facebook;
-using static ixvivia.toastMessage;
 using Zen.Barcode;
-using static ixvivia.ToolBarButton;
 
 namespace ixvivia
 {

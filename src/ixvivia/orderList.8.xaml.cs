@@ -8,7 +8,7 @@ using System;
 
 namespace ixvivia
 {
-    public partial class orderList : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class orderList : System.Windows.Window
     {
             /// <summary>
             /// Builds a three-column table from the selected grid rows that qualify and sends it in

@@ -19,6 +19,10 @@ namespace ixvivia
 {
     public partial class printTemplate : UserControl
     {
+        public delegate void clickx();
+
+        public delegate void SelectedElement_(long id, int x, int y);
+
         public event clickx click;
 
         public event SelectedElement_ SelectedElement;
