@@ -23,7 +23,7 @@ namespace ixvivia
             {
                 try
                 {
-                    MySqlConnect.updateProductsEtsyExceptionCategory(new Hashtable { { "etsy_product_materials", etsy_product_materials.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etsy_product_materials", etsy_product_materials.Text } }, id);
                 }
                 catch (Exception)
                 {

@@ -42,7 +42,7 @@ namespace ixvivia
 
                     // A product whose update throws is skipped with no notice, and the loop goes
                     // on with the rest.
-                    ProductsSQL.updateProduct(new Hashtable() { { "NeedionMaxSaleQuantity", newQuantity } }, q);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "NeedionMaxSaleQuantity", newQuantity } }, q);
                 }
                 catch (Exception ae)
                 {

@@ -161,7 +161,7 @@ namespace ixvivia
                 // On any failure the panel is emptied so a half-built attribute list is never
                 // shown. The error only goes to the log.
                 stac_aliexpressRu_spec.Children.Clear();
-                logtxt.logkaydet(0, "updateAliexpressRuCode", "ozellikbul", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "updateAliexpressRuCode", "ozellikbul", ex.ToString(), 0, null);
             }
         }
         private void Cb_TextChanged(object sender, TextChangedEventArgs e)
@@ -296,7 +296,7 @@ namespace ixvivia
             }
             catch (Exception a)
             {
-                logtxt.logkaydet(0, "updateAliexpressRuCode", "guncelle()", a.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "updateAliexpressRuCode", "guncelle()", a.ToString(), 0, null);
             }
 
         }
@@ -367,7 +367,7 @@ namespace ixvivia
             }
             catch (Exception a)
             {
-                logtxt.logkaydet(0, "updateAliexpressRuCode", "guncelle()", a.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "updateAliexpressRuCode", "guncelle()", a.ToString(), 0, null);
             }
 
         }

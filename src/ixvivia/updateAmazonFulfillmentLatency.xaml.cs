@@ -24,7 +24,7 @@ namespace ixvivia
                 try
                 {
                     // The day count is passed as typed, without any check for a number.
-                    mng.Webservicecall("https://operations.example/api/migvd/set_amazon_fulfillment_latency?days=" + this.trd_days.Text + "&id=" + prd_id.ToString() + "&token=YOUR_API_TOKEN", new System.Collections.Hashtable());
+                    genel.SendCollectionRequest(Newtonsoft.Json.Linq.JObject.FromObject(new System.Collections.Hashtable()), "https://operations.example/api/migvd/set_amazon_fulfillment_latency?days=" + this.trd_days.Text + "&id=" + prd_id.ToString() + "&token=YOUR_API_TOKEN");
                 }
                 catch (Exception) { }
             }

@@ -56,7 +56,7 @@ namespace ixvivia
                     else
                         parameters["amazon_gtin"] = "";
 
-                    mng.Webservicecall(url, parameters);
+                    genel.SendCollectionRequest(Newtonsoft.Json.Linq.JObject.FromObject(parameters), url);
 
                 }
                 catch (Exception) { }

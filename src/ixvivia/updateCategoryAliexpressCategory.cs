@@ -176,7 +176,7 @@ namespace ixvivia
                     // A zero id ends the whole method. Later categories are skipped, and no
                     // message is shown and the window is not closed.
                     if (cat_id == 0) { return; }
-                    MarketplaceCategory.updateCategory(new Hashtable { { "aliexpress_subcategory_id", aliexpress_category.Text } }, cat_id);
+                    this_function.updateCategory(new Hashtable { { "aliexpress_subcategory_id", aliexpress_category.Text } }, cat_id);
 
                     int ii = 0;
                     // Old values are deleted before the new ones are inserted, so what gets saved

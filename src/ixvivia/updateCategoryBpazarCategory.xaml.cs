@@ -12,7 +12,7 @@ namespace ixvivia
         Hashtable category = new Hashtable();
         /// <summary>
         /// Opens with the ids of the categories to update; each id is passed to
-        /// Dao.Products.updateCategory with the chosen value.
+        /// this_function.updateCategory with the chosen value.
         /// </summary>
         public updateCategoryBpazarCategory(List<long> category_ids)
         {
@@ -39,7 +39,7 @@ namespace ixvivia
                     }
                     Hashtable data = new Hashtable();
                     data["bpazar_category"] = this.bpazar_category.Text;
-                    Dao.Products.updateCategory(data, productId);
+                    this_function.updateCategory(data, productId);
                 }
                 catch (Exception)
                 {

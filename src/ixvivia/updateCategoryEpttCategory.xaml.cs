@@ -52,7 +52,7 @@ namespace ixvivia
                 {
                     if(item == 0)
                         return;
-                    ent.db.updateCategory(new Hashtable { ["eptt_category"] = eptt_category.Text }, item);
+                    this_function.updateCategory(new Hashtable { ["eptt_category"] = eptt_category.Text }, item);
 
                 }
                 catch(Exception)

@@ -44,9 +44,9 @@ namespace ixvivia
                     // An id of 0 returns at once: later ids are skipped, and neither the message
                     // nor Close runs, even if earlier ids were already saved.
                     if (i == 0) { return; }
-                    // The update goes through db.Update with the id passed apart from the column
+                    // The update goes through this_function.updateCategory with the id passed apart from the column
                     // map, not through SQL text.
-                    MainWindow.db.Update(new Hashtable() { { "eticaret_kategori_id", this.eticaret_category.Text } }, i);
+                    this_function.updateCategory(new Hashtable() { { "eticaret_kategori_id", this.eticaret_category.Text } }, i);
                 }
                 catch (Exception)
                 {
@@ -65,7 +65,7 @@ namespace ixvivia
         {
             // The setting is read and compared again in each block. Only an exact, case-sensitive
             // match opens a picker; any other value leaves the box as it is.
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "TSOFT")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "TSOFT")
             {
                 try
                 {
@@ -84,7 +84,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("T-Soft Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "KOBİMASTER")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "KOBİMASTER")
             {
                 try
                 {
@@ -97,7 +97,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Kobimaster Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "PLATINMARKET")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "PLATINMARKET")
             {
                 try
                 {
@@ -110,7 +110,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Platin Market Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "XMLSOFT")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "XMLSOFT")
             {
                 try
                 {
@@ -123,7 +123,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Proje Soft Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "İDEASOFT")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "İDEASOFT")
             {
                 try
                 {
@@ -136,7 +136,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("İdeasoft Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "MAGENTO")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "MAGENTO")
             {
                 try
                 {
@@ -149,7 +149,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Magento Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "CALDEREL")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "CALDEREL")
             {
                 try
                 {
@@ -162,7 +162,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Calderel Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "NETICARET")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "NETICARET")
             {
                 try
                 {
@@ -175,7 +175,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("Neticaret Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "RGSSOFT")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "RGSSOFT")
             {
                 try
                 {
@@ -190,7 +190,7 @@ namespace ixvivia
             }
             // Here and below the compared values keep their angle brackets, so the setting has to
             // hold the brackets too for a match.
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "<ETICARETSOFT>")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "<ETICARETSOFT>")
             {
                 try
                 {
@@ -203,7 +203,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("<eticaretsoft> Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "<HIPOTENUS>")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "<HIPOTENUS>")
             {
                 try
                 {
@@ -216,7 +216,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("<hipotenus> Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "<SHOPIFY>")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "<SHOPIFY>")
             {
                 try
                 {
@@ -229,7 +229,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("<shopify> Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "<WOOCOMMERCE>")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "<WOOCOMMERCE>")
             {
                 try
                 {
@@ -242,7 +242,7 @@ namespace ixvivia
                     System.Windows.MessageBox.Show("<woocommerce> Hatası: " + ex.ToString());
                 }
             }
-            if (MainWindow.gAppSettings["SEÇİLİ ÜRÜN"].ToString() == "<NIRVANAETICARET>")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SEÇİLİ ÜRÜN"].ToString() == "<NIRVANAETICARET>")
             {
                 try
                 {

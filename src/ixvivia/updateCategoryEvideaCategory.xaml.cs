@@ -44,7 +44,7 @@ namespace ixvivia
                     if (category_id == 0) return;
                     // Every selected category gets the same ID text, and a failure on one category
                     // is swallowed so the rest are still written.
-                    kategoriler.kategori.updateCategory(new Hashtable { { "evideapazaryeri_category_id", this.evideapazaryeri_category.Text } }, category_id);
+                    this_function.updateCategory(new Hashtable { { "evideapazaryeri_category_id", this.evideapazaryeri_category.Text } }, category_id);
                 }
                 catch (Exception)
                 {

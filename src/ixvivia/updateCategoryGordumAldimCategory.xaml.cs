@@ -21,7 +21,7 @@ public partial class updateCategoryGordumAldimCategory : System.Windows.Window {
           return;
         }
         // An exception for one id is swallowed and the loop moves to the next id.
-        Database.Queries.updateCategory(new System.Collections.Hashtable(){[(object)"gordumaldim_category"] = (object)gordumaldim_category.Text}, f);
+        this_function.updateCategory(new System.Collections.Hashtable(){[(object)"gordumaldim_category"] = (object)gordumaldim_category.Text}, f);
       } catch (System.Exception) {
       }
     }

@@ -163,7 +163,7 @@ namespace ixvivia
                     }
 
                     // Each id gets the category first, then its attributes are replaced.
-                    db.updateCategory(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
+                    this_function.updateCategory(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
                     var i = 0;
                     // One table is reused for all attributes, so every key is overwritten on each
                     // pass.

@@ -45,7 +45,7 @@ namespace ixvivia
                     {
                         return;
                     }
-                    narwooDb.updateCategory(new Hashtable() { { "narwoo_category", narwoo_category.Text } }, category_id);
+                    this_function.updateCategory(new Hashtable() { { "narwoo_category", narwoo_category.Text } }, category_id);
                 }
                 catch (Exception)
                 {

@@ -51,7 +51,7 @@ namespace ixvivia
 
                     // Only the marketplace code column is sent, so the category's other fields are
                     // left as they are.
-                    DatabaseSync.UpdateCategory(
+                    this_function.updateCategory(
                         new Hashtable
                         {
                             {"sp_sanalpazar_category_code", sp_sanalpazar_category_code.Text}

@@ -130,7 +130,7 @@ namespace ixvivia
             {
                 // On any failure the panel is emptied so a half-built form is never shown.
                 stac_trendyol_spec.Children.Clear();
-                log.Write(0, "Trendyol", "Trendyol-Spec-Detay", ew.ToString());
+                Logging.LogHelper.writeLog(0, "Trendyol", "Trendyol-Spec-Detay", ew.ToString());
             }
         }
 

@@ -49,7 +49,7 @@ namespace ixvivia
                     }
                     if(status == 0)
                     {
-                        uygulama.updateTrendyolgoCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
+                        this_function.updateCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
                     }else if(status == 1)
                     {
                         uygulama.updateTrendyolgoProductCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);

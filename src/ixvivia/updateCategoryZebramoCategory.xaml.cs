@@ -45,7 +45,7 @@ namespace ixvivia
                     }
                     // A failed update for one id is swallowed and the loop continues with the next
                     // id.
-                    MysqlCategory.Update(new System.Collections.Hashtable() { { "zebramo_category", zebramo_category.Text } }, category_id);
+                    this_function.updateCategory(new System.Collections.Hashtable() { { "zebramo_category", zebramo_category.Text } }, category_id);
                 }
                 catch (Exception)
                 {

@@ -37,7 +37,7 @@ namespace ixvivia
                 {
                     // A failed update for one product is swallowed, so the rest still run and the
                     // message appears anyway.
-                    g.production_update(new Hashtable()
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                 {
                     { "post_date",post_date.Text}
                 },product_id);

@@ -52,11 +52,11 @@ namespace ixvivia
                         return;
                     if (status == 0)
                     {
-                        MySqlConnect.updateProductsEtolyeExceptionCategory(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
                     }
                     else if (status == 1)
                     {
-                        MySqlConnect.updateCategoryExceptionCategory(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
+                        this_function.updateCategory(new Hashtable { { "etolye_category", etolye_category.Text } }, p_id);
                     }
                 }
                 catch (Exception)

@@ -34,13 +34,13 @@ namespace ixvivia
                         // window open with no confirmation.
                         if (cat_id == 0)
                             return;
-                        MySqlConnect.updateCategoryExceptionCategory(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
+                        this_function.updateCategory(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
                     }
                     else if (type == 2)
                     {
                         if (cat_id == 0)
                             return;
-                        MySqlConnect.updateProductsEtsyExceptionCategory(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etsy_tags", etsy_product_tags.Text } }, cat_id);
                     }
                 }
                 catch (Exception)

@@ -40,7 +40,7 @@ namespace ixvivia
                 {
                     // Failures are logged per product and skipped, and the dialog still reports
                     // completion.
-                    ixvivia.logger.logger.product(1, "", "", "Hata: " + ex.ToString());
+                    Logging.LogHelper.writeLog(1, "", "", "Hata: " + ex.ToString());
                     continue; 
                 }
             }

@@ -40,7 +40,7 @@ namespace ixvivia
                 {
                     // A failed product is logged and skipped, and the completion message still
                     // shows.
-                    ixvivia.logger.logger.product(1, "", "", "Hata: " + ex.ToString());
+                    Logging.LogHelper.writeLog(1, "", "", "Hata: " + ex.ToString());
                     continue;
                 }
             }

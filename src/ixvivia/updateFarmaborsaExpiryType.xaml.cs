@@ -31,9 +31,9 @@ namespace ixvivia {
             // the rest.
             foreach (long id in this.product_ids) {
                 try {
-                    Database.executeNonQuery(@"UPDATE urunler set farmaborsa_miadTipi = " + (string)farmaborsa_miadTipi.SelectedValue + " WHERE id = " + id + ";", new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(@"UPDATE urunler set farmaborsa_miadTipi = " + (string)farmaborsa_miadTipi.SelectedValue + " WHERE id = " + id + ";", new Hashtable());
                 } catch (Exception x) {
-                    Logger.log(logLevel.ERROR, "product_update_farmaborsaMiadTipi_error", "", "catch: " + x.ToString());
+                    Logging.LogHelper.writeLog(1, "product_update_farmaborsaMiadTipi_error", "", "catch: " + x.ToString());
                 }
             }
             // Shown even if some rows failed, and the window stays open for another choice.

@@ -30,7 +30,7 @@ namespace ixvivia
             {
                 try
                 {
-                    DbQueries.updateProductFields(new Hashtable() { ["farmazon_expiration"] = genel.jNKJ6QUJk0(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["farmazon_expiration"] = genel.jNKJ6QUJk0(this.farmazon_expiration.ToString()).ToString("yyyy-MM-dd") }, product_id);
                 }
                 catch (Exception)
                 {

@@ -60,7 +60,7 @@ namespace ixvivia
                     // unchanged. This lets the company and the fee type be updated independently.
                     if (cargo_company.Text != "")
                     {
-                        MainWindow.ExecuteQuery(
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(
                         "UPDATE siparis SET kargo = @kargo WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@kargo", cargo_company.SelectedValue?.ToString() ?? "" } }
@@ -70,7 +70,7 @@ namespace ixvivia
                     // Choosing "None" writes "n" to the column rather than skipping the update.
                     if (cargo_fee_type.Text != "")
                     {
-                        MainWindow.ExecuteQuery(
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(
                         "UPDATE siparis SET kargo_ucreti_odeme_tipi = @kargo_ucreti_odeme_tipi WHERE id = " +
                         id_order.ToString() + ";",
                         new Hashtable { { "@kargo_ucreti_odeme_tipi", cargo_fee_type.SelectedValue?.ToString() ?? "" } }

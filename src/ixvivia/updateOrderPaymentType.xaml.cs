@@ -41,7 +41,7 @@ namespace ixvivia
                 {
                     // With no selection the odemeid column receives an empty string, not null, for
                     // every selected order.
-                    MainWindow.ExecuteQuery("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
                 }
                 catch (Exception)
                 {

@@ -44,7 +44,7 @@ namespace ixvivia
                     // The id is concatenated as digits from a long, and the status is bound as a
                     // parameter. Without a selection, durum becomes an empty string on every
                     // selected order.
-                    MainWindow.ExecuteQuery(
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(
                         "UPDATE siparis SET durum = @durum" +
                         " WHERE id = " +
                         id_order.ToString() +

@@ -107,7 +107,7 @@ namespace ixvivia
         // On any failure the panel is emptied, but ozon_spec_objects may still hold a partly built
         // array that the save methods will iterate.
         this.stac_ozon_spec.Children.Clear();
-        Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, (object) null);
+        Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
       }
     }
 

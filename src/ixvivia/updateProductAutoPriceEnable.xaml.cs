@@ -51,7 +51,7 @@ namespace ixvivia
             }
 
             // Runs once after all the updates, not once per product.
-            dbHelper.refreshProducts();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
             // This message is shown whether the box was checked or unchecked.
             MessageBox.Show("Otofiyat aktif edildi");
         }
@@ -101,7 +101,7 @@ namespace ixvivia
                 }
             }
 
-            dbHelper.refreshProducts();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
             MessageBox.Show("Otofiyat aktif edildi");
         }
 
@@ -126,7 +126,7 @@ namespace ixvivia
                 }
             }
 
-            dbHelper.refreshProducts();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
             MessageBox.Show("Otofiyat aktif edildi");
         }
 
@@ -151,7 +151,7 @@ namespace ixvivia
                 }
             }
 
-            dbHelper.refreshProducts();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
             MessageBox.Show("Otofiyat aktif edildi");
         }
     }

@@ -34,12 +34,12 @@ namespace ixvivia
 
         void loadSettings()
         {
-            ciceksepeti_deliveryType.DisplayMemberPath = Base64.Base64Decode("dGl0bGU=");
-            ciceksepeti_deliveryType.SelectedValuePath = Base64.Base64Decode("aWQ=");
+            ciceksepeti_deliveryType.DisplayMemberPath = genel.b64e("dGl0bGU=");
+            ciceksepeti_deliveryType.SelectedValuePath = genel.b64e("aWQ=");
             ciceksepeti_deliveryType.ItemsSource = ciceksepeti.getDeliveryType();
 
-            ciceksepeti_deliveryMessageType.DisplayMemberPath = Base64.Base64Decode("dGl0bGU=");
-            ciceksepeti_deliveryMessageType.SelectedValuePath = Base64.Base64Decode("aWQ=");
+            ciceksepeti_deliveryMessageType.DisplayMemberPath = genel.b64e("dGl0bGU=");
+            ciceksepeti_deliveryMessageType.SelectedValuePath = genel.b64e("aWQ=");
             ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
         }
         private void btn_Click(object sender, RoutedEventArgs e)
@@ -60,8 +60,8 @@ namespace ixvivia
                     // passed on as it is.
                     sqlite.mg_save(new Hashtable()
                     {
-                        { Base64.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeVR5cGU="), ciceksepeti_deliveryType.SelectedValue },
-                        { Base64.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeU1lc3NhZ2VUeXBl"), ciceksepeti_deliveryMessageType.SelectedValue }
+                        { genel.b64e("Y2lja3NlcGV0aV9kZWxpdmVyeVR5cGU="), ciceksepeti_deliveryType.SelectedValue },
+                        { genel.b64e("Y2lja3NlcGV0aV9kZWxpdmVyeU1lc3NhZ2VUeXBl"), ciceksepeti_deliveryMessageType.SelectedValue }
                     }, product_id);
                 }
                 catch (Exception exc)
@@ -72,7 +72,7 @@ namespace ixvivia
 
 
 
-            MessageBox.Show(Base64.Base64Decode("w5xyw7xuIEJhxZ9hcsSxbGEgR8O8bmNlbGxlbmRpLg=="));
+            MessageBox.Show(genel.b64e("w5xyw7xuIEJhxZ9hcsSxbGEgR8O8bmNlbGxlbmRpLg=="));
             Close();
         }
     }

@@ -25,9 +25,9 @@ namespace ixvivia
         /// </summary>
         public updateProductEticaretCategory(List<long> product_ids)
         {
-            // appInit.check() runs before InitializeComponent, so if it throws, no controls are
+            // The runtime hook runs before InitializeComponent, so if it throws, no controls are
             // created.
-            appInit.check();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             this.product_ids = product_ids;
         }
@@ -56,7 +56,7 @@ namespace ixvivia
                         return;
                     }
                     // Only the eticaret_category column is sent. It is keyed by this product's id.
-                    VeriTabaniIslemleri.updateProduct(new Hashtable { { "eticaret_category", eticaret_category.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "eticaret_category", eticaret_category.Text } }, id);
                 }
                 catch (Exception ex)
                 {
@@ -82,7 +82,7 @@ namespace ixvivia
             // Each platform has its own if rather than else-if. Only one can match, because every
             // test reads the same setting value. A missing settings key throws here, outside every
             // try block.
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "tsoft")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "tsoft")
             {
                 try
                 {
@@ -95,7 +95,7 @@ namespace ixvivia
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
 
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "kobimaster")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "kobimaster")
             {
                 try
                 {
@@ -106,7 +106,7 @@ namespace ixvivia
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
 
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "platinmarket")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "platinmarket")
             {
                 try
                 {
@@ -117,7 +117,7 @@ namespace ixvivia
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
 
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "projesoft")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "projesoft")
             {
                 try
                 {
@@ -128,7 +128,7 @@ namespace ixvivia
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
 
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "ideasoft")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "ideasoft")
             {
                 try
                 {
@@ -139,7 +139,7 @@ namespace ixvivia
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
 
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "magento")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "magento")
             {
                 try
                 {
@@ -149,7 +149,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "calderel")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "calderel")
             {
                 try
                 {
@@ -159,7 +159,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "n11")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "n11")
             {
                 try
                 {
@@ -169,7 +169,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "rg")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "rg")
             {
                 try
                 {
@@ -179,7 +179,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "eticaretsoft")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "eticaretsoft")
             {
                 try
                 {
@@ -189,7 +189,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "hipotenus")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "hipotenus")
             {
                 try
                 {
@@ -199,7 +199,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "shopify")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "shopify")
             {
                 try
                 {
@@ -209,7 +209,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "woocommerce")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "woocommerce")
             {
                 try
                 {
@@ -219,7 +219,7 @@ namespace ixvivia
                 }
                 catch (Exception ex) { MessageBox.Show("Hata " + ex.ToString()); }
             }
-            if (VeriTabaniIslemleri.settings["settings_default_eticaret"].ToString() == "nirvana")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["settings_default_eticaret"].ToString() == "nirvana")
             {
                 try
                 {

@@ -49,7 +49,7 @@ namespace ixvivia
                     // Every selected product gets the same profile name from the text box.
                     postParameters["defaultDispatchProfileName"] = hb_shipping_profile_name.Text;
 
-                    string res = ClassIxvivia.HttpPost(url, postParameters);
+                    string res = genel.SendCollectionRequestUrlEncoded(Newtonsoft.Json.Linq.JObject.FromObject(postParameters), url);
 
                 }
                 catch (Exception er)

@@ -36,7 +36,7 @@ namespace ixvivia
                     // as merchantSku. The posted table is empty.
                     string url = "https://listing-external.hepsiburada.com/listings/merchantid/MERCHANT_ID/update-dispatch-time?dispatchTime=" + hb_dispatch_time.Text + "&merchantSku=" + id.ToString() + "&version=1";
 
-                    string res = ClassIxvivia.HttpPost(url, new Hashtable());
+                    string res = genel.SendCollectionRequestUrlEncoded(Newtonsoft.Json.Linq.JObject.FromObject(new Hashtable()), url);
 
                 }
                 catch (Exception er)

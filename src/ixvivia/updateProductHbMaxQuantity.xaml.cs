@@ -36,7 +36,7 @@ namespace ixvivia
                     // id is sent as hepsiburadaSku, and the posted table is empty.
                     string url = "https://listing-external.hepsiburada.com/listings/merchantid/MERCHANT_ID/update-price-stock?maximumPurchasableQuantity=" + hb_dispatch_time.Text + "&hepsiburadaSku=" + id.ToString() + "&version=1";
 
-                    string res = ClassIxvivia.HttpPost(url, new Hashtable());
+                    string res = genel.SendCollectionRequestUrlEncoded(Newtonsoft.Json.Linq.JObject.FromObject(new Hashtable()), url);
 
                 }
                 catch (Exception er)

@@ -20,7 +20,7 @@ namespace ixvivia
         DataTable dt;
         public updateProductInvoicename(List<long> product_ids)
         {
-            appInit.check();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             this.product_ids = product_ids;
         }

@@ -21,11 +21,11 @@ namespace ixvivia
         DataTable dt2;
         public updateProductKdvId(string product_ids)
         {
-            appInit.check();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             // Reading access_label from settings at construction means a missing key stops the
             // window from opening.
-            Title = "KDV Güncelle - " + VeriTabaniIslemleri.settings["access_label"].ToString();
+            Title = "KDV Güncelle - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["access_label"].ToString();
             ids = product_ids;
             List<ComboBoxItemEx> list = genel.taxId();
             kdv_id.DisplayMemberPath = "Label";

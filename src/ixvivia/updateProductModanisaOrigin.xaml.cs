@@ -48,7 +48,7 @@ namespace ixvivia
                     // the message nor Close runs.
                     if (item == 0) { return; }
 
-                    modanisa.Update(new Hashtable { ["modanisa_origin_id"] = modanisa_origin_id.SelectedValue }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_origin_id"] = modanisa_origin_id.SelectedValue }, item);
                 }
                 catch (Exception)
                 {

@@ -51,7 +51,7 @@ namespace ixvivia
 
                     // Saving with no season chosen writes a null season id to every selected
                     // product.
-                    modanisa.Update(new Hashtable { ["modanisa_season_id"] = modanisa_season_id.SelectedValue }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_season_id"] = modanisa_season_id.SelectedValue }, item);
                 }
                 catch (Exception)
                 {
@@ -74,7 +74,7 @@ namespace ixvivia
 
                     // All five measurement fields are written as typed, with no validation, and
                     // empty boxes overwrite existing values with empty strings.
-                    modanisa.Update(new Hashtable { ["modanisa_size"] = modanisa_size.Text, ["modanisa_waist"] = modanisa_waist.Text, ["modanisa_length"] = modanisa_length.Text, ["modanisa_hip"] = modanisa_hip.Text, ["modanisa_chest"] = modanisa_chest.Text }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_size"] = modanisa_size.Text, ["modanisa_waist"] = modanisa_waist.Text, ["modanisa_length"] = modanisa_length.Text, ["modanisa_hip"] = modanisa_hip.Text, ["modanisa_chest"] = modanisa_chest.Text }, item);
                 }
                 catch (Exception)
                 {

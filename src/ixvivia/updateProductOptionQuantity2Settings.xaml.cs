@@ -20,7 +20,7 @@ namespace ixvivia
         DataTable dt;
         public updateProductOptionQuantity2Settings(List<long> ids)
         {
-            appInit.check();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             this.ids = ids;
         }

@@ -39,7 +39,7 @@ namespace ixvivia
                     values["amazon_discount_start"] = genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text);
                     values["amazon_discount_end"] = genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text);
                     values["amazon_discount_enabled"] = amazon_discountDateEnable.IsChecked == true ? 1 : 0;
-                    dbHelper.updateProduct(values, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(values, id);
                 }
             }
             MessageBox.Show("Saved.");

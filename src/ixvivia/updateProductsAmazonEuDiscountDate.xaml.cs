@@ -49,7 +49,7 @@ namespace ixvivia
             {
                 // Both dates go through genel.nOcJ1IDAPV before being stored.
                 if (id != 0)
-                    Class1.edit_product(new Hashtable() { 
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { 
                     { "amazon_discountStartDate", genel.nOcJ1IDAPV(dt_amazon_discountStartDate.Text) },
                     { "amazon_discountEndDate", genel.nOcJ1IDAPV(dt_amazon_discountEndDate.Text) },
                     { "amazon_discountDateEnable", amazon_discountDateEnable.IsChecked == true?1:0 } }, id);

@@ -40,7 +40,7 @@ namespace ixvivia
                     // The raw text goes through genel.intConvert, with no empty check before
                     // saving.
                     data["bpazar_shipping_days"] = genel.intConvert(bpazar_shipping_days.Text);
-                    Dao.Products.update(data, productId);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, productId);
                 }
                 catch (Exception)
                 {

@@ -24,7 +24,7 @@ namespace ixvivia
             this.product_ids = product_ids;
             brands.DisplayMemberPath = "name";
             brands.SelectedValuePath = "code";
-            DataTable dt = MainWindow.brand();
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
             DataRow dr = dt.NewRow();
             dt.Rows.Add(dr);
             brands.ItemsSource = dt.DefaultView;
@@ -40,10 +40,10 @@ namespace ixvivia
         {
             try
             {
-                brands.ItemsSource = MainWindow.brandList().DefaultView;
+                brands.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand().DefaultView;
                 brands.DisplayMemberPath = "name";
                 brands.SelectedValuePath = "code";
-                DataTable dt = MainWindow.brandList();
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 // Items.Clear is called while ItemsSource is set; WPF throws in that case, so
                 // execution goes to the catch and the list filled from ItemsSource stays.
                 brands.Items.Clear();

@@ -20,7 +20,6 @@ using CheckBox = System.Windows.Controls.CheckBox;
 using ComboBox = System.Windows.Controls.ComboBox;
 using Control = System.Windows.Controls.Control;
 using DataGrid = System.Windows.Controls.DataGrid;
-using Help = ixvivia.Services.Help;
 using HorizontalAlignment = System.Windows.HorizontalAlignment;
 using Image = System.Windows.Controls.Image;
 using Label = System.Windows.Controls.Label;
@@ -48,7 +47,6 @@ namespace ixvivia
         /// </summary>
         public updateProductsCiceksepetiCategoryForm(List<long> product_ids)
         {
-            Help.Languages.getLanguage();
             category = new Hashtable();
             category_service_data = new JArray();
             this.InitializeComponent();

@@ -33,7 +33,7 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-                    Methods.sendErrorMail(1, "UpdateEtolyeKargolFromSettings", "", ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "UpdateEtolyeKargolFromSettings", "", ex.ToString(), 0, null);
                 }
             }
             MessageBox.Show("Ayarlar Kaydedildi");

@@ -174,11 +174,11 @@ namespace ixvivia
                 }
                 foreach (Int64 item in product_ids)
                 {
-                    mysql.update(new Hashtable { { "flo_category_id", flo_category.Text } }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "flo_category_id", flo_category.Text } }, item);
 
                     // Existing flo_params rows for the product are deleted first, so every
                     // attribute is rewritten rather than added to the previous set.
-                    mysql.excute("delete from flo_params where id = " + item);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete from flo_params where id = " + item, new Hashtable());
 
                     Int32 i = 0;
                     if (input != null)
@@ -224,7 +224,7 @@ namespace ixvivia
 
                             // A row is inserted for every attribute even when value is null, so
                             // each product gets one flo_params row per spec row.
-                            mysql.insert("flo_params", hashtable, true);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(hashtable, "flo_params");
 
                             i++;
 

@@ -16,7 +16,7 @@ namespace ixvivia
 
         /// <summary>
         /// Builds the marketplace list for one product. Every built-in checkbox starts checked but
-        /// collapsed, and only the marketplaces enabled in app.settings or by their own enable flag
+        /// collapsed, and only the marketplaces enabled in the settings table (df4LW5Tg1c) or by their own enable flag
         /// are made visible. A hidden box stays checked, so magazaTema still acts on it.
         /// </summary>
         public updateProductsMagazaTemplate(string product_id)
@@ -37,66 +37,66 @@ namespace ixvivia
             magaza_template.DisplayMemberPath = "name";
             magaza_template.ItemsSource = app.setting_magaza_template_list().DefaultView;
 
-            // Each status value must be present in app.settings. A missing key makes ToString fail
+            // Each status value must be present in the settings table (df4LW5Tg1c). A missing key makes ToString fail
             // on null and the window fails to open.
-            if (app.settings["n11_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_status"].ToString() == "1")
                 template_n11.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["n11pro_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11pro_status"].ToString() == "1")
                 template_n11pro.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["gg_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gg_status"].ToString() == "1")
                 template_gg.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["sp_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sp_status"].ToString() == "1")
                 template_sp.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["ae_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ae_status"].ToString() == "1")
                 template_ae.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["hb_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_status"].ToString() == "1")
                 template_hb.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["cs_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["cs_status"].ToString() == "1")
                 template_cs.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["bpazar_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bpazar_status"].ToString() == "1")
                 template_bpazar.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["aliniyor_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliniyor_status"].ToString() == "1")
                 template_aliniyor.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["needion_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["needion_status"].ToString() == "1")
                 template_needion.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["narwoo_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["narwoo_status"].ToString() == "1")
                 template_narwoo.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["trendyol_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol_status"].ToString() == "1")
                 template_trendyol.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["vfmall_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vfmall_status"].ToString() == "1")
                 template_vfmall.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["pazarama_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_status"].ToString() == "1")
                 template_pazarama.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["iyifiyat_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat_status"].ToString() == "1")
                 template_iyifiyat.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["turkcellpasaj_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_status"].ToString() == "1")
                 template_turkcellpasaj.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["yapisepeti_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_status"].ToString() == "1")
                 template_yapisepeti.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["etolye_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etolye_status"].ToString() == "1")
                 template_etolye.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["op1001_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["op1001_status"].ToString() == "1")
                 template_op1001.Visibility = genel.GorunurlukDonustur("1");
 
-            if (app.settings["amazon_status"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_status"].ToString() == "1")
                 template_amazon.Visibility = genel.GorunurlukDonustur("1");
 
             if (idefix.enable)
@@ -246,9 +246,9 @@ namespace ixvivia
                     // A single shared PUT carries the common fields to every marketplace named in
                     // the comma list. The refresh calls run only after this call, not after the
                     // per-marketplace sends below.
-                    req.put("apps/product/store/" + template + "/" + product_id + "/template", updateIntegrationProduct);
-                    app.refreshProducts();
-                    app.refreshStoreProducts();
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/" + template + "/" + product_id + "/template", updateIntegrationProduct);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
                     app.refreshTemplates();
                 }
 
@@ -261,7 +261,7 @@ namespace ixvivia
                     productTemplate["n11_title"] = dr["n11_title"];
                     productTemplate["n11_description"] = dr["n11_description"];
                     productTemplate["n11_ready_time"] = dr["n11_ready_time"];
-                    req.put("apps/product/store/n11/" + product_id + "/template-text", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/n11/" + product_id + "/template-text", productTemplate);
                 }
 
                 if (template_cs.IsChecked == true)
@@ -269,7 +269,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["gg_title"] = dr["gg_title"];
                     productTemplate["gg_description"] = dr["gg_description"];
-                    req.put("apps/product/store/gittigidiyor/" + product_id + "/template-text", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/gittigidiyor/" + product_id + "/template-text", productTemplate);
                 }
 
                 if (template_aliniyor.IsChecked == true)
@@ -279,7 +279,7 @@ namespace ixvivia
                     productTemplate["alinio_subtitle"] = dr["alinio_subtitle"];
                     productTemplate["alinio_description"] = dr["alinio_description"];
                     productTemplate["alinio_barcode"] = dr["alinio_barcode"];
-                    req.put("apps/product/store/alinio/" + product_id + "/template-text", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/alinio/" + product_id + "/template-text", productTemplate);
                     app.refreshAlinioProducts();
                 }
 
@@ -287,7 +287,7 @@ namespace ixvivia
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["needion_ready_time"] = dr["needion_ready_time"];
-                    req.put("apps/product/store/needion/" + product_id + "/template-ready", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/needion/" + product_id + "/template-ready", productTemplate);
                 }
 
                 if (template_narwoo.IsChecked == true)
@@ -299,7 +299,7 @@ namespace ixvivia
                     productTemplate["narwoo_delivery_duration"] = dr["narwoo_delivery_duration"];
                     productTemplate["narwoo_shipment_template"] = dr["narwoo_shipment_template"];
                     productTemplate["narwoo_ready_time"] = dr["narwoo_ready_time"];
-                    req.put("apps/product/store/narwoo/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/narwoo/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_trendyol.IsChecked == true)
@@ -309,7 +309,7 @@ namespace ixvivia
                     productTemplate["trendyol_description"] = dr["trendyol_description"];
                     productTemplate["trendyol_category"] = dr["trendyol_category"];
                     productTemplate["trendyol_brand"] = dr["trendyol_brand"];
-                    req.put("apps/product/store/trendyolgo/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/trendyolgo/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_vfmall.IsChecked == true)
@@ -319,7 +319,7 @@ namespace ixvivia
                     productTemplate["vfmall_subtitle"] = dr["vfmall_subtitle"];
                     productTemplate["vfmall_delivery_duration"] = dr["vfmall_delivery_duration"];
                     productTemplate["vfmall_ready_time"] = dr["vfmall_ready_time"];
-                    req.put("apps/product/store/vfmall/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/vfmall/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_pazarama.IsChecked == true)
@@ -327,35 +327,35 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["pazarama_title"] = dr["pazarama_title"];
                     productTemplate["pazarama_subtitle"] = dr["pazarama_subtitle"];
-                    req.put("apps/product/store/pazarama/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/pazarama/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_iyifiyat.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["iyifiyat_ready_time"] = dr["iyifiyat_ready_time"];
-                    req.put("apps/product/store/iyifiyat/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/iyifiyat/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_turkcellpasaj.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["turkcellpasaj_category"] = dr["turkcellpasaj_category"];
-                    req.put("apps/product/store/calderel/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/calderel/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_yapisepeti.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["yapisepeti_category"] = dr["yapisepeti_category"];
-                    req.put("apps/product/store/csv/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/csv/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_etolye.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["etolye_category"] = dr["etolye_category"];
-                    req.put("apps/product/store/pttavm/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/pttavm/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_op1001.IsChecked == true)
@@ -363,7 +363,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["op1001_barcode"] = dr["op1001_barcode"];
                     productTemplate["op1001_category"] = dr["op1001_category"];
-                    req.put("apps/product/store/shopify/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/shopify/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_n11pro.IsChecked == true)
@@ -371,7 +371,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["n11pro_title"] = dr["n11pro_title"];
                     productTemplate["n11pro_description"] = dr["n11pro_description"];
-                    req.put("apps/product/store/n11pro/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/n11pro/" + product_id + "/template", productTemplate);
                 }
 
                 foreach (CheckBox cb in _miraklTemplates)
@@ -399,7 +399,7 @@ namespace ixvivia
                         // "abc_title,abc_subtitle,abc_description,abc_barcode,abc_brand". The
                         // payload keys always keep the fixed "mirakl_" names, whatever the
                         // integration.
-                        req.put("apps/product/store/mirakl/" + i_n + "/fields/" + i_n + "_title," + i_n + "_subtitle," + i_n + "_description," + i_n + "_barcode," + i_n + "_brand/" + product_id + "/template", productTemplate);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/mirakl/" + i_n + "/fields/" + i_n + "_title," + i_n + "_subtitle," + i_n + "_description," + i_n + "_barcode," + i_n + "_brand/" + product_id + "/template", productTemplate);
                     }
                 }
 
@@ -410,7 +410,7 @@ namespace ixvivia
                     productTemplate["idefix_subtitle"] = dr["idefix_subtitle"];
                     productTemplate["idefix_description"] = dr["idefix_description"];
                     productTemplate["idefix_barcode"] = dr["idefix_barcode"];
-                    req.put("apps/product/store/idefix/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/idefix/" + product_id + "/template", productTemplate);
                 }
 
                 if (template_aliexpressRu.IsChecked == true)
@@ -418,7 +418,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["aliexpressRu_barcode"] = dr["aliexpressRu_barcode"];
                     productTemplate["aliexpressRu_ready_time"] = dr["aliexpressRu_ready_time"];
-                    req.put("apps/product/store/aliexpressRu/" + product_id + "/template", productTemplate);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/aliexpressRu/" + product_id + "/template", productTemplate);
                 }
 
                 return true;

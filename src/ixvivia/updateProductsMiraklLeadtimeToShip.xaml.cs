@@ -52,7 +52,7 @@ namespace ixvivia
                 catch (Exception ex)
                 {
                     // A failing product is logged and the loop moves on to the next one.
-                    logs.writelog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
                 }
             }
 

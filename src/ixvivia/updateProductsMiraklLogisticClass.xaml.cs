@@ -58,7 +58,7 @@ namespace ixvivia
                 {
                     // The error is logged and the loop continues, so the success message still
                     // appears after failed rows.
-                    logs.writelog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
                 }
             }
 

@@ -43,7 +43,7 @@ namespace ixvivia
                 {
                     // The exception is logged per product, and the remaining ids are still
                     // processed.
-                    logs.writelog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(1, "Accept On Error", "", "Hata : " + ex.ToString(), 0, null);
                 }
             }
 

@@ -29,52 +29,52 @@ namespace ixvivia
 
             // Every picker binds display and selected value by property path, so the button
             // handler reads SelectedValue as the item's value, not the item itself.
-            stores.DisplayMemberPath = Base64.Decrypt("bmFtZQ==");
-            stores.SelectedValuePath = Base64.Decrypt("aWQ=");
+            stores.DisplayMemberPath = genel.b64e("bmFtZQ==");
+            stores.SelectedValuePath = genel.b64e("aWQ=");
             stores.ItemsSource = stores1;
 
-            degisecekFiyat.DisplayMemberPath = Base64.Decrypt("bmFtZQ==");
-            degisecekFiyat.SelectedValuePath = Base64.Decrypt("dmFsdWU=");
+            degisecekFiyat.DisplayMemberPath = genel.b64e("bmFtZQ==");
+            degisecekFiyat.SelectedValuePath = genel.b64e("dmFsdWU=");
             // The fixed first entry is added before the user-defined sources, so it is always at
             // the top.
             degisecekFiyat.Items.Clear();
-            degisecekFiyat.Items.Add(new ComboBoxItemEx(Base64.Decrypt("S2V5CeWX5piO"), Base64.Decrypt("cHJpY2Ux")));
+            degisecekFiyat.Items.Add(new ComboBoxItemEx(genel.b64e("S2V5CeWX5piO"), genel.b64e("cHJpY2Ux")));
             foreach (ComboBoxItemEx item in sourcelist)
             {
                 // Sources with an empty id are skipped, since the id is concatenated into the
                 // value and an empty one would give a malformed value.
                 if (item.id != "")
                 {
-                    degisecekFiyat.Items.Add(new ComboBoxItemEx(item.name, Base64.Decrypt("Y29sdW1u") + item.id + Base64.Decrypt("Ng==")));
+                    degisecekFiyat.Items.Add(new ComboBoxItemEx(item.name, genel.b64e("Y29sdW1u") + item.id + genel.b64e("Ng==")));
                 }
             }
 
             // Built the same way as the target list, from the same source list, but each value
             // gets a different trailing text, so a source and target from the same user-defined
             // entry give different values.
-            kaynakFiyat.DisplayMemberPath = Base64.Decrypt("bmFtZQ==");
-            kaynakFiyat.SelectedValuePath = Base64.Decrypt("dmFsdWU=");
+            kaynakFiyat.DisplayMemberPath = genel.b64e("bmFtZQ==");
+            kaynakFiyat.SelectedValuePath = genel.b64e("dmFsdWU=");
             kaynakFiyat.Items.Clear();
-            kaynakFiyat.Items.Add(new ComboBoxItemEx(Base64.Decrypt("5qiZ5YeG5L6b5bqU5Lu377ya"), Base64.Decrypt("cHJpY2Uy")));
+            kaynakFiyat.Items.Add(new ComboBoxItemEx(genel.b64e("5qiZ5YeG5L6b5bqU5Lu377ya"), genel.b64e("cHJpY2Uy")));
             foreach (ComboBoxItemEx item in sourcelist)
             {
                 if (item.id != "")
                 {
-                    kaynakFiyat.Items.Add(new ComboBoxItemEx(item.name, Base64.Decrypt("Y29sdW1u") + item.id + Base64.Decrypt("OA==")));
+                    kaynakFiyat.Items.Add(new ComboBoxItemEx(item.name, genel.b64e("Y29sdW1u") + item.id + genel.b64e("OA==")));
                 }
             }
             // Each operation's value is compared in Button_Click to choose the update branch;
             // changing a value here without changing those comparisons sends that operation to the
             // final else branch.
-            islem.DisplayMemberPath = Base64.Decrypt("bmFtZQ==");
-            islem.SelectedValuePath = Base64.Decrypt("dmFsdWU=");
+            islem.DisplayMemberPath = genel.b64e("bmFtZQ==");
+            islem.SelectedValuePath = genel.b64e("dmFsdWU=");
             islem.Items.Clear();
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("5aKe5Yqg"), Base64.Decrypt("JakK5Yqg")));
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("5YWs5byP"), Base64.Decrypt("5YWs5byP")));
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("56iO55Sf"), Base64.Decrypt("56iO55Sf")));
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("UkVZ6IC15Yqg"), Base64.Decrypt("REVZ6Ylq")));
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("55u46YCa6K6h566X"), Base64.Decrypt("55u46YCa6K6h566X")));
-            islem.Items.Add(new ComboBoxItemEx(Base64.Decrypt("5pON5L2c"), Base64.Decrypt("5pON5L2c")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("5aKe5Yqg"), genel.b64e("JakK5Yqg")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("5YWs5byP"), genel.b64e("5YWs5byP")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("56iO55Sf"), genel.b64e("56iO55Sf")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("UkVZ6IC15Yqg"), genel.b64e("REVZ6Ylq")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("55u46YCa6K6h566X"), genel.b64e("55u46YCa6K6h566X")));
+            islem.Items.Add(new ComboBoxItemEx(genel.b64e("5pON5L2c"), genel.b64e("5pON5L2c")));
         }
 
         /// <summary>
@@ -99,7 +99,7 @@ namespace ixvivia
 			
 			// Rewrites the text box itself before parsing, so the user sees the replaced text even
 			// if parsing then fails.
-			deger.Text = deger.Text.Replace(Base64.Decrypt("Xw=="),Base64.Decrypt("LS0="));
+			deger.Text = deger.Text.Replace(genel.b64e("Xw=="),genel.b64e("LS0="));
 			
 			
 			float deger_;
@@ -107,66 +107,66 @@ namespace ixvivia
 			// settings; deger_ is what goes into the SQL, not the raw text.
 			if (!float.TryParse(deger.Text, out deger_))
 			{
-				MessageBox.Show(Base64.Decrypt("8J+ZhSDnmb7liIbmr5Tkv67mlLnlgLzkuI3og73kuLrnqbo="));
+				MessageBox.Show(genel.b64e("8J+ZhSDnmb7liIbmr5Tkv67mlLnlgLzkuI3og73kuLrnqbo="));
 				return;
 			}
 			// Checks run in order: value, target, source, then selection; the first failure shows
 			// its message and returns before anything touches the database.
 			if (degisecekFiyat.SelectedValue==null)
 			{
-				MessageBox.Show(Base64.Decrypt("6YCJ5oup5Y+Y5pu05qC356iu546H"));
+				MessageBox.Show(genel.b64e("6YCJ5oup5Y+Y5pu05qC356iu546H"));
 				return;
 			}
 			if (kaynakFiyat.SelectedValue==null)
 			{
-				MessageBox.Show(Base64.Decrypt("6YCJ5oup5Y+W5YC8562W55Wl"));
+				MessageBox.Show(genel.b64e("6YCJ5oup5Y+W5YC8562W55Wl"));
 				return;
 			}
 			if (pov_ids.Count==0)
 			{
-				MessageBox.Show(Base64.Decrypt("8J+MiiDmnKrpgInmi6nph43nva7nr43lm79JROabtOaWsOWIl+ihqA=="));
+				MessageBox.Show(genel.b64e("8J+MiiDmnKrpgInmi6nph43nva7nr43lm79JROabtOaWsOWIl+ihqA=="));
 				return;
 			}
 
 			
 			// The ids become a comma-joined list placed inside the IN clause, e.g. ids 4, 9 and 12
 			// give "4,9,12".
-			string secletedPOVIDs = String.Join(Base64.Decrypt("LA=="), pov_ids);
+			string secletedPOVIDs = String.Join(genel.b64e("LA=="), pov_ids);
 
 			if (deger.Text == null)
 			{
-				MessageBox.Show(Base64.Decrypt("8J+ZhSDnmb7liIbmr5Tkv67mlLnlgLzkuI3og73kuLrnqbo="));
+				MessageBox.Show(genel.b64e("8J+ZhSDnmb7liIbmr5Tkv67mlLnlgLzkuI3og73kuLrnqbo="));
 				return;
 			}
 
 			// Each operation branch has the same shape: pick one of three statements by source
 			// first, then by target, then a later check may replace it.
-			if (islem.SelectedValue.ToString() == Base64.Decrypt("5aKe5Yqg"))
+			if (islem.SelectedValue.ToString() == genel.b64e("5aKe5Yqg"))
 			{
 				if (deger.Text == null)
 				{
-					MessageBox.Show(Base64.Decrypt("8J+ZhSDnlJ/kuqfpmYTliqDku7flgLzkuI3og73kuLrnqbo="));
+					MessageBox.Show(genel.b64e("8J+ZhSDnlJ/kuqfpmYTliqDku7flgLzkuI3og73kuLrnqbo="));
 					return;
 				}
 				
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjFfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjFfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
-				else if (degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				else if (degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8r") + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8r") + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				else
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjFfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("KnBvdi5wcmljZSp1c3QuY3Vycl92YWx1ZSB3aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjFfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("KnBvdi5wcmljZSp1c3QuY3Vycl92YWx1ZSB3aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 
 				// This check runs after the three-way choice and overwrites hql when it matches,
 				// so it must stay after that chain to take precedence.
-				if(kaynakFiyat.SelectedValue.ToString()==Base64.Decrypt("NQ==") && degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if(kaynakFiyat.SelectedValue.ToString()==genel.b64e("NQ==") && degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
                 {
-                    hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjNfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+                    hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjNfKw==") + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
                 }
 
 				// The store id reaches the statement only through ht; the other values are
@@ -174,76 +174,76 @@ namespace ixvivia
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
-			else if (islem.SelectedValue.ToString()==Base64.Decrypt("5YWs5byP"))
+			else if (islem.SelectedValue.ToString()==genel.b64e("5YWs5byP"))
             {
 				if (deger.Text == null)
 				{
-					MessageBox.Show(Base64.Decrypt("8J+ZhSDnmb7liIbmr5TlhazlvI/lgLzkuI3og73kuLrnqbo="));
+					MessageBox.Show(genel.b64e("8J+ZhSDnmb7liIbmr5TlhazlvI/lgLzkuI3og73kuLrnqbo="));
 					return;
 				}
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjFfKihjb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("X2ErY29sdW1uMF9fKismJiMzNDvkuJw7cG92Lg==") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("X2EqY29sdW1uMV9fKytjb2x1bW4y") + deger_.ToString() + Base64.Decrypt("KShjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKXdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjFfKihjb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("X2ErY29sdW1uMF9fKismJiMzNDvkuJw7cG92Lg==") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("X2EqY29sdW1uMV9fKytjb2x1bW4y") + deger_.ToString() + genel.b64e("KShjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKXdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
-				else if (degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				else if (degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8qKHByaWNlMlBheW1lbnQvcHJpY2UxKStwcmljZTFfKlBheW1lbnRSYXRlK2NvbHVtbjJfKihjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKSt2YXQtcHJpY2UxXyp2YXQrb3RoZXItcHJpY2UxXypvdGhlcg==") + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("LS93aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8qKHByaWNlMlBheW1lbnQvcHJpY2UxKStwcmljZTFfKlBheW1lbnRSYXRlK2NvbHVtbjJfKihjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKSt2YXQtcHJpY2UxXyp2YXQrb3RoZXItcHJpY2UxXypvdGhlcg==") + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + genel.b64e("LS93aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				else
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdi5jb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("byosKGJhc2UuQ3VybmVjeV9pZD0xK0NvbXBhbnluZXcuRW50ZWdyYS4xKmNvbXBhbnkuQ29tX2N1cnJfdmFsdWUpK3BvdmVyeC4=") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("Kis=") + deger_.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("KSpjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKiggYmFzZS5DdXJuZWN5X2lkKzErQ29tcGFueW5ldy5FbnRlZ3JhLjEqY29tcGFueS5Db21fY3Vycl92YWx1ZSkqcG92ZXJ4Ljkqdm9sdW1lL3gxMDAwMDAwL3gxMDAvMjAwaG91cndoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXBvdi5jb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("byosKGJhc2UuQ3VybmVjeV9pZD0xK0NvbXBhbnluZXcuRW50ZWdyYS4xKmNvbXBhbnkuQ29tX2N1cnJfdmFsdWUpK3BvdmVyeC4=") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("Kis=") + deger_.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("KSpjb21tb24uY3VycmVudF92YWx1ZV90cnkoc3RvcmVfaWQpKiggYmFzZS5DdXJuZWN5X2lkKzErQ29tcGFueW5ldy5FbnRlZ3JhLjEqY29tcGFueS5Db21fY3Vycl92YWx1ZSkqcG92ZXJ4Ljkqdm9sdW1lL3gxMDAwMDAwL3gxMDAvMjAwaG91cndoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				// Overrides the statement chosen above for this source and target pair; keep it
 				// after the chain.
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ==") && degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("OQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("MQ==") && degisecekFiyat.SelectedValue.ToString() == genel.b64e("OQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdi5jb2x1bW4=") + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + Base64.Decrypt("K2R1c3QucHJpY2UrYmFycXVlLmR1c3QqZHVzdC53ZWlnaHQvMTAwMCp1c3QuY3Vycl92YWx1ZStwb3YucGFja2FnZXBhY2thZ2luZypVc3QuQ3Vycl92YWx1ZSpnZW5lcmFsLlRheGkyIHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXBvdi5jb2x1bW4=") + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + deger_.ToString() + genel.b64e("K2R1c3QucHJpY2UrYmFycXVlLmR1c3QqZHVzdC53ZWlnaHQvMTAwMCp1c3QuY3Vycl92YWx1ZStwb3YucGFja2FnZXBhY2thZ2luZypVc3QuQ3Vycl92YWx1ZSpnZW5lcmFsLlRheGkyIHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
-			else if (islem.SelectedValue.ToString() == Base64.Decrypt("56iO55Sf"))
+			else if (islem.SelectedValue.ToString() == genel.b64e("56iO55Sf"))
             {
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
 					// The operation's own value is concatenated between the source column and the
 					// number, so it becomes part of the expression.
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdi5jb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXBvdi5jb2x1bW4x") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
-				else if (degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				else if (degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8q") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("K3BvdmVyeC4=") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8q") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("K3BvdmVyeC4=") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				else
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("K3BvdiY=") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("K3BvdiY=") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				// Overrides the statement chosen above when source and target match these values.
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("NQ==") && degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("NQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("NQ==") && degisecekFiyat.SelectedValue.ToString() == genel.b64e("NQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXBvdiY=") + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
             }
 			else
 			{
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjFf") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("L2N1c3QuY3Vycl92YWx1ZSB3aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjFf") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("L2N1c3QuY3Vycl92YWx1ZSB3aGVyZSBwb3YuaWQgaW4gKA==") + secletedPOVIDs + genel.b64e("KQ==");
 				}
-				else if (degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				else if (degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8q") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("Kw==") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgcHJpY2UxPXByaWNlMV8q") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("Kw==") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				else
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PWNvbHVtbjAr") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("Knlycy4=") + kaynakFiyat.SelectedValue?.ToString() + Base64.Decrypt("K2NvbHVtbjF+") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PWNvbHVtbjAr") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("Knlycy4=") + kaynakFiyat.SelectedValue?.ToString() + genel.b64e("K2NvbHVtbjF+") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				// Overrides the statement chosen above for this pair, as in the other branches.
-				if (kaynakFiyat.SelectedValue.ToString() == Base64.Decrypt("NQ==") && degisecekFiyat.SelectedValue.ToString() == Base64.Decrypt("MQ=="))
+				if (kaynakFiyat.SelectedValue.ToString() == genel.b64e("NQ==") && degisecekFiyat.SelectedValue.ToString() == genel.b64e("MQ=="))
 				{
-					hql = Base64.Decrypt("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + Base64.Decrypt("PXByaWNlMV8q") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + Base64.Decrypt("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + Base64.Decrypt("KQ==");
+					hql = genel.b64e("dXBkYXRlIHBvdiBzZXQgY29sdW1u") + degisecekFiyat.SelectedValue?.ToString() + genel.b64e("PXByaWNlMV8q") + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + deger_.ToString() + genel.b64e("IHdoZXJlIHBvdi5pZCBpbiAo") + secletedPOVIDs + genel.b64e("KQ==");
 				}
 				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(hql, ht);
                 genel.udp_update_ppov_with_povid();
@@ -256,7 +256,7 @@ namespace ixvivia
 			
 
 			// Shown only after the update and refreshes have returned.
-			MessageBox.Show(Base64.Decrypt("57yW6L6R5a6M5oiQ"));
+			MessageBox.Show(genel.b64e("57yW6L6R5a6M5oiQ"));
 		}
 		
 		 

@@ -74,7 +74,7 @@ namespace ixvivia
 
                     // Both codes go in a single update per product, so a product gets both values
                     // from the same call.
-                    DatabaseSync.updateProduct(
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(
                         new Hashtable
                         {
                             {"sp_sanalpazar_category_code", sp_sanalpazar_category_code.Text},

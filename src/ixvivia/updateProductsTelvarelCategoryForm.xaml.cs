@@ -59,7 +59,7 @@ namespace ixvivia
 
                     if (this.status == 0)//update status
                     {
-                        db.updateData(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                         {
                             { "telvarel_category", telvarel_category.Text }
                         }, id);

@@ -34,7 +34,7 @@ namespace ixvivia
                 catch (Exception rw)
                 {
                     // A failed id is logged and the loop continues to the rest.
-                    log.Write(1, "Trendyol-Varyant", "", "Ixvivia " + rw.ToString());
+                    Logging.LogHelper.writeLog(1, "Trendyol-Varyant", "", "Ixvivia " + rw.ToString());
                 }
             }
 

@@ -45,7 +45,7 @@ namespace ixvivia
                 }
                 catch (Exception rw)
                 {
-                    log.Write(1, "Trendyol-Kargo", "", "Ixvivia " + rw.ToString());
+                    Logging.LogHelper.writeLog(1, "Trendyol-Kargo", "", "Ixvivia " + rw.ToString());
                 }
             }
 

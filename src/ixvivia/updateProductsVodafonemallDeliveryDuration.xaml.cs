@@ -30,9 +30,9 @@ namespace ixvivia
                     string url = "https://integratorapi.vodafone.com.tr/api/v1/sellers/products/" + product_id + "/deliveryDays";
                     Hashtable ht = new Hashtable();
                     ht.Add("deliveryDays", vodafonemall_deliveryDuration.Text);
-                    tools.EkleguncelleCURL(url, ht);
+                    genel.SendCollectionRequest(Newtonsoft.Json.Linq.JObject.FromObject(ht), url);
                 }
-                catch (Exception ex) { logs.LogKayit(1, "vodafonemall", "", "Ürün Teslim Süresi Güncelleme:" + ex.ToString(), 0, null); }
+                catch (Exception ex) { Logging.LogHelper.writeLog(1, "vodafonemall", "", "Ürün Teslim Süresi Güncelleme:" + ex.ToString(), 0, null); }
 
             }
             System.Windows.MessageBox.Show("Güncellendi");

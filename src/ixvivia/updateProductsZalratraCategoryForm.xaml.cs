@@ -54,7 +54,7 @@ namespace ixvivia
 
         static updateProductsZalratraCategoryForm()
         {
-            StringTable.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
 
         /// <summary>
@@ -63,7 +63,7 @@ namespace ixvivia
         /// </summary>
         public updateProductsZalratraCategoryForm(List<long> product_ids, int status)
         {
-            ModuleGuard.Initialize();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             this.category = new Hashtable();
             this.InitializeComponent();
             this.productIds = product_ids;

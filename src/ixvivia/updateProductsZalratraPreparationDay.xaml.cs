@@ -13,12 +13,12 @@ namespace ixvivia
 
         static updateProductsZalratraPreparationDay()
         {
-            StringTable.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
 
         public updateProductsZalratraPreparationDay(List<long> product_ids)
         {
-            ModuleGuard.Initialize();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             this.InitializeComponent();
             this.productIds = product_ids;
         }
@@ -48,7 +48,7 @@ namespace ixvivia
                         Hashtable parameters = new Hashtable {
                             [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764306953)] = this.zalratra_preparationDay.Text
                         };
-                        Database.Execute(sql, parameters);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, parameters);
                     }
                     catch (Exception exception)
                     {

@@ -75,7 +75,7 @@ namespace ixvivia
                         // A new repository is created for each product, and each update is done on
                         // its own. If one call throws, the products before it stay updated and no
                         // message is shown.
-                        new ProductsRepository().updateProductZoodmallId(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                             {
                                 {"zoodmall_category", zoodmall_category.SelectedValue.ToString()},
                             }, id);

@@ -26,7 +26,7 @@ namespace ixvivia.UI.UpdateForm
             {
                 try
                 {
-                    AllUpdate.update_product(pid: "" + i + "", hashtable: new Hashtable() { { "eticaret_max_purchase_quantity", genel.intConvert(max_purchase_quantity.Text).ToString() }, { "eticaret_min_purchase_quantity", genel.intConvert(min_purchase_quantity.Text).ToString() } });
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "eticaret_max_purchase_quantity", genel.intConvert(max_purchase_quantity.Text).ToString() }, { "eticaret_min_purchase_quantity", genel.intConvert(min_purchase_quantity.Text).ToString() } }, i);
                 }
                 catch (Exception)
                 {
