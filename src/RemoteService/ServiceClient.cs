@@ -382,18 +382,11 @@ namespace RemoteService
         }
         /// <summary>
         /// Asks the selected account's agent to update itself (updateProgram's ixvivia update
-        /// buttons, IxviviaControl): mode 2 and the release to install.
+        /// buttons): mode 2 and the release to install.
         /// </summary>
         public static void startUpdate(int mode, string release)
         {
             call("update", new object[] { mode, release }, 400000);
-        }
-        /// <summary>
-        /// Asks the selected account's agent to shut down (IxviviaControl).
-        /// </summary>
-        public static void Y2eEpruhUxH()
-        {
-            call("shutdown", null, 400000);
         }
         public static long ExecInt64(string sql, Hashtable parameters)
         {

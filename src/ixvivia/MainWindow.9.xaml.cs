@@ -1258,12 +1258,12 @@ WHERE FIND_IN_SET(product_id, '" + _ids + "')", h);
         private void youtube_button_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = DbList.Query(@"SELECT y.id,y.url,y.visibility,y.duration,p.product_id,
+            youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"SELECT y.id,y.url,y.visibility,y.duration,p.product_id,
 CONCAT(if(y.cover=1,'_is_cover','_single_phase'),' ',IF(y.setAdultContent,'_is_adult_content','_is_not_adult_content'),' ',IF(y.setCopyright,CONCAT('\'',y.copyrightHolderName,'\'','_property_of_copyright'),'_copyright_off_this_content_is_not_securable_by_copyright'),' ',IF(y.setMonetize,'_is_moneatization',''),' ',IF(y.setToDistribute,'_register_social_media_and_distribution_feeds_will_take_place',''),' ',IF(y.setShareWithCommunity,'_share_in_third_party_videos',''),CONCAT('\'',y.shareCommunity,'\'')) as `Looking`,
 y.gg_status,`group`,v.name as visibility_name
 FROM product_youtube_url y
 LEFT JOIN product_to_gg p on y.id * -1 = p.p_gg_youtube_code
-LEFT JOIN youtube_visibility_list v on v.code = y.visibility");
+LEFT JOIN youtube_visibility_list v on v.code = y.visibility", new Hashtable()).DefaultView;
             
         }
 
@@ -1282,7 +1282,7 @@ LEFT JOIN youtube_visibility_list v on v.code = y.visibility");
             {
                 if (dtV["Id"].ToString() != "" && genel.longConvert(dtV["Id"].ToString()) > 0)
                 {
-                    Db.Update(new Hashtable() { ["update_tb"] = 2 }, "id", dtV["Id"].ToString(), "product_to_gg");
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.H5AF0ZVyCTx(new Hashtable() { ["update_tb"] = 2 }, "id", dtV["Id"].ToString(), "product_to_gg");
                 }
             }
             MessageBox.Show("_added_gg_queue");

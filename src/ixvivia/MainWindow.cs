@@ -20,7 +20,7 @@ namespace ixvivia
             string sorgu = "SELECT * FROM n11_products where deleted=0";
             Hashtable parameters = new Hashtable();
 
-            Xx2jCcGYm6l = Data.Select(sorgu, parameters);
+            Xx2jCcGYm6l = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
             // Added columns must not clash with each other or with the query's columns, since
             // Columns.Add throws on a duplicate name.
             Xx2jCcGYm6l.Columns.Add("ID");
