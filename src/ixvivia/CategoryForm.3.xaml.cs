@@ -34,19 +34,19 @@ namespace ixvivia
 				}
 
 				int i = 0;
-				// Rows are matched to controls by position, so QSTjxy4uAXJ must hold one control
+				// Rows are matched to controls by position, so specControls1 must hold one control
 				// per row in the same order; a shorter list throws and the catch returns whatever
 				// was decided so far.
-				foreach (DataRow dr in D3LjxQAR7Xb.Rows)
+				foreach (DataRow dr in specTable1.Rows)
 				{
 					if ((bool)dr["required"])
 					{
-						if (dr["attributeType"].ToString() == "combobox" && ((ComboBox)QSTjxy4uAXJ[i]).Text == "")
+						if (dr["attributeType"].ToString() == "combobox" && ((ComboBox)specControls1[i]).Text == "")
 						{
 							isValidateCategoryAttribute = false;
 						}
 
-						if (dr["attributeType"].ToString() == "textbox" && ((TextBox)QSTjxy4uAXJ[i]).Text == "")
+						if (dr["attributeType"].ToString() == "textbox" && ((TextBox)specControls1[i]).Text == "")
 						{
 							isValidateCategoryAttribute = false;
 						}
@@ -73,16 +73,16 @@ namespace ixvivia
 				}
 
 				int i = 0;
-				foreach (DataRow dr in xDvjxJChWlG.Rows)
+				foreach (DataRow dr in specTable2.Rows)
 				{
 					// Unlike the textbox check, an empty combobox only fails when its row is
 					// marked exclusive; the "is" tests skip any control of a different type
 					// instead of throwing.
-					if (dr["isExclusive"].ToString() == "True" && dr["attributeType"].ToString() == "combobox" && MUTjxGqXDxh[i] is ComboBox && ((ComboBox)MUTjxGqXDxh[i]).Text == "")
+					if (dr["isExclusive"].ToString() == "True" && dr["attributeType"].ToString() == "combobox" && specControls2[i] is ComboBox && ((ComboBox)specControls2[i]).Text == "")
 					{
 						isValidateTrendyolAttribute = false;
 					}
-					if (dr["attributeType"].ToString() == "textbox" && MUTjxGqXDxh[i] is TextBox && ((TextBox)MUTjxGqXDxh[i]).Text == "")
+					if (dr["attributeType"].ToString() == "textbox" && specControls2[i] is TextBox && ((TextBox)specControls2[i]).Text == "")
 					{
 						isValidateTrendyolAttribute = false;
 					}
@@ -109,11 +109,11 @@ namespace ixvivia
 				}
 
 				int i = 0;
-				foreach (DataRow dr in A6fjhq0ZBHi.Rows)
+				foreach (DataRow dr in specTable3.Rows)
 				{
 					// Here a combobox counts as empty when nothing is selected, even if text was
 					// typed.
-					if (dr["attributeType"].ToString() == "combobox" && lfijx9fvW4u[i].SelectedValue == null)
+					if (dr["attributeType"].ToString() == "combobox" && specComboBoxes[i].SelectedValue == null)
 					{
 						isValidateHepsiBuradaAttribute = false;
 					}

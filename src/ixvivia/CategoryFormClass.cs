@@ -20,15 +20,15 @@ namespace ixvivia
                 string lang = "";
                 // This throws when no language is selected, and the catch then clears the panel.
                 lang = bamilo_lang.SelectedValue.ToString();
-                HAbjhXwoWUR = dbClass.productDB.getBamiloSpec(id);
+                specTable28 = dbClass.productDB.getBamiloSpec(id);
 
                 // Both arrays are sized to the spec row count, and slot i1 in each belongs to the
                 // same spec row.
-                HUJjh6ouWlZ = new object[HAbjhXwoWUR.Rows.Count];
-                VOxjh1yZfPo = new Label[HAbjhXwoWUR.Rows.Count];
+                specControls22 = new object[specTable28.Rows.Count];
+                specLabels31 = new Label[specTable28.Rows.Count];
                 int i1 = 0;
                 string blabla = "";
-                foreach (DataRow drs in HAbjhXwoWUR.Rows)
+                foreach (DataRow drs in specTable28.Rows)
                 {
                     // Saved values are read for the form's own product id, keyed by spec name.
                     DataTable dtBamiloSpecVal = dbClass.productDB.getBamiloSpecValue(this.id, drs["bams_name"].ToString());
@@ -38,49 +38,49 @@ namespace ixvivia
                         // "cmb" options are looked up by spec id, while "cmbwinp" options below
                         // are looked up by spec name.
                         DataTable dtSpecCmb = dbClass.productDB.getSpecCmb(drs["bams_id"].ToString());
-                        HUJjh6ouWlZ[i1] = new ComboBox();
-                        (HUJjh6ouWlZ[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
-                        (HUJjh6ouWlZ[i1] as ComboBox).DisplayMemberPath = lang + "_label";
-                        (HUJjh6ouWlZ[i1] as ComboBox).SelectedValuePath = "list_name";
+                        specControls22[i1] = new ComboBox();
+                        (specControls22[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
+                        (specControls22[i1] as ComboBox).DisplayMemberPath = lang + "_label";
+                        (specControls22[i1] as ComboBox).SelectedValuePath = "list_name";
                         // Only the first saved value row is used. With no saved row the combo
                         // starts with no selection.
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
-                            (HUJjh6ouWlZ[i1] as ComboBox).SelectedValue = dtBamiloSpecVal.Rows[0]["value"];
+                            (specControls22[i1] as ComboBox).SelectedValue = dtBamiloSpecVal.Rows[0]["value"];
                         }
-                        (HUJjh6ouWlZ[i1] as ComboBox).IsEditable = true;
-                        (HUJjh6ouWlZ[i1] as ComboBox).Width = 200;
-                        (HUJjh6ouWlZ[i1] as ComboBox).Height = 25;
-                        (HUJjh6ouWlZ[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (HUJjh6ouWlZ[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls22[i1] as ComboBox).IsEditable = true;
+                        (specControls22[i1] as ComboBox).Width = 200;
+                        (specControls22[i1] as ComboBox).Height = 25;
+                        (specControls22[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls22[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (drs["bams_type"].ToString() == "cmbwinp")
                     {
                         DataTable dtSpecCmbWinp = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
-                        HUJjh6ouWlZ[i1] = new ComboBox();
-                        (HUJjh6ouWlZ[i1] as ComboBox).IsEditable = true;
-                        (HUJjh6ouWlZ[i1] as ComboBox).ItemsSource = dtSpecCmbWinp.DefaultView;
-                        (HUJjh6ouWlZ[i1] as ComboBox).DisplayMemberPath = lang + "_label";
-                        (HUJjh6ouWlZ[i1] as ComboBox).SelectedValuePath = "bams_value";
+                        specControls22[i1] = new ComboBox();
+                        (specControls22[i1] as ComboBox).IsEditable = true;
+                        (specControls22[i1] as ComboBox).ItemsSource = dtSpecCmbWinp.DefaultView;
+                        (specControls22[i1] as ComboBox).DisplayMemberPath = lang + "_label";
+                        (specControls22[i1] as ComboBox).SelectedValuePath = "bams_value";
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
-                            (HUJjh6ouWlZ[i1] as ComboBox).SelectedValue = dtBamiloSpecVal.Rows[0]["value"];
+                            (specControls22[i1] as ComboBox).SelectedValue = dtBamiloSpecVal.Rows[0]["value"];
                         }
-                        (HUJjh6ouWlZ[i1] as ComboBox).Width = 200;
-                        (HUJjh6ouWlZ[i1] as ComboBox).Height = 25;
-                        (HUJjh6ouWlZ[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (HUJjh6ouWlZ[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls22[i1] as ComboBox).Width = 200;
+                        (specControls22[i1] as ComboBox).Height = 25;
+                        (specControls22[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls22[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (drs["bams_type"].ToString() == "chk")
                     {
-                        HUJjh6ouWlZ[i1] = new CheckBox();
-                        (HUJjh6ouWlZ[i1] as CheckBox).Height = 25;
-                        (HUJjh6ouWlZ[i1] as CheckBox).Content = "";
-                        (HUJjh6ouWlZ[i1] as CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (HUJjh6ouWlZ[i1] as CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        specControls22[i1] = new CheckBox();
+                        (specControls22[i1] as CheckBox).Height = 25;
+                        (specControls22[i1] as CheckBox).Content = "";
+                        (specControls22[i1] as CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls22[i1] as CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
-                            (HUJjh6ouWlZ[i1] as CheckBox).IsChecked = (dtBamiloSpecVal.Rows[0]["value"].ToString() == "1") ? true : false;
+                            (specControls22[i1] as CheckBox).IsChecked = (dtBamiloSpecVal.Rows[0]["value"].ToString() == "1") ? true : false;
                         }
                     }
                     if (drs["bams_type"].ToString() == "txt")
@@ -89,39 +89,39 @@ namespace ixvivia
                         // labels two lines inside a fixed 25-unit height.
                         blabla = "\n";
                         DataTable dtSpecTxt = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
-                        HUJjh6ouWlZ[i1] = new TextBox();
+                        specControls22[i1] = new TextBox();
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
-                            (HUJjh6ouWlZ[i1] as TextBox).Text = dtBamiloSpecVal.Rows[0]["value"].ToString();
+                            (specControls22[i1] as TextBox).Text = dtBamiloSpecVal.Rows[0]["value"].ToString();
                         }
-                        (HUJjh6ouWlZ[i1] as TextBox).Width = 200;
-                        (HUJjh6ouWlZ[i1] as TextBox).Height = 25;
-                        (HUJjh6ouWlZ[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (HUJjh6ouWlZ[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls22[i1] as TextBox).Width = 200;
+                        (specControls22[i1] as TextBox).Height = 25;
+                        (specControls22[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls22[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (drs["bams_type"].ToString() == "txtwa")
                     {
                         blabla = "\n";
                         DataTable dtSpecTxt = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
-                        HUJjh6ouWlZ[i1] = new TextBox();
+                        specControls22[i1] = new TextBox();
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
-                            (HUJjh6ouWlZ[i1] as TextBox).Text = dtBamiloSpecVal.Rows[0]["value"].ToString();
+                            (specControls22[i1] as TextBox).Text = dtBamiloSpecVal.Rows[0]["value"].ToString();
                         }
-                        (HUJjh6ouWlZ[i1] as TextBox).Width = 200;
-                        (HUJjh6ouWlZ[i1] as TextBox).Height = 25;
-                        (HUJjh6ouWlZ[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (HUJjh6ouWlZ[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls22[i1] as TextBox).Width = 200;
+                        (specControls22[i1] as TextBox).Height = 25;
+                        (specControls22[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls22[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
-                    VOxjh1yZfPo[i1] = new Label();
+                    specLabels31[i1] = new Label();
                     // Mandatory specs are marked with " * " only when the column holds exactly
                     // "1". For example, label "Color" with mandatory "1" and type "txt" gives
                     // "Color * \n".
-                    VOxjh1yZfPo[i1].Content = drs["bams_label"].ToString() + (drs["bams_mandatory"].ToString() == "1" ? " * " : "") + "" + blabla;
-                    VOxjh1yZfPo[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    VOxjh1yZfPo[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    VOxjh1yZfPo[i1].Width = 200;
-                    VOxjh1yZfPo[i1].Height = 25;
+                    specLabels31[i1].Content = drs["bams_label"].ToString() + (drs["bams_mandatory"].ToString() == "1" ? " * " : "") + "" + blabla;
+                    specLabels31[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels31[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels31[i1].Width = 200;
+                    specLabels31[i1].Height = 25;
                     i1++;
                 }
                 int h = 0;
@@ -130,7 +130,7 @@ namespace ixvivia
                 stac_bamilo_spec.Children.Clear();
                 // Controls and labels share an index, so h advances even for skipped null slots to
                 // keep each label paired with its field.
-                foreach (object o in HUJjh6ouWlZ)
+                foreach (object o in specControls22)
                 {
                     // A row whose type matches no branch leaves its slot null. Its label is still
                     // created but never added, so unknown types drop out of the form.
@@ -138,7 +138,7 @@ namespace ixvivia
                     {
                         // The label always goes in before its control, so the stack panel reads
                         // label, field, label, field.
-                        stac_bamilo_spec.Children.Add(VOxjh1yZfPo[h]);
+                        stac_bamilo_spec.Children.Add(specLabels31[h]);
                         // This compares the full runtime type name, so a subclass of ComboBox
                         // would match none of these branches and only its label would appear.
                         if (o.GetType().ToString() == "System.Windows.Controls.ComboBox")
@@ -175,64 +175,64 @@ namespace ixvivia
                 }
                 string lang = "";
                 lang = cdiscount_lang.SelectedValue.ToString();
-                A4IjhZNhfA9 = dbClass.productDB.getCdiscountSpec(cat_id);
-                WngjhiATVbj = new object[A4IjhZNhfA9.Rows.Count];
-                R4pjhd04xsv = new Label[A4IjhZNhfA9.Rows.Count];
+                specTable29 = dbClass.productDB.getCdiscountSpec(cat_id);
+                specControls23 = new object[specTable29.Rows.Count];
+                specLabels32 = new Label[specTable29.Rows.Count];
                 int i1 = 0;
                 string blabla = "";
-                foreach (DataRow drs in A4IjhZNhfA9.Rows)
+                foreach (DataRow drs in specTable29.Rows)
                 {
                     DataTable dtCdiscountSpecVal = dbClass.productDB.getCdiscountSpecValue(this.id, drs["cdsi_name"].ToString());
                     blabla = "";
                     if (drs["cdsi_type"].ToString() == "cmb")
                     {
                         DataTable dtSpecCmb = dbClass.productDB.getCdiscountSpecCmb(drs["cdsi_name"].ToString());
-                        WngjhiATVbj[i1] = new ComboBox();
-                        (WngjhiATVbj[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
-                        (WngjhiATVbj[i1] as ComboBox).DisplayMemberPath = lang + "_label";
-                        (WngjhiATVbj[i1] as ComboBox).SelectedValuePath = "value";
+                        specControls23[i1] = new ComboBox();
+                        (specControls23[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
+                        (specControls23[i1] as ComboBox).DisplayMemberPath = lang + "_label";
+                        (specControls23[i1] as ComboBox).SelectedValuePath = "value";
                         if (dtCdiscountSpecVal.Rows.Count > 0)
                         {
-                            (WngjhiATVbj[i1] as ComboBox).SelectedValue = dtCdiscountSpecVal.Rows[0]["value"];
+                            (specControls23[i1] as ComboBox).SelectedValue = dtCdiscountSpecVal.Rows[0]["value"];
                         }
-                        (WngjhiATVbj[i1] as ComboBox).IsEditable = true;
-                        (WngjhiATVbj[i1] as ComboBox).Width = 200;
-                        (WngjhiATVbj[i1] as ComboBox).Height = 25;
-                        (WngjhiATVbj[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (WngjhiATVbj[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls23[i1] as ComboBox).IsEditable = true;
+                        (specControls23[i1] as ComboBox).Width = 200;
+                        (specControls23[i1] as ComboBox).Height = 25;
+                        (specControls23[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls23[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
                     if (drs["cdsi_type"].ToString() == "txt")
                     {
                         blabla = "\n";
                         DataTable dtSpecTxt = dbClass.productDB.getCdiscountSpecTxt(drs["cdsi_name"].ToString());
-                        WngjhiATVbj[i1] = new TextBox();
+                        specControls23[i1] = new TextBox();
                         if (dtCdiscountSpecVal.Rows.Count > 0)
                         {
-                            (WngjhiATVbj[i1] as TextBox).Text = dtCdiscountSpecVal.Rows[0]["value"].ToString();
+                            (specControls23[i1] as TextBox).Text = dtCdiscountSpecVal.Rows[0]["value"].ToString();
                         }
-                        (WngjhiATVbj[i1] as TextBox).Width = 200;
-                        (WngjhiATVbj[i1] as TextBox).Height = 25;
-                        (WngjhiATVbj[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (WngjhiATVbj[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls23[i1] as TextBox).Width = 200;
+                        (specControls23[i1] as TextBox).Height = 25;
+                        (specControls23[i1] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls23[i1] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
-                    R4pjhd04xsv[i1] = new Label();
+                    specLabels32[i1] = new Label();
                     // Cdiscount labels never carry a mandatory star. A space always separates the
                     // label from the optional newline.
-                    R4pjhd04xsv[i1].Content = drs["cdsi_label"].ToString() + " " + blabla;
-                    R4pjhd04xsv[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    R4pjhd04xsv[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    R4pjhd04xsv[i1].Width = 200;
-                    R4pjhd04xsv[i1].Height = 25;
+                    specLabels32[i1].Content = drs["cdsi_label"].ToString() + " " + blabla;
+                    specLabels32[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels32[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels32[i1].Width = 200;
+                    specLabels32[i1].Height = 25;
                     i1++;
                 }
                 int h = 0;
                 stac_cdiscount_spec.Children.Clear();
-                foreach (object o in WngjhiATVbj)
+                foreach (object o in specControls23)
                 {
                     if (o != null)
                     {
-                        stac_cdiscount_spec.Children.Add(R4pjhd04xsv[h]);
+                        stac_cdiscount_spec.Children.Add(specLabels32[h]);
                         if (o.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_cdiscount_spec.Children.Add(o as ComboBox);
@@ -270,11 +270,11 @@ namespace ixvivia
 
                 // Row 0 must exist. A category with no mapped marketplace category throws here,
                 // and the catch clears the panel.
-                EXyjhNlaIcS = dbClass.productDB.getOzonSpec(dt.Rows[0]["ozcw_ozon_category_id"].ToString());
-                RlHjhtoncmR = new object[EXyjhNlaIcS.Rows.Count];
-                Puvjhejbseg = new Label[EXyjhNlaIcS.Rows.Count];
+                specTable30 = dbClass.productDB.getOzonSpec(dt.Rows[0]["ozcw_ozon_category_id"].ToString());
+                specControls5 = new object[specTable30.Rows.Count];
+                specLabels33 = new Label[specTable30.Rows.Count];
                 int i1 = 0;
-                foreach (DataRow drs in EXyjhNlaIcS.Rows)
+                foreach (DataRow drs in specTable30.Rows)
                 {
                     // Saved Ozon values are keyed by spec id, unlike the other marketplaces, which
                     // key them by name.
@@ -282,39 +282,39 @@ namespace ixvivia
                     DataTable dtSpecCmb = dbClass.productDB.getOzonSpesCombineCmb(drs["ozsp_spec_combine_id"].ToString());
                     // Every Ozon spec becomes an editable combo, whatever its type, so the TextBox
                     // branch in the layout loop never matches here.
-                    RlHjhtoncmR[i1] = new ComboBox();
-                    (RlHjhtoncmR[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
-                    (RlHjhtoncmR[i1] as ComboBox).DisplayMemberPath = "ozsp_id";
-                    (RlHjhtoncmR[i1] as ComboBox).SelectedValuePath = "ozsp_id";
+                    specControls5[i1] = new ComboBox();
+                    (specControls5[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
+                    (specControls5[i1] as ComboBox).DisplayMemberPath = "ozsp_id";
+                    (specControls5[i1] as ComboBox).SelectedValuePath = "ozsp_id";
                     if (dtOzonSpecVal.Rows.Count > 0)
                     {
-                        (RlHjhtoncmR[i1] as ComboBox).SelectedValue = dtOzonSpecVal.Rows[0]["value"];
+                        (specControls5[i1] as ComboBox).SelectedValue = dtOzonSpecVal.Rows[0]["value"];
                     }
-                    (RlHjhtoncmR[i1] as ComboBox).IsEditable = true;
-                    (RlHjhtoncmR[i1] as ComboBox).Width = 300;
-                    (RlHjhtoncmR[i1] as ComboBox).Height = 25;
-                    (RlHjhtoncmR[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    (RlHjhtoncmR[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    Puvjhejbseg[i1] = new Label();
-                    Puvjhejbseg[i1].Content = drs["ozsp_label"].ToString() + ((drs["ozsp_mandatory"].ToString() == "1") ? " * " : "");
-                    Puvjhejbseg[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    Puvjhejbseg[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    (specControls5[i1] as ComboBox).IsEditable = true;
+                    (specControls5[i1] as ComboBox).Width = 300;
+                    (specControls5[i1] as ComboBox).Height = 25;
+                    (specControls5[i1] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    (specControls5[i1] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels33[i1] = new Label();
+                    specLabels33[i1].Content = drs["ozsp_label"].ToString() + ((drs["ozsp_mandatory"].ToString() == "1") ? " * " : "");
+                    specLabels33[i1].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels33[i1].VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     // The spec description appears as a hover tooltip on the label instead of
                     // extra text in the form.
                     TextBlock tt = new TextBlock();
                     tt.Text = drs["ozsp_description"].ToString();
-                    Puvjhejbseg[i1].ToolTip = tt;
-                    Puvjhejbseg[i1].Width = 300;
-                    Puvjhejbseg[i1].Height = 25;
+                    specLabels33[i1].ToolTip = tt;
+                    specLabels33[i1].Width = 300;
+                    specLabels33[i1].Height = 25;
                     i1++;
                 }
                 int h = 0;
                 stac_ozon_spec.Children.Clear();
-                foreach (object o in RlHjhtoncmR)
+                foreach (object o in specControls5)
                 {
                     if (o != null)
                     {
-                        stac_ozon_spec.Children.Add(Puvjhejbseg[h]);
+                        stac_ozon_spec.Children.Add(specLabels33[h]);
                         if (o.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_ozon_spec.Children.Add(o as ComboBox);

@@ -65,7 +65,7 @@ namespace ixvivia
                 ));
             }
             catch (Exception ex){
-                Log.Record(Log.Types.hataKaydet, "", "", ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
             }
         }
 
@@ -124,7 +124,7 @@ namespace ixvivia
                 {
                     stac_n11_spec.Children.Add(labels[r]);
                     stac_n11_spec.Children.Add(myCombo);
-                    Log.Record(Log.Types.hataKaydet, "", "", r.ToString(), 0);
+                    Logging.LogHelper.writeLog(0, "", "", r.ToString(), 0);
                     r++;
                 }
             }
@@ -132,7 +132,7 @@ namespace ixvivia
             {
                 // On any failure the panel is left empty rather than half-built.
                 stac_n11_spec.Children.Clear();
-                Log.Record(Log.Types.hataKaydet, "", "", ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
             }
         }
 
@@ -205,14 +205,14 @@ namespace ixvivia
                     stac_n11_spec.Children.Add(labels[r]);
                     stac_n11_spec.Children.Add(myCombo);
 
-                    Log.Record(Log.Types.hataKaydet, "", "", r.ToString(), 0);
+                    Logging.LogHelper.writeLog(0, "", "", r.ToString(), 0);
                     r++;
                 }
             }
             catch (Exception ex)
             {
                 stac_n11_spec.Children.Clear();
-                Log.Record(Log.Types.hataKaydet, "", "", ex.ToString(), 0);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
             }
         }
 

@@ -32,15 +32,15 @@ namespace ixvivia {
                 // SelectedValue must be set before this runs; a null selection throws here and
                 // lands in the catch, which leaves the panel empty.
                 lang = rozetka_lang.SelectedValue.ToString();
-                lwLjhvrkY25 = amRfXaOSEbqOdVCyXdE.sqGgo6KOuN(categoryId);
+                specTable31 = amRfXaOSEbqOdVCyXdE.sqGgo6KOuN(categoryId);
                 // The control and label arrays are sized to the attribute row count and share
                 // index i, so label i always belongs to control i.
-                LqcjhaYUYo7 = new object[lwLjhvrkY25.Rows.Count];
-                ADTjh7vFlQp = new Label[lwLjhvrkY25.Rows.Count];
+                specControls6 = new object[specTable31.Rows.Count];
+                specLabels30 = new Label[specTable31.Rows.Count];
 
 
                 int i = 0;
-                foreach(DataRow row in lwLjhvrkY25.Rows) {
+                foreach(DataRow row in specTable31.Rows) {
 
                     // Saved values for this product and attribute; only the first row is used as
                     // the prefill, and an empty table leaves the control blank.
@@ -53,20 +53,20 @@ namespace ixvivia {
 
                         // A row that passes both type tests ends up with a TextBox, because the
                         // second test runs later and overwrites this slot.
-                        LqcjhaYUYo7[i] = new ComboBox();
-                        (LqcjhaYUYo7[i] as ComboBox).ItemsSource = values.DefaultView;
-                        (LqcjhaYUYo7[i] as ComboBox).DisplayMemberPath = lang+e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058378);
-                        (LqcjhaYUYo7[i] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707210);
+                        specControls6[i] = new ComboBox();
+                        (specControls6[i] as ComboBox).ItemsSource = values.DefaultView;
+                        (specControls6[i] as ComboBox).DisplayMemberPath = lang+e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058378);
+                        (specControls6[i] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707210);
                         // SelectedValue is matched against SelectedValuePath; if no option
                         // matches, the ComboBox shows no selection. IsEditable lets the user type
                         // a value that is not in the list.
                         if(specValues.Rows.Count > 0)
-                            (LqcjhaYUYo7[i] as ComboBox).SelectedValue = specValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584052782)];
-                        (LqcjhaYUYo7[i] as ComboBox).IsEditable = true;
-                        (LqcjhaYUYo7[i] as ComboBox).Width = 200;
-                        (LqcjhaYUYo7[i] as ComboBox).Height = 25;
-                        (LqcjhaYUYo7[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (LqcjhaYUYo7[i] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                            (specControls6[i] as ComboBox).SelectedValue = specValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584052782)];
+                        (specControls6[i] as ComboBox).IsEditable = true;
+                        (specControls6[i] as ComboBox).Width = 200;
+                        (specControls6[i] as ComboBox).Height = 25;
+                        (specControls6[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls6[i] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     // The second type test is a separate if, not else-if, so its result replaces
                     // whatever the first test stored at index i.
@@ -74,25 +74,25 @@ namespace ixvivia {
                         // The return value of this call is discarded; it runs only for its side
                         // effects before the TextBox is created.
                         amRfXaOSEbqOdVCyXdE.HC5Pd7C1b2(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065562)].ToString());
-                        LqcjhaYUYo7[i] = new TextBox();
+                        specControls6[i] = new TextBox();
                         if(specValues.Rows.Count > 0)
-                            (LqcjhaYUYo7[i] as TextBox).Text = specValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997365902)].ToString();
-                        (LqcjhaYUYo7[i] as TextBox).Width = 200;
-                        (LqcjhaYUYo7[i] as TextBox).Height = 25;
-                        (LqcjhaYUYo7[i] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (LqcjhaYUYo7[i] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                            (specControls6[i] as TextBox).Text = specValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997365902)].ToString();
+                        (specControls6[i] as TextBox).Width = 200;
+                        (specControls6[i] as TextBox).Height = 25;
+                        (specControls6[i] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls6[i] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
 
                     // A label is created for every row, including rows whose control stayed null;
                     // those labels are never added to the panel.
-                    ADTjh7vFlQp[i] = new Label();
+                    specLabels30[i] = new Label();
                     // The label text is the attribute name, plus a suffix when the flag column
                     // matches the compared value; otherwise nothing is appended.
-                    ADTjh7vFlQp[i].Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388280695)].ToString() + (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324963750)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476901094) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530985442) : "");
-                    ADTjh7vFlQp[i].HorizontalAlignment = HorizontalAlignment.Left;
-                    ADTjh7vFlQp[i].VerticalAlignment = VerticalAlignment.Top;
-                    ADTjh7vFlQp[i].Width = 200;
-                    ADTjh7vFlQp[i].Height = 25;
+                    specLabels30[i].Content = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388280695)].ToString() + (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324963750)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476901094) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530985442) : "");
+                    specLabels30[i].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels30[i].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels30[i].Width = 200;
+                    specLabels30[i].Height = 25;
                     // i advances once per row whether or not a control was created, which keeps
                     // both arrays aligned with the row order.
                     i++;
@@ -103,9 +103,9 @@ namespace ixvivia {
                 // Clearing first stops controls from a previous category from piling up when the
                 // selection changes.
                 stac_rozetka_spec.Children.Clear();
-                foreach(object def in LqcjhaYUYo7) {
+                foreach(object def in specControls6) {
                     if(def != null) {
-                        stac_rozetka_spec.Children.Add((ADTjh7vFlQp[s]));
+                        stac_rozetka_spec.Children.Add((specLabels30[s]));
                         // Controls are matched by their runtime type name, so each one is added
                         // only if its name equals one of the two compared strings.
                         if(def.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822616386))

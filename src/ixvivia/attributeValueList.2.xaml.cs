@@ -25,11 +25,11 @@ namespace ixvivia
         {
             // The sort order is passed as raw text with no check, and an empty name is not
             // rejected here.
-            DatabaseHelper.attributevaluecreate(new Hashtable()
+            attributeData.attributevaluecreate(new Hashtable()
             {
                 { "sort_order", sort_order.Text},
                 { "attribute_id", attribute_id},
-                { "laberl", attribute_name.Text}
+                { "label", attribute_name.Text}
             });
             refresh();
         }
@@ -43,7 +43,7 @@ namespace ixvivia
         void refresh() {
             // The whole list is reloaded from the database, so inline edits in progress and the
             // selection are dropped.
-            attribute_list.ItemsSource = DatabaseHelper.getAttributeValues(attribute_id).DefaultView;
+            attribute_list.ItemsSource = attributeData.getAttributeValues(attribute_id).DefaultView;
         }
 
         private void attribute_delete_Click(object sender, RoutedEventArgs e)
@@ -61,7 +61,7 @@ namespace ixvivia
                     MessageBox.Show("Bu Özelliğin Stokları Var Silemezsiniz!");
                     continue;
                 }
-                DatabaseHelper.attributevaluedelete(genel.longConvert(d["id"].ToString()));
+                attributeData.attributevaluedelete(genel.longConvert(d["id"].ToString()));
             }
             refresh();
 
@@ -76,7 +76,7 @@ namespace ixvivia
 
                 DataRowView d = e.Row.Item as DataRowView;
                 long id = genel.longConvert(d["id"].ToString());
-                DatabaseHelper.attributevalueupdate(new Hashtable()
+                attributeData.attributevalueupdate(new Hashtable()
             {
 				{"label",d["label"].ToString()},
 				{"sort_order",d["sort_order"].ToString()},

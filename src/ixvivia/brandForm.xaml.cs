@@ -73,9 +73,33 @@ namespace ixvivia
                 Hashtable ht = new Hashtable();
                 ht["name"] = textBox1.Text;
                 ht["id"] = id;
-                HttpWebRequest.executeMethod(url, ht);
+                executeMethod(url, ht);
             }
             Close();
+        }
+
+        /// <summary>
+        /// Posts the keys of ht as form fields to url. The brand is already saved, so a failed
+        /// post is only logged.
+        /// </summary>
+        static void executeMethod(string url, Hashtable ht)
+        {
+            try
+            {
+                System.Collections.Specialized.NameValueCollection values = new System.Collections.Specialized.NameValueCollection();
+                foreach (DictionaryEntry entry in ht)
+                {
+                    values[entry.Key.ToString()] = entry.Value == null ? "" : entry.Value.ToString();
+                }
+                using (System.Net.WebClient client = new System.Net.WebClient())
+                {
+                    client.UploadValues(url, "POST", values);
+                }
+            }
+            catch (System.Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+            }
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)

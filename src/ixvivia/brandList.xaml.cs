@@ -52,125 +52,125 @@ namespace ixvivia
 
         public void load_page_data()
         {
-            if (dataLayer.dbOperations.settings["TRENDYOL"].ToString() == "1"
-                || dataLayer.dbOperations.settings["TRENDYOLGO"].ToString() == "1"
-                || dataLayer.dbOperations.settings["FLO"].ToString() == "1"
-                || dataLayer.dbOperations.settings["EANSHIP-FLO"].ToString() == "1"
-                || dataLayer.dbOperations.settings["MODANISA"].ToString() == "1"
-                || dataLayer.dbOperations.settings["NEEDION"].ToString() == "1"
-                || dataLayer.dbOperations.settings["PAZARAMA"].ToString() == "1"
-                || dataLayer.dbOperations.settings["BISIFIRAT"].ToString() == "1"
-                || dataLayer.dbOperations.settings["VODAFONEMALL"].ToString() == "1"
-                || dataLayer.dbOperations.settings["IYIFIYAT"].ToString() == "1"
-                || dataLayer.dbOperations.settings["NEVADE"].ToString() == "1"
-                || dataLayer.dbOperations.settings["YAPISEPETI"].ToString() == "1"
-                || dataLayer.dbOperations.settings["ETOLYE"].ToString() == "1"
-                || dataLayer.dbOperations.settings["ZALRATRA"].ToString() == "1"
-                || dataLayer.dbOperations.settings["TELVAREL"].ToString() == "1"
-                || dataLayer.dbOperations.settings["MEDIAMARKT"].ToString() == "1"
-                || dataLayer.dbOperations.settings["HOPIHOP"].ToString() == "1"
-                || dataLayer.dbOperations.settings["BEYMEN"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TRENDYOL"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TRENDYOLGO"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["FLO"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EANSHIP-FLO"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["MODANISA"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["NEEDION"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PAZARAMA"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["BISIFIRAT"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["VODAFONEMALL"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["IYIFIYAT"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["NEVADE"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["YAPISEPETI"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ETOLYE"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ZALRATRA"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TELVAREL"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["MEDIAMARKT"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["HOPIHOP"].ToString() == "1"
+                || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["BEYMEN"].ToString() == "1")
             {
                 col_marketplace.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["TRENDYOL"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TRENDYOL"].ToString() == "1")
             {
                 col_trendyol.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_trendyol_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["TRENDYOLGO"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TRENDYOLGO"].ToString() == "1")
             {
                 col_trendyolgo.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_trendyolgo_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["FLO"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["FLO"].ToString() == "1")
             {
                 col_flo.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_flo_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["EANSHIP-FLO"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EANSHIP-FLO"].ToString() == "1")
             {
                 col_eanship.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_eanship_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["MODANISA"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["MODANISA"].ToString() == "1")
             {
                 col_modanisa.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_modanisa_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["NEEDION"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["NEEDION"].ToString() == "1")
             {
                 col_needion.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_needion_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["PAZARAMA"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PAZARAMA"].ToString() == "1")
             {
                 col_pazarama.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_pazarama_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["BISIFIRAT"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["BISIFIRAT"].ToString() == "1")
             {
                 col_bisifirat.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_bisifirat_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["VODAFONEMALL"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["VODAFONEMALL"].ToString() == "1")
             {
                 col_vodafonemall.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_vodafonemall_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["IYIFIYAT"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["IYIFIYAT"].ToString() == "1")
             {
                 col_iyifiyat.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_iyifiyat_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["NEVADE"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["NEVADE"].ToString() == "1")
             {
                 col_nevade.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_nevade_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["YAPISEPETI"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["YAPISEPETI"].ToString() == "1")
             {
                 col_yapisepeti.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_yapisepeti_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
 
-            if (dataLayer.dbOperations.settings["ETOLYE"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ETOLYE"].ToString() == "1")
             {
                 col_etolye.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_etolye_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["ZALRATRA"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ZALRATRA"].ToString() == "1")
             {
                 col_zalratra.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_zalratra_brand_map.Visibility = genel.GorunurlukDonustur("1");
 
             }
-            if (dataLayer.dbOperations.settings["TELVAREL"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["TELVAREL"].ToString() == "1")
             {
                 col_telvarel.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["MEDIAMARKT"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["MEDIAMARKT"].ToString() == "1")
             {
                 col_mediamarkt.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["PAZARAMA"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PAZARAMA"].ToString() == "1")
             {
                 col_pazarama_code.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["IDEFIX"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["IDEFIX"].ToString() == "1")
             {
                 col_idefix_code.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["HOPIHOP"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["HOPIHOP"].ToString() == "1")
             {
                 col_hopihop.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["BEYMEN"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["BEYMEN"].ToString() == "1")
             {
                 col_beymen.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_beymen_brand_map.Visibility = genel.GorunurlukDonustur("1");
             }
-            if (dataLayer.dbOperations.settings["SUMKA"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["SUMKA"].ToString() == "1")
             {
                 col_sumka.Visibility = genel.GorunurlukDonustur("1");
                 dataGrid1_sumka_brand_map.Visibility = genel.GorunurlukDonustur("1");
@@ -231,7 +231,7 @@ namespace ixvivia
             else
             {
 
-                ds = dataLayer.dbOperations.getBrands();
+                ds = brand2.getBrands();
             }
 
             dataGrid1.ItemsSource = ds.DefaultView;
@@ -244,7 +244,7 @@ namespace ixvivia
                 MessageBox.Show("Yetkiniz Yok !!");
                 return;
             }
-            dataLayer.dbOperations.processBrands();
+            brand2.processBrands();
         }
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
@@ -268,7 +268,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    dataLayer.dbOperations.deleteBrand(genel.longConvert(item["Id"].ToString()));
+                    brand2.deleteBrand(genel.longConvert(item["Id"].ToString()));
 
 
                 }
@@ -353,7 +353,7 @@ namespace ixvivia
 
 
 
-                dataLayer.dbOperations.updateBrand(hashtable, genel.longConvert(valuea["Id"].ToString()));
+                brand2.updateBrand(hashtable, genel.longConvert(valuea["Id"].ToString()));
 
             };
 
@@ -612,7 +612,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = tutorialLayer.youtubeTutorials.getList("select * from youtube_tutorials where youtube_tutorials.youtube_page ='Markalar' ORDER BY sira   asc");
+            youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from youtube_tutorials where youtube_tutorials.youtube_page ='Markalar' ORDER BY sira   asc", new Hashtable()).DefaultView;
         }
 
         private void Hyperlink_Click(object sender, RoutedEventArgs e)

@@ -7,7 +7,7 @@ namespace ixvivia
 	/// <summary>
 	/// category.xaml etkileşim mantığı
 	/// </summary>
-	public partial class categoryForm : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class categoryForm : Window
 	{
 
 	}

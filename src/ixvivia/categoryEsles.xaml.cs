@@ -22,6 +22,13 @@ namespace ixvivia
         private DataTable dt_q = new DataTable();
         long data_store_id_not = 0;
         string id = "";
+        /// <summary>
+        /// Turns the Base64 text of an address part or a JSON key back into its UTF-8 text.
+        /// </summary>
+        static string Base64Decode(string base64)
+        {
+            return Encoding.UTF8.GetString(Convert.FromBase64String(base64));
+        }
         public categoryEsles()
         {
 

@@ -19,40 +19,40 @@ namespace ixvivia
             try
             {
                 if (!n11pro.enable) return false;
-                leVjhjVBauW = dbOperations.getN11ProCategorySpecs(categoryId);
-                jiOjxwOgRjc = new TextBox[leVjhjVBauW.Rows.Count];
-                nw8jx04rVN1 = new Label[leVjhjVBauW.Rows.Count];
+                specTable8 = dbOperations.getN11ProCategorySpecs(categoryId);
+                specTextBoxes1 = new TextBox[specTable8.Rows.Count];
+                specLabels7 = new Label[specTable8.Rows.Count];
                 int j = 0;
                 int i;
-                foreach (DataRow row3 in leVjhjVBauW.Rows)
+                foreach (DataRow row3 in specTable8.Rows)
                 {
                     // Looks up this product's saved value for the attribute so the box opens
                     // pre-filled.
                     DataTable dataTable4 = dbOperations.getProductSpecs(id, row3["attributeId"].ToString());
-                    jiOjxwOgRjc[j] = new TextBox();
+                    specTextBoxes1[j] = new TextBox();
                     if (dataTable4.Rows.Count > 0 && dataTable4.Rows[0]["attributeName"] != "")
                     {
-                        jiOjxwOgRjc[j].Text = dataTable4.Rows[0]["attributeName"].ToString();
+                        specTextBoxes1[j].Text = dataTable4.Rows[0]["attributeName"].ToString();
                     }
-                    jiOjxwOgRjc[j].Width = 200;
-                    jiOjxwOgRjc[j].Height = 23;
-                    jiOjxwOgRjc[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    jiOjxwOgRjc[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    nw8jx04rVN1[j] = new Label();
-                    nw8jx04rVN1[j].Content = row3["attributeName"]?.ToString() + (((row3["mandatory"].ToString() == "false") ? "" : ""));
-                    nw8jx04rVN1[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    nw8jx04rVN1[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    nw8jx04rVN1[j].Width = 200;
-                    nw8jx04rVN1[j].Height = 27;
+                    specTextBoxes1[j].Width = 200;
+                    specTextBoxes1[j].Height = 23;
+                    specTextBoxes1[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specTextBoxes1[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels7[j] = new Label();
+                    specLabels7[j].Content = row3["attributeName"]?.ToString() + (((row3["mandatory"].ToString() == "false") ? "" : ""));
+                    specLabels7[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels7[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels7[j].Width = 200;
+                    specLabels7[j].Height = 27;
                     j++;
                 }
                 i = 0;
                 n11pro_spec_stack.Children.Clear();
                 // Labels are stacked above their text boxes in the same order as the attribute
                 // rows.
-                foreach (TextBox textBox in jiOjxwOgRjc)
+                foreach (TextBox textBox in specTextBoxes1)
                 {
-                    n11pro_spec_stack.Children.Add((UIElement)nw8jx04rVN1[i]);
+                    n11pro_spec_stack.Children.Add((UIElement)specLabels7[i]);
                     n11pro_spec_stack.Children.Add((UIElement)textBox);
                     i++;
                 }
@@ -78,27 +78,27 @@ namespace ixvivia
                 {
                     return;
                 }
-                xDvjxJChWlG = dbOperations.getCategorySpecs(categoryId);
-                MUTjxGqXDxh = new object[xDvjxJChWlG.Rows.Count];
-                d1OjxHPpGqH = new Label[xDvjxJChWlG.Rows.Count];
+                specTable2 = dbOperations.getCategorySpecs(categoryId);
+                specControls2 = new object[specTable2.Rows.Count];
+                specLabels8 = new Label[specTable2.Rows.Count];
                 int j = 0;
                 int i;
-                foreach (DataRow row in xDvjxJChWlG.Rows)
+                foreach (DataRow row in specTable2.Rows)
                 {
                     // Rows marked as variants get a free-text box. All other rows get an editable,
                     // searchable drop-down of allowed values.
                     if (row["varantMi"].ToString() == "true")
                     {
                         DataTable dataTable = dbOperations.geteListVariants(id, row["attributeId"].ToString());
-                        MUTjxGqXDxh[j] = new TextBox();
+                        specControls2[j] = new TextBox();
                         if (dataTable.Rows.Count > 0)
                         {
-                            (MUTjxGqXDxh[j] as TextBox).Text = dataTable.Rows[0]["veri"].ToString();
+                            (specControls2[j] as TextBox).Text = dataTable.Rows[0]["veri"].ToString();
                         }
-                        (MUTjxGqXDxh[j] as TextBox).Width = 200;
-                        (MUTjxGqXDxh[j] as TextBox).Height = 25;
-                        (MUTjxGqXDxh[j] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (MUTjxGqXDxh[j] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls2[j] as TextBox).Width = 200;
+                        (specControls2[j] as TextBox).Height = 25;
+                        (specControls2[j] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls2[j] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     else
                     {
@@ -108,43 +108,43 @@ namespace ixvivia
                         {
                             text = dataTable2.Rows[0]["veri"].ToString();
                         }
-                        MUTjxGqXDxh[j] = new ComboBox();
-                        (MUTjxGqXDxh[j] as ComboBox).ItemsSource = dbOperations.getVariantCategorySpecValue(categoryId.ToString(), row["attributeId"].ToString(), text, 1000).DefaultView;
-                        (MUTjxGqXDxh[j] as ComboBox).IsTextSearchEnabled = false;
-                        (MUTjxGqXDxh[j] as ComboBox).DataContext = row["attributeId"].ToString();
-                        (MUTjxGqXDxh[j] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(trendyolSpec_TextChanged));
-                        (MUTjxGqXDxh[j] as ComboBox).DisplayMemberPath = "name";
-                        (MUTjxGqXDxh[j] as ComboBox).SelectedValuePath = "id";
+                        specControls2[j] = new ComboBox();
+                        (specControls2[j] as ComboBox).ItemsSource = dbOperations.getVariantCategorySpecValue(categoryId.ToString(), row["attributeId"].ToString(), text, 1000).DefaultView;
+                        (specControls2[j] as ComboBox).IsTextSearchEnabled = false;
+                        (specControls2[j] as ComboBox).DataContext = row["attributeId"].ToString();
+                        (specControls2[j] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(trendyolSpec_TextChanged));
+                        (specControls2[j] as ComboBox).DisplayMemberPath = "name";
+                        (specControls2[j] as ComboBox).SelectedValuePath = "id";
                         // Pre-selection matches the saved value against the "id" column, because
                         // SelectedValuePath is "id". A saved value with no matching id leaves
                         // nothing selected.
                         if (dataTable2.Rows.Count > 0 && dataTable2.Rows[0]["veri"].ToString() != "")
                         {
-                            (MUTjxGqXDxh[j] as ComboBox).SelectedValue = dataTable2.Rows[0]["veri"];
+                            (specControls2[j] as ComboBox).SelectedValue = dataTable2.Rows[0]["veri"];
                         }
-                        (MUTjxGqXDxh[j] as ComboBox).IsEditable = true;
-                        (MUTjxGqXDxh[j] as ComboBox).Width = 200;
-                        (MUTjxGqXDxh[j] as ComboBox).Height = 23;
-                        (MUTjxGqXDxh[j] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (MUTjxGqXDxh[j] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls2[j] as ComboBox).IsEditable = true;
+                        (specControls2[j] as ComboBox).Width = 200;
+                        (specControls2[j] as ComboBox).Height = 23;
+                        (specControls2[j] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls2[j] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
-                    d1OjxHPpGqH[j] = new Label();
-                    d1OjxHPpGqH[j].Content = row["attributeName"]?.ToString() + ((row["varantMi"].ToString() == "true") ? ((row["slicerMi"].ToString() == "true") ? "" : "") : "");
-                    d1OjxHPpGqH[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    d1OjxHPpGqH[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    d1OjxHPpGqH[j].Width = 470;
-                    d1OjxHPpGqH[j].Height = 27;
+                    specLabels8[j] = new Label();
+                    specLabels8[j].Content = row["attributeName"]?.ToString() + ((row["varantMi"].ToString() == "true") ? ((row["slicerMi"].ToString() == "true") ? "" : "") : "");
+                    specLabels8[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels8[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels8[j].Width = 470;
+                    specLabels8[j].Height = 27;
                     j++;
                 }
                 i = 0;
                 stac_trendyol_spec.Children.Clear();
                 // Labels and inputs share the same index, so each label is added directly before
                 // its input and every pair stays together in the panel.
-                foreach (object obj in MUTjxGqXDxh)
+                foreach (object obj in specControls2)
                 {
                     if (obj != null)
                     {
-                        stac_trendyol_spec.Children.Add((UIElement)d1OjxHPpGqH[i]);
+                        stac_trendyol_spec.Children.Add((UIElement)specLabels8[i]);
                         if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_trendyol_spec.Children.Add((UIElement)(ComboBox)obj);
@@ -192,19 +192,19 @@ namespace ixvivia
             // The full value list is fetched only when the user types into a different attribute's
             // box than last time. Later keystrokes in the same box only re-filter the cached view,
             // so the database is hit once per attribute switch and not once per character.
-            if (I79jxMaruFw != dataContext.ToString())
+            if (categoryText1 != dataContext.ToString())
             {
-                I79jxMaruFw = dataContext.ToString();
+                categoryText1 = dataContext.ToString();
                 // The category passed here is the text of the Trendyol category field, not the
                 // categoryId the boxes were built from.
                 DataTable dataTable2 = dbOperations.getAllVariantCategorySpecValues(trendyol_category.Text, dataContext.ToString());
-                bDGjx4x4o7H = dataTable2.DefaultView;
-                bDGjx4x4o7H.Sort = "name ASC";
+                categoryView1 = dataTable2.DefaultView;
+                categoryView1.Sort = "name ASC";
                 // The filter is a substring match on "name". Single quotes in the typed text are
                 // doubled so that a value such as O'Neil stays inside the quoted literal of the
                 // RowFilter expression.
-                bDGjx4x4o7H.RowFilter = string.Format("name  like '%" + comboBox.Text.Replace("'", "''") + "%'");
-                dataTable = bDGjx4x4o7H.ToTable();
+                categoryView1.RowFilter = string.Format("name  like '%" + comboBox.Text.Replace("'", "''") + "%'");
+                dataTable = categoryView1.ToTable();
                 // At most 100 matches go into the drop-down. For example, 350 matches are cut to
                 // the first 100 in sorted order, and the loop then ends because the count is no
                 // longer above 100.
@@ -217,10 +217,10 @@ namespace ixvivia
             }
             // This reuses the view cached for the current attribute. When that attribute returned
             // no values, the list shown stays as it was.
-            if (bDGjx4x4o7H.Count > 0)
+            if (categoryView1.Count > 0)
             {
-                bDGjx4x4o7H.RowFilter = string.Format("name  like '%" + comboBox.Text.Replace("'", "''") + "%'");
-                dataTable = bDGjx4x4o7H.ToTable();
+                categoryView1.RowFilter = string.Format("name  like '%" + comboBox.Text.Replace("'", "''") + "%'");
+                dataTable = categoryView1.ToTable();
                 while (dataTable.Rows.Count > 100)
                 {
                     dataTable = Enumerable.Take(Enumerable.Skip(dataTable.AsEnumerable(), 0), 100).CopyToDataTable();
@@ -236,54 +236,54 @@ namespace ixvivia
         {
             try
             {
-                BPyjo8bEGAd = dbOperations.getEsSpecs(categoryId);
-                pW7joFqvfaB = new object[BPyjo8bEGAd.Rows.Count];
-                fFdjoEexJUV = new Label[BPyjo8bEGAd.Rows.Count];
+                specTable10 = dbOperations.getEsSpecs(categoryId);
+                specControls18 = new object[specTable10.Rows.Count];
+                specLabels9 = new Label[specTable10.Rows.Count];
                 int j = 0;
                 int i;
-                foreach (DataRow row3 in BPyjo8bEGAd.Rows)
+                foreach (DataRow row3 in specTable10.Rows)
                 {
                     DataTable dataTable4 = dbOperations.getEsSpecsName(id, row3["attributeid"].ToString(), row3["attributename"].ToString());
-                    pW7joFqvfaB[j] = new ComboBox();
+                    specControls18[j] = new ComboBox();
                     string text = "";
                     if (dataTable4.Rows.Count != 0)
                     {
                         text = dataTable4.Rows[0]["value"].ToString();
                     }
-                    ((ComboBox)pW7joFqvfaB[j]).ItemsSource = dbOperations.getEsCategorySpecValues(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
-                    ((ComboBox)pW7joFqvfaB[j]).IsTextSearchEnabled = false;
-                    ((ComboBox)pW7joFqvfaB[j]).DataContext = row3["attributeid"].ToString();
-                    ((ComboBox)pW7joFqvfaB[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(fExj4uXTF2q));
-                    ((ComboBox)pW7joFqvfaB[j]).DisplayMemberPath = "value";
-                    ((ComboBox)pW7joFqvfaB[j]).SelectedValuePath = "valueid";
+                    ((ComboBox)specControls18[j]).ItemsSource = dbOperations.getEsCategorySpecValues(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls18[j]).IsTextSearchEnabled = false;
+                    ((ComboBox)specControls18[j]).DataContext = row3["attributeid"].ToString();
+                    ((ComboBox)specControls18[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(fExj4uXTF2q));
+                    ((ComboBox)specControls18[j]).DisplayMemberPath = "value";
+                    ((ComboBox)specControls18[j]).SelectedValuePath = "valueid";
                     // The saved text is matched against "valueid", because SelectedValuePath is
                     // "valueid". Nothing is selected when the text is not one of the ids.
                     if (dataTable4.Rows.Count > 0 && dataTable4.Rows[0]["value"] != "")
                     {
-                        ((ComboBox)pW7joFqvfaB[j]).SelectedValue = dataTable4.Rows[0]["value"];
+                        ((ComboBox)specControls18[j]).SelectedValue = dataTable4.Rows[0]["value"];
                     }
-                    ((ComboBox)pW7joFqvfaB[j]).IsEditable = true;
-                    ((ComboBox)pW7joFqvfaB[j]).Width = 200;
-                    ((ComboBox)pW7joFqvfaB[j]).Height = 23;
-                    ((ComboBox)pW7joFqvfaB[j]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)pW7joFqvfaB[j]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    fFdjoEexJUV[j] = new Label();
-                    fFdjoEexJUV[j].Content = row3["attributename"];
-                    fFdjoEexJUV[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    fFdjoEexJUV[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    fFdjoEexJUV[j].Width = 350;
-                    fFdjoEexJUV[j].Height = 27;
+                    ((ComboBox)specControls18[j]).IsEditable = true;
+                    ((ComboBox)specControls18[j]).Width = 200;
+                    ((ComboBox)specControls18[j]).Height = 23;
+                    ((ComboBox)specControls18[j]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)specControls18[j]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels9[j] = new Label();
+                    specLabels9[j].Content = row3["attributename"];
+                    specLabels9[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels9[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels9[j].Width = 350;
+                    specLabels9[j].Height = 27;
                     j++;
                 }
                 i = 0;
                 stac_narwoo_spec.Children.Clear();
                 // The label index is advanced only for non-null controls. Every slot is filled in
                 // the loop above, so labels and inputs stay aligned.
-                foreach (object obj in pW7joFqvfaB)
+                foreach (object obj in specControls18)
                 {
                     if (obj != null)
                     {
-                        stac_narwoo_spec.Children.Add((UIElement)fFdjoEexJUV[i]);
+                        stac_narwoo_spec.Children.Add((UIElement)specLabels9[i]);
                         if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_narwoo_spec.Children.Add((UIElement)(ComboBox)obj);
@@ -313,57 +313,57 @@ namespace ixvivia
                 {
                     return;
                 }
-                GDZjh4n5yyK = dbOperations.getAliniyorSpecs(categoryId);
-                K0njhnMPuDi = new object[GDZjh4n5yyK.Rows.Count];
-                AghjhRbF7fA = new Label[GDZjh4n5yyK.Rows.Count];
+                specTable11 = dbOperations.getAliniyorSpecs(categoryId);
+                specControls14 = new object[specTable11.Rows.Count];
+                specLabels10 = new Label[specTable11.Rows.Count];
                 int j = 0;
                 int i;
-                foreach (DataRow row in GDZjh4n5yyK.Rows)
+                foreach (DataRow row in specTable11.Rows)
                 {
                     // The saved product value is found by spec id and spec name together.
                     DataTable dataTable = dbOperations.getProductSpecsAliniyor(id, row["specid"].ToString(), row["alniSpecName"].ToString());
-                    K0njhnMPuDi[j] = new ComboBox();
+                    specControls14[j] = new ComboBox();
                     string text = "";
                     if (dataTable.Rows.Count != 0)
                     {
                         text = dataTable.Rows[0]["alniSpecValue"].ToString();
                     }
-                    ((ComboBox)K0njhnMPuDi[j]).ItemsSource = dbOperations.getAliniyorCategorySpecValues(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
-                    ((ComboBox)K0njhnMPuDi[j]).IsTextSearchEnabled = false;
-                    ((ComboBox)K0njhnMPuDi[j]).DataContext = row["specid"].ToString();
-                    ((ComboBox)K0njhnMPuDi[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(BYLj479Qfo8));
-                    ((ComboBox)K0njhnMPuDi[j]).DisplayMemberPath = "value";
-                    ((ComboBox)K0njhnMPuDi[j]).SelectedValuePath = "valueid";
+                    ((ComboBox)specControls14[j]).ItemsSource = dbOperations.getAliniyorCategorySpecValues(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls14[j]).IsTextSearchEnabled = false;
+                    ((ComboBox)specControls14[j]).DataContext = row["specid"].ToString();
+                    ((ComboBox)specControls14[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(BYLj479Qfo8));
+                    ((ComboBox)specControls14[j]).DisplayMemberPath = "value";
+                    ((ComboBox)specControls14[j]).SelectedValuePath = "valueid";
                     // Pre-selection is made only for a non-empty saved value, compared against the
                     // "valueid" column.
                     if (dataTable.Rows.Count > 0 && dataTable.Rows[0]["alniSpecValue"].ToString() != "")
                     {
-                        ((ComboBox)K0njhnMPuDi[j]).SelectedValue = dataTable.Rows[0]["alniSpecValue"];
+                        ((ComboBox)specControls14[j]).SelectedValue = dataTable.Rows[0]["alniSpecValue"];
                     }
-                    ((ComboBox)K0njhnMPuDi[j]).IsEditable = true;
-                    ((ComboBox)K0njhnMPuDi[j]).Width = 200;
-                    ((ComboBox)K0njhnMPuDi[j]).Height = 23;
-                    ((ComboBox)K0njhnMPuDi[j]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)K0njhnMPuDi[j]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    AghjhRbF7fA[j] = new Label();
+                    ((ComboBox)specControls14[j]).IsEditable = true;
+                    ((ComboBox)specControls14[j]).Width = 200;
+                    ((ComboBox)specControls14[j]).Height = 23;
+                    ((ComboBox)specControls14[j]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)specControls14[j]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels10[j] = new Label();
                     // Mandatory attributes are marked with a trailing asterisk after the group
                     // name.
-                    AghjhRbF7fA[j].Content = row["groupName"]?.ToString() + ((row["mandatory"].ToString() == "true") ? " *" : "");
-                    AghjhRbF7fA[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    AghjhRbF7fA[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    AghjhRbF7fA[j].Width = 350;
-                    AghjhRbF7fA[j].Height = 27;
+                    specLabels10[j].Content = row["groupName"]?.ToString() + ((row["mandatory"].ToString() == "true") ? " *" : "");
+                    specLabels10[j].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels10[j].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels10[j].Width = 350;
+                    specLabels10[j].Height = 27;
                     j++;
                 }
                 i = 0;
                 // The previous category's controls are removed before the new ones are added, so
                 // switching categories does not stack the old lists under the new ones.
                 stac_aliniyor_spec.Children.Clear();
-                foreach (object obj in K0njhnMPuDi)
+                foreach (object obj in specControls14)
                 {
                     if (obj != null)
                     {
-                        stac_aliniyor_spec.Children.Add((UIElement)AghjhRbF7fA[i]);
+                        stac_aliniyor_spec.Children.Add((UIElement)specLabels10[i]);
                         if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_aliniyor_spec.Children.Add((UIElement)(ComboBox)obj);

@@ -20,13 +20,13 @@ namespace ixvivia
         {
             try
             {
-                dM0jo2aqVIQ = objpatform.getCategorySpecs(id);
+                specTable12 = objpatform.getCategorySpecs(id);
                 // The control and label arrays are sized to the row count and filled at the same
                 // index, so a control and its label always share a position.
-                KKljobcXGvr = new object[dM0jo2aqVIQ.Rows.Count];
-                YSfjopmrXTo = new Label[dM0jo2aqVIQ.Rows.Count];
+                specControls11 = new object[specTable12.Rows.Count];
+                specLabels11 = new Label[specTable12.Rows.Count];
                 int i = 0;
-                foreach (DataRow dr in dM0jo2aqVIQ.Rows)
+                foreach (DataRow dr in specTable12.Rows)
                 {
                     #region Type-Values
                     // Any Type other than "Multiple", including an empty or missing one, becomes a
@@ -34,22 +34,22 @@ namespace ixvivia
                     if (dr["Type"].ToString() != "Multiple")
                     {
                         DataTable dtSepciValue = objpatform.getCategorySpecValues(this.id, dr["Variant_ID"].ToString());
-                        KKljobcXGvr[i] = new TextBox();
+                        specControls11[i] = new TextBox();
                         if (dtSepciValue.Rows.Count > 0)
                         {
-                            ((TextBox)KKljobcXGvr[i]).Text = dtSepciValue.Rows[0]["VariantValue"].ToString();
+                            ((TextBox)specControls11[i]).Text = dtSepciValue.Rows[0]["VariantValue"].ToString();
                         }
-                        ((TextBox)(KKljobcXGvr[i])).Width = 200;
-                        ((TextBox)(KKljobcXGvr[i])).Height = 25;
-                        ((TextBox)(KKljobcXGvr[i])).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((TextBox)(KKljobcXGvr[i])).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((TextBox)(specControls11[i])).Width = 200;
+                        ((TextBox)(specControls11[i])).Height = 25;
+                        ((TextBox)(specControls11[i])).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((TextBox)(specControls11[i])).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     else
                     {
                         // A multi-choice attribute is looked up by both the attribute id and the
                         // saved value id, unlike the text path, which uses only the attribute id.
                         DataTable dtSepciValue = objpatform.getCategorySpecValuesId(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
-                        KKljobcXGvr[i] = new ComboBox();
+                        specControls11[i] = new ComboBox();
 
                         // Stays empty when nothing is saved, so the option query below runs with
                         // an empty filter.
@@ -58,12 +58,12 @@ namespace ixvivia
                         {
                             value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                         }
-                        ((ComboBox)KKljobcXGvr[i]).ItemsSource = objpatform.getCategoryVariantValueAll(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
-                        ((ComboBox)KKljobcXGvr[i]).IsTextSearchEnabled = false;
-                        ((ComboBox)KKljobcXGvr[i]).DataContext = dr["Variant_ID"].ToString();
-                        ((ComboBox)KKljobcXGvr[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocpl));
-                        ((ComboBox)KKljobcXGvr[i]).DisplayMemberPath = "Variant_ID";
-                        ((ComboBox)KKljobcXGvr[i]).SelectedValuePath = "Variant_ID";
+                        ((ComboBox)specControls11[i]).ItemsSource = objpatform.getCategoryVariantValueAll(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)specControls11[i]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls11[i]).DataContext = dr["Variant_ID"].ToString();
+                        ((ComboBox)specControls11[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocpl));
+                        ((ComboBox)specControls11[i]).DisplayMemberPath = "Variant_ID";
+                        ((ComboBox)specControls11[i]).SelectedValuePath = "Variant_ID";
                         if (dtSepciValue.Rows.Count > 0)
                         {
                             // Compares by reference because the cell is typed as object, so this
@@ -71,30 +71,30 @@ namespace ixvivia
                             // assigned.
                             if (dtSepciValue.Rows[0]["VariantValue"] != "")
                             {
-                                ((ComboBox)KKljobcXGvr[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
+                                ((ComboBox)specControls11[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
                             }
                         }
 
 
-                        ((ComboBox)KKljobcXGvr[i]).IsEditable = true;
-                        ((ComboBox)KKljobcXGvr[i]).Width = 200;
-                        ((ComboBox)KKljobcXGvr[i]).Height = 23;
-                        ((ComboBox)KKljobcXGvr[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)KKljobcXGvr[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)specControls11[i]).IsEditable = true;
+                        ((ComboBox)specControls11[i]).Width = 200;
+                        ((ComboBox)specControls11[i]).Height = 23;
+                        ((ComboBox)specControls11[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)specControls11[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     #endregion
                     #region lblVariant
 
-                    YSfjopmrXTo[i] = new Label();
+                    specLabels11[i] = new Label();
 
                     // This label text comes from the spec row's VariantValue column, while the
                     // other marketplaces use Variant_ID. A required attribute gets " *" only when
                     // the column reads exactly "True".
-                    YSfjopmrXTo[i].Content = (dr["VariantValue"]?.ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
-                    YSfjopmrXTo[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    YSfjopmrXTo[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    YSfjopmrXTo[i].Width = 350;
-                    YSfjopmrXTo[i].Height = 27;
+                    specLabels11[i].Content = (dr["VariantValue"]?.ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
+                    specLabels11[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels11[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels11[i].Width = 350;
+                    specLabels11[i].Height = 27;
                     i++;
 
                     #endregion
@@ -103,20 +103,20 @@ namespace ixvivia
                 // while no null gap comes first; here every slot is filled.
                 int j = 0;
                 stac_bisifirat_spec.Children.Clear();
-                foreach (var ar in KKljobcXGvr)
+                foreach (var ar in specControls11)
                 {
                     if (ar != null)
                     {
-                        stac_bisifirat_spec.Children.Add(YSfjopmrXTo[j]);
+                        stac_bisifirat_spec.Children.Add(specLabels11[j]);
                         // Only ComboBox and TextBox are placed; a control of any other type is
                         // skipped but still advances j.
                         if (ar.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
-                            stac_bisifirat_spec.Children.Add(((ComboBox)(KKljobcXGvr[j])));
+                            stac_bisifirat_spec.Children.Add(((ComboBox)(specControls11[j])));
                         }
                         if (ar.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
-                            stac_bisifirat_spec.Children.Add(((TextBox)(KKljobcXGvr[j])));
+                            stac_bisifirat_spec.Children.Add(((TextBox)(specControls11[j])));
                         }
                         j++;
                     }
@@ -138,74 +138,74 @@ namespace ixvivia
         {
             try
             {
-                wGrjoCu2DOU = objpatform.getCategorySpecsPazarama(categoryid);
-                oWJjocNHf5Z = new object[wGrjoCu2DOU.Rows.Count];
-                vfOjo5AXJrS = new Label[wGrjoCu2DOU.Rows.Count];
+                specTable13 = objpatform.getCategorySpecsPazarama(categoryid);
+                specControls10 = new object[specTable13.Rows.Count];
+                specLabels12 = new Label[specTable13.Rows.Count];
                 int i = 0;
                 // Set to zero here and again before placement; only the second reset matters.
                 int j = 0;
-                foreach (DataRow dr in wGrjoCu2DOU.Rows)
+                foreach (DataRow dr in specTable13.Rows)
                 {
                     #region Type-Values
                     DataTable dtSepciValue = objpatform.getCategorySpecValuesPazarama(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
-                    oWJjocNHf5Z[i] = new ComboBox();
+                    specControls10[i] = new ComboBox();
 
                     String value = "";
                     if (dtSepciValue.Rows.Count != 0)
                     {
                         value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                     }
-                    ((ComboBox)oWJjocNHf5Z[i]).ItemsSource = objpatform.getCategoryVariantValuePazaramaAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
-                    ((ComboBox)oWJjocNHf5Z[i]).IsTextSearchEnabled = false;
-                    ((ComboBox)oWJjocNHf5Z[i]).DataContext = dr["Variant_ID"].ToString();
-                    ((ComboBox)oWJjocNHf5Z[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplPazarama));
-                    ((ComboBox)oWJjocNHf5Z[i]).DisplayMemberPath = "Variant_ID";
-                    ((ComboBox)oWJjocNHf5Z[i]).SelectedValuePath = "Variant_ID";
+                    ((ComboBox)specControls10[i]).ItemsSource = objpatform.getCategoryVariantValuePazaramaAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                    ((ComboBox)specControls10[i]).IsTextSearchEnabled = false;
+                    ((ComboBox)specControls10[i]).DataContext = dr["Variant_ID"].ToString();
+                    ((ComboBox)specControls10[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplPazarama));
+                    ((ComboBox)specControls10[i]).DisplayMemberPath = "Variant_ID";
+                    ((ComboBox)specControls10[i]).SelectedValuePath = "Variant_ID";
                     if (dtSepciValue.Rows.Count > 0)
                     {
                         // A reference comparison, as in the first method, so any saved row sets
                         // SelectedValue.
                         if (dtSepciValue.Rows[0]["VariantValue"] != "")
                         {
-                            ((ComboBox)oWJjocNHf5Z[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
+                            ((ComboBox)specControls10[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
                         }
                     }
 
-                    ((ComboBox)oWJjocNHf5Z[i]).IsEditable = true;
-                    ((ComboBox)oWJjocNHf5Z[i]).Width = 200;
-                    ((ComboBox)oWJjocNHf5Z[i]).Height = 23;
-                    ((ComboBox)oWJjocNHf5Z[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)oWJjocNHf5Z[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    ((ComboBox)specControls10[i]).IsEditable = true;
+                    ((ComboBox)specControls10[i]).Width = 200;
+                    ((ComboBox)specControls10[i]).Height = 23;
+                    ((ComboBox)specControls10[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)specControls10[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     #endregion
                     #region lblVariant
 
-                    vfOjo5AXJrS[i] = new Label();
+                    specLabels12[i] = new Label();
 
                     // The null-conditional applies only to the cell. A DBNull cell gives an empty
                     // name, not a null one.
-                    vfOjo5AXJrS[i].Content = (dr["Variant_ID"]?.ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
-                    vfOjo5AXJrS[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    vfOjo5AXJrS[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    vfOjo5AXJrS[i].Width = 350;
-                    vfOjo5AXJrS[i].Height = 27;
+                    specLabels12[i].Content = (dr["Variant_ID"]?.ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
+                    specLabels12[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels12[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels12[i].Width = 350;
+                    specLabels12[i].Height = 27;
                     i++;
 
                     #endregion
                 }
                 j = 0;
                 stac_pazarama_spec.Children.Clear();
-                foreach (var ar in oWJjocNHf5Z)
+                foreach (var ar in specControls10)
                 {
                     if (ar != null)
                     {
-                        stac_pazarama_spec.Children.Add(vfOjo5AXJrS[j]);
+                        stac_pazarama_spec.Children.Add(specLabels12[j]);
                         if (ar.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
-                            stac_pazarama_spec.Children.Add(((ComboBox)(oWJjocNHf5Z[j])));
+                            stac_pazarama_spec.Children.Add(((ComboBox)(specControls10[j])));
                         }
                         if (ar.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
-                            stac_pazarama_spec.Children.Add(((TextBox)(oWJjocNHf5Z[j])));
+                            stac_pazarama_spec.Children.Add(((TextBox)(specControls10[j])));
                         }
                         j++;
                     }
@@ -226,70 +226,70 @@ namespace ixvivia
         {
             try
             {
-                ahOjoKJeHGf = objpatform.getCategorySpecsVodafonemall(categoryid);
-                g0XjoOYk3Zo = new object[ahOjoKJeHGf.Rows.Count];
-                WnDjol8yx35 = new Label[ahOjoKJeHGf.Rows.Count];
+                specTable14 = objpatform.getCategorySpecsVodafonemall(categoryid);
+                specControls9 = new object[specTable14.Rows.Count];
+                specLabels13 = new Label[specTable14.Rows.Count];
                 int i = 0;
-                foreach (DataRow dr in ahOjoKJeHGf.Rows)
+                foreach (DataRow dr in specTable14.Rows)
                 {
                     #region Type-Values
                     DataTable dtSepciValue = objpatform.getCategorySpecValuesVodafonemall(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
-                    g0XjoOYk3Zo[i] = new ComboBox();
+                    specControls9[i] = new ComboBox();
 
                     String value = "";
                     if (dtSepciValue.Rows.Count != 0)
                     {
                         value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                     }
-                    ((ComboBox)g0XjoOYk3Zo[i]).ItemsSource = objpatform.getCategoryVariantValueVodafonemallAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
-                    ((ComboBox)g0XjoOYk3Zo[i]).IsTextSearchEnabled = false;
-                    ((ComboBox)g0XjoOYk3Zo[i]).DataContext = dr["Variant_ID"].ToString();
-                    ((ComboBox)g0XjoOYk3Zo[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplVodafonemall));
-                    ((ComboBox)g0XjoOYk3Zo[i]).DisplayMemberPath = "Variant_ID";
-                    ((ComboBox)g0XjoOYk3Zo[i]).SelectedValuePath = "Variant_ID";
+                    ((ComboBox)specControls9[i]).ItemsSource = objpatform.getCategoryVariantValueVodafonemallAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                    ((ComboBox)specControls9[i]).IsTextSearchEnabled = false;
+                    ((ComboBox)specControls9[i]).DataContext = dr["Variant_ID"].ToString();
+                    ((ComboBox)specControls9[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplVodafonemall));
+                    ((ComboBox)specControls9[i]).DisplayMemberPath = "Variant_ID";
+                    ((ComboBox)specControls9[i]).SelectedValuePath = "Variant_ID";
                     if (dtSepciValue.Rows.Count > 0)
                     {
                         if (dtSepciValue.Rows[0]["VariantValue"] != "")
                         {
-                            ((ComboBox)g0XjoOYk3Zo[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
+                            ((ComboBox)specControls9[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
                         }
                     }
 
-                    ((ComboBox)g0XjoOYk3Zo[i]).IsEditable = true;
-                    ((ComboBox)g0XjoOYk3Zo[i]).Width = 200;
-                    ((ComboBox)g0XjoOYk3Zo[i]).Height = 23;
-                    ((ComboBox)g0XjoOYk3Zo[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)g0XjoOYk3Zo[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    ((ComboBox)specControls9[i]).IsEditable = true;
+                    ((ComboBox)specControls9[i]).Width = 200;
+                    ((ComboBox)specControls9[i]).Height = 23;
+                    ((ComboBox)specControls9[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)specControls9[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     #endregion
                     #region lblVariant
 
-                    WnDjol8yx35[i] = new Label();
+                    specLabels13[i] = new Label();
 
                     // Unlike the Pazarama label there is no null-conditional here, so a null cell
                     // would throw and the catch would clear the panel.
-                    WnDjol8yx35[i].Content = (dr["Variant_ID"].ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
-                    WnDjol8yx35[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    WnDjol8yx35[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    WnDjol8yx35[i].Width = 350;
-                    WnDjol8yx35[i].Height = 27;
+                    specLabels13[i].Content = (dr["Variant_ID"].ToString() + (dr["Required"].ToString() == "True" ? " *" : ""));
+                    specLabels13[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels13[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels13[i].Width = 350;
+                    specLabels13[i].Height = 27;
                     i++;
 
                     #endregion
                 }
                 int j = 0;
                 stac_vodafonemall_spec.Children.Clear();
-                foreach (var ar in g0XjoOYk3Zo)
+                foreach (var ar in specControls9)
                 {
                     if (ar != null)
                     {
-                        stac_vodafonemall_spec.Children.Add(WnDjol8yx35[j]);
+                        stac_vodafonemall_spec.Children.Add(specLabels13[j]);
                         if (ar.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
-                            stac_vodafonemall_spec.Children.Add(((ComboBox)(g0XjoOYk3Zo[j])));
+                            stac_vodafonemall_spec.Children.Add(((ComboBox)(specControls9[j])));
                         }
                         if (ar.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
-                            stac_vodafonemall_spec.Children.Add(((TextBox)(g0XjoOYk3Zo[j])));
+                            stac_vodafonemall_spec.Children.Add(((TextBox)(specControls9[j])));
                         }
                         j++;
                     }
@@ -309,11 +309,11 @@ namespace ixvivia
         {
             try
             {
-                aeYjoYp8tAP = objpatform.getCategorySpecsNevade(ID);
-                GSyjosIblfp = new object[aeYjoYp8tAP.Rows.Count];
-                Rs1jog0uEEL = new Label[aeYjoYp8tAP.Rows.Count];
+                specTable15 = objpatform.getCategorySpecsNevade(ID);
+                specControls8 = new object[specTable15.Rows.Count];
+                specLabels14 = new Label[specTable15.Rows.Count];
                 int i = 0;
-                foreach (DataRow dr in aeYjoYp8tAP.Rows)
+                foreach (DataRow dr in specTable15.Rows)
                 {
                     // Skipped rows do not advance i, so the trailing array slots stay null. The
                     // placement loop below relies on its null check to pass over them.
@@ -325,55 +325,55 @@ namespace ixvivia
                         #region Type-Values
                         if (dr["Type"].ToString() != "Multiple")
                         {
-                            GSyjosIblfp[i] = new TextBox();
+                            specControls8[i] = new TextBox();
                             if (dtSepciValue.Rows.Count > 0)
                             {
-                                ((TextBox)GSyjosIblfp[i]).Text = dtSepciValue.Rows[0]["VariantValue"].ToString();
+                                ((TextBox)specControls8[i]).Text = dtSepciValue.Rows[0]["VariantValue"].ToString();
                             }
-                            ((TextBox)(GSyjosIblfp[i])).Width = 200;
-                            ((TextBox)(GSyjosIblfp[i])).Height = 25;
-                            ((TextBox)(GSyjosIblfp[i])).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)(GSyjosIblfp[i])).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)(specControls8[i])).Width = 200;
+                            ((TextBox)(specControls8[i])).Height = 25;
+                            ((TextBox)(specControls8[i])).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)(specControls8[i])).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else
                         {
-                            GSyjosIblfp[i] = new ComboBox();
+                            specControls8[i] = new ComboBox();
                             String value = "";
                             if (dtSepciValue.Rows.Count != 0)
                             {
                                 value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                             }
-                            ((ComboBox)GSyjosIblfp[i]).ItemsSource = objpatform.getCategoryVariantValueNevadeAll(ID, dr["Variant_ID"].ToString(), value, 1000).DefaultView;
-                            ((ComboBox)GSyjosIblfp[i]).IsTextSearchEnabled = false;
-                            ((ComboBox)GSyjosIblfp[i]).DataContext = dr["Variant_ID"].ToString();
-                            ((ComboBox)GSyjosIblfp[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplNevade));
-                            ((ComboBox)GSyjosIblfp[i]).DisplayMemberPath = "Variant_ID";
-                            ((ComboBox)GSyjosIblfp[i]).SelectedValuePath = "Variant_ID";
+                            ((ComboBox)specControls8[i]).ItemsSource = objpatform.getCategoryVariantValueNevadeAll(ID, dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                            ((ComboBox)specControls8[i]).IsTextSearchEnabled = false;
+                            ((ComboBox)specControls8[i]).DataContext = dr["Variant_ID"].ToString();
+                            ((ComboBox)specControls8[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplNevade));
+                            ((ComboBox)specControls8[i]).DisplayMemberPath = "Variant_ID";
+                            ((ComboBox)specControls8[i]).SelectedValuePath = "Variant_ID";
                             if (dtSepciValue.Rows.Count > 0)
                             {
                                 if (dtSepciValue.Rows[0]["VariantValue"] != "")
                                 {
-                                    ((ComboBox)GSyjosIblfp[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
+                                    ((ComboBox)specControls8[i]).SelectedValue = dtSepciValue.Rows[0]["VariantValue"];
                                 }
                             }
-                            ((ComboBox)GSyjosIblfp[i]).IsEditable = true;
-                            ((ComboBox)GSyjosIblfp[i]).Width = 200;
-                            ((ComboBox)GSyjosIblfp[i]).Height = 23;
-                            ((ComboBox)GSyjosIblfp[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((ComboBox)GSyjosIblfp[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((ComboBox)specControls8[i]).IsEditable = true;
+                            ((ComboBox)specControls8[i]).Width = 200;
+                            ((ComboBox)specControls8[i]).Height = 23;
+                            ((ComboBox)specControls8[i]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((ComboBox)specControls8[i]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         #endregion
                         #region lblVariant
 
-                        Rs1jog0uEEL[i] = new Label();
+                        specLabels14[i] = new Label();
 
                         // " (Coklu)" is added only when Multiple is "1", so it marks multi-choice
                         // attributes in the label; "Multiple" rows never reach this line.
-                        Rs1jog0uEEL[i].Content = (dr["Variant_ID"].ToString() + (dr["Required"].ToString() == "True" ? " *" : "") + (dr["Multiple"].ToString() == "1" ? " (Coklu)" : ""));
-                        Rs1jog0uEEL[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        Rs1jog0uEEL[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                        Rs1jog0uEEL[i].Width = 350;
-                        Rs1jog0uEEL[i].Height = 27;
+                        specLabels14[i].Content = (dr["Variant_ID"].ToString() + (dr["Required"].ToString() == "True" ? " *" : "") + (dr["Multiple"].ToString() == "1" ? " (Coklu)" : ""));
+                        specLabels14[i].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        specLabels14[i].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        specLabels14[i].Width = 350;
+                        specLabels14[i].Height = 27;
                         i++;
 
                         #endregion
@@ -383,18 +383,18 @@ namespace ixvivia
                 stac_nevade_spec.Children.Clear();
                 // Null entries come from the skipped rows and always sit at the end, so j still
                 // matches every placed control with its label.
-                foreach (var ar in GSyjosIblfp)
+                foreach (var ar in specControls8)
                 {
                     if (ar != null)
                     {
-                        stac_nevade_spec.Children.Add(Rs1jog0uEEL[j]);
+                        stac_nevade_spec.Children.Add(specLabels14[j]);
                         if (ar.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
-                            stac_nevade_spec.Children.Add(((ComboBox)(GSyjosIblfp[j])));
+                            stac_nevade_spec.Children.Add(((ComboBox)(specControls8[j])));
                         }
                         if (ar.GetType().ToString() == "System.Windows.Controls.TextBox")
                         {
-                            stac_nevade_spec.Children.Add(((TextBox)(GSyjosIblfp[j])));
+                            stac_nevade_spec.Children.Add(((TextBox)(specControls8[j])));
                         }
                         j++;
                     }

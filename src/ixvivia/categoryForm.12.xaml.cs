@@ -32,37 +32,37 @@ namespace ixvivia
             {
                 // One row per attribute definition. Both arrays below are sized to this count, so
                 // slot i of the controls and slot i of the labels describe the same attribute.
-                VWIjokhwMKH = ClsIxvivia.objIxvivia.attr_trendyol(id);
+                specTable16 = ClsIxvivia.objIxvivia.attr_trendyol(id);
 
-                ufcjo38tUJw = new object[VWIjokhwMKH.Rows.Count];
-                KRtjoXdfCX9 = new Label[VWIjokhwMKH.Rows.Count];
+                specControls24 = new object[specTable16.Rows.Count];
+                specLabels15 = new Label[specTable16.Rows.Count];
 
                 int sayac = 0;
 
-                foreach (DataRow row in VWIjokhwMKH.Rows)
+                foreach (DataRow row in specTable16.Rows)
                 {
                     // Looks up the value already saved for this product and attribute. An empty
                     // result leaves the text box blank.
                     DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_trendyol(this.id, row["attributeName"].ToString());
 
-                    ufcjo38tUJw[sayac] = new TextBox();
+                    specControls24[sayac] = new TextBox();
 
                     if (dt_attribute.Rows.Count > 0)
                     {
-                        (ufcjo38tUJw[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
+                        (specControls24[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
                     }
 
-                    (ufcjo38tUJw[sayac] as TextBox).Width = 200;
-                    (ufcjo38tUJw[sayac] as TextBox).Height = 25;
-                    (ufcjo38tUJw[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                    (ufcjo38tUJw[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                    (specControls24[sayac] as TextBox).Width = 200;
+                    (specControls24[sayac] as TextBox).Height = 25;
+                    (specControls24[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                    (specControls24[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
 
-                    KRtjoXdfCX9[sayac] = new Label();
-                    KRtjoXdfCX9[sayac].Content = row["attributeName"].ToString();
-                    KRtjoXdfCX9[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                    KRtjoXdfCX9[sayac].VerticalAlignment = VerticalAlignment.Top;
-                    KRtjoXdfCX9[sayac].Width = 350;
-                    KRtjoXdfCX9[sayac].Height = 27;
+                    specLabels15[sayac] = new Label();
+                    specLabels15[sayac].Content = row["attributeName"].ToString();
+                    specLabels15[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels15[sayac].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels15[sayac].Width = 350;
+                    specLabels15[sayac].Height = 27;
 
                     sayac++;
                 }
@@ -76,13 +76,13 @@ namespace ixvivia
                 // the catch block to empty the panel.
                 stac_yapisepeti_spec.Children.Clear();
 
-                foreach (object lbox in ufcjo38tUJw)
+                foreach (object lbox in specControls24)
                 {
                     // Null slots are skipped. The label index advances only for filled slots,
                     // which works while filled slots are packed at the front.
                     if (lbox != null)
                     {
-                        stac_yapisepeti_spec.Children.Add(KRtjoXdfCX9[sayac]);
+                        stac_yapisepeti_spec.Children.Add(specLabels15[sayac]);
 
                         // Compares the full type name as a string. A subclass of TextBox would not
                         // match and would not be added.
@@ -113,25 +113,25 @@ namespace ixvivia
             {
                 if (sumka_category == "")
                     return;
-                RmNjo6qsOSx = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
+                specTable17 = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
 
                 // When the category has no definitions of its own, the shared "Genel" set is
                 // loaded instead.
-                if(RmNjo6qsOSx.Rows.Count == 0)
+                if(specTable17.Rows.Count == 0)
                 {
                     sumka_category = "Genel";
-                    RmNjo6qsOSx = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
+                    specTable17 = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
                 }
 
                 // Sized to all rows, but filtered rows are skipped with the counter held still.
                 // Trailing slots then stay null and the display loop ignores them.
-                UtIjo1ZB20b = new object[RmNjo6qsOSx.Rows.Count];
-                tKnjoZSH6qu = new Label[RmNjo6qsOSx.Rows.Count];
+                specControls25 = new object[specTable17.Rows.Count];
+                specLabels16 = new Label[specTable17.Rows.Count];
 
                 
                 int sayac = 0;
                 
-                foreach (DataRow row in RmNjo6qsOSx.Rows)
+                foreach (DataRow row in specTable17.Rows)
                 {
                     if (sumka_category != "Genel")
                     {
@@ -149,24 +149,24 @@ namespace ixvivia
 
                     DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_sumka(this.id, row["attributeName"].ToString());
 
-                    UtIjo1ZB20b[sayac] = new TextBox();
+                    specControls25[sayac] = new TextBox();
 
                     if (dt_attribute.Rows.Count > 0)
                     {
-                        (UtIjo1ZB20b[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
+                        (specControls25[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
                     }
 
-                    (UtIjo1ZB20b[sayac] as TextBox).Width = 200;
-                    (UtIjo1ZB20b[sayac] as TextBox).Height = 25;
-                    (UtIjo1ZB20b[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                    (UtIjo1ZB20b[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                    (specControls25[sayac] as TextBox).Width = 200;
+                    (specControls25[sayac] as TextBox).Height = 25;
+                    (specControls25[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                    (specControls25[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
 
-                    tKnjoZSH6qu[sayac] = new Label();
-                    tKnjoZSH6qu[sayac].Content = row["attributeName"].ToString();
-                    tKnjoZSH6qu[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                    tKnjoZSH6qu[sayac].VerticalAlignment = VerticalAlignment.Top;
-                    tKnjoZSH6qu[sayac].Width = 350;
-                    tKnjoZSH6qu[sayac].Height = 27;
+                    specLabels16[sayac] = new Label();
+                    specLabels16[sayac].Content = row["attributeName"].ToString();
+                    specLabels16[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels16[sayac].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels16[sayac].Width = 350;
+                    specLabels16[sayac].Height = 27;
 
                     
                     sayac++;
@@ -183,11 +183,11 @@ namespace ixvivia
                 sayac = 0;
                 stac_sumka_spec.Children.Clear();
                 
-                foreach (object lbox in UtIjo1ZB20b)
+                foreach (object lbox in specControls25)
                 {
                     if (lbox != null)
                     {
-                        stac_sumka_spec.Children.Add(tKnjoZSH6qu[sayac]);
+                        stac_sumka_spec.Children.Add(specLabels16[sayac]);
 
                         if (lbox.GetType().ToString() == "System.Windows.Controls.TextBox")
                             stac_sumka_spec.Children.Add(lbox as TextBox);
@@ -211,14 +211,14 @@ namespace ixvivia
         {
             try
             {
-                QaejotEf7Cq = ClsIxvivia.objIxvivia.attr_zalratra(id);
+                specTable18 = ClsIxvivia.objIxvivia.attr_zalratra(id);
 
-                G66joeFXrWK = new object[QaejotEf7Cq.Rows.Count];
-                A6sjovPFBgy = new Label[QaejotEf7Cq.Rows.Count];
+                specControls26 = new object[specTable18.Rows.Count];
+                specLabels17 = new Label[specTable18.Rows.Count];
 
                 int sayac = 0;
 
-                foreach (DataRow row in QaejotEf7Cq.Rows)
+                foreach (DataRow row in specTable18.Rows)
                 {
                     DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_zalratra(this.id, row["attributeName"].ToString(),1);
 
@@ -226,21 +226,21 @@ namespace ixvivia
                     // The ItemsSource, DisplayMemberPath and SelectedValuePath must all be set
                     // before SelectedValue. Otherwise the saved value cannot be matched to an
                     // item.
-                    G66joeFXrWK[sayac] = new ComboBox();
+                    specControls26[sayac] = new ComboBox();
 
                     string data = "";
 
 
-                    ((ComboBox)G66joeFXrWK[sayac]).ItemsSource = ClsIxvivia.objIxvivia.AttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
+                    ((ComboBox)specControls26[sayac]).ItemsSource = ClsIxvivia.objIxvivia.AttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
 
 
-                    ((ComboBox)G66joeFXrWK[sayac]).IsTextSearchEnabled = false;
-                    ((ComboBox)G66joeFXrWK[sayac]).DataContext = row["attributeName"].ToString();
-                    ((ComboBox)G66joeFXrWK[sayac]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(zalratraAttribute_TextChanged));
+                    ((ComboBox)specControls26[sayac]).IsTextSearchEnabled = false;
+                    ((ComboBox)specControls26[sayac]).DataContext = row["attributeName"].ToString();
+                    ((ComboBox)specControls26[sayac]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(zalratraAttribute_TextChanged));
 
 
-                    ((ComboBox)G66joeFXrWK[sayac]).DisplayMemberPath = "attributeName";
-                    ((ComboBox)G66joeFXrWK[sayac]).SelectedValuePath = "attributeName";
+                    ((ComboBox)specControls26[sayac]).DisplayMemberPath = "attributeName";
+                    ((ComboBox)specControls26[sayac]).SelectedValuePath = "attributeName";
                     if (dt_attribute.Rows.Count > 0)
                     {                        
                         data = dt_attribute.Rows[0]["attributeValue"].ToString();
@@ -249,27 +249,27 @@ namespace ixvivia
                         // instead of matching an item with an empty name.
                         if (data != "")
                         {
-                            ((ComboBox)G66joeFXrWK[sayac]).SelectedValue=data;
+                            ((ComboBox)specControls26[sayac]).SelectedValue=data;
                         }
                     }
 
-                    ((ComboBox)G66joeFXrWK[sayac]).IsEditable = true;
-                    ((ComboBox)G66joeFXrWK[sayac]).Width = 200;
-                    ((ComboBox)G66joeFXrWK[sayac]).Height = 23;
-                    ((ComboBox)G66joeFXrWK[sayac]).HorizontalAlignment = HorizontalAlignment.Left;
-                    ((ComboBox)G66joeFXrWK[sayac]).VerticalAlignment = VerticalAlignment.Top;
+                    ((ComboBox)specControls26[sayac]).IsEditable = true;
+                    ((ComboBox)specControls26[sayac]).Width = 200;
+                    ((ComboBox)specControls26[sayac]).Height = 23;
+                    ((ComboBox)specControls26[sayac]).HorizontalAlignment = HorizontalAlignment.Left;
+                    ((ComboBox)specControls26[sayac]).VerticalAlignment = VerticalAlignment.Top;
 
 
 
-                    A6sjovPFBgy[sayac] = new Label();
+                    specLabels17[sayac] = new Label();
                     // The flags are compared as strings against lowercase "true". The result is a
                     // "*" suffix for mandatory attributes and "(Öncelik)" for priority ones, e.g.
                     // "Renk*(Öncelik)".
-                    A6sjovPFBgy[sayac].Content = row["attributeName"]?.ToString()+ (row["isMandatory"].ToString() == "true"? "*" : "")+ (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
-                    A6sjovPFBgy[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                    A6sjovPFBgy[sayac].VerticalAlignment = VerticalAlignment.Top;
-                    A6sjovPFBgy[sayac].Width = 470;
-                    A6sjovPFBgy[sayac].Height = 27;
+                    specLabels17[sayac].Content = row["attributeName"]?.ToString()+ (row["isMandatory"].ToString() == "true"? "*" : "")+ (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
+                    specLabels17[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels17[sayac].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels17[sayac].Width = 470;
+                    specLabels17[sayac].Height = 27;
 
 
                     sayac++;
@@ -279,11 +279,11 @@ namespace ixvivia
 
                 stac_zalratra_spec.Children.Clear();
 
-                foreach (object lbox in G66joeFXrWK)
+                foreach (object lbox in specControls26)
                 {
                     if (lbox != null)
                     {
-                        stac_zalratra_spec.Children.Add(A6sjovPFBgy[sayac]);
+                        stac_zalratra_spec.Children.Add(specLabels17[sayac]);
 
                         // The panel can hold drop-downs and text boxes, so both type names are
                         // checked.
@@ -313,48 +313,48 @@ namespace ixvivia
         {
             try
             {
-                GX1jhCrjlGa = ClsIxvivia.objIxvivia.attr_omitron(categoryName);
+                specTable19 = ClsIxvivia.objIxvivia.attr_omitron(categoryName);
 
                 // The per-row text box array is allocated but not filled in this method. The
                 // controls go into the object array next to it.
-                m3pjh5iaOWA = new TextBox[GX1jhCrjlGa.Rows.Count];
-                TR3jhc2FrEP = new object[GX1jhCrjlGa.Rows.Count];
-                dsrjhKe314A = new Label[GX1jhCrjlGa.Rows.Count];
+                specTextBoxes2 = new TextBox[specTable19.Rows.Count];
+                specControls28 = new object[specTable19.Rows.Count];
+                specLabels18 = new Label[specTable19.Rows.Count];
 
                 int sayac = 0;
 
-                foreach (DataRow row in GX1jhCrjlGa.Rows)
+                foreach (DataRow row in specTable19.Rows)
                 {
                     DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_omnitron(this.id, row["attributeName"].ToString());
 
                     if(row["attributetype"].ToString().ToLower() == "text")
                     {
-                        TR3jhc2FrEP[sayac] = new TextBox();
+                        specControls28[sayac] = new TextBox();
 
                         // The second test is a reference comparison with the literal, not a string
                         // equality check.
                         if (dt_attribute.Rows.Count > 0 && dt_attribute.Rows[0]["attributeValue"] != (object)"")
                         {
-                            (TR3jhc2FrEP[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
+                            (specControls28[sayac] as TextBox).Text = dt_attribute.Rows[0]["attributeValue"].ToString();
                         }
 
-                        (TR3jhc2FrEP[sayac] as TextBox).Width = 200;
-                        (TR3jhc2FrEP[sayac] as TextBox).Height = 23;
-                        (TR3jhc2FrEP[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (TR3jhc2FrEP[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls28[sayac] as TextBox).Width = 200;
+                        (specControls28[sayac] as TextBox).Height = 23;
+                        (specControls28[sayac] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls28[sayac] as TextBox).VerticalAlignment = VerticalAlignment.Top;
 
 
 
-                        dsrjhKe314A[sayac] = new Label();
-                        dsrjhKe314A[sayac].Content = row["attributeName"]?.ToString() + (row["IsRequired"].ToString() == "true" ? "*" : "")+ (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
-                        dsrjhKe314A[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                        dsrjhKe314A[sayac].VerticalAlignment = VerticalAlignment.Top;
-                        dsrjhKe314A[sayac].Width = 200;
-                        dsrjhKe314A[sayac].Height = 27;
+                        specLabels18[sayac] = new Label();
+                        specLabels18[sayac].Content = row["attributeName"]?.ToString() + (row["IsRequired"].ToString() == "true" ? "*" : "")+ (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
+                        specLabels18[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels18[sayac].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels18[sayac].Width = 200;
+                        specLabels18[sayac].Height = 27;
                     }
                     else if (row["attributetype"].ToString().ToLower() == "list")
                     {
-                        TR3jhc2FrEP[sayac] = new ComboBox();
+                        specControls28[sayac] = new ComboBox();
                         string data = "";
                        
                         if (dt_attribute.Rows.Count != 0)
@@ -362,31 +362,31 @@ namespace ixvivia
                             data = dt_attribute.Rows[0]["attributeValue"].ToString();
                         }
 
-                        ((ComboBox)TR3jhc2FrEP[sayac]).ItemsSource = ClsIxvivia.objIxvivia.OmnitronAttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
+                        ((ComboBox)specControls28[sayac]).ItemsSource = ClsIxvivia.objIxvivia.OmnitronAttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
 
 
-                        ((ComboBox)TR3jhc2FrEP[sayac]).IsTextSearchEnabled = false;
-                        ((ComboBox)TR3jhc2FrEP[sayac]).DataContext = row["attributeName"].ToString();
-                        ((ComboBox)TR3jhc2FrEP[sayac]).DisplayMemberPath = "attributeName";
-                        ((ComboBox)TR3jhc2FrEP[sayac]).SelectedValuePath = "attributeName";
+                        ((ComboBox)specControls28[sayac]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls28[sayac]).DataContext = row["attributeName"].ToString();
+                        ((ComboBox)specControls28[sayac]).DisplayMemberPath = "attributeName";
+                        ((ComboBox)specControls28[sayac]).SelectedValuePath = "attributeName";
 
                         if (dt_attribute.Rows.Count > 0 && data!="")
                         {
-                            ((ComboBox)TR3jhc2FrEP[sayac]).SelectedValue = data;
+                            ((ComboBox)specControls28[sayac]).SelectedValue = data;
                         }
 
-                        ((ComboBox)TR3jhc2FrEP[sayac]).IsEditable = true;
-                        ((ComboBox)TR3jhc2FrEP[sayac]).Width = 200;
-                        ((ComboBox)TR3jhc2FrEP[sayac]).Height = 23;
-                        ((ComboBox)TR3jhc2FrEP[sayac]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)TR3jhc2FrEP[sayac]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls28[sayac]).IsEditable = true;
+                        ((ComboBox)specControls28[sayac]).Width = 200;
+                        ((ComboBox)specControls28[sayac]).Height = 23;
+                        ((ComboBox)specControls28[sayac]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls28[sayac]).VerticalAlignment = VerticalAlignment.Top;
 
-                        dsrjhKe314A[sayac] = new Label();
-                        dsrjhKe314A[sayac].Content = row["attributeName"]?.ToString() + (row["IsRequired"].ToString() == "true" ? "*" : "") + (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
-                        dsrjhKe314A[sayac].HorizontalAlignment = HorizontalAlignment.Left;
-                        dsrjhKe314A[sayac].VerticalAlignment = VerticalAlignment.Top;
-                        dsrjhKe314A[sayac].Width = 350;
-                        dsrjhKe314A[sayac].Height = 27;
+                        specLabels18[sayac] = new Label();
+                        specLabels18[sayac].Content = row["attributeName"]?.ToString() + (row["IsRequired"].ToString() == "true" ? "*" : "") + (row["isPriority"].ToString() == "true" ? "(Öncelik)" : "");
+                        specLabels18[sayac].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels18[sayac].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels18[sayac].Width = 350;
+                        specLabels18[sayac].Height = 27;
                     }                    
 
 
@@ -398,11 +398,11 @@ namespace ixvivia
 
                 stac_omnitron_spec.Children.Clear();
                 
-                foreach (object lbox in TR3jhc2FrEP)
+                foreach (object lbox in specControls28)
                 {
                     if (lbox != null)
                     {
-                        stac_omnitron_spec.Children.Add(dsrjhKe314A[sayac]);
+                        stac_omnitron_spec.Children.Add(specLabels18[sayac]);
 
                         if (lbox.GetType().ToString() == "System.Windows.Controls.ComboBox")
                             stac_omnitron_spec.Children.Add(lbox as ComboBox);

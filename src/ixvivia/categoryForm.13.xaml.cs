@@ -109,63 +109,63 @@ namespace ixvivia
                 {
                     return;
                 }
-                VtkjxzqewCU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
+                specTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(categoryId);
 
                 // Both arrays have one slot per attribute row, and slot i of the labels belongs to
                 // slot i of the inputs. Every later step relies on the two arrays keeping the same
                 // index.
-                v8NjxnpKDcn = new object[VtkjxzqewCU.Rows.Count];
-                Gl8jxRJdJt4 = new Label[VtkjxzqewCU.Rows.Count];
+                specControls3 = new object[specTable4.Rows.Count];
+                specLabels19 = new Label[specTable4.Rows.Count];
                 int index = 0;
                 // Each row gets exactly one input: a free-text TextBox when the type column
                 // matches, and otherwise an editable ComboBox filled with the attribute's allowed
                 // values.
-                foreach (DataRow dr in VtkjxzqewCU.Rows)
+                foreach (DataRow dr in specTable4.Rows)
                 {
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301831799)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035565081))
                     {
                         // A value already saved for this category and attribute is shown again;
                         // with no saved row the box starts empty.
                         DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.suniRua96U(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
-                        v8NjxnpKDcn[index] = new TextBox();
+                        specControls3[index] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
-                            (v8NjxnpKDcn[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602185558)].ToString();
+                            (specControls3[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602185558)].ToString();
                         }
-                        (v8NjxnpKDcn[index] as TextBox).Width = 200;
-                        (v8NjxnpKDcn[index] as TextBox).Height = 25;
-                        (v8NjxnpKDcn[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (v8NjxnpKDcn[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls3[index] as TextBox).Width = 200;
+                        (specControls3[index] as TextBox).Height = 25;
+                        (specControls3[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls3[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
                         DataTable dt1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.suniRua96U(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
-                        v8NjxnpKDcn[index] = new ComboBox();
-                        (v8NjxnpKDcn[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
-                        (v8NjxnpKDcn[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
-                        (v8NjxnpKDcn[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
+                        specControls3[index] = new ComboBox();
+                        (specControls3[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
+                        (specControls3[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
+                        (specControls3[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105391222);
                         // An empty saved value leaves the ComboBox with nothing selected, instead
                         // of pointing SelectedValue at a value that is not in the list.
                         if ((dt1.Rows.Count > 0 && dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 310312246)].ToString() != ""))
                         {
-                            (v8NjxnpKDcn[index] as ComboBox).SelectedValue = dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255396)];
+                            (specControls3[index] as ComboBox).SelectedValue = dt1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924255396)];
                         }
-                        (v8NjxnpKDcn[index] as ComboBox).IsEditable = true;
-                        (v8NjxnpKDcn[index] as ComboBox).Width = 200;
-                        (v8NjxnpKDcn[index] as ComboBox).Height = 23;
-                        (v8NjxnpKDcn[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (v8NjxnpKDcn[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls3[index] as ComboBox).IsEditable = true;
+                        (specControls3[index] as ComboBox).Width = 200;
+                        (specControls3[index] as ComboBox).Height = 23;
+                        (specControls3[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls3[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                     }
-                    Gl8jxRJdJt4[index] = new Label();
+                    specLabels19[index] = new Label();
                     // The label text is the attribute name, followed by an extra marker only when
                     // the second column has the matching value.
-                    Gl8jxRJdJt4[index].Content = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257792)]?.ToString() + (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953599524)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39642478) : "");
+                    specLabels19[index].Content = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257792)]?.ToString() + (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953599524)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39642478) : "");
 
 
-                    Gl8jxRJdJt4[index].HorizontalAlignment = HorizontalAlignment.Left;
-                    Gl8jxRJdJt4[index].VerticalAlignment = VerticalAlignment.Top;
-                    Gl8jxRJdJt4[index].Width = 200;
-                    Gl8jxRJdJt4[index].Height = 27;
+                    specLabels19[index].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels19[index].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels19[index].Width = 200;
+                    specLabels19[index].Height = 27;
 
 
                     index += 1;
@@ -175,11 +175,11 @@ namespace ixvivia
                 // stays paired with its own label.
                 int iCounter = 0;
                 stac_flo_spec.Children.Clear();
-                foreach (object o in v8NjxnpKDcn)
+                foreach (object o in specControls3)
                 {
                     if (o != null)
                     {
-                        stac_flo_spec.Children.Add(Gl8jxRJdJt4[iCounter]);
+                        stac_flo_spec.Children.Add(specLabels19[iCounter]);
                         // The control type is matched by its full type name, so only the control
                         // kinds checked for here are added to the panel.
                         if (o.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308417830))
@@ -356,15 +356,15 @@ namespace ixvivia
                 // With no language selected, SelectedValue is null and ToString throws. The catch
                 // below then leaves the attribute panel empty.
                 lang = lamoda_lang.SelectedValue.ToString();
-                yuUjh8hs2qk = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.zMag4QgyFg(categoryId);
-                VQOjhFYUi3N = new object[yuUjh8hs2qk.Rows.Count];
-                hTWjhECyejj = new Label[yuUjh8hs2qk.Rows.Count];
+                specTable20 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.zMag4QgyFg(categoryId);
+                specControls21 = new object[specTable20.Rows.Count];
+                specLabels20 = new Label[specTable20.Rows.Count];
                 int index = 0;
                 string suffix = "";
                 // The kind checks are separate ifs, not else-ifs. If a row matched more than one,
                 // the last matching kind would replace the earlier control in the slot. A row
                 // matching none leaves its slot null, and both it and its label are then skipped.
-                foreach (DataRow dr in yuUjh8hs2qk.Rows)
+                foreach (DataRow dr in specTable20.Rows)
                 {
                     DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DMaizfuLoU(
                         id,
@@ -376,51 +376,51 @@ namespace ixvivia
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449430651)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307075583))
                     {
                         DataTable dt1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uOmPNvq2vG(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497297)].ToString());
-                        VQOjhFYUi3N[index] = new ComboBox();
-                        (VQOjhFYUi3N[index] as ComboBox).ItemsSource = dt1.DefaultView;
-                        (VQOjhFYUi3N[index] as ComboBox).DisplayMemberPath = lang + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324941472);
-                        (VQOjhFYUi3N[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819263337);
+                        specControls21[index] = new ComboBox();
+                        (specControls21[index] as ComboBox).ItemsSource = dt1.DefaultView;
+                        (specControls21[index] as ComboBox).DisplayMemberPath = lang + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324941472);
+                        (specControls21[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819263337);
                         if (dt.Rows.Count > 0)
                         {
-                            (VQOjhFYUi3N[index] as ComboBox).SelectedValue = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715868377)];
+                            (specControls21[index] as ComboBox).SelectedValue = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715868377)];
                         }
-                        (VQOjhFYUi3N[index] as ComboBox).IsEditable = true;
+                        (specControls21[index] as ComboBox).IsEditable = true;
 
-                        (VQOjhFYUi3N[index] as ComboBox).Width = 200;
-                        (VQOjhFYUi3N[index] as ComboBox).Height = 25;
-                        (VQOjhFYUi3N[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (VQOjhFYUi3N[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls21[index] as ComboBox).Width = 200;
+                        (specControls21[index] as ComboBox).Height = 25;
+                        (specControls21[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls21[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403990923)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105464220))
                     {
                         DataTable dt1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.zxXP6LhWHl(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476868392)].ToString());
-                        VQOjhFYUi3N[index] = new ComboBox();
-                        (VQOjhFYUi3N[index] as ComboBox).IsEditable = true;
-                        (VQOjhFYUi3N[index] as ComboBox).ItemsSource = dt1.DefaultView;
-                        (VQOjhFYUi3N[index] as ComboBox).DisplayMemberPath = lang + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715912415);
-                        (VQOjhFYUi3N[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554021165);
+                        specControls21[index] = new ComboBox();
+                        (specControls21[index] as ComboBox).IsEditable = true;
+                        (specControls21[index] as ComboBox).ItemsSource = dt1.DefaultView;
+                        (specControls21[index] as ComboBox).DisplayMemberPath = lang + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715912415);
+                        (specControls21[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554021165);
                         if (dt.Rows.Count > 0)
                         {
-                            (VQOjhFYUi3N[index] as ComboBox).SelectedValue = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088872754)];
+                            (specControls21[index] as ComboBox).SelectedValue = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088872754)];
                         }
-                        (VQOjhFYUi3N[index] as ComboBox).Width = 200;
-                        (VQOjhFYUi3N[index] as ComboBox).Height = 100;
-                        (VQOjhFYUi3N[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (VQOjhFYUi3N[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls21[index] as ComboBox).Width = 200;
+                        (specControls21[index] as ComboBox).Height = 100;
+                        (specControls21[index] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls21[index] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822912716)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 79947891))
                     {
-                        VQOjhFYUi3N[index] = new CheckBox();
-                        (VQOjhFYUi3N[index] as CheckBox).Height = 25;
-                        (VQOjhFYUi3N[index] as CheckBox).Content = "";
-                        (VQOjhFYUi3N[index] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (VQOjhFYUi3N[index] as CheckBox).VerticalAlignment = VerticalAlignment.Top;
+                        specControls21[index] = new CheckBox();
+                        (specControls21[index] as CheckBox).Height = 25;
+                        (specControls21[index] as CheckBox).Content = "";
+                        (specControls21[index] as CheckBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls21[index] as CheckBox).VerticalAlignment = VerticalAlignment.Top;
                         // The box is ticked only when the saved value equals the one string
                         // compared here; any other value, including an empty one, leaves it
                         // unticked.
                         if (dt.Rows.Count > 0)
                         {
-                            (VQOjhFYUi3N[index] as CheckBox).IsChecked = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539628447)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539631831);
+                            (specControls21[index] as CheckBox).IsChecked = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539628447)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539631831);
                         }
 
                     }
@@ -431,39 +431,39 @@ namespace ixvivia
                         // The result of this lookup is not kept; the text box gets only the saved
                         // value.
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.zxXP6LhWHl(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)].ToString());
-                        VQOjhFYUi3N[index] = new TextBox();
+                        specControls21[index] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
-                            (VQOjhFYUi3N[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571535)].ToString();
+                            (specControls21[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571535)].ToString();
                         }
-                        (VQOjhFYUi3N[index] as TextBox).Width = 200;
-                        (VQOjhFYUi3N[index] as TextBox).Height = 25;
-                        (VQOjhFYUi3N[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (VQOjhFYUi3N[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls21[index] as TextBox).Width = 200;
+                        (specControls21[index] as TextBox).Height = 25;
+                        (specControls21[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls21[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
                     if (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003929379)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733226468))
                     {
                         suffix = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124533250);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.zxXP6LhWHl(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)].ToString());
-                        VQOjhFYUi3N[index] = new TextBox();
+                        specControls21[index] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
-                            (VQOjhFYUi3N[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953598244)].ToString();
+                            (specControls21[index] as TextBox).Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953598244)].ToString();
                         }
-                        (VQOjhFYUi3N[index] as TextBox).Width = 200;
-                        (VQOjhFYUi3N[index] as TextBox).Height = 25;
-                        (VQOjhFYUi3N[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
-                        (VQOjhFYUi3N[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
+                        (specControls21[index] as TextBox).Width = 200;
+                        (specControls21[index] as TextBox).Height = 25;
+                        (specControls21[index] as TextBox).HorizontalAlignment = HorizontalAlignment.Left;
+                        (specControls21[index] as TextBox).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    hTWjhECyejj[index] = new Label();
+                    specLabels20[index] = new Label();
                     // The label text is the name, then an optional marker, then a fixed separator,
                     // then the suffix for text kinds.
-                    hTWjhECyejj[index].Content = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110839962)].ToString() + (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -461373421)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864196058) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646184524) : "") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727994897) + suffix;
-                    hTWjhECyejj[index].HorizontalAlignment = HorizontalAlignment.Left;
-                    hTWjhECyejj[index].VerticalAlignment = VerticalAlignment.Top;
-                    hTWjhECyejj[index].Width = 200;
-                    hTWjhECyejj[index].Height = 25;
+                    specLabels20[index].Content = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110839962)].ToString() + (dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -461373421)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864196058) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646184524) : "") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727994897) + suffix;
+                    specLabels20[index].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels20[index].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels20[index].Width = 200;
+                    specLabels20[index].Height = 25;
 
                     index += 1;
                 }
@@ -472,11 +472,11 @@ namespace ixvivia
                 // inputs.
                 int iCounter = 0;
                 stac_lamoda_spec.Children.Clear();
-                foreach (object o in VQOjhFYUi3N)
+                foreach (object o in specControls21)
                 {
                     if (o != null)
                     {
-                        stac_lamoda_spec.Children.Add(hTWjhECyejj[iCounter]);
+                        stac_lamoda_spec.Children.Add(specLabels20[iCounter]);
                         if (o.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346059555))
                         {
                             stac_lamoda_spec.Children.Add(o as ComboBox);

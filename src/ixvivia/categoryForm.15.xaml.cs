@@ -78,16 +78,16 @@ namespace ixvivia
                 // The values view is rebuilt only when the data context differs from the field
                 // compared here; otherwise the existing sorted view is reused and only its filter
                 // changes.
-                if ((object)KSJjhLarW4D != datacontext)
+                if ((object)categoryText2 != datacontext)
                 {
-                    yTPjhM7hspG = genel.JsonToDataTable((JArray)xSdjhHNkV8s[datacontext][attributeIndex]["values"]).DefaultView;//veri kaynağını buna bağlıyoruz
-                    yTPjhM7hspG.Sort = "caclulation DESC";//sıralama
+                    categoryView2 = genel.JsonToDataTable((JArray)specResponse[datacontext][attributeIndex]["values"]).DefaultView;//veri kaynağını buna bağlıyoruz
+                    categoryView2.Sort = "caclulation DESC";//sıralama
                 }
                 DataTable dt = new DataTable();
                 // Single quotes are doubled so the typed text stays a literal inside the DataView
                 // filter expression; e.g. typing O'Neil filters on name like '%O''Neil%'.
-                yTPjhM7hspG.RowFilter = $"name like '%{act_combobox.Text.Replace("'", "''")}%'";
-                dt = yTPjhM7hspG.ToTable();
+                categoryView2.RowFilter = $"name like '%{act_combobox.Text.Replace("'", "''")}%'";
+                dt = categoryView2.ToTable();
 
                 // One pass is enough: Take(100) yields at most 100 rows, so the loop body runs no
                 // more than once and the list holds at most 100 suggestions.
@@ -105,7 +105,7 @@ namespace ixvivia
             int kacincidegersatiri = genel.intConvert(dugum.Tag.ToString());
             // Only the first 100 values of the attribute at the index stored in Tag are shown when
             // the list opens, which keeps long value lists quick to bind.
-            JArray sonuc = new JArray(((JArray)xSdjhHNkV8s[datacontext])[kacincidegersatiri]["values"].Take(100));
+            JArray sonuc = new JArray(((JArray)specResponse[datacontext])[kacincidegersatiri]["values"].Take(100));
             dugum.ItemsSource = sonuc;
         }
         #endregion connect events
@@ -119,7 +119,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                if(TR3jhc2FrEP== null)
+                if(specControls28== null)
                 {
                     return;
                 }
@@ -133,20 +133,20 @@ namespace ixvivia
                 sqlite_empty.deleteCategorySpefications(id.ToString());
                 // Controls and the rows of the attribute table are matched by position; i must
                 // advance once per control so both stay aligned.
-                foreach (object row in TR3jhc2FrEP)
+                foreach (object row in specControls28)
                 {
                     Hashtable _params = new Hashtable();
                     _params[Property.categoryID] = id.ToString();
                     _params[Property.attributeSet] = omnitron_attribute_set.Text;
-                    _params[Property.spefication] = GX1jhCrjlGa.Rows[i][Property.specefication].ToString();
-                    _params[Property.attributevar] = GX1jhCrjlGa.Rows[i][Property.attributevar].ToString();
+                    _params[Property.spefication] = specTable19.Rows[i][Property.specefication].ToString();
+                    _params[Property.attributevar] = specTable19.Rows[i][Property.attributevar].ToString();
                     // Input type 1 was built as a ComboBox and type 6 as a TextBox; for any other
                     // type no attribute value is set.
-                    if (GX1jhCrjlGa.Rows[i][Property.inputType].ToString() == "1")
+                    if (specTable19.Rows[i][Property.inputType].ToString() == "1")
                     {
                         _params[Property.attributeValue] = (row as ComboBox).Text;//buraya combobox yerine textbox ta gelir.
                     }
-                    if (GX1jhCrjlGa.Rows[i][Property.inputType].ToString() == "6")
+                    if (specTable19.Rows[i][Property.inputType].ToString() == "6")
                     {
                         _params[Property.attributeValue] = (row as TextBox).Text;//buraya combobox yerine textbox ta gelir.
                     }
@@ -156,7 +156,7 @@ namespace ixvivia
                     if (_params[Property.attributeValue]!=null)
                     {
                         string theSQlQuery =$@"select chibuId from hb_attributeValues where categoryId=@categoryId and attributeName=@attributeName and valueName=@valueName";
-                        Hashtable hashtable = new Hashtable() { { Property.categoryID , GX1jhCrjlGa.Rows[i][Property.attributevar].ToString()}, { Property.attributeName, _params[Property.attributeValue].ToString() } };
+                        Hashtable hashtable = new Hashtable() { { Property.categoryID , specTable19.Rows[i][Property.attributevar].ToString()}, { Property.attributeName, _params[Property.attributeValue].ToString() } };
                         DataTable hashtable_dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(theSQlQuery, hashtable);
                         if (hashtable_dt.Rows.Count > 0)
                         {
@@ -179,14 +179,14 @@ namespace ixvivia
                 if (eanship.enable)//ean ürünü ise
                 {
                     /*category properties*/
-                    x2Djh9eGBVm = eanship.GetCategoryAttributes(categoryID);
+                    specTable21 = eanship.GetCategoryAttributes(categoryID);
 
                     // Controls and labels are sized to the attribute count, and both arrays are
                     // filled at the same index so each label goes with its control.
-                    cGHjhuA2CJ2 = new object[x2Djh9eGBVm.Rows.Count];
-                    ogEjhWU07Bj = new Label[x2Djh9eGBVm.Rows.Count];
+                    specControls31 = new object[specTable21.Rows.Count];
+                    specLabels21 = new Label[specTable21.Rows.Count];
                     int i = 0;
-                    foreach (DataRow row in x2Djh9eGBVm.Rows)
+                    foreach (DataRow row in specTable21.Rows)
                     {
                         DataTable valueTable = eanship.GetCategoryAttributeValues(categoryID, (long)row["categoryid"]);/*özelliklerin değerleri*/
                         DataTable singleLastValue = sqlite_empty.sendEanProductAttributeLastValue(id, row["name"].ToString());
@@ -195,76 +195,76 @@ namespace ixvivia
                         // multi-select ListBox.
                         if (!(bool)row["import"])//multiple değil combobox oluşturuluyor
                         {
-                            cGHjhuA2CJ2[i] = new ComboBox();
-                            (cGHjhuA2CJ2[i] as ComboBox).DataContext = row["name"].ToString();
-                            (cGHjhuA2CJ2[i] as ComboBox).ItemsSource = valueTable.DefaultView;
-                            (cGHjhuA2CJ2[i] as ComboBox).DisplayMemberPath = "name";
-                            (cGHjhuA2CJ2[i] as ComboBox).SelectedValuePath = "categoryid";
+                            specControls31[i] = new ComboBox();
+                            (specControls31[i] as ComboBox).DataContext = row["name"].ToString();
+                            (specControls31[i] as ComboBox).ItemsSource = valueTable.DefaultView;
+                            (specControls31[i] as ComboBox).DisplayMemberPath = "name";
+                            (specControls31[i] as ComboBox).SelectedValuePath = "categoryid";
                             // The last saved value preselects the ComboBox through
                             // SelectedValuePath, so it has to match the categoryid column of the
                             // value table.
                             if (singleLastValue.Rows.Count > 0)
                             {
-                                (cGHjhuA2CJ2[i] as ComboBox).SelectedValue = singleLastValue.Rows[0]["attributeValue"].ToString();
+                                (specControls31[i] as ComboBox).SelectedValue = singleLastValue.Rows[0]["attributeValue"].ToString();
                             }
-                            (cGHjhuA2CJ2[i] as ComboBox).IsEditable = true;
-                            (cGHjhuA2CJ2[i] as ComboBox).Width = 200;
-                            (cGHjhuA2CJ2[i] as ComboBox).Height = 23;
-                            (cGHjhuA2CJ2[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
-                            (cGHjhuA2CJ2[i] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
+                            (specControls31[i] as ComboBox).IsEditable = true;
+                            (specControls31[i] as ComboBox).Width = 200;
+                            (specControls31[i] as ComboBox).Height = 23;
+                            (specControls31[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
+                            (specControls31[i] as ComboBox).VerticalAlignment = VerticalAlignment.Top;
                         }
                         else
                         {
-                            cGHjhuA2CJ2[i] = new ListBox();
-                            (cGHjhuA2CJ2[i] as ListBox).DataContext = row["name"].ToString();
-                            (cGHjhuA2CJ2[i] as ListBox).SelectionMode = SelectionMode.Multiple;
-                            (cGHjhuA2CJ2[i] as ListBox).ItemsSource = valueTable.DefaultView;
-                            (cGHjhuA2CJ2[i] as ListBox).DisplayMemberPath = "name";
-                            (cGHjhuA2CJ2[i] as ListBox).SelectedValuePath = "categoryid";
+                            specControls31[i] = new ListBox();
+                            (specControls31[i] as ListBox).DataContext = row["name"].ToString();
+                            (specControls31[i] as ListBox).SelectionMode = SelectionMode.Multiple;
+                            (specControls31[i] as ListBox).ItemsSource = valueTable.DefaultView;
+                            (specControls31[i] as ListBox).DisplayMemberPath = "name";
+                            (specControls31[i] as ListBox).SelectedValuePath = "categoryid";
                             // Every saved value found for this attribute is selected, comparing it
                             // with the third column of each row.
-                            foreach (object item in (cGHjhuA2CJ2[i] as ListBox).Items)//filter predicate
+                            foreach (object item in (specControls31[i] as ListBox).Items)//filter predicate
                             {
                                 DataRowView item2 = (DataRowView)item;
                                 if (singleLastValue.Select().Where(t => t["attributeValue"].ToString() == item2[2].ToString()).Count() > 0)//databaseden gelean değer
                                 {
-                                    (cGHjhuA2CJ2[i] as ListBox).SelectedItems.Add(item);
+                                    (specControls31[i] as ListBox).SelectedItems.Add(item);
                                 }
                             }
 
-                            (cGHjhuA2CJ2[i] as ListBox).Width = 200;
-                            (cGHjhuA2CJ2[i] as ListBox).Height = 300;
-                            (cGHjhuA2CJ2[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
-                            (cGHjhuA2CJ2[i] as ListBox).VerticalAlignment = VerticalAlignment.Top;
+                            (specControls31[i] as ListBox).Width = 200;
+                            (specControls31[i] as ListBox).Height = 300;
+                            (specControls31[i] as ListBox).HorizontalAlignment = HorizontalAlignment.Left;
+                            (specControls31[i] as ListBox).VerticalAlignment = VerticalAlignment.Top;
                         }
 
                         //label varchar oluşturma
-                        ogEjhWU07Bj[i] = new Label();
+                        specLabels21[i] = new Label();
                         if (!(bool)row["import"])//eğer multifalse değil ise
                         {
-                            ogEjhWU07Bj[i].Content = row["name"].ToString();
+                            specLabels21[i].Content = row["name"].ToString();
                         }
                         else
                         {
                             // The Multivalue suffix tells the user this field accepts more than
                             // one selection.
-                            ogEjhWU07Bj[i].Content = row["name"].ToString() + " Multivalue";
+                            specLabels21[i].Content = row["name"].ToString() + " Multivalue";
                         }
-                        ogEjhWU07Bj[i].HorizontalAlignment = HorizontalAlignment.Left;
-                        ogEjhWU07Bj[i].VerticalAlignment = VerticalAlignment.Top;
-                        ogEjhWU07Bj[i].Width = 200;
-                        ogEjhWU07Bj[i].Height = 23;
+                        specLabels21[i].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels21[i].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels21[i].Width = 200;
+                        specLabels21[i].Height = 23;
                         i++;
                     }
                     int r = 0;
                     // The panel is cleared before it is filled so controls from a previously
                     // chosen category do not remain.
                     stac_eanship_spec.Children.Clear();
-                    foreach (object row in cGHjhuA2CJ2)
+                    foreach (object row in specControls31)
                     {
                         // Each label is added directly before its control, giving alternating
                         // label and field rows.
-                        stac_eanship_spec.Children.Add(ogEjhWU07Bj[r]);
+                        stac_eanship_spec.Children.Add(specLabels21[r]);
                         if (row.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_eanship_spec.Children.Add((ComboBox)row);

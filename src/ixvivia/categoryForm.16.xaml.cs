@@ -24,13 +24,13 @@ namespace ixvivia
             {
                 if (id_ == 0) return;
                 int row_num = 0;
-                xSdjhHNkV8s = hepsiburada.categoryAttribute(id_);
+                specResponse = hepsiburada.categoryAttribute(id_);
                 // The two arrays are parallel and sized to the attribute count: index n holds the
                 // control and the label for the nth attribute, in response order. getSpecLabelData
                 // depends on that order.
-                var jarray = (Newtonsoft.Json.Linq.JArray)xSdjhHNkV8s["attributes"];
-                S14jhw2WgpW = new object[jarray.Count];
-                BUbjhGi4D2o = new Label[jarray.Count];
+                var jarray = (Newtonsoft.Json.Linq.JArray)specResponse["attributes"];
+                specControls4 = new object[jarray.Count];
+                specLabels22 = new Label[jarray.Count];
                 foreach (JObject jitem in jarray)
                 {
                     // Variant attributes get a free-text box. Every other type gets an editable
@@ -40,23 +40,23 @@ namespace ixvivia
                         // The stored value is looked up by the relation id and the attribute name
                         // and type, not by the category id_.
                         var dt = hepsiburada_conn.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
-                        S14jhw2WgpW[row_num] = new TextBox();
+                        specControls4[row_num] = new TextBox();
                         if (dt.Rows.Count>0 && dt.Rows[0]["attributeValue"] != "")
                         {
-                            ((TextBox)S14jhw2WgpW[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
+                            ((TextBox)specControls4[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((TextBox)S14jhw2WgpW[row_num]).Width = 200;
-                        ((TextBox)S14jhw2WgpW[row_num]).Height = 23;
-                        ((TextBox)S14jhw2WgpW[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((TextBox)S14jhw2WgpW[row_num]).VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num] = new Label();
+                        ((TextBox)specControls4[row_num]).Width = 200;
+                        ((TextBox)specControls4[row_num]).Height = 23;
+                        ((TextBox)specControls4[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)specControls4[row_num]).VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num] = new Label();
                         // A trailing "*" marks a mandatory attribute. VARIANTCOMBINATION also gets
                         // a suffix so it reads differently from a plain variant.
-                        BUbjhGi4D2o[row_num].Content = jitem["displayName"]?.ToString() + ((jitem["mandatory"].ToString() == "True") ? "*" : "") + ((jitem["attributeType"].ToString() == "VARIANTCOMBINATION") ? " (Seçenek Ayrımı)" : "");
-                        BUbjhGi4D2o[row_num].HorizontalAlignment = HorizontalAlignment.Left;
-                        BUbjhGi4D2o[row_num].VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num].Width = 300;
-                        BUbjhGi4D2o[row_num].Height = 23;
+                        specLabels22[row_num].Content = jitem["displayName"]?.ToString() + ((jitem["mandatory"].ToString() == "True") ? "*" : "") + ((jitem["attributeType"].ToString() == "VARIANTCOMBINATION") ? " (Seçenek Ayrımı)" : "");
+                        specLabels22[row_num].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels22[row_num].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num].Width = 300;
+                        specLabels22[row_num].Height = 23;
                         row_num++;
                     }
                     else
@@ -65,34 +65,34 @@ namespace ixvivia
                         // The item list is not set here. cmbDropDownOpened and cmbTextChanged fill
                         // it later, so only the saved text shows until the user opens or types in
                         // the box.
-                        S14jhw2WgpW[row_num] = new ComboBox();
+                        specControls4[row_num] = new ComboBox();
                         string value = "";
                         if (dt.Rows.Count > 0)
                         {
                             value = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((ComboBox)S14jhw2WgpW[row_num]).IsTextSearchEnabled = false;
-                        ((ComboBox)S14jhw2WgpW[row_num]).DataContext = jitem["name"].ToString();
-                        ((ComboBox)S14jhw2WgpW[row_num]).Tag = row_num.ToString();
-                        ((ComboBox)S14jhw2WgpW[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged));
-                        ((ComboBox)S14jhw2WgpW[row_num]).DisplayMemberPath = "name";
-                        ((ComboBox)S14jhw2WgpW[row_num]).SelectedValuePath = "name";
-                        ((ComboBox)S14jhw2WgpW[row_num]).DropDownOpened += new EventHandler(cmbDropDownOpened);
+                        ((ComboBox)specControls4[row_num]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls4[row_num]).DataContext = jitem["name"].ToString();
+                        ((ComboBox)specControls4[row_num]).Tag = row_num.ToString();
+                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged));
+                        ((ComboBox)specControls4[row_num]).DisplayMemberPath = "name";
+                        ((ComboBox)specControls4[row_num]).SelectedValuePath = "name";
+                        ((ComboBox)specControls4[row_num]).DropDownOpened += new EventHandler(cmbDropDownOpened);
                         if (dt.Rows.Count > 0 && dt.Rows[0]["attributeValue"] != "")
                         {
-                            ((ComboBox)S14jhw2WgpW[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
+                            ((ComboBox)specControls4[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((ComboBox)S14jhw2WgpW[row_num]).IsEditable = true;
-                        ((ComboBox)S14jhw2WgpW[row_num]).Width = 200;
-                        ((ComboBox)S14jhw2WgpW[row_num]).Height = 23;
-                        ((ComboBox)S14jhw2WgpW[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)S14jhw2WgpW[row_num]).VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num] = new Label();
-                        BUbjhGi4D2o[row_num].Content = jitem["displayName"]?.ToString() + ((jitem["mandatory"].ToString() == "True") ? "*" : "") + ((jitem["attributeType"].ToString() == "VARIANTCOMBINATION") ? " (Seçenek Ayrımı)" : "");
-                        BUbjhGi4D2o[row_num].HorizontalAlignment = HorizontalAlignment.Left;
-                        BUbjhGi4D2o[row_num].VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num].Width = 300;
-                        BUbjhGi4D2o[row_num].Height = 27;
+                        ((ComboBox)specControls4[row_num]).IsEditable = true;
+                        ((ComboBox)specControls4[row_num]).Width = 200;
+                        ((ComboBox)specControls4[row_num]).Height = 23;
+                        ((ComboBox)specControls4[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls4[row_num]).VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num] = new Label();
+                        specLabels22[row_num].Content = jitem["displayName"]?.ToString() + ((jitem["mandatory"].ToString() == "True") ? "*" : "") + ((jitem["attributeType"].ToString() == "VARIANTCOMBINATION") ? " (Seçenek Ayrımı)" : "");
+                        specLabels22[row_num].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels22[row_num].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num].Width = 300;
+                        specLabels22[row_num].Height = 27;
                         row_num = row_num + 1;
 
                     }
@@ -102,11 +102,11 @@ namespace ixvivia
                 // advances for filled slots.
                 int i = 0;
                 stac_hb_spec.Children.Clear();
-                foreach (var item in S14jhw2WgpW)
+                foreach (var item in specControls4)
                 {
                     if (item != null)
                     {
-                        stac_hb_spec.Children.Add(BUbjhGi4D2o[i]);
+                        stac_hb_spec.Children.Add(specLabels22[i]);
 
                         if (item.GetType().ToString() != "System.Windows.Controls.TextBox")
                         {
@@ -142,64 +142,64 @@ namespace ixvivia
                 int row_num = 0;
                 // This replaces the parallel arrays, so the indexes no longer follow the live
                 // attribute list that getSpecLabelData reads.
-                Cc0jhIQb1Dl = hepsiburada_conn.getCategoryAttributes(id_);
-                S14jhw2WgpW = new object[Cc0jhIQb1Dl.Rows.Count];
-                BUbjhGi4D2o = new Label[Cc0jhIQb1Dl.Rows.Count];
-                foreach (DataRow item in Cc0jhIQb1Dl.Rows)
+                specTable22 = hepsiburada_conn.getCategoryAttributes(id_);
+                specControls4 = new object[specTable22.Rows.Count];
+                specLabels22 = new Label[specTable22.Rows.Count];
+                foreach (DataRow item in specTable22.Rows)
                 {
                     if (item["attributeType"].ToString() == "VARIANT" || item["attributeType"].ToString() == "VARIANTCOMBINATION")
                     {
                         var dt = hepsiburada_conn.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
-                        S14jhw2WgpW[row_num] = new TextBox();
+                        specControls4[row_num] = new TextBox();
                         if (dt.Rows.Count > 0 && dt.Rows[0]["attributeValue"] != "")
                         {
-                            ((TextBox)S14jhw2WgpW[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
+                            ((TextBox)specControls4[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((TextBox)S14jhw2WgpW[row_num]).Width = 200;
-                        ((TextBox)S14jhw2WgpW[row_num]).Height = 23;
-                        ((TextBox)S14jhw2WgpW[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((TextBox)S14jhw2WgpW[row_num]).VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num] = new Label();
+                        ((TextBox)specControls4[row_num]).Width = 200;
+                        ((TextBox)specControls4[row_num]).Height = 23;
+                        ((TextBox)specControls4[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)specControls4[row_num]).VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num] = new Label();
                         // Unlike the live version, no suffix is added for VARIANTCOMBINATION.
-                        BUbjhGi4D2o[row_num].Content = item["displayName"]?.ToString() + ((item["mandatory"].ToString() == "True") ? "*" : "");
-                        BUbjhGi4D2o[row_num].HorizontalAlignment = HorizontalAlignment.Left;
-                        BUbjhGi4D2o[row_num].VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num].Width = 200;
-                        BUbjhGi4D2o[row_num].Height = 23;
+                        specLabels22[row_num].Content = item["displayName"]?.ToString() + ((item["mandatory"].ToString() == "True") ? "*" : "");
+                        specLabels22[row_num].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels22[row_num].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num].Width = 200;
+                        specLabels22[row_num].Height = 23;
                         row_num++;
                     }
                     else
                     {
                         var dt = hepsiburada_conn.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
-                        S14jhw2WgpW[row_num] = new ComboBox();
+                        specControls4[row_num] = new ComboBox();
                         string value = "";
                         if (dt.Rows.Count > 0)
                         {
                             value = dt.Rows[0]["attributeValue"].ToString();
                         }
-                        ((ComboBox)S14jhw2WgpW[row_num]).ItemsSource = hepsiburada_conn.getCategoryComboData(id_.ToString(), item["name"].ToString(), value, 1000).DefaultView;
-                        ((ComboBox)S14jhw2WgpW[row_num]).IsTextSearchEnabled = false;
-                        ((ComboBox)S14jhw2WgpW[row_num]).DataContext = item["name"].ToString();
-                        ((ComboBox)S14jhw2WgpW[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged2));
-                        ((ComboBox)S14jhw2WgpW[row_num]).DisplayMemberPath = "name";
-                        ((ComboBox)S14jhw2WgpW[row_num]).SelectedValuePath = "name";
+                        ((ComboBox)specControls4[row_num]).ItemsSource = hepsiburada_conn.getCategoryComboData(id_.ToString(), item["name"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)specControls4[row_num]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls4[row_num]).DataContext = item["name"].ToString();
+                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged2));
+                        ((ComboBox)specControls4[row_num]).DisplayMemberPath = "name";
+                        ((ComboBox)specControls4[row_num]).SelectedValuePath = "name";
                         // The saved value is matched against the "name" column. If no row matches,
                         // nothing is selected.
                         if (dt.Rows.Count > 0 && dt.Rows[0]["attributeValue"] != "")
                         {
-                            ((ComboBox)S14jhw2WgpW[row_num]).SelectedValue = dt.Rows[0]["attributeValue"];
+                            ((ComboBox)specControls4[row_num]).SelectedValue = dt.Rows[0]["attributeValue"];
                         }
-                        ((ComboBox)S14jhw2WgpW[row_num]).IsEditable = true;
-                        ((ComboBox)S14jhw2WgpW[row_num]).Width = 200;
-                        ((ComboBox)S14jhw2WgpW[row_num]).Height = 23;
-                        ((ComboBox)S14jhw2WgpW[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)S14jhw2WgpW[row_num]).VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num] = new Label();
-                        BUbjhGi4D2o[row_num].Content = item["displayName"]?.ToString() + ((item["mandatory"].ToString() == "True") ? "*" : "");
-                        BUbjhGi4D2o[row_num].HorizontalAlignment = HorizontalAlignment.Left;
-                        BUbjhGi4D2o[row_num].VerticalAlignment = VerticalAlignment.Top;
-                        BUbjhGi4D2o[row_num].Width = 200;
-                        BUbjhGi4D2o[row_num].Height = 27;
+                        ((ComboBox)specControls4[row_num]).IsEditable = true;
+                        ((ComboBox)specControls4[row_num]).Width = 200;
+                        ((ComboBox)specControls4[row_num]).Height = 23;
+                        ((ComboBox)specControls4[row_num]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls4[row_num]).VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num] = new Label();
+                        specLabels22[row_num].Content = item["displayName"]?.ToString() + ((item["mandatory"].ToString() == "True") ? "*" : "");
+                        specLabels22[row_num].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels22[row_num].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels22[row_num].Width = 200;
+                        specLabels22[row_num].Height = 27;
                         row_num = row_num + 1;
 
                     }
@@ -207,11 +207,11 @@ namespace ixvivia
                 }
                 int i = 0;
                 stac_hb_spec.Children.Clear();
-                foreach (var item in S14jhw2WgpW)
+                foreach (var item in specControls4)
                 {
                     if (item != null)
                     {
-                        stac_hb_spec.Children.Add(BUbjhGi4D2o[i]);
+                        stac_hb_spec.Children.Add(specLabels22[i]);
 
                         if (item.GetType().ToString() != "System.Windows.Controls.TextBox")
                         {
@@ -244,16 +244,16 @@ namespace ixvivia
             {
                 if (hepsiburada.enable != true) return;
                 if (id == 0) return;
-                if (S14jhw2WgpW == null) return;
+                if (specControls4 == null) return;
                 int i = 0;
                 // Control i is paired with attribute i of the last live response, so the controls
                 // must come from getCategoryParameters in that same order.
-                var jarray = (Newtonsoft.Json.Linq.JArray)xSdjhHNkV8s["attributes"];
+                var jarray = (Newtonsoft.Json.Linq.JArray)specResponse["attributes"];
                 // Deleting first makes the save a full replace, so attributes no longer on the
                 // form disappear.
                 hepsiburada_conn.hbItemRelationAttbDelete(id.ToString());
 
-                foreach (var item in S14jhw2WgpW)
+                foreach (var item in specControls4)
                 {
                     Hashtable data = new Hashtable();
 

@@ -21,13 +21,13 @@ namespace ixvivia
                     return;
                 }
 
-                uMVjh2bJSaH = CategoryService.alici_kategorisi(categoryId);
+                specTable23 = CategoryService.alici_kategorisi(categoryId);
                 // Both arrays are sized to the attribute row count, and each row fills exactly one
                 // slot at index i.
-                yTdjhbP1GsW = new object[uMVjh2bJSaH.Rows.Count];
-                pIjjhpBBRvU = new Label[uMVjh2bJSaH.Rows.Count];
+                specControls19 = new object[specTable23.Rows.Count];
+                specLabels23 = new Label[specTable23.Rows.Count];
                 int i = 0;
-                foreach (DataRow dr in uMVjh2bJSaH.Rows)
+                foreach (DataRow dr in specTable23.Rows)
                 {
                     // This loads the record already saved for this category and attribute, so a
                     // reopened dialog shows the previous choice.
@@ -37,7 +37,7 @@ namespace ixvivia
                     // gets a panel with a combobox, a "Birim:" label and a unit textbox.
                     if (dr["tipler"].ToString() != "text")
                     {
-                        yTdjhbP1GsW[i] = new ComboBox();
+                        specControls19[i] = new ComboBox();
 
                         // With no saved record, the search text is empty and the first 1000
                         // options are listed.
@@ -46,25 +46,25 @@ namespace ixvivia
                         {
                             listboxText = kayit.Rows[0]["text"].ToString();
                         }
-                        ((ComboBox)yTdjhbP1GsW[i]).ItemsSource = CategoryService.specListByCategoryId(categoryId.ToString(), dr["name"].ToString(), listboxText, 1000).DefaultView;
-                        ((ComboBox)yTdjhbP1GsW[i]).IsTextSearchEnabled = false;
-                        ((ComboBox)yTdjhbP1GsW[i]).DataContext = dr["name"].ToString();
-                        ((ComboBox)yTdjhbP1GsW[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(searching));
-                        ((ComboBox)yTdjhbP1GsW[i]).DisplayMemberPath = "name";
-                        ((ComboBox)yTdjhbP1GsW[i]).SelectedValuePath = "value_id";
+                        ((ComboBox)specControls19[i]).ItemsSource = CategoryService.specListByCategoryId(categoryId.ToString(), dr["name"].ToString(), listboxText, 1000).DefaultView;
+                        ((ComboBox)specControls19[i]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls19[i]).DataContext = dr["name"].ToString();
+                        ((ComboBox)specControls19[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(searching));
+                        ((ComboBox)specControls19[i]).DisplayMemberPath = "name";
+                        ((ComboBox)specControls19[i]).SelectedValuePath = "value_id";
                         if (kayit.Rows.Count > 0 && kayit.Rows[0]["text"] != (object)"")
                         {
-                            ((ComboBox)yTdjhbP1GsW[i]).SelectedValue = kayit.Rows[0]["value_id"];
+                            ((ComboBox)specControls19[i]).SelectedValue = kayit.Rows[0]["value_id"];
                         }
-                        ((ComboBox)yTdjhbP1GsW[i]).IsEditable = true;
-                        ((ComboBox)yTdjhbP1GsW[i]).Width = 200;
-                        ((ComboBox)yTdjhbP1GsW[i]).Height = 23;
-                        ((ComboBox)yTdjhbP1GsW[i]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)yTdjhbP1GsW[i]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls19[i]).IsEditable = true;
+                        ((ComboBox)specControls19[i]).Width = 200;
+                        ((ComboBox)specControls19[i]).Height = 23;
+                        ((ComboBox)specControls19[i]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls19[i]).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
-                        yTdjhbP1GsW[i] = new StackPanel();
+                        specControls19[i] = new StackPanel();
 
                         string textboxText = "";
                         if (kayit.Rows.Count != 0)
@@ -107,20 +107,20 @@ namespace ixvivia
                             textbox.Text = kayit.Rows[0]["birim"].ToString();
                         }
 
-                        ((StackPanel)yTdjhbP1GsW[i]).Orientation = Orientation.Horizontal;
-                        ((StackPanel)yTdjhbP1GsW[i]).Children.Add(combobox);
-                        ((StackPanel)yTdjhbP1GsW[i]).Children.Add(myLabel);
-                        ((StackPanel)yTdjhbP1GsW[i]).Children.Add(textbox);
+                        ((StackPanel)specControls19[i]).Orientation = Orientation.Horizontal;
+                        ((StackPanel)specControls19[i]).Children.Add(combobox);
+                        ((StackPanel)specControls19[i]).Children.Add(myLabel);
+                        ((StackPanel)specControls19[i]).Children.Add(textbox);
                     }
 
-                    pIjjhpBBRvU[i] = new Label();
+                    specLabels23[i] = new Label();
                     // The label text marks " *" for a required attribute. " ***" is added only
                     // when the attribute is both multiselect and custom.
-                    pIjjhpBBRvU[i].Content = dr["name"]?.ToString() + (dr["zorunlu"].ToString() == "1" ? " *" : "") + (dr["multiselect"].ToString() == "1" && dr["custom"].ToString() == "1" ? " ***" : "");
-                    pIjjhpBBRvU[i].HorizontalAlignment = HorizontalAlignment.Left;
-                    pIjjhpBBRvU[i].VerticalAlignment = VerticalAlignment.Top;
-                    pIjjhpBBRvU[i].Width = 200;  
-                    pIjjhpBBRvU[i].Height = 27;
+                    specLabels23[i].Content = dr["name"]?.ToString() + (dr["zorunlu"].ToString() == "1" ? " *" : "") + (dr["multiselect"].ToString() == "1" && dr["custom"].ToString() == "1" ? " ***" : "");
+                    specLabels23[i].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels23[i].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels23[i].Width = 200;  
+                    specLabels23[i].Height = 27;
                     i++;
                 }
 
@@ -130,11 +130,11 @@ namespace ixvivia
                 // The panel is cleared before adding, so a reload replaces the previous fields
                 // instead of appending to them.
                 stac_ciceksepeti_spec.Children.Clear();
-                foreach (var component in yTdjhbP1GsW)
+                foreach (var component in specControls19)
                 {
                     if (component != null)
                     {
-                        stac_ciceksepeti_spec.Children.Add(pIjjhpBBRvU[k]);
+                        stac_ciceksepeti_spec.Children.Add(specLabels23[k]);
                         if (component.GetType().ToString() == "System.Windows.Controls.ComboBox") { stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.ComboBox)component); }
                         if (component.GetType().ToString() == "System.Windows.Controls.TextBox") { stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.TextBox)component); }
                         if (component.GetType().ToString() == "System.Windows.Controls.StackPanel") { stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.StackPanel)component); }
@@ -191,9 +191,9 @@ namespace ixvivia
                     return;
                 }
 
-                // yTdjhbP1GsW stays null until listboxInit has built the fields. Saving before
+                // specControls19 stays null until listboxInit has built the fields. Saving before
                 // that would index rows that have no controls.
-                if (yTdjhbP1GsW == null) //comboboxları initiallemeden update basarsak
+                if (specControls19 == null) //comboboxları initiallemeden update basarsak
                 {
                     return;
                 }
@@ -203,16 +203,16 @@ namespace ixvivia
                 // again from the current controls. An exception partway through the loop is
                 // swallowed, so the category can be left with only some of its values.
                 CategoryService.category_sts_delete(id.ToString()); //kategoriye ait tüm sabit özellik değerleri kayıtlarını sildik sonra, özellik değerleri kayıtlarını yeniden ekleyeceğiz
-                foreach (var component in yTdjhbP1GsW)
+                foreach (var component in specControls19)
                 {
                     System.Collections.Hashtable data = new System.Collections.Hashtable();
                     data["category_id"] = id.ToString();
-                    // Row i of uMVjh2bJSaH must match element i of yTdjhbP1GsW. Both come from the
+                    // Row i of specTable23 must match element i of specControls19. Both come from the
                     // same row order in listboxInit, so the two must be rebuilt together.
-                    data["ciceksepeti_id"] = uMVjh2bJSaH.Rows[i]["ciceksepeti_id"].ToString();
-                    data["value"] = uMVjh2bJSaH.Rows[i]["name"].ToString();
+                    data["ciceksepeti_id"] = specTable23.Rows[i]["ciceksepeti_id"].ToString();
+                    data["value"] = specTable23.Rows[i]["name"].ToString();
 
-                    if (uMVjh2bJSaH.Rows[i]["tipler"].ToString() == "text")
+                    if (specTable23.Rows[i]["tipler"].ToString() == "text")
                     {
                         var stackPanel1 = component as StackPanel;
                         // Children[0] is the combobox and Children[2] is the unit textbox. This
@@ -234,7 +234,7 @@ namespace ixvivia
                     {
                         string url = "ciceksepeti/spec_id_name";
                         System.Collections.Hashtable data1 = new System.Collections.Hashtable();
-                        data1["ciceksepeti_id"] = uMVjh2bJSaH.Rows[i]["ciceksepeti_id"].ToString();
+                        data1["ciceksepeti_id"] = specTable23.Rows[i]["ciceksepeti_id"].ToString();
                         data1["value_id"] = data["value_id"].ToString();
                         // The service lookup is keyed by the category in mizu_category, not by id.
                         data1["category_id"] = mizu_category.Text.ToString();
@@ -245,8 +245,8 @@ namespace ixvivia
                         }
                     }
 
-                    data["name"] = uMVjh2bJSaH.Rows[i]["name"].ToString();
-                    data["data"] = uMVjh2bJSaH.Rows[i]["tipler"].ToString();
+                    data["name"] = specTable23.Rows[i]["name"].ToString();
+                    data["data"] = specTable23.Rows[i]["tipler"].ToString();
                     CategoryService.category_sts_insert(data);
                     i++;
                 }

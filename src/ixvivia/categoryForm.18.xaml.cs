@@ -19,7 +19,7 @@ namespace ixvivia{
                 // An id of 0 means there is no category to attach entries to, so nothing is
                 // deleted or written.
                 if (id == 0) return;
-                if (K0njhnMPuDi == null) return;
+                if (specControls14 == null) return;
                 int a = 0;
                 // Old entries for this code are deleted before the loop so that saving again
                 // replaces them rather than adding duplicates. If an exception stops the loop
@@ -29,20 +29,20 @@ namespace ixvivia{
                 // Each control is paired with the row at the same index a in the table. The table
                 // must hold at least as many rows as there are controls. Otherwise Rows[a] throws,
                 // the catch below ends the loop, and controls after that point are not saved.
-                foreach (var f in K0njhnMPuDi)
+                foreach (var f in specControls14)
                 {
                     Hashtable ht = new Hashtable();
                     ht["hepsiburada_kodu"] = kodu;
-                    ht["magaza_kodu"] = GDZjh4n5yyK.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = GDZjh4n5yyK.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable11.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable11.Rows[a]["kategori_name"].ToString();
                     ht["hepsiburada_category_id"] = (f as ComboBox).Text;
                     if (ht["hepsiburada_category_id"] != null)
                     {
                         string komut = "SELECT * FROM hepsiburada_category WHERE custom_category_id=@custom_category_id and name=@name";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["@custom_category_id"] = GDZjh4n5yyK.Rows[a]["magaza_kodu"].ToString();
+                        parametreler["@custom_category_id"] = specTable11.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["hepsiburada_category_id"].ToString();
-                        parametreler["hepsiburada_kodu"] = GDZjh4n5yyK.Rows[a]["hepsiburada_kodu"].ToString();
+                        parametreler["hepsiburada_kodu"] = specTable11.Rows[a]["hepsiburada_kodu"].ToString();
                         DataTable dt = ixvivia.gonder.veriGetir(komut, parametreler);
                         // When no local category matches, the name key is never set, and the entry
                         // is stored without a marketplace category id.
@@ -53,7 +53,7 @@ namespace ixvivia{
                         }
                     }
 
-                    ht["magaza_id"] = GDZjh4n5yyK.Rows[a]["magaza_id"].ToString();
+                    ht["magaza_id"] = specTable11.Rows[a]["magaza_id"].ToString();
                     kategoriKontrol.hepsiburadaKategoriKodlariniEkle(ht);
                     a++;
                 }
@@ -67,23 +67,23 @@ namespace ixvivia{
             {
                 if (!narwoo.enable) return;
                 if (id == 0) return;
-                if (pW7joFqvfaB == null) return;
+                if (specControls18 == null) return;
                 int a = 0;
                 // The same delete-then-insert order applies, and the stored entries are keyed by
                 // kodu.
                 kategoriKontrol.n11KategoriKodlariniSil(kodu);
-                foreach (var f in pW7joFqvfaB)
+                foreach (var f in specControls18)
                 {
                     Hashtable ht = new Hashtable();
                     ht["n11_kodu"] = kodu;
-                    ht["magaza_kodu"] = BPyjo8bEGAd.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = BPyjo8bEGAd.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable10.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable10.Rows[a]["kategori_name"].ToString();
                     ht["n11_category_id"] = (f as ComboBox).Text;
                     if (ht["n11_category_id"] != null)
                     {
                         string komut = "SELECT * FROM n11_category WHERE custom_category_id=@custom_category_id and name=@name";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["@custom_category_id"] = BPyjo8bEGAd.Rows[a]["magaza_kodu"].ToString();
+                        parametreler["@custom_category_id"] = specTable10.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["n11_category_id"].ToString();
                         DataTable dt = ixvivia.gonder.veriGetir(komut, parametreler);
                         if (dt.Rows.Count > 0)
@@ -92,7 +92,7 @@ namespace ixvivia{
                         }
                     }
 
-                    ht["magaza_id"] = BPyjo8bEGAd.Rows[a]["magaza_id"].ToString();
+                    ht["magaza_id"] = specTable10.Rows[a]["magaza_id"].ToString();
                     kategoriKontrol.n11KategoriKodlariniEkle(ht);
                     a++;
                 }
@@ -106,23 +106,23 @@ namespace ixvivia{
             {
                 if (!nevade.enable) return;
                 if (id == 0) return;
-                if (GSyjosIblfp == null) return;
+                if (specControls8 == null) return;
                 int a = 0;
                 // The old entries are deleted by the numeric category id, which is also written to
                 // every new entry.
                 kategoriKontrol.trendyolKategoriKodlariniSil(kategoriId);
-                foreach (var f in GSyjosIblfp)
+                foreach (var f in specControls8)
                 {
                     Hashtable ht = new Hashtable();
                     ht["category_id"] = kategoriId;
-                    ht["magaza_kodu"] = aeYjoYp8tAP.Rows[a]["magaza_kodu"].ToString();
+                    ht["magaza_kodu"] = specTable15.Rows[a]["magaza_kodu"].ToString();
                     // kategori_name is converted to a long here, while the other methods store it
                     // as text.
-                    ht["kategori_name"] = genel.longConvert(aeYjoYp8tAP.Rows[a]["kategori_name"].ToString());
+                    ht["kategori_name"] = genel.longConvert(specTable15.Rows[a]["kategori_name"].ToString());
                     // The "Varyant Ürün Değeri" row is the only one here edited through a TextBox,
                     // and every other row uses a ComboBox. The cast with as yields null if the
                     // control has the other type, and reading Text then throws into the catch.
-                    if (aeYjoYp8tAP.Rows[a]["kategori_name"].ToString() != "Varyant Ürün Değeri")
+                    if (specTable15.Rows[a]["kategori_name"].ToString() != "Varyant Ürün Değeri")
                     {
                         ht["gittigidiyor_category_id"] = (f as ComboBox).Text;
                     }
@@ -136,7 +136,7 @@ namespace ixvivia{
                         Hashtable parametreler = new Hashtable();
                         // The lookup parameter is converted to a long to match the key passed for
                         // this table.
-                        parametreler["@custom_category_id"] = genel.longConvert(aeYjoYp8tAP.Rows[a]["magaza_kodu"].ToString());
+                        parametreler["@custom_category_id"] = genel.longConvert(specTable15.Rows[a]["magaza_kodu"].ToString());
                         parametreler["@name"] = ht["gittigidiyor_category_id"].ToString();
                         DataTable dt = ixvivia.gonder.veriGetir(komut, parametreler);
                         if (dt.Rows.Count > 0)
@@ -156,21 +156,21 @@ namespace ixvivia{
             try
             {
                 if (id == 0) return;
-                if (KKljobcXGvr == null) return;
+                if (specControls11 == null) return;
                 int a = 0;
                 // The id is converted to a string before the delete and in every inserted entry,
                 // so both use the same key form.
                 kategoriKontrol.kategoriKodlariniSil(kategoriId.ToString());
-                foreach (var f in KKljobcXGvr)
+                foreach (var f in specControls11)
                 {
 
                     Hashtable ht = new Hashtable();
                     ht["category_id"] = kategoriId.ToString();
-                    ht["magaza_kodu"] = dM0jo2aqVIQ.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = dM0jo2aqVIQ.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable12.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable12.Rows[a]["kategori_name"].ToString();
                     // Only the "Ürün Tip" row uses a ComboBox, and all other rows are read as
                     // TextBox values.
-                    if (dM0jo2aqVIQ.Rows[a]["kategori_name"].ToString() == "Ürün Tip")
+                    if (specTable12.Rows[a]["kategori_name"].ToString() == "Ürün Tip")
                     {
                         ht["ozon_category_id"] = (f as ComboBox).Text;
                     }
@@ -182,7 +182,7 @@ namespace ixvivia{
                     {
                         string komut = "SELECT * FROM ozon_category WHERE custom_category_id=@custom_category_id and name=@name";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["@custom_category_id"] = dM0jo2aqVIQ.Rows[a]["magaza_kodu"].ToString();
+                        parametreler["@custom_category_id"] = specTable12.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["ozon_category_id"].ToString();
                         DataTable dt = ixvivia.gonder.veriGetir(komut, parametreler);
                         if (dt.Rows.Count > 0)
@@ -204,23 +204,23 @@ namespace ixvivia{
             {
                 if (!pazarama.enable) return;
                 if (id == 0) return;
-                if (oWJjocNHf5Z == null) return;
+                if (specControls10 == null) return;
                 int a = 0;
                 // The same delete-then-insert order as the other marketplaces applies, and the
                 // entries are keyed by kodu.
                 kategoriKontrol.pazaramaKategoriKodlariniSil(kodu);
-                foreach (var f in oWJjocNHf5Z)
+                foreach (var f in specControls10)
                 {
                     Hashtable ht = new Hashtable();
                     ht["pazarama_kodu"] = kodu;
-                    ht["magaza_kodu"] = wGrjoCu2DOU.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = wGrjoCu2DOU.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable13.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable13.Rows[a]["kategori_name"].ToString();
                     ht["pazarama_category_id"] = (f as ComboBox).Text;
                     if (ht["pazarama_category_id"] != null)
                     {
                         string komut = "SELECT * FROM pazarama_category WHERE custom_category_id=@custom_category_id and name=@name";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["@custom_category_id"] = wGrjoCu2DOU.Rows[a]["magaza_kodu"].ToString();
+                        parametreler["@custom_category_id"] = specTable13.Rows[a]["magaza_kodu"].ToString();
                         parametreler["@name"] = ht["pazarama_category_id"].ToString();
                         DataTable dt = ixvivia.gonder.veriGetir(komut, parametreler);
                         if (dt.Rows.Count > 0)
@@ -241,17 +241,17 @@ namespace ixvivia{
             try
             {
                 if (id == 0) return;
-                if (g0XjoOYk3Zo == null) return;
+                if (specControls9 == null) return;
                 int a = 0;
                 // This method only deletes and inserts and does not look up a marketplace category
                 // id. It stores only the combo box text.
                 kategoriKontrol.eslestirmeKodlariniSil(kodu);
-                foreach (var f in g0XjoOYk3Zo)
+                foreach (var f in specControls9)
                 {
                     Hashtable ht = new Hashtable();
                     ht["hepsiburada_kodu"] = kodu;
-                    ht["magaza_kodu"] = ahOjoKJeHGf.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = ahOjoKJeHGf.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable14.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable14.Rows[a]["kategori_name"].ToString();
                     // The selected text is stored as typed. An empty combo box stores an empty
                     // string.
                     ht["hepsiburada_category_id"] = (f as ComboBox).Text;
@@ -267,17 +267,17 @@ namespace ixvivia{
             try
             {
                 if (id == 0) return;
-                if (ufcjo38tUJw == null) return;
+                if (specControls24 == null) return;
                 int a = 0;
                 // Attributes are cleared by category id, not by a marketplace code, and every box,
                 // even an empty one, is written again.
                 kategoriKontrol.ozellikleriSil(id);
-                foreach (var f in ufcjo38tUJw)
+                foreach (var f in specControls24)
                 {
                     Hashtable ht = new Hashtable();
                     ht["kategori_id"] = id.ToString();
-                    ht["magaza_kodu"] = VWIjokhwMKH.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = VWIjokhwMKH.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable16.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable16.Rows[a]["kategori_name"].ToString();
                     ht["hepsiburada_category_id"] = (f as TextBox).Text;
                     kategoriKontrol.ozellikEkle(ht);
                     a++;
@@ -291,12 +291,12 @@ namespace ixvivia{
             try
             {
                 if (id == 0) return;
-                if (UtIjo1ZB20b == null) return;
+                if (specControls25 == null) return;
                 int a = 0;
                 // All values stored for this category id are cleared first. A box left empty
                 // therefore removes its earlier value.
                 kategoriKontrol.degerleriSil(id);
-                foreach (var f in UtIjo1ZB20b)
+                foreach (var f in specControls25)
                 {
                     // Empty boxes are skipped without writing a value. The counter a still
                     // advances, so later boxes stay paired with their own rows.
@@ -304,8 +304,8 @@ namespace ixvivia{
                     {
                         Hashtable ht = new Hashtable();
                         ht["hepsiburada_kodu"] = id.ToString();
-                        ht["magaza_kodu"] = RmNjo6qsOSx.Rows[a]["magaza_kodu"].ToString();
-                        ht["kategori_name"] = RmNjo6qsOSx.Rows[a]["kategori_name"].ToString();
+                        ht["magaza_kodu"] = specTable17.Rows[a]["magaza_kodu"].ToString();
+                        ht["kategori_name"] = specTable17.Rows[a]["kategori_name"].ToString();
                         ht["deger"] = (f as TextBox).Text;
                         kategoriKontrol.degerEkle(ht);
                     }
@@ -320,17 +320,17 @@ namespace ixvivia{
             try
             {
                 if (id == 0) return;
-                if (G66joeFXrWK == null) return;
+                if (specControls26 == null) return;
                 int a = 0;
                 // Earlier matches are removed by category id as a string before the new ones are
                 // inserted.
                 kategoriKontrol.eslestirmeleriSil(id.ToString());
-                foreach (var f in G66joeFXrWK)
+                foreach (var f in specControls26)
                 {
                     Hashtable ht = new Hashtable();
                     ht["hepsiburada_kodu"] = id.ToString();
-                    ht["magaza_kodu"] = QaejotEf7Cq.Rows[a]["magaza_kodu"].ToString();
-                    ht["kategori_name"] = QaejotEf7Cq.Rows[a]["kategori_name"].ToString();
+                    ht["magaza_kodu"] = specTable18.Rows[a]["magaza_kodu"].ToString();
+                    ht["kategori_name"] = specTable18.Rows[a]["kategori_name"].ToString();
                     ht["hepsiburada_category_id"] = (f as ComboBox).Text;
                     string komut = "SELECT * FROM kategori_eslestirme WHERE custom_category_id=@custom_category_id and name=@name";
                     Hashtable parametreler = new Hashtable();

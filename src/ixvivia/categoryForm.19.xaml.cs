@@ -14,33 +14,33 @@ namespace ixvivia
         {
             try
             {
-                // Both arrays are sized to the spec rows. idefix_SaveSpec later reads YF3jhrTMWGN
+                // Both arrays are sized to the spec rows. idefix_SaveSpec later reads specTable24
                 // by the same index, so the row order must not change between opening and saving.
-                YF3jhrTMWGN = db.idefixSpecList(category_id);
-                d5gjhmPbtja = new object[YF3jhrTMWGN.Rows.Count];
-                ayNjhUqIOhh = new Label[YF3jhrTMWGN.Rows.Count];
+                specTable24 = db.idefixSpecList(category_id);
+                specControls16 = new object[specTable24.Rows.Count];
+                specLabels24 = new Label[specTable24.Rows.Count];
                 int row_count = 0;
-                foreach (DataRow row in YF3jhrTMWGN.Rows)
+                foreach (DataRow row in specTable24.Rows)
                 {
                     // This holds the product's saved value for this attribute, if any. Zero rows
                     // means nothing is stored yet, and the control starts empty.
                     DataTable sa = db.productIdefixSpec(id, row["Name"].ToString());
                     if (row["param_type"].ToString() == "string")
                     {
-                        d5gjhmPbtja[row_count] = new TextBox();
+                        specControls16[row_count] = new TextBox();
                         if (sa.Rows.Count > 0 && sa.Rows[0]["value"] != "")
                         {
-                            ((TextBox)d5gjhmPbtja[row_count]).Text = sa.Rows[0]["value"].ToString();
+                            ((TextBox)specControls16[row_count]).Text = sa.Rows[0]["value"].ToString();
                         }
-                        ((TextBox)d5gjhmPbtja[row_count]).Width = 200;
-                        ((TextBox)d5gjhmPbtja[row_count]).Height = 25;
-                        ((TextBox)d5gjhmPbtja[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((TextBox)d5gjhmPbtja[row_count]).VerticalAlignment = VerticalAlignment.Top;
+                        ((TextBox)specControls16[row_count]).Width = 200;
+                        ((TextBox)specControls16[row_count]).Height = 25;
+                        ((TextBox)specControls16[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)specControls16[row_count]).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
                         
-                        d5gjhmPbtja[row_count] = new ComboBox();
+                        specControls16[row_count] = new ComboBox();
                         // The saved value is passed as the search text so the first 1000 options
                         // include it. Otherwise SelectedValue below could not find a matching
                         // item.
@@ -49,31 +49,31 @@ namespace ixvivia
                         {
                             searchText = sa.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)d5gjhmPbtja[row_count]).ItemsSource = db.idefixSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText,1000).DefaultView;
-                        ((ComboBox)d5gjhmPbtja[row_count]).IsTextSearchEnabled = false;
-                        ((ComboBox)d5gjhmPbtja[row_count]).DataContext = row["Name"].ToString();
-                        ((ComboBox)d5gjhmPbtja[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_idefix_spec_TextChanged));
-                        ((ComboBox)d5gjhmPbtja[row_count]).DisplayMemberPath = "value";
-                        ((ComboBox)d5gjhmPbtja[row_count]).SelectedValuePath = "value";
+                        ((ComboBox)specControls16[row_count]).ItemsSource = db.idefixSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText,1000).DefaultView;
+                        ((ComboBox)specControls16[row_count]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls16[row_count]).DataContext = row["Name"].ToString();
+                        ((ComboBox)specControls16[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_idefix_spec_TextChanged));
+                        ((ComboBox)specControls16[row_count]).DisplayMemberPath = "value";
+                        ((ComboBox)specControls16[row_count]).SelectedValuePath = "value";
                         if (sa.Rows.Count > 0 && sa.Rows[0]["value"] != "")
                         {
 
-                            ((ComboBox)d5gjhmPbtja[row_count]).SelectedValue = sa.Rows[0]["value"];
+                            ((ComboBox)specControls16[row_count]).SelectedValue = sa.Rows[0]["value"];
                         }
-                        ((ComboBox)d5gjhmPbtja[row_count]).IsEditable = true;
-                        ((ComboBox)d5gjhmPbtja[row_count]).Width = 200;
-                        ((ComboBox)d5gjhmPbtja[row_count]).Height = 23;
-                        ((ComboBox)d5gjhmPbtja[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)d5gjhmPbtja[row_count]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls16[row_count]).IsEditable = true;
+                        ((ComboBox)specControls16[row_count]).Width = 200;
+                        ((ComboBox)specControls16[row_count]).Height = 23;
+                        ((ComboBox)specControls16[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls16[row_count]).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    ayNjhUqIOhh[row_count] = new Label();
+                    specLabels24[row_count] = new Label();
                     // A trailing "*" marks a required attribute.
-                    ayNjhUqIOhh[row_count].Content = row["Name"]?.ToString() + ((row["required"].ToString()=="yes")?"*":"");
-                    ayNjhUqIOhh[row_count].HorizontalAlignment = HorizontalAlignment.Left;
-                    ayNjhUqIOhh[row_count].VerticalAlignment = VerticalAlignment.Top;
-                    ayNjhUqIOhh[row_count].Width = 200;
-                    ayNjhUqIOhh[row_count].Height = 27;
+                    specLabels24[row_count].Content = row["Name"]?.ToString() + ((row["required"].ToString()=="yes")?"*":"");
+                    specLabels24[row_count].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels24[row_count].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels24[row_count].Width = 200;
+                    specLabels24[row_count].Height = 27;
                     row_count++;
                 }
 
@@ -81,11 +81,11 @@ namespace ixvivia
                 // because every slot is filled above.
                 int count = 0;
                 stac_idefix_spec.Children.Clear();
-                foreach (object o in d5gjhmPbtja)
+                foreach (object o in specControls16)
                 {
                     if (o != null)
                     {
-                        stac_idefix_spec.Children.Add(ayNjhUqIOhh[count]);
+                        stac_idefix_spec.Children.Add(specLabels24[count]);
                         if (o.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_idefix_spec.Children.Add((ComboBox)o);
@@ -120,7 +120,7 @@ namespace ixvivia
                 // The control array only exists once the spec panel has been opened. Returning
                 // here keeps the delete below from wiping saved values that were never shown for
                 // editing.
-                if (d5gjhmPbtja == null)
+                if (specControls16 == null)
                 {
                     return;
                 }
@@ -130,15 +130,15 @@ namespace ixvivia
                 // written remain.
                 db.idefixDeleteSpec(id.ToString());
                 // The controls are matched to spec rows by position. This holds because
-                // idefix_OpenSpec fills d5gjhmPbtja in the same order as the YF3jhrTMWGN rows, and
+                // idefix_OpenSpec fills specControls16 in the same order as the specTable24 rows, and
                 // never leaves a slot null.
-                foreach (object o in d5gjhmPbtja)
+                foreach (object o in specControls16)
                 {
                     Hashtable ht = new Hashtable();
                     ht["product_uid"] = id.ToString();
-                    ht["param_Name"] = YF3jhrTMWGN.Rows[count]["Name"].ToString();
-                    ht["param_type"] = YF3jhrTMWGN.Rows[count]["param_type"].ToString();
-                    if (YF3jhrTMWGN.Rows[count]["param_type"].ToString() == "string")
+                    ht["param_Name"] = specTable24.Rows[count]["Name"].ToString();
+                    ht["param_type"] = specTable24.Rows[count]["param_type"].ToString();
+                    if (specTable24.Rows[count]["param_type"].ToString() == "string")
                     {
                         ht["text_value"] = ((TextBox)o).Text;
                     }
@@ -153,7 +153,7 @@ namespace ixvivia
                     {
                         string pmqd = "select * from [Modanisa_CategoryAttribute] where Name=@Name and param_value=@param_value";
                         Hashtable vt2 = new Hashtable();
-                        vt2["@Name"] = YF3jhrTMWGN.Rows[count]["Name"].ToString();
+                        vt2["@Name"] = specTable24.Rows[count]["Name"].ToString();
                         vt2["@param_value"] = ht["text_value"].ToString();
                         DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(pmqd, vt2);
                         if (dt.Rows.Count > 0)
@@ -161,7 +161,7 @@ namespace ixvivia
                             ht["param_value"] = dt.Rows[0]["id"].ToString();
                         }
                     }
-                    ht["category_id"] = YF3jhrTMWGN.Rows[count]["category_id"].ToString();
+                    ht["category_id"] = specTable24.Rows[count]["category_id"].ToString();
                     db.idefixTransferSpec(ht);
                     count++;
                 }
@@ -209,71 +209,71 @@ namespace ixvivia
             try
             {
                 // This follows the same layout as idefix_OpenSpec. aliexpressRu_SaveSpec depends
-                // on F3Vjo7tvk8M and aKNjoa16gHy sharing one row order.
-                aKNjoa16gHy = db.aliexpressRuSpecList(category_id);
-                F3Vjo7tvk8M = new object[aKNjoa16gHy.Rows.Count];
-                vtJjofl16XQ = new Label[aKNjoa16gHy.Rows.Count];
+                // on specControls17 and specTable25 sharing one row order.
+                specTable25 = db.aliexpressRuSpecList(category_id);
+                specControls17 = new object[specTable25.Rows.Count];
+                specLabels25 = new Label[specTable25.Rows.Count];
                 int row_count = 0;
-                foreach (DataRow row in aKNjoa16gHy.Rows)
+                foreach (DataRow row in specTable25.Rows)
                 {
                     DataTable sa = db.productAliexpressRuSpec(id, row["Name"].ToString());
                     if (row["param_type"].ToString() == "string")
                     {
-                        F3Vjo7tvk8M[row_count] = new TextBox();
+                        specControls17[row_count] = new TextBox();
                         if (sa.Rows.Count > 0 && sa.Rows[0]["value"] != "")
                         {
-                            ((TextBox)F3Vjo7tvk8M[row_count]).Text = sa.Rows[0]["value"].ToString();
+                            ((TextBox)specControls17[row_count]).Text = sa.Rows[0]["value"].ToString();
                         }
-                        ((TextBox)F3Vjo7tvk8M[row_count]).Width = 200;
-                        ((TextBox)F3Vjo7tvk8M[row_count]).Height = 25;
-                        ((TextBox)F3Vjo7tvk8M[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((TextBox)F3Vjo7tvk8M[row_count]).VerticalAlignment = VerticalAlignment.Top;
+                        ((TextBox)specControls17[row_count]).Width = 200;
+                        ((TextBox)specControls17[row_count]).Height = 25;
+                        ((TextBox)specControls17[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)specControls17[row_count]).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
 
-                        F3Vjo7tvk8M[row_count] = new ComboBox();
+                        specControls17[row_count] = new ComboBox();
                         string searchText = "";
                         if (sa.Rows.Count != 0)
                         {
                             searchText = sa.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).ItemsSource = db.aliexpressRuSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText, 1000).DefaultView;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).IsTextSearchEnabled = false;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).DataContext = row["Name"].ToString();
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_aliexpressRu_spec_TextChanged));
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).DisplayMemberPath = "value";
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).SelectedValuePath = "value";
+                        ((ComboBox)specControls17[row_count]).ItemsSource = db.aliexpressRuSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText, 1000).DefaultView;
+                        ((ComboBox)specControls17[row_count]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls17[row_count]).DataContext = row["Name"].ToString();
+                        ((ComboBox)specControls17[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_aliexpressRu_spec_TextChanged));
+                        ((ComboBox)specControls17[row_count]).DisplayMemberPath = "value";
+                        ((ComboBox)specControls17[row_count]).SelectedValuePath = "value";
                         if (sa.Rows.Count > 0 && sa.Rows[0]["value"] != "")
                         {
 
-                            ((ComboBox)F3Vjo7tvk8M[row_count]).SelectedValue = sa.Rows[0]["value"];
+                            ((ComboBox)specControls17[row_count]).SelectedValue = sa.Rows[0]["value"];
                         }
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).IsEditable = true;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).Width = 200;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).Height = 23;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)F3Vjo7tvk8M[row_count]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls17[row_count]).IsEditable = true;
+                        ((ComboBox)specControls17[row_count]).Width = 200;
+                        ((ComboBox)specControls17[row_count]).Height = 23;
+                        ((ComboBox)specControls17[row_count]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls17[row_count]).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    vtJjofl16XQ[row_count] = new Label();
+                    specLabels25[row_count] = new Label();
                     // One "*" is added for required and one more for multi-valued. An attribute
                     // that is both shows "**".
-                    vtJjofl16XQ[row_count].Content = row["Name"]?.ToString() + ((row["required"].ToString() == "yes") ? "*" : "") + ((row["multi_value"].ToString() == "True") ? "*" : "");
-                    vtJjofl16XQ[row_count].HorizontalAlignment = HorizontalAlignment.Left;
-                    vtJjofl16XQ[row_count].VerticalAlignment = VerticalAlignment.Top;
-                    vtJjofl16XQ[row_count].Width = 200;
-                    vtJjofl16XQ[row_count].Height = 27;
+                    specLabels25[row_count].Content = row["Name"]?.ToString() + ((row["required"].ToString() == "yes") ? "*" : "") + ((row["multi_value"].ToString() == "True") ? "*" : "");
+                    specLabels25[row_count].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels25[row_count].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels25[row_count].Width = 200;
+                    specLabels25[row_count].Height = 27;
                     row_count++;
                 }
 
                 int count = 0;
                 stac_aliexpressRu_spec.Children.Clear();
-                foreach (object o in F3Vjo7tvk8M)
+                foreach (object o in specControls17)
                 {
                     if (o != null)
                     {
-                        stac_aliexpressRu_spec.Children.Add(vtJjofl16XQ[count]);
+                        stac_aliexpressRu_spec.Children.Add(specLabels25[count]);
                         if (o.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_aliexpressRu_spec.Children.Add((ComboBox)o);
@@ -309,7 +309,7 @@ namespace ixvivia
                 }
                 // If the spec panel was never opened, returning here keeps existing saved values
                 // from being deleted.
-                if (F3Vjo7tvk8M == null)
+                if (specControls17 == null)
                 {
                     return;
                 }
@@ -317,19 +317,19 @@ namespace ixvivia
                 // Every value for the product is deleted before the rows are written again, so a
                 // failure partway leaves only the rows already saved.
                 db.aliexpressRuDeleteSpec(id.ToString());
-                foreach (object o in F3Vjo7tvk8M)
+                foreach (object o in specControls17)
                 {
                     Hashtable ht = new Hashtable();
                     ht["product_uid"] = id.ToString();
-                    ht["param_Name"] = aKNjoa16gHy.Rows[count]["Name"].ToString();
-                    ht["param_type"] = aKNjoa16gHy.Rows[count]["param_type"].ToString();
+                    ht["param_Name"] = specTable25.Rows[count]["Name"].ToString();
+                    ht["param_type"] = specTable25.Rows[count]["param_type"].ToString();
                     // required, multi_value and attribute_id are copied from the spec row so the
                     // stored record holds them along with the value.
-                    ht["category_id"] = aKNjoa16gHy.Rows[count]["category_id"].ToString();
-                    ht["required"] = aKNjoa16gHy.Rows[count]["required"].ToString();
-                    ht["multi_value"] = aKNjoa16gHy.Rows[count]["multi_value"].ToString();
-                    ht["attribute_id"] = aKNjoa16gHy.Rows[count]["attribute_id"].ToString();
-                    if (aKNjoa16gHy.Rows[count]["param_type"].ToString() == "string")
+                    ht["category_id"] = specTable25.Rows[count]["category_id"].ToString();
+                    ht["required"] = specTable25.Rows[count]["required"].ToString();
+                    ht["multi_value"] = specTable25.Rows[count]["multi_value"].ToString();
+                    ht["attribute_id"] = specTable25.Rows[count]["attribute_id"].ToString();
+                    if (specTable25.Rows[count]["param_type"].ToString() == "string")
                     {
                         ht["text_value"] = ((TextBox)o).Text;
                     }
@@ -343,7 +343,7 @@ namespace ixvivia
                         // name and value can exist under other categories.
                         string pmqd = "select * from [aliexpressRu_TaxonomyAttribute] where attribute=@Name and param_value=@param_value and category=@category_id";
                         Hashtable vt2 = new Hashtable();
-                        vt2["@Name"] = aKNjoa16gHy.Rows[count]["Name"].ToString();
+                        vt2["@Name"] = specTable25.Rows[count]["Name"].ToString();
                         vt2["@param_value"] = ht["text_value"].ToString();
                         // This uses the category text box as it is now. If the box was changed
                         // after the specs were opened, the lookup runs against a different

@@ -25,12 +25,12 @@ namespace ixvivia
 
         /// <summary>
         /// Compares the stored setting, converted with ToString, against the text for the value id
-        /// as an exact, case-sensitive string match. A key missing from AppSettings.Current.Values
+        /// as an exact, case-sensitive string match. A key missing from the settings table
         /// throws instead of returning false, and a null stored value throws on ToString.
         /// </summary>
         private static bool SettingIs(int key, int value)
         {
-            return AppSettings.Current.Values[Text(key)].ToString() == Text(value);
+            return PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[Text(key)].ToString() == Text(value);
         }
 
         /// <summary>

@@ -36,25 +36,25 @@ namespace ixvivia
             {
                 // Controls are kept in arrays sized to the row counts, so index i of a control
                 // array matches row i of its definition table, which save_modanisaSpec depends on.
-                aLnjhTBCL1q = entity.Instance.modanisa_category_specs(categoryid);
-                AhijhzPhtaE = entity.Instance.modanisa_category_fabrics();
-                HPRjhQAag23 = new object[aLnjhTBCL1q.Rows.Count];
-                Vq1jhJTyNYG = new Label[aLnjhTBCL1q.Rows.Count];
+                specTable26 = entity.Instance.modanisa_category_specs(categoryid);
+                specTable27 = entity.Instance.modanisa_category_fabrics();
+                specControls12 = new object[specTable26.Rows.Count];
+                specLabels26 = new Label[specTable26.Rows.Count];
 
-                RpVjoqFVoCP = new object[AhijhzPhtaE.Rows.Count];
-                XW2jojpV0JQ = new Label[AhijhzPhtaE.Rows.Count];
+                specControls32 = new object[specTable27.Rows.Count];
+                specLabels27 = new Label[specTable27.Rows.Count];
 
                 int rowIndex = 0;
                 int rowIndex2 = 0;
 
-                foreach (DataRow row in aLnjhTBCL1q.Rows)
+                foreach (DataRow row in specTable26.Rows)
                 {
                     // The stored value for this product is looked up by attribute modanisa_id and
                     // name. With no row found, the field starts empty.
                     DataTable dt1 = entity.Instance.modanisa_category_specs_detail(id, row["modanisa_id"].ToString(), row["name"].ToString());
                     if (row["is_multi"].ToString() == "0")
                     {
-                        HPRjhQAag23[rowIndex] = new ComboBox();
+                        specControls12[rowIndex] = new ComboBox();
 
                         string occasion_option_id = "";
                         if (dt1.Rows.Count != 0)
@@ -62,37 +62,37 @@ namespace ixvivia
                             occasion_option_id = dt1.Rows[0]["option_id"].ToString();
                         }
 
-                        ((ComboBox)HPRjhQAag23[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).IsTextSearchEnabled = false;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).DataContext = row["modanisa_id"].ToString();
-                        ((ComboBox)HPRjhQAag23[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
-                        ((ComboBox)HPRjhQAag23[rowIndex]).DisplayMemberPath = "option_value";
-                        ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValuePath = "option_id";
+                        ((ComboBox)specControls12[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)specControls12[rowIndex]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls12[rowIndex]).DataContext = row["modanisa_id"].ToString();
+                        ((ComboBox)specControls12[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
+                        ((ComboBox)specControls12[rowIndex]).DisplayMemberPath = "option_value";
+                        ((ComboBox)specControls12[rowIndex]).SelectedValuePath = "option_id";
                         // The selection is restored only when a saved row exists for this
                         // attribute.
                         if (dt1.Rows.Count > 0 && dt1.Rows[0]["option_id"] != "")
                         {
-                            ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
+                            ((ComboBox)specControls12[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
                         }
-                        ((ComboBox)HPRjhQAag23[rowIndex]).IsEditable = true;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).Width = 200;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).Height = 23;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls12[rowIndex]).IsEditable = true;
+                        ((ComboBox)specControls12[rowIndex]).Width = 200;
+                        ((ComboBox)specControls12[rowIndex]).Height = 23;
+                        ((ComboBox)specControls12[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls12[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
 
-                        Vq1jhJTyNYG[rowIndex] = new Label();
+                        specLabels26[rowIndex] = new Label();
                         // A trailing " *" marks attributes whose is_required is "1".
-                        Vq1jhJTyNYG[rowIndex].Content = row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
-                        Vq1jhJTyNYG[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
-                        Vq1jhJTyNYG[rowIndex].VerticalAlignment = VerticalAlignment.Top;
-                        Vq1jhJTyNYG[rowIndex].Width = 200;
-                        Vq1jhJTyNYG[rowIndex].Height = 30;
+                        specLabels26[rowIndex].Content = row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
+                        specLabels26[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels26[rowIndex].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels26[rowIndex].Width = 200;
+                        specLabels26[rowIndex].Height = 30;
 
                         rowIndex++;
                     }
                     else if (row["is_multi"].ToString() == "1")
                     {
-                        HPRjhQAag23[rowIndex] = new ComboBox();
+                        specControls12[rowIndex] = new ComboBox();
 
                         string occasion_option_id = "";
                         if (dt1.Rows.Count != 0)
@@ -100,30 +100,30 @@ namespace ixvivia
                             occasion_option_id = dt1.Rows[0]["option_id"].ToString();
                         }
 
-                        ((ComboBox)HPRjhQAag23[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).IsTextSearchEnabled = false;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).DataContext = row["modanisa_id"].ToString();
-                        ((ComboBox)HPRjhQAag23[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
-                        ((ComboBox)HPRjhQAag23[rowIndex]).DisplayMemberPath = "option_value";
-                        ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValuePath = "option_id";
+                        ((ComboBox)specControls12[rowIndex]).ItemsSource = entity.Instance.modanisa_category_specs_option(categoryid.ToString(), row["modanisa_id"].ToString(), occasion_option_id, 1000).DefaultView;
+                        ((ComboBox)specControls12[rowIndex]).IsTextSearchEnabled = false;
+                        ((ComboBox)specControls12[rowIndex]).DataContext = row["modanisa_id"].ToString();
+                        ((ComboBox)specControls12[rowIndex]).AddHandler(TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(bt_autocomplete_spec));
+                        ((ComboBox)specControls12[rowIndex]).DisplayMemberPath = "option_value";
+                        ((ComboBox)specControls12[rowIndex]).SelectedValuePath = "option_id";
                         if (dt1.Rows.Count > 0 && dt1.Rows[0]["option_id"] != "")
                         {
-                            ((ComboBox)HPRjhQAag23[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
+                            ((ComboBox)specControls12[rowIndex]).SelectedValue = dt1.Rows[0]["option_id"];
                         }
-                        ((ComboBox)HPRjhQAag23[rowIndex]).IsEditable = true;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).Width = 200;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).Height = 23;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((ComboBox)HPRjhQAag23[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
+                        ((ComboBox)specControls12[rowIndex]).IsEditable = true;
+                        ((ComboBox)specControls12[rowIndex]).Width = 200;
+                        ((ComboBox)specControls12[rowIndex]).Height = 23;
+                        ((ComboBox)specControls12[rowIndex]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((ComboBox)specControls12[rowIndex]).VerticalAlignment = VerticalAlignment.Top;
 
-                        Vq1jhJTyNYG[rowIndex] = new Label();
+                        specLabels26[rowIndex] = new Label();
                         // Multi-value attributes get a "(çoklu)" prefix and a label twice as wide,
                         // 220 * 2 = 440.
-                        Vq1jhJTyNYG[rowIndex].Content = "(çoklu) " +  row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
-                        Vq1jhJTyNYG[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
-                        Vq1jhJTyNYG[rowIndex].VerticalAlignment = VerticalAlignment.Top;
-                        Vq1jhJTyNYG[rowIndex].Width = 220 * 2;
-                        Vq1jhJTyNYG[rowIndex].Height = 30;
+                        specLabels26[rowIndex].Content = "(çoklu) " +  row["name"]?.ToString() + (row["is_required"].ToString() == "1" ? " *" : "");
+                        specLabels26[rowIndex].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels26[rowIndex].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels26[rowIndex].Width = 220 * 2;
+                        specLabels26[rowIndex].Height = 30;
 
                         rowIndex++;
                     }
@@ -132,7 +132,7 @@ namespace ixvivia
 
                 // Only fabrics with is_multi "0" get a text box. Other rows leave a null slot in
                 // the fabric arrays.
-                foreach (DataRow row2 in AhijhzPhtaE.Rows)
+                foreach (DataRow row2 in specTable27.Rows)
                 {
 
                     DataTable dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
@@ -141,23 +141,23 @@ namespace ixvivia
                     {
                         dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
 
-                        RpVjoqFVoCP[rowIndex2] = new TextBox();
+                        specControls32[rowIndex2] = new TextBox();
                         if (dtt.Rows.Count > 0 && dtt.Rows[0]["value"] != "")
                         {
-                            ((TextBox)RpVjoqFVoCP[rowIndex2]).Text = dtt.Rows[0]["value"].ToString();
+                            ((TextBox)specControls32[rowIndex2]).Text = dtt.Rows[0]["value"].ToString();
                         }
-                        ((TextBox)RpVjoqFVoCP[rowIndex2]).Width = 200;
-                        ((TextBox)RpVjoqFVoCP[rowIndex2]).Height = 23;
-                        ((TextBox)RpVjoqFVoCP[rowIndex2]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((TextBox)RpVjoqFVoCP[rowIndex2]).VerticalAlignment = VerticalAlignment.Top;
+                        ((TextBox)specControls32[rowIndex2]).Width = 200;
+                        ((TextBox)specControls32[rowIndex2]).Height = 23;
+                        ((TextBox)specControls32[rowIndex2]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((TextBox)specControls32[rowIndex2]).VerticalAlignment = VerticalAlignment.Top;
 
-                        XW2jojpV0JQ[rowIndex2] = new Label();
+                        specLabels27[rowIndex2] = new Label();
                         // Every fabric label is marked required, whatever is_required holds.
-                        XW2jojpV0JQ[rowIndex2].Content = "(yazı) " + row2["name"]?.ToString() + " *";
-                        XW2jojpV0JQ[rowIndex2].HorizontalAlignment = HorizontalAlignment.Left;
-                        XW2jojpV0JQ[rowIndex2].VerticalAlignment = VerticalAlignment.Top;
-                        XW2jojpV0JQ[rowIndex2].Width = 300;
-                        XW2jojpV0JQ[rowIndex2].Height = 30;
+                        specLabels27[rowIndex2].Content = "(yazı) " + row2["name"]?.ToString() + " *";
+                        specLabels27[rowIndex2].HorizontalAlignment = HorizontalAlignment.Left;
+                        specLabels27[rowIndex2].VerticalAlignment = VerticalAlignment.Top;
+                        specLabels27[rowIndex2].Width = 300;
+                        specLabels27[rowIndex2].Height = 30;
 
                         rowIndex2++;
                     }
@@ -168,11 +168,11 @@ namespace ixvivia
                 // box as long as the arrays are filled from the front.
                 int j = 0;
                 stac_modanisa_spec.Children.Clear();
-                foreach (var fieldBox in HPRjhQAag23)
+                foreach (var fieldBox in specControls12)
                 {
                     if (fieldBox != null)
                     {
-                        stac_modanisa_spec.Children.Add(Vq1jhJTyNYG[j]);
+                        stac_modanisa_spec.Children.Add(specLabels26[j]);
                         // The control type is matched by its full name. Anything that is not a
                         // ComboBox or TextBox gets a label but no input.
                         if (fieldBox.GetType().ToString() == "System.Windows.Controls.ComboBox")
@@ -190,11 +190,11 @@ namespace ixvivia
 
                 int j2 = 0;
                 stac_modanisa_fabrics.Children.Clear();
-                foreach (var fieldBox in RpVjoqFVoCP)
+                foreach (var fieldBox in specControls32)
                 {
                     if (fieldBox != null)
                     {
-                        stac_modanisa_fabrics.Children.Add(XW2jojpV0JQ[j2]);
+                        stac_modanisa_fabrics.Children.Add(specLabels27[j2]);
                         if (fieldBox.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_modanisa_fabrics.Children.Add(((ComboBox)fieldBox));
@@ -247,30 +247,30 @@ namespace ixvivia
             {
                 // Without a product id or a built form there is nothing to save to.
                 if (id == 0) { return; }
-                if (HPRjhQAag23 == null) { return; }
+                if (specControls12 == null) { return; }
                 int rowIndex = 0;
                 // Existing rows are deleted first and every control is then inserted again, so a
                 // save always replaces the whole set instead of merging.
                 entity.Instance.modanisa_category_specs_delete(id.ToString());
-                foreach (var fieldBox in HPRjhQAag23)
+                foreach (var fieldBox in specControls12)
                 {
                     Hashtable lst = new Hashtable();
                     lst["product_id"] = id.ToString();
                     // rowIndex pairs each control with its definition row by position, so the
-                    // control arrays and aLnjhTBCL1q must stay in the same order.
-                    lst["modanisa_id"] = aLnjhTBCL1q.Rows[rowIndex]["modanisa_id"].ToString();
-                    lst["name"] = aLnjhTBCL1q.Rows[rowIndex]["name"].ToString();
+                    // control arrays and specTable26 must stay in the same order.
+                    lst["modanisa_id"] = specTable26.Rows[rowIndex]["modanisa_id"].ToString();
+                    lst["name"] = specTable26.Rows[rowIndex]["name"].ToString();
 
-                    if (aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString() == "0")
+                    if (specTable26.Rows[rowIndex]["is_multi"].ToString() == "0")
                     {
                         lst["option_id"] = (fieldBox as ComboBox).Text;
                     }
-                    if (aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString() == "1")
+                    if (specTable26.Rows[rowIndex]["is_multi"].ToString() == "1")
                     {
                         lst["option_id"] = (fieldBox as ComboBox).Text;
                     }
                     // Rows flagged custom read a TextBox and override the combo text set above.
-                    if (aLnjhTBCL1q.Rows[rowIndex]["custom"].ToString() == "1")
+                    if (specTable26.Rows[rowIndex]["custom"].ToString() == "1")
                     {
                         lst["option_id"] = (fieldBox as TextBox).Text;
                     }
@@ -282,7 +282,7 @@ namespace ixvivia
                         string qry = queries.Instance.modanisa_category_specs_option_sel();
                         Hashtable prmtp = new Hashtable();
 
-                        prmtp["category_id"] = aLnjhTBCL1q.Rows[rowIndex]["category_id"].ToString();
+                        prmtp["category_id"] = specTable26.Rows[rowIndex]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
                         DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
                         if (start.Rows.Count > 0)
@@ -290,32 +290,32 @@ namespace ixvivia
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();
                         }
                     }
-                    lst["is_required"] = aLnjhTBCL1q.Rows[rowIndex]["is_required"].ToString();
-                    lst["is_multi"] = aLnjhTBCL1q.Rows[rowIndex]["is_multi"].ToString();
+                    lst["is_required"] = specTable26.Rows[rowIndex]["is_required"].ToString();
+                    lst["is_multi"] = specTable26.Rows[rowIndex]["is_multi"].ToString();
                     entity.Instance.modanisa_category_specs_insert(lst);
                     rowIndex++;
                 }
 
                 // Fabric values go through the same option lookup and the same insert as
                 // attributes, after the attribute loop.
-                if (RpVjoqFVoCP == null) { return; }
+                if (specControls32 == null) { return; }
                 int rowIndex2 = 0;
-                foreach (var fieldBox in RpVjoqFVoCP)
+                foreach (var fieldBox in specControls32)
                 {
                     Hashtable lst = new Hashtable();
                     lst["product_id"] = id.ToString();
-                    lst["modanisa_id"] = AhijhzPhtaE.Rows[rowIndex2]["modanisa_id"].ToString();
-                    lst["name"] = AhijhzPhtaE.Rows[rowIndex2]["name"].ToString();
+                    lst["modanisa_id"] = specTable27.Rows[rowIndex2]["modanisa_id"].ToString();
+                    lst["name"] = specTable27.Rows[rowIndex2]["name"].ToString();
 
-                    if (AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString() == "0")
+                    if (specTable27.Rows[rowIndex2]["is_multi"].ToString() == "0")
                     {
                         lst["option_id"] = (fieldBox as ComboBox).Text;
                     }
-                    if (AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString() == "1")
+                    if (specTable27.Rows[rowIndex2]["is_multi"].ToString() == "1")
                     {
                         lst["option_id"] = (fieldBox as ComboBox).Text;
                     }
-                    if (AhijhzPhtaE.Rows[rowIndex2]["custom"].ToString() == "1")
+                    if (specTable27.Rows[rowIndex2]["custom"].ToString() == "1")
                     {
                         lst["option_id"] = (fieldBox as TextBox).Text;
                     }
@@ -325,7 +325,7 @@ namespace ixvivia
                         string qry = queries.Instance.modanisa_category_specs_option_sel();
                         Hashtable prmtp = new Hashtable();
 
-                        prmtp["category_id"] = AhijhzPhtaE.Rows[rowIndex2]["category_id"].ToString();
+                        prmtp["category_id"] = specTable27.Rows[rowIndex2]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
                         DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
                         if (start.Rows.Count > 0)
@@ -333,8 +333,8 @@ namespace ixvivia
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();
                         }
                     }
-                    lst["is_required"] = AhijhzPhtaE.Rows[rowIndex2]["is_required"].ToString();
-                    lst["is_multi"] = AhijhzPhtaE.Rows[rowIndex2]["is_multi"].ToString();
+                    lst["is_required"] = specTable27.Rows[rowIndex2]["is_required"].ToString();
+                    lst["is_multi"] = specTable27.Rows[rowIndex2]["is_multi"].ToString();
                     entity.Instance.modanisa_category_specs_insert(lst);
                     rowIndex2++;
                 }

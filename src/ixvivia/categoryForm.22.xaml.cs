@@ -6,569 +6,6 @@ namespace ixvivia
 {
     public partial class categoryForm : System.Windows.Window
     {
-        internal TabControl tabAna;
-        internal TabItem tabGenel;
-        internal TextBox textBox1;
-        internal TextBox textBox2;
-        internal Label label1;
-        internal Label label2;
-        internal Label label3;
-        internal TextBox textBox4;
-        internal Label label4;
-        internal TextBox textBox5;
-        internal Label label5;
-        internal TextBox textBox6;
-        internal Label label6;
-        internal TextBox textBox7;
-        internal Label label7;
-        internal Label label9;
-        internal TextBox textBox9;
-        internal Label label10;
-        internal Label label11;
-        internal TextBox textBox11;
-        internal Label label12;
-        /// <summary>
-        /// Nested description tabs, one htmlEditor per marketplace, placed inside the general tab
-        /// rather than in tabAna.
-        /// </summary>
-        internal TabControl tabControl1;
-        internal TabItem tabItem1;
-        /// <summary>
-        /// Description for the general tab of tabControl1. The other html_description_* editors
-        /// hold the per-marketplace texts.
-        /// </summary>
-        internal htmlEditor html_description;
-        internal TabItem tab_n11_desc;
-        internal htmlEditor html_description_n11;
-        internal TabItem tab_n11pro_desc;
-        internal htmlEditor html_description_n11pro;
-        internal TabItem tab_hepsiburada_desc;
-        internal htmlEditor html_description_hepsiburada;
-        internal TabItem tab_ciceksepeti_desc;
-        internal htmlEditor html_description_ciceksepeti;
-        internal TabItem tab_Joom_desc;
-        internal htmlEditor html_description_Joom;
-        internal TabItem tab_gg_desc;
-        internal htmlEditor html_description_gg;
-        internal TabItem tab_sanal_pazar_desc;
-        internal htmlEditor html_description_sp;
-        internal TabItem tab_eptt_desc;
-        internal htmlEditor html_description_eptt;
-        internal TabItem tab_zebramo_desc;
-        internal htmlEditor html_description_zebramo;
-        internal TabItem tab_evideapazaryeri_desc;
-        internal htmlEditor html_description_evidea;
-        internal TabItem tab_aliexpress_desc;
-        internal htmlEditor html_description_aliexpress;
-        internal TabItem tab_aliexpressRu_desc;
-        internal htmlEditor html_description_aliexpressRu;
-        internal TabItem tab_etsy_desc;
-        internal htmlEditor html_description_etsy;
-        internal TabItem tab_ozon_desc;
-        internal htmlEditor html_description_ozon;
-        internal TabItem tab_trendyol_desc;
-        internal htmlEditor html_description_trendyol;
-        internal TabItem tab_trendyolgo_desc;
-        internal htmlEditor html_description_trendyolgo;
-        internal TabItem tab_aliniyor_desc;
-        internal htmlEditor html_description_aliniyor;
-        internal TabItem tab_bpazar_desc;
-        internal htmlEditor html_description_bpazar;
-        internal TabItem tab_narwoo_desc;
-        internal htmlEditor html_description_narwoo;
-        internal TabItem tab_morhipo_desc;
-        internal htmlEditor html_description_morhipo;
-        internal TabItem tab_gordumaldim_desc;
-        internal htmlEditor html_description_gordumaldim;
-        internal TabItem tab_needion_desc;
-        internal htmlEditor html_description_needion;
-        internal TabItem tab_modanisa_desc;
-        internal htmlEditor html_description_modanisa;
-        internal TabItem tab_bisifirat_desc;
-        internal htmlEditor html_description_bisifirat;
-        internal TabItem tab_pazarama_desc;
-        internal htmlEditor html_description_pazarama;
-        internal TabItem tab_vodafonemall_desc;
-        internal htmlEditor html_description_vodafonemall;
-        internal TabItem tab_iyifiyat_desc;
-        internal htmlEditor html_description_iyifiyat;
-        internal TabItem tab_nevade_desc;
-        internal htmlEditor html_description_nevade;
-        internal TabItem tab_yapisepeti_desc;
-        internal htmlEditor html_description_yapisepeti;
-        internal TabItem tab_op1001_desc;
-        internal htmlEditor html_description_op1001;
-        internal TabItem tab_telvarel_desc;
-        internal htmlEditor html_description_telvarel;
-        internal TabItem tab_wish_desc;
-        internal htmlEditor html_description_wish;
-        internal TabItem tab_etolye_desc;
-        internal htmlEditor html_description_etolye;
-        internal TabItem tab_zalratra_desc;
-        internal htmlEditor html_description_zalratra;
-        internal TabItem tab_amazon_desc;
-        internal htmlEditor html_description_amazon;
-        internal TabItem tab_teknosa_desc;
-        internal htmlEditor html_description_teknosa;
-        internal TabItem tab_decoverse_desc;
-        internal htmlEditor html_description_decoverse;
-        internal TabItem tab_koctas_desc;
-        internal htmlEditor html_description_koctas;
-        internal TabItem tab_beymen_desc;
-        internal htmlEditor html_description_beymen;
-        internal TabItem tab_idefix_desc;
-        internal htmlEditor html_description_idefix;
-        internal TabItem tab_sumka_desc;
-        internal htmlEditor html_description_sumka;
-        /// <summary>
-        /// This selection change is handled, and so is the one for cb_status. The two may fire
-        /// during construction.
-        /// </summary>
-        internal ComboBox cb_parent_id;
-        internal CheckBox ck_ust_menu;
-        internal CheckBox ck_main;
-        internal Label label16;
-        internal ComboBox cb_status;
-        internal Label label19;
-        internal TextBox shipment_cost;
-        internal Button button5;
-        internal CheckBox no_installment;
-        internal Label label8;
-        internal TabItem tabLamoda;
-        internal TextBox lamoda_category;
-        internal Label label22;
-        internal Button button8;
-        internal Button button9;
-        internal Label lamoda_cat_name_label;
-        internal ScrollViewer scrollViewer3;
-        internal StackPanel stac_lamoda_spec;
-        internal Button button10;
-        internal ComboBox lamoda_lang;
-        internal Button button11;
-        internal Button button12;
-        internal TabItem tabBamilo;
-        internal TextBox bamilo_category;
-        internal Label bamilolabel22;
-        internal Button bamilobutton8;
-        internal Button bamilobutton9;
-        internal Label bamilo_cat_name_label;
-        internal ScrollViewer bamiloscrollViewer3;
-        internal StackPanel stac_bamilo_spec;
-        internal Button bamilobutton10;
-        internal ComboBox bamilo_lang;
-        internal Button bamilobutton11;
-        internal Button bamilobutton12;
-        internal TabItem tabCdiscount;
-        internal TextBox cdiscount_category;
-        internal Label cdiscountlabel22;
-        internal Button cdiscountbutton8;
-        internal Label cdiscount_cat_name_label;
-        internal ScrollViewer cdiscountscrollViewer3;
-        internal StackPanel stac_cdiscount_spec;
-        internal Button cdiscountbutton10;
-        /// <summary>
-        /// Unlike lamoda_lang, bamilo_lang and rozetka_lang, this combo box has no SelectionChanged
-        /// handler attached.
-        /// </summary>
-        internal ComboBox cdiscount_lang;
-        internal Button cdiscountbutton11;
-        internal Button cdiscountbutton12;
-        internal TabItem tab_eticaret;
-        internal TextBox eticaret_category;
-        internal Label label23;
-        internal Button eticaret_button8;
-        internal Label eticaret_cat_name_label;
-        internal TabItem tab_n11;
-        internal Label label13;
-        internal TextBox n11_category;
-        internal Button button2;
-        internal Button button7;
-        internal Label n11_cat_name_label;
-        internal ScrollViewer scrollViewer2;
-        internal StackPanel stac_n11_spec;
-        internal TabItem tab_gg;
-        internal Label label14;
-        internal TextBox gg_category;
-        internal Button button3;
-        internal Button button6;
-        internal Label label15;
-        /// <summary>
-        /// Store category box with no TextChanged handler. Only gg_category reacts to edits on this
-        /// tab.
-        /// </summary>
-        internal TextBox t_gg_store_category;
-        internal Button button4;
-        internal Label gg_cat_name_label;
-        internal ScrollViewer scrollViewer1;
-        internal StackPanel stac_gg_spec;
-        internal TabItem tab_trendyol;
-        internal TextBox trendyol_category;
-        internal Label trendyol_label32;
-        internal Button trendyol_category_select_button;
-        internal Button trendyol_category_sync_spec_button;
-        internal Label trendyol_cat_name_label;
-        internal ScrollViewer trendyol_scroll;
-        internal StackPanel stac_trendyol_spec;
-        internal TabItem tab_flo;
-        internal TextBox flo_category;
-        internal Label flo_label32;
-        internal Button flo_category_select_button;
-        internal Button flo_category_sync_spec_button;
-        internal Label flo_cat_name_label;
-        internal ScrollViewer flo_scroll;
-        internal StackPanel stac_flo_spec;
-        internal TabItem tab_eptt;
-        internal Button eptt_button8;
-        internal TextBox eptt_category;
-        internal Label eptt_label22;
-        internal Label eptt_cat_name_label;
-        internal TabItem tab_zebramo;
-        internal Button button13;
-        internal TextBox zebramo_category;
-        internal Label label32;
-        internal Label zebramo_cat_name_label;
-        internal TabItem tab_evideapazaryeri;
-        internal TextBox evideapazaryeri_category;
-        internal Label label24;
-        internal Button button14;
-        internal Label evidea_cat_name_label;
-        internal TabItem tab_n11pro;
-        internal TextBox n11pro_category;
-        internal Label n11pro_label32;
-        internal Button n11pro_category_select_button;
-        internal Button n11pro_category_sync_spec_button;
-        internal Label n11pro_cat_name_label;
-        internal ScrollViewer n11pro_scroll;
-        internal StackPanel n11pro_spec_stack;
-        internal TabItem tab_hepsiburada;
-        internal Label label129;
-        internal TextBox hb_category;
-        internal Button b_hb_category;
-        internal Label hb_cat_name_label;
-        internal GroupBox groupBox19;
-        internal StackPanel stac_hb_spec;
-        internal Button b_hb_category_og;
-        internal TabItem tab_amazonEu;
-        internal ComboBox amazonEu_product_category_type;
-        internal Label labelAmazonEuProductCategoryType;
-        internal ComboBox amazonEu_product_subCategory_type;
-        internal Label labelAmazonProductEuSubCategoryType;
-        internal Button startAmazonEuCategoryForm;
-        internal TextBox amazonEu_node_id_catalog;
-        internal Label amazonEu_cat_name_label;
-        internal ScrollViewer computerSpecViewAmazonEu;
-        internal StackPanel amazonEu_spec;
-        internal TabItem tab_amazon;
-        internal ComboBox amazon_product_category_type;
-        internal Label labelAmazonProductCategoryType;
-        internal ComboBox amazon_product_subCategory_type;
-        internal Label labelAmazonProductSubCategoryType;
-        internal Button startAmazonCategoryForm;
-        internal TextBox amazon_node_id_catalog;
-        internal Label amazon_cat_name_label;
-        internal ScrollViewer computerSpecView;
-        internal StackPanel amazon_spec;
-        internal TabItem tab_beymen;
-        internal Label beymen_category_l;
-        internal TextBox beymen_category;
-        internal Button b_beymen_category;
-        internal Label beymen_cat_name_label;
-        internal GroupBox beymen_attribute;
-        internal StackPanel stac_beymen_spec;
-        internal Button b_beymen_category_og;
-        internal TabItem tab_idefix;
-        internal Label idefix_category_l;
-        internal TextBox idefix_category;
-        internal Button b_idefix_category;
-        internal Label idefix_cat_name_label;
-        internal GroupBox idefix_attribute;
-        internal StackPanel stac_idefix_spec;
-        internal Button b_idefix_category_og;
-        internal TabItem tabOzon;
-        internal TextBox ozon_category;
-        internal Label ozonlabel22;
-        internal Button ozonbutton9;
-        internal Button ozonbutton8;
-        internal Label ozon_cat_name_label;
-        internal TextBox ozon_product_tags;
-        internal GroupBox groupBoxOzon;
-        internal StackPanel stac_ozon_spec;
-        internal TabItem tabRozetka;
-        internal TextBox rozetka_category;
-        internal Label rozetkalabel22;
-        internal Button rozetkabutton8;
-        internal Label rozetka_cat_name_label;
-        internal ScrollViewer rozetkascrollViewer3;
-        internal StackPanel stac_rozetka_spec;
-        internal ComboBox rozetka_lang;
-        internal TabItem tabItem2;
-        internal TextBox facebook_description;
-        internal Label label25;
-        internal TextBox instagram_description;
-        internal Label label26;
-        internal TextBox twitter_description;
-        internal Label label27;
-        internal TabItem tab_zoodmall;
-        internal ComboBox zoodmall_category;
-        internal Label labelZoodmallProductCategoryType;
-        internal Label zoodmall_cat_name_label;
-        internal TabItem tab_kargo;
-        internal Label labelHorozKategori;
-        /// <summary>
-        /// Filled through select_horoz_cargo_category. No TextChanged handler is attached.
-        /// </summary>
-        internal TextBox horoz_cargo_category;
-        internal Button select_horoz_cargo_category;
-        internal TabItem tab_aliexpress;
-        internal Label labelAliExpressId;
-        internal TextBox ali_express_id_table;
-        internal Button aliExpressCategorySec;
-        internal Button aliExpressOgGetir;
-        internal Label aliexpress_cat_name_label;
-        internal GroupBox aliExpressgroupBox;
-        internal StackPanel stac_aliexpress_spec;
-        internal TabItem tab_aliexpressRu;
-        internal Button b_aliexpressRu_category;
-        internal Label aliExpressRu_category_label;
-        internal TextBox aliexpressRu_category;
-        internal Button aliexpressRuOg;
-        internal GroupBox aliExpressRugroupBox;
-        internal StackPanel stac_aliexpressRu_spec;
-        internal Label aliexpressRu_cat_name_label;
-        internal TabItem tab_etsy;
-        internal TextBox etsy_product_tags;
-        internal Label labelEtsyId;
-        internal TextBox etsy_id_table;
-        internal Button etsyCategorySec;
-        internal Button etsyOgGetir;
-        internal Label etsy_cat_name_label;
-        internal GroupBox etsyGroupBox;
-        internal StackPanel stac_etsy_spec;
-        internal TabItem tab_eanship;
-        internal Label labelEanshipId;
-        internal TextBox eanship_category;
-        internal Button eanshipCategorySec;
-        internal Button eanshipOgGetir;
-        internal Label eanship_cat_name_label;
-        internal Label eanshipSpecListTitle;
-        internal ScrollViewer eanshipScrollViewer;
-        internal StackPanel stac_eanship_spec;
-        internal TabItem tab_commission;
-        internal GroupBox groupBox1;
-        /// <summary>
-        /// Each commission TextBox sits in a stack with its label inside its own Border. The Border
-        /// is the element added to groupBox1.
-        /// </summary>
-        internal Border bd_n11_commission;
-        internal Label label29;
-        internal TextBox n11_commission;
-        internal Border bd_gg_commission;
-        internal Label label30;
-        internal TextBox gg_commission;
-        internal Border bd_hb_commission;
-        internal Label label31;
-        internal TextBox hb_commission;
-        internal Border bd_eptt_commission;
-        internal Label label28;
-        internal TextBox eptt_commission;
-        internal Border bd_trendyol_commission;
-        internal Label label_tc;
-        internal TextBox trendyol_commission;
-        internal TabItem tab_sanal_pazar;
-        internal Label label20;
-        internal TextBox sp_sanalpazar_category_code;
-        internal Button sp_b1;
-        internal Label label21;
-        /// <summary>
-        /// Store category code with no TextChanged handler. Only sp_sanalpazar_category_code reacts
-        /// to edits.
-        /// </summary>
-        internal TextBox sp_sanalpazar_store_category_code;
-        internal Button sp_b2;
-        internal Label sp_cat_name_label;
-        internal TabItem tab_ciceksepeti;
-        internal Label mizulabel34;
-        internal TextBox mizu_category;
-        internal Button b_mizu_category;
-        internal Label ciceksepeti_cat_name_label;
-        internal GroupBox groupBox21;
-        internal StackPanel stac_ciceksepeti_spec;
-        internal Button b_ciceksepeti_og;
-        internal TabItem tab_bpazar;
-        internal Label bpazarlabel34;
-        internal TextBox bpazar_category;
-        internal Button b_bpazar_category;
-        internal Label bpazar_cat_name_label;
-        internal TabItem tab_joom;
-        internal TextBox joom_product_tags;
-        internal Label label49;
-        internal TabItem tab_wish;
-        internal TextBox wish_product_tags;
-        internal Label label50;
-        /// <summary>
-        /// No TextChanged handler is attached to this box. It is set through
-        /// wish_selection_category.
-        /// </summary>
-        internal TextBox wish_category;
-        internal Button wish_selection_category;
-        internal Button wish_og;
-        internal Label wish_cat_name_label;
-        internal GroupBox groupBoxwish;
-        internal StackPanel stac_wish_spec;
-        internal TabItem tab_omnitron;
-        internal TabControl tab_omnitron_control;
-        internal TabItem tab_omnitron_genel;
-        /// <summary>
-        /// These two check boxes, the attribute set box and stac_omnitron_spec sit on the single
-        /// inner tab of tab_omnitron_control.
-        /// </summary>
-        internal CheckBox omnitron_update_quantity;
-        internal CheckBox omnitron_update_price;
-        internal TextBox omnitron_attribute_set;
-        internal Button b_omnitron_attributeSet;
-        /// <summary>
-        /// Added directly to the tab page without a ScrollViewer or GroupBox, unlike the other spec
-        /// panels.
-        /// </summary>
-        internal StackPanel stac_omnitron_spec;
-        internal TabItem tab_narwoo;
-        internal Label narwoo_category_label;
-        internal TextBox narwoo_category;
-        internal Button b_narwoo_category;
-        internal Label narwoo_cat_name_label;
-        internal GroupBox narwoo_spec_gb;
-        internal StackPanel stac_narwoo_spec;
-        internal Button b_narwoo_og;
-        internal TabItem tab_aliniyor;
-        internal Label mizulabel34_Copy;
-        internal TextBox aliniyor_category;
-        internal Button b_mizu_aliniyor;
-        internal Label aliniyor_cat_name_label;
-        internal GroupBox groupBox21_Copy;
-        internal StackPanel stac_aliniyor_spec;
-        internal Button b_aliniyor_og;
-        internal TabItem tab_gordumaldim;
-        internal Label gordumaldim_category_label;
-        internal TextBox gordumaldim_category;
-        internal Button b_gordumaldim_category;
-        internal Label gordumaldim_cat_name_label;
-        internal TabItem tab_trendyolgo;
-        /// <summary>
-        /// No TextChanged handler, unlike most category boxes. The same holds for
-        /// iyifiyat_category, etolye_category, zalratra_category and telvarel_category.
-        /// </summary>
-        internal TextBox trendyolgo_category;
-        internal Button b_trendyolgo_category;
-        internal Label trendyolgo_cat_name_label;
-        internal TabItem tab_needion;
-        internal Label label129_Copy;
-        internal TextBox needion_category;
-        internal Button b_needion_category;
-        internal Label needion_cat_name_label;
-        internal GroupBox groupBox19_Copy;
-        internal StackPanel stac_needion_spec;
-        internal Button b_needion_category_og;
-        internal TabItem tab_modanisa;
-        internal Label modanisa_category_l;
-        internal TextBox modanisa_category;
-        internal Button b_modanisa_category;
-        internal Button b_modanisa_category_og;
-        internal Label modanisa_cat_name_label;
-        internal GroupBox mdns_groupBox19;
-        internal StackPanel stac_modanisa_spec;
-        internal GroupBox mdns_groupBox19_Copy;
-        /// <summary>
-        /// A second panel beside stac_modanisa_spec, shown in its own GroupBox.
-        /// </summary>
-        internal StackPanel stac_modanisa_fabrics;
-        internal TabItem tab_bisifirat;
-        internal Label bisifirat_category_label;
-        internal TextBox bisifirat_category;
-        internal Button b_bisifirat_category;
-        internal Label bisifirat_cat_name_label;
-        internal GroupBox bisifirat_spec_gb;
-        internal StackPanel stac_bisifirat_spec;
-        internal Button b_bisifirat_og;
-        internal TabItem tab_pazarama;
-        internal Label pazarama_category_label;
-        internal TextBox pazarama_category;
-        internal Button b_pazarama_category;
-        internal Label pazarama_cat_name_label;
-        internal GroupBox pazarama_spec_gb;
-        internal StackPanel stac_pazarama_spec;
-        internal Button b_pazarama_og;
-        internal TabItem tab_vodafonemall;
-        internal Label vodafonemall_category_label;
-        internal TextBox vodafonemall_category;
-        internal Button b_vodafonemall_category;
-        internal Label vodafonemall_cat_name_label;
-        internal GroupBox vodafonemall_spec_gb;
-        internal StackPanel stac_vodafonemall_spec;
-        internal Button b_vodafonemall_og;
-        internal TabItem tab_iyifiyat;
-        internal Label iyifiyat_category_label;
-        internal TextBox iyifiyat_category;
-        internal Button b_iyifiyat_category;
-        internal TabItem tab_nevade;
-        internal Label nevade_category_label;
-        internal TextBox nevade_category;
-        internal Button b_nevade_category;
-        internal Label nevade_cat_name_label;
-        internal GroupBox nevade_spec_gb;
-        internal StackPanel stac_nevade_spec;
-        internal Button b_nevade_og;
-        internal TabItem tab_yapisepeti;
-        internal Label yapisepeti_category_label;
-        internal TextBox yapisepeti_category;
-        internal Button b_yapisepeti_category;
-        internal Label yapisepeti_cat_name_label;
-        internal GroupBox yapisepeti_spec_gb;
-        internal StackPanel stac_yapisepeti_spec;
-        internal Button b_yapisepeti_og;
-        internal TabItem tab_op1001;
-        internal Label label34_Copy;
-        internal TextBox op1001_category;
-        internal Button b_op1001_category;
-        internal Button op1001_sync_attribute;
-        internal GroupBox groupBoxop1001;
-        internal StackPanel stac_op1001_spec;
-        internal TabItem tab_etolye;
-        internal Label etolye_cat_label;
-        internal TextBox etolye_category;
-        internal Button etolye_category_button;
-        internal TabItem tab_zalratra;
-        internal TextBox zalratra_category;
-        internal Button zalratra_category_select_button;
-        internal Button zalratra_category_og;
-        internal Label zalratra_cat_name_label;
-        internal GroupBox zalratra_spec_gb;
-        internal StackPanel stac_zalratra_spec;
-        internal TabItem tab_telvarel;
-        internal TextBox telvarel_category;
-        internal Button telvarel_category_select_button;
-        /// <summary>
-        /// A label rather than a name label. It is the only display element on the Telvarel tab
-        /// besides the box and button.
-        /// </summary>
-        internal Label telvarel_category_tree;
-        internal TabItem tab_sumka;
-        internal TextBox sumka_category;
-        internal Button b_sumka_category;
-        internal Label sumka_cat_name_label;
-        internal GroupBox sumka_spec_gb;
-        internal StackPanel stac_sumka_spec;
-        internal Button b_sumka_og;
-        internal Button button1;
-        /// <summary>
-        /// Holds youtube_list and btn in one stack.
-        /// </summary>
-        internal Popup TooltipPopup;
-        internal ListBox youtube_list;
-        /// <summary>
-        /// Its Click handler is attached. It lives only inside TooltipPopup.
-        /// </summary>
-        internal Button btn;
-
         /// <summary>
         /// Builds a vertical panel and adds the children in argument order, which is also their
         /// top-to-bottom order on screen. With no arguments it returns an empty panel. A WPF
@@ -620,7 +57,7 @@ namespace ixvivia
             Content = root;
 
             tabAna = new TabControl { Name = "tabAna" };
-            tabAna.SelectionChanged += tabAna_SelectionChanged;
+            tabAna.SelectionChanged += CategoryTabs_SelectionChanged;
 
             // General
             tabGenel = new TabItem { Name = "tabGenel" };
@@ -732,7 +169,7 @@ namespace ixvivia
             tabControl1.Items.Add(tab_sumka_desc);
 
             cb_parent_id = new ComboBox { Name = "cb_parent_id" };
-            cb_parent_id.SelectionChanged += cb_parent_id_SelectionChanged;
+            cb_parent_id.SelectionChanged += ParentCategory_SelectionChanged;
             ck_ust_menu = new CheckBox { Name = "ck_ust_menu" };
             ck_main = new CheckBox { Name = "ck_main" };
             label16 = new Label { Name = "label16" };
@@ -754,20 +191,20 @@ namespace ixvivia
             lamoda_category.TextChanged += lamoda_category_TextChanged;
             label22 = new Label { Name = "label22" };
             button8 = new Button { Name = "button8" };
-            button8.Click += button8_Click;
+            button8.Click += SelectLamodaCategory_Click;
             button9 = new Button { Name = "button9" };
-            button9.Click += button9_Click;
+            button9.Click += sl4jnqLJdwR;
             lamoda_cat_name_label = new Label { Name = "lamoda_cat_name_label" };
             stac_lamoda_spec = new StackPanel { Name = "stac_lamoda_spec" };
             scrollViewer3 = new ScrollViewer { Name = "scrollViewer3", Content = stac_lamoda_spec };
             button10 = new Button { Name = "button10" };
-            button10.Click += button10_Click;
+            button10.Click += kplj4J3W3Q3;
             lamoda_lang = new ComboBox { Name = "lamoda_lang" };
-            lamoda_lang.SelectionChanged += lamoda_lang_SelectionChanged;
+            lamoda_lang.SelectionChanged += PLBj4zjmPfG;
             button11 = new Button { Name = "button11" };
-            button11.Click += button11_Click;
+            button11.Click += GxpjnjfF7aV;
             button12 = new Button { Name = "button12" };
-            button12.Click += button12_Click;
+            button12.Click += O2ujn8OP3pp;
             tabAna.Items.Add(Page(tabLamoda, lamoda_category, label22, button8, button9, lamoda_cat_name_label, scrollViewer3,
                 button10, lamoda_lang, button11, button12));
 
@@ -777,20 +214,20 @@ namespace ixvivia
             bamilo_category.TextChanged += bamilo_category_TextChanged;
             bamilolabel22 = new Label { Name = "bamilolabel22" };
             bamilobutton8 = new Button { Name = "bamilobutton8" };
-            bamilobutton8.Click += bamilobutton8_Click;
+            bamilobutton8.Click += OlljnFbSEGk;
             bamilobutton9 = new Button { Name = "bamilobutton9" };
-            bamilobutton9.Click += bamilobutton9_Click;
+            bamilobutton9.Click += qMpjnExhyHY;
             bamilo_cat_name_label = new Label { Name = "bamilo_cat_name_label" };
             stac_bamilo_spec = new StackPanel { Name = "stac_bamilo_spec" };
             bamiloscrollViewer3 = new ScrollViewer { Name = "bamiloscrollViewer3", Content = stac_bamilo_spec };
             bamilobutton10 = new Button { Name = "bamilobutton10" };
-            bamilobutton10.Click += bamilobutton10_Click;
+            bamilobutton10.Click += x3Cjn2bgKYp;
             bamilo_lang = new ComboBox { Name = "bamilo_lang" };
-            bamilo_lang.SelectionChanged += bamilo_lang_SelectionChanged;
+            bamilo_lang.SelectionChanged += XJojnCOiUgn;
             bamilobutton11 = new Button { Name = "bamilobutton11" };
-            bamilobutton11.Click += bamilobutton11_Click;
+            bamilobutton11.Click += j6ijnbYmtpZ;
             bamilobutton12 = new Button { Name = "bamilobutton12" };
-            bamilobutton12.Click += bamilobutton12_Click;
+            bamilobutton12.Click += iGyjnpgCygX;
             tabAna.Items.Add(Page(tabBamilo, bamilo_category, bamilolabel22, bamilobutton8, bamilobutton9, bamilo_cat_name_label,
                 bamiloscrollViewer3, bamilobutton10, bamilo_lang, bamilobutton11, bamilobutton12));
 
@@ -800,7 +237,7 @@ namespace ixvivia
             cdiscount_category.TextChanged += cdiscount_category_TextChanged;
             cdiscountlabel22 = new Label { Name = "cdiscountlabel22" };
             cdiscountbutton8 = new Button { Name = "cdiscountbutton8" };
-            cdiscountbutton8.Click += cdiscountbutton8_Click;
+            cdiscountbutton8.Click += Xmvjnc9xJ31;
             cdiscount_cat_name_label = new Label { Name = "cdiscount_cat_name_label" };
             stac_cdiscount_spec = new StackPanel { Name = "stac_cdiscount_spec" };
             cdiscountscrollViewer3 = new ScrollViewer { Name = "cdiscountscrollViewer3", Content = stac_cdiscount_spec };
@@ -820,7 +257,7 @@ namespace ixvivia
             eticaret_category.TextChanged += eticaret_category_TextChanged;
             label23 = new Label { Name = "label23" };
             eticaret_button8 = new Button { Name = "eticaret_button8" };
-            eticaret_button8.Click += eticaret_button8_Click;
+            eticaret_button8.Click += eticaret_shop;
             eticaret_cat_name_label = new Label { Name = "eticaret_cat_name_label" };
             tabAna.Items.Add(Page(tab_eticaret, eticaret_category, label23, eticaret_button8, eticaret_cat_name_label));
 
@@ -863,7 +300,7 @@ namespace ixvivia
             trendyol_category.TextChanged += trendyol_category_TextChanged;
             trendyol_label32 = new Label { Name = "trendyol_label32" };
             trendyol_category_select_button = new Button { Name = "trendyol_category_select_button" };
-            trendyol_category_select_button.Click += trendyol_category_select_button_Click;
+            trendyol_category_select_button.Click += btn_add_trendyolpro_Click;
             trendyol_category_sync_spec_button = new Button { Name = "trendyol_category_sync_spec_button" };
             trendyol_category_sync_spec_button.Click += trendyol_category_sync_spec_button_Click;
             trendyol_cat_name_label = new Label { Name = "trendyol_cat_name_label" };
@@ -878,7 +315,7 @@ namespace ixvivia
             flo_category.TextChanged += flo_category_TextChanged;
             flo_label32 = new Label { Name = "flo_label32" };
             flo_category_select_button = new Button { Name = "flo_category_select_button" };
-            flo_category_select_button.Click += flo_category_select_button_Click;
+            flo_category_select_button.Click += floCategoryButton_Click;
             flo_category_sync_spec_button = new Button { Name = "flo_category_sync_spec_button" };
             flo_category_sync_spec_button.Click += flo_category_sync_spec_button_Click;
             flo_cat_name_label = new Label { Name = "flo_cat_name_label" };
@@ -890,7 +327,7 @@ namespace ixvivia
             // ePTT
             tab_eptt = new TabItem { Name = "tab_eptt" };
             eptt_button8 = new Button { Name = "eptt_button8" };
-            eptt_button8.Click += eptt_button8_Click;
+            eptt_button8.Click += eptttt_shop;
             eptt_category = new TextBox { Name = "eptt_category" };
             eptt_category.TextChanged += eptt_category_TextChanged;
             eptt_label22 = new Label { Name = "eptt_label22" };
@@ -923,7 +360,7 @@ namespace ixvivia
             n11pro_category.TextChanged += n11pro_category_TextChanged;
             n11pro_label32 = new Label { Name = "n11pro_label32" };
             n11pro_category_select_button = new Button { Name = "n11pro_category_select_button" };
-            n11pro_category_select_button.Click += n11pro_category_select_button_Click;
+            n11pro_category_select_button.Click += N11_proCatClick_Click;
             n11pro_category_sync_spec_button = new Button { Name = "n11pro_category_sync_spec_button" };
             n11pro_category_sync_spec_button.Click += n11pro_category_sync_spec_button_Click;
             n11pro_cat_name_label = new Label { Name = "n11pro_cat_name_label" };
@@ -938,12 +375,12 @@ namespace ixvivia
             hb_category = new TextBox { Name = "hb_category" };
             hb_category.TextChanged += hb_category_TextChanged;
             b_hb_category = new Button { Name = "b_hb_category" };
-            b_hb_category.Click += b_hb_category_Click;
+            b_hb_category.Click += hb_category_Btn_Click;
             hb_cat_name_label = new Label { Name = "hb_cat_name_label" };
             stac_hb_spec = new StackPanel { Name = "stac_hb_spec" };
             groupBox19 = new GroupBox { Name = "groupBox19", Content = stac_hb_spec };
             b_hb_category_og = new Button { Name = "b_hb_category_og" };
-            b_hb_category_og.Click += b_hb_category_og_Click;
+            b_hb_category_og.Click += hb_category_search_Btn_Click;
             tabAna.Items.Add(Page(tab_hepsiburada, label129, hb_category, b_hb_category, hb_cat_name_label, groupBox19,
                 b_hb_category_og));
 
@@ -953,10 +390,10 @@ namespace ixvivia
             amazonEu_product_category_type.SelectionChanged += amazonEu_product_category_type_SelectionChanged;
             labelAmazonEuProductCategoryType = new Label { Name = "labelAmazonEuProductCategoryType" };
             amazonEu_product_subCategory_type = new ComboBox { Name = "amazonEu_product_subCategory_type" };
-            amazonEu_product_subCategory_type.SelectionChanged += amazonEu_product_subCategory_type_SelectionChanged;
+            amazonEu_product_subCategory_type.SelectionChanged += amazonEuCat_load_category_type;
             labelAmazonProductEuSubCategoryType = new Label { Name = "labelAmazonProductEuSubCategoryType" };
             startAmazonEuCategoryForm = new Button { Name = "startAmazonEuCategoryForm" };
-            startAmazonEuCategoryForm.Click += startAmazonEuCategoryForm_Click;
+            startAmazonEuCategoryForm.Click += button_AmazonEuGetcategory;
             amazonEu_node_id_catalog = new TextBox { Name = "amazonEu_node_id_catalog" };
             amazonEu_node_id_catalog.TextChanged += amazonEu_node_id_catalog_TextChanged;
             amazonEu_cat_name_label = new Label { Name = "amazonEu_cat_name_label" };
@@ -975,9 +412,9 @@ namespace ixvivia
             amazon_product_subCategory_type.SelectionChanged += amazon_product_subCategory_type_SelectionChanged;
             labelAmazonProductSubCategoryType = new Label { Name = "labelAmazonProductSubCategoryType" };
             startAmazonCategoryForm = new Button { Name = "startAmazonCategoryForm" };
-            startAmazonCategoryForm.Click += startAmazonCategoryForm_Click;
+            startAmazonCategoryForm.Click += button_GetAmazoncategory;
             amazon_node_id_catalog = new TextBox { Name = "amazon_node_id_catalog" };
-            amazon_node_id_catalog.TextChanged += amazon_node_id_catalog_TextChanged;
+            amazon_node_id_catalog.TextChanged += amazon_category_TextChanged;
             amazon_cat_name_label = new Label { Name = "amazon_cat_name_label" };
             amazon_spec = new StackPanel { Name = "amazon_spec" };
             computerSpecView = new ScrollViewer { Name = "computerSpecView", Content = amazon_spec };
@@ -1006,12 +443,12 @@ namespace ixvivia
             idefix_category = new TextBox { Name = "idefix_category" };
             idefix_category.TextChanged += idefix_category_TextChanged;
             b_idefix_category = new Button { Name = "b_idefix_category" };
-            b_idefix_category.Click += b_idefix_category_Click;
+            b_idefix_category.Click += idefix_select_category_button_click;
             idefix_cat_name_label = new Label { Name = "idefix_cat_name_label" };
             stac_idefix_spec = new StackPanel { Name = "stac_idefix_spec" };
             idefix_attribute = new GroupBox { Name = "idefix_attribute", Content = stac_idefix_spec };
             b_idefix_category_og = new Button { Name = "b_idefix_category_og" };
-            b_idefix_category_og.Click += b_idefix_category_og_Click;
+            b_idefix_category_og.Click += idefix_kontrol_click;
             tabAna.Items.Add(Page(tab_idefix, idefix_category_l, idefix_category, b_idefix_category, idefix_cat_name_label,
                 idefix_attribute, b_idefix_category_og));
 
@@ -1021,9 +458,9 @@ namespace ixvivia
             ozon_category.TextChanged += ozon_category_TextChanged;
             ozonlabel22 = new Label { Name = "ozonlabel22" };
             ozonbutton9 = new Button { Name = "ozonbutton9" };
-            ozonbutton9.Click += ozonbutton9_Click;
+            ozonbutton9.Click += NyfjnlphTYA;
             ozonbutton8 = new Button { Name = "ozonbutton8" };
-            ozonbutton8.Click += ozonbutton8_Click;
+            ozonbutton8.Click += cVQjnKVsj6N;
             ozon_cat_name_label = new Label { Name = "ozon_cat_name_label" };
             ozon_product_tags = new TextBox { Name = "ozon_product_tags" };
             stac_ozon_spec = new StackPanel { Name = "stac_ozon_spec" };
@@ -1037,12 +474,12 @@ namespace ixvivia
             rozetka_category.TextChanged += rozetka_category_TextChanged;
             rozetkalabel22 = new Label { Name = "rozetkalabel22" };
             rozetkabutton8 = new Button { Name = "rozetkabutton8" };
-            rozetkabutton8.Click += rozetkabutton8_Click;
+            rozetkabutton8.Click += RHEjnsr0qrH;
             rozetka_cat_name_label = new Label { Name = "rozetka_cat_name_label" };
             stac_rozetka_spec = new StackPanel { Name = "stac_rozetka_spec" };
             rozetkascrollViewer3 = new ScrollViewer { Name = "rozetkascrollViewer3", Content = stac_rozetka_spec };
             rozetka_lang = new ComboBox { Name = "rozetka_lang" };
-            rozetka_lang.SelectionChanged += rozetka_lang_SelectionChanged;
+            rozetka_lang.SelectionChanged += sAujngRJHZd;
             tabAna.Items.Add(Page(tabRozetka, rozetka_category, rozetkalabel22, rozetkabutton8, rozetka_cat_name_label,
                 rozetkascrollViewer3, rozetka_lang));
 
@@ -1070,7 +507,7 @@ namespace ixvivia
             labelHorozKategori = new Label { Name = "labelHorozKategori" };
             horoz_cargo_category = new TextBox { Name = "horoz_cargo_category" };
             select_horoz_cargo_category = new Button { Name = "select_horoz_cargo_category" };
-            select_horoz_cargo_category.Click += select_horoz_cargo_category_Click;
+            select_horoz_cargo_category.Click += horozCargoClick;
             tabAna.Items.Add(Page(tab_kargo, labelHorozKategori, horoz_cargo_category, select_horoz_cargo_category));
 
             // AliExpress
@@ -1079,9 +516,9 @@ namespace ixvivia
             ali_express_id_table = new TextBox { Name = "ali_express_id_table" };
             ali_express_id_table.TextChanged += ali_express_id_table_TextChanged;
             aliExpressCategorySec = new Button { Name = "aliExpressCategorySec" };
-            aliExpressCategorySec.Click += aliExpressCategorySec_Click;
+            aliExpressCategorySec.Click += btn_add_aliExpress_aliexpress_Click;
             aliExpressOgGetir = new Button { Name = "aliExpressOgGetir" };
-            aliExpressOgGetir.Click += aliExpressOgGetir_Click;
+            aliExpressOgGetir.Click += btn_add_aliExpress_sync_aliexpress_Click;
             aliexpress_cat_name_label = new Label { Name = "aliexpress_cat_name_label" };
             stac_aliexpress_spec = new StackPanel { Name = "stac_aliexpress_spec" };
             aliExpressgroupBox = new GroupBox { Name = "aliExpressgroupBox", Content = stac_aliexpress_spec };
@@ -1091,12 +528,12 @@ namespace ixvivia
             // AliExpress RU
             tab_aliexpressRu = new TabItem { Name = "tab_aliexpressRu" };
             b_aliexpressRu_category = new Button { Name = "b_aliexpressRu_category" };
-            b_aliexpressRu_category.Click += b_aliexpressRu_category_Click;
+            b_aliexpressRu_category.Click += aliexpressRu_select_category_button_click;
             aliExpressRu_category_label = new Label { Name = "aliExpressRu_category_label" };
             aliexpressRu_category = new TextBox { Name = "aliexpressRu_category" };
             aliexpressRu_category.TextChanged += aliexpressRu_category_TextChanged;
             aliexpressRuOg = new Button { Name = "aliexpressRuOg" };
-            aliexpressRuOg.Click += aliexpressRuOg_Click;
+            aliexpressRuOg.Click += aliexpressRu_kontrol_click;
             stac_aliexpressRu_spec = new StackPanel { Name = "stac_aliexpressRu_spec" };
             aliExpressRugroupBox = new GroupBox { Name = "aliExpressRugroupBox", Content = stac_aliexpressRu_spec };
             aliexpressRu_cat_name_label = new Label { Name = "aliexpressRu_cat_name_label" };
@@ -1110,7 +547,7 @@ namespace ixvivia
             etsy_id_table = new TextBox { Name = "etsy_id_table" };
             etsy_id_table.TextChanged += etsy_id_table_TextChanged;
             etsyCategorySec = new Button { Name = "etsyCategorySec" };
-            etsyCategorySec.Click += etsyCategorySec_Click;
+            etsyCategorySec.Click += btn_add_etsy_Click;
             etsyOgGetir = new Button { Name = "etsyOgGetir" };
             etsyOgGetir.Click += etsyOgGetir_Click;
             etsy_cat_name_label = new Label { Name = "etsy_cat_name_label" };
@@ -1125,7 +562,7 @@ namespace ixvivia
             eanship_category = new TextBox { Name = "eanship_category" };
             eanship_category.TextChanged += eanship_category_TextChanged;
             eanshipCategorySec = new Button { Name = "eanshipCategorySec" };
-            eanshipCategorySec.Click += eanshipCategorySec_Click;
+            eanshipCategorySec.Click += btnEanshipCategory_Click;
             eanshipOgGetir = new Button { Name = "eanshipOgGetir" };
             eanshipOgGetir.Click += eanshipOgGetir_Click;
             eanship_cat_name_label = new Label { Name = "eanship_cat_name_label" };
@@ -1163,7 +600,7 @@ namespace ixvivia
             tab_sanal_pazar = new TabItem { Name = "tab_sanal_pazar" };
             label20 = new Label { Name = "label20" };
             sp_sanalpazar_category_code = new TextBox { Name = "sp_sanalpazar_category_code" };
-            sp_sanalpazar_category_code.TextChanged += sp_sanalpazar_category_code_TextChanged;
+            sp_sanalpazar_category_code.TextChanged += sp_sanalpazar_category_TextChanged;
             sp_b1 = new Button { Name = "sp_b1" };
             sp_b1.Click += sp_b1_Click;
             label21 = new Label { Name = "label21" };
@@ -1180,7 +617,7 @@ namespace ixvivia
             mizu_category = new TextBox { Name = "mizu_category" };
             mizu_category.TextChanged += mizu_category_TextChanged;
             b_mizu_category = new Button { Name = "b_mizu_category" };
-            b_mizu_category.Click += b_mizu_category_Click;
+            b_mizu_category.Click += mizu_category_Click;
             ciceksepeti_cat_name_label = new Label { Name = "ciceksepeti_cat_name_label" };
             stac_ciceksepeti_spec = new StackPanel { Name = "stac_ciceksepeti_spec" };
             groupBox21 = new GroupBox { Name = "groupBox21", Content = stac_ciceksepeti_spec };
@@ -1195,7 +632,7 @@ namespace ixvivia
             bpazar_category = new TextBox { Name = "bpazar_category" };
             bpazar_category.TextChanged += bpazar_category_TextChanged;
             b_bpazar_category = new Button { Name = "b_bpazar_category" };
-            b_bpazar_category.Click += b_bpazar_category_Click;
+            b_bpazar_category.Click += BpazarCategoryButton_Click;
             bpazar_cat_name_label = new Label { Name = "bpazar_cat_name_label" };
             tabAna.Items.Add(Page(tab_bpazar, bpazarlabel34, bpazar_category, b_bpazar_category, bpazar_cat_name_label));
 
@@ -1240,7 +677,7 @@ namespace ixvivia
             narwoo_category = new TextBox { Name = "narwoo_category" };
             narwoo_category.TextChanged += narwoo_category_TextChanged;
             b_narwoo_category = new Button { Name = "b_narwoo_category" };
-            b_narwoo_category.Click += b_narwoo_category_Click;
+            b_narwoo_category.Click += narwooCategoryButton_Click;
             narwoo_cat_name_label = new Label { Name = "narwoo_cat_name_label" };
             stac_narwoo_spec = new StackPanel { Name = "stac_narwoo_spec" };
             narwoo_spec_gb = new GroupBox { Name = "narwoo_spec_gb", Content = stac_narwoo_spec };
@@ -1270,7 +707,7 @@ namespace ixvivia
             gordumaldim_category = new TextBox { Name = "gordumaldim_category" };
             gordumaldim_category.TextChanged += gordumaldim_category_TextChanged;
             b_gordumaldim_category = new Button { Name = "b_gordumaldim_category" };
-            b_gordumaldim_category.Click += b_gordumaldim_category_Click;
+            b_gordumaldim_category.Click += gordumaldim_CategoryButton_Click;
             gordumaldim_cat_name_label = new Label { Name = "gordumaldim_cat_name_label" };
             tabAna.Items.Add(Page(tab_gordumaldim, gordumaldim_category_label, gordumaldim_category, b_gordumaldim_category,
                 gordumaldim_cat_name_label));
@@ -1279,7 +716,7 @@ namespace ixvivia
             tab_trendyolgo = new TabItem { Name = "tab_trendyolgo" };
             trendyolgo_category = new TextBox { Name = "trendyolgo_category" };
             b_trendyolgo_category = new Button { Name = "b_trendyolgo_category" };
-            b_trendyolgo_category.Click += b_trendyolgo_category_Click;
+            b_trendyolgo_category.Click += trendyolgo_CategoryButton_Click;
             trendyolgo_cat_name_label = new Label { Name = "trendyolgo_cat_name_label" };
             tabAna.Items.Add(Page(tab_trendyolgo, trendyolgo_category, b_trendyolgo_category, trendyolgo_cat_name_label));
 
@@ -1321,7 +758,7 @@ namespace ixvivia
             bisifirat_category = new TextBox { Name = "bisifirat_category" };
             bisifirat_category.TextChanged += bisifirat_category_TextChanged;
             b_bisifirat_category = new Button { Name = "b_bisifirat_category" };
-            b_bisifirat_category.Click += b_bisifirat_category_Click;
+            b_bisifirat_category.Click += bisiFiratCategoryButton_Click;
             bisifirat_cat_name_label = new Label { Name = "bisifirat_cat_name_label" };
             stac_bisifirat_spec = new StackPanel { Name = "stac_bisifirat_spec" };
             bisifirat_spec_gb = new GroupBox { Name = "bisifirat_spec_gb", Content = stac_bisifirat_spec };
@@ -1336,7 +773,7 @@ namespace ixvivia
             pazarama_category = new TextBox { Name = "pazarama_category" };
             pazarama_category.TextChanged += pazarama_category_TextChanged;
             b_pazarama_category = new Button { Name = "b_pazarama_category" };
-            b_pazarama_category.Click += b_pazarama_category_Click;
+            b_pazarama_category.Click += pazarama_categoryButton_Click;
             pazarama_cat_name_label = new Label { Name = "pazarama_cat_name_label" };
             stac_pazarama_spec = new StackPanel { Name = "stac_pazarama_spec" };
             pazarama_spec_gb = new GroupBox { Name = "pazarama_spec_gb", Content = stac_pazarama_spec };
@@ -1351,7 +788,7 @@ namespace ixvivia
             vodafonemall_category = new TextBox { Name = "vodafonemall_category" };
             vodafonemall_category.TextChanged += vodafonemall_category_TextChanged;
             b_vodafonemall_category = new Button { Name = "b_vodafonemall_category" };
-            b_vodafonemall_category.Click += b_vodafonemall_category_Click;
+            b_vodafonemall_category.Click += vodafonemallCategoryButton_Click;
             vodafonemall_cat_name_label = new Label { Name = "vodafonemall_cat_name_label" };
             stac_vodafonemall_spec = new StackPanel { Name = "stac_vodafonemall_spec" };
             vodafonemall_spec_gb = new GroupBox { Name = "vodafonemall_spec_gb", Content = stac_vodafonemall_spec };
@@ -1365,7 +802,7 @@ namespace ixvivia
             iyifiyat_category_label = new Label { Name = "iyifiyat_category_label" };
             iyifiyat_category = new TextBox { Name = "iyifiyat_category" };
             b_iyifiyat_category = new Button { Name = "b_iyifiyat_category" };
-            b_iyifiyat_category.Click += b_iyifiyat_category_Click;
+            b_iyifiyat_category.Click += iyifiyatCategoryButton_Click;
             tabAna.Items.Add(Page(tab_iyifiyat, iyifiyat_category_label, iyifiyat_category, b_iyifiyat_category));
 
             // Nevade
@@ -1374,7 +811,7 @@ namespace ixvivia
             nevade_category = new TextBox { Name = "nevade_category" };
             nevade_category.TextChanged += nevade_category_TextChanged;
             b_nevade_category = new Button { Name = "b_nevade_category" };
-            b_nevade_category.Click += b_nevade_category_Click;
+            b_nevade_category.Click += nevadeCategoryButton_Click;
             nevade_cat_name_label = new Label { Name = "nevade_cat_name_label" };
             stac_nevade_spec = new StackPanel { Name = "stac_nevade_spec" };
             nevade_spec_gb = new GroupBox { Name = "nevade_spec_gb", Content = stac_nevade_spec };
@@ -1387,9 +824,9 @@ namespace ixvivia
             tab_yapisepeti = new TabItem { Name = "tab_yapisepeti" };
             yapisepeti_category_label = new Label { Name = "yapisepeti_category_label" };
             yapisepeti_category = new TextBox { Name = "yapisepeti_category" };
-            yapisepeti_category.TextChanged += yapisepeti_category_TextChanged;
+            yapisepeti_category.TextChanged += yapisepeti_TextChanged;
             b_yapisepeti_category = new Button { Name = "b_yapisepeti_category" };
-            b_yapisepeti_category.Click += b_yapisepeti_category_Click;
+            b_yapisepeti_category.Click += yapiSepetiCategoryButton_Click;
             yapisepeti_cat_name_label = new Label { Name = "yapisepeti_cat_name_label" };
             stac_yapisepeti_spec = new StackPanel { Name = "stac_yapisepeti_spec" };
             yapisepeti_spec_gb = new GroupBox { Name = "yapisepeti_spec_gb", Content = stac_yapisepeti_spec };
@@ -1404,9 +841,9 @@ namespace ixvivia
             op1001_category = new TextBox { Name = "op1001_category" };
             op1001_category.TextChanged += op1001_category_TextChanged;
             b_op1001_category = new Button { Name = "b_op1001_category" };
-            b_op1001_category.Click += b_op1001_category_Click;
+            b_op1001_category.Click += op1001_category_Btn_Click;
             op1001_sync_attribute = new Button { Name = "op1001_sync_attribute" };
-            op1001_sync_attribute.Click += op1001_sync_attribute_Click;
+            op1001_sync_attribute.Click += op1001_category_search_Click;
             stac_op1001_spec = new StackPanel { Name = "stac_op1001_spec" };
             groupBoxop1001 = new GroupBox { Name = "groupBoxop1001", Content = stac_op1001_spec };
             tabAna.Items.Add(Page(tab_op1001, label34_Copy, op1001_category, b_op1001_category, op1001_sync_attribute,
@@ -1417,14 +854,14 @@ namespace ixvivia
             etolye_cat_label = new Label { Name = "etolye_cat_label" };
             etolye_category = new TextBox { Name = "etolye_category" };
             etolye_category_button = new Button { Name = "etolye_category_button" };
-            etolye_category_button.Click += etolye_category_button_Click;
+            etolye_category_button.Click += etolyeCategoryButton_Click;
             tabAna.Items.Add(Page(tab_etolye, etolye_cat_label, etolye_category, etolye_category_button));
 
             // Zalratra
             tab_zalratra = new TabItem { Name = "tab_zalratra" };
             zalratra_category = new TextBox { Name = "zalratra_category" };
             zalratra_category_select_button = new Button { Name = "zalratra_category_select_button" };
-            zalratra_category_select_button.Click += zalratra_category_select_button_Click;
+            zalratra_category_select_button.Click += zalratraCategoryButton_Click;
             zalratra_category_og = new Button { Name = "zalratra_category_og" };
             zalratra_category_og.Click += zalratra_category_og_Click;
             zalratra_cat_name_label = new Label { Name = "zalratra_cat_name_label" };
@@ -1437,16 +874,16 @@ namespace ixvivia
             tab_telvarel = new TabItem { Name = "tab_telvarel" };
             telvarel_category = new TextBox { Name = "telvarel_category" };
             telvarel_category_select_button = new Button { Name = "telvarel_category_select_button" };
-            telvarel_category_select_button.Click += telvarel_category_select_button_Click;
+            telvarel_category_select_button.Click += telvarelCategoryButton_Click;
             telvarel_category_tree = new Label { Name = "telvarel_category_tree" };
             tabAna.Items.Add(Page(tab_telvarel, telvarel_category, telvarel_category_select_button, telvarel_category_tree));
 
             // Sumka
             tab_sumka = new TabItem { Name = "tab_sumka" };
             sumka_category = new TextBox { Name = "sumka_category" };
-            sumka_category.TextChanged += sumka_category_TextChanged;
+            sumka_category.TextChanged += sumka_TextChanged;
             b_sumka_category = new Button { Name = "b_sumka_category" };
-            b_sumka_category.Click += b_sumka_category_Click;
+            b_sumka_category.Click += sumkaCategoryButton_Click;
             sumka_cat_name_label = new Label { Name = "sumka_cat_name_label" };
             stac_sumka_spec = new StackPanel { Name = "stac_sumka_spec" };
             sumka_spec_gb = new GroupBox { Name = "sumka_spec_gb", Content = stac_sumka_spec };

@@ -191,10 +191,10 @@ namespace ixvivia
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478515394)] = this.zalratra_category.Text;
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282931708)] = this.trendyolgo_category.Text;
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001868388)] = this.telvarel_category.Text;
-			// Only the Mirakl-based marketplaces present in miraklProductForms get their
+			// Only the Mirakl-based marketplaces present in miraklForms get their
 			// description key set; for an absent integration the key is not added at all, rather
 			// than stored empty.
-			foreach (MiraklProductForm miraklProductForm in this.miraklProductForms)
+			foreach (MiraklProductForm miraklProductForm in this.miraklForms)
 			{
 				if (miraklProductForm.integration_name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466693222))
 				{
@@ -225,11 +225,11 @@ namespace ixvivia
 			// kept in this.id so a second press updates the same row instead of inserting again.
 			if (this.id == 0L)
 			{
-				this.id = Database.Current.insertCategory(hashtable);
+				this.id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertCategory(hashtable);
 			}
 			else
 			{
-				Database.Current.updateCategory(hashtable, this.id);
+				this_function.updateCategory(hashtable, this.id);
 			}
 			// Every step below needs the id set above, so they must stay after the insert or
 			// update. Some steps take the id as a string and some as a number, and some take none,
@@ -269,7 +269,7 @@ namespace ixvivia
 			this.saveCategoryStep33();
 			// Each Mirakl form saves its product data and then its spec data against the same
 			// category id, in that order, after all fixed steps have run.
-			foreach (MiraklProductForm miraklProductForm2 in this.miraklProductForms)
+			foreach (MiraklProductForm miraklProductForm2 in this.miraklForms)
 			{
 				miraklProductForm2.Save(this.id);
 				miraklProductForm2.saveMiraklSpec(this.id);
@@ -277,13 +277,13 @@ namespace ixvivia
 			// The first mapping check blocks closing only when the named setting holds the
 			// compared value; with any other setting value a failed check is ignored and the
 			// window closes.
-			if (!this.validateRequiredMappingA() && Database.Current.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307316179)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354593273))
+			if (!this.validateRequiredMappingA() && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307316179)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354593273))
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117003055));
 				return;
 			}
 			// Same rule as the check above for the second mapping check, with its own setting.
-			if (!this.validateRequiredMappingB() && Database.Current.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236485301)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624))
+			if (!this.validateRequiredMappingB() && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236485301)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624))
 			{
 				System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572338452));
 				return;

@@ -25,7 +25,7 @@ namespace ixvivia
                 // "value" keeps the previous row's value and that is saved again.
                 Hashtable hash = new Hashtable();
 
-                if (IwijhY5A5Bj == null)
+                if (specControls29 == null)
                 {
                     return;
                 }
@@ -34,25 +34,25 @@ namespace ixvivia
                 // exception partway through the loop leaves only the specs saved so far; the catch
                 // only logs.
                 database.SEO.delete_category_specs(category_id);
-                foreach (object obj in IwijhY5A5Bj)
+                foreach (object obj in specControls29)
                 {
                     // Controls and rows are paired by position: the n-th control must belong to
-                    // the n-th row of lX3jhlogoUt, so both must be built from the same table in
+                    // the n-th row of specTable6, so both must be built from the same table in
                     // the same order.
-                    hash["name"] = lX3jhlogoUt.Rows[n]["name"].ToString();
+                    hash["name"] = specTable6.Rows[n]["name"].ToString();
                     hash["category"] = category_id.ToString();
 
                     // A "list" row must have a ComboBox at the same position and a "text" row a
                     // TextBox; any other pairing throws InvalidCastException, which the catch
                     // below logs.
-                    if (lX3jhlogoUt.Rows[n]["otp"].ToString() == "list")
+                    if (specTable6.Rows[n]["otp"].ToString() == "list")
                     {
                         // SelectedValue is null when nothing is picked or when an editable
                         // ComboBox holds typed text that matches no item.
                         hash["value"] = ((ComboBox)obj).SelectedValue;
                     }
 
-                    if (lX3jhlogoUt.Rows[n]["otp"].ToString() == "text")
+                    if (specTable6.Rows[n]["otp"].ToString() == "text")
                     {
                         hash["value"] = ((TextBox)obj).Text;
                     }
@@ -81,22 +81,22 @@ namespace ixvivia
 
                 Hashtable hash = new Hashtable();
 
-                // Unlike the Amazon method there is no null check on AiBjhBsyQAQ; a null
+                // Unlike the Amazon method there is no null check on specControls30; a null
                 // collection throws here, after the delete has already run, and the catch logs it.
                 database.SEO.eu_delete_category_specs(category_id);
-                foreach (object obj in AiBjhBsyQAQ)
+                foreach (object obj in specControls30)
                 {
                     // Same positional pairing as the Amazon method: the n-th control in
-                    // AiBjhBsyQAQ must belong to row n of mTujhP9WFcL.
-                    hash["name"] = mTujhP9WFcL.Rows[n]["name"].ToString();
+                    // specControls30 must belong to row n of specTable7.
+                    hash["name"] = specTable7.Rows[n]["name"].ToString();
                     hash["category"] = category_id.ToString();
 
-                    if (mTujhP9WFcL.Rows[n]["otp"].ToString() == "list")
+                    if (specTable7.Rows[n]["otp"].ToString() == "list")
                     {
                         hash["value"] = ((ComboBox)obj).SelectedValue;
                     }
 
-                    if (mTujhP9WFcL.Rows[n]["otp"].ToString() == "text")
+                    if (specTable7.Rows[n]["otp"].ToString() == "text")
                     {
                         hash["value"] = ((TextBox)obj).Text;
                     }
@@ -125,7 +125,7 @@ namespace ixvivia
                 int n = 0;
 
                 if (!n11pro.enable) return;
-                if (jiOjxwOgRjc == null)
+                if (specTextBoxes1 == null)
                 {
                     return;
                 }
@@ -133,15 +133,15 @@ namespace ixvivia
                 Hashtable hash = new Hashtable();
 
                 database.SEO.n11_delete_category_specs(category_code);
-                // Here the loop runs over the rows and indexes the controls. If jiOjxwOgRjc holds
-                // fewer entries than leVjhjVBauW has rows, indexing throws after the delete.
-                foreach (DataRow row in leVjhjVBauW.Rows)
+                // Here the loop runs over the rows and indexes the controls. If specTextBoxes1 holds
+                // fewer entries than specTable8 has rows, indexing throws after the delete.
+                foreach (DataRow row in specTable8.Rows)
                 {
                     hash["category"] = category_code;
                     hash["Pid"] = row["Pid"];
                     hash["mp"] = row["name"];
                     // Every n11 value is read as .Text, whatever kind of input the row has.
-                    hash["value"] = jiOjxwOgRjc[n].Text;
+                    hash["value"] = specTextBoxes1[n].Text;
                     
 
 
@@ -166,21 +166,21 @@ namespace ixvivia
             try
             {
                 if (!aliexpress.enable) return;
-                // A null XqJjhVZ7CLp stops the reload, so nothing is built until the array has
+                // A null specControls7 stops the reload, so nothing is built until the array has
                 // been created once elsewhere.
-                if (XqJjhVZ7CLp == null) return;
+                if (specControls7 == null) return;
 
-                dOUjhfl2TUy = database.aliexpress_ps.getCategorySpecs(category_id);
+                specTable9 = database.aliexpress_ps.getCategorySpecs(category_id);
 
                 // Both arrays are replaced with ones sized to the freshly read spec table.
                 // Controls from an earlier load are dropped, so edits not yet saved are lost.
-                XqJjhVZ7CLp = new Object[dOUjhfl2TUy.Rows.Count];
-                a2yjhDMyKiG = new Label[dOUjhfl2TUy.Rows.Count];
+                specControls7 = new Object[specTable9.Rows.Count];
+                specLabels1 = new Label[specTable9.Rows.Count];
 
                 int k = 0;
 
 
-                foreach (DataRow row in dOUjhfl2TUy.Rows)
+                foreach (DataRow row in specTable9.Rows)
                 {
 
                     // The saved value is looked up by the form's id and the spec name, not by
@@ -191,56 +191,56 @@ namespace ixvivia
                     // ComboBox.
                     if (row["otp"].ToString() == "text")
                     {
-                        XqJjhVZ7CLp[k] = new TextBox();
+                        specControls7[k] = new TextBox();
                         if (_mp_spec_table.Rows.Count > 0)
                         {
-                            ((TextBox)XqJjhVZ7CLp[k]).Text = _mp_spec_table.Rows[0]["value"].ToString();
-                            ((TextBox)XqJjhVZ7CLp[k]).Width = 200;
-                            ((TextBox)XqJjhVZ7CLp[k]).Height = 23;
-                            ((TextBox)XqJjhVZ7CLp[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)XqJjhVZ7CLp[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)specControls7[k]).Text = _mp_spec_table.Rows[0]["value"].ToString();
+                            ((TextBox)specControls7[k]).Width = 200;
+                            ((TextBox)specControls7[k]).Height = 23;
+                            ((TextBox)specControls7[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)specControls7[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else
                         {
-                            ((TextBox)XqJjhVZ7CLp[k]).Width = 200;
-                            ((TextBox)XqJjhVZ7CLp[k]).Height = 23;
-                            ((TextBox)XqJjhVZ7CLp[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            ((TextBox)XqJjhVZ7CLp[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            ((TextBox)specControls7[k]).Width = 200;
+                            ((TextBox)specControls7[k]).Height = 23;
+                            ((TextBox)specControls7[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            ((TextBox)specControls7[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
                         }
                     }
                     else
                     {
-                        XqJjhVZ7CLp[k] = new ComboBox();
-                        ((ComboBox)XqJjhVZ7CLp[k]).ItemsSource = database.aliexpress_ps.getSpecValues(genel.longConvert(row["AliExpressId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
-                        ((ComboBox)XqJjhVZ7CLp[k]).DisplayMemberPath = "name";
-                        ((ComboBox)XqJjhVZ7CLp[k]).SelectedValuePath = "value";
+                        specControls7[k] = new ComboBox();
+                        ((ComboBox)specControls7[k]).ItemsSource = database.aliexpress_ps.getSpecValues(genel.longConvert(row["AliExpressId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
+                        ((ComboBox)specControls7[k]).DisplayMemberPath = "name";
+                        ((ComboBox)specControls7[k]).SelectedValuePath = "value";
                         if (_mp_spec_table.Rows.Count > 0)
                         {
                             // This compares object references with a string literal, not text. A
                             // DBNull value passes the test and is assigned as SelectedValue.
                             if (_mp_spec_table.Rows[0]["value"] != "")
                             {
-                                ((ComboBox)XqJjhVZ7CLp[k]).SelectedValue = _mp_spec_table.Rows[0]["value"];
+                                ((ComboBox)specControls7[k]).SelectedValue = _mp_spec_table.Rows[0]["value"];
                             }
                         }
 
 
-                        ((ComboBox)XqJjhVZ7CLp[k]).IsEditable = true;
-                        ((ComboBox)XqJjhVZ7CLp[k]).Width = 200;
-                        ((ComboBox)XqJjhVZ7CLp[k]).Height = 23;
-                        ((ComboBox)XqJjhVZ7CLp[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        ((ComboBox)XqJjhVZ7CLp[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        ((ComboBox)specControls7[k]).IsEditable = true;
+                        ((ComboBox)specControls7[k]).Width = 200;
+                        ((ComboBox)specControls7[k]).Height = 23;
+                        ((ComboBox)specControls7[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        ((ComboBox)specControls7[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
 
-                    a2yjhDMyKiG[k] = new Label();
+                    specLabels1[k] = new Label();
                     // Example: name "Color" with required "Yes" gives the label "Color
                     // (Required!)".
-                    a2yjhDMyKiG[k].Content = row["name"]?.ToString() + (row["required"].ToString() == "Yes" ? "  (Required!)" : "");
-                    a2yjhDMyKiG[k].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    a2yjhDMyKiG[k].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    a2yjhDMyKiG[k].Width = 200;
-                    a2yjhDMyKiG[k].Height = 23;
+                    specLabels1[k].Content = row["name"]?.ToString() + (row["required"].ToString() == "Yes" ? "  (Required!)" : "");
+                    specLabels1[k].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels1[k].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels1[k].Width = 200;
+                    specLabels1[k].Height = 23;
 
 
                     k++;
@@ -254,11 +254,11 @@ namespace ixvivia
                 // building keeps the old controls until the catch below clears them.
                 stac_aliexpress_spec.Children.Clear();
 
-                foreach (Object obj in XqJjhVZ7CLp)
+                foreach (Object obj in specControls7)
                 {
                     // Each label goes directly above its own input; label i and control i come
                     // from the same row.
-                    stac_aliexpress_spec.Children.Add(a2yjhDMyKiG[i]);
+                    stac_aliexpress_spec.Children.Add(specLabels1[i]);
                     if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                     {
                         stac_aliexpress_spec.Children.Add((ComboBox)obj);
@@ -292,15 +292,15 @@ namespace ixvivia
 
                 // Unlike the AliExpress method, this one has no null guard and always builds the
                 // controls.
-                jo9joSHJB6R = database.etsy_ps.getCategorySpecs(category_id);
+                specTable5 = database.etsy_ps.getCategorySpecs(category_id);
 
-                zynjoPNZvEH = new Object[jo9joSHJB6R.Rows.Count];
-                geWjoBI4vwG = new Label[jo9joSHJB6R.Rows.Count];
+                specControls20 = new Object[specTable5.Rows.Count];
+                specLabels2 = new Label[specTable5.Rows.Count];
 
                 int k = 0;
 
 
-                foreach (DataRow row in jo9joSHJB6R.Rows)
+                foreach (DataRow row in specTable5.Rows)
                 {
 
                     DataTable _mp_spec_table = database.etsy_ps.getCurrentCategorySpecs(id, row["name"].ToString());
@@ -308,34 +308,34 @@ namespace ixvivia
 
 
                     // Every Etsy spec is shown as an editable ComboBox, whatever its otp value.
-                    zynjoPNZvEH[k] = new ComboBox();
-                    ((ComboBox)zynjoPNZvEH[k]).ItemsSource = database.etsy_ps.getSpecValues(genel.longConvert(row["EtsyId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
-                    ((ComboBox)zynjoPNZvEH[k]).DisplayMemberPath = "name";
-                    ((ComboBox)zynjoPNZvEH[k]).SelectedValuePath = "value";
+                    specControls20[k] = new ComboBox();
+                    ((ComboBox)specControls20[k]).ItemsSource = database.etsy_ps.getSpecValues(genel.longConvert(row["EtsyId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
+                    ((ComboBox)specControls20[k]).DisplayMemberPath = "name";
+                    ((ComboBox)specControls20[k]).SelectedValuePath = "value";
                     if (_mp_spec_table.Rows.Count > 0)
                     {
                         // This is a reference comparison, like the AliExpress one above.
                         if (_mp_spec_table.Rows[0]["value"] != "")
                         {
-                            ((ComboBox)zynjoPNZvEH[k]).SelectedValue = _mp_spec_table.Rows[0]["value"];
+                            ((ComboBox)specControls20[k]).SelectedValue = _mp_spec_table.Rows[0]["value"];
                         }
                     }
 
 
-                    ((ComboBox)zynjoPNZvEH[k]).IsEditable = true;
-                    ((ComboBox)zynjoPNZvEH[k]).Width = 200;
-                    ((ComboBox)zynjoPNZvEH[k]).Height = 23;
-                    ((ComboBox)zynjoPNZvEH[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    ((ComboBox)zynjoPNZvEH[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    ((ComboBox)specControls20[k]).IsEditable = true;
+                    ((ComboBox)specControls20[k]).Width = 200;
+                    ((ComboBox)specControls20[k]).Height = 23;
+                    ((ComboBox)specControls20[k]).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    ((ComboBox)specControls20[k]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
 
-                    geWjoBI4vwG[k] = new Label();
+                    specLabels2[k] = new Label();
                     // The label shows the raw name with no required marker.
-                    geWjoBI4vwG[k].Content = row["name"];
-                    geWjoBI4vwG[k].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    geWjoBI4vwG[k].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    geWjoBI4vwG[k].Width = 200;
-                    geWjoBI4vwG[k].Height = 23;
+                    specLabels2[k].Content = row["name"];
+                    specLabels2[k].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels2[k].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels2[k].Width = 200;
+                    specLabels2[k].Height = 23;
 
 
                     k++;
@@ -347,9 +347,9 @@ namespace ixvivia
                 int i = 0;
                 stac_etsy_spec.Children.Clear();
 
-                foreach (Object obj in zynjoPNZvEH)
+                foreach (Object obj in specControls20)
                 {
-                    stac_etsy_spec.Children.Add(geWjoBI4vwG[i]);
+                    stac_etsy_spec.Children.Add(specLabels2[i]);
                     
 
                     if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")

@@ -25,18 +25,18 @@ namespace ixvivia
                 // Nothing is built unless gg.enable is set.
                 if (!gg.enable)
                     return;
-                D3LjxQAR7Xb = kp.SelectCommand(a);
-                QSTjxy4uAXJ = new object[D3LjxQAR7Xb.Rows.Count];
-                D3ajxrHav0b = new System.Windows.Controls.Label[D3LjxQAR7Xb.Rows.Count];
-                iwyjxmOSKXR = new int[D3LjxQAR7Xb.Rows.Count];
-                JpTjxUY6vUg = new int[D3LjxQAR7Xb.Rows.Count];
-                p2pjxTnFbat = new int[D3LjxQAR7Xb.Rows.Count];
+                specTable1 = kp.SelectCommand(a);
+                specControls1 = new object[specTable1.Rows.Count];
+                specLabels3 = new System.Windows.Controls.Label[specTable1.Rows.Count];
+                specIds1 = new int[specTable1.Rows.Count];
+                specIds2 = new int[specTable1.Rows.Count];
+                specIds3 = new int[specTable1.Rows.Count];
                 int index = 0;
-                foreach (DataRow row in D3LjxQAR7Xb.Rows)
+                foreach (DataRow row in specTable1.Rows)
                 {
-                    iwyjxmOSKXR[index] = genel.intConvert(row["ozellik_id"].ToString());
-                    JpTjxUY6vUg[index] = genel.intConvert(row["kategori_id"].ToString());
-                    p2pjxTnFbat[index] = genel.intConvert(row["parent"].ToString());
+                    specIds1[index] = genel.intConvert(row["ozellik_id"].ToString());
+                    specIds2[index] = genel.intConvert(row["kategori_id"].ToString());
+                    specIds3[index] = genel.intConvert(row["parent"].ToString());
                     // Saved values for this attribute on the current record. When rows exist,
                     // single-value fields use only the first row, while the multi-select list
                     // matches against all of them.
@@ -47,84 +47,84 @@ namespace ixvivia
                     // later throws, which takes the catch path.
                     if (row["tipi"].ToString() == "1" || row["tipi"].ToString() == "6" || row["tipi"].ToString() == "10")
                     {
-                        QSTjxy4uAXJ[index] = new System.Windows.Controls.ComboBox();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).DataContext = row["ozellik_id"].ToString();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(ozellikCombo_TextChanged));
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).DisplayMemberPath = "ad";
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).SelectedValuePath = "id";
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).DropDownOpened += new EventHandler(ozellikCombo_DropDownOpened);
+                        specControls1[index] = new System.Windows.Controls.ComboBox();
+                        (specControls1[index] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).DataContext = row["ozellik_id"].ToString();
+                        (specControls1[index] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(ozellikCombo_TextChanged));
+                        (specControls1[index] as System.Windows.Controls.ComboBox).DisplayMemberPath = "ad";
+                        (specControls1[index] as System.Windows.Controls.ComboBox).SelectedValuePath = "id";
+                        (specControls1[index] as System.Windows.Controls.ComboBox).DropDownOpened += new EventHandler(ozellikCombo_DropDownOpened);
                         // Only the text is prefilled. Items are loaded later, when the drop-down
                         // opens or the text changes.
                         if (savedValues.Rows.Count > 0)
-                            (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).Text = savedValues.Rows[0]["ozellik_objeAdi"].ToString();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).IsEditable = true;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).Width = 200;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).Height = 23;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(ozellikCombo_SelectionChanged);
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ComboBox).Tag = index;
+                            (specControls1[index] as System.Windows.Controls.ComboBox).Text = savedValues.Rows[0]["ozellik_objeAdi"].ToString();
+                        (specControls1[index] as System.Windows.Controls.ComboBox).IsEditable = true;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).Width = 200;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).Height = 23;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls1[index] as System.Windows.Controls.ComboBox).SelectionChanged += new System.Windows.Controls.SelectionChangedEventHandler(ozellikCombo_SelectionChanged);
+                        (specControls1[index] as System.Windows.Controls.ComboBox).Tag = index;
                     }
                     if (row["tipi"].ToString() == "12")
                     {
                         DataTable categoryObjects = kp.kategoriObje(row["kategori_id"].ToString());
-                        QSTjxy4uAXJ[index] = new System.Windows.Controls.ListBox();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).SelectionMode = SelectionMode.Multiple;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).ItemsSource = categoryObjects.DefaultView;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).DisplayMemberPath = "ad";
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).SelectedValuePath = "id";
-                        foreach (DataRowView item in (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).Items)
+                        specControls1[index] = new System.Windows.Controls.ListBox();
+                        (specControls1[index] as System.Windows.Controls.ListBox).SelectionMode = SelectionMode.Multiple;
+                        (specControls1[index] as System.Windows.Controls.ListBox).ItemsSource = categoryObjects.DefaultView;
+                        (specControls1[index] as System.Windows.Controls.ListBox).DisplayMemberPath = "ad";
+                        (specControls1[index] as System.Windows.Controls.ListBox).SelectedValuePath = "id";
+                        foreach (DataRowView item in (specControls1[index] as System.Windows.Controls.ListBox).Items)
                         {
 
                             // An option is preselected when its id, compared as an integer,
                             // appears among the saved object ids.
                             if (savedValues.Select().Where(saved => genel.intConvert(saved["ozellik_objeId"].ToString()) == genel.intConvert(item["id"].ToString())).Count() > 0)
-                                (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).SelectedItems.Add(item);
+                                (specControls1[index] as System.Windows.Controls.ListBox).SelectedItems.Add(item);
                         }
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).Width = 200;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).Height = 300;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls1[index] as System.Windows.Controls.ListBox).Width = 200;
+                        (specControls1[index] as System.Windows.Controls.ListBox).Height = 300;
+                        (specControls1[index] as System.Windows.Controls.ListBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls1[index] as System.Windows.Controls.ListBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (row["tipi"].ToString() == "3")
                     {
-                        QSTjxy4uAXJ[index] = new System.Windows.Controls.CheckBox();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.CheckBox).Height = 16;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.CheckBox).Content = ("");
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        specControls1[index] = new System.Windows.Controls.CheckBox();
+                        (specControls1[index] as System.Windows.Controls.CheckBox).Height = 16;
+                        (specControls1[index] as System.Windows.Controls.CheckBox).Content = ("");
+                        (specControls1[index] as System.Windows.Controls.CheckBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls1[index] as System.Windows.Controls.CheckBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         if (savedValues.Rows.Count > 0)
-                            (QSTjxy4uAXJ[index] as System.Windows.Controls.CheckBox).IsChecked = savedValues.Rows[0]["ozellik_objeAktif"].ToString() == "1";
+                            (specControls1[index] as System.Windows.Controls.CheckBox).IsChecked = savedValues.Rows[0]["ozellik_objeAktif"].ToString() == "1";
 
 
                     }
                     if (row["tipi"].ToString() == "2")
                     {
-                        QSTjxy4uAXJ[index] = new System.Windows.Controls.TextBox();
+                        specControls1[index] = new System.Windows.Controls.TextBox();
                         if (savedValues.Rows.Count > 0)
-                            (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Text = savedValues.Rows[0]["ozellik_objeAdi"].ToString();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Width = 200;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Height = 23;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls1[index] as System.Windows.Controls.TextBox).Text = savedValues.Rows[0]["ozellik_objeAdi"].ToString();
+                        (specControls1[index] as System.Windows.Controls.TextBox).Width = 200;
+                        (specControls1[index] as System.Windows.Controls.TextBox).Height = 23;
+                        (specControls1[index] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls1[index] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     if (row["tipi"].ToString() == "4")
                     {
-                        QSTjxy4uAXJ[index] = new System.Windows.Controls.TextBox();
+                        specControls1[index] = new System.Windows.Controls.TextBox();
                         if (savedValues.Rows.Count > 0)
-                            (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Text = savedValues.Rows[0]["ozellik_objeAdid"].ToString();
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Width = 200;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).Height = 23;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (QSTjxy4uAXJ[index] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls1[index] as System.Windows.Controls.TextBox).Text = savedValues.Rows[0]["ozellik_objeAdid"].ToString();
+                        (specControls1[index] as System.Windows.Controls.TextBox).Width = 200;
+                        (specControls1[index] as System.Windows.Controls.TextBox).Height = 23;
+                        (specControls1[index] as System.Windows.Controls.TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls1[index] as System.Windows.Controls.TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     string parentNote = "";
                     // When the parent attribute is in the same result set, its title is appended
                     // to the label in red markup.
                     if (genel.longConvert(row["parent"].ToString()) != 0)
                     {
-                        DataRow[] parentRows = D3LjxQAR7Xb.Select("ozellik_id=" + row["parent"].ToString());
+                        DataRow[] parentRows = specTable1.Select("ozellik_id=" + row["parent"].ToString());
                         if (parentRows.Count() > 0)
                         {
                             parentNote = "<div style='color:red;'> (" + parentRows[0]["ozellik_baslik"].ToString() + ")</div>";
@@ -132,14 +132,14 @@ namespace ixvivia
                     }
 
 
-                    D3ajxrHav0b[index] = new System.Windows.Controls.Label();
+                    specLabels3[index] = new System.Windows.Controls.Label();
                     // A trailing asterisk marks a required attribute. The cast throws if the
                     // column is not a boolean, for example when it is DBNull.
-                    D3ajxrHav0b[index].Content = (row["ozellik_baslik"].ToString() + ((bool)row["ozellikad_zorunlu"] ? "*" : "") + parentNote);
-                    D3ajxrHav0b[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    D3ajxrHav0b[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    D3ajxrHav0b[index].Width = 400;
-                    D3ajxrHav0b[index].Height = 27;
+                    specLabels3[index].Content = (row["ozellik_baslik"].ToString() + ((bool)row["ozellikad_zorunlu"] ? "*" : "") + parentNote);
+                    specLabels3[index].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels3[index].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels3[index].Width = 400;
+                    specLabels3[index].Height = 27;
 
                     index++;
                 }
@@ -148,9 +148,9 @@ namespace ixvivia
                 // The panel is cleared before refilling so that a second call does not stack
                 // fields. Each field is added right after its own label.
                 stac_gg_spec.Children.Clear();
-                foreach (object control in QSTjxy4uAXJ)
+                foreach (object control in specControls1)
                 {
-                    stac_gg_spec.Children.Add(D3ajxrHav0b[index]);
+                    stac_gg_spec.Children.Add(specLabels3[index]);
                     if (control.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         stac_gg_spec.Children.Add(control as System.Windows.Controls.ComboBox);
                     if (control.GetType().ToString() == "System.Windows.Controls.ListBox")
@@ -188,28 +188,28 @@ namespace ixvivia
                 // Tag holds this combo's slot index, set when the combo was built. Only a combo
                 // whose parent value is above zero triggers a reload, and only combos whose
                 // category id equals that parent value are reloaded.
-                if (p2pjxTnFbat[genel.intConvert(cbx.Tag.ToString())] > 0)
+                if (specIds3[genel.intConvert(cbx.Tag.ToString())] > 0)
                 {
-                    for (int i = 0; i < QSTjxy4uAXJ.Length; i++)
+                    for (int i = 0; i < specControls1.Length; i++)
                     {
                         // The target slot must hold a ComboBox, and the check also guards against
                         // a slot left null when its type matched no branch. A null SelectedItem,
                         // as while the list is being replaced, skips the reload.
-                        if (JpTjxUY6vUg[i] == p2pjxTnFbat[genel.intConvert(cbx.Tag.ToString())]
+                        if (specIds2[i] == specIds3[genel.intConvert(cbx.Tag.ToString())]
                             &&
                             cbx.SelectedItem != null
                             &&
-                            (QSTjxy4uAXJ[i] != null
+                            (specControls1[i] != null
                                &&
-                            QSTjxy4uAXJ[i].GetType().ToString() == "System.Windows.Controls.ComboBox"))
+                            specControls1[i].GetType().ToString() == "System.Windows.Controls.ComboBox"))
                         {
 
                             // The selected parent's id filters the dependent combo's options. The
                             // old ItemsSource is cleared first, then replaced with the reloaded
                             // rows.
                             int id = genel.intConvert(((DataRowView)cbx.SelectedItem)["id"].ToString());
-                            (QSTjxy4uAXJ[i] as System.Windows.Controls.ComboBox).ItemsSource = null;
-                            (QSTjxy4uAXJ[i] as System.Windows.Controls.ComboBox).ItemsSource = kp.altOzellikObjeleri(iwyjxmOSKXR[i].ToString(), id).DefaultView;
+                            (specControls1[i] as System.Windows.Controls.ComboBox).ItemsSource = null;
+                            (specControls1[i] as System.Windows.Controls.ComboBox).ItemsSource = kp.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
                         }
 
                     }
@@ -244,22 +244,22 @@ namespace ixvivia
             if (a.GetType().ToString() == "System.Windows.Controls.ComboBox")
             {
                 System.Windows.Controls.ComboBox cbx = (System.Windows.Controls.ComboBox)a;
-                if (p2pjxTnFbat[genel.intConvert(cbx.Tag.ToString())] > 0)
+                if (specIds3[genel.intConvert(cbx.Tag.ToString())] > 0)
                 {
-                    for (int i = 0; i < QSTjxy4uAXJ.Length; i++)
+                    for (int i = 0; i < specControls1.Length; i++)
                     {
                         // Unlike the handler above, this one does not check that slot i holds a
                         // ComboBox. The cast below throws if a matching slot holds another control
                         // or nothing.
-                        if (JpTjxUY6vUg[i] == p2pjxTnFbat[genel.intConvert(cbx.Tag.ToString())]
+                        if (specIds2[i] == specIds3[genel.intConvert(cbx.Tag.ToString())]
                             &&
                             cbx.SelectedItem != null)
 
                         {
 
                             int id = genel.intConvert(((DataRowView)cbx.SelectedItem)["id"].ToString());
-                            ((System.Windows.Controls.ComboBox)QSTjxy4uAXJ[i]).ItemsSource = null;
-                            ((System.Windows.Controls.ComboBox)QSTjxy4uAXJ[i]).ItemsSource = kp.altOzellikObjeleri(iwyjxmOSKXR[i].ToString(), id).DefaultView;
+                            ((System.Windows.Controls.ComboBox)specControls1[i]).ItemsSource = null;
+                            ((System.Windows.Controls.ComboBox)specControls1[i]).ItemsSource = kp.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
                         }
 
                     }

@@ -26,12 +26,12 @@ namespace ixvivia
                     return false;
                 }
 
-                dOUjhfl2TUy = pg_database.pgsqlCon.ali_attributes(c_id);
-                XqJjhVZ7CLp = new Object[dOUjhfl2TUy.Rows.Count];
-                a2yjhDMyKiG = new Label[dOUjhfl2TUy.Rows.Count];
+                specTable9 = pg_database.pgsqlCon.ali_attributes(c_id);
+                specControls7 = new Object[specTable9.Rows.Count];
+                specLabels1 = new Label[specTable9.Rows.Count];
                 int s = 0;
 
-                foreach (DataRow dr in dOUjhfl2TUy.Rows)
+                foreach (DataRow dr in specTable9.Rows)
                 {
                     DataTable ali_details = pg_database.pgsqlCon.ali_attSelect(sub_id, dr["id"].ToString());
 
@@ -39,50 +39,50 @@ namespace ixvivia
                     // TextBox, and every other type gets a ComboBox of suggestions.
                     if (dr["att_type"].ToString() == "comboBox")
                     {
-                        XqJjhVZ7CLp[s] = new TextBox();
+                        specControls7[s] = new TextBox();
                         if (ali_details.Rows.Count > 0)
                         {
-                            (XqJjhVZ7CLp[s] as TextBox).Text = ali_details.Rows[0]["custom_value"].ToString();
-                            (XqJjhVZ7CLp[s] as TextBox).Width = 200;
-                            (XqJjhVZ7CLp[s] as TextBox).Height = 23;
-                            (XqJjhVZ7CLp[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            (XqJjhVZ7CLp[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls7[s] as TextBox).Text = ali_details.Rows[0]["custom_value"].ToString();
+                            (specControls7[s] as TextBox).Width = 200;
+                            (specControls7[s] as TextBox).Height = 23;
+                            (specControls7[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            (specControls7[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else
                         {
-                            (XqJjhVZ7CLp[s] as TextBox).Width = 200;
-                            (XqJjhVZ7CLp[s] as TextBox).Height = 23;
-                            (XqJjhVZ7CLp[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            (XqJjhVZ7CLp[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls7[s] as TextBox).Width = 200;
+                            (specControls7[s] as TextBox).Height = 23;
+                            (specControls7[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            (specControls7[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                     }
                     else
                     {
-                        XqJjhVZ7CLp[s] = new ComboBox();
-                        (XqJjhVZ7CLp[s] as ComboBox).ItemsSource = pg_database.pgsqlCon.ali_attValueSelect(genel.longConvert(dr["att_id"].ToString()), genel.longConvert(dr["sub_id"].ToString())).DefaultView;
-                        (XqJjhVZ7CLp[s] as ComboBox).DisplayMemberPath = "custom_value_name";
-                        (XqJjhVZ7CLp[s] as ComboBox).SelectedValuePath = "id";
+                        specControls7[s] = new ComboBox();
+                        (specControls7[s] as ComboBox).ItemsSource = pg_database.pgsqlCon.ali_attValueSelect(genel.longConvert(dr["att_id"].ToString()), genel.longConvert(dr["sub_id"].ToString())).DefaultView;
+                        (specControls7[s] as ComboBox).DisplayMemberPath = "custom_value_name";
+                        (specControls7[s] as ComboBox).SelectedValuePath = "id";
                         // The custom_value column is tested against "" by reference on a boxed
                         // object, so the check does not compare the text.
                         if (ali_details.Rows.Count > 0 && ali_details.Rows[0]["custom_value"] != "")
                         {
-                            (XqJjhVZ7CLp[s] as ComboBox).SelectedValue = ali_details.Rows[0]["custom_value"];
+                            (specControls7[s] as ComboBox).SelectedValue = ali_details.Rows[0]["custom_value"];
                         }
-                        (XqJjhVZ7CLp[s] as ComboBox).IsEditable = true;
-                        (XqJjhVZ7CLp[s] as ComboBox).Width = 200;
-                        (XqJjhVZ7CLp[s] as ComboBox).Height = 23;
-                        (XqJjhVZ7CLp[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (XqJjhVZ7CLp[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls7[s] as ComboBox).IsEditable = true;
+                        (specControls7[s] as ComboBox).Width = 200;
+                        (specControls7[s] as ComboBox).Height = 23;
+                        (specControls7[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls7[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     
 
-                    a2yjhDMyKiG[s] = new Label();
+                    specLabels1[s] = new Label();
                     // An asterisk marks required attributes, where required is "1".
-                    a2yjhDMyKiG[s].Content = dr["att_name"]?.ToString() + (dr["required"].ToString() == "1" ? " *" : "");
-                    a2yjhDMyKiG[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    a2yjhDMyKiG[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    a2yjhDMyKiG[s].Width = 200;
-                    a2yjhDMyKiG[s].Height = 23;
+                    specLabels1[s].Content = dr["att_name"]?.ToString() + (dr["required"].ToString() == "1" ? " *" : "");
+                    specLabels1[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels1[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels1[s].Width = 200;
+                    specLabels1[s].Height = 23;
                     s++;
 
                     
@@ -93,9 +93,9 @@ namespace ixvivia
                 // through never leaves a half-filled panel; the catch then clears it.
                 int i = 0;
                 stac_aliexpress_spec.Children.Clear();
-                foreach (var item in XqJjhVZ7CLp)
+                foreach (var item in specControls7)
                 {                                        
-                    stac_aliexpress_spec.Children.Add(a2yjhDMyKiG[i]);
+                    stac_aliexpress_spec.Children.Add(specLabels1[i]);
                     // Type names are matched as full strings, so a subclass of ComboBox or TextBox
                     // would get its label but no field.
                     if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
@@ -134,7 +134,7 @@ namespace ixvivia
                     return false;
                 }
 
-                lX3jhlogoUt = new DataTable();
+                specTable6 = new DataTable();
                 // Rows whose att_id is null are dropped. CopyToDataTable throws on an empty
                 // sequence, so it runs only when rows remain; otherwise the empty table from above
                 // gives zero fields.
@@ -142,14 +142,14 @@ namespace ixvivia
 
                 if (amz_categories.Count() > 0)
                 {
-                    lX3jhlogoUt = amz_categories.CopyToDataTable();
+                    specTable6 = amz_categories.CopyToDataTable();
                 }
 
-                IwijhY5A5Bj = new Object[lX3jhlogoUt.Rows.Count];
-                pO6jhOiNjXy = new Label[lX3jhlogoUt.Rows.Count];
+                specControls29 = new Object[specTable6.Rows.Count];
+                specLabels4 = new Label[specTable6.Rows.Count];
                 int s = 0;
 
-                foreach (DataRow dr in lX3jhlogoUt.Rows)
+                foreach (DataRow dr in specTable6.Rows)
                 {
                     DataTable amz_details = pg_database.pgsqlCon.amz_attSelect(c_id, dr["id"].ToString());
 
@@ -159,64 +159,64 @@ namespace ixvivia
                     if (dr["att_type"].ToString() == "comboBox")
                     {
                         DataTable amz_values = pg_database.pgsqlCon.amz_attValues(genel.longConvert(dr["att_id"].ToString()));
-                        IwijhY5A5Bj[s] = new ComboBox();
-                        (IwijhY5A5Bj[s] as ComboBox).ItemsSource = amz_values.DefaultView;
-                        (IwijhY5A5Bj[s] as ComboBox).DisplayMemberPath = "custom_value_name";
-                        (IwijhY5A5Bj[s] as ComboBox).SelectedValuePath = "id";
+                        specControls29[s] = new ComboBox();
+                        (specControls29[s] as ComboBox).ItemsSource = amz_values.DefaultView;
+                        (specControls29[s] as ComboBox).DisplayMemberPath = "custom_value_name";
+                        (specControls29[s] as ComboBox).SelectedValuePath = "id";
                         if (amz_details.Rows.Count > 0)
                         {
-                            (IwijhY5A5Bj[s] as ComboBox).SelectedValue = amz_details.Rows[0]["custom_value"];
+                            (specControls29[s] as ComboBox).SelectedValue = amz_details.Rows[0]["custom_value"];
                         }
 
-                        (IwijhY5A5Bj[s] as ComboBox).IsEditable = true;
-                        (IwijhY5A5Bj[s] as ComboBox).Width = 200;
-                        (IwijhY5A5Bj[s] as ComboBox).Height = 23;
-                        (IwijhY5A5Bj[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (IwijhY5A5Bj[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls29[s] as ComboBox).IsEditable = true;
+                        (specControls29[s] as ComboBox).Width = 200;
+                        (specControls29[s] as ComboBox).Height = 23;
+                        (specControls29[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls29[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         
                     }
                     if (dr["att_type"].ToString() == "textBox")
                     {
-                        IwijhY5A5Bj[s] = new TextBox();
+                        specControls29[s] = new TextBox();
                         if (amz_details.Rows.Count > 0)
                         {
-                            (IwijhY5A5Bj[s] as TextBox).Text = amz_details.Rows[0]["custom_value"].ToString();
-                            (IwijhY5A5Bj[s] as TextBox).Width = 200;
-                            (IwijhY5A5Bj[s] as TextBox).Height = 23;
-                            (IwijhY5A5Bj[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            (IwijhY5A5Bj[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls29[s] as TextBox).Text = amz_details.Rows[0]["custom_value"].ToString();
+                            (specControls29[s] as TextBox).Width = 200;
+                            (specControls29[s] as TextBox).Height = 23;
+                            (specControls29[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            (specControls29[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else if (amz_details.Rows.Count == 0 && dr["required"].ToString() == "1")
                         {
-                            (IwijhY5A5Bj[s] as TextBox).Width = 200;
-                            (IwijhY5A5Bj[s] as TextBox).Height = 23;
-                            (IwijhY5A5Bj[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            (IwijhY5A5Bj[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls29[s] as TextBox).Width = 200;
+                            (specControls29[s] as TextBox).Height = 23;
+                            (specControls29[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            (specControls29[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         else
                         {
-                            (IwijhY5A5Bj[s] as TextBox).Width = 200;
-                            (IwijhY5A5Bj[s] as TextBox).Height = 23;
-                            (IwijhY5A5Bj[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                            (IwijhY5A5Bj[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                            (specControls29[s] as TextBox).Width = 200;
+                            (specControls29[s] as TextBox).Height = 23;
+                            (specControls29[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                            (specControls29[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         }
                         
                     }
 
-                    pO6jhOiNjXy[s] = new Label();
-                    pO6jhOiNjXy[s].Content = dr["att_name"].ToString() + "" + (dr["required"].ToString() == "1" ? " *" : "");
-                    pO6jhOiNjXy[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    pO6jhOiNjXy[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    pO6jhOiNjXy[s].Width = 200;
-                    pO6jhOiNjXy[s].Height = 23;
+                    specLabels4[s] = new Label();
+                    specLabels4[s].Content = dr["att_name"].ToString() + "" + (dr["required"].ToString() == "1" ? " *" : "");
+                    specLabels4[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels4[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels4[s].Width = 200;
+                    specLabels4[s].Height = 23;
                     s++;
                 }
                 
                 int i = 0;
                 amazon_spec.Children.Clear();
-                foreach (var item in IwijhY5A5Bj)
+                foreach (var item in specControls29)
                 {
-                    amazon_spec.Children.Add(pO6jhOiNjXy[i]);
+                    amazon_spec.Children.Add(specLabels4[i]);
                     if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
                     {
                         amazon_spec.Children.Add((ComboBox)item);
@@ -249,65 +249,65 @@ namespace ixvivia
                     return false;
                 }
 
-                mTujhP9WFcL = pg_database.pgsqlCon.amz_attributes(code, subId);
-                AiBjhBsyQAQ = new Object[mTujhP9WFcL.Rows.Count];
-                JcdjhSW9loj = new Label[mTujhP9WFcL.Rows.Count];
+                specTable7 = pg_database.pgsqlCon.amz_attributes(code, subId);
+                specControls30 = new Object[specTable7.Rows.Count];
+                specLabels5 = new Label[specTable7.Rows.Count];
                 // Keeps each row's required flag per index so later code can check required
                 // fields; labels here carry no asterisk.
-                A9rjhkr3miA = new int[mTujhP9WFcL.Rows.Count];
-                JaFjh3i6A7t = new int[mTujhP9WFcL.Rows.Count];
+                specIds4 = new int[specTable7.Rows.Count];
+                specIds5 = new int[specTable7.Rows.Count];
                 int s = 0;
 
-                foreach (DataRow dr in mTujhP9WFcL.Rows)
+                foreach (DataRow dr in specTable7.Rows)
                 {
-                    A9rjhkr3miA[s] = genel.intConvert(dr["required"].ToString());
+                    specIds4[s] = genel.intConvert(dr["required"].ToString());
                     DataTable amz_details = pg_database.pgsqlCon.amzEu_attSelect(c_id, dr["id"].ToString());
 
                     if (dr["att_type"].ToString() == "textBox")
                     {
-                        AiBjhBsyQAQ[s] = new TextBox();
+                        specControls30[s] = new TextBox();
                         if (amz_details.Rows.Count > 0)
                         {
-                            (AiBjhBsyQAQ[s] as TextBox).Text = amz_details.Rows[0]["custom_value"].ToString();
+                            (specControls30[s] as TextBox).Text = amz_details.Rows[0]["custom_value"].ToString();
                         }
-                        (AiBjhBsyQAQ[s] as TextBox).Width = 200;
-                        (AiBjhBsyQAQ[s] as TextBox).Height = 23;
-                        (AiBjhBsyQAQ[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (AiBjhBsyQAQ[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls30[s] as TextBox).Width = 200;
+                        (specControls30[s] as TextBox).Height = 23;
+                        (specControls30[s] as TextBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls30[s] as TextBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
                     // As in amazon_build, an unknown att_type leaves a null slot, which sends the
                     // build into the catch.
                     if (dr["att_type"].ToString() == "comboBox")
                     {
                         DataTable amztr_values = pg_database.pgsqlCon.amzEu_attValues(genel.longConvert(dr["att_id"].ToString()));
-                        AiBjhBsyQAQ[s] = new ComboBox();
-                        (AiBjhBsyQAQ[s] as ComboBox).ItemsSource = amztr_values.DefaultView;
-                        (AiBjhBsyQAQ[s] as ComboBox).DisplayMemberPath = "custom_value_name";
-                        (AiBjhBsyQAQ[s] as ComboBox).SelectedValuePath = "id";
+                        specControls30[s] = new ComboBox();
+                        (specControls30[s] as ComboBox).ItemsSource = amztr_values.DefaultView;
+                        (specControls30[s] as ComboBox).DisplayMemberPath = "custom_value_name";
+                        (specControls30[s] as ComboBox).SelectedValuePath = "id";
                         if (amz_details.Rows.Count > 0)
                         {
-                            (AiBjhBsyQAQ[s] as ComboBox).SelectedValue = amz_details.Rows[0]["custom_value"].ToString();
+                            (specControls30[s] as ComboBox).SelectedValue = amz_details.Rows[0]["custom_value"].ToString();
                         }
-                        (AiBjhBsyQAQ[s] as ComboBox).IsEditable = true;
-                        (AiBjhBsyQAQ[s] as ComboBox).Width = 200;
-                        (AiBjhBsyQAQ[s] as ComboBox).Height = 23;
-                        (AiBjhBsyQAQ[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                        (AiBjhBsyQAQ[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                        (specControls30[s] as ComboBox).IsEditable = true;
+                        (specControls30[s] as ComboBox).Width = 200;
+                        (specControls30[s] as ComboBox).Height = 23;
+                        (specControls30[s] as ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                        (specControls30[s] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     }
-                    JcdjhSW9loj[s] = new Label();
-                    JcdjhSW9loj[s].Content = dr["att_name"];
-                    JcdjhSW9loj[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    JcdjhSW9loj[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    JcdjhSW9loj[s].Width = 200;
-                    JcdjhSW9loj[s].Height = 23;
+                    specLabels5[s] = new Label();
+                    specLabels5[s].Content = dr["att_name"];
+                    specLabels5[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels5[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels5[s].Width = 200;
+                    specLabels5[s].Height = 23;
                     s++;
                 }
 
                 int i = 0;
                 amazonEu_spec.Children.Clear();
-                foreach (var item in AiBjhBsyQAQ)
+                foreach (var item in specControls30)
                 {
-                    amazonEu_spec.Children.Add(JcdjhSW9loj[i]);
+                    amazonEu_spec.Children.Add(specLabels5[i]);
                     if (item.GetType().ToString() == "System.Windows.Controls.ComboBox")
                     {
                         amazonEu_spec.Children.Add((ComboBox)item);
@@ -343,19 +343,19 @@ namespace ixvivia
                 }
 
 
-                A6fjhq0ZBHi = pg_database.pgsqlCon.n11_attributes(c_id);
-                lfijx9fvW4u = new ComboBox[A6fjhq0ZBHi.Rows.Count];
-                xEkjxI6Nnj8 = new Label[A6fjhq0ZBHi.Rows.Count];
+                specTable3 = pg_database.pgsqlCon.n11_attributes(c_id);
+                specComboBoxes = new ComboBox[specTable3.Rows.Count];
+                specLabels6 = new Label[specTable3.Rows.Count];
                 
 
                 int s = 0;
 
-                foreach (DataRow dr in A6fjhq0ZBHi.Rows)
+                foreach (DataRow dr in specTable3.Rows)
                 {
                     // Saved values are looked up with the field id and the attribute name, not the
                     // c_id argument.
                     DataTable cs = pg_database.pgsqlCon.n11_att_details(id, dr["name"].ToString());
-                    lfijx9fvW4u[s] = new ComboBox();
+                    specComboBoxes[s] = new ComboBox();
                     string v = "";
                     if (cs.Rows.Count != 0)
                     {
@@ -363,37 +363,37 @@ namespace ixvivia
                     }
                     // Initial suggestions are filtered by the saved value name and capped at 1000
                     // rows; with no saved value the filter is empty.
-                    lfijx9fvW4u[s].ItemsSource = pg_database.pgsqlCon.n11_attValue(c_id.ToString(), dr["name"].ToString(), v, 1000).DefaultView;
-                    lfijx9fvW4u[s].IsTextSearchEnabled = false;
+                    specComboBoxes[s].ItemsSource = pg_database.pgsqlCon.n11_attValue(c_id.ToString(), dr["name"].ToString(), v, 1000).DefaultView;
+                    specComboBoxes[s].IsTextSearchEnabled = false;
                     // DataContext carries the attribute name so Autocomplete can tell which
                     // attribute a box belongs to without a lookup table.
-                    lfijx9fvW4u[s].DataContext = dr["name"].ToString();
+                    specComboBoxes[s].DataContext = dr["name"].ToString();
                     // TextChanged from the editable text box inside the ComboBox bubbles up, so
                     // this handler fires on every edit and swaps ItemsSource for a filtered list.
-                    lfijx9fvW4u[s].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(Autocomplete));
-                    lfijx9fvW4u[s].DisplayMemberPath = "custom_value_name";
-                    lfijx9fvW4u[s].SelectedValuePath = "id";
+                    specComboBoxes[s].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(Autocomplete));
+                    specComboBoxes[s].DisplayMemberPath = "custom_value_name";
+                    specComboBoxes[s].SelectedValuePath = "id";
                     // Sets Text rather than SelectedValue, so a saved value shows even when it is
                     // not among the loaded suggestions.
                     if (cs.Rows.Count > 0 && cs.Rows[0]["custom_value"] != "")
                     {
-                        lfijx9fvW4u[s].Text = cs.Rows[0]["custom_value_name"].ToString();
+                        specComboBoxes[s].Text = cs.Rows[0]["custom_value_name"].ToString();
                     }
-                    lfijx9fvW4u[s].IsEditable = true;
-                    lfijx9fvW4u[s].Width = 200;
-                    lfijx9fvW4u[s].Height = 23;
-                    lfijx9fvW4u[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    lfijx9fvW4u[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    lfijx9fvW4u[s].ToolTip = "Kodlar arasında arama yapmak için \n sadece değer yazıp aşağı yön tuşuna basın\n"+dr["name"]?.ToString();
+                    specComboBoxes[s].IsEditable = true;
+                    specComboBoxes[s].Width = 200;
+                    specComboBoxes[s].Height = 23;
+                    specComboBoxes[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specComboBoxes[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specComboBoxes[s].ToolTip = "Kodlar arasında arama yapmak için \n sadece değer yazıp aşağı yön tuşuna basın\n"+dr["name"]?.ToString();
                     
-                    xEkjxI6Nnj8[s] = new Label();
+                    specLabels6[s] = new Label();
                     
                     // n11 marks required attributes with "yes"; the other marketplaces use "1".
-                    xEkjxI6Nnj8[s].Content = dr["name"]?.ToString() + (dr["mandatory"].ToString() == "yes" ? " *" : "");
-                    xEkjxI6Nnj8[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
-                    xEkjxI6Nnj8[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                    xEkjxI6Nnj8[s].Width = 200;
-                    xEkjxI6Nnj8[s].Height = 27;
+                    specLabels6[s].Content = dr["name"]?.ToString() + (dr["mandatory"].ToString() == "yes" ? " *" : "");
+                    specLabels6[s].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
+                    specLabels6[s].VerticalAlignment = System.Windows.VerticalAlignment.Top;
+                    specLabels6[s].Width = 200;
+                    specLabels6[s].Height = 27;
 
                     s++;
                 }
@@ -402,9 +402,9 @@ namespace ixvivia
                 stac_n11_spec.Children.Clear();
                 // Labels and boxes share index i, so both arrays must keep the same length and
                 // order as the attribute rows.
-                foreach (ComboBox item in lfijx9fvW4u)
+                foreach (ComboBox item in specComboBoxes)
                 {
-                    stac_n11_spec.Children.Add(xEkjxI6Nnj8[i]);
+                    stac_n11_spec.Children.Add(specLabels6[i]);
                     stac_n11_spec.Children.Add(item);
                     i++;
                 }                

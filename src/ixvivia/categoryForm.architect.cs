@@ -24,7 +24,7 @@ using Microsoft.SqlServer.Server;
             try {
                 
                 if (!aliexpress.enable) { return; }
-                if (XqJjhVZ7CLp == null) {
+                if (specControls7 == null) {
                     return;
                 }
                 int c = 0;
@@ -32,31 +32,31 @@ using Microsoft.SqlServer.Server;
                 // The clear runs before any row is written. If a later row throws, the catch only
                 // logs, so the mapping is left holding just the rows written before the failure.
                 db.db.rZf1N98NDU(a.ToString()); 
-                // The controls and the rows of dOUjhfl2TUy are matched by position through c. Both
+                // The controls and the rows of specTable9 are matched by position through c. Both
                 // must be in the same order and the table needs at least as many rows as there are
                 // controls, or Rows[c] throws and ends the save.
-                foreach (var e in XqJjhVZ7CLp) {
+                foreach (var e in specControls7) {
                     // The same Hashtable d is reused for every field and is never cleared. A key
                     // set for an earlier field (for example categoryId) stays in d and is sent
                     // again with later fields whose type does not set it.
-                    d["id"] = dOUjhfl2TUy.Rows[c]["id"].ToString();
+                    d["id"] = specTable9.Rows[c]["id"].ToString();
                     d["yanCategoryListId"] = a.ToString();
-                    d["columnName"] = dOUjhfl2TUy.Rows[c]["columnName"].ToString();
+                    d["columnName"] = specTable9.Rows[c]["columnName"].ToString();
 
                     
 
                     // type2 and type are checked on their own, so one control can fill both the
                     // name pair and the category pair. The cast with "as" gives null if the
                     // control has another type, and reading from it throws.
-                    if (dOUjhfl2TUy.Rows[c]["type2"].ToString() == "combobox") {
+                    if (specTable9.Rows[c]["type2"].ToString() == "combobox") {
                         d["name"] = (e as ComboBox).SelectedValue;
                         d["name2"] = (e as ComboBox).Text;
                     }
-                     if (dOUjhfl2TUy.Rows[c]["type"].ToString() == "combobox") {
+                     if (specTable9.Rows[c]["type"].ToString() == "combobox") {
                         d["categoryId"] = (e as ComboBox).SelectedValue;
                         d["categoryName"] =  (e as ComboBox).Text;
                     }
-                      if (dOUjhfl2TUy.Rows[c]["type2"].ToString() == "textbox") {
+                      if (specTable9.Rows[c]["type2"].ToString() == "textbox") {
                         d["name2"] = (e as TextBox).Text;
                          d["name"] = (e as TextBox).Text;
                     }
@@ -78,7 +78,7 @@ using Microsoft.SqlServer.Server;
             try {
                 if (!lamoda.enable) { return; }
                 if (a == 0) { return; }
-                if (VQOjhFYUi3N == null) {
+                if (specControls21 == null) {
                     return;
                 }
 
@@ -87,25 +87,25 @@ using Microsoft.SqlServer.Server;
                 // The stored rows for a are cleared before the loop. A failure partway leaves only
                 // the rows saved up to that point.
                 db.db.FUb6ZY2SxG(a);
-                foreach (var e in VQOjhFYUi3N) {
+                foreach (var e in specControls21) {
                     d["categoryId"] = a;
-                    d["id"] = yuUjh8hs2qk.Rows[c]["id"].ToString();
-                     d["columnName"] = yuUjh8hs2qk.Rows[c]["columnName"].ToString();
+                    d["id"] = specTable20.Rows[c]["id"].ToString();
+                     d["columnName"] = specTable20.Rows[c]["columnName"].ToString();
 
                     // The combobox check on type and on type2 both write lamodaEnumsId, so either
                     // marking stores the selected value. textbox2 stores typed text in that same
                     // key.
-                    if (yuUjh8hs2qk.Rows[c]["type"].ToString() == "combobox") {
+                    if (specTable20.Rows[c]["type"].ToString() == "combobox") {
                         d["lamodaEnumsId"] = (e as ComboBox).SelectedValue;
                         
                     }
                     
-                    if (yuUjh8hs2qk.Rows[c]["type2"].ToString() == "combobox") {
+                    if (specTable20.Rows[c]["type2"].ToString() == "combobox") {
                         d["lamodaEnumsId"] = (e as ComboBox).SelectedValue;
                         
                     }
                     
-                    if (yuUjh8hs2qk.Rows[c]["type"].ToString() == "checkbox") {
+                    if (specTable20.Rows[c]["type"].ToString() == "checkbox") {
                         // IsChecked is a bool? and is stored as it is, so an unset box gives null.
                         d["value"] = (e as CheckBox).IsChecked;
                         
@@ -113,10 +113,10 @@ using Microsoft.SqlServer.Server;
 
 
 
-                    if (yuUjh8hs2qk.Rows[c]["type"].ToString() == "textbox2") {
+                    if (specTable20.Rows[c]["type"].ToString() == "textbox2") {
                         d["lamodaEnumsId"] = (e as TextBox).Text;
                     }
-                      if (yuUjh8hs2qk.Rows[c]["type"].ToString() == "textbox") {
+                      if (specTable20.Rows[c]["type"].ToString() == "textbox") {
                         d["name"] = (e as TextBox).Text;
                     }
                     
@@ -139,36 +139,36 @@ using Microsoft.SqlServer.Server;
             try {
                 if (!bamilo.enable) { return; }
                 if (a == 0) { return; }
-                if (HUJjh6ouWlZ == null) {
+                if (specControls22 == null) {
                     return;
                 }
 
                 int c = 0;
                 Hashtable d = new Hashtable();
                 db.db.BhW6iqm0Av(a);
-                foreach (var e in HUJjh6ouWlZ) {
+                foreach (var e in specControls22) {
                     d["categoryId"] = a;
-                    d["id"] = HAbjhXwoWUR.Rows[c]["id"].ToString();
-                     d["columnName"] = HAbjhXwoWUR.Rows[c]["columnName"].ToString();
+                    d["id"] = specTable28.Rows[c]["id"].ToString();
+                     d["columnName"] = specTable28.Rows[c]["columnName"].ToString();
 
-                    if (HAbjhXwoWUR.Rows[c]["type"].ToString() == "combobox") {
+                    if (specTable28.Rows[c]["type"].ToString() == "combobox") {
                         d["bamiloCategoryId"] = (e as ComboBox).SelectedValue;
                     }
                     
-                     if (HAbjhXwoWUR.Rows[c]["type2"].ToString() == "combobox") {
+                     if (specTable28.Rows[c]["type2"].ToString() == "combobox") {
                         d["bamiloCategoryId"] = (e as ComboBox).SelectedValue;
                     }
                     
-                    if (HAbjhXwoWUR.Rows[c]["type"].ToString() == "checkbox") {
+                    if (specTable28.Rows[c]["type"].ToString() == "checkbox") {
                         d["value"] = (e as CheckBox).IsChecked;
                     }
                     
                     
 
-                    if (HAbjhXwoWUR.Rows[c]["type2"].ToString() == "textbox2") {
+                    if (specTable28.Rows[c]["type2"].ToString() == "textbox2") {
                         d["bamiloCategoryId"] = (e as TextBox).Text;
                     }
-                      if (HAbjhXwoWUR.Rows[c]["type2"].ToString() == "textbox") {
+                      if (specTable28.Rows[c]["type2"].ToString() == "textbox") {
                         d["name"] = (e as TextBox).Text;
                     }
                     
@@ -192,25 +192,25 @@ using Microsoft.SqlServer.Server;
                 
                 if (!cdiscount.enable) { return; }
                 if (a == 0) { return; }
-                if (WngjhiATVbj == null) {
+                if (specControls23 == null) {
                     return;
                 }
 
                 int c = 0;
                 Hashtable d = new Hashtable();
                 db.db.SIr6d7wjff(a);
-                foreach (var e in WngjhiATVbj) {
+                foreach (var e in specControls23) {
                     d["cdiscountCategoryListId"] = a;
-                    d["id"] = A4IjhZNhfA9.Rows[c]["id"].ToString();
-                     d["columnName"] = A4IjhZNhfA9.Rows[c]["columnName"].ToString();
+                    d["id"] = specTable29.Rows[c]["id"].ToString();
+                     d["columnName"] = specTable29.Rows[c]["columnName"].ToString();
 
-                    if (A4IjhZNhfA9.Rows[c]["type"].ToString() == "combobox") {
+                    if (specTable29.Rows[c]["type"].ToString() == "combobox") {
                         d["enumId"] = (e as ComboBox).SelectedValue;
                     }
                     
                     
 
-                    if (A4IjhZNhfA9.Rows[c]["type2"].ToString() == "textbox") {
+                    if (specTable29.Rows[c]["type2"].ToString() == "textbox") {
                         d["title"] = (e as TextBox).Text;
                     }
 
@@ -231,32 +231,32 @@ using Microsoft.SqlServer.Server;
                 
                 if (!ozon.enable) { return; }
                 if (a == 0) { return; }
-                if (RlHjhtoncmR == null) {
+                if (specControls5 == null) {
                     return;
                 }
 
                 int c = 0;
                 Hashtable e = new Hashtable();
                 db.db.cMI6vJHTKl(a);
-                foreach (var d in RlHjhtoncmR) {
+                foreach (var d in specControls5) {
                     // Empty fields are skipped but c is still advanced, so the next control stays
-                    // lined up with its row in EXyjhNlaIcS. Only fields the user filled in get
+                    // lined up with its row in specTable30. Only fields the user filled in get
                     // stored.
                     if ((d as ComboBox).Text == "") {
                         c += 1;
                         continue; 
                     }
                     e["ozonCategoryListId"] = a;
-                    e["id"] = EXyjhNlaIcS.Rows[c]["id"].ToString();
-                    e["columnName"] = EXyjhNlaIcS.Rows[c]["columnName"].ToString();
+                    e["id"] = specTable30.Rows[c]["id"].ToString();
+                    e["columnName"] = specTable30.Rows[c]["columnName"].ToString();
 
                     e["name"] = (d as ComboBox).Text;
-                     e["name2"] = EXyjhNlaIcS.Rows[c]["name"].ToString();
+                     e["name2"] = specTable30.Rows[c]["name"].ToString();
 
                     // Looks up the typed text under this column. The first match's id becomes
                     // catId and no match stores 0. For example, if the lookup returns no rows,
                     // catId is 0.
-                    DataTable dt = db.db.rhYPa36nVw(EXyjhNlaIcS.Rows[c]["columnName"].ToString(), (d as ComboBox).Text);
+                    DataTable dt = db.db.rhYPa36nVw(specTable30.Rows[c]["columnName"].ToString(), (d as ComboBox).Text);
                     if (dt.Rows.Count > 0) {
                         e["catId"] = dt.Rows[0]["id"].ToString();
                     }
@@ -276,7 +276,7 @@ using Microsoft.SqlServer.Server;
         private void SaveRozetkaCategoryAttributes(long a) {
             try {
                 if (!rozetka.enable) { return; }
-                if (LqcjhaYUYo7 == null) {
+                if (specControls6 == null) {
                     return;
                 }
 
@@ -284,16 +284,16 @@ using Microsoft.SqlServer.Server;
                 int c = 0;
                 Hashtable d = new Hashtable();
                 db.db.HaK6aQv6Kt(a);
-                foreach (var e in LqcjhaYUYo7) {
+                foreach (var e in specControls6) {
                     d["rozetkaCategoryListId"] = a;
-                    d["id"] = lwLjhvrkY25.Rows[c]["id"].ToString();
-                    d["columnName"] = lwLjhvrkY25.Rows[c]["columnName"].ToString();
+                    d["id"] = specTable31.Rows[c]["id"].ToString();
+                    d["columnName"] = specTable31.Rows[c]["columnName"].ToString();
 
-                    if (lwLjhvrkY25.Rows[c]["type"].ToString() == "combobox") {
+                    if (specTable31.Rows[c]["type"].ToString() == "combobox") {
                         d["enumId"] = (e as ComboBox).SelectedValue;
                     }
                     
-                    if (lwLjhvrkY25.Rows[c]["type2"].ToString() == "textbox") {
+                    if (specTable31.Rows[c]["type2"].ToString() == "textbox") {
                         d["title"] = (e as TextBox).Text;
                     }
                     

@@ -101,7 +101,7 @@ namespace ixvivia
                 return;
 
             }
-            Title = " - " + this_function.settings["full_name"].ToString();
+            Title = " - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["full_name"].ToString();
             // The bulk panel starts collapsed, matching the expander's initial collapsed state.
             stac_toplu.Visibility = Visibility.Collapsed;
             refresh();
@@ -149,7 +149,7 @@ namespace ixvivia
             // zalratra, column visibility comes from genel.GorunurlukDonustur and only the menu item
             // follows the fixed rule. Each block sets both states, so calling this again gives the
             // same result.
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_trendyolgo.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_trendyolgo_category.Visibility = Visibility.Collapsed;
@@ -160,7 +160,7 @@ namespace ixvivia
                 dgCategory_update_trendyolgo_category.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_telvarel.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_telvarel_category.Visibility = Visibility.Collapsed;
@@ -172,7 +172,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_zalratra.Visibility = genel.GorunurlukDonustur("tr");
                 dgCategory_update_zalratra_category.Visibility = Visibility.Collapsed;
@@ -183,7 +183,7 @@ namespace ixvivia
                 dgCategory_update_zalratra_category.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_eptt.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_eptt.Visibility = Visibility.Collapsed;
@@ -194,7 +194,7 @@ namespace ixvivia
                 dgCategory_update_category_eptt.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_gordumaldim.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_gordumaldim.Visibility = Visibility.Collapsed;
@@ -206,7 +206,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_n11.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_n11.Visibility = Visibility.Collapsed;
@@ -217,7 +217,7 @@ namespace ixvivia
                 dgCategory_update_category_n11.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_trendyol.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_trendyol.Visibility = Visibility.Collapsed;
@@ -229,7 +229,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_gg.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_gg.Visibility = Visibility.Collapsed;
@@ -241,7 +241,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_sp.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_sp.Visibility = Visibility.Collapsed;
@@ -255,7 +255,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_amazon.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_amazon.Visibility = Visibility.Collapsed;
@@ -267,7 +267,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_aliexpress.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_aliexpress.Visibility = Visibility.Collapsed;
@@ -282,7 +282,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_n11pro.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_n11pro.Visibility = Visibility.Collapsed;
@@ -296,7 +296,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_hb.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_hb.Visibility = Visibility.Collapsed;
@@ -309,7 +309,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_bpazar.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_bpazar.Visibility = Visibility.Collapsed;
@@ -322,7 +322,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_zebramo.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_zebramo.Visibility = Visibility.Collapsed;
@@ -335,7 +335,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_aliniyor.Visibility = Visibility.Collapsed;
                 dgCategory_update_aliniyor_category.Visibility = Visibility.Collapsed;
@@ -349,7 +349,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_flo.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_flo.Visibility = Visibility.Collapsed;
@@ -361,7 +361,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_narwoo.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_narwoo.Visibility = Visibility.Collapsed;
@@ -373,7 +373,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_needion.Visibility = Visibility.Collapsed;
                 dgCategory_update_needion_category.Visibility = Visibility.Collapsed;
@@ -386,7 +386,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_modanisa.Visibility = Visibility.Collapsed;
                 dgCategory_update_modanisa_category.Visibility = Visibility.Collapsed;
@@ -400,7 +400,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_pazarama.Visibility = Visibility.Collapsed;
                 dgCategory_update_pazarama_category.Visibility = Visibility.Collapsed;
@@ -413,7 +413,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_omnitron.Visibility = Visibility.Collapsed;
                 dgCategory_update_omnitron_category.Visibility = Visibility.Collapsed;
@@ -426,7 +426,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_vodafonemall.Visibility = Visibility.Collapsed;
                 dgCategory_update_vodafonemall_category.Visibility = Visibility.Collapsed;
@@ -440,7 +440,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_bisifirat.Visibility = Visibility.Collapsed;
                 dgCategory_update_bisifirat_category.Visibility = Visibility.Collapsed;
@@ -452,7 +452,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_iyifiyat.Visibility = Visibility.Collapsed;
                 dgCategory_update_iyifiyat_category.Visibility = Visibility.Collapsed;
@@ -466,7 +466,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_nevade.Visibility = Visibility.Collapsed;
                 dgCategory_update_nevade_category.Visibility = Visibility.Collapsed;
@@ -480,7 +480,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_etsy.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_etsy.Visibility = Visibility.Collapsed;
@@ -495,7 +495,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_op1001.Visibility = Visibility.Collapsed;
                 dgCategory_update_op1001_category.Visibility = Visibility.Collapsed;
@@ -508,7 +508,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_yapisepeti.Visibility = Visibility.Collapsed;
                 dgCategory_update_yapisepeti_category.Visibility = Visibility.Collapsed;
@@ -521,7 +521,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_etolye.Visibility = Visibility.Collapsed;
                 dgCategory_update_etolye_category.Visibility = Visibility.Collapsed;
@@ -534,7 +534,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_ciceksepeti.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_ciceksepeti.Visibility = Visibility.Collapsed;
@@ -547,7 +547,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_joom.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_joom.Visibility = Visibility.Collapsed;
@@ -561,7 +561,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_wish.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_wish.Visibility = Visibility.Collapsed;
@@ -576,7 +576,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_beymen.Visibility = Visibility.Collapsed;
                 dgCategory_update_beymen_category.Visibility = Visibility.Collapsed;
@@ -587,7 +587,7 @@ namespace ixvivia
                 dgCategory_update_beymen_category.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_idefix.Visibility = Visibility.Collapsed;
                 dgCategory_update_idefix_category.Visibility = Visibility.Collapsed;
@@ -598,7 +598,7 @@ namespace ixvivia
                 dgCategory_update_idefix_category.Visibility = Visibility.Visible;
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_aliexpressru.Visibility = Visibility.Collapsed;
                 dgCategory_update_aliexpressRu_category.Visibility = Visibility.Collapsed;
@@ -610,7 +610,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_evidea.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_evidea.Visibility = Visibility.Collapsed;
@@ -623,7 +623,7 @@ namespace ixvivia
 
             }
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_zoodmall.Visibility = Visibility.Collapsed;
                 dgCategory_update_category_zoodmall.Visibility = Visibility.Collapsed;
@@ -638,7 +638,7 @@ namespace ixvivia
 
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_ozon.Visibility = Visibility.Collapsed;
                 dgCategory_update_ozon_category.Visibility = Visibility.Collapsed;
@@ -652,7 +652,7 @@ namespace ixvivia
             }
 
 
-            if (this_function.settings["language"].ToString() == "tr")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language"].ToString() == "tr")
             {
                 col_sumka.Visibility = Visibility.Collapsed;
                 dgCategory_update_sumka_category.Visibility = Visibility.Collapsed;
@@ -2026,7 +2026,7 @@ namespace ixvivia
             // The help video list is loaded each time the popup opens. StaysOpen="False" closes
             // the popup on an outside click.
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = helpVideos.getVideos("youtube");
+            youtube_list.ItemsSource = youtube.videoList("youtube");
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
@@ -2080,9 +2080,9 @@ namespace ixvivia
             // The stored setting replaces the static column_setting whenever it is non-empty.
             // Otherwise the object from an earlier call is reused, so it may still hold entries
             // from another window instance.
-            if (userSettings.values["category_form_setting"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["category_form_setting"].ToString() != "")
             {
-                column_setting = JObject.Parse(userSettings.values["category_form_setting"].ToString());
+                column_setting = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["category_form_setting"].ToString());
             }
 
 
@@ -2105,8 +2105,8 @@ namespace ixvivia
                     column_setting.Add(col.SortMemberPath.ToString(), o);
                     index = index + 1;
                 }
-                userSettings.values["category_form_setting"] = column_setting;
-                userSettings.save("category_form_setting");
+                SettingsStorage.SettingsDatabase.Settings["category_form_setting"] = column_setting;
+                SettingsStorage.SettingsDatabase.Save("category_form_setting");
                 return;
             }
             if (writeFile)
@@ -2121,8 +2121,8 @@ namespace ixvivia
                     // (for example Mirakl ones) get their own entry here.
                     column_setting[col.SortMemberPath.ToString()] = o;
                 }
-                userSettings.values["category_form_setting"] = column_setting;
-                userSettings.save("category_form_setting");
+                SettingsStorage.SettingsDatabase.Settings["category_form_setting"] = column_setting;
+                SettingsStorage.SettingsDatabase.Save("category_form_setting");
             }
             else
             {

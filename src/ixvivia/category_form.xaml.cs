@@ -10,8 +10,8 @@ namespace ixvivia
     public partial class categoryForm : Window
     {
         /// <summary>
-        /// Saves the values entered in the controls of CfMjxoWFj0t for the given brand_id. The
-        /// controls and the rows of T88jxhIiB0j are paired by position, so both must come from the
+        /// Saves the values entered in the controls of specControls27 for the given brand_id. The
+        /// controls and the rows of specTable32 are paired by position, so both must come from the
         /// same load; a control with no matching row throws and stops the rest of the save.
         /// </summary>
         private void getValues_brand(long brand_id)
@@ -22,7 +22,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                if (CfMjxoWFj0t == null)
+                if (specControls27 == null)
                 {
                     return;
                 }
@@ -30,14 +30,14 @@ namespace ixvivia
                 // All saved values for this brand are deleted before any are re-added. If the loop
                 // fails partway, only the rows inserted so far remain.
                 veri.Db.Sil_Brand_Category_Spec(brand_id.ToString());
-                foreach (var obj in CfMjxoWFj0t)
+                foreach (var obj in specControls27)
                 {
                     Hashtable veriler = new Hashtable();
-                    veriler["brand_category_id"] = Convert.ToString(T88jxhIiB0j.Rows[dtCount]["category_stock_id"]);
+                    veriler["brand_category_id"] = Convert.ToString(specTable32.Rows[dtCount]["category_stock_id"]);
                     veriler["values"] = null;
 
                     // Any type other than "textbox" is taken to be a drop-down.
-                    if (T88jxhIiB0j.Rows[dtCount]["type"].ToString() == "textbox")
+                    if (specTable32.Rows[dtCount]["type"].ToString() == "textbox")
                     {
                         veriler["internal_data_value"] = ((System.Windows.Controls.TextBox)obj).Text;
                     }
@@ -81,18 +81,18 @@ namespace ixvivia
 
         /// <summary>
         /// Loads the Beymen attribute list for the category brand_id and builds one label and one
-        /// input control per row. CWejh0PEgVf, yUwjhyrvYkw and the rows of Si8jhAGtt3S share one
+        /// input control per row. specControls15, specLabels28 and the rows of specTable33 share one
         /// index, which getValues_beymenSpec depends on when it saves.
         /// </summary>
         private void getSpecialControls_beymen(long brand_id)
         {
             try
             {
-                Si8jhAGtt3S = veri.Db.Cek_Beymen_DisCategory_Spec(brand_id);
-                CWejh0PEgVf = new object[Si8jhAGtt3S.Rows.Count];
-                yUwjhyrvYkw = new System.Windows.Controls.Label[Si8jhAGtt3S.Rows.Count];
+                specTable33 = veri.Db.Cek_Beymen_DisCategory_Spec(brand_id);
+                specControls15 = new object[specTable33.Rows.Count];
+                specLabels28 = new System.Windows.Controls.Label[specTable33.Rows.Count];
                 int dtSpecial_index = 0;
-                foreach (DataRow dr in Si8jhAGtt3S.Rows)
+                foreach (DataRow dr in specTable33.Rows)
                 {
 
                     // Saved values are looked up by the form's own id and the attribute's
@@ -101,22 +101,22 @@ namespace ixvivia
 
                     if (dr["type"].ToString() == "textbox")
                     {
-                        CWejh0PEgVf[dtSpecial_index] = new System.Windows.Controls.TextBox();
+                        specControls15[dtSpecial_index] = new System.Windows.Controls.TextBox();
                         // The DataRow field is compared with "" as an object reference, not as a
                         // string. A stored empty string is still written as Text, which leaves an
                         // empty box either way.
                         if (dtSpecial.Rows.Count > 0 && dtSpecial.Rows[0]["product_value"] != "")
                         {
-                            ((System.Windows.Controls.TextBox)CWejh0PEgVf[dtSpecial_index]).Text = dtSpecial.Rows[0]["product_value"].ToString();
+                            ((System.Windows.Controls.TextBox)specControls15[dtSpecial_index]).Text = dtSpecial.Rows[0]["product_value"].ToString();
                         }
-                        ((System.Windows.Controls.TextBox)CWejh0PEgVf[dtSpecial_index]).Width = 200;
-                        ((System.Windows.Controls.TextBox)CWejh0PEgVf[dtSpecial_index]).Height = 25;
-                        ((System.Windows.Controls.TextBox)CWejh0PEgVf[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((System.Windows.Controls.TextBox)CWejh0PEgVf[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
+                        ((System.Windows.Controls.TextBox)specControls15[dtSpecial_index]).Width = 200;
+                        ((System.Windows.Controls.TextBox)specControls15[dtSpecial_index]).Height = 25;
+                        ((System.Windows.Controls.TextBox)specControls15[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((System.Windows.Controls.TextBox)specControls15[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
-                        CWejh0PEgVf[dtSpecial_index] = new System.Windows.Controls.ComboBox();
+                        specControls15[dtSpecial_index] = new System.Windows.Controls.ComboBox();
                         // The saved code is passed to the value filter so that the list of at most
                         // 1000 values can include the current selection.
                         string srcVal = "";
@@ -124,33 +124,33 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).ItemsSource = veri.Db.beymen_filterSpecValue(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).ItemsSource = veri.Db.beymen_filterSpecValue(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).IsTextSearchEnabled = false;
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(specialControl_beymenTextChanged));
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).DisplayMemberPath = "value_name";
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).SelectedValuePath = "value_code";
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).IsTextSearchEnabled = false;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(specialControl_beymenTextChanged));
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).DisplayMemberPath = "value_name";
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).SelectedValuePath = "value_code";
                         // The selection is matched on value_code, which SelectedValuePath sets
                         // just above. The same reference comparison with "" applies here.
                         if (dtSpecial.Rows.Count > 0 && dtSpecial.Rows[0]["product_code"] != "")
                         {
-                            ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).SelectedValue = dtSpecial.Rows[0]["product_code"];
+                            ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).SelectedValue = dtSpecial.Rows[0]["product_code"];
                         }
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).IsEditable = true;
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).Width = 200;
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).Height = 23;
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((System.Windows.Controls.ComboBox)CWejh0PEgVf[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).IsEditable = true;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).Width = 200;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).Height = 23;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((System.Windows.Controls.ComboBox)specControls15[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    yUwjhyrvYkw[dtSpecial_index] = new System.Windows.Controls.Label();
+                    specLabels28[dtSpecial_index] = new System.Windows.Controls.Label();
                     // Drop-down labels are marked with "* ".
-                    yUwjhyrvYkw[dtSpecial_index].Content = dr["name"] + (dr["type"].ToString() == "combobox" ? "* " : "");
-                    yUwjhyrvYkw[dtSpecial_index].HorizontalAlignment = HorizontalAlignment.Left;
-                    yUwjhyrvYkw[dtSpecial_index].VerticalAlignment = VerticalAlignment.Top;
-                    yUwjhyrvYkw[dtSpecial_index].Width = 200;
-                    yUwjhyrvYkw[dtSpecial_index].Height = 27;
+                    specLabels28[dtSpecial_index].Content = dr["name"] + (dr["type"].ToString() == "combobox" ? "* " : "");
+                    specLabels28[dtSpecial_index].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels28[dtSpecial_index].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels28[dtSpecial_index].Width = 200;
+                    specLabels28[dtSpecial_index].Height = 27;
 
                     dtSpecial_index++;
                 }
@@ -158,11 +158,11 @@ namespace ixvivia
                 // and controls alternate as children of the panel.
                 dtSpecial_index = 0;
                 stac_beymen_spec.Children.Clear();
-                foreach (var obj in CWejh0PEgVf)
+                foreach (var obj in specControls15)
                 {
                     if (obj != null)
                     {
-                        stac_beymen_spec.Children.Add(yUwjhyrvYkw[dtSpecial_index]);
+                        stac_beymen_spec.Children.Add(specLabels28[dtSpecial_index]);
                         if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_beymen_spec.Children.Add((System.Windows.Controls.ComboBox)obj);
@@ -203,20 +203,20 @@ namespace ixvivia
                 {
                     return;
                 }
-                if (CWejh0PEgVf == null)
+                if (specControls15 == null)
                 {
                     return;
                 }
                 int dtCount = 0;
                 veri.Db.Sil_Beymen_Category_Spec(id.ToString());
-                foreach (var obj in CWejh0PEgVf)
+                foreach (var obj in specControls15)
                 {
                     Hashtable veriler = new Hashtable();
                     veriler["brand_id"] = id.ToString();
-                    veriler["brand_category_id"] = Si8jhAGtt3S.Rows[dtCount]["stock_id"].ToString();
-                    veriler["spec_id"] = Si8jhAGtt3S.Rows[dtCount]["spec_id"].ToString();
+                    veriler["brand_category_id"] = specTable33.Rows[dtCount]["stock_id"].ToString();
+                    veriler["spec_id"] = specTable33.Rows[dtCount]["spec_id"].ToString();
 
-                    if (Si8jhAGtt3S.Rows[dtCount]["type"].ToString() == "textbox")
+                    if (specTable33.Rows[dtCount]["type"].ToString() == "textbox")
                     {
                         veriler["internal_data_value"] = ((System.Windows.Controls.TextBox)obj).Text;
                     }
@@ -234,7 +234,7 @@ namespace ixvivia
                     {
                         string sorgu = "SELECT * FROM beymen_spec_values WHERE spec_id=@spec_id AND value_code=@value_code";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["spec_id"] = Si8jhAGtt3S.Rows[dtCount]["spec_id"].ToString();
+                        parametreler["spec_id"] = specTable33.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
                         DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
                         // If no code matches, "values" is left unset and the row is saved without
@@ -245,7 +245,7 @@ namespace ixvivia
                         }
                     }
 
-                    veriler["category_stock_id"] = Si8jhAGtt3S.Rows[dtCount]["category_stock_id"].ToString();
+                    veriler["category_stock_id"] = specTable33.Rows[dtCount]["category_stock_id"].ToString();
                     veri.Db.Ekle_Beymen_Category_Spec(veriler);
                     dtCount++;
                 }
@@ -279,8 +279,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Same as getValues_beymenSpec, but for Needion, using the Br8jhxwVdNa rows and the
-        /// RgUjhh584Ei controls. Any exception is dropped without a notice, so a failed save looks
+        /// Same as getValues_beymenSpec, but for Needion, using the specTable34 rows and the
+        /// specControls13 controls. Any exception is dropped without a notice, so a failed save looks
         /// the same as a successful one.
         /// </summary>
         private void getValues_needionSpec()
@@ -291,7 +291,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                if (RgUjhh584Ei == null)
+                if (specControls13 == null)
                 {
                     return;
                 }
@@ -299,14 +299,14 @@ namespace ixvivia
                 // The previous values are deleted before reinserting, so an exception partway
                 // leaves only part of the values saved.
                 veri.Db.Sil_Needion_Category_Spec(id.ToString());
-                foreach (var obj in RgUjhh584Ei)
+                foreach (var obj in specControls13)
                 {
                     Hashtable veriler = new Hashtable();
                     veriler["brand_id"] = id.ToString();
-                    veriler["brand_category_id"] = Br8jhxwVdNa.Rows[dtCount]["stock_id"].ToString();
-                    veriler["spec_id"] = Br8jhxwVdNa.Rows[dtCount]["spec_id"].ToString();
+                    veriler["brand_category_id"] = specTable34.Rows[dtCount]["stock_id"].ToString();
+                    veriler["spec_id"] = specTable34.Rows[dtCount]["spec_id"].ToString();
 
-                    if (Br8jhxwVdNa.Rows[dtCount]["type"].ToString() == "textbox")
+                    if (specTable34.Rows[dtCount]["type"].ToString() == "textbox")
                     {
                         veriler["internal_data_value"] = ((System.Windows.Controls.TextBox)obj).Text;
                     }
@@ -319,7 +319,7 @@ namespace ixvivia
                     {
                         string sorgu = "SELECT * FROM needion_spec_values WHERE spec_id=@spec_id AND value_code=@value_code";
                         Hashtable parametreler = new Hashtable();
-                        parametreler["spec_id"] = Br8jhxwVdNa.Rows[dtCount]["spec_id"].ToString();
+                        parametreler["spec_id"] = specTable34.Rows[dtCount]["spec_id"].ToString();
                         parametreler["value_code"] = veriler["internal_data_value"].ToString();
                         DataTable dtValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parametreler);
                         if (dtValue.Rows.Count > 0)
@@ -328,7 +328,7 @@ namespace ixvivia
                         }
                     }
 
-                    veriler["category_stock_id"] = Br8jhxwVdNa.Rows[dtCount]["category_stock_id"].ToString();
+                    veriler["category_stock_id"] = specTable34.Rows[dtCount]["category_stock_id"].ToString();
                     veri.Db.Ekle_Needion_Category_Spec(veriler);
                     dtCount++;
                 }
@@ -339,39 +339,39 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Needion counterpart of getSpecialControls_beymen. It fills RgUjhh584Ei and ssBjhoZ4epn
-        /// index by index with Br8jhxwVdNa, which getValues_needionSpec relies on.
+        /// Needion counterpart of getSpecialControls_beymen. It fills specControls13 and specLabels29
+        /// index by index with specTable34, which getValues_needionSpec relies on.
         /// </summary>
         private void getSpecialControls_needion(long brand_id)
         {
             try
             {
-                Br8jhxwVdNa = veri.Db.Cek_Needion_DisCategory_Spec(brand_id);
-                RgUjhh584Ei = new object[Br8jhxwVdNa.Rows.Count];
-                ssBjhoZ4epn = new System.Windows.Controls.Label[Br8jhxwVdNa.Rows.Count];
+                specTable34 = veri.Db.Cek_Needion_DisCategory_Spec(brand_id);
+                specControls13 = new object[specTable34.Rows.Count];
+                specLabels29 = new System.Windows.Controls.Label[specTable34.Rows.Count];
                 int dtSpecial_index = 0;
-                foreach (DataRow dr in Br8jhxwVdNa.Rows)
+                foreach (DataRow dr in specTable34.Rows)
                 {
 
                     DataTable dtSpecial = veri.Db.Cek_Needion_Category_Spec(id, dr["stock_id"].ToString());
 
                     if (dr["type"].ToString() == "textbox")
                     {
-                        RgUjhh584Ei[dtSpecial_index] = new System.Windows.Controls.TextBox();
+                        specControls13[dtSpecial_index] = new System.Windows.Controls.TextBox();
                         // The check compares the object with "" by reference, as in the Beymen
                         // builder.
                         if (dtSpecial.Rows.Count > 0 && dtSpecial.Rows[0]["product_value"] != "")
                         {
-                            ((System.Windows.Controls.TextBox)RgUjhh584Ei[dtSpecial_index]).Text = dtSpecial.Rows[0]["product_value"].ToString();
+                            ((System.Windows.Controls.TextBox)specControls13[dtSpecial_index]).Text = dtSpecial.Rows[0]["product_value"].ToString();
                         }
-                        ((System.Windows.Controls.TextBox)RgUjhh584Ei[dtSpecial_index]).Width = 200;
-                        ((System.Windows.Controls.TextBox)RgUjhh584Ei[dtSpecial_index]).Height = 25;
-                        ((System.Windows.Controls.TextBox)RgUjhh584Ei[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((System.Windows.Controls.TextBox)RgUjhh584Ei[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
+                        ((System.Windows.Controls.TextBox)specControls13[dtSpecial_index]).Width = 200;
+                        ((System.Windows.Controls.TextBox)specControls13[dtSpecial_index]).Height = 25;
+                        ((System.Windows.Controls.TextBox)specControls13[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((System.Windows.Controls.TextBox)specControls13[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
                     }
                     else
                     {
-                        RgUjhh584Ei[dtSpecial_index] = new System.Windows.Controls.ComboBox();
+                        specControls13[dtSpecial_index] = new System.Windows.Controls.ComboBox();
                         // The saved code is passed to the filter so that the list of up to 1000
                         // values can include the current value.
                         string srcVal = "";
@@ -379,41 +379,41 @@ namespace ixvivia
                         {
                             srcVal = dtSpecial.Rows[0]["product_code"].ToString();
                         }
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).ItemsSource = veri.Db.needion_filterSpecValue(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).ItemsSource = veri.Db.needion_filterSpecValue(brand_id.ToString(), dr["stock_id"].ToString(), srcVal, 1000).DefaultView;
 
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).IsTextSearchEnabled = false;
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(specialControl_needionTextChanged));
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).DisplayMemberPath = "value_name";
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).SelectedValuePath = "value_code";
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).IsTextSearchEnabled = false;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(specialControl_needionTextChanged));
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DisplayMemberPath = "value_name";
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).SelectedValuePath = "value_code";
                         if (dtSpecial.Rows.Count > 0 && dtSpecial.Rows[0]["product_code"] != "")
                         {
-                            ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).SelectedValue = dtSpecial.Rows[0]["product_code"];
+                            ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).SelectedValue = dtSpecial.Rows[0]["product_code"];
                         }
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).IsEditable = true;
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).Width = 200;
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).Height = 23;
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
-                        ((System.Windows.Controls.ComboBox)RgUjhh584Ei[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).IsEditable = true;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).Width = 200;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).Height = 23;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).HorizontalAlignment = HorizontalAlignment.Left;
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).VerticalAlignment = VerticalAlignment.Top;
                     }
 
-                    ssBjhoZ4epn[dtSpecial_index] = new System.Windows.Controls.Label();
-                    ssBjhoZ4epn[dtSpecial_index].Content = dr["name"] + (dr["type"].ToString() == "combobox" ? "* " : "");
-                    ssBjhoZ4epn[dtSpecial_index].HorizontalAlignment = HorizontalAlignment.Left;
-                    ssBjhoZ4epn[dtSpecial_index].VerticalAlignment = VerticalAlignment.Top;
-                    ssBjhoZ4epn[dtSpecial_index].Width = 200;
-                    ssBjhoZ4epn[dtSpecial_index].Height = 27;
+                    specLabels29[dtSpecial_index] = new System.Windows.Controls.Label();
+                    specLabels29[dtSpecial_index].Content = dr["name"] + (dr["type"].ToString() == "combobox" ? "* " : "");
+                    specLabels29[dtSpecial_index].HorizontalAlignment = HorizontalAlignment.Left;
+                    specLabels29[dtSpecial_index].VerticalAlignment = VerticalAlignment.Top;
+                    specLabels29[dtSpecial_index].Width = 200;
+                    specLabels29[dtSpecial_index].Height = 27;
 
                     dtSpecial_index++;
                 }
                 // Each label is added just before its control.
                 dtSpecial_index = 0;
                 stac_needion_spec.Children.Clear();
-                foreach (var obj in RgUjhh584Ei)
+                foreach (var obj in specControls13)
                 {
                     if (obj != null)
                     {
-                        stac_needion_spec.Children.Add(ssBjhoZ4epn[dtSpecial_index]);
+                        stac_needion_spec.Children.Add(specLabels29[dtSpecial_index]);
                         if (obj.GetType().ToString() == "System.Windows.Controls.ComboBox")
                         {
                             stac_needion_spec.Children.Add((System.Windows.Controls.ComboBox)obj);

@@ -145,7 +145,7 @@ namespace ixvivia
 
         /// <summary>
         /// Hides the buttons, fields and grid columns of every marketplace whose flag in
-        /// optionforms.GetData_ is "0". It also adds one button for each enabled Mirakl
+        /// the settings table (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c) is "0". It also adds one button for each enabled Mirakl
         /// integration. Any exception, such as a missing key, is swallowed, so every step after the
         /// failing one is skipped silently and the remaining controls keep their XAML visibility.
         /// </summary>
@@ -153,119 +153,119 @@ namespace ixvivia
         {
             try
             {
-                if (optionforms.GetData_["n11"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "0")
                 {
                     n11_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["gittigidiyor"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gittigidiyor"].ToString() == "0")
                 {
                     gg_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["trendyol"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol"].ToString() == "0")
                 {
                     // The shared Trendyol/Flo name field is hidden only when both Trendyol and Flo
                     // are off. If just one is on, the field stays visible.
-                    if (optionforms.GetData_["flo"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["flo"].ToString() == "0")
                     {
                         trendyol_flo_option_label.Visibility = genel.GorunurlukDonustur("0");
                         trendyol_flo_option_name.Visibility = genel.GorunurlukDonustur("0");
                     }
                     trd_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["hb"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb"].ToString() == "0")
                 {
                     hb_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["ae"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ae"].ToString() == "0")
                 {
                     ae_defination.Visibility = genel.GorunurlukDonustur("0");
                     aliexpress_option_label.Visibility = genel.GorunurlukDonustur("0");
                     aliexpress_option_name.Visibility = genel.GorunurlukDonustur("0");
                     aliexpress_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["ciceksepeti"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ciceksepeti"].ToString() == "0")
                 {
                     ciceksepeti_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["flo"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["flo"].ToString() == "0")
                 {
                     flo_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
 
-                if (optionforms.GetData_["modanisa"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["modanisa"].ToString() == "0")
                 {
                     modanisa_defination.Visibility = genel.GorunurlukDonustur("0");
                     modanisa_option_name.Visibility = genel.GorunurlukDonustur("0");
                     modanisa_option_label.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["pazarama"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama"].ToString() == "0")
                 {
                     pazarama_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["etsy"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etsy"].ToString() == "0")
                 {
                     etsy_defination.Visibility = genel.GorunurlukDonustur("0");
                     etsy_option_label.Visibility = genel.GorunurlukDonustur("0");
                     etsy_option_name.Visibility = genel.GorunurlukDonustur("0");
                     etsy_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["vodafonemall"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vodafonemall"].ToString() == "0")
                 {
                     vodafonemall_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["n11pro"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11pro"].ToString() == "0")
                 {
                     n11pro_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["nevade"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["nevade"].ToString() == "0")
                 {
                     nevade_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["bisifirat"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bisifirat"].ToString() == "0")
                 {
                     bisifirat_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["morhipo"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["morhipo"].ToString() == "0")
                 {
                     morhipo_option_label.Visibility = genel.GorunurlukDonustur("0");
                     morhipo_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["akakce"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["akakce"].ToString() == "0")
                 {
                     akakce_option_label.Visibility = genel.GorunurlukDonustur("0");
                     akakce_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["wish"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wish"].ToString() == "0")
                 {
                     wish_option_label.Visibility = genel.GorunurlukDonustur("0");
                     wish_option_name.Visibility = genel.GorunurlukDonustur("0");
                     wish_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["iyifiyat"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "0")
                 {
                     iyifiyat_option_label.Visibility = genel.GorunurlukDonustur("0");
                     iyifiyat_option_name.Visibility = genel.GorunurlukDonustur("0");
                     iyifiyat_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["joom"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joom"].ToString() == "0")
                 {
                     joom_option_label.Visibility = genel.GorunurlukDonustur("0");
                     joom_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["yapisepeti"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti"].ToString() == "0")
                 {
                     yapisepeti_option_label.Visibility = genel.GorunurlukDonustur("0");
                     yapisepeti_option_name.Visibility = genel.GorunurlukDonustur("0");
                     yapisepeti_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["sumka"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka"].ToString() == "0")
                 {
                     sumka_option_label.Visibility = genel.GorunurlukDonustur("0");
                     sumka_option_name.Visibility = genel.GorunurlukDonustur("0");
                     sumka_column.Visibility = genel.GorunurlukDonustur("0");
                 }
                 // The "bonus" flag controls the Beymen controls and the Beymen column below.
-                if (optionforms.GetData_["bonus"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bonus"].ToString() == "0")
                 {
                     beymen_option_name.Visibility = genel.GorunurlukDonustur("0");
                     beymen_option_label.Visibility = genel.GorunurlukDonustur("0");
@@ -287,45 +287,45 @@ namespace ixvivia
 
                 #region eticaret
                 if (
-                    optionforms.GetData_["idefix"].ToString() == "1" ||
-                    optionforms.GetData_["aliexpressRu"].ToString() == "1" ||
-                    optionforms.GetData_["trendyol"].ToString() == "1" ||
-                    optionforms.GetData_["gittigidiyor"].ToString() == "1" ||
-                    optionforms.GetData_["pazarama"].ToString() == "1" ||
-                    optionforms.GetData_["iyifiyat"].ToString() == "1" ||
-                    optionforms.GetData_["joom"].ToString() == "1" ||
-                    optionforms.GetData_["n11"].ToString() == "1" ||
-                    optionforms.GetData_["happy"].ToString() == "1" ||
-                    optionforms.GetData_["hb"].ToString() == "1" ||
-                    optionforms.GetData_["ae"].ToString() == "1" ||
-                    optionforms.GetData_["amazon"].ToString() == "1" ||
-                    optionforms.GetData_["aliexpress"].ToString() == "1" ||
-                    optionforms.GetData_["ciceksepeti"].ToString() == "1" ||
-                    optionforms.GetData_["flo"].ToString() == "1" ||
-                    optionforms.GetData_["modanisa"].ToString() == "1" ||
-                    optionforms.GetData_["etsy"].ToString() == "1" ||
-                    optionforms.GetData_["hb"].ToString() == "1" ||
-                    optionforms.GetData_["wish"].ToString() == "1")
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["idefix"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpressRu"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gittigidiyor"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joom"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["happy"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ae"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ciceksepeti"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["flo"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["modanisa"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etsy"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb"].ToString() == "1" ||
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wish"].ToString() == "1")
                 {
                     eticaret_option_label.Visibility = genel.GorunurlukDonustur("1");
                     eticaret_option_name.Visibility = genel.GorunurlukDonustur("1");
                 }
                 #endregion
 
-                if (optionforms.GetData_["amazon"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon"].ToString() == "0")
                 {
                     amazon_option_label.Visibility = genel.GorunurlukDonustur("0");
                     amazon_option_name.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["joom"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joom"].ToString() == "0")
                 {
                     joom_column.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["zalratra"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zalratra"].ToString() == "0")
                 {
                     zalratra_defination.Visibility = genel.GorunurlukDonustur("0");
                 }
-                if (optionforms.GetData_["bonus"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bonus"].ToString() == "0")
                 {
                     beymen_column.Visibility = genel.GorunurlukDonustur("0");
                 }
@@ -513,14 +513,14 @@ namespace ixvivia
                 }
             }
 
-            if (optionforms.GetData_["iyifiyat"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "1")
             {
                 // When the iyifiyat flag is "1", this calls ToString on
                 // iyifiyat_option_name.SelectedValue directly, so a selection has to exist when
                 // that flag is on.
                 iyifiyat_column.ItemsSource = iyifiyat.getInformation(genel.longConvert(iyifiyat_option_name.SelectedValue.ToString()));
             }
-            if (optionforms.GetData_["bonus"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bonus"].ToString() == "1")
             {
                 if (row.Rows[0]["beymen_option"].ToString() == "H")
                 {

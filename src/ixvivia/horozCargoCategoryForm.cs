@@ -17,8 +17,6 @@ using System.Data.SqlClient;
 using System.Diagnostics.Eventing.Reader;
 using System.Data.Odbc;
 using System.Printing;
-using static ixvivia.eticaretVerilerGonderForm;
-using Row = System.Windows.Controls.Primitives.DataGridRow;
 
 namespace ixvivia
 {

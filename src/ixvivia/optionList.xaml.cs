@@ -1,7 +1,5 @@
 namespace ixvivia
 {
-    using Helpers;
-    using Modules;
     using System;
     using System.Collections;
     using System.Data;
@@ -39,7 +37,7 @@ namespace ixvivia
 		}
 		public void refresh()
 		{
-			dtg_optionList.ItemsSource = functions.optionList().DefaultView;
+			dtg_optionList.ItemsSource = optionforms.optionList().DefaultView;
 		}
 		private void b_optionRefresh_Click(object sender, RoutedEventArgs e)
 		{
@@ -62,7 +60,7 @@ namespace ixvivia
 
 		private void b_optionSync_Click(object sender, RoutedEventArgs e)
 		{
-			functions.list();
+			optionforms.list();
 		}
 
 		private void button1_Click(object sender, RoutedEventArgs e)
@@ -93,8 +91,8 @@ namespace ixvivia
                 }
                 else
                 {
-					functions.c_option(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
-					functions.option_update(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
+					optionforms.c_option(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
+					optionforms.option_update(genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)].ToString()));
 				}
 			}
 			refresh();
@@ -135,7 +133,7 @@ namespace ixvivia
 				h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(108)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(108)].ToString();
 				h[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(59)] = genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(59)].ToString());
 				// The direct (long) cast throws if the key column does not hold a boxed long.
-				functions.option_update(h, (long)dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)]);
+				optionforms.option_update(h, (long)dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(23)]);
 			};
 			this.Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
 		}

@@ -1,4 +1,3 @@
-using ixvivia.W7BFmhqIljf;
 using System;
 using System.Collections;
 using System.Collections.Generic;

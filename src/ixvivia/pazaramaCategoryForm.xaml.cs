@@ -1,5 +1,3 @@
-using ixvivia.clAs8RiHqfWcbQmHB1x;
-using ixvivia.OHkHIDDEDKej5GJkf92;
 using System;
 using System.Collections;
 using System.Data;

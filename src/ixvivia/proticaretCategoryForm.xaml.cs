@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using static ixvivia.ApiHelper;
 
 namespace ixvivia
 {
