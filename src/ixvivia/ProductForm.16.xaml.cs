@@ -6,7 +6,6 @@ using System.Globalization;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;
-using static ixvivia.Model.GittiGidiyor.GittiGidiyor;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 
@@ -39,11 +38,11 @@ namespace ixvivia
                 allValues.Add("up_date", miad.SelectedDate?.ToString(genel.vYVzSV9f9r));
                 // When the license says prices include VAT, the price is stored net: the entered
                 // gross price divided by the VAT divisor, rounded to 4 decimals.
-                if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                 {
                     allValues.Add("price", Math.Round(genel.decimalConvert(critical_price.Text) / kdvToKatsayi, 4));
 
-                    if (Lisans.df4LW5Tg1c["amazon_active"].ToString() == "true")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_active"].ToString() == "true")
                     {
                         allValues.Add("externalProductId", amazon_external_product_id.Text);
                         allValues.Add("country_of_origin", country_of_origin.Text);
@@ -55,7 +54,7 @@ namespace ixvivia
                     // decimals.
                     allValues.Add("price", Math.Round(genel.doubleConvert(critical_price.Text), 4));
 
-                    if (Lisans.df4LW5Tg1c["amazon_active"].ToString() == "true")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_active"].ToString() == "true")
                     {
                         allValues.Add("externalProductId", amazon_external_product_id.Text);
                         // This branch upper-cases the origin with en-US rules, so letters such as
@@ -102,7 +101,7 @@ namespace ixvivia
                     allValues.Add("product_type", "3");
                 }
                 allValues.Add("eticaret_active", ck_send_eticaret.IsChecked == true ? "true" : "false");
-                if (Lisans.df4LW5Tg1c["xml_active"].ToString() == "true" || Lisans.df4LW5Tg1c["xml_test_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["xml_active"].ToString() == "true" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["xml_test_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_xml", ck_send_xml.IsChecked == true ? "true" : "false");
                 }
@@ -146,7 +145,7 @@ namespace ixvivia
                 allValues.Add("cargo_packet_type", cargo_packet_type.SelectedValue);
                 allValues.Add("warehouse_rack_number", warehouse_rack_number.Text);
 
-                if (Lisans.df4LW5Tg1c["n11_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_active"].ToString() == "true")
                 {
                     SoLF1BmGEda = false;
                     allValues.Add("eticaret_active_n11", ck_send_n11.IsChecked == true ? "true" : "false");
@@ -179,11 +178,11 @@ namespace ixvivia
                     // the map.
                     if (n11_autoprice_enable.IsChecked == true && n11_product_url.Text != "" && smart_price_enable.IsChecked == true)
                     {
-                        if (Lisans.pZ0sOThkIo("n11_update_price_quantity", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("n11_update_price_quantity", id, 0) > 0)
                         {
                             allValues.Remove("n11_update_price_quantity");
                         }
-                        if (Lisans.pZ0sOThkIo("n11_update_price", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("n11_update_price", id, 0) > 0)
                         {
                             allValues.Remove("n11_update_price");
                         }
@@ -196,26 +195,26 @@ namespace ixvivia
                     allValues["country_of_origin"] = country_of_origin.Text;
                 }
 
-                if (Lisans.df4LW5Tg1c["needion_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["needion_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_needion", send_needion.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_needion", needion_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["aliniyor_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliniyor_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_aliniyor", send_aliniyor.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_aliniyor", aliniyor_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["n11pro_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11pro_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_n11pro", send_n11pro.IsChecked == true ? "true" : "false");
                     allValues.Add("discount_type_n11pro", n11pro_discountType.SelectedValue);
                     allValues.Add("n11pro_barcode_disable", n11pro_barcode_disable.IsChecked == true ? "true" : "false");
                 }
 
-                if (Lisans.df4LW5Tg1c["novadan_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["novadan_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_novadan", send_novadan.IsChecked == true ? "true" : "false");
                     allValues.Add("novadan_prdctstatus", novadan_front.IsChecked == true ? "true" : "false");
@@ -223,7 +222,7 @@ namespace ixvivia
                     allValues.Add("novadan_optionToProduct", novadan_optionToProduct.IsChecked == true ? "true" : "false");
                 }
 
-                if (Lisans.df4LW5Tg1c["amazon_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_amazon", send_amazon.IsChecked == true ? "true" : "false");
                     // A missing selector contributes an empty part. With both parts missing the
@@ -247,7 +246,7 @@ namespace ixvivia
                     allValues.Add("amazon_price_unfavorable", genel.floatConvert(amazon_price_barem.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
 
-                if (Lisans.df4LW5Tg1c["amazonEu_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazonEu_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_amazonEu", send_amazonEu.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_amazonEU", amazonEu_product_category_type.SelectedValue.ToString() + "___" + amazonEu_product_subCategory_type.SelectedValue.ToString());
@@ -260,49 +259,49 @@ namespace ixvivia
                     allValues.Add("amazonEu_externalProductIdType", amazonEu_external_product_id_type.SelectedValue);
                 }
 
-                if (Lisans.df4LW5Tg1c["amazonFr_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazonFr_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_amazonFr", send_amazonFr.IsChecked == true ? "true" : "false");
                 }
 
-                if (Lisans.df4LW5Tg1c["zoodmall_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zoodmall_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_zoodmall", send_zoodmall.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_zoodmall", zoodmall_category.SelectedValue);
                 }
 
-                if (Lisans.df4LW5Tg1c["eanship_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eanship_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_eanship", send_eanship.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_eanship", eanship_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["aliexpress_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_aliexpress", ck_send_aliexpress.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_aliexpress", aliexpress_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["aliexpressRu_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpressRu_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_aliexpressRu", ck_send_aliexpressRu.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_aliexpressRu", aliexpressRu_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["etsy_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etsy_active"].ToString() == "true")
                 {
                     wCUF1iKNiKZ = false;
                     allValues.Add("eticaret_active_etsy", send_etsy.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_etsy", etsy_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["wish_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wish_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_wish", send_wish.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_wish", wish_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["eptt_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eptt_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_eptt", ck_send_eptt.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_eptt", eptt_category.Text);
@@ -311,7 +310,7 @@ namespace ixvivia
                     allValues.Add("eptt_update_price_and_quantity_on_update", c_eptt_optionToProduct.IsChecked == true ? 1 : 0);
                 }
 
-                if (Lisans.df4LW5Tg1c["trendyol_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol_active"].ToString() == "true")
                 {
                     rm9F1XMfXpC = false;
                     allValues.Add("eticaret_active_trd", ck_send_trendyol.IsChecked == true ? "true" : "false");
@@ -324,11 +323,11 @@ namespace ixvivia
                     allValues.Add("trendyol_min_price", genel.floatConvert(trendyol_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     if (trendyol_autoprice_enable.IsChecked == true && trendyol_product_url.Text != "" && smart_price_enable.IsChecked == true)
                     {
-                        if (Lisans.pZ0sOThkIo("trendyol_update_price_quantity", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("trendyol_update_price_quantity", id, 0) > 0)
                         {
                             allValues.Remove("trendyol_update_price_quantity");
                         }
-                        if (Lisans.pZ0sOThkIo("trendyol_update_price", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("trendyol_update_price", id, 0) > 0)
                         {
                             allValues.Remove("trendyol_update_price");
                         }
@@ -340,48 +339,48 @@ namespace ixvivia
                     allValues.Add("trendyol_update_quantity", trendyol_update_quantity.IsChecked == true ? 1 : 0);
                     allValues.Add("trendyol_update_price", trendyol_update_price.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["lidyana_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lidyana_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_lidyana", ck_send_lidyana.IsChecked == true ? "true" : "false");
                 }
-                if (Lisans.df4LW5Tg1c["flo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["flo_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_category_flo", flo_category.Text);
                     allValues.Add("eticaret_active_flo", send_flo.IsChecked == true ? "true" : "false");
                     allValues.Add("flo_cargo_firm_id", flo_cargo_firm_id.SelectedValue);
                     allValues.Add("update_trendyol_details_if_available_flo", c_flo_optionToProduct.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["modanisa_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["modanisa_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_modanisa", ck_send_modanisa.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_modanisa", modanisa_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["zebramo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zebramo_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_zebramo", ck_send_zebramo.IsChecked == true ? "true" : "false");
 
                     allValues.Add("eticaret_zebramo_cargo_shippingPayment", cb_zebramo_cargo_shippingPayment.SelectedValue);
                 }
 
-                if (Lisans.df4LW5Tg1c["morhipo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["morhipo_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_morhipo", ck_send_morhipo.IsChecked == true ? "true" : "false");
                 }
 
-                if (Lisans.df4LW5Tg1c["birvbir_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["birvbir_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_birvbir", ck_send_birvbiry.IsChecked == true ? "true" : "false");
                 }
 
-                if (Lisans.df4LW5Tg1c["mizu_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mizu_active"].ToString() == "true")
                 {
                     s4YF16VKPOr = false;
                     allValues.Add("eticaret_active_mizu", send_mizu.IsChecked == true ? "true" : "false");
                     allValues.Add("category_mizu", mizu_category.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["gg_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gg_active"].ToString() == "true")
                 {
                     wKrF1kl7UCH = false;
                     allValues.Add("gg_category_active", ck_send_gg.IsChecked == true ? "true" : "false");
@@ -447,7 +446,7 @@ namespace ixvivia
                     allValues.Add("gg_update_price_quantity", c_gg_update_price_quantity.IsChecked == true ? 1 : 0);
                 }
 
-                if (Lisans.df4LW5Tg1c["sp_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sp_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_sp", ck_send_sp.IsChecked == true ? "true" : "false");
                     allValues.Add("sp_sanalpazar_category_code", sp_sanalpazar_category_code.Text);
@@ -463,7 +462,7 @@ namespace ixvivia
                     allValues.Add("sp_city", sp_city.Text);
                 }
 
-                if (Lisans.df4LW5Tg1c["hb_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_active"].ToString() == "true")
                 {
                     TWtF13Pi51B = false;
                     allValues.Add("eticaret_active_hb", ck_send_hb.IsChecked == true ? "true" : "false");
@@ -481,11 +480,11 @@ namespace ixvivia
                     allValues.Add("hb_min_price", genel.floatConvert(hb_price_min.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     if (hb_autoprice_enable.IsChecked == true && hb_product_url.Text != "" && smart_price_enable.IsChecked == true)
                     {
-                        if (Lisans.pZ0sOThkIo("hepsiburada_update_price_quantity", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("hepsiburada_update_price_quantity", id, 0) > 0)
                         {
                             allValues.Remove("hepsiburada_update_price_quantity");
                         }
-                        if (Lisans.pZ0sOThkIo("hb_update_price", id, 0) > 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pZ0sOThkIo("hb_update_price", id, 0) > 0)
                         {
                             allValues.Remove("hb_update_price");
                         }
@@ -499,7 +498,7 @@ namespace ixvivia
                     allValues.Add("hepsiburada_update_quantity", hepsiburada_update_quantity.IsChecked == true ? 1 : 0);
                     allValues.Add("hepsiburada_update_price", hepsiburada_update_price.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["lamoda_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lamoda_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_lamoda", ck_send_lamoda.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_lamoda", lamoda_category.Text);
@@ -507,7 +506,7 @@ namespace ixvivia
                     allValues.Add("eticaret_price_lamoda", genel.floatConvert(lamoda_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("eticaret_price2_lamoda", genel.floatConvert(lamoda_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
-                if (Lisans.df4LW5Tg1c["bpazar_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bpazar_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_bpazar", send_bpazar.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_bpazar_category", bpazar_category.Text);
@@ -515,7 +514,7 @@ namespace ixvivia
                     allValues.Add("eticaret_shippingMethod_bpazar", bpazar_shipping_method.SelectedValue);
                     allValues.Add("eticaret_processingTime_bpazar", bpazar_shipping_days.Text);
                 }
-                if (Lisans.df4LW5Tg1c["bamilo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bamilo_active"].ToString() == "true")
                 {
                     y7LF11V5dNp = false;
                     allValues.Add("eticaret_active_bamilo", ck_send_bamilo.IsChecked == true ? "true" : "false");
@@ -523,52 +522,52 @@ namespace ixvivia
                     allValues.Add("eticaret_max_price_bamilo", genel.floatConvert(bamilo_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("eticaret_min_price_bamilo", genel.floatConvert(bamilo_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
-                if (Lisans.df4LW5Tg1c["ozon_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ozon_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_ozon", ck_send_ozon.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_ozon", ozon_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["rozetka_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["rozetka_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_rozetka", ck_send_rozetka.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_rozetka", rozetka_category.Text);
                     allValues.Add("eticaret_max_price_rozetka", genel.floatConvert(rozetka_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("eticaret_min_price_rozetka", genel.floatConvert(rozetka_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
-                if (Lisans.df4LW5Tg1c["cdiscount_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["cdiscount_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_cdiscount", ck_send_cdiscount.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_cdiscount", cdiscount_category.Text);
                     allValues.Add("eticaret_max_price_cdiscount", genel.floatConvert(cdiscount_price.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                     allValues.Add("eticaret_min_price_cdiscount", genel.floatConvert(cdiscount_price2.Text).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                 }
-                if (Lisans.df4LW5Tg1c["farmazon_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["farmazon_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_farmazon", ck_send_farmazon.IsChecked == true ? "true" : "false");
                     allValues.Add("farmazon_optionToProduct", farmazon_optionToProduct.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["joom_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joom_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_joom", ck_send_joom.IsChecked == true ? "true" : "false");
                 }
-                if (Lisans.df4LW5Tg1c["omnitron_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["omnitron_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_omnitron", send_omnitron.IsChecked == true ? "true" : "false");
                     allValues.Add("omnitron_update_quantity", omnitron_update_quantity.IsChecked == true ? 1 : 0);
                     allValues.Add("omnitron_update_price", omnitron_update_price.IsChecked == true ? 1 : 0);
                     allValues.Add("omnitronId", omnitron_attribute_set.Text);
                 }
-                if (Lisans.df4LW5Tg1c["akakce_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["akakce_active"].ToString() == "true")
                 {
                     allValues.Add("akakceUrun_shipPrice", akakce_shipPrice.Text);
                     allValues.Add("akakceUrun_dayOfDelivery", akakce_dayOfDelivery.Text);
                     allValues.Add("akakceUrun_expressDeliveryTime", akakce_expressDeliveryTime.Text);
                 }
-                if (Lisans.df4LW5Tg1c["eanshare_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eanshare_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_category_eanshare", eanshare_description.Text);
                 }
-                if (Lisans.df4LW5Tg1c["fulfillment_active"].ToString() == "true" || Lisans.df4LW5Tg1c["fulfillment_test_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fulfillment_active"].ToString() == "true" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fulfillment_test_active"].ToString() == "true")
                 {
                     allValues.Add("isFulfillment", isFulfillment.IsChecked == true ? "true" : "false");
                     // With fulfillment checked, the pricing strategy key is added as 1. Otherwise
@@ -578,54 +577,54 @@ namespace ixvivia
                         allValues.Add("smart_Pricing_Strategy", 1);
                     }
                 }
-                if (Lisans.df4LW5Tg1c["narwoo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["narwoo_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_narwoo", send_narwoo.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_narwoo", narwoo_category_id.Text);
                 }
-                if (Lisans.df4LW5Tg1c["farmaborsa_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["farmaborsa_active"].ToString() == "true")
                 {
                     wjxF1dptEQ4 = false;
                     allValues.Add("eticaret_active_fmb", send_farmaborsa.IsChecked == true ? "true" : "false");
                     allValues.Add("farmaborsa_optionToProduct", farmaborsa_optionToProduct.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["gordumAldim_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gordumAldim_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_gordumAldim", send_gordumAldim.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_gordumAldim", gordumAldim_category_code.Text);
                     allValues.Add("gordumAldim_update_price_quantity_on_update", gordumAldim_optionToProduct.IsChecked == true ? 1 : 0);
                 }
-                if (Lisans.df4LW5Tg1c["bisifirat_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bisifirat_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_bisifirat", send_bisifirat.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_bisifirat", bisifirat_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["pazarama_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_pazarama", send_pazarama.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_pazarama", pazarama_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["vodafonemall_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vodafonemall_active"].ToString() == "true")
                 {
                     GhkF1ZvMkTc = false;
                     allValues.Add("eticaret_active_vodafonemall", send_vodafonemall.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_vodafonemall", vodafonemall_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["iyifiyat_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_iyifiyat", send_iyifiyat.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_iyifiyat", iyifiyat_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["nevade_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["nevade_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_nevade", send_nevade.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_nevade", nevade_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["turkcellpasaj_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_turkcellpasaj", send_turkcellpasaj.IsChecked == true ? "true" : "false");
                 }
-                if (Lisans.df4LW5Tg1c["getir_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["getir_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_getir", send_getir.IsChecked == true ? "true" : "false");
                 }
@@ -634,32 +633,32 @@ namespace ixvivia
                 {
                     allValues.Add("eticaret_active_api", send_api.IsChecked == true ? "true" : "false");
                 }
-                if (Lisans.df4LW5Tg1c["op1001_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["op1001_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_op1001", send_op1001.IsChecked == true ? "true" : "false");
                     allValues.Add("op1001_category", op1001_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["yapisepeti_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_yapisepeti", send_yapisepeti.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_yapisepeti", yapisepeti_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["sumka_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_sumka", send_sumka.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_sumka", sumka_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["etolye_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etolye_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_etolye", send_etolye.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_etolye", etolye_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["zalratra_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zalratra_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_zalratra", send_zalratra.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_zalratra", zalratra_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["trendyolgo_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyolgo_active"].ToString() == "true")
                 {
                     aCnF17J5cvI = false;
                     allValues.Add("eticaret_active_trendyolgo", send_trendyolgo.IsChecked == true ? "true" : "false");
@@ -684,12 +683,12 @@ namespace ixvivia
                         allValues.Add("eticaret_active_koctas", send_koctas.IsChecked == true ? "true" : "false");
                     }
                 }
-                if (Lisans.df4LW5Tg1c["beymen_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["beymen_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_beymen", send_beymen.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_beymen_category", beymen_category.Text);
                 }
-                if (Lisans.df4LW5Tg1c["idefix_active"].ToString() == "true")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["idefix_active"].ToString() == "true")
                 {
                     allValues.Add("eticaret_active_idefix", send_idefix.IsChecked == true ? "true" : "false");
                     allValues.Add("eticaret_category_idefix", idefix_category.Text);
@@ -725,14 +724,14 @@ namespace ixvivia
 
                     // The returned id becomes this form's id. A value above 0 marks a successful
                     // insert.
-                    id = Lisans.prSeYIhpsO(allValues, dbAbout);
+                    id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.prSeYIhpsO(allValues, dbAbout);
                     if (id > 0)
                     {
                         try
                         {
 
-                            Lisans.OWi7XHD0f8(id, "0");
-                            Lisans.hm47duxcZt(id, "3");
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OWi7XHD0f8(id, "0");
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hm47duxcZt(id, "3");
 
                             int updatePriceQuantityOT = 0;
 
@@ -741,25 +740,25 @@ namespace ixvivia
                             // the value from GrBLaHsopU decides; only 1 turns it on.
                             if (MeTF1A4roGG.Columns.Contains("quantity2"))
                             {
-                                if (quantity2_enable.IsChecked == true || Lisans.df4LW5Tg1c["quantity2_active"].ToString() == "true")
+                                if (quantity2_enable.IsChecked == true || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["quantity2_active"].ToString() == "true")
                                 {
                                     updatePriceQuantityOT = 1;
                                 }
                             }
                             if (updatePriceQuantityOT == 0)
                             {
-                                updatePriceQuantityOT = Lisans.GrBLaHsopU();
+                                updatePriceQuantityOT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GrBLaHsopU();
                             }
 
                             // One stock row per warehouse, keyed by the row id, is written for the
                             // main product (variant 0).
                             foreach (DataRow _dr in MeTF1A4roGG.Rows)
                             {
-                                Lisans.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
 
                                 if (updatePriceQuantityOT == 1)
                                 {
-                                    Lisans.VqdvDkA3A0(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity2"].ToString()), "ixvivia_product", null);
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VqdvDkA3A0(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity2"].ToString()), "ixvivia_product", null);
                                 }
                             }
 
@@ -768,7 +767,7 @@ namespace ixvivia
                             // continues to eVAFOa5bvtE and reports success.
                             try
                             {
-                                string _filter1 = Lisans.dFPsc915cH();
+                                string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
 
                                 int fastDiscountIsAmount = 0;
                                 if (c_n11_discountType.SelectedValue != null)
@@ -779,7 +778,7 @@ namespace ixvivia
                                 // Every store is combined with every variant row, so each variant
                                 // gets one price per store, read from its pov_price_<storeId>
                                 // column.
-                                foreach (DataRow _cat in Lisans.QAaYznoqOv().Rows)
+                                foreach (DataRow _cat in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QAaYznoqOv().Rows)
                                 {
 
                                     foreach (DataRow _dr in APXF10fDyV3.Rows)
@@ -800,7 +799,7 @@ namespace ixvivia
                                             {
                                                 if (fastDiscountIsAmount == 3 || fastDiscountIsAmount == 0)
                                                 {
-                                                    if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
+                                                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                                     {
                                                         // Same gross-to-net division as the main price. For
                                                         // example, 236 / 1.18 = 200.
@@ -817,7 +816,7 @@ namespace ixvivia
                                                     _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                                 }
                                             }
-                                            else if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
+                                            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                             {
                                                 _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                             }
@@ -825,7 +824,7 @@ namespace ixvivia
                                             {
                                                 _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                             }
-                                            Lisans.updateProductPricesByProductIdPovIdStoreId(_dr["pov_id"].ToString(), _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
+                                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(_dr["pov_id"].ToString(), _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
 
 
 
@@ -872,7 +871,7 @@ namespace ixvivia
                     if (MeTF1A4roGG.Columns.Contains("quantity2"))
                     {
                         if (quantity2_enable.IsChecked == true ||
-                            Lisans.df4LW5Tg1c["quantity2_active"].ToString() == "true"
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["quantity2_active"].ToString() == "true"
                             )
                         {
                             updatePriceQuantityOT = 1;
@@ -880,24 +879,24 @@ namespace ixvivia
                     }
                     if (updatePriceQuantityOT == 0)
                     {
-                        updatePriceQuantityOT = Lisans.GrBLaHsopU();
+                        updatePriceQuantityOT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GrBLaHsopU();
                     }
 
                     foreach (DataRow _dr in MeTF1A4roGG.Rows)
                     {
 
-                        Lisans.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
 
                         if (updatePriceQuantityOT == 1)
                         {
-                            Lisans.VqdvDkA3A0(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity2"].ToString()), "ixvivia_product", null);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.VqdvDkA3A0(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity2"].ToString()), "ixvivia_product", null);
 
                         }
 
                     }
 
 
-                    string _filter1 = Lisans.dFPsc915cH();
+                    string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
 
                     int fastDiscountIsAmount = 0;
                     if (c_n11_discountType.SelectedValue != null)
@@ -905,7 +904,7 @@ namespace ixvivia
                         fastDiscountIsAmount = genel.intConvert(c_n11_discountType.SelectedValue.ToString());
                     }
 
-                    foreach (DataRow _cat in Lisans.QAaYznoqOv().Rows)
+                    foreach (DataRow _cat in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QAaYznoqOv().Rows)
                     {
 
                         foreach (DataRow _dr in APXF10fDyV3.Rows)
@@ -923,7 +922,7 @@ namespace ixvivia
 
                                     if (fastDiscountIsAmount == 3 || fastDiscountIsAmount == 0)
                                     {
-                                        if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
+                                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                         {
                                             _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                         }
@@ -938,7 +937,7 @@ namespace ixvivia
                                         _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                     }
                                 }
-                                else if (Lisans.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
+                                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdv_dahil_mi"].ToString() == "true")
                                 {
                                     _fastProductPrice = genel.doubleConvert((genel.decimalConvert(_dr["pov_price_" + storeId.ToString()].ToString()) / kdvToKatsayi).ToString());
                                 }
@@ -946,7 +945,7 @@ namespace ixvivia
                                 {
                                     _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                 }
-                                Lisans.updateProductPricesByProductIdPovIdStoreId(povId, _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(povId, _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
 
                             }
                         }
@@ -982,7 +981,7 @@ namespace ixvivia
                     updateProductValues.Add("guncelleme_zamani", ixvivia.Software.AccountSession.PfWEcw7Zh1W + "-" + ixvivia.Software.AccountSession.ysrEcGQcimL);
                     // The record update gets the same account and version details as the insert,
                     // but no serialized content.
-                    Lisans.oSdvfEdGgH(allValues, id, updateProductValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(allValues, id, updateProductValues);
 
 
                     LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(FEyF34x7ZXY, id);

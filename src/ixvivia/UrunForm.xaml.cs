@@ -6,7 +6,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
     {
 		private void selectEcommerceCategory_Click(object sender, RoutedEventArgs e)
 		{

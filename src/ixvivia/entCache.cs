@@ -23,13 +23,13 @@ namespace ixvivia
 				"_",
 				attribute_id
 			});
-			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + Convert.ToBase64String(genel.aTSJLgGcr2(Encoding.UTF8.GetBytes(data.ToString())));
+			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + Convert.ToBase64String(genel.VeriSikistir(Encoding.UTF8.GetBytes(data.ToString())));
 			entCache.update(key, value);
 		}
 		public static void sendCategory(string supplier, string category_id, JObject data)
 		{
 			string key = supplier + "_" + category_id;
-			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + genel.QMUJEYjmoi(DateTime.UtcNow) + "_" + Convert.ToBase64String(genel.aTSJLgGcr2(Encoding.UTF8.GetBytes(data.ToString())));
+			string value = genel.BhBJdhWYUf(data.ToString()) + "_" + genel.QMUJEYjmoi(DateTime.UtcNow) + "_" + Convert.ToBase64String(genel.VeriSikistir(Encoding.UTF8.GetBytes(data.ToString())));
 			entCache.update(key, value);
 		}
 		public static string getCategory(string supplier, string category_id)
@@ -120,7 +120,7 @@ namespace ixvivia
 						flag = false;
 						continue;
 					}
-					hareket.yeni_kayit_yaz(0, "1900", "", "entCache: " + ex.ToString(), 0, null);
+					Logging.LogHelper.writeLog(0, "1900", "", "entCache: " + ex.ToString(), 0, null);
 					result = "";
 				}
 				break;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using System.Data;
 using System.Web;
 using System.Windows.Media.Animation;
-using uc = ixvivia.user_control_class;
 using HtmlAgilityPack;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
@@ -17,7 +16,6 @@ namespace ixvivia
     /// </summary>
     public partial class productForm : Window, INotifyPropertyChanged
     {
-        public long id;
         DataTable dt_specs_bamilo;
         object[] specs_bamilo;
         Label[] specs_bamilo_label;

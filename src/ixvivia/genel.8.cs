@@ -52,6 +52,17 @@ namespace ixvivia {
         public static string ibgJNVGfBx(byte[] financeBytes) { var md5CryptoService = new System.Security.Cryptography.MD5CryptoServiceProvider(); var hash = md5CryptoService.ComputeHash(financeBytes); var createdHash = new System.Text.StringBuilder(); foreach (byte b in hash) { createdHash.Append(b.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022917382)).ToLower()); } return createdHash.ToString(); }
 
         /// <summary>
+        /// Shared key that entCache uses as its password and that the vendor requests send as their
+        /// single key. Empty until something sets it.
+        /// </summary>
+        public static string dLpzNdZrWU = "";
+
+        /// <summary>
+        /// The time as text in the shared pattern vYVzSV9f9r, as entCache stamps a cached category.
+        /// </summary>
+        public static string QMUJEYjmoi(DateTime a) { return a.ToString(vYVzSV9f9r); }
+
+        /// <summary>
         /// Streams the file through MD5 instead of loading it whole. A missing or locked file
         /// throws here, because nothing in this method catches.
         /// </summary>

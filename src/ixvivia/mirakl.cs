@@ -41,9 +41,9 @@ namespace ixvivia
         public static List<miraklSettings> getMiraklSettings()
         {
             List<miraklSettings> list = null;
-            // Returns null, not an empty list, when the settings table has no "data" entry;
-            // callers must check for null.
-            if (miraklWindow.msettings_table["data"] != null) list = JsonConvert.DeserializeObject<List<miraklSettings>>(miraklWindow.msettings_table["data"].ToString());
+            // Returns null, not an empty list, when the settings table has no "mirakl_settings"
+            // entry (the JSON array SettingsPazaryeri saves); callers must check for null.
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"] != null) list = JsonConvert.DeserializeObject<List<miraklSettings>>(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"].ToString());
             return list;
         }
 

@@ -12,7 +12,7 @@ namespace ixvivia
 
         private void fillProductForm()
         {
-            this.Title = "Ürün Formu - user_id : " + userSettings.current.values["user_id"].ToString();
+            this.Title = "Ürün Formu - user_id : " + SettingsStorage.SettingsDatabase.Settings["user_id"].ToString();
             c_product_category.DisplayMemberPath = "category_name";
             c_product_category.SelectedValuePath = "category_id";
             c_category.SelectedValuePath = "category_id";
@@ -61,11 +61,11 @@ namespace ixvivia
             // The user's default currencies are shown by their setting text but carry the values
             // "default1" to "default5". A product whose currency column holds one of those keys
             // selects that row, not a fixed code.
-            c_currencyType.Items.Add(new ComboBoxItemEx(userSettings.current.values["default_currency"].ToString(), "default1"));
-            c_currencyType.Items.Add(new ComboBoxItemEx(userSettings.current.values["default_currency2"].ToString(), "default2"));
-            c_currencyType.Items.Add(new ComboBoxItemEx(userSettings.current.values["default_currency3"].ToString(), "default3"));
-            c_currencyType.Items.Add(new ComboBoxItemEx(userSettings.current.values["default_currency4"].ToString(), "default4"));
-            c_currencyType.Items.Add(new ComboBoxItemEx(userSettings.current.values["default_currency5"].ToString(), "default5"));
+            c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency"].ToString(), "default1"));
+            c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency2"].ToString(), "default2"));
+            c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency3"].ToString(), "default3"));
+            c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency4"].ToString(), "default4"));
+            c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency5"].ToString(), "default5"));
             c_currencyType.DisplayMemberPath = "Text";
             // Selection matches on Value, not Text, so every SelectedValue set on this box must be
             // a Value string.
@@ -89,7 +89,7 @@ namespace ixvivia
             c_kdv.Items.Add(20);
 
             // The extra VAT rates appear only when extra_vat is exactly "1".
-            if (userSettings.current.values["extra_vat"].ToString() == "1")
+            if (SettingsStorage.SettingsDatabase.Settings["extra_vat"].ToString() == "1")
             {
                 c_kdv.Items.Add(5);
                 c_kdv.Items.Add(16);
@@ -97,7 +97,7 @@ namespace ixvivia
 
             // The VAT items are boxed ints, so the setting is converted to int to match. A default
             // that is not in the list leaves nothing selected.
-            c_kdv.SelectedValue = genel.intConvert(userSettings.current.values["default_vat"].ToString());
+            c_kdv.SelectedValue = genel.intConvert(SettingsStorage.SettingsDatabase.Settings["default_vat"].ToString());
 
             c_currencyType.Items.Add("TL");
             c_currencyType.Items.Add("TL");
@@ -108,7 +108,7 @@ namespace ixvivia
             c_currencyType.Items.Add("SAR");
             c_currencyType.Items.Add("QAR");
             c_currencyType.Items.Add("RUB");
-            c_currencyType.SelectedValue = userSettings.current.values["currency"].ToString();
+            c_currencyType.SelectedValue = SettingsStorage.SettingsDatabase.Settings["currency"].ToString();
 
 
             // An id above zero means an existing product. From here on productTable must hold at
@@ -126,7 +126,7 @@ namespace ixvivia
                 c_category.SelectedValue = productTable.Rows[0]["category_id"].ToString();
                 // For an existing product the title is rebuilt with its code and title, replacing
                 // the one set at the top.
-                this.Title = "Ürün Formu - user_id : " + userSettings.current.values["user_id"].ToString() + " ] - [ " + productTable.Rows[0]["code"].ToString() + " ] - [ " + productTable.Rows[0]["title"].ToString();
+                this.Title = "Ürün Formu - user_id : " + SettingsStorage.SettingsDatabase.Settings["user_id"].ToString() + " ] - [ " + productTable.Rows[0]["code"].ToString() + " ] - [ " + productTable.Rows[0]["title"].ToString();
                 // The product's stored VAT replaces the default chosen from settings.
                 c_kdv.Text = productTable.Rows[0]["vat"].ToString();
                 supplier = productTable.Rows[0]["supplier"].ToString();
@@ -215,7 +215,7 @@ namespace ixvivia
                 barcode.Text = productTable.Rows[0]["barcode"].ToString();
 
                 // MARKETPLACE ÖZEL
-                if (userSettings.current.values["critical_price_from_cost"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["critical_price_from_cost"].ToString() == "1")
                 {
                     // With critical_price_from_cost set to "1", the critical price is the cost
                     // times the n11 multiplier. For example, a cost of 50 with n11_rate 1.12 shows
@@ -231,34 +231,34 @@ namespace ixvivia
                 }
                 // Marketplace-specific fields are filled only for marketplaces switched on in the
                 // user settings. The rest keep whatever the window starts with.
-                if (userSettings.current.values["eanship"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["eanship"].ToString() == "1")
                 {
                     eanship_category.Text = productTable.Rows[0]["eanship_category"].ToString();
                 }
-                if (userSettings.current.values["bamilo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["bamilo"].ToString() == "1")
                 {
                     bamilo_price.Text = productTable.Rows[0]["bamilo_price"].ToString();
                     bamilo_price2.Text = productTable.Rows[0]["bamilo_price2"].ToString();
                 }
-                if (userSettings.current.values["lamoda"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["lamoda"].ToString() == "1")
                 {
                     lamoda_price.Text = productTable.Rows[0]["lamoda_price"].ToString();
                     lamoda_price2.Text = productTable.Rows[0]["lamoda_price2"].ToString();
                 }
-                if (userSettings.current.values["ozon"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["ozon"].ToString() == "1")
                 {
                     ozon_category.Text = productTable.Rows[0]["ozon_category"].ToString();
                     // Each tick is true only for the exact string "1". Any other value, including
                     // an empty one, leaves it unticked.
                     ck_send_ozon.IsChecked = productTable.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
                 }
-                if (userSettings.current.values["rozetka"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["rozetka"].ToString() == "1")
                 {
                     rozetka_category.Text = productTable.Rows[0]["rozetka_category"].ToString();
                     rozetka_price.Text = productTable.Rows[0]["rozetka_price"].ToString();
                     rozetka_price2.Text = productTable.Rows[0]["rozetka_price2"].ToString();
                 }
-                if (userSettings.current.values["cdiscount"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["cdiscount"].ToString() == "1")
                 {
                     cdiscount_price.Text = productTable.Rows[0]["cdiscount_price"].ToString();
                     cdiscount_price2.Text = productTable.Rows[0]["cdiscount_price2"].ToString();
@@ -287,7 +287,7 @@ namespace ixvivia
 
                 // PAZARYERİ AYARLARI
 
-                if (userSettings.current.values["send_xml"].ToString() == "1" || userSettings.current.values["xml_export"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["send_xml"].ToString() == "1" || SettingsStorage.SettingsDatabase.Settings["xml_export"].ToString() == "1")
                 {
                     ck_send_xml.IsChecked = productTable.Rows[0]["send_xml"].ToString() == "1" ? true : false;
                 }
@@ -295,33 +295,33 @@ namespace ixvivia
                 // This tick is loaded for every product, with no setting check.
                 ck_send_eticaret.IsChecked = productTable.Rows[0]["send_eticaret"].ToString() == "1" ? true : false;
 
-                if (userSettings.current.values["flo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["flo"].ToString() == "1")
                 {
                     send_flo.IsChecked = productTable.Rows[0]["send_flo"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["n11"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["n11"].ToString() == "1")
                 {
                     ck_send_n11.IsChecked = productTable.Rows[0]["send_n11"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["needion"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["needion"].ToString() == "1")
                 {
                     // The needion tick is read from the send_necixx column.
                     send_needion.IsChecked = productTable.Rows[0]["send_necixx"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["aliniyor"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["aliniyor"].ToString() == "1")
                 {
                     send_aliniyor.IsChecked = productTable.Rows[0]["send_aliniyor"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["n11pro"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["n11pro"].ToString() == "1")
                 {
                     send_n11pro.IsChecked = productTable.Rows[0]["send_n11pro"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["novadan"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["novadan"].ToString() == "1")
                 {
                     send_novadan.IsChecked = productTable.Rows[0]["send_novadan"].ToString() == "1" ? true : false;
                     novadan_front.IsChecked = productTable.Rows[0]["novadan_promotion"].ToString() == "1" ? true : false;
@@ -329,230 +329,230 @@ namespace ixvivia
                     novadan_optionToProduct.IsChecked = productTable.Rows[0]["novadan_option"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["joom"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["joom"].ToString() == "1")
                 {
                     ck_send_joom.IsChecked = productTable.Rows[0]["send_joom"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["amazon"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["amazon"].ToString() == "1")
                 {
                     send_amazon.IsChecked = productTable.Rows[0]["send_amazon"].ToString() == "1" ? true : false;
                     c_amazon_optionToProduct.IsChecked = productTable.Rows[0]["amazon_option"].ToString() == "1" ? true : false;
                     amazon_no_barcode.IsChecked = productTable.Rows[0]["amazon_no_barcode"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["amazon_eu"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["amazon_eu"].ToString() == "1")
                 {
                     send_amazonEu.IsChecked = productTable.Rows[0]["send_amazon_eu"].ToString() == "1" ? true : false;
                     c_amazonEu_optionToProduct.IsChecked = productTable.Rows[0]["amazon_option_eu"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["amazon_fr"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["amazon_fr"].ToString() == "1")
                 {
                     send_amazonFr.IsChecked = productTable.Rows[0]["send_amazon_fr"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["zoodmall"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["zoodmall"].ToString() == "1")
                 {
                     send_zoodmall.IsChecked = productTable.Rows[0]["send_zoodmall"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["eanship"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["eanship"].ToString() == "1")
                 {
                     send_eanship.IsChecked = productTable.Rows[0]["send_eanship"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["aliexpress"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["aliexpress"].ToString() == "1")
                 {
                     ck_send_aliexpress.IsChecked = productTable.Rows[0]["send_aliexpress"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["aliexpress_ru"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["aliexpress_ru"].ToString() == "1")
                 {
                     ck_send_aliexpressRu.IsChecked = productTable.Rows[0]["send_aliexpress_ru"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["etsy"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["etsy"].ToString() == "1")
                 {
                     send_etsy.IsChecked = productTable.Rows[0]["send_etsy"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["eptt"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["eptt"].ToString() == "1")
                 {
                     ck_send_eptt.IsChecked = productTable.Rows[0]["send_eptt"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["trendyol"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["trendyol"].ToString() == "1")
                 {
                     ck_send_trendyol.IsChecked = productTable.Rows[0]["send_trendyol"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["lidyana"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["lidyana"].ToString() == "1")
                 {
                     ck_send_lidyana.IsChecked = productTable.Rows[0]["send_lidyana"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["modanisa"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["modanisa"].ToString() == "1")
                 {
                     ck_send_modanisa.IsChecked = productTable.Rows[0]["send_modanisa"].ToString() == "1" ? true : false;
                 }
                 
-                if (userSettings.current.values["zebramo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["zebramo"].ToString() == "1")
                 {
                     ck_send_zebramo.IsChecked = productTable.Rows[0]["send_zebramo"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["morhipo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["morhipo"].ToString() == "1")
                 {
                     ck_send_morhipo.IsChecked = productTable.Rows[0]["send_morhipo"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["birvbiry"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["birvbiry"].ToString() == "1")
                 {
                     ck_send_birvbiry.IsChecked = productTable.Rows[0]["send_birvbiry"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["evideapazaryeri"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["evideapazaryeri"].ToString() == "1")
                 {
                     ck_send_evideapazaryeri.IsChecked = productTable.Rows[0]["send_evideapazaryeri"].ToString() == "1" ? true : false;
                     evideapazaryeri_discountDateEnable.IsChecked = productTable.Rows[0]["evideapazaryeri_discountDateEnable"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["mizu"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["mizu"].ToString() == "1")
                 {
                     send_mizu.IsChecked = productTable.Rows[0]["send_mizu"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["gg"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["gg"].ToString() == "1")
                 {
                     ck_send_gg.IsChecked = productTable.Rows[0]["send_gg"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["sp"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["sp"].ToString() == "1")
                 {
                     ck_send_sp.IsChecked = productTable.Rows[0]["send_sp"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["hepsiburada"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["hepsiburada"].ToString() == "1")
                 {
                     ck_send_hb.IsChecked = productTable.Rows[0]["send_hb"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["lamoda"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["lamoda"].ToString() == "1")
                 {
                     ck_send_lamoda.IsChecked = productTable.Rows[0]["send_lamoda"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["bpazar"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["bpazar"].ToString() == "1")
                 {
                     send_bpazar.IsChecked = productTable.Rows[0]["send_bpazar"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["bamilo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["bamilo"].ToString() == "1")
                 {
                     ck_send_bamilo.IsChecked = productTable.Rows[0]["send_bamilo"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["ozon"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["ozon"].ToString() == "1")
                 {
                     ck_send_ozon.IsChecked = productTable.Rows[0]["send_ozon"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["rozetka"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["rozetka"].ToString() == "1")
                 {
                     ck_send_rozetka.IsChecked = productTable.Rows[0]["send_rozetka"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["cdiscount"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["cdiscount"].ToString() == "1")
                 {
                     ck_send_cdiscount.IsChecked = productTable.Rows[0]["send_cdiscount"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["farmazon"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["farmazon"].ToString() == "1")
                 {
                     ck_send_farmazon.IsChecked = productTable.Rows[0]["send_farmazon"].ToString() == "1" ? true : false;
                 }
 
                 // The joom tick is loaded here under the eanship_joom setting as well, from the
                 // same send_joom column as above.
-                if (userSettings.current.values["eanship_joom"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["eanship_joom"].ToString() == "1")
                 {
                     ck_send_joom.IsChecked = productTable.Rows[0]["send_joom"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["omnitron"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["omnitron"].ToString() == "1")
                 {
                     send_omnitron.IsChecked = productTable.Rows[0]["send_omnitron"].ToString() == "1" ? true : false;
                 }
 
                 // The fulfillment tick is loaded when either the shipment_warehouse or the
                 // fulfillment setting is on.
-                if (userSettings.current.values["shipment_warehouse"].ToString() == "1" || userSettings.current.values["fulfillment"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["shipment_warehouse"].ToString() == "1" || SettingsStorage.SettingsDatabase.Settings["fulfillment"].ToString() == "1")
                 {
                     isFulfillment.IsChecked = productTable.Rows[0]["isFulfillment"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["amazon_fulfillment"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["amazon_fulfillment"].ToString() == "1")
                 {
                     is_amazon_fulfillment.IsChecked = productTable.Rows[0]["is_fulfillment_amazon"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["narwoo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["narwoo"].ToString() == "1")
                 {
                     send_narwoo.IsChecked = productTable.Rows[0]["send_narwoo"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["farmaborsa"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["farmaborsa"].ToString() == "1")
                 {
                     send_farmaborsa.IsChecked = productTable.Rows[0]["send_farmaborsa"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["gordumaldim"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["gordumaldim"].ToString() == "1")
                 {
                     send_gordumAldim.IsChecked = productTable.Rows[0]["send_gordumaldim"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["bisifirat"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["bisifirat"].ToString() == "1")
                 {
                     send_bisifirat.IsChecked = productTable.Rows[0]["send_bisifirat"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["pazarama"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["pazarama"].ToString() == "1")
                 {
                     send_pazarama.IsChecked = productTable.Rows[0]["send_pazarama"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["vodafonemall"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["vodafonemall"].ToString() == "1")
                 {
                     send_vodafonemall.IsChecked = productTable.Rows[0]["send_vodafonemall"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["wish"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["wish"].ToString() == "1")
                 {
                     send_wish.IsChecked = productTable.Rows[0]["send_wish"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["iyifiyat"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["iyifiyat"].ToString() == "1")
                 {
                     send_iyifiyat.IsChecked = productTable.Rows[0]["send_iyifiyat"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["nevade"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["nevade"].ToString() == "1")
                 {
                     send_nevade.IsChecked = productTable.Rows[0]["send_nevade"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["turkcellpasaj"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["turkcellpasaj"].ToString() == "1")
                 {
                     send_turkcellpasaj.IsChecked = productTable.Rows[0]["send_turkcellpasaj"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["getir"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["getir"].ToString() == "1")
                 {
                     send_getir.IsChecked = productTable.Rows[0]["send_getir"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["op1001"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["op1001"].ToString() == "1")
                 {
                     send_op1001.IsChecked = productTable.Rows[0]["send_op1001"].ToString() == "1" ? true : false;
                 }
@@ -564,29 +564,29 @@ namespace ixvivia
                 }
 
 
-                if (userSettings.current.values["yapisepeti"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["yapisepeti"].ToString() == "1")
                 {
                     send_yapisepeti.IsChecked = productTable.Rows[0]["send_yapisepeti"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["sumka"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["sumka"].ToString() == "1")
                 {
                     send_sumka.IsChecked = productTable.Rows[0]["send_sumka"].ToString() == "1" ? true : false;
                 }
                 
-                if (userSettings.current.values["etolye"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["etolye"].ToString() == "1")
                 {
                     send_etolye.IsChecked = productTable.Rows[0]["send_etolye"].ToString() == "1" ? true : false;
                 }
 
 
-                if (userSettings.current.values["zalratra"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["zalratra"].ToString() == "1")
                 {
                     send_zalratra.IsChecked = productTable.Rows[0]["send_zalratra"].ToString() == "1" ? true : false;
                 }
 
 
-                if (userSettings.current.values["trendyolgo"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["trendyolgo"].ToString() == "1")
                 {
                     send_trendyolgo.IsChecked = productTable.Rows[0]["send_trendyolgo"].ToString() == "1" ? true : false;
                 }
@@ -614,12 +614,12 @@ namespace ixvivia
                     }
                 }
 
-                if (userSettings.current.values["beymen"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["beymen"].ToString() == "1")
                 {
                     send_beymen.IsChecked = productTable.Rows[0]["send_beymen"].ToString() == "1" ? true : false;
                 }
 
-                if (userSettings.current.values["idefix"].ToString() == "1")
+                if (SettingsStorage.SettingsDatabase.Settings["idefix"].ToString() == "1")
                 {
                     send_idefix.IsChecked = productTable.Rows[0]["send_idefix"].ToString() == "1" ? true : false;
                 }

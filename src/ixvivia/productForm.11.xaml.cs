@@ -8,7 +8,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, System.Windows.Markup.IStyleConnector
+  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
   {
     private void PuWFOXQnlYT()
     {

@@ -12,7 +12,7 @@ using System.Windows.Media;
 
 namespace ixvivia
 {
-    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
     {
         private void sZSFlqa9XN1(bool updateIfExists)
         {

@@ -4,26 +4,26 @@ using System.Windows.Markup;
 namespace ixvivia
 {
 
-    public partial class productForm : System.Windows.Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+    public partial class productForm : System.Windows.Window, INotifyPropertyChanged, IComponentConnector
     {
         bool CheckEcommerceCategory(string data)
         {
             // Returns false only when a save must be stopped because a required category is empty;
             // every other path, including an unmatched integration setting, falls through to true.
             // The whole check is skipped when either of these two settings holds its listed value.
-            if (!(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481617958)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077)) &&
-                !(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478656380)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768260348)))
+            if (!(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481617958)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077)) &&
+                !(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478656380)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768260348)))
             {
                 // Each branch below pairs one integration setting value with a non-empty stored
                 // JSON setting; only the first branch whose pair matches is checked, so the order
                 // of these else-if arms decides which rule applies when settings overlap.
-                if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458952291)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035524847)
-                    && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609970454)].ToString() != "")
+                if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458952291)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1035524847)
+                    && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609970454)].ToString() != "")
                 {
                     // Parse throws on text that is not a JSON array, so a malformed stored value
                     // surfaces as an exception from the save rather than a false result.
                     Newtonsoft.Json.Linq.JArray items =
-                        Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229212650)].ToString());
+                        Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1229212650)].ToString());
                     // Only this branch guards against an empty array; the later branches index [0]
                     // directly and would throw on "[]".
                     if (items.Count > 0)
@@ -65,13 +65,13 @@ namespace ixvivia
                         }
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39631118)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644888641)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39631118)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644888641)].ToString() != "")
                 {
                     // Unlike the first branch, an empty array here makes [0] throw instead of
                     // skipping the check.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290303574)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1290303574)]
                             .ToString())[0];
 
                     // Same rule as above: both category sources must be empty and both item
@@ -94,12 +94,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291575838)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194235591)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44125638)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291575838)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194235591)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44125638)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2061258422)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2061258422)]
                             .ToString())[0];
 
                     if (eticaret_category.Text == "" &&
@@ -120,12 +120,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619077709)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022364674)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159473391)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619077709)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022364674)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159473391)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763847991)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763847991)]
                             .ToString())[0];
 
                     // Same conditions as the other branches, with the item property tested before
@@ -149,12 +149,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354611219)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206062929)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340047145)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354611219)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206062929)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340047145)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713503837)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713503837)]
                             .ToString())[0];
 
                     if (eticaret_category.Text == "" &&
@@ -173,12 +173,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002373820)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105386652)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013914005)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002373820)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105386652)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013914005)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480535040)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480535040)]
                             .ToString())[0];
 
                     if (eticaret_category.Text == "" &&
@@ -199,16 +199,16 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492629473)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589529393)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106318462)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492629473)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589529393)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106318462)].ToString() != "")
                 {
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728006937)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99577752)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699823706)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728006937)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99577752)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699823706)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620449491)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620449491)]
                             .ToString())[0];
 
                     // Item properties are read before the category emptiness test, so a missing
@@ -231,12 +231,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64833999)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799069162)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64833999)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799069162)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115158616)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115158616)]
                             .ToString())[0];
 
                     // This integration requires four item properties to match, not two, before the
@@ -263,13 +263,13 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939265410)].ToString() ==
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939265410)].ToString() ==
                          e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872338772)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702111414)].ToString() != "")
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702111414)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124000196)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124000196)]
                             .ToString())[0];
 
                     // This integration tests only one item property alongside the empty category.
@@ -289,13 +289,13 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646158442)].ToString() ==
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646158442)].ToString() ==
                          e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1435639)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388254663)].ToString() != "")
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388254663)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620449433)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620449433)]
                             .ToString())[0];
 
                     // Item property is read first; a missing property throws before the category
@@ -318,12 +318,12 @@ namespace ixvivia
                         return false;
                     }
                 }
-                else if (AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142024520)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725070850)
-                         && AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206080963)].ToString() != "")
+                else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142024520)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725070850)
+                         && SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206080963)].ToString() != "")
                 {
                     // Indexes [0] without a count check; an empty stored array throws.
                     Newtonsoft.Json.Linq.JObject item =
-                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(AppConfig.Values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732695044)]
+                        (Newtonsoft.Json.Linq.JObject)Newtonsoft.Json.Linq.JArray.Parse(SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1732695044)]
                             .ToString())[0];
 
                     // Same two-property rule as most branches; both must match for the empty

@@ -6,7 +6,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-	public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector
 	{
 		private bool IsAnyOptionChecked()
 		{

@@ -1,5 +1,5 @@
 namespace ixvivia {
-    public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector {
         private void AttributeTab7_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab7 == null) {
                 LoadAttributeTab7(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));

@@ -15,7 +15,7 @@ namespace ixvivia
   /// <summary>
   /// productForm.xaml etkileşim mantığı
   /// </summary>
-  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector {
+  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector {
     /// <summary>
     /// Adds one option value built from the current spec combo selections, then saves its quantity
     /// and one spec row per combo. Checks run in order: permission, saved product, complete
@@ -358,19 +358,6 @@ namespace ixvivia
     private void gg_category_TextChanged(object a, TextChangedEventArgs c) {
     }
 
-    private void n11_category_TextChanged(object a, TextChangedEventArgs c) {
-      // The attribute and name lookups run only when the n11 tab is selected and the text is
-      // exactly 7 characters long. This keeps a lookup from firing on every keystroke while a
-      // category id is still being typed or pasted.
-      if (!tab_n11.IsSelected || n11_category.Text.Length != 7)
-        return;
-      n11CatAttributes_refresh(genel.longConvert(n11_category.Text));
-      DataTable table = ProductRepository.getN11Category(genel.longConvert(n11_category.Text));
-      if (table.Rows.Count <= 0)
-        return;
-      n11_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403614117)].ToString();
-    }
-
     private void hb_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_hb.IsSelected)
         return;
@@ -387,16 +374,6 @@ namespace ixvivia
       if (!tab_op1001.IsSelected)
         return;
       op1001CatAttributes_refresh(genel.longConvert(op1001_category.Text));
-    }
-
-    private void trendyol_category_TextChanged(object a, TextChangedEventArgs c) {
-      if (!tab_trendyol.IsSelected)
-        return;
-      trendyolCatAttributes_refresh(genel.longConvert(trendyol_category.Text));
-      DataTable table = ProductRepository.getTrendyolCategory(trendyol_category.Text);
-      if (table.Rows.Count <= 0)
-        return;
-      trendyol_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403614117)].ToString();
     }
 
     private void eptt_category_TextChanged(object a, TextChangedEventArgs c) {

@@ -364,10 +364,6 @@ namespace ixvivia
             }
         }
 
-        private void trendyol_category_TextChanged(object sender, TextChangedEventArgs e)
-        {
-        }
-
         private void ideasoft_category_TextChanged(object sender, TextChangedEventArgs e)
         {
         }

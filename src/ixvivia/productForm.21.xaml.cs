@@ -9,7 +9,7 @@ using System.ComponentModel;
 
 namespace ixvivia
 {
-    public partial class productForm  : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+    public partial class productForm  : Window, INotifyPropertyChanged, IComponentConnector
     {
         private void LoadModanisaAttributes (long categoryId) {
 			try

@@ -1,5 +1,5 @@
 namespace ixvivia {
-    public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector {
         private void AddBrandButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             // The brand form opens without blocking. Brand combos re-read the table each time
             // their drop-down opens, so a brand added here shows up there on the next open.

@@ -11,7 +11,7 @@ namespace ixvivia
     /// <summary>
     /// Interaction logic for productForm.xaml
     /// </summary>
-    public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector
     {
         /// <summary>
         /// Clears this product's stored category values, then writes one value per entered control.

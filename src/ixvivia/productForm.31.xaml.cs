@@ -178,7 +178,7 @@ namespace ixvivia
             if (optionId > 0)
             {
                 using (IEnumerator<JToken> enumerator = response[
-                           e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868205458)].GetEnumerator()
+                           e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868205458)].Children().GetEnumerator()
                       )
                 {
                     while (enumerator.MoveNext())

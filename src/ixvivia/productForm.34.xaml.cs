@@ -7,7 +7,7 @@ using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia
 {
-  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+  public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
   {
     /// <summary>
     /// For each row in magaza_urunleri, picks one channel-specific send by comparing the row's

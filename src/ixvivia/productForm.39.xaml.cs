@@ -601,11 +601,6 @@ namespace ixvivia
 
         }
 
-        private void amazon_node_id_TextChanged(object sender, TextChangedEventArgs e)
-        {
-
-        }
-
         private void n11_price_max_TextChanged(object sender, TextChangedEventArgs e)
         {
 

@@ -7,7 +7,7 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-	public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+	public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
 	{
 		/// <summary>
 		/// Chooses the first branch whose row value matches, so at most one marketplace block runs

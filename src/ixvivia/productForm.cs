@@ -1,5 +1,4 @@
 using genel = ixvivia.genel;
-using variantSlicer = ixvivia.productFormVariantSlicer;
 using System.Web;
 using System.Web.Script.Serialization;
 

@@ -3,7 +3,7 @@ namespace ixvivia
     /// <summary>
     /// Interaction logic for productForm.xaml
     /// </summary>
-    public partial class productForm : System.Windows.Window, global::System.ComponentModel.INotifyPropertyChanged, global::System.Windows.Markup.IComponentConnector, global::System.Windows.Markup.IStyleConnector
+    public partial class productForm : System.Windows.Window, global::System.ComponentModel.INotifyPropertyChanged, global::System.Windows.Markup.IComponentConnector
     {
         public long id;
         public string status;

@@ -14,7 +14,7 @@ using System.Windows.Controls;
 namespace ixvivia
 {
     /// productForm.xaml etkileşim mantığı
-    public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class productForm : Window, INotifyPropertyChanged, System.Windows.Markup.IComponentConnector
     {
 
 		/// <summary>

@@ -14,11 +14,6 @@ namespace ixvivia
     /// </summary>
     public partial class productList : Window
     {
-        private void Window_Unloaded(object a, RoutedEventArgs c)
-        {
-            GC.Collect();
-        }
-
         /// <summary>
         /// Every selected row is sent to every enabled marketplace service, one service after
         /// another. A failure or a zero result on one service does not stop the calls to the
@@ -193,10 +188,6 @@ namespace ixvivia
 
         }
 
-        private void dataGrid1_TargetUpdated(object a, DataTransferEventArgs c)
-        {
-
-        }
         private void update_product_Checked(object sender, RoutedEventArgs e)
         {
             // The grid becomes editable, but the key and category columns below are set back to

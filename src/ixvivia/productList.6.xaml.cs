@@ -9,18 +9,12 @@ using System.Runtime.Caching;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using static ixvivia.MarketPlaceClassification;
 
 namespace ixvivia
 {
     public partial class productList : Window
     {
         #region MAIN
-        public productList()
-        {
-            InitializeComponent();
-        }
-
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             initStart();
@@ -534,10 +528,6 @@ namespace ixvivia
         #endregion SAYFALAMA_ALANI
 
         #region EMPTY EVENTS
-
-        private void update_product_Checked(object sender, RoutedEventArgs e) { }
-
-        private void update_product_Unchecked(object sender, RoutedEventArgs e) { }
 
         private void button4_Click(object sender, RoutedEventArgs e) { }
 

@@ -1,5 +1,5 @@
 using e5maRXEyYc1fIZdgEjFZ;
-using ixvivia.PrVjLBOPJUjPViBdZLc;
+using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
 using HtmlAgilityPack;
 using Microsoft.Web.WebView2.Wpf;
@@ -210,9 +210,6 @@ namespace ixvivia {
             } else if (c.Key == System.Windows.Input.Key.F5) {
                 quNFZPCSZtr();
             } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.N) { hEoFZBjIlgZ(a, null); } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.Y) { hEoFZBjIlgZ(a, null); }
-        }
-
-        private void dataGrid1_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs e) {
         }
 
         /// <summary>

@@ -539,10 +539,5 @@ namespace ixvivia
                 addNewPacket(sender, null);
             }
         }
-
-        private void dataGrid1_SelectionChanged(object sender, SelectionChangedEventArgs e)
-        {
-
-        }
     }
 }

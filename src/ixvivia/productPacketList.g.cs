@@ -6,7 +6,7 @@ namespace ixvivia {
     /// <summary>
     /// productPacketList
     /// </summary>
-    public partial class productPacketList : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class productPacketList : System.Windows.Window {
 
         private System.Windows.Data.CollectionView GetColumnList() {
             System.Collections.ObjectModel.ObservableCollection<ColumnVisibility> columns = new System.Collections.ObjectModel.ObservableCollection<ColumnVisibility>();
@@ -87,22 +87,6 @@ namespace ixvivia {
 
         private void dataGrid1_ColumnReordered(object sender, System.Windows.Controls.DataGridColumnEventArgs e) {
             WjyjewvYTCO(true);
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent() {
-            if (cANjacUM6NR) {
-                return;
-            }
-            cANjacUM6NR = true;
-            System.Uri resourceLocater = new System.Uri("/ixvivia;V1.0.0.0;component/xaml/productpacketlist.xaml", System.UriKind.Relative);
-            
-            #line 1 "..\..\..\..\..\xaml\productpacketlist.xaml"
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-            
-            #line default
-            #line hidden
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -113,7 +113,7 @@ public partial class productForm : Window, INotifyPropertyChanged
             // The extra category fill runs only when the setting matches and both category parts
             // exist; a category with no comma never reaches it. Both parts are trimmed here,
             // unlike the category selection above.
-            if (AppConfig.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683361012)].ToString() ==
+            if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683361012)].ToString() ==
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002396672) &&
                 array.Count() > 1) amazon_only(array[0].Trim(), array[1].Trim());
 
@@ -211,7 +211,7 @@ public partial class productForm : Window, INotifyPropertyChanged
             }
 
             // Runs only when the setting matches and the category has a subcategory part.
-            if (AppConfig.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209547786)].ToString() ==
+            if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209547786)].ToString() ==
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733409916) && array.Count() > 1)
                 amazoneu_only(array[0].Trim(), array[1].Trim());
 

@@ -22,7 +22,7 @@ using Zen.Barcode;
 
 namespace ixvivia
 {
-    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector, IStyleConnector
+    public partial class productForm : Window, INotifyPropertyChanged, IComponentConnector
     {
         private void vodafonemallCategorySelect_Click(object a, RoutedEventArgs c)
         {

@@ -5,7 +5,6 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Media;
 using Newtonsoft.Json.Linq;
-using static ixvivia.Master;
 using Newtonsoft.Json;
 
 namespace ixvivia

@@ -14,6 +14,12 @@ namespace r5tB92F0P75ZXEvrfQMS
     public abstract class gJCCjtF0SXrbJAaDXSbW
     {
         /// <summary>
+        /// The kind of database the server runs. Derived classes compare it with a name to pick
+        /// one of two variants of a query; empty until something sets it.
+        /// </summary>
+        public static string ivfF0REuIho = "";
+
+        /// <summary>
         /// Runs a query and returns its rows.
         /// </summary>
         public static DataTable DukF0k0rj1e(string sql, Hashtable parameters)
