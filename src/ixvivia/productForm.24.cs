@@ -19,6 +19,12 @@ namespace ixvivia
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
 
+            public productForm FvbEhBDrvi1;
+
+            public DataRow P8dEhk2Aoat;
+
+            public bool GRLEh3SAtWj;
+
             /// <summary>
             /// Raises a warning dialog for each check that fails and clears GRLEh3SAtWj; only if it
             /// is still true afterwards is the entry added to FvbEhBDrvi1.pC2F1TtKhv8. Every check

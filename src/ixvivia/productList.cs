@@ -45,7 +45,7 @@ namespace ixvivia {
         private void CreatePacket_Click(object a, RoutedEventArgs c) {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45876426))) {
                 System.Collections.Generic.List<long> product_ids = new System.Collections.Generic.List<long>();
-                foreach (System.Data.DataRowView rowView in dataGrid1.SelectedItems) { product_ids.Add(genel.longConvert(rowView[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854166)].ToString())); }
+                foreach (System.Data.DataRowView rowView in dataGrid1.SelectedItems) { product_ids.Add(genel.longConvert(rowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923854166)].ToString())); }
                 PacketFormProductSelect packetform = new PacketFormProductSelect(product_ids);
                 packetform.ShowDialog();
                 string valuestr = "";
@@ -128,7 +128,7 @@ namespace ixvivia {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733077112))) {
                 System.Collections.Generic.List<long> secilenUrunler = new System.Collections.Generic.List<long>();
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
-                    secilenUrunler.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString()));
+                    secilenUrunler.Add(genel.longConvert(SelectItem[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString()));
                 }
                 if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555640)))) {
                     new updateFarmazonMiad(secilenUrunler).Show();
@@ -185,7 +185,7 @@ namespace ixvivia {
 
                 System.Collections.Generic.List<long> secilenUrunler = new System.Collections.Generic.List<long>();
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
-                    secilenUrunler.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438906)].ToString()));
+                    secilenUrunler.Add(genel.longConvert(SelectItem[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282438906)].ToString()));
                 }
                 // An empty selection stops here before anything is sent.
                 if (secilenUrunler.Count == 0) { System.Windows.MessageBox.Show((L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146340176))); return; }
@@ -236,7 +236,7 @@ namespace ixvivia {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381765918))) {
                 System.Collections.Generic.List<long> secilenUrunler = new System.Collections.Generic.List<long>();
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
-                    secilenUrunler.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString()));
+                    secilenUrunler.Add(genel.longConvert(SelectItem[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString()));
                 }
 
                 if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555960)))) {
@@ -256,7 +256,7 @@ namespace ixvivia {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701405798))) {
                 if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355425283), "", System.Windows.MessageBoxButton.YesNo)) {
                     for (int i = 0; i < dataGrid1.SelectedItems.Count; i++) {
-                        amRfXaOSEbqOdVCyXdE.qHZ1ry0IPJ(((System.Data.DataRowView)dataGrid1.SelectedItems[i])[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377458)].ToString());
+                        amRfXaOSEbqOdVCyXdE.qHZ1ry0IPJ(((System.Data.DataRowView)dataGrid1.SelectedItems[i])[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377458)].ToString());
                     }
 
                 }
@@ -278,7 +278,7 @@ namespace ixvivia {
             // AsistanGetId and closes the window. Multi-row selections never close it.
             if (rjGFiH4fP8O == 1 && AsistanPostId == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26132575)) {
                 DataRowView currentRowView = (DataRowView)dataGrid1.SelectedItem;
-                AsistanGetId = currentRowView[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)].ToString();
+                AsistanGetId = currentRowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459305383)].ToString();
                 this.Close();
             }
         }
@@ -301,7 +301,7 @@ namespace ixvivia {
             if (users.getUserPerm(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090241150))) {
                 System.Collections.Generic.List<long> Ids = new System.Collections.Generic.List<long>();
                 foreach (System.Data.DataRowView SelectItem in dataGrid1.SelectedItems) {
-                    Ids.Add(genel.longConvert(SelectItem[(object)L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307336211)].ToString()));
+                    Ids.Add(genel.longConvert(SelectItem[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307336211)].ToString()));
                 }
                 if (genel.PencereAcilabilirMi(System.Type.GetTypeFromHandle(itbdbuEmK1HutQHXhZpv.Psyq7NEm5vT4DqWD2xmG.MgjETSIVKpm(33555937)))) {
                     new updateCountryOfOrigin(Ids).Show();

@@ -20,6 +20,14 @@ namespace ixvivia
     public partial class productPacketList : Window
     {
         /// <summary>
+        /// The packet row selected in the grid, or null when no row is selected.
+        /// </summary>
+        private DataRowView selectedProductPacketRow
+        {
+            get { return dataGrid1.SelectedItem as DataRowView; }
+        }
+
+        /// <summary>
         /// Saves the edited packet row in the grid. VAT-inclusive prices are turned into net
         /// prices, and stock and prices are written according to the integration's stock_type and
         /// integration_type_id. The edited row is then compared with the stored row. Only when

@@ -183,7 +183,7 @@ namespace ixvivia.UI
             }
             catch (Exception ex)
             {
-                log_.add(dbCon: 0, rows_: "", pid: "", url: "Supplier yükleme: " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Supplier yükleme: " + ex.ToString());
             }
         }
 
@@ -197,7 +197,7 @@ namespace ixvivia.UI
             }
             catch (Exception ex)
             {
-                log_.add(dbCon: 0, rows_: "", pid: "", url: "Supplier yükleme: " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "Supplier yükleme: " + ex.ToString());
             }
         }
 
