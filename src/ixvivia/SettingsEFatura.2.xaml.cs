@@ -40,12 +40,12 @@ namespace ixvivia
             uh9F7k7GfuZ = n11fatura.KdvIstisna();
             Q5BF73raXXy = n11fatura.getUrunAdiList();
             rBIF7XwCPfe = n11fatura.getUrunNotList();
-            zafF7633jC0 = sH3CDFMBJPsERMd3H5f.ShiftOptions.UiXMkeK4on();
+            zafF7633jC0 = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetMonths();
             a73F71CU7kq = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.oiZLygPIOI();
             W7bF7ZvLy9h = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.ACxLrio0LL();
             WwWF7iPuk7d = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.tNaLmFU9R8();
             N1yF7dT5FNS = foriba.getUrunAdiList();
-            ngWF7NjLBy3 = sH3CDFMBJPsERMd3H5f.ShiftOptions.xdXM36LNhd();
+            ngWF7NjLBy3 = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetShifts();
             lZ6F7tdmNRd = aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.z3EMqQsAag();
             yFHF7eVUiTR = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.Sf6Mlgpo2V();
             CpyF7vrvNN0 = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.r6rMOranGV();

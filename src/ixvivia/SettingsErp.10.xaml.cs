@@ -1,4 +1,4 @@
-using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
+using static MikroV14.MikroV14Javascript;
 using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
 using System.Collections.Generic;
 using System.Windows;
@@ -115,7 +115,7 @@ if (zirve_enable.IsChecked.Value)
         {
             // A new match starts as a default instance. The user fills it in through the list, and
             // it is persisted only when the list is serialized.
-            wpSFGtv0pye.Add(new mikrov14_cari_supplier_setting());
+            wpSFGtv0pye.Add(new MikroV14.MikroV14Javascript.SupplierAccount());
             mikrov14_supplier_settings_refresh();
         }
 
@@ -126,7 +126,7 @@ if (zirve_enable.IsChecked.Value)
             // Removal happens on the backing list only. Since that list does not notify the
             // ListBox, SelectedItems stays the same during the loop, and the refresh afterwards
             // rebuilds the view.
-            foreach (mikrov14_cari_supplier_setting item in mikrov14_cari_supplier_settings_list.SelectedItems)
+            foreach (MikroV14.MikroV14Javascript.SupplierAccount item in mikrov14_cari_supplier_settings_list.SelectedItems)
             {
                 wpSFGtv0pye.Remove(item);
             }
@@ -147,7 +147,7 @@ if (zirve_enable.IsChecked.Value)
 
             // This replaces the whole supplier list with the stored JSON, and it reads the same
             // key that zirve_supplier_settings_save writes. The key must already exist in the map.
-            wpSFGtv0pye = JsonConvert.DeserializeObject<List<mikrov14_cari_supplier_setting>>(settingsTable["mikrov14_supplier_settings"].ToString());
+            wpSFGtv0pye = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierAccount>>(settingsTable["mikrov14_supplier_settings"].ToString());
             mikrov14_supplier_settings_refresh();
 
         }

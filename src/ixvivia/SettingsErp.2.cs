@@ -88,14 +88,14 @@ namespace ixvivia
         /// This is the third price_setting variant. Its key is unrelated to the other two, so the
         /// three price lists are stored and restored independently.
         /// </summary>
-        private void OVuFfPHbhil() { oBGFGiYqq0H = JsonConvert.DeserializeObject<List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); gJxFVRqa7dw(); }
+        private void OVuFfPHbhil() { oBGFGiYqq0H = JsonConvert.DeserializeObject<List<ParasutIntegration.ParasutModule.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); gJxFVRqa7dw(); }
         /// <summary>
         /// Deserialization replaces the whole list rather than merging into it. Any list the view
         /// held before is dropped once the refresh rebinds.
         /// </summary>
         private void j3wFfBOi5aA() { NU0FG8Do9EC = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); DFKFVxAmgjb(); }
         private void GQjFfknoic8() { WxjFGdm0ED9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); rCeFVhDvYOQ(); }
-        private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.HKgmlZESTGnZijWYLnCr>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
+        private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
         private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
         /// <summary>
         /// Four loaders in a row share the class DdYGCqnFCv0iiQiWJkp.MappingOptions. Each
@@ -133,12 +133,12 @@ namespace ixvivia
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.
         /// </summary>
-        private void NVLFf98kVxO() { gWCFGRFEXgT = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.i27q9AESo7ImnhpWue1t>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); dAEFDOCtqb9(); }
-        private void GpHFfImguJS() { QW9FGxVhmvw = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.P3swg9ESO4mNHnjkhhPE>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); IoeFDliu5Qv(); }
-        private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.bKpobKESXlgZCfRKudiy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
+        private void NVLFf98kVxO() { gWCFGRFEXgT = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierProject>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); dAEFDOCtqb9(); }
+        private void GpHFfImguJS() { QW9FGxVhmvw = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierRegion>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); IoeFDliu5Qv(); }
+        private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
         private void j2AFfGmijmP() { OvyFGo1VYA2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); HvKFDsbrEM6(); }
-        private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.x8qBjrES271HDYCKU5Dn>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
-        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.Y4exFCEPgCwZhlTsT44S>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
+        private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
+        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.Y4exFCEPgCwZhlTsT44S>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
         /// <summary>
         /// An element type missing a property that appears in the JSON does not cause an error by
         /// default, because Json.NET ignores unknown members. Renaming a property on the class
@@ -173,8 +173,8 @@ namespace ixvivia
         /// The two loaders in this namespace are independent. If one fails, the other's field and
         /// view are left unchanged.
         /// </summary>
-        private void rm0FfT8GtTc() { JreFGQW2JFy = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.pRX12TEkbCOsi1Nnqb5g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); WYPFDZEJNq0(); }
-        private void WDxFfQ7UR25() { cs3FGJfYhGP = JsonConvert.DeserializeObject<List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.t2e9gUEkgMErhg25SMh1>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); MnhFDi7YI1l(); }
+        private void rm0FfT8GtTc() { JreFGQW2JFy = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.NebimClassMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); WYPFDZEJNq0(); }
+        private void WDxFfQ7UR25() { cs3FGJfYhGP = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.SupplierCode>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); MnhFDi7YI1l(); }
         /// <summary>
         /// The last two loaders follow the same contract as the rest. Adding a new setting means
         /// adding a field, a key, an element type and a refresh method in the same shape.

@@ -67,7 +67,7 @@ namespace ixvivia {
         /// message and leaves the stored setting unchanged.
         /// </summary>
         void sBsFW2Oneg5(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (hrpi8kxmPP6taZh9XRU.RemoteSession.h1ghjhbeX1()) {
+            if (hrpi8kxmPP6taZh9XRU.RemoteSession.CheckAccess()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370268023));
                 DataTable table = hrpi8kxmPP6taZh9XRU.RemoteSession.GetTable();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952960218);
@@ -170,17 +170,17 @@ namespace ixvivia {
         /// pickers are refreshed.
         /// </summary>
         void TrdFWcdnF2T(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.YGYnvKUo5b()) {
+            if (Mikro.MikroJavascript.IsReady()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346418981));
 
-                DataTable dataTable = usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.dYHna9iGdO();
+                DataTable dataTable = Mikro.MikroJavascript.GetRecords();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1735879410);
 
                 foreach (DataRow dataRow in dataTable.Rows) { Depots = Depots + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1175375652)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472324061) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -532982216)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27121302); }
                 Depots = Depots.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243481980)] = Depots as object;
 
-                DataTable table = usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.HPDn7xaJtp();
+                DataTable table = Mikro.MikroJavascript.GetRecordDetails();
                 string DepotsPriceLists = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800801676);
 
                 foreach (DataRow dataRow in table.Rows) { DepotsPriceLists = DepotsPriceLists + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 602561202)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291543322) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657612190)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042958937); }
@@ -199,7 +199,7 @@ namespace ixvivia {
         /// fetch or an unexpected row value propagates to the caller.
         /// </summary>
         void howFW51g8hj(object _dummy, System.Windows.RoutedEventArgs e) {
-            DataTable tableSiparisTurleri = OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.mvexqj3g59();
+            DataTable tableSiparisTurleri = ParasutIntegration.ParasutModule.GetTable();
             string Siparis_Turleri = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1215068566);
 
             foreach (DataRow tableRow in tableSiparisTurleri.Rows) { Siparis_Turleri += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669226786)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1376112659 + 1490112323 ^ 114007974), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379113498)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81628561)); }
@@ -215,7 +215,7 @@ namespace ixvivia {
         /// </summary>
         void AaKFWKGxCUl(object _dummy, System.Windows.RoutedEventArgs e) {
             try {
-                OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.qKExFCd5Ni();
+                ParasutIntegration.ParasutModule.RunSecondAction();
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923645190));
             } catch (Exception mistake) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382605095));
@@ -232,10 +232,10 @@ namespace ixvivia {
         /// v14 pickers. On a failed connection check only the error message is shown.
         /// </summary>
         void dEAFWlTUcHc(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.Gf3nG7VMje()) {
+            if (MikroV14.MikroV14Javascript.IsReady()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114644864));
 
-                DataTable table = K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.LGunHAQEQ3();
+                DataTable table = MikroV14.MikroV14Javascript.GetRecords();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403739803);
 
                 // Uses the same starting text as the depot string in gTuFWClDkSE.
@@ -243,7 +243,7 @@ namespace ixvivia {
                 Depots = Depots.TrimEnd(';');
                 this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739124689)] = Depots as object;
 
-                DataTable table2 = K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.MFQnLBIIMO();
+                DataTable table2 = MikroV14.MikroV14Javascript.GetRecordDetails();
                 string DepotsPLATFORM = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -106090468);
 
                 foreach (DataRow tableRow in table2.Rows) { DepotsPLATFORM += string.Concat(tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308235214)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002407924), tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477349488)].ToString(), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1699253570)); }
@@ -275,9 +275,9 @@ namespace ixvivia {
         /// been written.
         /// </summary>
         void zCQFWsFcPFJ(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (DdYGCqnFCv0iiQiWJkp.MappingOptions.QmvnOsgBbd()) {
+            if (DdYGCqnFCv0iiQiWJkp.MappingOptions.hasChanges()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770469742));
-                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.hH7nBtcYIy();
+                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244181332);
 
                 foreach (DataRow tableRow in table.Rows) { Depots = Depots + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53616068)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850863163) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53730482)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796908377); }

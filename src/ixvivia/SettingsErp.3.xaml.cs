@@ -216,7 +216,7 @@ namespace ixvivia
             // The stored value is the JSON form of the whole price-rule list;
             // SaveNebimPriceSettings writes it back in the same form, so the two must stay
             // symmetric.
-            nebimPriceSettings = JsonConvert.DeserializeObject<List<NebimPriceSetting>>(AppSettings["nebim_price_settings"].ToString());
+            nebimPriceSettings = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.PriceMapping>>(AppSettings["nebim_price_settings"].ToString());
             RefreshNebimPriceSettings();
         }
         private void SaveNebimPriceSettings()
@@ -238,7 +238,7 @@ namespace ixvivia
         {
             // A blank rule is added with default values and shown at once; it reaches the stored
             // settings only when SaveNebimPriceSettings runs.
-            nebimPriceSettings.Add(new NebimPriceSetting());
+            nebimPriceSettings.Add(new DataHelper.NebimHelper.PriceMapping());
             RefreshNebimPriceSettings();
         }
         private void RemoveNebimPriceSetting_Click(object sender, RoutedEventArgs e)
@@ -247,7 +247,7 @@ namespace ixvivia
             // Items are removed only from the backing list, which sends no notifications, so
             // SelectedItems stays unchanged while it is enumerated; the view is refreshed once
             // after the loop.
-            foreach (NebimPriceSetting item in nebim_price_settings_list.SelectedItems)
+            foreach (DataHelper.NebimHelper.PriceMapping item in nebim_price_settings_list.SelectedItems)
             {
                 nebimPriceSettings.Remove(item);
             }

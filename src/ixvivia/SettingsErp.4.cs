@@ -46,7 +46,7 @@ namespace ixvivia
 
 		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Mikro.MikroJavascript.TaxMapping item in mikrov16_tax_id_settings_list.SelectedItems)
+			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg item in mikrov16_tax_id_settings_list.SelectedItems)
 			{
 				mikroV16TaxIdSettings.Remove(item);
 			}
@@ -55,13 +55,13 @@ namespace ixvivia
 
 		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16TaxIdSettings.Add(new Mikro.MikroJavascript.TaxMapping());
+			mikroV16TaxIdSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg());
 			RefreshMikroV16TaxIdSettingsList();
 		}
 
 		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Mikro.MikroJavascript.ProductQuantityStoreSetting item in mikrov16_product_quantity_store_settings_list.SelectedItems)
+			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS item in mikrov16_product_quantity_store_settings_list.SelectedItems)
 			{
 				mikroV16ProductQuantityStoreSettings.Remove(item);
 			}
@@ -70,13 +70,13 @@ namespace ixvivia
 
 		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductQuantityStoreSettings.Add(new Mikro.MikroJavascript.ProductQuantityStoreSetting());
+			mikroV16ProductQuantityStoreSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS());
 			RefreshMikroV16ProductQuantityStoreSettingsList();
 		}
 
 		private void RemoveUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (UyumsoftIntegration.UyumsoftClient.TaxIdSetting item in uyumsoft_tax_id_settings_list.SelectedItems)
+			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK item in uyumsoft_tax_id_settings_list.SelectedItems)
 			{
 				uyumsoftTaxIdSettings.Remove(item);
 			}
@@ -85,13 +85,13 @@ namespace ixvivia
 
 		private void AddUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoftTaxIdSettings.Add(new UyumsoftIntegration.UyumsoftClient.TaxIdSetting());
+			uyumsoftTaxIdSettings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK());
 			RefreshUyumsoftTaxIdSettingsList();
 		}
 
 		private void RemoveUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (UyumsoftIntegration.UyumsoftClient.DescriptionSetting item in uyumsoft_description_settings_list.SelectedItems)
+			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy item in uyumsoft_description_settings_list.SelectedItems)
 			{
 				uyumsoftDescriptionSettings.Remove(item);
 			}
@@ -100,13 +100,13 @@ namespace ixvivia
 
 		private void AddUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoftDescriptionSettings.Add(new UyumsoftIntegration.UyumsoftClient.DescriptionSetting());
+			uyumsoftDescriptionSettings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy());
 			RefreshUyumsoftDescriptionSettingsList();
 		}
 
 		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Mikro.MikroJavascript.ProductCompatibleSetting item in mikrov16_product_compatibles_settings_list.SelectedItems)
+			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ item in mikrov16_product_compatibles_settings_list.SelectedItems)
 			{
 				mikroV16ProductCompatiblesSettings.Remove(item);
 			}
@@ -115,19 +115,19 @@ namespace ixvivia
 
 		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductCompatiblesSettings.Add(new Mikro.MikroJavascript.ProductCompatibleSetting());
+			mikroV16ProductCompatiblesSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ());
 			RefreshMikroV16ProductCompatiblesSettingsList();
 		}
 
 		private void AddNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			nebimCariSupplierSettings.Add(new NebimIntegration.NebimClient.CariSupplierSetting());
+			nebimCariSupplierSettings.Add(new DataHelper.NebimHelper.SupplierCode());
 			RefreshNebimCariSupplierSettingsList();
 		}
 
 		private void RemoveNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (NebimIntegration.NebimClient.CariSupplierSetting item in nebim_cari_supplier_settings_list.SelectedItems)
+			foreach (DataHelper.NebimHelper.SupplierCode item in nebim_cari_supplier_settings_list.SelectedItems)
 			{
 				nebimCariSupplierSettings.Remove(item);
 			}
@@ -136,13 +136,13 @@ namespace ixvivia
 
 		private void AddNebimOrderSetting_Click(object sender, RoutedEventArgs e)
 		{
-			nebimOrderSettings.Add(new NebimIntegration.NebimClient.OrderSetting());
+			nebimOrderSettings.Add(new DataHelper.NebimHelper.NebimClassMapping());
 			RefreshNebimOrderSettingsList();
 		}
 
 		private void RemoveNebimOrderSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (NebimIntegration.NebimClient.OrderSetting item in nebim_order_settings_list.SelectedItems)
+			foreach (DataHelper.NebimHelper.NebimClassMapping item in nebim_order_settings_list.SelectedItems)
 			{
 				nebimOrderSettings.Remove(item);
 			}
@@ -151,13 +151,13 @@ namespace ixvivia
 
 		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			byteCariSupplierSettings.Add(new ByteIntegration.ByteClient.CariSupplierSetting());
+			byteCariSupplierSettings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting());
 			RefreshByteCariSupplierSettingsList();
 		}
 
 		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (ByteIntegration.ByteClient.CariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
+			foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
 			{
 				byteCariSupplierSettings.Remove(item);
 			}
@@ -415,7 +415,7 @@ namespace ixvivia
 			{
 				try
 				{
-					ZirveIntegration.ZirveClient.RunSetup();
+					oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.RunSetup();
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952989958));
 				}
 				catch (Exception ex)
@@ -427,7 +427,7 @@ namespace ixvivia
 
 		private void TestZirveConnection_Click(object sender, RoutedEventArgs e)
 		{
-			if (ZirveIntegration.ZirveClient.TestConnection())
+			if (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.TestConnection())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117085191));
 			}
@@ -451,7 +451,7 @@ namespace ixvivia
 			{
 				// Adding a blank row and refreshing the list happen inside one try block. If
 				// either step throws, the screen stays as it is.
-				zirvePriceSupplierSettings.Add(new ZirveIntegration.ZirveClient.PriceSupplierSetting());
+				zirvePriceSupplierSettings.Add(new oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc());
 				RefreshZirvePriceSupplierSettingsList();
 			}
 			catch (Exception)
@@ -465,7 +465,7 @@ namespace ixvivia
 			{
 				// Removes every selected price supplier row, then refreshes the list once. Any
 				// exception leaves the list without a refresh.
-				foreach (ZirveIntegration.ZirveClient.PriceSupplierSetting item in zirve_price_supplier_settings_list.SelectedItems)
+				foreach (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc item in zirve_price_supplier_settings_list.SelectedItems)
 				{
 					zirvePriceSupplierSettings.Remove(item);
 				}
@@ -480,7 +480,7 @@ namespace ixvivia
 		{
 			try
 			{
-				zirveMarketPlaceSendSupplierSettings.Add(new ZirveIntegration.ZirveClient.MarketPlaceSendSupplierSetting());
+				zirveMarketPlaceSendSupplierSettings.Add(new oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru());
 				RefreshZirveMarketPlaceSendSupplierSettingsList();
 			}
 			catch (Exception)
@@ -492,7 +492,7 @@ namespace ixvivia
 		{
 			try
 			{
-				foreach (ZirveIntegration.ZirveClient.MarketPlaceSendSupplierSetting item in zirve_market_place_send_supplier_settings_list.SelectedItems)
+				foreach (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru item in zirve_market_place_send_supplier_settings_list.SelectedItems)
 				{
 					zirveMarketPlaceSendSupplierSettings.Remove(item);
 				}
@@ -505,7 +505,7 @@ namespace ixvivia
 
 		private void ZirveDepo_DropDownOpened(object sender, EventArgs e)
 		{
-			DataTable dataTable = ZirveIntegration.ZirveClient.GetDepots();
+			DataTable dataTable = oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.GetDepots();
 			// The display and value paths are set before items are added, so each ComboBoxItemEx
 			// shows its name and exposes its code as the value.
 			zirve_depo.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309963744);
@@ -529,9 +529,9 @@ namespace ixvivia
 				// The depot list comes from Sentez and is shown through its default collection
 				// view. Any failure while loading is only written to the log, so the screen still
 				// opens with an empty or partial list.
-				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(SentezIntegration.SentezClient.GetDepots());
+				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.GetDepots());
 				sentez_product_depo_selection.ItemsSource = collectionView;
-				foreach (SentezIntegration.SentezClient.Depot item in sentez_product_depo_selection.Items)
+				foreach (R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.Depot item in sentez_product_depo_selection.Items)
 				{
 					// The saved setting is a comma-separated list of depot codes, for example
 					// "01,05". Comparison is exact, so codes must match character for character

@@ -5,7 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Threading;
 using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using static Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM;
-using MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D;
+using static IntegrationSettings.NebimV3Helper;
 using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
@@ -26,7 +26,7 @@ namespace ixvivia
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(566984714 ^ 567005702)))] = logogo_company.SelectedValue.ToString();
 				// Each query converts the selected value with genel.longConvert on its own; all
 				// five must receive the same key.
-				DataTable dataTable = DdYGCqnFCv0iiQiWJkp.MappingOptions.r0mnlU4OGq(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable = DdYGCqnFCv0iiQiWJkp.MappingOptions.getPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(-355606773 ^ -353684085)));
 				// Each row adds two column values, with a separator between them and a closing
 				// separator after them. An empty table leaves the text at its starting value.
@@ -41,7 +41,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(194244701 ^ 193313249)))] = text;
-				DataTable dataTable2 = DdYGCqnFCv0iiQiWJkp.MappingOptions.AAbnYCWTRp(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable2 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getOptionPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(-1700983967 >> 4 ^ -108053962)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -52,7 +52,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-383541636 ^ -382348188)))] = text;
-				DataTable dataTable3 = DdYGCqnFCv0iiQiWJkp.MappingOptions.Wq5nsqVsMx(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable3 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSpecialCodeMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1290234427 ^ 1291625491)));
 				foreach (DataRow dataRow3 in dataTable3.Rows)
 				{
@@ -63,7 +63,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1177036046 ^ 1178496974)))] = text;
-				DataTable dataTable4 = DdYGCqnFCv0iiQiWJkp.MappingOptions.oKOngx2yaa(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable4 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getAccountCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1789391138 ^ 1790721802)));
 				foreach (DataRow dataRow4 in dataTable4.Rows)
 				{
@@ -81,7 +81,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1619374047 + 1367943099) ^ -250266424)))] = text;
-				DataTable dataTable5 = DdYGCqnFCv0iiQiWJkp.MappingOptions.AHQnS7rWp7(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable5 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getOrderCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(~-600617197 ^ 601325252)));
 				foreach (DataRow dataRow5 in dataTable5.Rows)
 				{
@@ -121,7 +121,7 @@ namespace ixvivia
 		private void NebimLoad_Click(object a, RoutedEventArgs c)
 		{
 			// The result is written to settingsTable even when the table is empty.
-			DataTable dataTable = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.D2uRp1ByJ9();
+			DataTable dataTable = DataHelper.NebimHelper.GetClassMappings();
 			string text = y4qEyDjTuTl(674939908 ^ 179359887 ^ 581762719);
 			foreach (DataRow dataRow in dataTable.Rows)
 			{
@@ -139,7 +139,7 @@ namespace ixvivia
 				';'
 			});
 			settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-1847785865 ^ -1849016795)))] = text;
-			DataTable dataTable2 = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.FMeRCKuD2m();
+			DataTable dataTable2 = DataHelper.NebimHelper.GetSupplierCodes();
 			string text2 = y4qEyDjTuTl(Convert.ToInt32(unchecked(1789391138 ^ 1786846114)));
 			// With no rows, text2 keeps its starting value and the 15-slot scan is skipped.
 			bool flag = dataTable2.Rows.Count > 0;
@@ -166,7 +166,7 @@ namespace ixvivia
 				';'
 			});
 			settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1609985964 ^ 1608603610)))] = text2;
-			DataTable dataTable3 = dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.E6mRbDTGU0();
+			DataTable dataTable3 = DataHelper.NebimHelper.GetPriceMappings();
 			string text3 = y4qEyDjTuTl(Convert.ToInt32(unchecked(1291551628 ^ 1289580350)));
 			foreach (DataRow dataRow2 in dataTable3.Rows)
 			{
@@ -256,7 +256,7 @@ namespace ixvivia
 			if (flag)
 			{
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(~-2080826038 ^ 2081436361)))] = vegawin_company.SelectedValue.ToString();
-				DataTable dataTable = rvkrHlxi62gQEsmEnAu.IntegrationOptions.R3OxuWsZOD(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetDetails(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1239844418 >> 2 ^ 308235140)));
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -267,7 +267,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1035527797 ^ 1034827423)))] = text;
-				DataTable dataTable2 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.FOwxIWouDh(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable2 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetMappings(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1890571309 ^ 1129397733) ^ -869794782)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -278,7 +278,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(715866891 ^ 717066875)))] = text;
-				DataTable dataTable3 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.Mcnx9OFmPh(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable3 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetRecords(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				// This string is built differently from the others. One fixed entry is added
 				// before the rows and two after them, so it is never empty even when the table has
 				// no rows.
@@ -311,7 +311,7 @@ namespace ixvivia
 		/// </summary>
 		private void LogoConnectionTest_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = DdYGCqnFCv0iiQiWJkp.MappingOptions.owZnkcifVQ();
+			bool flag = DdYGCqnFCv0iiQiWJkp.MappingOptions.isEnabled();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(176118743 - -647248413) ^ 825587806))));
@@ -344,11 +344,11 @@ namespace ixvivia
 		/// </summary>
 		private void EtaConnect_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.WpK4i6b1LY();
+			bool flag = EtaIntegration.EtaSettings.GetRemoteStatus();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(923817986 ^ 926331258))));
-				DataTable dataTable = UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.nri4dTEUIb();
+				DataTable dataTable = EtaIntegration.EtaSettings.GetRemoteTable();
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(~-655669231 ^ 655325638)));
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -369,7 +369,7 @@ namespace ixvivia
 
 		private void ServiceButton_Click(object a, RoutedEventArgs c)
 		{
-			hrpi8kxmPP6taZh9XRU.RemoteSession.rdwh2g1q6k();
+			hrpi8kxmPP6taZh9XRU.RemoteSession.RunStepE();
 		}
 
 		/// <summary>
@@ -500,7 +500,7 @@ namespace ixvivia
 		/// </summary>
 		private void NebimV3PriceAdd_Click(object a, RoutedEventArgs c)
 		{
-			E92FHi3CtY0.Add(new xVPoa5EXFcQUloE2Zbh5());
+			E92FHi3CtY0.Add(new IntegrationSettings.NebimV3Helper.PriceMapping());
 			P6eFD9ski7C();
 		}
 
@@ -509,7 +509,7 @@ namespace ixvivia
 		/// </summary>
 		private void NebimV3PriceRemove_Click(object a, RoutedEventArgs c)
 		{
-			foreach (xVPoa5EXFcQUloE2Zbh5 value in nebimv3_price_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.PriceMapping value in nebimv3_price_settings_list.SelectedItems)
 			{
 				E92FHi3CtY0.Remove(value);
 			}

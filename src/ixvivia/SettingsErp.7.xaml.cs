@@ -61,7 +61,7 @@ namespace ixvivia
             // number; the price list below is loaded either way.
             if(genel.intConvert(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
             {
-                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.MIbnPAOu41();
+                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getPaymentSettings();
                 string depolar = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469835103);
                 // Each row adds two columns around a separator and closes with a trailing
                 // separator, which is trimmed after the loop.
@@ -304,13 +304,13 @@ namespace ixvivia
 
         private void NebimOrderSupplierAdd_Click(object a, RoutedEventArgs c)
         {
-            HRfFGcZDIMp.Add(new MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.mqprDPEkGe3L5u1PYn5Z());
+            HRfFGcZDIMp.Add(new IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z());
             OlCFV6ospUf();
         }
 
         private void NebimOrderSupplierRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.mqprDPEkGe3L5u1PYn5Z item in nebimv3_order_supplier_settings_list.SelectedItems)
+            foreach (IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z item in nebimv3_order_supplier_settings_list.SelectedItems)
             {
                 HRfFGcZDIMp.Remove(item);
             }
@@ -319,13 +319,13 @@ namespace ixvivia
 
         private void NebimOrderCariSupplierAdd_Click(object a, RoutedEventArgs c)
         {
-            ELUFGlsLs0O.Add(new MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.c2beQGEXBdteRuU6SvJh());
+            ELUFGlsLs0O.Add(new IntegrationSettings.NebimV3Helper.SupplierAccountSettings());
             hbeFV1L4roQ();
         }
 
         private void NebimOrderCariSupplierRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.c2beQGEXBdteRuU6SvJh item in nebimv3_order_cari_supplier_settings_list.SelectedItems)
+            foreach (IntegrationSettings.NebimV3Helper.SupplierAccountSettings item in nebimv3_order_cari_supplier_settings_list.SelectedItems)
             {
                 ELUFGlsLs0O.Remove(item);
             }
@@ -334,13 +334,13 @@ namespace ixvivia
 
         private void NebimUyumlulukAdd_Click(object a, RoutedEventArgs c)
         {
-            UsRFGOX6qOJ.Add(new MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.rktIlOE3T11h43nLlh8i());
+            UsRFGOX6qOJ.Add(new IntegrationSettings.NebimV3Helper.CompatibilityMapping());
             qJBFVNyuo5y();
         }
 
         private void NebimUyumlulukRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.rktIlOE3T11h43nLlh8i item in nebimv3_uyumluluk_settings_list.SelectedItems)
+            foreach (IntegrationSettings.NebimV3Helper.CompatibilityMapping item in nebimv3_uyumluluk_settings_list.SelectedItems)
             {
                 UsRFGOX6qOJ.Remove(item);
             }
@@ -349,7 +349,7 @@ namespace ixvivia
 
         private void NebimAction_Click(object a, RoutedEventArgs c)
         {
-            MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.TbaRB4AsNB();
+            IntegrationSettings.NebimV3Helper.FinalizeRemote();
         }
     }
 }

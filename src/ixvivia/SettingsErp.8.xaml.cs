@@ -1,6 +1,6 @@
 using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using MgFd9gRKGiDulCfA7KA;
-using MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D;
+using static IntegrationSettings.NebimV3Helper;
 using R0axdDxbv742lBB58Hw;
 using BVXKZennFMGcdWyX69o;
 using B1MnxVxHDhN6AxTqoPF;
@@ -100,7 +100,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670526276)] = priceEntries;
 				this.netsim_price_list();
-				DataTable dataTable2 = NetsimIntegration.z31RayajpF();
+				DataTable dataTable2 = NetsimIntegration.LoadTableOne();
 				string depotEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -108053962);
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -112,7 +112,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 115312990)] = depotEntries;
 				this.netsim_depo_list();
-				DataTable dataTable3 = NetsimIntegration.z31RayajpF();
+				DataTable dataTable3 = NetsimIntegration.LoadTableOne();
 				string warehouseEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53615640);
 				foreach (DataRow dataRow3 in dataTable3.Rows)
 				{
@@ -128,7 +128,7 @@ namespace ixvivia
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081559665)] = warehouseEntries;
 				this.fpiF7W2aqFd();
 				this.garF79ZpnXi();
-				DataTable dataTable4 = NetsimIntegration.AHfRVDmT3s();
+				DataTable dataTable4 = NetsimIntegration.LoadTableTwo();
 				string fourthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405648671);
 				foreach (DataRow dataRow4 in dataTable4.Rows)
 				{
@@ -140,7 +140,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450132811)] = fourthEntries;
 				this.fU7F7IfZIif();
-				DataTable dataTable5 = NetsimIntegration.zoVR79TLlR();
+				DataTable dataTable5 = NetsimIntegration.LoadTableThree();
 				string fifthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 932988879);
 				foreach (DataRow dataRow5 in dataTable5.Rows)
 				{
@@ -152,7 +152,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101341691)] = fifthEntries;
 				this.AIcF7wpu5ev();
-				DataTable dataTable6 = NetsimIntegration.T0ORfoNJHx();
+				DataTable dataTable6 = NetsimIntegration.LoadTableFour();
 				string sixthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53729382);
 				foreach (DataRow dataRow6 in dataTable6.Rows)
 				{
@@ -164,7 +164,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822567482)] = sixthEntries;
 				this.ErAF7GJCHKu();
-				DataTable dataTable7 = NetsimIntegration.N5nRDAcrOh();
+				DataTable dataTable7 = NetsimIntegration.LoadTableFive();
 				string personnelEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115918472);
 				foreach (DataRow dataRow7 in dataTable7.Rows)
 				{
@@ -176,7 +176,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763803913)] = personnelEntries;
 				this.netsim_personel_list();
-				DataTable dataTable8 = NetsimIntegration.xniRWhwd1Y();
+				DataTable dataTable8 = NetsimIntegration.LoadTableSix();
 				string userEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244181332);
 				foreach (DataRow dataRow8 in dataTable8.Rows)
 				{
@@ -235,7 +235,7 @@ namespace ixvivia
 			{
 				try
 				{
-					usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.rWZnf7aJIr();
+					Mikro.MikroJavascript.Refresh();
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699387218));
 				}
 				catch (Exception ex)
@@ -258,7 +258,7 @@ namespace ixvivia
 		/// </summary>
 		private void Wg7F9C2xX9p(object sender, RoutedEventArgs e)
 		{
-			this.PVIFG52ag8w.Add(new OGqdWBR5wuq8GUsen6D.eAfmSnE38k8vNKGrypkQ());
+			this.PVIFG52ag8w.Add(new IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ());
 			this.aMqFViV7Khh();
 		}
 
@@ -268,7 +268,7 @@ namespace ixvivia
 		/// </summary>
 		private void xPuF9c06XQE(object sender, RoutedEventArgs e)
 		{
-			foreach (OGqdWBR5wuq8GUsen6D.eAfmSnE38k8vNKGrypkQ item in this.nebimv3_order_payment_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ item in this.nebimv3_order_payment_settings_list.SelectedItems)
 			{
 				this.PVIFG52ag8w.Remove(item);
 			}
@@ -277,13 +277,13 @@ namespace ixvivia
 
 		private void AtEF95GIh9p(object sender, RoutedEventArgs e)
 		{
-			this.AmiFGKNrhjL.Add(new OGqdWBR5wuq8GUsen6D.Aes8NZE3DD2vX1KEsPxQ());
+			this.AmiFGKNrhjL.Add(new IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ());
 			this.iASFVdp49ZP();
 		}
 
 		private void t5bF9KGq0WS(object sender, RoutedEventArgs e)
 		{
-			foreach (OGqdWBR5wuq8GUsen6D.Aes8NZE3DD2vX1KEsPxQ item in this.nebimv3_order_payment_type_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ item in this.nebimv3_order_payment_type_settings_list.SelectedItems)
 			{
 				this.AmiFGKNrhjL.Remove(item);
 			}
@@ -292,13 +292,13 @@ namespace ixvivia
 
 		private void IvVF9Od1tLJ(object sender, RoutedEventArgs e)
 		{
-			this.iDxFGY7UVnn.Add(new OGqdWBR5wuq8GUsen6D.mm70NEEXaCP5eRcwxlHn());
+			this.iDxFGY7UVnn.Add(new IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn());
 			this.VFpFVtx6YIZ();
 		}
 
 		private void u4JF9l78yQ0(object sender, RoutedEventArgs e)
 		{
-			foreach (OGqdWBR5wuq8GUsen6D.mm70NEEXaCP5eRcwxlHn item in this.nebimv3_order_mode_supplier_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn item in this.nebimv3_order_mode_supplier_settings_list.SelectedItems)
 			{
 				this.iDxFGY7UVnn.Remove(item);
 			}

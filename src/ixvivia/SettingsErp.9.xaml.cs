@@ -6,10 +6,10 @@ using dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
 using static fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
 using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using static BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;
-using K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ;
+using static MikroV14.MikroV14Javascript;
 using static x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL;
 using static R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210;
-using usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH;
+using static Mikro.MikroJavascript;
 
 namespace ixvivia
 {
@@ -283,14 +283,14 @@ namespace ixvivia
         {
             // Qualified price_setting from the Parasut namespace. It is distinct from the DIA and
             // Webticari types of the same short name.
-            oBGFGiYqq0H.Add(new OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting());
+            oBGFGiYqq0H.Add(new ParasutIntegration.ParasutModule.price_setting());
             gJxFVRqa7dw();
         }
 
         private void RemoveParasutPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             // Must use the same qualified type as the Add handler, for the same reason as above.
-            foreach (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting item in parasut_price_settings_list.SelectedItems)
+            foreach (ParasutIntegration.ParasutModule.price_setting item in parasut_price_settings_list.SelectedItems)
             {
                 oBGFGiYqq0H.Remove(item);
             }
@@ -339,13 +339,13 @@ namespace ixvivia
 
         private void AddMikroV14PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            KCCFGNL0JSB.Add(new HKgmlZESTGnZijWYLnCr());
+            KCCFGNL0JSB.Add(new MikroV14.MikroV14Javascript.PriceMapping());
             ylyFVo207eN();
         }
 
         private void RemoveMikroV14PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (HKgmlZESTGnZijWYLnCr item in mikrov14_price_settings_list.SelectedItems)
+            foreach (MikroV14.MikroV14Javascript.PriceMapping item in mikrov14_price_settings_list.SelectedItems)
             {
                 KCCFGNL0JSB.Remove(item);
             }
@@ -718,13 +718,13 @@ namespace ixvivia
 
         private void AddMikroV14OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            gWCFGRFEXgT.Add(new i27q9AESo7ImnhpWue1t());
+            gWCFGRFEXgT.Add(new MikroV14.MikroV14Javascript.SupplierProject());
             dAEFDOCtqb9();
         }
 
         private void RemoveMikroV14OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (i27q9AESo7ImnhpWue1t item in mikrov14_siparis_supplier_settings_list.SelectedItems)
+            foreach (MikroV14.MikroV14Javascript.SupplierProject item in mikrov14_siparis_supplier_settings_list.SelectedItems)
             {
                 gWCFGRFEXgT.Remove(item);
             }
@@ -759,13 +759,13 @@ namespace ixvivia
         /// </summary>
         private void AddMikroCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            QW9FGxVhmvw.Add(new P3swg9ESO4mNHnjkhhPE());
+            QW9FGxVhmvw.Add(new Mikro.MikroJavascript.SupplierRegion());
             IoeFDliu5Qv();
         }
 
         private void RemoveMikroCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (P3swg9ESO4mNHnjkhhPE item in mikro_cari_settings_list.SelectedItems)
+            foreach (Mikro.MikroJavascript.SupplierRegion item in mikro_cari_settings_list.SelectedItems)
             {
                 QW9FGxVhmvw.Remove(item);
             }
@@ -777,13 +777,13 @@ namespace ixvivia
         /// </summary>
         private void AddMikroCariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            wGsFGhiyDWN.Add(new bKpobKESXlgZCfRKudiy());
+            wGsFGhiyDWN.Add(new Mikro.MikroJavascript.SupplierAccount());
             qkuFDYLnFXG();
         }
 
         private void RemoveMikroCariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (bKpobKESXlgZCfRKudiy item in mikro_cari_muh_settings_list.SelectedItems)
+            foreach (Mikro.MikroJavascript.SupplierAccount item in mikro_cari_muh_settings_list.SelectedItems)
             {
                 wGsFGhiyDWN.Remove(item);
             }
@@ -807,13 +807,13 @@ namespace ixvivia
 
         private void AddMikroPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            X0rFH1gQlVj.Add(new Xh6c0WESWU7cooltBUpF());
+            X0rFH1gQlVj.Add(new Mikro.MikroJavascript.PriceMapping());
             mbtFDwbFFG3();
         }
 
         private void RemoveMikroPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Xh6c0WESWU7cooltBUpF item in mikro_price_settings_list.SelectedItems)
+            foreach (Mikro.MikroJavascript.PriceMapping item in mikro_price_settings_list.SelectedItems)
             {
                 X0rFH1gQlVj.Remove(item);
             }
@@ -825,7 +825,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveMikroV15TaxIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (x8qBjrES271HDYCKU5Dn item in mikrov15_tax_id_settings_list.SelectedItems)
+            foreach (Mikro.MikroJavascript.TaxMapping item in mikrov15_tax_id_settings_list.SelectedItems)
             {
                 rhiFGAxaZd1.Remove(item);
             }

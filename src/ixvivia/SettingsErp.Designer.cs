@@ -47,13 +47,13 @@ namespace ixvivia
 
         void byte_price_add_Click(object sender, RoutedEventArgs e)
         {
-            byte_price_settings.Add(new ByteModel.price_setting());
+            byte_price_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting());
             RefreshBytePriceList();
         }
 
         void byte_price_remove_Click(object sender, RoutedEventArgs e)
         {
-            foreach (ByteModel.price_setting item in byte_price_settings_list.SelectedItems)
+            foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting item in byte_price_settings_list.SelectedItems)
             {
                 byte_price_settings.Remove(item);
             }

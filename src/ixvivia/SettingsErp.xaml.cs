@@ -32,17 +32,17 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> settingsList10;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.mqprDPEkGe3L5u1PYn5Z> settingsList11;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z> settingsList11;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.eAfmSnE38k8vNKGrypkQ> settingsList12;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ> settingsList12;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.Aes8NZE3DD2vX1KEsPxQ> settingsList13;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ> settingsList13;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.rktIlOE3T11h43nLlh8i> settingsList14;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.CompatibilityMapping> settingsList14;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.c2beQGEXBdteRuU6SvJh> settingsList15;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierAccountSettings> settingsList15;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.mm70NEEXaCP5eRcwxlHn> settingsList16;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn> settingsList16;
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
@@ -66,13 +66,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> settingsList21;
 
-        private System.Collections.Generic.List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.price_setting> parasutPriceSettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasutPriceSettings;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T> settingsList22;
 
-        private System.Collections.Generic.List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.HKgmlZESTGnZijWYLnCr> settingsList23;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> settingsList23;
 
-        private System.Collections.Generic.List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.hX6opuEPc1JZaV8USHgH> settingsList24;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.hX6opuEPc1JZaV8USHgH> settingsList24;
 
         private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> settingsList25;
 
@@ -110,17 +110,17 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8> settingsList42;
 
-        private System.Collections.Generic.List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.i27q9AESo7ImnhpWue1t> settingsList43;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> settingsList43;
 
-        private System.Collections.Generic.List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.P3swg9ESO4mNHnjkhhPE> settingsList44;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierRegion> settingsList44;
 
-        private System.Collections.Generic.List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.bKpobKESXlgZCfRKudiy> settingsList45;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierAccount> settingsList45;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN> settingsList46;
 
-        private System.Collections.Generic.List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.x8qBjrES271HDYCKU5Dn> settingsList47;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> settingsList47;
 
-        private System.Collections.Generic.List<K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.Y4exFCEPgCwZhlTsT44S> settingsList48;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.Y4exFCEPgCwZhlTsT44S> settingsList48;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg> settingsList49;
 
@@ -132,21 +132,21 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ> settingsList53;
 
-        private System.Collections.Generic.List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.pRX12TEkbCOsi1Nnqb5g> settingsList54;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.NebimClassMapping> settingsList54;
 
-        private System.Collections.Generic.List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.t2e9gUEkgMErhg25SMh1> settingsList55;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.SupplierCode> settingsList55;
 
-        private System.Collections.Generic.List<dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.LJig68Ekt5o51piSoQ0f> settingsList56;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.PriceMapping> settingsList56;
 
         private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj> settingsList57;
 
         private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig> settingsList58;
 
-        private System.Collections.Generic.List<UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.dJPExOEljnhoHDVMfxcW> settingsList59;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierCodeMapping> settingsList59;
 
-        private System.Collections.Generic.List<UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.DckQaHElewgurgSroyxJ> settingsList60;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.StorePriceMapping> settingsList60;
 
-        private System.Collections.Generic.List<UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.sTw8L3ElSpuhvxtqihNq> settingsList61;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierFieldMapping> settingsList61;
 
         private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite> settingsList62;
 
@@ -156,9 +156,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings> settingsList65;
 
-        private System.Collections.Generic.List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.siparis_supplier_setting> parasutSiparisSupplierSettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.siparis_supplier_setting> parasutSiparisSupplierSettings;
 
-        private System.Collections.Generic.List<OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.cari_category_setting> parasutCariCategorySettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.cari_category_setting> parasutCariCategorySettings;
 
         private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc> settingsList66;
 
@@ -186,11 +186,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> settingsList78;
 
-        private System.Collections.Generic.List<usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.Xh6c0WESWU7cooltBUpF> settingsList79;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> settingsList79;
 
         private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping> settingsList80;
 
-        private System.Collections.Generic.List<MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.xVPoa5EXFcQUloE2Zbh5> settingsList81;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PriceMapping> settingsList81;
 
         /// <summary>
         /// This is kept next to the typed lists. Nothing in this file says how it relates to them,

@@ -66,7 +66,7 @@ namespace ixvivia
       {
         if (string.IsNullOrEmpty(code))
           return;
-        if (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.getAccsesToken(code) != "")
+        if (ParasutIntegration.ParasutModule.getAccsesToken(code) != "")
           MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 341803507));
         else
           MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (768738189 - -1415449823) ^ -2111094364));

@@ -536,7 +536,7 @@ namespace ixvivia
                 // This makes one call per selected order, not a single batch.
                 foreach (object selectedItem in dataGrid1.SelectedItems)
                 {
-                    MappingOptions.WCGnKvud9w(genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)].ToString()));
+                    MappingOptions.isEnabledFor(genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870384540)].ToString()));
                 }
             }
         }

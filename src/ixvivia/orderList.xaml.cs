@@ -384,7 +384,7 @@ public partial class orderList : Window {
             dataGrid1_nirvanaeticaret_kargo_send_information.Visibility = Visibility.Visible;
         }
 
-        if (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.enable) {
+        if (ParasutIntegration.ParasutModule.enable) {
             dataGrid1_parasut_formalize_invoice.Visibility = Visibility.Visible;
         }
 
