@@ -1234,11 +1234,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1540843379))
                 {
-                    // Calls ixvivia.bamilo.dvdEj4xDncZ once per id. An exception stops the ids
+                    // Calls ixvivia.bamilo.Send once per id. An exception stops the ids
                     // that follow.
                     foreach (long item in c)
                     {
-                        ixvivia.bamilo.dvdEj4xDncZ(item);
+                        ixvivia.bamilo.Send(item);
                     }
                 }
                 else if (a == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620246171))

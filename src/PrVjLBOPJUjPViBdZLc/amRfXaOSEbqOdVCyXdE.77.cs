@@ -177,7 +177,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.enable && df4LW5Tg1c["force_phone_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["phone"].ToString()).Count > 0)
+                else if (IntegrationSettings.NebimV3Helper.enable && df4LW5Tg1c["force_phone_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["phone"].ToString()).Count > 0)
                 {
                     string phoneList = df4LW5Tg1c["phone"].ToString();
                     if (phoneList != "")

@@ -1,5 +1,4 @@
 using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
-using MgFd9gRKGiDulCfA7KA;
 using static IntegrationSettings.NebimV3Helper;
 using R0axdDxbv742lBB58Hw;
 using BVXKZennFMGcdWyX69o;

@@ -96,6 +96,27 @@ namespace ixvivia {
         }
 
         /// <summary>
+        /// Writes the image at source to target in the source's format, with the shop's watermark
+        /// text (the "watermark" setting SettingsEticaret saves) drawn in its bottom right corner.
+        /// </summary>
+        public static void watermark(string source, string target)
+        {
+            string text = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["watermark"] == null ? "" : PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["watermark"].ToString();
+            Bitmap image;
+            ImageFormat format;
+            using (Image img = Image.FromFile(source)) { image = new Bitmap(img); format = img.RawFormat; }
+            using (Graphics graphics = Graphics.FromImage(image))
+            using (System.Drawing.Font font = new System.Drawing.Font(System.Drawing.FontFamily.GenericSansSerif, Math.Max(8, image.Height / 20), System.Drawing.GraphicsUnit.Pixel))
+            using (SolidBrush brush = new SolidBrush(System.Drawing.Color.FromArgb(128, 255, 255, 255)))
+            {
+                SizeF size = graphics.MeasureString(text, font);
+                graphics.DrawString(text, font, brush, image.Width - size.Width, image.Height - size.Height);
+            }
+            image.Save(target, format);
+            image.Dispose();
+        }
+
+        /// <summary>
         /// Builds the Uri a first time so that an invalid string throws before any parser is
         /// touched. It then clears bit 0x1000000 in the flags of the shared parser for each of the
         /// two schemes and builds the Uri again under the changed flags. These parsers are

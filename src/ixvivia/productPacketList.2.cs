@@ -44,19 +44,19 @@ namespace ixvivia
         {
             if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.login())
             {
-                hrpi8kxmPP6taZh9XRU.RemoteSession.emGxQEBWdf();
+                hrpi8kxmPP6taZh9XRU.RemoteSession.RunStepA();
             }
             if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable)
             {
                 Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.PW74W6jn8T();
             }
-            if (usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.enable)
+            if (Mikro.MikroJavascript.enable)
             {
-                usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.CvanekNXSd();
+                Mikro.MikroJavascript.RunTransfer();
             }
-            if (K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.enable)
+            if (MikroV14.MikroV14Javascript.enable)
             {
-                K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.EBBnwsbEp4();
+                MikroV14.MikroV14Javascript.RunTransfer();
             }
             if (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.enable)
             {
@@ -70,29 +70,29 @@ namespace ixvivia
             {
                 Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.A3URh47ci2();
             }
-            if (dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.enable)
+            if (DataHelper.NebimHelper.enable)
             {
-                dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.E28R2624hF();
+                DataHelper.NebimHelper.Refresh();
             }
-            if (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.enable)
+            if (IntegrationSettings.NebimV3Helper.enable)
             {
-                MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.q7qRYYiOx0();
+                IntegrationSettings.NebimV3Helper.InitializeRemote();
             }
             if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable)
             {
                 rvkrHlxi62gQEsmEnAu.IntegrationOptions.Refresh();
             }
-            if (UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.enable)
+            if (EtaIntegration.EtaSettings.enable)
             {
-                UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.xPU4ZObSQx();
+                EtaIntegration.EtaSettings.RunRemoteCommand();
             }
             if (Y2lbpDEjy21sUylm8Gdv.TaskModule.enable)
             {
                 Y2lbpDEjy21sUylm8Gdv.TaskModule.Run();
             }
-            if (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.enable)
+            if (IntegrationSettings.NebimV3Helper.enable)
             {
-                MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.q7qRYYiOx0();
+                IntegrationSettings.NebimV3Helper.InitializeRemote();
             }
             if (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.enable)
             {
@@ -102,9 +102,9 @@ namespace ixvivia
             {
                 JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.refresh();
             }
-            if (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.enable)
+            if (ParasutIntegration.ParasutModule.enable)
             {
-                OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.PhdRJdJxG1();
+                ParasutIntegration.ParasutModule.RunFirstAction();
             }
             if (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.enable)
             {

@@ -72,11 +72,11 @@ namespace ixvivia
                 { sonuc++; }
                 if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.enable && dm9MlWRjBEjSwwa9l0J.utNVpFRqcEZaexZLb9J.BueREsuj41(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (DataHelper.NebimHelper.enable && DataHelper.NebimHelper.GetStoreValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.enable && usZofon6QRaZXNZDc5w.oo5kdPnXqukLaCvuUGH.DyYntIdGmU(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (Mikro.MikroJavascript.enable && Mikro.MikroJavascript.QueryByOrderId(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.enable && K4AiSLnuiLfBvVMWnA8.erEvhLnDIOTVviACNHJ.GjBnIqK4LB(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (MikroV14.MikroV14Javascript.enable && MikroV14.MikroV14Javascript.QueryByOrderId(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.enable && BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.axtnmXbRkq(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -84,15 +84,15 @@ namespace ixvivia
                 { sonuc++; }
                 if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable && rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.enable && UMBoBW4lDHNXsq3Llkb.LTPBcs4OThnJbRh1Jv7.EPc41MEqVo(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (EtaIntegration.EtaSettings.enable && EtaIntegration.EtaSettings.GetRemoteCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.enable && OE7wGsRyihmn2AcJ4SX.xwpUZdR0PwJsh8b40Wc.Xc8RzOccw2(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ParasutIntegration.ParasutModule.enable && ParasutIntegration.ParasutModule.GetRemoteValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.enable && lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.sPAFTw24YFr(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.enable && fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.gu64bbXdJI(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.enable && MgFd9gRKGiDulCfA7KA.OGqdWBR5wuq8GUsen6D.DYfRs1RXy9(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (IntegrationSettings.NebimV3Helper.enable && IntegrationSettings.NebimV3Helper.GetRemoteValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.enable && Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.YwbML2g7sO(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
