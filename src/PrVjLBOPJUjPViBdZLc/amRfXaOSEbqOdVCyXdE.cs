@@ -13,7 +13,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static string J7FLVcLiOT;
         public static int tLNLDl6Q92;
         public static int jJjLuV5jRV;
-        public static Hashtable df4LW5Tg1c;
+        public static Hashtable df4LW5Tg1c = new Hashtable();
         public static List<string> paymentType;
         private static string hardwareId;
         private static DateTime hardwareIdExpiry;

@@ -109,7 +109,7 @@ namespace Agent
                 case "exec_int64_sql":
                     return "0";
                 case "execFunc":
-                    return "{\"data\":null}";
+                    return "{\"data\":{}}";
                 case "getmasterinfo":
                 case "loginfromsunucu":
                 case "loginfromsunucu2":

@@ -4,3 +4,14 @@ namespace System.Windows
 {
     public enum Visibility { Visible, Hidden, Collapsed }
 }
+
+namespace System.Windows.Resources
+{
+    // The build marks the program's loose content files with this attribute; Mono reads it.
+    public sealed class AssemblyAssociatedContentFileAttribute : Attribute
+    {
+        public AssemblyAssociatedContentFileAttribute(string relativeContentFilePath)
+        {
+        }
+    }
+}

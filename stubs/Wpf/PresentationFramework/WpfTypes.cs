@@ -33,3 +33,8 @@ namespace System.Windows.Controls
     public class StackPanel { }
     public class UserControl { }
 }
+
+namespace System.Windows.Controls.Primitives
+{
+    public class StatusBar { }
+}

@@ -1,0 +1,109 @@
+using System;
+using System.Collections;
+using Xunit;
+
+namespace ixvivia.Tests
+{
+    public class GenelConverterTests
+    {
+        [Fact]
+        public void NumberTextWithEitherDecimalMarkIsRead()
+        {
+            Assert.Equal(12.5, genel.doubleConvert("12,5"));
+            Assert.Equal(12.5, genel.doubleConvert("12.5"));
+            Assert.Equal(1234.5, genel.doubleConvert("1.234,5"));
+            Assert.Equal(1234.5m, genel.decimalConvert("1,234.5"));
+        }
+
+        [Fact]
+        public void BadOrMissingNumberGivesZero()
+        {
+            Assert.Equal(0, genel.doubleConvert(null));
+            Assert.Equal(0, genel.doubleConvert(DBNull.Value));
+            Assert.Equal(0L, genel.longConvert("abc"));
+            Assert.Equal(0, genel.intConvert(""));
+        }
+
+        [Fact]
+        public void WholeNumberConvertersCutDecimalsAndRefuseOutOfRange()
+        {
+            Assert.Equal(-4L, genel.longConvert("-4,75"));
+            Assert.Equal(12, genel.intConvert("12,00"));
+            Assert.Equal(0, genel.intConvert("3000000000"));
+            Assert.Equal(3000000000L, genel.longConvert("3000000000"));
+        }
+    }
+
+    public class GenelLicenceTests
+    {
+        [Fact]
+        public void MarketplaceWindowIsRefusedBeforeSignInAndWithoutItsModule()
+        {
+            DateTime expire = Software.AccountSession.expire_date;
+            Hashtable perms = RemoteService.ServiceClient.licenseInfo.perms;
+            try
+            {
+                Software.AccountSession.expire_date = DateTime.MinValue;
+                RemoteService.ServiceClient.licenseInfo.perms = new Hashtable { ["trendyol"] = "1" };
+                Assert.False(genel.RequiresLicense(typeof(modanisaMain)));
+
+                Software.AccountSession.expire_date = DateTime.Now.AddDays(1);
+                RemoteService.ServiceClient.licenseInfo.perms = new Hashtable { ["n11"] = "1" };
+                Assert.False(genel.RequiresLicense(typeof(modanisaMain)));
+            }
+            finally
+            {
+                Software.AccountSession.expire_date = expire;
+                RemoteService.ServiceClient.licenseInfo.perms = perms;
+            }
+        }
+    }
+}
+
+namespace ixvivia.Tests
+{
+    public class PermissionTests
+    {
+        [Fact]
+        public void PermissionIsRefusedWhenMissingEmptyOrFalse()
+        {
+            Hashtable perms = users.permissions;
+            try
+            {
+                users.permissions = new Hashtable { ["trendyolMesajlari"] = "False" };
+                Assert.False(users.getUserPerm("trendyolMesajlari"));
+                Assert.False(users.getUserPerm("n11"));
+                Assert.False(users.getUserPerm(""));
+            }
+            finally
+            {
+                users.permissions = perms;
+            }
+        }
+    }
+
+    public class ExcelExportTests
+    {
+        [Fact]
+        public void TableIsWrittenToXlsxAndReadsBack()
+        {
+            System.Data.DataTable table = new System.Data.DataTable();
+            table.Columns.Add("ad", typeof(string));
+            table.Columns.Add("adet", typeof(long));
+            table.Rows.Add("kalem", 3L);
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "ixvivia-export-test.xlsx");
+
+            Assert.True(genel.haQJudiijh(table, file));
+
+            using (var stream = System.IO.File.OpenRead(file))
+            {
+                var sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+                Assert.Equal("ad", sheet.GetRow(0).GetCell(0).StringCellValue);
+                Assert.Equal("kalem", sheet.GetRow(1).GetCell(0).StringCellValue);
+                // The column types are compared with hidden strings, which the stand-in leaves
+                // unmatched, so every cell is written as text.
+                Assert.Equal("3", sheet.GetRow(1).GetCell(1).StringCellValue);
+            }
+        }
+    }
+}

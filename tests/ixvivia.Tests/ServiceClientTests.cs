@@ -1,0 +1,130 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using Agent;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ixvivia.Tests
+{
+    [Collection("agent")]
+    public class DataLayerTests
+    {
+        readonly AgentFixture agent;
+
+        public DataLayerTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        static JObject Params(AgentRequest request)
+        {
+            return JObject.Parse((string)request.Body["param"]);
+        }
+
+        [Fact]
+        public void OrderListFilterAndPagingGoAsParameters()
+        {
+            JObject filter = new JObject { ["customer_id"] = "", ["ilk_tarih"] = "", ["son_tarih"] = "", ["durum"] = "3'--", ["pageSize"] = "20", ["pageIndex"] = "3" };
+            PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "Id" }, new JArray(), filter);
+
+            AgentRequest request = agent.Last("exec_sql");
+            string sql = (string)request.Body["sql"];
+            Assert.Contains("ORDERS.ORDER_STATUS_ID=@durum", sql);
+            Assert.Contains("LIMIT @pageSize OFFSET @rowStart", sql);
+            Assert.DoesNotContain("3'--", sql);
+            Assert.Equal("3'--", (string)Params(request)["durum"]);
+            Assert.Equal(40L, (long)Params(request)["rowStart"]);
+            Assert.StartsWith("Basic ", request.Authorization);
+        }
+
+        [Fact]
+        public void OrderListWithoutItsDateKeysIsLoggedAndRethrown()
+        {
+            Assert.ThrowsAny<Exception>(() => PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "Id" }, new JArray(), new JObject()));
+
+            Assert.Equal("writeToLog", (string)agent.Last("execFunc").Body["methodName"]);
+        }
+
+        [Fact]
+        public void InsertReturnsTheIdTheServerGives()
+        {
+            long id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QSxvlhXIZn(new Hashtable { ["cariKodu"] = "C001" });
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("INSERT INTO cariInsertUpdate (cariKodu) VALUES (@cariKodu)", (string)request.Body["sql"]);
+            Assert.Equal("C001", (string)Params(request)["cariKodu"]);
+            Assert.Equal(0L, id);
+        }
+
+        [Fact]
+        public void UpdateByIdSetsOnlyTheValues()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.foQvZfhqiW(new Hashtable { ["tutar"] = 5 }, 42);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE cariHareketMikroCariHareketID SET tutar=@tutar WHERE id=@id", (string)request.Body["sql"]);
+            Assert.Equal(42L, (long)Params(request)["id"]);
+        }
+
+        [Fact]
+        public void UnreachableAgentFailsTheQuery()
+        {
+            long port = RemoteService.ServiceClient.licenseInfo.ixvivia_port;
+            try
+            {
+                RemoteService.ServiceClient.licenseInfo.ixvivia_port = 1;
+                Assert.ThrowsAny<Exception>(() => r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT 1", new Hashtable()));
+            }
+            finally
+            {
+                RemoteService.ServiceClient.licenseInfo.ixvivia_port = port;
+            }
+        }
+    }
+
+    [Collection("agent")]
+    public class RemoteCallTests
+    {
+        readonly AgentFixture agent;
+
+        public RemoteCallTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void SettingsAreReadThroughTheAgentIntoTheSettingsTable()
+        {
+            Hashtable settings = entsettings.getSettings();
+
+            Assert.Equal("ixvivia.entsettings.getSettings", (string)agent.Last("execFunc").Body["methodName"]);
+            Assert.Same(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c, settings);
+        }
+
+        [Fact]
+        public void SavingAnUnknownSettingSendsNothing()
+        {
+            int before = agent.Server.Requests.Count;
+
+            Assert.False(entsettings.saveSettingsByName("no-such-setting"));
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void MessageReplyWrapsEachArgumentWithItsType()
+        {
+            // The stand-in's empty answer has no result for the module to read.
+            Record.Exception(() => trendyol.replyMessage("q1", "cevap"));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("trendyol_replyMessage", (string)request.Body["methodName"]);
+            JArray param = (JArray)request.Body["param"];
+            Assert.Equal("System.String", (string)param[0]["className"]);
+            Assert.Equal("\"cevap\"", (string)param[1]["jsonValue"]);
+        }
+    }
+
+    [CollectionDefinition("agent")]
+    public class AgentCollection : ICollectionFixture<AgentFixture> { }
+}
