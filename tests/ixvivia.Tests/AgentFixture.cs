@@ -5,6 +5,9 @@ using System.Net.Sockets;
 using Agent;
 using Newtonsoft.Json.Linq;
 
+// The program's static state (settings, the selected account) is shared: tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ixvivia.Tests
 {
     /// <summary>
