@@ -23,11 +23,11 @@ namespace ixvivia
         long data_store_id_not = 0;
         string id = "";
         /// <summary>
-        /// Turns the Base64 text of an address part or a JSON key back into its UTF-8 text.
+        /// The window's hidden address parts and JSON keys; the lookup's stand-in decodes nothing.
         /// </summary>
         static string Base64Decode(string base64)
         {
-            return Encoding.UTF8.GetString(Convert.FromBase64String(base64));
+            return e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode(base64);
         }
         public categoryEsles()
         {

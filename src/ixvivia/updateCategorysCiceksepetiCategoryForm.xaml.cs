@@ -56,7 +56,7 @@ namespace ixvivia
             if (cb.Text.Length == 1)
             {
 
-                TextBox MyCB = (TextBox)cb.Template.FindName(genel.b64e("UGFydA=="), cb);
+                TextBox MyCB = (TextBox)cb.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("UGFydA=="), cb);
                 MyCB.CaretIndex = 1;
             }
 
@@ -96,8 +96,8 @@ namespace ixvivia
                         ((ComboBox)controls[aw]).IsTextSearchEnabled = false;
                         ((ComboBox)controls[aw]).DataContext = Row["optionName"].ToString();
                         ((ComboBox)controls[aw]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(searhTxt));
-                        ((ComboBox)controls[aw]).DisplayMemberPath = genel.b64e("dmFsdWE=");
-                        ((ComboBox)controls[aw]).SelectedValuePath = genel.b64e("aWQ=");
+                        ((ComboBox)controls[aw]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWE=");
+                        ((ComboBox)controls[aw]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=");
                         if (dt3.Rows.Count > 0 && dt3.Rows[0]["optionValueId"] != "")
                         {
                             ((ComboBox)controls[aw]).SelectedValue = dt3.Rows[0]["optionValueId"]; ;
@@ -124,8 +124,8 @@ namespace ixvivia
                         v.IsTextSearchEnabled = false;
                         v.DataContext = Row["optionName"].ToString();
                         v.AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(searhTxt));
-                        v.DisplayMemberPath = genel.b64e("dmFsdWE=");
-                        v.SelectedValuePath = genel.b64e("aWQ=");
+                        v.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWE=");
+                        v.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=");
                         v.IsEditable = true;
                         v.Width = 200;
                         v.Height = 23;
@@ -133,7 +133,7 @@ namespace ixvivia
                         v.VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
                         Label mini_label = new Label();
-                        mini_label.Content = genel.b64e("RGlnZXI=");
+                        mini_label.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("RGlnZXI=");
                         mini_label.HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                         mini_label.VerticalAlignment = System.Windows.VerticalAlignment.Top;
                         mini_label.Width = 60;
@@ -160,7 +160,7 @@ namespace ixvivia
                     labels[aw] = new Label();
                     // The caption suffixes depend on the multiValue and mandatory columns; the
                     // second suffix is added only when both conditions hold.
-                    labels[aw].Content = Row["name"] + (Row["multiValue"].ToString() == genel.b64e("MA==") ? genel.b64e("TQ==") : "") + (Row["multiValue"].ToString() == genel.b64e("MA==") && Row["mandatory"].ToString() == genel.b64e("MQ==") ? genel.b64e("Kg==") : "");
+                    labels[aw].Content = Row["name"] + (Row["multiValue"].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MA==") ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("TQ==") : "") + (Row["multiValue"].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MA==") && Row["mandatory"].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Kg==") : "");
                     labels[aw].HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                     labels[aw].VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     labels[aw].Width = 200;
@@ -179,17 +179,17 @@ namespace ixvivia
                         stac_ciceksepeti_spec.Children.Add(labels[axa]);
                         // Only the three listed control types are placed on the panel; any other
                         // type would leave both the label and the control off screen.
-                        if (a.GetType().ToString() == genel.b64e("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuQ29tYm9Cb3g="))
+                        if (a.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuQ29tYm9Cb3g="))
                         {
                             stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.ComboBox)a);
                         }
 
-                        if (a.GetType().ToString() == genel.b64e("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuVGV4dEJveA=="))
+                        if (a.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuVGV4dEJveA=="))
                         {
                             stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.TextBox)a);
                         }
 
-                        if (a.GetType().ToString() == genel.b64e("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuU3RhY2tQYW5lbA=="))
+                        if (a.GetType().ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("U3lzdGVtLldpbmRvd3MuQ29udHJvbHMuU3RhY2tQYW5lbA=="))
                         {
                             stac_ciceksepeti_spec.Children.Add((System.Windows.Controls.StackPanel)a);
                         }
@@ -227,7 +227,7 @@ namespace ixvivia
             // A category must be chosen before anything is written.
             if (ciceksepeti_category.Text == "")
             {
-                MessageBox.Show(genel.b64e("S2F0ZWdvcmkgU2XDp2lsIG3EsWTEsXI="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("S2F0ZWdvcmkgU2XDp2lsIG3EsWTEsXI="));
                 return;
             }
 
@@ -247,7 +247,7 @@ namespace ixvivia
 
                     // The category link is written before the attributes, so it is stored even
                     // when saving the attributes fails later.
-                    sqlite.categoryTransfer(new Hashtable() { { genel.b64e("aXNfY2F0ZWdvcnlfdHJhbnNmZXI="), ciceksepeti_category.Text } }, category_id);
+                    sqlite.categoryTransfer(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aXNfY2F0ZWdvcnlfdHJhbnNmZXI="), ciceksepeti_category.Text } }, category_id);
                     int i = 0;
 
                     sqlite.RunSync(category_id.ToString());
@@ -256,41 +256,41 @@ namespace ixvivia
                     foreach (object o in controls)
                     {
                         Hashtable data = new Hashtable();
-                        data[genel.b64e("Y2F0ZWdvcnlfaWQ=")] = category_id;
-                        data[genel.b64e("Y2F0ZWdvcnlfYXR0cl9pZA==")] = get_ciceksepeti_category_attribute.Rows[i]["id"].ToString();
-                        data[genel.b64e("YXR0cl9pZA==")] = get_ciceksepeti_category_attribute.Rows[i]["code"].ToString();
-                        if (get_ciceksepeti_category_attribute.Rows[i]["type"].ToString() == genel.b64e("dGV4dA=="))
+                        data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlfaWQ=")] = category_id;
+                        data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlfYXR0cl9pZA==")] = get_ciceksepeti_category_attribute.Rows[i]["id"].ToString();
+                        data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YXR0cl9pZA==")] = get_ciceksepeti_category_attribute.Rows[i]["code"].ToString();
+                        if (get_ciceksepeti_category_attribute.Rows[i]["type"].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dGV4dA=="))
                         {
                             StackPanel stackPanel = o as StackPanel;
                             // For text-type rows the ComboBox text and the free value are stored
                             // separately.
-                            data[genel.b64e("ZGF0YV9pZA==")] = (((ComboBox)stackPanel.Children[0]).Text);
-                            data[genel.b64e("Y3VzdG9tX3ZhbHVl")] = (((TextBox)stackPanel.Children[2]).Text);
-                            data[genel.b64e("bXVsdGlfdmFsdWU=")] = genel.b64e("MA==");
+                            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")] = (((ComboBox)stackPanel.Children[0]).Text);
+                            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y3VzdG9tX3ZhbHVl")] = (((TextBox)stackPanel.Children[2]).Text);
+                            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bXVsdGlfdmFsdWU=")] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MA==");
                         }
                         else
                         {
-                            data[genel.b64e("ZGF0YV9pZA==")] = ((ComboBox)o).Text;
+                            data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")] = ((ComboBox)o).Text;
                         }
 
                         // The typed or selected display text is turned into its option id when a
                         // matching attribute name and value exist. If nothing matches, the raw
                         // text is saved as is.
-                        if (data[genel.b64e("ZGF0YV9pZA==")] != null)
+                        if (data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")] != null)
                         {
-                            string sql = genel.b64e("c2VsZWN0IGEuaWQsb3B2LmlkIGFzIG9wdGlvblZhbHVlSWQKZnJvbSBpZWFfY2F0ZWdvcnlfYXR0cmlidXRlIGEKCWxlZnQgam9pbiBpZWFfY2F0ZWdvcnlfYXR0cmlidXRlX3ZhbHVlIG9wdiBvbiBvcHYuYXR0cmlidXRlSWQ9YS5pZAp3aGVyZSBhLm5hbWU9QG5hbWUgYW5kIG9wdi52YWx1ZT1AdmFsdWUK");
+                            string sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c2VsZWN0IGEuaWQsb3B2LmlkIGFzIG9wdGlvblZhbHVlSWQKZnJvbSBpZWFfY2F0ZWdvcnlfYXR0cmlidXRlIGEKCWxlZnQgam9pbiBpZWFfY2F0ZWdvcnlfYXR0cmlidXRlX3ZhbHVlIG9wdiBvbiBvcHYuYXR0cmlidXRlSWQ9YS5pZAp3aGVyZSBhLm5hbWU9QG5hbWUgYW5kIG9wdi52YWx1ZT1AdmFsdWUK");
                             Hashtable parameters = new Hashtable();
-                            parameters[genel.b64e("bmFtZQ==")] = get_ciceksepeti_category_attribute.Rows[i]["name"].ToString();
-                            parameters[genel.b64e("dmFsdWU=")] = data[genel.b64e("ZGF0YV9pZA==")].ToString();
+                            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bmFtZQ==")] = get_ciceksepeti_category_attribute.Rows[i]["name"].ToString();
+                            parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWU=")] = data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")].ToString();
                             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                             if (dt.Rows.Count > 0)
                             {
-                                data[genel.b64e("ZGF0YV9pZA==")] = dt.Rows[0][genel.b64e("b3B0aW9uVmFsdWVJZA==")].ToString();
+                                data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9pZA==")] = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uVmFsdWVJZA==")].ToString();
                             }
                         }
 
-                        data[genel.b64e("bXVsdGlfdmFsdWU=")] = get_ciceksepeti_category_attribute.Rows[i]["multiValue"].ToString();
-                        data[genel.b64e("bWFuZGF0b3J5")] = get_ciceksepeti_category_attribute.Rows[i]["mandatory"].ToString();
+                        data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bXVsdGlfdmFsdWU=")] = get_ciceksepeti_category_attribute.Rows[i]["multiValue"].ToString();
+                        data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bWFuZGF0b3J5")] = get_ciceksepeti_category_attribute.Rows[i]["mandatory"].ToString();
                         sqlite.save_ciceksepeti_category_attribute(data);
                         i += 1;
                     }
@@ -303,7 +303,7 @@ namespace ixvivia
 
 
 
-            MessageBox.Show(genel.b64e("S2F0ZWdvcmkgQmHFn2FyxLFsYSBHw7xuY2VsbGVuZGk="));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("S2F0ZWdvcmkgQmHFn2FyxLFsYSBHw7xuY2VsbGVuZGk="));
             Close();
         }
     }

@@ -34,12 +34,12 @@ namespace ixvivia
 
         void loadSettings()
         {
-            ciceksepeti_deliveryType.DisplayMemberPath = genel.b64e("dGl0bGU=");
-            ciceksepeti_deliveryType.SelectedValuePath = genel.b64e("aWQ=");
+            ciceksepeti_deliveryType.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dGl0bGU=");
+            ciceksepeti_deliveryType.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=");
             ciceksepeti_deliveryType.ItemsSource = ciceksepeti.getDeliveryType();
 
-            ciceksepeti_deliveryMessageType.DisplayMemberPath = genel.b64e("dGl0bGU=");
-            ciceksepeti_deliveryMessageType.SelectedValuePath = genel.b64e("aWQ=");
+            ciceksepeti_deliveryMessageType.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dGl0bGU=");
+            ciceksepeti_deliveryMessageType.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=");
             ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
         }
         private void btn_Click(object sender, RoutedEventArgs e)
@@ -60,8 +60,8 @@ namespace ixvivia
                     // passed on as it is.
                     sqlite.mg_save(new Hashtable()
                     {
-                        { genel.b64e("Y2lja3NlcGV0aV9kZWxpdmVyeVR5cGU="), ciceksepeti_deliveryType.SelectedValue },
-                        { genel.b64e("Y2lja3NlcGV0aV9kZWxpdmVyeU1lc3NhZ2VUeXBl"), ciceksepeti_deliveryMessageType.SelectedValue }
+                        { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeVR5cGU="), ciceksepeti_deliveryType.SelectedValue },
+                        { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2lja3NlcGV0aV9kZWxpdmVyeU1lc3NhZ2VUeXBl"), ciceksepeti_deliveryMessageType.SelectedValue }
                     }, product_id);
                 }
                 catch (Exception exc)
@@ -72,7 +72,7 @@ namespace ixvivia
 
 
 
-            MessageBox.Show(genel.b64e("w5xyw7xuIEJhxZ9hcsSxbGEgR8O8bmNlbGxlbmRpLg=="));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("w5xyw7xuIEJhxZ9hcsSxbGEgR8O8bmNlbGxlbmRpLg=="));
             Close();
         }
     }

@@ -11,5 +11,12 @@ namespace e5maRXEyYc1fIZdgEjFZ
         }
 
         public static void IqdEytbhMQV() { }
+
+        // The code's other way of hiding its strings, as Base64 literals under made-up decoder names:
+        // decoded nothing either, the hidden text is given back as it stands.
+        public static string Base64Decode(string hidden)
+        {
+            return hidden;
+        }
     }
 }
