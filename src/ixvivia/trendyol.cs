@@ -7,7 +7,7 @@ using System.Data;
 namespace ixvivia
 {
     /// <summary>
-    /// Each method sends one named task to the server through HelpersAdmin.call, with a 400000
+    /// Each method sends one named task to the server through ServiceClient.call, with a 400000
     /// timeout argument. Methods that return a value read the "result" entry of the reply and
     /// deserialize its text with Newtonsoft.Json.
     /// </summary>
@@ -108,7 +108,7 @@ namespace ixvivia
         public static void checkAndUploadCategoryAttributes(JObject category_filters, string category_ids)
         {
             // The reply is discarded, so a server-side failure is noticed only if
-            // HelpersAdmin.call itself throws.
+            // ServiceClient.call itself throws.
             RemoteService.ServiceClient.call("trendyol_checkAndUploadCategoryAttributes", new object[] { category_filters, category_ids }, 400000);
         }
 
@@ -176,7 +176,7 @@ namespace ixvivia
 
         public static void addToLogHistory(DataRow newRow, DataTable res, bool sendHistory, bool sendProblem, bool serverMessage, bool error, bool write, string requestMessage)
         {
-            // The DataRow and DataTable are handed to HelpersAdmin.call unchanged. How they are
+            // The DataRow and DataTable are handed to ServiceClient.call unchanged. How they are
             // turned into data for the request is decided there.
             RemoteService.ServiceClient.call("trendyol_addToLogHistory", new object[] { newRow, res, sendHistory, sendProblem, serverMessage, error, write, requestMessage }, 400000);
         }
