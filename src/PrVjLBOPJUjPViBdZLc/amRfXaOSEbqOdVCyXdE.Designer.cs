@@ -245,7 +245,7 @@ namespace PrVjLBOPJUjPViBdZLc {
                 global::System.Data.DataTable table = new global::System.Data.DataTable();
                 global::System.Collections.Hashtable parameters = new global::System.Collections.Hashtable();
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530990072)] = status_shop_id;
-                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.aucF03b9YhS(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458813399), parameters);
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458813399), parameters);
             }
             catch (global::System.Exception ex) {
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682987682) + ex.ToString(), 0, null);

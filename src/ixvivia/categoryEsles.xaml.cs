@@ -22,13 +22,6 @@ namespace ixvivia
         private DataTable dt_q = new DataTable();
         long data_store_id_not = 0;
         string id = "";
-        /// <summary>
-        /// The window's hidden address parts and JSON keys; the lookup's stand-in decodes nothing.
-        /// </summary>
-        static string Base64Decode(string base64)
-        {
-            return e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode(base64);
-        }
         public categoryEsles()
         {
 
@@ -46,7 +39,7 @@ namespace ixvivia
         {
 
 
-            string url = "https://" + Base64Decode("cHJvZGlndnku") + Base64Decode("bjExLmNvbQ==") + "/napi/query/QUERY_ID?page=1&limit=100";
+            string url = "https://" + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZGlndnku") + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExLmNvbQ==") + "/napi/query/QUERY_ID?page=1&limit=100";
             JArray ja = new JArray();
             ja = n11.sendQuery(new JObject(), url);
 
@@ -57,19 +50,19 @@ namespace ixvivia
             {
 
                 // Newlines are stripped because this value is pasted into the next URL.
-                string cid = item[Base64Decode("Y2Fub251bA==")].ToString().Replace("\n", "");
-                string categoryId = item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
+                string cid = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2Fub251bA==")].ToString().Replace("\n", "");
+                string categoryId = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
 
                 WebClient client = new WebClient() { Encoding = Encoding.UTF8 };
                 client.Headers.Add(HttpRequestHeader.ContentType, "application/json");
-                string url1 = Base64Decode("dHN0IUBodHRwczovL3Byb2RpZ3Z5bjExLmNvbS9jL0A=") + cid + Base64Decode("QCM=");
+                string url1 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHN0IUBodHRwczovL3Byb2RpZ3Z5bjExLmNvbS9jL0A=") + cid + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("QCM=");
                 string response1 = client.DownloadString(url1);
                 // Everything from the first regex match to the save sits inside this try. A page
                 // with no match, a missing row or a failed query only skips that one category, and
                 // the loop moves on to the next.
                 try
                 {
-                    var regex = new Regex(Base64Decode("aHR0cHM6Ly93d3cubjExLmNvbS91cnVuLWR1emVsZW1lL1tePl0rLT0="));
+                    var regex = new Regex(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aHR0cHM6Ly93d3cubjExLmNvbS91cnVuLWR1emVsZW1lL1tePl0rLT0="));
                     // Matches(...)[0] throws when the page has no match. The catch below absorbs
                     // that, so the category is left unchanged.
                     string u = regex.Matches(response1)[0].Groups[1].Value;
@@ -80,7 +73,7 @@ namespace ixvivia
                     DataTable dt = new DataTable();
 
 
-                    mh[Base64Decode("Y2F0ZWdvcnlJZA==")] = t;
+                    mh[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")] = t;
 
                     // The lookup takes the first matching row only. When nothing matches, yvv
                     // stays empty and the length check below skips the save.
@@ -88,26 +81,26 @@ namespace ixvivia
                     string yvv = "";
                     if (dt.Rows.Count > 0)
                     {
-                        yvv = dt.Rows[0][Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                        yvv = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
                     }
                     // Only names longer than 10 characters are written back. Shorter or empty
                     // names leave the existing mapping untouched.
                     if (yvv.Length > 10)
                     {
-                        string query = Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxSyZAQERCU1FMVQ==");
+                        string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxSyZAQERCU1FMVQ==");
                         JArray result = new JArray();
 
                         JObject frm = new JObject();
 
                         Hashtable values = new Hashtable();
 
-                        frm[Base64Decode("Y2F0ZWdvcnlJZA==")] = categoryId;
-                        frm[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t;
-                        frm[Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = yvv;
+                        frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")] = categoryId;
+                        frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t;
+                        frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = yvv;
                         // Success means the first result element's flag, read as text, equals the
                         // decoded literal. Any other response shape either throws into the catch
                         // below or is treated as failure.
-                        if (n11.sendQuery(frm, query)[0][Base64Decode("c3VjY2Vzcw==")].ToString() == Base64Decode("dHJ1ZQ==")) 
+                        if (n11.sendQuery(frm, query)[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c3VjY2Vzcw==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJ1ZQ==")) 
                         { 
                             // A successful automatic save also clears the manual mapping inputs
                             // and the pending id. Any edit the user has typed in those boxes is
@@ -137,7 +130,7 @@ namespace ixvivia
             client.Headers.Add(HttpRequestHeader.ContentType, "application/json");
             string response = client.DownloadString(CategoryLink);
 
-            var regex = new Regex(Base64Decode("aHR0cHM6Ly93d3cubjExLmNvbS91cnVuLWR1emVsZW1lL1tePl0rLT0="));
+            var regex = new Regex(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aHR0cHM6Ly93d3cubjExLmNvbS91cnVuLWR1emVsZW1lL1tePl0rLT0="));
             string x1 = regex.Matches(response)[0].Groups[1].Value;
             return x1;
         }
@@ -151,7 +144,7 @@ namespace ixvivia
         {
 
 
-            string query = Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxS0A7REJTUVclJkAkI0AhPkVCXnEzJkAkI0AjX0A7Q1BPP0M8Tz9DPE8nPl5xOyRAJCNAIw==");
+            string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxS0A7REJTUVclJkAkI0AhPkVCXnEzJkAkI0AjX0A7Q1BPP0M8Tz9DPE8nPl5xOyRAJCNAIw==");
             JArray result = new JArray();
 
             JObject frm = new JObject();
@@ -159,33 +152,33 @@ namespace ixvivia
             DataTable dt = new DataTable();
             Hashtable values = new Hashtable();
 
-            frm[Base64Decode("Y2F0ZWdvcnlJZA==")] = id;
-            frm[Base64Decode("bjExX2NhdGVnb3J5X2lk")] = t_n11id.Text;
-            frm[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")] = n11_category_name.Text;
-            frm[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t_ggid.Text;
-            frm[Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = gg_category_name.Text;
-            frm[Base64Decode("aGJfY2F0ZWdvcnk=")] = hb_category.Text;
-            frm[Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = hb_category_name.Text;
-            frm[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = trendyol_category.Text;
-            frm[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")] = trendyol_category_name.Text;
-            frm[Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = eptt_category.Text;
-            frm[Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")] = eptt_category_name.Text;
-            frm[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = aliexpress_category.Text;
-            frm[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")] = aliexpress_category_name.Text;
-            frm[Base64Decode("bjExcHJvX2NhdGVnb3J5")] = n11pro_category.Text;
-            frm[Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")] = n11pro_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")] = id;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")] = t_n11id.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")] = n11_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t_ggid.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = gg_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")] = hb_category.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = hb_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = trendyol_category.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")] = trendyol_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = eptt_category.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")] = eptt_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = aliexpress_category.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")] = aliexpress_category_name.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")] = n11pro_category.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")] = n11pro_category_name.Text;
             // The save result is kept in ja so the form can be checked after the reload.
             JArray ja = n11.sendQuery(frm, query);
             // The grid reloads before the success check, whether or not the save worked. Because
             // refresh can also clear id on its own saves, the inputs may already be reset by the
             // time the check below runs.
             refresh();
-            if (ja[0][Base64Decode("c3VjY2Vzcw==")].ToString() == Base64Decode("dHJ1ZQ==")) 
+            if (ja[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c3VjY2Vzcw==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJ1ZQ==")) 
             { 
                 // The inputs are cleared only after a confirmed success. On failure they are kept
                 // so the user can retry.
                 id = ""; t_n11id.Text = ""; n11_category_name.Text = ""; t_ggid.Text = ""; gg_category_name.Text = ""; hb_category.Text = ""; hb_category_name.Text = ""; trendyol_category.Text = ""; trendyol_category_name.Text = ""; eptt_category.Text = ""; eptt_category_name.Text = ""; aliexpress_category.Text = ""; aliexpress_category_name.Text = ""; n11pro_category.Text = ""; n11pro_category_name.Text = "";
-                MessageBox.Show(Base64Decode("MCBrYXlkxLFuxLEgYmHFn8Sxec SxbGQgaWxrIGGvdXJ1bnVuIMO8emVyaW5lIHTEsWtsYWTEsW5malTEsW7EsSBrZXNpbm1pxZ90aXI="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MCBrYXlkxLFuxLEgYmHFn8Sxec SxbGQgaWxrIGGvdXJ1bnVuIMO8emVyaW5lIHTEsWtsYWTEsW5malTEsW7EsSBrZXNpbm1pxZ90aXI="));
             }
         }
 
@@ -238,26 +231,26 @@ namespace ixvivia
                 Hashtable upd = new Hashtable();
                 // The store id is parsed with the invariant culture, so a decimal point is read
                 // the same way on every machine locale.
-                upd[Base64Decode("ZGF0YV9zdG9yZV9pZA==")] = genel.doubleConvert(drv[Base64Decode("ZGF0YV9zdG9yZV9pZA==")].ToString(), System.Globalization.CultureInfo.InvariantCulture);
-                upd[Base64Decode("Y2F0ZWdvcnlJZA==")] = drv[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
-                upd[Base64Decode("bjExX2NhdGVnb3J5X2lk")] = drv[Base64Decode("bjExX2NhdGVnb3J5X2lk")].ToString();
-                upd[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")] = drv[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
-                upd[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = drv[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")].ToString();
-                upd[Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = drv[Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                upd[Base64Decode("aGJfY2F0ZWdvcnk=")] = drv[Base64Decode("aGJfY2F0ZWdvcnk=")].ToString();
-                upd[Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = drv[Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                upd[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = drv[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")].ToString();
-                upd[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")] = drv[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                upd[Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = drv[Base64Decode("ZXB0dF9jYXRlZ29yeQ==")].ToString();
-                upd[Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")] = drv[Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
-                upd[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = drv[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")].ToString();
-                upd[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")] = drv[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
-                upd[Base64Decode("bjExcHJvX2NhdGVnb3J5")] = drv[Base64Decode("bjExcHJvX2NhdGVnb3J5")].ToString();
-                upd[Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")] = drv[Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9zdG9yZV9pZA==")] = genel.doubleConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZGF0YV9zdG9yZV9pZA==")].ToString(), System.Globalization.CultureInfo.InvariantCulture);
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")].ToString();
+                upd[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")] = drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
 
                 // The row's own id key chooses which stored record is updated. The category key
                 // travels inside upd as data.
-                Storage.CategoryStore.update(upd, genel.longConvert(drv[Base64Decode("aWQ=")].ToString()));
+                Storage.CategoryStore.update(upd, genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=")].ToString()));
             };
 
             // Execute the action on the UI thread
@@ -300,7 +293,7 @@ namespace ixvivia
             // window. With nothing selected, the window opens with an empty list.
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryShipmentcost uc = new updateCategoryShipmentcost(liste);
             uc.Show();
@@ -310,7 +303,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryCommission uc = new updateCategoryCommission(liste);
             uc.Show();
@@ -322,7 +315,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryN11Category uc = new updateCategoryN11Category(liste);
             uc.Show();
@@ -334,7 +327,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryGgCategory uc = new updateCategoryGgCategory(liste);
             uc.Show();
@@ -344,7 +337,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryEvideaCategory uc = new updateCategoryEvideaCategory(liste);
             uc.Show();
@@ -354,7 +347,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryEpttCategory uc = new updateCategoryEpttCategory(liste);
             uc.Show();
@@ -364,7 +357,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategorySpCategory uc = new updateCategorySpCategory(liste);
             uc.Show();
@@ -374,7 +367,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategorySpStoreCategory uc = new updateCategorySpStoreCategory(liste);
             uc.Show();
@@ -385,7 +378,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryEticaretCategory uc = new updateCategoryEticaretCategory(liste);
             uc.Show();
@@ -396,7 +389,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryN11ProCategory uc = new updateCategoryN11ProCategory(liste);
             uc.Show();
@@ -409,7 +402,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             // The first argument 1 is passed through unchanged to the form.
             updateProductsAmazonCategoryForm uc = new updateProductsAmazonCategoryForm(1, liste);
@@ -420,7 +413,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateProductsZoodmallCategoryForm uc = new updateProductsZoodmallCategoryForm(1, liste);
             uc.Show();
@@ -430,7 +423,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryTrendyolCategory uc = new updateCategoryTrendyolCategory(liste);
             uc.Show();
@@ -440,7 +433,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryAliexpressCategory uc = new updateCategoryAliexpressCategory(liste);
             uc.Show();
@@ -451,7 +444,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             updateCategoryTrendyolCategory uc = new updateCategoryTrendyolCategory(liste);
             uc.Show();
@@ -461,7 +454,7 @@ namespace ixvivia
             List<long> liste = new List<long>();
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
-                liste.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
+                liste.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()));
             }
             update_product_compatibles uc = new update_product_compatibles(liste);
             uc.Show();
@@ -475,18 +468,18 @@ namespace ixvivia
         void list_match_categories(object sender, RoutedEventArgs e)
         {
             DataTable dt = new DataTable();
-            dt.Columns.Add(Base64Decode("Y2F0ZWdvcnlJZA=="));
-            dt.Columns.Add(Base64Decode("bjExX2NhdGVnb3J5X2lk"));
-            dt.Columns.Add(Base64Decode("bjExX2NhdGVnb3J5X25hbWU="));
-            dt.Columns.Add(Base64Decode("Z2dfY2F0ZWdvcnlfaWQ="));
-            dt.Columns.Add(Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ=="));
-            dt.Columns.Add(Base64Decode("aGJfY2F0ZWdvcnk="));
-            dt.Columns.Add(Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ=="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA=="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk"));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ=="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk="));
+            dt.Columns.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ=="));
             foreach (DataRowView item in dgCategory.SelectedItems)
             {
                 // DataRowCollection.Add fills values by position, so the name goes into the second
                 // column, not the column of the same key.
-                dt.Rows.Add(genel.longConvert(item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()), item[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString());
+                dt.Rows.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString()), item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString());
             }
             CategoryListEslesForm ani = new CategoryListEslesForm(dt);
             ani.Show();
@@ -496,7 +489,7 @@ namespace ixvivia
             // Synchronisation runs on the UI thread. The message is shown only after syncAll
             // returns.
             Storage.CategoryStore.syncAll();
-            MessageBox.Show(Base64Decode("U2F0xLFu4oCZbGEgYWzEsW7EsWQgYWt0YXLEsWzEsXI="));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("U2F0xLFu4oCZbGEgYWzEsW7EsWQgYWt0YXLEsWzEsXI="));
         }
         private void reload_list(object sender, RoutedEventArgs e)
         {
@@ -515,11 +508,11 @@ namespace ixvivia
             t_n11id.Text = form.last_category_id;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("bjExX2NhdGVnb3J5X2lk")] = t_n11id.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")] = t_n11id.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("N11_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                n11_category_name.Text = dt.Rows[0][Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
+                n11_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
             }
         }
 
@@ -530,11 +523,11 @@ namespace ixvivia
             t_ggid.Text = form.lastCategory;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t_ggid.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")] = t_ggid.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("GG_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                gg_category_name.Text = dt.Rows[0][Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                gg_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
             }
         }
 
@@ -545,11 +538,11 @@ namespace ixvivia
             hb_category.Text = form.last_category_id;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("aGJfY2F0ZWdvcnk=")] = hb_category.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")] = hb_category.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("HB_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                hb_category_name.Text = dt.Rows[0][Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                hb_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
             }
         }
 
@@ -560,11 +553,11 @@ namespace ixvivia
             trendyol_category.Text = form.last_category_id;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = trendyol_category.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")] = trendyol_category.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("TRENDYOL_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                trendyol_category_name.Text = dt.Rows[0][Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                trendyol_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
             }
         }
 
@@ -575,11 +568,11 @@ namespace ixvivia
             eptt_category.Text = form.last_category_id;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = eptt_category.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")] = eptt_category.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("EPTT_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                eptt_category_name.Text = dt.Rows[0][Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
+                eptt_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
             }
         }
 
@@ -596,11 +589,11 @@ namespace ixvivia
                 aliexpress.loadCategory(genel.longConvert(aliexpress_category.Text));
 
                 Hashtable values = new Hashtable();
-                values[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = aliexpress_category.Text;
+                values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")] = aliexpress_category.Text;
                 DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("ALIEXPRESS_CATEGORY_QUERY", values);
                 if (dt.Rows.Count > 0)
                 {
-                    aliexpress_category_name.Text = dt.Rows[0][Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
+                    aliexpress_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
                 }
             }
         }
@@ -612,11 +605,11 @@ namespace ixvivia
             n11pro_category.Text = form.last_category_id;
 
             Hashtable values = new Hashtable();
-            values[Base64Decode("bjExcHJvX2NhdGVnb3J5")] = n11pro_category.Text;
+            values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")] = n11pro_category.Text;
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("N11PRO_CATEGORY_QUERY", values);
             if (dt.Rows.Count > 0)
             {
-                n11pro_category_name.Text = dt.Rows[0][Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
+                n11pro_category_name.Text = dt.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
             }
         }
 
@@ -631,21 +624,21 @@ namespace ixvivia
             // The items are cast to JObject to match the JArray binding set in refresh.
             foreach (JObject item in dgCategory.SelectedItems)
             {
-                id = item[Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
-                t_n11id.Text = item[Base64Decode("bjExX2NhdGVnb3J5X2lk")].ToString();
-                t_ggid.Text = item[Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")].ToString();
-                hb_category.Text = item[Base64Decode("aGJfY2F0ZWdvcnk=")].ToString();
-                trendyol_category.Text = item[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")].ToString();
-                eptt_category.Text = item[Base64Decode("ZXB0dF9jYXRlZ29yeQ==")].ToString();
-                aliexpress_category.Text = item[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")].ToString();
-                n11pro_category.Text = item[Base64Decode("bjExcHJvX2NhdGVnb3J5")].ToString();
-                n11_category_name.Text = item[Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
-                gg_category_name.Text = item[Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                hb_category_name.Text = item[Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                trendyol_category_name.Text = item[Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
-                eptt_category_name.Text = item[Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
-                aliexpress_category_name.Text = item[Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
-                n11pro_category_name.Text = item[Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
+                id = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")].ToString();
+                t_n11id.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X2lk")].ToString();
+                t_ggid.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfaWQ=")].ToString();
+                hb_category.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")].ToString();
+                trendyol_category.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnk=")].ToString();
+                eptt_category.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeQ==")].ToString();
+                aliexpress_category.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeQ==")].ToString();
+                n11pro_category.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5")].ToString();
+                n11_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExX2NhdGVnb3J5X25hbWU=")].ToString();
+                gg_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Z2dfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                hb_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                trendyol_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJlbmR5b2xfY2F0ZWdvcnlfbmFtZQ==")].ToString();
+                eptt_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZXB0dF9jYXRlZ29yeV9uYW1l")].ToString();
+                aliexpress_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("YWxpZXhwcmVzc19jYXRlZ29yeV9uYW1l")].ToString();
+                n11pro_category_name.Text = item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bjExcHJvX2NhdGVnb3J5X25hbWU=")].ToString();
             }
         }
 
@@ -656,14 +649,14 @@ namespace ixvivia
         /// </summary>
         void save_hb_mapping(object sender, RoutedEventArgs e)
         {
-            string query = Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxSyZAQERCU1FMVQ==");
+            string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("JkAkI0AhZ046OndRQCZfQFJPVzpqTkBAO1FCWkA7cEBAJS9yLTxxSyZAQERCU1FMVQ==");
             JObject frm = new JObject();
 
-            frm[Base64Decode("Y2F0ZWdvcnlJZA==")] = textBox3.Text;
-            frm[Base64Decode("aGJfY2F0ZWdvcnk=")] = textBox1.Text;
-            frm[Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = textBox2.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Y2F0ZWdvcnlJZA==")] = textBox3.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnk=")] = textBox1.Text;
+            frm[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aGJfY2F0ZWdvcnlfbmFtZQ==")] = textBox2.Text;
 
-            if (n11.sendQuery(frm, query)[0][Base64Decode("c3VjY2Vzcw==")].ToString() == Base64Decode("dHJ1ZQ=="))
+            if (n11.sendQuery(frm, query)[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c3VjY2Vzcw==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dHJ1ZQ=="))
             {
                 id = ""; textBox1.Text = ""; textBox2.Text = "";
                 t_n11id.Text = ""; n11_category_name.Text = ""; t_ggid.Text = ""; gg_category_name.Text = ""; hb_category.Text = ""; hb_category_name.Text = ""; trendyol_category.Text = ""; trendyol_category_name.Text = ""; eptt_category.Text = ""; eptt_category_name.Text = ""; aliexpress_category.Text = ""; aliexpress_category_name.Text = ""; n11pro_category.Text = ""; n11pro_category_name.Text = "";

@@ -28,14 +28,6 @@ namespace r5tB92F0P75ZXEvrfQMS
         }
 
         /// <summary>
-        /// Same as DukF0k0rj1e; kept under its own name for the callers that use it.
-        /// </summary>
-        public static DataTable aucF03b9YhS(string sql, Hashtable parameters)
-        {
-            return RemoteService.ServiceClient.ExecSql(sql, parameters);
-        }
-
-        /// <summary>
         /// Runs a statement or stored procedure. The server's answer is not passed on.
         /// </summary>
         public static void Jf3F0XKqBYA(string sql, Hashtable parameters)

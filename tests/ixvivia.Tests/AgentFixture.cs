@@ -3,7 +3,6 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using Agent;
-using Newtonsoft.Json.Linq;
 
 // The program's static state (settings, the selected account) is shared: tests run one at a time.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
