@@ -96,5 +96,13 @@ namespace Notifications
         {
             return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541627195), new object[] { sv }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619085579)].ToString());
         }
+
+        /// <summary>
+        /// Tells the server the order notifications were seen (the main window's order button).
+        /// </summary>
+        static public void clear()
+        {
+            RemoteService.ServiceClient.call("clear", null, 400000);
+        }
     }
 }

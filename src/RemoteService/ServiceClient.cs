@@ -426,5 +426,13 @@ namespace RemoteService
             return Newtonsoft.Json.JsonConvert.DeserializeObject<ixvivia.WebServiceResult>(Execute("loginfromsunucu2", param));
 
         }
+
+        /// <summary>
+        /// The state of the Excel import that importExcel started (ExcelImport polls it).
+        /// </summary>
+        public static ixvivia.WebServiceResult getImportStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<ixvivia.WebServiceResult>(Execute("importExcelStatus", new Newtonsoft.Json.Linq.JObject()));
+        }
     }
 }

@@ -214,7 +214,7 @@ namespace ixvivia {
         }
         private void qMpjnExhyHY(object a, RoutedEventArgs b) {
             // Same flow as the lamoda refresh, but for bamilo.
-            if(bamilo.VowEjMK4HYt(genel.longConvert(this.bamilo_category.Text))) {
+            if(bamilo.Check(genel.longConvert(this.bamilo_category.Text))) {
                 v6Rj4meAbj6(genel.longConvert(bamilo_category.Text));
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603764966));
             }
@@ -243,7 +243,7 @@ namespace ixvivia {
         private void j6ijnbYmtpZ(object a, RoutedEventArgs b) {
             foreach(DataRow row in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214946672), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114712110)].ToString()) > 0) {
-                    if(bamilo.VowEjMK4HYt(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301679443)].ToString())))
+                    if(bamilo.Check(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301679443)].ToString())))
                         Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110820492) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106449356)].ToString(), 0, null);
                     else
                         Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25395502) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042613335)].ToString(), 0, null);

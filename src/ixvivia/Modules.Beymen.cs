@@ -203,4 +203,37 @@ internal static class beymen
 	{
 		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764714033), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604963)].ToString());
 	}
+
+        public static System.Data.DataTable getBeymenBrandStockWithFilter(string filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getBeymenBrandStockWithFilter", new object[] { filter }, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getBeymenOptions()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("beymen_getBeymenOptions", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getBeymenOptionsNull()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("beymen_getBeymenOptionsNull", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getColorIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getColorIds", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getGenderIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getGenderIds", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getSizeIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getSizeIds", null, 400000)["data"].ToString());
+        }
+        public static void getSpecValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_getSpecValues", new object[] { category_id }, 400000);
+        }
+        public static void setCategoryParameters(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_setCategoryParameters", new object[] { category_id }, 400000);
+        }
 }

@@ -145,4 +145,13 @@ internal static class etolye
 	{
 		return RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733009146), new object[1] { invoices }, 400000);
 	}
+
+        public static void activeModul_updateOrderShipping(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("etolye_activeModul_updateOrderShipping", new object[] { order_ids }, 400000);
+        }
+        public static System.Data.DataTable getBrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_getBrands", null, 400000)["data"].ToString());
+        }
 }

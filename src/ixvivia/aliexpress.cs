@@ -136,5 +136,46 @@ namespace ixvivia
                 set { _sstatus = value; }
             }
         }
+
+        public static void aliexpress_mathching_products(string ids, int type)
+        {
+            RemoteService.ServiceClient.call("aliexpress_mathching_products", new object[] { ids, type }, 400000);
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getAttribute()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getAttribute", null, 400000)["result"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getAttributePrice()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getAttributePrice", null, 400000)["result"].ToString());
+        }
+        public static void getCategoryAPI(long category_id)
+        {
+            RemoteService.ServiceClient.call("getCategoryAPI", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategorySellerConfiguration(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("getCategorySellerConfiguration", new object[] { category_id }, 400000)["result"].ToString());
+        }
+        public static void getCategorySpecsDirectly(long category_id)
+        {
+            RemoteService.ServiceClient.call("getCategorySpecsDirectly", new object[] { category_id }, 400000);
+        }
+        public static void get_last_category_id(long category_id)
+        {
+            RemoteService.ServiceClient.call("get_last_category_id", new object[] { category_id }, 400000);
+        }
+        public static void loadCategory(long category_id)
+        {
+            RemoteService.ServiceClient.call("loadCategory", new object[] { category_id }, 400000);
+        }
+        public static void sendCargoByOrderId(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("sendCargoByOrderId", new object[] { order_ids }, 400000);
+        }
+        public static void urunleriGuncelle(string ids, int type)
+        {
+            RemoteService.ServiceClient.call("urunleriGuncelle", new object[] { ids, type }, 400000);
+        }
     }
 }

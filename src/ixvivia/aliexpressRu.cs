@@ -45,5 +45,14 @@ namespace ixvivia
         public static string getProviderName(long providerID)
         { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("aliexpressRu_getProviderName", new object[] { providerID }, 400000)[1].ToString()); }
 
+
+        public static void aliexpressRuGetCategoryForProduct(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliexpressRuGetCategoryForProduct", new object[] { category_id }, 400000);
+        }
+        public static void ozellikGetir(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliexpressRu_ozellikGetir", new object[] { category_id }, 400000);
+        }
     }
 }

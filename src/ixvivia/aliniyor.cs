@@ -74,5 +74,42 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("aliniyor_changeQuickProcessing", new object[] { ids }, 400000);
         }
+
+        public static System.Data.DataTable GetSpecValues_for_marketPlace(string category_id, string spec_id, string search, int limit)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliniyor_GetSpecValues_for_marketPlace", new object[] { category_id, spec_id, search, limit }, 400000)["data"].ToString());
+        }
+        public static void getProductStockCategoryAliniyor(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliniyor_getProductStockCategoryAliniyor", new object[] { category_id }, 400000);
+        }
+        public static void getSpecValuesFromAPI(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliniyor_getSpecValuesFromAPI", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable getSpecs(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliniyor_getSpecs", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static void insertProductSpecs(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("aliniyor_insertProductSpecs", new object[] { values }, 400000);
+        }
+        public static void insertProductSpecs_forPega(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("aliniyor_insertProductSpecs_forPega", new object[] { values }, 400000);
+        }
+        public static void removeSpecVals(string product_id)
+        {
+            RemoteService.ServiceClient.call("aliniyor_removeSpecVals", new object[] { product_id }, 400000);
+        }
+        public static void removeSpecVals_forPega(string product_id)
+        {
+            RemoteService.ServiceClient.call("aliniyor_removeSpecVals_forPega", new object[] { product_id }, 400000);
+        }
+        public static void sendCargoByOrderId(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("aliniyor_sendCargoByOrderId", new object[] { order_ids }, 400000);
+        }
     }
 }

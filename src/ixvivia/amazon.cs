@@ -239,5 +239,66 @@ namespace ixvivia
                 set { _status = value; }
             }
         }
+
+        public static bool Control_refreshToken(string spapi_oauth_code)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_Control_refreshToken", new object[] { spapi_oauth_code }, 400000)["result"].ToString());
+        }
+        public static string DeleteProductFromMarket(System.Collections.Generic.List<string> skus)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Amazon_DeleteProductFromMarket", new object[] { skus }, 400000)["result"].ToString());
+        }
+        public static System.Data.DataTable GetAmazonProducts()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_GetAmazonProducts", null, 400000)["result"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject GetProductCache()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_GetProductCache", null, 400000)["result"].ToString());
+        }
+        public static void GetProductCacheFromApi()
+        {
+            RemoteService.ServiceClient.call("Amazon_GetProductCacheFromApi", null, 400000);
+        }
+        public static void GetRefreshTokenCreate()
+        {
+            RemoteService.ServiceClient.call("Amazon_GetRefreshTokenCreate", null, 400000);
+        }
+        public static void faturaKabul(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("Amazon_faturaKabul", new object[] { order_ids }, 400000);
+        }
+        public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> getAmazonToken(System.Collections.Generic.List<string> orders)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_getAmazonToken", new object[] { orders }, 400000)["result"].ToString()));
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getAttributes()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("Amazon_getAttributes", null, 400000)["result"].ToString());
+        }
+        public static System.Threading.Tasks.Task<string> getEasyShipLabel(string token)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("Amazon_getEasyShipLabel", new object[] { token }, 400000)["result"].ToString()));
+        }
+        public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> getEasyShipSlot(Newtonsoft.Json.Linq.JObject data)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_getEasyShipSlot", new object[] { data }, 400000)["result"].ToString()));
+        }
+        public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> getEasyShipTimeSlot(Newtonsoft.Json.Linq.JObject dimensions)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_getEasyShipTimeSlot", new object[] { dimensions }, 400000)["result"].ToString()));
+        }
+        public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> isEasyShipSlot(string labelDocumentId)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_isEasyShipSlot", new object[] { labelDocumentId }, 400000)["result"].ToString()));
+        }
+        public static void saveShortcut()
+        {
+            RemoteService.ServiceClient.call("Amazon_saveShortcut", null, 400000);
+        }
+        public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> tookPackage(string shipVerificationId)
+        {
+            return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_tookPackage", new object[] { shipVerificationId }, 400000)["result"].ToString()));
+        }
     }
 }

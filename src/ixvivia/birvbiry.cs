@@ -48,5 +48,14 @@ namespace ixvivia
         {
             return (JObject)JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("birvbiry_upload_to_item", new object[] { productCode, itemId, quantity }, 400000)["data"].ToString());
         }
+
+        public static Newtonsoft.Json.Linq.JObject activeModul_updateCargo(Newtonsoft.Json.Linq.JObject postData)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("birvbiry_activeModul_updateCargo", new object[] { postData }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getOrderDetail(string order_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("birvbiry_getOrderDetail", new object[] { order_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -76,5 +76,26 @@ namespace ixvivia
         {
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("bisifirat_LoadLogin", new object[] { company }, 400000)[1].ToString());
         }
+
+        public static System.Data.DataTable getCategorySpecifiers(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_getCategorySpecifiers", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static void getProductStockCategoryBisifirat(long category_id)
+        {
+            RemoteService.ServiceClient.call("bisifirat_getProductStockCategoryBisifirat", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable get_all_brand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_get_all_brand", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable get_all_brand_s(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_get_all_brand_s", new object[] { search }, 400000)["data"].ToString());
+        }
+        public static void get_bisifirat_category(long category_id)
+        {
+            RemoteService.ServiceClient.call("bisifirat_get_bisifirat_category", new object[] { category_id }, 400000);
+        }
     }
 }

@@ -59,5 +59,26 @@ namespace ixvivia
         {
             return (Newtonsoft.Json.JsonConvert.DeserializeObject<bool>((RemoteService.ServiceClient.call("checkPaidProducts", new object[] { a }, 400000))["data"].ToString()));
         }
+
+        public static System.Data.DataTable GetCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("GetCategories", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getShippingCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("getShippingCompanies", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getShippingMethods()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("getShippingMethods", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.Dictionary<string, string> shippingStaticCompanyList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(RemoteService.ServiceClient.call("shippingStaticCompanyList", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.Dictionary<string, string> shippingStaticMethodList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(RemoteService.ServiceClient.call("shippingStaticMethodList", null, 400000)["data"].ToString());
+        }
     }
 }

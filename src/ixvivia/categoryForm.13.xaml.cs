@@ -283,7 +283,7 @@ namespace ixvivia
 
         private void CheckGgCategory_Click(object sender, RoutedEventArgs e)
         {
-            if (gg.wg7EjQ6bjdu(gg_category.Text))
+            if (gg.checkCategory(gg_category.Text))
             {
                 // The category is passed on only after the check succeeds.
                 eJZj4br3B9M(gg_category.Text);

@@ -49,5 +49,30 @@ namespace ixvivia
             return (System.Data.DataTable)Newtonsoft.Json.JsonConvert.DeserializeObject(RemoteService.ServiceClient.call("eanship_get_price_mng_kurye", null, 400000)["data"].ToString(),
             typeof(System.Data.DataTable));
         }
+
+        public static System.Data.DataTable GetCategoryAttributeValues(long category_id, long attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_GetCategoryAttributeValues", new object[] { category_id, attribute_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable GetCategoryAttributes(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_GetCategoryAttributes", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable eanship_category_list()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_category_list", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable eanship_option_values(long category_id, long option_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_option_values", new object[] { category_id, option_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable eanship_options(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_options", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable netgibi_gettrendyolbrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_netgibi_gettrendyolbrands", null, 400000)["data"].ToString());
+        }
     }
 }

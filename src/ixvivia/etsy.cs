@@ -167,5 +167,22 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("etsy_loadUserInfo", new object[] { });
         }
+
+        public static void etsy_listing(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_listing", new object[] { category_id }, 400000);
+        }
+        public static void getAndSaveCategoryOptionValuesFromEtsyAPI(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_getAndSaveCategoryOptionValuesFromEtsyAPI", new object[] { category_id }, 400000);
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getEtsy()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_getEtsy", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getEtsyOptionNull()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_getEtsyOptionNull", null, 400000)["data"].ToString());
+        }
     }
 }

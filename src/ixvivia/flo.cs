@@ -81,5 +81,42 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getStockId", new object[] { a, c, e }, 400000)["data"].ToString());
         }
+
+        public static void CategoryAttributeRoot(long category_id)
+        {
+            RemoteService.ServiceClient.call("CategoryAttributeRoot", new object[] { category_id }, 400000);
+        }
+        public static bool CheckProductVariantSupportFlo(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("CheckProductVariantSupportFlo", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable FloBrandSearch(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("FloBrandSearch", new object[] { search }, 400000)["data"].ToString());
+        }
+        public static string batchQuery(string ids, string type, long product_transform_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("batchQuery", new object[] { ids, type, product_transform_id }, 400000)["data"].ToString());
+        }
+        public static void createCategorySpecs(long category_id)
+        {
+            RemoteService.ServiceClient.call("createCategorySpecs", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("getCargoCompanies", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getFloMatch(long product_id, string parameter_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getFloMatch", new object[] { product_id, parameter_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getOptionsList(long parameter_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getOptionsList", new object[] { parameter_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getParamOptions(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getParamOptions", new object[] { category_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -96,7 +96,7 @@ namespace ixvivia
                 beymen_option_name.Items.Add(new ComboBoxItemEx(Localization.Window_Loaded_Var, "E"));
                 beymen_option_name.Items.Add(new ComboBoxItemEx(Localization.Window_Loaded_Yok, "H"));
 
-                iyifiyat.GetYearInformation();
+                iyifiyat.getYearInformation();
                 iyifiyat_option_name.DisplayMemberPath = "name";
                 iyifiyat_option_name.SelectedValuePath = "id";
                 iyifiyat_option_name.ItemsSource = iyifiyat.getYearInformation();

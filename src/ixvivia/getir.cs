@@ -79,4 +79,21 @@ public static class getir
 	{
 		RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224029793), new object[] { tespit }, 400000);
 	}
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> GetPriveListForCombo()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getir_GetPriveListForCombo", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> GetQUantityForCombo()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getir_GetQUantityForCombo", null, 400000)["data"].ToString());
+        }
+        public static void wr_catalog_universal_products_custom_settings(System.Collections.Hashtable brand, long id)
+        {
+            RemoteService.ServiceClient.call("getir_wr_catalog_universal_products_custom_settings", new object[] { brand, id }, 400000);
+        }
+        public static void wr_oms_shops(System.Collections.Hashtable data)
+        {
+            RemoteService.ServiceClient.call("getir_wr_oms_shops", new object[] { data }, 400000);
+        }
 }

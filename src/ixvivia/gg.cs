@@ -16,5 +16,94 @@ namespace ixvivia
 		{
 			gg.enable = false;
 		}
+
+        public static void AcceptOrderInPayment(string delivery_id, string cargo)
+        {
+            RemoteService.ServiceClient.call("gg_AcceptOrderInPayment", new object[] { delivery_id, cargo }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray GetCargoCompany()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_GetCargoCompany", null, 400000)["data"].ToString());
+        }
+        public static dynamic Get_Product_Std_Site_Id(string sku, string site_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_Get_Product_Std_Site_Id", new object[] { sku, site_id }, 400000)["data"].ToString());
+        }
+        public static void HepsiburadaMessage_read_answer(System.Collections.Generic.List<string> chat_ids, string sender)
+        {
+            RemoteService.ServiceClient.call("gg_HepsiburadaMessage_read_answer", new object[] { chat_ids, sender }, 400000);
+        }
+        public static void SendCargoCode(string order_id)
+        {
+            RemoteService.ServiceClient.call("gg_SendCargoCode", new object[] { order_id }, 400000);
+        }
+        public static void SendQuestionToStores(System.Collections.Generic.List<long> product_ids, string mode, string subject, string question)
+        {
+            RemoteService.ServiceClient.call("gg_SendQuestionToStores", new object[] { product_ids, mode, subject, question }, 400000);
+        }
+        public static bool checkCategory(string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("gg_checkCategory", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static dynamic doPost(bool auth, string request_name, string body, string service, string content_type, int page, int page_size)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_doPost", new object[] { auth, request_name, body, service, content_type, page, page_size }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_getCargoCompanies", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategory(string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_getCategory", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static System.Collections.Hashtable getCategoryMatch(Newtonsoft.Json.Linq.JObject category, bool refresh)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("gg_getCategoryMatch", new object[] { category, refresh }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategoryOptions(string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_getCategoryOptions", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getDaysList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_getDaysList", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Hashtable getProductDetail(string url, bool with_category)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("gg_getProductDetail", new object[] { url, with_category }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getShippingDays()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_getShippingDays", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getStoreCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("gg_getStoreCategories", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray searchCatalogProducts(string product_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_searchCatalogProducts", new object[] { product_name }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray searchProducts(string product_name, string url)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_searchProducts", new object[] { product_name, url }, 400000)["data"].ToString());
+        }
+        public static bool sendMessage(string full_name, string subject, string message, bool is_new, string conversation_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("gg_sendMessage", new object[] { full_name, subject, message, is_new, conversation_id }, 400000)["data"].ToString());
+        }
+        public static void trendyol_message_send_answerQuestionAnswerReplyArray(System.Collections.Generic.List<string> chat_ids, string sender)
+        {
+            RemoteService.ServiceClient.call("gg_trendyol_message_send_answerQuestionAnswerReplyArray", new object[] { chat_ids, sender }, 400000);
+        }
+        public static System.Data.DataTable xdeE827neWj(string category_code, string search, int page, int count)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("gg_xdeE827neWj", new object[] { category_code, search, page, count }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable U6BE8bhvBIb(string category_code, Newtonsoft.Json.Linq.JObject filters)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("gg_U6BE8bhvBIb", new object[] { category_code, filters }, 400000)["data"].ToString());
+        }
 	}
 }

@@ -450,5 +450,114 @@ namespace ixvivia
             // without a null check.
             oBGj8sgMrPp = "";
         }
+
+        public static void DoJobs()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_DoJobs", null, 400000);
+        }
+        public static string HbKargoEtiketi(string stock_name, long order_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_HbKargoEtiketi", new object[] { stock_name, order_id }, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray Product_Statuses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_Product_Statuses", null, 400000)["body"].ToString());
+        }
+        public static int capped()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("hepsiburada_capped", null, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject categoryAttribute(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_categoryAttribute", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static void farkBaslat(bool start)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_farkBaslat", new object[] { start }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray getAttributeValues(long category_id, string attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_getAttributeValues", new object[] { category_id, attribute_id }, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategoryAttr(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getCategoryAttr", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static void getCategoryDetail(long category_id, string attribute_id)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_getCategoryDetail", new object[] { category_id, attribute_id }, 400000);
+        }
+        public static void getCategoryDetail(long category_id, bool refresh)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_getCategoryDetail", new object[] { category_id, refresh }, 400000);
+        }
+        public static string getListingsXml()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_getListingsXml", null, 400000)["body"].ToString());
+        }
+        public static System.Collections.Hashtable getProductDetail(string url, bool with_category)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("hepsiburada_getProductDetail", new object[] { url, with_category }, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getSpecifications(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getSpecifications", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> hepsiburadaKargolarCombobox(string package_number)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("hepsiburadaKargolarCombobox", new object[] { package_number }, 400000)["body"].ToString());
+        }
+        public static string n11_product(Newtonsoft.Json.Linq.JArray products, string type)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_n11_product", new object[] { products, type }, 400000)["body"].ToString());
+        }
+        public static bool parseCur(string date, string offset)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("hepsiburada_parseCur", new object[] { date, offset }, 400000)["body"].ToString());
+        }
+        public static void prepareSession()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_prepareSession", null, 400000);
+        }
+        public static void productgetProductStoke(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_productgetProductStoke", new object[] { order_ids }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray productget_filter(string status)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_productget_filter", new object[] { status }, 400000)["body"].ToString());
+        }
+        public static void sendMessageStatic(string conversation_id, string message)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_sendMessageStatic", new object[] { conversation_id, message }, 400000);
+        }
+        public static void sendOrderIds(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_sendOrderIds", new object[] { order_ids }, 400000);
+        }
+        public static string updateHbDeliveryInfo(Newtonsoft.Json.Linq.JObject data, System.Collections.Generic.List<long> product_ids)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_updateHbDeliveryInfo", new object[] { data, product_ids }, 400000)["body"].ToString());
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateList", new object[] { barcodes }, 400000);
+        }
+        public static void updateListingStatus(string stock_code, string status)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateListingStatus", new object[] { stock_code, status }, 400000);
+        }
+        public static void updateOrderHbCargoCompany(string package_number, string cargo_company)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateOrderHbCargoCompany", new object[] { package_number, cargo_company }, 400000);
+        }
+        public static void updatePttBarcode(string flags, long order_number)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updatePttBarcode", new object[] { flags, order_number }, 400000);
+        }
+        public static void urunDetayCek(string url, string stock_id)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_urunDetayCek", new object[] { url, stock_id }, 400000);
+        }
     }
 }

@@ -82,5 +82,26 @@ namespace ixvivia
         /// string there, not a bare value.
         /// </summary>
         public static string getAttributes(long product_id) { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("idefix_getAttributes", new object[] { product_id }, TIMEOUT)["data1"].ToString()); }
+
+        public static System.Data.DataTable getIdefixBrands(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getIdefixBrands", new object[] { search }, TIMEOUT)["data1"].ToString());
+        }
+        public static void idefixCategoryControl(long category_id)
+        {
+            RemoteService.ServiceClient.call("idefixCategoryControl", new object[] { category_id }, TIMEOUT);
+        }
+        public static void sendOrderIds(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("idefix_sendOrderIds", new object[] { order_ids }, TIMEOUT);
+        }
+        public static void sendOrderTable(System.Data.DataTable orders)
+        {
+            RemoteService.ServiceClient.call("idefix_sendOrderTable", new object[] { orders }, TIMEOUT);
+        }
+        public static void setIdefixCategoryToWindow(long category_id)
+        {
+            RemoteService.ServiceClient.call("idefix_setIdefixCategoryToWindow", new object[] { category_id }, TIMEOUT);
+        }
     }
 }

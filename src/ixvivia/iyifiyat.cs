@@ -49,5 +49,18 @@ namespace ixvivia
                  new ComboBoxItemEx("Yurtiçi Kargo","YurticiKargo")
             });
         }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getInformation(long option_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getInformation", new object[] { option_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getIyifiyatBrand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("iyifiyat_getIyifiyatBrand", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getYearInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getYearInformation", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -32,5 +32,14 @@ namespace ixvivia
         {
             return (Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>((RemoteService.ServiceClient.call("getGTINTypes", null, 400000))["data"].ToString()));
         }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getAttributes()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getAttributes", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getJoomEurope()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("getJoomEurope", null, 400000)["data"].ToString());
+        }
     }
 }

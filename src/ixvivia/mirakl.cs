@@ -119,5 +119,46 @@ namespace ixvivia
         /// </summary>
         public static List<ComboBoxItemEx> getLogisticClasses(string integration_name, bool delete = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("mirakl_get_logistic_classes", new object[] { integration_name, delete }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
         public static List<ComboBoxItemEx> getCarriers(string integration_name, bool update = false) { try { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("mirakl_get_carriers", new object[] { integration_name, update }, TIMEOUT)["data1"].ToString()); } catch { return null; } }
+
+        public static void delete_mirakl_product_lastest_code(long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("delete_mirakl_product_lastest_code", new object[] { product_id, integration_name }, 400000);
+        }
+        public static void delete_mirakl_variant_group_lastest_code(long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("delete_mirakl_variant_group_lastest_code", new object[] { product_id, integration_name }, 400000);
+        }
+        public static System.Data.DataTable get_mirakl_product_specification(long product_id, string code, string label, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_product_specification", new object[] { product_id, code, label, integration_name }, 400000)["data1"].ToString());
+        }
+        public static System.Data.DataTable get_mirakl_specitications(string category, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_specitications", new object[] { category, integration_name }, 400000)["data1"].ToString());
+        }
+        public static System.Data.DataTable get_mirakl_values_find(string category, string code, string search, int limit, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_values_find", new object[] { category, code, search, limit, integration_name }, 400000)["data1"].ToString());
+        }
+        public static System.Data.DataTable get_mirakl_variant_product_specification(long product_id, string code, string label, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_variant_product_specification", new object[] { product_id, code, label, integration_name }, 400000)["data1"].ToString());
+        }
+        public static void insert_mirakl_product_category(System.Collections.Hashtable values, long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("insert_mirakl_product_category", new object[] { values, product_id, integration_name }, 400000);
+        }
+        public static void update_mirakl_product_category(System.Collections.Hashtable values, long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("update_mirakl_product_category", new object[] { values, product_id, integration_name }, 400000);
+        }
+        public static void update_mirakl_product_specification(System.Collections.Hashtable values, string integration_name)
+        {
+            RemoteService.ServiceClient.call("update_mirakl_product_specification", new object[] { values, integration_name }, 400000);
+        }
+        public static void update_mirakl_variant_product_specification(System.Collections.Hashtable values, string integration_name)
+        {
+            RemoteService.ServiceClient.call("update_mirakl_variant_product_specification", new object[] { values, integration_name }, 400000);
+        }
     }
 }

@@ -115,5 +115,58 @@ namespace ixvivia
             // were accepted.
             RemoteService.ServiceClient.call("trendyol_action_refund_accepted_other", new object[] { order_ids }, 400000);
         }
+
+        public static void Add(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("modanisa_Add", new object[] { values }, 400000);
+        }
+        public static void AddWinter(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("modanisa_AddWinter", new object[] { values }, 400000);
+        }
+        public static System.Data.DataTable getFabrics()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getFabrics", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getOrigins()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getOrigins", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getSeasons()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getSeasons", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getVariantsByNames(long product_id, string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getVariantsByNames", new object[] { product_id, name }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getmodanisaBrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getmodanisaBrands", null, 400000)["data"].ToString());
+        }
+        public static void loadBrands(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_loadBrands", new object[] { category_id }, 400000);
+        }
+        public static void loadModels(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_loadModels", new object[] { category_id }, 400000);
+        }
+        public static void modanisaGetCategory(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisaGetCategory", new object[] { category_id }, 400000);
+        }
+        public static void modanisaGetCategorySpec(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisaGetCategorySpec", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable searchBrands(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_searchBrands", new object[] { search }, 400000)["data"].ToString());
+        }
+        public static void sendCargoByOrderId(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("modanisa_sendCargoByOrderId", new object[] { order_ids }, 400000);
+        }
     }
 }

@@ -34,5 +34,14 @@ namespace ixvivia
         public static bool update_invoice(List<long> siteId, string pkey)
         { return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("morhipo/update_invoice", new object[] { siteId, pkey }, 400000)[ConstantHelper.DataString].ToString()); }
         
+
+        public static void orderStatusChangeMorhipo(long order_id, string erp)
+        {
+            RemoteService.ServiceClient.call("morhipo/orderStatusChangeMorhipo", new object[] { order_id, erp }, 400000);
+        }
+        public static void sendKargoTakip(System.Collections.Generic.List<long> order_ids, string status)
+        {
+            RemoteService.ServiceClient.call("morhipo/sendKargoTakip", new object[] { order_ids, status }, 400000);
+        }
     }
 }

@@ -571,5 +571,166 @@ namespace ixvivia
         {
             return JsonConvert.DeserializeObject<int>((RemoteService.ServiceClient.call("N11_getProgrss", null, 400000)["r"]).ToString());
         }
+
+        public static System.Data.DataTable GetShipmentTemplates()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("GetShipmentTemplates", null, 400000)["r"].ToString());
+        }
+        public static System.Data.DataTable LoadOrderDataOrderForm_v2(string start_date, string end_date)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("LoadOrderDataOrderForm_v2", new object[] { start_date, end_date }, 400000)["r"].ToString());
+        }
+        public static void MatchCatalogIds(System.Collections.Generic.List<long> product_ids)
+        {
+            RemoteService.ServiceClient.call("MatchCatalogIds", new object[] { product_ids }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray N11_category_sugess(string name, string brand)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("N11_category_sugess", new object[] { name, brand }, 400000)["r"].ToString());
+        }
+        public static void N11_category_values_download(long category_id)
+        {
+            RemoteService.ServiceClient.call("N11_category_values_download", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable PredN11CategoryId(string name, int count)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("PredN11CategoryId", new object[] { name, count }, 400000)["r"].ToString());
+        }
+        public static string apiOrderItemAccept(System.Collections.Generic.List<long> order_item_ids)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("apiOrderItemAccept", new object[] { order_item_ids }, 400000)["r"].ToString());
+        }
+        public static string apiOrderReject(long order_item_id, string reason, string reason_type)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("apiOrderReject", new object[] { order_item_id, reason, reason_type }, 400000)["r"].ToString());
+        }
+        public static void autoCatalogMatch(System.Collections.Generic.List<long> product_ids)
+        {
+            RemoteService.ServiceClient.call("autoCatalogMatch", new object[] { product_ids }, 400000);
+        }
+        public static void cancelOrder(long order_id)
+        {
+            RemoteService.ServiceClient.call("cancelOrder", new object[] { order_id }, 400000);
+        }
+        public static void catalog_match(System.Collections.Generic.List<long> product_ids)
+        {
+            RemoteService.ServiceClient.call("catalog_match", new object[] { product_ids }, 400000);
+        }
+        public static void deleteProduct(long product_id)
+        {
+            RemoteService.ServiceClient.call("deleteProduct", new object[] { product_id }, 400000);
+        }
+        public static void downloadCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("downloadCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void fillTopLevelCategoriesFromAPI()
+        {
+            RemoteService.ServiceClient.call("fillTopLevelCategoriesFromAPI", null, 400000);
+        }
+        public static void getN11CategoryCompetipleData(long category_id)
+        {
+            RemoteService.ServiceClient.call("getN11CategoryCompetipleData", new object[] { category_id }, 400000);
+        }
+        public static void getN11Specification(long category_id)
+        {
+            RemoteService.ServiceClient.call("getN11Specification", new object[] { category_id }, 400000);
+        }
+        public static System.Collections.Hashtable getProductDetail(string url, bool with_category)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("getProductDetail", new object[] { url, with_category }, 400000)["r"].ToString());
+        }
+        public static System.Data.DataTable getStock(string stock_code, int days)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getStock", new object[] { stock_code, days }, 400000)["r"].ToString());
+        }
+        public static dynamic getSubCategories(string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("getSubCategories", new object[] { category_id }, 400000)["r"].ToString());
+        }
+        public static dynamic getTopLevelCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("getTopLevelCategories", null, 400000)["r"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject n11Spec(string name, bool predict=true)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("n11Spec", new object[] { name, predict }, 400000)["r"].ToString());
+        }
+        public static void n11_attribute(string values)
+        {
+            RemoteService.ServiceClient.call("n11_attribute", new object[] { values }, 400000);
+        }
+        public static void n11_attribute_value(string values)
+        {
+            RemoteService.ServiceClient.call("n11_attribute_value", new object[] { values }, 400000);
+        }
+        public static System.Data.DataTable n11_catalog_search(string search, string search_type, long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("n11_catalog_search", new object[] { search, search_type, category_id }, 400000)["r"].ToString());
+        }
+        public static void n11_category(string values)
+        {
+            RemoteService.ServiceClient.call("n11_category", new object[] { values }, 400000);
+        }
+        public static void n11_category_control()
+        {
+            RemoteService.ServiceClient.call("n11_category_control", null, 400000);
+        }
+        public static void n11_new_messages()
+        {
+            RemoteService.ServiceClient.call("n11_new_messages", null, 400000);
+        }
+        public static string n11_order_item_make_shipment(System.Collections.Hashtable values)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("n11_order_item_make_shipment", new object[] { values }, 400000)["r"].ToString());
+        }
+        public static System.Data.DataTable n11_search(string search, int count)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("n11_search", new object[] { search, count }, 400000)["r"].ToString());
+        }
+        public static void processProducts(System.Data.DataTable products, string type, bool all)
+        {
+            RemoteService.ServiceClient.call("processProducts", new object[] { products, type, all }, 400000);
+        }
+        public static void saveLog(Newtonsoft.Json.Linq.JObject settings, bool save)
+        {
+            RemoteService.ServiceClient.call("saveLog", new object[] { settings, save }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray searchProducts(string product_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("searchProducts", new object[] { product_name }, 400000)["r"].ToString());
+        }
+        public static void sendCargoByOrderId(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("sendCargoByOrderId", new object[] { order_ids }, 400000);
+        }
+        public static void sendOrderTable(System.Data.DataTable orders)
+        {
+            RemoteService.ServiceClient.call("sendOrderTable", new object[] { orders }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray sendQuery(Newtonsoft.Json.Linq.JObject form, string query)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("sendQuery", new object[] { form, query }, 400000)["r"].ToString());
+        }
+        public static System.Data.DataTable shipment_templates()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("shipment_templates", null, 400000)["r"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray specN(Newtonsoft.Json.Linq.JObject spec, string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("specN", new object[] { spec, category_id }, 400000)["r"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray specPred(string product_name, string category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("specPred", new object[] { product_name, category_id }, 400000)["r"].ToString());
+        }
+        public static void syncRun(string filter, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("syncRun", new object[] { filter, values }, 400000);
+        }
+        public static void update_category_attributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("update_category_attributes", new object[] { category_id }, 400000);
+        }
     }
 }

@@ -48,4 +48,25 @@ internal static class n11ff
 	{
 		return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98626535), new object[] { ids }, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604963)].ToString());
 	}
+
+        public static void getOrderPackageList(System.Collections.Generic.List<string> order_ids)
+        {
+            RemoteService.ServiceClient.call("n11ff_getOrderPackageList", new object[] { order_ids }, 400000);
+        }
+        public static void openCategoryMapping(System.Collections.Generic.List<string> store_ids)
+        {
+            RemoteService.ServiceClient.call("n11ff_openCategoryMapping", new object[] { store_ids }, 400000);
+        }
+        public static void sendFulfillment(System.Collections.Generic.List<string> product_ids)
+        {
+            RemoteService.ServiceClient.call("n11ff_sendFulfillment", new object[] { product_ids }, 400000);
+        }
+        public static void siparisAktar(System.Collections.Generic.List<string> order_nos)
+        {
+            RemoteService.ServiceClient.call("n11ff_siparisAktar", new object[] { order_nos }, 400000);
+        }
+        public static void wsProductFulFillmentSave(System.Collections.Generic.List<string> product_ids)
+        {
+            RemoteService.ServiceClient.call("n11ff_wsProductFulFillmentSave", new object[] { product_ids }, 400000);
+        }
 }

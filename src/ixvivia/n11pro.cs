@@ -93,5 +93,67 @@ namespace ixvivia
         /// </summary>
         public static DataTable av_n11pro_cari()
         { return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("n11pro/av_n11pro_cari", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
+
+        public static void ShipmentAddress(Newtonsoft.Json.Linq.JObject address)
+        {
+            RemoteService.ServiceClient.call("n11pro/ShipmentAddress", new object[] { address }, ConstantHelper.ckeys);
+        }
+        public static Newtonsoft.Json.Linq.JArray cities()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/cities", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray districts(string city_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/districts", new object[] { city_id }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static void getShipmentTemplate()
+        {
+            RemoteService.ServiceClient.call("n11pro/getShipmentTemplate", null, ConstantHelper.ckeys);
+        }
+        public static Newtonsoft.Json.Linq.JArray getShipmentTemplateComboSource()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/getShipmentTemplateComboSource", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getShipmentTemplates()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/getShipmentTemplates", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static bool isCategoryFeatured(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("n11pro/isCategoryFeatured", new object[] { category_id }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray kargoAdresListesi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/kargoAdresListesi", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray kargoSehirListesi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/kargoSehirListesi", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray kargoSirketListesi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/kargoSirketListesi", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static void load_spec(long category_id)
+        {
+            RemoteService.ServiceClient.call("n11pro/load_spec", new object[] { category_id }, ConstantHelper.ckeys);
+        }
+        public static void n11ProKategoriSpecFormAl(long category_id)
+        {
+            RemoteService.ServiceClient.call("n11ProKategoriSpecFormAl", new object[] { category_id }, ConstantHelper.ckeys);
+        }
+        public static void n11ProShipmentTemplateOlustur(Newtonsoft.Json.Linq.JObject template)
+        {
+            RemoteService.ServiceClient.call("n11ProShipmentTemplateOlustur", new object[] { template }, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// The offer list n11ProForm searches; OfferList fills it from the service.
+        /// </summary>
+        public static System.Data.DataTable dataTable = new System.Data.DataTable();
+        public static void OfferList()
+        {
+            dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("n11pro/OfferList", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
     }
 }

@@ -63,5 +63,26 @@ namespace ixvivia
         public static string get_stock_text(string stockCode, string SiteIDS)
         { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("narwoo/get_stock_text", new object[] { stockCode, SiteIDS }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString()); }
 
+
+        public static void activeModul_updateOrderShipping(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("narwoo/activeModul_updateOrderShipping", new object[] { order_ids }, ConstantHelper.ckeys);
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("narwoo/getCargoCompanies", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getNarwooCargoProvider()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("narwoo/getNarwooCargoProvider", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static void getProductStockCategoryNarwoo(long category_id)
+        {
+            RemoteService.ServiceClient.call("narwoo/getProductStockCategoryNarwoo", new object[] { category_id }, ConstantHelper.ckeys);
+        }
+        public static void refreshNarwooSpecValue(long category_id)
+        {
+            RemoteService.ServiceClient.call("narwoo/refreshNarwooSpecValue", new object[] { category_id }, ConstantHelper.ckeys);
+        }
     }
 }

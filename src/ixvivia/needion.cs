@@ -187,5 +187,34 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("cron_needion_auto_log_write_product", new object[] { updateQueues }, 400000);
         }
+
+        public static void changeStatus(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("needion_changeStatus", new object[] { order_ids }, 400000);
+        }
+        public static System.Data.DataTable getCategoryValues(long attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("needion_getCategoryValues", new object[] { attribute_id }, 400000)["data"].ToString());
+        }
+        public static void getNeedionCategorySpec(long category_id)
+        {
+            RemoteService.ServiceClient.call("needion_getNeedionCategorySpec", new object[] { category_id }, 400000);
+        }
+        public static void getSpecValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("needion_getSpecValues", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable get_brand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("needion_get_brand", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject options(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("needion_options", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static void updateStock(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("needion_updateStock", new object[] { order_ids }, 400000);
+        }
     }
 }

@@ -31,5 +31,28 @@ namespace ixvivia
         /// </summary>
         public static void ChangeSellerCenter(int selectIndex)
         { RemoteService.ServiceClient.call("nevade_ChangeSellerCenter", new object[] { selectIndex }, 400000); }
+
+        public static void getProductStockCategoryNevade(int category_id)
+        {
+            RemoteService.ServiceClient.call("nevade_getProductStockCategoryNevade", new object[] { category_id }, 400000);
+        }
+        public static void nevadeCategoryGet(int category_id)
+        {
+            RemoteService.ServiceClient.call("nevadeCategoryGet", new object[] { category_id }, 400000);
+        }
+        public static void sf_sync(int category_id)
+        {
+            RemoteService.ServiceClient.call("nevade_sf_sync", new object[] { category_id }, 400000);
+        }
+
+        /// <summary>
+        /// The last brand list GetNevadeBrands read; the brand map window reads it again.
+        /// </summary>
+        public static System.Data.DataTable featureData = new System.Data.DataTable();
+        public static System.Data.DataTable GetNevadeBrands()
+        {
+            featureData = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("nevade_GetNevadeBrands", null, 400000)["data"].ToString());
+            return featureData;
+        }
     }
 }

@@ -79,5 +79,10 @@ namespace ixvivia
 
             return JsonConvert.DeserializeObject<JObject>(RemoteService.ServiceClient.call(url, new object[] { name }, 400000)["body"].ToString());
         }
+
+        public static Newtonsoft.Json.Linq.JObject module_get_categories(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("nirvanaeticaret_module_get_categories", new object[] { search }, 400000)["body"].ToString());
+        }
     }
 }

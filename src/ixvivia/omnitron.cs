@@ -42,5 +42,18 @@ namespace ixvivia
         public static void get_problem_filter()
         { RemoteService.ServiceClient.call("omnitron/get_problem_filter", null, ConstantHelper.ckeys); }
 
+
+        public static void completeOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("omnitron/completeOrders", new object[] { order_ids }, ConstantHelper.ckeys);
+        }
+        public static void sendOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("omnitron/sendOrders", new object[] { order_ids }, ConstantHelper.ckeys);
+        }
+        public static void updateOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("omnitron/updateOrders", new object[] { order_ids }, ConstantHelper.ckeys);
+        }
     }
 }

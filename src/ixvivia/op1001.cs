@@ -39,5 +39,54 @@ namespace ixvivia
             // deserializing.
             return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("op1001_getProducts", null, 400000)["data"].ToString());
         }
+
+        public static void familyOp1001SpecInsert(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("op1001_familyOp1001SpecInsert", new object[] { values }, 400000);
+        }
+        public static System.Data.DataTable family_op1001FamilySpec(long product_id, string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001_family_op1001FamilySpec", new object[] { product_id, name }, 400000)["data"].ToString());
+        }
+        public static void family_op1001FamilySpecClear(string product_id)
+        {
+            RemoteService.ServiceClient.call("op1001_family_op1001FamilySpecClear", new object[] { product_id }, 400000);
+        }
+        public static void getOp1001Attributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("op1001_getOp1001Attributes", new object[] { category_id }, 400000);
+        }
+        public static void op1001ColumnUpdate(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("op1001ColumnUpdate", new object[] { values, product_id }, 400000);
+        }
+        public static void op1001FamilyColumnUpdate(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("op1001FamilyColumnUpdate", new object[] { values, product_id }, 400000);
+        }
+        public static void op1001KategoriOzelliklerClear(long category_id)
+        {
+            RemoteService.ServiceClient.call("op1001KategoriOzelliklerClear", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable op1001Kategoriozellik(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001Kategoriozellik", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable op1001KategoriozellikFind(string category_id, string name, string search, int limit)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001KategoriozellikFind", new object[] { category_id, name, search, limit }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable op1001UrunSpec(long product_id, string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001UrunSpec", new object[] { product_id, name }, 400000)["data"].ToString());
+        }
+        public static void op1001UrunSpecClear(string product_id)
+        {
+            RemoteService.ServiceClient.call("op1001UrunSpecClear", new object[] { product_id }, 400000);
+        }
+        public static void op1001UrunSpecInsert(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("op1001UrunSpecInsert", new object[] { values }, 400000);
+        }
     }
 }

@@ -35,7 +35,7 @@ namespace ixvivia
 
                 flo_option.SelectedValuePath = "id";
                 flo_option.DisplayMemberPath = "name";
-                options = flo.getOptionsByCategoryId(genel.longConvert(flo_categorys.SelectedValue.ToString()));
+                options = flo.getAttributeByCategoryId(flo_categorys.SelectedValue.ToString());
                 flo_option.Items.Clear();
                 foreach (DataRow dataRow in options.Rows)
                     flo_option.Items.Add(new ComboBoxItemEx(dataRow["name"].ToString(), dataRow["option_id"].ToString()));

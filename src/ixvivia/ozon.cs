@@ -49,5 +49,10 @@ namespace ixvivia
         RemoteService.ServiceClient.call("ozon/update", null, ConstantHelper.ckeys);
         }
 
+
+        public static void updateCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("ozon/updateCategoryAttributes", new object[] { category_id }, ConstantHelper.ckeys);
+        }
     }
 }

@@ -173,5 +173,50 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
         }
+
+        public static Newtonsoft.Json.Linq.JArray GetShippingCompanyList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_GetShippingCompanyList", null, 400000)["data"].ToString());
+        }
+        public static void activeModul_updateOrderShipping(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("pazarama_activeModul_updateOrderShipping", new object[] { order_ids }, 400000);
+        }
+        public static void activeModul_updateOrderStatus(System.Collections.Generic.List<long> order_ids, int status)
+        {
+            RemoteService.ServiceClient.call("pazarama_activeModul_updateOrderStatus", new object[] { order_ids, status }, 400000);
+        }
+        public static void getAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getAttributes", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray getDelivery()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_getDelivery", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getDeliveryOptions()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_getDeliveryOptions", null, 400000)["data"].ToString());
+        }
+        public static void getFastCategory(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getFastCategory", new object[] { category_id }, 400000);
+        }
+        public static void getProductStockCategoryPazarama(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getProductStockCategoryPazarama", new object[] { category_id }, 400000);
+        }
+        public static void getShippingCompanyList()
+        {
+            RemoteService.ServiceClient.call("pazarama_getShippingCompanyList", null, 400000);
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("pazarama_updateList", new object[] { barcodes }, 400000);
+        }
+        public static System.Data.DataTable zZ9Fmgxi17Y(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("pazarama_zZ9Fmgxi17Y", new object[] { search }, 400000)["data"].ToString());
+        }
     }
 }

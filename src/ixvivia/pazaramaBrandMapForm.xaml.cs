@@ -33,7 +33,7 @@ namespace ixvivia
         {
         // Replaces the cached list that search_button_Click filters locally; until this runs the
         // table is empty and search falls back to the filterTable result.
-        brandTable = pazarama.qDRFmsrDRlj();
+        brandTable = pazarama.BrandList();
         // Clearing ItemsSource first makes the grid regenerate its columns for the new table.
         brandlist.ItemsSource = null;
         brandlist.ItemsSource = brandTable.DefaultView;

@@ -77,5 +77,18 @@ namespace ixvivia
             dynamic syn_status = RemoteService.ServiceClient.call("sumka_sendProduct", new object[] { fbString, prdRow }, 400000);
             return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
         }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getLocations()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("sumka_getLocations", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getSumka(string location)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("sumka_getSumka", new object[] { location }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable sumkaBrendRead()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("sumkaBrendRead", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -64,5 +64,10 @@ namespace ixvivia
             public string a_href { get; set; }
             public bool sstatus { get; set; }
         }
+
+        public static System.Data.DataTable TelvarelBrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("TelvarelBrands", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -325,5 +325,126 @@ namespace ixvivia
         {
             return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_progress", null, 400000)[result_key].ToString());
         }
+
+        public static void TeyitHata(System.Collections.Generic.List<long> order_ids, string reason)
+        {
+            RemoteService.ServiceClient.call("trendyol_TeyitHata", new object[] { order_ids, reason }, 400000);
+        }
+        public static string TxlE2qiSFUR(string batch_id, string type, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_TxlE2qiSFUR", new object[] { batch_id, type, product_id }, 400000)[result_key].ToString());
+        }
+        public static void UpdateStokPrice(Newtonsoft.Json.Linq.JObject products, int stock, int price)
+        {
+            RemoteService.ServiceClient.call("trendyol_UpdateStokPrice", new object[] { products, stock, price }, 400000);
+        }
+        public static void activeModul_CargoNumberUpdate(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_activeModul_CargoNumberUpdate", new object[] { order_ids }, 400000);
+        }
+        public static void categorySpecControl(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_categorySpecControl", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable fetchBrands(string search="")
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_fetchBrands", new object[] { search }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_getCargoCompanies", null, 400000)[result_key].ToString());
+        }
+        public static string getCargoLabel(string cargo_tracking_number, long order_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getCargoLabel", new object[] { cargo_tracking_number, order_id }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getTrendyolCargories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_getTrendyolCargories", null, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliklerbul(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliklerbul", new object[] { category_id }, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliktemp(long product_id, string attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliktemp", new object[] { product_id, attribute_id }, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliktempb(long product_id, string attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliktempb", new object[] { product_id, attribute_id }, 400000)[result_key].ToString());
+        }
+        public static void refreshOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_refreshOrders", new object[] { order_ids }, 400000);
+        }
+        public static System.Data.DataTable sasziCB(string category_id, string attribute_id, string search, int limit)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_sasziCB", new object[] { category_id, attribute_id, search, limit }, 400000)[result_key].ToString());
+        }
+        public static void sendOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_sendOrders", new object[] { order_ids }, 400000);
+        }
+        public static void trendyol_cat_help()
+        {
+            RemoteService.ServiceClient.call("trendyol_cat_help", null, 400000);
+        }
+        public static void trendyol_category_spec_get(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_category_spec_get", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray trendyol_kargo_tasiyici_get()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_kargo_tasiyici_get", null, 400000)[result_key].ToString());
+        }
+        public static void trendyol_new_messages()
+        {
+            RemoteService.ServiceClient.call("trendyol_new_messages", null, 400000);
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateList", new object[] { barcodes }, 400000);
+        }
+        public static void updateOrders(System.Collections.Generic.List<long> order_ids, bool all)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateOrders", new object[] { order_ids, all }, 400000);
+        }
+        public static void updateTacking(System.Collections.Generic.List<long> order_ids, string cargo_provider)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateTacking", new object[] { order_ids, cargo_provider }, 400000);
+        }
+        public static void urunCat_updt(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunCat_updt", new object[] { values, product_id }, 400000);
+        }
+        public static void urunCat_updtb(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunCat_updtb", new object[] { values, product_id }, 400000);
+        }
+        public static void urunozellikEkle(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikEkle", new object[] { values }, 400000);
+        }
+        public static void urunozellikEkleb(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikEkleb", new object[] { values }, 400000);
+        }
+        public static void urunozellikSil(string product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikSil", new object[] { product_id }, 400000);
+        }
+        public static void urunozellikSilb(string product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikSilb", new object[] { product_id }, 400000);
+        }
+        public static void egDEEuUqy0S(System.Collections.Generic.List<long> order_ids, string value)
+        {
+            RemoteService.ServiceClient.call("trendyol_egDEEuUqy0S", new object[] { order_ids, value }, 400000);
+        }
+        public static void gLNE2pwlTU5(System.Collections.Generic.List<long> order_ids, string value)
+        {
+            RemoteService.ServiceClient.call("trendyol_gLNE2pwlTU5", new object[] { order_ids, value }, 400000);
+        }
     }
 }

@@ -209,7 +209,7 @@ namespace ixvivia
            
             // Specifications are loaded only for a category that exists. Otherwise the user sees
             // an error and the previous fields stay.
-            if (gg.CategoryExists(gg_category.Text))
+            if (gg.checkCategory(gg_category.Text))
             {
 
                 getGgSpecifications(gg_category.Text);

@@ -300,7 +300,7 @@ namespace ixvivia
         {
 
             // Attributes are listed only when the category text passes the gg check.
-            if (gg.wg7EjQ6bjdu(gg_category.Text))
+            if (gg.checkCategory(gg_category.Text))
             {
                 getSpec(gg_category.Text);
                 System.Windows.MessageBox.Show("Kategori özellikleri listelendi");

@@ -794,5 +794,74 @@ namespace ixvivia
                 value
             }, 400000);
         }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> GetVodafonemallCargoCompaniesText()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("vodafonemall_GetVodafonemallCargoCompaniesText", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray VodafonemallGetCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("VodafonemallGetCargoCompanies", null, 400000)["data"].ToString());
+        }
+        public static void VodafonemallUpdateCargoCompanies()
+        {
+            RemoteService.ServiceClient.call("VodafonemallUpdateCargoCompanies", null, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray alternativeCargoCompanyList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_alternativeCargoCompanyList", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray cargoCompanyList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_cargoCompanyList", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getAlternativeCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_getAlternativeCargoCompanies", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getBrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("vodafonemall_getBrands", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoAlternatives()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_getCargoAlternatives", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_getCargoCompanies", null, 400000)["data"].ToString());
+        }
+        public static void getLogistics()
+        {
+            RemoteService.ServiceClient.call("vodafonemall_getLogistics", null, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray getLogisticsHTTP()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_getLogisticsHTTP", null, 400000)["data"].ToString());
+        }
+        public static void getProductStockCategoryVodafonemall(string category_id)
+        {
+            RemoteService.ServiceClient.call("vodafonemall_getProductStockCategoryVodafonemall", new object[] { category_id }, 400000);
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getVodafoneAlternativeCargoCompany()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("vodafonemall_getVodafoneAlternativeCargoCompany", null, 400000)["data"].ToString());
+        }
+        public static void updateOrderStatus(System.Collections.Generic.List<long> order_ids, string status)
+        {
+            RemoteService.ServiceClient.call("vodafonemall_updateOrderStatus", new object[] { order_ids, status }, 400000);
+        }
+        public static void vodafonemallGetCategorySpecs(string category_id)
+        {
+            RemoteService.ServiceClient.call("vodafonemallGetCategorySpecs", new object[] { category_id }, 400000);
+        }
+        public static bool vodafonemallShipmentTemplateUpdate(System.Collections.Generic.List<long> product_ids)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("vodafonemallShipmentTemplateUpdate", new object[] { product_ids }, 400000)["data"].ToString());
+        }
+        public static void vodafonemall_seciliKategoriOptionValueListesi(string category_id)
+        {
+            RemoteService.ServiceClient.call("vodafonemall_seciliKategoriOptionValueListesi", new object[] { category_id }, 400000);
+        }
     }
 }

@@ -296,5 +296,18 @@ namespace ixvivia
                 value
             }, 400000);
         }
+
+        public static void activeModul_sendUpdateGrdWishDelivered(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("wish_activeModul_sendUpdateGrdWishDelivered", new object[] { order_ids }, 400000);
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getWhish()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("wish_getWhish", null, 400000)["data"].ToString());
+        }
+        public static void wishCategoryText(string category_id)
+        {
+            RemoteService.ServiceClient.call("wishCategoryText", new object[] { category_id }, 400000);
+        }
     }
 }

@@ -624,5 +624,18 @@ namespace ixvivia
                 109
             })].ToString());
         }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getLocations()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("yapisepeti_getLocations", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getYapisepeti(string location)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("yapisepeti_getYapisepeti", new object[] { location }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getYapisepetiBrand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("yapisepeti_getYapisepetiBrand", null, 400000)["data"].ToString());
+        }
     }
 }

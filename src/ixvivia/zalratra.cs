@@ -36,5 +36,22 @@ namespace ixvivia
         public static void DeleteSellerCentral(string company)
         { RemoteService.ServiceClient.call("zalratra_DeleteSellerCentral", new object[] { company }, 400000); }
 
+
+        public static System.Data.DataTable GetBrand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("zalratra_GetBrand", null, 400000)["data"].ToString());
+        }
+        public static void getProductStockCategoryZalratra(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_getProductStockCategoryZalratra", new object[] { category_id }, 400000);
+        }
+        public static void getVariations(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_getVariations", new object[] { category_id }, 400000);
+        }
+        public static void loadCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_loadCategoryAttributes", new object[] { category_id }, 400000);
+        }
     }
 }

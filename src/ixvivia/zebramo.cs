@@ -31,5 +31,14 @@ namespace ixvivia
 
             return JsonConvert.DeserializeObject<JObject>(responsejson);
         }
+
+        public static Newtonsoft.Json.Linq.JObject getCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("zebramo_getCategories", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject sendInternational(string path, System.Collections.Hashtable values)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("zebramo_sendInternational", new object[] { path, values }, 400000)["data"].ToString());
+        }
     }
 }
