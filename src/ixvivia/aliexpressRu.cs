@@ -54,5 +54,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("aliexpressRu_ozellikGetir", new object[] { category_id }, 400000);
         }
+
+        public static System.Data.DataTable zYAFyzNXW3v()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliexpressRu_zYAFyzNXW3v", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -111,5 +111,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("aliniyor_sendCargoByOrderId", new object[] { order_ids }, 400000);
         }
+
+        public static System.Data.DataTable ODaFmuasDoW()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliniyor_ODaFmuasDoW", null, 400000)["data"].ToString());
+        }
     }
 }

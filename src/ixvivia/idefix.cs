@@ -103,5 +103,26 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("idefix_setIdefixCategoryToWindow", new object[] { category_id }, TIMEOUT);
         }
+
+        public static System.Data.DataTable Nn1j8N6oZoK()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_Nn1j8N6oZoK", null, TIMEOUT)["data1"].ToString());
+        }
+        public static System.Data.DataTable U6Wj8dldctk()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_U6Wj8dldctk", null, TIMEOUT)["data1"].ToString());
+        }
+        public static System.Data.DataTable gi6j8tJnrJ6()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_gi6j8tJnrJ6", null, TIMEOUT)["data1"].ToString());
+        }
+        public static void Nvij86kg8vi(System.Data.DataTable categories)
+        {
+            RemoteService.ServiceClient.call("idefix_Nvij86kg8vi", new object[] { categories }, TIMEOUT);
+        }
+        public static void pk7j81BhJlO(System.Data.DataTable categories)
+        {
+            RemoteService.ServiceClient.call("idefix_pk7j81BhJlO", new object[] { categories }, TIMEOUT);
+        }
     }
 }

@@ -168,5 +168,14 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("modanisa_sendCargoByOrderId", new object[] { order_ids }, 400000);
         }
+
+        public static Newtonsoft.Json.Linq.JObject KY7FJeENe10(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("modanisa_KY7FJeENe10", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject mqBFJd6Hrj0(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("modanisa_mqBFJd6Hrj0", new object[] { category_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -732,5 +732,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("update_category_attributes", new object[] { category_id }, 400000);
         }
+
+        public static System.Collections.Generic.List<string> KyYEEciglsa()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<string>>(RemoteService.ServiceClient.call("KyYEEciglsa", null, 400000)["r"].ToString());
+        }
     }
 }

@@ -84,5 +84,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("narwoo/refreshNarwooSpecValue", new object[] { category_id }, ConstantHelper.ckeys);
         }
+
+        public static void ndaFJzdq21e(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("narwoo/ndaFJzdq21e", new object[] { order_ids }, ConstantHelper.ckeys);
+        }
     }
 }

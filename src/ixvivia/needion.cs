@@ -216,5 +216,14 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("needion_updateStock", new object[] { order_ids }, 400000);
         }
+
+        public static void K5Tj8GKWDYX(string person_id)
+        {
+            RemoteService.ServiceClient.call("needion_K5Tj8GKWDYX", new object[] { person_id }, 400000);
+        }
+        public static void esCj8wI6Vs5(string person_id)
+        {
+            RemoteService.ServiceClient.call("needion_esCj8wI6Vs5", new object[] { person_id }, 400000);
+        }
     }
 }

@@ -88,5 +88,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("op1001UrunSpecInsert", new object[] { values }, 400000);
         }
+
+        public static System.Data.DataTable T9LFmEHRRa7()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001_T9LFmEHRRa7", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -446,5 +446,14 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("trendyol_gLNE2pwlTU5", new object[] { order_ids, value }, 400000);
         }
+
+        public static System.Data.DataTable EmyEETgZv8L()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_EmyEETgZv8L", null, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable wDdEEQd8GhN()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_wDdEEQd8GhN", null, 400000)[result_key].ToString());
+        }
     }
 }
