@@ -39,7 +39,7 @@ namespace ixvivia
                 var listing = new List<String>();
                 // Only companies whose status is set are kept; their ids are joined by commas, so
                 // ids "3" and "7" give "3,7" and no selection gives an empty string.
-                foreach (gg.cargoCompany kk in gg_cargo_cargoCompanies.Items)
+                foreach (gg.CargoCompany kk in gg_cargo_cargoCompanies.Items)
                 {
                     if (kk.status)
                     {
@@ -159,7 +159,7 @@ namespace ixvivia
                     var listing = new List<String>();
                     // Same rule as the cargo companies: checked delivery items only, joined by
                     // commas, empty when none is chosen.
-                    foreach (pazarama.deliveryItem pp in pazarama_delivery.Items)
+                    foreach (pazarama.DeliveryType pp in pazarama_delivery.Items)
                     {
                         if (pp.status)
                         {

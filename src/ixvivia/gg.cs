@@ -21,10 +21,6 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("gg_AcceptOrderInPayment", new object[] { delivery_id, cargo }, 400000);
         }
-        public static Newtonsoft.Json.Linq.JArray GetCargoCompany()
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_GetCargoCompany", null, 400000)["data"].ToString());
-        }
         public static dynamic Get_Product_Std_Site_Id(string sku, string site_id)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_Get_Product_Std_Site_Id", new object[] { sku, site_id }, 400000)["data"].ToString());
@@ -49,9 +45,9 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_doPost", new object[] { auth, request_name, body, service, content_type, page, page_size }, 400000)["data"].ToString());
         }
-        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        public static System.Collections.Generic.List<CargoCompany> getCargoCompanies()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_getCargoCompanies", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<CargoCompany>>(RemoteService.ServiceClient.call("gg_getCargoCompanies", null, 400000)["data"].ToString());
         }
         public static Newtonsoft.Json.Linq.JObject getCategory(string category_id)
         {
@@ -104,6 +100,17 @@ namespace ixvivia
         public static System.Data.DataTable U6BE8bhvBIb(string category_code, Newtonsoft.Json.Linq.JObject filters)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("gg_U6BE8bhvBIb", new object[] { category_code, filters }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One cargo company of the list getCargoCompanies returns; the windows tick it through
+        /// status and save the ticked ids.
+        /// </summary>
+        public class CargoCompany
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool status { get; set; }
         }
 	}
 }

@@ -80,7 +80,7 @@ namespace ixvivia
                 n11pro_shipmenttemplate.ItemsSource = n11pro.getShipmentTemplates();
 
                 // A CollectionView over the cargo companies lets the row block iterate the items
-                // as gg.properties and flag the saved ones.
+                // as gg.CargoCompany and flag the saved ones.
                 CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(gg.getCargoCompanies());
                 gg_cargo_cargoCompanies.ItemsSource = view;
                 bpazar_shipping_company_id.ItemsSource = bpazar.getShippingCompanies();
@@ -454,7 +454,7 @@ namespace ixvivia
                     // 7, and SelectedValue ends on the last marked item in list order. An empty
                     // column splits into one empty string, which marks only an item whose id is
                     // empty.
-                    foreach (gg.properties item in gg_cargo_cargoCompanies.Items)
+                    foreach (gg.CargoCompany item in gg_cargo_cargoCompanies.Items)
                     {
                         foreach (var cargoId in dtists.Rows[0]["gg_cargo_cargoCompanies"].ToString().Split(','))
                         {
@@ -820,7 +820,7 @@ namespace ixvivia
                         // Uses the same comma-separated matching as the gg cargo companies,
                         // applied to the pazarama_delivery column and the items of the view built
                         // earlier.
-                        foreach (pazarama.delivery item in pazarama_delivery.Items)
+                        foreach (pazarama.DeliveryType item in pazarama_delivery.Items)
                         {
                             foreach (var deliveryId in dtists.Rows[0]["pazarama_delivery"].ToString().Split(','))
                             {

@@ -180,7 +180,7 @@ namespace ixvivia
         private void Pazarama_GetTemplate_Click(object sender, RoutedEventArgs e)
         {
             pazarama.getShippingCompanyList();
-            System.Windows.Data.CollectionView pazaramaShippingCompanyListView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(pazarama.GetShippingCompanyList());
+            System.Windows.Data.CollectionView pazaramaShippingCompanyListView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(pazarama.getDeliveryOptions());
             pazarama_delivery.ItemsSource = pazaramaShippingCompanyListView;
         }
 

@@ -174,10 +174,6 @@ namespace ixvivia
             RemoteService.ServiceClient.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
         }
 
-        public static Newtonsoft.Json.Linq.JArray GetShippingCompanyList()
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_GetShippingCompanyList", null, 400000)["data"].ToString());
-        }
         public static void activeModul_updateOrderShipping(System.Collections.Generic.List<long> order_ids)
         {
             RemoteService.ServiceClient.call("pazarama_activeModul_updateOrderShipping", new object[] { order_ids }, 400000);
@@ -190,13 +186,9 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("pazarama_getAttributes", new object[] { category_id }, 400000);
         }
-        public static Newtonsoft.Json.Linq.JArray getDelivery()
+        public static System.Collections.Generic.List<DeliveryType> getDeliveryOptions()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_getDelivery", null, 400000)["data"].ToString());
-        }
-        public static Newtonsoft.Json.Linq.JArray getDeliveryOptions()
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("pazarama_getDeliveryOptions", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<DeliveryType>>(RemoteService.ServiceClient.call("pazarama_getDeliveryOptions", null, 400000)["data"].ToString());
         }
         public static void getFastCategory(string category_id)
         {
@@ -217,6 +209,17 @@ namespace ixvivia
         public static System.Data.DataTable zZ9Fmgxi17Y(string search)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("pazarama_zZ9Fmgxi17Y", new object[] { search }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One delivery option of the list getDeliveryOptions returns; the windows tick it through
+        /// status and save the ticked ids.
+        /// </summary>
+        public class DeliveryType
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool status { get; set; }
         }
     }
 }

@@ -258,7 +258,7 @@ namespace ixvivia
             // none are checked, an empty string is stored.
             string cargoCompanies = "";
             List<string> selectedCompanies = new List<string>();
-            foreach (gg.cargoCompanyItem Item in cb_gg_cargo_cargoCompanies.Items)
+            foreach (gg.CargoCompany Item in cb_gg_cargo_cargoCompanies.Items)
             {
                 if (Item.status == true)
                 {

@@ -23,7 +23,7 @@ namespace ixvivia
 
 		private void LoadCargoCompanies()
 		{
-			CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(gg.GetCargoCompany());
+			CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(gg.getCargoCompanies());
 			cb_gg_cargo_cargoCompanies.ItemsSource = collectionView;
 		}
 
@@ -49,7 +49,7 @@ namespace ixvivia
 
 					// Walks every company in the combo box. Each checkbox's IsChecked binds to
 					// status two-way, so ticks made in the dropdown are read here.
-					foreach (gg.ProductCargoCompany cargo_company in cb_gg_cargo_cargoCompanies.Items)
+					foreach (gg.CargoCompany cargo_company in cb_gg_cargo_cargoCompanies.Items)
 					{
 						if (cargo_company.status)
 						{

@@ -26,7 +26,7 @@ namespace ixvivia
         /// </summary>
         private void getPazaramaFeature()
         {
-            CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(pazarama.getDelivery());
+            CollectionView view = (CollectionView)CollectionViewSource.GetDefaultView(pazarama.getDeliveryOptions());
 
             pazarama_delivery.ItemsSource = view;
         }
@@ -51,7 +51,7 @@ namespace ixvivia
 
                     string list = "";
                     List<string> is_selected_list = new List<string>();
-                    foreach (pazarama.Delivery ctx in pazarama_delivery.Items)
+                    foreach (pazarama.DeliveryType ctx in pazarama_delivery.Items)
                     {
                         if (ctx.status)
                         {
