@@ -314,7 +314,7 @@ namespace ixvivia {
         private void NyfjnlphTYA(object a, RoutedEventArgs b) {
             // Refreshes the ozon category data, then always rebuilds the panel, whatever the
             // refresh did.
-            ozon.vMrFz5Jp3xi(ozon_category.Text);
+            ozon.updateCategoryAttributes(ozon_category.Text);
             this.c3Yj4Ti9JU9(ozon_category.Text);
         }
 

@@ -25,7 +25,7 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_Get_Product_Std_Site_Id", new object[] { sku, site_id }, 400000)["data"].ToString());
         }
-        public static void HepsiburadaMessage_read_answer(System.Collections.Generic.List<string> chat_ids, string sender)
+        public static void HepsiburadaMessage_read_answer(System.Collections.Generic.List<int?> chat_ids, System.Collections.Generic.List<string> sender)
         {
             RemoteService.ServiceClient.call("gg_HepsiburadaMessage_read_answer", new object[] { chat_ids, sender }, 400000);
         }
@@ -89,7 +89,7 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("gg_sendMessage", new object[] { full_name, subject, message, is_new, conversation_id }, 400000)["data"].ToString());
         }
-        public static void trendyol_message_send_answerQuestionAnswerReplyArray(System.Collections.Generic.List<string> chat_ids, string sender)
+        public static void trendyol_message_send_answerQuestionAnswerReplyArray(System.Collections.Generic.List<int?> chat_ids, System.Collections.Generic.List<string> sender)
         {
             RemoteService.ServiceClient.call("gg_trendyol_message_send_answerQuestionAnswerReplyArray", new object[] { chat_ids, sender }, 400000);
         }
@@ -97,7 +97,7 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("gg_xdeE827neWj", new object[] { category_code, search, page, count }, 400000)["data"].ToString());
         }
-        public static System.Data.DataTable U6BE8bhvBIb(string category_code, Newtonsoft.Json.Linq.JObject filters)
+        public static System.Data.DataTable U6BE8bhvBIb(string category_code, Newtonsoft.Json.Linq.JArray filters)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("gg_U6BE8bhvBIb", new object[] { category_code, filters }, 400000)["data"].ToString());
         }
@@ -111,6 +111,11 @@ namespace ixvivia
             public string id { get; set; }
             public string name { get; set; }
             public bool status { get; set; }
+        }
+
+        public static Newtonsoft.Json.Linq.JObject activeModul_processCargo(string cargo, string barcode, string order_id, string result, string filter, string process_tag)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_activeModul_processCargo", new object[] { cargo, barcode, order_id, result, filter, process_tag }, 400000)["data"].ToString());
         }
 	}
 }

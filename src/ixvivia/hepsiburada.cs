@@ -555,7 +555,7 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("hepsiburada_updatePttBarcode", new object[] { flags, order_number }, 400000);
         }
-        public static void urunDetayCek(string url, string stock_id)
+        public static void urunDetayCek(string url, long stock_id)
         {
             RemoteService.ServiceClient.call("hepsiburada_urunDetayCek", new object[] { url, stock_id }, 400000);
         }

@@ -144,13 +144,13 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("get_mirakl_variant_product_specification", new object[] { product_id, code, label, integration_name }, 400000)["data1"].ToString());
         }
-        public static void insert_mirakl_product_category(System.Collections.Hashtable values, long product_id, string integration_name)
+        public static void insert_mirakl_product_category(System.Collections.Hashtable values, long product_id)
         {
-            RemoteService.ServiceClient.call("insert_mirakl_product_category", new object[] { values, product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("insert_mirakl_product_category", new object[] { values, product_id }, 400000);
         }
-        public static void update_mirakl_product_category(System.Collections.Hashtable values, long product_id, string integration_name)
+        public static void update_mirakl_product_category(System.Collections.Hashtable values, long product_id)
         {
-            RemoteService.ServiceClient.call("update_mirakl_product_category", new object[] { values, product_id, integration_name }, 400000);
+            RemoteService.ServiceClient.call("update_mirakl_product_category", new object[] { values, product_id }, 400000);
         }
         public static void update_mirakl_product_specification(System.Collections.Hashtable values, string integration_name)
         {

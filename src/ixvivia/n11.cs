@@ -737,5 +737,10 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<string>>(RemoteService.ServiceClient.call("KyYEEciglsa", null, 400000)["r"].ToString());
         }
+
+        public static bool eoGEFieI8BK(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("eoGEFieI8BK", new object[] { category_id }, 400000)["r"].ToString());
+        }
     }
 }

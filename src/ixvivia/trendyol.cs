@@ -455,5 +455,10 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_wDdEEQd8GhN", null, 400000)[result_key].ToString());
         }
+
+        public static bool i9bEE7a2C7e(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("trendyol_i9bEE7a2C7e", new object[] { category_id }, 400000)[result_key].ToString());
+        }
     }
 }
