@@ -11,6 +11,7 @@ namespace ixvivia;
 /// </summary>
 internal static class beymen
 {
+        public static bool licence = false;
 	/// <summary>
 	/// One row of the module's service list: a display name, a key and an on/off flag.
 	/// </summary>
@@ -235,5 +236,60 @@ internal static class beymen
         public static void setCategoryParameters(long category_id)
         {
             RemoteService.ServiceClient.call("beymen_setCategoryParameters", new object[] { category_id }, 400000);
+        }
+
+        public static void auth()
+        {
+            RemoteService.ServiceClient.call("beymen_auth", null, 400000);
+        }
+        public static void create_category()
+        {
+            RemoteService.ServiceClient.call("beymen_create_category", null, 400000);
+        }
+        public static void getCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getParams()
+        {
+            RemoteService.ServiceClient.call("beymen_getParams", null, 400000);
+        }
+        public static void get_manufacturer()
+        {
+            RemoteService.ServiceClient.call("beymen_get_manufacturer", null, 400000);
+        }
+        public static System.Data.DataTable hTTjjpDxlyV()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_hTTjjpDxlyV", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable maKjjcEKf5g()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_maKjjcEKf5g", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable yK5jjbqkOVP()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_yK5jjbqkOVP", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; status_id() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string status_id()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("beymen_orderStatusList", null, 400000)["data"].ToString());
         }
 }

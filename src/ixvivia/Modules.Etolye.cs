@@ -11,6 +11,7 @@ namespace ixvivia;
 /// </summary>
 internal static class etolye
 {
+        public static bool licence = false;
 	public class ServiceItem
 	{
 		private string _sname;
@@ -153,5 +154,36 @@ internal static class etolye
         public static System.Data.DataTable getBrands()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_getBrands", null, 400000)["data"].ToString());
+        }
+
+        public static bool etolyeConnectionTest()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etolyeConnectionTest", null, 400000)["data"].ToString());
+        }
+        public static bool intershopConnectionTest()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etolye_intershopConnectionTest", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusid() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusid()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("etolye_orderStatusList", null, 400000)["data"].ToString());
         }
 }

@@ -7,6 +7,7 @@ namespace ixvivia
 {
     static class aliexpress
     {
+        public static bool licence = false;
         /// <summary>
         /// Plain static flags with no locking; start and stop only set enable, and nothing shown
         /// here reads paused.
@@ -176,6 +177,45 @@ namespace ixvivia
         public static void urunleriGuncelle(string ids, int type)
         {
             RemoteService.ServiceClient.call("urunleriGuncelle", new object[] { ids, type }, 400000);
+        }
+
+        public static void ExpressOzellikGetir(long category_id)
+        {
+            RemoteService.ServiceClient.call("ExpressOzellikGetir", new object[] { category_id }, 400000);
+        }
+        public static void aliexpressConnectionTest()
+        {
+            RemoteService.ServiceClient.call("aliexpressConnectionTest", null, 400000);
+        }
+        public static void aliexpressSettingsSave()
+        {
+            RemoteService.ServiceClient.call("aliexpressSettingsSave", null, 400000);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("get_access_token", null, 400000);
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusId() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusId()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("aliexpress_orderStatusList", null, 400000)["result"].ToString());
         }
     }
 }

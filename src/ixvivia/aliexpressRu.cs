@@ -11,6 +11,7 @@ namespace ixvivia
     /// </summary>
     static class aliexpressRu
     {
+        public static bool licence = false;
         /// <summary>
         /// Set only by start and stop here; enable_api is never changed in this class.
         /// </summary>
@@ -55,9 +56,26 @@ namespace ixvivia
             RemoteService.ServiceClient.call("aliexpressRu_ozellikGetir", new object[] { category_id }, 400000);
         }
 
-        public static System.Data.DataTable zYAFyzNXW3v()
+        public static System.Data.DataTable getFreightTemplates()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliexpressRu_zYAFyzNXW3v", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliexpressRu_getFreightTemplates", null, 400000)["data"].ToString());
+        }
+
+        public static void _visibleBrowser1()
+        {
+            RemoteService.ServiceClient.call("aliexpressRu__visibleBrowser1", null, 400000);
+        }
+        public static string aliLoginCheckToken()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("aliexpressRu_aliLoginCheckToken", null, 400000)["data"].ToString());
+        }
+        public static void aliexpressRuOzellikGetir(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliexpressRuOzellikGetir", new object[] { category_id }, 400000);
+        }
+        public static void visibleBrowser2()
+        {
+            RemoteService.ServiceClient.call("aliexpressRu_visibleBrowser2", null, 400000);
         }
     }
 }

@@ -10,6 +10,7 @@ namespace ixvivia
      /// </summary>
      internal class aliniyor
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool live = false;
         public static bool working = false;
@@ -112,9 +113,26 @@ namespace ixvivia
             RemoteService.ServiceClient.call("aliniyor_sendCargoByOrderId", new object[] { order_ids }, 400000);
         }
 
-        public static System.Data.DataTable ODaFmuasDoW()
+        public static System.Data.DataTable getShipmentTemplates()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliniyor_ODaFmuasDoW", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliniyor_getShipmentTemplates", null, 400000)["data"].ToString());
+        }
+
+        public static void APIIntegrationSettings()
+        {
+            RemoteService.ServiceClient.call("aliniyor_APIIntegrationSettings", null, 400000);
+        }
+        public static void SyncAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("aliniyor_SyncAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getToken()
+        {
+            RemoteService.ServiceClient.call("aliniyor_getToken", null, 400000);
+        }
+        public static void testToken()
+        {
+            RemoteService.ServiceClient.call("aliniyor_testToken", null, 400000);
         }
     }
 }

@@ -19,6 +19,8 @@ namespace ixvivia
     /// </summary>
     static class amazon
     {
+        public static bool licence = false;
+        public static bool autoprice_licence = false;
         /// <summary>
         /// These flags are only local state. start and stop change enable without contacting the
         /// back end, and the _get_enable methods read from the back end, not from this field.
@@ -299,6 +301,49 @@ namespace ixvivia
         public static System.Threading.Tasks.Task<Newtonsoft.Json.Linq.JObject> tookPackage(string shipVerificationId)
         {
             return System.Threading.Tasks.Task.Run(() => Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("Amazon_tookPackage", new object[] { shipVerificationId }, 400000)["result"].ToString()));
+        }
+
+        public static void amazonSettingsSave()
+        {
+            RemoteService.ServiceClient.call("amazonSettingsSave", null, 400000);
+        }
+        public static System.Collections.Hashtable getLowerPrice(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("Amazon_getLowerPrice", new object[] { product_id }, 400000)["result"].ToString());
+        }
+        public static bool get_access_token()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_get_access_token", null, 400000)["result"].ToString());
+        }
+        public static bool test()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_test", null, 400000)["result"].ToString());
+        }
+        public static bool verification_token()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_verification_token", null, 400000)["result"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; sId() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string sId()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("Amazon_orderStatusList", null, 400000)["result"].ToString());
         }
     }
 }

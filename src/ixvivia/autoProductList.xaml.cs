@@ -157,7 +157,7 @@ namespace ixvivia
                     // its own detail request, so the window stays unresponsive while they run.
                     foreach (JObject item4 in HB_AutoProducts(productName))
                     {
-                        string value5 = ((JToken)JObject.Parse(hepsiburada.getProductDetail(hbProductUrl + ((object)item4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269896990)])?.ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938422586)].ToString())).ToString(Formatting.None);
+                        string value5 = ((JToken)JObject.Parse(hepsiburada.Wk0jj9G0x91(hbProductUrl + ((object)item4[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269896990)])?.ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1938422586)].ToString())).ToString(Formatting.None);
                         item4.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176723002), (JToken)value5);
                         gritautohbs.Items.Add(item4);
                     }
@@ -415,7 +415,7 @@ namespace ixvivia
             // previous selection left them.
             if (((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670881006)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38459850))
             {
-                Hashtable hashtable3 = hepsiburada.getProductDetail(hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37990208)]).ToString(), true);
+                Hashtable hashtable3 = hepsiburada.Wk0jj9G0x91(hbProductUrl + ((object)row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37990208)]).ToString(), true);
                 jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142477642)] = (JToken)hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1035527797 ^ 1034398547)].ToString();
                 auto_html_productDescription.setHtml(((object)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549863)]).ToString());
                 JObject jObject4 = JObject.Parse(hashtable3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26273033)].ToString());

@@ -6,6 +6,7 @@ namespace ixvivia
     internal class bamilo
     {
         public static bool busy;
+        public static bool licence = false;
 
         /// <summary>
         /// Read-only and recomputed on every access, so it follows the current "setting" value;
@@ -77,6 +78,31 @@ namespace ixvivia
         public static void Refresh()
         {
             RemoteService.ServiceClient.call("XI+uKJG+Qod1ZbV7HAlJAnEV1bsyKm69Neuvj7SwMQU=", null, 400000);
+        }
+
+        public static void CancelItem(string order_ids, string reason, string comment, string product_id)
+        {
+            RemoteService.ServiceClient.call("bamilo_CancelItem", new object[] { order_ids, reason, comment, product_id }, 400000);
+        }
+        public static void GetOrders()
+        {
+            RemoteService.ServiceClient.call("bamilo_GetOrders", null, 400000);
+        }
+        public static void ReadyToShip(string order_id)
+        {
+            RemoteService.ServiceClient.call("bamilo_ReadyToShip", new object[] { order_id }, 400000);
+        }
+        public static void dvdEj4xDncZ(long product_id)
+        {
+            RemoteService.ServiceClient.call("bamilo_dvdEj4xDncZ", new object[] { product_id }, 400000);
+        }
+        public static bool getCategoryOptions(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("bamilo_getCategoryOptions", new object[] { category_id }, 400000)["result"].ToString());
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("bamilo_get_access_token", null, 400000);
         }
     }
 }

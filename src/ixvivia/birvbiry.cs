@@ -57,5 +57,10 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("birvbiry_getOrderDetail", new object[] { order_id }, 400000)["data"].ToString());
         }
+
+        public static Newtonsoft.Json.Linq.JObject getOrderDeliveryInvoiceInfo(string order_no, string line_id, double quantity)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("birvbiry_getOrderDeliveryInvoiceInfo", new object[] { order_no, line_id, quantity }, 400000)["data"].ToString());
+        }
     }
 }

@@ -14,6 +14,7 @@ namespace ixvivia
     /// </summary>
     static class bisifirat
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         public static bool send_order = false;
@@ -96,6 +97,27 @@ namespace ixvivia
         public static void get_bisifirat_category(long category_id)
         {
             RemoteService.ServiceClient.call("bisifirat_get_bisifirat_category", new object[] { category_id }, 400000);
+        }
+
+        public static string bisifiratConnectionTest(string username, string password)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("bisifiratConnectionTest", new object[] { username, password }, 400000)["data"].ToString());
+        }
+        public static void checkApi()
+        {
+            RemoteService.ServiceClient.call("bisifirat_checkApi", null, 400000);
+        }
+        public static void getCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("bisifirat_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getToken()
+        {
+            RemoteService.ServiceClient.call("bisifirat_getToken", null, 400000);
+        }
+        public static void testToken()
+        {
+            RemoteService.ServiceClient.call("bisifirat_testToken", null, 400000);
         }
     }
 }

@@ -80,5 +80,10 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.Dictionary<string, string>>(RemoteService.ServiceClient.call("shippingStaticMethodList", null, 400000)["data"].ToString());
         }
+
+        public static bool cancelReverseStatus(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("cancelReverseStatus", new object[] { product_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -4,6 +4,7 @@ namespace ixvivia
 {
     static class eanship
     {
+        public static bool licenceKontrol = false;
         /// <summary>
         /// The flag is recomputed from the "EanShip_Status" setting on each read, and only the
         /// exact text "True" enables it.
@@ -73,6 +74,15 @@ namespace ixvivia
         public static System.Data.DataTable netgibi_gettrendyolbrands()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_netgibi_gettrendyolbrands", null, 400000)["data"].ToString());
+        }
+
+        public static System.Data.DataTable getSpecValues(long category_id, long attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_getSpecValues", new object[] { category_id, attribute_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getSpecs(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eanship_getSpecs", new object[] { category_id }, 400000)["data"].ToString());
         }
     }
 }

@@ -61,5 +61,18 @@ namespace ixvivia
 		{
 			return Newtonsoft.Json.Linq.JObject.Parse(json);
 		}
+
+        public static void SetHeaderstamm()
+        {
+            RemoteService.ServiceClient.call("eptt_SetHeaderstamm", null, 400000);
+        }
+        public static System.Data.DataTable getWarehouse()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("eptt_getWarehouse", null, 400000)["data"].ToString());
+        }
+        public static void get_tokenData()
+        {
+            RemoteService.ServiceClient.call("eptt_get_tokenData", null, 400000);
+        }
 	}
 }

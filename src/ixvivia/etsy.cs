@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     class etsy
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         public static bool send_order = false;
@@ -183,6 +184,31 @@ namespace ixvivia
         public static System.Collections.Generic.List<ComboBoxItemEx> getEtsyOptionNull()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_getEtsyOptionNull", null, 400000)["data"].ToString());
+        }
+
+        public static void DB_ETSY_LAST_USED_UPDATE(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_DB_ETSY_LAST_USED_UPDATE", new object[] { category_id }, 400000);
+        }
+        public static void UpdateProductsAll()
+        {
+            RemoteService.ServiceClient.call("etsy_UpdateProductsAll", null, 400000);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("etsy_get_access_token", null, 400000);
+        }
+        public static string get_authorize_url()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_authorize_url", null, 400000)["data"].ToString());
+        }
+        public static bool login()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_login", null, 400000)["data"].ToString());
+        }
+        public static void refresh_access_token()
+        {
+            RemoteService.ServiceClient.call("etsy_refresh_access_token", null, 400000);
         }
     }
 }

@@ -118,5 +118,38 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getParamOptions", new object[] { category_id }, 400000)["data"].ToString());
         }
+
+        public static Newtonsoft.Json.Linq.JArray GetFirmArray()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("GetFirmArray", null, 400000)["data"].ToString());
+        }
+        public static void SyncAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("SyncAttributes", new object[] { category_id }, 400000);
+        }
+        public static void UpdateOrders()
+        {
+            RemoteService.ServiceClient.call("UpdateOrders", null, 400000);
+        }
+        public static void checkApi()
+        {
+            RemoteService.ServiceClient.call("checkApi", null, 400000);
+        }
+        public static void floCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("floCategoryLoad", null, 400000);
+        }
+        public static void get_flo_auth()
+        {
+            RemoteService.ServiceClient.call("get_flo_auth", null, 400000);
+        }
+        public static void get_token()
+        {
+            RemoteService.ServiceClient.call("get_token", null, 400000);
+        }
+        public static void testToken()
+        {
+            RemoteService.ServiceClient.call("testToken", null, 400000);
+        }
     }
 }

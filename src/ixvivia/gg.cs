@@ -117,5 +117,98 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_activeModul_processCargo", new object[] { cargo, barcode, order_id, result, filter, process_tag }, 400000)["data"].ToString());
         }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("gg_GetCurrentStatus", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject GetProductDetail(string source)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_GetProductDetail", new object[] { source }, 400000)["data"].ToString());
+        }
+        public static string UpdateStatusInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("gg_UpdateStatusInformation", null, 400000)["data"].ToString());
+        }
+        public static string closeProduct(long product_image_id, long option_id, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("gg_closeProduct", new object[] { product_image_id, option_id, product_id }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategorySpecs(string category_code)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_getCategorySpecs", new object[] { category_code }, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<System.Collections.Hashtable> getPriceOfCode(string url, bool all, long product_id, bool save)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<System.Collections.Hashtable>>(RemoteService.ServiceClient.call("gg_getPriceOfCode", new object[] { url, all, product_id, save }, 400000)["data"].ToString());
+        }
+        public static System.Collections.Hashtable getProductCatalog(string product_code, bool refresh)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("gg_getProductCatalog", new object[] { product_code, refresh }, 400000)["data"].ToString());
+        }
+        public static int getRecordCountOfUrl(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("gg_getRecordCountOfUrl", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getShippingTimeDays()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("gg_getShippingTimeDays", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getTrendyolCategoryAttribute(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("gg_getTrendyolCategoryAttribute", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static void get_access_token_GG()
+        {
+            RemoteService.ServiceClient.call("gg_get_access_token_GG", null, 400000);
+        }
+        public static void get_access_token_GGWidget()
+        {
+            RemoteService.ServiceClient.call("gg_get_access_token_GGWidget", null, 400000);
+        }
+        public static void ggCategoryListCreate()
+        {
+            RemoteService.ServiceClient.call("ggCategoryListCreate", null, 400000);
+        }
+        public static void ggGetCategories(bool all)
+        {
+            RemoteService.ServiceClient.call("ggGetCategories", new object[] { all }, 400000);
+        }
+        public static void loginGGWidget()
+        {
+            RemoteService.ServiceClient.call("gg_loginGGWidget", null, 400000);
+        }
+        public static void morhipoConnectionTest()
+        {
+            RemoteService.ServiceClient.call("gg_morhipoConnectionTest", null, 400000);
+        }
+        public static void morhipo_auto_category_load()
+        {
+            RemoteService.ServiceClient.call("gg_morhipo_auto_category_load", null, 400000);
+        }
+        public static void morhipo_manuell_category_load()
+        {
+            RemoteService.ServiceClient.call("gg_morhipo_manuell_category_load", null, 400000);
+        }
+        public static string productCodeWithoutSizeChanger(string product_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("gg_productCodeWithoutSizeChanger", new object[] { product_name }, 400000)["data"].ToString());
+        }
+        public static bool rXfE8ZbJo18(string product_id, int status)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("gg_rXfE8ZbJo18", new object[] { product_id, status }, 400000)["data"].ToString());
+        }
+        public static void rnUE8NK3TMh(System.Data.DataTable categories, string customer_no)
+        {
+            RemoteService.ServiceClient.call("gg_rnUE8NK3TMh", new object[] { categories, customer_no }, 400000);
+        }
+        public static long setImagesToTrendyol(string url, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("gg_setImagesToTrendyol", new object[] { url, product_id }, 400000)["data"].ToString());
+        }
+        public static bool testApi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("gg_testApi", null, 400000)["data"].ToString());
+        }
 	}
 }

@@ -163,7 +163,7 @@ namespace ixvivia
 
             
             // A null result skips the whole loop, so no counters change and nothing is written.
-            string productInfos = hepsiburada.getListingsXml();
+            string productInfos = hepsiburada.pB2jjAfmeXj();
             
            
             if (productInfos != null) {

@@ -1306,7 +1306,7 @@ namespace ixvivia
 
                 if (ja.Count > 0)
                 {
-                    string type = hepsiburada.n11_product(ja, "delete");
+                    string type = hepsiburada.YBXjjQ2V3Zi(ja, "delete");
 
                     if (type != "200")
                     {
@@ -1366,7 +1366,7 @@ namespace ixvivia
 
                 if (ja.Count > 0)
                 {
-                    string type = hepsiburada.n11_product(ja, "delete");
+                    string type = hepsiburada.YBXjjQ2V3Zi(ja, "delete");
 
                     if (type != "200")
                     {

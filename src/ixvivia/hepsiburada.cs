@@ -13,6 +13,8 @@ namespace ixvivia
     /// </summary>
     internal static class hepsiburada
     {
+        public static bool licence = false;
+        public static bool autoprice_licence = false;
         public static bool enable;
         public static bool MATj8O3MI4Z;
         public static bool o7Dj8lDKyr5;
@@ -475,41 +477,13 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("hepsiburada_farkBaslat", new object[] { start }, 400000);
         }
-        public static Newtonsoft.Json.Linq.JArray getAttributeValues(long category_id, string attribute_id)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_getAttributeValues", new object[] { category_id, attribute_id }, 400000)["body"].ToString());
-        }
         public static Newtonsoft.Json.Linq.JObject getCategoryAttr(long category_id)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getCategoryAttr", new object[] { category_id }, 400000)["body"].ToString());
         }
-        public static void getCategoryDetail(long category_id, string attribute_id)
-        {
-            RemoteService.ServiceClient.call("hepsiburada_getCategoryDetail", new object[] { category_id, attribute_id }, 400000);
-        }
-        public static void getCategoryDetail(long category_id, bool refresh)
-        {
-            RemoteService.ServiceClient.call("hepsiburada_getCategoryDetail", new object[] { category_id, refresh }, 400000);
-        }
-        public static string getListingsXml()
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_getListingsXml", null, 400000)["body"].ToString());
-        }
-        public static System.Collections.Hashtable getProductDetail(string url, bool with_category)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("hepsiburada_getProductDetail", new object[] { url, with_category }, 400000)["body"].ToString());
-        }
         public static Newtonsoft.Json.Linq.JObject getSpecifications(long category_id)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getSpecifications", new object[] { category_id }, 400000)["body"].ToString());
-        }
-        public static System.Collections.Generic.List<ComboBoxItemEx> hepsiburadaKargolarCombobox(string package_number)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("hepsiburadaKargolarCombobox", new object[] { package_number }, 400000)["body"].ToString());
-        }
-        public static string n11_product(Newtonsoft.Json.Linq.JArray products, string type)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_n11_product", new object[] { products, type }, 400000)["body"].ToString());
         }
         public static bool parseCur(string date, string offset)
         {
@@ -535,10 +509,6 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("hepsiburada_sendOrderIds", new object[] { order_ids }, 400000);
         }
-        public static string updateHbDeliveryInfo(Newtonsoft.Json.Linq.JObject data, System.Collections.Generic.List<long> product_ids)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_updateHbDeliveryInfo", new object[] { data, product_ids }, 400000)["body"].ToString());
-        }
         public static void updateList(System.Data.DataTable barcodes)
         {
             RemoteService.ServiceClient.call("hepsiburada_updateList", new object[] { barcodes }, 400000);
@@ -558,6 +528,15 @@ namespace ixvivia
         public static void urunDetayCek(string url, long stock_id)
         {
             RemoteService.ServiceClient.call("hepsiburada_urunDetayCek", new object[] { url, stock_id }, 400000);
+        }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("hepsiburada_GetCurrentStatus", null, 400000)["body"].ToString());
+        }
+        public static void GetReportDaily()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_GetReportDaily", null, 400000);
         }
     }
 }

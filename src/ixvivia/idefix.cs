@@ -104,17 +104,17 @@ namespace ixvivia
             RemoteService.ServiceClient.call("idefix_setIdefixCategoryToWindow", new object[] { category_id }, TIMEOUT);
         }
 
-        public static System.Data.DataTable Nn1j8N6oZoK()
+        public static System.Data.DataTable getReturnAddresses()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_Nn1j8N6oZoK", null, TIMEOUT)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getReturnAddresses", null, TIMEOUT)["data1"].ToString());
         }
-        public static System.Data.DataTable U6Wj8dldctk()
+        public static System.Data.DataTable getShipmentAddresses()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_U6Wj8dldctk", null, TIMEOUT)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getShipmentAddresses", null, TIMEOUT)["data1"].ToString());
         }
-        public static System.Data.DataTable gi6j8tJnrJ6()
+        public static System.Data.DataTable getCargoCompanies()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_gi6j8tJnrJ6", null, TIMEOUT)["data1"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getCargoCompanies", null, TIMEOUT)["data1"].ToString());
         }
         public static void Nvij86kg8vi(System.Data.DataTable categories)
         {
@@ -123,6 +123,45 @@ namespace ixvivia
         public static void pk7j81BhJlO(System.Data.DataTable categories)
         {
             RemoteService.ServiceClient.call("idefix_pk7j81BhJlO", new object[] { categories }, TIMEOUT);
+        }
+
+        public static void get_category_2()
+        {
+            RemoteService.ServiceClient.call("idefix_get_category_2", null, TIMEOUT);
+        }
+        public static void get_category_param()
+        {
+            RemoteService.ServiceClient.call("idefix_get_category_param", null, TIMEOUT);
+        }
+        public static void get_target()
+        {
+            RemoteService.ServiceClient.call("idefix_get_target", null, TIMEOUT);
+        }
+        public static void get_topCategory()
+        {
+            RemoteService.ServiceClient.call("idefix_get_topCategory", null, TIMEOUT);
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusid() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusid()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("idefix_orderStatusList", null, TIMEOUT)["data1"].ToString());
         }
     }
 }

@@ -10,6 +10,7 @@ namespace ixvivia
     /// </summary>
     static class iyifiyat
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
 
@@ -61,6 +62,19 @@ namespace ixvivia
         public static System.Collections.Generic.List<ComboBoxItemEx> getYearInformation()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getYearInformation", null, 400000)["data"].ToString());
+        }
+
+        public static void doLogin()
+        {
+            RemoteService.ServiceClient.call("iyifiyat_doLogin", null, 400000);
+        }
+        public static string iyifiyatConnectionTest(string username, string password)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("iyifiyatConnectionTest", new object[] { username, password }, 400000)["data"].ToString());
+        }
+        public static void testApi()
+        {
+            RemoteService.ServiceClient.call("iyifiyat_testApi", null, 400000);
         }
     }
 }

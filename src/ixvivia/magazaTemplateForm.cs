@@ -313,7 +313,7 @@ namespace ixvivia {
                 // The list is cleared before it is filled, so a reload replaces the entries
                 // instead of adding a second copy.
                 op1001_deliveryNo.Items.Clear();
-                foreach (System.Data.DataRow row in op1001.T9LFmEHRRa7().Rows) {
+                foreach (System.Data.DataRow row in op1001.getDeliveryTemplates().Rows) {
                     // Each entry is built from two columns of the same row, both turned into text,
                     // so the list holds strings whatever the column types are.
                     op1001_deliveryNo.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770355048)].ToString()));
@@ -327,7 +327,7 @@ namespace ixvivia {
         private void loadAliniyorShipmentTemplates() {
             try {
                 aliniyor_shipmenttemplate.Items.Clear();
-                foreach (System.Data.DataRow row in aliniyor.ODaFmuasDoW().Rows) {
+                foreach (System.Data.DataRow row in aliniyor.getShipmentTemplates().Rows) {
                     // Each entry pairs two columns of the row as text, the same shape as the other
                     // delivery lists.
                     aliniyor_shipmenttemplate.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492602021)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214752867)].ToString()));
@@ -341,10 +341,10 @@ namespace ixvivia {
                 trendyol_shipmentAddressId.Items.Clear(); trendyol_returningAddressId.Items.Clear();
                 // Shipment addresses come from one table and return addresses from a separate one,
                 // so the two lists can differ.
-                foreach (System.Data.DataRow row in trendyol.EmyEETgZv8L().Rows) {
+                foreach (System.Data.DataRow row in trendyol.getShipmentAddresses().Rows) {
                     trendyol_shipmentAddressId.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301832097)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088837560)].ToString()));
                 }
-                foreach (System.Data.DataRow row in trendyol.wDdEEQd8GhN().Rows) {
+                foreach (System.Data.DataRow row in trendyol.getReturningAddresses().Rows) {
                     trendyol_returningAddressId.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106308922)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403433447)].ToString()));
                 }
             } catch (System.Exception) { }
@@ -353,20 +353,20 @@ namespace ixvivia {
             try {
                 // Shipment addresses, return addresses and cargo companies each come from their
                 // own table and fill their own list, in that order.
-                foreach (System.Data.DataRow row in idefix.U6Wj8dldctk().Rows) {
+                foreach (System.Data.DataRow row in idefix.getShipmentAddresses().Rows) {
                     idefix_shipmentAddressId.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923816562)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194202889)].ToString()));
                 }
-                foreach (System.Data.DataRow row in idefix.Nn1j8N6oZoK().Rows) {
+                foreach (System.Data.DataRow row in idefix.getReturnAddresses().Rows) {
                     idefix_returnAddressId.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450948403)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString()));
                 }
-                foreach (System.Data.DataRow row in idefix.gi6j8tJnrJ6().Rows) {
+                foreach (System.Data.DataRow row in idefix.getCargoCompanies().Rows) {
                     idefix_cargoCompanyId.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619084685)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()));
                 }
             } catch (System.Exception) { }
         }
         private void loadAliexpressRuFreightTemplates() {
             try {
-                foreach (System.Data.DataRow row in aliexpressRu.zYAFyzNXW3v().Rows) {
+                foreach (System.Data.DataRow row in aliexpressRu.getFreightTemplates().Rows) {
                     // Each freight template row becomes one entry built from two of its columns as
                     // text.
                     aliexpressRu_freight_template_id.Items.Add((object)new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766577905)].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643050578)].ToString()));

@@ -179,7 +179,7 @@ namespace ixvivia
 
         private void Pazarama_GetTemplate_Click(object sender, RoutedEventArgs e)
         {
-            pazarama.getShippingCompanyList();
+            pazarama.loadDeliveryOptions();
             System.Windows.Data.CollectionView pazaramaShippingCompanyListView = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(pazarama.getDeliveryOptions());
             pazarama_delivery.ItemsSource = pazaramaShippingCompanyListView;
         }

@@ -177,5 +177,34 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("modanisa_mqBFJd6Hrj0", new object[] { category_id }, 400000)["data"].ToString());
         }
+
+        public static void Auth()
+        {
+            RemoteService.ServiceClient.call("modanisa_Auth", null, 400000);
+        }
+        public static void UpdateOrders()
+        {
+            RemoteService.ServiceClient.call("modanisa_UpdateOrders", null, 400000);
+        }
+        public static void getCategoryAttributeValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_getCategoryAttributeValues", new object[] { category_id }, 400000);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_access_token", null, 400000);
+        }
+        public static void get_code()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_code", null, 400000);
+        }
+        public static void get_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_token", null, 400000);
+        }
+        public static void reflesh_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_reflesh_token", null, 400000);
+        }
     }
 }

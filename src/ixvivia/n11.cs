@@ -18,6 +18,7 @@ namespace ixvivia
     /// </summary>
     class n11
     {
+        public static bool licence = false;
         /// <summary>
         /// These status fields are static, so every caller in the process shares one copy. start
         /// and stop change only enable; the remote service is not told.
@@ -741,6 +742,87 @@ namespace ixvivia
         public static bool eoGEFieI8BK(long category_id)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("eoGEFieI8BK", new object[] { category_id }, 400000)["r"].ToString());
+        }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("GetCurrentStatus", null, 400000)["r"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray SearchCatalog(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("SearchCatalog", new object[] { search }, 400000)["r"].ToString());
+        }
+        public static string UpdateStatusInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("UpdateStatusInformation", null, 400000)["r"].ToString());
+        }
+        public static bool XWxEFzsCkgH(long product_id, int status)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("XWxEFzsCkgH", new object[] { product_id, status }, 400000)["r"].ToString());
+        }
+        public static void control_spec_kay(long category_id)
+        {
+            RemoteService.ServiceClient.call("control_spec_kay", new object[] { category_id }, 400000);
+        }
+        public static double getBaremPrice(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<double>(RemoteService.ServiceClient.call("getBaremPrice", new object[] { product_id }, 400000)["r"].ToString());
+        }
+        public static System.Data.DataTable getShipmentTemplates()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getShipmentTemplates", null, 400000)["r"].ToString());
+        }
+        public static System.Collections.Generic.List<System.Collections.Hashtable> getSiteItems(string url, bool all, long product_id, bool save)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<System.Collections.Hashtable>>(RemoteService.ServiceClient.call("getSiteItems", new object[] { url, all, product_id, save }, 400000)["r"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject get_product(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("get_product", new object[] { search }, 400000)["r"].ToString());
+        }
+        public static bool n11AutoCategoryLoad()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("n11AutoCategoryLoad", null, 400000)["r"].ToString());
+        }
+        public static void n11CategoryListCreate()
+        {
+            RemoteService.ServiceClient.call("n11CategoryListCreate", null, 400000);
+        }
+        public static void n11GetCategories(bool all)
+        {
+            RemoteService.ServiceClient.call("n11GetCategories", new object[] { all }, 400000);
+        }
+        public static void n11ManualCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("n11ManualCategoryLoad", null, 400000);
+        }
+        public static void n11SettingsSave()
+        {
+            RemoteService.ServiceClient.call("n11SettingsSave", null, 400000);
+        }
+        public static void n11_category_datasource(long category_id)
+        {
+            RemoteService.ServiceClient.call("n11_category_datasource", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable product_get_category_id(string product_name, int count)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("product_get_category_id", new object[] { product_name, count }, 400000)["r"].ToString());
+        }
+        public static void reGenerateToken()
+        {
+            RemoteService.ServiceClient.call("reGenerateToken", null, 400000);
+        }
+        public static void sFNEEqUAZWV(System.Data.DataTable categories, string customer_no, bool all)
+        {
+            RemoteService.ServiceClient.call("sFNEEqUAZWV", new object[] { categories, customer_no, all }, 400000);
+        }
+        public static long setProductToStore(string url, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("setProductToStore", new object[] { url, product_id }, 400000)["r"].ToString());
+        }
+        public static void yCOEFLF0xcR(Newtonsoft.Json.Linq.JObject settings, bool all)
+        {
+            RemoteService.ServiceClient.call("yCOEFLF0xcR", new object[] { settings, all }, 400000);
         }
     }
 }

@@ -155,5 +155,38 @@ namespace ixvivia
         {
             dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("n11pro/OfferList", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
         }
+
+        public static void N11ProSettingsSave()
+        {
+            RemoteService.ServiceClient.call("N11ProSettingsSave", null, ConstantHelper.ckeys);
+        }
+        public static void N11ProconnectionTest()
+        {
+            RemoteService.ServiceClient.call("N11ProconnectionTest", null, ConstantHelper.ckeys);
+        }
+        public static Newtonsoft.Json.Linq.JObject checkApiKey(string api_key)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("n11pro/checkApiKey", new object[] { api_key }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static bool checkCatId(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("n11pro/checkCatId", new object[] { category_id }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static void n11pro_category_load()
+        {
+            RemoteService.ServiceClient.call("n11pro_category_load", null, ConstantHelper.ckeys);
+        }
+        public static void takeShipmentTemplates()
+        {
+            RemoteService.ServiceClient.call("n11pro/takeShipmentTemplates", null, ConstantHelper.ckeys);
+        }
+        public static Newtonsoft.Json.Linq.JArray takeShipmentTemplateBox()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/takeShipmentTemplateBox", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray shipment_list()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/shipment_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
     }
 }

@@ -89,5 +89,22 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("narwoo/ndaFJzdq21e", new object[] { order_ids }, ConstantHelper.ckeys);
         }
+
+        public static Newtonsoft.Json.Linq.JArray getCargoOptions()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("narwoo/getCargoOptions", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+        public static void getCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("narwoo/getCategoryAttributes", new object[] { category_id }, ConstantHelper.ckeys);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("narwoo/get_access_token", null, ConstantHelper.ckeys);
+        }
+        public static string narwooConnectionTest(string email, string password)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("narwooConnectionTest", new object[] { email, password }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
     }
 }

@@ -26,6 +26,7 @@ namespace ixvivia
     /// </summary>
     static class needion
     {
+        public static bool licence = false;
         public static bool enable = false;
         /// <summary>
         /// Flags kept between runs; nothing in this class reads or writes them apart from their
@@ -224,6 +225,45 @@ namespace ixvivia
         public static void esCj8wI6Vs5(string person_id)
         {
             RemoteService.ServiceClient.call("needion_esCj8wI6Vs5", new object[] { person_id }, 400000);
+        }
+
+        public static bool Auth()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("needion_Auth", null, 400000)["data"].ToString());
+        }
+        public static void SipGonder()
+        {
+            RemoteService.ServiceClient.call("needion_SipGonder", null, 400000);
+        }
+        public static void UrunGonder()
+        {
+            RemoteService.ServiceClient.call("needion_UrunGonder", null, 400000);
+        }
+        public static void login()
+        {
+            RemoteService.ServiceClient.call("needion_login", null, 400000);
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; _Id() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string _Id()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("needion_orderStatusList", null, 400000)["data"].ToString());
         }
     }
 }

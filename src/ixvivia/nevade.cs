@@ -10,6 +10,7 @@ namespace ixvivia
     /// </summary>
     static class nevade
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         /// <summary>
@@ -53,6 +54,19 @@ namespace ixvivia
         {
             featureData = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("nevade_GetNevadeBrands", null, 400000)["data"].ToString());
             return featureData;
+        }
+
+        public static void getCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("nevade_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getToken()
+        {
+            RemoteService.ServiceClient.call("nevade_getToken", null, 400000);
+        }
+        public static void testToken()
+        {
+            RemoteService.ServiceClient.call("nevade_testToken", null, 400000);
         }
     }
 }

@@ -21,6 +21,7 @@ namespace ixvivia
     /// </summary>
     static class nirvanaeticaret
     {
+        public static bool licence = false;
         public static Boolean enable = false;
         public static Boolean nirvanaCargoMovement = false;
 
@@ -83,6 +84,19 @@ namespace ixvivia
         public static Newtonsoft.Json.Linq.JObject module_get_categories(string search)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("nirvanaeticaret_module_get_categories", new object[] { search }, 400000)["body"].ToString());
+        }
+
+        public static void setSettings()
+        {
+            RemoteService.ServiceClient.call("nirvanaeticaret_setSettings", null, 400000);
+        }
+        public static void test_api()
+        {
+            RemoteService.ServiceClient.call("nirvanaeticaret_test_api", null, 400000);
+        }
+        public static bool updateToken(Newtonsoft.Json.Linq.JObject info)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("nirvanaeticaret_updateToken", new object[] { info }, 400000)["body"].ToString());
         }
     }
 }

@@ -55,5 +55,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("omnitron/updateOrders", new object[] { order_ids }, ConstantHelper.ckeys);
         }
+
+        public static void auth()
+        {
+            RemoteService.ServiceClient.call("omnitron/auth", null, ConstantHelper.ckeys);
+        }
     }
 }

@@ -8,6 +8,7 @@ namespace ixvivia
     /// </summary>
     internal class op1001
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool live = false;
 
@@ -89,9 +90,18 @@ namespace ixvivia
             RemoteService.ServiceClient.call("op1001UrunSpecInsert", new object[] { values }, 400000);
         }
 
-        public static System.Data.DataTable T9LFmEHRRa7()
+        public static System.Data.DataTable getDeliveryTemplates()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001_T9LFmEHRRa7", null, 400000)["data"].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("op1001_getDeliveryTemplates", null, 400000)["data"].ToString());
+        }
+
+        public static void formSetCatalogId(long category_id)
+        {
+            RemoteService.ServiceClient.call("op1001_formSetCatalogId", new object[] { category_id }, 400000);
+        }
+        public static void op1001ConnectionTest()
+        {
+            RemoteService.ServiceClient.call("op1001ConnectionTest", null, 400000);
         }
     }
 }

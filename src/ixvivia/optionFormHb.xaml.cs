@@ -156,7 +156,7 @@ namespace ixvivia
                         }
                         // Values are fetched only for the selected attribute, and the whole list
                         // is replaced each time the selection changes.
-                        options_values = hepsiburada.getAttributeValues(genel.longConvert(hb_categorys.SelectedValue.ToString()), option["attributeId"].ToString());
+                        options_values = hepsiburada.n8sjjo0r9Z4(genel.longConvert(hb_categorys.SelectedValue.ToString()), option["attributeId"].ToString());
                         foreach (JObject item in options_values)
                         {
                             // Name and value are both the marketplace text, so the saved mapping

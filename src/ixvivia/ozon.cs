@@ -54,5 +54,18 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("ozon/updateCategoryAttributes", new object[] { category_id }, ConstantHelper.ckeys);
         }
+
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("ozon/get_access_token", null, ConstantHelper.ckeys);
+        }
+        public static void get_attribute_items(string category_id)
+        {
+            RemoteService.ServiceClient.call("ozon/get_attribute_items", new object[] { category_id }, ConstantHelper.ckeys);
+        }
+        public static void get_ozonsClientId()
+        {
+            RemoteService.ServiceClient.call("ozon/get_ozonsClientId", null, ConstantHelper.ckeys);
+        }
     }
 }

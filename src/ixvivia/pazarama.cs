@@ -12,6 +12,7 @@ namespace ixvivia
     /// </summary>
     internal class pazarama
     {
+        public static bool licence = false;
         public static bool live = false;
         public static bool enable = false;
 
@@ -198,9 +199,9 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("pazarama_getProductStockCategoryPazarama", new object[] { category_id }, 400000);
         }
-        public static void getShippingCompanyList()
+        public static void loadDeliveryOptions()
         {
-            RemoteService.ServiceClient.call("pazarama_getShippingCompanyList", null, 400000);
+            RemoteService.ServiceClient.call("pazarama_loadDeliveryOptions", null, 400000);
         }
         public static void updateList(System.Data.DataTable barcodes)
         {
@@ -220,6 +221,23 @@ namespace ixvivia
             public string id { get; set; }
             public string name { get; set; }
             public bool status { get; set; }
+        }
+
+        public static void getCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getRefreshTokens()
+        {
+            RemoteService.ServiceClient.call("pazarama_getRefreshTokens", null, 400000);
+        }
+        public static void getTokens()
+        {
+            RemoteService.ServiceClient.call("pazarama_getTokens", null, 400000);
+        }
+        public static string pazaramaConnectionTest(string client_id, string client_secret)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("pazaramaConnectionTest", new object[] { client_id, client_secret }, 400000)["data"].ToString());
         }
     }
 }

@@ -66,7 +66,7 @@ namespace ixvivia
         private void save_gg(object sender, RoutedEventArgs e)
         {
             // Attributes are loaded only for a category that passes the check.
-            if (gg.gg_cat_is_yes(gg_category.Text))
+            if (gg.checkCategory(gg_category.Text))
             {
                 gg_get_fillable_attributes(gg_category.Text);
                 System.Windows.MessageBox.Show("Kategori GG sistemine uygundur kontrolleri tamam");

@@ -291,7 +291,7 @@ namespace ixvivia
             // id is overwritten with the import result; a positive value is the saved product, 0
             // means bad input and stops the refresh, and negative values fall through to the
             // refresh without a message.
-            id = hepsiburada.setImagesToHepsiburada(hb_qpa_url.Text, id);
+            id = hepsiburada.VFkjjvqSpCy(hb_qpa_url.Text, id);
             if (id > 0)
             {
                 System.Windows.MessageBox.Show("SİSTEME KAYIT EDİLDİ!!! Kaydedilen ürün Hepsiburada ixviviasyonlarının bütün özelliğine sahiptir.");

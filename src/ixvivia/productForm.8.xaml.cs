@@ -204,7 +204,7 @@ namespace ixvivia
         /// </summary>
         private void loadPazaramaFields()
         {
-            ICollectionView collectionView = CollectionViewSource.GetDefaultView(pazarama.getDeliveryTypes());
+            ICollectionView collectionView = CollectionViewSource.GetDefaultView(pazarama.getDeliveryOptions());
             this.pazarama_delivery.ItemsSource = collectionView;
             // Defaults are applied only when the marketplace is enabled; stored values below are
             // applied either way for an existing product.

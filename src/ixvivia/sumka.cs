@@ -11,6 +11,7 @@ namespace ixvivia
     /// </summary>
     internal static class sumka
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool live = false;
 
@@ -89,6 +90,23 @@ namespace ixvivia
         public static System.Data.DataTable sumkaBrendRead()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("sumkaBrendRead", null, 400000)["data"].ToString());
+        }
+
+        public static bool doLogin()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_doLogin", null, 400000)["data"].ToString());
+        }
+        public static bool get_access_token()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_get_access_token", null, 400000)["data"].ToString());
+        }
+        public static string sumkaConnectionTest(string api_key, string customer_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("sumkaConnectionTest", new object[] { api_key, customer_id }, 400000)["data"].ToString());
+        }
+        public static bool testApi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_testApi", null, 400000)["data"].ToString());
         }
     }
 }

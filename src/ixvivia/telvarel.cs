@@ -6,6 +6,7 @@ namespace ixvivia
 {
     static class telvarel
     {
+        public static bool licence = false;
         /// <summary>
         /// Only start and uncheck change enable; active is never set by this class.
         /// </summary>
@@ -68,6 +69,37 @@ namespace ixvivia
         public static System.Data.DataTable TelvarelBrands()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("TelvarelBrands", null, 400000)["data"].ToString());
+        }
+
+        public static bool telvarel_inherit()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("telvarel_inherit", null, 400000)["data"].ToString());
+        }
+        public static bool telvarel_test()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("telvarel_test", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusid() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusid()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("telvarel_orderStatusList", null, 400000)["data"].ToString());
         }
     }
 }

@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     internal static class trendyol
     {
+        public static bool licence = false;
         /// <summary>
         /// Key every reply is indexed by. If a reply lacks it, the indexer gives no value and the
         /// ToString call that follows throws instead of returning empty.
@@ -447,18 +448,87 @@ namespace ixvivia
             RemoteService.ServiceClient.call("trendyol_gLNE2pwlTU5", new object[] { order_ids, value }, 400000);
         }
 
-        public static System.Data.DataTable EmyEETgZv8L()
+        public static System.Data.DataTable getShipmentAddresses()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_EmyEETgZv8L", null, 400000)[result_key].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_getShipmentAddresses", null, 400000)[result_key].ToString());
         }
-        public static System.Data.DataTable wDdEEQd8GhN()
+        public static System.Data.DataTable getReturningAddresses()
         {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_wDdEEQd8GhN", null, 400000)[result_key].ToString());
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_getReturningAddresses", null, 400000)[result_key].ToString());
         }
 
         public static bool i9bEE7a2C7e(long category_id)
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("trendyol_i9bEE7a2C7e", new object[] { category_id }, 400000)[result_key].ToString());
+        }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_GetCurrentStatus", null, 400000)[result_key].ToString());
+        }
+        public static void OrderStatus(Newtonsoft.Json.Linq.JObject orders, string order_no)
+        {
+            RemoteService.ServiceClient.call("trendyol_OrderStatus", new object[] { orders, order_no }, 400000);
+        }
+        public static string UpdateStatusInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_UpdateStatusInformation", null, 400000)[result_key].ToString());
+        }
+        public static void anZEE4TsXUx(Newtonsoft.Json.Linq.JObject product, long stock, long price)
+        {
+            RemoteService.ServiceClient.call("trendyol_anZEE4TsXUx", new object[] { product, stock, price }, 400000);
+        }
+        public static float calculate_auto_price(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<float>(RemoteService.ServiceClient.call("trendyol_calculate_auto_price", new object[] { product_id }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray get_cargo_providers()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_get_cargo_providers", null, 400000)[result_key].ToString());
+        }
+        public static void get_fillable_attributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_get_fillable_attributes", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray get_seller_ids()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_get_seller_ids", null, 400000)[result_key].ToString());
+        }
+        public static void ghREEA6voNq(bool all, bool with_archive, bool with_categories)
+        {
+            RemoteService.ServiceClient.call("trendyol_ghREEA6voNq", new object[] { all, with_archive, with_categories }, 400000);
+        }
+        public static System.Collections.Generic.List<System.Collections.Hashtable> search_competitors(string url, bool all, long product_id, bool save)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<System.Collections.Hashtable>>(RemoteService.ServiceClient.call("trendyol_search_competitors", new object[] { url, all, product_id, save }, 400000)[result_key].ToString());
+        }
+        public static long setImagesToTrendyol(string url, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("trendyol_setImagesToTrendyol", new object[] { url, product_id }, 400000)[result_key].ToString());
+        }
+        public static void trCategoryListCreate()
+        {
+            RemoteService.ServiceClient.call("trendyol_trCategoryListCreate", null, 400000);
+        }
+        public static void trGetProducts(bool all, bool category_list, bool with_archive)
+        {
+            RemoteService.ServiceClient.call("trendyol_trGetProducts", new object[] { all, category_list, with_archive }, 400000);
+        }
+        public static void trendyolBrandLoad()
+        {
+            RemoteService.ServiceClient.call("trendyolBrandLoad", null, 400000);
+        }
+        public static void trendyolCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("trendyolCategoryLoad", null, 400000);
+        }
+        public static void trendyolConnectionTest()
+        {
+            RemoteService.ServiceClient.call("trendyolConnectionTest", null, 400000);
+        }
+        public static void trendyolSettingsSave()
+        {
+            RemoteService.ServiceClient.call("trendyolSettingsSave", null, 400000);
         }
     }
 }

@@ -5,6 +5,7 @@ namespace ixvivia
      /// </summary>
      internal class turkcellpasaj
     {
+        public static bool licence = false;
         public static bool live = false;
         public static bool enable = false;
 

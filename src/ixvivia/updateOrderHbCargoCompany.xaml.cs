@@ -35,7 +35,7 @@ namespace ixvivia
                 cb.SelectedValuePath = "key";
                 DataRow dr2 = dt.NewRow();
                 dr2["Paket Numarası"] = i;
-                cb.ItemsSource = hepsiburada.hepsiburadaKargolarCombobox(i);
+                cb.ItemsSource = hepsiburada.FYsj8jN2Yv4(i);
                 // The column shares one item list; each package overwrites it, so the last
                 // package's carriers apply to all rows.
                 cargoColumn.ItemsSource = cb.ItemsSource;

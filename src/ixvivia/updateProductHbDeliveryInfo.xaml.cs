@@ -43,7 +43,7 @@ namespace ixvivia
                 data["claimAddressLabel"] = hb_claimAddressLabel.Text;
                 // Both labels are sent together in one call for all ids, even when a box is left
                 // empty.
-                response = hepsiburada.updateHbDeliveryInfo(data, this.product_ids);
+                response = hepsiburada.IjAj88PUAQQ(data, this.product_ids);
             }
             catch (Exception ex)
             {

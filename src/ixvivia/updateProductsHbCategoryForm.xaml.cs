@@ -52,7 +52,7 @@ namespace ixvivia
             if (select.Rows.Count == 0)
             {
 
-                hepsiburada.getCategoryDetail(genel.longConvert(hb_category.Text), id);
+                hepsiburada.opwjjLr33Oj(genel.longConvert(hb_category.Text), id);
                 select = DbHelper.getCategoryAttributes(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
             }
             comboBox.ItemsSource = select.DefaultView;
@@ -179,7 +179,7 @@ namespace ixvivia
         private void ozellik_Click(object sender, RoutedEventArgs e)
         {
             // Forces a fresh category detail load before the editors are rebuilt.
-            hepsiburada.getCategoryDetail(genel.longConvert(hb_category.Text), true);
+            hepsiburada.f7xjjHyEj2E(genel.longConvert(hb_category.Text), true);
             specAjanda(genel.longConvert(hb_category.Text));
         }
 

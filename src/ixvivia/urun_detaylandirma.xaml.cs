@@ -154,7 +154,7 @@ namespace ixvivia
 
             // Per the result label, this value is the latest purchase cost. Zero or less means no
             // cost is known, and no sale price is written.
-            float alis_price = hepsiburada.calculate_auto_price(id);
+            float alis_price = hepsiburada.ymqjjNJCIfj(id);
 
             if (alis_price > 0)
             {
@@ -187,7 +187,7 @@ namespace ixvivia
             // The settings and price already written stay in place.
             try
             {
-                var arama_sonuclari99 = hepsiburada.search_competitors(hb_product_url.Text, false, id, false);
+                var arama_sonuclari99 = hepsiburada.wAQjjtKe6wU(hb_product_url.Text, false, id, false);
 
                 DataTable dt878 = new DataTable();
 

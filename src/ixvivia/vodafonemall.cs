@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     internal static class vodafonemall
     {
+        public static bool licence = false;
         /// <summary>
         /// One selectable column: sname is the key the rest of the program works with, _Label is
         /// the text shown to the user, and sstatus is whether the column is selected.
@@ -862,6 +863,57 @@ namespace ixvivia
         public static void vodafonemall_seciliKategoriOptionValueListesi(string category_id)
         {
             RemoteService.ServiceClient.call("vodafonemall_seciliKategoriOptionValueListesi", new object[] { category_id }, 400000);
+        }
+
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanyList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("vodafonemall_getCargoCompanyList", null, 400000)["data"].ToString());
+        }
+        public static void getCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("vodafonemall_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getToken()
+        {
+            RemoteService.ServiceClient.call("vodafonemall_getToken", null, 400000);
+        }
+        public static void orderMissingProductByOrderProductId(string path, System.Collections.Generic.List<long> order_product_ids)
+        {
+            RemoteService.ServiceClient.call("vodafonemall_orderMissingProductByOrderProductId", new object[] { path, order_product_ids }, 400000);
+        }
+        public static string productReverseStatus(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("vodafonemall_productReverseStatus", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        public static void testToken()
+        {
+            RemoteService.ServiceClient.call("vodafonemall_testToken", null, 400000);
+        }
+        public static string vodafonemallConnectionTest(string username, string password)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("vodafonemallConnectionTest", new object[] { username, password }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusid() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusid()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("vodafonemall_orderStatusList", null, 400000)["data"].ToString());
         }
     }
 }

@@ -11,6 +11,7 @@ namespace ixvivia
     /// </summary>
     internal static class wish
     {
+        public static bool licence = false;
         /// <summary>
         /// Changed only by start and stop. None of the requests in this class read it.
         /// </summary>
@@ -308,6 +309,23 @@ namespace ixvivia
         public static void wishCategoryText(string category_id)
         {
             RemoteService.ServiceClient.call("wishCategoryText", new object[] { category_id }, 400000);
+        }
+
+        public static void SyncAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("wish_SyncAttributes", new object[] { category_id }, 400000);
+        }
+        public static void create_category()
+        {
+            RemoteService.ServiceClient.call("wish_create_category", null, 400000);
+        }
+        public static bool get_clients_1()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("wish_get_clients_1", null, 400000)["data"].ToString());
+        }
+        public static void idefix_auth()
+        {
+            RemoteService.ServiceClient.call("wish_idefix_auth", null, 400000);
         }
     }
 }

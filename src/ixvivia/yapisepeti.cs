@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     internal static class yapisepeti
     {
+        public static bool licence = false;
         /// <summary>
         /// Same shape as the column type in vodafonemall but a separate type, so instances of one
         /// cannot be passed where the other is expected.
@@ -636,6 +637,23 @@ namespace ixvivia
         public static System.Data.DataTable getYapisepetiBrand()
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("yapisepeti_getYapisepetiBrand", null, 400000)["data"].ToString());
+        }
+
+        public static bool doLogin()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("yapisepeti_doLogin", null, 400000)["data"].ToString());
+        }
+        public static bool get_access_token()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("yapisepeti_get_access_token", null, 400000)["data"].ToString());
+        }
+        public static bool testApi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("yapisepeti_testApi", null, 400000)["data"].ToString());
+        }
+        public static string yapisepetiConnectionTest(string api_key, string customer_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("yapisepetiConnectionTest", new object[] { api_key, customer_id }, 400000)["data"].ToString());
         }
     }
 }

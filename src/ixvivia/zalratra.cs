@@ -10,6 +10,7 @@ namespace ixvivia
     /// </summary>
     static class zalratra
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         public static void start() { enable = true; }
@@ -52,6 +53,19 @@ namespace ixvivia
         public static void loadCategoryAttributes(string category_id)
         {
             RemoteService.ServiceClient.call("zalratra_loadCategoryAttributes", new object[] { category_id }, 400000);
+        }
+
+        public static void SyncAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_SyncAttributes", new object[] { category_id }, 400000);
+        }
+        public static void zalratraCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("zalratraCategoryLoad", null, 400000);
+        }
+        public static void zalratraSettingsSave()
+        {
+            RemoteService.ServiceClient.call("zalratraSettingsSave", null, 400000);
         }
     }
 }

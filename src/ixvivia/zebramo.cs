@@ -8,6 +8,7 @@ namespace ixvivia
     /// </summary>
     static class zebramo
     {
+        public static bool licence = false;
         public static bool enable;
         public static bool running;
 
