@@ -24,5 +24,10 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("updateSettings", null, 400000);
         }
+
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("gordumaldim_get_access_token", null, 400000);
+        }
     }
 }

@@ -81,5 +81,10 @@ namespace ixvivia
         {
             e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
+
+        public static System.Collections.Generic.List<System.Collections.Hashtable> getDepoList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<System.Collections.Hashtable>>(RemoteService.ServiceClient.call("shopify_getDepoList", null, 400000)["data"].ToString());
+        }
     }
 }
