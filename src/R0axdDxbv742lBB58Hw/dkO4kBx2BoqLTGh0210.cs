@@ -74,5 +74,31 @@ namespace R0axdDxbv742lBB58Hw
         {
             return JsonConvert.DeserializeObject<DataTable>(ServiceClient.call("sentez_list_3", null, 400000)["result"].ToString());
         }
+
+        /// <summary>
+        /// One Sentez depot of the settings' depot list; dstatus marks the depots whose codes are
+        /// saved.
+        /// </summary>
+        public class Depot
+        {
+            public string code { get; set; }
+            public string name { get; set; }
+            public bool dstatus { get; set; }
+
+            public string GetCode()
+            {
+                return code;
+            }
+
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+
+        public static System.Collections.Generic.List<Depot> GetDepots()
+        {
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<Depot>>(ServiceClient.call("sentez_depots", null, 400000)["result"].ToString());
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace ixvivia
 
         public static JArray LoadAccounts()
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_LoadAccounts", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_LoadAccounts", new object[] { })["data"].ToString());
         }
 
         public static void InitAccounts()
@@ -32,7 +32,7 @@ namespace ixvivia
 
         public static bool isAuthenticate()
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_isAuthenticate", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_isAuthenticate", new object[] { })["data"].ToString());
         }
 
         /// <summary>
@@ -51,7 +51,7 @@ namespace ixvivia
         
         public static JArray GetShippingProfiles(string shop_profile_id)
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })["data"].ToString());
         }
 
         public static void ApplyAccountChanges(JArray all_stores)
@@ -61,7 +61,7 @@ namespace ixvivia
 
         public static string getStoreProvider(JObject storeData,string store_code)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getStoreProvider", new object[] { storeData, store_code })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getStoreProvider", new object[] { storeData, store_code })["data"].ToString());
         }
 
         public static void sync_product()
@@ -86,7 +86,7 @@ namespace ixvivia
 
         public static bool refreshAuth()
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_refreshAuth", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_refreshAuth", new object[] { })["data"].ToString());
         }
 
         public static void sync_order()
@@ -95,11 +95,11 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Element [1] must be a JSON string; a JSON null there yields a null string.
+        /// The "data" field must be a JSON string; a JSON null there yields a null string.
         /// </summary>
         public static string getListingId(String sku)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getListingId", new object[] { sku })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getListingId", new object[] { sku })["data"].ToString());
         }
 
         public static void delete_product(String sku)
@@ -108,12 +108,12 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Returns the service's verdict; a reply of "true" or "false" in element [1] deserializes
+        /// Returns the service's verdict; a reply of "true" or "false" in the "data" field deserializes
         /// to the bool.
         /// </summary>
         public static bool deleteListing(long listing_id)
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_deleteListing", new object[] { listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_deleteListing", new object[] { listing_id })["data"].ToString());
         }
 
         /// <summary>
@@ -121,10 +121,10 @@ namespace ixvivia
         /// type's shape.
         /// </summary>
         public static List<ComboBoxItemEx> shipping_profile()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shipping_profile", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shipping_profile", new object[] { })["data"].ToString()); }
 
         public static List<ComboBoxItemEx> shop_section()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shop_section", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shop_section", new object[] { })["data"].ToString()); }
 
         /// <summary>
         /// Arguments go in the order values, then receipt ID; update_listing follows the same order
@@ -132,12 +132,12 @@ namespace ixvivia
         /// </summary>
         public static string get_receipt_update(String values, String receipt_id)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_receipt_update", new object[] { values, receipt_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_receipt_update", new object[] { values, receipt_id })["data"].ToString());
         }
 
         public static string update_listing(String values, String listing_id)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_update_listing", new object[] { values, listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_update_listing", new object[] { values, listing_id })["data"].ToString());
         }
 
         /// <summary>
@@ -146,22 +146,22 @@ namespace ixvivia
         /// </summary>
         public static string apiRequest(String method, String url, NameValueCollection parameters)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_apiRequest", new object[] { method, url, parameters })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_apiRequest", new object[] { method, url, parameters })["data"].ToString());
         }
 
         public static string getShopId()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getShopId", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getShopId", new object[] { })["data"].ToString());
         }
 
         public static string getMarketCode()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getMarketCode", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getMarketCode", new object[] { })["data"].ToString());
         }
 
         public static string getAccessToken(string code)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getAccessToken", new object[] { code })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getAccessToken", new object[] { code })["data"].ToString());
         }
 
         public static void loadUserInfo()

@@ -49,5 +49,30 @@ namespace oFF63RhCsZ5f46DJA34
         {
             ServiceClient.call("zirve_transfer", null, 400000);
         }
+
+        /// <summary>
+        /// Sets up the Zirve link on the host (the ERP settings' setup button, after the user
+        /// confirms). The reply is ignored, so only an exception reports a failure.
+        /// </summary>
+        public static void RunSetup()
+        {
+            ServiceClient.call("zirve_setup", null, 400000);
+        }
+
+        /// <summary>
+        /// Asks the host whether it reaches Zirve; the reply's "result" is a JSON bool.
+        /// </summary>
+        public static bool TestConnection()
+        {
+            return JsonConvert.DeserializeObject<bool>(ServiceClient.call("zirve_test_connection", null, 400000)["result"].ToString());
+        }
+
+        /// <summary>
+        /// Zirve's depots, read again each time the settings' depot list opens.
+        /// </summary>
+        public static System.Data.DataTable GetDepots()
+        {
+            return JsonConvert.DeserializeObject<System.Data.DataTable>(ServiceClient.call("zirve_depots", null, 400000)["result"].ToString());
+        }
     }
 }
