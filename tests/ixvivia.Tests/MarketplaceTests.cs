@@ -1,0 +1,145 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using Agent;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ixvivia.Tests
+{
+    /// <summary>
+    /// The marketplace and background modules as their windows call them, checked through the
+    /// call the agent stand-in received.
+    /// </summary>
+    [Collection("agent")]
+    public class MarketplaceTests
+    {
+        readonly AgentFixture agent;
+
+        public MarketplaceTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        AgentRequest Call(string methodName)
+        {
+            return agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == methodName);
+        }
+
+        static JArray Params(AgentRequest request)
+        {
+            return (JArray)request.Body["param"];
+        }
+
+        [Fact]
+        public void QuestionToStoresCarriesProductsSubjectAndQuestion()
+        {
+            // MessageForm's send button.
+            gg.SendQuestionToStores(new List<long> { 5, 7 }, "1", "Kargo", "Ne zaman gelir?");
+
+            JArray param = Params(Call("gg_SendQuestionToStores"));
+            Assert.Equal("[5,7]", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Kargo\"", (string)param[2]["jsonValue"]);
+            Assert.Equal("\"Ne zaman gelir?\"", (string)param[3]["jsonValue"]);
+        }
+
+        [Fact]
+        public void ShipmentAddressGoesAsOneObject()
+        {
+            // n11proShipmentAdress's save button.
+            n11pro.ShipmentAddress(new JObject { ["title"] = "Depo", ["cityId"] = "34" });
+
+            JArray param = Params(Call("n11pro/ShipmentAddress"));
+            Assert.Equal("Newtonsoft.Json.Linq.JObject", (string)param[0]["className"]);
+            Assert.Equal("Depo", (string)JObject.Parse((string)param[0]["jsonValue"])["title"]);
+        }
+
+        [Fact]
+        public void OfferListWithoutItsFieldKeepsTheLastList()
+        {
+            // n11ProForm's refresh: the stand-in's reply has no offer list field.
+            System.Data.DataTable last = n11pro.dataTable;
+
+            Assert.ThrowsAny<Exception>(() => n11pro.OfferList());
+
+            Call("n11pro/OfferList");
+            Assert.Same(last, n11pro.dataTable);
+        }
+
+        [Fact]
+        public void AmazonTokenAndProductCacheAsksTheAgent()
+        {
+            // amazonGetToken without a refresh token; amazonProductCache's refresh from the API.
+            amazon.GetRefreshTokenCreate();
+            amazon.GetProductCacheFromApi();
+
+            Assert.Empty(Params(Call("Amazon_GetRefreshTokenCreate")));
+            Assert.Empty(Params(Call("Amazon_GetProductCacheFromApi")));
+        }
+
+        [Fact]
+        public void OrderButtonClearsTheOrderCounter()
+        {
+            // MainWindow's order list button.
+            Notifications.Counters.clear();
+
+            Assert.Empty(Params(Call("clear")));
+        }
+
+        [Fact]
+        public void ZirveSetupRunsOnTheHost()
+        {
+            // The ERP settings' Zirve setup button, once the user confirms.
+            oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.RunSetup();
+
+            Call("zirve_setup");
+        }
+
+        [Fact]
+        public void SyncFilterAndValuesGoInOrderWithTheirTypes()
+        {
+            // op1001Main's send button hands n11 a product filter and the template values.
+            n11.syncRun("and p.id in (1,2)", new Hashtable { ["price"] = 10 });
+
+            JArray param = Params(Call("syncRun"));
+            Assert.Equal("System.String", (string)param[0]["className"]);
+            Assert.Equal("\"and p.id in (1,2)\"", (string)param[0]["jsonValue"]);
+            Assert.Equal("System.Collections.Hashtable", (string)param[1]["className"]);
+            Assert.Equal(10, (int)JObject.Parse((string)param[1]["jsonValue"])["price"]);
+        }
+
+        [Fact]
+        public void ModuleReadsTheDataFieldOfTheReply()
+        {
+            // needion's option form reads the category's options from the reply's data field.
+            JObject options = needion.options(12);
+
+            Assert.NotNull(options);
+            Assert.Empty(options);
+            Assert.Equal("12", (string)Params(Call("needion_options"))[0]["jsonValue"]);
+        }
+
+        [Fact]
+        public void ConnectionTestWithoutAnAnswerFails()
+        {
+            // The stand-in's reply has no "result", so the test cannot report a working link.
+            Assert.ThrowsAny<Exception>(() => oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.TestConnection());
+        }
+
+        [Fact]
+        public void UnreachableAgentFailsTheModuleCall()
+        {
+            long port = RemoteService.ServiceClient.licenseInfo.ixvivia_port;
+            try
+            {
+                RemoteService.ServiceClient.licenseInfo.ixvivia_port = 1;
+                Assert.ThrowsAny<Exception>(() => trendyol.fetchBrands("nike"));
+            }
+            finally
+            {
+                RemoteService.ServiceClient.licenseInfo.ixvivia_port = port;
+            }
+        }
+    }
+}
