@@ -149,7 +149,7 @@ namespace Repositories
                 }
 
                 // Only the keys not removed above reach this update.
-                return UpdateRecord(data, "UPDATE op_plugin_app_commerce_pac", id);
+                return O4VF01MxgaD(data, "op_plugin_app_commerce_pac", id);
             }
             catch (Exception e)
             {
@@ -159,6 +159,24 @@ namespace Repositories
                 throw e;
             }
         }
+        /// <summary>
+        /// Hands the pac_* fields of the pac row with this id to the host, which writes them to the
+        /// order linked to it.
+        /// </summary>
+        static void UpdatePacToOrderId(long id, Hashtable pacFields)
+        {
+            RemoteService.ServiceClient.call("UpdatePacToOrderId", new object[] { id, pacFields }, 400000);
+        }
+
+        /// <summary>
+        /// Hands the order object sent with the pac row to the host, which stores it as that
+        /// order's object.
+        /// </summary>
+        static void InsertPacToBigOrder(long id, string orderObject)
+        {
+            RemoteService.ServiceClient.call("InsertPacToBigOrder", new object[] { id, orderObject }, 400000);
+        }
+
         /// <summary>
         /// Writes one price column for a product, variant and store, and can mark inventory rows
         /// for resending. An empty priceName logs an error and changes nothing.
@@ -208,7 +226,7 @@ namespace Repositories
                         log_parametres["action"] = "updateProductPricesByProductIdPovIdStoreId";
                         log_parametres["supplier"] = log_supplier;
                         log_parametres["query"] = JsonConvert.SerializeObject(priceParams);
-                        LogClient.LogProduct(product_id, log_parametres);
+                        Logging.LogHelper.writeLog(0, product_id.ToString(), "", log_parametres["action"].ToString(), 0, log_parametres);
                     }
                     else if (log_supplier != "")
                     {
@@ -220,7 +238,7 @@ namespace Repositories
                         logData["snapshot"] = Globals.SnapshotName + ", " + Globals.SnapshotVersion;
                         logData["action"] = "updateProductPricesByProductIdPovIdStoreId";
                         logData["query"] = JsonConvert.SerializeObject(priceParams);
-                        LogClient.LogProduct(product_id, logData);
+                        Logging.LogHelper.writeLog(0, product_id.ToString(), "", logData["action"].ToString(), 0, logData);
                     }
                 }
                 else
@@ -260,7 +278,7 @@ namespace Repositories
                     log_parametres["action"] = "updateProductQuantityByProductIdPovIdStoreId";
                     log_parametres["supplier"] = log_supplier;
                     log_parametres["query"] = JsonConvert.SerializeObject(quantityParams);
-                    LogClient.LogProduct(product_id, log_parametres);
+                    Logging.LogHelper.writeLog(0, product_id.ToString(), "", log_parametres["action"].ToString(), 0, log_parametres);
                 }
                 else if (log_supplier != "")
                 {
@@ -272,7 +290,7 @@ namespace Repositories
                     logData["snapshot"] = Globals.SnapshotName + ", " + Globals.SnapshotVersion;
                     logData["action"] = "updateProductQuantityByProductIdPovIdStoreId";
                     logData["query"] = JsonConvert.SerializeObject(quantityParams);
-                    LogClient.LogProduct(product_id, logData);
+                    Logging.LogHelper.writeLog(0, product_id.ToString(), "", logData["action"].ToString(), 0, logData);
                 }
 
             }

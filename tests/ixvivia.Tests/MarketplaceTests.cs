@@ -141,5 +141,46 @@ namespace ixvivia.Tests
                 RemoteService.ServiceClient.licenseInfo.ixvivia_port = port;
             }
         }
+        [Fact]
+        public void PriceGoesToItsArrayColumnForProductVariantAndStore()
+        {
+            // The difference reports' price write (AppRepository).
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["sendToTW"] = "0", ["order_base_cost"] = "" };
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("price", 12.5, 3, 4, 5, "");
+
+                AgentRequest request = agent.Last("exec_int64_sql");
+                Assert.StartsWith("UPDATE op_product_price_array SET price_array= :priceValue", (string)request.Body["sql"]);
+                JObject values = JObject.Parse((string)request.Body["param"]);
+                Assert.Equal(12.5, (double)values["priceValue"]);
+                Assert.Equal(5L, (long)values["store_id"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void PriceNameThatIsNoColumnWritesNothing()
+        {
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["sendToTW"] = "0", ["order_base_cost"] = "" };
+                int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("price; DROP", 1, 3, 4, 5, "");
+
+                Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+                Assert.Equal("writeToLog", (string)agent.Last("execFunc").Body["methodName"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }
