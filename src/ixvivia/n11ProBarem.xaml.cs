@@ -169,7 +169,7 @@ namespace ixvivia
                 // ()".
                 string delete_query = string.Join(",", product_list);
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM queue_n11pro_product_debits WHERE product_id IN ("+ delete_query + ")", new Hashtable());
-                n11proHelper.debits_deleted();
+                n11pro.debits_deleted();
             }
 
             foreach (var n11_product_id in product_list)
@@ -190,7 +190,7 @@ namespace ixvivia
                         Hashtable parameters_update = new Hashtable();
                         parameters_update["@discount"] = genel.floatConvert(row["table-n11pro-barem-discount"].ToString());
 
-                        n11proHelper.update_debit(parameters_update, id);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(parameters_update, "queue_n11pro_product_debits", id);
                     }
                     else
                     {
@@ -199,7 +199,7 @@ namespace ixvivia
                         parameters_insert["@quantity"] = genel.longConvert(row["table-n11pro-barem-quantity"].ToString());
                         parameters_insert["@discount"] = genel.floatConvert(row["table-n11pro-barem-discount"].ToString());
 
-                        n11proHelper.insert_debit(parameters_insert);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(parameters_insert, "queue_n11pro_product_debits");
                     }
                     
                 }

@@ -188,5 +188,10 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("n11pro/shipment_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
         }
+
+        public static void debits_deleted()
+        {
+            RemoteService.ServiceClient.call("n11pro/debits_deleted", null, ConstantHelper.ckeys);
+        }
     }
 }
