@@ -32,17 +32,17 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> settingsList10;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z> settingsList11;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierStoreSettings> settingsList11;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ> settingsList12;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierPaymentSettings> settingsList12;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ> settingsList13;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PaymentTypeMapping> settingsList13;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.CompatibilityMapping> settingsList14;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierAccountSettings> settingsList15;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn> settingsList16;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierOrderMode> settingsList16;
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
