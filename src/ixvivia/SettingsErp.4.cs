@@ -562,14 +562,14 @@ namespace ixvivia
 				// Works the same way as the Sentez depot selection. Stores whose codes appear in
 				// the comma-separated saved setting get netsim_status set, and errors are logged
 				// rather than shown.
-				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(NetsimIntegration.NetsimClient.GetStores());
+				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(uTHViORXGGSe9yp6w8g.NetsimIntegration.GetStores());
 				netsim_selected_store.ItemsSource = collectionView;
-				foreach (NetsimIntegration.NetsimClient.Store item in netsim_selected_store.Items)
+				foreach (uTHViORXGGSe9yp6w8g.NetsimIntegration.NetsimStore item in netsim_selected_store.Items)
 				{
 					string[] array = settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63607383)].ToString().Split(',');
 					foreach (string code in array)
 					{
-						if (code == item.GetCode())
+						if (code == item.GetStoreId())
 						{
 							item.netsim_status = true;
 							netsim_selected_store.SelectedValue = item;
