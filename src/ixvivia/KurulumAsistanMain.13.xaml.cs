@@ -83,7 +83,7 @@ namespace ixvivia
             }
 
             // This is sent once per call, after all the step-specific fields have been added.
-            genel.weqQy7V69S(reqObj, adim_adi);
+            RemoteService.ServiceClient.Execute(adim_adi, reqObj);
         }
 
         private void vPjjI5Hguc2(object a, RoutedEventArgs c)

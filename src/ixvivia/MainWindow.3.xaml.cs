@@ -261,7 +261,7 @@ namespace ixvivia
 			{
 				string text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1779396);
 				JObject jObject = new JObject();
-				VB4jCs6Fs8B = genel.KrAQ1QtuvW(JArray.Parse(genel.weqQy7V69S(jObject, text)));
+				VB4jCs6Fs8B = genel.JsonToDataTable(JArray.Parse(RemoteService.ServiceClient.Execute(text, jObject)));
 				tree_category_create();
 			}
 			if (harita_tab.IsSelected && e.Source is System.Windows.Controls.TabControl)

@@ -119,7 +119,7 @@ namespace ixvivia
 
             string action = "user_category_list";
             
-            JArray data = JArray.Parse(genel.connection_common(new JObject(), action));
+            JArray data = JArray.Parse(RemoteService.ServiceClient.Execute(action, new JObject()));
 
             categorys = genel.JsonToDataTable(data);
 
@@ -215,7 +215,7 @@ namespace ixvivia
             // "abc" does.
             if (my_combo.Text.Length > 2)
             {
-                var help_list = JArray.Parse(genel.connection_common(new JObject{{ "keyword",my_combo.Text },{ "api_id","1" }}, method));
+                var help_list = JArray.Parse(RemoteService.ServiceClient.Execute(method, new JObject{{ "keyword",my_combo.Text },{ "api_id","1" }}));
 
                 // Clearing the source first makes the combo rebind even when the new array holds
                 // equal items.
@@ -240,7 +240,7 @@ namespace ixvivia
                 var data = new JObject();
                 data.Add("destek_konu",selected_konu);              
 
-                help = genel.connection_common_json(data, method);
+                help = genel.apiConn(data, method);
 
                 category.Text = help["destek_konu"].ToString();
                 destek_konu.Text = help["destek_konu"].ToString();
@@ -316,7 +316,7 @@ namespace ixvivia
             // new topic starts with just that element.
             ta["json_data"] = tb.ToString();
                 
-            genel.connection_common_json(ta, method);
+            genel.apiConn(ta, method);
 
             MessageBox.Show("Kaydetme İşlemi Tamamlandı");
             asistan_help_search.Text = destek_konu.Text;
@@ -331,7 +331,7 @@ namespace ixvivia
         private void Post_asistan_data()
         {
             string method = "user_source_api_party_set";
-            genel.connection_common_json(help, method);
+            genel.apiConn(help, method);
         }
 
         private void cmb_cat_TextChanged(object sender, TextChangedEventArgs e)
@@ -414,7 +414,7 @@ namespace ixvivia
             var data2 = new JObject();
             data2.Add("destek_konu", destek_konu2);
 
-            var swap = genel.connection_common_json(data2, method);
+            var swap = genel.apiConn(data2, method);
 
             // An empty response means the double-clicked topic has no form yet.
             if(((JContainer)swap).Count > 0)

@@ -47,6 +47,40 @@ namespace ixvivia
         public static System.Windows.Visibility Gorunmez = System.Windows.Visibility.Collapsed;
 
         /// <summary>
+        /// Set when the product analysis data has been prepared; the reports tile opens the
+        /// analysis window only then.
+        /// </summary>
+        public static bool hepsirada = false;
+
+        /// <summary>
+        /// The API switch: the campaign list tile and the send-filter's API boxes show only
+        /// while it is on.
+        /// </summary>
+        public static bool apiActive = false;
+
+        /// <summary>
+        /// When false, the analysis window's server lookups return an empty list without sending.
+        /// </summary>
+        public static bool serverEnabled = true;
+
+        /// <summary>
+        /// Sends a request to the selected account's service (RemoteService.ServiceClient.Execute)
+        /// and reads the reply as a JSON object.
+        /// </summary>
+        public static JObject apiConn(JObject data, string serviceName)
+        {
+            return JObject.Parse(RemoteService.ServiceClient.Execute(serviceName, data));
+        }
+
+        /// <summary>
+        /// Sends a request to the selected account's service and reads the reply as a JSON list.
+        /// </summary>
+        public static JArray uxtQTkdXy1(JObject data, string serviceName)
+        {
+            return JArray.Parse(RemoteService.ServiceClient.Execute(serviceName, data));
+        }
+
+        /// <summary>
         /// Reads the settings file into drarevio. Keys the login window reads always exist
         /// afterwards: a missing file or a missing line leaves remember and auto_login "false"
         /// and email and password empty. Each line is key=value; the first '=' splits, lines

@@ -127,7 +127,7 @@ namespace ixvivia
 				// sort order stays on "title" afterward.
 				if (this.DQgF1Rm1S6V != num.ToString())
 				{
-					this.iC4F1u8Qonv = genel.KrAQ1QtuvW((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
+					this.iC4F1u8Qonv = genel.JsonToDataTable((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
 					this.iC4F1u8Qonv.Sort = "title";
 					this.DQgF1Rm1S6V = num.ToString();
 				}
@@ -191,7 +191,7 @@ namespace ixvivia
 			DataTable itemsSource = new DataTable();
 			if (this.DQgF1Rm1S6V != num.ToString())
 			{
-				this.iC4F1u8Qonv = genel.KrAQ1QtuvW((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
+				this.iC4F1u8Qonv = genel.JsonToDataTable((JArray)this.B4BF1Lhw9Vw["params"][(object)num]["values"]).DefaultView;
 				this.iC4F1u8Qonv.Sort = "title";
 				this.DQgF1Rm1S6V = num.ToString();
 				if (text != "##other##")

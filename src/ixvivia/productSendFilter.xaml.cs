@@ -180,7 +180,7 @@ namespace ixvivia
             }
             // The two API checkboxes are shown or hidden together and depend only on the global
             // API switch, not on the account id.
-            if (!genel.isApiActive)
+            if (!genel.apiActive)
             {
                 filter_send_api.Visibility = genel.Gorunmez;
                 filter_dont_send_api.Visibility = genel.Gorunmez;

@@ -196,10 +196,10 @@ namespace uTwpZIOq2vqdy5XDXGi
 		public static string xiAOgAtJGT()
 		{
 			string Sorgu = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554023511);
-			return ixvivia.genel.weqQy7V69S(new Newtonsoft.Json.Linq.JObject
+			return RemoteService.ServiceClient.Execute(Sorgu, new Newtonsoft.Json.Linq.JObject
 			{
 				[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009068)] = (Newtonsoft.Json.Linq.JToken)ixvivia.genel.dLpzNdZrWU
-			}, Sorgu);
+			});
 		}
 		/// <summary>
 		/// Runs a shared setup step before each instance is used.
