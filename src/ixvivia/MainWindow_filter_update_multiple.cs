@@ -38,7 +38,7 @@ namespace ixvivia
 
                     // One "product_discount" job is queued per product id, with the end date
                     // reformatted as "yyyy-MM-dd HH:mm:ss" from the day.month.year text.
-                    SystemFunctions.jobCreate(new Hashtable { { "end_date", genel.makeDatetime(end_date.ToString()).ToString("yyyy-MM-dd HH:mm:ss") }, }, "product_discount", item);
+                    SystemFunctions.jobCreate(new Hashtable { { "end_date", genel.jNKJ6QUJk0(end_date.ToString()).ToString("yyyy-MM-dd HH:mm:ss") }, }, "product_discount", item);
                 }
                 catch (Exception b)
                 {

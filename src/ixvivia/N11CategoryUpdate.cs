@@ -344,7 +344,7 @@ namespace ixvivia
             DirectoryInfo path = new DirectoryInfo(genel.path);
             foreach (FileInfo file in path.GetFiles("n11_*"))
             {
-                genel.file_delete(file);
+                file.Delete();
             }
             // All three completion flags must be set before loading. They are set when a download
             // completes, whether or not it succeeded, so a finished flag alone does not prove the

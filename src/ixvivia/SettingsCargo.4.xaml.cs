@@ -109,7 +109,7 @@ namespace ixvivia
             // This key is the only one stored as the return value of genel.cs_cryptionMD5, not the
             // text typed into the field. Anything that loads this key back into the text box gets
             // that returned value, not what the user entered.
-            save["aras_cargo_tracking_otomatically_time"] = genel.cs_cryptionMD5(aras_cargo_tracking_otomatically_time.Text);
+            save["aras_cargo_tracking_otomatically_time"] = genel.BhBJdhWYUf(aras_cargo_tracking_otomatically_time.Text);
             save["aras_default_desi"] = aras_default_desi.Text;
             save["aras_default_weight"] = aras_default_weight.Text;
             save["aras_n11_send_by_code"] = aras_n11_send_by_code.SelectedValue;

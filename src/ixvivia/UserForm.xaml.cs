@@ -441,7 +441,7 @@ namespace ixvivia
 
             // The popup is opened first and then filled with the videos for this form.
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = genel.getYoutubuLink("userform");
+            youtube_list.ItemsSource = KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf("userform");
             
         }
         private void Img_MouseLeftButtonDown(object sender, RoutedEventArgs e)

@@ -180,8 +180,8 @@ namespace ixvivia
                 data["iyifiyat_discountEnable"] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
                 // Both discount dates go through genel.formatDate, so the stored form is whatever
                 // that helper returns for the picker text.
-                data["iyifiyat_discountStartDate"] = genel.formatDate(dt_iyifiyat_discountStartDate.Text);
-                data["iyifiyat_discountEndDate"] = genel.formatDate(dt_iyifiyat_discountEndDate.Text);
+                data["iyifiyat_discountStartDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
+                data["iyifiyat_discountEndDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
             }
             if (maga.current.settings[MiraklList.turkcellPasaj.ToString()].ToString() == "true")
             {

@@ -226,7 +226,7 @@ namespace ixvivia
             {
                 string text = Stopwords(urun_raw);
                 hepsiburada.prepareSession();
-                string s = genel.urlEncode(text);
+                string s = System.Web.HttpUtility.UrlEncode(text);
                 WebClient webClient = new WebClient();
                 webClient.Encoding = Encoding.UTF8;
                 unchecked

@@ -81,6 +81,89 @@ namespace ixvivia
         }
 
         /// <summary>
+        /// Currency the marketplace prices are kept in; price comparisons convert from it.
+        /// </summary>
+        public static string dovizkuru = "TL";
+
+        /// <summary>
+        /// Writes a log line through LogHelper; the kind of entry (start or end of a job step)
+        /// goes as the level.
+        /// </summary>
+        public static void log(PrVjLBOPJUjPViBdZLc.logGetType tur, string id_no, string bookmark1_id, string mesaj)
+        {
+            Logging.LogHelper.writeLog((int)tur, id_no, bookmark1_id, mesaj, 0, null);
+        }
+
+        /// <summary>
+        /// A saved program setting (SettingsDatabase); a setting never saved gives "".
+        /// </summary>
+        public static object ayar(string anahtar)
+        {
+            object deger = SettingsStorage.SettingsDatabase.Settings[anahtar];
+            if (deger == null)
+            {
+                return "";
+            }
+            return deger;
+        }
+
+        /// <summary>
+        /// Stores a program setting as text (a JSON value in its compact form) and saves it to
+        /// the settings database at once.
+        /// </summary>
+        public static void Ayarkaydet(string anahtar, object deger)
+        {
+            string metin = "";
+            if (deger is JToken)
+            {
+                metin = ((JToken)deger).ToString(Newtonsoft.Json.Formatting.None);
+            }
+            else if (deger != null)
+            {
+                metin = deger.ToString();
+            }
+            SettingsStorage.SettingsDatabase.Settings[anahtar] = metin;
+            SettingsStorage.SettingsDatabase.Save(anahtar);
+        }
+
+        /// <summary>
+        /// Unix time in milliseconds (the form the marketplace APIs take) of a local date.
+        /// </summary>
+        public static long dateToUnixTime(DateTime tarih)
+        {
+            return (long)(tarih.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
+        }
+
+        /// <summary>
+        /// Local date of a Unix time in milliseconds.
+        /// </summary>
+        public static DateTime unixTimeToDate(long milisaniye)
+        {
+            return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(milisaniye).ToLocalTime();
+        }
+
+        /// <summary>
+        /// Downloads a file (a picture on the web) into memory, so an image can be read from it
+        /// without keeping a connection open. A failed download is logged and gives null.
+        /// </summary>
+        public static Stream downloadStream(string url)
+        {
+            try
+            {
+                global::Startup.Program.enableTls12();
+                using (System.Net.WebClient wc = new System.Net.WebClient())
+                {
+                    return new MemoryStream(wc.DownloadData(url));
+                }
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "downloadStream : " + url + " " + ex.ToString(), 0, null);
+                return null;
+            }
+        }
+
+        /// <summary>
         /// Reads the settings file into drarevio. Keys the login window reads always exist
         /// afterwards: a missing file or a missing line leaves remember and auto_login "false"
         /// and email and password empty. Each line is key=value; the first '=' splits, lines
@@ -143,7 +226,7 @@ namespace ixvivia
         /// decimals. When both separators appear, the last one is the decimal mark and the other
         /// is dropped; a lone comma is a decimal comma. Null, DBNull and blank give null.
         /// </summary>
-        static string sayiMetni(object a)
+        public static string normalizeDecimal(object a)
         {
             if (a == null || a is DBNull)
             {
@@ -175,7 +258,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Text, number or cell value to double. Both decimal marks are accepted (see sayiMetni).
+        /// Text, number or cell value to double. Both decimal marks are accepted (see normalizeDecimal).
         /// Null, empty and unreadable input give 0.
         /// </summary>
         public static double doubleConvert(object a)
@@ -184,7 +267,7 @@ namespace ixvivia
             {
                 return (double)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             double sonuc;
             if (s != null && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
             {
@@ -231,7 +314,7 @@ namespace ixvivia
             {
                 return (decimal)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             decimal sonuc;
             if (s != null && decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
             {
@@ -265,7 +348,7 @@ namespace ixvivia
             {
                 return (int)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             if (s == null)
             {
                 return 0;
@@ -610,5 +693,17 @@ namespace ixvivia
                 return num;
             }
         }
+    }
+}
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+    /// <summary>
+    /// Kind of a genel.log entry: the start or the end of a job step.
+    /// </summary>
+    internal enum logGetType
+    {
+        FunctionStart,
+        FunctionEnd
     }
 }

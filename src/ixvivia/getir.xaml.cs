@@ -129,9 +129,9 @@ namespace ixvivia
                         // Trendyol orders are accepted as a whole by Id. Orders from other
                         // marketplaces are accepted item by item after the order's items are
                         // loaded.
-                        if (row[genel.dn].ToString() == "Trendyol")
+                        if (row[Superstrings.dn].ToString() == "Trendyol")
                         {
-                            if (gg.canAcceptOrder(row[genel.oti].ToString(), 0))
+                            if (gg.canAcceptOrder(row[Superstrings.oti].ToString(), 0))
                             {
                                 string url = "v2/order/orders";
                                 Hashtable paras = new Hashtable();
@@ -147,11 +147,11 @@ namespace ixvivia
                             paras[Superstrings.orderIds] = row[Superstrings.Id].ToString();
                             foreach (DataRow row2 in dbsorgu.SQ(id, paras).Rows)
                             {
-                                if (gg.canAcceptItem(row2[Superstrings.Id].ToString(), row2[genel.ct].ToString(), 0))
+                                if (gg.canAcceptItem(row2[Superstrings.Id].ToString(), row2[Superstrings.ct].ToString(), 0))
                                 {
                                     string url = Superstrings.getirv1_order_status_accept;
                                     Hashtable paras2 = new Hashtable();
-                                    paras2[genel.id] = row2[Superstrings.Id].ToString();
+                                    paras2[Superstrings.id] = row2[Superstrings.Id].ToString();
                                     dbsorgu.SQ(url, paras2);
                                 }
                             }
@@ -173,7 +173,7 @@ namespace ixvivia
                 {
                     // A Trendyol row shows the message and ends the loop, so selected rows after
                     // it are not added.
-                    if (row[genel.dn].ToString() == "Trendyol")
+                    if (row[Superstrings.dn].ToString() == "Trendyol")
                     {
                         MessageBox.Show(Superstrings.trendyolDansAyniSiparisZatenEntregradaMevcut);
                         break;
@@ -182,19 +182,19 @@ namespace ixvivia
                     // Only YemekSepeti rows with no customer name, ORD or SHI are added. They are
                     // added only when the check query finds no existing order, which keeps
                     // repeated clicks from inserting duplicates.
-                    if (row2[genel.customer_name].ToString() == "" && row2[genel.ORD].ToString() == "" && row2[genel.SHI].ToString() == "" && row2[genel.dn].ToString() == Superstrings.YemekSepeti)
+                    if (row2[Superstrings.customer_name].ToString() == "" && row2[Superstrings.ORD].ToString() == "" && row2[Superstrings.SHI].ToString() == "" && row2[Superstrings.dn].ToString() == Superstrings.YemekSepeti)
                     {
                         string query = Superstrings.siparisKontrolSorgusu;
                         Hashtable paras = new Hashtable();
-                        paras[Superstrings.ORD] = row2[genel.ORD].ToString();
-                        paras[Superstrings.dn] = row2[genel.dn].ToString();
-                        paras[Superstrings.oti] = row2[genel.oti].ToString();
+                        paras[Superstrings.ORD] = row2[Superstrings.ORD].ToString();
+                        paras[Superstrings.dn] = row2[Superstrings.dn].ToString();
+                        paras[Superstrings.oti] = row2[Superstrings.oti].ToString();
                         if (dbsorgu.SQ(query, paras).Rows.Count == 0)
                         {
                             string insert = Superstrings.siparisEkleSorgusu;
                             Hashtable paras2 = new Hashtable();
-                            paras2[Superstrings.dn] = row2[genel.dn].ToString();
-                            paras2[Superstrings.oti] = row2[genel.oti].ToString();
+                            paras2[Superstrings.dn] = row2[Superstrings.dn].ToString();
+                            paras2[Superstrings.oti] = row2[Superstrings.oti].ToString();
                             gg.addOrder(dbsorgu.SQ(insert, paras2), Superstrings.YemekSepeti);
                         }
                     }
@@ -379,23 +379,23 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    string dn = row[genel.dn].ToString();
-                    if (dn == ixvivia.genel.Trendyol)
+                    string dn = row[Superstrings.dn].ToString();
+                    if (dn == Superstrings.Trendyol)
                     {
-                        Process.Start("https://partner.trendyol.com/tr/0/" + row[genel.oti].ToString());
+                        Process.Start("https://partner.trendyol.com/tr/0/" + row[Superstrings.oti].ToString());
                     }
-                    else if (dn == ixvivia.genel.Getir)
+                    else if (dn == Superstrings.Getir)
                     {
-                        Process.Start("https://portal.getir.com/order" + row[genel.oti].ToString());
+                        Process.Start("https://portal.getir.com/order" + row[Superstrings.oti].ToString());
                     }
                     else if (dn == Superstrings.Pazarama)
                     {
-                        Process.Start("https://isortagim.pazarama.com/sipariserim?search=" + row[genel.oti].ToString());
+                        Process.Start("https://isortagim.pazarama.com/sipariserim?search=" + row[Superstrings.oti].ToString());
                     }
-                    else if (dn == ixvivia.genel.YemekSepeti)
+                    else if (dn == Superstrings.YemekSepeti)
                     {
                         // YemekSepeti links also need the vendor code from the config.
-                        Process.Start("https://partner-app.yemeksepeti.com/order?order_code=" + row[genel.oti].ToString() + "&vendor_code=" + vt.config[genel.code].ToString());
+                        Process.Start("https://partner-app.yemeksepeti.com/order?order_code=" + row[Superstrings.oti].ToString() + "&vendor_code=" + vt.config[Superstrings.code].ToString());
                     }
                 }
             }
@@ -426,7 +426,7 @@ namespace ixvivia
                             Hashtable paras = new Hashtable();
                             paras[Superstrings.Id] = productId;
                             DataTable products = dbsorgu.SQ(Superstrings.urunGetirSorgusu, paras);
-                            if (order[genel.dn].ToString() == ixvivia.genel.Trendyol)
+                            if (order[Superstrings.dn].ToString() == Superstrings.Trendyol)
                             {
                                 if (products.Rows.Count > 0)
                                 {
@@ -578,7 +578,7 @@ namespace ixvivia
             link[Superstrings.linkType] = Superstrings.linkTypeValue;
             link[Superstrings.linkStatus] = Superstrings.linkStatusValue;
             link[Superstrings.linkSource] = Superstrings.linkSourceValue;
-            link[Superstrings.dn] = order[genel.dn].ToString();
+            link[Superstrings.dn] = order[Superstrings.dn].ToString();
             link[Superstrings.isDeleted] = 0;
             link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.vYVzSV9f9r);
             if (links.Rows.Count == 0)
@@ -807,13 +807,13 @@ namespace ixvivia
                     DataTable orders = vt.orders(row[Superstrings.ct].ToString());
                     if (orders.Rows.Count>0)
                     {
-                        if (orders.Rows[0][genel.dn].ToString() == "Trendyol")
+                        if (orders.Rows[0][Superstrings.dn].ToString() == "Trendyol")
                         {
                             image3.Source = genel.image(orders.Rows[0]["images"].ToString());
                         }
                         else
                         {
-                            image3.Source = genel.image(orders.Rows[0][genel.imageUrl].ToString());
+                            image3.Source = genel.image(orders.Rows[0][Superstrings.imageUrl].ToString());
                         }
                     }
                 }

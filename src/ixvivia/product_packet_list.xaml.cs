@@ -155,9 +155,9 @@ namespace ixvivia
         /// </summary>
         void loadDefausettings(bool save)
         {
-            if (genel.appsettings["productPacketList"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["productPacketList"].ToString() != "")
             {
-                all_columns_json = Newtonsoft.Json.Linq.JObject.Parse(genel.appsettings["productPacketList"].ToString());
+                all_columns_json = Newtonsoft.Json.Linq.JObject.Parse(SettingsStorage.SettingsDatabase.Settings["productPacketList"].ToString());
             }
 
             // An empty saved object means first use. The columns get indexes 0, 1, 2… in creation
@@ -176,8 +176,8 @@ namespace ixvivia
                     all_columns_json.Add(column.SortMemberPath.ToString(), s);
                     i++;
                 }
-                genel.appsettings["productPacketList"] = all_columns_json;
-                genel.saveappsettings("productPacketList");
+                SettingsStorage.SettingsDatabase.Settings["productPacketList"] = all_columns_json;
+                SettingsStorage.SettingsDatabase.Save("productPacketList");
                 return;
             }
 
@@ -192,8 +192,8 @@ namespace ixvivia
                     s["visible"] = column.Visibility.ToString();
                     all_columns_json[column.SortMemberPath.ToString()] = s;
                 }
-                genel.appsettings["productPacketList"] = all_columns_json;
-                genel.saveappsettings("productPacketList");
+                SettingsStorage.SettingsDatabase.Settings["productPacketList"] = all_columns_json;
+                SettingsStorage.SettingsDatabase.Save("productPacketList");
                 return;
             }
 

@@ -315,7 +315,7 @@ namespace ixvivia
                 {
                     // The list source is rebuilt from this attribute's AttributeValues, sorted by
                     // name so the filtered list reads alphabetically.
-                    diw2 = genel.newcategory((JArray)jcategory["categoryAttributes"][cmbid_tag]["AttributeValues"]).DefaultView;
+                    diw2 = genel.JsonToDataTable((JArray)jcategory["categoryAttributes"][cmbid_tag]["AttributeValues"]).DefaultView;
                     diw2.Sort = "VarinatName ASC";
                 }
                 DataTable dt = new DataTable();

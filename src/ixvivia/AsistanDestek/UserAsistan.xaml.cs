@@ -39,7 +39,7 @@ namespace ixvivia.AsistanDestek
             {
                 string url = "IxviviaPartnerClientDialogViewData";
                 JObject p =  new JObject() { { "GetType", a["GetType"].ToString() } };
-                JArray jElement = (JArray)genel.DynamicReturnDataWithOut(p, url)["elements"];
+                JArray jElement = (JArray)genel.apiConn(p, url)["elements"];
                 setElement(jElement);
             }
 
@@ -94,7 +94,7 @@ namespace ixvivia.AsistanDestek
             {
                 string url = "IxviviaPartnerClientDialogViewData";
                 JObject p = new JObject() { { "GetType", ((DataRowView)cmb.SelectedItem).Row["GetType"].ToString() } };
-                JArray jElement = (JArray)genel.DynamicReturnDataWithOut(p, url)["elements"];
+                JArray jElement = (JArray)genel.apiConn(p, url)["elements"];
                 setElement(jElement);
             }
         }
