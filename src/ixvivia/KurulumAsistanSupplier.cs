@@ -705,11 +705,11 @@ namespace ixvivia
 						{
 							// For a paired import, the parent stock comes from the selected row
 							// (progrp) rather than from the first variant row.
-							reRows = genel.stockConvert(progrp["quantity"].ToString());
+							reRows = genel.doubleConvert(progrp["quantity"].ToString());
 						}
 						else
 						{
-							reRows = genel.stockConvert(products_grp_dr["quantity"].ToString());
+							reRows = genel.doubleConvert(products_grp_dr["quantity"].ToString());
 						}
 						// The parent's quantity and prices are written into the product record
 						// only when the matching shop option is "1". Otherwise these fields are

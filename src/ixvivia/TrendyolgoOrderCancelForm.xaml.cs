@@ -47,7 +47,7 @@ namespace ixvivia
         {
             update_items["description"] = this.description_text.Text;
             // SelectedValue is the reason code; ToString throws if nothing is selected.
-            update_items["reasonKey"] = genel.bos_kontrol(this.cancel_combobox.SelectedValue.ToString());
+            update_items["reasonKey"] = genel.stringConvert(this.cancel_combobox.SelectedValue.ToString());
             // Both branches call the same cancel with order_ids; order_product_ids only decides
             // which branch runs.
             if (order_product_ids.Count == 0)

@@ -81,6 +81,17 @@ namespace ixvivia
         }
 
         /// <summary>
+        /// Switches of parts that no account has turned on here: the price analysis in live mode
+        /// (live), the analysis on the full server (fullserver), the reconciliation filter and
+        /// report of the order list (efSzZu2sv3) and the extra bulk processes of the product
+        /// lists (AdvancedFeaturesEnabled). Nothing sets them, so those parts stay closed.
+        /// </summary>
+        public static bool live = false;
+        public static bool fullserver = false;
+        public static bool efSzZu2sv3 = false;
+        public static bool AdvancedFeaturesEnabled = false;
+
+        /// <summary>
         /// Currency the marketplace prices are kept in; price comparisons convert from it.
         /// </summary>
         public static string dovizkuru = "TL";
@@ -457,6 +468,112 @@ namespace ixvivia
         public static double price_with_vat(double fiyat, double kdvOrani)
         {
             return fiyat * (100 + kdvOrani) / 100;
+        }
+
+        /// <summary>
+        /// Price with the VAT rate (in percent) taken out: 120 at 20 gives 100.
+        /// </summary>
+        public static double kdvsizFiyat(double fiyat, double kdvOrani)
+        {
+            return fiyat * 100 / (100 + kdvOrani);
+        }
+
+        /// <summary>
+        /// Profit sheet of one sale. Every amount is VAT-inclusive and the one VAT rate (b_kdv, %)
+        /// applies to purchase, shipping, commission and sale alike; the commission (b_komisyon,
+        /// %) is taken on what the sale brings in, the sale price less the coupon (kupon).
+        /// When a sale price above 0 is given it drives the sheet; otherwise the sale price is
+        /// worked out from the wanted margin txt_kar_oran (% of the sale price). Gives the VAT of
+        /// each line and the net VAT to pay (sale VAT less the other three), the cost (purchase
+        /// + shipping + commission + extra cost + net VAT), the gross profit (sale less cost),
+        /// the profit rate on the purchase price (sonuc_kar_orani) and the margin on the sale
+        /// price (txt_kar_oran), all rounded to 2 decimals. A margin that no price can reach
+        /// gives a sale price of 0.
+        /// </summary>
+        public static JObject kar_hesapla(Hashtable girdi)
+        {
+            double alis = doubleConvert(girdi["buy_price"]);
+            double kargo = doubleConvert(girdi["b_kargo"]);
+            double ekMaliyet = doubleConvert(girdi["b_ek_maliyet"]);
+            double kupon = doubleConvert(girdi["kupon"]);
+            double komisyonOrani = doubleConvert(girdi["b_komisyon"]) / 100;
+            double kdv = doubleConvert(girdi["b_kdv"]) / 100;
+            double satis = doubleConvert(girdi["sell_price"]);
+
+            if (satis <= 0)
+            {
+                // Sale less cost equals margin x sale; with the cost written out this solves to
+                // a price net of the coupon, and the coupon is added back.
+                double marj = doubleConvert(girdi["txt_kar_oran"]) / 100;
+                double bolen = (1 - komisyonOrani) / (1 + kdv) - marj;
+                satis = bolen > 0 ? ((alis + kargo) / (1 + kdv) + ekMaliyet) / bolen + kupon : 0;
+            }
+
+            double gelir = satis - kupon;
+            double komisyon = gelir * komisyonOrani;
+            double alisKdv = alis - alis / (1 + kdv);
+            double kargoKdv = kargo - kargo / (1 + kdv);
+            double komisyonKdv = komisyon - komisyon / (1 + kdv);
+            double satisKdv = gelir - gelir / (1 + kdv);
+            double netKdv = satisKdv - alisKdv - kargoKdv - komisyonKdv;
+            double maliyet = alis + kargo + komisyon + ekMaliyet + netKdv;
+            double brutKar = gelir - maliyet;
+
+            JObject sonuc = new JObject();
+            sonuc["sell_price"] = Math.Round(satis, 2);
+            sonuc["b_komisyon"] = Math.Round(komisyon, 2);
+            sonuc["txt_alis_kdv"] = Math.Round(alisKdv, 2);
+            sonuc["txt_kargo_kdv"] = Math.Round(kargoKdv, 2);
+            sonuc["txt_komisyon_kdv"] = Math.Round(komisyonKdv, 2);
+            sonuc["txt_satis_kdv"] = Math.Round(satisKdv, 2);
+            sonuc["txt_net_kdv"] = Math.Round(netKdv, 2);
+            sonuc["maliyet"] = Math.Round(maliyet, 2);
+            sonuc["sonuc_brut_kar"] = Math.Round(brutKar, 2);
+            sonuc["sonuc_kar_orani"] = alis > 0 ? Math.Round(brutKar / alis * 100, 2) : 0;
+            sonuc["txt_kar_oran"] = satis > 0 ? Math.Round(brutKar / satis * 100, 2) : 0;
+            return sonuc;
+        }
+
+        /// <summary>
+        /// Code of a new price type, used in its column name price_code: the name in lower case
+        /// with the Turkish letters made plain, every run of other characters made one '_', and
+        /// no '_' at the ends. "Bayi Fiyatı" gives "bayi_fiyati".
+        /// </summary>
+        public static string createPriceCode(string ad)
+        {
+            string kod = AHCQMLZwVQ((ad ?? "").Replace("İ", "i").Replace("I", "i").Replace("ı", "i").Replace("Ş", "s").Replace("ş", "s")).ToLowerInvariant();
+            kod = System.Text.RegularExpressions.Regex.Replace(kod, "[^a-z0-9]+", "_");
+            return kod.Trim('_');
+        }
+
+        /// <summary>
+        /// Writes an error to the log through LogHelper: the project in the id field, the message
+        /// followed by the exception text.
+        /// </summary>
+        public static void saveLog(string project, string mesaj, string exception)
+        {
+            Logging.LogHelper.writeLog(0, project, "", mesaj + " " + exception, 0, null);
+        }
+
+        /// <summary>
+        /// Decrypts a file that was encrypted with the Encrypt rule (AES-256-CBC, PKCS7; key
+        /// and IV from the texts) into a new file, replacing it when it exists.
+        /// </summary>
+        public static void PjIJJqZ9Po(string kaynakDosya, string hedefDosya, string anahtar, string vektor)
+        {
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
+            {
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = anahtarBaytlari(anahtar, 32);
+                aes.IV = anahtarBaytlari(vektor, 16);
+                using (FileStream girdi = new FileStream(kaynakDosya, FileMode.Open, FileAccess.Read))
+                using (FileStream cikti = new FileStream(hedefDosya, FileMode.Create, FileAccess.Write))
+                using (System.Security.Cryptography.CryptoStream cozucu = new System.Security.Cryptography.CryptoStream(girdi, aes.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read))
+                {
+                    cozucu.CopyTo(cikti);
+                }
+            }
         }
 
         /// <summary>

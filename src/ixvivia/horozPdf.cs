@@ -23,7 +23,7 @@ namespace ixvivia
         /// </summary>
         public horozPdf()
         {
-            genel.getSettings();
+            SettingsStorage.SettingsDatabase.Load();
             InitializeComponent();
         }
     }

@@ -1164,7 +1164,7 @@ namespace ixvivia
                     kdvParams["md_product_id"] = dataRowView["id"].ToString();
                     // The VAT rate comes from the combo box text (20, 10, 1 or 0) through parseKdv
                     // and is applied to every selected row.
-                    kdvParams["kdv_oran"] = genel.parseKdv(comboBox_kdv.Text);
+                    kdvParams["kdv_oran"] = genel.intConvert(comboBox_kdv.Text);
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(w, kdvParams);
 
                 }

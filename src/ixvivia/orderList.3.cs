@@ -393,7 +393,7 @@ namespace ixvivia
 			try
 			{
 				// Runs before the label calls below.
-				genel.Initialize();
+				genel.KulturAyarla();
 				string barkod = "";
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
 				// The dialog opens once before the loop, and its result is not checked. The chosen

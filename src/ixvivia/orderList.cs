@@ -48,7 +48,7 @@ namespace ixvivia
 
         public orderList()
         {
-            genel.initialize();
+            genel.KulturAyarla();
             InitializeComponent();
 
             // Without the order_list permission, start is skipped, so the window opens without

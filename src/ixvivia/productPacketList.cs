@@ -480,7 +480,7 @@ namespace ixvivia
             }
             // This depends on a flag of genel rather than on a session setting, so it cannot be
             // switched through the settings the other blocks read.
-            if (genel.ExtraProcessesEnabled)
+            if (genel.AdvancedFeaturesEnabled)
             {
                 c_process.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281544464), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1666506516)));
                 c_process.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281544352), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729412283)));

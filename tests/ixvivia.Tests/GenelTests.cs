@@ -34,6 +34,40 @@ namespace ixvivia.Tests
         }
     }
 
+    public class GenelProfitTests
+    {
+        static Hashtable Sheet(string buy, string sell, string margin)
+        {
+            return new Hashtable
+            {
+                { "b_komisyon", "10" }, { "b_kargo", "0" }, { "b_kdv", "20" }, { "b_ek_maliyet", "0" },
+                { "buy_price", buy }, { "txt_kar_oran", margin }, { "sell_price", sell }, { "kupon", "0" }
+            };
+        }
+
+        [Fact]
+        public void SalePriceGivesProfitAfterCommissionAndNetVat()
+        {
+            var sheet = genel.kar_hesapla(Sheet("100", "240", "0"));
+
+            Assert.Equal(24.0, (double)sheet["b_komisyon"]);
+            // Sale VAT 40, purchase VAT 16,67, commission VAT 4: 19,33 to pay.
+            Assert.Equal(19.33, (double)sheet["txt_net_kdv"]);
+            Assert.Equal(143.33, (double)sheet["maliyet"]);
+            Assert.Equal(96.67, (double)sheet["sonuc_brut_kar"]);
+            Assert.Equal(40.28, (double)sheet["txt_kar_oran"]);
+        }
+
+        [Fact]
+        public void WithoutSalePriceTheMarginGivesIt()
+        {
+            var sheet = genel.kar_hesapla(Sheet("100", "0", "40,2777778"));
+            Assert.Equal(240.0, (double)sheet["sell_price"]);
+
+            Assert.Equal(0.0, (double)genel.kar_hesapla(Sheet("100", "0", "80"))["sell_price"]);
+        }
+    }
+
     public class GenelLicenceTests
     {
         [Fact]
