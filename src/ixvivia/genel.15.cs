@@ -106,11 +106,12 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// A saved program setting (SettingsDatabase); a setting never saved gives "".
+        /// A setting of the account (the table entsettings.getSettings fills); a setting never
+        /// saved gives "".
         /// </summary>
         public static object ayar(string anahtar)
         {
-            object deger = SettingsStorage.SettingsDatabase.Settings[anahtar];
+            object deger = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[anahtar];
             if (deger == null)
             {
                 return "";
@@ -119,22 +120,13 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Stores a program setting as text (a JSON value in its compact form) and saves it to
-        /// the settings database at once.
+        /// Sets a setting of the account and saves it on the account's service at once
+        /// (entsettings.saveSettingsByName).
         /// </summary>
         public static void Ayarkaydet(string anahtar, object deger)
         {
-            string metin = "";
-            if (deger is JToken)
-            {
-                metin = ((JToken)deger).ToString(Newtonsoft.Json.Formatting.None);
-            }
-            else if (deger != null)
-            {
-                metin = deger.ToString();
-            }
-            SettingsStorage.SettingsDatabase.Settings[anahtar] = metin;
-            SettingsStorage.SettingsDatabase.Save(anahtar);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[anahtar] = deger;
+            entsettings.saveSettingsByName(anahtar);
         }
 
         /// <summary>

@@ -69,7 +69,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        eptt.Stop();
+                        eptt.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236485301)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003410056)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539485802))
                     {
@@ -109,7 +109,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        gg.Stop();
+                        gg.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715452441)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114169792)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516796176))
                     {
@@ -551,7 +551,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        surat.Stop();
+                        surat.stop();
                     }
                     if (AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870337994)] != null && AppSettings.Instance.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715858957)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646168628))
                     {

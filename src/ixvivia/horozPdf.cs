@@ -23,7 +23,7 @@ namespace ixvivia
         /// </summary>
         public horozPdf()
         {
-            SettingsStorage.SettingsDatabase.Load();
+            entsettings.getSettings();
             InitializeComponent();
         }
     }

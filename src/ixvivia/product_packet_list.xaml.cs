@@ -155,9 +155,9 @@ namespace ixvivia
         /// </summary>
         void loadDefausettings(bool save)
         {
-            if (SettingsStorage.SettingsDatabase.Settings["productPacketList"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productPacketList"].ToString() != "")
             {
-                all_columns_json = Newtonsoft.Json.Linq.JObject.Parse(SettingsStorage.SettingsDatabase.Settings["productPacketList"].ToString());
+                all_columns_json = Newtonsoft.Json.Linq.JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productPacketList"].ToString());
             }
 
             // An empty saved object means first use. The columns get indexes 0, 1, 2… in creation
@@ -176,8 +176,8 @@ namespace ixvivia
                     all_columns_json.Add(column.SortMemberPath.ToString(), s);
                     i++;
                 }
-                SettingsStorage.SettingsDatabase.Settings["productPacketList"] = all_columns_json;
-                SettingsStorage.SettingsDatabase.Save("productPacketList");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productPacketList"] = all_columns_json;
+                entsettings.saveSettingsByName("productPacketList");
                 return;
             }
 
@@ -192,8 +192,8 @@ namespace ixvivia
                     s["visible"] = column.Visibility.ToString();
                     all_columns_json[column.SortMemberPath.ToString()] = s;
                 }
-                SettingsStorage.SettingsDatabase.Settings["productPacketList"] = all_columns_json;
-                SettingsStorage.SettingsDatabase.Save("productPacketList");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productPacketList"] = all_columns_json;
+                entsettings.saveSettingsByName("productPacketList");
                 return;
             }
 
