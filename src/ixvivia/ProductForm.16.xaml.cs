@@ -629,7 +629,7 @@ namespace ixvivia
                     allValues.Add("eticaret_active_getir", send_getir.IsChecked == true ? "true" : "false");
                 }
 
-                if (genel.Fjyz1iZQ21)
+                if (genel.apiActive)
                 {
                     allValues.Add("eticaret_active_api", send_api.IsChecked == true ? "true" : "false");
                 }

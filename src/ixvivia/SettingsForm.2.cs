@@ -97,15 +97,15 @@ namespace ixvivia
 
 
                 // Only suppliers whose sstatus is set are stored, as a comma-joined list of their
-                // getValue() results, e.g. "12,40,7". When none are checked the value is an empty
+                // svalue texts, e.g. "12,40,7". When none are checked the value is an empty
                 // string.
                 string radiumSuppliers = "";
                 List<string> li = new System.Collections.Generic.List<string>();
-                foreach (genel.SupplierCheckItem i in radium_suppliers_not_send_cargo.Items)
+                foreach (genel.ServiceState i in radium_suppliers_not_send_cargo.Items)
                 {
                     if (i.sstatus)
                     {
-                        li.Add(i.getValue());
+                        li.Add(i.svalue);
                     }
                 }
                 radiumSuppliers = String.Join(",", li);

@@ -126,19 +126,19 @@ namespace ixvivia
         {
             try
             {
-                var collectionView = (CollectionView)CollectionViewSource.GetDefaultView(genel.get_suppliers());
+                var collectionView = (CollectionView)CollectionViewSource.GetDefaultView(genel.GetSelectionItems());
                 radium_suppliers_not_send_cargo.ItemsSource = collectionView;
                 
-                // Each bound item is cast to genel.SupplierItem. An item of any other type throws
+                // Each bound item is cast to genel.ServiceState. An item of any other type throws
                 // here, and the catch below logs it instead of showing it to the user.
-                foreach (genel.SupplierItem keyValuePair in radium_suppliers_not_send_cargo.Items)
+                foreach (genel.ServiceState keyValuePair in radium_suppliers_not_send_cargo.Items)
                 {
                     // The setting is split on commas only, with no trimming. A name only matches
-                    // when it is spelled exactly as get_name returns it, so a space after a comma
+                    // when it is spelled exactly as its sname reads, so a space after a comma
                     // stops the match.
                     foreach (string a in WanjDUrpMYg["disable_delivery_supplier_names"].ToString().Split(new char[] {','}))
                     {
-                        if (a == keyValuePair.get_name())
+                        if (a == keyValuePair.sname)
                         {
                             keyValuePair.sstatus = true;
                             // SelectedValue is set again on every match, so the last matching

@@ -84,9 +84,15 @@ namespace ixvivia
         /// Switches of parts that no account has turned on here: the price analysis in live mode
         /// (live), the analysis on the full server (fullserver), the reconciliation filter and
         /// report of the order list (efSzZu2sv3) and the extra bulk processes of the product
-        /// lists (AdvancedFeaturesEnabled). Nothing sets them, so those parts stay closed.
+        /// lists (AdvancedFeaturesEnabled), the card-transaction panel of an order
+        /// (transactionEnable), the automatic reconciliation of the marketplaces
+        /// (otomatik_mutabakat) and the service menus of the product form (enableServiceMenus).
+        /// Nothing sets them, so those parts stay closed.
         /// </summary>
         public static bool live = false;
+        public static bool transactionEnable = false;
+        public static bool otomatik_mutabakat = false;
+        public static bool enableServiceMenus = false;
         public static bool fullserver = false;
         public static bool efSzZu2sv3 = false;
         public static bool AdvancedFeaturesEnabled = false;
@@ -460,6 +466,15 @@ namespace ixvivia
         public static double price_with_vat(double fiyat, double kdvOrani)
         {
             return fiyat * (100 + kdvOrani) / 100;
+        }
+
+        /// <summary>
+        /// A yes/no text as the number stored for it: 1 for what IsTrue accepts ("1", "true"),
+        /// 0 for anything else.
+        /// </summary>
+        public static int boolStringToInt(string deger)
+        {
+            return IsTrue(deger) ? 1 : 0;
         }
 
         /// <summary>

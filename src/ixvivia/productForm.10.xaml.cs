@@ -557,8 +557,8 @@ namespace ixvivia
                     send_op1001.IsChecked = productTable.Rows[0]["send_op1001"].ToString() == "1" ? true : false;
                 }
 
-                // The API tick depends on genel.apiEnabled rather than on a user setting.
-                if (genel.apiEnabled)
+                // The API tick depends on genel.apiActive rather than on a user setting.
+                if (genel.apiActive)
                 {
                     send_api.IsChecked = productTable.Rows[0]["send_api"].ToString() == "1" ? true : false;
                 }

@@ -210,11 +210,11 @@ namespace ixvivia
                 {
                     // The VAT rate comes from the c_kdv selection; SelectedValue must not be null
                     // here or ToString throws.
-                    priceW = genel.calculateKdvPrice(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
+                    priceW = genel.price_with_vat(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
                 }
                 else
                 {
-                    priceN = genel.calculateKdvPrice(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
+                    priceN = genel.price_with_vat(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
                 }
 
                 if (priceN > 0)

@@ -197,7 +197,7 @@ namespace ixvivia
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).SelectedValuePath = "value_name";
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).DataContext = spec["name"].ToString();
 
-                DataTable dt = genel.array_to_product_property((JArray)spec["values"]);
+                DataTable dt = genel.JsonToDataTable((JArray)spec["values"]);
 
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).ItemsSource = dt.DefaultView;
                 
