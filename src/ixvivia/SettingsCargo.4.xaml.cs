@@ -106,7 +106,7 @@ namespace ixvivia
             save["aras_cancel_sip_otomatically_time"] = aras_cancel_sip_otomatically_time.Text;
             save["aras_PieceCount_enable"] = aras_PieceCount_enable.IsChecked == true ? "1" : "0";
             save["aras_cargo_status_time"] = aras_cargo_status_time.Text;
-            // This key is the only one stored as the return value of genel.cs_cryptionMD5, not the
+            // This key is the only one stored as the return value of genel.BhBJdhWYUf (an MD5 hash), not the
             // text typed into the field. Anything that loads this key back into the text box gets
             // that returned value, not what the user entered.
             save["aras_cargo_tracking_otomatically_time"] = genel.BhBJdhWYUf(aras_cargo_tracking_otomatically_time.Text);

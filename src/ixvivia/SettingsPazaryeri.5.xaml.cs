@@ -18,12 +18,12 @@ namespace ixvivia
         private void pfTh_pazar_Click(object sender, RoutedEventArgs e)
         {
             // The range runs from 00:01 on the start date to 23:59 on the end date, built as
-            // yyyyMMddHHmm text and passed through genel.parseDate and genel.formatDate; for 5
+            // yyyyMMddHHmm text and passed through genel.jNKJ6QUJk0 and genel.QMUJEYjmoi; for 5
             // March to 7 March the inputs are "202403050001" and "202403072359".
             // SelectedDate.Value throws if either picker has no date.
             Thread thr = new Thread(new hbMutabakat() {
-                start_date = genel.formatDate(genel.parseDate(mut_hb_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
-                end_date = genel.formatDate(genel.parseDate(mut_hb_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
+                start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
+                end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
             }.act);
             // The worker thread uses the invariant culture, so number and date formatting inside
             // the run does not follow the machine's regional settings.
@@ -56,8 +56,8 @@ namespace ixvivia
             // The ciceksepeti range uses the same 00:01 to 23:59 bounds as the hbMutabakat run, so
             // both marketplaces reconcile over equal day spans. Both pickers must hold a date.
             Thread thr = new Thread(new ciceksepetiMutabakat() {
-                start_date = genel.formatDate(genel.parseDate(mut_ciceksepeti_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
-                end_date = genel.formatDate(genel.parseDate(mut_ciceksepeti_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
+                start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
+                end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
             }.act);
             thr.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
             thr.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;

@@ -178,8 +178,8 @@ namespace ixvivia
                 // Unlike the other check boxes, this flag is stored as the number 1 or 0 rather
                 // than the text "true" or "false".
                 data["iyifiyat_discountEnable"] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
-                // Both discount dates go through genel.formatDate, so the stored form is whatever
-                // that helper returns for the picker text.
+                // Both discount dates are stored as yyyy-MM-dd (genel.nOcJ1IDAPV); a picker text
+                // that reads as no date is stored empty.
                 data["iyifiyat_discountStartDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
                 data["iyifiyat_discountEndDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
             }

@@ -407,7 +407,8 @@ namespace ixvivia
 
         /// <summary>
         /// Text to date. The current culture is tried first, then the invariant culture and the
-        /// database formats (yyyy-MM-dd HH:mm:ss, yyyy-MM-dd, dd.MM.yyyy HH:mm:ss, dd.MM.yyyy).
+        /// database formats (yyyy-MM-dd HH:mm:ss, yyyy-MM-dd, dd.MM.yyyy HH:mm:ss, dd.MM.yyyy) and
+        /// the compact yyyyMMddHHmm the reconciliation ranges are built in.
         /// Null, empty or unreadable text gives DateTime.MinValue.
         /// </summary>
         public static DateTime jNKJ6QUJk0(string a)
@@ -422,7 +423,7 @@ namespace ixvivia
             {
                 return tarih;
             }
-            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
+            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy", "yyyyMMddHHmm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
             {
                 return tarih;
             }

@@ -386,7 +386,7 @@ namespace ixvivia
                 // the controls keep whatever they already showed.
                 if (this.farmazon_temp_data.Rows.Count > 0)
                 {
-                    this.farmazon_expiration.SelectedDate = new DateTime?(genel.parseDate(this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003627519)].ToString()));
+                    this.farmazon_expiration.SelectedDate = new DateTime?(genel.jNKJ6QUJk0(this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003627519)].ToString()));
                     this.farmazon_maxCount.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 384673280)].ToString();
                     this.farmazon_barcode.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911609780)].ToString();
                     this.farmazon_ilan_id.Text = this.farmazon_temp_data.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382425720)].ToString();
