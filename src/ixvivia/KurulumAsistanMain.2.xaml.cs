@@ -33,7 +33,7 @@ namespace ixvivia
             // cat_id is kept as a string rather than a number, so identifiers with leading zeros
             // or letters keep their exact text.
             categorys.Columns.Add("cat_id", typeof(string));
-            genel.settings_load();
+            entsettings.loadSettings();
             asistan_kurulum_settings_load();
             asistan_kurulum_product();
             asistan_kurulum_Plugins();
