@@ -81,13 +81,13 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Switches of parts that no account has turned on here: the price analysis in live mode
+        /// Switches of optional parts: the price analysis in live mode
         /// (live), the analysis on the full server (fullserver), the reconciliation filter and
         /// report of the order list (efSzZu2sv3) and the extra bulk processes of the product
         /// lists (AdvancedFeaturesEnabled), the card-transaction panel of an order
         /// (transactionEnable), the automatic reconciliation of the marketplaces
         /// (otomatik_mutabakat) and the service menus of the product form (enableServiceMenus).
-        /// Nothing sets them, so those parts stay closed.
+        /// Nothing in the program sets them, so those parts stay off.
         /// </summary>
         public static bool live = false;
         public static bool transactionEnable = false;
