@@ -560,12 +560,12 @@ namespace ixvivia
                         tax_included_list_price = genel.doubleConvert((genel.floatConvert(row["list_price_idefix"].ToString()) / (1 + (genel.floatConvert(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
                         // The list price goes to the price list named fiyatlisteID, and the sale
                         // price goes to the one named varsayilan, both scoped to "idefix".
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(listPrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
                     }
                     if (salePrice_name != "")
                     {
                         tax_included_list_price = genel.doubleConvert((genel.floatConvert(row["price"].ToString()) / (1 + (genel.floatConvert(row["tax"].ToString()) / 100))).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(salePrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, tax_included_list_price, product_id, 0, 0, "idefix", null);
                     }
                 };
                 this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);

@@ -105,7 +105,7 @@ namespace ixvivia
 					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(618416)] = filter_pazaryeri_statu.SelectedValue.ToString();
 				}
 				var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tsjZRU2aU2(hashtable2);
-				var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.b9TZxCXiJ5(hashtable2);
+				var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(hashtable2);
 				// The grid is bound before the totals loop runs, so it can show rows even when a
 				// later failure leaves the totals and charts empty.
 				product_grid.ItemsSource = dataTable2.DefaultView;
@@ -491,7 +491,7 @@ namespace ixvivia
 				// empty, and the next click tries them all again.
 				if (KDJjCK4Rn9M.Count == 0)
 				{
-					foreach (System.Data.DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.budZhIskcu(true).Rows)
+					foreach (System.Data.DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetMarketplaceAccounts(true).Rows)
 					{
 						jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222298)] = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(606472)].ToString());
 						KDJjCK4Rn9M = genel.uxtQTkdXy1(jObject, text);

@@ -487,12 +487,12 @@ namespace ixvivia
 						// the invariant culture, so the decimal separator stays a dot whatever the
 						// machine locale.
 						num2 = genel.doubleConvert((genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934394055)].ToString()) / (1f + genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647973335)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1204199291), CultureInfo.InvariantCulture));
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 726433997), null);
+						Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 726433997), null);
 					}
 					if (this.salePrice_name != "")
 					{
 						num2 = genel.doubleConvert((genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994409881)].ToString()) / (1f + genel.floatConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534938370)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000000470), CultureInfo.InvariantCulture));
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568583458), null);
+						Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, num2, num, 0L, 0L, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568583458), null);
 					}
 					PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oeV7FkJF8m(new Hashtable
 					{

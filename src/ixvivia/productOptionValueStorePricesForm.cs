@@ -44,7 +44,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 			{
 				price = Math.Round(genel.doubleConvert(row["pu" + store_id].ToString()), 4);
 			}
-			amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(sync, price, owner.product_id, owner.product_option_value_id, store_id, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763514023), null);
+			Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(sync, price, owner.product_id, owner.product_option_value_id, store_id, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763514023), null);
 		}
 
 		static StorePriceUpdate()

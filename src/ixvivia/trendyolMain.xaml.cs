@@ -1275,13 +1275,13 @@ namespace ixvivia
                         // in float, and InvariantCulture keeps the decimal point a "." for
                         // doubleConvert.
                         price = genel.doubleConvert((genel.floatConvert(dr["sale_price"].ToString()) / (1f + genel.floatConvert(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
                     }
 
                     if (listPrice_name != "")
                     {
                         price = genel.doubleConvert((genel.floatConvert(dr["list_price"].ToString()) / (1f + genel.floatConvert(dr["tax"].ToString()) / 100f)).ToString("F2", CultureInfo.InvariantCulture));
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, genel.longConvert(prdr["product_id"].ToString()), 0, 0, "GİT", null);
                     }
 
                     Hashtable filter2 = new Hashtable()
