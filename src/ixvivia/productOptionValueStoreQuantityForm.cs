@@ -53,7 +53,7 @@ public class productOptionValueStoreQuantityForm : Window, IComponentConnector
 				hashtable2["log_description"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + "-" + ixvivia.Software.AccountSession.ysrEcGQcimL;
 				amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(hashtable, owner.product_id, hashtable2);
 				amRfXaOSEbqOdVCyXdE.quHun7FJuZ(owner.product_id);
-				amRfXaOSEbqOdVCyXdE.setAllSyncProduct(owner.product_id, 0L, "");
+				ixvivia.lorsalix.setAllSyncProduct(owner.product_id, 0L, "");
 			}
 		}
 

@@ -1302,7 +1302,7 @@ namespace ixvivia
                     // for a full sync. The price writes above happen even if a later step throws.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U4nazB1MWK(filter2, product_id);
 
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setAllSyncProduct(genel.longConvert(prdr["product_id"].ToString()), 0, "");
+                    ixvivia.lorsalix.setAllSyncProduct(genel.longConvert(prdr["product_id"].ToString()), 0, "");
                 };
                 Dispatcher.BeginInvoke(updat, System.Windows.Threading.DispatcherPriority.Background);
             }
