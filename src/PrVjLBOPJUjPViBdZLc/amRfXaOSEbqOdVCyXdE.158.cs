@@ -356,7 +356,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // This channel has no statements here, only the helper call.
                 if (ixvivia.joom.enable)
                 {
-                    psND38Oefv();
+                    ExecuteStatement();
                 }
 
                 if (ixvivia.aliniyor.enable)

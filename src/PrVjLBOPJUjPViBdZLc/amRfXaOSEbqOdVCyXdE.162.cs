@@ -142,16 +142,6 @@ namespace PrVjLBOPJUjPViBdZLc
             return 0;
         }
 
-        public static long gswOraJRIB(Hashtable values, long id)
-        {
-            return 0;
-        }
-
-        public static long Tl6Oyi7ido(Hashtable values)
-        {
-            return 0;
-        }
-
         public static long x6MGSBGxZg(Hashtable values, long id)
         {
             return 0;
@@ -192,10 +182,6 @@ namespace PrVjLBOPJUjPViBdZLc
         {
         }
 
-        public static void psND38Oefv()
-        {
-        }
-
         public static void g2QLlnJML4(string orderNumbers)
         {
         }
@@ -204,51 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
         }
 
-        // Channel handlers of quHun7FJuZ (by id).
-        public static void ALvDm6AvWA(long id) { }
-        public static void BF9DKK6uhb(long id) { }
-        public static void DIKDlX2bgQ(long id) { }
-        public static void IigDXeweQB(long id) { }
-        public static void TSED6vcYIy(long id) { }
-        public static void Tm3DcM7L1x(long id) { }
-        public static void VDaDi9es50(long id) { }
-        public static void WEvDSop4bk(long id) { }
-        public static void dI9DZQeLcU(long id) { }
-        public static void oMXDdu4HyM(long id) { }
-        public static void uP3DsqaPdt(long id) { }
-        public static void v5qDBs93Ka(long id) { }
-        public static void vK4D1nW0c5(long id) { }
-        public static void vXeDt7PegQ(long id) { }
-        public static void zraDe5I6vX(long id) { }
 
-        // Channel handlers of kXyuR3EN6U (by code).
-        public static void Ag3DzhijcJ(string id) { }
-        public static void CPYD52Znvx(string id) { }
-        public static void D3WuKo8btF(string id) { }
-        public static void DFRusQDTiQ(string id) { }
-        public static void HvAuCvuXXA(string id) { }
-        public static void PwfDUN3wO2(string id) { }
-        public static void QknDkqFr7k(string id) { }
-        public static void SI0u29vL7a(string id) { }
-        public static void V23ul2OVne(string id) { }
-        public static void XQ9DO3rADo(string id) { }
-        public static void YlpuYEBZBy(string id) { }
-        public static void a3uDJRMUcd(string id) { }
-        public static void dGcuEKEQre(string id) { }
-        public static void dpNupCLRTK(string id) { }
-        public static void eygDY8Doo2(string id) { }
-        public static void fBbuqt1Q81(string id) { }
-        public static void g1gDCqyLv1(string id) { }
-        public static void ijcuF3F4wr(string id) { }
-        public static void ipGDgYYdGo(string id) { }
-        public static void iqJujNF02l(string id) { }
-        public static void n97DTLiDpY(string id) { }
-        public static void qOhuOnNKxp(string id) { }
-        public static void sAQDPwVewj(string id) { }
-        public static void wXTu56n3wD(string id) { }
-        public static void wYfubE0LxZ(string id) { }
-        public static void wlbDQ7QmtD(string id) { }
-        public static void y64ucgrXAn(string id) { }
 
         // State of the Task.Run calls in GetProductAsync, GetProductDataAsync,
         // GetProductHierarchyAsync and VZvG6kRXU8: each runs the query beside it for one product.

@@ -25,11 +25,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 DataTable dataTable = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(SelectQueryString, qp);
                 if (dataTable.Rows.Count > 0)
                 {
-                    gswOraJRIB(hashtable, ixvivia.genel.longConvert(a.ToString()));
+                    UpdateRecord(hashtable, ixvivia.genel.longConvert(a.ToString()));
                 }
                 if (dataTable.Rows.Count == 0)
                 {
-                    Tl6Oyi7ido(hashtable);
+                    InsertRecord(hashtable);
                 }
             }
             catch (Exception ex)

@@ -40,10 +40,10 @@ namespace Printing
             this.pageOrientation = System.Printing.PageOrientation.Portrait;
             this.templateName = templateName;
             int pageItemCount = 0;
-            this.templateTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GJuNCokx2g(this.templateName);
+            this.templateTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByCode(this.templateName);
             long templateId = ixvivia.genel.longConvert(this.templateTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString());
-            this.elementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CGbN5ECOd5(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458553345));
-            this.secondaryElementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CGbN5ECOd5(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998008248));
+            this.elementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByIdAndCode(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458553345));
+            this.secondaryElementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByIdAndCode(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998008248));
             // A limit of 0 or 1 lines per page falls through to the single-page branch below.
             if (this.templateTable.Rows.Count > 0)
             {

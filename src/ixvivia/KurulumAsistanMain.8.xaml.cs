@@ -1079,7 +1079,7 @@ namespace ixvivia
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U4nazB1MWK(labelFieldValues, genel.longConvert(labelRows.Rows[0]["ID"].ToString()));
 							}
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vXeDt7PegQ(productId);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteForIdWithVariant6(productId);
 						}
 						if (storeInfo.Count > 0)
 						{
@@ -1137,7 +1137,7 @@ namespace ixvivia
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lO4a5D5ucp(goldValues, genel.longConvert(goldRows.Rows[0]["ID"].ToString()));
 							}
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IigDXeweQB(productId);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteForIdWithVariant1(productId);
 						}
 						if (otherStorehouse.Count > 0)
 						{

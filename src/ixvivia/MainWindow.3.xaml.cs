@@ -491,7 +491,7 @@ namespace ixvivia
 				// empty, and the next click tries them all again.
 				if (KDJjCK4Rn9M.Count == 0)
 				{
-					foreach (System.Data.DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetMarketplaceAccounts(true).Rows)
+					foreach (System.Data.DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCountries(true).Rows)
 					{
 						jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222298)] = genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(606472)].ToString());
 						KDJjCK4Rn9M = genel.uxtQTkdXy1(jObject, text);

@@ -37,7 +37,7 @@ namespace ixvivia
                     // rest get a multi-select list.
                     if (c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345944171)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939246934))
                     {
-                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.l6nZ0OkP7O(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766577905)].ToString());
+                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766577905)].ToString());
 
                         // The saved value is read before the items are fetched because it is
                         // passed into the item query as its third argument.
@@ -74,7 +74,7 @@ namespace ixvivia
                     {
                         // The multi-select branch queries the saved rows up front and checks each
                         // list item against them below, instead of reading only the first row.
-                        DataTable p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.l6nZ0OkP7O(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)].ToString());
+                        DataTable p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96968551)].ToString());
                         QytFXFvwTyh[d] = new ListBox();
                         (QytFXFvwTyh[d] as ListBox).SelectionMode = SelectionMode.Multiple;
                         (QytFXFvwTyh[d] as ListBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(a.ToString(), c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058280)].ToString(), "", 1000).DefaultView;
@@ -187,7 +187,7 @@ namespace ixvivia
                     {
                         // Saved values are looked up by the product id together with two of the
                         // attribute's properties.
-                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Q1FZy2GVpn(id,
+                        DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegionAndPriceList(id,
                             ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39644672)]).ToString(),
                             ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51871190)]).ToString()
                         );
@@ -215,7 +215,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable storedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Q1FZy2GVpn(id,
+                        DataTable storedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegionAndPriceList(id,
                             ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571693)]).ToString(),
                             ((object)d[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1583954610)]).ToString()
                         );

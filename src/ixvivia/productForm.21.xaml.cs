@@ -44,7 +44,7 @@ namespace ixvivia
 					// The saved value is fetched for every row, including rows that build no
 					// control. When nothing is saved it comes back with zero rows, and every read
 					// below checks the row count first.
-					productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rbRZmndco4 (id, productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1208300203 << 4 ^ -2142035776)].ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1702120700 ^ -1702119262)].ToString ()); 
+					productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetAccountAndRegion (id, productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1208300203 << 4 ^ -2142035776)].ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1702120700 ^ -1702119262)].ToString ()); 
 					if (productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1609985964 ^ 1609982986)].ToString () == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (796849109 ^ 796309351))
 					{
 						// Text search is turned off so that typing in the editable box is not
@@ -133,7 +133,7 @@ namespace ixvivia
 					{
 						// The saved value for this field is looked up by the product id and the
 						// attribute key only, without the category.
-						productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vCMZr7PW0P (id, productBrandAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1116436151 ^ 1116437703)].ToString ()); 
+						productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetAccount (id, productBrandAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1116436151 ^ 1116437703)].ToString ()); 
 
 
 						kwsF6sZxLBK [ j] = new TextBox (); 
@@ -245,7 +245,7 @@ namespace ixvivia
 				{
 					// The saved value is looked up by the product id and the attribute key, and
 					// may return zero rows.
-					DataTable productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hQHZJLneuh (id, productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1609985964 ^ 1609983452)].ToString ()); 
+					DataTable productAttrValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetReturnAccount (id, productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1609985964 ^ 1609983452)].ToString ()); 
 					if (productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(1170784507 - -544261134) ^ 1715048111)].ToString () == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -80533188))
 					{
 						fbyFX2ZJQbr [ i] = new TextBox (); 

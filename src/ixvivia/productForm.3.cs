@@ -50,7 +50,7 @@ namespace ixvivia
                 int index = 0;
                 foreach (System.Data.DataRow attributeRow in this.J7NFXq9qkWM.Rows)
                 {
-                    DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L13i2DG0tt(this.id, attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230486920)].ToString(), genel.longConvert(attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116274169)].ToString()));
+                    DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPriceListById(this.id, attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230486920)].ToString(), genel.longConvert(attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116274169)].ToString()));
                     // Only rows that pass this check get a ComboBox. For the others the slot in
                     // g7SFXc3HrFj stays null and the layout loop at line 80 skips it.
                     if (attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579704987)].ToString() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289889386))

@@ -31,7 +31,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 
 		internal void SavePrice()
 		{
-			_ = amRfXaOSEbqOdVCyXdE.rNrO0TakCT(owner.product_id, owner.product_option_value_id, genel.intConvert(store_id.ToString()), owner.kdv).Rows[0];
+			_ = amRfXaOSEbqOdVCyXdE.GetItemRecords(owner.product_id, owner.product_option_value_id, genel.intConvert(store_id.ToString()), owner.kdv).Rows[0];
 			double taxMultiplier = (owner.kdv + 100.0) / 100.0;
 			amRfXaOSEbqOdVCyXdE.dFPsc915cH();
 			string sync = row["sync"].ToString();
