@@ -63,7 +63,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796908249/*"profilePaketType"*/)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997008463/*"2"*/))
                 {
-                    string temp_operator = dFPsc915cH();
+                    string temp_operator = GetCashierStoreDetailId();
 
                     isIptalPaketOperator = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531059228);
                     foreach (ComboBoxItemEx r in F2OdDg8JIp())
@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             // straight into the SQL text as a literal. Without this, an id
                             // containing a quote would break the statement.
                             string safeId = (r.id ?? "").Replace("'", "''");
-                            // The id returned by dFPsc915cH is matched against every listed item
+                            // The id returned by GetCashierStoreDetailId is matched against every listed item
                             // and gets a different fragment from the other ids, so it is treated
                             // differently in the filter.
                             if (r.id == temp_operator)

@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (df4LW5Tg1c["grpbJsonTf"].ToString() == "False")
                 {
                     item3 = " and di.upset_type = '2' ";
-                    string selected_erp_source = dFPsc915cH();
+                    string selected_erp_source = GetCashierStoreDetailId();
 
                     foreach (ComboBoxItemEx wagon in F2OdDg8JIp())
                     {

@@ -184,8 +184,8 @@ namespace PrVjLBOPJUjPViBdZLc
                                 line["onkayitcari"] = preTable.Rows[0]["CARIKODU"].ToString();
                                 line["onkayitstok"] = preTable.Rows[0]["KODU"].ToString();
                                 line["ZORUNLUKULLANICUZ"] = preRecordId;
-                                line["ZORUNLUKULLANICUZSTR"] = ERlHIfYUsS(preRecordId.ToString());
-                                line["ZORUNLUKULLANICUZSTR2"] = cQDH9n195X(preRecordId.ToString());
+                                line["ZORUNLUKULLANICUZSTR"] = GetFirstValue2(preRecordId.ToString());
+                                line["ZORUNLUKULLANICUZSTR2"] = GetFirstValue(preRecordId.ToString());
                                 // diffVat is declared outside the loop, so the value set here
                                 // carries over to later rows that have no linked record.
                                 if (preTable.Rows[0]["FATURATEDARIKIVALFATURA"].ToString() == "1" && preTable.Rows[0]["FATURATEDARIKIVALNORMALALIM"].ToString() == "1")

@@ -68,7 +68,7 @@ namespace PrVjLBOPJUjPViBdZLc {
             } else if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714990085)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403400233)) {
                 amountJoin = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354634641);
                 
-                foreach (DataRow row in Mm0sbbpeE0().Rows) {
+                foreach (DataRow row in GetBarcodeOrders().Rows) {
                     amountColumns = amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042957415) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472262829)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614247257) + amount.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105125094) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619038235)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531026838);
                     if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643115)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864)) {
                         extraColumns = extraColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309041782) + option.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004306598) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003447058)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566945040) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -51701808)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621000404);

@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     // Members that the other parts of this class call but that stood in none of them. They are
     // written from their callers; where the callers do not show what a member does, its body is
-    // left empty or neutral, as for the channel handlers that already stand empty beside them.
+    // left empty or neutral.
     partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         // SQL pieces of the product list query in CC9l5VOMQ6 (.19); their text stands nowhere.
@@ -54,7 +54,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// </summary>
         public static long insertCategory(Hashtable values)
         {
-            return uyMF06s7Dev(values, "category");
+            return uyMF06s7Dev(values, "categories");
         }
 
         /// <summary>
@@ -83,21 +83,6 @@ namespace PrVjLBOPJUjPViBdZLc
             return DukF0k0rj1e("SELECT TABLE_NAME, COLUMN_NAME FROM information_schema.KEY_COLUMN_USAGE WHERE TABLE_SCHEMA = DATABASE() AND CONSTRAINT_NAME = 'PRIMARY' ORDER BY TABLE_NAME, ORDINAL_POSITION", new Hashtable());
         }
 
-        public static string dFPsc915cH()
-        {
-            return "";
-        }
-
-        public static string ERlHIfYUsS(string value)
-        {
-            return "";
-        }
-
-        public static string cQDH9n195X(string value)
-        {
-            return "";
-        }
-
         public static Hashtable sorguhavingbirlestir(Hashtable filters, out string having, out string where)
         {
             having = "";
@@ -113,11 +98,6 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         public static DataTable aaKWE3XLPn()
-        {
-            return new DataTable();
-        }
-
-        public static DataTable Mm0sbbpeE0()
         {
             return new DataTable();
         }

@@ -109,7 +109,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819172785)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702129762))
 				{
-					string currentGroup = dFPsc915cH();
+					string currentGroup = GetCashierStoreDetailId();
 					text5 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194154817);
 					foreach (ixvivia.ComboBoxItemEx comboBoxItemEx in F2OdDg8JIp())
 					{
@@ -256,7 +256,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				DataTable dataTable2 = MMkYJ7AtV5();
 				if (lngPrm_Id > 0)
 				{
-					string currentGroup = dFPsc915cH();
+					string currentGroup = GetCashierStoreDetailId();
 					foreach (DataRow dataRow in dataTable.Rows)
 					{
 						if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481637610)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655657844))

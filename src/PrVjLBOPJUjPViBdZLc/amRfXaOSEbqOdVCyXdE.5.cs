@@ -71,7 +71,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string value = "";
                 aaKWE3XLPn();
                 MMkYJ7AtV5();
-                dFPsc915cH();
+                GetCashierStoreDetailId();
                 result = global::r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51740338) + value + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 540976524) + condition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819206589), hashtable);
             }
             catch (global::System.Exception ex)

@@ -184,7 +184,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				else if (df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212922394)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492614735))
 				{
 					parameterJoin = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571376690);
-					foreach (DataRow row in Mm0sbbpeE0().Rows)
+					foreach (DataRow row in GetBarcodeOrders().Rows)
 					{
 						parameterFields = string.Concat(unchecked(new string[]
 						{

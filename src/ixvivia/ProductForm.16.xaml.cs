@@ -767,7 +767,7 @@ namespace ixvivia
                             // continues to eVAFOa5bvtE and reports success.
                             try
                             {
-                                string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+                                string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 
                                 int fastDiscountIsAmount = 0;
                                 if (c_n11_discountType.SelectedValue != null)
@@ -896,7 +896,7 @@ namespace ixvivia
                     }
 
 
-                    string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+                    string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 
                     int fastDiscountIsAmount = 0;
                     if (c_n11_discountType.SelectedValue != null)

@@ -260,7 +260,7 @@ namespace ixvivia
                 RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634));
                 RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500038519));
                 RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728054275));
-                foreach (DataRow dataRow3 in amRfXaOSEbqOdVCyXdE.Mm0sbbpeE0().Rows)
+                foreach (DataRow dataRow3 in amRfXaOSEbqOdVCyXdE.GetBarcodeOrders().Rows)
                 {
                     // Rows whose field is empty are skipped. They would produce a key made of the
                     // prefix alone and a row with no identity.
@@ -891,7 +891,7 @@ namespace ixvivia
                 // The second price grid is bound directly to the store list's table, so for a new
                 // template its rows are not filtered for empty fields as they are on the loaded
                 // path.
-                DataTable dataTable2 = RyJjTML0sAb = amRfXaOSEbqOdVCyXdE.Mm0sbbpeE0();
+                DataTable dataTable2 = RyJjTML0sAb = amRfXaOSEbqOdVCyXdE.GetBarcodeOrders();
                 datagrid_store_pov_prices.ItemsSource = RyJjTML0sAb.DefaultView;
                 // As on the loaded path, columns are replaced with two explicit ones, so only
                 // those bindings are visible.

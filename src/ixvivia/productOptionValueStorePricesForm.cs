@@ -33,7 +33,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 		{
 			_ = amRfXaOSEbqOdVCyXdE.GetItemRecords(owner.product_id, owner.product_option_value_id, genel.intConvert(store_id.ToString()), owner.kdv).Rows[0];
 			double taxMultiplier = (owner.kdv + 100.0) / 100.0;
-			amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+			amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 			string sync = row["sync"].ToString();
 			double price = 0.0;
 			if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fiyat_tipi"].ToString() == "fiyat_tutari")
