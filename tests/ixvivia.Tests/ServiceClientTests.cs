@@ -58,6 +58,16 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void NewCategoryGoesIntoTheCategoriesTable()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertCategory(new Hashtable { ["parent_id"] = 7 });
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("INSERT INTO categories (parent_id) VALUES (@parent_id)", (string)request.Body["sql"]);
+            Assert.Equal(7L, (long)Params(request)["parent_id"]);
+        }
+
+        [Fact]
         public void UpdateByIdSetsOnlyTheValues()
         {
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.foQvZfhqiW(new Hashtable { ["tutar"] = 5 }, 42);
