@@ -311,7 +311,7 @@ namespace ixvivia
 					if (groupName == "Images")
 					{
 						var images = (DataGrid)((System.Windows.Controls.Grid)gb.Content).Children[0];
-						DataTable ProductImageList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.e8XHHUoHcy(dr["code"].ToString());
+						DataTable ProductImageList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetById6(dr["code"].ToString());
 						images.ItemsSource = ProductImageList.DefaultView;
 					}
 				}

@@ -804,7 +804,7 @@ namespace ixvivia
 						}
 						if (hashtable["categoryname"] != null)
 						{
-							DataTable categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LUGNObptOE(hashtable["categoryname"].ToString());
+							DataTable categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindByValue(hashtable["categoryname"].ToString());
 							string categoryCode = "0";
 							if (categories.Rows.Count == 0)
 							{
@@ -820,7 +820,7 @@ namespace ixvivia
 							{
 								categoryCode = categories.Rows[0]["id"].ToString();
 							}
-							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xkWNfhGsFm(genel.intConvert(variantId.ToString()));
+							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRecord(genel.intConvert(variantId.ToString()));
 							if (variantCategory.Rows.Count > 0 && variantCategory.Rows[0]["cgUyS8FA40"].ToString() == "")
 							{
 								Hashtable categoryValues = new Hashtable();

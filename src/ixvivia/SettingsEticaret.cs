@@ -40,7 +40,7 @@ namespace ixvivia
                 // of the looked-up columns makes the DataRow indexer throw.
                 DataTable languages = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wyHl4SLIH0();
                 // This table only feeds the WooCommerce payment type dropdown further down.
-                DataTable squ_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kM6NFPFLIL();
+                DataTable squ_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStatusRows();
 
                 // The first entry carries an empty value, so a saved empty setting selects it.
                 // After it comes one entry per row of the languages table, in table order, so an

@@ -71,7 +71,7 @@ namespace ixvivia
       // With no compatibility rows there is no brand to look up, so the brand box is left unbound.
       if (this.NKBF1EptqTU.Rows.Count <= 0)
         return;
-      DataTable marka = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LUGNObptOE(this.NKBF1EptqTU.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642801236)].ToString());
+      DataTable marka = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindByValue(this.NKBF1EptqTU.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642801236)].ToString());
       this.p_marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1939257792);
       this.p_marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610011384);
       this.p_marka.ItemsSource = (IEnumerable) marka.DefaultView;
@@ -210,7 +210,7 @@ namespace ixvivia
     {
       // Reloads the option table for the current id and rebinds it, replacing the previously
       // loaded table field.
-      this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CYdHfHfwk4(this.id.ToString());
+      this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
       this.product_options_refresh_dt(this.ky8F1cQ6iLU);
     }
 

@@ -35,7 +35,7 @@ namespace ixvivia
                 // Reads the stored record for this entry. All later checks index Rows[0] of this
                 // table without a row count check, so an empty result throws before any warning is
                 // shown.
-                DataTable current = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.e8XHHUoHcy(P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498)].ToString());
+                DataTable current = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetById6(P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498)].ToString());
                 // The supplier checks run only when the entry has a non-empty value in this field
                 // and the status box holds the expected text.
                 if (P8dEhk2Aoat[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39605534)].ToString() != "" && FvbEhBDrvi1.c_status.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 729784291))
