@@ -142,6 +142,22 @@ namespace ixvivia.Tests
             }
         }
         [Fact]
+        public void MessageSearchSendsTheDateRangeAsUnixTimesAndTheStatus()
+        {
+            // trendyolMessageList's search: the picked dates go as Unix times. The stand-in's reply
+            // carries no message list, so the list cannot be read.
+            long from = genel.dateToUnixTime(new DateTime(2026, 12, 1));
+            long to = genel.dateToUnixTime(new DateTime(2026, 12, 8));
+
+            Assert.ThrowsAny<Exception>(() => trendyol.getMessageList(from, to, "WAITING_FOR_ANSWER"));
+
+            JArray param = Params(Call("trendyol_getMessageList"));
+            Assert.Equal(from, long.Parse((string)param[0]["jsonValue"]));
+            Assert.Equal(to, long.Parse((string)param[1]["jsonValue"]));
+            Assert.Equal("\"WAITING_FOR_ANSWER\"", (string)param[2]["jsonValue"]);
+        }
+
+        [Fact]
         public void PriceGoesToItsArrayColumnForProductVariantAndStore()
         {
             // The difference reports' price write (AppRepository).
