@@ -26,6 +26,7 @@ namespace ixvivia
     /// </summary>
     static class needion
     {
+        public static bool licence = false;
         public static bool enable = false;
         /// <summary>
         /// Flags kept between runs; nothing in this class reads or writes them apart from their
@@ -186,6 +187,83 @@ namespace ixvivia
         public static void log_write_product(List<long> updateQueues)
         {
             RemoteService.ServiceClient.call("cron_needion_auto_log_write_product", new object[] { updateQueues }, 400000);
+        }
+
+        public static void changeStatus(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("needion_changeStatus", new object[] { order_ids }, 400000);
+        }
+        public static System.Data.DataTable getCategoryValues(long attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("needion_getCategoryValues", new object[] { attribute_id }, 400000)["data"].ToString());
+        }
+        public static void getNeedionCategorySpec(long category_id)
+        {
+            RemoteService.ServiceClient.call("needion_getNeedionCategorySpec", new object[] { category_id }, 400000);
+        }
+        public static void getSpecValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("needion_getSpecValues", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable get_brand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("needion_get_brand", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject options(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("needion_options", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static void updateStock(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("needion_updateStock", new object[] { order_ids }, 400000);
+        }
+
+        public static void K5Tj8GKWDYX(string person_id)
+        {
+            RemoteService.ServiceClient.call("needion_K5Tj8GKWDYX", new object[] { person_id }, 400000);
+        }
+        public static void esCj8wI6Vs5(string person_id)
+        {
+            RemoteService.ServiceClient.call("needion_esCj8wI6Vs5", new object[] { person_id }, 400000);
+        }
+
+        public static bool Auth()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("needion_Auth", null, 400000)["data"].ToString());
+        }
+        public static void SipGonder()
+        {
+            RemoteService.ServiceClient.call("needion_SipGonder", null, 400000);
+        }
+        public static void UrunGonder()
+        {
+            RemoteService.ServiceClient.call("needion_UrunGonder", null, 400000);
+        }
+        public static void login()
+        {
+            RemoteService.ServiceClient.call("needion_login", null, 400000);
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; _Id() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string _Id()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("needion_orderStatusList", null, 400000)["data"].ToString());
         }
     }
 }

@@ -12,6 +12,7 @@ namespace ixvivia
     /// </summary>
     internal class pazarama
     {
+        public static bool licence = false;
         public static bool live = false;
         public static bool enable = false;
 
@@ -172,6 +173,71 @@ namespace ixvivia
         public static void SetClassify(DataTable Datasource)
         {
             RemoteService.ServiceClient.call("pazarama_SetClassify", new object[] { Datasource }, 400000);
+        }
+
+        public static void activeModul_updateOrderShipping(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("pazarama_activeModul_updateOrderShipping", new object[] { order_ids }, 400000);
+        }
+        public static void activeModul_updateOrderStatus(System.Collections.Generic.List<long> order_ids, int status)
+        {
+            RemoteService.ServiceClient.call("pazarama_activeModul_updateOrderStatus", new object[] { order_ids, status }, 400000);
+        }
+        public static void getAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getAttributes", new object[] { category_id }, 400000);
+        }
+        public static System.Collections.Generic.List<DeliveryType> getDeliveryOptions()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<DeliveryType>>(RemoteService.ServiceClient.call("pazarama_getDeliveryOptions", null, 400000)["data"].ToString());
+        }
+        public static void getFastCategory(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getFastCategory", new object[] { category_id }, 400000);
+        }
+        public static void getProductStockCategoryPazarama(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getProductStockCategoryPazarama", new object[] { category_id }, 400000);
+        }
+        public static void loadDeliveryOptions()
+        {
+            RemoteService.ServiceClient.call("pazarama_loadDeliveryOptions", null, 400000);
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("pazarama_updateList", new object[] { barcodes }, 400000);
+        }
+        public static System.Data.DataTable zZ9Fmgxi17Y(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("pazarama_zZ9Fmgxi17Y", new object[] { search }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One delivery option of the list getDeliveryOptions returns; the windows tick it through
+        /// status and save the ticked ids.
+        /// </summary>
+        public class DeliveryType
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool status { get; set; }
+        }
+
+        public static void getCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("pazarama_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getRefreshTokens()
+        {
+            RemoteService.ServiceClient.call("pazarama_getRefreshTokens", null, 400000);
+        }
+        public static void getTokens()
+        {
+            RemoteService.ServiceClient.call("pazarama_getTokens", null, 400000);
+        }
+        public static string pazaramaConnectionTest(string client_id, string client_secret)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("pazaramaConnectionTest", new object[] { client_id, client_secret }, 400000)["data"].ToString());
         }
     }
 }

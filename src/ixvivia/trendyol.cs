@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     internal static class trendyol
     {
+        public static bool licence = false;
         /// <summary>
         /// Key every reply is indexed by. If a reply lacks it, the indexer gives no value and the
         /// ToString call that follows throws instead of returning empty.
@@ -324,6 +325,210 @@ namespace ixvivia
         public static int progress()
         {
             return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_progress", null, 400000)[result_key].ToString());
+        }
+
+        public static void TeyitHata(System.Collections.Generic.List<long> order_ids, string reason)
+        {
+            RemoteService.ServiceClient.call("trendyol_TeyitHata", new object[] { order_ids, reason }, 400000);
+        }
+        public static string TxlE2qiSFUR(string batch_id, string type, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_TxlE2qiSFUR", new object[] { batch_id, type, product_id }, 400000)[result_key].ToString());
+        }
+        public static void UpdateStokPrice(Newtonsoft.Json.Linq.JObject products, int stock, int price)
+        {
+            RemoteService.ServiceClient.call("trendyol_UpdateStokPrice", new object[] { products, stock, price }, 400000);
+        }
+        public static void activeModul_CargoNumberUpdate(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_activeModul_CargoNumberUpdate", new object[] { order_ids }, 400000);
+        }
+        public static void categorySpecControl(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_categorySpecControl", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable fetchBrands(string search="")
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_fetchBrands", new object[] { search }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_getCargoCompanies", null, 400000)[result_key].ToString());
+        }
+        public static string getCargoLabel(string cargo_tracking_number, long order_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_getCargoLabel", new object[] { cargo_tracking_number, order_id }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray getTrendyolCargories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_getTrendyolCargories", null, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliklerbul(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliklerbul", new object[] { category_id }, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliktemp(long product_id, string attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliktemp", new object[] { product_id, attribute_id }, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable ozelliktempb(long product_id, string attribute_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_ozelliktempb", new object[] { product_id, attribute_id }, 400000)[result_key].ToString());
+        }
+        public static void refreshOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_refreshOrders", new object[] { order_ids }, 400000);
+        }
+        public static System.Data.DataTable sasziCB(string category_id, string attribute_id, string search, int limit)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_sasziCB", new object[] { category_id, attribute_id, search, limit }, 400000)[result_key].ToString());
+        }
+        public static void sendOrders(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("trendyol_sendOrders", new object[] { order_ids }, 400000);
+        }
+        public static void trendyol_cat_help()
+        {
+            RemoteService.ServiceClient.call("trendyol_cat_help", null, 400000);
+        }
+        public static void trendyol_category_spec_get(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_category_spec_get", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray trendyol_kargo_tasiyici_get()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_kargo_tasiyici_get", null, 400000)[result_key].ToString());
+        }
+        public static void trendyol_new_messages()
+        {
+            RemoteService.ServiceClient.call("trendyol_new_messages", null, 400000);
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateList", new object[] { barcodes }, 400000);
+        }
+        public static void updateOrders(System.Collections.Generic.List<long> order_ids, bool all)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateOrders", new object[] { order_ids, all }, 400000);
+        }
+        public static void updateTacking(System.Collections.Generic.List<long> order_ids, string cargo_provider)
+        {
+            RemoteService.ServiceClient.call("trendyol_updateTacking", new object[] { order_ids, cargo_provider }, 400000);
+        }
+        public static void urunCat_updt(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunCat_updt", new object[] { values, product_id }, 400000);
+        }
+        public static void urunCat_updtb(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunCat_updtb", new object[] { values, product_id }, 400000);
+        }
+        public static void urunozellikEkle(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikEkle", new object[] { values }, 400000);
+        }
+        public static void urunozellikEkleb(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikEkleb", new object[] { values }, 400000);
+        }
+        public static void urunozellikSil(string product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikSil", new object[] { product_id }, 400000);
+        }
+        public static void urunozellikSilb(string product_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_urunozellikSilb", new object[] { product_id }, 400000);
+        }
+        public static void egDEEuUqy0S(System.Collections.Generic.List<long> order_ids, string value)
+        {
+            RemoteService.ServiceClient.call("trendyol_egDEEuUqy0S", new object[] { order_ids, value }, 400000);
+        }
+        public static void gLNE2pwlTU5(System.Collections.Generic.List<long> order_ids, string value)
+        {
+            RemoteService.ServiceClient.call("trendyol_gLNE2pwlTU5", new object[] { order_ids, value }, 400000);
+        }
+
+        public static System.Data.DataTable getShipmentAddresses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_getShipmentAddresses", null, 400000)[result_key].ToString());
+        }
+        public static System.Data.DataTable getReturningAddresses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("trendyol_getReturningAddresses", null, 400000)[result_key].ToString());
+        }
+
+        public static bool i9bEE7a2C7e(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("trendyol_i9bEE7a2C7e", new object[] { category_id }, 400000)[result_key].ToString());
+        }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("trendyol_GetCurrentStatus", null, 400000)[result_key].ToString());
+        }
+        public static void OrderStatus(Newtonsoft.Json.Linq.JObject orders, string order_no)
+        {
+            RemoteService.ServiceClient.call("trendyol_OrderStatus", new object[] { orders, order_no }, 400000);
+        }
+        public static string UpdateStatusInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("trendyol_UpdateStatusInformation", null, 400000)[result_key].ToString());
+        }
+        public static void anZEE4TsXUx(Newtonsoft.Json.Linq.JObject product, long stock, long price)
+        {
+            RemoteService.ServiceClient.call("trendyol_anZEE4TsXUx", new object[] { product, stock, price }, 400000);
+        }
+        public static float calculate_auto_price(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<float>(RemoteService.ServiceClient.call("trendyol_calculate_auto_price", new object[] { product_id }, 400000)[result_key].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray get_cargo_providers()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_get_cargo_providers", null, 400000)[result_key].ToString());
+        }
+        public static void get_fillable_attributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("trendyol_get_fillable_attributes", new object[] { category_id }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray get_seller_ids()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("trendyol_get_seller_ids", null, 400000)[result_key].ToString());
+        }
+        public static void ghREEA6voNq(bool all, bool with_archive, bool with_categories)
+        {
+            RemoteService.ServiceClient.call("trendyol_ghREEA6voNq", new object[] { all, with_archive, with_categories }, 400000);
+        }
+        public static System.Collections.Generic.List<System.Collections.Hashtable> search_competitors(string url, bool all, long product_id, bool save)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<System.Collections.Hashtable>>(RemoteService.ServiceClient.call("trendyol_search_competitors", new object[] { url, all, product_id, save }, 400000)[result_key].ToString());
+        }
+        public static long setImagesToTrendyol(string url, long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("trendyol_setImagesToTrendyol", new object[] { url, product_id }, 400000)[result_key].ToString());
+        }
+        public static void trCategoryListCreate()
+        {
+            RemoteService.ServiceClient.call("trendyol_trCategoryListCreate", null, 400000);
+        }
+        public static void trGetProducts(bool all, bool category_list, bool with_archive)
+        {
+            RemoteService.ServiceClient.call("trendyol_trGetProducts", new object[] { all, category_list, with_archive }, 400000);
+        }
+        public static void trendyolBrandLoad()
+        {
+            RemoteService.ServiceClient.call("trendyolBrandLoad", null, 400000);
+        }
+        public static void trendyolCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("trendyolCategoryLoad", null, 400000);
+        }
+        public static void trendyolConnectionTest()
+        {
+            RemoteService.ServiceClient.call("trendyolConnectionTest", null, 400000);
+        }
+        public static void trendyolSettingsSave()
+        {
+            RemoteService.ServiceClient.call("trendyolSettingsSave", null, 400000);
         }
     }
 }
