@@ -64,6 +64,13 @@ namespace ixvivia
         public static bool serverEnabled = true;
 
         /// <summary>
+        /// The background service's state (1: on) and its switch: service_check drives each job by
+        /// its setting only while both are on, and stops all jobs otherwise.
+        /// </summary>
+        public static int serviceState = 1;
+        public static bool servicesEnabled = true;
+
+        /// <summary>
         /// Sends a request to the selected account's service (RemoteService.ServiceClient.Execute)
         /// and reads the reply as a JSON object.
         /// </summary>

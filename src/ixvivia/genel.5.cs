@@ -23,7 +23,7 @@ namespace ixvivia
                 // Jobs are driven one by one only when the stored state is 1 and the
                 // servicesEnabled flag is set; any other state or flag value stops everything in
                 // one call.
-                if (AppSettings.Instance.serviceState == 1 && servicesEnabled)
+                if (serviceState == 1 && servicesEnabled)
                 {
                     // sonet is started before any per-job setting is read and is not gated by a
                     // setting of its own.
