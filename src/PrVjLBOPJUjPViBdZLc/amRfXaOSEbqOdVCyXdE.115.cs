@@ -5,12 +5,7 @@ using System.Collections.Generic;
 using System.Web.Services;
 using System.Windows.Forms.VisualStyles;
 using Newtonsoft.Json;
-using S5LMbMFzIFFVbrTyTDKE;
 using System.Windows;
-using QltTZfE2PmvRSHCRIpK3;
-using DyIvExFz7pZGYICLZ0Gf;
-using DtEAg6FA0Jg0rnq2oFpy;
-using O6l7ByFQbFfa1hio22Gb;
 
 namespace PrVjLBOPJUjPViBdZLc
 {
@@ -107,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // take their accounts from helper classes, not from the ixvivia namespace. The
                 // rule is the same: one entry per returned account, named after item.name or
                 // ps.name.
-                foreach (ProticaretSettings item in iqIgh4Fz92DYgbRLcy9R.f46Fz4Ijfqn())
+                foreach (ProticaretSettings item in ProticaretModule.proticaret.getProticaretSettings())
                 {
                     marketplaces.Add(new ComboBoxItemEx(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105043498) + item.name, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 578874573) + item.name));
                 }
@@ -141,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823390340)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424749))
             {
-                foreach (PlatinmarketSettings ps in UcpO7BE2Saa7pAGp5Adn.CnsE23uKfCS())
+                foreach (PlatinmarketSettings ps in ApiServices.PlatinmarketService.GetSettings())
                 {
                     marketplaces.Add(new ComboBoxItemEx(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614606033) + ps.name, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81355658) + ps.name));
                 }
@@ -149,7 +144,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939265152)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709345150))
             {
-                foreach (ProjesoftSettings ps in PQl12HFza1tw5nv6Pn2y.aVKFzuk5QSe())
+                foreach (ProjesoftSettings ps in ProjesoftModule.projesoft.getProjesoftSettings())
                 {
                     marketplaces.Add(new ComboBoxItemEx(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 52301438) + ps.name, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 2040723) + ps.name));
                 }
@@ -157,7 +152,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379106480)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997008463))
             {
-                foreach (NeticaretSettings ps in zbHJh5FAAtCkUA9Fju7A.CQpFAmetEJQ())
+                foreach (NeticaretSettings ps in Marketplaces.neticaret.getSettings())
                 {
                     marketplaces.Add(new ComboBoxItemEx(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1480921296) + ps.name, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996984434) + ps.name));
                 }
@@ -165,7 +160,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022345872)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060133566))
             {
-                foreach (shopifySettings ps in uKDtiTFQ2EuCFRlatX2A.cpCFQKWsYAC())
+                foreach (shopifySettings ps in ixvivia.shopify.getShopifySettings())
                 {
                     // The unchecked wrapper covers only the constant arithmetic inside it. Adding
                     // the entry works the same way as in the other loops.
