@@ -353,7 +353,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				items.Add(new ComboBoxItemEx("Eticaret-Soft - " + eticaretsoftmarketplace.name, "Eticaret-Soft - " + eticaretsoftmarketplace.name));
 			}
 
-			foreach (ProticaretSettings proticaretsoftmarketplace in S5LMbMFzIFFVbrTyTDKE.iqIgh4Fz92DYgbRLcy9R.iL9FzM0uQdQ())
+			foreach (ProticaretSettings proticaretsoftmarketplace in ProticaretModule.proticaret.getSettings())
 			{
 				items.Add(new ComboBoxItemEx("Proticaret - " + proticaretsoftmarketplace.name, "Proticaret - " + proticaretsoftmarketplace.name));
 			}
@@ -373,22 +373,22 @@ namespace PrVjLBOPJUjPViBdZLc
 				items.Add(new ComboBoxItemEx("Rgs - " + rgssoftmarketplace.name, "Rgs - " + rgssoftmarketplace.name));
 			}
 
-			foreach (PlatinmarketSettings Platinmarketsoftmarketplace in QltTZfE2PmvRSHCRIpK3.UcpO7BE2Saa7pAGp5Adn.n5QE21pltYu())
+			foreach (PlatinmarketSettings Platinmarketsoftmarketplace in ApiServices.PlatinmarketService.GetSettings())
 			{
 				items.Add(new ComboBoxItemEx("PlatinMarket - " + Platinmarketsoftmarketplace.name, "PlatinMarket - " + Platinmarketsoftmarketplace.name));
 			}
 
-			foreach (ProjesoftSettings Projesoftsoftmarketplace in DyIvExFz7pZGYICLZ0Gf.PQl12HFza1tw5nv6Pn2y.XumFzDSSEYW())
+			foreach (ProjesoftSettings Projesoftsoftmarketplace in ProjesoftModule.projesoft.getSettings())
 			{
 				items.Add(new ComboBoxItemEx("Projesoft - " + Projesoftsoftmarketplace.name, "Projesoft - " + Projesoftsoftmarketplace.name));
 			}
 
-			foreach (NeticaretSettings Neticaretsoftmarketplace in DtEAg6FA0Jg0rnq2oFpy.zbHJh5FAAtCkUA9Fju7A.lyGFArH8vV4())
+			foreach (NeticaretSettings Neticaretsoftmarketplace in Marketplaces.neticaret.getSettings())
 			{
 				items.Add(new ComboBoxItemEx("Neticaret - " + Neticaretsoftmarketplace.name, "Neticaret - " + Neticaretsoftmarketplace.name));
 			}
 
-			foreach (shopifySettings Shopifysoftmarketplace in O6l7ByFQbFfa1hio22Gb.uKDtiTFQ2EuCFRlatX2A.YkyFQ5cHYOw())
+			foreach (shopifySettings Shopifysoftmarketplace in ixvivia.shopify.getSettings())
 			{
 				items.Add(new ComboBoxItemEx("Shopify - " + Shopifysoftmarketplace.name, "Shopify - " + Shopifysoftmarketplace.name));
 			}
