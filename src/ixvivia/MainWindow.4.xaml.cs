@@ -11,7 +11,7 @@ namespace ixvivia
 
         private void datePicker2_SelectedDateChanged(object a, SelectionChangedEventArgs c)
         {
-            if (MyCustomDateConverter.disPicChange && datePicker2.SelectedDate.HasValue)
+            if (MyCustomDateConverter.s && datePicker2.SelectedDate.HasValue)
             {
                 // Round-trips through a date-only string so the time part is dropped, e.g. 14:30
                 // on the chosen day becomes midnight. Assigning here raises this handler again.

@@ -69,9 +69,22 @@ namespace ixvivia
         /// </summary>
         System.Collections.Generic.List<MiraklMainButton> miraklWraps = new System.Collections.Generic.List<MiraklMainButton>();
 
+        /// <summary>
+        /// The open main window, set by its constructor; the bulk smart-price dialog reaches the
+        /// main window through it.
+        /// </summary>
+        public static MainWindow instance;
+
+        /// <summary>
+        /// The signed-in user's settings by key: the Facebook token form reads
+        /// "faceb_access_token" from it and keeps the page list under "faceb_settings".
+        /// </summary>
+        public static System.Collections.Hashtable currentUser = new System.Collections.Hashtable();
+
         public MainWindow()
         {
             InitializeComponent();
+            instance = this;
             iIljCpCkUnp = new System.Windows.Forms.NotifyIcon();
             iIljCpCkUnp.Icon = System.Drawing.SystemIcons.Application;
             iIljCpCkUnp.Text = "IxviviaPOS";

@@ -269,7 +269,7 @@ namespace ixvivia
             }
             if (MessageBoxResult.Yes == MessageBox.Show("ONLINE VERSİYON tercih ediyorsunuz.onaylıyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                RemoteService.ServiceClient.startUpdate(2, versionKey);
+                RemoteService.ServiceClient.CompanyConnectionTo(2, versionKey);
             }
         }
 
@@ -280,7 +280,7 @@ namespace ixvivia
                 MessageBox.Show("Offline Kullanıcılar Online Modu Tercih Edemez!");
                 return;
             }
-            RemoteService.ServiceClient.startUpdate(2, "main");
+            RemoteService.ServiceClient.CompanyConnectionTo(2, "main");
         }
 
         private void beta_update_button_KeyDown(object sender, KeyEventArgs e)
