@@ -31,9 +31,18 @@ namespace ixvivia
 
 		private void Window_Loaded(object sender, RoutedEventArgs e)
 		{
-			DataTable products = prod.getProductOptionValues(product_id.ToString());
+			DataTable products = getProductOptionValues(product_id.ToString());
 			product_count = products.Rows.Count;
 			dataGrid1.ItemsSource = products.DefaultView;
+		}
+
+		/// <summary>
+		/// The option values (variants) of one product, one row each, with their
+		/// product_option_value_id.
+		/// </summary>
+		private static DataTable getProductOptionValues(string product_id)
+		{
+			return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
 		}
 
 		private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
