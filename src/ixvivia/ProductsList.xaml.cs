@@ -624,14 +624,14 @@ namespace ixvivia
                 // display name. Both submenu entries share one click handler, which can tell them
                 // apart only by this prefix.
                 menuItem2.CommandParameter = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996893564) + setting.integration_name;
-                menuItem2.Click += new RoutedEventHandler(this.BatchUpdateMenu_Click);
+                menuItem2.Click += new RoutedEventHandler(this.batch_processing_Click);
                 menuItem.Items.Add(menuItem2);
                 menuItem2 = new MenuItem();
                 menuItem2.Header = mirakl.getMiraklIntegrationName(setting.integration_name) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794495281);
                 menuItem2.IsCheckable = true;
                 // Same handler as the entry above, with a different prefix.
                 menuItem2.CommandParameter = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1175314420) + setting.integration_name;
-                menuItem2.Click += new RoutedEventHandler(this.BatchUpdateMenu_Click);
+                menuItem2.Click += new RoutedEventHandler(this.batch_processing_Click);
                 menuItem.Items.Add(menuItem2);
                 // Only enabled Mirakl settings add operation entries and submenus. Disabled ones
                 // take the removal path below, so the menu tracks the settings when this method

@@ -227,7 +227,7 @@ namespace ixvivia
             {
                 // The page size is only replaced when a value is selected; otherwise the previous
                 // size stays in effect.
-                ddXFiwnUZfS = genel.longConvert(page_size_box.SelectedValue.ToString());
+                page_size = genel.longConvert(page_size_box.SelectedValue.ToString());
             }
 
             if (page_box.Text != "")
@@ -248,9 +248,9 @@ namespace ixvivia
 
             // Raising the stored maximum to the requested page means a page number past the last
             // known page is kept as the new upper bound rather than clamped.
-            if (page > eiKFiI3a9Os)
+            if (page > page_count)
             {
-                eiKFiI3a9Os = page;
+                page_count = page;
             }
 
             List<ComboBoxItemEx> cb = SQLITE.SQLITE.categoryglobal();
@@ -449,7 +449,7 @@ namespace ixvivia
                     // be changed by it.
                     filter = f.ui_filter(filter);
 
-            filter["limit"] = ddXFiwnUZfS;
+            filter["limit"] = page_size;
             filter["page"] = page;
 
 
@@ -476,9 +476,9 @@ namespace ixvivia
         {
             // The loaded table is kept in a field as well as bound to the grid, so the rows stay
             // available after this call.
-            IuZFi9pppxw = SQLITE.SQLITE.do_filter_new(filter);
-            dataGrid1.ItemsSource = IuZFi9pppxw.DefaultView;
-            reset_page_btn(false);
+            dt = SQLITE.SQLITE.do_filter_new(filter);
+            dataGrid1.ItemsSource = dt.DefaultView;
+            column_settings(false);
         }
     }
 }

@@ -268,11 +268,11 @@ namespace ixvivia
 
             // The category name column is added and filled only on the first export. Later exports
             // reuse the names already written, even if categories have changed since then.
-            if (!IuZFi9pppxw.Columns.Contains("categoryName"))
+            if (!dt.Columns.Contains("categoryName"))
             {
-                IuZFi9pppxw.Columns.Add("categoryName", typeof(String));
+                dt.Columns.Add("categoryName", typeof(String));
 
-                foreach (DataRow row in IuZFi9pppxw.Rows)
+                foreach (DataRow row in dt.Rows)
                 {
 
                     Hashtable param = new Hashtable();
@@ -306,7 +306,7 @@ namespace ixvivia
             sfd.ShowDialog();
 
             if (sfd.FileName.Length > 0)
-                if (genel.haQJudiijh(IuZFi9pppxw, sfd.FileName))
+                if (genel.haQJudiijh(dt, sfd.FileName))
                 {
                     MessageBox.Show("Ürünler exceline kaydedildi.");
                 }

@@ -203,13 +203,13 @@ namespace ixvivia {
                         }
                         System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997542672));
                     }
-                    quNFZPCSZtr();
+                    productList_refresh();
                 } else { System.Windows.MessageBox.Show((L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790610822))); return; }
             } else if (c.Key == System.Windows.Input.Key.Escape) {
                 if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 306992633), "", System.Windows.MessageBoxButton.YesNo)) { this.Close(); }
             } else if (c.Key == System.Windows.Input.Key.F5) {
-                quNFZPCSZtr();
-            } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.N) { hEoFZBjIlgZ(a, null); } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.Y) { hEoFZBjIlgZ(a, null); }
+                productList_refresh();
+            } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.N) { NewProduct_Click(a, null); } else if (Keyboard.Modifiers == ModifierKeys.Control && c.Key == Key.Y) { NewProduct_Click(a, null); }
         }
 
         /// <summary>
@@ -336,14 +336,14 @@ namespace ixvivia {
                 acceptditor = false;
                 textBox1.TextWrapping = TextWrapping.NoWrap;
                 textBox1.AcceptsReturn = acceptditor;
-                quNFZPCSZtr();
+                productList_refresh();
             }
         }
 
         private void NextPage_Click(object a, System.Windows.RoutedEventArgs c) {
             // Nothing here sets an upper limit. An empty page past the end is still loaded.
             page_box.Text = ((genel.longConvert(page_box.Text) + 1)).ToString();
-            quNFZPCSZtr();
+            productList_refresh();
         }
 
         private void PreviousPage_Click(object a, System.Windows.RoutedEventArgs c) {
@@ -353,20 +353,20 @@ namespace ixvivia {
                 page_box.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159451077);
             }
             page_box.Text = ((genel.longConvert(page_box.Text) - 1)).ToString();
-            quNFZPCSZtr();
+            productList_refresh();
         }
 
         private void Filter_SelectionChanged(object a, System.Windows.Controls.SelectionChangedEventArgs c) {
             // A filter change always resets the page. It reloads only while WpOFiGtX5bC is true.
             page_box.Text = (L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619096423));
-            if (WpOFiGtX5bC) { quNFZPCSZtr(); }
+            if (pageSizeLoaded) { productList_refresh(); }
         }
 
         private void CategoryFilter_Focus(object a, System.Windows.RoutedEventArgs c) {
             // Categories are loaded on first focus only. Once categorys is set, later focus events
             // do nothing.
             if (categorys == null) {
-                MHWFZ5qkZUt();
+                category_load();
             }
         }
 

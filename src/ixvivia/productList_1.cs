@@ -16,7 +16,7 @@ namespace ixvivia
     {
         static productList()
         {
-            OpcFiMii2xV = new JObject();
+            jsonObject = new JObject();
         }
 
         [DebuggerNonUserCode]
@@ -34,7 +34,7 @@ namespace ixvivia
                     ((Expander)target).Collapsed += this.M3oFi1KO4VN;
                     break;
                 case 233:
-                    ((DataGrid)target).SelectionChanged += this.uqfFi5CSi8j;
+                    ((DataGrid)target).SelectionChanged += this.ProductGrid_SelectionChanged;
                     break;
                 case 234:
                     ((Button)target).Click += this.JC9Fi3iVOG7;
@@ -43,8 +43,8 @@ namespace ixvivia
                     ((Button)target).Click += this.J43FieOe8TY;
                     break;
                 case 255:
-                    ((CheckBox)target).Unchecked += this.vwqFianIyd1;
-                    ((CheckBox)target).Checked += this.vGiFi72qgha;
+                    ((CheckBox)target).Unchecked += this.update_product_Unchecked;
+                    ((CheckBox)target).Checked += this.update_product_Checked;
                     break;
             }
         }
