@@ -37,214 +37,214 @@ namespace ixvivia
             // Each check compares the id's text by exact string equality, so the text must match
             // character for character, spaces included. Several ids hide more than one channel,
             // and the checks are independent, so their order does not matter.
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_n11.Visibility = genel.Gorunmez;
             }
 
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5531")
+            if (CMS.IXVIVIA.ID.ToString() == "5531")
             {
                 this.filter_send_n11pro.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "28")
+            if (CMS.IXVIVIA.ID.ToString() == "28")
             {
                 this.filter_send_hb.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "29")
+            if (CMS.IXVIVIA.ID.ToString() == "29")
             {
                 this.filter_send_eptt.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "2")
+            if (CMS.IXVIVIA.ID.ToString() == "2")
             {
                 this.filter_send_gg.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "13")
+            if (CMS.IXVIVIA.ID.ToString() == "13")
             {
                 this.filter_send_sp.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "4  ")
+            if (CMS.IXVIVIA.ID.ToString() == "4  ")
             {
                 this.filter_send_flo.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "530")
+            if (CMS.IXVIVIA.ID.ToString() == "530")
             {
                 this.filter_send_aliniyor.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "4  ")
+            if (CMS.IXVIVIA.ID.ToString() == "4  ")
             {
                 this.filter_send_needion.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "43")
+            if (CMS.IXVIVIA.ID.ToString() == "43")
             {
                 this.filter_send_etsy.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5653")
+            if (CMS.IXVIVIA.ID.ToString() == "5653")
             {
                 this.filter_send_farmaborsa.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5689")
+            if (CMS.IXVIVIA.ID.ToString() == "5689")
             {
                 this.filter_send_pazarama.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "565")
+            if (CMS.IXVIVIA.ID.ToString() == "565")
             {
                 this.filter_send_vodafonemall.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5689")
+            if (CMS.IXVIVIA.ID.ToString() == "5689")
             {
                 this.filter_send_bisifirat.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "567")
+            if (CMS.IXVIVIA.ID.ToString() == "567")
             {
                 this.filter_send_iyifiyat.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "564")
+            if (CMS.IXVIVIA.ID.ToString() == "564")
             {
                 this.filter_send_nevade.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "542")
+            if (CMS.IXVIVIA.ID.ToString() == "542")
             {
                 this.filter_send_turkcellpasaj.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "330")
+            if (CMS.IXVIVIA.ID.ToString() == "330")
             {
                 this.filter_send_trendyol.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "15")
+            if (CMS.IXVIVIA.ID.ToString() == "15")
             {
                 this.filter_send_lidyana.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "32")
+            if (CMS.IXVIVIA.ID.ToString() == "32")
             {
                 this.filter_send_modanisa.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "1  ")
+            if (CMS.IXVIVIA.ID.ToString() == "1  ")
             {
                 this.filter_send_zebramo.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "48 ")
+            if (CMS.IXVIVIA.ID.ToString() == "48 ")
             {
                 this.filter_send_morhipo.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "530")
+            if (CMS.IXVIVIA.ID.ToString() == "530")
             {
                 this.filter_send_novadan.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "533")
+            if (CMS.IXVIVIA.ID.ToString() == "533")
             {
                 this.filter_send_joom.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "537")
+            if (CMS.IXVIVIA.ID.ToString() == "537")
             {
                 this.filter_send_bpazar.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "554")
+            if (CMS.IXVIVIA.ID.ToString() == "554")
             {
                 this.filter_send_omnitron.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_birvbiry.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_evideapazaryeri.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "43")
+            if (CMS.IXVIVIA.ID.ToString() == "43")
             {
                 this.filter_send_etsy.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_farmazon.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_amazon.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_amazon_fba.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_nevade.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_wish.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_ozon.Visibility = genel.Gorunmez;
             }
             // The two API checkboxes are shown or hidden together and depend only on the global
             // API switch, not on the account id.
-            if (!genel.isApiActive)
+            if (!genel.apiActive)
             {
                 filter_send_api.Visibility = genel.Gorunmez;
                 filter_dont_send_api.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_aliexpress.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "29")
+            if (CMS.IXVIVIA.ID.ToString() == "29")
             {
                 this.filter_send_ciceksepeti.Visibility = genel.Gorunmez;
             }
             // Fulfillment is hidden for either of these two ids.
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "330" || cariControl.containerCari[cari_alanlar._id].ToString() == "531")
+            if (CMS.IXVIVIA.ID.ToString() == "330" || CMS.IXVIVIA.ID.ToString() == "531")
             {
                 this.filter_isFulfillment.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "15")
+            if (CMS.IXVIVIA.ID.ToString() == "15")
             {
                 this.filter_send_op1001.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "7 ")
+            if (CMS.IXVIVIA.ID.ToString() == "7 ")
             {
                 this.filter_send_yapisepeti.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "48 ")
+            if (CMS.IXVIVIA.ID.ToString() == "48 ")
             {
                 this.filter_send_etolye.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "51")
+            if (CMS.IXVIVIA.ID.ToString() == "51")
             {
                 this.filter_send_zalratra.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5630")
+            if (CMS.IXVIVIA.ID.ToString() == "5630")
             {
                 this.filter_send_telvarel.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "530")
+            if (CMS.IXVIVIA.ID.ToString() == "530")
             {
                 this.filter_send_trendyolgo.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "540")
+            if (CMS.IXVIVIA.ID.ToString() == "540")
             {
                 this.filter_send_getir.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "7 ")
+            if (CMS.IXVIVIA.ID.ToString() == "7 ")
             {
                 this.filter_send_beymen.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "533")
+            if (CMS.IXVIVIA.ID.ToString() == "533")
             {
                 this.filter_send_idefix.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "36")
+            if (CMS.IXVIVIA.ID.ToString() == "36")
             {
                 this.filter_send_aliexpressRu.Visibility = genel.Gorunmez;
             }
-            if (cariControl.containerCari[cari_alanlar._id].ToString() == "5  ")
+            if (CMS.IXVIVIA.ID.ToString() == "5  ")
             {
                 this.filter_send_sumka.Visibility = genel.Gorunmez;
             }
             // This is an allow list: XML stays visible only when the id equals one of these values
             // and is hidden for every other account, including any new id not listed here.
-            if (cariControl.containerCari[cari_alanlar._id].ToString() != "564" && cariControl.containerCari[cari_alanlar._id].ToString() != "165" && cariControl.containerCari[cari_alanlar._id].ToString() != "49 " && cariControl.containerCari[cari_alanlar._id].ToString() != "32 " && cariControl.containerCari[cari_alanlar._id].ToString() != "541" && cariControl.containerCari[cari_alanlar._id].ToString() != "53 " && cariControl.containerCari[cari_alanlar._id].ToString() != "5653" && cariControl.containerCari[cari_alanlar._id].ToString() != "5689" && cariControl.containerCari[cari_alanlar._id].ToString() != "567" && cariControl.containerCari[cari_alanlar._id].ToString() != "554" && cariControl.containerCari[cari_alanlar._id].ToString() != "548" && cariControl.containerCari[cari_alanlar._id].ToString() != "5531" && cariControl.containerCari[cari_alanlar._id].ToString() != "526" && cariControl.containerCari[cari_alanlar._id].ToString() != "533" && cariControl.containerCari[cari_alanlar._id].ToString() != "565" && cariControl.containerCari[cari_alanlar._id].ToString() != "537" && cariControl.containerCari[cari_alanlar._id].ToString() != "5625" && cariControl.containerCari[cari_alanlar._id].ToString() != "5630" && cariControl.containerCari[cari_alanlar._id].ToString() != "564" && cariControl.containerCari[cari_alanlar._id].ToString() != "530" && cariControl.containerCari[cari_alanlar._id].ToString() != "530" && cariControl.containerCari[cari_alanlar._id].ToString() != "530" && cariControl.containerCari[cari_alanlar._id].ToString() != "15" && cariControl.containerCari[cari_alanlar._id].ToString() != "540" && cariControl.containerCari[cari_alanlar._id].ToString() != "07" && cariControl.containerCari[cari_alanlar._id].ToString() != "533" && cariControl.containerCari[cari_alanlar._id].ToString() != "69" && cariControl.containerCari[cari_alanlar._id].ToString() != "5531" && cariControl.containerCari[cari_alanlar._id].ToString() != "5689" && cariControl.containerCari[cari_alanlar._id].ToString() != "36" && cariControl.containerCari[cari_alanlar._id].ToString() != "28" && cariControl.containerCari[cari_alanlar._id].ToString() != "2" && cariControl.containerCari[cari_alanlar._id].ToString() != "13" && cariControl.containerCari[cari_alanlar._id].ToString() != "43" && cariControl.containerCari[cari_alanlar._id].ToString() != "330" && cariControl.containerCari[cari_alanlar._id].ToString() != "542" && cariControl.containerCari[cari_alanlar._id].ToString() != "51")
+            if (CMS.IXVIVIA.ID.ToString() != "564" && CMS.IXVIVIA.ID.ToString() != "165" && CMS.IXVIVIA.ID.ToString() != "49 " && CMS.IXVIVIA.ID.ToString() != "32 " && CMS.IXVIVIA.ID.ToString() != "541" && CMS.IXVIVIA.ID.ToString() != "53 " && CMS.IXVIVIA.ID.ToString() != "5653" && CMS.IXVIVIA.ID.ToString() != "5689" && CMS.IXVIVIA.ID.ToString() != "567" && CMS.IXVIVIA.ID.ToString() != "554" && CMS.IXVIVIA.ID.ToString() != "548" && CMS.IXVIVIA.ID.ToString() != "5531" && CMS.IXVIVIA.ID.ToString() != "526" && CMS.IXVIVIA.ID.ToString() != "533" && CMS.IXVIVIA.ID.ToString() != "565" && CMS.IXVIVIA.ID.ToString() != "537" && CMS.IXVIVIA.ID.ToString() != "5625" && CMS.IXVIVIA.ID.ToString() != "5630" && CMS.IXVIVIA.ID.ToString() != "564" && CMS.IXVIVIA.ID.ToString() != "530" && CMS.IXVIVIA.ID.ToString() != "530" && CMS.IXVIVIA.ID.ToString() != "530" && CMS.IXVIVIA.ID.ToString() != "15" && CMS.IXVIVIA.ID.ToString() != "540" && CMS.IXVIVIA.ID.ToString() != "07" && CMS.IXVIVIA.ID.ToString() != "533" && CMS.IXVIVIA.ID.ToString() != "69" && CMS.IXVIVIA.ID.ToString() != "5531" && CMS.IXVIVIA.ID.ToString() != "5689" && CMS.IXVIVIA.ID.ToString() != "36" && CMS.IXVIVIA.ID.ToString() != "28" && CMS.IXVIVIA.ID.ToString() != "2" && CMS.IXVIVIA.ID.ToString() != "13" && CMS.IXVIVIA.ID.ToString() != "43" && CMS.IXVIVIA.ID.ToString() != "330" && CMS.IXVIVIA.ID.ToString() != "542" && CMS.IXVIVIA.ID.ToString() != "51")
             {
 
 
@@ -253,7 +253,7 @@ namespace ixvivia
 
             // Same allow-list rule for E-Ticaret: it is hidden unless the id is one of these
             // values.
-            if (cariControl.containerCari[cari_alanlar._id].ToString() != "36" && cariControl.containerCari[cari_alanlar._id].ToString() != "29" && cariControl.containerCari[cari_alanlar._id].ToString() != "48 " && cariControl.containerCari[cari_alanlar._id].ToString() != "32" && cariControl.containerCari[cari_alanlar._id].ToString() != "330" && cariControl.containerCari[cari_alanlar._id].ToString() != "15" && cariControl.containerCari[cari_alanlar._id].ToString() != "1" && cariControl.containerCari[cari_alanlar._id].ToString() != "531" && cariControl.containerCari[cari_alanlar._id].ToString() != "526" && cariControl.containerCari[cari_alanlar._id].ToString() != "2" && cariControl.containerCari[cari_alanlar._id].ToString() != "564" && cariControl.containerCari[cari_alanlar._id].ToString() != "5653" && cariControl.containerCari[cari_alanlar._id].ToString() != "5689" && cariControl.containerCari[cari_alanlar._id].ToString() != "565" && cariControl.containerCari[cari_alanlar._id].ToString() != "567" && cariControl.containerCari[cari_alanlar._id].ToString() != "554" && cariControl.containerCari[cari_alanlar._id].ToString() != "537" && cariControl.containerCari[cari_alanlar._id].ToString() != "5630")
+            if (CMS.IXVIVIA.ID.ToString() != "36" && CMS.IXVIVIA.ID.ToString() != "29" && CMS.IXVIVIA.ID.ToString() != "48 " && CMS.IXVIVIA.ID.ToString() != "32" && CMS.IXVIVIA.ID.ToString() != "330" && CMS.IXVIVIA.ID.ToString() != "15" && CMS.IXVIVIA.ID.ToString() != "1" && CMS.IXVIVIA.ID.ToString() != "531" && CMS.IXVIVIA.ID.ToString() != "526" && CMS.IXVIVIA.ID.ToString() != "2" && CMS.IXVIVIA.ID.ToString() != "564" && CMS.IXVIVIA.ID.ToString() != "5653" && CMS.IXVIVIA.ID.ToString() != "5689" && CMS.IXVIVIA.ID.ToString() != "565" && CMS.IXVIVIA.ID.ToString() != "567" && CMS.IXVIVIA.ID.ToString() != "554" && CMS.IXVIVIA.ID.ToString() != "537" && CMS.IXVIVIA.ID.ToString() != "5630")
             {
                 this.filter_send_eticaret.Visibility = genel.Gorunmez;
             }
