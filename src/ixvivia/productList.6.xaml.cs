@@ -17,7 +17,7 @@ namespace ixvivia
         #region MAIN
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            initStart();
+            InitializeProcessOptions();
         }
 
         private void Window_Unloaded(object sender, RoutedEventArgs e)
@@ -38,7 +38,7 @@ namespace ixvivia
             // start-up load instead of deselecting.
             if (e.KeyboardDevice.IsKeyDown(Key.LeftCtrl) & e.KeyboardDevice.IsKeyDown(Key.R))
             {
-                initStart();
+                InitializeProcessOptions();
             }
             else
             {
@@ -80,9 +80,7 @@ namespace ixvivia
 
         private void dataGrid1_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Only added and removed items of type eticaret_siparis are forwarded. Other row types
-            // in the selection are ignored.
-            MarketPlaceClassification.changedSelectedItem((e.AddedItems.OfType<Models.eticaret_siparis>()), (e.RemovedItems.OfType<Models.eticaret_siparis>()));
+            ProductGrid_SelectionChanged(sender, e);
         }
 
         private void dataGrid1_TargetUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
@@ -199,12 +197,12 @@ namespace ixvivia
 
         private void button_excel_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.exportExcel();
+            exportExcell(sender, e);
         }
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.exportExcel(true);
+            ExcelExport();
         }
 
         #endregion TOPLU_ISLEMLER
@@ -254,7 +252,7 @@ namespace ixvivia
 
         private void dataGrid1_ColumnReordered(object sender, System.Windows.Controls.DataGridColumnEventArgs e)
         {
-            MarketPlaceClassification.dataGridColumnReordered(e);
+            column_settings(true);
         }
 
         private void category_show_Click(object sender, RoutedEventArgs e)
@@ -264,12 +262,12 @@ namespace ixvivia
 
         private void dataGrid1_menu_copy_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyProduct();
+            copyProducts(sender, e);
         }
 
         private void dataGrid1_add_varyant_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.varyantProduct();
+            Button_Click_2(sender, e);
         }
 
         private void dataGrid1_add_picture_Click(object sender, RoutedEventArgs e)
@@ -279,17 +277,17 @@ namespace ixvivia
 
         private void dataGrid1_add_auto_varyant_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.autoVaryantProduct();
+            Button_Click_3(sender, e);
         }
 
         private void dataGrid1_add_category_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyProductCategory();
+            Button_Click_4(sender, e);
         }
 
         private void dataGrid1_add_ekcategory_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyEKCategoryProduct();
+            UpdateCategory_Click(sender, e);
         }
 
         private void dataGrid1_delete_ekcategory_Click(object sender, RoutedEventArgs e)
@@ -310,72 +308,72 @@ namespace ixvivia
 
         private void dataGrid1_add_brand_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyBrand();
+            Button_Click_5(sender, e);
         }
 
         private void dataGrid1_add_price_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updatePrice("PREFERENCE");
+            Button_Click_6(sender, e);
         }
 
         private void dataGrid1_add_n11_discount_price_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updatePrice("N11_DISCOUNT_PRICE");
+            updateCompetitionDiscount(sender, e);
         }
 
         private void dataGrid1_add_competition_price_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updatePrice("COMPETITION_PRICE");
+            updateCompetitionPriceAction(sender, e);
         }
 
         private void dataGrid1_add_subname_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.addSubName();
+            productSubname(sender, e);
         }
 
         private void dataGrid1_add_invoicename_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.addInvoiceName();
+            updateProdInvoicename(sender, e);
         }
 
         private void dataGrid1_add_currencyType_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updateCurrency();
+            updateCurrencyType(sender, e);
         }
 
         private void dataGrid1_add_shipment_cost_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updateShipmentCost();
+            updateProdShipment(sender, e);
         }
 
         private void dataGrid1_add_commission_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updateCommission();
+            updateProductComission(sender, e);
         }
 
         private void dataGrid1_country_of_origin_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updateCountryOfOrigin();
+            UpdateCountryOfOrigin_Click(sender, e);
         }
 
         private void dataGrid1_update_akakce_kargo_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.updateCountryOfOrigin();
+            updateProdaksakekargo(sender, e);
         }
 
         private void dataGrid1_update_desi_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.setProductDesi();
+            productDesi(sender, e);
         }
 
         private void dataGrid1_packet_product_map_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.product_packet_map();
+            CreatePacket_Click(sender, e);
         }
 
         private void dataGrid1_update_miad_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.jobSave();
+            UpdateFarmazonMiad_Click(sender, e);
         }
 
         private void batch_processing_Click(object sender, RoutedEventArgs e)
@@ -387,7 +385,7 @@ namespace ixvivia
 
         private void dataGrid1_update_product_auto_price_enable_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.set_product_auto_price_enable();
+            updateAutoPrice(sender, e);
         }
 
         private void dataGrid1_update_product_delete_attribute_Click(object sender, RoutedEventArgs e)
@@ -402,22 +400,22 @@ namespace ixvivia
 
         private void dataGrid1_update_quantity2_settings_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.update_product_2quantity_settings();
+            productQuantity2Settings(sender, e);
         }
 
         private void dataGrid1_update_critical_stock_settings_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.update_product_critical_stock_settings();
+            productCriticalStockSettings(sender, e);
         }
 
         private void dataGrid1_update_warehouse_rack_number_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.update_product_warehouse_rack_number();
+            productWarehouseRackNumber(sender, e);
         }
 
         private void dataGrid1_update_kdv_id_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.update_product_kdv_id();
+            ProductKdvIdUpdate(sender, e);
         }
 
         private void dataGrid1_add_smart_price_enable_Click(object sender, RoutedEventArgs e)
@@ -441,7 +439,7 @@ namespace ixvivia
 
         private void dataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            MarketPlaceClassification.clickCell(e.OriginalSource);
+            ProductGridRowDoubleClicked(sender, e);
         }
 
         private void dataGrid1_RowEditEnding(object sender, EventArgs e)
@@ -489,40 +487,24 @@ namespace ixvivia
 
         private void button2_Click(object sender, RoutedEventArgs e)
         {
-            // Pending product updates are discarded and the update flag is raised before the data
-            // reloads, so edits held for the old page are not applied to the new one.
-            this.updateList[0] = true;
-            this.__updateProducts.Clear();
-            ((__DataSet)(dataGrid1.ItemsSource)).load_data();
+            // Reloads the current page with the filters as they stand.
+            productList_refresh();
         }
 
         private void page_size_box_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Same reset as the reload button. Changing the page size also drops pending product
-            // updates.
-            this.updateList[0] = true;
-            this.__updateProducts.Clear();
-            ((__DataSet)(dataGrid1.ItemsSource)).page_size = ((int)(((Models.pair)(((ComboBox)(sender)).SelectedItem)).Value));
+            // A new page size goes back to the first page and reloads.
+            Filter_SelectionChanged(sender, e);
         }
 
         private void page_inc_button_Click(object sender, RoutedEventArgs e)
         {
-            // Pending updates are cleared before the page index moves, so they never follow the
-            // user to another page.
-            this.updateList[0] = true;
-            this.__updateProducts.Clear();
-            ((__DataSet)(dataGrid1.ItemsSource)).page++;
-            loadData();
+            NextPage_Click(sender, e);
         }
 
         private void page_desc_button_Click(object sender, RoutedEventArgs e)
         {
-            // Pending updates are cleared before the page index moves, so they never follow the
-            // user to another page.
-            this.updateList[0] = true;
-            this.__updateProducts.Clear();
-            ((__DataSet)(dataGrid1.ItemsSource)).page--;
-            loadData();
+            PreviousPage_Click(sender, e);
         }
 
         #endregion SAYFALAMA_ALANI

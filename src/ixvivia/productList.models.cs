@@ -1,14 +1,10 @@
 namespace ixvivia.Models
 {
     /// <summary>
-    /// Row types that productList hands to its classification helper. The list only names them as
-    /// item types, so they carry no members here.
+    /// Row type of productList's amazon_kategories_list. The list only names it as an item type, so
+    /// it carries no members here.
     /// </summary>
     public class amazon_kategori
-    {
-    }
-
-    public class eticaret_siparis
     {
     }
 }
