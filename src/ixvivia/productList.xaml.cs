@@ -105,9 +105,9 @@ namespace ixvivia
 
         void column_settings(bool save)
         {
-            if (userSettings.values["productList"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["productList"].ToString() != "")
             {
-                jsonObject = JObject.Parse(userSettings.values["productList"].ToString());
+                jsonObject = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["productList"].ToString());
             }
 
             // An empty object means nothing has been stored yet, so the current column order is
@@ -129,8 +129,8 @@ namespace ixvivia
                     i++;
                 }
 
-                userSettings.values["productList"] = jsonObject;
-                userSettings.save("productList");
+                SettingsStorage.SettingsDatabase.Settings["productList"] = jsonObject;
+                SettingsStorage.SettingsDatabase.Save("productList");
             }
             else
             {
@@ -146,8 +146,8 @@ namespace ixvivia
                         jsonObject[column.SortMemberPath.ToString()] = new_column;
                     }
 
-                    userSettings.values["productList"] = jsonObject;
-                    userSettings.save("productList");
+                    SettingsStorage.SettingsDatabase.Settings["productList"] = jsonObject;
+                    SettingsStorage.SettingsDatabase.Save("productList");
                 }
                 else
                 {
