@@ -18,6 +18,14 @@ namespace ixvivia
             InitializeComponent();
         }
 
+        /// <summary>
+        /// Adds the price type row: its name, code and status from the @-keyed parameters.
+        /// </summary>
+        private static void add_new_price(Hashtable parameters)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("INSERT INTO prices (name, code, status) VALUES (@name, @code, @status)", parameters);
+        }
+
         private void add_newPriceType(object sender, RoutedEventArgs e)
         {
             try
@@ -52,7 +60,7 @@ namespace ixvivia
                         // Order matters here. The price row is inserted first, then the products
                         // column is added, then every existing product is set to 0 in that column.
                         // Nothing undoes the earlier steps if a later one throws.
-                        maliyet.add_new_price(parameters);
+                        add_new_price(parameters);
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ALTER table products add price_" + firstNamePrice + " varchar(255)", new Hashtable());
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET price_" + firstNamePrice + "=0", new Hashtable());
                         System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(355));
