@@ -46,7 +46,7 @@ namespace ixvivia
                 List<string> store_name_list = new List<string> { "amazon_com", "amazon_ca", "amazon_co_uk", "amazon_com_mx", "amazon_eu", "amazon_in", "amazon_jp", "ciceksepeti", "ebay_com", "ebay_ca", "ebay_co_uk", "ebay_de", "ebay_fr", "ebay_in", "ebay_it", "ebay_es", "etsy_com", "gittigidiyor", "hepsiburada", "n11", "seker", "trendyol", "walmart_ca", "walmart_com", "walmart_com_mx", "wish_com", "pazarama", "trendyol","idefix","milanuno" };
                 foreach (string store_name in store_name_list)
                 {
-                    if (fast_query.settings[store_name + "_status"].ToString() == "true")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[store_name + "_status"].ToString() == "true")
                     {
                         CheckBox check_box = new CheckBox();
                         if (store_name == "amazon_ca")

@@ -59,7 +59,7 @@ namespace ixvivia
                 // Stock is written only when the global quantity lock setting is on and
                 // update_product is checked. A product-level lock blocks the write and shows a
                 // warning only when the whole-number quantity differs.
-                if (mysql.settings["noUpdateQuantity"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["noUpdateQuantity"].ToString() == "1")
                 {
                     if (update_product.IsChecked.Value)
                     {
@@ -88,7 +88,7 @@ namespace ixvivia
                 // depend on the machine's locale.
                 ht["price"] = (genel.doubleConvert(selectedRow["price"].ToString()) / (1 + genel.doubleConvert(selectedRow["tax_rate"].ToString()) / 100)).ToString("f4", CultureInfo.InvariantCulture);
 
-                if (mysql.settings["noUpdateField"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["noUpdateField"].ToString() == "1")
                 {
                     if (update_product.IsChecked.Value)
                     {
@@ -102,7 +102,7 @@ namespace ixvivia
                             // globally, the store has mi_tag 1, and the row's "<storeId>-1" flag
                             // is 1. The column is checked on dtProduct, and a missing column
                             // leaves the price unlocked.
-                            if (mysql.settings["mi_tag"].ToString() == "1")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mi_tag"].ToString() == "1")
                             {
                                 if (genel.intConvert(dr["mi_tag"].ToString()) == 1)
                                 {
@@ -124,7 +124,7 @@ namespace ixvivia
                                     // three decimals.
                                     if (genel.intConvert(selectedRow["mi_tag_-2"].ToString()) == 3 || genel.intConvert(selectedRow["mi_tag_-2"].ToString()) == 0)
                                     {
-                                        if (mysql.settings["vat_status"].ToString() == "1")
+                                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vat_status"].ToString() == "1")
                                         {
                                             // This step uses decimal arithmetic, so the net price
                                             // is not affected by binary rounding before it is
@@ -142,7 +142,7 @@ namespace ixvivia
                                         price = Math.Round(genel.doubleConvert(selectedRow[dr["storeId"].ToString()].ToString()), 3);
                                     }
                                 }
-                                else if (mysql.settings["vat_status"].ToString() == "1")
+                                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vat_status"].ToString() == "1")
                                 {
                                     decimal totalAmount = genel.decimalConvert(selectedRow[dr["storeId"].ToString()].ToString()) / (1 + genel.decimalConvert(selectedRow["tax_rate"].ToString()) / 100);
                                     price = genel.doubleConvert(totalAmount.ToString());
@@ -217,7 +217,7 @@ namespace ixvivia
                 if (outlet_quantity != genel.doubleConvert(drPro1["outlet_quantity"].ToString()))
                     cngControl = true;
 
-                if (mysql.settings["noUpdateField"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["noUpdateField"].ToString() == "1")
                 {
                     if (update_product.IsChecked.Value)
                     {

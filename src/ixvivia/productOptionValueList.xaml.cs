@@ -29,7 +29,7 @@ namespace ixvivia
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            Title = "Ürün Varyasyonları - " + database.settings["store_name"].ToString();
+            Title = "Ürün Varyasyonları - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_name"].ToString();
             add_columns();
             datagrid_column_filter();
             load_suppliers();
@@ -201,7 +201,7 @@ namespace ixvivia
             add_column("Barkod", "barcode");
             add_column("Stok", "quantity");
             add_column("KDV", "tax_rate");
-            if (database.settings["hepsiburada"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hepsiburada"].ToString() == "1")
             {
                 add_column("Hepsiburada Stok Kodu", "hb_stock_code");
                 add_column("hbUrunKey", "hb_product_key");
@@ -212,14 +212,14 @@ namespace ixvivia
             add_column("Dağıtıcı Kodu", "distributor_code");
             add_column("Sıra", "sort_order");
             add_column("Durum", "status");
-            if (database.settings["n11"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1")
             {
                 add_column("N11 Model Kodu", "n11_stock_code");
                 add_column("N11 Katalog", "n11_catalog_id");
             }
             // "list" shows all 36 fixed price columns. "store" shows one column per store, titled
             // with its marketplace name. Any other value shows no per-store price columns.
-            if (database.settings["price_columns"].ToString() == "list")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["price_columns"].ToString() == "list")
             {
                 List<string> price_columns = new List<string>()
                 {
@@ -235,7 +235,7 @@ namespace ixvivia
                     add_column(price_column, price_column);
                 }
             }
-            else if (database.settings["price_columns"].ToString() == "store")
+            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["price_columns"].ToString() == "store")
             {
                 DataTable marketplaces = database.getMarketplaces();
                 foreach (DataRow store in database.getStores().Rows)
@@ -249,75 +249,75 @@ namespace ixvivia
                     }
                 }
             }
-            if (database.settings["trendyol"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol"].ToString() == "1")
             {
                 add_column("Trendyol Barkod", "trendyol_barcode");
                 add_column("Trendyol Durum", "trendyol_status");
             }
-            if (database.settings["radium"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium"].ToString() == "1")
             {
                 add_column("Radium Urun Kodu", "radium_code");
             }
-            if (database.settings["gittigidiyor"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["gittigidiyor"].ToString() == "1")
             {
                 add_column("GG Ürün ID", "gg_product_id");
             }
-            if (database.settings["amazon"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon"].ToString() == "1")
             {
                 add_column("Amazon ASIN", "amazon_asin");
             }
-            if (database.settings["ciceksepeti"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ciceksepeti"].ToString() == "1")
             {
                 add_column("Çiçeksepeti Kodu", "ciceksepeti_code");
             }
-            if (database.settings["pttavm"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pttavm"].ToString() == "1")
             {
                 add_column("PttAvm Kodu", "pttavm_code");
             }
-            if (database.settings["idefix"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["idefix"].ToString() == "1")
             {
                 add_column("İdefix Kodu", "idefix_code");
             }
             add_column("Desi", "desi");
-            if (database.settings["akakce"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["akakce"].ToString() == "1")
             {
                 add_column("Akakçe Kodu", "akakce_code");
             }
-            if (database.settings["cimri"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["cimri"].ToString() == "1")
             {
                 add_column("Cimri Kodu", "cimri_code");
             }
-            if (database.settings["google"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["google"].ToString() == "1")
             {
                 add_column("Google Ürün ID", "google_product_id");
             }
-            if (database.settings["facebook"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["facebook"].ToString() == "1")
             {
                 add_column("Facebook Ürün ID", "facebook_product_id");
             }
-            if (database.settings["morhipo"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["morhipo"].ToString() == "1")
             {
                 add_column("Morhipo Kodu", "morhipo_code");
             }
-            if (database.settings["modanisa"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["modanisa"].ToString() == "1")
             {
                 add_column("Modanisa Kodu", "modanisa_code");
                 add_column("Modanisa Durum", "modanisa_status");
             }
-            if (database.settings["lcw"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lcw"].ToString() == "1")
             {
                 add_column("LCW Kodu", "lcw_code");
                 add_column("LCW Durum", "lcw_status");
             }
-            if (database.settings["boyner"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["boyner"].ToString() == "1")
             {
                 add_column("Boyner Kodu", "boyner_code");
             }
-            if (database.settings["koton"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["koton"].ToString() == "1")
             {
                 add_column("Koton Kodu", "koton_code");
             }
-            if (database.settings["flo"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["flo"].ToString() == "1")
             {
                 add_column("Flo Kodu", "flo_code");
             }
@@ -718,7 +718,7 @@ namespace ixvivia
                     // setting is on, the store lock is on, the lock column exists, and the row's
                     // own lock value is 1.
                     bool locked = false;
-                    if (database.settings["price_lock"].ToString() == "1"
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["price_lock"].ToString() == "1"
                         && genel.intConvert(store["price_lock"].ToString()) == 1
                         && saved.Columns.Contains(store["price_column"].ToString() + "_lock")
                         && genel.intConvert(row[store["price_column"].ToString() + "_lock"].ToString()) == 1)
@@ -729,7 +729,7 @@ namespace ixvivia
                     {
                         string price_column = store["price_column"].ToString();
                         double price = 0;
-                        if (database.settings["price_with_tax"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["price_with_tax"].ToString() == "1")
                         {
                             // When stored prices exclude tax, the entered price is divided by 1
                             // plus the rate. For example, 118 with a rate of 18 gives 118 / 1.18 =
@@ -824,7 +824,7 @@ namespace ixvivia
 
         private void update_product_option_fulfillment_save(object sender, RoutedEventArgs e)
         {
-            if (database.settings["n11"].ToString() == "1" || database.settings["radium"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium"].ToString() == "1")
             {
                 List<string> ids = new List<string>();
                 foreach (DataRowView row in dataGrid1.SelectedItems)
@@ -834,11 +834,11 @@ namespace ixvivia
                 }
                 // Each marketplace that is enabled gets the same id list. When neither n11 nor
                 // radium is enabled, the menu item does nothing.
-                if (database.settings["n11"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1")
                 {
                     n11ff.sendFulfillment(ids);
                 }
-                if (database.settings["radium"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium"].ToString() == "1")
                 {
                     radium.sendFulfillment(ids);
                 }

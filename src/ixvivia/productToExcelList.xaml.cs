@@ -90,7 +90,7 @@ namespace ixvivia
                 exp2 = "SELECT";
             }
 
-            if (ProductColumnSelect.settings["ExportRule01"].ToString() == "True" && supplier == "2" || supplier == "4")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule01"].ToString() == "True" && supplier == "2" || supplier == "4")
             {
                 exp1 += " [Images]=ST.Resimler,";
                 if (a == "1")
@@ -103,7 +103,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule02"].ToString() == "True" && supplier == "2" || supplier == "4")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule02"].ToString() == "True" && supplier == "2" || supplier == "4")
             {
                 exp1 += " [Images]=ST.Image1 + ' | ' + ST.Image2 + ' | ' + ST.Image3 + ' | ' + ST.Image4 + ' | ' + ST.Image5 + ' | ' + ST.Image6 + ' | ' + ST.Image7 + ' | ' + ST.Image8,";
                 if (a == "1")
@@ -116,7 +116,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule03"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule03"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += " [Images]=replace(replace(ST.Images,'~',' | '),'*****',''),";
                 if (a == "1")
@@ -129,7 +129,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule04"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule04"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += " [Images]=ST.Image1 + ' | ' + ST.Image2 + ' | ' + ST.Image3 + ' | ' + ST.Image4 + ' | ' + ST.Image5 + ' | ' + ST.Image6 + ' | ' + ST.Image7 + ' | ' + ST.Image8,";
                 if (a == "1")
@@ -142,7 +142,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule05"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule05"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += " [Images]=ST.PİctureNames,";
                 if (a == "1")
@@ -155,7 +155,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule06"].ToString() == "True" && supplier == "8" || supplier == "9")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule06"].ToString() == "True" && supplier == "8" || supplier == "9")
             {
                 exp1 += " [Images]=ST.Resim,";
                 if (a == "1")
@@ -168,7 +168,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule07"].ToString() == "True" && supplier == "8" || supplier == "9")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule07"].ToString() == "True" && supplier == "8" || supplier == "9")
             {
                 exp1 += " [Images]=replace(replace(ST.Resim,'~',' | '),'*****',''),";
                 if (a == "1")
@@ -181,7 +181,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule08"].ToString() == "True" && supplier == "2" || supplier == "8")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule08"].ToString() == "True" && supplier == "2" || supplier == "8")
             {
                 exp1 += " [Images]=ST.ResimYolu1 + ' | ' + ST.ResimYolu2 + ' | ' + ST.ResimYolu2 + ' | ' + ST.ResimYolu4 + ' | ' + ST.ResimYolu5 + ' | ' + ST.ResimYolu6 + ' | ' + ST.ResimYolu7 + ' | ' + ST.ResimYolu8,";
                 if (a == "1")
@@ -194,7 +194,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule09"].ToString() == "True" && supplier == "2" || supplier == "8")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule09"].ToString() == "True" && supplier == "2" || supplier == "8")
             {
                 exp1 += " [Images]=ST.Image1 + ' | ' + ST.Image2 + ' | ' + ST.Image3 + ' | ' + ST.Image4 + ' | ' + ST.Image5 + ' | ' + ST.Image6 + ' | ' + ST.Image7 + ' | ' + ST.Image8,";
                 if (supplier == "8")
@@ -203,7 +203,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule10"].ToString() == "True" && supplier == "6" || supplier == "8")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule10"].ToString() == "True" && supplier == "6" || supplier == "8")
             {
                 exp1 += " [Images]=replace(replace(ST.Images,'~',' | '),'*****',''),";
                 if (supplier == "8")
@@ -212,7 +212,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule11"].ToString() == "True" && supplier == "2" || supplier == "4")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule11"].ToString() == "True" && supplier == "2" || supplier == "4")
             {
                 exp1 += " [Images]=ST.Resim,";
                 if (a == "1")
@@ -225,7 +225,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule12"].ToString() == "True" && supplier == "6" || supplier == "8")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule12"].ToString() == "True" && supplier == "6" || supplier == "8")
             {
                 exp1 += " [Images]=ST.PictureNames,";
                 if (supplier == "8")
@@ -234,7 +234,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule13"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule13"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += " [Images]=ST.Image1 + ' | ' + ST.Image2 + ' | ' + ST.Image3 + ' | ' + ST.Image4 + ' | ' + ST.Image5 + ' | ' + ST.Image6 + ' | ' + ST.Image7 + ' | ' + ST.Image8,";
                 if (a == "1")
@@ -247,7 +247,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule14"].ToString() == "True" && supplier == "2" || supplier == "4")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule14"].ToString() == "True" && supplier == "2" || supplier == "4")
             {
                 exp1 += " [Images]=replace(replace(ST.Resim,'~',' | '),'*****',''),";
                 if (supplier == "4")
@@ -256,7 +256,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule15"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule15"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += " [Images]=replace(replace(ST.Images,'~',' | '),'*****',''),";
                 if (supplier == "7")
@@ -265,7 +265,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule16"].ToString() == "True" && supplier == "2" || supplier == "4")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule16"].ToString() == "True" && supplier == "2" || supplier == "4")
             {
                 exp1 += "";
                 if (a == "1")
@@ -278,7 +278,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule17"].ToString() == "True" && supplier == "6" || supplier == "7")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule17"].ToString() == "True" && supplier == "6" || supplier == "7")
             {
                 exp1 += "";
                 if (supplier == "7")
@@ -287,7 +287,7 @@ namespace ixvivia
                 }
             }
 
-            if (ProductColumnSelect.settings["ExportRule18"].ToString() == "True" && supplier == "8" || supplier == "9")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ExportRule18"].ToString() == "True" && supplier == "8" || supplier == "9")
             {
                 exp1 += " [Images]=ST.Resim,";
                 if (supplier == "9")
@@ -312,16 +312,16 @@ namespace ixvivia
             var sellect = "SELECT ST.ID" +
                 selectedProperties +
                 exp1 + " FROM " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Products AS ST LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Suppliers AS SP ON SP.ID = ST.SupplierID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Brands AS BR ON BR.ID = ST.BrandID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Categories AS CT ON CT.ID = ST.CategoryID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Units AS UN ON UN.ID = ST.UnitID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Stocks AS SK ON SK.ProductID = ST.ID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Prices AS PR ON PR.ProductID = ST.ID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Taxes AS TX ON TX.ID = ST.TaxID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Variants AS VR ON VR.ProductID = ST.ID LEFT JOIN " +
-                ProductColumnSelect.settings["ConnectionName"]?.ToString() + ".dbo.Prices AS VP ON VP.ProductID = VR.ID " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Products AS ST LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Suppliers AS SP ON SP.ID = ST.SupplierID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Brands AS BR ON BR.ID = ST.BrandID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Categories AS CT ON CT.ID = ST.CategoryID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Units AS UN ON UN.ID = ST.UnitID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Stocks AS SK ON SK.ProductID = ST.ID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Prices AS PR ON PR.ProductID = ST.ID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Taxes AS TX ON TX.ID = ST.TaxID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Variants AS VR ON VR.ProductID = ST.ID LEFT JOIN " +
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.Prices AS VP ON VP.ProductID = VR.ID " +
                 exp2 + " WHERE ST.ID IN (" +
                 ids + ")";
             dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sellect, new Hashtable());
