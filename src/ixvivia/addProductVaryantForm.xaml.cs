@@ -120,7 +120,7 @@ namespace ixvivia
 
                     // The quantity text goes through genel.doubleConvert; it is kept as text until
                     // this point.
-                    db.updateProductQuantityByProductIdPovIdStoreId(item, povId, 0, genel.doubleConvert(variants.quantity.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458620742 ^ -1458277672), null);
+                    Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(item, povId, 0, genel.doubleConvert(variants.quantity.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458620742 ^ -1458277672), null);
 
                     int i = 0;
                     foreach (string option_value_id in variants.option_ids)

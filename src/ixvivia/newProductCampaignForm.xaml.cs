@@ -233,7 +233,7 @@ namespace ixvivia
             // The product's sync flag is reset before all sync targets are flagged. The option
             // stocks for the collected ids are then resynced.
             productHelper.helper.setProductSync(product_id, 0);
-            productHelper.helper.setAllSyncProduct(product_id, 1L, "");
+            ixvivia.lorsalix.setAllSyncProduct(product_id, 1L, "");
             String pos_ids = "";
             Hashtable posHash = new Hashtable();
             posHash["product_id"] = product_id;

@@ -74,7 +74,7 @@ namespace ixvivia
                         }
                         else
                         {
-                            mysql.updateProductQuantityByProductIdPovIdStoreId(pid, 0, 0, quantity, "2/PRU", null);
+                            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(pid, 0, 0, quantity, "2/PRU", null);
                             mysql.updateProductOutletQuantityByProductIdPovIdStoreId(pid, 0, 0, outlet_quantity, "2/PRU", null);
                             // After the stock write, the quantity sync state is reset to 0.
                             mysql.setProductQuantitySync(pid, 0);
@@ -152,7 +152,7 @@ namespace ixvivia
                                     price = genel.doubleConvert(selectedRow[dr["storeId"].ToString()].ToString());
                                 }
 
-                                mysql.updateProductPricesByProductIdPovIdStoreId(value, price, pid, 0, 0, "2/BS", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(value, price, pid, 0, 0, "2/BS", null);
                             }
                             else
                             {
@@ -267,7 +267,7 @@ namespace ixvivia
                         htUser["uu_note"] = sessionClass.postClass.province_name + " - " + sessionClass.postClass.username;
                         mysql.setProductSyncField(ht, pid, htUser);
                         mysql.markProductForSync(pid);
-                        mysql.setAllSyncProduct(pid, 0, "");
+                        ixvivia.lorsalix.setAllSyncProduct(pid, 0, "");
                     }
                 }
             }

@@ -740,7 +740,7 @@ namespace ixvivia
                         {
                             price = Math.Round(genel.doubleConvert(row[store["price_column"].ToString()].ToString()), 4);
                         }
-                        database.updateProductPricesByProductIdPovIdStoreId(price_column, price, product_id, product_option_value_id, 0L, "productOptionValueList", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(price_column, price, product_id, product_option_value_id, 0L, "productOptionValueList", null);
                     }
                     else
                     {
@@ -756,7 +756,7 @@ namespace ixvivia
                 }
                 // Quantities are parsed with the invariant culture, so a dot is read as the
                 // decimal separator whatever the machine's culture is.
-                database.updateProductQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
+                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
                 database.updateProductVirtualQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["virtual_quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
                 database.updateProductOptionValue(values, product_id, product_option_value_id, user_log("Varyasyon güncellendi"));
             }
@@ -794,7 +794,7 @@ namespace ixvivia
                 product["sync"] = 1;
                 database.updateProduct(product, product_id, user_log("Ürün senkron işaretlendi"));
                 database.updateProductModified(product_id);
-                database.setAllSyncProduct(product_id, 0L, "");
+                ixvivia.lorsalix.setAllSyncProduct(product_id, 0L, "");
             }
         }
 

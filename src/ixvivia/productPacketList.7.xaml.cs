@@ -83,7 +83,7 @@ namespace ixvivia
                             // For an inactive packet the price and compare price are written at
                             // once and the quantity is forced to 0. This happens before change
                             // detection, so it occurs even when isChanged ends up false.
-                            db.updateProductQuantityByProductIdPovIdStoreId(idAsLong, 0, 0, priceAsDouble, "price", null);
+                            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(idAsLong, 0, 0, priceAsDouble, "price", null);
                             db.updateProductComparePriceByProductIdPovIdStoreId(idAsLong, 0, 0, comparePriceAsDouble, "compare_price", null);
                             db.setProductQuantityByProductId(idAsLong, 0);
                         }
@@ -217,7 +217,7 @@ namespace ixvivia
                                 netPrice = genel.decimalConvert(this.selectedProductPacketRow[priceType["field_name"].ToString()].ToString()) / (decimal.One + genel.decimalConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / new decimal(100));
                                 priceValue = genel.doubleConvert(netPrice.ToString());
                             }
-                            db.updateProductPricesByProductIdPovIdStoreId(priceField, priceValue, idAsLong, 0, 0, "price", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(priceField, priceValue, idAsLong, 0, 0, "price", null);
                         }
                     }
                 }
@@ -448,7 +448,7 @@ namespace ixvivia
                         // for synchronisation with all marketplaces.
                         db.updateProductWithLog(updH, idAsLong, packetLogH);
                         db.updateProductPacketStock(idAsLong);
-                        db.setAllSyncProduct(idAsLong, 0, "");
+                        ixvivia.lorsalix.setAllSyncProduct(idAsLong, 0, "");
                     }
                 }
             }

@@ -42,7 +42,7 @@ namespace ixvivia
             m_Class.DB_run(new Hashtable() { { "feed_quantity", 0 } }, "sqlite", campaign_id);
 
             syncClass.setProductSync(product_id, 0);
-            syncClass.setAllSyncProduct(product_id, 1, "");
+            ixvivia.lorsalix.setAllSyncProduct(product_id, 1, "");
 
 
             string product_ids = "";
