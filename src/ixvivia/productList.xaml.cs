@@ -105,9 +105,9 @@ namespace ixvivia
 
         void column_settings(bool save)
         {
-            if (SettingsStorage.SettingsDatabase.Settings["productList"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"].ToString() != "")
             {
-                jsonObject = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["productList"].ToString());
+                jsonObject = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"].ToString());
             }
 
             // An empty object means nothing has been stored yet, so the current column order is
@@ -129,8 +129,8 @@ namespace ixvivia
                     i++;
                 }
 
-                SettingsStorage.SettingsDatabase.Settings["productList"] = jsonObject;
-                SettingsStorage.SettingsDatabase.Save("productList");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"] = jsonObject;
+                entsettings.saveSettingsByName("productList");
             }
             else
             {
@@ -146,8 +146,8 @@ namespace ixvivia
                         jsonObject[column.SortMemberPath.ToString()] = new_column;
                     }
 
-                    SettingsStorage.SettingsDatabase.Settings["productList"] = jsonObject;
-                    SettingsStorage.SettingsDatabase.Save("productList");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"] = jsonObject;
+                    entsettings.saveSettingsByName("productList");
                 }
                 else
                 {

@@ -216,7 +216,7 @@ namespace ixvivia
 
             if (page_size_box.SelectedValue != null)
             {
-                aPQjaFgOeo5 = genel.longConvert(page_size_box.SelectedValue.ToString());
+                page_size = genel.longConvert(page_size_box.SelectedValue.ToString());
             }
             if (page_box.Text != "")
             {
@@ -375,7 +375,7 @@ namespace ixvivia
             // receives.
             filter = f.ui_filter(filter);
 
-            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948022432)] = aPQjaFgOeo5;
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948022432)] = page_size;
             filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002324158)] = page;
 
 
@@ -411,10 +411,10 @@ namespace ixvivia
         /// </summary>
         public void products_filter(Hashtable filter)
         {
-            w50jajsbIFy = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
 
-            dataGrid1.ItemsSource = w50jajsbIFy.DefaultView;
-            WjyjewvYTCO(false);
+            dataGrid1.ItemsSource = dt.DefaultView;
+            loadDefausettings(false);
         }
 
         /// <summary>

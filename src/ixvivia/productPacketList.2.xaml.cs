@@ -248,10 +248,10 @@ namespace ixvivia
             Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
             // The category column is added and filled only on the first export. Later exports
             // reuse the values already stored in the table, so those are not refreshed.
-            if (!w50jajsbIFy.Columns.Contains(ixvivia.Language.langClass.GetString("category")))
+            if (!dt.Columns.Contains(ixvivia.Language.langClass.GetString("category")))
             {
-                w50jajsbIFy.Columns.Add(ixvivia.Language.langClass.GetString("category"));
-                foreach (System.Data.DataRow dr in w50jajsbIFy.Rows)
+                dt.Columns.Add(ixvivia.Language.langClass.GetString("category"));
+                foreach (System.Data.DataRow dr in dt.Rows)
                 {
                     System.Collections.Hashtable post1 = new System.Collections.Hashtable();
                     post1[ixvivia.Language.langClass.GetString("id")] = dr[ixvivia.Language.langClass.GetString("id")].ToString();

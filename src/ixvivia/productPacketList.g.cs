@@ -64,7 +64,7 @@ namespace ixvivia {
             foreach (System.Windows.Controls.DataGridColumn column in dataGrid1.Columns) {
                 if (column.SortMemberPath.ToString() == checkBox.Tag.ToString()) {
                     column.Visibility = System.Windows.Visibility.Collapsed;
-                    WjyjewvYTCO(true);
+                    loadDefausettings(true);
                     return;
                 }
             }
@@ -75,7 +75,7 @@ namespace ixvivia {
             foreach (System.Windows.Controls.DataGridColumn column in dataGrid1.Columns) {
                 if (column.SortMemberPath.ToString() == checkBox.Tag.ToString()) {
                     column.Visibility = System.Windows.Visibility.Visible;
-                    WjyjewvYTCO(true);
+                    loadDefausettings(true);
                     return;
                 }
             }
@@ -86,7 +86,7 @@ namespace ixvivia {
         }
 
         private void dataGrid1_ColumnReordered(object sender, System.Windows.Controls.DataGridColumnEventArgs e) {
-            WjyjewvYTCO(true);
+            loadDefausettings(true);
         }
         
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
