@@ -61,8 +61,8 @@ namespace ixvivia
             InitializeComponent();
             this.product_ids = product_ids;
             
-            options.DisplayMemberPath = Helper.StringD.Base64EB("b3B0aW9uX25hbWU=");
-            options.SelectedValuePath = Helper.StringD.Base64EB("b3B0aW9uX2lk");
+            options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX25hbWU=");
+            options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk");
             options.ItemsSource = Lists.languageChangeModel.getProductOptionsFromDb().DefaultView;
         }
 
@@ -82,13 +82,13 @@ namespace ixvivia
                 // Rows[0] assumes the lookup returns at least one row.
                 DataTable d = Lists.languageChangeModel.getOptionNameFromDb(option_value);
                 option_value_spec.Children.Add(new Label());
-                ((Label)option_value_spec.Children[option_value_spec.Children.Count - 1]).Content = d.Rows[0][Helper.StringD.Base64EB("b3B0aW9uX25hbWU=")].ToString() + Helper.StringD.Base64EB("IMO2IA==");
+                ((Label)option_value_spec.Children[option_value_spec.Children.Count - 1]).Content = d.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX25hbWU=")].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IMO2IA==");
                 option_value_spec.Children.Add(new ListBox());
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count -1]).Height =150;
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).Width = 150;
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectionMode = SelectionMode.Multiple;
-                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = Helper.StringD.Base64EB("bmFtZQ==");
-                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = Helper.StringD.Base64EB("b3B0aW9uX3ZhbHVlX2lk");
+                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bmFtZQ==");
+                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk");
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DataContext = option_value;
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = Lists.languageChangeModel.getProductOptionValuesFromDb(ixvivia.genel.longConvert(option_value)).DefaultView;
                 listbox_list.Add( ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]));
@@ -147,9 +147,9 @@ namespace ixvivia
                 FORM[FORM.Count - 1].spec_name = "";
                 foreach (DataRowView some in row_values)
                 {
-                    FORM[FORM.Count - 1].option_value_ids.Add(some[Helper.StringD.Base64EB("b3B0aW9uX3ZhbHVlX2lk")].ToString());
-                    FORM[FORM.Count - 1].option_ids.Add(some[Helper.StringD.Base64EB("b3B0aW9uX2lk")].ToString());
-                    FORM[FORM.Count - 1].spec_name = FORM[FORM.Count - 1].spec_name + some[Helper.StringD.Base64EB("bmFtZQ==")].ToString() + Helper.StringD.Base64EB("LQ==");
+                    FORM[FORM.Count - 1].option_value_ids.Add(some[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk")].ToString());
+                    FORM[FORM.Count - 1].option_ids.Add(some[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk")].ToString());
+                    FORM[FORM.Count - 1].spec_name = FORM[FORM.Count - 1].spec_name + some[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bmFtZQ==")].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("LQ==");
                 }
                 // Drops the separator left after the last value name.
                 FORM[FORM.Count - 1].spec_name = FORM[FORM.Count - 1].spec_name.TrimEnd('-');
@@ -179,7 +179,7 @@ namespace ixvivia
                 // saved.
                 foreach(VARYANTFORM form in varyantList.Items)
                 {
-                    long product_variant_id = Lists.languageChangeModel.insertProductVariant(new Hashtable() { { Helper.StringD.Base64EB("cHJvZHVjdF9pZA=="), productId }, { "variant_key_2", 0 }, { "variant_key_3", form.price }, { "variant_key_4", Helper.StringD.Base64EB("MQ==") }, { "variant_key_5", 0 }, { "variant_key_6", Helper.StringD.Base64EB("MQ==") }, { "variant_key_7", 0 }, { "variant_key_8", Helper.StringD.Base64EB("MQ==") } });
+                    long product_variant_id = Lists.languageChangeModel.insertProductVariant(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { "variant_key_2", 0 }, { "variant_key_3", form.price }, { "variant_key_4", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_5", 0 }, { "variant_key_6", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_7", 0 }, { "variant_key_8", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") } });
                     
                     // Stock is written only for a positive variant id. The option links below are
                     // inserted whatever the id is.
@@ -187,7 +187,7 @@ namespace ixvivia
                     {
                         // Quantity is parsed from text at save time, not when the variant is
                         // created.
-                        Lists.languageChangeModel.updateProductQuantityByProductIdPovIdStoreId(productId, product_variant_id, 0, genel.doubleConvert(form.quantity.ToString()), "", null);
+                        Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, product_variant_id, 0, genel.doubleConvert(form.quantity.ToString()), "", null);
                     }
 
                     // option_ids and option_value_ids were filled together, so index i pairs each
@@ -196,24 +196,24 @@ namespace ixvivia
                     foreach (string option_id in form.option_ids)
                     {
                         Hashtable hs = new Hashtable();
-                        hs[Helper.StringD.Base64EB("cHJvZHVjdF9pZA==")] = productId;
-                        hs[Helper.StringD.Base64EB("b3B0aW9uX2lk")] = option_id;
+                        hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA==")] = productId;
+                        hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk")] = option_id;
                         // A product option row is created only when none exists for this product
                         // and option. This keeps repeated variants and products from adding
                         // duplicates.
                         if (Database.selectRows("product_option", hs).Rows.Count == 0)
                         {
-                            hs[Helper.StringD.Base64EB("dmFsdWU=")] = "";
-                            hs[Helper.StringD.Base64EB("c3RvcmVfaWQ=")] = 0;
+                            hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWU=")] = "";
+                            hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c3RvcmVfaWQ=")] = 0;
                             Lists.languageChangeModel.insertProductOption(hs);
                         }
-                        Lists.languageChangeModel.insertProductOptionValue(new Hashtable() { { Helper.StringD.Base64EB("b3B0aW9uX3ZhbHVlX2lk"), form.option_value_ids[i] }, { Helper.StringD.Base64EB("b3B0aW9uX2lk"), option_id }, { Helper.StringD.Base64EB("cHJvZHVjdF9pZA=="), productId }, { Helper.StringD.Base64EB("cHJvZHVjdF9vcHRpb25faWQ="), product_variant_id } });
+                        Lists.languageChangeModel.insertProductOptionValue(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk"), form.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk"), option_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9vcHRpb25faWQ="), product_variant_id } });
                         i++;
                     }
                   
                 }
             }
-            MessageBox.Show(Helper.StringD.Base64EB("SsO8a2xlbmVuIMO8csO8bmxlcmRlIGJhxZ9hcsSxIGlsZSBlxZ9sZXN0aXJpbGRpIQ=="));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("SsO8a2xlbmVuIMO8csO8bmxlcmRlIGJhxZ9hcsSxIGlsZSBlxZ9sZXN0aXJpbGRpIQ=="));
          
         }
     }
