@@ -25,9 +25,9 @@ namespace ixvivia
                 // The box is ticked again and the window moves to the settings tab of this
                 // marketplace, so the user sees where the missing setup belongs. This only happens
                 // when the flag is false and the form is not in "Select" mode.
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("/PbOdlDVr1nShUdtAEuwJg=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("/PbOdlDVr1nShUdtAEuwJg=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_bpazar;
                 tab_bpazar_control.SelectedValue = tab_bpazar_genel;
@@ -38,9 +38,9 @@ namespace ixvivia
         {
             if (!GhkF1ZvMkTc && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_vodafonemall;
                 vodafonemall_tabControl2.SelectedValue = tab_vodafonemall_genel;
@@ -51,9 +51,9 @@ namespace ixvivia
         {
             if (!C3SF1NHtq39 && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("HeVL3sleRJe56pYl7IU9MA=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HeVL3sleRJe56pYl7IU9MA=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
-                tabItem4.Visibility = genel.GorunurlukDonustur(Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                tabItem4.Visibility = genel.GorunurlukDonustur(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
                 tabControl1.SelectedValue = tabItem4;
                 tab_pazaryerleri.SelectedValue = tab_flo;
                 flo_tabControl2.SelectedValue = tab_flo_genel;
@@ -68,7 +68,7 @@ namespace ixvivia
         {
             if (!mdaF1tu8oqf && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("aYBSa3SooDWpJ87vKM1+pA=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aYBSa3SooDWpJ87vKM1+pA=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
             }
         }
@@ -77,7 +77,7 @@ namespace ixvivia
         {
             if (!PyUF1eVnSYi && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("v1Vk51lHOU/RWvdrgimLAg=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("v1Vk51lHOU/RWvdrgimLAg=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
             }
         }
@@ -86,7 +86,7 @@ namespace ixvivia
         {
             if (!DR0F1vln9My && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("3pW99s1MPAJ1kz3U9z3o/A=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("3pW99s1MPAJ1kz3U9z3o/A=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
             }
         }
@@ -95,7 +95,7 @@ namespace ixvivia
         {
             if (!NbPF1ahPj01 && status != "Select")
             {
-                MessageBox.Show(Encryption.decrypt("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + Encryption.decrypt("/yNcb3D+WaqDl0bULQzksQ=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HipWAs8OAHhaRfb/CMjhkQ==") + ((System.Windows.Controls.CheckBox)sender).Content.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("/yNcb3D+WaqDl0bULQzksQ=="));
                 ((System.Windows.Controls.CheckBox)sender).IsChecked = true;
             }
         }
@@ -150,17 +150,17 @@ namespace ixvivia
         /// </summary>
         private void btn_add_product_option_price_Click(object sender, RoutedEventArgs e)
         {
-            if (!users.getUserPerm(Encryption.decrypt("HeVL3sleRJe56pYl7IU9MA==")))
+            if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("HeVL3sleRJe56pYl7IU9MA==")))
             {
-                MessageBox.Show(Encryption.decrypt("xOaF8AKifvLIDgQdkJUHlA=="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("xOaF8AKifvLIDgQdkJUHlA=="));
                 return;
             }
 
             // Rejects a multiplier that is empty, null or equal to the compared constant. Any
             // other text goes on to doubleConvert without further checks.
-            if (option_multiplier_price.Text == Encryption.decrypt("aYBSa3SooDWpJ87vKM1+pA==") || option_multiplier_price.Text == null || option_multiplier_price.Text == "")
+            if (option_multiplier_price.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aYBSa3SooDWpJ87vKM1+pA==") || option_multiplier_price.Text == null || option_multiplier_price.Text == "")
             {
-                MessageBox.Show(Encryption.decrypt("Iv6hY/UGuFiH0EarWYrFUzr+jkHw+W68Oe6W5x4VLDI="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Iv6hY/UGuFiH0EarWYrFUzr+jkHw+W68Oe6W5x4VLDI="));
                 return;
             }
 
@@ -168,7 +168,7 @@ namespace ixvivia
 
             if (product_option_value.SelectedItems.Count == 0)
             {
-                MessageBox.Show(Encryption.decrypt("az/fZTIVZgXRs443l31oZ4buSPHAEH1seQudliV38E4="));
+                MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("az/fZTIVZgXRs443l31oZ4buSPHAEH1seQudliV38E4="));
                 return;
             }
 
@@ -176,29 +176,29 @@ namespace ixvivia
             {
                 // Collects the option value ids, although the list is not read again within this
                 // handler.
-                product_options.Add(genel.longConvert(items[Encryption.decrypt("llB/KFoz9BpN+DP2eB3GTA==")].ToString()));
+                product_options.Add(genel.longConvert(items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")].ToString()));
 
                 Hashtable parametres = new Hashtable();
-                parametres[Encryption.decrypt("8OqEcmJ5ukGC9Y1m+MBD3Q==")] = items[Encryption.decrypt("AJYQflEfrITlsuEBpnY8xw==")].ToString();
+                parametres[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("8OqEcmJ5ukGC9Y1m+MBD3Q==")] = items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("AJYQflEfrITlsuEBpnY8xw==")].ToString();
 
-                DataTable dtOptionValue = Database.getDataTable(Encryption.decrypt("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
+                DataTable dtOptionValue = Database.getDataTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
 
                 // Starts at 1 so that when no row matches, only the typed multiplier applies.
                 double option_multiplier = 1;
                 for (int i = 0; i < dtOptionValue.Rows.Count; i++)
                 {
-                    if (dtOptionValue.Rows[i][Encryption.decrypt("q+A3XbxP8FF4E8HtVMBEsw==")].ToString() == Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="))
+                    if (dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("q+A3XbxP8FF4E8HtVMBEsw==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="))
                     {
-                        if (dtOptionValue.Rows[i][Encryption.decrypt("ZD0gOOZg6TeGnR6R4jxyuQ==")].ToString() == Encryption.decrypt("EnhaG+rvE4W8+bBCNxXmsg==") || dtOptionValue.Rows[i][Encryption.decrypt("4CuMB+BKc5kew2wK2frDvA==")].ToString() == "")
+                        if (dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ZD0gOOZg6TeGnR6R4jxyuQ==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("EnhaG+rvE4W8+bBCNxXmsg==") || dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("4CuMB+BKc5kew2wK2frDvA==")].ToString() == "")
                         {
                             // A missing value in a matching row ends the whole handler. Values
                             // handled earlier in the loop have already had their prices written,
                             // so a stop here can leave the selection partly updated.
-                            MessageBox.Show(dtOptionValue.Rows[i][Encryption.decrypt("luwBztKPebpIXpiPZjjnmQ==")].ToString() + Encryption.decrypt("Hz3u+6cPR/YWiZ0iPAV0XHMwk/M2Sbl2bCvVeEvyYhY=") + dtOptionValue.Rows[i][Encryption.decrypt("8htxBQbpO7BisJakkCa3Ew==")].ToString() + Encryption.decrypt("9SWaIR/TAr/4gt0KAI/PptQcD1a0wRkCyJvW5kloKo8="));
+                            MessageBox.Show(dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("luwBztKPebpIXpiPZjjnmQ==")].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Hz3u+6cPR/YWiZ0iPAV0XHMwk/M2Sbl2bCvVeEvyYhY=") + dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("8htxBQbpO7BisJakkCa3Ew==")].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("9SWaIR/TAr/4gt0KAI/PptQcD1a0wRkCyJvW5kloKo8="));
                             return;
                         }
 
-                        option_multiplier = option_multiplier * genel.doubleConvert(dtOptionValue.Rows[i][Encryption.decrypt("FgMkhQUBErfPHHCihbpYjQ==")].ToString());
+                        option_multiplier = option_multiplier * genel.doubleConvert(dtOptionValue.Rows[i][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("FgMkhQUBErfPHHCihbpYjQ==")].ToString());
                     }
                 }
                 // The per-row multipliers from the lookup are multiplied together first, then
@@ -206,7 +206,7 @@ namespace ixvivia
                 // give 1.1 × 1.2 × 100 = 132.
                 option_multiplier = option_multiplier * genel.doubleConvert(option_multiplier_price.Text);
 
-                if (Stores.settings[Encryption.decrypt("5/KZiVvsN/RglhHn4gEfvg==")].ToString() == Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="))
+                if (Stores.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5/KZiVvsN/RglhHn4gEfvg==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="))
                 {
                     // Turns the tax rate into a divisor, so the price is stored without tax. A
                     // rate of 18 gives (18 + 100) / 100 = 1.18, and 118 becomes 100.0000 after
@@ -222,11 +222,11 @@ namespace ixvivia
                 {
                     foreach (DataRow stores in Stores.getStores().Rows)
                     {
-                        if (stores[Encryption.decrypt("M+LM/9coEjNbL16ccpNoTA==")].ToString() == Encryption.decrypt("xVidUNJMTPNsSHtz/5XZZQ=="))
+                        if (stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("xVidUNJMTPNsSHtz/5XZZQ=="))
                         {
                             // Here the store id is taken from the row being iterated, and the last
                             // argument differs from the one the single-store call passes.
-                            Stores.updateProductPricesByProductIdPovIdStoreId(stores[Encryption.decrypt("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[Encryption.decrypt("llB/KFoz9BpN+DP2eB3GTA==")], 0, Encryption.decrypt("ikx6XFXLjHBNX3AcJ8OdNg=="));
+                            Stores.updateProductPricesByProductIdPovIdStoreId(stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ikx6XFXLjHBNX3AcJ8OdNg=="));
                         }
                     }
                     // Moves on to the next selected value so that this one is not also written
@@ -235,10 +235,10 @@ namespace ixvivia
                 }
 
 
-                Stores.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[Encryption.decrypt("llB/KFoz9BpN+DP2eB3GTA==")], 0, Encryption.decrypt("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                Stores.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
             }
 
-            MessageBox.Show(Encryption.decrypt("p0IEzZWFSesKAC4sFNns1Q=="));
+            MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("p0IEzZWFSesKAC4sFNns1Q=="));
 
             // Runs only after every selected value has been handled, so the list reloads once and
             // shows the new prices.
@@ -260,8 +260,8 @@ namespace ixvivia
                 {
                     // Both combo boxes are filled from the same template rows, but each one reads
                     // a different pair of columns.
-                    cb_n11_shipmenttemplate.Items.Add(new ComboBoxItemEx(row[Encryption.decrypt("aEboYH2C6HKLmgbm+3DJQg==")].ToString(), row[Encryption.decrypt("AGTI//NkM2cHmt/lK+qIWbgBHmpRI4SX3iKRoRvxQew=")].ToString()));
-                    cb_n11_shipmenttemplate2.Items.Add(new ComboBoxItemEx(row[Encryption.decrypt("ArC8l/tDfQPcnQXH8knC7Q==")].ToString(), row[Encryption.decrypt("qKj7OJAEJGKnMszIEz4T6Q==")].ToString()));
+                    cb_n11_shipmenttemplate.Items.Add(new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aEboYH2C6HKLmgbm+3DJQg==")].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("AGTI//NkM2cHmt/lK+qIWbgBHmpRI4SX3iKRoRvxQew=")].ToString()));
+                    cb_n11_shipmenttemplate2.Items.Add(new ComboBoxItemEx(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ArC8l/tDfQPcnQXH8knC7Q==")].ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("qKj7OJAEJGKnMszIEz4T6Q==")].ToString()));
                 }
             }
             catch (Exception)
