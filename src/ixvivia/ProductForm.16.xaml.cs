@@ -629,7 +629,7 @@ namespace ixvivia
                     allValues.Add("eticaret_active_getir", send_getir.IsChecked == true ? "true" : "false");
                 }
 
-                if (genel.Fjyz1iZQ21)
+                if (genel.apiActive)
                 {
                     allValues.Add("eticaret_active_api", send_api.IsChecked == true ? "true" : "false");
                 }
@@ -767,7 +767,7 @@ namespace ixvivia
                             // continues to eVAFOa5bvtE and reports success.
                             try
                             {
-                                string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+                                string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 
                                 int fastDiscountIsAmount = 0;
                                 if (c_n11_discountType.SelectedValue != null)
@@ -896,7 +896,7 @@ namespace ixvivia
                     }
 
 
-                    string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+                    string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 
                     int fastDiscountIsAmount = 0;
                     if (c_n11_discountType.SelectedValue != null)

@@ -10,6 +10,7 @@ namespace ixvivia
     /// </summary>
     static class iyifiyat
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
 
@@ -48,6 +49,32 @@ namespace ixvivia
                  new ComboBoxItemEx("Hepsijet","HepsiJet"),
                  new ComboBoxItemEx("Yurtiçi Kargo","YurticiKargo")
             });
+        }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getInformation(long option_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getInformation", new object[] { option_id }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getIyifiyatBrand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("iyifiyat_getIyifiyatBrand", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getYearInformation()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("iyifiyat_getYearInformation", null, 400000)["data"].ToString());
+        }
+
+        public static void doLogin()
+        {
+            RemoteService.ServiceClient.call("iyifiyat_doLogin", null, 400000);
+        }
+        public static string iyifiyatConnectionTest(string username, string password)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("iyifiyatConnectionTest", new object[] { username, password }, 400000)["data"].ToString());
+        }
+        public static void testApi()
+        {
+            RemoteService.ServiceClient.call("iyifiyat_testApi", null, 400000);
         }
     }
 }

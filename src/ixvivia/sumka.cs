@@ -11,6 +11,7 @@ namespace ixvivia
     /// </summary>
     internal static class sumka
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool live = false;
 
@@ -76,6 +77,36 @@ namespace ixvivia
         {
             dynamic syn_status = RemoteService.ServiceClient.call("sumka_sendProduct", new object[] { fbString, prdRow }, 400000);
             return JsonConvert.DeserializeObject<string>(syn_status["data"].ToString());
+        }
+
+        public static System.Collections.Generic.List<ComboBoxItemEx> getLocations()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("sumka_getLocations", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getSumka(string location)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("sumka_getSumka", new object[] { location }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable sumkaBrendRead()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("sumkaBrendRead", null, 400000)["data"].ToString());
+        }
+
+        public static bool doLogin()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_doLogin", null, 400000)["data"].ToString());
+        }
+        public static bool get_access_token()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_get_access_token", null, 400000)["data"].ToString());
+        }
+        public static string sumkaConnectionTest(string api_key, string customer_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("sumkaConnectionTest", new object[] { api_key, customer_id }, 400000)["data"].ToString());
+        }
+        public static bool testApi()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_testApi", null, 400000)["data"].ToString());
         }
     }
 }

@@ -10,6 +10,7 @@ namespace ixvivia
     /// </summary>
     static class zalratra
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         public static void start() { enable = true; }
@@ -36,5 +37,35 @@ namespace ixvivia
         public static void DeleteSellerCentral(string company)
         { RemoteService.ServiceClient.call("zalratra_DeleteSellerCentral", new object[] { company }, 400000); }
 
+
+        public static System.Data.DataTable GetBrand()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("zalratra_GetBrand", null, 400000)["data"].ToString());
+        }
+        public static void getProductStockCategoryZalratra(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_getProductStockCategoryZalratra", new object[] { category_id }, 400000);
+        }
+        public static void getVariations(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_getVariations", new object[] { category_id }, 400000);
+        }
+        public static void loadCategoryAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_loadCategoryAttributes", new object[] { category_id }, 400000);
+        }
+
+        public static void SyncAttributes(string category_id)
+        {
+            RemoteService.ServiceClient.call("zalratra_SyncAttributes", new object[] { category_id }, 400000);
+        }
+        public static void zalratraCategoryLoad()
+        {
+            RemoteService.ServiceClient.call("zalratraCategoryLoad", null, 400000);
+        }
+        public static void zalratraSettingsSave()
+        {
+            RemoteService.ServiceClient.call("zalratraSettingsSave", null, 400000);
+        }
     }
 }
