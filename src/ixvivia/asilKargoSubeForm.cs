@@ -59,11 +59,19 @@ namespace ixvivia
             this.Close();
         }
 
+        /// <summary>
+        /// Hands the order, with the branch code the carrier needs for its barcode, to the host. The reply is ignored.
+        /// </summary>
+        private void insertKargosubeKodBarcodeVerileri(long order_id, bool status, string branch_code)
+        {
+            RemoteService.ServiceClient.call("asilkargo_insert_branch_code", new object[] { order_id, status, branch_code }, 400000);
+        }
+
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // The box is prefilled from the first stored setting, but the user can still edit it
             // before saving.
-            this.asil_branch_code.Text = settings.my_asilkargo[0].ToString();
+            this.asil_branch_code.Text = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["my_asilkargo"].ToString();
         }
     }
 }

@@ -102,6 +102,13 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479701494), new object[] {order_ids}, 400000);
         }
+        /// <summary>
+        /// Cancels the shipment of the package with the given key. The reply is ignored.
+        /// </summary>
+        static public void aras_cancel_shipment(long pkey, bool status)
+        {
+            RemoteService.ServiceClient.call("aras_cancel_shipment", new object[] { pkey, status }, 400000);
+        }
     }
     static internal class hepsijet
     {
@@ -160,6 +167,13 @@ namespace ixvivia
             // The reply element is printed to text and parsed back into a JObject, so it must be a
             // JSON object; a JSON array or plain value makes the parse throw.
             return JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(((Object)RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500693869), new object[] {value}, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872345408)]).ToString());
+        }
+        /// <summary>
+        /// Asks the host for the days the carrier can deliver on; query holds startDate, endDate, sehirKodu and ilceKodu as URL parameters. Returns the host's reply.
+        /// </summary>
+        static public Newtonsoft.Json.Linq.JObject getAvailableDeliveryDates(string query)
+        {
+            return RemoteService.ServiceClient.call("hepsijet_available_delivery_dates", new object[] { query }, 400000);
         }
         static public Newtonsoft.Json.Linq.JObject updateShipmentInfo(Newtonsoft.Json.Linq.JObject data, String value)
         {
@@ -232,6 +246,20 @@ namespace ixvivia
         static public void resendShipments(List<long> order_ids)
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701724554), new object[] {order_ids}, 400000);
+        }
+        /// <summary>
+        /// Books a shipment for each of the given orders; keepShipmentNumber keeps a shipment number the order already has. The reply is ignored.
+        /// </summary>
+        static public void mng_shipment(List<long> order_ids, bool keepShipmentNumber)
+        {
+            RemoteService.ServiceClient.call("mng_shipment", new object[] { order_ids, keepShipmentNumber }, 400000);
+        }
+        /// <summary>
+        /// Cancels the shipment of the package with the given key. The reply is ignored.
+        /// </summary>
+        static public void mng_cancel_shipment(long pkey, bool status)
+        {
+            RemoteService.ServiceClient.call("mng_cancel_shipment", new object[] { pkey, status }, 400000);
         }
     }
     public static class netkargo

@@ -94,7 +94,7 @@ namespace ixvivia
             {
                 // The order number is passed as the shipment id together with the picked date
                 // string.
-                hepsijet.createShipment(new List<long>() { genel.intConvert(dr["siparis_numara"].ToString()) }, true, hepsijet_deliveryDate.SelectedValue.ToString());
+                hepsijet.sendShipment(new List<long>() { genel.intConvert(dr["siparis_numara"].ToString()) }, true, hepsijet_deliveryDate.SelectedValue.ToString());
             }
             MessageBox.Show("Güncelleme tamamlanmıştır.");
             this.Close();

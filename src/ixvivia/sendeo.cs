@@ -33,6 +33,22 @@ namespace ixvivia
 
         }
 
+        /// <summary>
+        /// Books a shipment for each of the given orders. The reply is ignored.
+        /// </summary>
+        public static void CreateShipment(List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("sendeo_create_shipment", new object[] { order_ids }, 400000);
+        }
+
+        /// <summary>
+        /// Cancels the shipment of the package with the given key. The reply is ignored.
+        /// </summary>
+        public static void sendeo_cancel_shipment(long pkey, bool status)
+        {
+            RemoteService.ServiceClient.call("sendeo_cancel_shipment", new object[] { pkey, status }, 400000);
+        }
+
         public static void getXml()
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289487468), null, 400000);
