@@ -24,5 +24,19 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 713869863), new object[] { order_number, UnShippedBarcode, PackageWeight }, 400000);
         }
+        /// <summary>
+        /// Sets the cargo state of the order with the given id; the three texts go to the server by position. The reply is ignored.
+        /// </summary>
+        static public void UpdateCargoStatus(long order_id, string cargo_code, string status, string description)
+        {
+            RemoteService.ServiceClient.call("cargo_update_status", new object[] { order_id, cargo_code, status, description }, 400000);
+        }
+        /// <summary>
+        /// Deletes the cargo record of the order with the given id. The reply is ignored.
+        /// </summary>
+        static public void CargoDeleteFromOrderId(long order_id)
+        {
+            RemoteService.ServiceClient.call("cargo_delete_from_order_id", new object[] { order_id }, 400000);
+        }
     }
 }

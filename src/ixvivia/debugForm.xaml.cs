@@ -53,6 +53,35 @@ namespace ixvivia
         {
             _ = RemoteService.ServiceClient.call("yurtici_cancel_shipment", new object[2] { pkey, status }, 400000);
         }
+        /// <summary>
+        /// Asks the host for the carrier's shipment details of the order with the given number; the reply's "result" is a JSON string.
+        /// </summary>
+        public static string KargoDetayiSiparisNo(string order_number)
+        {
+            var sres = RemoteService.ServiceClient.call("yurtici_kargo_detayi", new object[1] { order_number }, 400000);
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(sres["result"].ToString());
+        }
+        /// <summary>
+        /// Has the host bring the carrier's shipment details into all open orders. The reply is ignored.
+        /// </summary>
+        public static void KargoDetayiSiparisNo()
+        {
+            _ = RemoteService.ServiceClient.call("yurtici_kargo_detayi_tumu", null, 400000);
+        }
+        /// <summary>
+        /// Has the host pass the carrier's delivery states on to the orders. The reply is ignored.
+        /// </summary>
+        public static void kargoTeslimAktar()
+        {
+            _ = RemoteService.ServiceClient.call("yurtici_kargo_teslim_aktar", null, 400000);
+        }
+        /// <summary>
+        /// Hands the given orders to the carrier as shipments. The reply is ignored.
+        /// </summary>
+        public static void kargoyaOrderAktar(List<long> order_ids)
+        {
+            _ = RemoteService.ServiceClient.call("yurtici_kargoya_order_aktar", new object[1] { order_ids }, 400000);
+        }
         public static string GetPaketStatus(List<long> pkey_list)
         {
             var sres = RemoteService.ServiceClient.call(Texts.y4qEyDjTuTl((176118743 - -647248413) ^ 825985142), new object[1] { pkey_list }, 400000);

@@ -109,6 +109,27 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("aras_cancel_shipment", new object[] { pkey, status }, 400000);
         }
+        /// <summary>
+        /// Hands the given orders to the carrier as shipments. The reply is ignored.
+        /// </summary>
+        static public void createOrdersVoid(List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("aras_create_orders", new object[] { order_ids }, 400000);
+        }
+        /// <summary>
+        /// Asks the host for the carrier's state of the shipment of the order with the given number; the reply's "result" is a JSON string.
+        /// </summary>
+        static public String KargoDurum(String order_number)
+        {
+            return JsonConvert.DeserializeObject<String>(RemoteService.ServiceClient.call("aras_kargo_durum", new object[] { order_number }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Has the host pass the carrier's shipment records on to the orders. The reply is ignored.
+        /// </summary>
+        static public void arasKargoIletiyeGonder()
+        {
+            RemoteService.ServiceClient.call("aras_kargo_iletiye_gonder", null, 400000);
+        }
     }
     static internal class hepsijet
     {
@@ -174,6 +195,41 @@ namespace ixvivia
         static public Newtonsoft.Json.Linq.JObject getAvailableDeliveryDates(string query)
         {
             return RemoteService.ServiceClient.call("hepsijet_available_delivery_dates", new object[] { query }, 400000);
+        }
+        /// <summary>
+        /// Has the host fetch the tracking code of the order with the given number. The reply is ignored.
+        /// </summary>
+        static public void TakipKoduAlSiparisNoJ(String order_number)
+        {
+            RemoteService.ServiceClient.call("hepsijet_takip_kodu_al", new object[] { order_number }, 400000);
+        }
+        /// <summary>
+        /// Has the host pass the customers' shipment data on to the carrier. The reply is ignored.
+        /// </summary>
+        static public void HepsijetMusteriKargoBilgilerAktar()
+        {
+            RemoteService.ServiceClient.call("hepsijet_musteri_kargo_bilgiler_aktar", null, 400000);
+        }
+        /// <summary>
+        /// Has the host bring the carrier's shipment details into the orders. The reply is ignored.
+        /// </summary>
+        static public void KargoDetayiSiparisNo()
+        {
+            RemoteService.ServiceClient.call("hepsijet_kargo_detayi", null, 400000);
+        }
+        /// <summary>
+        /// Sends a GET for the given path of the carrier's API through the host and returns its reply (SCode, data).
+        /// </summary>
+        static public Newtonsoft.Json.Linq.JObject productDetailC(String path)
+        {
+            return RemoteService.ServiceClient.call("hepsijet_get", new object[] { path }, 400000);
+        }
+        /// <summary>
+        /// Posts body to the given path of the carrier's API through the host and returns its reply (SCode, data).
+        /// </summary>
+        static public Newtonsoft.Json.Linq.JObject Products(Newtonsoft.Json.Linq.JObject body, String path)
+        {
+            return RemoteService.ServiceClient.call("hepsijet_post", new object[] { body, path }, 400000);
         }
         static public Newtonsoft.Json.Linq.JObject updateShipmentInfo(Newtonsoft.Json.Linq.JObject data, String value)
         {
@@ -260,6 +316,27 @@ namespace ixvivia
         static public void mng_cancel_shipment(long pkey, bool status)
         {
             RemoteService.ServiceClient.call("mng_cancel_shipment", new object[] { pkey, status }, 400000);
+        }
+        /// <summary>
+        /// Hands the given orders to the carrier as shipments. The reply is ignored.
+        /// </summary>
+        static public void createOrdersVoid(List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("mng_create_orders", new object[] { order_ids }, 400000);
+        }
+        /// <summary>
+        /// Has the host pass the carrier's shipment records on to the orders. The reply is ignored.
+        /// </summary>
+        static public void MNGBilgileriniKargo()
+        {
+            RemoteService.ServiceClient.call("mng_bilgilerini_kargo", null, 400000);
+        }
+        /// <summary>
+        /// Has the host print the carrier labels of the given orders. The reply is ignored.
+        /// </summary>
+        static public void EtiketYazdir(List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("mng_etiket_yazdir", new object[] { order_ids }, 400000);
         }
     }
     public static class netkargo
@@ -383,6 +460,13 @@ namespace ixvivia
         static public void cancelShipments(List<long> order_ids)
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768641830), new object[] {order_ids}, 400000);
+        }
+        /// <summary>
+        /// Has the host fetch the tracking codes of all the given orders in one call. The reply is ignored.
+        /// </summary>
+        static public void TakipKoduAlSiparisNolar(List<long> order_numbers)
+        {
+            RemoteService.ServiceClient.call("ups_takip_kodu_al", new object[] { order_numbers }, 400000);
         }
     }
 }

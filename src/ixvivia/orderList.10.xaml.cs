@@ -203,7 +203,7 @@ namespace ixvivia
             {
                 foreach (DataRowView d in dataGrid1.SelectedItems)
                 {
-                    string returnyurl = horoz.TKodAl(d["siparis_no"].ToString());
+                    string returnyurl = horoz.GetValue(d["siparis_no"].ToString());
                     Logging.LogHelper.writeLog(0, "", "", "Takip kodu: " + returnyurl, 0, null);
                 }
             }

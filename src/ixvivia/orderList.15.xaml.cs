@@ -300,7 +300,7 @@ namespace ixvivia
                 // the remaining ones and is logged and shown.
                 foreach (var item in dataGrid1.SelectedItems)
                 {
-                    sendeo.createShipment(genel.longConvert(((DataRowView)item)["order_id"].ToString()));
+                    sendeo.CreateShipment(new List<long> { genel.longConvert(((DataRowView)item)["order_id"].ToString()) });
                 }
             }
             catch (Exception ex)

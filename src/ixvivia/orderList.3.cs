@@ -227,7 +227,7 @@ namespace ixvivia
 			{
 				foreach ( object obj in this.dataGrid1.SelectedItems)
 				{
-					JObject x = horoz.faturaurl4(genel.longConvert(((DataRowView)obj)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715026013)].ToString()));
+					JObject x = horoz.GetRecord(genel.longConvert(((DataRowView)obj)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715026013)].ToString()));
 
 					// A field that is empty means there is no label, and that order is skipped
 					// without any message.

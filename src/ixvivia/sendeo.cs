@@ -49,6 +49,22 @@ namespace ixvivia
             RemoteService.ServiceClient.call("sendeo_cancel_shipment", new object[] { pkey, status }, 400000);
         }
 
+        /// <summary>
+        /// Has the host fetch the tracking code of the order with the given number. The reply is ignored.
+        /// </summary>
+        public static void TakipKoduAlSiparisNo(long order_number)
+        {
+            RemoteService.ServiceClient.call("sendeo_takip_kodu_al", new object[] { order_number }, 400000);
+        }
+
+        /// <summary>
+        /// Has the host pass the carrier's shipment records on to the orders. The reply is ignored.
+        /// </summary>
+        public static void AktarSiparisNo()
+        {
+            RemoteService.ServiceClient.call("sendeo_aktar", null, 400000);
+        }
+
         public static void getXml()
         {
             RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289487468), null, 400000);
