@@ -758,8 +758,8 @@ namespace ixvivia
             // This uses integer division plus one. For example, 250 with a divisor of 100 gives
             // 250 / 100 + 1 = 3, and 200 gives 200 / 100 + 1 = 3 as well. A divisor of zero throws
             // DivideByZeroException.
-            Ynn8pIaTYde = HlS8pGlPFUo / z3n8pwKCj46 + 1;
-            statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 83626321) + HlS8pGlPFUo + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474775042) + page + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822751876) + Ynn8pIaTYde + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284540222) + pyN8pHfaQFy;
+            pageCount = totalRecords / pageSize + 1;
+            statusText.Text = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 83626321) + totalRecords + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 474775042) + page + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822751876) + pageCount + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 284540222) + pyN8pHfaQFy;
         }
 
         /// <summary>

@@ -23,11 +23,11 @@ namespace ixvivia
         {
             // An empty setting leaves the previous in-memory object untouched, so on a first run
             // it must already be an empty JObject for the Count check below to work.
-            if (genel.ayar("orderProductColmnNames").ToString() != "") deQ8pMiHwwl = JObject.Parse(genel.ayar("orderProductColmnNames").ToString());
+            if (genel.ayar("orderProductColmnNames").ToString() != "") firstSettings = JObject.Parse(genel.ayar("orderProductColmnNames").ToString());
 
             // A nonzero count skips the baseline branch entirely, so the baseline is written only
             // when nothing has been stored yet.
-            if (deQ8pMiHwwl.Count == 0)
+            if (firstSettings.Count == 0)
             {
                 int a2 = 0;
                 // Every column is assigned a consecutive index (0, 1, 2, ...) by enumeration
@@ -42,13 +42,13 @@ namespace ixvivia
 
                     // Keyed by SortMemberPath, so two columns sharing a sort path would make Add
                     // throw; the restore branch also looks entries up by this key.
-                    deQ8pMiHwwl.Add(dr.SortMemberPath.ToString(), sub);
+                    firstSettings.Add(dr.SortMemberPath.ToString(), sub);
 
                     a2++;
                 }
                 // Only the first run writes the baseline; later runs either save the current
                 // layout or apply the stored one.
-                genel.Ayarkaydet("orderProductColmnNames", deQ8pMiHwwl);
+                genel.Ayarkaydet("orderProductColmnNames", firstSettings);
             }
             else
             {
@@ -65,9 +65,9 @@ namespace ixvivia
 
                         // The indexer overwrites or adds the entry, so columns added after the
                         // first save are picked up here without throwing.
-                        deQ8pMiHwwl[dr.SortMemberPath.ToString()] = sub;
+                        firstSettings[dr.SortMemberPath.ToString()] = sub;
                     }
-                    genel.Ayarkaydet("orderProductColmnNames", deQ8pMiHwwl);
+                    genel.Ayarkaydet("orderProductColmnNames", firstSettings);
                 }
                 else
                 {
@@ -75,14 +75,14 @@ namespace ixvivia
                     foreach (DataGridColumn dr in dataGrid1.Columns)
                     {
                         // A column with no stored entry keeps its XAML position and visibility.
-                        if (deQ8pMiHwwl[dr.SortMemberPath.ToString()] != null)
+                        if (firstSettings[dr.SortMemberPath.ToString()] != null)
                         {
                             try
                             {
                                 // Older settings stored the bare integer index instead of an
                                 // object, so parsing it as a JObject throws and falls through to
                                 // the integer path.
-                                JObject sub = JObject.Parse(deQ8pMiHwwl[dr.SortMemberPath.ToString()].ToString());
+                                JObject sub = JObject.Parse(firstSettings[dr.SortMemberPath.ToString()].ToString());
                                 // An index of 999999 means "restore visibility only, keep the
                                 // current position".
                                 if (sub["index"].ToString() != "999999")
@@ -104,11 +104,11 @@ namespace ixvivia
                                 activeColError = true;
                                 try
                                 {
-                                    if (deQ8pMiHwwl[dr.SortMemberPath.ToString()].ToString() != "")
+                                    if (firstSettings[dr.SortMemberPath.ToString()].ToString() != "")
                                     {
                                         // Handles the legacy format, where the stored value is the
                                         // display index itself.
-                                        dr.DisplayIndex = (int)deQ8pMiHwwl[dr.SortMemberPath.ToString()];
+                                        dr.DisplayIndex = (int)firstSettings[dr.SortMemberPath.ToString()];
                                     }
                                 }
                                 catch (Exception)
@@ -136,11 +136,11 @@ namespace ixvivia
             // Both grids read and write the same "orderProductColmnNames" key, so the order grid
             // and the order-lines grid overwrite each other's saved layout and look up one
             // another's column paths.
-            if (genel.ayar("orderProductColmnNames").ToString() != "") CDP8p4NM0UE = JObject.Parse(genel.ayar("orderProductColmnNames").ToString());
+            if (genel.ayar("orderProductColmnNames").ToString() != "") secondSettings = JObject.Parse(genel.ayar("orderProductColmnNames").ToString());
 
             // On the first run the first details row to load writes the baseline for the lines
             // grid.
-            if (CDP8p4NM0UE.Count == 0)
+            if (secondSettings.Count == 0)
             {
                 int a2 = 0;
                 foreach (var dr in dtg_order_product.Columns)
@@ -151,11 +151,11 @@ namespace ixvivia
                     sub["index"] = a2;
                     sub["visibility"] = dr.Visibility.ToString();
 
-                    CDP8p4NM0UE.Add(dr.SortMemberPath.ToString(), sub);
+                    secondSettings.Add(dr.SortMemberPath.ToString(), sub);
 
                     a2++;
                 }
-                genel.Ayarkaydet("orderProductColmnNames", CDP8p4NM0UE);
+                genel.Ayarkaydet("orderProductColmnNames", secondSettings);
             }
             else
             {
@@ -168,20 +168,20 @@ namespace ixvivia
                         sub["index"] = dr.DisplayIndex;
                         sub["visibility"] = dr.Visibility.ToString();
 
-                        CDP8p4NM0UE[dr.SortMemberPath.ToString()] = sub;
+                        secondSettings[dr.SortMemberPath.ToString()] = sub;
                     }
-                    genel.Ayarkaydet("orderProductColmnNames", CDP8p4NM0UE);
+                    genel.Ayarkaydet("orderProductColmnNames", secondSettings);
                 }
                 else
                 {
                     bool activeColError = false;
                     foreach (DataGridColumn dr in dtg_order_product.Columns)
                     {
-                        if (CDP8p4NM0UE[dr.SortMemberPath.ToString()] != null)
+                        if (secondSettings[dr.SortMemberPath.ToString()] != null)
                         {
                             try
                             {
-                                JObject sub = JObject.Parse(CDP8p4NM0UE[dr.SortMemberPath.ToString()].ToString());
+                                JObject sub = JObject.Parse(secondSettings[dr.SortMemberPath.ToString()].ToString());
                                 if (sub["index"].ToString() != "999999")
                                 {
                                     dr.Visibility = sub["visibility"].ToString() == "Visible" ? Visibility.Visible : Visibility.Collapsed;
@@ -199,9 +199,9 @@ namespace ixvivia
 
                                 try
                                 {
-                                    if (CDP8p4NM0UE[dr.SortMemberPath.ToString()].ToString() != "")
+                                    if (secondSettings[dr.SortMemberPath.ToString()].ToString() != "")
                                     {
-                                        dr.DisplayIndex = (int)CDP8p4NM0UE[dr.SortMemberPath.ToString()];
+                                        dr.DisplayIndex = (int)secondSettings[dr.SortMemberPath.ToString()];
                                     }
                                 }
                                 catch (Exception)

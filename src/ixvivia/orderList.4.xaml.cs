@@ -116,7 +116,7 @@ namespace ixvivia
             try
             {
                 if (page_size_box.SelectedValue != null)
-                    z3n8pwKCj46 = genel.longConvert(page_size_box.SelectedValue.ToString());
+                    pageSize = genel.longConvert(page_size_box.SelectedValue.ToString());
                 // An empty page box resets to page 1 and writes "1" back so the box matches the
                 // query.
                 if (page_box.Text != "")
@@ -128,18 +128,18 @@ namespace ixvivia
                 }
                 if (page < 1)
                     page = 1;
-                // Clamping to Ynn8pIaTYde uses the value from the previous search, since
+                // Clamping to pageCount uses the value from the previous search, since
                 // pageCountChanger only runs after this query.
-                if (page > Ynn8pIaTYde)
-                    page = Ynn8pIaTYde;
+                if (page > pageCount)
+                    page = pageCount;
                 var filters = getFilters();
                 var filtersArray = new Newtonsoft.Json.Linq.JArray();
                 // The total count is taken before page_size, page and the checkbox filters are
-                // added, so HlS8pGlPFUo counts every row matching getFilters() and ignores the
+                // added, so totalRecords counts every row matching getFilters() and ignores the
                 // discount-invoice and opuOnly flags.
                 DataTable dr0 = database.ExecuteDT(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
-                HlS8pGlPFUo = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
-                filters["page_size"] = z3n8pwKCj46;
+                totalRecords = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
+                filters["page_size"] = pageSize;
                 filters["page"] = page;
                 // A three-state checkbox: when IsChecked is null, no filter_hb_discount_invoice
                 // key is set at all.

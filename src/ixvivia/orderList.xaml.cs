@@ -500,10 +500,10 @@ public partial class orderList : Window {
         // The stored page size goes through a long conversion and back to a string before
         // selection. Leading zeros or spaces in the setting are gone when it is matched, so "050"
         // would be looked up as "50".
-        z3n8pwKCj46 = genel.longConvert(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797392173)].ToString());
+        pageSize = genel.longConvert(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 797392173)].ToString());
         // If no list value equals this string, the box is left with no selection. The field
-        // z3n8pwKCj46 still holds the converted number either way.
-        page_size_box.SelectedValue = z3n8pwKCj46.ToString();
+        // pageSize still holds the converted number either way.
+        page_size_box.SelectedValue = pageSize.ToString();
         filter_payment_type.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HnjdoUj5Gr();
         // Index 0 is the default, so this relies on the payment-type source returning at least one
         // entry. An empty source leaves nothing selected.
