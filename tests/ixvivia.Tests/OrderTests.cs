@@ -1,0 +1,66 @@
+using System;
+using System.Collections.Generic;
+using Agent;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ixvivia.Tests
+{
+    [Collection("agent")]
+    public class OrderTests
+    {
+        readonly AgentFixture agent;
+
+        public OrderTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        static JArray Param(AgentRequest request)
+        {
+            return (JArray)request.Body["param"];
+        }
+
+        [Fact]
+        public void CargoDispatchBooksTheSelectedOrdersWithTheCarrier()
+        {
+            sendeo.CreateShipment(new List<long> { 5, 6 });
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("sendeo_create_shipment", (string)request.Body["methodName"]);
+            Assert.Equal("[5,6]", (string)Param(request)[0]["jsonValue"]);
+        }
+
+        [Fact]
+        public void CargoStatusChangeSendsOrderAndStatusByPosition()
+        {
+            cargo.UpdateCargoStatus(7, "", "Kargoya Verildi", "");
+
+            JArray param = Param(agent.Last("execFunc"));
+            Assert.Equal("System.Int64", (string)param[0]["className"]);
+            Assert.Equal("7", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Kargoya Verildi\"", (string)param[2]["jsonValue"]);
+        }
+
+        [Fact]
+        public void TrackingReplyWithoutResultFails()
+        {
+            // The stand-in answers with no "result"; the order list catches this and shows it.
+            Assert.ThrowsAny<Exception>(() => aras.KargoDurum("1001"));
+
+            Assert.Equal("aras_kargo_durum", (string)agent.Last("execFunc").Body["methodName"]);
+        }
+
+        [Fact]
+        public void ExcelOrderImportSendsTheMappingAsOneJsonText()
+        {
+            JObject request = new JObject { ["fileName"] = "orders.xlsx", ["mapping"] = new JArray() };
+            Record.Exception(() => ExcelOrderImport.ImportWithMapping(request));
+
+            AgentRequest sent = agent.Last("execFunc");
+            Assert.Equal("excel_order_import_with_mapping", (string)sent.Body["methodName"]);
+            JObject text = JObject.Parse((string)JToken.Parse((string)Param(sent)[0]["jsonValue"]));
+            Assert.Equal("orders.xlsx", (string)text["fileName"]);
+        }
+    }
+}
