@@ -5,6 +5,33 @@ namespace ixvivia
 {
     public partial class n11OrderForm : Window
     {
+        private bool iHXj1W1pMJE;
+        /// <summary>
+        /// The n11 order detail the form shows and prints, read member by member.
+        /// </summary>
+        private dynamic order;
+
+        internal DataGrid dtg_order_product;
+        internal TabControl tabControl1;
+        internal TabItem tabItem1;
+        internal Label label1, label2, label3, label4, label5, label6, label7, label8, label9, label10, label11, label12, label13, label14;
+        internal Label label15, label16, label17, label18, label19, label20, label21, label22, label23, label24, label25, label26, label27;
+        internal TextBox t_id, t_ixviviation, t_no, t_tax_office, t_tax_number, t_firstname, t_tc_id, t_email, t_mobil_phone, t_telephone, t_company, t_fax;
+        internal TextBox t_invoice_fullname, t_invoice_address, t_invoice_city, t_invoice_district, t_invoice_postcode, t_invoice_tel, t_invoice_gsm;
+        internal TextBox t_ship_fullname, t_ship_address, t_ship_city, t_ship_district, t_ship_postcode, t_ship_tel, t_ship_gsm;
+        internal TextBox textBox1;
+        internal ComboBox kdv_id;
+        internal Button b_printInvoice, b_printShip;
+
+        /// <summary>
+        /// Opens the n11 order with the given id; its detail is read before the window is built.
+        /// </summary>
+        public n11OrderForm(long id)
+        {
+            order = n11.N11_Siparis_Detay(id, true);
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Builds the whole window in code and runs once; the flag makes later calls return at
         /// once, so handlers are never attached twice and controls are not recreated.
@@ -15,10 +42,10 @@ namespace ixvivia
                 return;
             iHXj1W1pMJE = true;
 
-            this.Loaded += new RoutedEventHandler(pa8j1vJlTk8);
+            this.Loaded += new RoutedEventHandler(Window_Loaded);
 
             dtg_order_product = new DataGrid();
-            dtg_order_product.SelectionChanged += new SelectionChangedEventHandler(Mg0j1VJumm1);
+            dtg_order_product.SelectionChanged += new SelectionChangedEventHandler(OnSelectionChanged);
 
             tabControl1 = new TabControl();
             tabControl1.SelectionChanged += new SelectionChangedEventHandler(gZYj17g1P4m);
@@ -52,11 +79,11 @@ namespace ixvivia
             t_fax = new TextBox();
             t_fax.TextChanged += new TextChangedEventHandler(khkj1aGmI9W);
 
-            b_printInvoice = new Button();
-            b_printInvoice.Click += new RoutedEventHandler(Yvbj1fjB7pk);
+            b_printInvoice = new Button { Content = "Fatura Yazdır" };
+            b_printInvoice.Click += new RoutedEventHandler(faturaYazdir_Click);
 
-            b_printShip = new Button();
-            b_printShip.Click += new RoutedEventHandler(b4rj1DQ87Ej);
+            b_printShip = new Button { Content = "İrsaliye Yazdır" };
+            b_printShip.Click += new RoutedEventHandler(FaturaYazdir_Click);
 
             textBox1 = new TextBox();
             kdv_id = new ComboBox();

@@ -59,7 +59,7 @@ public partial class n11OrderForm : Window
             printFaturaData.tutar = tutarToplam.ToString("0.00");
             printFaturaData.vergi_dairesi = ((dynamic)order).orderDetail.buyer.taxHouse;
             // The amount in words is built from the unrounded double total cast to decimal.
-            printFaturaData.yazi_ile_genel_toplam = genel.yaziIleTutar((decimal)genelToplam, "");
+            printFaturaData.yazi_ile_genel_toplam = genel.SayiyiYaziyaCevir((decimal)genelToplam, "");
             printFaturaData.vergi_numarasi = ((((dynamic)order).orderDetail.buyer.taxId.Length > 0) ? ((dynamic)order).orderDetail.company.taxId : ((dynamic)order).orderDetail.tcId);
             printFaturaData.tc_no = ((dynamic)order).orderDetail.tcId;
             printFaturaData.fatura_firma = ((((dynamic)order).orderDetail.invoiceAddress.fullName != "") ? ((dynamic)order).orderDetail.invoiceAddress.fullName : ((dynamic)order).orderDetail.invoiceAddress.fullName);
@@ -106,7 +106,7 @@ public partial class n11OrderForm : Window
                 printFaturaData.kargo_odemesi = "Yapı Kredi";
             }
             printFaturaData.satir = list;
-            PrintManager.printFatura(new List<PrintFaturaData> { printFaturaData }, "fatura");
+            print.bolprint.print_bol(new List<PrintFaturaData> { printFaturaData }, "fatura");
         }
         catch (Exception ex)
         {

@@ -121,7 +121,7 @@ namespace ixvivia
                 }
 
                 // Fatura oluştur
-                FaturaYazdirma.Instance.FaturaYazdir(new List<PrintFaturaData> { printFaturaData }, "");
+                print.bolprint.print_bol(new List<PrintFaturaData> { printFaturaData }, "");
             }
             catch (Exception ex)
             {
