@@ -62,5 +62,28 @@ namespace ixvivia.Tests
             JObject text = JObject.Parse((string)JToken.Parse((string)Param(sent)[0]["jsonValue"]));
             Assert.Equal("orders.xlsx", (string)text["fileName"]);
         }
+
+        [Fact]
+        public void EInvoiceIsSentForTheOrderAndNeedsTheHostsVerdict()
+        {
+            // No verdict in the stand-in's answer: the order list treats this as not sent.
+            Assert.ThrowsAny<Exception>(() => turkkep.sendFatura(12));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("turkkepEFatura", (string)request.Body["methodName"]);
+            Assert.Equal("12", (string)Param(request)[0]["jsonValue"]);
+        }
+    
+        [Fact]
+        public void InvoicePrintAsksTheHostForTheDocumentOfTheInvoices()
+        {
+            List<PrintFaturaData> invoices = new List<PrintFaturaData> { new PrintFaturaData { genel_toplam = "240.00" } };
+            Record.Exception(() => print.bolprint.get_base_64(invoices, "fatura"));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("bol/get_base_64", (string)request.Body["methodName"]);
+            Assert.Contains("240.00", (string)Param(request)[0]["jsonValue"]);
+            Assert.Equal("\"fatura\"", (string)Param(request)[1]["jsonValue"]);
+        }
     }
 }
