@@ -154,7 +154,7 @@ namespace ixvivia
 
         private void product_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
         {
-            Action action = () => productRowEdited(e);
+            Action action = () => update_order_product_rows_cellsource_Commit(sender, e);
 
             // Runs at Background priority so productRowEdited sees the row after the DataGrid
             // commits the edit; a direct call inside RowEditEnding would still see the values from
