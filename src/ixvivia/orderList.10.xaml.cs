@@ -37,7 +37,7 @@ namespace ixvivia
                     // the order is left unmarked.
                     if (returnyurl != "")
                     {
-                        if (dbQ.ayarlar["harici_yazici"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["harici_yazici"].ToString() == "1")
                         {
                             System.Windows.Controls.PrintDialog printDlg = new System.Windows.Controls.PrintDialog();
                             printDlg.ShowDialog();
@@ -228,7 +228,7 @@ namespace ixvivia
                     string returnyurl = yurtici.Barkod(dr["siparis_no"].ToString());
                     // The barcode is requested before the mode is checked, so it is requested for
                     // every selected order in every mode.
-                    if (dbQ.ayarlar["yazdirma_sekli"].ToString() == "3")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yazdirma_sekli"].ToString() == "3")
                     {
                         if (returnyurl != "")
                         {
@@ -245,7 +245,7 @@ namespace ixvivia
                             Logging.LogHelper.writeLog(0, "", "", "CARGO_PRINT", 0, null);
                         }
                     }
-                    else if (dbQ.ayarlar["yazdirma_sekli"].ToString() == "4")
+                    else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yazdirma_sekli"].ToString() == "4")
                     {
                         if (returnyurl != "")
                         {

@@ -36,7 +36,7 @@ namespace ixvivia
                 f.ShowDialog();
                 // The numerator dialog is shown only when multi_invoice is "1" and template type 0
                 // was chosen.
-                if(ini.settings["multi_invoice"].ToString()=="1" && f.getTemplateSablonTipi() == 0){
+                if(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["multi_invoice"].ToString()=="1" && f.getTemplateSablonTipi() == 0){
 
                     invoiceNumeratorForm inf = new invoiceNumeratorForm();
                     inf.ShowDialog();
@@ -117,10 +117,10 @@ namespace ixvivia
                     // when its setting is "1".
                     if (f.getTemplateName() != "")
                     {
-                        if (ini.settings["odeadiSablonXml"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["odeadiSablonXml"].ToString() == "1")
                             await veriTabani.faturaTemplateOdeadi(trendyolFaturaData, f.getTemplateName());
 
-                        if (ini.settings["redPenSablonXml"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["redPenSablonXml"].ToString() == "1")
                             await veriTabani.faturaTemplateRedPen(trendyolFaturaData, f.getTemplateName());
 
                     }
@@ -132,7 +132,7 @@ namespace ixvivia
 
                 // The status update needs the setting, the marketplace enabled and at least one
                 // matching order.
-                if(ini.settings["automaticOrderStatus"].ToString()=="1" && trendyol.enable && orderList.Count>0)
+                if(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["automaticOrderStatus"].ToString()=="1" && trendyol.enable && orderList.Count>0)
                 {
                     trendyolOrderCollect(orderList);
                 }

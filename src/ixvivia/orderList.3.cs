@@ -109,7 +109,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161595149) + ex.ToString());
 			}
 		}
@@ -150,7 +150,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657732540) + ex.ToString());
 			}
 		}
@@ -189,7 +189,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3497905) + ex.ToString());
 			}
 		}
@@ -212,7 +212,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -648247720) + ex.ToString());
 			}
 		}
@@ -245,7 +245,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 627699984) + ex.ToString());
 			}
 		}
@@ -283,7 +283,7 @@ namespace ixvivia
 						else
 						{
 							// An empty barcode is logged, and the order stays unmarked.
-							ObjectHelper.WriteToErrLog(0L, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345719501), 0L, null);
+							Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 345719501), 0, null);
 						}
 					}
 					else if (Properties.Settings.Default.orderPrintWindow.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 216704676))
@@ -319,13 +319,13 @@ namespace ixvivia
 							// Skips the error log below, which is only for an empty barcode.
 							continue;
 						}
-						ObjectHelper.WriteToErrLog(0L, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1943001494), 0L, null);
+						Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1943001494), 0, null);
 					}
 				}
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005468010) + ex.ToString());
 			}
         }
@@ -352,7 +352,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 384403494) + ex.ToString());
 			}
 		}
@@ -377,7 +377,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246850274) + ex.ToString());
 			}
 		}
@@ -425,7 +425,7 @@ namespace ixvivia
 					}
 					else
 					{
-						ObjectHelper.WriteToErrLog(0L, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289422400), 0L, null);
+						Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289422400), 0, null);
 					}
 				}
 				// Runs even when every label came back empty, in which case an empty string is
@@ -434,7 +434,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				ObjectHelper.WriteToErrLog(0L, "", "", ex.ToString(), 0L, null);
+				Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
 				MessageBox.Show( e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116358792) + ex.ToString());
 			}
         }

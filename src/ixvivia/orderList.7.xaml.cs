@@ -21,19 +21,19 @@ namespace ixvivia
             {
                 // The configured store code decides the whole printing path. An empty code stops
                 // before the print dialog is shown, and the user is told and the event is logged.
-                if (global.generalProperties["prStore"].ToString() == "")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString() == "")
                 {
                     MessageBox.Show(applang.getWord("prStoreBosHata"));
                     Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreBosHata"));
                     return;
                 }
-                else if (global.generalProperties["prStore"].ToString().Length > 3)
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().Length > 3)
                 {
                     MessageBox.Show(applang.getWord("prStoreHata"));
                     Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreHata"));
                     return;
                 }
-                else if (global.generalProperties["prStore"].ToString().ToLower() == "digimarket")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().ToLower() == "digimarket")
                 {
                     MessageBox.Show(applang.getWord("digimarketPrintK"));
                     Logging.LogHelper.writeLog(0, "", "", applang.getWord("digimarketPrintK"));
@@ -84,7 +84,7 @@ namespace ixvivia
                         // When the configured store is pazarama and the order has options, that
                         // text is sent to the printer as-is. The order is marked as output without
                         // any remote call. This branch wins even if a label was found above.
-                        if (dtNew.Rows[0]["options"].ToString() != "" && global.generalProperties["prStore"].ToString() == "pazarama")
+                        if (dtNew.Rows[0]["options"].ToString() != "" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString() == "pazarama")
                         {
                             RawPrinterHelper.SendStringToPrinter(printDialog1.PrinterSettings.PrinterName, dtNew.Rows[0]["options"].ToString());
 
@@ -100,12 +100,12 @@ namespace ixvivia
                             // first three characters already match it, ignoring case. For a store
                             // code "abc", label "123456789" becomes "ABC123456789", while
                             // "abc123456789" is left unchanged.
-                            if (pttlabel.Substring(0, 3).ToUpper() != global.generalProperties["prStore"].ToString().ToUpper())
+                            if (pttlabel.Substring(0, 3).ToUpper() != PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().ToUpper())
                             {
-                                pttlabel = global.generalProperties["prStore"].ToString().ToUpper() + pttlabel;
+                                pttlabel = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().ToUpper() + pttlabel;
                             }
 
-                            if (global.generalProperties["prStore"].ToString() == "hepsijet")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString() == "hepsijet")
                             {
                                 // Package count defaults to 1 when the stored value is zero,
                                 // negative or not a number. The same count goes into the request
@@ -165,7 +165,7 @@ namespace ixvivia
                                 // The label id goes in a one-element docIds array. The store code
                                 // is the last path segment, so the same call serves every store
                                 // except hepsijet.
-                                Newtonsoft.Json.Linq.JObject resp = hepsijet.Products(jsonDocIdsAndShipmentPackageTypes, "printA4/boxLabel-List/" + global.generalProperties["prStore"].ToString());
+                                Newtonsoft.Json.Linq.JObject resp = hepsijet.Products(jsonDocIdsAndShipmentPackageTypes, "printA4/boxLabel-List/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString());
 
                                 if (resp["SCode"].ToString() == "200" && resp["data"] != null)
                                 {
@@ -176,7 +176,7 @@ namespace ixvivia
                                     var test2 = resp["data"]["boxLabel"][0].ToString().Split(',');
                                     base64Controller.urlBase64 = test2[1];
 
-                                    if (global.generalProperties["prStore"].ToString() == "amazon")
+                                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString() == "amazon")
                                     {
                                         // For amazon the payload is written as a .zpl file and
                                         // opened with the shell's default handler, not printed

@@ -249,7 +249,7 @@ namespace ixvivia
 				}
 				// Reporting needs three things at once: the client enabled, the setting matching
 				// the expected value, and a non-empty list.
-				if (ElectronAPI.Client.enable && OrderStore.Orders.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80244117)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088870010) && list.Count > 0)
+				if (ElectronAPI.Client.enable && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80244117)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088870010) && list.Count > 0)
 				{
 					ElectronAPI.Client.sendPrinted(list);
 				}
