@@ -11,6 +11,7 @@ namespace ixvivia;
 /// </summary>
 internal static class beymen
 {
+        public static bool licence = false;
 	/// <summary>
 	/// One row of the module's service list: a display name, a key and an on/off flag.
 	/// </summary>
@@ -203,4 +204,92 @@ internal static class beymen
 	{
 		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764714033), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492604963)].ToString());
 	}
+
+        public static System.Data.DataTable getBeymenBrandStockWithFilter(string filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getBeymenBrandStockWithFilter", new object[] { filter }, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getBeymenOptions()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("beymen_getBeymenOptions", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getBeymenOptionsNull()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("beymen_getBeymenOptionsNull", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getColorIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getColorIds", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getGenderIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getGenderIds", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getSizeIds()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getSizeIds", null, 400000)["data"].ToString());
+        }
+        public static void getSpecValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_getSpecValues", new object[] { category_id }, 400000);
+        }
+        public static void setCategoryParameters(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_setCategoryParameters", new object[] { category_id }, 400000);
+        }
+
+        public static void auth()
+        {
+            RemoteService.ServiceClient.call("beymen_auth", null, 400000);
+        }
+        public static void create_category()
+        {
+            RemoteService.ServiceClient.call("beymen_create_category", null, 400000);
+        }
+        public static void getCategoryAttributes(long category_id)
+        {
+            RemoteService.ServiceClient.call("beymen_getCategoryAttributes", new object[] { category_id }, 400000);
+        }
+        public static void getParams()
+        {
+            RemoteService.ServiceClient.call("beymen_getParams", null, 400000);
+        }
+        public static void get_manufacturer()
+        {
+            RemoteService.ServiceClient.call("beymen_get_manufacturer", null, 400000);
+        }
+        public static System.Data.DataTable hTTjjpDxlyV()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_hTTjjpDxlyV", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable maKjjcEKf5g()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_maKjjcEKf5g", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable yK5jjbqkOVP()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_yK5jjbqkOVP", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; status_id() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string status_id()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("beymen_orderStatusList", null, 400000)["data"].ToString());
+        }
 }

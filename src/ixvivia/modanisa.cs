@@ -115,5 +115,96 @@ namespace ixvivia
             // were accepted.
             RemoteService.ServiceClient.call("trendyol_action_refund_accepted_other", new object[] { order_ids }, 400000);
         }
+
+        public static void Add(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("modanisa_Add", new object[] { values }, 400000);
+        }
+        public static void AddWinter(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("modanisa_AddWinter", new object[] { values }, 400000);
+        }
+        public static System.Data.DataTable getFabrics()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getFabrics", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getOrigins()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getOrigins", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getSeasons()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getSeasons", null, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getVariantsByNames(long product_id, string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getVariantsByNames", new object[] { product_id, name }, 400000)["data"].ToString());
+        }
+        public static System.Data.DataTable getmodanisaBrands()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_getmodanisaBrands", null, 400000)["data"].ToString());
+        }
+        public static void loadBrands(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_loadBrands", new object[] { category_id }, 400000);
+        }
+        public static void loadModels(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_loadModels", new object[] { category_id }, 400000);
+        }
+        public static void modanisaGetCategory(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisaGetCategory", new object[] { category_id }, 400000);
+        }
+        public static void modanisaGetCategorySpec(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisaGetCategorySpec", new object[] { category_id }, 400000);
+        }
+        public static System.Data.DataTable searchBrands(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("modanisa_searchBrands", new object[] { search }, 400000)["data"].ToString());
+        }
+        public static void sendCargoByOrderId(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("modanisa_sendCargoByOrderId", new object[] { order_ids }, 400000);
+        }
+
+        public static Newtonsoft.Json.Linq.JObject KY7FJeENe10(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("modanisa_KY7FJeENe10", new object[] { category_id }, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject mqBFJd6Hrj0(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("modanisa_mqBFJd6Hrj0", new object[] { category_id }, 400000)["data"].ToString());
+        }
+
+        public static void Auth()
+        {
+            RemoteService.ServiceClient.call("modanisa_Auth", null, 400000);
+        }
+        public static void UpdateOrders()
+        {
+            RemoteService.ServiceClient.call("modanisa_UpdateOrders", null, 400000);
+        }
+        public static void getCategoryAttributeValues(long category_id)
+        {
+            RemoteService.ServiceClient.call("modanisa_getCategoryAttributeValues", new object[] { category_id }, 400000);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_access_token", null, 400000);
+        }
+        public static void get_code()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_code", null, 400000);
+        }
+        public static void get_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_get_token", null, 400000);
+        }
+        public static void reflesh_token()
+        {
+            RemoteService.ServiceClient.call("modanisa_reflesh_token", null, 400000);
+        }
     }
 }

@@ -31,9 +31,9 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 
 		internal void SavePrice()
 		{
-			_ = amRfXaOSEbqOdVCyXdE.rNrO0TakCT(owner.product_id, owner.product_option_value_id, genel.intConvert(store_id.ToString()), owner.kdv).Rows[0];
+			_ = amRfXaOSEbqOdVCyXdE.GetItemRecords(owner.product_id, owner.product_option_value_id, genel.intConvert(store_id.ToString()), owner.kdv).Rows[0];
 			double taxMultiplier = (owner.kdv + 100.0) / 100.0;
-			amRfXaOSEbqOdVCyXdE.dFPsc915cH();
+			amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
 			string sync = row["sync"].ToString();
 			double price = 0.0;
 			if (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fiyat_tipi"].ToString() == "fiyat_tutari")
@@ -44,7 +44,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 			{
 				price = Math.Round(genel.doubleConvert(row["pu" + store_id].ToString()), 4);
 			}
-			amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(sync, price, owner.product_id, owner.product_option_value_id, store_id, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763514023), null);
+			Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(sync, price, owner.product_id, owner.product_option_value_id, store_id, L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763514023), null);
 		}
 
 		static StorePriceUpdate()
