@@ -85,5 +85,27 @@ namespace ixvivia.Tests
             Assert.Contains("240.00", (string)Param(request)[0]["jsonValue"]);
             Assert.Equal("\"fatura\"", (string)Param(request)[1]["jsonValue"]);
         }
+    
+        [Fact]
+        public void MorhipoStatusChangeSendsTheOrderAndItsErpStatus()
+        {
+            morhipo.orderStatusChangeMorhipo(31, "KARGODA");
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("morhipo/orderStatusChangeMorhipo", (string)request.Body["methodName"]);
+            Assert.Equal("31", (string)Param(request)[0]["jsonValue"]);
+            Assert.Equal("\"KARGODA\"", (string)Param(request)[1]["jsonValue"]);
+        }
+
+        [Fact]
+        public void N11OrderRejectNeedsTheHostsAnswer()
+        {
+            // The rejected item, the reason text and the reason type go by position; without an answer the dialog shows the error.
+            Assert.ThrowsAny<Exception>(() => n11.apiOrderReject(44, "Stok yok", "OUT_OF_STOCK"));
+
+            JArray param = Param(agent.Last("execFunc"));
+            Assert.Equal("44", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"OUT_OF_STOCK\"", (string)param[2]["jsonValue"]);
+        }
     }
 }
