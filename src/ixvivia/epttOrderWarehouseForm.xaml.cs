@@ -40,7 +40,7 @@ namespace ixvivia
                 list = list.TrimEnd(';');
                 // The list is saved to settings before the combo box is filled, so it is kept even
                 // if ListFill fails.
-                MySettings.Default["eptt_order_warehouse_list"] = list;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eptt_order_warehouse_list"] = list;
                 entsettings.saveSettingsByName("eptt_order_warehouse_list");
                 ListFill();
             }
@@ -66,7 +66,7 @@ namespace ixvivia
                     warehouses.Add(new ComboBoxItemEx(t[0], t[1]));
                 }
                 eptt_order_default_warehouse.ItemsSource = warehouses;
-                eptt_order_default_warehouse.SelectedValue = MySettings.Default["eptt_order_default_warehouse"].ToString();
+                eptt_order_default_warehouse.SelectedValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eptt_order_default_warehouse"].ToString();
             }
             catch (Exception ec)
             {
