@@ -60,9 +60,9 @@ namespace ixvivia
 				Close();
 				return;
 			}
-			// The title is a fixed text followed by a value read from Database.settings; ToString
+			// The title is a fixed text followed by a value read from the settings table; ToString
 			// throws if that settings entry holds null.
-			Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1515196796) + Database.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790070836)].ToString();
+			Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1515196796) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790070836)].ToString();
 			// Each marketplace's order actions are shown only when that marketplace is enabled.
 			// The code here only ever makes them visible and never hides them, so their default
 			// hidden state must come from the markup.
@@ -94,8 +94,8 @@ namespace ixvivia
 			c_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177038718);
 			c_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80946710);
 			// The supplier source is cast to IEnumerable because ItemsSource needs an enumerable;
-			// the true argument is passed through to Database.getSuppliers unchanged.
-			c_supplier.ItemsSource = (IEnumerable)Database.getSuppliers(true);
+			// the true argument is passed through to the supplier list unchanged.
+			c_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
 			// Definitions are loaded before the order, so the order's stored values can be matched
 			// against the filled lists when loadOrder sets them.
 			loadDefinitions(false);
