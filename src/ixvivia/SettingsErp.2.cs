@@ -138,7 +138,7 @@ namespace ixvivia
         private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
         private void j2AFfGmijmP() { OvyFGo1VYA2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); HvKFDsbrEM6(); }
         private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
-        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.Y4exFCEPgCwZhlTsT44S>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
+        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
         /// <summary>
         /// An element type missing a property that appears in the JSON does not cause an error by
         /// default, because Json.NET ignores unknown members. Renaming a property on the class

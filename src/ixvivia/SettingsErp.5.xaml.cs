@@ -7,7 +7,6 @@ namespace ixvivia
     using System.Linq;
     using System.Windows;
     using System.Windows.Controls;
-    using static ixvivia.SqlKral;
 
 
 

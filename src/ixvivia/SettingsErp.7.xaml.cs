@@ -304,13 +304,13 @@ namespace ixvivia
 
         private void NebimOrderSupplierAdd_Click(object a, RoutedEventArgs c)
         {
-            HRfFGcZDIMp.Add(new IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z());
+            HRfFGcZDIMp.Add(new IntegrationSettings.NebimV3Helper.SupplierStoreSettings());
             OlCFV6ospUf();
         }
 
         private void NebimOrderSupplierRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z item in nebimv3_order_supplier_settings_list.SelectedItems)
+            foreach (IntegrationSettings.NebimV3Helper.SupplierStoreSettings item in nebimv3_order_supplier_settings_list.SelectedItems)
             {
                 HRfFGcZDIMp.Remove(item);
             }

@@ -257,7 +257,7 @@ namespace ixvivia
 		/// </summary>
 		private void Wg7F9C2xX9p(object sender, RoutedEventArgs e)
 		{
-			this.PVIFG52ag8w.Add(new IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ());
+			this.PVIFG52ag8w.Add(new IntegrationSettings.NebimV3Helper.SupplierPaymentSettings());
 			this.aMqFViV7Khh();
 		}
 
@@ -267,7 +267,7 @@ namespace ixvivia
 		/// </summary>
 		private void xPuF9c06XQE(object sender, RoutedEventArgs e)
 		{
-			foreach (IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ item in this.nebimv3_order_payment_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.SupplierPaymentSettings item in this.nebimv3_order_payment_settings_list.SelectedItems)
 			{
 				this.PVIFG52ag8w.Remove(item);
 			}
@@ -276,13 +276,13 @@ namespace ixvivia
 
 		private void AtEF95GIh9p(object sender, RoutedEventArgs e)
 		{
-			this.AmiFGKNrhjL.Add(new IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ());
+			this.AmiFGKNrhjL.Add(new IntegrationSettings.NebimV3Helper.PaymentTypeMapping());
 			this.iASFVdp49ZP();
 		}
 
 		private void t5bF9KGq0WS(object sender, RoutedEventArgs e)
 		{
-			foreach (IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ item in this.nebimv3_order_payment_type_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.PaymentTypeMapping item in this.nebimv3_order_payment_type_settings_list.SelectedItems)
 			{
 				this.AmiFGKNrhjL.Remove(item);
 			}
@@ -291,13 +291,13 @@ namespace ixvivia
 
 		private void IvVF9Od1tLJ(object sender, RoutedEventArgs e)
 		{
-			this.iDxFGY7UVnn.Add(new IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn());
+			this.iDxFGY7UVnn.Add(new IntegrationSettings.NebimV3Helper.SupplierOrderMode());
 			this.VFpFVtx6YIZ();
 		}
 
 		private void u4JF9l78yQ0(object sender, RoutedEventArgs e)
 		{
-			foreach (IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn item in this.nebimv3_order_mode_supplier_settings_list.SelectedItems)
+			foreach (IntegrationSettings.NebimV3Helper.SupplierOrderMode item in this.nebimv3_order_mode_supplier_settings_list.SelectedItems)
 			{
 				this.iDxFGY7UVnn.Remove(item);
 			}

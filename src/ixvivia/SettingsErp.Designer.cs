@@ -9,26 +9,6 @@ using System.Windows.Automation;
 using System.Windows.Controls;
 using System.Windows.Markup;
 using ixvivia;
-using static ixvivia.Classes; 
-using static ixvivia.WolvoxModel; 
-using static ixvivia.DiaModel; 
-using static ixvivia.ParasutModel; 
-using static ixvivia.SentezModel; 
-using static ixvivia.ERPModel; 
-using static ixvivia.NetsisModel; 
-using static ixvivia.BizimhesapModel; 
-using static ixvivia.AymadaModel; 
-using static ixvivia.PazarPlaceSaticiModel; 
-using static ixvivia.ETAModel; 
-using static ixvivia.KorgunModel; 
-using static ixvivia.LogoGoView; 
-using static ixvivia.NebimModel; 
-using static ixvivia.DiaView; 
-using static ixvivia.WebticariModel; 
-using static ixvivia.MikroModel; 
-using static ixvivia.SpModel; 
-using static ixvivia.UyumsoftView; 
-using static ixvivia.LogoGoModel; 
 
 namespace ixvivia
 {

@@ -32,17 +32,17 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> settingsList10;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mqprDPEkGe3L5u1PYn5Z> settingsList11;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierStoreSettings> settingsList11;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.eAfmSnE38k8vNKGrypkQ> settingsList12;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierPaymentSettings> settingsList12;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.Aes8NZE3DD2vX1KEsPxQ> settingsList13;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PaymentTypeMapping> settingsList13;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.CompatibilityMapping> settingsList14;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierAccountSettings> settingsList15;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.mm70NEEXaCP5eRcwxlHn> settingsList16;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierOrderMode> settingsList16;
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
@@ -72,7 +72,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> settingsList23;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.hX6opuEPc1JZaV8USHgH> settingsList24;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierAccount> settingsList24;
 
         private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> settingsList25;
 
@@ -120,7 +120,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> settingsList47;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.Y4exFCEPgCwZhlTsT44S> settingsList48;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.TaxMapping> settingsList48;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg> settingsList49;
 

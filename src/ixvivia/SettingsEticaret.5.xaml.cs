@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
 using Newtonsoft.Json;
-using gJi7nB0nWxkCxaf9AkC.hKPfcE04DdRZrFd4mew;
 
 namespace ixvivia
 {

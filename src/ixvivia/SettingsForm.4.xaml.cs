@@ -431,7 +431,7 @@ namespace ixvivia
 				System.Data.DataRowView dataRowView = (System.Data.DataRowView)e.Row.Item;
 				// The id goes through genel.longConvert and is used as the key for the update; the
 				// other columns are passed as strings taken from the row as they stand.
-				int rowId = genel.longConvert(dataRowView["id"].ToString());
+				long rowId = genel.longConvert(dataRowView["id"].ToString());
 				string ixviviaUser = dataRowView["ixvivia_user"].ToString();
 				MssqlClass.update_trendyol_go(new System.Collections.Hashtable
 				{
@@ -456,7 +456,7 @@ namespace ixvivia
 			System.Action operation = delegate
 			{
 				System.Data.DataRowView dataRowView = (System.Data.DataRowView)e.Row.Item;
-				int rowId = genel.longConvert(dataRowView["id"].ToString());
+				long rowId = genel.longConvert(dataRowView["id"].ToString());
 				MssqlClass.update_getir_unsuitable(new System.Collections.Hashtable
 				{
 					{ "getir_place_sync", dataRowView["getir_place_sync"].ToString() },
@@ -517,7 +517,7 @@ namespace ixvivia
 			System.Action operation = delegate
 			{
 				System.Data.DataRowView dataRowView = (System.Data.DataRowView)e.Row.Item;
-				int rowId = genel.longConvert(dataRowView["id"].ToString());
+				long rowId = genel.longConvert(dataRowView["id"].ToString());
 				MssqlClass.update_marketplace_price_settings(new System.Collections.Hashtable
 				{
 					{ "ixvivia_user", dataRowView["ixvivia_user"].ToString() },

@@ -8,7 +8,6 @@ using NPOI.HPSF;
 using NPOI.HSSF.UserModel;
 using NPOI.POIFS.FileSystem;
 using NPOI.XSSF.UserModel;
-using static ixvivia.airsell;
 
 namespace ixvivia
 {

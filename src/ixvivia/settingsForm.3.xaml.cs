@@ -10,12 +10,8 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
 using Newtonsoft.Json;
-using HiZvi7FzrY2WwmQ2fK18;
-using IviIdwFQNYwrfJoyAFye;
-using KKTtj3j2xntGDEMxPduo;
 using PrVjLBOPJUjPViBdZLc;
 using r5tB92F0P75ZXEvrfQMS;
-using YKhBviFTXGtxNHaS8F71;
 
 namespace ixvivia
 {
