@@ -33,7 +33,7 @@ namespace ixvivia
                 // ';', makes word[1] throw, which lands in the catch below.
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["netsim_ozel_code"].ToString().Split(';'))
+                foreach (string item in settingsTable["netsim_ozel_code"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     // Display text joins name and id with ": "; the id alone is the selectable
@@ -41,7 +41,7 @@ namespace ixvivia
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_ozel_code.ItemsSource = listSource;
-                netsim_ozel_code.SelectedValue = AppSettings["netsim_ozel_code"].ToString();
+                netsim_ozel_code.SelectedValue = settingsTable["netsim_ozel_code"].ToString();
 
             }
             catch (Exception hata2)
@@ -58,13 +58,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["netsim_islem_noktası"].ToString().Split(';'))
+                foreach (string item in settingsTable["netsim_islem_noktası"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_islem_noktası.ItemsSource = listSource;
-                netsim_islem_noktası.SelectedValue = AppSettings["netsim_islem_noktası"].ToString();
+                netsim_islem_noktası.SelectedValue = settingsTable["netsim_islem_noktası"].ToString();
 
             }
             catch (Exception hata2)
@@ -78,13 +78,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["netsim_customer_type"].ToString().Split(';'))
+                foreach (string item in settingsTable["netsim_customer_type"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_customer_type.ItemsSource = listSource;
-                netsim_customer_type.SelectedValue = AppSettings["netsim_customer_type"].ToString();
+                netsim_customer_type.SelectedValue = settingsTable["netsim_customer_type"].ToString();
 
             }
             catch (Exception hata2)
@@ -98,13 +98,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["netsim_personel_list"].ToString().Split(';'))
+                foreach (string item in settingsTable["netsim_personel_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_personel_list_selection.ItemsSource = listSource;
-                netsim_personel_list_selection.SelectedValue = AppSettings["netsim_personel_list"].ToString();
+                netsim_personel_list_selection.SelectedValue = settingsTable["netsim_personel_list"].ToString();
 
             }
             catch (Exception hata2)
@@ -118,13 +118,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["netsim_kullanici_list"].ToString().Split(';'))
+                foreach (string item in settingsTable["netsim_kullanici_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_kullanici_list_selection.ItemsSource = listSource;
-                netsim_kullanici_list_selection.SelectedValue = AppSettings["netsim_kullanici_list"].ToString();
+                netsim_kullanici_list_selection.SelectedValue = settingsTable["netsim_kullanici_list"].ToString();
 
             }
             catch (Exception hata2)
@@ -148,13 +148,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["sentez_firm_selection"].ToString().Split(';'))
+                foreach (string item in settingsTable["sentez_firm_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_firm_selection.ItemsSource = listSource;
-                sentez_firm_selection.SelectedValue = AppSettings["sentez_firm_selection"].ToString();
+                sentez_firm_selection.SelectedValue = settingsTable["sentez_firm_selection"].ToString();
 
             }
             catch (Exception hata2)
@@ -169,18 +169,18 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["sentez_depo_selection"].ToString().Split(';'))
+                foreach (string item in settingsTable["sentez_depo_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_depo_selection.ItemsSource = listSource;
-                sentez_depo_selection.SelectedValue = AppSettings["sentez_depo_selection"].ToString();
+                sentez_depo_selection.SelectedValue = settingsTable["sentez_depo_selection"].ToString();
 
                 // The fulfilment depot box shares the same list as the main depot box; the two
                 // differ only in which saved value is selected.
                 sentez_fulfillment_depo_selection.ItemsSource = listSource;
-                sentez_fulfillment_depo_selection.SelectedValue = AppSettings["sentez_fulfillment_depo_selection"].ToString();
+                sentez_fulfillment_depo_selection.SelectedValue = settingsTable["sentez_fulfillment_depo_selection"].ToString();
             }
             catch (Exception hata2)
             {
@@ -196,13 +196,13 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["sentez_cost_center_selection"].ToString().Split(';'))
+                foreach (string item in settingsTable["sentez_cost_center_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_cost_center_selection.ItemsSource = listSource;
-                sentez_cost_center_selection.SelectedValue = AppSettings["sentez_cost_center_selection"].ToString();
+                sentez_cost_center_selection.SelectedValue = settingsTable["sentez_cost_center_selection"].ToString();
 
             }
             catch (Exception hata2)
@@ -216,7 +216,7 @@ namespace ixvivia
             // The stored value is the JSON form of the whole price-rule list;
             // SaveNebimPriceSettings writes it back in the same form, so the two must stay
             // symmetric.
-            nebimPriceSettings = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.PriceMapping>>(AppSettings["nebim_price_settings"].ToString());
+            nebimPriceSettings = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.PriceMapping>>(settingsTable["nebim_price_settings"].ToString());
             RefreshNebimPriceSettings();
         }
         private void SaveNebimPriceSettings()
@@ -224,7 +224,7 @@ namespace ixvivia
 
             // Replaces the whole stored value; rules removed from the list are dropped from
             // settings on the next save.
-            AppSettings["nebim_price_settings"] = JsonConvert.SerializeObject(nebimPriceSettings);
+            settingsTable["nebim_price_settings"] = JsonConvert.SerializeObject(nebimPriceSettings);
         }
         private void RefreshNebimPriceSettings()
         {
@@ -261,7 +261,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["nebim_price_list_selection"].ToString().Split(';'))
+                foreach (string item in settingsTable["nebim_price_list_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     // Unlike the other lists, entries here display only the name part, not "name:
@@ -289,7 +289,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["nebim_depo_list"].ToString().Split(';'))
+                foreach (string item in settingsTable["nebim_depo_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0], word[1]));
@@ -302,7 +302,7 @@ namespace ixvivia
                 {
                     // The saved selection is split again on every pass; the result depends only on
                     // the setting, not on the entry.
-                    if (AppSettings["nebim_depo_selection"].ToString().Split(',').Contains(one.id)) nebim_depo.SelectedItems.Add(one);
+                    if (settingsTable["nebim_depo_selection"].ToString().Split(',').Contains(one.id)) nebim_depo.SelectedItems.Add(one);
                 }
 
             }
@@ -318,7 +318,7 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
-                foreach (string item in AppSettings["nebim_sinif_list"].ToString().Split(';'))
+                foreach (string item in settingsTable["nebim_sinif_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
                     listSource.Add(new ComboBoxItemEx(word[0], word[1]));
@@ -333,13 +333,13 @@ namespace ixvivia
                 nebim_brand.ItemsSource = listSource;
                 nebim_web_sinif.ItemsSource = listSource;
 
-                nebim_category1.SelectedValue = AppSettings["nebim_category1_selection"].ToString();
-                nebim_category2.SelectedValue = AppSettings["nebim_category2_selection"].ToString();
-                nebim_category3.SelectedValue = AppSettings["nebim_category3_selection"].ToString();
-                nebim_category4.SelectedValue = AppSettings["nebim_category4_selection"].ToString();
-                nebim_alan1.SelectedValue = AppSettings["nebim_alan1_selection"].ToString();
-                nebim_brand.SelectedValue = AppSettings["nebim_brand_selection"].ToString();
-                nebim_web_sinif.SelectedValue = AppSettings["nebim_web_sinif_selection"].ToString();
+                nebim_category1.SelectedValue = settingsTable["nebim_category1_selection"].ToString();
+                nebim_category2.SelectedValue = settingsTable["nebim_category2_selection"].ToString();
+                nebim_category3.SelectedValue = settingsTable["nebim_category3_selection"].ToString();
+                nebim_category4.SelectedValue = settingsTable["nebim_category4_selection"].ToString();
+                nebim_alan1.SelectedValue = settingsTable["nebim_alan1_selection"].ToString();
+                nebim_brand.SelectedValue = settingsTable["nebim_brand_selection"].ToString();
+                nebim_web_sinif.SelectedValue = settingsTable["nebim_web_sinif_selection"].ToString();
             }
             catch (Exception hata2)
             {
@@ -351,64 +351,64 @@ namespace ixvivia
         {
             // Each link table is stored as JSON under its own settings key and reloaded as a whole
             // list; the matching Refresh method rebinds it to its grid.
-            eticaretLinks = JsonConvert.DeserializeObject<List<EticaretLink>>(AppSettings["eticaret_link"].ToString());
+            eticaretLinks = JsonConvert.DeserializeObject<List<EticaretLink>>(settingsTable["eticaret_link"].ToString());
             RefreshEticaretLinks();
         }
         private void LoadEticaretUserLinks()
         {
-            eticaretUserLinks = JsonConvert.DeserializeObject<List<EticaretUserLink>>(AppSettings["eticaret_user_link"].ToString());
+            eticaretUserLinks = JsonConvert.DeserializeObject<List<EticaretUserLink>>(settingsTable["eticaret_user_link"].ToString());
             RefreshEticaretUserLinks();
         }
         private void LoadEticaretSehirLinks()
         {
-            eticaretSehirLinks = JsonConvert.DeserializeObject<List<EticaretSehirLink>>(AppSettings["eticaret_sehir_link"].ToString());
+            eticaretSehirLinks = JsonConvert.DeserializeObject<List<EticaretSehirLink>>(settingsTable["eticaret_sehir_link"].ToString());
             RefreshEticaretSehirLinks();
         }
         private void LoadEticaretStokLinks()
         {
-            eticaretStokLinks = JsonConvert.DeserializeObject<List<EticaretStokLink>>(AppSettings["eticaret_stok_link"].ToString());
+            eticaretStokLinks = JsonConvert.DeserializeObject<List<EticaretStokLink>>(settingsTable["eticaret_stok_link"].ToString());
             RefreshEticaretStokLinks();
         }
         private void LoadEticaretKargoLinks()
         {
-            eticaretKargoLinks = JsonConvert.DeserializeObject<List<EticaretKargoLink>>(AppSettings["eticaret_kargo_link"].ToString());
+            eticaretKargoLinks = JsonConvert.DeserializeObject<List<EticaretKargoLink>>(settingsTable["eticaret_kargo_link"].ToString());
             RefreshEticaretKargoLinks();
         }
         private void LoadEticaretTaksitLinks()
         {
-            eticaretTaksitLinks = JsonConvert.DeserializeObject<List<EticaretTaksitLink>>(AppSettings["eticaret_taksit_link"].ToString());
+            eticaretTaksitLinks = JsonConvert.DeserializeObject<List<EticaretTaksitLink>>(settingsTable["eticaret_taksit_link"].ToString());
             RefreshEticaretTaksitLinks();
         }
         private void LoadNebimVaryantTipiLinks()
         {
             // The type is written out in full with its namespace because a static import of
             // genel.NebimVaryantTipiLink is also in scope.
-            nebimVaryantTipiLinks = JsonConvert.DeserializeObject<List<genel.NebimVaryantTipiLink>>(AppSettings["nebim_varyant_tipi_link"].ToString());
+            nebimVaryantTipiLinks = JsonConvert.DeserializeObject<List<genel.NebimVaryantTipiLink>>(settingsTable["nebim_varyant_tipi_link"].ToString());
             RefreshNebimVaryantTipiLinks();
         }
         private void LoadEticaretOnayLinks()
         {
-            eticaretOnayLinks = JsonConvert.DeserializeObject<List<EticaretOnayLink>>(AppSettings["eticaret_onay_link"].ToString());
+            eticaretOnayLinks = JsonConvert.DeserializeObject<List<EticaretOnayLink>>(settingsTable["eticaret_onay_link"].ToString());
             RefreshEticaretOnayLinks();
         }
         private void LoadEticaretPaymentRecords()
         {
-            eticaretPaymentRecords = JsonConvert.DeserializeObject<List<EticaretPaymentRecord>>(AppSettings["eticaret_payment_record"].ToString());
+            eticaretPaymentRecords = JsonConvert.DeserializeObject<List<EticaretPaymentRecord>>(settingsTable["eticaret_payment_record"].ToString());
             RefreshEticaretPaymentRecords();
         }
         private void LoadEticaretOnayIadeLinks()
         {
-            eticaretOnayIadeLinks = JsonConvert.DeserializeObject<List<EticaretOnayIadeLink>>(AppSettings["eticaret_onay_link_iade"].ToString());
+            eticaretOnayIadeLinks = JsonConvert.DeserializeObject<List<EticaretOnayIadeLink>>(settingsTable["eticaret_onay_link_iade"].ToString());
             RefreshEticaretOnayIadeLinks();
         }
         private void LoadEticaretSendIadeLinks()
         {
-            eticaretSendIadeLinks = JsonConvert.DeserializeObject<List<EticaretSendIadeLink>>(AppSettings["eticaret_send_link_iade"].ToString());
+            eticaretSendIadeLinks = JsonConvert.DeserializeObject<List<EticaretSendIadeLink>>(settingsTable["eticaret_send_link_iade"].ToString());
             RefreshEticaretSendIadeLinks();
         }
         private void LoadHizlideasatStokLinks()
         {
-            hizlideasatStokLinks = JsonConvert.DeserializeObject<List<HizlideasatStokLink>>(AppSettings["hizlideasat_stok_link"].ToString());
+            hizlideasatStokLinks = JsonConvert.DeserializeObject<List<HizlideasatStokLink>>(settingsTable["hizlideasat_stok_link"].ToString());
             // When the stored JSON deserializes to null, an empty list is used instead, so the
             // grid and later additions always have a list to work with.
             if (hizlideasatStokLinks == null)
@@ -419,7 +419,7 @@ namespace ixvivia
         }
         private void LoadHizlideasatSiparisLinks()
         {
-            hizlideasatSiparisLinks = JsonConvert.DeserializeObject<List<HizlideasatSiparisLink>>(AppSettings["hizlideasat_siparis_link"].ToString());
+            hizlideasatSiparisLinks = JsonConvert.DeserializeObject<List<HizlideasatSiparisLink>>(settingsTable["hizlideasat_siparis_link"].ToString());
             // As with the stock links, a null result becomes an empty list so the screen never
             // holds a null list.
             if (hizlideasatSiparisLinks == null)
@@ -432,12 +432,12 @@ namespace ixvivia
         {
             // Unlike the Hizlideasat lists, the result is used as deserialized, so the Refresh
             // method receives whatever the stored JSON yields.
-            pazaramaKikinaLinks = JsonConvert.DeserializeObject<List<PazaramaKikinaLink>>(AppSettings["pazarama_kikina_link"].ToString());
+            pazaramaKikinaLinks = JsonConvert.DeserializeObject<List<PazaramaKikinaLink>>(settingsTable["pazarama_kikina_link"].ToString());
             RefreshPazaramaKikinaLinks();
         }
         private void LoadPazaramaTedarikciLinks()
         {
-            pazaramaTedarikciLinks = JsonConvert.DeserializeObject<List<PazaramaTedarikciLink>>(AppSettings["pazarama_tedarikci_link"].ToString());
+            pazaramaTedarikciLinks = JsonConvert.DeserializeObject<List<PazaramaTedarikciLink>>(settingsTable["pazarama_tedarikci_link"].ToString());
             RefreshPazaramaTedarikciLinks();
         }
     }

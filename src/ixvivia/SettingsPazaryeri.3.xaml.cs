@@ -43,7 +43,7 @@ namespace ixvivia
             // it was. Removing every form therefore does not clear the saved settings.
             if (array.Count > 0)
             {
-                kCdFoEboKXS[Properties.Resources.mirakl_settings] = array.ToString();
+                kCdFoEboKXS["mirakl_settings"] = array.ToString();
             }
             
         }

@@ -266,7 +266,7 @@ namespace ixvivia
 
 		public eticaretsoftSettings()
 		{
-			RuntimeGuard.Guard.Check();
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 			this.shopName = "";
 			this.userPassword = "";
 			this.note = "";
@@ -303,7 +303,7 @@ namespace ixvivia
 		/// </summary>
 		static eticaretsoftSettings()
 		{
-			ProtectedStrings.StringTable.Initialize();
+			e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
 		}
 	}
 }

@@ -1,0 +1,233 @@
+using System;
+using System.Collections;
+using System.Linq;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    public partial class SettingsErp : UserControl
+    {
+        /// <summary>
+        /// Keeps the table, fills each control named after a settings key from that key, then
+        /// reads every stored ERP list (supplier, price, account mappings) into its grid.
+        /// </summary>
+        public void load(Hashtable usettings)
+        {
+            this.settingsTable = usettings;
+
+            foreach (DictionaryEntry entry in usettings)
+            {
+                object control = FindName(entry.Key.ToString());
+                string value = entry.Value == null ? "" : entry.Value.ToString();
+                if (control is PasswordBox)
+                    ((PasswordBox)control).Password = value;
+                else if (control is TextBox)
+                    ((TextBox)control).Text = value;
+                else if (control is CheckBox)
+                    ((CheckBox)control).IsChecked = value == "1";
+                else if (control is ComboBox)
+                    ((ComboBox)control).SelectedValue = value;
+            }
+
+            nDQFf2MlcSg();
+            rVOFfbeswsr();
+            o0CFfpFlcYP();
+            MHkFfCHxqjj();
+            jSdFfccbjtT();
+            eQwFf5vjjNg();
+            pdiFfKI2BJr();
+            f3XFfOeFE4O();
+            ODDFflHeQyq();
+            b6PFfYrnGXk();
+            V61FfsmnhdB();
+            lSUFfggY1HW();
+            MOkFfSvxQA2();
+            OVuFfPHbhil();
+            j3wFfBOi5aA();
+            GQjFfknoic8();
+            sgOFf38Nlkh();
+            AJgFfXwWpH4();
+            bLnFf6xON4P();
+            dTTFf1apUjC();
+            QHFFfZJFuDx();
+            P7hFfie88wI();
+            J6UFfdXpfAR();
+            OlKFfN0gixa();
+            FM2FftDMJZJ();
+            gPEFfeBjYBy();
+            fvFFfvmX8Ll();
+            hcvFfa92sBS();
+            TUWFf7eaxXH();
+            RRUFffTB8YZ();
+            GCMFfVuoQFh();
+            BCaFfDtvTLo();
+            yCgFfupeGIX();
+            qMWFfW7Y2om();
+            NVLFf98kVxO();
+            GpHFfImguJS();
+            VrAFfwXkvma();
+            j2AFfGmijmP();
+            g4iFfHv4LDf();
+            DiFFfLvKZNl();
+            pGiFfMUrmkF();
+            NU3Ff47PpuS();
+            LTCFfnFntSY();
+            BunFfR9xayQ();
+            Y4lFfxiVp4r();
+            iQeFfhsy1OG();
+            ja8FfoAVTKM();
+            X3dFfAE2aoh();
+            ehuFf0uXEvT();
+            JywFfy82u8D();
+            kltFfri1GLd();
+            WgQFfmAW9SJ();
+            Hn4FfUVtAgi();
+            rm0FfT8GtTc();
+            WDxFfQ7UR25();
+            A4UFfJ9wbOv();
+            nkXFfzj2VDE();
+            LoadNetsimOzelCode();
+            LoadNetsimIslemNoktasi();
+            LoadNetsimCustomerType();
+            LoadSentezFirms();
+            LoadSentezDepots();
+            LoadSentezCostCenters();
+            LoadNebimPriceSettings();
+            LoadEticaretLinks();
+            LoadEticaretUserLinks();
+            LoadEticaretSehirLinks();
+            LoadEticaretStokLinks();
+            LoadEticaretKargoLinks();
+            LoadEticaretTaksitLinks();
+            LoadNebimVaryantTipiLinks();
+            LoadEticaretOnayLinks();
+            LoadEticaretPaymentRecords();
+            LoadEticaretOnayIadeLinks();
+            LoadEticaretSendIadeLinks();
+            LoadHizlideasatStokLinks();
+            LoadHizlideasatSiparisLinks();
+            LoadPazaramaKikinaLinks();
+            LoadPazaramaTedarikciLinks();
+            mikrov14_supplier_settings_load();
+        }
+
+        /// <summary>
+        /// Writes each control named after a settings key back into the table (check boxes as
+        /// "1"/"0") and every ERP list as JSON, and returns the table for the next panel's save;
+        /// null when collecting fails, so SettingsForm saves nothing.
+        /// </summary>
+        public Hashtable save()
+        {
+            try
+            {
+                foreach (string key in settingsTable.Keys.Cast<object>().Select(k => k.ToString()).ToList())
+                {
+                    object control = FindName(key);
+                    if (control is PasswordBox)
+                        settingsTable[key] = ((PasswordBox)control).Password;
+                    else if (control is TextBox)
+                        settingsTable[key] = ((TextBox)control).Text;
+                    else if (control is CheckBox)
+                        settingsTable[key] = ((CheckBox)control).IsChecked == true ? "1" : "0";
+                    else if (control is ComboBox)
+                        settingsTable[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
+                }
+
+                SaveSettingsList01();
+                SaveSettingsList02();
+                SaveSettingsList03();
+                SaveSettingsList04();
+                SaveSettingsList05();
+                SaveSettingsList06();
+                SaveSettingsList07();
+                SaveSettingsList08();
+                SaveSettingsList09();
+                SaveSettingsList10();
+                SaveSettingsList11();
+                SaveSettingsList12();
+                SaveSettingsList13();
+                SaveSettingsList14();
+                SaveSettingsList15();
+                SaveSettingsList16();
+                SaveSettingsList17();
+                SaveSettingsList18();
+                SaveSettingsList19();
+                SaveSettingsList20();
+                SaveSettingsList21();
+                SaveSettingsList22();
+                SaveSettingsList23();
+                SaveSettingsList24();
+                SaveSettingsList25();
+                SaveSettingsList26();
+                SaveSettingsList27();
+                SaveSettingsList28();
+                SaveSettingsList29();
+                SaveSettingsList30();
+                SaveSettingsList31();
+                SaveSettingsList32();
+                SaveSettingsList33();
+                SaveSettingsList34();
+                SaveSettingsList35();
+                SaveSettingsList36();
+                SaveSettingsList37();
+                SaveSettingsList38();
+                SaveSettingsList39();
+                SaveSettingsList40();
+                SaveSettingsList41();
+                SaveSettingsList42();
+                SaveSettingsList43();
+                SaveSettingsList44();
+                SaveSettingsList45();
+                SaveSettingsList46();
+                SaveSettingsList47();
+                SaveSettingsList48();
+                SaveSettingsList49();
+                SaveSettingsList50();
+                SaveSettingsList51();
+                SaveSettingsList52();
+                SaveSettingsList53();
+                SaveSettingsList54();
+                SaveSettingsList55();
+                SaveSettingsList56();
+                SaveSettingsList57();
+                SaveSettingsList58();
+                SaveSettingsList59();
+                SaveSettingsList60();
+                SaveSettingsList61();
+                SaveSettingsList62();
+                SaveSettingsList63();
+                SaveSettingsList64();
+                SaveSettingsList65();
+                SaveSettingsList66();
+                SaveSettingsList67();
+                SaveSettingsList68();
+                SaveSettingsList69();
+                SaveSettingsList70();
+                SaveSettingsList71();
+                SaveSettingsList72();
+                SaveSettingsList73();
+                SaveSettingsList74();
+                SaveSettingsList75();
+                SaveSettingsList76();
+                SaveSettingsList77();
+                SaveSettingsList78();
+                SaveSettingsList79();
+                SaveSettingsList80();
+                SaveSettingsList81();
+                SaveSettingsList82();
+                SaveSettingsList83();
+                SaveNebimPriceSettings();
+                SaveMikroPriceSettings();
+                SaveNetsisOptionPriceSettings();
+                zirve_supplier_settings_save();
+                zirve_save();
+                return settingsTable;
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "SettingsErp.save: " + ex.ToString(), 0);
+                return null;
+            }
+        }
+    }
+}

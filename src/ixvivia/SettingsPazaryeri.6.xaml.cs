@@ -1,0 +1,86 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    public partial class SettingsPazaryeri : UserControl
+    {
+        /// <summary>
+        /// The settings table handed in by load; every piece of this panel reads and writes it.
+        /// </summary>
+        private Hashtable kCdFoEboKXS;
+
+        /// <summary>
+        /// Keeps the table, fills each control named after a settings key from that key, builds
+        /// the Mirakl connection tabs and marks the saved order statuses.
+        /// </summary>
+        public void load(Hashtable usettings)
+        {
+            this.kCdFoEboKXS = usettings;
+
+            foreach (DictionaryEntry entry in usettings)
+            {
+                object control = FindName(entry.Key.ToString());
+                string value = entry.Value == null ? "" : entry.Value.ToString();
+                if (control is PasswordBox)
+                    ((PasswordBox)control).Password = value;
+                else if (control is TextBox)
+                    ((TextBox)control).Text = value;
+                else if (control is CheckBox)
+                    ((CheckBox)control).IsChecked = value == "1";
+                else if (control is ComboBox)
+                    ((ComboBox)control).SelectedValue = value;
+            }
+
+            miraklSettingsPageLoad();
+            miraklSettingsLoad();
+
+            get_novadanStatus();
+            get_beymenStatus();
+            get_needionStatus();
+            get_idefixStatus();
+            get_amazonStatus();
+            get_etolyeStatus();
+            get_vodafonemallStatus();
+            get_telvarelStatus();
+            get_aliexpressStatus();
+        }
+
+        /// <summary>
+        /// Writes each control named after a settings key back into the table (check boxes as
+        /// "1"/"0"), the ticked order statuses as comma-separated ids and the Mirakl connections,
+        /// and returns the table for the next panel's save.
+        /// </summary>
+        public Hashtable save()
+        {
+            foreach (string key in kCdFoEboKXS.Keys.Cast<object>().Select(k => k.ToString()).ToList())
+            {
+                object control = FindName(key);
+                if (control is PasswordBox)
+                    kCdFoEboKXS[key] = ((PasswordBox)control).Password;
+                else if (control is TextBox)
+                    kCdFoEboKXS[key] = ((TextBox)control).Text;
+                else if (control is CheckBox)
+                    kCdFoEboKXS[key] = ((CheckBox)control).IsChecked == true ? "1" : "0";
+                else if (control is ComboBox)
+                    kCdFoEboKXS[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
+            }
+
+            kCdFoEboKXS["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
+            kCdFoEboKXS["beymen_order_status"] = string.Join(",", beymen_order_status.Items.Cast<beymen.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
+            kCdFoEboKXS["needion_order_status"] = string.Join(",", needion_order_status.Items.Cast<needion.OrderStatus>().Where(x => x.sstatus).Select(x => x._Id()));
+            kCdFoEboKXS["idefix_order_status"] = string.Join(",", idefix_order_status.Items.Cast<idefix.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            kCdFoEboKXS["amazon_order_status"] = string.Join(",", amazon_order_status.Items.Cast<amazon.OrderStatus>().Where(x => x.sstatus).Select(x => x.sId()));
+            kCdFoEboKXS["etolye_order_status"] = string.Join(",", etolye_order_status.Items.Cast<etolye.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            kCdFoEboKXS["vodafonemall_order_status"] = string.Join(",", vodafonemall_order_status.Items.Cast<vodafonemall.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            kCdFoEboKXS["telvarel_order_status"] = string.Join(",", telvarel_order_status.Items.Cast<telvarel.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
+            kCdFoEboKXS["aliexpress_order_status"] = string.Join(",", aliexpress_order_status.Items.Cast<aliexpress.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusId()));
+
+            miraklSettingsSave();
+            return kCdFoEboKXS;
+        }
+    }
+}
