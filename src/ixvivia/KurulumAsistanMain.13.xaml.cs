@@ -21,7 +21,6 @@ using System.Windows.Controls;
 using System.Windows.Controls.DataVisualization.Charting;
 using System.Windows.Interop;
 using System.Windows.Resources;
-using static BaseARGE.@class;
 
 namespace ixvivia
 {
