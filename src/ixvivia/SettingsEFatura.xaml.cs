@@ -43,6 +43,30 @@ namespace ixvivia
         /// Hashtable keys and values are untyped objects, so every read needs a cast, and a missing
         /// key returns null rather than throwing.
         /// </summary>
+        List<ComboBoxItemEx> InvoiceTypes;
+        List<ComboBoxItemEx> eInvoiceType;
+        List<ComboBoxItemEx> OzelMatrahExcep;
+        List<ComboBoxItemEx> StoreNameOptions;
+        List<ComboBoxItemEx> OzelMatrahReason;
+        List<ComboBoxItemEx> GeneralInvoiceTypes;
+        List<ComboBoxItemEx> NESBILGIeInvoiceType;
+        List<ComboBoxItemEx> NESBILGIkdvexcep;
+        List<ComboBoxItemEx> NESBILGIstoreNameOption;
+        List<ComboBoxItemEx> UyumsoftefType;
+        List<ComboBoxItemEx> UyumsoftfType;
+        List<ComboBoxItemEx> UyumsoftefProductNoteOptions;
+        List<ComboBoxItemEx> UyumsoftefStorenameOptions;
+        List<ComboBoxItemEx> TurkkepStoreNameOptions;
+        List<ComboBoxItemEx> FORIBAKDVexcep;
+        List<ComboBoxItemEx> EDMKDVexcep;
+        List<ComboBoxItemEx> ProfileID;
+        List<ComboBoxItemEx> N11FATURAMinvoiceType;
+        List<ComboBoxItemEx> N11kargofirmalarEF;
+        List<ComboBoxItemEx> N11FATURAMKDVexcep;
+        List<ComboBoxItemEx> N11FATURAMStoreNameOptions;
+        List<ComboBoxItemEx> N11FATURAMProductNoteOptions;
+        List<ComboBoxItemEx> FORIBAefStorenameOptions;
+        List<ComboBoxItemEx> EDMUrunAdiOptions;
         Hashtable settings_values;
     }
 }
