@@ -115,7 +115,7 @@ if (zirve_enable.IsChecked.Value)
         {
             // A new match starts as a default instance. The user fills it in through the list, and
             // it is persisted only when the list is serialized.
-            wpSFGtv0pye.Add(new MikroV14.MikroV14Javascript.SupplierAccount());
+            mikrov14_cari_supplier_settings.Add(new MikroV14.MikroV14Javascript.SupplierAccount());
             mikrov14_supplier_settings_refresh();
         }
 
@@ -128,7 +128,7 @@ if (zirve_enable.IsChecked.Value)
             // rebuilds the view.
             foreach (MikroV14.MikroV14Javascript.SupplierAccount item in mikrov14_cari_supplier_settings_list.SelectedItems)
             {
-                wpSFGtv0pye.Remove(item);
+                mikrov14_cari_supplier_settings.Remove(item);
             }
             mikrov14_supplier_settings_refresh();
         }
@@ -139,7 +139,7 @@ if (zirve_enable.IsChecked.Value)
             // would change nothing, and a plain List sends no change notifications, so edits to
             // the list would not appear otherwise.
             mikrov14_cari_supplier_settings_list.ItemsSource = null;
-            mikrov14_cari_supplier_settings_list.ItemsSource = wpSFGtv0pye;
+            mikrov14_cari_supplier_settings_list.ItemsSource = mikrov14_cari_supplier_settings;
         }
 
         private void mikrov14_supplier_settings_load()
@@ -147,32 +147,32 @@ if (zirve_enable.IsChecked.Value)
 
             // This replaces the whole supplier list with the stored JSON, and it reads the same
             // key that zirve_supplier_settings_save writes. The key must already exist in the map.
-            wpSFGtv0pye = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierAccount>>(settingsTable["mikrov14_supplier_settings"].ToString());
+            mikrov14_cari_supplier_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierAccount>>(settingsTable["mikrov14_supplier_settings"].ToString());
             mikrov14_supplier_settings_refresh();
 
         }
 
         private void zirve_supplier_settings_save()
         {
-            settingsTable["mikrov14_supplier_settings"] = JsonConvert.SerializeObject(wpSFGtv0pye);
+            settingsTable["mikrov14_supplier_settings"] = JsonConvert.SerializeObject(mikrov14_cari_supplier_settings);
         }
 
         private void linknova_add_match_Click(object sender, RoutedEventArgs e)
         {
-            MvlFGHcwlOe.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount());
-            linknova_refresh();
+            linknova_muhasebe_kod_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount());
+            RefreshLinknovaMuhasebeKodList();
         }
 
         private void linknova_remove_match_Click(object sender, RoutedEventArgs e)
         {
             // Same pattern as the supplier list: remove from the backing list while iterating
-            // SelectedItems, then rebind through linknova_refresh.
+            // SelectedItems, then rebind through RefreshLinknovaMuhasebeKodList.
             foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount item in linknova_muhasebe_kod_settings_list.SelectedItems)
             {
-                MvlFGHcwlOe.Remove(item);
+                linknova_muhasebe_kod_settings.Remove(item);
             }
 
-            linknova_refresh();
+            RefreshLinknovaMuhasebeKodList();
         }
     }
 }

@@ -40,104 +40,104 @@ namespace ixvivia
         /// matching refresh method. The field is assigned before the refresh call, so the refresh
         /// always sees the new list.
         /// </summary>
-        private void nDQFf2MlcSg() { dRhFG26uxlE = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); MmkFVfTnrIO(); }
+        private void nDQFf2MlcSg() { netsis_cari_settings = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1507330)].ToString()); RefreshNetsisCariList(); }
         /// <summary>
         /// If the stored text is the JSON literal null, DeserializeObject returns null and the
         /// field becomes null. The refresh method is still called, so it must tolerate a null list.
         /// </summary>
-        private void rVOFfbeswsr() { g16FHOgBdeI = JsonConvert.DeserializeObject<List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); i9JFVVe56GL(); }
+        private void rVOFfbeswsr() { zirve_accounting_supplier_settings = JsonConvert.DeserializeObject<List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395166)].ToString()); RefreshZirveAccountingSupplierList(); }
         /// <summary>
         /// Several loaders read from the same namespace with different element types. Each key must
         /// pair with the element type its JSON was written from, because Json.NET fills only
         /// properties whose names match and silently leaves the others at their defaults.
         /// </summary>
-        private void o0CFfpFlcYP() { wOxFGgE47uZ = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); j6oFVD89o4T(); }
-        private void MHkFfCHxqjj() { SnyFGSlT9dC = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); AGhFVuaCE5m(); }
-        private void jSdFfccbjtT() { FJHFGPCIE6l = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); ENBFVWJs8dc(); }
+        private void o0CFfpFlcYP() { bizimhesap_siparis_supplier_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); RefreshBizimhesapSiparisSupplierList(); }
+        private void MHkFfCHxqjj() { bizimhesap_siparis_SourceId_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); RefreshBizimhesapSiparisSourceIdList(); }
+        private void jSdFfccbjtT() { bizimhesap_cari_supplier_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); RefreshBizimhesapCariSupplierList(); }
         /// <summary>
         /// This loader and the next share a namespace but use different keys and element types.
         /// Swapping their keys would not fail loudly if the property names happen to overlap.
         /// </summary>
-        private void eQwFf5vjjNg() { vTQFGV5DZQ9 = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); jIwFV9snYZb(); }
-        private void pdiFfKI2BJr() { QngFGDQADgY = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); xdVFVISI56S(); }
+        private void eQwFf5vjjNg() { aymada_siparis_supplier_settings = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); RefreshAymadaSiparisSupplierList(); }
+        private void pdiFfKI2BJr() { aymada_cari_supplier_settings = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); RefreshAymadaCariSupplierList(); }
         /// <summary>
         /// The supplier, order, payment-type, compatible-product and price settings below use types
         /// from one namespace. Their keys come from consecutive calls in one range, so keep each
         /// key next to its type when editing.
         /// </summary>
-        private void f3XFfOeFE4O() { CudFGBgK0gb = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573510)].ToString()); DrWFVwhpHsN(); }
+        private void f3XFfOeFE4O() { dia_cari_supplier_settings = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573510)].ToString()); RefreshDiaCariSupplierList(); }
         /// <summary>
         /// The order-supplier settings load separately from the supplier settings above. Each list
         /// has its own field and its own refresh, so reloading one does not touch the other.
         /// </summary>
-        private void ODDFflHeQyq() { JUTFGkSa5IC = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573566)].ToString()); fVhFVGDJsIm(); }
-        private void b6PFfYrnGXk() { qHrFG3YTjY5 = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573628)].ToString()); lsbFVHh1TQu(); }
-        private void V61FfsmnhdB() { NlOFGXL6bKH = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573736)].ToString()); orcFVLxADyC(); }
+        private void ODDFflHeQyq() { dia_siparis_supplier_settings = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573566)].ToString()); RefreshDiaSiparisSupplierList(); }
+        private void b6PFfYrnGXk() { dia_siparis_payment_type_settings = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573628)].ToString()); RefreshDiaSiparisPaymentTypeList(); }
+        private void V61FfsmnhdB() { dia_product_compatibles_settings = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573736)].ToString()); RefreshDiaProductCompatiblesList(); }
         /// <summary>
         /// Three loaders deserialize a type named price_setting, each from a different namespace.
         /// These are distinct types, so one field's list cannot be assigned to another's, and each
         /// JSON key must match its own namespace's class.
         /// </summary>
-        private void lSUFfggY1HW() { tiHFG6p9J3V = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573804)].ToString()); o93FVM99c6x(); }
+        private void lSUFfggY1HW() { dia_price_settings = JsonConvert.DeserializeObject<List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1573804)].ToString()); RefreshDiaPriceList(); }
         /// <summary>
         /// This price_setting comes from a different namespace than the one above, with its own key
         /// and refresh method.
         /// </summary>
-        private void MOkFfSvxQA2() { nkYFG1MjL7X = JsonConvert.DeserializeObject<List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1545616)].ToString()); x7OFV4upY0o(); }
+        private void MOkFfSvxQA2() { webticari_price_settings = JsonConvert.DeserializeObject<List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1545616)].ToString()); RefreshWebticariPriceList(); }
         /// <summary>
         /// This is the third price_setting variant. Its key is unrelated to the other two, so the
         /// three price lists are stored and restored independently.
         /// </summary>
-        private void OVuFfPHbhil() { oBGFGiYqq0H = JsonConvert.DeserializeObject<List<ParasutIntegration.ParasutModule.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); gJxFVRqa7dw(); }
+        private void OVuFfPHbhil() { parasut_price_settings = JsonConvert.DeserializeObject<List<ParasutIntegration.ParasutModule.price_setting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1371366)].ToString()); RefreshParasutPriceList(); }
         /// <summary>
         /// Deserialization replaces the whole list rather than merging into it. Any list the view
         /// held before is dropped once the refresh rebinds.
         /// </summary>
-        private void j3wFfBOi5aA() { NU0FG8Do9EC = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); DFKFVxAmgjb(); }
-        private void GQjFfknoic8() { WxjFGdm0ED9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); rCeFVhDvYOQ(); }
-        private void sgOFf38Nlkh() { KCCFGNL0JSB = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); ylyFVo207eN(); }
-        private void AJgFfXwWpH4() { Oy1FGe4TmWd = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); veqFVACwMqR(); }
+        private void j3wFfBOi5aA() { expres_price_settings = JsonConvert.DeserializeObject<List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411358)].ToString()); RefreshExpresPriceList(); }
+        private void GQjFfknoic8() { mikrov16_price_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1405908)].ToString()); RefreshMikroV16PriceList(); }
+        private void sgOFf38Nlkh() { mikrov14_price_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); RefreshMikroV14PriceList(); }
+        private void AJgFfXwWpH4() { netsim_price_settings = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); RefreshNetsimPriceList(); }
         /// <summary>
         /// Four loaders in a row share the class DdYGCqnFCv0iiQiWJkp.MappingOptions. Each
         /// one still refreshes only its own view.
         /// </summary>
-        private void bLnFf6xON4P() { BS4FGu20WbN = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); cK7FV0swQpX(); }
-        private void dTTFf1apUjC() { DMDFGWyBCik = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); GXJFVyM2NJ5(); }
-        private void QHFFfZJFuDx() { YLEFGIDVaSh = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); QkdFVrp9wg3(); }
-        private void P7hFfie88wI() { vq3FG905c3m = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); LxGFVmCArJb(); }
-        private void J6UFfdXpfAR() { x3SFHZtO9xQ = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); QX5FVUe7c3H(); }
+        private void bLnFf6xON4P() { logogo_siparis_supplier_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); RefreshLogogoSiparisSupplierList(); }
+        private void dTTFf1apUjC() { logogo_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); RefreshLogogoSiparisSupplierCodeList(); }
+        private void QHFFfZJFuDx() { logogo_option_price_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); RefreshLogogoOptionPriceList(); }
+        private void P7hFfie88wI() { logogo_cari_supplier_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); RefreshLogogoCariSupplierList(); }
+        private void J6UFfdXpfAR() { logogo_price_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); RefreshLogogoPriceList(); }
         /// <summary>
         /// The x4ClqXxSnWikrli5NMD group is spread across this file, here and again further down.
         /// Loading order between the groups is set by the caller, not by this order of declaration.
         /// </summary>
-        private void OlKFfN0gixa() { DXXFGvmxsya = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); tK9FVJPoLxo(); }
-        private void FM2FftDMJZJ() { CP6FG72SnwU = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); F4sFDXUgORi(); }
+        private void OlKFfN0gixa() { uyumsoft_siparis_supplier_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554148)].ToString()); RefreshUyumsoftSiparisSupplierList(); }
+        private void FM2FftDMJZJ() { uyumsoft_price_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554286)].ToString()); RefreshUyumsoftPriceList(); }
         /// <summary>
         /// This key value sits far outside the range of its siblings. It is still resolved by the
         /// same y4qEyDjTuTl call, so the lookup works the same way.
         /// </summary>
-        private void gPEFfeBjYBy() { ivKFGfAjtN1 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); V8MFD64bThw(); }
-        private void fvFFfvmX8Ll() { It9FGaBkAo5 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); bsnFDp1eDa7(); }
-        private void hcvFfa92sBS() { AmNFGG8wXY2 = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); g62FVTNGqN8(); }
-        private void TUWFf7eaxXH() { MvlFGHcwlOe = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); qhsFVQISXhd(); }
-        private void RRUFffTB8YZ() { g1LFGZZSbPO = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); qheFVnOQ3Rq(); }
-        private void GCMFfVuoQFh() { B2wFGLvnOHC = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); sZvFDCIw8ty(); }
+        private void gPEFfeBjYBy() { uyumsoft_cari_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); RefreshUyumsoftCariList(); }
+        private void fvFFfvmX8Ll() { uyumsoft_cari_supplier_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); RefreshUyumsoftCariSupplierList(); }
+        private void hcvFfa92sBS() { linknova_siparis_kod_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); RefreshLinknovaSiparisKodList(); }
+        private void TUWFf7eaxXH() { linknova_muhasebe_kod_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); RefreshLinknovaMuhasebeKodList(); }
+        private void RRUFffTB8YZ() { linknova_price_supplier_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); RefreshLinknovaPriceSupplierList(); }
+        private void GCMFfVuoQFh() { vegawin_siparis_supplier_settings = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); RefreshVegawinSiparisSupplierList(); }
         /// <summary>
         /// The BVXKZennFMGcdWyX69o loaders are interleaved with other groups. Each method is
         /// self-contained, so they can be called in any order without depending on one another.
         /// </summary>
-        private void BCaFfDtvTLo() { BFVFGMXDBZ2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); m3iFDc0aaZm(); }
-        private void yCgFfupeGIX() { W9jFG4SEPR9 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); vtFFD5F69H5(); }
+        private void BCaFfDtvTLo() { mikrov16_siparis_supplier_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); RefreshMikroV16SiparisSupplierList(); }
+        private void yCgFfupeGIX() { mikrov16_siparis_tax_id_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); RefreshMikroV16SiparisTaxIdList(); }
         private void qMWFfW7Y2om() { vg9FGnWIjEY = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
         /// <summary>
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.
         /// </summary>
-        private void NVLFf98kVxO() { gWCFGRFEXgT = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierProject>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); dAEFDOCtqb9(); }
-        private void GpHFfImguJS() { QW9FGxVhmvw = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierRegion>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); IoeFDliu5Qv(); }
-        private void VrAFfwXkvma() { wGsFGhiyDWN = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); qkuFDYLnFXG(); }
-        private void j2AFfGmijmP() { OvyFGo1VYA2 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); HvKFDsbrEM6(); }
-        private void g4iFfHv4LDf() { rhiFGAxaZd1 = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); DnwFDgdEmTp(); }
+        private void NVLFf98kVxO() { mikrov14_siparis_supplier_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.SupplierProject>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1396556)].ToString()); RefreshMikroV14SiparisSupplierList(); }
+        private void GpHFfImguJS() { mikro_cari_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierRegion>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378192)].ToString()); RefreshMikroCariList(); }
+        private void VrAFfwXkvma() { mikro_cari_muh_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); RefreshMikroCariMuhList(); }
+        private void j2AFfGmijmP() { mikrov16_cari_muh_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); RefreshMikroV16CariMuhList(); }
+        private void g4iFfHv4LDf() { mikrov15_tax_id_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); RefreshMikroV15TaxIdList(); }
         private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
         /// <summary>
         /// An element type missing a property that appears in the JSON does not cause an error by
@@ -153,22 +153,22 @@ namespace ixvivia
         /// The hrpi8kxmPP6taZh9XRU group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.
         /// </summary>
-        private void iQeFfhsy1OG() { OGpFH2jhhwZ = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); oU9FVzwHN3X(); }
-        private void ja8FfoAVTKM() { cPPFHpCJsCL = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); q5kFDquG4PU(); }
-        private void X3dFfAE2aoh() { fdKFHbdcNjR = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); AoKFDjbt1bv(); }
+        private void iQeFfhsy1OG() { wolvox_siparis_supplier_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); RefreshWolvoxSiparisSupplierList(); }
+        private void ja8FfoAVTKM() { wolvox_cari_supplier_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); RefreshWolvoxCariSupplierList(); }
+        private void X3dFfAE2aoh() { wolvox_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); RefreshWolvoxSiparisSupplierCodeList(); }
         /// <summary>
         /// This group mixes keys from widely different ranges. Only the key's value matters, not
         /// how close it is to its neighbours.
         /// </summary>
-        private void ehuFf0uXEvT() { x1vFHCc3AcI = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); lwZFD8xIDnS(); }
+        private void ehuFf0uXEvT() { wolvox_price_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); RefreshWolvoxPriceList(); }
         /// <summary>
         /// The R0axdDxbv742lBB58Hw loaders refresh four separate views one after another when
         /// called in sequence. Each refresh sees only its own field.
         /// </summary>
-        private void JywFfy82u8D() { aXrFHBJuvo0 = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); S3AFDF4Vt0U(); }
-        private void kltFfri1GLd() { ddiFH3KssxK = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); SJcFDEBiSUy(); }
-        private void WgQFfmAW9SJ() { YpIFHktBOBR = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); xkvFD2bLQnw(); }
-        private void Hn4FfUVtAgi() { WBfFHXOxTRO = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); NyjFDbpeZBy(); }
+        private void JywFfy82u8D() { sentez_siparis_specialCol_settings = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446176)].ToString()); RefreshSentezSiparisSpecialColList(); }
+        private void kltFfri1GLd() { sentez_cari_supplier_settings = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446248)].ToString()); RefreshSentezCariSupplierList(); }
+        private void WgQFfmAW9SJ() { sentez_price_settings = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1446310)].ToString()); RefreshSentezPriceList(); }
+        private void Hn4FfUVtAgi() { sentez_order_onek_settings = JsonConvert.DeserializeObject<List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1449286)].ToString()); RefreshSentezOrderOnekList(); }
         /// <summary>
         /// The two loaders in this namespace are independent. If one fails, the other's field and
         /// view are left unchanged.

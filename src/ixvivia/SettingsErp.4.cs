@@ -33,285 +33,285 @@ namespace ixvivia
 			// unchanged and the list is still rebuilt.
 			foreach (MikroV14.MikroV14Javascript.TaxMapping item in mikrov14_tax_id_settings_list.SelectedItems)
 			{
-				mikroV14TaxIdSettings.Remove(item);
+				mikrov14_tax_id_settings.Remove(item);
 			}
-			RefreshMikroV14TaxIdSettingsList();
+			RefreshMikroV14TaxIdList();
 		}
 
 		private void AddMikroV14TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV14TaxIdSettings.Add(new MikroV14.MikroV14Javascript.TaxMapping());
-			RefreshMikroV14TaxIdSettingsList();
+			mikrov14_tax_id_settings.Add(new MikroV14.MikroV14Javascript.TaxMapping());
+			RefreshMikroV14TaxIdList();
 		}
 
 		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg item in mikrov16_tax_id_settings_list.SelectedItems)
 			{
-				mikroV16TaxIdSettings.Remove(item);
+				mikrov16_tax_id_settings.Remove(item);
 			}
-			RefreshMikroV16TaxIdSettingsList();
+			RefreshMikroV16TaxIdList();
 		}
 
 		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16TaxIdSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg());
-			RefreshMikroV16TaxIdSettingsList();
+			mikrov16_tax_id_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg());
+			RefreshMikroV16TaxIdList();
 		}
 
 		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS item in mikrov16_product_quantity_store_settings_list.SelectedItems)
 			{
-				mikroV16ProductQuantityStoreSettings.Remove(item);
+				mikrov16_product_quantity_store_settings.Remove(item);
 			}
-			RefreshMikroV16ProductQuantityStoreSettingsList();
+			RefreshMikroV16ProductQuantityStoreList();
 		}
 
 		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductQuantityStoreSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS());
-			RefreshMikroV16ProductQuantityStoreSettingsList();
+			mikrov16_product_quantity_store_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS());
+			RefreshMikroV16ProductQuantityStoreList();
 		}
 
 		private void RemoveUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK item in uyumsoft_tax_id_settings_list.SelectedItems)
 			{
-				uyumsoftTaxIdSettings.Remove(item);
+				uyumsoft_tax_id_settings.Remove(item);
 			}
-			RefreshUyumsoftTaxIdSettingsList();
+			RefreshUyumsoftTaxIdList();
 		}
 
 		private void AddUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoftTaxIdSettings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK());
-			RefreshUyumsoftTaxIdSettingsList();
+			uyumsoft_tax_id_settings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK());
+			RefreshUyumsoftTaxIdList();
 		}
 
 		private void RemoveUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy item in uyumsoft_description_settings_list.SelectedItems)
 			{
-				uyumsoftDescriptionSettings.Remove(item);
+				uyumsoft_description_settings.Remove(item);
 			}
-			RefreshUyumsoftDescriptionSettingsList();
+			RefreshUyumsoftDescriptionList();
 		}
 
 		private void AddUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoftDescriptionSettings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy());
-			RefreshUyumsoftDescriptionSettingsList();
+			uyumsoft_description_settings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy());
+			RefreshUyumsoftDescriptionList();
 		}
 
 		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ item in mikrov16_product_compatibles_settings_list.SelectedItems)
 			{
-				mikroV16ProductCompatiblesSettings.Remove(item);
+				mikrov16_product_compatibles_settings.Remove(item);
 			}
-			RefreshMikroV16ProductCompatiblesSettingsList();
+			RefreshMikroV16ProductCompatiblesList();
 		}
 
 		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikroV16ProductCompatiblesSettings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ());
-			RefreshMikroV16ProductCompatiblesSettingsList();
+			mikrov16_product_compatibles_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ());
+			RefreshMikroV16ProductCompatiblesList();
 		}
 
 		private void AddNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			nebimCariSupplierSettings.Add(new DataHelper.NebimHelper.SupplierCode());
-			RefreshNebimCariSupplierSettingsList();
+			nebim_cari_supplier_settings.Add(new DataHelper.NebimHelper.SupplierCode());
+			RefreshNebimCariSupplierList();
 		}
 
 		private void RemoveNebimCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (DataHelper.NebimHelper.SupplierCode item in nebim_cari_supplier_settings_list.SelectedItems)
 			{
-				nebimCariSupplierSettings.Remove(item);
+				nebim_cari_supplier_settings.Remove(item);
 			}
-			RefreshNebimCariSupplierSettingsList();
+			RefreshNebimCariSupplierList();
 		}
 
 		private void AddNebimOrderSetting_Click(object sender, RoutedEventArgs e)
 		{
-			nebimOrderSettings.Add(new DataHelper.NebimHelper.NebimClassMapping());
-			RefreshNebimOrderSettingsList();
+			nebim_order_settings.Add(new DataHelper.NebimHelper.NebimClassMapping());
+			RefreshNebimOrderList();
 		}
 
 		private void RemoveNebimOrderSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (DataHelper.NebimHelper.NebimClassMapping item in nebim_order_settings_list.SelectedItems)
 			{
-				nebimOrderSettings.Remove(item);
+				nebim_order_settings.Remove(item);
 			}
-			RefreshNebimOrderSettingsList();
+			RefreshNebimOrderList();
 		}
 
 		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			byteCariSupplierSettings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting());
-			RefreshByteCariSupplierSettingsList();
+			byte_cari_supplier_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting());
+			RefreshByteCariSupplierList();
 		}
 
 		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
 			{
-				byteCariSupplierSettings.Remove(item);
+				byte_cari_supplier_settings.Remove(item);
 			}
-			RefreshByteCariSupplierSettingsList();
+			RefreshByteCariSupplierList();
 		}
 
 		private void AddEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaCariSupplierSettings.Add(new EtaIntegration.EtaSettings.SupplierCodeMapping());
-			RefreshEtaCariSupplierSettingsList();
+			eta_cari_supplier_settings.Add(new EtaIntegration.EtaSettings.SupplierCodeMapping());
+			RefreshEtaCariSupplierList();
 		}
 
 		private void RemoveEtaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (EtaIntegration.EtaSettings.SupplierCodeMapping item in eta_cari_supplier_settings_list.SelectedItems)
 			{
-				etaCariSupplierSettings.Remove(item);
+				eta_cari_supplier_settings.Remove(item);
 			}
-			RefreshEtaCariSupplierSettingsList();
+			RefreshEtaCariSupplierList();
 		}
 
 		private void AddEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaOrderSupplierSettings.Add(new EtaIntegration.EtaSettings.SupplierFieldMapping());
-			RefreshEtaOrderSupplierSettingsList();
+			eta_order_supplier_settings.Add(new EtaIntegration.EtaSettings.SupplierFieldMapping());
+			RefreshEtaOrderSupplierList();
 		}
 
 		private void RemoveEtaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (EtaIntegration.EtaSettings.SupplierFieldMapping item in eta_order_supplier_settings_list.SelectedItems)
 			{
-				etaOrderSupplierSettings.Remove(item);
+				eta_order_supplier_settings.Remove(item);
 			}
-			RefreshEtaOrderSupplierSettingsList();
+			RefreshEtaOrderSupplierList();
 		}
 
 		private void AddEtaPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			etaPriceSettings.Add(new EtaIntegration.EtaSettings.StorePriceMapping());
-			RefreshEtaPriceSettingsList();
+			eta_price_settings.Add(new EtaIntegration.EtaSettings.StorePriceMapping());
+			RefreshEtaPriceList();
 		}
 
 		private void RemoveEtaPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (EtaIntegration.EtaSettings.StorePriceMapping item in eta_price_settings_list.SelectedItems)
 			{
-				etaPriceSettings.Remove(item);
+				eta_price_settings.Remove(item);
 			}
-			RefreshEtaPriceSettingsList();
+			RefreshEtaPriceList();
 		}
 
 		private void AddParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			parasutSiparisSupplierSettings.Add(new ParasutIntegration.ParasutModule.siparis_supplier_setting());
-			RefreshParasutSiparisSupplierSettingsList();
+			parasut_siparis_supplier_settings.Add(new ParasutIntegration.ParasutModule.siparis_supplier_setting());
+			RefreshParasutSiparisSupplierList();
 		}
 
 		private void RemoveParasutSiparisSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (ParasutIntegration.ParasutModule.siparis_supplier_setting item in parasut_siparis_supplier_settings_list.SelectedItems)
 			{
-				parasutSiparisSupplierSettings.Remove(item);
+				parasut_siparis_supplier_settings.Remove(item);
 			}
-			RefreshParasutSiparisSupplierSettingsList();
+			RefreshParasutSiparisSupplierList();
 		}
 
 		private void AddParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
 		{
-			parasutCariCategorySettings.Add(new ParasutIntegration.ParasutModule.cari_category_setting());
-			RefreshParasutCariCategorySettingsList();
+			parasut_cari_category_settings.Add(new ParasutIntegration.ParasutModule.cari_category_setting());
+			RefreshParasutCariCategoryList();
 		}
 
 		private void RemoveParasutCariCategorySetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (ParasutIntegration.ParasutModule.cari_category_setting item in parasut_cari_category_settings_list.SelectedItems)
 			{
-				parasutCariCategorySettings.Remove(item);
+				parasut_cari_category_settings.Remove(item);
 			}
-			RefreshParasutCariCategorySettingsList();
+			RefreshParasutCariCategoryList();
 		}
 
 		private void AddKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgunPriceSettings.Add(new KorgunIntegration.KorgunClient.PriceSetting());
-			RefreshKorgunPriceSettingsList();
+			korgun_price_settings.Add(new KorgunIntegration.KorgunClient.PriceSetting());
+			RefreshKorgunPriceList();
 		}
 
 		private void RemoveKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (KorgunIntegration.KorgunClient.PriceSetting item in korgun_price_settings_list.SelectedItems)
 			{
-				korgunPriceSettings.Remove(item);
+				korgun_price_settings.Remove(item);
 			}
-			RefreshKorgunPriceSettingsList();
+			RefreshKorgunPriceList();
 		}
 
 		private void AddKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgunOrderPrefixSettings.Add(new KorgunIntegration.KorgunClient.OrderPrefixSetting());
-			RefreshKorgunOrderPrefixSettingsList();
+			korgun_order_onek_settings.Add(new KorgunIntegration.KorgunClient.OrderPrefixSetting());
+			RefreshKorgunOrderOnekList();
 		}
 
 		private void RemoveKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (KorgunIntegration.KorgunClient.OrderPrefixSetting item in korgun_order_onek_settings_list.SelectedItems)
 			{
-				korgunOrderPrefixSettings.Remove(item);
+				korgun_order_onek_settings.Remove(item);
 			}
-			RefreshKorgunOrderPrefixSettingsList();
+			RefreshKorgunOrderOnekList();
 		}
 
 		private void AddKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgunCustomFieldSettings.Add(new KorgunIntegration.KorgunClient.CustomFieldSetting());
-			RefreshKorgunCustomFieldSettingsList();
+			korgun_ozelAlan_settings.Add(new KorgunIntegration.KorgunClient.CustomFieldSetting());
+			RefreshKorgunOzelAlanList();
 		}
 
 		private void RemoveKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (KorgunIntegration.KorgunClient.CustomFieldSetting item in korgun_ozelAlan_settings_list.SelectedItems)
 			{
-				korgunCustomFieldSettings.Remove(item);
+				korgun_ozelAlan_settings.Remove(item);
 			}
-			RefreshKorgunCustomFieldSettingsList();
+			RefreshKorgunOzelAlanList();
 		}
 
 		private void AddKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgunOrderFieldSettings.Add(new KorgunIntegration.KorgunClient.OrderFieldSetting());
-			RefreshKorgunOrderFieldSettingsList();
+			korgun_siparisAlan_settings.Add(new KorgunIntegration.KorgunClient.OrderFieldSetting());
+			RefreshKorgunSiparisAlanList();
 		}
 
 		private void RemoveKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (KorgunIntegration.KorgunClient.OrderFieldSetting item in korgun_siparisAlan_settings_list.SelectedItems)
 			{
-				korgunOrderFieldSettings.Remove(item);
+				korgun_siparisAlan_settings.Remove(item);
 			}
-			RefreshKorgunOrderFieldSettingsList();
+			RefreshKorgunSiparisAlanList();
 		}
 
 		private void AddKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgunMarketPlaceSendSupplierSettings.Add(new KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting());
-			RefreshKorgunMarketPlaceSendSupplierSettingsList();
+			korgun_market_place_send_supplier_settings.Add(new KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting());
+			RefreshKorgunMarketPlaceSendSupplierList();
 		}
 
 		private void RemoveKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting item in korgun_market_place_send_supplier_settings_list.SelectedItems)
 			{
-				korgunMarketPlaceSendSupplierSettings.Remove(item);
+				korgun_market_place_send_supplier_settings.Remove(item);
 			}
-			RefreshKorgunMarketPlaceSendSupplierSettingsList();
+			RefreshKorgunMarketPlaceSendSupplierList();
 		}
 
 		private void AddNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
@@ -394,17 +394,17 @@ namespace ixvivia
 
 		private void AddGenelSupplierOrderForNetsimSetting_Click(object sender, RoutedEventArgs e)
 		{
-			genelSupplierOrderForNetsimSettings.Add(new genel.SupplierOrderForNetsimSetting());
-			RefreshGenelSupplierOrderForNetsimSettingsList();
+			genel_supplier_order_fornetsim_settings.Add(new genel.SupplierOrderForNetsimSetting());
+			RefreshGenelSupplierOrderForNetsimList();
 		}
 
 		private void RemoveGenelSupplierOrderForNetsimSetting_Click(object sender, RoutedEventArgs e)
 		{
 			foreach (genel.SupplierOrderForNetsimSetting item in genel_supplier_order_fornetsim_settings_list.SelectedItems)
 			{
-				genelSupplierOrderForNetsimSettings.Remove(item);
+				genel_supplier_order_fornetsim_settings.Remove(item);
 			}
-			RefreshGenelSupplierOrderForNetsimSettingsList();
+			RefreshGenelSupplierOrderForNetsimList();
 		}
 
 		private void RunZirveSetup_Click(object sender, RoutedEventArgs e)

@@ -43,7 +43,7 @@ SerializeObject((object)settingsList82);
             // shifted value can change sign. The XOR operand is matched to that wrapped result.
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 
 << 4 ^ -2142989592)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList23);
+SerializeObject((object)mikrov14_price_settings);
         }
         private void SaveSettingsList10()
         {
@@ -51,25 +51,25 @@ SerializeObject((object)settingsList23);
             // past the int range. Without it the compiler rejects the expression as an overflow.
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) 
 ^ -622145324)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList10);
+SerializeObject((object)vegawin_price_settings);
         }
         private void SaveSettingsList45()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 
 << 2 ^ -106870504)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList45);
+SerializeObject((object)mikro_cari_muh_settings);
         }
         private void SaveSettingsList22()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 
 ^ -354791089)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList22);
+SerializeObject((object)mikrov16_price_settings);
         }
         private void SaveSettingsList31()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 
 ^ 969911439)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList31);
+SerializeObject((object)aymada_cari_supplier_settings);
         }
 
         /// <summary>
@@ -80,7 +80,7 @@ SerializeObject((object)settingsList31);
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 
 ^ 80233435)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList01);
+SerializeObject((object)expres_cari_supplier_settings);
         }
         private void SaveSettingsList02()
         {
@@ -90,20 +90,20 @@ SerializeObject((object)settingsList01);
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 
 >> 3 ^ 235729857)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
-settingsList02);
+expres_siparis_supplier_settings);
         }
         private void SaveSettingsList03()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 
 >> 2 ^ 477639988)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList03);
+SerializeObject((object)expres_product_compatibles_settings);
         }
         private void SaveSettingsList04()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 
 ^ 728914977)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
-settingsList04);
+expres_price_settings);
         }
         private void SaveSettingsList05()
         {
@@ -111,14 +111,14 @@ settingsList04);
             // only matters for the expressions that go past the int range.
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) 
 ^ 765917831)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList05);
+SerializeObject((object)netsis_siparis_supplier_settings);
         }
         private void SaveSettingsList13()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 
 << 2 ^ -1466372482)] = (object)
 Newtonsoft.Json.JsonConvert.SerializeObject((object)
-settingsList13);
+nebimV3_order_payment_type_settings);
         }
         private void SaveSettingsList71()
         {
@@ -130,7 +130,7 @@ SerializeObject((object)settingsList71);
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) 
 ^ -1612763367)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)settingsList49);
+SerializeObject((object)mikrov16_tax_id_settings);
         }
 
         /// <summary>
@@ -157,41 +157,41 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList06()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531746014)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList06);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531746014)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsis_cari_supplier_settings);
         }
         private void SaveSettingsList07()
         {
             // Bitwise complement of x is -x - 1, so ~-347850646 equals 347850645 before the XOR is
             // applied.
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346972393)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList07);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346972393)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsis_cari_settings);
         }
         private void SaveSettingsList08()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723547344)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList08);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 723547344)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList8);
         }
         private void SaveSettingsList09()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081496637)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList09);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081496637)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)vegawin_cari_code_settings);
         }
         private void SaveSettingsList11()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193720703)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList11);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193720703)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimv3_order_supplier_settings);
         }
         private void SaveSettingsList12()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568153290)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList12);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 568153290)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimV3_order_payment_settings);
         }
         private void SaveSettingsList14()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404598751)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList14);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 404598751)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimV3_uyumluluk_settings);
         }
         private void SaveSettingsList15()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822438448)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList15);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822438448)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimv3_order_cari_supplier_settings);
         }
         private void SaveSettingsList16()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList16);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimv3_order_mode_supplier_settings);
         }
         private void SaveSettingsList17()
         {
@@ -213,65 +213,65 @@ SerializeObject((object)settingsList49);
             // This sum passes the int range, and it wraps only because of unchecked. The same base
             // expression appears in SaveSettingsList46, and only the XOR operand tells the two
             // keys apart.
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642594450)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList18);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642594450)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_siparis_supplier_settings);
         }
         private void SaveSettingsList19()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList19);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_siparis_SourceId_settings);
         }
         private void SaveSettingsList20()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList20);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_cari_supplier_settings);
         }
         private void SaveSettingsList21()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList21);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_price_supplier_settings);
         }
         private void SaveSettingsList24()
         {
             // This shares its first operand with SaveSettingsList82 and SaveSettingsList17. Only
             // the second operand picks the key, so edit that operand with care.
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList24);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_cari_supplier_settings);
         }
         private void SaveSettingsList25()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList25);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsim_price_settings);
         }
         private void SaveSettingsList26()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList26);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_siparis_supplier_settings);
         }
         private void SaveSettingsList27()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList27);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_cari_supplier_settings);
         }
         private void SaveSettingsList28()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList28);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_price_settings);
         }
         private void SaveSettingsList29()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList29);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_cari_settings);
         }
         private void SaveSettingsList30()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList30);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)aymada_siparis_supplier_settings);
         }
         private void SaveSettingsList32()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList32);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_siparis_supplier_settings);
         }
         private void SaveSettingsList33()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList33);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_siparis_supplier_code_settings);
         }
         private void SaveSettingsList34()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList34);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_cari_supplier_settings);
         }
         private void SaveSettingsList35()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList35);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_option_price_settings);
         }
         private void SaveSettingsList36()
         {
@@ -279,23 +279,23 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList37()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList37);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_siparis_kod_settings);
         }
         private void SaveSettingsList38()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList38);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_muhasebe_kod_settings);
         }
         private void SaveSettingsList39()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList39);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)vegawin_siparis_supplier_settings);
         }
         private void SaveSettingsList40()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList40);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_supplier_settings);
         }
         private void SaveSettingsList41()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList41);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_tax_id_settings);
         }
         private void SaveSettingsList42()
         {
@@ -303,51 +303,51 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList43()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList43);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_siparis_supplier_settings);
         }
         private void SaveSettingsList44()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList44);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikro_cari_settings);
         }
         private void SaveSettingsList46()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList46);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_cari_muh_settings);
         }
         private void SaveSettingsList47()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList47);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov15_tax_id_settings);
         }
         private void SaveSettingsList48()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList48);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_tax_id_settings);
         }
         private void SaveSettingsList50()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList50);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_quantity_store_settings);
         }
         private void SaveSettingsList51()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList51);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_tax_id_settings);
         }
         private void SaveSettingsList52()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList52);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_description_settings);
         }
         private void SaveSettingsList53()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList53);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_compatibles_settings);
         }
         private void SaveSettingsList54()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList54);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_order_settings);
         }
         private void SaveSettingsList55()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList55);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_cari_supplier_settings);
         }
         private void SaveSettingsList56()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList56);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimPriceSettings);
         }
         private void SaveSettingsList57()
         {
@@ -367,43 +367,43 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList59()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList59);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_cari_supplier_settings);
         }
         private void SaveSettingsList60()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList60);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_price_settings);
         }
         private void SaveSettingsList61()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList61);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_order_supplier_settings);
         }
         private void SaveSettingsList62()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList62);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_settings);
         }
         private void SaveSettingsList63()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList63);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_code_settings);
         }
         private void SaveSettingsList64()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList64);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_cari_supplier_settings);
         }
         private void SaveSettingsList65()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList65);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_price_settings);
         }
         private void SaveSettingsList66()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList66);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirvePriceSupplierSettings);
         }
         private void SaveSettingsList67()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList67);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirve_accounting_supplier_settings);
         }
         private void SaveSettingsList68()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList68);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirveMarketPlaceSendSupplierSettings);
         }
         private void SaveSettingsList69()
         {
@@ -419,37 +419,37 @@ SerializeObject((object)settingsList49);
         }
         private void SaveSettingsList74()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList74);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_siparis_specialCol_settings);
         }
         private void SaveSettingsList75()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList75);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_price_settings);
         }
         private void SaveSettingsList76()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList76);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_cari_supplier_settings);
         }
         private void SaveSettingsList77()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList77);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_order_onek_settings);
         }
         private void SaveSettingsList78()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList78);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsis_price_settings);
         }
         private void SaveSettingsList79()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530608130)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList79);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530608130)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikroPriceSettings);
         }
         private void SaveSettingsList80()
         {
             // This shares its first two XOR operands with SaveSettingsList83, so the last operand
             // alone tells these two keys apart.
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570219420)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList80);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -570219420)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_price_settings);
         }
         private void SaveSettingsList81()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699117446)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList81);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699117446)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimv3_price_settings);
         }
         private void SaveSettingsList83()
         {

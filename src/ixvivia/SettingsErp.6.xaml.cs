@@ -377,8 +377,8 @@ namespace ixvivia
 		/// </summary>
 		private void ExpresCariSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			wdKFwz1dB2P.Add(new ScJETDElIjVpmW3Wd4h5());
-			VFAFVBJg6H0();
+			expres_cari_supplier_settings.Add(new ScJETDElIjVpmW3Wd4h5());
+			RefreshExpresCariSupplierList();
 		}
 
 		/// <summary>
@@ -389,9 +389,9 @@ namespace ixvivia
 		{
 			foreach (ScJETDElIjVpmW3Wd4h5 value in expres_cari_supplier_settings_list.SelectedItems)
 			{
-				wdKFwz1dB2P.Remove(value);
+				expres_cari_supplier_settings.Remove(value);
 			}
-			VFAFVBJg6H0();
+			RefreshExpresCariSupplierList();
 		}
 
 		private void LinkConnectionTest_Click(object a, RoutedEventArgs c)
@@ -416,8 +416,8 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisSiparisSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			vqrFGFKQVpB.Add(new lLDW8OE6EqANiN2ygp1d());
-			xfAFVaRVAOa();
+			netsis_siparis_supplier_settings.Add(new lLDW8OE6EqANiN2ygp1d());
+			RefreshNetsisSiparisSupplierList();
 		}
 
 		/// <summary>
@@ -427,9 +427,9 @@ namespace ixvivia
 		{
 			foreach (lLDW8OE6EqANiN2ygp1d value in netsis_siparis_supplier_settings_list.SelectedItems)
 			{
-				vqrFGFKQVpB.Remove(value);
+				netsis_siparis_supplier_settings.Remove(value);
 			}
-			xfAFVaRVAOa();
+			RefreshNetsisSiparisSupplierList();
 		}
 
 		/// <summary>
@@ -437,8 +437,8 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			E92FGECAham.Add(new dXX7ieE6SOOrsuOdnA9Y());
-			RjvFV7oLdLV();
+			netsis_cari_supplier_settings.Add(new dXX7ieE6SOOrsuOdnA9Y());
+			RefreshNetsisCariSupplierList();
 		}
 
 		/// <summary>
@@ -448,9 +448,9 @@ namespace ixvivia
 		{
 			foreach (dXX7ieE6SOOrsuOdnA9Y value in netsis_cari_supplier_settings_list.SelectedItems)
 			{
-				E92FGECAham.Remove(value);
+				netsis_cari_supplier_settings.Remove(value);
 			}
-			RjvFV7oLdLV();
+			RefreshNetsisCariSupplierList();
 		}
 
 		/// <summary>
@@ -458,8 +458,8 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisCariAdd_Click(object a, RoutedEventArgs c)
 		{
-			dRhFG26uxlE.Add(new Ei1ILTE61Y3LZJTh7bO5());
-			MmkFVfTnrIO();
+			netsis_cari_settings.Add(new Ei1ILTE61Y3LZJTh7bO5());
+			RefreshNetsisCariList();
 		}
 
 		/// <summary>
@@ -469,9 +469,9 @@ namespace ixvivia
 		{
 			foreach (Ei1ILTE61Y3LZJTh7bO5 value in netsis_cari_settings_list.SelectedItems)
 			{
-				dRhFG26uxlE.Remove(value);
+				netsis_cari_settings.Remove(value);
 			}
-			MmkFVfTnrIO();
+			RefreshNetsisCariList();
 		}
 
 		/// <summary>
@@ -479,8 +479,8 @@ namespace ixvivia
 		/// </summary>
 		private void NetsisPriceAdd_Click(object a, RoutedEventArgs c)
 		{
-			dLUFH6C4wEP.Add(new mPSRcEE6AWsOS5QIr7cM());
-			S5VFDWUdE88();
+			netsis_price_settings.Add(new mPSRcEE6AWsOS5QIr7cM());
+			RefreshNetsisPriceList();
 		}
 
 		/// <summary>
@@ -490,9 +490,9 @@ namespace ixvivia
 		{
 			foreach (mPSRcEE6AWsOS5QIr7cM value in netsis_price_settings_list.SelectedItems)
 			{
-				dLUFH6C4wEP.Remove(value);
+				netsis_price_settings.Remove(value);
 			}
-			S5VFDWUdE88();
+			RefreshNetsisPriceList();
 		}
 
 		/// <summary>
@@ -500,8 +500,8 @@ namespace ixvivia
 		/// </summary>
 		private void NebimV3PriceAdd_Click(object a, RoutedEventArgs c)
 		{
-			E92FHi3CtY0.Add(new IntegrationSettings.NebimV3Helper.PriceMapping());
-			P6eFD9ski7C();
+			nebimv3_price_settings.Add(new IntegrationSettings.NebimV3Helper.PriceMapping());
+			RefreshNebimV3PriceList();
 		}
 
 		/// <summary>
@@ -511,9 +511,9 @@ namespace ixvivia
 		{
 			foreach (IntegrationSettings.NebimV3Helper.PriceMapping value in nebimv3_price_settings_list.SelectedItems)
 			{
-				E92FHi3CtY0.Remove(value);
+				nebimv3_price_settings.Remove(value);
 			}
-			P6eFD9ski7C();
+			RefreshNebimV3PriceList();
 		}
 
 		/// <summary>
@@ -521,8 +521,8 @@ namespace ixvivia
 		/// </summary>
 		private void ZirveSupplierAdd_Click(object a, RoutedEventArgs c)
 		{
-			g16FHOgBdeI.Add(new XYO38ZEtq7714ChgR5un());
-			i9JFVVe56GL();
+			zirve_accounting_supplier_settings.Add(new XYO38ZEtq7714ChgR5un());
+			RefreshZirveAccountingSupplierList();
 		}
 
 		/// <summary>
@@ -532,9 +532,9 @@ namespace ixvivia
 		{
 			foreach (XYO38ZEtq7714ChgR5un value in zirve_accounting_supplier_settings_list.SelectedItems)
 			{
-				g16FHOgBdeI.Remove(value);
+				zirve_accounting_supplier_settings.Remove(value);
 			}
-			i9JFVVe56GL();
+			RefreshZirveAccountingSupplierList();
 		}
 
 		private void Selection_Changed_1(object a, SelectionChangedEventArgs c)

@@ -13,8 +13,8 @@ namespace ixvivia
         private void VegawinCariCodeAdd_Click(object a, RoutedEventArgs c)
         {
             // A new blank row is added and the list is refreshed so the grid shows it at once.
-            utUFGp4nW92.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping());
-            EsCFVe5W68E();
+            vegawin_cari_code_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping());
+            RefreshVegawinCariCodeList();
         }
 
         private void VegawinCariCodeRemove_Click(object a, RoutedEventArgs c)
@@ -23,24 +23,24 @@ namespace ixvivia
             // after all selected rows are removed.
             foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping item in vegawin_cari_code_settings_list.SelectedItems)
             {
-                utUFGp4nW92.Remove(item);
+                vegawin_cari_code_settings.Remove(item);
             }
-            EsCFVe5W68E();
+            RefreshVegawinCariCodeList();
         }
 
         private void VegawinPriceAdd_Click(object a, RoutedEventArgs c)
         {
-            S6YFGCaZ6QF.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping());
-            cXhFVvyxXYX();
+            vegawin_price_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping());
+            RefreshVegawinPriceList();
         }
 
         private void VegawinPriceRemove_Click(object a, RoutedEventArgs c)
         {
             foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping item in vegawin_price_settings_list.SelectedItems)
             {
-                S6YFGCaZ6QF.Remove(item);
+                vegawin_price_settings.Remove(item);
             }
-            cXhFVvyxXYX();
+            RefreshVegawinPriceList();
         }
 
         private void TestLogin_Click(object a, RoutedEventArgs c)
@@ -304,47 +304,47 @@ namespace ixvivia
 
         private void NebimOrderSupplierAdd_Click(object a, RoutedEventArgs c)
         {
-            HRfFGcZDIMp.Add(new IntegrationSettings.NebimV3Helper.SupplierStoreSettings());
-            OlCFV6ospUf();
+            nebimv3_order_supplier_settings.Add(new IntegrationSettings.NebimV3Helper.SupplierStoreSettings());
+            RefreshNebimV3OrderSupplierList();
         }
 
         private void NebimOrderSupplierRemove_Click(object a, RoutedEventArgs c)
         {
             foreach (IntegrationSettings.NebimV3Helper.SupplierStoreSettings item in nebimv3_order_supplier_settings_list.SelectedItems)
             {
-                HRfFGcZDIMp.Remove(item);
+                nebimv3_order_supplier_settings.Remove(item);
             }
-            OlCFV6ospUf();
+            RefreshNebimV3OrderSupplierList();
         }
 
         private void NebimOrderCariSupplierAdd_Click(object a, RoutedEventArgs c)
         {
-            ELUFGlsLs0O.Add(new IntegrationSettings.NebimV3Helper.SupplierAccountSettings());
-            hbeFV1L4roQ();
+            nebimv3_order_cari_supplier_settings.Add(new IntegrationSettings.NebimV3Helper.SupplierAccountSettings());
+            RefreshNebimV3OrderCariSupplierList();
         }
 
         private void NebimOrderCariSupplierRemove_Click(object a, RoutedEventArgs c)
         {
             foreach (IntegrationSettings.NebimV3Helper.SupplierAccountSettings item in nebimv3_order_cari_supplier_settings_list.SelectedItems)
             {
-                ELUFGlsLs0O.Remove(item);
+                nebimv3_order_cari_supplier_settings.Remove(item);
             }
-            hbeFV1L4roQ();
+            RefreshNebimV3OrderCariSupplierList();
         }
 
         private void NebimUyumlulukAdd_Click(object a, RoutedEventArgs c)
         {
-            UsRFGOX6qOJ.Add(new IntegrationSettings.NebimV3Helper.CompatibilityMapping());
-            qJBFVNyuo5y();
+            nebimV3_uyumluluk_settings.Add(new IntegrationSettings.NebimV3Helper.CompatibilityMapping());
+            RefreshNebimV3UyumlulukList();
         }
 
         private void NebimUyumlulukRemove_Click(object a, RoutedEventArgs c)
         {
             foreach (IntegrationSettings.NebimV3Helper.CompatibilityMapping item in nebimv3_uyumluluk_settings_list.SelectedItems)
             {
-                UsRFGOX6qOJ.Remove(item);
+                nebimV3_uyumluluk_settings.Remove(item);
             }
-            qJBFVNyuo5y();
+            RefreshNebimV3UyumlulukList();
         }
 
         private void NebimAction_Click(object a, RoutedEventArgs c)

@@ -257,8 +257,8 @@ namespace ixvivia
 		/// </summary>
 		private void Wg7F9C2xX9p(object sender, RoutedEventArgs e)
 		{
-			this.PVIFG52ag8w.Add(new IntegrationSettings.NebimV3Helper.SupplierPaymentSettings());
-			this.aMqFViV7Khh();
+			this.nebimV3_order_payment_settings.Add(new IntegrationSettings.NebimV3Helper.SupplierPaymentSettings());
+			this.RefreshNebimV3OrderPaymentList();
 		}
 
 		/// <summary>
@@ -269,39 +269,39 @@ namespace ixvivia
 		{
 			foreach (IntegrationSettings.NebimV3Helper.SupplierPaymentSettings item in this.nebimv3_order_payment_settings_list.SelectedItems)
 			{
-				this.PVIFG52ag8w.Remove(item);
+				this.nebimV3_order_payment_settings.Remove(item);
 			}
-			this.aMqFViV7Khh();
+			this.RefreshNebimV3OrderPaymentList();
 		}
 
 		private void AtEF95GIh9p(object sender, RoutedEventArgs e)
 		{
-			this.AmiFGKNrhjL.Add(new IntegrationSettings.NebimV3Helper.PaymentTypeMapping());
-			this.iASFVdp49ZP();
+			this.nebimV3_order_payment_type_settings.Add(new IntegrationSettings.NebimV3Helper.PaymentTypeMapping());
+			this.RefreshNebimV3OrderPaymentTypeList();
 		}
 
 		private void t5bF9KGq0WS(object sender, RoutedEventArgs e)
 		{
 			foreach (IntegrationSettings.NebimV3Helper.PaymentTypeMapping item in this.nebimv3_order_payment_type_settings_list.SelectedItems)
 			{
-				this.AmiFGKNrhjL.Remove(item);
+				this.nebimV3_order_payment_type_settings.Remove(item);
 			}
-			this.iASFVdp49ZP();
+			this.RefreshNebimV3OrderPaymentTypeList();
 		}
 
 		private void IvVF9Od1tLJ(object sender, RoutedEventArgs e)
 		{
-			this.iDxFGY7UVnn.Add(new IntegrationSettings.NebimV3Helper.SupplierOrderMode());
-			this.VFpFVtx6YIZ();
+			this.nebimv3_order_mode_supplier_settings.Add(new IntegrationSettings.NebimV3Helper.SupplierOrderMode());
+			this.RefreshNebimV3OrderModeSupplierList();
 		}
 
 		private void u4JF9l78yQ0(object sender, RoutedEventArgs e)
 		{
 			foreach (IntegrationSettings.NebimV3Helper.SupplierOrderMode item in this.nebimv3_order_mode_supplier_settings_list.SelectedItems)
 			{
-				this.iDxFGY7UVnn.Remove(item);
+				this.nebimv3_order_mode_supplier_settings.Remove(item);
 			}
-			this.VFpFVtx6YIZ();
+			this.RefreshNebimV3OrderModeSupplierList();
 		}
 
 		/// <summary>
@@ -401,17 +401,17 @@ namespace ixvivia
 		/// </summary>
 		private void fAqF9gojdhE(object sender, RoutedEventArgs e)
 		{
-			this.xXsFGqxLwF9.Add(new mTRV4GElndw3CPFZ89Zw());
-			this.PV8FVkxkBSE();
+			this.expres_siparis_supplier_settings.Add(new mTRV4GElndw3CPFZ89Zw());
+			this.RefreshExpresSiparisSupplierList();
 		}
 
 		private void bRXF9SehgP7(object sender, RoutedEventArgs e)
 		{
 			foreach (mTRV4GElndw3CPFZ89Zw item in this.expres_siparis_supplier_settings_list.SelectedItems)
 			{
-				this.xXsFGqxLwF9.Remove(item);
+				this.expres_siparis_supplier_settings.Remove(item);
 			}
-			this.PV8FVkxkBSE();
+			this.RefreshExpresSiparisSupplierList();
 		}
 
 		/// <summary>
@@ -419,17 +419,17 @@ namespace ixvivia
 		/// </summary>
 		private void ALOF9PF1oPr(object sender, RoutedEventArgs e)
 		{
-			this.EFwFGjpNw1r.Add(new Vpu1UGEYjOkEpB3JnTcM());
-			this.cXJFV3VOcLl();
+			this.expres_product_compatibles_settings.Add(new Vpu1UGEYjOkEpB3JnTcM());
+			this.RefreshExpresProductCompatiblesList();
 		}
 
 		private void IaUF9Bk2cfs(object sender, RoutedEventArgs e)
 		{
 			foreach (Vpu1UGEYjOkEpB3JnTcM item in this.expres_product_compatibles_settings_list.SelectedItems)
 			{
-				this.EFwFGjpNw1r.Remove(item);
+				this.expres_product_compatibles_settings.Remove(item);
 			}
-			this.cXJFV3VOcLl();
+			this.RefreshExpresProductCompatiblesList();
 		}
 	}
 }

@@ -46,8 +46,8 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            wOxFGgE47uZ.Add(new vF8h0fEO8fcbEWBo9uEI());
-            j6oFVD89o4T();
+            bizimhesap_siparis_supplier_settings.Add(new vF8h0fEO8fcbEWBo9uEI());
+            RefreshBizimhesapSiparisSupplierList();
         }
 
         /// <summary>
@@ -57,9 +57,9 @@ namespace ixvivia
         {
             foreach (vF8h0fEO8fcbEWBo9uEI item in bizimhesap_siparis_supplier_settings_list.SelectedItems)
             {
-                wOxFGgE47uZ.Remove(item);
+                bizimhesap_siparis_supplier_settings.Remove(item);
             }
-            j6oFVD89o4T();
+            RefreshBizimhesapSiparisSupplierList();
         }
 
         /// <summary>
@@ -68,8 +68,8 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapOrderSourceIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            SnyFGSlT9dC.Add(new oujB9REOg0iO82yZickl());
-            AGhFVuaCE5m();
+            bizimhesap_siparis_SourceId_settings.Add(new oujB9REOg0iO82yZickl());
+            RefreshBizimhesapSiparisSourceIdList();
         }
 
         /// <summary>
@@ -80,9 +80,9 @@ namespace ixvivia
         {
             foreach (oujB9REOg0iO82yZickl item in bizimhesap_siparis_SourceId_settings_list.SelectedItems)
             {
-                SnyFGSlT9dC.Remove(item);
+                bizimhesap_siparis_SourceId_settings.Remove(item);
             }
-            AGhFVuaCE5m();
+            RefreshBizimhesapSiparisSourceIdList();
         }
 
         /// <summary>
@@ -90,8 +90,8 @@ namespace ixvivia
         /// </summary>
         private void AddBizimHesapCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            FJHFGPCIE6l.Add(new gCZxw5EOc7xkE44CBNl5());
-            ENBFVWJs8dc();
+            bizimhesap_cari_supplier_settings.Add(new gCZxw5EOc7xkE44CBNl5());
+            RefreshBizimhesapCariSupplierList();
         }
 
         /// <summary>
@@ -102,39 +102,39 @@ namespace ixvivia
         {
             foreach (gCZxw5EOc7xkE44CBNl5 item in bizimhesap_cari_supplier_settings_list.SelectedItems)
             {
-                FJHFGPCIE6l.Remove(item);
+                bizimhesap_cari_supplier_settings.Remove(item);
             }
-            ENBFVWJs8dc();
+            RefreshBizimhesapCariSupplierList();
         }
 
         private void AddAymadaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            vTQFGV5DZQ9.Add(new QMWD1fEKhqjuvcaeL16b());
-            jIwFV9snYZb();
+            aymada_siparis_supplier_settings.Add(new QMWD1fEKhqjuvcaeL16b());
+            RefreshAymadaSiparisSupplierList();
         }
 
         private void RemoveAymadaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (QMWD1fEKhqjuvcaeL16b item in aymada_siparis_supplier_settings_list.SelectedItems)
             {
-                vTQFGV5DZQ9.Remove(item);
+                aymada_siparis_supplier_settings.Remove(item);
             }
-            jIwFV9snYZb();
+            RefreshAymadaSiparisSupplierList();
         }
 
         private void AddAymadaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            QngFGDQADgY.Add(new L5jqiPEKUdwHakW9y8q9());
-            xdVFVISI56S();
+            aymada_cari_supplier_settings.Add(new L5jqiPEKUdwHakW9y8q9());
+            RefreshAymadaCariSupplierList();
         }
 
         private void RemoveAymadaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (L5jqiPEKUdwHakW9y8q9 item in aymada_cari_supplier_settings_list.SelectedItems)
             {
-                QngFGDQADgY.Remove(item);
+                aymada_cari_supplier_settings.Remove(item);
             }
-            xdVFVISI56S();
+            RefreshAymadaCariSupplierList();
         }
 
         /// <summary>
@@ -143,8 +143,8 @@ namespace ixvivia
         /// </summary>
         private void AddDiaCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            CudFGBgK0gb.Add(new cari_supplier_setting());
-            DrWFVwhpHsN();
+            dia_cari_supplier_settings.Add(new cari_supplier_setting());
+            RefreshDiaCariSupplierList();
         }
 
         /// <summary>
@@ -155,24 +155,24 @@ namespace ixvivia
         {
             foreach (cari_supplier_setting item in dia_cari_supplier_settings_list.SelectedItems)
             {
-                CudFGBgK0gb.Remove(item);
+                dia_cari_supplier_settings.Remove(item);
             }
-            DrWFVwhpHsN();
+            RefreshDiaCariSupplierList();
         }
 
         private void AddDiaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            JUTFGkSa5IC.Add(new siparis_supplier_setting());
-            fVhFVGDJsIm();
+            dia_siparis_supplier_settings.Add(new siparis_supplier_setting());
+            RefreshDiaSiparisSupplierList();
         }
 
         private void RemoveDiaOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (siparis_supplier_setting item in dia_siparis_supplier_settings_list.SelectedItems)
             {
-                JUTFGkSa5IC.Remove(item);
+                dia_siparis_supplier_settings.Remove(item);
             }
-            fVhFVGDJsIm();
+            RefreshDiaSiparisSupplierList();
         }
 
         /// <summary>
@@ -181,32 +181,32 @@ namespace ixvivia
         /// </summary>
         private void AddDiaOrderPaymentTypeSetting_Click(object sender, RoutedEventArgs e)
         {
-            qHrFG3YTjY5.Add(new siparis_payment_type_setting());
-            lsbFVHh1TQu();
+            dia_siparis_payment_type_settings.Add(new siparis_payment_type_setting());
+            RefreshDiaSiparisPaymentTypeList();
         }
 
         private void RemoveDiaOrderPaymentTypeSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (siparis_payment_type_setting item in dia_siparis_payment_type_settings_list.SelectedItems)
             {
-                qHrFG3YTjY5.Remove(item);
+                dia_siparis_payment_type_settings.Remove(item);
             }
-            lsbFVHh1TQu();
+            RefreshDiaSiparisPaymentTypeList();
         }
 
         private void AddDiaProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
         {
-            NlOFGXL6bKH.Add(new product_compatibles_setting());
-            orcFVLxADyC();
+            dia_product_compatibles_settings.Add(new product_compatibles_setting());
+            RefreshDiaProductCompatiblesList();
         }
 
         private void RemoveDiaProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (product_compatibles_setting item in dia_product_compatibles_settings_list.SelectedItems)
             {
-                NlOFGXL6bKH.Remove(item);
+                dia_product_compatibles_settings.Remove(item);
             }
-            orcFVLxADyC();
+            RefreshDiaProductCompatiblesList();
         }
 
         /// <summary>
@@ -216,25 +216,25 @@ namespace ixvivia
         /// </summary>
         private void AddDiaPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            tiHFG6p9J3V.Add(new price_setting());
-            o93FVM99c6x();
+            dia_price_settings.Add(new price_setting());
+            RefreshDiaPriceList();
         }
 
         private void RemoveDiaPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (price_setting item in dia_price_settings_list.SelectedItems)
             {
-                tiHFG6p9J3V.Remove(item);
+                dia_price_settings.Remove(item);
             }
-            o93FVM99c6x();
+            RefreshDiaPriceList();
         }
 
         private void AddWebticariPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             // The fully qualified type is required because more than one price_setting type is in
             // scope. The unqualified name would resolve to the other one or be ambiguous.
-            nkYFG1MjL7X.Add(new B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting());
-            x7OFV4upY0o();
+            webticari_price_settings.Add(new B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting());
+            RefreshWebticariPriceList();
         }
 
         private void RemoveWebticariPriceSetting_Click(object sender, RoutedEventArgs e)
@@ -243,9 +243,9 @@ namespace ixvivia
             // unqualified name were used, selected Webticari rows would fail the cast.
             foreach (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting item in webticari_price_settings_list.SelectedItems)
             {
-                nkYFG1MjL7X.Remove(item);
+                webticari_price_settings.Remove(item);
             }
-            x7OFV4upY0o();
+            RefreshWebticariPriceList();
         }
 
         private void AddLinknovaPriceSupplierSetting_Click(object sender, RoutedEventArgs e)
@@ -254,8 +254,8 @@ namespace ixvivia
             // step throws, the user sees nothing and the list may not show the change.
             try
             {
-                g1LFGZZSbPO.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping());
-                qheFVnOQ3Rq();
+                linknova_price_supplier_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping());
+                RefreshLinknovaPriceSupplierList();
             }
             catch (Exception)
             {
@@ -270,9 +270,9 @@ namespace ixvivia
             {
                 foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping item in linknova_price_supplier_settings_list.SelectedItems)
                 {
-                    g1LFGZZSbPO.Remove(item);
+                    linknova_price_supplier_settings.Remove(item);
                 }
-                qheFVnOQ3Rq();
+                RefreshLinknovaPriceSupplierList();
             }
             catch (Exception)
             {
@@ -283,8 +283,8 @@ namespace ixvivia
         {
             // Qualified price_setting from the Parasut namespace. It is distinct from the DIA and
             // Webticari types of the same short name.
-            oBGFGiYqq0H.Add(new ParasutIntegration.ParasutModule.price_setting());
-            gJxFVRqa7dw();
+            parasut_price_settings.Add(new ParasutIntegration.ParasutModule.price_setting());
+            RefreshParasutPriceList();
         }
 
         private void RemoveParasutPriceSetting_Click(object sender, RoutedEventArgs e)
@@ -292,39 +292,39 @@ namespace ixvivia
             // Must use the same qualified type as the Add handler, for the same reason as above.
             foreach (ParasutIntegration.ParasutModule.price_setting item in parasut_price_settings_list.SelectedItems)
             {
-                oBGFGiYqq0H.Remove(item);
+                parasut_price_settings.Remove(item);
             }
-            gJxFVRqa7dw();
+            RefreshParasutPriceList();
         }
 
         private void AddExpresPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            NU0FG8Do9EC.Add(new vsfIJNEYCoHZlE8oqQa0());
-            DFKFVxAmgjb();
+            expres_price_settings.Add(new vsfIJNEYCoHZlE8oqQa0());
+            RefreshExpresPriceList();
         }
 
         private void RemoveExpresPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (vsfIJNEYCoHZlE8oqQa0 item in expres_price_settings_list.SelectedItems)
             {
-                NU0FG8Do9EC.Remove(item);
+                expres_price_settings.Remove(item);
             }
-            DFKFVxAmgjb();
+            RefreshExpresPriceList();
         }
 
         private void AddMikroV16PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            WxjFGdm0ED9.Add(new sBoX2gEBR5WEkHEV8M2T());
-            rCeFVhDvYOQ();
+            mikrov16_price_settings.Add(new sBoX2gEBR5WEkHEV8M2T());
+            RefreshMikroV16PriceList();
         }
 
         private void RemoveMikroV16PriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (sBoX2gEBR5WEkHEV8M2T item in mikrov16_price_settings_list.SelectedItems)
             {
-                WxjFGdm0ED9.Remove(item);
+                mikrov16_price_settings.Remove(item);
             }
-            rCeFVhDvYOQ();
+            RefreshMikroV16PriceList();
         }
 
         /// <summary>
@@ -333,23 +333,23 @@ namespace ixvivia
         /// </summary>
         private void AddNetsimPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            Oy1FGe4TmWd.Add(new uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping());
-            veqFVACwMqR();
+            netsim_price_settings.Add(new uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping());
+            RefreshNetsimPriceList();
         }
 
         private void AddMikroV14PriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            KCCFGNL0JSB.Add(new MikroV14.MikroV14Javascript.PriceMapping());
-            ylyFVo207eN();
+            mikrov14_price_settings.Add(new MikroV14.MikroV14Javascript.PriceMapping());
+            RefreshMikroV14PriceList();
         }
 
         private void RemoveMikroV14PriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (MikroV14.MikroV14Javascript.PriceMapping item in mikrov14_price_settings_list.SelectedItems)
             {
-                KCCFGNL0JSB.Remove(item);
+                mikrov14_price_settings.Remove(item);
             }
-            ylyFVo207eN();
+            RefreshMikroV14PriceList();
         }
 
         /// <summary>
@@ -360,24 +360,24 @@ namespace ixvivia
         {
             foreach (uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping item in netsim_price_settings_list.SelectedItems)
             {
-                Oy1FGe4TmWd.Remove(item);
+                netsim_price_settings.Remove(item);
             }
-            veqFVACwMqR();
+            RefreshNetsimPriceList();
         }
 
         private void AddLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            BS4FGu20WbN.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment());
-            cK7FV0swQpX();
+            logogo_siparis_supplier_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment());
+            RefreshLogogoSiparisSupplierList();
         }
 
         private void RemoveLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment item in logogo_siparis_supplier_settings_list.SelectedItems)
             {
-                BS4FGu20WbN.Remove(item);
+                logogo_siparis_supplier_settings.Remove(item);
             }
-            cK7FV0swQpX();
+            RefreshLogogoSiparisSupplierList();
         }
 
         /// <summary>
@@ -386,32 +386,32 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            DMDFGWyBCik.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes());
-            GXJFVyM2NJ5();
+            logogo_siparis_supplier_code_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes());
+            RefreshLogogoSiparisSupplierCodeList();
         }
 
         private void RemoveLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes item in logogo_siparis_supplier_code_settings_list.SelectedItems)
             {
-                DMDFGWyBCik.Remove(item);
+                logogo_siparis_supplier_code_settings.Remove(item);
             }
-            GXJFVyM2NJ5();
+            RefreshLogogoSiparisSupplierCodeList();
         }
 
         private void AddLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            vq3FG905c3m.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes());
-            LxGFVmCArJb();
+            logogo_cari_supplier_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes());
+            RefreshLogogoCariSupplierList();
         }
 
         private void RemoveLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes item in logogo_cari_supplier_settings_list.SelectedItems)
             {
-                vq3FG905c3m.Remove(item);
+                logogo_cari_supplier_settings.Remove(item);
             }
-            LxGFVmCArJb();
+            RefreshLogogoCariSupplierList();
         }
 
         /// <summary>
@@ -419,47 +419,47 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            YLEFGIDVaSh.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping());
-            QkdFVrp9wg3();
+            logogo_option_price_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping());
+            RefreshLogogoOptionPriceList();
         }
 
         private void RemoveLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping item in logogo_option_price_settings_list.SelectedItems)
             {
-                YLEFGIDVaSh.Remove(item);
+                logogo_option_price_settings.Remove(item);
             }
-            QkdFVrp9wg3();
+            RefreshLogogoOptionPriceList();
         }
 
         private void AddLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            x3SFHZtO9xQ.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping());
-            QX5FVUe7c3H();
+            logogo_price_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping());
+            RefreshLogogoPriceList();
         }
 
         private void RemoveLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping item in logogo_price_settings_list.SelectedItems)
             {
-                x3SFHZtO9xQ.Remove(item);
+                logogo_price_settings.Remove(item);
             }
-            QX5FVUe7c3H();
+            RefreshLogogoPriceList();
         }
 
         private void AddUyumsoftOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            DXXFGvmxsya.Add(new Tu9NvOEZC4XP2XKD1Bgl());
-            tK9FVJPoLxo();
+            uyumsoft_siparis_supplier_settings.Add(new Tu9NvOEZC4XP2XKD1Bgl());
+            RefreshUyumsoftSiparisSupplierList();
         }
 
         private void RemoveUyumsoftOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Tu9NvOEZC4XP2XKD1Bgl item in uyumsoft_siparis_supplier_settings_list.SelectedItems)
             {
-                DXXFGvmxsya.Remove(item);
+                uyumsoft_siparis_supplier_settings.Remove(item);
             }
-            tK9FVJPoLxo();
+            RefreshUyumsoftSiparisSupplierList();
         }
 
         /// <summary>
@@ -468,92 +468,92 @@ namespace ixvivia
         /// </summary>
         private void AddUyumsoftPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            CP6FG72SnwU.Add(new Lb9t7FEZyxQtg0E8UCyY());
-            F4sFDXUgORi();
+            uyumsoft_price_settings.Add(new Lb9t7FEZyxQtg0E8UCyY());
+            RefreshUyumsoftPriceList();
         }
 
         private void RemoveUyumsoftPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Lb9t7FEZyxQtg0E8UCyY item in uyumsoft_price_settings_list.SelectedItems)
             {
-                CP6FG72SnwU.Remove(item);
+                uyumsoft_price_settings.Remove(item);
             }
-            F4sFDXUgORi();
+            RefreshUyumsoftPriceList();
         }
 
         private void AddUyumsoftCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            ivKFGfAjtN1.Add(new Lw8QjcEi2mSTdaWRrYas());
-            V8MFD64bThw();
+            uyumsoft_cari_settings.Add(new Lw8QjcEi2mSTdaWRrYas());
+            RefreshUyumsoftCariList();
         }
 
         private void RemoveUyumsoftCariSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Lw8QjcEi2mSTdaWRrYas item in uyumsoft_cari_settings_list.SelectedItems)
             {
-                ivKFGfAjtN1.Remove(item);
+                uyumsoft_cari_settings.Remove(item);
             }
-            V8MFD64bThw();
+            RefreshUyumsoftCariList();
         }
 
         private void AddWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            OGpFH2jhhwZ.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite());
-            oU9FVzwHN3X();
+            wolvox_siparis_supplier_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite());
+            RefreshWolvoxSiparisSupplierList();
         }
 
         private void RemoveWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite item in wolvox_siparis_supplier_settings_list.SelectedItems)
             {
-                OGpFH2jhhwZ.Remove(item);
+                wolvox_siparis_supplier_settings.Remove(item);
             }
-            oU9FVzwHN3X();
+            RefreshWolvoxSiparisSupplierList();
         }
 
         private void AddWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            cPPFHpCJsCL.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings());
-            q5kFDquG4PU();
+            wolvox_cari_supplier_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings());
+            RefreshWolvoxCariSupplierList();
         }
 
         private void RemoveWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings item in wolvox_cari_supplier_settings_list.SelectedItems)
             {
-                cPPFHpCJsCL.Remove(item);
+                wolvox_cari_supplier_settings.Remove(item);
             }
-            q5kFDquG4PU();
+            RefreshWolvoxCariSupplierList();
         }
 
         private void AddWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            fdKFHbdcNjR.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings());
-            AoKFDjbt1bv();
+            wolvox_siparis_supplier_code_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings());
+            RefreshWolvoxSiparisSupplierCodeList();
         }
 
         private void RemoveWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings item in wolvox_siparis_supplier_code_settings_list.SelectedItems)
             {
-                fdKFHbdcNjR.Remove(item);
+                wolvox_siparis_supplier_code_settings.Remove(item);
             }
-            AoKFDjbt1bv();
+            RefreshWolvoxSiparisSupplierCodeList();
         }
 
         private void AddWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            x1vFHCc3AcI.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings());
-            lwZFD8xIDnS();
+            wolvox_price_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings());
+            RefreshWolvoxPriceList();
         }
 
         private void RemoveWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings item in wolvox_price_settings_list.SelectedItems)
             {
-                x1vFHCc3AcI.Remove(item);
+                wolvox_price_settings.Remove(item);
             }
-            lwZFD8xIDnS();
+            RefreshWolvoxPriceList();
         }
 
         /// <summary>
@@ -561,47 +561,47 @@ namespace ixvivia
         /// </summary>
         private void AddSentezOrderSpecialColumnSetting_Click(object sender, RoutedEventArgs e)
         {
-            aXrFHBJuvo0.Add(new ANKbQpE1B4eWr7wRrX1g());
-            S3AFDF4Vt0U();
+            sentez_siparis_specialCol_settings.Add(new ANKbQpE1B4eWr7wRrX1g());
+            RefreshSentezSiparisSpecialColList();
         }
 
         private void RemoveSentezOrderSpecialColumnSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (ANKbQpE1B4eWr7wRrX1g item in sentez_siparis_specialCol_settings_list.SelectedItems)
             {
-                aXrFHBJuvo0.Remove(item);
+                sentez_siparis_specialCol_settings.Remove(item);
             }
-            S3AFDF4Vt0U();
+            RefreshSentezSiparisSpecialColList();
         }
 
         private void AddSentezCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            ddiFH3KssxK.Add(new IPrEp9E1i4Js0iZfrvJF());
-            SJcFDEBiSUy();
+            sentez_cari_supplier_settings.Add(new IPrEp9E1i4Js0iZfrvJF());
+            RefreshSentezCariSupplierList();
         }
 
         private void RemoveSentezCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (IPrEp9E1i4Js0iZfrvJF item in sentez_cari_supplier_settings_list.SelectedItems)
             {
-                ddiFH3KssxK.Remove(item);
+                sentez_cari_supplier_settings.Remove(item);
             }
-            SJcFDEBiSUy();
+            RefreshSentezCariSupplierList();
         }
 
         private void AddSentezPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            YpIFHktBOBR.Add(new VKwtW0E1h77cK5icrpVu());
-            xkvFD2bLQnw();
+            sentez_price_settings.Add(new VKwtW0E1h77cK5icrpVu());
+            RefreshSentezPriceList();
         }
 
         private void RemoveSentezPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (VKwtW0E1h77cK5icrpVu item in sentez_price_settings_list.SelectedItems)
             {
-                YpIFHktBOBR.Remove(item);
+                sentez_price_settings.Remove(item);
             }
-            xkvFD2bLQnw();
+            RefreshSentezPriceList();
         }
 
         /// <summary>
@@ -612,15 +612,15 @@ namespace ixvivia
         {
             foreach (IVXgaJEZjgnp0Ykiv16T item in sentez_order_onek_settings_list.SelectedItems)
             {
-                WBfFHXOxTRO.Remove(item);
+                sentez_order_onek_settings.Remove(item);
             }
-            NyjFDbpeZBy();
+            RefreshSentezOrderOnekList();
         }
 
         private void AddSentezOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
         {
-            WBfFHXOxTRO.Add(new IVXgaJEZjgnp0Ykiv16T());
-            NyjFDbpeZBy();
+            sentez_order_onek_settings.Add(new IVXgaJEZjgnp0Ykiv16T());
+            RefreshSentezOrderOnekList();
         }
 
         /// <summary>
@@ -628,17 +628,17 @@ namespace ixvivia
         /// </summary>
         private void AddUyumsoftCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            It9FGaBkAo5.Add(new AGLhWZEZfZGQFr2Ju93Y());
-            bsnFDp1eDa7();
+            uyumsoft_cari_supplier_settings.Add(new AGLhWZEZfZGQFr2Ju93Y());
+            RefreshUyumsoftCariSupplierList();
         }
 
         private void RemoveUyumsoftCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (AGLhWZEZfZGQFr2Ju93Y item in uyumsoft_cari_supplier_settings_list.SelectedItems)
             {
-                It9FGaBkAo5.Remove(item);
+                uyumsoft_cari_supplier_settings.Remove(item);
             }
-            bsnFDp1eDa7();
+            RefreshUyumsoftCariSupplierList();
         }
 
         /// <summary>
@@ -647,32 +647,32 @@ namespace ixvivia
         /// </summary>
         private void AddLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            AmNFGG8wXY2.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem());
-            g62FVTNGqN8();
+            linknova_siparis_kod_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem());
+            RefreshLinknovaSiparisKodList();
         }
 
         private void RemoveLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem item in linknova_siparis_kod_settings_list.SelectedItems)
             {
-                AmNFGG8wXY2.Remove(item);
+                linknova_siparis_kod_settings.Remove(item);
             }
-            g62FVTNGqN8();
+            RefreshLinknovaSiparisKodList();
         }
 
         private void AddVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            B2wFGLvnOHC.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting());
-            sZvFDCIw8ty();
+            vegawin_siparis_supplier_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting());
+            RefreshVegawinSiparisSupplierList();
         }
 
         private void RemoveVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting item in vegawin_siparis_supplier_settings_list.SelectedItems)
             {
-                B2wFGLvnOHC.Remove(item);
+                vegawin_siparis_supplier_settings.Remove(item);
             }
-            sZvFDCIw8ty();
+            RefreshVegawinSiparisSupplierList();
         }
 
         /// <summary>
@@ -681,8 +681,8 @@ namespace ixvivia
         /// </summary>
         private void AddMikroV16OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            BFVFGMXDBZ2.Add(new CPfQiOEP6tNCf5s3vjaI());
-            m3iFDc0aaZm();
+            mikrov16_siparis_supplier_settings.Add(new CPfQiOEP6tNCf5s3vjaI());
+            RefreshMikroV16SiparisSupplierList();
         }
 
         /// <summary>
@@ -692,15 +692,15 @@ namespace ixvivia
         {
             foreach (aUwHHTEPRgpo32xeA6SY item in mikrov16_siparis_tax_id_settings_list.SelectedItems)
             {
-                W9jFG4SEPR9.Remove(item);
+                mikrov16_siparis_tax_id_settings.Remove(item);
             }
-            vtFFD5F69H5();
+            RefreshMikroV16SiparisTaxIdList();
         }
 
         private void AddMikroV16OrderTaxIdSetting_Click(object sender, RoutedEventArgs e)
         {
-            W9jFG4SEPR9.Add(new aUwHHTEPRgpo32xeA6SY());
-            vtFFD5F69H5();
+            mikrov16_siparis_tax_id_settings.Add(new aUwHHTEPRgpo32xeA6SY());
+            RefreshMikroV16SiparisTaxIdList();
         }
 
         /// <summary>
@@ -711,24 +711,24 @@ namespace ixvivia
         {
             foreach (CPfQiOEP6tNCf5s3vjaI item in mikrov16_siparis_supplier_settings_list.SelectedItems)
             {
-                BFVFGMXDBZ2.Remove(item);
+                mikrov16_siparis_supplier_settings.Remove(item);
             }
-            m3iFDc0aaZm();
+            RefreshMikroV16SiparisSupplierList();
         }
 
         private void AddMikroV14OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            gWCFGRFEXgT.Add(new MikroV14.MikroV14Javascript.SupplierProject());
-            dAEFDOCtqb9();
+            mikrov14_siparis_supplier_settings.Add(new MikroV14.MikroV14Javascript.SupplierProject());
+            RefreshMikroV14SiparisSupplierList();
         }
 
         private void RemoveMikroV14OrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (MikroV14.MikroV14Javascript.SupplierProject item in mikrov14_siparis_supplier_settings_list.SelectedItems)
             {
-                gWCFGRFEXgT.Remove(item);
+                mikrov14_siparis_supplier_settings.Remove(item);
             }
-            dAEFDOCtqb9();
+            RefreshMikroV14SiparisSupplierList();
         }
 
         /// <summary>
@@ -759,17 +759,17 @@ namespace ixvivia
         /// </summary>
         private void AddMikroCariSetting_Click(object sender, RoutedEventArgs e)
         {
-            QW9FGxVhmvw.Add(new Mikro.MikroJavascript.SupplierRegion());
-            IoeFDliu5Qv();
+            mikro_cari_settings.Add(new Mikro.MikroJavascript.SupplierRegion());
+            RefreshMikroCariList();
         }
 
         private void RemoveMikroCariSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Mikro.MikroJavascript.SupplierRegion item in mikro_cari_settings_list.SelectedItems)
             {
-                QW9FGxVhmvw.Remove(item);
+                mikro_cari_settings.Remove(item);
             }
-            IoeFDliu5Qv();
+            RefreshMikroCariList();
         }
 
         /// <summary>
@@ -777,47 +777,47 @@ namespace ixvivia
         /// </summary>
         private void AddMikroCariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            wGsFGhiyDWN.Add(new Mikro.MikroJavascript.SupplierAccount());
-            qkuFDYLnFXG();
+            mikro_cari_muh_settings.Add(new Mikro.MikroJavascript.SupplierAccount());
+            RefreshMikroCariMuhList();
         }
 
         private void RemoveMikroCariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Mikro.MikroJavascript.SupplierAccount item in mikro_cari_muh_settings_list.SelectedItems)
             {
-                wGsFGhiyDWN.Remove(item);
+                mikro_cari_muh_settings.Remove(item);
             }
-            qkuFDYLnFXG();
+            RefreshMikroCariMuhList();
         }
 
         private void AddMikroV16CariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
-            OvyFGo1VYA2.Add(new E9P6rJEBXGXnLGI7UPaN());
-            HvKFDsbrEM6();
+            mikrov16_cari_muh_settings.Add(new E9P6rJEBXGXnLGI7UPaN());
+            RefreshMikroV16CariMuhList();
         }
 
         private void RemoveMikroV16CariAccountingSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (E9P6rJEBXGXnLGI7UPaN item in mikrov16_cari_muh_settings_list.SelectedItems)
             {
-                OvyFGo1VYA2.Remove(item);
+                mikrov16_cari_muh_settings.Remove(item);
             }
-            HvKFDsbrEM6();
+            RefreshMikroV16CariMuhList();
         }
 
         private void AddMikroPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            X0rFH1gQlVj.Add(new Mikro.MikroJavascript.PriceMapping());
-            mbtFDwbFFG3();
+            mikroPriceSettings.Add(new Mikro.MikroJavascript.PriceMapping());
+            RefreshMikroPriceSettingsList();
         }
 
         private void RemoveMikroPriceSetting_Click(object sender, RoutedEventArgs e)
         {
             foreach (Mikro.MikroJavascript.PriceMapping item in mikro_price_settings_list.SelectedItems)
             {
-                X0rFH1gQlVj.Remove(item);
+                mikroPriceSettings.Remove(item);
             }
-            mbtFDwbFFG3();
+            RefreshMikroPriceSettingsList();
         }
 
         /// <summary>
@@ -827,9 +827,9 @@ namespace ixvivia
         {
             foreach (Mikro.MikroJavascript.TaxMapping item in mikrov15_tax_id_settings_list.SelectedItems)
             {
-                rhiFGAxaZd1.Remove(item);
+                mikrov15_tax_id_settings.Remove(item);
             }
-            DnwFDgdEmTp();
+            RefreshMikroV15TaxIdList();
         }
     }
 }

@@ -12,159 +12,159 @@ namespace ixvivia {
         /// These lists hold the rows behind the mapping grids. Each is typed to its own package's
         /// row class, so a list can't be shared between two grids even when the columns look alike.
         /// </summary>
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ScJETDElIjVpmW3Wd4h5> settingsList1;
+        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ScJETDElIjVpmW3Wd4h5> expres_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.mTRV4GElndw3CPFZ89Zw> settingsList2;
+        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.mTRV4GElndw3CPFZ89Zw> expres_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.Vpu1UGEYjOkEpB3JnTcM> settingsList3;
+        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.Vpu1UGEYjOkEpB3JnTcM> expres_product_compatibles_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0> settingsList4;
+        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0> expres_price_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.lLDW8OE6EqANiN2ygp1d> settingsList5;
+        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.lLDW8OE6EqANiN2ygp1d> netsis_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.dXX7ieE6SOOrsuOdnA9Y> settingsList6;
+        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.dXX7ieE6SOOrsuOdnA9Y> netsis_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5> settingsList7;
+        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5> netsis_cari_settings;
 
         private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.tXjECrE1bwHaRBBxuxfT> settingsList8;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping> settingsList9;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping> vegawin_cari_code_settings;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> settingsList10;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> vegawin_price_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierStoreSettings> settingsList11;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierStoreSettings> nebimv3_order_supplier_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierPaymentSettings> settingsList12;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierPaymentSettings> nebimV3_order_payment_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PaymentTypeMapping> settingsList13;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PaymentTypeMapping> nebimV3_order_payment_type_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.CompatibilityMapping> settingsList14;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.CompatibilityMapping> nebimV3_uyumluluk_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierAccountSettings> settingsList15;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierAccountSettings> nebimv3_order_cari_supplier_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierOrderMode> settingsList16;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierOrderMode> nebimv3_order_mode_supplier_settings;
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI> settingsList18;
+        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI> bizimhesap_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl> settingsList19;
+        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl> bizimhesap_siparis_SourceId_settings;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5> settingsList20;
+        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5> bizimhesap_cari_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting> diaCariSupplierSettings;
+        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting> dia_cari_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting> diaSiparisSupplierSettings;
+        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting> dia_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting> diaSiparisPaymentTypeSettings;
+        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting> dia_siparis_payment_type_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting> diaProductCompatiblesSettings;
+        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting> dia_product_compatibles_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting> diaPriceSettings;
+        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting> dia_price_settings;
 
-        private System.Collections.Generic.List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting> priceSettingsList;
+        private System.Collections.Generic.List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting> webticari_price_settings;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> settingsList21;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> linknova_price_supplier_settings;
 
-        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasutPriceSettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasut_price_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T> settingsList22;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T> mikrov16_price_settings;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> settingsList23;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> mikrov14_price_settings;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierAccount> settingsList24;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierAccount> mikrov14_cari_supplier_settings;
 
-        private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> settingsList25;
+        private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> netsim_price_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl> settingsList26;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl> uyumsoft_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y> settingsList27;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y> uyumsoft_cari_supplier_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY> settingsList28;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY> uyumsoft_price_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas> settingsList29;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas> uyumsoft_cari_settings;
 
-        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b> settingsList30;
+        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b> aymada_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9> settingsList31;
+        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9> aymada_cari_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment> settingsList32;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment> logogo_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes> settingsList33;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes> logogo_siparis_supplier_code_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes> settingsList34;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes> logogo_cari_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping> settingsList35;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping> logogo_option_price_settings;
 
         private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping> settingsList36;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem> settingsList37;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem> linknova_siparis_kod_settings;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount> settingsList38;
+        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount> linknova_muhasebe_kod_settings;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting> settingsList39;
+        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting> vegawin_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI> settingsList40;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI> mikrov16_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY> settingsList41;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY> mikrov16_siparis_tax_id_settings;
 
         private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8> settingsList42;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> settingsList43;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> mikrov14_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierRegion> settingsList44;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierRegion> mikro_cari_settings;
 
-        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierAccount> settingsList45;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierAccount> mikro_cari_muh_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN> settingsList46;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN> mikrov16_cari_muh_settings;
 
-        private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> settingsList47;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> mikrov15_tax_id_settings;
 
-        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.TaxMapping> settingsList48;
+        private System.Collections.Generic.List<MikroV14.MikroV14Javascript.TaxMapping> mikrov14_tax_id_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg> settingsList49;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg> mikrov16_tax_id_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS> settingsList50;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS> mikrov16_product_quantity_store_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK> settingsList51;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK> uyumsoft_tax_id_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy> settingsList52;
+        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy> uyumsoft_description_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ> settingsList53;
+        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ> mikrov16_product_compatibles_settings;
 
-        private System.Collections.Generic.List<DataHelper.NebimHelper.NebimClassMapping> settingsList54;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.NebimClassMapping> nebim_order_settings;
 
-        private System.Collections.Generic.List<DataHelper.NebimHelper.SupplierCode> settingsList55;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.SupplierCode> nebim_cari_supplier_settings;
 
-        private System.Collections.Generic.List<DataHelper.NebimHelper.PriceMapping> settingsList56;
+        private System.Collections.Generic.List<DataHelper.NebimHelper.PriceMapping> nebimPriceSettings;
 
         private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj> settingsList57;
 
         private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig> settingsList58;
 
-        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierCodeMapping> settingsList59;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierCodeMapping> eta_cari_supplier_settings;
 
-        private System.Collections.Generic.List<EtaIntegration.EtaSettings.StorePriceMapping> settingsList60;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.StorePriceMapping> eta_price_settings;
 
-        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierFieldMapping> settingsList61;
+        private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierFieldMapping> eta_order_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite> settingsList62;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite> wolvox_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings> settingsList63;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings> wolvox_siparis_supplier_code_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings> settingsList64;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings> wolvox_cari_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings> settingsList65;
+        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings> wolvox_price_settings;
 
-        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.siparis_supplier_setting> parasutSiparisSupplierSettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.siparis_supplier_setting> parasut_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.cari_category_setting> parasutCariCategorySettings;
+        private System.Collections.Generic.List<ParasutIntegration.ParasutModule.cari_category_setting> parasut_cari_category_settings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc> settingsList66;
+        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc> zirvePriceSupplierSettings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un> settingsList67;
+        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un> zirve_accounting_supplier_settings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru> settingsList68;
+        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru> zirveMarketPlaceSendSupplierSettings;
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.HclsIKEY1x8gyAtP9H5d> settingsList69;
 
@@ -176,27 +176,45 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.YXGonOEYzKWFYWDP1ZAJ> settingsList73;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g> settingsList74;
+        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g> sentez_siparis_specialCol_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu> settingsList75;
+        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu> sentez_price_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF> settingsList76;
+        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF> sentez_cari_supplier_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T> settingsList77;
+        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T> sentez_order_onek_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> settingsList78;
+        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> netsis_price_settings;
 
-        private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> settingsList79;
+        private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> mikroPriceSettings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping> settingsList80;
+        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping> logogo_price_settings;
 
-        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PriceMapping> settingsList81;
+        private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PriceMapping> nebimv3_price_settings;
 
         /// <summary>
         /// This is kept next to the typed lists. Nothing in this file says how it relates to them,
         /// so don't assume one is built from the other.
         /// </summary>
         private Newtonsoft.Json.Linq.JArray jsonArray;
+
+        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting> byte_cari_supplier_settings;
+
+        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting> byte_price_settings;
+
+        private System.Collections.Generic.List<genel.SupplierOrderForNetsimSetting> genel_supplier_order_fornetsim_settings;
+
+        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting> korgun_market_place_send_supplier_settings;
+
+        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.OrderPrefixSetting> korgun_order_onek_settings;
+
+        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.CustomFieldSetting> korgun_ozelAlan_settings;
+
+        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.PriceSetting> korgun_price_settings;
+
+        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.OrderFieldSetting> korgun_siparisAlan_settings;
+
+        private System.Collections.Generic.List<NetsisIntegration.NetsisClient.OptionPriceSetting> netsisOptionPriceSettings;
 
         private System.Collections.Hashtable settingsTable;
 
