@@ -70,23 +70,6 @@ namespace ixvivia
         /// across several open settings windows.
         /// </summary>
         bool isBusy;
-        /// <summary>
-        /// Per-platform settings lists. They are null until assigned, so reading one before it is
-        /// filled throws a NullReferenceException.
-        /// </summary>
-        System.Collections.Generic.List<calderelSettings> calderelSettingsList;
-        System.Collections.Generic.List<shopphpSettings> shopphpSettingsList;
-        System.Collections.Generic.List<ideasoftSettings> ideasoftSettingsList;
-        System.Collections.Generic.List<shopifySettings> shopifySettingsList;
-        System.Collections.Generic.List<RgsSettings> rgsSettingsList;
-        System.Collections.Generic.List<NeticaretSettings> neticaretSettingsList;
-        System.Collections.Generic.List<PlatinmarketSettings> platinmarketSettingsList;
-        System.Collections.Generic.List<TsoftSettings> tsoftSettingsList;
-        System.Collections.Generic.List<eticaretsoftSettings> eticaretsoftSettingsList;
-        System.Collections.Generic.List<KobimasterSettings> kobimasterSettingsList;
-        System.Collections.Generic.List<HipotenusSettings> hipotenusSettingsList;
-        System.Collections.Generic.List<ProjesoftSettings> projesoftSettingsList;
-        System.Collections.Generic.List<ProticaretSettings> proticaretSettingsList;
         System.Collections.Generic.List<genel.order_supplier_forcargo_settings> orderSupplierForcargoSettingsList;
         System.Collections.Generic.List<genel.SupplierTransactionCode> extraSettingsList1;
         System.Collections.Generic.List<genel.productName_supplier_setting> productNameSupplierSettingsList;

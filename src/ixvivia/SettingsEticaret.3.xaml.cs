@@ -369,22 +369,22 @@ public Hashtable save()
 			// The group savers run after every direct write above. Any key they also write
 			// replaces the value set earlier in this method, so moving them up would change which
 			// value is kept. They run in numeric order for the same reason.
-			saveGroup1();
-			saveGroup2();
-			saveGroup3();
-			saveGroup4();
-			saveGroup5();
-			saveGroup6();
-			saveGroup7();
-			saveGroup8();
-			saveGroup9();
-			saveGroup10();
-			saveGroup11();
-			saveGroup12();
-			saveGroup13();
-			saveGroup14();
-			saveGroup15();
-			saveGroup16();
+			AktarCalderelSettings();
+			AktarProjesoftSettings();
+			AktarShopphpSettings();
+			AktarIdeasoftSettings();
+			AktarShopifySettings();
+			AktarRgsSettings();
+			AktarNeticaretSettings();
+			Aktarkodimaster();
+			AktarTsoftSettings();
+			Aktareticaretsoft();
+			Aktarproticaret();
+			AktarHipotenusSettings();
+			AktarPlatinmarketSettings();
+			AktarOcart_special_price_settings();
+			AktarOcart_product_filter_settings();
+			AktarOcart_order_custom_filed_settings();
 			// This hands back the shared instance, so changes a caller makes to the returned table
 			// also show up in usettings.
 			return usettings;

@@ -136,7 +136,7 @@ namespace ixvivia
             // A new entry is added with default values, and the refresh makes it appear in the
             // grid for editing.
             shopphpSettingsList.Add(new shopphpSettings());
-            shopphpSettingsRefresh();
+            Set_datagrid_shopphp();
         }
 
         private void ShopphpSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -151,7 +151,7 @@ namespace ixvivia
                 }
                 // The list is a plain collection, so the grid only shows the removal after this
                 // refresh.
-                shopphpSettingsRefresh();
+                Set_datagrid_shopphp();
             }
         }
 
@@ -210,7 +210,7 @@ namespace ixvivia
         private void RgsSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
             rgsSettingsList.Add(new RgsSettings());
-            rgsSettingsRefresh();
+            Set_datagrid_rgs();
         }
         private void RgsSettingsDelete_Click(object sender, RoutedEventArgs e)
         {
@@ -220,14 +220,14 @@ namespace ixvivia
                 {
                     rgsSettingsList.Remove(setting);
                 }
-                rgsSettingsRefresh();
+                Set_datagrid_rgs();
             }
         }
         
         private void NeticaretSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
             neticaretSettingsList.Add(new NeticaretSettings());
-            NeticaretSettingsRefresh();
+            Set_datagrid_neticaret();
         }
 
         private void NeticaretSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -238,7 +238,7 @@ namespace ixvivia
             {
                 neticaretSettingsList.Remove(setting);
             }
-            NeticaretSettingsRefresh();
+            Set_datagrid_neticaret();
         }
 
         private void platinmarketConnectionTest_Click(object sender, RoutedEventArgs e)
@@ -256,7 +256,7 @@ namespace ixvivia
         private void PlatinmarketSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
             platinmarketSettingsList.Add(new PlatinmarketSettings());
-            platinmarketSettingsRefresh();
+            Set_datagrid_platinmarket();
         }
 
         private void PlatinmarketSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -267,14 +267,14 @@ namespace ixvivia
                 {
                     platinmarketSettingsList.Remove(setting);
                 }
-                platinmarketSettingsRefresh();
+                Set_datagrid_platinmarket();
             }
         }
 
         private void ProjesoftSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
             projesoftSettingsList.Add(new ProjesoftSettings());
-            projesoftSettingsRefresh();
+            Set_datagrid_projesoft();
         }
 
         private void ProjesoftSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -285,7 +285,7 @@ namespace ixvivia
                 {
                     projesoftSettingsList.Remove(setting);
                 }
-                projesoftSettingsRefresh();
+                Set_datagrid_projesoft();
             }
         }
 
@@ -376,8 +376,8 @@ namespace ixvivia
 
         private void WoocommerceSpecialPriceAdd_Click(object sender, RoutedEventArgs e)
         {
-            specialPriceSettingsList.Add(new Core.SpecialPriceSetting());
-            woocommerceSpecilaPriceRefresh();
+            ocart_special_price_settings.Add(new Core.SpecialPriceSetting());
+            Set_datagrid_ocart_special_price();
         }
 
         private void WoocommerceSpecialPriceDelete_Click(object sender, RoutedEventArgs e)
@@ -385,9 +385,9 @@ namespace ixvivia
             // Special price rows are removed without a confirmation prompt.
             foreach (Core.SpecialPriceSetting setting in ocart_special_price_settings_list.SelectedItems)
             {
-                specialPriceSettingsList.Remove(setting);
+                ocart_special_price_settings.Remove(setting);
             }
-            woocommerceSpecilaPriceRefresh();
+            Set_datagrid_ocart_special_price();
         }
         private void WoocommerceSpecialPriceKeyPress(object sender, TextChangedEventArgs e)
         {
@@ -399,8 +399,8 @@ namespace ixvivia
         
         private void ProductFilterAdd_Click(object sender, RoutedEventArgs e)
         {
-            productFilterSettingsList.Add(new Core.ProductFilterSetting());
-            woocommerceProductFilterRefresh();
+            ocart_product_filter_settings.Add(new Core.ProductFilterSetting());
+            Set_datagrid_ocart_product_filter();
         }
 
         private void ProductFilterDelete_Click(object sender, RoutedEventArgs e)
@@ -408,9 +408,9 @@ namespace ixvivia
             // Product filter rows are removed without a confirmation prompt.
             foreach (Core.ProductFilterSetting prod in ocart_product_filter_settings_list.SelectedItems)
             {
-                productFilterSettingsList.Remove(prod);
+                ocart_product_filter_settings.Remove(prod);
             }
-            woocommerceProductFilterRefresh();
+            Set_datagrid_ocart_product_filter();
         }
         private void WoocommerceProductFilterKeyPress(object sender, TextChangedEventArgs e)
         {
@@ -422,8 +422,8 @@ namespace ixvivia
         
         private void OrderCustomDataAdd_Click(object sender, RoutedEventArgs e)
         {
-            orderCustomFieldSettingsList.Add(new Core.OrderCustomField());
-            woocommerceOrderCustomDataRefresh();
+            ocart_order_custom_field_settings.Add(new Core.OrderCustomField());
+            Set_datagrid_ocart_order_custom_filed();
         }
 
         private void OrderCustomDataDelete_Click(object sender, RoutedEventArgs e)
@@ -431,15 +431,15 @@ namespace ixvivia
             // Order custom field rows are removed without a confirmation prompt.
             foreach (Core.OrderCustomField prod in ocart_order_custom_field_settings_list.SelectedItems)
             {
-                orderCustomFieldSettingsList.Remove(prod);
+                ocart_order_custom_field_settings.Remove(prod);
             }
-            woocommerceOrderCustomDataRefresh();
+            Set_datagrid_ocart_order_custom_filed();
         }
 
         private void ideasoftSettingsAdd(object sender, RoutedEventArgs e)
         {
             ideasoftSettingsList.Add(new ideasoftSettings());
-            ideasoftSettingsRefresh();
+            Set_datagrid_ideasoft();
         }
         private void ideasoftSettingsDelete_Click(object sender, RoutedEventArgs e)
         {
@@ -449,7 +449,7 @@ namespace ixvivia
                 {
                     ideasoftSettingsList.Remove(setting);
                 }
-                ideasoftSettingsRefresh();
+                Set_datagrid_ideasoft();
             }
         }
 
@@ -484,7 +484,7 @@ namespace ixvivia
         private void calderelSettingsAdd(object sender, RoutedEventArgs e)
         {
             calderelSettingsList.Add(new calderelSettings());
-            calderelSettingsRefresh();
+            Set_datagrid_calderel();
         }
 
         private void calderelSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -495,14 +495,14 @@ namespace ixvivia
                 {
                     calderelSettingsList.Remove(setting);
                 }
-                calderelSettingsRefresh();
+                Set_datagrid_calderel();
             }
         }
 
         private void tsoftSettingsAdd(object sender, RoutedEventArgs e)
         {
             tsoftSettingsList.Add(new TsoftSettings());
-            tsoftSettingsRefresh();
+            Set_datagrid_tsoft();
         }
 
         private void tsoftSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -513,14 +513,14 @@ namespace ixvivia
                 {
                     tsoftSettingsList.Remove(setting);
                 }
-                tsoftSettingsRefresh();
+                Set_datagrid_tsoft();
             }
         }
 
         private void eticaretsoftSettingsAdd(object sender, RoutedEventArgs e)
         {
             eticaretsoftSettingsList.Add(new eticaretsoftSettings());
-            eticaretsoftSettingsRefresh();
+            Set_datagrid_eticaretsoft();
         }
 
         private void eticaretsoftSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -531,7 +531,7 @@ namespace ixvivia
                 {
                     eticaretsoftSettingsList.Remove(setting);
                 }
-                eticaretsoftSettingsRefresh();
+                Set_datagrid_eticaretsoft();
             }
         }
         
@@ -539,7 +539,7 @@ namespace ixvivia
         private void kobimasterSettingsAdd(object sender, RoutedEventArgs e)
         {
             kobimasterSettingsList.Add(new KobimasterSettings());
-            KobimasterSettingsRefresh();
+            Set_datagrid_kodimaster();
         }
 
         private void kobimasterSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -550,14 +550,14 @@ namespace ixvivia
                 {
                     kobimasterSettingsList.Remove(setting);
                 }
-                KobimasterSettingsRefresh();
+                Set_datagrid_kodimaster();
             }
         }
         
         private void hipotenusSettingsAdd(object sender, RoutedEventArgs e)
         {
             hipotenusSettingsList.Add(new HipotenusSettings());
-            hipotenusSettingsRefresh();
+            Set_datagrid_hipotenus();
         }
 
         private void hipotenusSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -568,13 +568,13 @@ namespace ixvivia
                 {
                     hipotenusSettingsList.Remove(setting);
                 }
-                hipotenusSettingsRefresh();
+                Set_datagrid_hipotenus();
             }
         }
         private void proticaretSettingsAdd(object sender, RoutedEventArgs e)
         {
             proticaretSettingsList.Add(new ProticaretSettings());
-            proticaretSettingsRefresh();
+            Set_datagrid_proticaret();
         }
 
         private void proticaretSettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -585,13 +585,13 @@ namespace ixvivia
                 {
                     proticaretSettingsList.Remove(setting);
                 }
-                proticaretSettingsRefresh();
+                Set_datagrid_proticaret();
             }
         }
         private void shopifySettingsAdd(object sender, RoutedEventArgs e)
         {
             shopifySettingsList.Add(new shopifySettings());
-            shopifySettingsRefresh();
+            Set_datagrid_shopify();
         }
         
         private void shopifySettingsDelete_Click(object sender, RoutedEventArgs e)
@@ -602,7 +602,7 @@ namespace ixvivia
                 {
                     shopifySettingsList.Remove(setting);
                 }
-                shopifySettingsRefresh();
+                Set_datagrid_shopify();
             }
         }
 
@@ -628,7 +628,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             calderelSettingsList = JsonConvert.DeserializeObject<List<calderelSettings>>(usettings["calderel_settings"].ToString());
-            calderelSettingsRefresh();
+            Set_datagrid_calderel();
         }
 
         private void loadProjesoftSettings()
@@ -636,7 +636,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             projesoftSettingsList = JsonConvert.DeserializeObject<List<ProjesoftSettings>>(usettings["projesoft_settings"].ToString());
-            projesoftSettingsRefresh();
+            Set_datagrid_projesoft();
         }
 
         private void loadShopphpSettings()
@@ -644,7 +644,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             shopphpSettingsList = JsonConvert.DeserializeObject<List<shopphpSettings>>(usettings["shopphp_settings"].ToString());
-            shopphpSettingsRefresh();
+            Set_datagrid_shopphp();
         }
 
         private void loadIdeasoftSettings()
@@ -652,7 +652,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             ideasoftSettingsList = JsonConvert.DeserializeObject<List<ideasoftSettings>>(usettings["ideasoft_settings"].ToString());
-            ideasoftSettingsRefresh();
+            Set_datagrid_ideasoft();
         }
 
         private void loadShopifySettings()
@@ -660,7 +660,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             shopifySettingsList = JsonConvert.DeserializeObject<List<shopifySettings>>(usettings["shopify_settings"].ToString());
-            shopifySettingsRefresh();
+            Set_datagrid_shopify();
         }
 
         private void loadRgsSettings()
@@ -668,7 +668,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             rgsSettingsList = JsonConvert.DeserializeObject<List<RgsSettings>>(usettings["rgs_settings"].ToString());
-            rgsSettingsRefresh();
+            Set_datagrid_rgs();
         }
 
         private void loadNeticaretSettings()
@@ -676,7 +676,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             neticaretSettingsList = JsonConvert.DeserializeObject<List<NeticaretSettings>>(usettings["neticaret_settings"].ToString());
-            NeticaretSettingsRefresh();
+            Set_datagrid_neticaret();
         }
 
         private void loadTsoftSettings()
@@ -684,7 +684,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             tsoftSettingsList = JsonConvert.DeserializeObject<List<TsoftSettings>>(usettings["tsoft_settings"].ToString());
-            tsoftSettingsRefresh();
+            Set_datagrid_tsoft();
         }
 
         private void loadEticaretsoftSettings()
@@ -692,7 +692,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             eticaretsoftSettingsList = JsonConvert.DeserializeObject<List<eticaretsoftSettings>>(usettings["eticaretsoft_settings"].ToString());
-            eticaretsoftSettingsRefresh();
+            Set_datagrid_eticaretsoft();
         }
 
         private void loadKobimasterSettings()
@@ -700,7 +700,7 @@ namespace ixvivia
             // Replaces the whole in-memory list with the stored JSON array and then redraws the
             // grid. The stored value must be a JSON array of the matching settings type.
             kobimasterSettingsList = JsonConvert.DeserializeObject<List<KobimasterSettings>>(usettings["kobimaster_settings"].ToString());
-            KobimasterSettingsRefresh();
+            Set_datagrid_kodimaster();
         }
     }
 }

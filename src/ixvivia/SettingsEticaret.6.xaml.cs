@@ -14,12 +14,12 @@ namespace ixvivia
         /// </summary>
         private void AttachEventHandlers()
         {
-            nirvanaeticaret_connection_test.Click += new RoutedEventHandler(nirvanaeticaret_connection_test_Click);
+            nirvanaeticaret_connection_test.Click += new RoutedEventHandler(nirvanaeticaretApiTest_Click);
             // One handler, seePasswordClick, serves all six PasswordBoxes. It has to
             // tell them apart by its sender argument, so any new PasswordBox sent to it must be
             // one that handler can recognise.
             nirvanaeticaret_token.PasswordChanged += new RoutedEventHandler(seePasswordClick);
-            nirvanaeticaret_b_setToken.Click += new RoutedEventHandler(nirvanaeticaret_b_setToken_Click);
+            nirvanaeticaret_b_setToken.Click += new RoutedEventHandler(nirvanaeticaretTokenCreate_Click);
             nirvanaeticaret_import_button.Click += new RoutedEventHandler(nirvanaeticaret_import_button_Click);
             // TextChanged fires on every keystroke, and also when the Text property is set from
             // code, for example while saved settings are loaded. Work done in this handler
@@ -39,47 +39,47 @@ namespace ixvivia
             ocart_delete_options.Click += new RoutedEventHandler(ocart_delete_options_Click);
             ocart_delete_discount.Click += new RoutedEventHandler(ocart_delete_discount_Click);
             ocart_product_import.Click += new RoutedEventHandler(ocart_product_import_Click);
-            ocart_special_price_add_button.Click += new RoutedEventHandler(ocart_special_price_add_button_Click);
-            ocart_special_price_delete_button.Click += new RoutedEventHandler(ocart_special_price_delete_button_Click);
+            ocart_special_price_add_button.Click += new RoutedEventHandler(WoocommerceSpecialPriceAdd_Click);
+            ocart_special_price_delete_button.Click += new RoutedEventHandler(WoocommerceSpecialPriceDelete_Click);
             // Like ocart_url, watermark raises TextChanged for every edit and for any Text set
             // from code.
             watermark.TextChanged += new TextChangedEventHandler(watermark_TextChanged);
-            ocart_product_filter_add_button.Click += new RoutedEventHandler(ocart_product_filter_add_button_Click);
-            ocart_product_filter_delete_button.Click += new RoutedEventHandler(ocart_product_filter_delete_button_Click);
+            ocart_product_filter_add_button.Click += new RoutedEventHandler(ProductFilterAdd_Click);
+            ocart_product_filter_delete_button.Click += new RoutedEventHandler(ProductFilterDelete_Click);
             // This TextChanged subscription follows the same every-edit rule as ocart_url and
             // watermark.
             eticaret_custom_field_location.TextChanged += new TextChangedEventHandler(eticaret_custom_field_location_TextChanged);
-            ocart_order_custom_field_add_button.Click += new RoutedEventHandler(ocart_order_custom_field_add_button_Click);
-            ocart_order_custom_field_delete_button.Click += new RoutedEventHandler(ocart_order_custom_field_delete_button_Click);
-            ideasoft_add_modul.Click += new RoutedEventHandler(ideasoft_add_modul_Click);
-            ideasoft_delete_button.Click += new RoutedEventHandler(ideasoft_delete_button_Click);
-            get_ideasoft_code.Click += new RoutedEventHandler(get_ideasoft_code_Click);
-            ideasoft_sync_option.Click += new RoutedEventHandler(ideasoft_sync_option_Click);
-            ideasoft_sync_attribute.Click += new RoutedEventHandler(ideasoft_sync_attribute_Click);
-            ideasoft_sync_brand.Click += new RoutedEventHandler(ideasoft_sync_brand_Click);
-            calderel_add_modul.Click += new RoutedEventHandler(calderel_add_modul_Click);
-            calderel_delete_button.Click += new RoutedEventHandler(calderel_delete_button_Click);
-            tsoft_add_modul.Click += new RoutedEventHandler(tsoft_add_modul_Click);
-            tsoft_delete_button.Click += new RoutedEventHandler(tsoft_delete_button_Click);
-            shopphp_add_modul.Click += new RoutedEventHandler(shopphp_add_modul_Click);
-            shopphp_delete_button.Click += new RoutedEventHandler(shopphp_delete_button_Click);
-            projesoft_add_modul.Click += new RoutedEventHandler(projesoft_add_modul_Click);
-            projesoft_delete_button.Click += new RoutedEventHandler(projesoft_delete_button_Click);
-            Neticaret_add_modul.Click += new RoutedEventHandler(Neticaret_add_modul_Click);
-            Neticaret_delete_button.Click += new RoutedEventHandler(Neticaret_delete_button_Click);
+            ocart_order_custom_field_add_button.Click += new RoutedEventHandler(OrderCustomDataAdd_Click);
+            ocart_order_custom_field_delete_button.Click += new RoutedEventHandler(OrderCustomDataDelete_Click);
+            ideasoft_add_modul.Click += new RoutedEventHandler(ideasoftSettingsAdd);
+            ideasoft_delete_button.Click += new RoutedEventHandler(ideasoftSettingsDelete_Click);
+            get_ideasoft_code.Click += new RoutedEventHandler(ideasoftGetCode_Click);
+            ideasoft_sync_option.Click += new RoutedEventHandler(ideasoftOptionsSync);
+            ideasoft_sync_attribute.Click += new RoutedEventHandler(ideasoftAttributesSync);
+            ideasoft_sync_brand.Click += new RoutedEventHandler(ideasoftBrandSync);
+            calderel_add_modul.Click += new RoutedEventHandler(calderelSettingsAdd);
+            calderel_delete_button.Click += new RoutedEventHandler(calderelSettingsDelete_Click);
+            tsoft_add_modul.Click += new RoutedEventHandler(tsoftSettingsAdd);
+            tsoft_delete_button.Click += new RoutedEventHandler(tsoftSettingsDelete_Click);
+            shopphp_add_modul.Click += new RoutedEventHandler(ShopphpSettingsAdd_Click);
+            shopphp_delete_button.Click += new RoutedEventHandler(ShopphpSettingsDelete_Click);
+            projesoft_add_modul.Click += new RoutedEventHandler(ProjesoftSettingsAdd_Click);
+            projesoft_delete_button.Click += new RoutedEventHandler(ProjesoftSettingsDelete_Click);
+            Neticaret_add_modul.Click += new RoutedEventHandler(NeticaretSettingsAdd_Click);
+            Neticaret_delete_button.Click += new RoutedEventHandler(NeticaretSettingsDelete_Click);
             // The WeCart secret joins the shared password handler.
             wecart_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             wecart_import.Click += new RoutedEventHandler(wecart_import_Click);
-            platinmarket_add_modul.Click += new RoutedEventHandler(platinmarket_add_modul_Click);
-            platinmarket_delete_button.Click += new RoutedEventHandler(platinmarket_delete_button_Click);
+            platinmarket_add_modul.Click += new RoutedEventHandler(PlatinmarketSettingsAdd_Click);
+            platinmarket_delete_button.Click += new RoutedEventHandler(PlatinmarketSettingsDelete_Click);
             platinmarket_option_add.Click += new RoutedEventHandler(platinmarket_option_add_Click);
-            rgs_add_modul.Click += new RoutedEventHandler(rgs_add_modul_Click);
-            rgs_delete_button.Click += new RoutedEventHandler(rgs_delete_button_Click);
+            rgs_add_modul.Click += new RoutedEventHandler(RgsSettingsAdd_Click);
+            rgs_delete_button.Click += new RoutedEventHandler(RgsSettingsDelete_Click);
             magento_attributes_create.Click += new RoutedEventHandler(magento_attributes_create_Click);
-            kobimaster_add_modul_button19.Click += new RoutedEventHandler(kobimaster_add_modul_button19_Click);
-            kobimaster_delete_modul_button20.Click += new RoutedEventHandler(kobimaster_delete_modul_button20_Click);
-            proticaret_add_modul.Click += new RoutedEventHandler(proticaret_add_modul_Click);
-            proticaret_delete_button.Click += new RoutedEventHandler(proticaret_delete_button_Click);
+            kobimaster_add_modul_button19.Click += new RoutedEventHandler(kobimasterSettingsAdd);
+            kobimaster_delete_modul_button20.Click += new RoutedEventHandler(kobimasterSettingsDelete_Click);
+            proticaret_add_modul.Click += new RoutedEventHandler(proticaretSettingsAdd);
+            proticaret_delete_button.Click += new RoutedEventHandler(proticaretSettingsDelete_Click);
             // button20 and button22 are the add and delete pair for the EticaretSoft module grid.
             // They are named generically, unlike the other tabs' buttons.
             button20.Click += new RoutedEventHandler(button20_Click);
@@ -88,10 +88,10 @@ namespace ixvivia
             // button22, but they point to their own handlers.
             hipotenusbutton20.Click += new RoutedEventHandler(hipotenusbutton20_Click);
             hipotenusbutton22.Click += new RoutedEventHandler(hipotenusbutton22_Click);
-            hipotenus_sync_brand.Click += new RoutedEventHandler(hipotenus_sync_brand_Click);
-            shopify_add_modul.Click += new RoutedEventHandler(shopify_add_modul_Click);
-            shopify_delete_button.Click += new RoutedEventHandler(shopify_delete_button_Click);
-            get_shopify_code.Click += new RoutedEventHandler(get_shopify_code_Click);
+            hipotenus_sync_brand.Click += new RoutedEventHandler(sync_brands);
+            shopify_add_modul.Click += new RoutedEventHandler(shopifySettingsAdd);
+            shopify_delete_button.Click += new RoutedEventHandler(shopifySettingsDelete_Click);
+            get_shopify_code.Click += new RoutedEventHandler(shopifyGetCode_Click);
             // The WooCommerce secret joins the shared password handler.
             woocommerce_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             woocommerce_product_import.Click += new RoutedEventHandler(woocommerce_product_import_Click);

@@ -912,22 +912,22 @@ namespace ixvivia
                 #region Order Modulu
                 // These run after every control has been filled from usettings. They are called in
                 // this fixed order, and the first exception stops the rest.
-                tCYFnW5LkhB();
-                wGMFnI9VD0Y();
-                KZGFnwOJ1G2();
-                twjFnGM13tb();
-                dAUFnHDoSvw();
-                Tj9FnLAhdVd();
-                BG5FnMnta4D();
-                bHgFn4v8wtx();
-                e0DFnhssbxa();
-                XA8FnnCyviX();
-                xB0FnRIMxiQ();
-                rEHFnxc6mf2();
-                FwSFn9o90H5();
-                IFVFno2L70P();
-                fJuFnAcDQMF();
-                DHdFn038Ana();
+                loadCalderelSettings();
+                loadProjesoftSettings();
+                loadShopphpSettings();
+                loadIdeasoftSettings();
+                loadShopifySettings();
+                loadRgsSettings();
+                loadNeticaretSettings();
+                loadTsoftSettings();
+                loadEticaretsoftSettings();
+                loadKobimasterSettings();
+                read_settings_hipotenus();
+                read_settings_platinmarket();
+                read_settings_proticaret();
+                read_settings_ocart_special_price();
+                read_settings_ocart_product_filter();
+                read_settings_ocart_order_custom_filed();
                 
                 #endregion
             }

@@ -36,6 +36,23 @@ namespace ixvivia
         private List<ProticaretSettings> proticaret_mod_list = new List<ProticaretSettings>();
         #region Tablo Fields
         /// <summary>
+        /// Per-platform settings lists. They are null until assigned, so reading one before it is
+        /// filled throws a NullReferenceException.
+        /// </summary>
+        System.Collections.Generic.List<calderelSettings> calderelSettingsList;
+        System.Collections.Generic.List<shopphpSettings> shopphpSettingsList;
+        System.Collections.Generic.List<ideasoftSettings> ideasoftSettingsList;
+        System.Collections.Generic.List<shopifySettings> shopifySettingsList;
+        System.Collections.Generic.List<RgsSettings> rgsSettingsList;
+        System.Collections.Generic.List<NeticaretSettings> neticaretSettingsList;
+        System.Collections.Generic.List<PlatinmarketSettings> platinmarketSettingsList;
+        System.Collections.Generic.List<TsoftSettings> tsoftSettingsList;
+        System.Collections.Generic.List<eticaretsoftSettings> eticaretsoftSettingsList;
+        System.Collections.Generic.List<KobimasterSettings> kobimasterSettingsList;
+        System.Collections.Generic.List<HipotenusSettings> hipotenusSettingsList;
+        System.Collections.Generic.List<ProjesoftSettings> projesoftSettingsList;
+        System.Collections.Generic.List<ProticaretSettings> proticaretSettingsList;
+        /// <summary>
         /// Backing rows for the order custom field grid. It starts as an empty list, so the grid
         /// shows no rows until entries are added.
         /// </summary>
