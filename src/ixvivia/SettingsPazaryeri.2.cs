@@ -189,7 +189,7 @@ namespace ixvivia
         {
             // This is the only subscription that is not tied to a single marketplace. Switching
             // tabs anywhere in the marketplace tab control raises it.
-            tab_sanalpazarlar.SelectionChanged += tab_sanalpazarlar_SelectionChanged;
+            tab_sanalpazarlar.SelectionChanged += SettingsTab_SelectionChanged;
 
             // The handler names follow the pattern control name plus `_Click`. Renaming a button
             // field without renaming its handler still compiles, but it breaks that naming link.
@@ -198,7 +198,7 @@ namespace ixvivia
             amazon_category_export_button.Click += amazon_category_export_button_Click;
 
             // Etsy has four buttons, and each one gets its own handler.
-            etsy_getToken.Click += etsy_getToken_Click;
+            etsy_getToken.Click += btn_etsy_token_Click;
             buttonEtsyCategor.Click += buttonEtsyCategor_Click;
             etsyCache.Click += etsyCache_Click;
             get_etsy_templates.Click += get_etsy_templates_Click;
@@ -209,7 +209,7 @@ namespace ixvivia
 
             // The AliExpress buttons include the generically named `button8`. Its handler is found
             // by that name, not by what the button does.
-            get_aliexpress_code.Click += get_aliexpress_code_Click;
+            get_aliexpress_code.Click += btn_aliexpress_code_Click;
             button8.Click += button8_Click;
             aliexpressCache.Click += aliexpressCache_Click;
             createAliExpressAttributes.Click += createAliExpressAttributes_Click;
@@ -226,7 +226,7 @@ namespace ixvivia
             // handler has to work out which box fired from the sender, not from a fixed field.
             // Changing it affects every marketplace listed with it below.
             wish_client_secret.PasswordChanged += PasswordBox_PasswordChanged;
-            get_wish_code.Click += get_wish_code_Click;
+            get_wish_code.Click += btn_wish_code_Click;
             get_wish_templates.Click += get_wish_templates_Click;
             wishCache.Click += wishCache_Click;
             get_wish_category.Click += get_wish_category_Click;
@@ -385,7 +385,7 @@ namespace ixvivia
 
             // The login test button is wired before the secret box. The two events are
             // independent.
-            novadan_login_test.Click += novadan_login_test_Click;
+            novadan_login_test.Click += btn_novadan_login_Click;
             novadan_api_secret.PasswordChanged += PasswordBox_PasswordChanged;
 
             // Joom wires its secret box and the code button.
@@ -402,7 +402,7 @@ namespace ixvivia
 
             // Narwoo wires its password box, the token button and the category button.
             narwoo_userpassword.PasswordChanged += PasswordBox_PasswordChanged;
-            get_narwoo_token.Click += get_narwoo_token_Click;
+            get_narwoo_token.Click += btn_narwoo_token_Click;
             narwoo_sync_category.Click += narwoo_sync_category_Click;
 
             // Aliniyor wires its secret box and three sync buttons.
@@ -430,20 +430,20 @@ namespace ixvivia
             // Bisifirat wires its password box, the token button and category, brand and colour
             // sync.
             bisifirat_password.PasswordChanged += PasswordBox_PasswordChanged;
-            get_bisifirat_token.Click += get_bisifirat_token_Click;
+            get_bisifirat_token.Click += btn_bisifirat_token_Click;
             bisifirat_sync_category.Click += bisifirat_sync_category_Click;
             bisifirat_sync_brands.Click += bisifirat_sync_brands_Click;
             bisifirat_sync_colors.Click += bisifirat_sync_colors_Click;
 
             // Pazarama's client secret shares the password handler with all the other tabs.
             pazarama_client_secret.PasswordChanged += PasswordBox_PasswordChanged;
-            get_pazarama_token.Click += get_pazarama_token_Click;
+            get_pazarama_token.Click += btn_pazarama_token_Click;
             pazarama_sync_category.Click += pazarama_sync_category_Click;
             pazarama_sync_brand.Click += pazarama_sync_brand_Click;
 
             // Vodafonemall wires its password box, the token button, and category and brand sync.
             vodafonemall_password.PasswordChanged += PasswordBox_PasswordChanged;
-            get_vodafonemall_token.Click += get_vodafonemall_token_Click;
+            get_vodafonemall_token.Click += btn_vodafonemall_token_Click;
             vodafonemall_sync_category.Click += vodafonemall_sync_category_Click;
             vodafonemall_sync_brand.Click += vodafonemall_sync_brand_Click;
 
@@ -460,7 +460,7 @@ namespace ixvivia
 
             // YapiSepeti uses text boxes for its credentials, so only the token and sync buttons
             // get handlers.
-            get_yapisepeti_token.Click += get_yapisepeti_token_Click;
+            get_yapisepeti_token.Click += btn_yapisepeti_token_Click;
             yapisepeti_sync_category.Click += yapisepeti_sync_category_Click;
             yapisepeti_sync_brand.Click += yapisepeti_sync_brand_Click;
             yapisepeti_sync_attribute.Click += yapisepeti_sync_attribute_Click;
@@ -491,7 +491,7 @@ namespace ixvivia
             beymen_get_brand.Click += beymen_get_brand_Click;
 
             // Sumka uses text boxes for its credentials, so only its buttons are wired.
-            get_sumka_token.Click += get_sumka_token_Click;
+            get_sumka_token.Click += btn_sumka_token_Click;
             sumka_sync_category.Click += sumka_sync_category_Click;
             sumka_sync_brand.Click += sumka_sync_brand_Click;
             sumka_sync_attribute.Click += sumka_sync_attribute_Click;
