@@ -69,7 +69,7 @@ namespace ixvivia
         /// Instance-level flag that starts false. It only guards work within this window, not
         /// across several open settings windows.
         /// </summary>
-        bool isBusy;
+        bool loadError;
         System.Collections.Generic.List<genel.order_supplier_forcargo_settings> orderSupplierForcargoSettingsList;
         System.Collections.Generic.List<genel.SupplierTransactionCode> extraSettingsList1;
         System.Collections.Generic.List<genel.productName_supplier_setting> productNameSupplierSettingsList;
@@ -79,6 +79,7 @@ namespace ixvivia
         System.Collections.Generic.List<string> stringList;
         System.Collections.Generic.List<genel.MarketPlaceErpSetting> extraSettingsList2;
         System.Collections.Generic.List<genel.SupplierCurrencySetting> extraSettingsList3;
+        System.Collections.Generic.List<genel.SupplierErpCode> genel_supplier_order_erp_settings;
         /// <summary>
         /// Defaults to DateTime.MinValue when never assigned. A comparison or subtraction against
         /// it then behaves as if the last time were far in the past.

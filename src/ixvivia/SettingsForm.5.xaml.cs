@@ -136,7 +136,7 @@ namespace ixvivia
                     // The setting is split on commas only, with no trimming. A name only matches
                     // when it is spelled exactly as get_name returns it, so a space after a comma
                     // stops the match.
-                    foreach (string a in WanjDUrpMYg["disable_delivery_supplier_names"].ToString().Split(new char[] {','}))
+                    foreach (string a in settings["disable_delivery_supplier_names"].ToString().Split(new char[] {','}))
                     {
                         if (a == keyValuePair.get_name())
                         {

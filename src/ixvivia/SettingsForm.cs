@@ -33,7 +33,7 @@ namespace ixvivia
         {
             // If settings were saved elsewhere after the time this window last recorded, saving is
             // refused so newer settings are not overwritten.
-            if (entsettings.getLastSaveDate() > Vf4jDmskmFB)
+            if (entsettings.getLastSaveDate() > lastDateTime)
             {
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(395));
                 return;
@@ -54,7 +54,7 @@ namespace ixvivia
                 return;
             }
 
-            if (DxqjD1ntioT)
+            if (loadError)
             {
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(31));
                 return;
@@ -64,7 +64,7 @@ namespace ixvivia
                 RateCache.Instance.Refresh();
                 // Recorded only after a successful save, so the check at the top does not block
                 // this window's own next save.
-                Vf4jDmskmFB = DateTime.Now;
+                lastDateTime = DateTime.Now;
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(32));
                 return;
             }

@@ -23,13 +23,13 @@ namespace ixvivia
         {
             // The stored setting must hold a JSON array; a missing key throws on ToString, and a
             // JSON null leaves the list null so the Add handler would then throw.
-            hp0jDy8vIuq = JsonConvert.DeserializeObject<List<genel.MarketPlaceErpSetting>>(WanjDUrpMYg["genel_supplier_pazaryeri_urunadi_settings"].ToString());
+            extraSettingsList2 = JsonConvert.DeserializeObject<List<genel.MarketPlaceErpSetting>>(settings["genel_supplier_pazaryeri_urunadi_settings"].ToString());
             erpMarcketPlaceSendSupplierSettingsFill();
         }
 
         private void genelMarketPlaceProductNameShareSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
-            hp0jDy8vIuq.Add(new genel.MarketPlaceErpSetting());
+            extraSettingsList2.Add(new genel.MarketPlaceErpSetting());
 
             erpMarcketPlaceSendSupplierSettingsFill();
 
@@ -41,7 +41,7 @@ namespace ixvivia
             // because the grid is only rebound afterwards.
             foreach (var item in erp_market_place_send_supplier_settings_list.SelectedItems)
             {
-                hp0jDy8vIuq.Remove((genel.MarketPlaceErpSetting)item);
+                extraSettingsList2.Remove((genel.MarketPlaceErpSetting)item);
             }
             erpMarcketPlaceSendSupplierSettingsFill();
         }
@@ -51,20 +51,20 @@ namespace ixvivia
             // ItemsSource is cleared first because reassigning the same List instance does not
             // make the grid re-read it; a List raises no change notifications after Add or Remove.
             erp_market_place_send_supplier_settings_list.ItemsSource = null;
-            erp_market_place_send_supplier_settings_list.ItemsSource = hp0jDy8vIuq;
+            erp_market_place_send_supplier_settings_list.ItemsSource = extraSettingsList2;
         }
 
 
         private void genel_currencyType_settings()
         {
             // Same rule as the product-name list: the stored value must be a JSON array, not null.
-            IDMjDrQ86Ai = JsonConvert.DeserializeObject<List<genel.SupplierCurrencySetting>>(WanjDUrpMYg["genel_currencyType_settings"].ToString());
+            extraSettingsList3 = JsonConvert.DeserializeObject<List<genel.SupplierCurrencySetting>>(settings["genel_currencyType_settings"].ToString());
             erpCurrencyTypeSettingsFill();
         }
 
         private void genelErpCurrencyTypeSettingsAdd_Click(object sender, RoutedEventArgs e)
         {
-            IDMjDrQ86Ai.Add(new genel.SupplierCurrencySetting());
+            extraSettingsList3.Add(new genel.SupplierCurrencySetting());
 
             erpCurrencyTypeSettingsFill();
         }
@@ -73,7 +73,7 @@ namespace ixvivia
         {
             foreach (var item in erp_currencyType_settings_list.SelectedItems)
             {
-                IDMjDrQ86Ai.Remove((genel.SupplierCurrencySetting)item);
+                extraSettingsList3.Remove((genel.SupplierCurrencySetting)item);
             }
             erpCurrencyTypeSettingsFill();
         }
@@ -81,7 +81,7 @@ namespace ixvivia
         private void erpCurrencyTypeSettingsFill()
         {
             erp_currencyType_settings_list.ItemsSource = null;
-            erp_currencyType_settings_list.ItemsSource = IDMjDrQ86Ai;
+            erp_currencyType_settings_list.ItemsSource = extraSettingsList3;
         }
 
 
@@ -178,7 +178,7 @@ namespace ixvivia
 
             // Requires the settings store to contain "subeName"; a missing key throws here, while
             // the window is loading.
-            Title = "Genel Ayarlar :" + WanjDUrpMYg["subeName"].ToString();
+            Title = "Genel Ayarlar :" + settings["subeName"].ToString();
 
             // Settings are loaded only when installation settings exist.
             if (kurulum_settings != null)
@@ -342,31 +342,31 @@ namespace ixvivia
             }
             // The platform and expiry values go through the genel converters, so a blank or
             // malformed cell becomes whatever those converters return rather than throwing here.
-            DvqjD6IAaeM = genel.intConvert(row["platform"].ToString());
-            rcHjDZbpCpv = row["service_id"].ToString();
-            hrcjDidMUJg = row["service_type"].ToString();
-            sSNjDdhmfA3 = row["auth_key"].ToString();
-            sxPjDNbm0B9 = row["auth_secret"].ToString();
-            dLojDtEHFlw = row["access_token"].ToString();
-            aTZjDeGS20q = row["created"].ToString();
-            ey3jDvns8h7 = row["token_type"].ToString();
-            dRBjDVPD5yv = genel.floatConvert(row["expires_in"].ToString());
+            activeIndex = genel.intConvert(row["platform"].ToString());
+            tempText3 = row["service_id"].ToString();
+            tempText4 = row["service_type"].ToString();
+            tempText2 = row["auth_key"].ToString();
+            tempText1 = row["auth_secret"].ToString();
+            tempText5 = row["access_token"].ToString();
+            tempText6 = row["created"].ToString();
+            tempText7 = row["token_type"].ToString();
+            rateValue = genel.floatConvert(row["expires_in"].ToString());
         }
 
         private void calismayaBasliyorPrintButton_Click(object sender, RoutedEventArgs e)
         {
             foreach (DataRowView dr in gama_price.SelectedItems)
             {
-                dr["platform"] = DvqjD6IAaeM;
-                dr["service_id"] = rcHjDZbpCpv;
-                dr["service_type"] = hrcjDidMUJg;
-                dr["auth_key"] = sSNjDdhmfA3;
-                dr["auth_secret"] = sxPjDNbm0B9;
-                dr["access_token"] = dLojDtEHFlw;
-                dr["created"] = aTZjDeGS20q;
-                dr["token_type"] = ey3jDvns8h7;
+                dr["platform"] = activeIndex;
+                dr["service_id"] = tempText3;
+                dr["service_type"] = tempText4;
+                dr["auth_key"] = tempText2;
+                dr["auth_secret"] = tempText1;
+                dr["access_token"] = tempText5;
+                dr["created"] = tempText6;
+                dr["token_type"] = tempText7;
                 // Expiry is stored back as text because the row columns hold strings.
-                dr["expires_in"] = dRBjDVPD5yv.ToString();
+                dr["expires_in"] = rateValue.ToString();
             }
         }
 
@@ -453,14 +453,14 @@ namespace ixvivia
         private void genelPazarYeriUrunAdiSettingsFill()
         {
             genel_pazayeri_urunAdi_ayari_list.ItemsSource = null;
-            genel_pazayeri_urunAdi_ayari_list.ItemsSource = v5ijDAGstyQ;
+            genel_pazayeri_urunAdi_ayari_list.ItemsSource = productNameSupplierSettingsList;
         }
 
         private void cpBass_Click(object sender, RoutedEventArgs e)
         {
             foreach (genel.order_supplier_forcargo_settings item in genel_supplier_order_forcargo_settings_list.SelectedItems)
             {
-                OLmjDhMWqHX.Remove(item);
+                orderSupplierForcargoSettingsList.Remove(item);
             }
             genel_supplier_order_forcargo_settings_listFill();
         }
@@ -473,7 +473,7 @@ namespace ixvivia
 
         private void genelttpSiparisNotlariKaydet_Click(object sender, RoutedEventArgs e)
         {
-            OLmjDhMWqHX.Add(new genel.order_supplier_forcargo_settings());
+            orderSupplierForcargoSettingsList.Add(new genel.order_supplier_forcargo_settings());
             genel_supplier_order_forcargo_settings_listFill();
         }
 
@@ -481,20 +481,20 @@ namespace ixvivia
         {
             // Filled from the same settings store that the matching save method writes back to as
             // a JSON string.
-            OLmjDhMWqHX = JsonConvert.DeserializeObject<List<genel.order_supplier_forcargo_settings>>(WanjDUrpMYg["genel_supplier_order_forcargo_settings"].ToString());
+            orderSupplierForcargoSettingsList = JsonConvert.DeserializeObject<List<genel.order_supplier_forcargo_settings>>(settings["genel_supplier_order_forcargo_settings"].ToString());
             genel_supplier_order_forcargo_settings_listFill();
         }
 
         private void genel_supplier_order_forcargo_settings_listSave()
         {
             // Serialises the whole list back as a JSON string under the key it was read from.
-            WanjDUrpMYg["genel_supplier_order_forcargo_settings"] = JsonConvert.SerializeObject(OLmjDhMWqHX);
+            settings["genel_supplier_order_forcargo_settings"] = JsonConvert.SerializeObject(orderSupplierForcargoSettingsList);
         }
 
         private void genel_supplier_order_forcargo_settings_listFill()
         {
             genel_supplier_order_forcargo_settings_list.ItemsSource = null;
-            genel_supplier_order_forcargo_settings_list.ItemsSource = OLmjDhMWqHX;
+            genel_supplier_order_forcargo_settings_list.ItemsSource = orderSupplierForcargoSettingsList;
         }
 
         private void calderelTabConnectorArenaApiTab_Copy_MouseUp(object sender, MouseButtonEventArgs e)

@@ -56,18 +56,18 @@ namespace ixvivia
             // This writes the current rule list back as JSON under "productName_supplier_setting".
             // It is the counterpart of the deserialize call below, and both must use the same key
             // and element type.
-            WanjDUrpMYg["productName_supplier_setting"] = JsonConvert.SerializeObject(v5ijDAGstyQ);
+            settings["productName_supplier_setting"] = JsonConvert.SerializeObject(productNameSupplierSettingsList);
         }
         void get_genel_pazayeri_urunAdi_ayari_list()
         {
             // The stored value must be a JSON array of productName_supplier_setting. The list read
             // here is the one that the add and delete buttons change in place.
-            v5ijDAGstyQ = JsonConvert.DeserializeObject<List<genel.productName_supplier_setting>>(WanjDUrpMYg["productName_supplier_setting"].ToString());
+            productNameSupplierSettingsList = JsonConvert.DeserializeObject<List<genel.productName_supplier_setting>>(settings["productName_supplier_setting"].ToString());
             refresh_genel_pazayeri_urunAdi_ayari_list();
         }
         private void btn_genel_pazayeri_urunAdi_ayari_add_Click(object sender, RoutedEventArgs e)
         {
-            v5ijDAGstyQ.Add(new genel.productName_supplier_setting());
+            productNameSupplierSettingsList.Add(new genel.productName_supplier_setting());
             refresh_genel_pazayeri_urunAdi_ayari_list();
         }
         private void btn_genel_pazayeri_urunAdi_ayari_delete_Click(object sender, RoutedEventArgs e)
@@ -76,7 +76,7 @@ namespace ixvivia
             // while it is enumerated. The grid is rebound afterwards.
             foreach (genel.productName_supplier_setting item in genel_pazayeri_urunAdi_ayari_list.SelectedItems)
             {
-                v5ijDAGstyQ.Remove(item);
+                productNameSupplierSettingsList.Remove(item);
             }
             refresh_genel_pazayeri_urunAdi_ayari_list();
         }
@@ -89,11 +89,11 @@ namespace ixvivia
         {
             // The order settings are kept as JSON under the "data" key. The load method below
             // reads the same key back into the same list.
-            WanjDUrpMYg["data"] = JsonConvert.SerializeObject(A6RjDosURrQ);
+            settings["data"] = JsonConvert.SerializeObject(genel_supplier_order_erp_settings);
         }
         void genel_supplier_order_erp_settings_get_setting()
         {
-            A6RjDosURrQ = JsonConvert.DeserializeObject<List<genel.SupplierErpCode>>(WanjDUrpMYg["data"].ToString());
+            genel_supplier_order_erp_settings = JsonConvert.DeserializeObject<List<genel.SupplierErpCode>>(settings["data"].ToString());
             refresh_genel_supplier_order_erp_settings_list();
         }
         void refresh_genel_supplier_order_erp_settings_list()
@@ -102,18 +102,18 @@ namespace ixvivia
             // make the grid show added or removed items. A plain List raises no change
             // notifications.
             genel_supplier_order_erp_settings_list.ItemsSource = null;
-            genel_supplier_order_erp_settings_list.ItemsSource = A6RjDosURrQ;
+            genel_supplier_order_erp_settings_list.ItemsSource = genel_supplier_order_erp_settings;
         }
         private void btn_supplier_order_erp_settings_add_Click(object sender, RoutedEventArgs e)
         {
-            A6RjDosURrQ.Add(new genel.SupplierErpCode());
+            genel_supplier_order_erp_settings.Add(new genel.SupplierErpCode());
             refresh_genel_supplier_order_erp_settings_list();
         }
         private void btn_supplier_order_erp_settings_delete_Click(object sender, RoutedEventArgs e)
         {
             foreach (genel.SupplierErpCode item in genel_supplier_order_erp_settings_list.SelectedItems)
             {
-                A6RjDosURrQ.Remove(item);
+                genel_supplier_order_erp_settings.Remove(item);
             }
             refresh_genel_supplier_order_erp_settings_list();
         }
@@ -386,7 +386,7 @@ namespace ixvivia
             // it was.
             if (tokeen != "")
             {
-                WanjDUrpMYg["Facebook_appToken"] = tokeen;
+                settings["Facebook_appToken"] = tokeen;
                 get_pazaryeri_ayari();
             }
         }
