@@ -16,7 +16,7 @@ namespace ixvivia
         public void load(Hashtable usettings)
         {
             // If any step fails, the rest of the inputs stay as they were. Controls already filled
-            // keep their new values, and LoadAdress does not run.
+            // keep their new values, and the Netkargo sender addresses are not loaded.
             try
             {
                 //------------------------------------- CONFIGURATION LOADINGS -------------------------------------
@@ -46,7 +46,7 @@ namespace ixvivia
 
                 ups_package_type.SelectedValuePath = "id";
                 ups_package_type.DisplayMemberPath = "text";
-                ups_package_type.ItemsSource = ups_package_type_datas;
+                ups_package_type.ItemsSource = upsPackType;
 
                 mng_n11_send_by_code.SelectedValuePath = "id";
                 mng_n11_send_by_code.DisplayMemberPath = "text";
@@ -158,9 +158,9 @@ namespace ixvivia
                 yurtici_cargo_time.Text = usettings["yurtici_cargo_time"].ToString();
                 yurtici_using_company_code.IsChecked = usettings["yurtici_using_company_code"].ToString() == "true" ? true : false;
                 yurtici_company_code.Text = usettings["yurtici_company_code"].ToString();
-                yurtici_nosend_cancel_order.IsChecked = usettings["yurtici_nosend_cancel_order"].ToString() == "true" ? true : false;
-                yurtici_cancel_sip_otomatically.IsChecked = usettings["yurtici_cancel_sip_otomatically"].ToString() == "true" ? true : false;
-                yurtici_order_grand_total_desi.IsChecked = usettings["yurtici_order_grand_total_desi"].ToString() == "true" ? true : false;
+                yurtici_nosend_cancel_order.IsChecked = usettings["yurtici_nosend_cancel_order"].ToString() == "1" ? true : false;
+                yurtici_cancel_sip_otomatically.IsChecked = usettings["yurtici_cancel_sip_otomatically"].ToString() == "1" ? true : false;
+                yurtici_order_grand_total_desi.IsChecked = usettings["yurtici_order_grand_total_desi"].ToString() == "1" ? true : false;
                 mng_enable.IsChecked = usettings["mng_ixviviasyon"].ToString() == "true" ? true : false;
                 mng_send_by_magaza.IsChecked = usettings["mng_send_magaza"].ToString() == "true" ? true : false;
                 // The setting key ends in an underscore and is not named like the control.
@@ -169,8 +169,8 @@ namespace ixvivia
                 mng_gnsms_enable.IsChecked = usettings["mng_gnsms_ixviviasyon"].ToString() == "true" ? true : false;
                 mng_barcode_use.IsChecked = usettings["mng_barcode"].ToString() == "true" ? true : false;
                 mng_icerik_alani_kullan.IsChecked = usettings["mng_icerik_alani_kullan_durum"].ToString() == "true" ? true : false;
-                mng_nosend_cancel_order.IsChecked = usettings["mng_nosend_cancel_order"].ToString() == "true" ? true : false;
-                mng_cancel_sip_otomatically.IsChecked = usettings["mng_cancel_sip_otomatically"].ToString() == "true" ? true : false;
+                mng_nosend_cancel_order.IsChecked = usettings["mng_nosend_cancel_order"].ToString() == "1" ? true : false;
+                mng_cancel_sip_otomatically.IsChecked = usettings["mng_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 mng_userName.Text = usettings["mng_userName"].ToString();
                 mng_Password.Password = usettings["mng_Password"].ToString();
                 mng_sube.Text = usettings["mng_sube"].ToString();
@@ -219,7 +219,7 @@ namespace ixvivia
                 aras_customercode.Text = usettings["aras_customercode"].ToString();
                 aras_customer_password.Password = usettings["aras_customer_password"].ToString();
                 aras_customer_username.Text = usettings["aras_customer_username"].ToString();
-                aras_barcode_use.IsChecked = usettings["aras_barcode_use"].ToString() == "true" ? true : false;
+                aras_barcode_use.IsChecked = usettings["aras_barcode_use"].ToString() == "1" ? true : false;
                 aras_cargo_time.Text = usettings["aras_cargo_time"].ToString();
                 // This and the other time and day fields are loaded as plain text. No number check
                 // happens here.
@@ -234,7 +234,7 @@ namespace ixvivia
                 aras_hb_send_by_code.SelectedValue = usettings["aras_hb_send_by_code"].ToString();
                 aras_akakce_send_by_code.SelectedValue = usettings["aras_akakce_send_by_code"].ToString();
                 aras_trendyol_send_by_code.SelectedValue = usettings["aras_trendyol_send_by_code"].ToString();
-                aras_cancel_sip_otomatically.IsChecked = usettings["aras_cancel_sip_otomatically"].ToString() == "true" ? true : false;
+                aras_cancel_sip_otomatically.IsChecked = usettings["aras_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 aras_yazici_tipi.SelectedValuePath = "id";
                 aras_yazici_tipi.DisplayMemberPath = "text";
                 aras_yazici_tipi.Items.Add(new ComboBoxItemEx("Web Service", ""));
@@ -250,16 +250,16 @@ namespace ixvivia
                 araskurye_Password.Password = usettings["araskurye_password"].ToString();
                 araskurye_sube.Text = usettings["araskurye_sube"].ToString();
                 araskurye_customer_number.Text = usettings["araskurye_customer_number"].ToString();
-                araskurye_barcode_use.IsChecked = usettings["araskurye_barcode_use"].ToString() == "true" ? true : false;
-                araskurye_cargo_service_information.IsChecked = usettings["araskurye_cargo_service_information"].ToString() == "true" ? true : false;
-                ups_enable.IsChecked = usettings["ups_enable"].ToString() == "true" ? true : false;
+                araskurye_barcode_use.IsChecked = usettings["araskurye_barcode_use"].ToString() == "1" ? true : false;
+                araskurye_cargo_service_information.IsChecked = usettings["araskurye_cargo_service_information"].ToString() == "1" ? true : false;
+                ups_enable.IsChecked = usettings["ups_enable"].ToString() == "1" ? true : false;
                 // The key here is "ups_icerik_alani_guzergah" while the control is
                 // ups_icerik_alani. The names must stay paired as written.
                 ups_icerik_alani.SelectedValue = usettings["ups_icerik_alani_guzergah"].ToString();
                 ups_icerik_alani_kullan.IsChecked = usettings["ups_icerik_alani_kullan_durum"].ToString() == "true" ? true : false;
-                ups_send_mesage_consignee.IsChecked = usettings["ups_send_mesage_consignee"].ToString() == "true" ? true : false;
-                ups_send_mesage_shipper.IsChecked = usettings["ups_send_mesage_shipper"].ToString() == "true" ? true : false;
-                ups_order_autoCancel.IsChecked = usettings["ups_order_autoCancel"].ToString() == "true" ? true : false;
+                ups_send_mesage_consignee.IsChecked = usettings["ups_send_mesage_consignee"].ToString() == "1" ? true : false;
+                ups_send_mesage_shipper.IsChecked = usettings["ups_send_mesage_shipper"].ToString() == "1" ? true : false;
+                ups_order_autoCancel.IsChecked = usettings["ups_order_autoCancel"].ToString() == "1" ? true : false;
                 ups_username.Text = usettings["ups_username"].ToString();
                 ups_Password.Password = usettings["ups_Password"].ToString();
                 ups_customer_number.Text = usettings["ups_customer_number"].ToString();
@@ -271,11 +271,11 @@ namespace ixvivia
                 ups_gon_gsm.Text = usettings["ups_gon_gsm"].ToString();
                 ups_gon_adress.Text = usettings["ups_gon_adress"].ToString();
                 ups_gon_fullname.Text = usettings["ups_gon_fullname"].ToString();
-                // This box matches against ups_package_type_datas, bound near the top.
+                // This box matches against upsPackType, bound near the top.
                 ups_package_type.SelectedValue = usettings["ups_package_type"].ToString();
                 ups_cargo_status_time.Text = usettings["ups_cargo_status_time"].ToString();
-                surat_enable.IsChecked = usettings["surat_enable"].ToString() == "true" ? true : false;
-                surat_send_by_magaza.IsChecked = usettings["surat_send_by_magaza"].ToString() == "true" ? true : false;
+                surat_enable.IsChecked = usettings["surat_enable"].ToString() == "1" ? true : false;
+                surat_send_by_magaza.IsChecked = usettings["surat_send_by_magaza"].ToString() == "1" ? true : false;
                 surat_username.Text = usettings["surat_username"].ToString();
                 surat_Password.Password = usettings["surat_password"].ToString();
                 surat_kapida_username.Text = usettings["surat_kapida_username"].ToString();
@@ -291,13 +291,13 @@ namespace ixvivia
                 surat_trendyol_send_by_code.SelectedValue = usettings["surat_trendyol_send_by_code"].ToString();
                 surat_seri_no.Text = usettings["surat_seri_no"].ToString();
                 surat_kargo_takip_gun.Text = usettings["surat_kargo_takip_gun"].ToString();
-                surat_order_grand_total_desi.IsChecked = usettings["surat_order_grand_total_desi"].ToString() == "true" ? true : false;
+                surat_order_grand_total_desi.IsChecked = usettings["surat_order_grand_total_desi"].ToString() == "1" ? true : false;
                 surat_default_desi.Text = usettings["surat_default_desi"].ToString();
                 surat_default_weight.Text = usettings["surat_default_weight"].ToString();
-                surat_PieceCount_enable.IsChecked = usettings["surat_PieceCount_enable"].ToString() == "true" ? true : false;
-                surat_barcode_use.IsChecked = usettings["surat_barcode_use"].ToString() == "true" ? true : false;
-                surat_nosend_cancel_order.IsChecked = usettings["surat_nosend_cancel_order"].ToString() == "true" ? true : false;
-                surat_cancel_sip_otomatically.IsChecked = usettings["surat_cancel_sip_otomatically"].ToString() == "true" ? true : false;
+                surat_PieceCount_enable.IsChecked = usettings["surat_PieceCount_enable"].ToString() == "1" ? true : false;
+                surat_barcode_use.IsChecked = usettings["surat_barcode_use"].ToString() == "1" ? true : false;
+                surat_nosend_cancel_order.IsChecked = usettings["surat_nosend_cancel_order"].ToString() == "1" ? true : false;
+                surat_cancel_sip_otomatically.IsChecked = usettings["surat_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 surat_sahis_birim.Text = usettings["surat_sahis_birim"].ToString();
                 // The key is "asil_ixviviasyons", with a final "s", unlike the other carriers'
                 // enable keys.
@@ -307,8 +307,8 @@ namespace ixvivia
                 asil_web_password.Password = usettings["asil_web_password"].ToString();
                 asil_sube.Text = usettings["asil_sube"].ToString();
                 asil_onek.Text = usettings["asil_onek"].ToString();
-                ptt_enable.IsChecked = usettings["ptt_enable"].ToString() == "true" ? true : false;
-                ptt_use_cargo_code.IsChecked = usettings["ptt_use_cargo_code"].ToString() == "true" ? true : false;
+                ptt_enable.IsChecked = usettings["ptt_enable"].ToString() == "1" ? true : false;
+                ptt_use_cargo_code.IsChecked = usettings["ptt_use_cargo_code"].ToString() == "1" ? true : false;
                 ptt_username.Text = usettings["ptt_username"].ToString();
                 ptt_Password.Password = usettings["ptt_password"].ToString();
                 ptt_barcode_land_start.Text = usettings["ptt_barcode_land_start"].ToString();
@@ -317,17 +317,17 @@ namespace ixvivia
                 ptt_posta_ceki_hesap_numarasi.Text = usettings["ptt_posta_ceki_hesap_numarasi"].ToString();
                 ptt_varsayilan_desi.Text = usettings["ptt_varsayilan_desi"].ToString();
                 ptt_varsayilan_agirlik.Text = usettings["ptt_varsayilan_agirlik"].ToString();
-                ptt_auto_generate_barcode.IsChecked = usettings["ptt_auto_generate_barcode"].ToString() == "true" ? true : false;
+                ptt_auto_generate_barcode.IsChecked = usettings["ptt_auto_generate_barcode"].ToString() == "1" ? true : false;
                 // The value must be "1" or "2" to select one of the two hand-added PTT entries.
                 ptt_seller_paymentCode.SelectedValue = usettings["ptt_seller_paymentCode"].ToString();
                 ptt_cargo_status_time.Text = usettings["ptt_cargo_status_time"].ToString();
-                horoz_enable.IsChecked = usettings["horoz_enable"].ToString() == "true" ? true : false;
+                horoz_enable.IsChecked = usettings["horoz_enable"].ToString() == "1" ? true : false;
                 horoz_sender_code.Text = usettings["horoz_sender_code"].ToString();
                 horoz_process_key.Text = usettings["horoz_process_key"].ToString();
                 // The stored key is "horoz_country", matched against
                 // horoz_selection_country_datas.
                 horoz_selection_country.SelectedValue = usettings["horoz_country"].ToString();
-                cainiao_enable.IsChecked = usettings["cainiao_enable"].ToString() == "true" ? true : false;
+                cainiao_enable.IsChecked = usettings["cainiao_enable"].ToString() == "1" ? true : false;
                 cainiao_street_address.Text = usettings["cainiao_street_address"].ToString();
                 cainiao_city.Text = (usettings["cainiao_city"].ToString());
                 cainiao_county.Text = (usettings["cainiao_county"].ToString());
@@ -338,7 +338,7 @@ namespace ixvivia
                 cainiao_post_code.Text = (usettings["cainiao_post_code"].ToString());
                 cainiao_name.Text = usettings["cainiao_name"].ToString();
                 cainiao_email.Text = usettings["cainiao_email"].ToString();
-                borusan_enable.IsChecked = usettings["borusan_enable"].ToString() == "true" ? true : false;
+                borusan_enable.IsChecked = usettings["borusan_enable"].ToString() == "1" ? true : false;
                 borusan_senderTitle.Text = usettings["borusan_senderTitle"].ToString();
                 borusan_senderCity.Text = usettings["borusan_senderCity"].ToString();
                 borusan_senderCounty.Text = usettings["borusan_senderCounty"].ToString();
@@ -350,7 +350,7 @@ namespace ixvivia
                 pts_enable.IsChecked = usettings["pts_ixviviasyon"].ToString() == "true" ? true : false;
                 pts_username.Text = usettings["pts_username"].ToString();
                 pts_password.Password = usettings["pts_password"].ToString();
-                kargoturk_enable.IsChecked = usettings["kargoturk_enable"].ToString() == "true" ? true : false;
+                kargoturk_enable.IsChecked = usettings["kargoturk_enable"].ToString() == "1" ? true : false;
                 kargoturk_username.Text = usettings["kargoturk_username"].ToString();
                 kargoturk_apikey.Text = usettings["kargoturk_apikey"].ToString();
                 kargoturk_branch_code.Text = usettings["kargoturk_branch_code"].ToString();
@@ -359,8 +359,8 @@ namespace ixvivia
                 kargoturk_return_province.Text = usettings["kargoturk_return_province"].ToString();
                 kargoturk_return_county.Text = usettings["kargoturk_return_county"].ToString();
                 kargoturk_return_tel.Text = usettings["kargoturk_return_tel"].ToString();
-                kargoturk_cancel_sip_otomatically.IsChecked = usettings["kargoturk_cancel_sip_otomatically"].ToString() == "true" ? true : false;
-                kargoturk_barcode_use.IsChecked = usettings["kargoturk_barcode_use"].ToString() == "true" ? true : false;
+                kargoturk_cancel_sip_otomatically.IsChecked = usettings["kargoturk_cancel_sip_otomatically"].ToString() == "1" ? true : false;
+                kargoturk_barcode_use.IsChecked = usettings["kargoturk_barcode_use"].ToString() == "1" ? true : false;
                 kargoturk_yazici_tipi.SelectedValuePath = "id";
                 kargoturk_yazici_tipi.DisplayMemberPath = "text";
                 kargoturk_yazici_tipi.Items.Add(new ComboBoxItemEx("Web Service", ""));
@@ -370,19 +370,19 @@ namespace ixvivia
                 kargoturk_yazici_tipi.Items.Add(new ComboBoxItemEx("Pdf Dosyasına Kaydet", "Pdf"));
                 // Selection comes after the three entries above are added.
                 kargoturk_yazici_tipi.SelectedValue = usettings["kargoturk_yazici_tipi"].ToString();
-                boltkargo_enable.IsChecked = usettings["boltkargo_enable"].ToString() == "true" ? true : false;
+                boltkargo_enable.IsChecked = usettings["boltkargo_enable"].ToString() == "1" ? true : false;
                 boltkargo_api_key.Text = usettings["boltkargo_api_key"].ToString();
                 boltkargo_api_secret.Password = usettings["boltkargo_api_secret"].ToString();
                 boltkargo_address_id.Text = usettings["boltkargo_address_id"].ToString();
-                sendeo_enable.IsChecked = usettings["sendeo_enable"].ToString() == "true" ? true : false;
+                sendeo_enable.IsChecked = usettings["sendeo_enable"].ToString() == "1" ? true : false;
                 sendeo_customer.Text = usettings["sendeo_customer"].ToString();
                 // The control name is spelled "customet" while the key is
                 // "sendeo_customer_password". Both must stay as written.
                 sendeo_customet_password.Password = usettings["sendeo_customer_password"].ToString();
                 sendeo_receiver_branch_code.Text = usettings["sendeo_receiver_branch_code"].ToString();
-                sendeo_send_product_info.IsChecked = usettings["sendeo_send_product_info"].ToString() == "true" ? true : false;
-                sendeo_cancel_sip_otomatically.IsChecked = usettings["sendeo_cancel_sip_otomatically"].ToString() == "true" ? true : false;
-                hepsijet_enable.IsChecked = usettings["hepsijet_enable"].ToString() == "true" ? true : false;
+                sendeo_send_product_info.IsChecked = usettings["sendeo_send_product_info"].ToString() == "1" ? true : false;
+                sendeo_cancel_sip_otomatically.IsChecked = usettings["sendeo_cancel_sip_otomatically"].ToString() == "1" ? true : false;
+                hepsijet_enable.IsChecked = usettings["hepsijet_enable"].ToString() == "1" ? true : false;
                 hepsijet_username.Text = usettings["hepsijet_username"].ToString();
                 hepsijet_password.Password = usettings["hepsijet_password"].ToString();
                 hepsijet_sender_name.Text = usettings["hepsijet_sender_name"].ToString();
@@ -397,24 +397,24 @@ namespace ixvivia
                 // method.
                 hepsijet_productCode.SelectedValue = usettings["hepsijet_productCode"].ToString();
                 hepsijet_barcodeType.SelectedValue = usettings["hepsijet_barcodeType"].ToString();
-                hepsijet_send_product_info.IsChecked = usettings["hepsijet_send_product_info"].ToString() == "true" ? true : false;
-                hepsijet_use_xl_cargo.IsChecked = usettings["hepsijet_use_xl_cargo"].ToString() == "true" ? true : false;
-                hepsijet_cancel_sip_otomatically.IsChecked = usettings["hepsijet_cancel_sip_otomatically"].ToString() == "true" ? true : false;
+                hepsijet_send_product_info.IsChecked = usettings["hepsijet_send_product_info"].ToString() == "1" ? true : false;
+                hepsijet_use_xl_cargo.IsChecked = usettings["hepsijet_use_xl_cargo"].ToString() == "1" ? true : false;
+                hepsijet_cancel_sip_otomatically.IsChecked = usettings["hepsijet_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 hepsijet_barcode_onek.Text = usettings["hepsijet_barcode_onek"].ToString();
-                hepsijet_send_deliveryAmountList.IsChecked = usettings["hepsijet_send_deliveryAmountList"].ToString() == "true" ? true : false;
-                netkargo_enable.IsChecked = usettings["netkargo_enable"].ToString() == "true" ? true : false;
+                hepsijet_send_deliveryAmountList.IsChecked = usettings["hepsijet_send_deliveryAmountList"].ToString() == "1" ? true : false;
+                netkargo_enable.IsChecked = usettings["netkargo_enable"].ToString() == "1" ? true : false;
                 netkargo_logisticUnitCode.Text = usettings["netkargo_logisticUnitCode"].ToString();
-                netkargo_send_product_info.IsChecked = usettings["netkargo_send_product_info"].ToString() == "true" ? true : false;
-                netkargo_PieceCount_enable.IsChecked = usettings["netkargo_PieceCount_enable"].ToString() == "true" ? true : false;
-                netkargo_product_get_desi_agirlik.IsChecked = usettings["netkargo_product_get_desi_agirlik"].ToString() == "true" ? true : false;
-                netkargo_get_BarcodePrintFile.IsChecked = usettings["netkargo_get_BarcodePrintFile"].ToString() == "true" ? true : false;
-                netkargo_cancel_orders_auto.IsChecked = usettings["netkargo_cancel_orders_auto"].ToString() == "true" ? true : false;
+                netkargo_send_product_info.IsChecked = usettings["netkargo_send_product_info"].ToString() == "1" ? true : false;
+                netkargo_PieceCount_enable.IsChecked = usettings["netkargo_PieceCount_enable"].ToString() == "1" ? true : false;
+                netkargo_product_get_desi_agirlik.IsChecked = usettings["netkargo_product_get_desi_agirlik"].ToString() == "1" ? true : false;
+                netkargo_get_BarcodePrintFile.IsChecked = usettings["netkargo_get_BarcodePrintFile"].ToString() == "1" ? true : false;
+                netkargo_cancel_orders_auto.IsChecked = usettings["netkargo_cancel_orders_auto"].ToString() == "1" ? true : false;
                 netkargo_cargo_status_day.Text = usettings["netkargo_cargo_status_day"].ToString();
                 netkargo_default_desi.Text = usettings["netkargo_default_desi"].ToString();
                 netkargo_default_weight.Text = usettings["netkargo_default_weight"].ToString();
                 netkargo_shipperPartyCode.Text = usettings["netkargo_shipperPartyCode"].ToString();
-                // LoadAdress runs only after every carrier field has loaded without an exception.
-                LoadAdress();
+                // The Netkargo sender addresses load only after every carrier field has loaded without an exception.
+                LoadNetkargoSenderInfoSettings();
             }
             catch (Exception ks)
             {

@@ -285,9 +285,9 @@ namespace ixvivia
             save["netkargo_default_weight"] = netkargo_default_weight.Text;
             save["netkargo_shipperPartyCode"] = netkargo_shipperPartyCode.Text;
 
-            // The refresh runs after all the writes, so it sees the new values. It runs before the
-            // return, so the caller receives the table only after the panel has been refreshed.
-            RefreshSettings();
+            // The Netkargo sender address list is written after all the other values, before the
+            // table is returned.
+            SaveNetkargoSenderInfoSettings();
 
             // The caller is handed the shared table itself. Any change the caller makes to it also
             // shows up in this panel's usettings.

@@ -52,17 +52,17 @@ namespace ixvivia
         }
         private void LoadNetkargoSenderInfoSettings()
         {
-            D4XFaLOMbub = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<netkargo.sender_info_setting>>(CG6FaM8Fj1K[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378584960)].ToString());
+            netkargo_sender_info_settings = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<netkargo.sender_info_setting>>(usettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378584960)].ToString());
             RefreshNetkargoSenderInfoSettingsList();
         }
         private void RefreshNetkargoSenderInfoSettingsList()
         {
             netkargo_sender_info_settings_list.ItemsSource = null;
-            netkargo_sender_info_settings_list.ItemsSource = D4XFaLOMbub;
+            netkargo_sender_info_settings_list.ItemsSource = netkargo_sender_info_settings;
         }
         private void SaveNetkargoSenderInfoSettings()
         {
-            CG6FaM8Fj1K[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865732466)] = Newtonsoft.Json.JsonConvert.SerializeObject(D4XFaLOMbub);
+            usettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865732466)] = Newtonsoft.Json.JsonConvert.SerializeObject(netkargo_sender_info_settings);
         }
         private void AddNetkargoSenderInfoSetting_Click(object sender, System.Windows.RoutedEventArgs e)
         {
@@ -70,7 +70,7 @@ namespace ixvivia
             settingForm.ShowDialog();
             if (settingForm.setting.AddressCode != "")
             {
-                D4XFaLOMbub.Add(settingForm.setting);
+                netkargo_sender_info_settings.Add(settingForm.setting);
             }
             RefreshNetkargoSenderInfoSettingsList();
         }
@@ -78,7 +78,7 @@ namespace ixvivia
         {
             foreach (netkargo.sender_info_setting selectedSetting in netkargo_sender_info_settings_list.SelectedItems)
             {
-                D4XFaLOMbub.Remove(selectedSetting);
+                netkargo_sender_info_settings.Remove(selectedSetting);
             }
             RefreshNetkargoSenderInfoSettingsList();
         }
