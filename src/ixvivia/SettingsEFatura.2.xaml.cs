@@ -40,16 +40,16 @@ namespace ixvivia
             N11FATURAMKDVexcep = n11fatura.KdvIstisna();
             N11FATURAMStoreNameOptions = n11fatura.getUrunAdiList();
             N11FATURAMProductNoteOptions = n11fatura.getUrunNotList();
-            zafF7633jC0 = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetMonths();
-            a73F71CU7kq = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.oiZLygPIOI();
-            W7bF7ZvLy9h = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.ACxLrio0LL();
-            WwWF7iPuk7d = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.tNaLmFU9R8();
+            IZIBIZKDVexcep = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetMonths();
+            DigitalplanetefinvoiceType = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.oiZLygPIOI();
+            DigitalplanetefkdvExep = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.ACxLrio0LL();
+            DigitalplanetefStorenameOptions = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.tNaLmFU9R8();
             FORIBAefStorenameOptions = foriba.getUrunAdiList();
-            ngWF7NjLBy3 = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetShifts();
+            izibiz_product_name_Options = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetShifts();
             EDMUrunAdiOptions = aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.z3EMqQsAag();
-            yFHF7eVUiTR = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.Sf6Mlgpo2V();
-            CpyF7vrvNN0 = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.r6rMOranGV();
-            r8FF7apXFfl = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.neLMY13m14();
+            elogo_kdv_excep_Options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.Sf6Mlgpo2V();
+            elogo_product_name_options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.r6rMOranGV();
+            elogo_profile_options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.neLMY13m14();
             // Must stay last, after every field above has been set.
             InitializeComponent();
         }

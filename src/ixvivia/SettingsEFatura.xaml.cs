@@ -67,6 +67,14 @@ namespace ixvivia
         List<ComboBoxItemEx> N11FATURAMProductNoteOptions;
         List<ComboBoxItemEx> FORIBAefStorenameOptions;
         List<ComboBoxItemEx> EDMUrunAdiOptions;
+        List<ComboBoxItemEx> IZIBIZKDVexcep;
+        List<ComboBoxItemEx> DigitalplanetefinvoiceType;
+        List<ComboBoxItemEx> DigitalplanetefkdvExep;
+        List<ComboBoxItemEx> DigitalplanetefStorenameOptions;
+        List<ComboBoxItemEx> izibiz_product_name_Options;
+        List<ComboBoxItemEx> elogo_kdv_excep_Options;
+        List<ComboBoxItemEx> elogo_product_name_options;
+        List<ComboBoxItemEx> elogo_profile_options;
         Hashtable settings_values;
     }
 }
