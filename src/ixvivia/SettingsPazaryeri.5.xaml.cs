@@ -98,7 +98,7 @@ namespace ixvivia
             {
                 // Any failure, including a missing settings key, is logged and leaves the list
                 // bound but partly marked or unmarked.
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_novadanStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_novadanStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -125,7 +125,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_beymenStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_beymenStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -152,7 +152,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_needionStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_needionStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -179,7 +179,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_idefixStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_idefixStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -206,7 +206,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_amazonStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_amazonStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -233,7 +233,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_etolyeStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_etolyeStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -260,7 +260,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_vodafonemallStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_vodafonemallStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -287,7 +287,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_telvarelStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_telvarelStatus " + ex.ToString(), 0, null);
             }
         }
 
@@ -314,7 +314,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                LogOku.LogYaz(0, "IKENTPAZARYERI1585", "", "get_aliexpressStatus " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "IKENTPAZARYERI1585", "", "get_aliexpressStatus " + ex.ToString(), 0, null);
             }
         }
 
