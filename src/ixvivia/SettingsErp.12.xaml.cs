@@ -109,6 +109,40 @@ namespace ixvivia
             LoadPazaramaKikinaLinks();
             LoadPazaramaTedarikciLinks();
             mikrov14_supplier_settings_load();
+            logogo_company_list();
+            vegawin_company_list();
+            logogo_period_list();
+            vegawin_period_list();
+            logogo_warehouse_list();
+            expres_depo_list();
+            logogo_isyeri_list();
+            logogo_bolum_list();
+            logogo_fabrika_list();
+            vegawin_warehouse_list();
+            dia_depo_list();
+            vegawin_price_list();
+            logogo_price_list();
+            netsim_price_list();
+            netsim_depo_list();
+            netsim_order_depo_list();
+            netsim_order_fulfillment_depo_list();
+            wolvox_price_list();
+            eta_price_list();
+            mikro_price_list();
+            mikrov16_price_list();
+            webticariMusteriTemsilcisi();
+            byte_depo_list();
+            byte_sip_depo_list();
+            byte_sip_fulfillment_depo_list();
+            byte_doviz_list();
+            byte_birim_list();
+            parasut_depo_list();
+            byte_anafiyat_list();
+            byte_plasiyer_list();
+            mikro_depo_list();
+            mikrov16_depo_list();
+            mikrov14_depo_list();
+            mikrov14_price_list();
         }
 
         /// <summary>
@@ -132,6 +166,35 @@ namespace ixvivia
                     else if (control is ComboBox)
                         settingsTable[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
                 }
+
+                settingsTable[ErpSettings.logogo_company_no] = logogo_company.SelectedValue;
+                settingsTable[ErpSettings.vegawin_company_no] = vegawin_company.SelectedValue;
+                settingsTable[ErpSettings.logogo_period_no] = logogo_period.SelectedValue;
+                settingsTable[ErpSettings.vegawin_period_no] = vegawin_period.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_warehouse_no] = logogo_siparis_warehouse.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_alis_warehouse_no] = logogo_siparis_alis_warehouse.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_fulfillment_warehouse_no] = logogo_siparis_fulfillment_warehouse.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_isyeri_no] = logogo_siparis_isyeri.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_bolum_no] = logogo_siparis_bolum.SelectedValue;
+                settingsTable[ErpSettings.logogo_siparis_fabrika_no] = logogo_siparis_fabrika.SelectedValue;
+                settingsTable[ErpSettings.vegawin_siparis_warehouse_no] = vegawin_siparis_warehouse.SelectedValue;
+                settingsTable[ErpSettings.vegawin_siparis_fulfillment_warehouse_no] = vegawin_siparis_fulfillment_warehouse.SelectedValue;
+                settingsTable[ErpSettings.netsim_order_depo_no] = netsim_order_depo.SelectedValue;
+                settingsTable[ErpSettings.netsim_order_fulfillment_depo_no] = netsim_order_fulfillment_depo.SelectedValue;
+                settingsTable["sentez_fulfillment_depo_selection"] = sentez_fulfillment_depo_selection.SelectedValue;
+                settingsTable["nebim_category1_selection"] = nebim_category1.SelectedValue;
+                settingsTable["nebim_category2_selection"] = nebim_category2.SelectedValue;
+                settingsTable["nebim_category3_selection"] = nebim_category3.SelectedValue;
+                settingsTable["nebim_category4_selection"] = nebim_category4.SelectedValue;
+                settingsTable["nebim_alan1_selection"] = nebim_alan1.SelectedValue;
+                settingsTable["nebim_brand_selection"] = nebim_brand.SelectedValue;
+                settingsTable["nebim_web_sinif_selection"] = nebim_web_sinif.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998073378)] = zirve_depo.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244736362)] = dia_firmakodu.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-766576257) ^ 766591177)] = dia_donemkodu.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26716689)] = dia_siparis_kaynaksube.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1289978930)] = dia_siparis_kaynakdepo.SelectedValue;
+                settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870768844)] = dia_siparis_fulfillment_kaynakdepo.SelectedValue;
 
                 SaveSettingsList01();
                 SaveSettingsList02();
