@@ -128,7 +128,7 @@ namespace ixvivia
         /// </summary>
         private void BCaFfDtvTLo() { mikrov16_siparis_supplier_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402430)].ToString()); RefreshMikroV16SiparisSupplierList(); }
         private void yCgFfupeGIX() { mikrov16_siparis_tax_id_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402502)].ToString()); RefreshMikroV16SiparisTaxIdList(); }
-        private void qMWFfW7Y2om() { vg9FGnWIjEY = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
+        private void qMWFfW7Y2om() { settingsList42 = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1402570)].ToString()); rKEFDKaV78R(); }
         /// <summary>
         /// An empty JSON array yields an empty list, not null. The refresh then shows an empty view
         /// instead of failing.
@@ -138,17 +138,17 @@ namespace ixvivia
         private void VrAFfwXkvma() { mikro_cari_muh_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378234)].ToString()); RefreshMikroCariMuhList(); }
         private void j2AFfGmijmP() { mikrov16_cari_muh_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400746)].ToString()); RefreshMikroV16CariMuhList(); }
         private void g4iFfHv4LDf() { mikrov15_tax_id_settings = JsonConvert.DeserializeObject<List<Mikro.MikroJavascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1378800)].ToString()); RefreshMikroV15TaxIdList(); }
-        private void DiFFfLvKZNl() { AWsFG0EtSdr = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); gKAFDSyUvC1(); }
+        private void DiFFfLvKZNl() { mikrov14_tax_id_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.TaxMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1400544)].ToString()); RefreshMikroV14TaxIdList(); }
         /// <summary>
         /// An element type missing a property that appears in the JSON does not cause an error by
         /// default, because Json.NET ignores unknown members. Renaming a property on the class
         /// therefore drops that value without warning.
         /// </summary>
-        private void pGiFfMUrmkF() { eNkFGmxITFR = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); Rj3FDkUM0uf(); }
-        private void NU3Ff47PpuS() { UAYFGUQ7Eb3 = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); tA7FD3a8X55(); }
-        private void LTCFfnFntSY() { M4SFGy9KGJg = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); zQuFDPgUdsi(); }
-        private void BunFfR9xayQ() { rfKFGrAykIX = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); ryfFDBdO7bv(); }
-        private void Y4lFfxiVp4r() { LvVFGTgG9gP = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); ApeFD1HdWBf(); }
+        private void pGiFfMUrmkF() { uyumsoft_tax_id_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1546072)].ToString()); RefreshUyumsoftTaxIdList(); }
+        private void NU3Ff47PpuS() { uyumsoft_description_settings = JsonConvert.DeserializeObject<List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1548920)].ToString()); RefreshUyumsoftDescriptionList(); }
+        private void LTCFfnFntSY() { mikrov16_tax_id_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416294)].ToString()); RefreshMikroV16TaxIdList(); }
+        private void BunFfR9xayQ() { mikrov16_product_quantity_store_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); RefreshMikroV16ProductQuantityStoreList(); }
+        private void Y4lFfxiVp4r() { mikrov16_product_compatibles_settings = JsonConvert.DeserializeObject<List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); RefreshMikroV16ProductCompatiblesList(); }
         /// <summary>
         /// The hrpi8kxmPP6taZh9XRU group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.
@@ -173,18 +173,18 @@ namespace ixvivia
         /// The two loaders in this namespace are independent. If one fails, the other's field and
         /// view are left unchanged.
         /// </summary>
-        private void rm0FfT8GtTc() { JreFGQW2JFy = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.NebimClassMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); WYPFDZEJNq0(); }
-        private void WDxFfQ7UR25() { cs3FGJfYhGP = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.SupplierCode>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); MnhFDi7YI1l(); }
+        private void rm0FfT8GtTc() { nebim_order_settings = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.NebimClassMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528618)].ToString()); RefreshNebimOrderList(); }
+        private void WDxFfQ7UR25() { nebim_cari_supplier_settings = JsonConvert.DeserializeObject<List<DataHelper.NebimHelper.SupplierCode>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1528792)].ToString()); RefreshNebimCariSupplierList(); }
         /// <summary>
         /// The last two loaders follow the same contract as the rest. Adding a new setting means
         /// adding a field, a key, an element type and a refresh method in the same shape.
         /// </summary>
-        private void A4UFfJ9wbOv() { et1FHqqUek9 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); O6tFDd1WBrK(); }
+        private void A4UFfJ9wbOv() { settingsList57 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); O6tFDd1WBrK(); }
         /// <summary>
         /// This is the final loader. Its refresh method does not come right after the previous
         /// one's in naming, so it must be checked by hand when wiring up the view.
         /// </summary>
-        private void nkXFfzj2VDE() { gZuFHjwBiF8 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); W8TFVj0CxiW(); }
+        private void nkXFfzj2VDE() { settingsList58 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); W8TFVj0CxiW(); }
         #endregion
     }
 }

@@ -737,7 +737,7 @@ namespace ixvivia
         /// </summary>
         private void AddMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            vg9FGnWIjEY.Add(new WZxSF3EPrJnrLZGpiRg8());
+            settingsList42.Add(new WZxSF3EPrJnrLZGpiRg8());
             rKEFDKaV78R();
         }
 
@@ -749,7 +749,7 @@ namespace ixvivia
         {
             foreach (WZxSF3EPrJnrLZGpiRg8 item in mikrov16_siparis_supplier_settings_list.SelectedItems)
             {
-                vg9FGnWIjEY.Remove(item);
+                settingsList42.Remove(item);
             }
             rKEFDKaV78R();
         }

@@ -42,13 +42,13 @@ namespace ixvivia
 
         void LoadEtaCariSupplierSettings()
         {
-            eta_cari_supplier_settings = JsonConvert.DeserializeObject<List<ETAModel.cari_supplier_setting>>(settingsTable["eta_cari_supplier_settings"].ToString());
+            eta_cari_supplier_settings = JsonConvert.DeserializeObject<List<EtaIntegration.EtaSettings.SupplierCodeMapping>>(settingsTable["eta_cari_supplier_settings"].ToString());
             RefreshEtaCariSupplierList();
         }
 
         void LoadEtaOrderSupplierSettings()
         {
-            eta_order_supplier_settings = JsonConvert.DeserializeObject<List<ETAModel.order_supplier_setting>>(settingsTable["eta_order_supplier_settings"].ToString());
+            eta_order_supplier_settings = JsonConvert.DeserializeObject<List<EtaIntegration.EtaSettings.SupplierFieldMapping>>(settingsTable["eta_order_supplier_settings"].ToString());
             RefreshEtaOrderSupplierList();
         }
 
@@ -60,61 +60,61 @@ namespace ixvivia
 
         void LoadEtaPriceSettings()
         {
-            eta_price_settings = JsonConvert.DeserializeObject<List<ETAModel.price_setting>>(settingsTable["eta_price_settings"].ToString());
+            eta_price_settings = JsonConvert.DeserializeObject<List<EtaIntegration.EtaSettings.StorePriceMapping>>(settingsTable["eta_price_settings"].ToString());
             RefreshEtaPriceList();
         }
 
         void LoadParasutSiparisSupplierSettings()
         {
-            parasut_siparis_supplier_settings = JsonConvert.DeserializeObject<List<ParasutModel.siparis_supplier_setting>>(settingsTable["parasut_siparis_supplier_settings"].ToString());
+            parasut_siparis_supplier_settings = JsonConvert.DeserializeObject<List<ParasutIntegration.ParasutModule.siparis_supplier_setting>>(settingsTable["parasut_siparis_supplier_settings"].ToString());
             RefreshParasutSiparisSupplierList();
         }
 
         void LoadParasutCariCategorySettings()
         {
-            parasut_cari_category_settings = JsonConvert.DeserializeObject<List<ParasutModel.cari_category_setting>>(settingsTable["parasut_cari_category_settings"].ToString());
+            parasut_cari_category_settings = JsonConvert.DeserializeObject<List<ParasutIntegration.ParasutModule.cari_category_setting>>(settingsTable["parasut_cari_category_settings"].ToString());
             RefreshParasutCariCategoryList();
         }
 
         void LoadKorgunPriceSettings()
         {
-            korgun_price_settings = JsonConvert.DeserializeObject<List<KorgunModel.price_setting>>(settingsTable["korgun_price_settings"].ToString());
+            korgun_price_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.PriceSetting>>(settingsTable["korgun_price_settings"].ToString());
             RefreshKorgunPriceList();
         }
 
         void LoadKorgunOrderOnekSettings()
         {
-            korgun_order_onek_settings = JsonConvert.DeserializeObject<List<KorgunModel.order_onek_setting>>(settingsTable["korgun_order_onek_settings"].ToString());
+            korgun_order_onek_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.OrderPrefixSetting>>(settingsTable["korgun_order_onek_settings"].ToString());
             RefreshKorgunOrderOnekList();
         }
 
         void LoadKorgunOzelAlanSettings()
         {
-            korgun_ozelAlan_settings = JsonConvert.DeserializeObject<List<KorgunModel.ozel_alan_setting>>(settingsTable["korgun_ozelAlan_settings"].ToString());
+            korgun_ozelAlan_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.CustomFieldSetting>>(settingsTable["korgun_ozelAlan_settings"].ToString());
             RefreshKorgunOzelAlanList();
         }
 
         void LoadKorgunSiparisAlanSettings()
         {
-            korgun_siparisAlan_settings = JsonConvert.DeserializeObject<List<KorgunModel.siparis_alan_setting>>(settingsTable["korgun_siparisAlan_settings"].ToString());
+            korgun_siparisAlan_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.OrderFieldSetting>>(settingsTable["korgun_siparisAlan_settings"].ToString());
             RefreshKorgunSiparisAlanList();
         }
 
         void LoadKorgunMarketPlaceSendSupplierSettings()
         {
-            korgun_market_place_send_supplier_settings = JsonConvert.DeserializeObject<List<KorgunModel.market_place_send_supplier_setting>>(settingsTable["korgun_market_place_send_supplier_settings"].ToString());
+            korgun_market_place_send_supplier_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting>>(settingsTable["korgun_market_place_send_supplier_settings"].ToString());
             RefreshKorgunMarketPlaceSendSupplierList();
         }
 
         void LoadNetsisPriceSettings()
         {
-            netsis_price_settings = JsonConvert.DeserializeObject<List<NetsisModel.price_setting>>(settingsTable["netsis_price_settings"].ToString());
+            netsis_price_settings = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM>>(settingsTable["netsis_price_settings"].ToString());
             RefreshNetsisPriceList();
         }
 
         void LoadNebimV3PriceSettings()
         {
-            nebimv3_price_settings = JsonConvert.DeserializeObject<List<NebimModel.price_setting>>(settingsTable["nebimv3_price_settings"].ToString());
+            nebimv3_price_settings = JsonConvert.DeserializeObject<List<IntegrationSettings.NebimV3Helper.PriceMapping>>(settingsTable["nebimv3_price_settings"].ToString());
             RefreshNebimV3PriceList();
         }
 
