@@ -294,6 +294,7 @@ namespace ixvivia
                 SaveSettingsList82();
                 SaveSettingsList83();
                 SaveNebimPriceSettings();
+                SaveBytePriceSettings();
                 SaveMikroPriceSettings();
                 SaveNetsisOptionPriceSettings();
                 zirve_supplier_settings_save();
