@@ -13,6 +13,8 @@ namespace ixvivia
     /// </summary>
     internal static class hepsiburada
     {
+        public static bool licence = false;
+        public static bool autoprice_licence = false;
         public static bool enable;
         public static bool MATj8O3MI4Z;
         public static bool o7Dj8lDKyr5;
@@ -449,6 +451,92 @@ namespace ixvivia
             // Starts as an empty string, never null, so readers can use string members on it
             // without a null check.
             oBGj8sgMrPp = "";
+        }
+
+        public static void DoJobs()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_DoJobs", null, 400000);
+        }
+        public static string HbKargoEtiketi(string stock_name, long order_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("hepsiburada_HbKargoEtiketi", new object[] { stock_name, order_id }, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JArray Product_Statuses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_Product_Statuses", null, 400000)["body"].ToString());
+        }
+        public static int capped()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("hepsiburada_capped", null, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject categoryAttribute(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_categoryAttribute", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static void farkBaslat(bool start)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_farkBaslat", new object[] { start }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JObject getCategoryAttr(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getCategoryAttr", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject getSpecifications(long category_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("hepsiburada_getSpecifications", new object[] { category_id }, 400000)["body"].ToString());
+        }
+        public static bool parseCur(string date, string offset)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("hepsiburada_parseCur", new object[] { date, offset }, 400000)["body"].ToString());
+        }
+        public static void prepareSession()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_prepareSession", null, 400000);
+        }
+        public static void productgetProductStoke(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_productgetProductStoke", new object[] { order_ids }, 400000);
+        }
+        public static Newtonsoft.Json.Linq.JArray productget_filter(string status)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JArray>(RemoteService.ServiceClient.call("hepsiburada_productget_filter", new object[] { status }, 400000)["body"].ToString());
+        }
+        public static void sendMessageStatic(string conversation_id, string message)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_sendMessageStatic", new object[] { conversation_id, message }, 400000);
+        }
+        public static void sendOrderIds(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_sendOrderIds", new object[] { order_ids }, 400000);
+        }
+        public static void updateList(System.Data.DataTable barcodes)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateList", new object[] { barcodes }, 400000);
+        }
+        public static void updateListingStatus(string stock_code, string status)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateListingStatus", new object[] { stock_code, status }, 400000);
+        }
+        public static void updateOrderHbCargoCompany(string package_number, string cargo_company)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updateOrderHbCargoCompany", new object[] { package_number, cargo_company }, 400000);
+        }
+        public static void updatePttBarcode(string flags, long order_number)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_updatePttBarcode", new object[] { flags, order_number }, 400000);
+        }
+        public static void urunDetayCek(string url, long stock_id)
+        {
+            RemoteService.ServiceClient.call("hepsiburada_urunDetayCek", new object[] { url, stock_id }, 400000);
+        }
+
+        public static int GetCurrentStatus()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("hepsiburada_GetCurrentStatus", null, 400000)["body"].ToString());
+        }
+        public static void GetReportDaily()
+        {
+            RemoteService.ServiceClient.call("hepsiburada_GetReportDaily", null, 400000);
         }
     }
 }

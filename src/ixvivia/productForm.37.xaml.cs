@@ -210,11 +210,11 @@ namespace ixvivia
                 {
                     // The VAT rate comes from the c_kdv selection; SelectedValue must not be null
                     // here or ToString throws.
-                    priceW = genel.calculateKdvPrice(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
+                    priceW = genel.price_with_vat(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
                 }
                 else
                 {
-                    priceN = genel.calculateKdvPrice(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
+                    priceN = genel.price_with_vat(lowPrice, ixvivia.genel.floatConvert(c_kdv.SelectedValue.ToString()));
                 }
 
                 if (priceN > 0)
@@ -291,7 +291,7 @@ namespace ixvivia
             // id is overwritten with the import result; a positive value is the saved product, 0
             // means bad input and stops the refresh, and negative values fall through to the
             // refresh without a message.
-            id = hepsiburada.setImagesToHepsiburada(hb_qpa_url.Text, id);
+            id = hepsiburada.VFkjjvqSpCy(hb_qpa_url.Text, id);
             if (id > 0)
             {
                 System.Windows.MessageBox.Show("SİSTEME KAYIT EDİLDİ!!! Kaydedilen ürün Hepsiburada ixviviasyonlarının bütün özelliğine sahiptir.");

@@ -8,6 +8,7 @@ namespace ixvivia
     /// </summary>
     static class zebramo
     {
+        public static bool licence = false;
         public static bool enable;
         public static bool running;
 
@@ -30,6 +31,15 @@ namespace ixvivia
             var responsejson = (string)dynResult["result"].ToString();
 
             return JsonConvert.DeserializeObject<JObject>(responsejson);
+        }
+
+        public static Newtonsoft.Json.Linq.JObject getCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("zebramo_getCategories", null, 400000)["data"].ToString());
+        }
+        public static Newtonsoft.Json.Linq.JObject sendInternational(string path, System.Collections.Hashtable values)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("zebramo_sendInternational", new object[] { path, values }, 400000)["data"].ToString());
         }
     }
 }
