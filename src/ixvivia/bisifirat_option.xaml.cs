@@ -52,7 +52,7 @@ namespace ixvivia
 
                 ixvivia.bisifirat.get_bisifirat_category(genel.longConvert(bisifirat_categorys.SelectedValue.ToString()));
 
-                options = ModelCategory.getOptions(genel.longConvert(bisifirat_categorys.SelectedValue.ToString()));
+                options = getOptions(genel.longConvert(bisifirat_categorys.SelectedValue.ToString()));
 
                 bisifirat_option.Items.Clear();
 
@@ -336,5 +336,13 @@ namespace ixvivia
         }
 
         
+
+        /// <summary>
+        /// The Bisifirat attributes of the category, from the backend's category tables.
+        /// </summary>
+        static DataTable getOptions(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("bisifirat_getOptions", new Hashtable() { ["category_id"] = category_id });
+        }
     }
 }

@@ -98,7 +98,7 @@ namespace ixvivia
                     // The same Hashtable is reused for every product, each time with the same
                     // brand value.
                     brand["eptt_brand"] = selectedBrand;
-                    MySettings.BrandMapping(brand, i);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, i);
 
                     }
                 }

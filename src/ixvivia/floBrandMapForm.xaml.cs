@@ -99,7 +99,7 @@ namespace ixvivia
                         // One hashtable is reused for all products, since the same brand value
                         // goes to each.
                         brand["cat"] = brandId;
-                        DbQueries.updateProduct(brand, dt); 
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, dt); 
                     }
                     
                 }

@@ -39,7 +39,7 @@ namespace ixvivia
         {
             this.id = id;
             InitializeComponent();
-            users.getUserPerm(Convert.ToInt32(permEditConst.settings));
+            users.getUserPerm(permEditConst.settings.ToString());
         }
         /// <summary>
         /// The permission check runs before any control is filled. When it fails, the window closes
@@ -47,7 +47,7 @@ namespace ixvivia
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            if (!users.getUserPerm(Convert.ToInt32(permEditConst.settings)))
+            if (!users.getUserPerm(permEditConst.settings.ToString()))
             {
                 MessageBox.Show(Localization.Window_Loaded_Bu_alana_eriim_izniniz_bulunmuyor);
                 this.Close();

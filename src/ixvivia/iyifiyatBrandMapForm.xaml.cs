@@ -93,7 +93,7 @@ namespace ixvivia
                     foreach (var item in id)
                     {
                         brand["brand_id"] = brand_id;
-                        DbHelper.updateProductIyifiyatBrand(brand, item);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, item);
                     }
                 }
                 this.Close();

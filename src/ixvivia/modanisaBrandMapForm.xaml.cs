@@ -106,8 +106,7 @@ namespace ixvivia
                         // call each.
                         brand["marka"] = lastSelectedBrand;
 
-                        modanisaDB db = new modanisaDB();
-                        db.productUpdate(brand, val);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(brand, val);
                     }
                 }
                 this.Close();

@@ -71,7 +71,7 @@ namespace ixvivia
             {
                 return;
             }
-            DataTable optionCDatas = dataRepository.getN11CategoryOptions(genel.longConvert(n11_categorys.SelectedValue.ToString()));
+            DataTable optionCDatas = getN11CategoryOptions(genel.longConvert(n11_categorys.SelectedValue.ToString()));
             // The option list is rebuilt on every category change so values from the previous
             // category do not remain.
             n11_option.Items.Clear();
@@ -107,6 +107,14 @@ namespace ixvivia
             ht["option_id"] = option_id;
             ht["category_id"] = n11_categorys.SelectedValue.ToString();
             r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE options_n11_multi SET optionDescription=@optionDescription,n11_option_id=@n11_option_id WHERE option_id=@option_id and category_id=@category_id", ht);
+        }
+
+        /// <summary>
+        /// The n11 attributes of the category (id, name), from the backend's category tables.
+        /// </summary>
+        static DataTable getN11CategoryOptions(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_getN11CategoryOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

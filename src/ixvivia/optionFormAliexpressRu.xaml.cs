@@ -69,7 +69,7 @@ namespace ixvivia
                 aliexpressRu_option.DisplayMemberPath = "name";
 
 
-                options = Kategori.optionAl(genel.longConvert(aliexpressRu_categorys.SelectedValue.ToString()));
+                options = optionAl(genel.longConvert(aliexpressRu_categorys.SelectedValue.ToString()));
                 aliexpressRu_option.Items.Clear();
                 foreach (DataRow row in options.Rows)
                     aliexpressRu_option.Items.Add((new ComboBoxItemEx(row["name"].ToString(), row["id"].ToString())));
@@ -423,6 +423,15 @@ namespace ixvivia
                 option_save(a, null);
                 return;
             }
+        }
+
+        /// <summary>
+        /// The AliExpress Russia attributes of the category (id, name), from the backend's category
+        /// tables.
+        /// </summary>
+        static DataTable optionAl(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliexpressRu_optionAl", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

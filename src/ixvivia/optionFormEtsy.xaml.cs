@@ -50,7 +50,7 @@ namespace ixvivia
                 // The option list depends on the chosen category, so nothing loads until a
                 // category is selected; the constructor's call returns early unless refresh
                 // already produced a selection.
-                options = VeriTabani.getOptions(genel.longConvert(etsy_categorys.SelectedValue.ToString()));
+                options = getOptions(genel.longConvert(etsy_categorys.SelectedValue.ToString()));
                 etsy_option.Items.Clear();
                 foreach (System.Data.DataRow onerow in options.Rows)
                 {
@@ -317,6 +317,14 @@ namespace ixvivia
                 etsy_option_save_Click(sender, null);
                 return;
             }
+        }
+
+        /// <summary>
+        /// The Etsy properties of the category (id, name), from the backend's category tables.
+        /// </summary>
+        static System.Data.DataTable getOptions(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("etsy_getOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

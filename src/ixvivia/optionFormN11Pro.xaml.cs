@@ -83,7 +83,7 @@ namespace ixvivia
                 n11pro_option.DisplayMemberPath = "name";
                 // Attributes are loaded for the selected category id; each item shows
                 // attributeName and carries attributeId as its value.
-                options = allStore.n11pro.getOptions(genel.longConvert(n11pro_categorys.SelectedValue.ToString()));
+                options = getOptions(genel.longConvert(n11pro_categorys.SelectedValue.ToString()));
 
                 if (options != null)
                 {
@@ -200,6 +200,15 @@ namespace ixvivia
         {
             textoptionFill();
 
+        }
+
+        /// <summary>
+        /// The n11 Pro attributes of the category (attributeId, attributeName), from the backend's
+        /// category tables.
+        /// </summary>
+        static DataTable getOptions(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11pro_getOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

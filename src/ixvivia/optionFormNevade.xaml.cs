@@ -52,7 +52,7 @@ namespace ixvivia
 
                 nevade.sf_sync(genel.intConvert(nevade_categorys.SelectedValue.ToString()));
                 
-                options = Products.GetOptions(genel.longConvert(nevade_categorys.SelectedValue.ToString()));
+                options = GetOptions(genel.longConvert(nevade_categorys.SelectedValue.ToString()));
 
                 nevade_option.Items.Clear();
 
@@ -302,6 +302,15 @@ namespace ixvivia
             {
                 Kaydet(sender, null);
             }
+        }
+
+        /// <summary>
+        /// The Nevade options of the category (option_id, name, type), from the backend's category
+        /// tables.
+        /// </summary>
+        static DataTable GetOptions(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("nevade_GetOptions", new Hashtable() { ["category_id"] = category_id });
         }
     }
 }

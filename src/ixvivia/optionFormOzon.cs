@@ -40,7 +40,7 @@ namespace ixvivia
                 options_list.Clear();
                 ozon_option.SelectedValuePath = "id";
                 ozon_option.DisplayMemberPath = "name";
-                options = sqldb.ozonOption(this.ozon_categorys.SelectedValue.ToString());
+                options = ozonOption(this.ozon_categorys.SelectedValue.ToString());
                 ozon_option.Items.Clear();
                 foreach (System.Data.DataRow row in options.Rows)
                 {
@@ -276,6 +276,15 @@ namespace ixvivia
         private void ozon_option_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
             setValues();
+        }
+
+        /// <summary>
+        /// The Ozon attributes of the category (id, name, is_aspect), from the backend's category
+        /// tables.
+        /// </summary>
+        static System.Data.DataTable ozonOption(string ozon_category)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("ozon_ozonOption", new Hashtable() { ["ozon_category"] = ozon_category });
         }
     }
 }

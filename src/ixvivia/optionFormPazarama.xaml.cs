@@ -56,7 +56,7 @@ namespace ixvivia
                 // The attribute fetch runs before the local query so get_pazarama_option_values
                 // can read what it stored for this category.
                 pazarama.getAttributes(pazarama_categorys.SelectedValue.ToString());
-                options = db.get_pazarama_option_values(pazarama_categorys.SelectedValue.ToString());
+                options = get_pazarama_option_values(pazarama_categorys.SelectedValue.ToString());
                 pazarama_option.Items.Clear();
                 foreach (DataRow row in options.Rows)
                 {
@@ -229,7 +229,7 @@ namespace ixvivia
             // allow 40.
             if (RaiseToBottomMethodExecute)
             {
-                cmb.ItemsSource = db.get_pazarama_option_value_by_name(pazarama_categorys.SelectedValue.ToString(),pazarama_option.Text,cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+                cmb.ItemsSource = get_pazarama_option_value_by_name(pazarama_categorys.SelectedValue.ToString(),pazarama_option.Text,cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
                 
             }
             else
@@ -327,6 +327,23 @@ namespace ixvivia
             {
                 this.pazarama_option_save_Click(sender, null);               
             }
+        }
+
+        /// <summary>
+        /// The Pazarama attributes of the category (uuid, name, category_id) that pazarama.getAttributes
+        /// stored, from the backend's category tables.
+        /// </summary>
+        static DataTable get_pazarama_option_values(string category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("get_pazarama_option_values", new Hashtable() { ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// At most limit values of the category's attribute whose name contains the typed text.
+        /// </summary>
+        static DataTable get_pazarama_option_value_by_name(string category_id, string option_name, string value_name, int limit)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("get_pazarama_option_value_by_name", new Hashtable() { ["category_id"] = category_id, ["option_name"] = option_name, ["value_name"] = value_name, ["limit"] = limit });
         }
     }
 }

@@ -48,7 +48,7 @@ namespace ixvivia
                 vodafonemall.vodafonemall_seciliKategoriOptionValueListesi(vodafonemall_categorys.SelectedValue.ToString());
                 // Fills options, which dtg_line_values later reads; it stays null until a category
                 // has been selected once.
-                options = ComboService.getOptions(vodafonemall_categorys.SelectedValue.ToString());
+                options = getOptions(vodafonemall_categorys.SelectedValue.ToString());
 
 
                 vodafonemall_option.Items.Clear();
@@ -292,6 +292,14 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
             {
                 button2_Click(sender, null);
             }
+        }
+
+        /// <summary>
+        /// The Vodafonemall attributes of the category, from the backend's category tables.
+        /// </summary>
+        static DataTable getOptions(string categorycode)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("vodafonemall_getOptions", new Hashtable() { ["categorycode"] = categorycode });
         }
     }
 }

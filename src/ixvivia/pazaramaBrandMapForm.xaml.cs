@@ -86,7 +86,7 @@ namespace ixvivia
                         // The same Hashtable is reused for every product id, carrying only the
                         // Brand key.
                         brand["Brand"] = selectedBrand;
-                        ie10.Io0venHkwK(brand, g);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Io0venHkwK(brand, g);
                     }
                 }
                 Close();

@@ -100,7 +100,7 @@ namespace ixvivia
 						// One Hashtable is reused for every product, so each call receives the
 						// same telvarel_brand value.
 						this.brand["telvarel_brand"] = this.lastBrand;
-						Product.product_upd_brand(this.brand, i);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(this.brand, i);
 					}
 				}
 				base.Close();
