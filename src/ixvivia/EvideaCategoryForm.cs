@@ -61,7 +61,7 @@ namespace ixvivia
             catch (Exception ex) {
                 // On failure the error is logged and the window stays open, and last_category_id
                 // may still be empty.
-                LogManager.AddLog(0, "EvideaCategoryForm", "", "Kategori seçim hatası: " + ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "EvideaCategoryForm", "", "Kategori seçim hatası: " + ex.ToString(), 0, null);
             }
         }
     }

@@ -35,7 +35,7 @@ namespace ixvivia
             // Spaces in the search text become '%', so "red shoe" is sent as "red%shoe".
             ht["name"] = "?name=" + this.search_text.Text.Replace(' ', '%') + "&linked=false";
 
-            System.Data.DataTable dt = ixvivia.Api.ApiRequest.GetDataTable(url, ht);
+            System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(url, ht);
             this.dataGrid1.ItemsSource = dt.DefaultView;
         }
 

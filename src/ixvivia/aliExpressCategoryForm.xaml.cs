@@ -44,7 +44,7 @@ namespace ixvivia
 			}
 			
 			last_category_id = cb_subcategory1.SelectedValue.ToString();
-			DataTable subcategory1 = category.getCategory(cb_subcategory1.SelectedValue.ToString());
+			DataTable subcategory1 = getCategory(cb_subcategory1.SelectedValue.ToString());
 
 			if (subcategory1.Rows.Count > 0)
 			{
@@ -62,7 +62,7 @@ namespace ixvivia
 				return;
 			}
 			last_category_id = cb_subcategory2.SelectedValue.ToString();
-			DataTable subcategory1 = category.getCategory(cb_subcategory2.SelectedValue.ToString());
+			DataTable subcategory1 = getCategory(cb_subcategory2.SelectedValue.ToString());
 
 			if (subcategory1.Rows.Count > 0)
 			{
@@ -79,7 +79,7 @@ namespace ixvivia
 				return;
 			}
 			last_category_id = cb_subcategory3.SelectedValue.ToString();
-			DataTable subcategory1 = category.getCategory(cb_subcategory3.SelectedValue.ToString());
+			DataTable subcategory1 = getCategory(cb_subcategory3.SelectedValue.ToString());
 
 			if (subcategory1.Rows.Count > 0)
 			{
@@ -98,7 +98,7 @@ namespace ixvivia
 				return;
 			}
 			last_category_id = cb_toplevel.SelectedValue.ToString();
-			DataTable subcategory1 = category.getCategory(cb_toplevel.SelectedValue.ToString());
+			DataTable subcategory1 = getCategory(cb_toplevel.SelectedValue.ToString());
 
 			if (subcategory1.Rows.Count > 0)
 			{
@@ -109,7 +109,7 @@ namespace ixvivia
 
 		private void Window_Loaded(object sender, RoutedEventArgs e)
 		{
-			DataTable topLevel = category.getCategory(" WHERE  precategory = 0 ");
+			DataTable topLevel = getCategory(" WHERE  precategory = 0 ");
 			cb_toplevel.ItemsSource = topLevel.DefaultView;
 
 		}
@@ -143,5 +143,14 @@ namespace ixvivia
 
 		}
 		
+
+	    /// <summary>
+	    /// AliExpress categories from the backend's category tables: the top level is asked for with
+	    /// its WHERE clause, each level below with its parent's id.
+	    /// </summary>
+	    static DataTable getCategory(string precategory)
+	    {
+	        return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliexpress_getCategory", new Hashtable() { ["precategory"] = precategory });
+	    }
 	}
 }

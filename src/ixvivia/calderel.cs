@@ -89,7 +89,7 @@ namespace ixvivia
 
         static calderel()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

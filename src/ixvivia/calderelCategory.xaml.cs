@@ -16,7 +16,7 @@ namespace ixvivia
 
         public calderelCategoryForm()
         {
-            AppRuntime.Initialize();
+            Runtime.ModuleLoader.Initialize();
             liste = new List<ComboBoxItemEx>();
             last_category_id = "";
             InitializeComponent();
@@ -63,7 +63,7 @@ namespace ixvivia
 
         static calderelCategoryForm()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

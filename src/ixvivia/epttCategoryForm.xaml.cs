@@ -54,7 +54,7 @@ namespace ixvivia
             this.last_category_id = cb_subcategory1.SelectedValue.ToString();
             // Children of the selected id fill the next level. A leaf category returns no rows, so
             // the next drop-down stays disabled and this id is the final one.
-            DataTable dataTable=EpttCategoryHelper.getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory1.SelectedValue.ToString()));
+            DataTable dataTable=getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory1.SelectedValue.ToString()));
 
             if (dataTable.Rows.Count > 0)
             {
@@ -77,7 +77,7 @@ namespace ixvivia
                 return;
             }
             this.last_category_id = cb_subcategory2.SelectedValue.ToString();
-            DataTable dataTable = EpttCategoryHelper.getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory2.SelectedValue.ToString()));
+            DataTable dataTable = getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory2.SelectedValue.ToString()));
 
             if (dataTable.Rows.Count > 0)
             {
@@ -97,7 +97,7 @@ namespace ixvivia
                 return;
             }
             this.last_category_id = cb_subcategory3.SelectedValue.ToString();
-            DataTable dataTable = EpttCategoryHelper.getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory3.SelectedValue.ToString()));
+            DataTable dataTable = getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_subcategory3.SelectedValue.ToString()));
 
             if (dataTable.Rows.Count > 0)
             {
@@ -124,7 +124,7 @@ namespace ixvivia
             this.last_category_id = cb_toplevel.SelectedValue.ToString();
             // Choosing a top-level category moves last_category_id back up to that level, even if
             // deeper levels were picked before.
-            DataTable dataTable = EpttCategoryHelper.getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_toplevel.SelectedValue.ToString()));
+            DataTable dataTable = getEpttSubTrendyolCategoryParentId(genel.longConvert(cb_toplevel.SelectedValue.ToString()));
 
             if (dataTable.Rows.Count > 0)
             {
@@ -138,7 +138,7 @@ namespace ixvivia
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             // Top-level categories are the ones whose parent id is 0.
-            cb_toplevel.ItemsSource = EpttCategoryHelper.getEpttSubTrendyolCategoryParentId(  (Int64)0).DefaultView;
+            cb_toplevel.ItemsSource = getEpttSubTrendyolCategoryParentId(  (Int64)0).DefaultView;
         }
         private void search_button_Click(object sender, RoutedEventArgs e)
         {
@@ -219,6 +219,15 @@ group by e.id,e.name,ei.name
                 e.Cancel = true;
 
             }
+        }
+
+        /// <summary>
+        /// The ePttAVM categories (id, name) directly under parent_id in the category tree the search
+        /// below walks.
+        /// </summary>
+        static DataTable getEpttSubTrendyolCategoryParentId(long parent_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id, name FROM eptt_category_trendyol WHERE parent_id=@parent_id ORDER BY name", new Hashtable() { ["parent_id"] = parent_id });
         }
     }
 }

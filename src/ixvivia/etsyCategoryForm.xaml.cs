@@ -46,7 +46,7 @@ namespace ixvivia
                 return;
             // A parent id counts as a valid choice even if the user goes no deeper.
             last_category_id = cb_subcategory1.SelectedValue.ToString();
-            DataTable dataTable = ent.db.getEtsySubCategories(cb_subcategory1.SelectedValue.ToString());
+            DataTable dataTable = getEtsySubCategories(cb_subcategory1.SelectedValue.ToString());
             if(dataTable.Rows.Count > 0)
             {
                 cb_subcategory2.ItemsSource = dataTable.DefaultView;
@@ -62,7 +62,7 @@ namespace ixvivia
             if(cb_subcategory2.SelectedValue == null)
                 return;
             last_category_id = cb_subcategory2.SelectedValue.ToString();
-            DataTable dataTable = ent.db.getEtsySubCategories(cb_subcategory2.SelectedValue.ToString());
+            DataTable dataTable = getEtsySubCategories(cb_subcategory2.SelectedValue.ToString());
             if(dataTable.Rows.Count > 0)
             {
                 cb_subcategory3.ItemsSource = dataTable.DefaultView;
@@ -77,7 +77,7 @@ namespace ixvivia
             if(cb_subcategory3.SelectedValue == null)
                 return;
             last_category_id = cb_subcategory3.SelectedValue.ToString();
-            DataTable dataTable = ent.db.getEtsySubCategories(cb_subcategory3.SelectedValue.ToString());
+            DataTable dataTable = getEtsySubCategories(cb_subcategory3.SelectedValue.ToString());
             if(dataTable.Rows.Count > 0)
             {
                 cb_subcategory4.ItemsSource = dataTable.DefaultView;
@@ -99,7 +99,7 @@ namespace ixvivia
             if(cb_toplevel.SelectedValue == null)
                 return;
             last_category_id = cb_toplevel.SelectedValue.ToString();
-            DataTable dataTable = ent.db.getEtsySubCategories(cb_toplevel.SelectedValue.ToString());
+            DataTable dataTable = getEtsySubCategories(cb_toplevel.SelectedValue.ToString());
             if(dataTable.Rows.Count > 0)
             {
                 cb_subcategory1.ItemsSource = dataTable.DefaultView;
@@ -114,7 +114,7 @@ namespace ixvivia
         void Window_Loaded(object a, RoutedEventArgs c)
         {
             string sql = "SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE  level=0";
-            DataTable dataTable = ent.db.getDataTable(sql);
+            DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable());
             cb_toplevel.ItemsSource = dataTable.DefaultView;
         }
 
@@ -144,6 +144,14 @@ namespace ixvivia
             DataRowView item = (DataRowView)dataGrid1.SelectedItem;
             last_category_id = item["id"].ToString();
             Close();
+        }
+
+        /// <summary>
+        /// The Etsy categories directly under parent_no.
+        /// </summary>
+        static DataTable getEtsySubCategories(string parent_no)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id, parent_no, level, name, number_of_children FROM etsy_categories WHERE parent_no=@parent_no", new Hashtable() { ["parent_no"] = parent_no });
         }
     }
 }

@@ -50,7 +50,7 @@ namespace ixvivia
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-644900547)) ^ 643287773) + ex.ToString(), 0, (string) null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-644900547)) ^ 643287773) + ex.ToString(), 0, null);
       }
     }
 

@@ -70,7 +70,7 @@ namespace ixvivia
             }
             catch (Exception err)
             {
-                Logger.Log(Logger.LogMode.Exception, "", "", "ideasoftCategoryForm DataGrid1_MouseDoubleClick Hata: " + err.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "", "", "ideasoftCategoryForm DataGrid1_MouseDoubleClick Hata: " + err.ToString(), 0, null);
             }
         }
 

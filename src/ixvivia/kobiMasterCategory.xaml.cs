@@ -20,7 +20,7 @@ namespace ixvivia
 
         public kobimasterCategoryForm()
         {
-            AppRuntime.Initialize();
+            Runtime.ModuleLoader.Initialize();
             liste = new List<ComboBoxItemEx>();
             last_category_id = "";
             InitializeComponent();
@@ -72,7 +72,7 @@ namespace ixvivia
 
         static kobimasterCategoryForm()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

@@ -46,7 +46,7 @@
                                     // A sub-category is added to the local store only when its id
                                     // is not there yet. Opening the same branch again therefore
                                     // does not create duplicate rows.
-                                    DataTable n10d = CategoryRepository.GetById(StringHelper.Clean(sub.id.ToString()));
+                                    DataTable n10d = GetById(Clean(sub.id.ToString()));
                                     if (n10d.Rows.Count == 0)
                                     {
                                         Hashtable hs = new Hashtable();
@@ -57,7 +57,7 @@
                                         // it.
                                         hs["parentId"] = topCategoryId;
 
-                                        MaestroDBManager.Instance.AddCategory(hs);
+                                        AddCategory(hs);
                                     }
 
                                     categories.Add(new ComboBoxItemEx(sub.name.ToString(), sub.id.ToString()));
@@ -85,7 +85,7 @@
                 {
                     foreach (var top in data.categoryList)
                     {
-                        DataTable n10d = CategoryRepository.GetById(StringHelper.Clean(top.id.ToString()));
+                        DataTable n10d = GetById(Clean(top.id.ToString()));
                         if (n10d.Rows.Count == 0)
                         {
                             Hashtable hs = new Hashtable();
@@ -95,7 +95,7 @@
                             // loads its first level with getN10Variants("0").
                             hs["parentId"] = 0;
 
-                            MaestroDBManager.Instance.AddCategory(hs);
+                            AddCategory(hs);
                         }
 
                         categories.Add(new ComboBoxItemEx(top.name.ToString(), top.id.ToString()));
@@ -109,7 +109,7 @@
                 // The first level always comes from the local store when the window opens. The
                 // live list replaces it only when the drop-down is opened while the check box is
                 // ticked.
-                cb_toplevel.ItemsSource = MaestroDBManager.Instance.getN10Variants("0").DefaultView;
+                cb_toplevel.ItemsSource = getN10Variants("0").DefaultView;
 
             }
             private void cb_toplevel_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -129,7 +129,7 @@
                     // The id is stored before the children are looked up. Picking a category with
                     // no children still leaves it as the chosen one.
                     last_category_id = cb_toplevel.SelectedValue.ToString();
-                    DataTable d = MaestroDBManager.Instance.getN10Variants(cb_toplevel.SelectedValue.ToString());
+                    DataTable d = getN10Variants(cb_toplevel.SelectedValue.ToString());
                     // In local mode the next level is enabled only when the store has children for
                     // this id. In live mode it is enabled whatever comes back.
                     if (d.Rows.Count > 0)
@@ -157,7 +157,7 @@
                 {
                     if (cb_subcategory1.SelectedValue == null) return;
                     last_category_id = cb_subcategory1.SelectedValue.ToString();
-                    DataTable d = MaestroDBManager.Instance.getN10Variants(cb_subcategory1.SelectedValue.ToString());
+                    DataTable d = getN10Variants(cb_subcategory1.SelectedValue.ToString());
                     if (d.Rows.Count > 0)
                     {
                         cb_subcategory2.ItemsSource = d.DefaultView;
@@ -182,7 +182,7 @@
                 {
                     if (cb_subcategory2.SelectedValue == null) return;
                     last_category_id = cb_subcategory2.SelectedValue.ToString();
-                    DataTable d = MaestroDBManager.Instance.getN10Variants(cb_subcategory2.SelectedValue.ToString());
+                    DataTable d = getN10Variants(cb_subcategory2.SelectedValue.ToString());
                     if (d.Rows.Count > 0)
                     {
                         cb_subcategory3.ItemsSource = d.DefaultView;
@@ -206,7 +206,7 @@
                 {
                     if (cb_subcategory3.SelectedValue == null) return;
                     last_category_id = cb_subcategory3.SelectedValue.ToString();
-                    DataTable d = MaestroDBManager.Instance.getN10Variants(cb_subcategory3.SelectedValue.ToString());
+                    DataTable d = getN10Variants(cb_subcategory3.SelectedValue.ToString());
                     if (d.Rows.Count > 0)
                     {
                         cb_subcategory4.ItemsSource = d.DefaultView;
@@ -274,6 +274,38 @@
                 {
                     n11.fillTopLevelCategoriesFromAPI();
                 }
+            }
+
+            /// <summary>
+            /// The locally stored n11 category with this id; empty when it isn't stored yet.
+            /// </summary>
+            static DataTable GetById(string categoryId)
+            {
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_category_GetById", new Hashtable() { ["categoryId"] = categoryId });
+            }
+
+            /// <summary>
+            /// An id as the service sent it, without surrounding blanks.
+            /// </summary>
+            static string Clean(string value)
+            {
+                return value.Trim();
+            }
+
+            /// <summary>
+            /// Stores one n11 category (categoryId, title, parentId) in the local tree.
+            /// </summary>
+            static void AddCategory(Hashtable category)
+            {
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("n11_category_AddCategory", category);
+            }
+
+            /// <summary>
+            /// The locally stored n11 categories directly under parentId ("0" for the top level).
+            /// </summary>
+            static DataTable getN10Variants(string parentId)
+            {
+                return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_category_getN10Variants", new Hashtable() { ["parentId"] = parentId });
             }
         }
     }

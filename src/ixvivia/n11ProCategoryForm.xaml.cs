@@ -49,7 +49,7 @@ namespace ixvivia
             this.last_category_id = cb_subcategory1.SelectedValue.ToString();
             // A level whose node has no children stays disabled, so the chosen id stays at this
             // level.
-            DataTable dataTable = n11proHelper.GetTreeSubNodesIncludeches(cb_subcategory1.SelectedValue.ToString());
+            DataTable dataTable = GetTreeSubNodesIncludeches(cb_subcategory1.SelectedValue.ToString());
             if (dataTable.Rows.Count > 0)
             {
                 this.cb_subcategory2.ItemsSource = (IEnumerable)dataTable.DefaultView;
@@ -64,7 +64,7 @@ namespace ixvivia
             if (cb_subcategory2.SelectedValue == null)
                 return;
             this.last_category_id = cb_subcategory2.SelectedValue.ToString();
-            DataTable dataTable = n11proHelper.GetTreeSubNodesIncludeches(cb_subcategory2.SelectedValue.ToString());
+            DataTable dataTable = GetTreeSubNodesIncludeches(cb_subcategory2.SelectedValue.ToString());
             if (dataTable.Rows.Count > 0)
             {
                 this.cb_subcategory3.ItemsSource = (IEnumerable)dataTable.DefaultView;
@@ -78,7 +78,7 @@ namespace ixvivia
             if (this.cb_subcategory3.SelectedValue == null)
                 return;
             this.last_category_id = this.cb_subcategory3.SelectedValue.ToString();
-            DataTable dataTable = n11proHelper.GetTreeSubNodesIncludeches(this.cb_subcategory3.SelectedValue.ToString());
+            DataTable dataTable = GetTreeSubNodesIncludeches(this.cb_subcategory3.SelectedValue.ToString());
             if (dataTable.Rows.Count > 0)
             {
                 this.cb_subcategory4.ItemsSource = (IEnumerable)dataTable.DefaultView;
@@ -95,7 +95,7 @@ namespace ixvivia
             if (this.cb_toplevel.SelectedValue == null)
                 return;
             this.last_category_id = this.cb_toplevel.SelectedValue.ToString();
-            DataTable dataTable = n11proHelper.GetTreeSubNodesIncludeches(this.cb_toplevel.SelectedValue.ToString());
+            DataTable dataTable = GetTreeSubNodesIncludeches(this.cb_toplevel.SelectedValue.ToString());
             if (dataTable.Rows.Count <= 0)
                 return;
             this.cb_subcategory1.ItemsSource = (IEnumerable)dataTable.DefaultView;
@@ -104,8 +104,8 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The top level is filled from the children of myPublic.n11_category_catalog_id.
-            this.cb_toplevel.ItemsSource = (IEnumerable)n11proHelper.GetTreeSubNodesIncludeches(myPublic.n11_category_catalog_id.ToString()).DefaultView;
+            // The top level is filled from the children of n11_category_catalog_id.
+            this.cb_toplevel.ItemsSource = (IEnumerable)GetTreeSubNodesIncludeches(n11_category_catalog_id.ToString()).DefaultView;
         }
 
         private void search_button_Click(object sender, RoutedEventArgs e)
@@ -138,6 +138,19 @@ namespace ixvivia
             DataRowView selectedItem = (DataRowView)this.dataGrid1.SelectedItem;
             this.last_category_id = selectedItem["category_id"].ToString();
             this.Close();
+        }
+
+        /// <summary>
+        /// The root of n11 Pro's category tree; its children are the top level.
+        /// </summary>
+        const long n11_category_catalog_id = 0;
+
+        /// <summary>
+        /// The n11 Pro categories directly under parent_id, from the backend's category tables.
+        /// </summary>
+        static DataTable GetTreeSubNodesIncludeches(string parent_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11pro_GetTreeSubNodesIncludeches", new Hashtable() { ["parent_id"] = parent_id });
         }
     }
 }

@@ -61,7 +61,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                utility.log("neticaretCategoryForm - dataGrid1_MouseDoubleClick - " + ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", "neticaretCategoryForm - dataGrid1_MouseDoubleClick - " + ex.ToString());
             }
         }
     }

@@ -69,7 +69,7 @@ namespace ixvivia
             {
                 // A missing column or bad row is only logged, so the list keeps whatever was added
                 // before the failure.
-                Logger.LogToConsole("PRO catForm v3 getir", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "PRO catForm v3 getir", ex.ToString());
             }
         }
 
@@ -88,7 +88,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.LogToConsole("Proticaret catForm v2  mssql", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "Proticaret catForm v2  mssql", ex.ToString());
             }
         }
 
@@ -122,7 +122,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.LogToConsole("", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
 

@@ -16,7 +16,7 @@ namespace ixvivia
 
         public rgsCategoryForm()
         {
-            AppRuntime.Initialize();
+            Runtime.ModuleLoader.Initialize();
             liste = new List<ComboBoxItemEx>();
             last_category_id = "";
             InitializeComponent();
@@ -64,7 +64,7 @@ namespace ixvivia
 
         static rgsCategoryForm()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

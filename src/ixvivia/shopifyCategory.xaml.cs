@@ -16,7 +16,7 @@ namespace ixvivia
 
         public shopifyCategoryForm()
         {
-            AppRuntime.Initialize();
+            Runtime.ModuleLoader.Initialize();
             liste = new List<ComboBoxItemEx>();
             last_category_id = "";
             InitializeComponent();
@@ -75,7 +75,7 @@ namespace ixvivia
 
         static shopifyCategoryForm()
         {
-            StringResources.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }
     }
 }

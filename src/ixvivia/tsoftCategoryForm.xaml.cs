@@ -53,7 +53,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                Logger.LogToConsole("", ex.ToString());
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString());
             }
         }
     }

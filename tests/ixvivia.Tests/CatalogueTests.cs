@@ -1,0 +1,116 @@
+using System.Collections;
+using Agent;
+using Newtonsoft.Json.Linq;
+using Xunit;
+
+namespace ixvivia.Tests
+{
+    /// <summary>
+    /// Categories, brands, options and attributes: the data calls the catalogue windows make,
+    /// against the agent stand-in.
+    /// </summary>
+    [Collection("agent")]
+    public class CatalogueTests
+    {
+        readonly AgentFixture agent;
+
+        public CatalogueTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        static JObject Params(AgentRequest request)
+        {
+            return JObject.Parse((string)request.Body["param"]);
+        }
+
+        // categoryList: the search box's text filters the list.
+        [Fact]
+        public void CategoryListSearchGoesAsAParameter()
+        {
+            this_function.getCategoryList(new Hashtable { ["search"] = "spor'--" });
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Equal("SELECT * FROM categories WHERE custom_name LIKE @search ORDER BY category_id", (string)request.Body["sql"]);
+            Assert.Equal("%spor'--%", (string)Params(request)["search"]);
+        }
+
+        // categoryList: 0 asks for every category, any other id for that category's children.
+        [Fact]
+        public void CategoryChildrenAreAskedForByParent()
+        {
+            this_function.getCategoryList(0L);
+            Assert.DoesNotContain("WHERE", (string)agent.Last("exec_sql").Body["sql"]);
+
+            this_function.getCategoryList(12L);
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Contains("WHERE parent_id = @parent_id", (string)request.Body["sql"]);
+            Assert.Equal(12L, (long)Params(request)["parent_id"]);
+        }
+
+        // Category matching (updateCategory<marketplace>Category, categoryForm): the marketplace's
+        // category is written to the category's own column.
+        [Fact]
+        public void CategoryMatchWritesTheMarketplaceColumn()
+        {
+            this_function.updateCategory(new Hashtable { ["eptt_category"] = "1234" }, 9);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE categories SET eptt_category=@eptt_category WHERE category_id=@category_id", (string)request.Body["sql"]);
+            Assert.Equal("1234", (string)Params(request)["eptt_category"]);
+            Assert.Equal(9L, (long)Params(request)["category_id"]);
+        }
+
+        // brandForm: a new brand is inserted under the table's column names.
+        [Fact]
+        public void BrandSaveInsertsUnderTheTablesColumns()
+        {
+            brand2.saveBrand(new Hashtable { ["name"] = "Acme", ["status"] = "1", ["parent_id"] = "0", ["update_date"] = "2026-12-13" });
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            string sql = (string)request.Body["sql"];
+            Assert.StartsWith("INSERT INTO brands (", sql);
+            Assert.Contains("@brand_name", sql);
+            Assert.DoesNotContain("@name", sql);
+            Assert.Equal("Acme", (string)Params(request)["brand_name"]);
+            Assert.Equal("1", (string)Params(request)["brand_status"]);
+        }
+
+        // brandList: an edited row is saved by its id, with the list's @-keys as columns.
+        [Fact]
+        public void BrandListEditUpdatesTheRowById()
+        {
+            brand2.updateBrand(new Hashtable { ["@brand_name"] = "Acme 2", ["@brand_status"] = "0" }, 7);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.EndsWith("WHERE id=@id", (string)request.Body["sql"]);
+            Assert.Equal("Acme 2", (string)Params(request)["brand_name"]);
+            Assert.Equal(7L, (long)Params(request)["id"]);
+        }
+
+        // optionForm: the option template and its values.
+        [Fact]
+        public void OptionSaveAndValueDelete()
+        {
+            optionforms.insert(new Hashtable { ["name"] = "Renk" });
+            AgentRequest insert = agent.Last("exec_int64_sql");
+            Assert.Equal("INSERT INTO options (name) VALUES (@name)", (string)insert.Body["sql"]);
+
+            optionforms.deleteOptionValue(31);
+            AgentRequest delete = agent.Last("exec_int64_sql");
+            Assert.Equal("DELETE FROM option_value WHERE id_option_value = @id_option_value", (string)delete.Body["sql"]);
+            Assert.Equal(31L, (long)Params(delete)["id_option_value"]);
+        }
+
+        // attributeList: an attribute is updated by its attribute_id.
+        [Fact]
+        public void AttributeUpdateKeysOnAttributeId()
+        {
+            attributeData.updateAttribute(new Hashtable { ["suffix"] = "cm" }, 4);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE attribute SET suffix=@suffix WHERE attribute_id=@attribute_id", (string)request.Body["sql"]);
+            Assert.Equal(4L, (long)Params(request)["attribute_id"]);
+        }
+    }
+}
