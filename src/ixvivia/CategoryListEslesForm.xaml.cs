@@ -78,7 +78,7 @@ namespace ixvivia
         {
             try
             {
-                n11_category_specs = MySqlConnect.MySqlConnectSog.n11_categories_specs(category_id);
+                n11_category_specs = n11_categories_specs(category_id);
                 comboBox = new ComboBox[n11_category_specs.Rows.Count];
                 labels = new Label[n11_category_specs.Rows.Count];
                 var i = 0;
@@ -86,10 +86,10 @@ namespace ixvivia
                 {
                     // This loads any value already stored for this attribute under the current id,
                     // to preselect it below.
-                    var dt = MySqlConnect.MySqlConnectSog.category_other(id, genel.longConvert(row["id"].ToString()));
+                    var dt = category_other(id, genel.longConvert(row["id"].ToString()));
 
                     comboBox[i] = new ComboBox();
-                    comboBox[i].ItemsSource = MySqlConnect.MySqlConnectSog.n11_categories_specs_values(genel.longConvert(row["id"].ToString()))
+                    comboBox[i].ItemsSource = n11_categories_specs_values(genel.longConvert(row["id"].ToString()))
                     .DefaultView;
                     comboBox[i].DisplayMemberPath = "name";
                     comboBox[i].SelectedValuePath = "id";
@@ -141,7 +141,7 @@ namespace ixvivia
             try
             {
                 var sku = ((object)skus["sku"]).ToString();
-                n11_category_specs = MySqlConnect.MySqlConnectSog.n11_categories_specs(category_id);
+                n11_category_specs = n11_categories_specs(category_id);
                 comboBox = new ComboBox[n11_category_specs.Rows.Count];
                 labels = new Label[n11_category_specs.Rows.Count];
                 var i = 0;
@@ -153,8 +153,8 @@ namespace ixvivia
                     dt2.Rows.Add(dt2.NewRow());
                     dt2.Rows[0]["value"] = "";
 
-                    DataTable dt4 = MySqlConnect.MySqlConnectSog.category_n11_product_variant(id, row["id"].ToString());
-                    MySqlConnect.MySqlConnectSog.n11_categories_specs_values(genel.longConvert(row["id"].ToString()));
+                    DataTable dt4 = category_n11_product_variant(id, row["id"].ToString());
+                    n11_categories_specs_values(genel.longConvert(row["id"].ToString()));
                     comboBox[i].DisplayMemberPath = "name";
                     comboBox[i].SelectedValuePath = "id";
 
@@ -169,7 +169,7 @@ namespace ixvivia
                             try
                             {
                                 DataTable dt5 =
-                                    MySqlConnect.MySqlConnectSog.n11_category_variant_value(category_id, sku, row["name"].ToString());
+                                    n11_category_variant_value(category_id, sku, row["name"].ToString());
                                 comboBox[i].SelectedValue = dt5.Rows[0]["value"].ToString();
                             }
                             catch (Exception)
@@ -261,7 +261,7 @@ namespace ixvivia
                         return;
                     }
 
-                    MySqlConnect.MySqlConnectSog.category_n11(new Hashtable {{"category_n11_id", n11_category.Text}},
+                    this_function.updateCategory(new Hashtable {{"category_n11_id", n11_category.Text}},
                         category_id);
                     var i = 0;
                     // One Hashtable is reused for every attribute. All five keys are overwritten
@@ -269,7 +269,7 @@ namespace ixvivia
                     var ht = new Hashtable();
                     // The product's existing attribute rows are deleted before the current combo
                     // values are written again.
-                    MySqlConnect.MySqlConnectSog.category_n11_variant_delete(item.ToString());
+                    category_n11_variant_delete(item.ToString());
                     // This uses the specs and combos from the last loadStackPanel call. Both must
                     // still belong to the category in n11_category.
                     foreach (DataRow row in n11_category_specs.Rows){
@@ -280,7 +280,7 @@ namespace ixvivia
                         // Text keeps a typed value, since the combos are editable and
                         // SelectedValue is then null.
                         ht["value_name"] = comboBox[i].Text;
-                        MySqlConnect.MySqlConnectSog.category_n11_spec(ht);
+                        category_n11_spec(ht);
                         i++;
                     }
                 }catch (Exception)
@@ -300,7 +300,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                MySqlConnect.MySqlConnectSog.category_n11(new Hashtable { { "category_n11_id", n11_category_id } },
+                this_function.updateCategory(new Hashtable { { "category_n11_id", n11_category_id } },
                     category_id);
             }
             catch (Exception)
@@ -388,6 +388,63 @@ namespace ixvivia
             {
                 loadStackPanel(genel.longConvert(n11_category.Text));
             }
+        }
+
+        /// <summary>
+        /// The n11 attributes of an n11 category (id, name, required), from the backend's n11 category
+        /// tables.
+        /// </summary>
+        static DataTable n11_categories_specs(long n11_category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_categories_specs", new Hashtable() { ["n11_category_id"] = n11_category_id });
+        }
+
+        /// <summary>
+        /// The values (id, name) n11 offers for one attribute.
+        /// </summary>
+        static DataTable n11_categories_specs_values(long spec_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_categories_specs_values", new Hashtable() { ["spec_id"] = spec_id });
+        }
+
+        /// <summary>
+        /// The value stored for one attribute of a category.
+        /// </summary>
+        static DataTable category_other(long category_id, long spec_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("category_other", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+        }
+
+        /// <summary>
+        /// The value stored for one attribute of a category's n11 variant.
+        /// </summary>
+        static DataTable category_n11_product_variant(long category_id, string spec_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("category_n11_product_variant", new Hashtable() { ["category_id"] = category_id, ["spec_id"] = spec_id });
+        }
+
+        /// <summary>
+        /// The value n11 gives the named attribute for the sku in the n11 category.
+        /// </summary>
+        static DataTable n11_category_variant_value(long n11_category_id, string sku, string name)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("n11_category_variant_value", new Hashtable() { ["n11_category_id"] = n11_category_id, ["sku"] = sku, ["name"] = name });
+        }
+
+        /// <summary>
+        /// Deletes the n11 attribute values stored for a category.
+        /// </summary>
+        static void category_n11_variant_delete(string category_id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("category_n11_variant_delete", new Hashtable() { ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// Stores one n11 attribute value of a category (category_n11_id, id, name, value, value_name).
+        /// </summary>
+        static void category_n11_spec(Hashtable spec)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("category_n11_spec", spec);
         }
     }
 }

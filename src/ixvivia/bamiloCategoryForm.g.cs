@@ -25,7 +25,7 @@ namespace ixvivia
             bamilo_lang.Items.Add(new ComboBoxItemEx("Persian", "fa_"));
             bamilo_lang.SelectedValue = "fa_";
             updateNameColumn();
-            cb_cat1.ItemsSource = dbHelper.getCategories("/").DefaultView;
+            cb_cat1.ItemsSource = getCategories("/").DefaultView;
             cb_cat2.IsEnabled = false;
             cb_cat3.IsEnabled = false;
             cb_cat4.IsEnabled = false;
@@ -43,7 +43,7 @@ namespace ixvivia
             if (cb_cat1.SelectedValue == null)
                 return;
             lastCategory = cb_cat1.SelectedValue.ToString();
-            DataTable table = dbHelper.getCategories(lastCategory + "/");
+            DataTable table = getCategories(lastCategory + "/");
             cb_cat2.ItemsSource = table.DefaultView;
             if (table.Rows.Count > 0)
                 cb_cat2.IsEnabled = true;
@@ -58,7 +58,7 @@ namespace ixvivia
             if (cb_cat2.SelectedValue == null)
                 return;
             lastCategory = cb_cat2.SelectedValue.ToString();
-            DataTable table = dbHelper.getCategories(lastCategory + "/");
+            DataTable table = getCategories(lastCategory + "/");
             cb_cat3.ItemsSource = table.DefaultView;
             if (table.Rows.Count > 0)
                 cb_cat3.IsEnabled = true;
@@ -72,7 +72,7 @@ namespace ixvivia
             if (cb_cat3.SelectedValue == null)
                 return;
             lastCategory = cb_cat3.SelectedValue.ToString();
-            DataTable table = dbHelper.getCategories(lastCategory + "/");
+            DataTable table = getCategories(lastCategory + "/");
             cb_cat4.ItemsSource = table.DefaultView;
             if (table.Rows.Count > 0)
                 cb_cat4.IsEnabled = true;
@@ -85,7 +85,7 @@ namespace ixvivia
             if (cb_cat4.SelectedValue == null)
                 return;
             lastCategory = cb_cat4.SelectedValue.ToString();
-            DataTable table = dbHelper.getCategories(lastCategory + "/");
+            DataTable table = getCategories(lastCategory + "/");
             cb_cat5.ItemsSource = table.DefaultView;
             if (table.Rows.Count > 0)
                 cb_cat5.IsEnabled = true;
@@ -97,7 +97,7 @@ namespace ixvivia
             if (cb_cat5.SelectedValue == null)
                 return;
             lastCategory = cb_cat5.SelectedValue.ToString();
-            DataTable table = dbHelper.getCategories(lastCategory + "/");
+            DataTable table = getCategories(lastCategory + "/");
             cb_cat6.ItemsSource = table.DefaultView;
             if (table.Rows.Count > 0)
                 cb_cat6.IsEnabled = true;
@@ -151,6 +151,14 @@ namespace ixvivia
                 binding.Path.Path = bamilo_lang.SelectedValue.ToString() + "name_tree";
                 name_tree.Binding = binding;
             }
+        }
+
+        /// <summary>
+        /// The Bamilo categories under the given path, from the backend's category tables.
+        /// </summary>
+        static DataTable getCategories(string path)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("bamilo_getCategories", new Hashtable() { ["path"] = path });
         }
     }
 }

@@ -36,7 +36,7 @@ namespace ixvivia
             // language before any search is run.
             cdiscount_lang_SelectionChanged(null, null);
             // Root kategorileri
-            cb_cat1.ItemsSource = dB.cdiscountKategoriListesi("catid is null").DefaultView;
+            cb_cat1.ItemsSource = cdiscountKategoriListesi("catid is null").DefaultView;
 
             // Diğer kategorileri pasifliyoruz
             cb_cat2.IsEnabled = false;
@@ -66,7 +66,7 @@ namespace ixvivia
             lastCategory = cb_cat1.SelectedValue.ToString();
             // The selected id is joined with a clause that hides passive rows. This is unlike the
             // root query, which uses no passive filter.
-            var alt = dB.cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
+            var alt = cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
             cb_cat2.ItemsSource = alt.DefaultView;
             if (alt.Rows.Count > 0)
             {
@@ -83,7 +83,7 @@ namespace ixvivia
             cb_cat6.IsEnabled = false;
             if (cb_cat2.SelectedValue == null) return;
             lastCategory = cb_cat2.SelectedValue.ToString();
-            var alt = dB.cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
+            var alt = cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
             cb_cat3.ItemsSource = alt.DefaultView;
             if (alt.Rows.Count > 0)
             {
@@ -99,7 +99,7 @@ namespace ixvivia
             cb_cat6.IsEnabled = false;
             if (cb_cat3.SelectedValue == null) return;
             lastCategory = cb_cat3.SelectedValue.ToString();
-            var alt = dB.cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
+            var alt = cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
             cb_cat4.ItemsSource = alt.DefaultView;
             if (alt.Rows.Count > 0)
             {
@@ -114,7 +114,7 @@ namespace ixvivia
             cb_cat6.IsEnabled = false;
             if (cb_cat4.SelectedValue == null) return;
             lastCategory = cb_cat4.SelectedValue.ToString();
-            var alt = dB.cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
+            var alt = cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
             cb_cat5.ItemsSource = alt.DefaultView;
             if (alt.Rows.Count > 0)
             {
@@ -128,7 +128,7 @@ namespace ixvivia
             cb_cat6.IsEnabled = false;
             if (cb_cat5.SelectedValue == null) return;
             lastCategory = cb_cat5.SelectedValue.ToString();
-            var alt = dB.cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
+            var alt = cdiscountKategoriListesi(lastCategory + " and (passive is null or passive = 0)");
             cb_cat6.ItemsSource = alt.DefaultView;
             if (alt.Rows.Count > 0)
             {
@@ -187,6 +187,15 @@ namespace ixvivia
                 this.name_tree.Binding = binding;
             }
             
+        }
+
+        /// <summary>
+        /// Cdiscount categories from the backend's category tables: the top level is asked for with
+        /// its condition, each level below with its parent's id and the active-row condition.
+        /// </summary>
+        static DataTable cdiscountKategoriListesi(string catid)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("cdiscountKategoriListesi", new Hashtable() { ["catid"] = catid });
         }
     }
 }

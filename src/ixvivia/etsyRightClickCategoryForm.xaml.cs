@@ -47,14 +47,14 @@ namespace ixvivia
             {
                 if (type == 0)
                 {
-                    etsyQuery.urun_guncelle(new Hashtable { 
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { 
                 {"etsy_express_id",etsy_express_id_table.Text} },
                         productID);
                     ali_urun_ozellik_guncelle(productID);                
                 }
                 if (type == 1)
                 {
-                    etsyQuery.pazaryeri_urun_guncelle(new Hashtable { 
+                    pazaryeri_urun_guncelle(new Hashtable { 
                 {"etsy_express_id",etsy_express_id_table.Text} },
                     productID);
                     pazaryeri_urun_ozellik_guncelle(productID);
@@ -86,7 +86,7 @@ namespace ixvivia
             try
             {
 
-                kategoriSpec = etsyQuery.getEtsyCategoryOption(category_id);
+                kategoriSpec = getEtsyCategoryOption(category_id);
 
                 // AliCombox and AliLabel are sized from the row count and filled in row order; the
                 // save methods index AliCombox by row position, so the two must stay in step.
@@ -100,7 +100,7 @@ namespace ixvivia
                     // Editable, so the user may type a value not in the list; Text then holds it
                     // while SelectedValue stays null.
                     AliCombox[i] = new System.Windows.Controls.ComboBox();
-                    ((System.Windows.Controls.ComboBox)(AliCombox[i])).ItemsSource = etsyQuery.get_etsy_category_option_value
+                    ((System.Windows.Controls.ComboBox)(AliCombox[i])).ItemsSource = get_etsy_category_option_value
                     (genel.longConvert(row["option_id"].ToString()), genel.longConvert(row["category_id"].ToString()))
                                       .DefaultView;
                     ((System.Windows.Controls.ComboBox)(AliCombox[i])).DisplayMemberPath = "class_value_text";
@@ -170,7 +170,7 @@ namespace ixvivia
                 // One Hashtable is reused; each pass overwrites every key before the insert, so no
                 // value carries over between rows.
                 Hashtable siralamaHt = new Hashtable();
-                etsyQuery.etsy_urun_ozellik_sil(productID.ToString());
+                etsy_urun_ozellik_sil(productID.ToString());
                 foreach (DataRow row in kategoriSpec.Rows)
                 {
                     siralamaHt["product_id"] = productID;
@@ -180,7 +180,7 @@ namespace ixvivia
                     siralamaHt["class_value_id"] = ((System.Windows.Controls.ComboBox)(AliCombox[i])).SelectedValue;
 
 
-                    etsyQuery.urun_ozellik_ekle(siralamaHt);
+                    urun_ozellik_ekle(siralamaHt);
 
 
 
@@ -210,7 +210,7 @@ namespace ixvivia
 
                 int i = 0;
                 Hashtable siralamaHt = new Hashtable();
-                etsyQuery.pazaryeri_urun_ozellik_sil(productID);
+                pazaryeri_urun_ozellik_sil(productID);
                 foreach (DataRow row in kategoriSpec.Rows)
                 {
                     siralamaHt["et_id"] = productID;
@@ -220,7 +220,7 @@ namespace ixvivia
                     siralamaHt["class_value_id"] = ((System.Windows.Controls.ComboBox)(AliCombox[i])).SelectedValue;
 
 
-                    etsyQuery.pazaryeri_urun_ozellik_ekle(siralamaHt);
+                    pazaryeri_urun_ozellik_ekle(siralamaHt);
 
 
 
@@ -235,5 +235,63 @@ namespace ixvivia
             }
         }
 
+
+        /// <summary>
+        /// Writes values to the product's Etsy listing (et_id).
+        /// </summary>
+        static void pazaryeri_urun_guncelle(Hashtable values, long et_id)
+        {
+            values["et_id"] = et_id;
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("etsy_pazaryeri_urun_guncelle", values);
+        }
+
+        /// <summary>
+        /// The Etsy options of the category (option_id, option_name, category_id), from the backend's
+        /// category tables.
+        /// </summary>
+        static DataTable getEtsyCategoryOption(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("getEtsyCategoryOption", new Hashtable() { ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// The values (class_value_id, class_value_text) Etsy offers for one option of the category.
+        /// </summary>
+        static DataTable get_etsy_category_option_value(long option_id, long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("get_etsy_category_option_value", new Hashtable() { ["option_id"] = option_id, ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// Deletes the Etsy attribute values stored for a product.
+        /// </summary>
+        static void etsy_urun_ozellik_sil(string product_id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("etsy_urun_ozellik_sil", new Hashtable() { ["product_id"] = product_id });
+        }
+
+        /// <summary>
+        /// Stores one Etsy attribute value of a product.
+        /// </summary>
+        static void urun_ozellik_ekle(Hashtable values)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("etsy_urun_ozellik_ekle", values);
+        }
+
+        /// <summary>
+        /// Deletes the Etsy attribute values stored for a listing.
+        /// </summary>
+        static void pazaryeri_urun_ozellik_sil(long et_id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("etsy_pazaryeri_urun_ozellik_sil", new Hashtable() { ["et_id"] = et_id });
+        }
+
+        /// <summary>
+        /// Stores one Etsy attribute value of a listing.
+        /// </summary>
+        static void pazaryeri_urun_ozellik_ekle(Hashtable values)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("etsy_pazaryeri_urun_ozellik_ekle", values);
+        }
     }
 }

@@ -21,7 +21,7 @@ InitializeComponent();
 void Window_Loaded(object a, RoutedEventArgs c)
 {
 // Only the first level is filled on load; each deeper level opens once its parent is chosen.
-cb_cat1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291535862)).DefaultView;
+cb_cat1.ItemsSource = GetTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291535862)).DefaultView;
 cb_cat2.IsEnabled = (false);
 cb_cat3.IsEnabled = (false);
 cb_cat4.IsEnabled = (false);
@@ -45,7 +45,7 @@ return;
 // Each level stores its own choice before loading the next, so the deepest selected level wins and
 // a half-finished path still leaves a usable category.
 lastCategory = cb_cat1.SelectedValue.ToString();
-var table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354571033));
+var table = GetTable(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354571033));
 cb_cat2.ItemsSource = table.DefaultView;
 // A level stays off when the chosen category has no children, which marks the end of the tree for
 // that path.
@@ -66,7 +66,7 @@ if (cb_cat2.SelectedValue == null)
 return;
 }
 lastCategory = cb_cat2.SelectedValue.ToString();
-var table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354818254));
+var table = GetTable(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354818254));
 cb_cat3.ItemsSource = table.DefaultView;
 if (table.Rows.Count > 0)
 {
@@ -84,7 +84,7 @@ if (cb_cat3.SelectedValue == null)
 return;
 }
 lastCategory = cb_cat3.SelectedValue.ToString();
-var table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476845062));
+var table = GetTable(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476845062));
 cb_cat4.ItemsSource = table.DefaultView;
 if (table.Rows.Count > 0)
 {
@@ -101,7 +101,7 @@ if (cb_cat4.SelectedValue == null)
 return;
 }
 lastCategory = cb_cat4.SelectedValue.ToString();
-var table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002414368));
+var table = GetTable(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002414368));
 cb_cat5.ItemsSource = table.DefaultView;
 if (table.Rows.Count > 0)
 {
@@ -117,7 +117,7 @@ if (cb_cat5.SelectedValue == null)
 return;
 }
 lastCategory = cb_cat5.SelectedValue.ToString();
-var table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LuvPfWUtNY(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301851563));
+var table = GetTable(lastCategory + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301851563));
 cb_cat6.ItemsSource = table.DefaultView;
 if (table.Rows.Count > 0)
 {
@@ -168,5 +168,13 @@ Close();
 void dataGrid1_SelectionChanged(object a, SelectionChangedEventArgs c)
 {
 }
+
+    /// <summary>
+    /// The GittiGidiyor categories under the given path, from the backend's category tables.
+    /// </summary>
+    static DataTable GetTable(string path)
+    {
+    return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("gg_category_GetTable", new Hashtable() { ["path"] = path });
+    }
 }
 }

@@ -31,7 +31,7 @@ namespace ixvivia
         {
             // The first level is loaded from a fixed, URL-encoded category path; the lower boxes
             // stay disabled until their parent has a selection.
-            cb_cat1.ItemsSource = spHelper.getCategories("%20%3Eхозяйственные%20товары%3E").DefaultView;
+            cb_cat1.ItemsSource = getCategories("%20%3Eхозяйственные%20товары%3E").DefaultView;
             cb_cat2.IsEnabled = false;
             cb_cat3.IsEnabled = false;
             cb_cat4.IsEnabled = false;
@@ -56,7 +56,7 @@ namespace ixvivia
             if (cb_cat1.SelectedValue==null)return;
 
             lastCategory = cb_cat1.SelectedValue.ToString();
-            DataTable dt = spHelper.getCategories(lastCategory);
+            DataTable dt = getCategories(lastCategory);
             cb_cat2.ItemsSource = dt.DefaultView;
             // The next box is enabled only if the chosen category has children; with none,
             // lastCategory stays at this level as the final choice.
@@ -73,7 +73,7 @@ namespace ixvivia
 
 
             lastCategory = cb_cat2.SelectedValue.ToString();
-            DataTable dt = spHelper.getCategories(lastCategory);
+            DataTable dt = getCategories(lastCategory);
             cb_cat3.ItemsSource = dt.DefaultView;
             if (dt.Rows.Count > 0) cb_cat3.IsEnabled = true;
         }
@@ -87,7 +87,7 @@ namespace ixvivia
 
 
             lastCategory = cb_cat3.SelectedValue.ToString();
-            DataTable dt = spHelper.getCategories(lastCategory);
+            DataTable dt = getCategories(lastCategory);
             cb_cat4.ItemsSource = dt.DefaultView;
             if (dt.Rows.Count > 0) cb_cat4.IsEnabled = true;
         }
@@ -100,7 +100,7 @@ namespace ixvivia
 
 
             lastCategory = cb_cat4.SelectedValue.ToString();
-            DataTable dt = spHelper.getCategories(lastCategory);
+            DataTable dt = getCategories(lastCategory);
             cb_cat5.ItemsSource = dt.DefaultView;
             if (dt.Rows.Count > 0) cb_cat5.IsEnabled = true;
 
@@ -113,7 +113,7 @@ namespace ixvivia
 
 
             lastCategory = cb_cat5.SelectedValue.ToString();
-            DataTable dt = spHelper.getCategories(lastCategory);
+            DataTable dt = getCategories(lastCategory);
             cb_cat6.ItemsSource = dt.DefaultView;
             if (dt.Rows.Count > 0) cb_cat6.IsEnabled = true;
         }
@@ -154,6 +154,14 @@ namespace ixvivia
             DataRowView b = (DataRowView)dataGrid1.SelectedItem;
             lastCategory = b["id"].ToString();
             this.Close();
+        }
+
+        /// <summary>
+        /// The store categories under the given path, from the backend's category tables.
+        /// </summary>
+        static DataTable getCategories(string path)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("sp_getCategories", new Hashtable() { ["path"] = path });
         }
     }
 }
