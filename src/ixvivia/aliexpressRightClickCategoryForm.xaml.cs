@@ -61,7 +61,7 @@ namespace ixvivia
                 }
             }
 
-                MessageBox.Show(the.id.f83);
+                MessageBox.Show("Kayıt başarılı.");
                 this.Close();
           
         }
@@ -83,7 +83,7 @@ namespace ixvivia
                 Hashtable h = new Hashtable();
                 // Existing attributes are deleted first, so saving twice does not leave duplicate
                 // rows.
-                aliexpressDb.item_attr_delete(pro.ToString());
+                item_attr_delete(pro.ToString());
                 foreach (DataRow rows in category_spec_table.Rows)
                 {
                     // The same Hashtable is reused for every row, so each key keeps its last
@@ -107,7 +107,7 @@ namespace ixvivia
                         h["@attribute_valueid"] = ((System.Windows.Controls.ComboBox)texBoxesOrCombox[r]).SelectedValue;
                     }
 
-                    aliexpressDb.item_attr_insert(h);
+                    item_attr_insert(h);
                     r = r + 1;
                 }
             }
@@ -134,7 +134,7 @@ namespace ixvivia
         {
             try
             {
-                category_spec_table = aliexpressDb.category_info(category_id);
+                category_spec_table = category_info(category_id);
                 texBoxesOrCombox = new object[category_spec_table.Rows.Count];
                 labels = new Label[category_spec_table.Rows.Count];
                 int y = 0;
@@ -142,7 +142,7 @@ namespace ixvivia
                 {
                     // Prefill comes from the first row returned for this attribute_id. If nothing
                     // is returned, the field starts empty.
-                    DataTable tusagedefinegetir = aliexpressDb.getilanbilgi(1, row["attribute_id"].ToString());
+                    DataTable tusagedefinegetir = getilanbilgi(1, row["attribute_id"].ToString());
 
                     if (row["is_text"].ToString() == "1")
                     {
@@ -167,7 +167,7 @@ namespace ixvivia
                     else
                     {
                         texBoxesOrCombox[y] = new System.Windows.Controls.ComboBox();
-                        ((System.Windows.Controls.ComboBox)texBoxesOrCombox[y]).ItemsSource = aliexpressDb.etsy_property_values_getir(longConvert(row["attribute_id"].ToString()), longConvert(row["category_id"].ToString())).DefaultView;
+                        ((System.Windows.Controls.ComboBox)texBoxesOrCombox[y]).ItemsSource = etsy_property_values_getir(longConvert(row["attribute_id"].ToString()), longConvert(row["category_id"].ToString())).DefaultView;
                         ((System.Windows.Controls.ComboBox)texBoxesOrCombox[y]).DisplayMemberPath = "attribute_value_name";
                         ((System.Windows.Controls.ComboBox)texBoxesOrCombox[y]).SelectedValuePath = "attribute_valueid";
 
@@ -242,6 +242,49 @@ namespace ixvivia
                 aliexpress.get_last_category_id(longConvert(ali_express_id_table.Text));
                 category_info_fill(longConvert(ali_express_id_table.Text));
             }
+        }
+
+        /// <summary>
+        /// The AliExpress attributes of the category (attribute_id, attribute_name, is_text,
+        /// category_id), from the backend's category tables.
+        /// </summary>
+        static DataTable category_info(long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliexpress_category_info", new Hashtable() { ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// The values (attribute_valueid, attribute_value_name) AliExpress offers for one attribute of
+        /// the category.
+        /// </summary>
+        static DataTable etsy_property_values_getir(long attribute_id, long category_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliexpress_property_values_getir", new Hashtable() { ["attribute_id"] = attribute_id, ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// The value stored for one attribute (attribute_value, attribute_valueid).
+        /// </summary>
+        static DataTable getilanbilgi(int parent_id, string attribute_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("aliexpress_getilanbilgi", new Hashtable() { ["parent_id"] = parent_id, ["attribute_id"] = attribute_id });
+        }
+
+        /// <summary>
+        /// Deletes the AliExpress attribute values stored for a product.
+        /// </summary>
+        static void item_attr_delete(string parent_id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("aliexpress_item_attr_delete", new Hashtable() { ["@parent_id"] = parent_id });
+        }
+
+        /// <summary>
+        /// Stores one AliExpress attribute value of a product (@parent_id, @attribute_id,
+        /// @attribute_name, @attribute_value, @attribute_valueid).
+        /// </summary>
+        static void item_attr_insert(Hashtable values)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("aliexpress_item_attr_insert", values);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace ixvivia
         {
             // Clearing first keeps a repeated Loaded event from duplicating every entry.
             liste.Clear();
-            DataTable dt = horoz.listCategories();
+            DataTable dt = horoz.GetTable();
             populate(dt,"");
         }
 
