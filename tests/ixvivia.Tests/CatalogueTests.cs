@@ -112,5 +112,39 @@ namespace ixvivia.Tests
             Assert.Equal("UPDATE attribute SET suffix=@suffix WHERE attribute_id=@attribute_id", (string)request.Body["sql"]);
             Assert.Equal(4L, (long)Params(request)["attribute_id"]);
         }
+
+        // optionList: an edited row is saved, then the backend is told the option changed.
+        [Fact]
+        public void OptionListEditSavesThenTellsTheBackend()
+        {
+            optionforms.option_update(new Hashtable { ["name"] = "Beden" }, 8);
+
+            Assert.Equal("UPDATE options SET name=@name WHERE id_option=@id_option", (string)agent.Last("exec_int64_sql").Body["sql"]);
+            Assert.Equal("option_update", (string)agent.Last("execFunc").Body["methodName"]);
+        }
+
+        // optionList: deleting an option removes its values first, then the option.
+        [Fact]
+        public void OptionDeleteRemovesTheValuesFirst()
+        {
+            optionforms.c_option(3);
+
+            var sent = agent.Server.Requests.FindAll(r => r.Method == "exec_int64_sql");
+            Assert.Equal("DELETE FROM option_value WHERE id_option = @id_option", (string)sent[sent.Count - 2].Body["sql"]);
+            Assert.Equal("DELETE FROM options WHERE id_option = @id_option", (string)sent[sent.Count - 1].Body["sql"]);
+        }
+
+        // Brand matching (<marketplace>BrandMapForm): the chosen brand is written to each selected
+        // product through the product update.
+        [Fact]
+        public void BrandMapWritesTheBrandToTheProduct()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["trendyol_brand"] = "55" }, 5);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Contains("SET trendyol_brand=@trendyol_brand WHERE id=@id", (string)request.Body["sql"]);
+            Assert.Equal("55", (string)Params(request)["trendyol_brand"]);
+            Assert.Equal(5L, (long)Params(request)["id"]);
+        }
     }
 }
