@@ -804,7 +804,7 @@ namespace ixvivia
 						}
 						if (hashtable["categoryname"] != null)
 						{
-							DataTable categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LUGNObptOE(hashtable["categoryname"].ToString());
+							DataTable categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindByValue(hashtable["categoryname"].ToString());
 							string categoryCode = "0";
 							if (categories.Rows.Count == 0)
 							{
@@ -820,7 +820,7 @@ namespace ixvivia
 							{
 								categoryCode = categories.Rows[0]["id"].ToString();
 							}
-							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xkWNfhGsFm(genel.intConvert(variantId.ToString()));
+							DataTable variantCategory = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRecord(genel.intConvert(variantId.ToString()));
 							if (variantCategory.Rows.Count > 0 && variantCategory.Rows[0]["cgUyS8FA40"].ToString() == "")
 							{
 								Hashtable categoryValues = new Hashtable();
@@ -1079,7 +1079,7 @@ namespace ixvivia
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U4nazB1MWK(labelFieldValues, genel.longConvert(labelRows.Rows[0]["ID"].ToString()));
 							}
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vXeDt7PegQ(productId);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteForIdWithVariant6(productId);
 						}
 						if (storeInfo.Count > 0)
 						{
@@ -1137,7 +1137,7 @@ namespace ixvivia
 							{
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lO4a5D5ucp(goldValues, genel.longConvert(goldRows.Rows[0]["ID"].ToString()));
 							}
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IigDXeweQB(productId);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteForIdWithVariant1(productId);
 						}
 						if (otherStorehouse.Count > 0)
 						{

@@ -39,7 +39,7 @@ namespace ixvivia
                 var listing = new List<String>();
                 // Only companies whose status is set are kept; their ids are joined by commas, so
                 // ids "3" and "7" give "3,7" and no selection gives an empty string.
-                foreach (gg.cargoCompany kk in gg_cargo_cargoCompanies.Items)
+                foreach (gg.CargoCompany kk in gg_cargo_cargoCompanies.Items)
                 {
                     if (kk.status)
                     {
@@ -159,7 +159,7 @@ namespace ixvivia
                     var listing = new List<String>();
                     // Same rule as the cargo companies: checked delivery items only, joined by
                     // commas, empty when none is chosen.
-                    foreach (pazarama.deliveryItem pp in pazarama_delivery.Items)
+                    foreach (pazarama.DeliveryType pp in pazarama_delivery.Items)
                     {
                         if (pp.status)
                         {
@@ -178,10 +178,10 @@ namespace ixvivia
                 // Unlike the other check boxes, this flag is stored as the number 1 or 0 rather
                 // than the text "true" or "false".
                 data["iyifiyat_discountEnable"] = iyifiyat_discountEnable.IsChecked == true ? 1 : 0;
-                // Both discount dates go through genel.formatDate, so the stored form is whatever
-                // that helper returns for the picker text.
-                data["iyifiyat_discountStartDate"] = genel.formatDate(dt_iyifiyat_discountStartDate.Text);
-                data["iyifiyat_discountEndDate"] = genel.formatDate(dt_iyifiyat_discountEndDate.Text);
+                // Both discount dates are stored as yyyy-MM-dd (genel.nOcJ1IDAPV); a picker text
+                // that reads as no date is stored empty.
+                data["iyifiyat_discountStartDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
+                data["iyifiyat_discountEndDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
             }
             if (maga.current.settings[MiraklList.turkcellPasaj.ToString()].ToString() == "true")
             {

@@ -13,6 +13,7 @@ namespace ixvivia
     /// </summary>
     class etsy
     {
+        public static bool licence = false;
         public static bool enable = false;
         public static bool enable_api = false;
         public static bool send_order = false;
@@ -21,7 +22,7 @@ namespace ixvivia
 
         public static JArray LoadAccounts()
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_LoadAccounts", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_LoadAccounts", new object[] { })["data"].ToString());
         }
 
         public static void InitAccounts()
@@ -31,7 +32,7 @@ namespace ixvivia
 
         public static bool isAuthenticate()
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_isAuthenticate", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_isAuthenticate", new object[] { })["data"].ToString());
         }
 
         /// <summary>
@@ -50,7 +51,7 @@ namespace ixvivia
         
         public static JArray GetShippingProfiles(string shop_profile_id)
         {
-            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })[1].ToString());
+            return JsonConvert.DeserializeObject<JArray>(RemoteService.ServiceClient.call("etsy_GetShippingProfiles", new object[] { shop_profile_id })["data"].ToString());
         }
 
         public static void ApplyAccountChanges(JArray all_stores)
@@ -60,7 +61,7 @@ namespace ixvivia
 
         public static string getStoreProvider(JObject storeData,string store_code)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getStoreProvider", new object[] { storeData, store_code })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getStoreProvider", new object[] { storeData, store_code })["data"].ToString());
         }
 
         public static void sync_product()
@@ -85,7 +86,7 @@ namespace ixvivia
 
         public static bool refreshAuth()
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_refreshAuth", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_refreshAuth", new object[] { })["data"].ToString());
         }
 
         public static void sync_order()
@@ -94,11 +95,11 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Element [1] must be a JSON string; a JSON null there yields a null string.
+        /// The "data" field must be a JSON string; a JSON null there yields a null string.
         /// </summary>
         public static string getListingId(String sku)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getListingId", new object[] { sku })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getListingId", new object[] { sku })["data"].ToString());
         }
 
         public static void delete_product(String sku)
@@ -107,12 +108,12 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Returns the service's verdict; a reply of "true" or "false" in element [1] deserializes
+        /// Returns the service's verdict; a reply of "true" or "false" in the "data" field deserializes
         /// to the bool.
         /// </summary>
         public static bool deleteListing(long listing_id)
         {
-            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_deleteListing", new object[] { listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_deleteListing", new object[] { listing_id })["data"].ToString());
         }
 
         /// <summary>
@@ -120,10 +121,10 @@ namespace ixvivia
         /// type's shape.
         /// </summary>
         public static List<ComboBoxItemEx> shipping_profile()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shipping_profile", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shipping_profile", new object[] { })["data"].ToString()); }
 
         public static List<ComboBoxItemEx> shop_section()
-        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shop_section", new object[] { })[1].ToString()); }
+        { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_shop_section", new object[] { })["data"].ToString()); }
 
         /// <summary>
         /// Arguments go in the order values, then receipt ID; update_listing follows the same order
@@ -131,12 +132,12 @@ namespace ixvivia
         /// </summary>
         public static string get_receipt_update(String values, String receipt_id)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_receipt_update", new object[] { values, receipt_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_receipt_update", new object[] { values, receipt_id })["data"].ToString());
         }
 
         public static string update_listing(String values, String listing_id)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_update_listing", new object[] { values, listing_id })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_update_listing", new object[] { values, listing_id })["data"].ToString());
         }
 
         /// <summary>
@@ -145,27 +146,69 @@ namespace ixvivia
         /// </summary>
         public static string apiRequest(String method, String url, NameValueCollection parameters)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_apiRequest", new object[] { method, url, parameters })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_apiRequest", new object[] { method, url, parameters })["data"].ToString());
         }
 
         public static string getShopId()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getShopId", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getShopId", new object[] { })["data"].ToString());
         }
 
         public static string getMarketCode()
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getMarketCode", new object[] { })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getMarketCode", new object[] { })["data"].ToString());
         }
 
         public static string getAccessToken(string code)
         {
-            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getAccessToken", new object[] { code })[1].ToString());
+            return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_getAccessToken", new object[] { code })["data"].ToString());
         }
 
         public static void loadUserInfo()
         {
             RemoteService.ServiceClient.call("etsy_loadUserInfo", new object[] { });
+        }
+
+        public static void etsy_listing(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_listing", new object[] { category_id }, 400000);
+        }
+        public static void getAndSaveCategoryOptionValuesFromEtsyAPI(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_getAndSaveCategoryOptionValuesFromEtsyAPI", new object[] { category_id }, 400000);
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getEtsy()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_getEtsy", null, 400000)["data"].ToString());
+        }
+        public static System.Collections.Generic.List<ComboBoxItemEx> getEtsyOptionNull()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("etsy_getEtsyOptionNull", null, 400000)["data"].ToString());
+        }
+
+        public static void DB_ETSY_LAST_USED_UPDATE(string category_id)
+        {
+            RemoteService.ServiceClient.call("etsy_DB_ETSY_LAST_USED_UPDATE", new object[] { category_id }, 400000);
+        }
+        public static void UpdateProductsAll()
+        {
+            RemoteService.ServiceClient.call("etsy_UpdateProductsAll", null, 400000);
+        }
+        public static void get_access_token()
+        {
+            RemoteService.ServiceClient.call("etsy_get_access_token", null, 400000);
+        }
+        public static string get_authorize_url()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_get_authorize_url", null, 400000)["data"].ToString());
+        }
+        public static bool login()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("etsy_login", null, 400000)["data"].ToString());
+        }
+        public static void refresh_access_token()
+        {
+            RemoteService.ServiceClient.call("etsy_refresh_access_token", null, 400000);
         }
     }
 }

@@ -47,6 +47,132 @@ namespace ixvivia
         public static System.Windows.Visibility Gorunmez = System.Windows.Visibility.Collapsed;
 
         /// <summary>
+        /// Set when the product analysis data has been prepared; the reports tile opens the
+        /// analysis window only then.
+        /// </summary>
+        public static bool hepsirada = false;
+
+        /// <summary>
+        /// The API switch: the campaign list tile and the send-filter's API boxes show only
+        /// while it is on.
+        /// </summary>
+        public static bool apiActive = false;
+
+        /// <summary>
+        /// When false, the analysis window's server lookups return an empty list without sending.
+        /// </summary>
+        public static bool serverEnabled = true;
+
+        /// <summary>
+        /// Sends a request to the selected account's service (RemoteService.ServiceClient.Execute)
+        /// and reads the reply as a JSON object.
+        /// </summary>
+        public static JObject apiConn(JObject data, string serviceName)
+        {
+            return JObject.Parse(RemoteService.ServiceClient.Execute(serviceName, data));
+        }
+
+        /// <summary>
+        /// Sends a request to the selected account's service and reads the reply as a JSON list.
+        /// </summary>
+        public static JArray uxtQTkdXy1(JObject data, string serviceName)
+        {
+            return JArray.Parse(RemoteService.ServiceClient.Execute(serviceName, data));
+        }
+
+        /// <summary>
+        /// Switches of optional parts: the price analysis in live mode
+        /// (live), the analysis on the full server (fullserver), the reconciliation filter and
+        /// report of the order list (efSzZu2sv3) and the extra bulk processes of the product
+        /// lists (AdvancedFeaturesEnabled), the card-transaction panel of an order
+        /// (transactionEnable), the automatic reconciliation of the marketplaces
+        /// (otomatik_mutabakat) and the service menus of the product form (enableServiceMenus).
+        /// Nothing in the program sets them, so those parts stay off.
+        /// </summary>
+        public static bool live = false;
+        public static bool transactionEnable = false;
+        public static bool otomatik_mutabakat = false;
+        public static bool enableServiceMenus = false;
+        public static bool fullserver = false;
+        public static bool efSzZu2sv3 = false;
+        public static bool AdvancedFeaturesEnabled = false;
+
+        /// <summary>
+        /// Currency the marketplace prices are kept in; price comparisons convert from it.
+        /// </summary>
+        public static string dovizkuru = "TL";
+
+        /// <summary>
+        /// Writes a log line through LogHelper; the kind of entry (start or end of a job step)
+        /// goes as the level.
+        /// </summary>
+        public static void log(PrVjLBOPJUjPViBdZLc.logGetType tur, string id_no, string bookmark1_id, string mesaj)
+        {
+            Logging.LogHelper.writeLog((int)tur, id_no, bookmark1_id, mesaj, 0, null);
+        }
+
+        /// <summary>
+        /// A setting of the account (the table entsettings.getSettings fills); a setting never
+        /// saved gives "".
+        /// </summary>
+        public static object ayar(string anahtar)
+        {
+            object deger = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[anahtar];
+            if (deger == null)
+            {
+                return "";
+            }
+            return deger;
+        }
+
+        /// <summary>
+        /// Sets a setting of the account and saves it on the account's service at once
+        /// (entsettings.saveSettingsByName).
+        /// </summary>
+        public static void Ayarkaydet(string anahtar, object deger)
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[anahtar] = deger;
+            entsettings.saveSettingsByName(anahtar);
+        }
+
+        /// <summary>
+        /// Unix time in milliseconds (the form the marketplace APIs take) of a local date.
+        /// </summary>
+        public static long dateToUnixTime(DateTime tarih)
+        {
+            return (long)(tarih.ToUniversalTime() - new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc)).TotalMilliseconds;
+        }
+
+        /// <summary>
+        /// Local date of a Unix time in milliseconds.
+        /// </summary>
+        public static DateTime unixTimeToDate(long milisaniye)
+        {
+            return new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc).AddMilliseconds(milisaniye).ToLocalTime();
+        }
+
+        /// <summary>
+        /// Downloads a file (a picture on the web) into memory, so an image can be read from it
+        /// without keeping a connection open. A failed download is logged and gives null.
+        /// </summary>
+        public static Stream downloadStream(string url)
+        {
+            try
+            {
+                global::Startup.Program.enableTls12();
+                using (System.Net.WebClient wc = new System.Net.WebClient())
+                {
+                    return new MemoryStream(wc.DownloadData(url));
+                }
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "downloadStream : " + url + " " + ex.ToString(), 0, null);
+                return null;
+            }
+        }
+
+        /// <summary>
         /// Reads the settings file into drarevio. Keys the login window reads always exist
         /// afterwards: a missing file or a missing line leaves remember and auto_login "false"
         /// and email and password empty. Each line is key=value; the first '=' splits, lines
@@ -109,7 +235,7 @@ namespace ixvivia
         /// decimals. When both separators appear, the last one is the decimal mark and the other
         /// is dropped; a lone comma is a decimal comma. Null, DBNull and blank give null.
         /// </summary>
-        static string sayiMetni(object a)
+        public static string normalizeDecimal(object a)
         {
             if (a == null || a is DBNull)
             {
@@ -141,7 +267,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Text, number or cell value to double. Both decimal marks are accepted (see sayiMetni).
+        /// Text, number or cell value to double. Both decimal marks are accepted (see normalizeDecimal).
         /// Null, empty and unreadable input give 0.
         /// </summary>
         public static double doubleConvert(object a)
@@ -150,7 +276,7 @@ namespace ixvivia
             {
                 return (double)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             double sonuc;
             if (s != null && double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
             {
@@ -197,7 +323,7 @@ namespace ixvivia
             {
                 return (decimal)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             decimal sonuc;
             if (s != null && decimal.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out sonuc))
             {
@@ -231,7 +357,7 @@ namespace ixvivia
             {
                 return (int)a;
             }
-            string s = sayiMetni(a);
+            string s = normalizeDecimal(a);
             if (s == null)
             {
                 return 0;
@@ -281,7 +407,8 @@ namespace ixvivia
 
         /// <summary>
         /// Text to date. The current culture is tried first, then the invariant culture and the
-        /// database formats (yyyy-MM-dd HH:mm:ss, yyyy-MM-dd, dd.MM.yyyy HH:mm:ss, dd.MM.yyyy).
+        /// database formats (yyyy-MM-dd HH:mm:ss, yyyy-MM-dd, dd.MM.yyyy HH:mm:ss, dd.MM.yyyy) and
+        /// the compact yyyyMMddHHmm the reconciliation ranges are built in.
         /// Null, empty or unreadable text gives DateTime.MinValue.
         /// </summary>
         public static DateTime jNKJ6QUJk0(string a)
@@ -296,7 +423,7 @@ namespace ixvivia
             {
                 return tarih;
             }
-            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
+            if (DateTime.TryParseExact(a, new string[] { vYVzSV9f9r, "yyyy-MM-dd", "dd.MM.yyyy HH:mm:ss", "dd.MM.yyyy", "yyyyMMddHHmm" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out tarih))
             {
                 return tarih;
             }
@@ -340,6 +467,121 @@ namespace ixvivia
         public static double price_with_vat(double fiyat, double kdvOrani)
         {
             return fiyat * (100 + kdvOrani) / 100;
+        }
+
+        /// <summary>
+        /// A yes/no text as the number stored for it: 1 for what IsTrue accepts ("1", "true"),
+        /// 0 for anything else.
+        /// </summary>
+        public static int boolStringToInt(string deger)
+        {
+            return IsTrue(deger) ? 1 : 0;
+        }
+
+        /// <summary>
+        /// Price with the VAT rate (in percent) taken out: 120 at 20 gives 100.
+        /// </summary>
+        public static double kdvsizFiyat(double fiyat, double kdvOrani)
+        {
+            return fiyat * 100 / (100 + kdvOrani);
+        }
+
+        /// <summary>
+        /// Profit sheet of one sale. Every amount is VAT-inclusive and the one VAT rate (b_kdv, %)
+        /// applies to purchase, shipping, commission and sale alike; the commission (b_komisyon,
+        /// %) is taken on what the sale brings in, the sale price less the coupon (kupon).
+        /// When a sale price above 0 is given it drives the sheet; otherwise the sale price is
+        /// worked out from the wanted margin txt_kar_oran (% of the sale price). Gives the VAT of
+        /// each line and the net VAT to pay (sale VAT less the other three), the cost (purchase
+        /// + shipping + commission + extra cost + net VAT), the gross profit (sale less cost),
+        /// the profit rate on the purchase price (sonuc_kar_orani) and the margin on the sale
+        /// price (txt_kar_oran), all rounded to 2 decimals. A margin that no price can reach
+        /// gives a sale price of 0.
+        /// </summary>
+        public static JObject kar_hesapla(Hashtable girdi)
+        {
+            double alis = doubleConvert(girdi["buy_price"]);
+            double kargo = doubleConvert(girdi["b_kargo"]);
+            double ekMaliyet = doubleConvert(girdi["b_ek_maliyet"]);
+            double kupon = doubleConvert(girdi["kupon"]);
+            double komisyonOrani = doubleConvert(girdi["b_komisyon"]) / 100;
+            double kdv = doubleConvert(girdi["b_kdv"]) / 100;
+            double satis = doubleConvert(girdi["sell_price"]);
+
+            if (satis <= 0)
+            {
+                // Sale less cost equals margin x sale; with the cost written out this solves to
+                // a price net of the coupon, and the coupon is added back.
+                double marj = doubleConvert(girdi["txt_kar_oran"]) / 100;
+                double bolen = (1 - komisyonOrani) / (1 + kdv) - marj;
+                satis = bolen > 0 ? ((alis + kargo) / (1 + kdv) + ekMaliyet) / bolen + kupon : 0;
+            }
+
+            double gelir = satis - kupon;
+            double komisyon = gelir * komisyonOrani;
+            double alisKdv = alis - alis / (1 + kdv);
+            double kargoKdv = kargo - kargo / (1 + kdv);
+            double komisyonKdv = komisyon - komisyon / (1 + kdv);
+            double satisKdv = gelir - gelir / (1 + kdv);
+            double netKdv = satisKdv - alisKdv - kargoKdv - komisyonKdv;
+            double maliyet = alis + kargo + komisyon + ekMaliyet + netKdv;
+            double brutKar = gelir - maliyet;
+
+            JObject sonuc = new JObject();
+            sonuc["sell_price"] = Math.Round(satis, 2);
+            sonuc["b_komisyon"] = Math.Round(komisyon, 2);
+            sonuc["txt_alis_kdv"] = Math.Round(alisKdv, 2);
+            sonuc["txt_kargo_kdv"] = Math.Round(kargoKdv, 2);
+            sonuc["txt_komisyon_kdv"] = Math.Round(komisyonKdv, 2);
+            sonuc["txt_satis_kdv"] = Math.Round(satisKdv, 2);
+            sonuc["txt_net_kdv"] = Math.Round(netKdv, 2);
+            sonuc["maliyet"] = Math.Round(maliyet, 2);
+            sonuc["sonuc_brut_kar"] = Math.Round(brutKar, 2);
+            sonuc["sonuc_kar_orani"] = alis > 0 ? Math.Round(brutKar / alis * 100, 2) : 0;
+            sonuc["txt_kar_oran"] = satis > 0 ? Math.Round(brutKar / satis * 100, 2) : 0;
+            return sonuc;
+        }
+
+        /// <summary>
+        /// Code of a new price type, used in its column name price_code: the name in lower case
+        /// with the Turkish letters made plain, every run of other characters made one '_', and
+        /// no '_' at the ends. "Bayi Fiyatı" gives "bayi_fiyati".
+        /// </summary>
+        public static string createPriceCode(string ad)
+        {
+            string kod = AHCQMLZwVQ((ad ?? "").Replace("İ", "i").Replace("I", "i").Replace("ı", "i").Replace("Ş", "s").Replace("ş", "s")).ToLowerInvariant();
+            kod = System.Text.RegularExpressions.Regex.Replace(kod, "[^a-z0-9]+", "_");
+            return kod.Trim('_');
+        }
+
+        /// <summary>
+        /// Writes an error to the log through LogHelper: the project in the id field, the message
+        /// followed by the exception text.
+        /// </summary>
+        public static void saveLog(string project, string mesaj, string exception)
+        {
+            Logging.LogHelper.writeLog(0, project, "", mesaj + " " + exception, 0, null);
+        }
+
+        /// <summary>
+        /// Decrypts a file that was encrypted with the Encrypt rule (AES-256-CBC, PKCS7; key
+        /// and IV from the texts) into a new file, replacing it when it exists.
+        /// </summary>
+        public static void PjIJJqZ9Po(string kaynakDosya, string hedefDosya, string anahtar, string vektor)
+        {
+            using (System.Security.Cryptography.Aes aes = System.Security.Cryptography.Aes.Create())
+            {
+                aes.Mode = System.Security.Cryptography.CipherMode.CBC;
+                aes.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
+                aes.Key = anahtarBaytlari(anahtar, 32);
+                aes.IV = anahtarBaytlari(vektor, 16);
+                using (FileStream girdi = new FileStream(kaynakDosya, FileMode.Open, FileAccess.Read))
+                using (FileStream cikti = new FileStream(hedefDosya, FileMode.Create, FileAccess.Write))
+                using (System.Security.Cryptography.CryptoStream cozucu = new System.Security.Cryptography.CryptoStream(girdi, aes.CreateDecryptor(), System.Security.Cryptography.CryptoStreamMode.Read))
+                {
+                    cozucu.CopyTo(cikti);
+                }
+            }
         }
 
         /// <summary>
@@ -576,5 +818,17 @@ namespace ixvivia
                 return num;
             }
         }
+    }
+}
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+    /// <summary>
+    /// Kind of a genel.log entry: the start or the end of a job step.
+    /// </summary>
+    internal enum logGetType
+    {
+        FunctionStart,
+        FunctionEnd
     }
 }

@@ -82,5 +82,86 @@ namespace ixvivia
         /// string there, not a bare value.
         /// </summary>
         public static string getAttributes(long product_id) { return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("idefix_getAttributes", new object[] { product_id }, TIMEOUT)["data1"].ToString()); }
+
+        public static System.Data.DataTable getIdefixBrands(string search)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getIdefixBrands", new object[] { search }, TIMEOUT)["data1"].ToString());
+        }
+        public static void idefixCategoryControl(long category_id)
+        {
+            RemoteService.ServiceClient.call("idefixCategoryControl", new object[] { category_id }, TIMEOUT);
+        }
+        public static void sendOrderIds(System.Collections.Generic.List<long> order_ids)
+        {
+            RemoteService.ServiceClient.call("idefix_sendOrderIds", new object[] { order_ids }, TIMEOUT);
+        }
+        public static void sendOrderTable(System.Data.DataTable orders)
+        {
+            RemoteService.ServiceClient.call("idefix_sendOrderTable", new object[] { orders }, TIMEOUT);
+        }
+        public static void setIdefixCategoryToWindow(long category_id)
+        {
+            RemoteService.ServiceClient.call("idefix_setIdefixCategoryToWindow", new object[] { category_id }, TIMEOUT);
+        }
+
+        public static System.Data.DataTable getReturnAddresses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getReturnAddresses", null, TIMEOUT)["data1"].ToString());
+        }
+        public static System.Data.DataTable getShipmentAddresses()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getShipmentAddresses", null, TIMEOUT)["data1"].ToString());
+        }
+        public static System.Data.DataTable getCargoCompanies()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("idefix_getCargoCompanies", null, TIMEOUT)["data1"].ToString());
+        }
+        public static void Nvij86kg8vi(System.Data.DataTable categories)
+        {
+            RemoteService.ServiceClient.call("idefix_Nvij86kg8vi", new object[] { categories }, TIMEOUT);
+        }
+        public static void pk7j81BhJlO(System.Data.DataTable categories)
+        {
+            RemoteService.ServiceClient.call("idefix_pk7j81BhJlO", new object[] { categories }, TIMEOUT);
+        }
+
+        public static void get_category_2()
+        {
+            RemoteService.ServiceClient.call("idefix_get_category_2", null, TIMEOUT);
+        }
+        public static void get_category_param()
+        {
+            RemoteService.ServiceClient.call("idefix_get_category_param", null, TIMEOUT);
+        }
+        public static void get_target()
+        {
+            RemoteService.ServiceClient.call("idefix_get_target", null, TIMEOUT);
+        }
+        public static void get_topCategory()
+        {
+            RemoteService.ServiceClient.call("idefix_get_topCategory", null, TIMEOUT);
+        }
+
+        /// <summary>
+        /// One order status of the list the settings window ticks; statusid() gives the id it saves.
+        /// </summary>
+        public class OrderStatus
+        {
+            public string id { get; set; }
+            public string name { get; set; }
+            public bool sstatus { get; set; }
+            public string statusid()
+            {
+                return id;
+            }
+            public override string ToString()
+            {
+                return name;
+            }
+        }
+        public static System.Collections.Generic.List<OrderStatus> orderStatusList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("idefix_orderStatusList", null, TIMEOUT)["data1"].ToString());
+        }
     }
 }
