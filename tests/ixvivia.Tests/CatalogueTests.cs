@@ -35,6 +35,15 @@ namespace ixvivia.Tests
             Assert.Equal("%spor'--%", (string)Params(request)["search"]);
         }
 
+        // categoryList: with no search text every category matches.
+        [Fact]
+        public void CategoryListWithoutSearchListsAll()
+        {
+            this_function.getCategoryList(new Hashtable());
+
+            Assert.Equal("%%", (string)Params(agent.Last("exec_sql"))["search"]);
+        }
+
         // categoryList: 0 asks for every category, any other id for that category's children.
         [Fact]
         public void CategoryChildrenAreAskedForByParent()
@@ -48,8 +57,8 @@ namespace ixvivia.Tests
             Assert.Equal(12L, (long)Params(request)["parent_id"]);
         }
 
-        // Category matching (updateCategory<marketplace>Category, categoryForm): the marketplace's
-        // category is written to the category's own column.
+        // Category matching (CategoryListEslesForm, updateCategory<marketplace>Category): the
+        // marketplace's category is written to the category's own column.
         [Fact]
         public void CategoryMatchWritesTheMarketplaceColumn()
         {
