@@ -89,7 +89,7 @@ namespace ixvivia
                     // Sent as "hour:min", for example hour 9 and minute 30 give "9:30".
                     req_param["newHour"] = cb_gg_cargo_shippingTimeBeforeTimeHour.SelectedValue.ToString() + ":" + cb_gg_cargo_shippingTimeBeforeTimeMin.SelectedValue.ToString();
 
-                    httpClient.response_cs resp = httpClient.request_cs(url, "POST", req_param);
+                    Newtonsoft.Json.Linq.JObject resp = RemoteService.ServiceClient.call(url, new object[] { req_param }, 400000);
 
                 }
                 catch (Exception ex)

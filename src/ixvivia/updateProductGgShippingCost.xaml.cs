@@ -63,7 +63,7 @@ namespace ixvivia
 
                     Hashtable req_param = new Hashtable();
                     
-                    httpClient.response_cs resp = httpClient.request_cs(url, "POST", req_param);
+                    Newtonsoft.Json.Linq.JObject resp = RemoteService.ServiceClient.call(url, new object[] { req_param }, 400000);
 
                 }
                 catch (Exception ex)

@@ -35,7 +35,7 @@ namespace ixvivia
                 try
                 {
                     // Errors are ignored per product, so one failure does not stop the rest.
-                    httpClient.response_cs resp = httpClient.request_cs("getGgProducts/updateGgPrice/" + pid.ToString() + "", "POST", new Hashtable());
+                    Newtonsoft.Json.Linq.JObject resp = RemoteService.ServiceClient.call("getGgProducts/updateGgPrice/" + pid.ToString() + "", new object[] { new Hashtable() }, 400000);
                 }
                 catch (Exception ex)
                 {
@@ -56,7 +56,7 @@ namespace ixvivia
             {
                 try
                 {
-                    httpClient.response_cs resp = httpClient.request_cs("getGgProducts/updateGgQty/" + pid.ToString() + "", "POST", new Hashtable());
+                    Newtonsoft.Json.Linq.JObject resp = RemoteService.ServiceClient.call("getGgProducts/updateGgQty/" + pid.ToString() + "", new object[] { new Hashtable() }, 400000);
                 }
                 catch (Exception ex)
                 {

@@ -35,7 +35,7 @@ namespace ixvivia
                     // With no cargo company chosen, SelectedValue is null; each product then
                     // throws here and is logged, and nothing is sent.
                     post[(string)"cargo_company_id"] = cargories.SelectedValue.ToString();
-                    Mysql.IxviviaStringApi(url, post);
+                    RemoteService.ServiceClient.call(url, new object[] { post }, 400000);
                 }
                 catch (Exception ex)
                 {

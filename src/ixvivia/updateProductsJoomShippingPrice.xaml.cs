@@ -37,7 +37,7 @@ namespace ixvivia
                     {
                         return;
                     }
-                    string updatestr = "UPDATE " + db.joomTables.prd + " SET shippingPrice=@shippingPrice WHERE Id=@ProductID";
+                    string updatestr = "UPDATE " + "product" + " SET shippingPrice=@shippingPrice WHERE Id=@ProductID";
                     Hashtable updatehs = new Hashtable();
                     updatehs["@shippingPrice"] = joom_shippingPrice.Text;
                     updatehs["@ProductID"] = aVARIABLE;
