@@ -201,87 +201,87 @@ namespace ixvivia
                 {
                     // All module clears share one try block. The first failing clear stops every
                     // clear after it.
-                    if (!modul01Ayar.enable)
+                    if (!modul01.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sanalPOSTOKENS", new Hashtable());
                     }
-                    if (!modul02Ayar.enable)
+                    if (!modul02.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("rssproducts", new Hashtable());
                     }
-                    if (!modul03Ayar.enable)
+                    if (!modul03.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ilceler", new Hashtable());
                     }
-                    if (!modul04Ayar.enable)
+                    if (!modul04.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("kategoriESKItrendyol", new Hashtable());
                     }
-                    if (!modul05Ayar.enable)
+                    if (!modul05.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("susinsularpgroups", new Hashtable());
                     }
-                    if (!modul06Ayar.enable)
+                    if (!modul06.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roletablo", new Hashtable());
                     }
-                    if (!modul07Ayar.enable)
+                    if (!modul07.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleurunListe", new Hashtable());
                     }
-                    if (!modul08Ayar.enable)
+                    if (!modul08.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sanalposlar", new Hashtable());
                     }
-                    if (!modul09Ayar.enable)
+                    if (!modul09.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleislemler", new Hashtable());
                     }
-                    if (!modul10Ayar.enable)
+                    if (!modul10.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("taskrunlogs", new Hashtable());
                     }
-                    if (!modul11Ayar.enable)
+                    if (!modul11.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("profilbilgiler", new Hashtable());
                     }
-                    if (!modul12Ayar.enable)
+                    if (!modul12.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleNames", new Hashtable());
                     }
-                    if (!modul13Ayar.enable)
+                    if (!modul13.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("sayfalar", new Hashtable());
                     }
-                    if (!modul14Ayar.enable)
+                    if (!modul14.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("roleIDs", new Hashtable());
                     }
-                    if (!modul15Ayar.enable)
+                    if (!modul15.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("iller", new Hashtable());
                     }
-                    if (!modul16Ayar.enable)
+                    if (!modul16.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderCargolog", new Hashtable());
                     }
-                    if (!modul17Ayar.enable)
+                    if (!modul17.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderOdemelog", new Hashtable());
                     }
-                    if (!modul18Ayar.enable)
+                    if (!modul18.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderKargolog", new Hashtable());
                     }
-                    if (!modul19Ayar.enable)
+                    if (!modul19.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderOzelAlanlarlog", new Hashtable());
                     }
-                    if (!modul20Ayar.enable)
+                    if (!modul20.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderUrunlerlog", new Hashtable());
                     }
-                    if (!modul21Ayar.enable)
+                    if (!modul21.enable)
                     {
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("orderProductAdetler", new Hashtable());
                     }
