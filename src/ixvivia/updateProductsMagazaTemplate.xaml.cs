@@ -35,7 +35,7 @@ namespace ixvivia
             // long to load the template row.
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = app.setting_magaza_template_list().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
 
             // Each status value must be present in the settings table (df4LW5Tg1c). A missing key makes ToString fail
             // on null and the window fails to open.
@@ -160,7 +160,7 @@ namespace ixvivia
             {
                 // Rows[0] assumes the selected id still returns a row. A template deleted since
                 // the list was loaded raises an exception here, before anything is sent.
-                DataRow dr = app.setting_magaza_template(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 // Every listed key must exist as a column in the template row. A missing column
                 // throws before any request is made.
@@ -246,7 +246,7 @@ namespace ixvivia
                     // A single shared PUT carries the common fields to every marketplace named in
                     // the comma list. The refresh calls run only after this call, not after the
                     // per-marketplace sends below.
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/" + template + "/" + product_id + "/template", updateIntegrationProduct);
+                    RemoteService.ServiceClient.call("apps/product/store/" + template + "/" + product_id + "/template", new object[] { updateIntegrationProduct }, 400000);
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
                     app.refreshTemplates();
@@ -261,7 +261,7 @@ namespace ixvivia
                     productTemplate["n11_title"] = dr["n11_title"];
                     productTemplate["n11_description"] = dr["n11_description"];
                     productTemplate["n11_ready_time"] = dr["n11_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/n11/" + product_id + "/template-text", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/n11/" + product_id + "/template-text", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_cs.IsChecked == true)
@@ -269,7 +269,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["gg_title"] = dr["gg_title"];
                     productTemplate["gg_description"] = dr["gg_description"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/gittigidiyor/" + product_id + "/template-text", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/gittigidiyor/" + product_id + "/template-text", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_aliniyor.IsChecked == true)
@@ -279,7 +279,7 @@ namespace ixvivia
                     productTemplate["alinio_subtitle"] = dr["alinio_subtitle"];
                     productTemplate["alinio_description"] = dr["alinio_description"];
                     productTemplate["alinio_barcode"] = dr["alinio_barcode"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/alinio/" + product_id + "/template-text", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/alinio/" + product_id + "/template-text", new object[] { productTemplate }, 400000);
                     app.refreshAlinioProducts();
                 }
 
@@ -287,7 +287,7 @@ namespace ixvivia
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["needion_ready_time"] = dr["needion_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/needion/" + product_id + "/template-ready", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/needion/" + product_id + "/template-ready", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_narwoo.IsChecked == true)
@@ -299,7 +299,7 @@ namespace ixvivia
                     productTemplate["narwoo_delivery_duration"] = dr["narwoo_delivery_duration"];
                     productTemplate["narwoo_shipment_template"] = dr["narwoo_shipment_template"];
                     productTemplate["narwoo_ready_time"] = dr["narwoo_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/narwoo/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/narwoo/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_trendyol.IsChecked == true)
@@ -309,7 +309,7 @@ namespace ixvivia
                     productTemplate["trendyol_description"] = dr["trendyol_description"];
                     productTemplate["trendyol_category"] = dr["trendyol_category"];
                     productTemplate["trendyol_brand"] = dr["trendyol_brand"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/trendyolgo/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/trendyolgo/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_vfmall.IsChecked == true)
@@ -319,7 +319,7 @@ namespace ixvivia
                     productTemplate["vfmall_subtitle"] = dr["vfmall_subtitle"];
                     productTemplate["vfmall_delivery_duration"] = dr["vfmall_delivery_duration"];
                     productTemplate["vfmall_ready_time"] = dr["vfmall_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/vfmall/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/vfmall/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_pazarama.IsChecked == true)
@@ -327,35 +327,35 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["pazarama_title"] = dr["pazarama_title"];
                     productTemplate["pazarama_subtitle"] = dr["pazarama_subtitle"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/pazarama/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/pazarama/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_iyifiyat.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["iyifiyat_ready_time"] = dr["iyifiyat_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/iyifiyat/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/iyifiyat/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_turkcellpasaj.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["turkcellpasaj_category"] = dr["turkcellpasaj_category"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/calderel/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/calderel/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_yapisepeti.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["yapisepeti_category"] = dr["yapisepeti_category"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/csv/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/csv/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_etolye.IsChecked == true)
                 {
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["etolye_category"] = dr["etolye_category"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/pttavm/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/pttavm/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_op1001.IsChecked == true)
@@ -363,7 +363,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["op1001_barcode"] = dr["op1001_barcode"];
                     productTemplate["op1001_category"] = dr["op1001_category"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/shopify/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/shopify/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_n11pro.IsChecked == true)
@@ -371,7 +371,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["n11pro_title"] = dr["n11pro_title"];
                     productTemplate["n11pro_description"] = dr["n11pro_description"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/n11pro/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/n11pro/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 foreach (CheckBox cb in _miraklTemplates)
@@ -399,7 +399,7 @@ namespace ixvivia
                         // "abc_title,abc_subtitle,abc_description,abc_barcode,abc_brand". The
                         // payload keys always keep the fixed "mirakl_" names, whatever the
                         // integration.
-                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/mirakl/" + i_n + "/fields/" + i_n + "_title," + i_n + "_subtitle," + i_n + "_description," + i_n + "_barcode," + i_n + "_brand/" + product_id + "/template", productTemplate);
+                        RemoteService.ServiceClient.call("apps/product/store/mirakl/" + i_n + "/fields/" + i_n + "_title," + i_n + "_subtitle," + i_n + "_description," + i_n + "_barcode," + i_n + "_brand/" + product_id + "/template", new object[] { productTemplate }, 400000);
                     }
                 }
 
@@ -410,7 +410,7 @@ namespace ixvivia
                     productTemplate["idefix_subtitle"] = dr["idefix_subtitle"];
                     productTemplate["idefix_description"] = dr["idefix_description"];
                     productTemplate["idefix_barcode"] = dr["idefix_barcode"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/idefix/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/idefix/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 if (template_aliexpressRu.IsChecked == true)
@@ -418,7 +418,7 @@ namespace ixvivia
                     Hashtable productTemplate = new Hashtable();
                     productTemplate["aliexpressRu_barcode"] = dr["aliexpressRu_barcode"];
                     productTemplate["aliexpressRu_ready_time"] = dr["aliexpressRu_ready_time"];
-                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("apps/product/store/aliexpressRu/" + product_id + "/template", productTemplate);
+                    RemoteService.ServiceClient.call("apps/product/store/aliexpressRu/" + product_id + "/template", new object[] { productTemplate }, 400000);
                 }
 
                 return true;
