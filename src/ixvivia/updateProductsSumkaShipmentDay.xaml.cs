@@ -33,12 +33,12 @@ namespace ixvivia
                     // A zero id returns from the handler, not just skips it. Later ids get no
                     // update, and neither the message box nor Close runs.
                     if (product_id == 0) return;
-                    string url = $"{data.Url.panelBackFunctionUrl}update/updateProductSumkaDay/" + product_id.ToString() + "/";
+                    string url = "update/updateProductSumkaDay/" + product_id.ToString() + "/";
                     Hashtable ht = new Hashtable();
                     // The text goes out as typed, with no number check. An empty box sends an
                     // empty value.
                     ht["shipment_day"] = sumka_shipmentDay.Text;
-                    Connection.getSqlsw(url, ht);
+                    RemoteService.ServiceClient.call(url, new object[] { ht }, 400000);
                 }
                 catch (Exception ex) { Logging.LogHelper.writeLog(1, "SQL HATA", "", "Exception: " + ex.ToString(), 0, null); }
             }
