@@ -57,6 +57,19 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void BackendFieldRequestNamesTheProductAndCarriesTheValue()
+        {
+            // updateProductsSumkaShipmentDay's save button for product 5.
+            Hashtable ht = new Hashtable();
+            ht["shipment_day"] = "3";
+            RemoteService.ServiceClient.call("update/updateProductSumkaDay/" + 5L.ToString() + "/", new object[] { ht }, 400000);
+
+            AgentRequest request = agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "update/updateProductSumkaDay/5/");
+            JArray param = (JArray)request.Body["param"];
+            Assert.Equal("3", (string)JObject.Parse((string)param[0]["jsonValue"])["shipment_day"]);
+        }
+
+        [Fact]
         public void EmptyQuantityIsWrittenAsZero()
         {
             // updateEticaretMaxMinSale with both boxes left empty.
