@@ -13,7 +13,7 @@ namespace ixvivia
         {
             get
             {
-                if (kullanici_bilgileri.aktif_moduller["activeModul_hb_siparis_aktar"].ToString() != "1") return false;
+                if (System.Convert.ToString(RemoteService.ServiceClient.licenseInfo.perms["activeModul_hb_siparis_aktar"]) != "1") return false;
                 return true;
             }
         }
