@@ -535,7 +535,7 @@ namespace ixvivia
 
                 // The call is asynchronous, so a failure inside the worker or on the network after
                 // hand-off does not reach this catch and does not turn the result into false.
-                worker.ExecuteAsyncHttpGet(myInnerUrl, p1);
+                ExecuteAsyncHttpGet(myInnerUrl, p1);
                 return true;
             }
             catch (Exception Ex)
@@ -562,7 +562,7 @@ namespace ixvivia
                 p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1645795950)] = c;
                 p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1627127418)] = p;
 
-                worker.ExecuteAsyncHttpGet(myInnerUrl, p1);
+                ExecuteAsyncHttpGet(myInnerUrl, p1);
                 return true;
             }
             catch (Exception Ex)
@@ -587,7 +587,7 @@ namespace ixvivia
                 p1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1627127418)] = p;
 
                 // As with the other queue calls, true means only that the request was started.
-                worker.ExecuteAsyncHttpGet(myInnerUrl, p1);
+                ExecuteAsyncHttpGet(myInnerUrl, p1);
                 return true;
             }
             catch (Exception Ex)
