@@ -141,7 +141,7 @@ namespace ixvivia
         /// </summary>
         public static CollectionView brand()
         {
-            DataTable data = database.brandList();
+            DataTable data = brand2.getBrands();
             ObservableCollection<Brands> entity = new ObservableCollection<Brands>();
             entity.Add(new Brands
             {

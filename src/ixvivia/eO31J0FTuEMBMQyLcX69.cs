@@ -56,7 +56,7 @@ namespace ixvivia
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116170504) + ex.ToString(), 0, (string) null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2116170504) + ex.ToString(), 0, null);
       }
     }
 
@@ -73,7 +73,7 @@ namespace ixvivia
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999866556), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1154920202 - -1199037278) ^ 42370172) + ex.ToString(), 0, (string) null);
+        Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999866556), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1154920202 - -1199037278) ^ 42370172) + ex.ToString(), 0, null);
       }
     }
 
@@ -87,7 +87,7 @@ namespace ixvivia
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1041025681) + ex.ToString(), 0, (string) null);
+        Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1041025681) + ex.ToString(), 0, null);
         MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682781204) + ex.ToString());
       }
     }
