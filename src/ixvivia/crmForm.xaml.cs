@@ -85,7 +85,7 @@ namespace ixvivia
                         ["description"] = this.description.Text + "\nTel : " + this.phone_number.Text
                     };
 
-                    var rep = Service1.pt.CreateTask(pr);
+                    var rep = merchantAPI.CreateTask(pr);
 
                     // A reply without data or without entry "0" leaves the form in new-ticket mode
                     // with newe already false, so a second click on send does nothing.
@@ -125,7 +125,7 @@ namespace ixvivia
             {
                
 
-                var token = Service1.pt.Comment(this.ticket["ticketid"].ToString());
+                var token = merchantAPI.Comment(this.ticket["ticketid"].ToString());
                 var py = new DataTable();
 
                 py.Columns.Add("tarih");
@@ -170,7 +170,7 @@ namespace ixvivia
                 jj["commentcontent"] = this.comment_text.Text;
                 jj["related_to"] = this.ticket["ticketid"].ToString();
 
-                var service = Service1.pt.CommentAdd(jj);
+                var service = merchantAPI.CommentAdd(jj);
 
                 this.comment_text.Text = "";
 

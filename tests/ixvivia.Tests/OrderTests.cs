@@ -107,5 +107,25 @@ namespace ixvivia.Tests
             Assert.Equal("44", (string)param[0]["jsonValue"]);
             Assert.Equal("\"OUT_OF_STOCK\"", (string)param[2]["jsonValue"]);
         }
+    
+        [Fact]
+        public void CrmTicketListIsAskedByStatusAndNeedsRows()
+        {
+            // The stand-in's data is no list of tickets, so the list window gets no rows and fails.
+            Assert.ThrowsAny<Exception>(() => merchantAPI.getTickets("Open"));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("crm_getTickets", (string)request.Body["methodName"]);
+            Assert.Equal("\"Open\"", (string)Param(request)[0]["jsonValue"]);
+        }
+
+        [Fact]
+        public void CrmNewTicketWithoutCreatedRowLeavesNoTicket()
+        {
+            JObject reply = merchantAPI.CreateTask(new JObject { ["title"] = "Kargo", ["description"] = "Tel : 555" });
+
+            Assert.Contains("Kargo", (string)Param(agent.Last("execFunc"))[0]["jsonValue"]);
+            Assert.Null(reply["data"]["0"]);
+        }
     }
 }
