@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 
@@ -18,7 +19,22 @@ namespace ixvivia
 
         void refresh()
         {
-            invoice_numerator.Text = functions.get_order_starting_number().ToString();
+            invoice_numerator.Text = get_order_starting_number().ToString();
+        }
+
+        /// <summary>
+        /// The number the invoice rule runs from: the stored rule without the "E-" the save button
+        /// puts before it; empty when no rule is stored.
+        /// </summary>
+        string get_order_starting_number()
+        {
+            DataTable settings = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select invoice_rule from settings", new Hashtable());
+            if (settings.Rows.Count == 0)
+            {
+                return "";
+            }
+            string rule = settings.Rows[0]["invoice_rule"].ToString();
+            return rule.StartsWith("E-") ? rule.Substring(2) : rule;
         }
 
         /// <summary>
