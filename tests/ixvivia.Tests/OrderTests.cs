@@ -127,5 +127,16 @@ namespace ixvivia.Tests
             Assert.Contains("Kargo", (string)Param(agent.Last("execFunc"))[0]["jsonValue"]);
             Assert.Null(reply["data"]["0"]);
         }
+    
+        [Fact]
+        public void OrderTransactionsAreListedByStatusThroughTheHost()
+        {
+            // The stand-in's data holds no rows, so the transaction grid gets none and the window logs the error.
+            Assert.ThrowsAny<Exception>(() => myPhp.runPhpWithResultData("orderTransactionForm.php?listele", new System.Collections.Hashtable { ["status"] = "2" }));
+
+            JArray param = Param(agent.Last("execFunc"));
+            Assert.Equal("\"orderTransactionForm.php?listele\"", (string)param[0]["jsonValue"]);
+            Assert.Contains("\"status\":\"2\"", (string)param[1]["jsonValue"]);
+        }
     }
 }
