@@ -25,9 +25,18 @@ namespace ixvivia
             template_dt = new DataTable();
 
         }
+        /// <summary>
+        /// The print templates (the ones the template list manages) by name, with the id, name and
+        /// template type this dialog hands back.
+        /// </summary>
+        DataTable SablonOku()
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id as ID, name as NAME, type as SABLONTIPI from print_template order by name asc", new System.Collections.Hashtable());
+        }
+
         void refresh()
         {
-            template_dt = dbIslemleri.SablonOku();
+            template_dt = SablonOku();
             template_desing.ItemsSource = template_dt.DefaultView;
             // With no rows, the template type keeps its previous value. Otherwise it defaults to
             // the first row's type, so a caller reading it after closing without a pick gets the
