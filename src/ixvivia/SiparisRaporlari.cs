@@ -266,5 +266,13 @@ namespace ixvivia
                 throw hata;
             }
         }
+        /// <summary>
+        /// The distinct order dates and handover dates of siparis_tra, as yyyy-MM-dd text so the
+        /// report can compare them with CONVERT(date, ...); a row whose date is empty gives "".
+        /// </summary>
+        static DataTable siparis_zamanlariGetir()
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"select distinct isnull(convert(varchar(10), siparis_tra.siparis_tarihi, 120), '') siparis_tarihi, isnull(convert(varchar(10), siparis_tra.siparis_zamani, 120), '') siparis_zamani from siparis_tra", new Hashtable());
+        }
     }
 }

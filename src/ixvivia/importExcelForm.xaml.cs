@@ -16,7 +16,7 @@ namespace ixvivia
             InitializeComponent();
             // Registered once per window; the callback may be raised from a worker thread, so
             // updateStatus marshals through the dispatcher.
-            importer.setStatusCallback(updateStatus);
+            Import.ExcelImport.StatusChanged += updateStatus;
         }
 
         private void updateStatus(string message)
@@ -50,32 +50,28 @@ namespace ixvivia
             {
                 // start() runs before the options are assigned, so anything it resets is
                 // overwritten by the values below.
-                importer.start();
-                importer.category_name = category_name.IsChecked.Value;
-                importer.filename = file.Text;
+                Import.ExcelImport.start();
+                Import.ExcelImport.category_name = category_name.IsChecked.Value;
+                Import.ExcelImport.filename = file.Text;
                 // The supplier list always begins with an entry whose value is "", so an empty
                 // string here means no supplier was chosen.
-                importer.supplier = product_supplier.SelectedValue.ToString();
-                importer.mode = (string)mode.SelectedValue;
-                importer.product_add = product_add.IsChecked.Value;
-                importer.product_compatibles_add = product_compatibles_add.IsChecked.Value;
-                importer.product_description_html = product_description_html.IsChecked.Value;
-                importer.send_eticaret = excel_send_eticaret.IsChecked.Value;
-                importer.send_n11 = excel_send_n11.IsChecked.Value;
-                importer.send_eptt = excel_send_eptt.IsChecked.Value;
-                importer.send_gg = excel_send_gg.IsChecked.Value;
-                importer.send_xml = excel_send_xml.IsChecked.Value;
-                importer.tax_included = tax_included.IsChecked.Value;
+                Import.ExcelImport.supplier = product_supplier.SelectedValue.ToString();
+                Import.ExcelImport.mode = (string)mode.SelectedValue;
+                Import.ExcelImport.product_add = product_add.IsChecked.Value;
+                Import.ExcelImport.product_compatibles_add = product_compatibles_add.IsChecked.Value;
+                Import.ExcelImport.product_description_html = product_description_html.IsChecked.Value;
+                Import.ExcelImport.send_eticaret = excel_send_eticaret.IsChecked.Value;
+                Import.ExcelImport.send_n11 = excel_send_n11.IsChecked.Value;
+                Import.ExcelImport.send_eptt = excel_send_eptt.IsChecked.Value;
+                Import.ExcelImport.send_gg = excel_send_gg.IsChecked.Value;
+                Import.ExcelImport.send_xml = excel_send_xml.IsChecked.Value;
+                Import.ExcelImport.tax_included = tax_included.IsChecked.Value;
 
-                importer.customer_id = Base.Customer.customer_id;
-                importer.dbname = Base.Customer.dbname;
-                importer.dbuser = Base.Customer.dbuser;
-                // The database target is built from the customer's address and port joined by a
-                // separator string.
-                importer.db = Base.Customer.ipaddress + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xE096) + Base.Customer.dbport;
+                // The customer and the account's database go with the request: sendExcel adds them
+                // from the signed-in session.
                 // Any exception from setup or import is shown to the user in full, including the
                 // stack trace, rather than closing the window.
-                importer.import();
+                Import.ExcelImport.sendExcel();
             }
             catch (Exception er)
             {
@@ -98,7 +94,7 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC80E) + Base.GlobalVars.setting[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x15A116)].ToString();
+            Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x1FC80E) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x15A116)].ToString();
 
             mode.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0A70);
             mode.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD54);
@@ -129,7 +125,7 @@ namespace ixvivia
                 product_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0A70);
                 product_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD54);
 
-                DataTable suppliers = Base.GlobalVars.get_suppliers();
+                DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
 
                 product_supplier.Items.Clear();
 
