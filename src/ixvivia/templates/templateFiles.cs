@@ -16,7 +16,7 @@ namespace ixvivia.templates
         { 
             get
             {
-                if (Mconfig.values["keyval"].ToString() == "") { return true; }
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["keyval"].ToString() == "") { return true; }
                 return false;
             }
         }
