@@ -31,6 +31,11 @@ namespace ixvivia
 
         private bool column_flag = false;
 
+        // Rows selected in the grid, shown in the status bar.
+        int rjGFiH4fP8O = 0;
+        // Set once the page-size box has its items and value, so its first selection does not reload.
+        bool pageSizeLoaded = false;
+
         public productList()
         {
             InitializeComponent();
@@ -100,9 +105,9 @@ namespace ixvivia
 
         void column_settings(bool save)
         {
-            if (userSettings.values["productList"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"].ToString() != "")
             {
-                jsonObject = JObject.Parse(userSettings.values["productList"].ToString());
+                jsonObject = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"].ToString());
             }
 
             // An empty object means nothing has been stored yet, so the current column order is
@@ -124,8 +129,8 @@ namespace ixvivia
                     i++;
                 }
 
-                userSettings.values["productList"] = jsonObject;
-                userSettings.save("productList");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"] = jsonObject;
+                entsettings.saveSettingsByName("productList");
             }
             else
             {
@@ -141,8 +146,8 @@ namespace ixvivia
                         jsonObject[column.SortMemberPath.ToString()] = new_column;
                     }
 
-                    userSettings.values["productList"] = jsonObject;
-                    userSettings.save("productList");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["productList"] = jsonObject;
+                    entsettings.saveSettingsByName("productList");
                 }
                 else
                 {
