@@ -99,5 +99,60 @@ namespace ixvivia.Tests
 
             Assert.NotNull(WaitFor("set_n11_product_sync_all/A12"));
         }
+            /// <summary>The stored settings the channel switches read, as a configured store has them.</summary>
+        static void ChannelSettings()
+        {
+            SettingsStorage.SettingsDatabase.Settings["BirvBiry_Status"] = "False";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["setting"] = "";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"] = "[]";
+        }
+
+        int Count(string method)
+        {
+            return agent.Server.Requests.Count(r => r.Method == method);
+        }
+
+        [Fact]
+        public void ProductChangeIsQueuedForAnEnabledChannelButNotBackToItsSource()
+        {
+            ChannelSettings();
+            n11.enable = true;
+            n11pro.enable = true;
+            int n11proBefore = Count("set_n11_pro_product_sync_all");
+            try
+            {
+                lorsalix.setAllSyncProduct(11, 1, H.y4qEyDjTuTl(1434));
+
+                Assert.NotNull(WaitFor("set_n11_product_sync_all"));
+                Assert.NotNull(WaitFor("setOpencartProductQueue"));
+                Thread.Sleep(300);
+                Assert.Equal(n11proBefore, Count("set_n11_pro_product_sync_all"));
+            }
+            finally
+            {
+                n11.enable = false;
+                n11pro.enable = false;
+            }
+        }
+
+        [Fact]
+        public void ProductIdZeroQueuesNothing()
+        {
+            int before = Count("set_calderel_product_sync_all");
+
+            lorsalix.setAllSyncProduct(0, 1, "");
+
+            Thread.Sleep(300);
+            Assert.Equal(before, Count("set_calderel_product_sync_all"));
+        }
+
+        [Fact]
+        public void FanOutWithoutMiraklSettingsIsLoggedAndRethrown()
+        {
+            ChannelSettings();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("mirakl_settings");
+
+            Assert.ThrowsAny<NullReferenceException>(() => lorsalix.setAllSyncProduct(12, 1, ""));
+        }
     }
 }
