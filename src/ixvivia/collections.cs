@@ -40,7 +40,7 @@ namespace ixvivia
         /// </summary>
         public static CollectionView refresh_product_supplier()
         {
-            DataTable data = database.SuppliersNotRefUSER();
+            DataTable data = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
             ObservableCollection<ProductSuppliers> entity = new ObservableCollection<ProductSuppliers>();
 
             foreach (DataRow row in data.Rows)
@@ -64,7 +64,7 @@ namespace ixvivia
         public static CollectionView refresh_status(bool statu)
         {
 
-            DataTable data = database.categories();
+            DataTable data = this_function.getCategoryList(0);
             ObservableCollection<CStatus> entity = new ObservableCollection<CStatus>();
             // The "Tümü" entry goes in first, so it is always at index 0 of the view.
             entity.Add(new CStatus
