@@ -154,5 +154,25 @@ namespace ixvivia.Tests
 
             Assert.ThrowsAny<NullReferenceException>(() => lorsalix.setAllSyncProduct(12, 1, ""));
         }
+            [Fact]
+        public void OrderReportByHandoverDayReadsTheDayListAndPagesThroughParameters()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["istenenDeger"] = "kargoya_verilme_zamani";
+            Newtonsoft.Json.Linq.JObject filter = new Newtonsoft.Json.Linq.JObject { ["tarih_araligi_filtre_baslangic"] = "", ["tarih_araligi_filtre_bitis"] = "", ["siparis_kaynagi"] = "Tümü", ["kullanici_secilen"] = "ali'--", ["limit"] = "20", ["pageSize"] = "3" };
+            int before = Count("exec_sql");
+
+            SiparisRaporlari.ExceldenVeriMySql(new System.Collections.Generic.List<string> { "toplam_tutar" }, null, filter);
+
+            System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Where(r => r.Method == "exec_sql").Skip(before).ToList();
+            Assert.Equal(2, sent.Count);
+            Assert.Contains("select distinct", (string)sent[0].Body["sql"]);
+            string sql = (string)sent[1].Body["sql"];
+            Assert.Contains("from siparis_tra with (nolock)", sql);
+            Assert.Contains("kullanici_adi = @kullanici_secilen", sql);
+            Assert.DoesNotContain("ali'--", sql);
+            Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)sent[1].Body["param"]);
+            Assert.Equal(40L, (long)values["ofset"]);
+            Assert.Equal("ali'--", (string)values["kullanici_secilen"]);
+        }
     }
 }
