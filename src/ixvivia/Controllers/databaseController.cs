@@ -371,7 +371,7 @@ namespace ixvivia.Controllers
                         // The quantity is written after updateProduct, with 0 for both middle
                         // arguments. The amount goes through doubleConvert and the product id
                         // through longConvert.
-                        updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)].ToString()), 0, 0, genel.doubleConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269681686)].ToString()));
+                        Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)].ToString()), 0, 0, genel.doubleConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269681686)].ToString()), "");
                     }
                 }
                 Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080732005), 0, null);
@@ -381,6 +381,14 @@ namespace ixvivia.Controllers
             {
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Writes every key of values as a column of the product row with this id.
+        /// </summary>
+        static long updateProduct(Hashtable values, long id)
+        {
+            return O4VF01MxgaD(values, "products", id);
         }
     }
 }
