@@ -99,5 +99,80 @@ namespace ixvivia.Tests
 
             Assert.NotNull(WaitFor("set_n11_product_sync_all/A12"));
         }
+            /// <summary>The stored settings the channel switches read, as a configured store has them.</summary>
+        static void ChannelSettings()
+        {
+            SettingsStorage.SettingsDatabase.Settings["BirvBiry_Status"] = "False";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["setting"] = "";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"] = "[]";
+        }
+
+        int Count(string method)
+        {
+            return agent.Server.Requests.Count(r => r.Method == method);
+        }
+
+        [Fact]
+        public void ProductChangeIsQueuedForAnEnabledChannelButNotBackToItsSource()
+        {
+            ChannelSettings();
+            n11.enable = true;
+            n11pro.enable = true;
+            int n11proBefore = Count("set_n11_pro_product_sync_all");
+            try
+            {
+                lorsalix.setAllSyncProduct(11, 1, H.y4qEyDjTuTl(1434));
+
+                Assert.NotNull(WaitFor("set_n11_product_sync_all"));
+                Assert.NotNull(WaitFor("setOpencartProductQueue"));
+                Thread.Sleep(300);
+                Assert.Equal(n11proBefore, Count("set_n11_pro_product_sync_all"));
+            }
+            finally
+            {
+                n11.enable = false;
+                n11pro.enable = false;
+            }
+        }
+
+        [Fact]
+        public void ProductIdZeroQueuesNothing()
+        {
+            int before = Count("set_calderel_product_sync_all");
+
+            lorsalix.setAllSyncProduct(0, 1, "");
+
+            Thread.Sleep(300);
+            Assert.Equal(before, Count("set_calderel_product_sync_all"));
+        }
+
+        [Fact]
+        public void FanOutWithoutMiraklSettingsIsLoggedAndRethrown()
+        {
+            ChannelSettings();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("mirakl_settings");
+
+            Assert.ThrowsAny<NullReferenceException>(() => lorsalix.setAllSyncProduct(12, 1, ""));
+        }
+            [Fact]
+        public void OrderReportByHandoverDayReadsTheDayListAndPagesThroughParameters()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["istenenDeger"] = "kargoya_verilme_zamani";
+            Newtonsoft.Json.Linq.JObject filter = new Newtonsoft.Json.Linq.JObject { ["tarih_araligi_filtre_baslangic"] = "", ["tarih_araligi_filtre_bitis"] = "", ["siparis_kaynagi"] = "Tümü", ["kullanici_secilen"] = "ali'--", ["limit"] = "20", ["pageSize"] = "3" };
+            int before = Count("exec_sql");
+
+            SiparisRaporlari.ExceldenVeriMySql(new System.Collections.Generic.List<string> { "toplam_tutar" }, null, filter);
+
+            System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Where(r => r.Method == "exec_sql").Skip(before).ToList();
+            Assert.Equal(2, sent.Count);
+            Assert.Contains("select distinct", (string)sent[0].Body["sql"]);
+            string sql = (string)sent[1].Body["sql"];
+            Assert.Contains("from siparis_tra with (nolock)", sql);
+            Assert.Contains("kullanici_adi = @kullanici_secilen", sql);
+            Assert.DoesNotContain("ali'--", sql);
+            Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)sent[1].Body["param"]);
+            Assert.Equal(40L, (long)values["ofset"]);
+            Assert.Equal("ali'--", (string)values["kullanici_secilen"]);
+        }
     }
 }
