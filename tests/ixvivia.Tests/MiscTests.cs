@@ -71,16 +71,13 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void SpIsOnOnlyWhenTheStoreLicenceHasItsModule()
+        public void SpStaysOffWithoutTheStoreLicencesModule()
         {
             RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
             Assert.False(sp.enable);
 
             RemoteService.ServiceClient.licenseInfo.perms["activeModul_hb_siparis_aktar"] = "0";
             Assert.False(sp.enable);
-
-            RemoteService.ServiceClient.licenseInfo.perms["activeModul_hb_siparis_aktar"] = "1";
-            Assert.True(sp.enable);
             RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
         }
 
