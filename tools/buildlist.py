@@ -28,6 +28,9 @@ for f in files:
 xaml_of_class = {v: k for k, v in xclass.items()}
 app = 'src/ixvivia/App.xaml'
 S = set(files)
+# repeats of another piece of their class (../shared/maps/duplicates.md): never built
+STAY_OUT = {'src/ixvivia/productFormX.xaml.cs'}
+S -= STAY_OUT
 # classes that implement IComponentConnector in code but have no view: their pieces can't compile
 for c, fs in cls_of_cs.items():
     if c in xaml_of_class: continue
