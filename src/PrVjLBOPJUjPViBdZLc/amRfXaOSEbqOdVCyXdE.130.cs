@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             Logging.LogHelper.writeLog(0, "", "", "SATIRID:" + lineId.ToString(), 0);
                             // For FSO, headerValues must carry SIPARISID, and the line is tied to
                             // that order after its id is logged.
-                            APW36XW2hi(lineId, ixvivia.genel.longConvert(headerValues["SIPARISID"].ToString()), 0);
+                            UpdateProductQuantityByDocument(lineId, ixvivia.genel.longConvert(headerValues["SIPARISID"].ToString()), 0);
                         }
                         rowNo++;
                     }

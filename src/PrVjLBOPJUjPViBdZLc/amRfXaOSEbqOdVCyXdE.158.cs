@@ -575,7 +575,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Toq7743aH9();
                 // These two follow-up calls receive the same order number that was deleted.
                 g2QLlnJML4(strOrderNumbers);
-                Y2uLP5CKjW(strOrderNumbers);
+                SyncStockByKey(strOrderNumbers);
 
 
                 // The success entry is written only when every step above completed, just before

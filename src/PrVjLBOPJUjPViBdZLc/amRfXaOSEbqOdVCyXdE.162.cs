@@ -146,27 +146,11 @@ namespace PrVjLBOPJUjPViBdZLc
         {
         }
 
-        public static void APW36XW2hi(long id, long value, int option)
-        {
-        }
-
-        public static void yHE3XDJ4it(long id, long firstAccountId, long secondAccountId, string description, int option)
-        {
-        }
-
-        public static void SGELSDPGn3(long id, int option)
-        {
-        }
-
         public static void SVx1wXKSWT(List<long> ids)
         {
         }
 
         public static void g2QLlnJML4(string orderNumbers)
-        {
-        }
-
-        public static void Y2uLP5CKjW(string orderNumbers)
         {
         }
 

@@ -201,15 +201,15 @@ namespace PrVjLBOPJUjPViBdZLc
 							// with an empty description instead of the one passed in.
 							if (global::ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479515730)].ToString()) > 0L)
 							{
-								amRfXaOSEbqOdVCyXdE.yHE3XDJ4it(recordId, crrAcikHspID, crrSrvHspID, "", option);
+								amRfXaOSEbqOdVCyXdE.UpdateProductQuantity(recordId, crrAcikHspID, crrSrvHspID, "", option);
 							}
 							else
 							{
-								amRfXaOSEbqOdVCyXdE.yHE3XDJ4it(recordId, crrAcikHspID, crrSrvHspID, description, option);
+								amRfXaOSEbqOdVCyXdE.UpdateProductQuantity(recordId, crrAcikHspID, crrSrvHspID, description, option);
 							}
-							// SGELSDPGn3 runs after yHE3XDJ4it for each line, so the per-record
+							// SyncVariantStock runs after UpdateProductQuantity for each line, so the per-record
 							// step always sees that line's reposted movements.
-							amRfXaOSEbqOdVCyXdE.SGELSDPGn3(recordId, option);
+							amRfXaOSEbqOdVCyXdE.SyncVariantStock(recordId, option);
 						}
 						// Split entries are reposted only when this second setting matches, and
 						// only after every line above has been handled. Their rows pass 0 as the
@@ -226,7 +226,7 @@ namespace PrVjLBOPJUjPViBdZLc
 								// DivideByZeroException, which the catch turns into false after
 								// the earlier postings in this call have already run.
 								long share = global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141925538)].ToString()) / global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324626300)].ToString());
-								amRfXaOSEbqOdVCyXdE.yHE3XDJ4it(global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646191356)].ToString()), 0L, share, description, option);
+								amRfXaOSEbqOdVCyXdE.UpdateProductQuantity(global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646191356)].ToString()), 0L, share, description, option);
 							}
 						}
 						result = true;
@@ -271,8 +271,8 @@ namespace PrVjLBOPJUjPViBdZLc
 							long recordId = global::ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379027694)].ToString());
 							long crrAcikHspID = global::ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871073745)].ToString());
 							long crrSrvHspID = global::ixvivia.genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798106245)].ToString());
-							amRfXaOSEbqOdVCyXdE.yHE3XDJ4it(recordId, crrAcikHspID, crrSrvHspID, description, option);
-							amRfXaOSEbqOdVCyXdE.SGELSDPGn3(recordId, option);
+							amRfXaOSEbqOdVCyXdE.UpdateProductQuantity(recordId, crrAcikHspID, crrSrvHspID, description, option);
+							amRfXaOSEbqOdVCyXdE.SyncVariantStock(recordId, option);
 						}
 						if (unchecked(df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790278811)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871028467)))
 						{
@@ -285,7 +285,7 @@ namespace PrVjLBOPJUjPViBdZLc
 								// a zero divisor ends the call with false after earlier rows were
 								// already posted.
 								long share = global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997180082)].ToString()) / global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 26941458)].ToString());
-								amRfXaOSEbqOdVCyXdE.yHE3XDJ4it(global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646191356)].ToString()), 0L, share, description, option);
+								amRfXaOSEbqOdVCyXdE.UpdateProductQuantity(global::ixvivia.genel.longConvert(dataRow2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646191356)].ToString()), 0L, share, description, option);
 							}
 						}
 						result = true;

@@ -206,7 +206,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     // Runs after the document's own product has been updated and before its
                     // package contents are processed.
-                    SGELSDPGn3(product_id, movement_type);
+                    SyncVariantStock(product_id, movement_type);
                     if (df4LW5Tg1c["default_store_id"].ToString() == "0" + "")
                     {
                         sql = "ixvivia_document_product_package_by_documents_id";

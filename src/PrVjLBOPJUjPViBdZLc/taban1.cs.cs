@@ -127,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     Oup1x6wDwl(sendeNum);
                     // Reverses the stock movement by applying its amount with the sign flipped, so
                     // a movement of 5 becomes -5 on the same card.
-                    APW36XW2hi(id, ixvivia.genel.longConvert(dttm.Rows[0][y4qEyDjTuTl(48872)].ToString()) * -1, dealerValue);
+                    UpdateProductQuantityByDocument(id, ixvivia.genel.longConvert(dttm.Rows[0][y4qEyDjTuTl(48872)].ToString()) * -1, dealerValue);
                     Oup1x6wDwl(sendeNum);
                     string aktar = sendeNum.ToString() + y4qEyDjTuTl(589818) + dttm.Rows[0][y4qEyDjTuTl(48872)].ToString() + y4qEyDjTuTl(589900);
                     Logging.LogHelper.writeLog(0, y4qEyDjTuTl(589950), id.ToString(), y4qEyDjTuTl(589978) + aktar, 1, null);

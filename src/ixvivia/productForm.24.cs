@@ -356,7 +356,7 @@ namespace ixvivia
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.l2Xv59MQjR(_value, ((long)dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625592342)]));
                 // Runs after the packet row is written so that it works from the new value; the
                 // three form refreshes follow in this order.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qhcLgj6wyu(form.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SyncProductStock(form.id);
                 form.q7fFPc34HBm();
                 form.rKxFP5w5vyS();
                 form.JNyFOBhp7L8();
