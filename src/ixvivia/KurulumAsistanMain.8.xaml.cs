@@ -844,32 +844,32 @@ namespace ixvivia
 								// Each provider needs two writes: the list price with the ID
 								// column and the discounted price with the PRODUCTID column.
 								// Rows[0] throws when the provider name is not found.
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(websiteProvider.Rows[0]["ID"].ToString(), (double)websitePrice, productId, 0L, genel.longConvert(websiteProvider.Rows[0]["povideritemid"].ToString()), "", null);
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(websiteProvider.Rows[0]["PRODUCTID"].ToString(), (double)websiteDiscountPrice, productId, 0L, genel.longConvert(websiteProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(websiteProvider.Rows[0]["ID"].ToString(), (double)websitePrice, productId, 0L, genel.longConvert(websiteProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(websiteProvider.Rows[0]["PRODUCTID"].ToString(), (double)websiteDiscountPrice, productId, 0L, genel.longConvert(websiteProvider.Rows[0]["povideritemid"].ToString()), "", null);
 							}
 							if (trendyolDiscountPrice != 0m || trendyolPrice != 0m)
 							{
 								DataTable trendyolProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Trendyol");
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(trendyolProvider.Rows[0]["ID"].ToString(), (double)trendyolDiscountPrice, productId, 0L, genel.longConvert(trendyolProvider.Rows[0]["povideritemid"].ToString()), "", null);
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(trendyolProvider.Rows[0]["PRODUCTID"].ToString(), (double)trendyolPrice, productId, 0L, genel.longConvert(trendyolProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(trendyolProvider.Rows[0]["ID"].ToString(), (double)trendyolDiscountPrice, productId, 0L, genel.longConvert(trendyolProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(trendyolProvider.Rows[0]["PRODUCTID"].ToString(), (double)trendyolPrice, productId, 0L, genel.longConvert(trendyolProvider.Rows[0]["povideritemid"].ToString()), "", null);
 							}
 							if (categoryPrice != 0m || categoryDiscountPrice != 0m)
 							{
 								DataTable categoryProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Kategori");
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(categoryProvider.Rows[0]["ID"].ToString(), (double)categoryPrice, productId, 0L, genel.longConvert(categoryProvider.Rows[0]["povideritemid"].ToString()), "", null);
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(categoryProvider.Rows[0]["PRODUCTID"].ToString(), (double)categoryDiscountPrice, productId, 0L, genel.longConvert(categoryProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(categoryProvider.Rows[0]["ID"].ToString(), (double)categoryPrice, productId, 0L, genel.longConvert(categoryProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(categoryProvider.Rows[0]["PRODUCTID"].ToString(), (double)categoryDiscountPrice, productId, 0L, genel.longConvert(categoryProvider.Rows[0]["povideritemid"].ToString()), "", null);
 							}
 							if (hepsiburadaPrice != 0m)
 							{
 								DataTable hepsiburadaProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Hepsiburada");
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(hepsiburadaProvider.Rows[0]["ID"].ToString(), (double)hepsiburadaPrice, productId, 0L, genel.longConvert(hepsiburadaProvider.Rows[0]["povideritemid"].ToString()), "", null);
-								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(hepsiburadaProvider.Rows[0]["PRODUCTID"].ToString(), (double)hepsiburadaPrice, productId, 0L, genel.longConvert(hepsiburadaProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(hepsiburadaProvider.Rows[0]["ID"].ToString(), (double)hepsiburadaPrice, productId, 0L, genel.longConvert(hepsiburadaProvider.Rows[0]["povideritemid"].ToString()), "", null);
+								Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(hepsiburadaProvider.Rows[0]["PRODUCTID"].ToString(), (double)hepsiburadaPrice, productId, 0L, genel.longConvert(hepsiburadaProvider.Rows[0]["povideritemid"].ToString()), "", null);
 							}
 						}
 						// Stock is written only when conditionresetstock is "Hayır".
 						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["conditionresetstock"].ToString() == "Hayır")
 						{
-							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantityByProductIdPovIdStoreId(productId, 0L, 0L, stock, "", null);
+							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0L, 0L, stock, "", null);
 						}
 						if (dataRow["defaultid"].ToString() != "0")
 						{
@@ -909,7 +909,7 @@ namespace ixvivia
 											if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 											{
 												DataTable goldProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Altın");
-												PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(goldProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(goldProvider.Rows[0]["povideritemid"].ToString()), "", null);
+												Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(goldProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(goldProvider.Rows[0]["povideritemid"].ToString()), "", null);
 											}
 											else
 											{
@@ -931,7 +931,7 @@ namespace ixvivia
 											if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 											{
 												DataTable silverProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Gümüş");
-												PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(silverProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(silverProvider.Rows[0]["povideritemid"].ToString()), "", null);
+												Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(silverProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(silverProvider.Rows[0]["povideritemid"].ToString()), "", null);
 											}
 											else
 											{
@@ -949,7 +949,7 @@ namespace ixvivia
 											if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 											{
 												DataTable diamondProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Pırlanta");
-												PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(diamondProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(diamondProvider.Rows[0]["povideritemid"].ToString()), "", null);
+												Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(diamondProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(diamondProvider.Rows[0]["povideritemid"].ToString()), "", null);
 											}
 											else
 											{
@@ -994,7 +994,7 @@ namespace ixvivia
 											if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 											{
 												DataTable stoneProvider = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xp2s2ObpAQ("Taş");
-												PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(stoneProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(stoneProvider.Rows[0]["povideritemid"].ToString()), "", null);
+												Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(stoneProvider.Rows[0]["PRODUCTID"].ToString(), Math.Round(genel.doubleConvert(setting["generatescoresafitprice"].ToString()), 4), productId, providerItemId, genel.longConvert(stoneProvider.Rows[0]["povideritemid"].ToString()), "", null);
 											}
 											else
 											{

@@ -754,7 +754,7 @@ namespace ixvivia
                             // main product (variant 0).
                             foreach (DataRow _dr in MeTF1A4roGG.Rows)
                             {
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
 
                                 if (updatePriceQuantityOT == 1)
                                 {
@@ -824,7 +824,7 @@ namespace ixvivia
                                             {
                                                 _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                             }
-                                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(_dr["pov_id"].ToString(), _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
+                                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_dr["pov_id"].ToString(), _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
 
 
 
@@ -885,7 +885,7 @@ namespace ixvivia
                     foreach (DataRow _dr in MeTF1A4roGG.Rows)
                     {
 
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
+                        Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
 
                         if (updatePriceQuantityOT == 1)
                         {
@@ -945,7 +945,7 @@ namespace ixvivia
                                 {
                                     _fastProductPrice = Math.Round(genel.doubleConvert(_dr["pov_price_" + storeId.ToString()].ToString()), 4);
                                 }
-                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPricesByProductIdPovIdStoreId(povId, _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(povId, _fastProductPrice, id, 0, storeId, "ixvivia_product", null);
 
                             }
                         }
