@@ -1,0 +1,11 @@
+namespace XVxJmfEbvm69E8WYrhfZ
+{
+    /// <summary>
+    /// The Give And Take store module: the data layer's store list offers it only while it is
+    /// enabled. Nothing in the program turns it on.
+    /// </summary>
+    internal static class EoGmgKEbeg6RWKUX3jAl
+    {
+        public static bool enable = false;
+    }
+}
