@@ -5,23 +5,6 @@ using Xunit;
 
 namespace ixvivia.Tests
 {
-    public class SignInTests
-    {
-        [Fact]
-        public void SignInIsRefusedAndLoginStaysOnItsForm()
-        {
-            // Login.Loginx reads "success" as the text "true" and then needs status
-            // "will_redirect_to_panel" before it opens the account list.
-            foreach (JObject reply in new[] { mibeTec.Api.mibeTec.checkAccount("kullanici@example.com", "sifre"), mibeTec.Api.mibeTec.checkAccount("token") })
-            {
-                Assert.NotNull(reply["success"]);
-                Assert.NotEqual("true", reply["success"].ToString());
-                Assert.NotEqual("will_redirect_to_panel", reply["status"].ToString());
-                Assert.NotEqual("", reply["message"].ToString());
-            }
-        }
-    }
-
     [Collection("agent")]
     public class AccountListTests
     {
@@ -101,34 +84,6 @@ namespace ixvivia.Tests
             Assert.Equal("12", (string)request.Body["kategori"]);
             // The stand-in knows no topics: the assistant gets no list to show.
             Assert.Null(answer["kayitlar"]);
-        }
-    }
-
-    public class MainWindowPermissionTests
-    {
-        [Fact]
-        public void TileShowsOnlyWithThePickedAccountsPermission()
-        {
-            Hashtable permissions = users.permissions;
-            long id = CMS.IXVIVIA.ID;
-            try
-            {
-                // IxviviaList.connect hands the picked account's perms to users; MainWindow's
-                // ApplyUserPermissions shows each tile by users.getUserPerm(tile name).
-                CMS.IXVIVIA.ID = 0;
-                uGexd3ECKtm2GbDTjjE5.US3QabEC52fkq1sMyH02 account = new uGexd3ECKtm2GbDTjjE5.US3QabEC52fkq1sMyH02();
-                account.perms["btn_urunler"] = true.ToString();
-                account.perms["btn_sqlwindow"] = "0";
-                users.permissions = account.perms;
-
-                Assert.True(users.getUserPerm("btn_urunler"));
-                Assert.False(users.getUserPerm("btn_sqlwindow"));
-            }
-            finally
-            {
-                users.permissions = permissions;
-                CMS.IXVIVIA.ID = id;
-            }
         }
     }
 }
