@@ -260,7 +260,7 @@ namespace ixvivia
                 // Category columns are matched by their sort member path, so a column whose path
                 // equals a global category value gets the two-box include and exclude filter even
                 // when it is not listed as a V2 column.
-                var onay = cb.Find(x => x.Value == dcol.SortMemberPath.ToString());
+                var onay = cb.Find(x => x.id == dcol.SortMemberPath.ToString());
                 if (collections.datagrid_column_filter_list(dcol.SortMemberPath.ToString()) == "V2" || onay != null)
                 {
                     // The header layout is fixed: the first child of the header panel is an

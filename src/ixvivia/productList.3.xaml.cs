@@ -25,7 +25,7 @@ namespace ixvivia
                 // Matches when the column is flagged "true" or when any filter column text
                 // contains the column's SortMemberPath. Contains is a substring test, so a short
                 // path can match a longer column name.
-                if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "true" || columns_list.Find(m => m.Text.Contains(col.SortMemberPath.ToString()) == true) != null)
+                if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "true" || columns_list.Find(m => m.name.Contains(col.SortMemberPath.ToString()) == true) != null)
                 {
                     StackPanel stackPanel = new StackPanel();
                     stackPanel.HorizontalAlignment = HorizontalAlignment.Center;

@@ -416,7 +416,7 @@ namespace ixvivia
                 updateProductsCategoryDialog.ShowDialog();
             }
             // The reload runs whether or not the dialog was opened or anything was changed.
-            reloadData();
+            productList_refresh();
         }
 
         private void Button_Click_5(object sender, RoutedEventArgs e)

@@ -217,7 +217,7 @@ namespace ixvivia
             __global.calc_price_all((__global.user ?? ""), 4);
             __global.getSpecialSQL().update_salesProduct((__global.user ?? ""), false, null, null);
 
-            load_categories();
+            category_load();
             systemConfig();
         }
 
