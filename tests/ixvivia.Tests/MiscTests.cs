@@ -1,0 +1,175 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Agent;
+using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
+
+namespace ixvivia.Tests
+{
+    [Collection("agent")]
+    public class MiscTests
+    {
+        readonly AgentFixture agent;
+
+        public MiscTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        /// <summary>The first request for method that reaches the agent within five seconds.</summary>
+        AgentRequest WaitFor(string method)
+        {
+            for (int i = 0; i < 50; i++)
+            {
+                AgentRequest request = agent.Server.Requests.LastOrDefault(r => r.Method == method);
+                if (request != null)
+                {
+                    return request;
+                }
+                Thread.Sleep(100);
+            }
+            return null;
+        }
+
+        [Fact]
+        public void ExcelImportSendsTheWholeFileToTheAgent()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "misc_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            NPOI.XSSF.UserModel.XSSFWorkbook workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            NPOI.SS.UserModel.ISheet sheet = workbook.CreateSheet("urunler");
+            sheet.CreateRow(0).CreateCell(0).SetCellValue("barkod");
+            sheet.CreateRow(1).CreateCell(0).SetCellValue("8690000000001");
+            using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))
+            {
+                workbook.Write(fs);
+            }
+            try
+            {
+                Import.ExcelImport.filename = path;
+                Import.ExcelImport.product_add = true;
+                Import.ExcelImport.sendExcel();
+
+                AgentRequest request = agent.Last("importExcelFile");
+                Assert.Equal(Convert.ToBase64String(File.ReadAllBytes(path)), (string)request.Body[H.y4qEyDjTuTl(1997367644 ^ 1999302228)]);
+                Assert.Equal(Path.GetFileName(path), (string)request.Body[H.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086463132)]);
+                Assert.True((bool)request.Body[H.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713242659)]);
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void ExcelImportOfAMissingFileThrows()
+        {
+            Import.ExcelImport.filename = Path.Combine(Path.GetTempPath(), "misc_missing_" + Guid.NewGuid().ToString("N") + ".xlsx");
+
+            Assert.Throws<FileNotFoundException>(() => Import.ExcelImport.sendExcel());
+        }
+
+        [Fact]
+        public void SpStaysOffWithoutTheStoreLicencesModule()
+        {
+            RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
+            Assert.False(sp.enable);
+
+            RemoteService.ServiceClient.licenseInfo.perms["activeModul_hb_siparis_aktar"] = "0";
+            Assert.False(sp.enable);
+            RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
+        }
+
+        [Fact]
+        public void QueueRequestReachesTheLocalWorker()
+        {
+            Assert.True(lorsalix.setOpencartProductQueue(7, 0, 3));
+
+            Assert.NotNull(WaitFor("setOpencartProductQueue"));
+        }
+
+        [Fact]
+        public void StringIdQueueRequestCarriesTheIdInItsAddress()
+        {
+            Assert.True(lorsalix.set_n11_product_sync_all("A12", 0, 1));
+
+            Assert.NotNull(WaitFor("set_n11_product_sync_all/A12"));
+        }
+            /// <summary>The stored settings the channel switches read, as a configured store has them.</summary>
+        static void ChannelSettings()
+        {
+            SettingsStorage.SettingsDatabase.Settings["BirvBiry_Status"] = "False";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["setting"] = "";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"] = "[]";
+        }
+
+        int Count(string method)
+        {
+            return agent.Server.Requests.Count(r => r.Method == method);
+        }
+
+        [Fact]
+        public void ProductChangeIsQueuedForAnEnabledChannelButNotBackToItsSource()
+        {
+            ChannelSettings();
+            n11.enable = true;
+            n11pro.enable = true;
+            int n11proBefore = Count("set_n11_pro_product_sync_all");
+            try
+            {
+                lorsalix.setAllSyncProduct(11, 1, H.y4qEyDjTuTl(1434));
+
+                Assert.NotNull(WaitFor("set_n11_product_sync_all"));
+                Assert.NotNull(WaitFor("setOpencartProductQueue"));
+                Thread.Sleep(300);
+                Assert.Equal(n11proBefore, Count("set_n11_pro_product_sync_all"));
+            }
+            finally
+            {
+                n11.enable = false;
+                n11pro.enable = false;
+            }
+        }
+
+        [Fact]
+        public void ProductIdZeroQueuesNothing()
+        {
+            int before = Count("set_calderel_product_sync_all");
+
+            lorsalix.setAllSyncProduct(0, 1, "");
+
+            Thread.Sleep(300);
+            Assert.Equal(before, Count("set_calderel_product_sync_all"));
+        }
+
+        [Fact]
+        public void FanOutWithoutMiraklSettingsIsLoggedAndRethrown()
+        {
+            ChannelSettings();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("mirakl_settings");
+
+            Assert.ThrowsAny<NullReferenceException>(() => lorsalix.setAllSyncProduct(12, 1, ""));
+        }
+            [Fact]
+        public void OrderReportByHandoverDayReadsTheDayListAndPagesThroughParameters()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["istenenDeger"] = "kargoya_verilme_zamani";
+            Newtonsoft.Json.Linq.JObject filter = new Newtonsoft.Json.Linq.JObject { ["tarih_araligi_filtre_baslangic"] = "", ["tarih_araligi_filtre_bitis"] = "", ["siparis_kaynagi"] = "Tümü", ["kullanici_secilen"] = "ali'--", ["limit"] = "20", ["pageSize"] = "3" };
+            int before = Count("exec_sql");
+
+            SiparisRaporlari.ExceldenVeriMySql(new System.Collections.Generic.List<string> { "toplam_tutar" }, null, filter);
+
+            System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Where(r => r.Method == "exec_sql").Skip(before).ToList();
+            Assert.Equal(2, sent.Count);
+            Assert.Contains("select distinct", (string)sent[0].Body["sql"]);
+            string sql = (string)sent[1].Body["sql"];
+            Assert.Contains("from siparis_tra with (nolock)", sql);
+            Assert.Contains("kullanici_adi = @kullanici_secilen", sql);
+            Assert.DoesNotContain("ali'--", sql);
+            Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)sent[1].Body["param"]);
+            Assert.Equal(40L, (long)values["ofset"]);
+            Assert.Equal("ali'--", (string)values["kullanici_secilen"]);
+        }
+    }
+}
