@@ -14,14 +14,10 @@ using System.Windows.Markup;
 
 namespace ixvivia
 {
-  public class hipotenusCategoryForm : Window, IComponentConnector
+  public partial class hipotenusCategoryForm : Window
   {
-    private bool _contentLoaded;
     public string last_category_id = "";
     private List<ComboBoxItemEx> liste = new List<ComboBoxItemEx>();
-    internal TextBox search_text;
-    internal Button search_button;
-    internal DataGrid dataGrid1;
 
     public hipotenusCategoryForm()
     {
@@ -51,43 +47,6 @@ namespace ixvivia
       catch (Exception ex)
       {
         Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-644900547)) ^ 643287773) + ex.ToString(), 0, null);
-      }
-    }
-
-    [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-    [DebuggerNonUserCode]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999869190), UriKind.Relative));
-    }
-
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    [DebuggerNonUserCode]
-    [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-    void IComponentConnector.Connect(int connectionId, object target)
-    {
-      switch (connectionId)
-      {
-        case 1:
-          ((FrameworkElement) target).Loaded += new RoutedEventHandler(this.Window_Loaded);
-          break;
-        case 2:
-          this.search_text = (TextBox) target;
-          break;
-        case 3:
-          this.search_button = (Button) target;
-          this.search_button.Click += new RoutedEventHandler(this.search_button_Click);
-          break;
-        case 4:
-          this.dataGrid1 = (DataGrid) target;
-          this.dataGrid1.MouseDoubleClick += new MouseButtonEventHandler(this.dataGrid1_MouseDoubleClick);
-          break;
-        default:
-          this._contentLoaded = true;
-          break;
       }
     }
 

@@ -13,17 +13,9 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace ixvivia
 {
-	public class narwooCategoryForm : Window, IComponentConnector
+	public partial class narwooCategoryForm : Window
 	{
 		public string lastCategory;
-
-		internal TextBox search_text;
-
-		internal Button search_button;
-
-		internal DataGrid dataGrid1;
-
-		private bool _contentLoaded;
 
 		static narwooCategoryForm()
 		{
@@ -62,46 +54,6 @@ namespace ixvivia
 				DataRowView dataRowView = (DataRowView)dataGrid1.SelectedItem;
 				lastCategory = dataRowView[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481593998)].ToString();
 				Close();
-			}
-		}
-
-		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-		[DebuggerNonUserCode]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 926095520), UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-		[DebuggerNonUserCode]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			switch (connectionId)
-			{
-			case 1:
-				((narwooCategoryForm)target).Loaded += Window_Loaded;
-				break;
-			case 2:
-				search_text = (TextBox)target;
-				break;
-			case 3:
-				search_button = (Button)target;
-				search_button.Click += search_button_Click;
-				break;
-			case 4:
-				dataGrid1 = (DataGrid)target;
-				dataGrid1.MouseDoubleClick += dataGrid1_MouseDoubleClick;
-				break;
-			default:
-				_contentLoaded = true;
-				break;
 			}
 		}
 	}
