@@ -29,7 +29,7 @@ namespace ixvivia
             InitializeComponent();
 
             liste.Clear();
-            DataTable dt = DyIvExFz7pZGYICLZ0Gf.PQl12HFza1tw5nv6Pn2y.cJUFzVBobOv();
+            DataTable dt = ProjesoftModule.projesoft.getOptionsTable();
             // The walk starts at parent id "0" with an empty prefix, so a child B of top-level A
             // appears as ">A>B".
             AddCategories(dt, "0", "");
