@@ -34,17 +34,17 @@ namespace ixvivia
             liste.Clear();
             // Any service mode other than "mysql" or "mssql" leaves the list empty, so searching
             // shows nothing.
-            var service_mode = ApiHelper.getKullaniciInfo().service_mode;
+            var service_mode = ProticaretModule.proticaret.getSetting().service_mode;
             if (service_mode == "mysql")
             {
-                var dtVarsayilan = ApiHelper.proticaret_category_getir();
+                var dtVarsayilan = ProticaretModule.proticaret.getListTable();
                 // Roots are the rows whose parent_id reads "0"; the walk starts with an empty path
                 // prefix.
                 addToCategoryComboItems(dtVarsayilan, "0", "");
             }
             else if (service_mode == "mssql")
             {
-                var dtVarsayilanMssql = ApiHelper.proticaret_category_getir_mssql();
+                var dtVarsayilanMssql = ProticaretModule.proticaret.getDetailTable();
 
                 addToCategoryComboItemsMSSQL(dtVarsayilanMssql, "0", "");
             }
