@@ -30,22 +30,22 @@ namespace ixvivia
         // kaydet
         private void save_Click(object sender, RoutedEventArgs e)
         {
-            // Only a login code of 1 may save; any other code stops here before any field is
+            // Only the admin role may save; any other role stops here before any field is
             // checked.
-            if (genel.LoginInfo["code"] != 1)
+            if (GlobalResources.UserInformation["role"].ToString() != "admin")
             {
                 MessageBox.Show("Erişim izniniz yok");
                 return;
             }
             // Users cannot set their own password here, but saving their other fields with the
             // password left blank still goes through.
-            if (genel.LoginInfo["user_id"] == customer_user_id && password.Password.Trim() != "")
+            if (Software.AccountSession.cf1Ec97lM2p == customer_user_id && password.Password.Trim() != "")
             {
                 MessageBox.Show("Kullanıcınızın şifresini burdan düzenleyemezsiniz. sadece anasayfadan düzenleyebilirsiniz.");
                 return;
             }
             // A signed-in user_id of 0 may save other users only while the password box is blank.
-            if (genel.LoginInfo["user_id"] == 0 && password.Password.Trim() != "")
+            if (Software.AccountSession.cf1Ec97lM2p == 0 && password.Password.Trim() != "")
             {
                 MessageBox.Show("Süper kullanıcı şifresini burdan düzenleyemezsiniz");
                 return;
@@ -219,7 +219,7 @@ namespace ixvivia
                 // Editing oneself hides the password boxes, which fits the save rule that blocks
                 // one's own password change. This height runs after the one above, so it wins when
                 // both apply.
-                if (genel.LoginInfo["user_id"] == customer_user_id)
+                if (Software.AccountSession.cf1Ec97lM2p == customer_user_id)
                 {
                     password.Visibility = System.Windows.Visibility.Hidden;
                     password_verify.Visibility = System.Windows.Visibility.Hidden;
@@ -227,7 +227,7 @@ namespace ixvivia
                     password_verify_label.Visibility = System.Windows.Visibility.Hidden;
                     this.Height = 150;
                 }
-                if (!genel.isAdmin && !genel.isSuperAdmin)
+                if (GlobalResources.UserInformation["role"].ToString() != "admin" && CMS.IXVIVIA.ID != 1)
                 {
                     user_type.Visibility = System.Windows.Visibility.Hidden;
                     user_type_info.Visibility = System.Windows.Visibility.Hidden;
@@ -245,9 +245,9 @@ namespace ixvivia
                 customer_ixvivia_id.SelectedValue = this.user["customer_ixvivia_id"].ToString();
                 return;
             }
-            // For a new user, only the isAdmin flag opens the account controls. A super admin
-            // alone does not, unlike the edit path.
-            if (!genel.isAdmin)
+            // For a new user, only the admin role opens the account controls. The master account
+            // (CMS.IXVIVIA.ID 1) alone does not, unlike the edit path.
+            if (GlobalResources.UserInformation["role"].ToString() != "admin")
             {
                 user_type.Visibility = System.Windows.Visibility.Hidden;
                 user_type_info.Visibility = System.Windows.Visibility.Hidden;
@@ -441,7 +441,7 @@ namespace ixvivia
 
             // The popup is opened first and then filled with the videos for this form.
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf("userform");
+            youtube_list.ItemsSource = youtube.videoList("userform");
             
         }
         private void Img_MouseLeftButtonDown(object sender, RoutedEventArgs e)

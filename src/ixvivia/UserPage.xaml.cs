@@ -11,16 +11,16 @@ namespace ixvivia
     public partial class UserPage : Window
     {
         /// <summary>
-        /// With no logged-in user the window closes at once. Only user type 1 sees the user tab.
+        /// With no logged-in user the window closes at once. Only the admin role sees the user tab.
         /// </summary>
         public UserPage()
         {
             InitializeComponent();
-            if (genel.loggedUser == 0)
+            if (Software.AccountSession.account_id == 0)
                 Close();
             else
             {
-                if (genel.loggedUserType == 1)
+                if (GlobalResources.UserInformation["role"].ToString() == "admin")
                     tab_users.Visibility = Visibility.Visible;
                 else
                     tab_users.Visibility = Visibility.Hidden;
@@ -69,7 +69,7 @@ namespace ixvivia
 
         private void loadUsers()
         {
-            if (genel.loggedUserType == 1)
+            if (GlobalResources.UserInformation["role"].ToString() == "admin")
             {
                 JObject user_list = users.getUsers();
                 Users.ItemsSource = (System.Collections.IEnumerable)user_list["list"];
@@ -133,7 +133,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = (System.Collections.IEnumerable)youtube.getVideos("user_page");
+            youtube_list.ItemsSource = youtube.videoList("user_page");
         }
 
         private void open_like(object sender, RoutedEventArgs e)

@@ -24,7 +24,7 @@ namespace ixvivia
             MessageBox.Show("Bu özellik şu an kullanılmamaktadır.");
             Close();
 
-            JArray ur_list = backup.getArchivedFiles();
+            JArray ur_list = FileArchiving.FileArchive.GetFileList();
             DataTable dt = new System.Data.DataTable();
             dt.Columns.Add("name", typeof(string));
             dt.Columns.Add("size", typeof(decimal));
@@ -36,11 +36,11 @@ namespace ixvivia
                 // File size arrives in bytes and is shown in megabytes, 1048576 bytes each, to two
                 // decimals; 5242880 becomes 5.00.
                 dt.Rows[dt.Rows.Count - 1]["size"] = Math.Round(genel.doubleConvert(obj["file_size"].ToString()) / 1048576, 2);
-                dt.Rows[dt.Rows.Count - 1]["created_at"] = genel.dtTarih(obj["created_at"].ToString());
+                dt.Rows[dt.Rows.Count - 1]["created_at"] = genel.nOcJ1IDAPV(obj["created_at"].ToString());
             }
             backup_list.ItemsSource = dt.DefaultView;
             // Download progress is reported through onProgress for the life of this window.
-            backup.readPipe(onProgress);
+            FileArchiving.FileArchive.ProgressChanged += onProgress;
         }
         private void onProgress(long val)
         {
@@ -66,7 +66,7 @@ namespace ixvivia
                 // Reset before each download so its completion can be announced again.
                 progress_finished = false;
                 Thread p = new Thread(() => {
-                    backup.Download(file["path"].ToString());
+                    FileArchiving.FileArchive.DownloadFile(file["name"].ToString());
                 });
                 // The download thread runs with invariant culture, so number and date parsing
                 // there does not follow the user's regional settings.
