@@ -1,4 +1,9 @@
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -55,6 +60,54 @@ namespace ixvivia.Tests
             finally
             {
                 entsettings.settings_change -= handler;
+            }
+        }
+    }
+
+    public class UserSaveTests
+    {
+        [Fact]
+        public void EditedUserGoesOutEncryptedWithItsValuesAndTheSessionToken()
+        {
+            string key = genel.createKeyStr("ENCRYPTION_KEY_PLACEHOLDER"), iv = genel.createKeyStr("ENCRYPTION_IV_PLACEHOLDER");
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add("http://localhost:" + port + "/");
+            server.Start();
+            string oldUri = CMS.IXVIVIA.IXVIVIA_API_URI, oldToken = Software.AccountSession.access_token;
+            try
+            {
+                CMS.IXVIVIA.IXVIVIA_API_URI = "http://localhost:" + port + "/";
+                Software.AccountSession.access_token = "tok1";
+                JObject received = null;
+                Task serve = Task.Run(() =>
+                {
+                    HttpListenerContext c = server.GetContext();
+                    received = JObject.Parse(genel.Decrypt(new StreamReader(c.Request.InputStream).ReadToEnd(), key, iv));
+                    byte[] answer = Encoding.UTF8.GetBytes(genel.Encrypt("{\"success\":\"true\",\"data\":{}}", key, iv));
+                    c.Response.OutputStream.Write(answer, 0, answer.Length);
+                    c.Response.Close();
+                });
+
+                // The values as UserForm's save puts them together for an existing user.
+                JObject back = users.editUser(new JObject { ["customer_user_id"] = 7L, ["email"] = "a@b.c", ["firstname"] = "Ali", ["status"] = 1, ["user_type"] = 0, ["customer_ixvivia_id"] = 0, ["password"] = "", ["perms"] = new JArray() });
+                serve.Wait(10000);
+
+                Assert.Equal("true", (string)back["success"]);
+                Assert.Equal("editUser", (string)received["action"]);
+                Assert.Equal("tok1", (string)received["access_token"]);
+                Assert.Equal(7L, (long)received["data"]["customer_user_id"]);
+                Assert.Equal("a@b.c", (string)received["data"]["email"]);
+                Assert.Equal("Ali", (string)received["data"]["firstname"]);
+            }
+            finally
+            {
+                CMS.IXVIVIA.IXVIVIA_API_URI = oldUri;
+                Software.AccountSession.access_token = oldToken;
+                server.Close();
             }
         }
     }
