@@ -256,7 +256,7 @@ namespace ixvivia.AsistanDestek
                     }
                     if (ret["ElementSource"].ToString() != "")
                     {
-                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)dataManager.getDataTable(ret["ElementSource"].ToString(), hparam)).GetList();
+                        ((ComboBox)list[list.Count - 1]).ItemsSource = ((System.ComponentModel.IListSource)r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(ret["ElementSource"].ToString(), hparam)).GetList();
                         ((ComboBox)list[list.Count - 1]).DisplayMemberPath = "ElementName";
                         ((ComboBox)list[list.Count - 1]).SelectedValuePath = "selectedvalue";
 
