@@ -763,10 +763,10 @@ namespace ixvivia
 						product_grp["content_status"] = "1";
 						Hashtable log = new Hashtable();
 						log["table_name"] = "products_grp";
-						log["user_id"] = oturum.user_id;
-						log["customer_id"] = oturum.customer_id;
-						log["user_name"] = oturum.user_name;
-						log["full_name"] = oturum.name + " " + oturum.surname;
+						log["user_id"] = Software.AccountSession.cf1Ec97lM2p;
+						log["customer_id"] = Software.AccountSession.customer_id;
+						log["user_name"] = Software.AccountSession.S0SEcWFJFdf;
+						log["full_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
 						if (urint_id == 0)
 						{
 							urint_id = BackendDataProvider.addProduct(product_grp, log);
