@@ -90,12 +90,12 @@ namespace ixvivia
                     if (status == 1)
                     {
                         dt["wish_tag"] = wish_tags.Text;
-                        product.update_product_category(dt, category_id);
+                        this_function.updateCategory(dt, category_id);
                     }
                     else if (status == 2)
                     {
                         dt["product_tag"] = wish_tags.Text;
-                        product.product_tag_update(dt, category_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, category_id);
                     }
                 }
                 catch (Exception exc)
