@@ -19,8 +19,8 @@ namespace ixvivia
         private int status;
 
         /// <summary>
-        /// status selects the target: 0 writes product fields, 1 writes variant fields, and any
-        /// other value writes nothing.
+        /// status selects the target: 0 writes product fields, 1 (the category list) writes the
+        /// category rows, and any other value writes nothing.
         /// </summary>
         public updateProductsIyifiyatCategoryForm(List<long> product_ids, int status)
         {
@@ -67,7 +67,7 @@ namespace ixvivia
                     }
                     else if (status == 1)
                     {
-                        AppCore.AppState.updateVariantFields(new Hashtable() { ["yifiyat_category"] = iyifiyat_category.Text }, id);
+                        this_function.updateCategory(new Hashtable() { ["yifiyat_category"] = iyifiyat_category.Text }, id);
                     }
                 }
                 catch (Exception)

@@ -13,13 +13,14 @@ namespace ixvivia
     public partial class updateProductsZoodmallCategoryForm : Window
     {
         /// <summary>
-        /// Receives each chosen product's id or barcode. Which one is decided by type, and the list
-        /// is only read here.
+        /// Receives each chosen product's or category's id. Which one is decided by type, and the
+        /// list is only read here.
         /// </summary>
         private List<long> ids;
         /// <summary>
-        /// Chooses how ids is read. 0 means product ids and 1 means barcodes. Any other value
-        /// stores nothing but still shows the success message.
+        /// Chooses how ids is read. 0 means product ids and 1 (the category list and category
+        /// matching) means category ids. Any other value stores nothing but still shows the
+        /// success message.
         /// </summary>
         private long type = -1;
         public updateProductsZoodmallCategoryForm( long type, List<long> ids)
@@ -68,13 +69,11 @@ namespace ixvivia
             {
                 foreach (long id in ids)
                 {
-                    // A zero entry is skipped in both modes, so it is never used as an id or a
-                    // barcode.
+                    // A zero entry is skipped in both modes, so it is never used as an id.
                     if (id != 0)
                     {
-                        // A new repository is created for each product, and each update is done on
-                        // its own. If one call throws, the products before it stay updated and no
-                        // message is shown.
+                        // Each update is done on its own. If one call throws, the products before
+                        // it stay updated and no message is shown.
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                             {
                                 {"zoodmall_category", zoodmall_category.SelectedValue.ToString()},
@@ -88,7 +87,7 @@ namespace ixvivia
                 {
                     if (id != 0)
                     {
-                        new ProductsRepository().updateProductByBarcode(new Hashtable()
+                        this_function.updateCategory(new Hashtable()
                             {
                                 {"zoodmall_category", zoodmall_category.SelectedValue.ToString()},
                             }, id);
