@@ -15,10 +15,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using System.Windows.Threading;
 using Zen.Barcode;
-using static ixvivia.Dersnot.Kutuphane.fonksiyonlar;
 using static ixvivia.genel;
-using static ixvivia.MainStandartPages;
-using static GeniXCMS._plugins.printDocumentOfOrder.printDocumentOfOrder;
 using static System.Net.WebRequestMethods;
 using DataGrid = System.Windows.Controls.DataGrid;
 using DataGridColumn = System.Windows.Controls.DataGridColumn;
@@ -72,24 +69,7 @@ namespace ixvivia
         /// Instance-level flag that starts false. It only guards work within this window, not
         /// across several open settings windows.
         /// </summary>
-        bool isBusy;
-        /// <summary>
-        /// Per-platform settings lists. They are null until assigned, so reading one before it is
-        /// filled throws a NullReferenceException.
-        /// </summary>
-        System.Collections.Generic.List<calderelSettings> calderelSettingsList;
-        System.Collections.Generic.List<shopphpSettings> shopphpSettingsList;
-        System.Collections.Generic.List<ideasoftSettings> ideasoftSettingsList;
-        System.Collections.Generic.List<shopifySettings> shopifySettingsList;
-        System.Collections.Generic.List<RgsSettings> rgsSettingsList;
-        System.Collections.Generic.List<NeticaretSettings> neticaretSettingsList;
-        System.Collections.Generic.List<PlatinmarketSettings> platinmarketSettingsList;
-        System.Collections.Generic.List<TsoftSettings> tsoftSettingsList;
-        System.Collections.Generic.List<eticaretsoftSettings> eticaretsoftSettingsList;
-        System.Collections.Generic.List<KobimasterSettings> kobimasterSettingsList;
-        System.Collections.Generic.List<HipotenusSettings> hipotenusSettingsList;
-        System.Collections.Generic.List<ProjesoftSettings> projesoftSettingsList;
-        System.Collections.Generic.List<ProticaretSettings> proticaretSettingsList;
+        bool loadError;
         System.Collections.Generic.List<genel.order_supplier_forcargo_settings> orderSupplierForcargoSettingsList;
         System.Collections.Generic.List<genel.SupplierTransactionCode> extraSettingsList1;
         System.Collections.Generic.List<genel.productName_supplier_setting> productNameSupplierSettingsList;
@@ -99,6 +79,7 @@ namespace ixvivia
         System.Collections.Generic.List<string> stringList;
         System.Collections.Generic.List<genel.MarketPlaceErpSetting> extraSettingsList2;
         System.Collections.Generic.List<genel.SupplierCurrencySetting> extraSettingsList3;
+        System.Collections.Generic.List<genel.SupplierErpCode> genel_supplier_order_erp_settings;
         /// <summary>
         /// Defaults to DateTime.MinValue when never assigned. A comparison or subtraction against
         /// it then behaves as if the last time were far in the past.

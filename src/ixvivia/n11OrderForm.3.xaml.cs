@@ -106,7 +106,7 @@ public partial class n11OrderForm : Window
                 printFaturaData.kargo_odemesi = "Yapı Kredi";
             }
             printFaturaData.satir = list;
-            PrintManager.printFatura(new List<PrintFaturaData> { printFaturaData }, "fatura");
+            print.bolprint.print_bol(new List<PrintFaturaData> { printFaturaData }, "fatura");
         }
         catch (Exception ex)
         {

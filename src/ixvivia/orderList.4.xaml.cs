@@ -116,7 +116,7 @@ namespace ixvivia
             try
             {
                 if (page_size_box.SelectedValue != null)
-                    z3n8pwKCj46 = genel.longConvert(page_size_box.SelectedValue.ToString());
+                    pageSize = genel.longConvert(page_size_box.SelectedValue.ToString());
                 // An empty page box resets to page 1 and writes "1" back so the box matches the
                 // query.
                 if (page_box.Text != "")
@@ -128,19 +128,19 @@ namespace ixvivia
                 }
                 if (page < 1)
                     page = 1;
-                // Clamping to Ynn8pIaTYde uses the value from the previous search, since
+                // Clamping to pageCount uses the value from the previous search, since
                 // pageCountChanger only runs after this query.
-                if (page > Ynn8pIaTYde)
-                    page = Ynn8pIaTYde;
+                if (page > pageCount)
+                    page = pageCount;
                 var filters = getFilters();
                 var filtersArray = new Newtonsoft.Json.Linq.JArray();
-                // The total count is taken before page_size, page and the checkbox filters are
-                // added, so HlS8pGlPFUo counts every row matching getFilters() and ignores the
+                // The total count is taken before pageSize, pageIndex and the checkbox filters are
+                // added, so totalRecords counts every row matching getFilters() and ignores the
                 // discount-invoice and opuOnly flags.
-                DataTable dr0 = database.ExecuteDT(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
-                HlS8pGlPFUo = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
-                filters["page_size"] = z3n8pwKCj46;
-                filters["page"] = page;
+                DataTable dr0 = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
+                totalRecords = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
+                filters["pageSize"] = pageSize;
+                filters["pageIndex"] = page;
                 // A three-state checkbox: when IsChecked is null, no filter_hb_discount_invoice
                 // key is set at all.
                 if (filter_hb_discount_invoice.IsChecked == true)
@@ -151,7 +151,7 @@ namespace ixvivia
                     filters["opuOnly"] = "1";
                 else
                     filters["opuOnly"] = "0";
-                Y3k8p9XrbnX = database.ExecuteDT(getFields(), filtersArray, filters);
+                Y3k8p9XrbnX = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
                 dataGrid1.ItemsSource = Y3k8p9XrbnX.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();
