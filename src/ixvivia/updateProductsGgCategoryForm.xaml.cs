@@ -443,7 +443,7 @@ namespace ixvivia
         {
             // The catalog search is given the current category text. Its lastCatalog replaces the
             // catalog field after the dialog closes.
-            ggCatalog c = new ggCatalog(category: gg_category.Text);
+            ggCatalog c = new ggCatalog(categoryCodex: gg_category.Text);
             c.ShowDialog();
             gg_newCatalogId.Text = c.lastCatalog;
         }
