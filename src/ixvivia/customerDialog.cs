@@ -31,10 +31,10 @@ namespace ixvivia
         }
         private void fillCustomers() {
             Hashtable ht = new Hashtable();
-            ht["q"] = text_search.Text;
-            // The search box text is sent as "q". At construction the box is empty, so the first
-            // load uses an empty query.
-            customer_list.ItemsSource = Dbebe.dbGetTable(ht).DefaultView;
+            ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = text_search.Text;
+            // The search box text is sent as the customer list's search filter. At construction
+            // the box is empty, so the first load uses an empty query.
+            customer_list.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(ht).DefaultView;
         }
         private void customer_list_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {

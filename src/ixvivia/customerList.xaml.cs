@@ -65,7 +65,7 @@ namespace ixvivia
             filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = text_search.Text;
             filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997347236)] = filter_supplier.SelectedValue;
             filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584034002)] = tree_category2.getCategoryId();
-            customer_list.ItemsSource = database.getCustomers(filter).DefaultView;
+            customer_list.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(filter).DefaultView;
         }
 
         private void customer_list_MouseDoubleClick(object sender, MouseButtonEventArgs e)

@@ -36,9 +36,9 @@ namespace ixvivia
         private void search()
         {
 			Hashtable ht = new Hashtable();
-			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(131)] = textSearch.Text;
-			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(132)] = filter_supplier.SelectedValue;
-			customer_list.ItemsSource = functions.customerList(ht).DefaultView;
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = textSearch.Text;
+			ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997347236)] = filter_supplier.SelectedValue;
+			customer_list.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(ht).DefaultView;
 		}
 
         private void Window_KeyDown(object sender, KeyEventArgs e)
