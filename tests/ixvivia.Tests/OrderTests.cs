@@ -138,5 +138,54 @@ namespace ixvivia.Tests
             Assert.Equal("\"orderTransactionForm.php?listele\"", (string)param[0]["jsonValue"]);
             Assert.Contains("\"status\":\"2\"", (string)param[1]["jsonValue"]);
         }
+
+        static JObject SqlParams(AgentRequest request)
+        {
+            return JObject.Parse((string)request.Body["param"]);
+        }
+
+        // customerList/customerSearch/customerDialog: the search text, supplier and categories go as parameters.
+        [Fact]
+        public void CustomerListSendsItsFilterAsParameters()
+        {
+            System.Collections.Hashtable filter = new System.Collections.Hashtable();
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = "ali'--";
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997347236)] = "n11";
+            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584034002)] = "3,7";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(filter);
+
+            AgentRequest request = agent.Last("exec_sql");
+            string sql = (string)request.Body["sql"];
+            Assert.DoesNotContain("ali", sql);
+            Assert.Contains("sup_id=@sup_id", sql);
+            Assert.Contains("category_id IN (@category_id0,@category_id1)", sql);
+            JObject param = SqlParams(request);
+            Assert.Equal("%ali'--%", (string)param["search"]);
+            Assert.Equal("n11", (string)param["sup_id"]);
+            Assert.Equal(7L, (long)param["category_id1"]);
+        }
+
+        // customerList with an empty filter (the window's first load) lists every customer.
+        [Fact]
+        public void CustomerListWithoutFilterListsAll()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(new System.Collections.Hashtable());
+
+            Assert.Equal("SELECT * FROM customers WHERE 1=1 ORDER BY id DESC", (string)agent.Last("exec_sql").Body["sql"]);
+        }
+
+        // customerForm.save: id 0 adds a customer, a known id updates that row.
+        [Fact]
+        public void CustomerSaveAddsWithoutIdAndUpdatesById()
+        {
+            System.Collections.Hashtable values = new System.Collections.Hashtable { ["company"] = "Acme" };
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "customers");
+            Assert.Equal("INSERT INTO customers (company) VALUES (@company)", (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "customers", 8);
+            AgentRequest update = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE customers SET company=@company WHERE id=@id", (string)update.Body["sql"]);
+            Assert.Equal(8L, (long)SqlParams(update)["id"]);
+        }
     }
 }
