@@ -45,11 +45,20 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            DataTable variant = productData.getProductVariants(product_id.ToString());
+            DataTable variant = getProductVariants(product_id.ToString());
             // Set on load so the caller can see how many variants the product has. Zero means the
             // grid is empty.
             product_count = variant.Rows.Count;
             dataGrid1.ItemsSource = variant.DefaultView;
+        }
+
+        /// <summary>
+        /// The variants (option values) of one product, one row each; "id" is the row's
+        /// product_option_value_id, which the double-click hands back to the order form.
+        /// </summary>
+        private static DataTable getProductVariants(string product_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT product_option_value_id AS id, product_option_value.* FROM product_option_value WHERE product_id=@product_id", new System.Collections.Hashtable { ["product_id"] = product_id });
         }
     }
 }
