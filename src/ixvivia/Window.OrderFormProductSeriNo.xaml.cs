@@ -99,13 +99,13 @@ namespace ixvivia
                     MessageBox.Show("SeriNo daha önce kaydedilmiş.");
                     return;
                 }
-                productData.updateProduct(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(new Hashtable()
                 {
                     ["order_id"] = order_id,
                     ["customer_id"] = customer_id_out,
                     ["datestamp"] = DateTime.Now.ToString(genel.vYVzSV9f9r),
                     ["status"] = 1
-                }, genel.longConvert(dbResult.Rows[0]["product_id"].ToString()));
+                }, "product", genel.longConvert(dbResult.Rows[0]["product_id"].ToString()));
 
                 serino.Text = "";
             }
