@@ -107,7 +107,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = JsonCovertClass.GetYoutubeTrendsVideo("TR");
+            youtube_list.ItemsSource = youtube.videoList("TR");
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
