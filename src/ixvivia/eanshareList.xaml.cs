@@ -57,7 +57,7 @@ namespace ixvivia
             if (send_instagram.IsChecked != null) param["sendInsta"] = (bool)send_instagram.IsChecked == true ? "1" : "2";
 
             // The result is kept in the field as well as bound to the grid.
-            table = Service.Client.eanshare_post(param);
+            table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eanshare_post(param);
             eanshare_list.ItemsSource = table.DefaultView;
 
         }
