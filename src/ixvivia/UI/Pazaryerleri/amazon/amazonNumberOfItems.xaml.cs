@@ -27,7 +27,7 @@ namespace ixvivia.UI.Pazaryerleri.amazon
                 {
                     Hashtable h = new Hashtable();
                     h["amazon_number_of_items"] = this.amazon_number_of_items.Text;
-                    AllUpdate.update_product(pid: "" + i + "", hashtable: h);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(h, i);
                 }
                 catch (Exception)
                 {
