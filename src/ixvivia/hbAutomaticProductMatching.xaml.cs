@@ -62,7 +62,7 @@ namespace ixvivia
             product_supplier.DisplayMemberPath = "Value";
             product_supplier.SelectedValuePath = "id";
 
-            DataTable dtSuppliers = mssql.getSuppliers();
+            DataTable dtSuppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
             product_supplier.Items.Clear();
             // The first entry stands for all suppliers. Every real entry uses the supplier name as
             // both its label and its value, and that name is what Button_Click puts into the SQL
@@ -236,7 +236,7 @@ namespace ixvivia
                         pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText;
                         pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText;
                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                        mssql.UpdateRecord(pHiddenItems, tempInt);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                         t++;
                     }
                     else
@@ -261,9 +261,7 @@ namespace ixvivia
                             pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                             long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
 
-                            // The first two tiers write through UpdateRecord, and every later tier
-                            // writes through UpdateMatchRecord.
-                            mssql.UpdateRecord(pHiddenItems, tempInt);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                             t++;
                         }
                         else
@@ -278,7 +276,7 @@ namespace ixvivia
                                 pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText;
                                 pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText;
                                 long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                mssql.UpdateRecord(pHiddenItems, tempInt);
+                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                 t++;
                             }
                             else
@@ -293,9 +291,7 @@ namespace ixvivia
                                     pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                     pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                     long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                    // From this tier onward the update goes through
-                                    // UpdateMatchRecord instead of UpdateRecord.
-                                    mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                     t++;
                                 }
                                 else
@@ -311,7 +307,7 @@ namespace ixvivia
                                         // This tier writes only ProductId and leaves hbSku out of
                                         // the update.
                                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                        mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                         t++;
                                     }
                                     else
@@ -329,7 +325,7 @@ namespace ixvivia
                                             pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                             pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                             long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                            mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                             t++;
                                         }
                                         else
@@ -344,7 +340,7 @@ namespace ixvivia
                                                 pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                                 pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                                 long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                                 t++;
                                             }
                                             else
@@ -359,7 +355,7 @@ namespace ixvivia
                                                     pHiddenItems["ProductId"] = node.SelectSingleNode("id").InnerText.ToString();
                                                     pHiddenItems["hbSku"] = node.SelectSingleNode("name").InnerText.ToString();
                                                     long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                    mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                                     t++;
                                                 }
                                                 else
@@ -375,7 +371,7 @@ namespace ixvivia
                                                         // Like the product-code tier, this last tier writes
                                                         // only ProductId.
                                                         long tempInt = longConvert(whereClauseToUve.Rows[0]["id"].ToString());
-                                                        mssql.UpdateMatchRecord(pHiddenItems, tempInt);
+                                                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(pHiddenItems, "urun_eszleme", tempInt);
                                                         t++;
                                                     }
                                                 }
