@@ -198,5 +198,24 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void MiraklCategorySyncNamesTheIntegration()
+        {
+            // miraklMain's "Kategorileri Güncelle" button for the integration its tile hands on.
+            mirakl.activeModul_sync_category("boyner_tr");
+
+            Assert.Equal("\"boyner_tr\"", (string)Params(Call("syncCategory"))[0]["jsonValue"]);
+        }
+
+        [Fact]
+        public void ShipmentTemplateGoesAsOneObject()
+        {
+            // n11ProShipmentTemplate's save button.
+            n11pro.n11ProShipmentTemplateOlustur(new JObject { ["name"] = "Standart", ["deliveryFeeType"] = "YESTERDAY" });
+
+            JArray param = Params(Call("n11ProShipmentTemplateOlustur"));
+            Assert.Equal("Standart", (string)JObject.Parse((string)param[0]["jsonValue"])["name"]);
+        }
     }
 }
