@@ -221,9 +221,9 @@ namespace ixvivia
             var tablolar = Islemler.tabloAdlari("");
             // The same price is written to both tables returned by tabloAdlari. Store and variant
             // ids of 0 target the base product.
-            Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
-            Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, price, productId, 0, 0, "", null);
-            Islemler.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "", null);
+            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
+            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, price, productId, 0, 0, "", null);
+            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "", null);
 
             var params_sil = new Hashtable();
             params_sil[""] = row[""].ToString();
@@ -357,9 +357,9 @@ namespace ixvivia
             productId = Islemler.urunEkle(params_urun, params_kullanici);
 
             var tablolar = Islemler.tabloAdlari("");
-            Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
-            Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, price, productId, 0, 0, "", null);
-            Islemler.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "", null);
+            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
+            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, price, productId, 0, 0, "", null);
+            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "", null);
 
             long providerId = -1;
             var params_tedarikci = new Hashtable();
@@ -435,8 +435,8 @@ namespace ixvivia
                 long varyantId = Islemler.varyantEkle(params_varyant);
                 // Variant prices are rounded to 4 places and written to the third table from
                 // tabloAdlari.
-                Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item3, Math.Round(genel.doubleConvert(varyant[""].ToString()), 4), productId, varyantId, 0, "", null);
-                Islemler.updateProductQuantityByProductIdPovIdStoreId(productId, varyantId, 0, genel.longConvert(varyant[""].ToString()), "", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item3, Math.Round(genel.doubleConvert(varyant[""].ToString()), 4), productId, varyantId, 0, "", null);
+                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, varyantId, 0, genel.longConvert(varyant[""].ToString()), "", null);
                 // This expects a JSON array in the variant row. Parse throws if the value is empty
                 // or not an array.
                 foreach (JToken token in JArray.Parse(varyant[""].ToString()))
@@ -766,7 +766,7 @@ namespace ixvivia
                                         // variant price for varyantId.
                                         float kdvOran = (100f + kdv) / 100f;
                                         double last_price = Math.Round(genel.fiyatHesapla(genel.doubleConvert(yourselected[""].ToString(), CultureInfo.InvariantCulture), "", ds_varyant.Rows[0][""].ToString()) / kdvOran, 2);
-                                        Islemler.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, last_price, productId, varyantId, 0, "", null);
+                                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, last_price, productId, varyantId, 0, "", null);
                                     }
                                     Islemler.urunYenile(productId);
 

@@ -461,9 +461,9 @@ namespace ixvivia
                                 // The special price goes in before the base price, and both are
                                 // written to the fields named in getir_settings. The settings
                                 // table must have at least one row, or Rows[0] throws.
-                                opencart.updateProductPricesByProductIdPovIdStoreId(specialField, specialPrice, product_id, 0, 0, "getir", null);
-                                opencart.updateProductPricesByProductIdPovIdStoreId(priceField, price, product_id, 0, 0, "getir", null);
-                                opencart.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, store_id, quantity, "getir", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(specialField, specialPrice, product_id, 0, 0, "getir", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(priceField, price, product_id, 0, 0, "getir", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, store_id, quantity, "getir", null);
                                 string queryUpdate = "update getir_products_import_api set status = 1 where get_id = @get_id";
                                 htUpdate["get_id"] = row["get_id"].ToString();
                                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(queryUpdate, htUpdate);
@@ -875,7 +875,7 @@ namespace ixvivia
                     product_id = opencart.addProduct(ht2, user);
                     // Stock is written to store 0 here, whereas button3_Click uses the store_id
                     // from getir_settings.
-                    opencart.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, 0, genel.doubleConvert(item["quantity"].ToString()), "getir", null);
+                    Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, 0, genel.doubleConvert(item["quantity"].ToString()), "getir", null);
 
                     Hashtable relation = new Hashtable();
                     relation["product_id"] = product_id;

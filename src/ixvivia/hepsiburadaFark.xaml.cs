@@ -325,7 +325,7 @@ namespace ixvivia
                                 {
                                     // Writes the VAT-exclusive form of the listing's urunFiyat
                                     // column, which by the listele alias holds t1.stockCode.
-                                    ortak.updateProductPricesByProductIdPovIdStoreId(ortak.magazaGetir("main_store_id")
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(ortak.magazaGetir("main_store_id")
                                     .Rows[0]["id"].ToString(), genel.kdvsizFiyat(genel.doubleConvert(drw2["urunFiyat"].ToString()), kdv), asda, 0, 0, "-1", null);
                                 }
                                 parameters01["status"] = drw2["id"].ToString();
@@ -352,7 +352,7 @@ namespace ixvivia
                                 Hashtable parameters01 = new Hashtable();
                                 if (genel.doubleConvert(drw["stockCode"].ToString()) == 0)
                                 {
-                                    ortak.updateProductPricesByProductIdPovIdStoreId(ortak.magazaGetir("hepsidefct_varyant_id")
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(ortak.magazaGetir("hepsidefct_varyant_id")
                                     .Rows[0]["id"].ToString(), genel.kdvsizFiyat(genel.doubleConvert(drw2["urunFiyat"].ToString()), kdv), asda, jklll, 0, "0", null);
                                 }
                                 parameters01["productProductVariantId"] = drw2["id"].ToString();
@@ -725,9 +725,9 @@ namespace ixvivia
                     var idi = ortak.fiyatTipleri("call_price_parser_operations");
                     // The same VAT-exclusive price is written for both price types of the price
                     // parser.
-                    ortak.updateProductPricesByProductIdPovIdStoreId((idi.Item1), fsq, stockId, 0, 0, "0", null);
-                    ortak.updateProductPricesByProductIdPovIdStoreId(idi.Item2, fsq, stockId, 0, 0, "0", null);
-                    ortak.updateProductQuantityByProductIdPovIdStoreId(stockId, 0, 0, genel.doubleConvert(drw["marketBarkodu"].ToString()), "0", null);
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId((idi.Item1), fsq, stockId, 0, 0, "0", null);
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(idi.Item2, fsq, stockId, 0, 0, "0", null);
+                    Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(stockId, 0, 0, genel.doubleConvert(drw["marketBarkodu"].ToString()), "0", null);
 
                     Hashtable parameters2du = new Hashtable();
                     parameters2du["productId"] = stockId;

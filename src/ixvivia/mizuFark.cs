@@ -230,11 +230,11 @@ namespace ixvivia
                                 // Item1 and Item2 name the list-price and sale-price columns.
                                 // Item3 is used below for the per-variant price.
                                 var prices = ProductService.GetPriceFields("Ciceksepeti");
-                                ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
-                                ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
                                 // Pov id and store id 0 write the product-level quantity, not a
                                 // variant or store-specific one.
-                                ProductService.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "Ciceksepeti", null);
 
                                 var w1 = "md_plus_store_add";
                                 Hashtable storeParams = new Hashtable();
@@ -375,9 +375,9 @@ namespace ixvivia
                                 long productId = ProductService.AddProduct(product, user);
 
                                 var prices = ProductService.GetPriceFields("Ciceksepeti");
-                                ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
-                                ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
-                                ProductService.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "Ciceksepeti", null);
 
                                 long parentId = -1;
                                 Hashtable property = new Hashtable();
@@ -452,8 +452,8 @@ namespace ixvivia
                                     variantRecord["stock_type"] = 1;
                                     variantRecord["provider_type"] = "Ciceksepeti";
                                     long variantId = ProductService.AddVariant(variantRecord);
-                                    ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item3, Math.Round(genel.doubleConvert(variant["price"].ToString()), 4), productId, variantId, 0, "Ciceksepeti", null);
-                                    ProductService.updateProductQuantityByProductIdPovIdStoreId(productId, variantId, 0, genel.longConvert(variant["stockQuantity"].ToString()), "Ciceksepeti", null);
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item3, Math.Round(genel.doubleConvert(variant["price"].ToString()), 4), productId, variantId, 0, "Ciceksepeti", null);
+                                    Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, variantId, 0, genel.longConvert(variant["stockQuantity"].ToString()), "Ciceksepeti", null);
 
                                     // Only attribute entries linked "variant" define variant axes.
                                     // Each name and value is looked up first and created only when
@@ -846,7 +846,7 @@ namespace ixvivia
                                         float flt_KdvYuzdesi = genel.floatConvert(source["vatRate"].ToString(), CultureInfo.InvariantCulture);
                                         float flt_KdvCarpani = ((100 + flt_KdvYuzdesi) / 100);
                                         double fiyat = Math.Round(genel.CalculatePrice(genel.doubleConvert(source["list_price"].ToString(), CultureInfo.InvariantCulture), "2", dt.Rows[0]["price"].ToString()) / flt_KdvCarpani, 2);
-                                        ProductService.updateProductPricesByProductIdPovIdStoreId(prices.Item2, fiyat, productId, variantId, 0, "Ciceksepeti", null);
+                                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, fiyat, productId, variantId, 0, "Ciceksepeti", null);
                                     }
                                     ProductService.RefreshProduct(productId);
 

@@ -460,14 +460,14 @@ namespace ixvivia
                                 // leaves the stored price as it is.
                                 if (toBeCrossPrice > 0)
                                 {
-                                    storeService.updateProductPricesByProductIdPovIdStoreId(item777,
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(item777,
                                         toBeCrossPrice,
                                         pid_currency, 0, 0, "c_priceFormula", null);
                                 }
 
                                 if (mainPrice > 0)
                                 {
-                                    storeService.updateProductPricesByProductIdPovIdStoreId(item888,
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(item888,
                                         mainPrice,
                                         pid_currency, 0, 0, "so_priceFormula", null);
                                 }
@@ -664,7 +664,7 @@ namespace ixvivia
                                         if (extraCost == 0)
                                         {
                                             extraCost = Math.Round(genel.doubleConvert(bnats["komisyon"].ToString()), 4);
-                                            storeService.updateProductPricesByProductIdPovIdStoreId(item999,
+                                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(item999,
                                                 extraCost,
                                                 pid_currency, pid, 0, "e_priceFormula", null);
                                         }
@@ -673,14 +673,14 @@ namespace ixvivia
 
                                         if (toBeCrossPrice > 0)
                                         {
-                                            storeService.updateProductPricesByProductIdPovIdStoreId(item777,
+                                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(item777,
                                               toBeCrossPrice,
                                               pid_currency, pid, 0, "c_priceFormula", null);
                                         }
 
                                         if (mainPrice > 0)
                                         {
-                                            storeService.updateProductPricesByProductIdPovIdStoreId(item888,
+                                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(item888,
                                                 mainPrice,
                                                 pid_currency, pid, 0, "so_priceFormula", null);
                                         }

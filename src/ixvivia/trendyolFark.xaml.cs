@@ -397,15 +397,15 @@ namespace ixvivia
                                 // was null, is never written.
                                 if (yenifiyatx > 0)
                                 {
-                                    sistem.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item1, yenifiyatx, urunkartiid, 0, 0, "updatePriceByPovId", null);
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item1, yenifiyatx, urunkartiid, 0, 0, "updatePriceByPovId", null);
                                 }
 
                                 if (yenifiyatx2 > 0)
                                 {
-                                    sistem.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item2, yenifiyatx2, urunkartiid, 0, 0, "updatePriceByProductId", null);
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item2, yenifiyatx2, urunkartiid, 0, 0, "updatePriceByProductId", null);
                                 }
 
-                                sistem.updateProductQuantityByProductIdPovIdStoreId(urunkartiid, 0, 0, genel.doubleConvert(dr["quantity"].ToString()), "api_urun_stok_guncelleme", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(urunkartiid, 0, 0, genel.doubleConvert(dr["quantity"].ToString()), "api_urun_stok_guncelleme", null);
 
                                 string likesor = "select * from magaza_urunleri where urun_id=@urun_id";
                                 Hashtable qht = new Hashtable();
@@ -482,10 +482,10 @@ namespace ixvivia
                                 var KOMBIN = sistem.alanlariGetir(genel.plateformNameGlb);
                                 if (yenifiyatx > 0)
                                 {
-                                    sistem.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item3, yenifiyatx, like, likes, 0, "fiyat_kontrol", null);
+                                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(KOMBIN.Item3, yenifiyatx, like, likes, 0, "fiyat_kontrol", null);
                                 }
 
-                                sistem.updateProductQuantityByProductIdPovIdStoreId(like, likes, 0, genel.doubleConvert(dr["quantity"].ToString()), "api_urun_stok_guncelleme", null);
+                                Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(like, likes, 0, genel.doubleConvert(dr["quantity"].ToString()), "api_urun_stok_guncelleme", null);
 
                                 string sorgula = "update trendyol_urunler set genel_kontrol=1 where stok_kodu=@stok_kodu";
                                 Hashtable upd = new Hashtable();
