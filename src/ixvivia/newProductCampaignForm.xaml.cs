@@ -226,13 +226,13 @@ namespace ixvivia
             }
 
 
-            productHelper.helper.addCampaign(hashcampaign);
+            addCampaign(hashcampaign);
 
 
 
             // The product's sync flag is reset before all sync targets are flagged. The option
             // stocks for the collected ids are then resynced.
-            productHelper.helper.setProductSync(product_id, 0);
+            setProductSync(product_id, 0);
             ixvivia.lorsalix.setAllSyncProduct(product_id, 1L, "");
             String pos_ids = "";
             Hashtable posHash = new Hashtable();
@@ -259,13 +259,44 @@ namespace ixvivia
 
             }
             pos_ids = pos_ids.TrimEnd(',');
-            productHelper.helper.syncProductOptionStocks(pos_ids, 1L, "");
+            syncProductOptionStocks(pos_ids, 1L, "");
 
 
 
             MessageBox.Show("Kampanya oluşturuldu");
 
             this.Close();
+        }
+
+        /// <summary>
+        /// Stores the campaign row (product, variant, quantities, dates, status, supplier).
+        /// </summary>
+        private static long addCampaign(Hashtable campaign)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(campaign, "campaign");
+        }
+
+        /// <summary>
+        /// Sets the product's sync flag.
+        /// </summary>
+        private static void setProductSync(long product_id, int sync)
+        {
+            Hashtable product = new Hashtable();
+            product["sync"] = sync;
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(product, "product", product_id);
+        }
+
+        /// <summary>
+        /// Flags each option stock of the comma list pos_ids (empty entries skipped) with syncOrder.
+        /// </summary>
+        private static void syncProductOptionStocks(string pos_ids, long syncOrder, string supplier)
+        {
+            foreach (string pos_id in pos_ids.Split(new char[] { ',' }, StringSplitOptions.RemoveEmptyEntries))
+            {
+                Hashtable stock = new Hashtable();
+                stock["sync"] = syncOrder;
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(stock, "product_option_stock", genel.longConvert(pos_id));
+            }
         }
     }
 

@@ -17,7 +17,6 @@ namespace ixvivia
 
         public productCampaignSelectProductForm()
         {
-            Ixviviasyon.LorsalixX.Variable.variableQuery.QueryVariable();
             InitializeComponent();
         }
 
@@ -30,7 +29,17 @@ namespace ixvivia
         {
             Hashtable searchParameterList = new Hashtable();
             searchParameterList["keyword"] = textBox1.Text;
-            dataGrid1.ItemsSource = Ixviviasyon.LorsalixX.ProductService.productService.productSatiralarivegruplari(searchParameterList).DefaultView;
+            dataGrid1.ItemsSource = productSatiralarivegruplari(searchParameterList).DefaultView;
+        }
+
+        /// <summary>
+        /// Products (id, name, model, tax_value) whose name or model holds the keyword.
+        /// </summary>
+        private static DataTable productSatiralarivegruplari(Hashtable searchParameterList)
+        {
+            Hashtable parametre = new Hashtable();
+            parametre["keyword"] = "%" + searchParameterList["keyword"] + "%";
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id, name, model, tax_value FROM product WHERE name LIKE @keyword OR model LIKE @keyword", parametre);
         }
 
         private void DataGrid1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
