@@ -22,11 +22,31 @@ namespace ixvivia
             RefreshTable();
         }
 
+        /// <summary>
+        /// Column mapping of the product rows: "2" is the purchase price column.
+        /// </summary>
+        static readonly Hashtable db_column_name = new Hashtable { { "2", "cost_price" } };
+
+        /// <summary>
+        /// One page of products whose name (search) or model (filter) holds the text, ordered by
+        /// the order column.
+        /// </summary>
+        static DataTable get_data(Hashtable filter)
+        {
+            long limit = genel.longConvert(filter["limit"].ToString());
+            Hashtable parametre = new Hashtable();
+            parametre["search"] = "%" + filter["search"] + "%";
+            parametre["filter"] = "%" + filter["filter"] + "%";
+            parametre["limit"] = limit;
+            parametre["offset"] = (genel.longConvert(filter["page"].ToString()) - 1) * limit;
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM product WHERE name LIKE @search OR model LIKE @filter ORDER BY " + filter["order"] + " LIMIT @limit OFFSET @offset", parametre);
+        }
+
         void RefreshTable()
         {
             // The same search text is sent as both search and filter. Only the first page of 100
             // rows, ordered by id, is shown.
-            DataTable dt = db_manager.get_data(new Hashtable {
+            DataTable dt = get_data(new Hashtable {
                 { "search", textBox1.Text },
                 { "filter", textBox1.Text },
                 { "order", "id" },
@@ -185,14 +205,14 @@ namespace ixvivia
             {
                 // Column mapping "2" must name the purchase price column. An empty value means the
                 // user has not mapped it, so a warning is shown instead.
-                if (db_manager.db_column_name["2"].ToString() != "")
+                if (db_column_name["2"].ToString() != "")
                 {
                     DataRowView row = (DataRowView)dataGrid1.SelectedItem;
                     try
                     {
                         // If the mapped column is missing from this table, the exception is
                         // swallowed and buy_price keeps its previous value.
-                        buy_price.Text = row.Row[db_manager.db_column_name["2"].ToString()].ToString();
+                        buy_price.Text = row.Row[db_column_name["2"].ToString()].ToString();
                     }
                     catch (Exception ex) { }
                 }
@@ -222,7 +242,7 @@ namespace ixvivia
             TooltipPopup.IsOpen = true;
             // Each item must expose title and url properties. The template binds url to the button
             // Tag, which OnNavigate opens.
-            youtube_list.ItemsSource = AraclarVeAyarlar.GET_yt_json("priceprofit");
+            youtube_list.ItemsSource = youtube.videoList("priceprofit");
         }
 
         private void OnNavigate(object sender, RoutedEventArgs e)
