@@ -279,7 +279,7 @@ namespace ixvivia
         /// <summary>
         /// Sets the product's sync flag.
         /// </summary>
-        private static void setProductSync(long product_id, int sync)
+        internal static void setProductSync(long product_id, int sync)
         {
             Hashtable product = new Hashtable();
             product["sync"] = sync;

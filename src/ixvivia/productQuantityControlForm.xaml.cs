@@ -39,9 +39,9 @@ namespace ixvivia
         {
             // Clears feed_quantity before the sync flags are set, the same write the close button
             // makes, so the value ends up off however the dialog is left.
-            m_Class.DB_run(new Hashtable() { { "feed_quantity", 0 } }, "sqlite", campaign_id);
+            DB_run(new Hashtable() { { "feed_quantity", 0 } }, "sqlite", campaign_id);
 
-            syncClass.setProductSync(product_id, 0);
+            newProductCampaignForm.setProductSync(product_id, 0);
             ixvivia.lorsalix.setAllSyncProduct(product_id, 1, "");
 
 
@@ -60,15 +60,23 @@ namespace ixvivia
             }
             // With no listings this leaves an empty string, which is still passed on.
             product_ids = product_ids.TrimEnd(',');
-            syncClass.setAllSyncSiteProduct(product_ids, 1, "");
+            ixvivia.lorsalix.setAllSyncProduct(product_ids, 1, "");
             this.Close();
         }
 
         private void button_close_Click(object sender, RoutedEventArgs e)
         {
-            m_Class.DB_run(new Hashtable() { { "feed_quantity", 0 } }, "sqlite", campaign_id);
+            DB_run(new Hashtable() { { "feed_quantity", 0 } }, "sqlite", campaign_id);
             this.Close();
 
+        }
+
+        /// <summary>
+        /// Writes values to the campaign row id.
+        /// </summary>
+        private static void DB_run(Hashtable values, string db, long id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "campaign", id);
         }
 
 
