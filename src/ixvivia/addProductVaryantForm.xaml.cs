@@ -35,7 +35,7 @@ namespace ixvivia
 
             options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(308168803 ^ 308170171);
             options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1998010020 ^ 1998036592);
-            options.ItemsSource = db.options().DefaultView;
+            options.ItemsSource = optionforms.optionList().DefaultView;
         }
 
         private void onloaded(object sender, RoutedEventArgs e)
@@ -50,7 +50,7 @@ namespace ixvivia
             foreach (string option_id in option_ids)
             {
                 // Rows[0] below expects at least one row; an option id with no rows throws here.
-                DataTable data = db.get_option_value_by_option_id(option_id);
+                DataTable data = optionforms.getObject(option_id);
 
 
                 option_value_spec.Children.Add(new Label());
@@ -59,7 +59,7 @@ namespace ixvivia
                 ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1325773960 ^ 1324648268);
                 ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500202587);
                 ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DataContext = option_id;
-                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = db.get_option_value_by_id(genel.longConvert(option_id)).DefaultView;
+                ((ComboBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = optionforms.getOptionValuesTable(genel.longConvert(option_id)).DefaultView;
             }
         }
         private void option_add_Click(object sender, RoutedEventArgs e)
@@ -104,6 +104,30 @@ namespace ixvivia
 
         }
 
+        /// <summary>
+        /// Adds a variant (product option value) row and returns its id.
+        /// </summary>
+        static long addProductOptionValue(Hashtable values)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option_value");
+        }
+
+        /// <summary>
+        /// Adds the product's row for an option it does not have yet.
+        /// </summary>
+        static long addEmptyOptionValue(Hashtable values)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option");
+        }
+
+        /// <summary>
+        /// Adds one option/value pair of a variant.
+        /// </summary>
+        static long addProductOptionValueDetail(Hashtable values)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option_value_spec");
+        }
+
         private void button_save_Click(object sender, RoutedEventArgs e)
         {
 
@@ -116,7 +140,7 @@ namespace ixvivia
                     Hashtable htPovId = new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435489772 >> 3 ^ 63769999), item }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100395766 << 3 ^ -28835252), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970835853 ^ 970993237), variants.price }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735240641 << 3 ^ -439537423), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1270044812 ^ -1270477432) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-997747719 ^ 997415366), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-78119352 ^ -156697959), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(103029548 << 4 ^ 1545411778) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-926475538 ^ -926611368), 0 }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1297571409 ^ 1631201021 ^ 433862076), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735240641 << 3 ^ -439403034) } };
 
 
-                    long povId = db.addProductOptionValue(htPovId);
+                    long povId = addProductOptionValue(htPovId);
 
                     // The quantity text goes through genel.doubleConvert; it is kept as text until
                     // this point.
@@ -135,9 +159,9 @@ namespace ixvivia
                         {
                             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-705597321 ^ 212503637 ^ -194345073)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1297571409 ^ 1632009397 ^ 334792653);
                             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343150250 - 595539930 ^ -1939629215)] = 0;
-                            db.addEmptyOptionValue(ht);
+                            addEmptyOptionValue(ht);
                         }
-                        db.addProductOptionValueDetail(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(104935071 ^ 1592435454 ^ 1521225268), variants.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1758046289 + 1715902151 ^ 1126842046), option_value_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020170477 >> 2 ^ 254428338), item }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1541364540 - 1973310816 ^ 2021134365), povId } });
+                        addProductOptionValueDetail(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(104935071 ^ 1592435454 ^ 1521225268), variants.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1758046289 + 1715902151 ^ 1126842046), option_value_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020170477 >> 2 ^ 254428338), item }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1541364540 - 1973310816 ^ 2021134365), povId } });
                         i++;
                     }
 
