@@ -63,7 +63,7 @@ namespace ixvivia
             
             options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX25hbWU=");
             options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk");
-            options.ItemsSource = Lists.languageChangeModel.getProductOptionsFromDb().DefaultView;
+            options.ItemsSource = optionforms.optionList().DefaultView;
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
@@ -80,7 +80,7 @@ namespace ixvivia
             foreach(string option_value in option_value_list)
             {
                 // Rows[0] assumes the lookup returns at least one row.
-                DataTable d = Lists.languageChangeModel.getOptionNameFromDb(option_value);
+                DataTable d = optionforms.getObject(option_value);
                 option_value_spec.Children.Add(new Label());
                 ((Label)option_value_spec.Children[option_value_spec.Children.Count - 1]).Content = d.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX25hbWU=")].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("IMO2IA==");
                 option_value_spec.Children.Add(new ListBox());
@@ -90,7 +90,7 @@ namespace ixvivia
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bmFtZQ==");
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk");
                 ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).DataContext = option_value;
-                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = Lists.languageChangeModel.getProductOptionValuesFromDb(ixvivia.genel.longConvert(option_value)).DefaultView;
+                ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]).ItemsSource = optionforms.getOptionValuesTable(ixvivia.genel.longConvert(option_value)).DefaultView;
                 listbox_list.Add( ((ListBox)option_value_spec.Children[option_value_spec.Children.Count - 1]));
             
             }
@@ -171,6 +171,21 @@ namespace ixvivia
             varyantList.ItemsSource = FORM;
         }
 
+        /// <summary>
+        /// Rows of table whose columns equal every value of where.
+        /// </summary>
+        static DataTable selectRows(string table, Hashtable where)
+        {
+            Hashtable parametre = new Hashtable();
+            string condition = "";
+            foreach (DictionaryEntry entry in where)
+            {
+                condition += (condition == "" ? " WHERE " : " AND ") + entry.Key + " = @" + entry.Key;
+                parametre[entry.Key] = entry.Value;
+            }
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM " + table + condition, parametre);
+        }
+
         private void button_save_Click(object sender, RoutedEventArgs e)
         {
             foreach(long productId in product_ids)
@@ -179,7 +194,7 @@ namespace ixvivia
                 // saved.
                 foreach(VARYANTFORM form in varyantList.Items)
                 {
-                    long product_variant_id = Lists.languageChangeModel.insertProductVariant(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { "variant_key_2", 0 }, { "variant_key_3", form.price }, { "variant_key_4", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_5", 0 }, { "variant_key_6", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_7", 0 }, { "variant_key_8", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") } });
+                    long product_variant_id = addProductVaryantForm.addProductOptionValue(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { "variant_key_2", 0 }, { "variant_key_3", form.price }, { "variant_key_4", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_5", 0 }, { "variant_key_6", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") }, { "variant_key_7", 0 }, { "variant_key_8", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("MQ==") } });
                     
                     // Stock is written only for a positive variant id. The option links below are
                     // inserted whatever the id is.
@@ -201,13 +216,13 @@ namespace ixvivia
                         // A product option row is created only when none exists for this product
                         // and option. This keeps repeated variants and products from adding
                         // duplicates.
-                        if (Database.selectRows("product_option", hs).Rows.Count == 0)
+                        if (selectRows("product_option", hs).Rows.Count == 0)
                         {
                             hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("dmFsdWU=")] = "";
                             hs[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c3RvcmVfaWQ=")] = 0;
-                            Lists.languageChangeModel.insertProductOption(hs);
+                            addProductVaryantForm.addEmptyOptionValue(hs);
                         }
-                        Lists.languageChangeModel.insertProductOptionValue(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk"), form.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk"), option_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9vcHRpb25faWQ="), product_variant_id } });
+                        addProductVaryantForm.addProductOptionValueDetail(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX3ZhbHVlX2lk"), form.option_value_ids[i] }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("b3B0aW9uX2lk"), option_id }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9pZA=="), productId }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("cHJvZHVjdF9vcHRpb25faWQ="), product_variant_id } });
                         i++;
                     }
                   

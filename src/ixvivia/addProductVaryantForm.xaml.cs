@@ -107,7 +107,7 @@ namespace ixvivia
         /// <summary>
         /// Adds a variant (product option value) row and returns its id.
         /// </summary>
-        static long addProductOptionValue(Hashtable values)
+        internal static long addProductOptionValue(Hashtable values)
         {
             return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option_value");
         }
@@ -115,7 +115,7 @@ namespace ixvivia
         /// <summary>
         /// Adds the product's row for an option it does not have yet.
         /// </summary>
-        static long addEmptyOptionValue(Hashtable values)
+        internal static long addEmptyOptionValue(Hashtable values)
         {
             return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option");
         }
@@ -123,7 +123,7 @@ namespace ixvivia
         /// <summary>
         /// Adds one option/value pair of a variant.
         /// </summary>
-        static long addProductOptionValueDetail(Hashtable values)
+        internal static long addProductOptionValueDetail(Hashtable values)
         {
             return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "product_option_value_spec");
         }
