@@ -47,7 +47,7 @@ PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() {
 saveSpec(item);
 }
 if (type == 1) {
-PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.O5p6O0UMtB(new Hashtable() {
+this_function.updateCategory(new Hashtable() {
 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~(-347850646) ^ 346515573)] = omnitron_attribute_set.Text
 }, item);
 saveNewSpec(item);
