@@ -25,10 +25,10 @@ namespace ixvivia
         {
             InitializeComponent();
             this.id = id;
-            // The handler is added to a static event on every window construction.
+            // The handler replaces the importer's status handler on every window construction.
             // Dispatcher.Invoke sets the status text on the UI thread, so log calls from the
             // import thread can update it, and the calling thread waits until the text is set.
-            BackgroundWorker.LogAction += (a) =>
+            ExcelOrderImport.SetStatusHandler((a) =>
             {
                 statusMain.Dispatcher.Invoke(
                 System.Windows.Threading.DispatcherPriority.Normal,
@@ -40,7 +40,7 @@ namespace ixvivia
 
                     }
                 ));
-            };
+            });
             // This must run after InitializeComponent because it writes straight into the named
             // controls.
             databaseconnect();
@@ -84,8 +84,8 @@ namespace ixvivia
                 // The settings are built before the worker starts. Any exception from building
                 // them, starting, or feeding is reported in a message box rather than passed on.
                 JObject setting = data_set();
-                BackgroundWorker.start();
-                BackgroundWorker.BarcodeFeeder(setting);
+                ExcelOrderImport.start();
+                ExcelOrderImport.BarcodeFeeder(setting);
             }
             catch (Exception er)
             {
@@ -173,9 +173,9 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The suffix from AppInfo is appended at load, so the XAML title is replaced at
-            // runtime.
-            this.Title = "Insert Order from Excel  " + AppInfo.titleadd.ToString();
+            // The suffix (the marketplace id from the settings, as the other Excel order window
+            // shows) is appended at load, so the XAML title is replaced at runtime.
+            this.Title = "Insert Order from Excel  " + SettingsStorage.SettingsDatabase.Settings["marketplaceIxviviaId"].ToString();
         }
 
         private void databaseconnect()
@@ -184,7 +184,7 @@ namespace ixvivia
             {
                 // An id above zero means the window edits a saved mapping. The code reads Rows[0]
                 // without checking, so it expects the lookup to return at least one row.
-                DataTable dt = SQLiteProcess.GetExcelDataControllerById(id);
+                DataTable dt = DBOperations.GetExcelDataControllerById(id);
                 name.Text = dt.Rows[0]["name"].ToString();
                 // The stored configJson is the text produced by data_set, so each key read below
                 // must match the key written there. A key missing from the JSON leaves its control
@@ -440,14 +440,14 @@ namespace ixvivia
             // The id comes from the constructor or from an earlier insert in this window.
             if(id > 0)
             {
-                SQLiteProcess.UpdateExcelController(columnname2value, this.id);
+                DBOperations.UpdateExcelController(columnname2value, this.id);
                 MessageBox.Show("Güncelleme Yapıldı");
             }
             else
             {
                 // Keeping the returned id makes a second click on save update this record instead
                 // of inserting a duplicate.
-                id = SQLiteProcess.InsertExcelControllerParam(columnname2value);
+                id = DBOperations.InsertExcelControllerParam(columnname2value);
                 MessageBox.Show("Kayıt Yapıldı");
             }
 
@@ -462,7 +462,7 @@ namespace ixvivia
         {
 
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = YoutubeController.GetTutoList("member");
+            youtube_list.ItemsSource = youtube.videoList("member");
         }
         private void TagLinkControl(object sender, RoutedEventArgs e)
         {
