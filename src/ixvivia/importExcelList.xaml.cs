@@ -74,9 +74,10 @@ namespace ixvivia
                 return;
             }
 
-            // Only "order" and an empty tag open a form; a row with any other tag does nothing on
-            // double-click. The two checks are separate ifs, but they cannot both match.
-            if (dt["importTypeTag"].ToString() == "order")
+            // Only "insertOrderExcel" (the tag the order form saves) and an empty tag open a form;
+            // a row with any other tag does nothing on double-click. The two checks are separate
+            // ifs, but they cannot both match.
+            if (dt["importTypeTag"].ToString() == "insertOrderExcel")
             {
                 // The "id" column must hold a long, since the unbox cast throws for any other
                 // type, such as int or DBNull.
