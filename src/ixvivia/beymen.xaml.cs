@@ -549,7 +549,7 @@ namespace ixvivia
         {
             // Setting value 0 for "beymen.exe" is the equalise action. 1 is written by the
             // automatic price update.
-            genel.settingKeyValue("beymen.exe", 0);
+            genel.Ayarkaydet("beymen.exe", 0);
         }
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
@@ -557,7 +557,7 @@ namespace ixvivia
             System.Windows.MessageBox.Show("Fiyatları otomatik güncelle açık");
             // The empty value is saved under "price_update" before the process flag is set.
             categories.saveSetting("", "price_update");
-            genel.settingKeyValue("beymen.exe", 1);
+            genel.Ayarkaydet("beymen.exe", 1);
         }
 
         private void b_passive_Click(object sender, RoutedEventArgs e)

@@ -809,6 +809,90 @@ namespace ixvivia
         /// The string hash the switch in KarsilikBul is keyed on (32-bit FNV-1a over the UTF-16
         /// characters; null gives 0).
         /// </summary>
+        /// <summary>
+        /// Code of the user permission for the product campaign list: the same code the product
+        /// form checks before it shows the campaign tab.
+        /// </summary>
+        public static string FUNCTION_PRODUCT_CAMPAIGNS
+        {
+            get { return e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1701651434); }
+        }
+
+        /// <summary>
+        /// Items of a multi-select list box: one row per array element, its text in the "value"
+        /// column the list box displays and selects by.
+        /// </summary>
+        public static System.Data.DataTable JArrayListBox(JArray dizi)
+        {
+            System.Data.DataTable tablo = new System.Data.DataTable();
+            tablo.Columns.Add("value", typeof(string));
+            if (dizi != null)
+            {
+                foreach (JToken eleman in dizi)
+                {
+                    tablo.Rows.Add(eleman.ToString());
+                }
+            }
+            return tablo;
+        }
+
+        /// <summary>
+        /// Reads the first sheet of the Excel file whose path is in json["data"] (.xls or .xlsx)
+        /// for the import preview: the first row gives the column names, each further row one
+        /// row of text. A missing, empty or unreadable file gives an empty table (logged).
+        /// </summary>
+        public static System.Data.DataTable importExceltoDataTable(JObject json)
+        {
+            System.Data.DataTable tablo = new System.Data.DataTable();
+            try
+            {
+                string dosya = json["data"] == null ? "" : json["data"].ToString();
+                if (dosya == "" || !File.Exists(dosya))
+                {
+                    return tablo;
+                }
+                using (FileStream fs = new FileStream(dosya, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+                {
+                    NPOI.SS.UserModel.IWorkbook workbook = NPOI.SS.UserModel.WorkbookFactory.Create(fs);
+                    NPOI.SS.UserModel.ISheet sheet = workbook.GetSheetAt(0);
+                    NPOI.SS.UserModel.IRow baslik = sheet.GetRow(sheet.FirstRowNum);
+                    if (baslik == null)
+                    {
+                        return tablo;
+                    }
+                    NPOI.SS.UserModel.DataFormatter bicim = new NPOI.SS.UserModel.DataFormatter(CultureInfo.CurrentCulture);
+                    for (int j = 0; j < baslik.LastCellNum; j++)
+                    {
+                        string ad = bicim.FormatCellValue(baslik.GetCell(j)).Trim();
+                        if (ad == "" || tablo.Columns.Contains(ad))
+                        {
+                            ad = ad + "_" + j;
+                        }
+                        tablo.Columns.Add(ad, typeof(string));
+                    }
+                    for (int i = sheet.FirstRowNum + 1; i <= sheet.LastRowNum; i++)
+                    {
+                        NPOI.SS.UserModel.IRow satir = sheet.GetRow(i);
+                        if (satir == null)
+                        {
+                            continue;
+                        }
+                        System.Data.DataRow dr = tablo.NewRow();
+                        for (int j = 0; j < tablo.Columns.Count; j++)
+                        {
+                            dr[j] = bicim.FormatCellValue(satir.GetCell(j));
+                        }
+                        tablo.Rows.Add(dr);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", "importExceltoDataTable: " + ex.ToString(), 0, null);
+            }
+            return tablo;
+        }
+
         static class an
         {
             internal static uint ComputeStringHash(string s)

@@ -141,7 +141,7 @@ namespace ixvivia
 
                 if (op_d["marketplace"].ToString() == "inciturk")
                 {
-                    JObject invoce = birvbiry.getOrderDeliveryInvoiceInfo(op_d["order_no"].ToString(), o_d["line_id"].ToString(), genel.valueConvert(o_d["quantity"].ToString()));
+                    JObject invoce = birvbiry.getOrderDeliveryInvoiceInfo(op_d["order_no"].ToString(), o_d["line_id"].ToString(), genel.doubleConvert(o_d["quantity"].ToString()));
                     
                     // The raw response is logged before the check, so failed calls are kept too.
                     Logging.LogHelper.writeLog(0, "", "", invoce.ToString());
