@@ -810,6 +810,12 @@ namespace ixvivia
         /// characters; null gives 0).
         /// </summary>
         /// <summary>
+        /// Column names of the order table that the order list selects and updates by name.
+        /// </summary>
+        public const string siparis_id = "siparis_id";
+        public const string paketleme_durum_id = "paketleme_durum_id";
+
+        /// <summary>
         /// Code of the user permission for the product campaign list: the same code the product
         /// form checks before it shows the campaign tab.
         /// </summary>
