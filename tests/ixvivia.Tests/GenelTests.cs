@@ -140,4 +140,39 @@ namespace ixvivia.Tests
             }
         }
     }
+
+    public class GenelExcelImportTests
+    {
+        [Fact]
+        public void ImportPreviewReadsFirstRowAsColumnNames()
+        {
+            string dosya = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".xlsx");
+            var workbook = new NPOI.XSSF.UserModel.XSSFWorkbook();
+            var sheet = workbook.CreateSheet("Sayfa1");
+            var baslik = sheet.CreateRow(0);
+            baslik.CreateCell(0).SetCellValue("sku");
+            baslik.CreateCell(1).SetCellValue("quantity");
+            var satir = sheet.CreateRow(1);
+            satir.CreateCell(0).SetCellValue("AB-1");
+            satir.CreateCell(1).SetCellValue(7);
+            using (var fs = new System.IO.FileStream(dosya, System.IO.FileMode.Create))
+            {
+                workbook.Write(fs);
+            }
+            try
+            {
+                var tablo = genel.importExceltoDataTable(new Newtonsoft.Json.Linq.JObject { ["data"] = dosya });
+
+                Assert.Equal(new[] { "sku", "quantity" }, new[] { tablo.Columns[0].ColumnName, tablo.Columns[1].ColumnName });
+                Assert.Equal(1, tablo.Rows.Count);
+                Assert.Equal("AB-1", tablo.Rows[0]["sku"]);
+                Assert.Equal("7", tablo.Rows[0]["quantity"]);
+                Assert.Equal(0, genel.importExceltoDataTable(new Newtonsoft.Json.Linq.JObject { ["data"] = "" }).Rows.Count);
+            }
+            finally
+            {
+                System.IO.File.Delete(dosya);
+            }
+        }
+    }
 }
