@@ -24,20 +24,29 @@ namespace ixvivia
         {
             this.order_ids = order_ids;
             InitializeComponent();
-            DataTable sql = DBHelper.GetCargoCompanies();
+            DataTable sql = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                "SELECT DISTINCT kargo AS name, kargo AS label FROM siparis WHERE kargo IS NOT NULL AND kargo <> '' ORDER BY kargo;",
+                new Hashtable());
 
-            cargo_company.DisplayMemberPath = "label";
-            cargo_company.SelectedValuePath = "value";
+            cargo_company.DisplayMemberPath = "name";
+            cargo_company.SelectedValuePath = "id";
             cargo_company.Items.Clear();
 
-            cargo_fee_type.DisplayMemberPath = "label";
-            cargo_fee_type.SelectedValuePath = "value";
+            cargo_fee_type.DisplayMemberPath = "name";
+            cargo_fee_type.SelectedValuePath = "id";
             cargo_fee_type.Items.Clear();
 
             // ItemsSource is cast back to List<ComboBoxItemEx> so an extra "None" entry with value
             // "n" can be appended. Items.Clear() must run before ItemsSource is set, because WPF
             // rejects Items changes once a source is bound.
-            cargo_fee_type.ItemsSource = DBHelper.GetCargoFeeTypes();
+            List<ComboBoxItemEx> fee_types = new List<ComboBoxItemEx>();
+            foreach (DataRow row in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                "SELECT DISTINCT kargo_ucreti_odeme_tipi AS value FROM siparis WHERE kargo_ucreti_odeme_tipi IS NOT NULL AND kargo_ucreti_odeme_tipi <> '' AND kargo_ucreti_odeme_tipi <> @none ORDER BY kargo_ucreti_odeme_tipi;",
+                new Hashtable { { "@none", "n" } }).Rows)
+            {
+                fee_types.Add(new ComboBoxItemEx(row["value"].ToString(), row["value"].ToString()));
+            }
+            cargo_fee_type.ItemsSource = fee_types;
             ((List<ComboBoxItemEx>)cargo_fee_type.ItemsSource).Add(new ComboBoxItemEx("None", "n"));
 
             foreach (DataRow row in sql.Rows)

@@ -19,12 +19,14 @@ namespace ixvivia
         {
             this.order_ids = order_ids;
             InitializeComponent();
-            payment_type.DisplayMemberPath = "label";
-            payment_type.SelectedValuePath = "value";
+            payment_type.DisplayMemberPath = "name";
+            payment_type.SelectedValuePath = "id";
             payment_type.Items.Clear();
-            // The items are rebuilt from the database each time the dialog opens, using the
+            // The items are rebuilt from the orders each time the dialog opens, using the
             // "value" column as the stored payment id.
-            DataTable sql = DBHelper.GetPaymentTypes();
+            DataTable sql = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                "SELECT DISTINCT odemeid AS value, odemeid AS label FROM siparis WHERE odemeid IS NOT NULL AND odemeid <> '' ORDER BY odemeid;",
+                new Hashtable());
             foreach (DataRow row in sql.Rows)
             {
                 payment_type.Items.Add(new ComboBoxItemEx(row["label"].ToString(), row["value"].ToString()));

@@ -19,12 +19,14 @@ namespace ixvivia
         {
             this.order_ids = order_ids;
             InitializeComponent();
-            status.DisplayMemberPath = "label";
-            status.SelectedValuePath = "value";
+            status.DisplayMemberPath = "name";
+            status.SelectedValuePath = "id";
             status.Items.Clear();
-            // The statuses come from the database; the "value" column is what gets written to
-            // durum, and "label" is only shown.
-            DataTable sql = DBHelper.GetOrderStatuses();
+            // The statuses are the ones the orders already carry; the "value" column is what gets
+            // written to durum, and "label" is only shown.
+            DataTable sql = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
+                "SELECT DISTINCT durum AS value, durum AS label FROM siparis WHERE durum IS NOT NULL AND durum <> '' ORDER BY durum;",
+                new Hashtable());
             foreach (DataRow row in sql.Rows)
             {
                 status.Items.Add(
