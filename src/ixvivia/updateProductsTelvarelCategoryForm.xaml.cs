@@ -66,7 +66,7 @@ namespace ixvivia
                     }
                     else if (this.status == 1)//clone status
                     {
-                        db.cloneData(new Hashtable()
+                        this_function.updateCategory(new Hashtable()
                         {
                             { "telvarel_category", telvarel_category.Text }
                         }, id);
