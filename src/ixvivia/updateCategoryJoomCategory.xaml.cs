@@ -43,7 +43,7 @@ namespace ixvivia
 						{
 							return;
 						}
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.O5p6O0UMtB(new Hashtable
+						this_function.updateCategory(new Hashtable
 						{
 							{
 								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1990888498),
@@ -57,7 +57,7 @@ namespace ixvivia
 						{
 							return;
 						}
-						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.v5maXjwTw8(new Hashtable
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
 						{
 							{
 								e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567763612),

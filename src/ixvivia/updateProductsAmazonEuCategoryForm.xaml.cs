@@ -102,7 +102,7 @@ namespace ixvivia
                 foreach (var id in ids)
                 {
                     if (id != 0)
-                        Class1.marketPlacePlus(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
+                        this_function.updateCategory(new Hashtable() { { "amazon_product_category_type", amazon_product_category_type.SelectedValue.ToString() + "8484753" + amazon_product_subCategory_type.SelectedValue.ToString() }, { "amazon_node_id", this.amazon_node_id_pop.Text } }, id);
                 }
             }
 
