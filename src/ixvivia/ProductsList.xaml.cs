@@ -30,7 +30,7 @@ using Zen.Barcode;
 
 namespace ixvivia
 {
-    public partial class productList : Window, IComponentConnector, IStyleConnector
+    public partial class productList : Window, IComponentConnector
     {
         private void InitializeProcessOptions()
         {
@@ -57,7 +57,7 @@ namespace ixvivia
             // Code that checks it sees a fully filled page-size box.
             this.pageSizeLoaded = true;
             // Filters load after the page size is set and before the operation list is built.
-            this.LoadFilters();
+            this.f.load();
             // Clearing first lets the method run again without duplicating entries. The order of
             // the Add calls below is the order users see in the operation list, so put new entries
             // where they should appear.

@@ -442,17 +442,6 @@ namespace ixvivia
             ProductGridRowDoubleClicked(sender, e);
         }
 
-        private void dataGrid1_RowEditEnding(object sender, EventArgs e)
-        {
-            // The filter control and category button are taken into locals first, and those same
-            // references are handed to editEndingCell.
-            var __f = f;
-            var __category_show = category_show;
-            {
-                MarketPlaceClassification.editEndingCell(__f, __category_show, __global.f_type, __global.user);
-            }
-        }
-
         private void dataGrid1_CellEditEnding(object sender, System.Windows.Controls.DataGridCellEditEndingEventArgs e)
         {
             // "ProductList" names this screen to the shared edit handler.

@@ -36,7 +36,7 @@ using MessageBox = System.Windows.MessageBox;
 using Task = System.Threading.Tasks.Task;
 
 namespace ixvivia {
-    public partial class productList : Window, System.Windows.Markup.IComponentConnector, IStyleConnector {
+    public partial class productList : Window, System.Windows.Markup.IComponentConnector {
 
         /// <summary>
         /// Runs only with the permission checked here. Selected row ids become the starting list
