@@ -45,7 +45,7 @@ namespace ixvivia
             datagrid_column_create();
             datagrid_column_filter();
             
-            showDesignerSettings();
+            column_settings(false);
         }
 
         void datagrid_column_create()
@@ -71,7 +71,7 @@ namespace ixvivia
                     column.Binding = new Binding(v.id);
                     // Only the plain text columns from this list take a stored visibility here;
                     // the category combo column and the API columns start visible.
-                    column.Visibility = getColumnVisibility(v.id);
+                    column.Visibility = is_ear_group_visibility(v.id);
 
                     dataGrid1.Columns.Add(column);
                 }
