@@ -144,14 +144,14 @@ namespace ixvivia {
         private void PLBj4zjmPfG(object a, SelectionChangedEventArgs b) {
             // Rebuilds the lamoda attribute panel each time the selection changes; Text is
             // converted through longConvert first.
-            UnAj4rVlYvA(genel.longConvert(lamoda_category.Text));
+            LoadLamodaSpecs(genel.longConvert(lamoda_category.Text));
         }
         private void sl4jnqLJdwR(object a, RoutedEventArgs b) {
             // Refreshes the category data for the typed id; the panel is rebuilt only on success,
             // and the user is told either way.
             if(lamoda.v0YEFbCCkW3(genel.longConvert(this.lamoda_category.Text))) {
 
-                UnAj4rVlYvA(genel.longConvert(lamoda_category.Text));
+                LoadLamodaSpecs(genel.longConvert(lamoda_category.Text));
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925624207));
             }
             else {
@@ -206,7 +206,7 @@ namespace ixvivia {
                 form.ShowDialog();
 
                 bamilo_category.Text = form.lastCategory;
-                v6Rj4meAbj6(genel.longConvert(bamilo_category.Text));
+                initBamilo(genel.longConvert(bamilo_category.Text));
 
             } catch(Exception hata2) {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491200093) + hata2.ToString());
@@ -215,7 +215,7 @@ namespace ixvivia {
         private void qMpjnExhyHY(object a, RoutedEventArgs b) {
             // Same flow as the lamoda refresh, but for bamilo.
             if(bamilo.Check(genel.longConvert(this.bamilo_category.Text))) {
-                v6Rj4meAbj6(genel.longConvert(bamilo_category.Text));
+                initBamilo(genel.longConvert(bamilo_category.Text));
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603764966));
             }
             else {
@@ -269,7 +269,7 @@ namespace ixvivia {
             }
         }
         private void XJojnCOiUgn(object a, SelectionChangedEventArgs b) {
-            v6Rj4meAbj6(genel.longConvert(bamilo_category.Text));
+            initBamilo(genel.longConvert(bamilo_category.Text));
         }
 
         /// <summary>
@@ -281,7 +281,7 @@ namespace ixvivia {
                 form.ShowDialog();
 
                 cdiscount_category.Text = form.lastCategory;
-                this.FZbj4UNMX6K(this.cdiscount_category.Text);
+                this.initCdiscount(this.cdiscount_category.Text);
 
             } catch(Exception hata2) {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500731437) + hata2.ToString());
@@ -289,7 +289,7 @@ namespace ixvivia {
         }
 
         private void Si9jn5CU44O(object a, SelectionChangedEventArgs b) {
-            this.FZbj4UNMX6K(this.cdiscount_category.Text);
+            this.initCdiscount(this.cdiscount_category.Text);
         }
 
 
@@ -300,7 +300,7 @@ namespace ixvivia {
 
                 // The ozon picker exposes last_category_id rather than lastCategory.
                 ozon_category.Text = form.last_category_id;
-                this.c3Yj4Ti9JU9(this.ozon_category.Text);
+                this.initOzon(this.ozon_category.Text);
 
             } catch(Exception hata2) {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569382484) + hata2.ToString());
@@ -308,14 +308,14 @@ namespace ixvivia {
         }
 
         private void JK6jnOHq1Zw(object a, SelectionChangedEventArgs b) {
-            this.c3Yj4Ti9JU9(ozon_category.Text);
+            this.initOzon(ozon_category.Text);
         }
 
         private void NyfjnlphTYA(object a, RoutedEventArgs b) {
             // Refreshes the ozon category data, then always rebuilds the panel, whatever the
             // refresh did.
             ozon.updateCategoryAttributes(ozon_category.Text);
-            this.c3Yj4Ti9JU9(ozon_category.Text);
+            this.initOzon(ozon_category.Text);
         }
 
         private void ujCjnYAXErB(object a, SelectionChangedEventArgs b) {

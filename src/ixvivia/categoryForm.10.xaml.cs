@@ -4,7 +4,6 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
-using static ixvivia.MainWindow;
 
 namespace ixvivia
 {
@@ -253,7 +252,7 @@ namespace ixvivia
                     ((ComboBox)specControls18[j]).ItemsSource = dbOperations.getEsCategorySpecValues(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls18[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls18[j]).DataContext = row3["attributeid"].ToString();
-                    ((ComboBox)specControls18[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(fExj4uXTF2q));
+                    ((ComboBox)specControls18[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NarwooSpecCombo_TextChanged));
                     ((ComboBox)specControls18[j]).DisplayMemberPath = "value";
                     ((ComboBox)specControls18[j]).SelectedValuePath = "valueid";
                     // The saved text is matched against "valueid", because SelectedValuePath is
@@ -331,7 +330,7 @@ namespace ixvivia
                     ((ComboBox)specControls14[j]).ItemsSource = dbOperations.getAliniyorCategorySpecValues(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls14[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls14[j]).DataContext = row["specid"].ToString();
-                    ((ComboBox)specControls14[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(BYLj479Qfo8));
+                    ((ComboBox)specControls14[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(aliniyorAttribute_TextChanged));
                     ((ComboBox)specControls14[j]).DisplayMemberPath = "value";
                     ((ComboBox)specControls14[j]).SelectedValuePath = "valueid";
                     // Pre-selection is made only for a non-empty saved value, compared against the

@@ -158,7 +158,7 @@ namespace ixvivia
                     ((ComboBox)specControls10[i]).ItemsSource = objpatform.getCategoryVariantValuePazaramaAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                     ((ComboBox)specControls10[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls10[i]).DataContext = dr["Variant_ID"].ToString();
-                    ((ComboBox)specControls10[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplPazarama));
+                    ((ComboBox)specControls10[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(pazaramaAttribute_TextChanged));
                     ((ComboBox)specControls10[i]).DisplayMemberPath = "Variant_ID";
                     ((ComboBox)specControls10[i]).SelectedValuePath = "Variant_ID";
                     if (dtSepciValue.Rows.Count > 0)
@@ -244,7 +244,7 @@ namespace ixvivia
                     ((ComboBox)specControls9[i]).ItemsSource = objpatform.getCategoryVariantValueVodafonemallAll(categoryid.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                     ((ComboBox)specControls9[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls9[i]).DataContext = dr["Variant_ID"].ToString();
-                    ((ComboBox)specControls9[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplVodafonemall));
+                    ((ComboBox)specControls9[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(VodafonemallSpecCombo_TextChanged));
                     ((ComboBox)specControls9[i]).DisplayMemberPath = "Variant_ID";
                     ((ComboBox)specControls9[i]).SelectedValuePath = "Variant_ID";
                     if (dtSepciValue.Rows.Count > 0)
@@ -346,7 +346,7 @@ namespace ixvivia
                             ((ComboBox)specControls8[i]).ItemsSource = objpatform.getCategoryVariantValueNevadeAll(ID, dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                             ((ComboBox)specControls8[i]).IsTextSearchEnabled = false;
                             ((ComboBox)specControls8[i]).DataContext = dr["Variant_ID"].ToString();
-                            ((ComboBox)specControls8[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocplNevade));
+                            ((ComboBox)specControls8[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(NevadeSpecCombo_TextChanged));
                             ((ComboBox)specControls8[i]).DisplayMemberPath = "Variant_ID";
                             ((ComboBox)specControls8[i]).SelectedValuePath = "Variant_ID";
                             if (dtSepciValue.Rows.Count > 0)

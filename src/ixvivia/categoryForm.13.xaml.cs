@@ -286,7 +286,7 @@ namespace ixvivia
             if (gg.checkCategory(gg_category.Text))
             {
                 // The category is passed on only after the check succeeds.
-                eJZj4br3B9M(gg_category.Text);
+                drodownlar(gg_category.Text);
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601082874));
             }
             else
@@ -306,7 +306,7 @@ namespace ixvivia
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270213552));
             }
             // Unlike the gg check, this call runs whether the check passed or failed.
-            edLj4sAtYRF(genel.longConvert(n11_category.Text));
+            n11_build(genel.longConvert(n11_category.Text));
         }
 
         private void CheckTrendyolCategory_Click(object sender, RoutedEventArgs e)
@@ -320,7 +320,7 @@ namespace ixvivia
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458450651));
             }
             // This call also runs whatever result the check returned.
-            y2oj4Pnl4Zu(genel.longConvert(trendyol_category.Text));
+            loadTrendyolSpecs(genel.longConvert(trendyol_category.Text));
         }
 
         private void SelectLamodaCategory_Click(object sender, RoutedEventArgs e)

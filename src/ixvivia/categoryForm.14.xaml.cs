@@ -357,7 +357,7 @@ namespace ixvivia
 
             // genel.longConvert turns the text box contents into a long, so an empty or cancelled
             // selection is still passed on as whatever it converts to.
-            this.n11proOnTop5(genel.longConvert(n11pro_category.Text));
+            this.loadN11ProSpecs(genel.longConvert(n11pro_category.Text));
 
         }
 
@@ -376,7 +376,7 @@ namespace ixvivia
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822616566));
 
             }
-            this.n11proOnTop5(genel.longConvert(n11pro_category.Text));
+            this.loadN11ProSpecs(genel.longConvert(n11pro_category.Text));
         }
 
         private void zebramo_cat_list(object sender, RoutedEventArgs e)
@@ -431,7 +431,7 @@ namespace ixvivia
             // into the SQL. When nothing is selected it is null.
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81323540)] = amazon_product_category_type.SelectedValue;
 
-            DataTable dt = MainWindow.LInformationFromSql(sql, p);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 // Each row becomes an item holding a display text column and a value column. The
@@ -498,7 +498,7 @@ namespace ixvivia
             Hashtable p = new Hashtable();
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97314885)] = amazonEu_product_category_type.SelectedValue;
 
-            DataTable dt = MainWindow.LInformationFromSql(sql, p);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 amazonEu_product_subCategory_type.Items.Add(new ComboBoxItemEx(rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949944858)].ToString(), rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655670686)].ToString()));
@@ -587,7 +587,7 @@ namespace ixvivia
         /// </summary>
         private void btnOpenEanshipBind_Click(object sender, RoutedEventArgs e)
         {
-            openEanshipBind(genel.longConvert(eanship_category.Text));
+            create_eanship_specefications(genel.longConvert(eanship_category.Text));
         }
 
         /// <summary>

@@ -19,11 +19,11 @@ namespace ixvivia
             // The dialog's last chosen id is copied into the field, and the attribute fields are
             // then rebuilt from that id.
             hb_category.Text = hpcfrm.last_category_id;
-            create_hb_specefication(genel.longConvert(hb_category.Text));
+            getCategoryParameters(genel.longConvert(hb_category.Text));
         }
         private void hb_category_search_Btn_Click(object sender, RoutedEventArgs e)
         {
-            create_hb_specefication(genel.longConvert(hb_category.Text));
+            getCategoryParameters(genel.longConvert(hb_category.Text));
         }
 
         private void op1001_category_Btn_Click(object sender, RoutedEventArgs e)
@@ -34,12 +34,12 @@ namespace ixvivia
             // The attributes are loaded before the panel is built, because building it depends on
             // them.
             op1001.getOp1001Attributes(genel.longConvert(op1001_category.Text));
-            op1001_stac_create_specefication(genel.longConvert(op1001_category.Text));
+            op1001_category_getData(genel.longConvert(op1001_category.Text));
         }
 
         private void op1001_category_search_Click(object sender, RoutedEventArgs e)
         {
-            op1001_stac_create_specefication(genel.longConvert(op1001_category.Text));
+            op1001_category_getData(genel.longConvert(op1001_category.Text));
         }
         private void hbCategoryCombobox_txt(object sender, TextChangedEventArgs e)
         {

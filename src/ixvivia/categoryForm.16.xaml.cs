@@ -62,7 +62,7 @@ namespace ixvivia
                     else
                     {
                         var dt = hepsiburada_conn.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
-                        // The item list is not set here. cmbDropDownOpened and cmbTextChanged fill
+                        // The item list is not set here. ComboBox_DropDownOpened_EanAttributes and ComboBox_TextChanged_EanComboxAttributes fill
                         // it later, so only the saved text shows until the user opens or types in
                         // the box.
                         specControls4[row_num] = new ComboBox();
@@ -74,10 +74,10 @@ namespace ixvivia
                         ((ComboBox)specControls4[row_num]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls4[row_num]).DataContext = jitem["name"].ToString();
                         ((ComboBox)specControls4[row_num]).Tag = row_num.ToString();
-                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged));
+                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged_EanComboxAttributes));
                         ((ComboBox)specControls4[row_num]).DisplayMemberPath = "name";
                         ((ComboBox)specControls4[row_num]).SelectedValuePath = "name";
-                        ((ComboBox)specControls4[row_num]).DropDownOpened += new EventHandler(cmbDropDownOpened);
+                        ((ComboBox)specControls4[row_num]).DropDownOpened += new EventHandler(ComboBox_DropDownOpened_EanAttributes);
                         if (dt.Rows.Count > 0 && dt.Rows[0]["attributeValue"] != "")
                         {
                             ((ComboBox)specControls4[row_num]).Text = dt.Rows[0]["attributeValue"].ToString();
@@ -180,7 +180,7 @@ namespace ixvivia
                         ((ComboBox)specControls4[row_num]).ItemsSource = hepsiburada_conn.getCategoryComboData(id_.ToString(), item["name"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)specControls4[row_num]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls4[row_num]).DataContext = item["name"].ToString();
-                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cmbTextChanged2));
+                        ((ComboBox)specControls4[row_num]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(hbCategoryCombobox_txt));
                         ((ComboBox)specControls4[row_num]).DisplayMemberPath = "name";
                         ((ComboBox)specControls4[row_num]).SelectedValuePath = "name";
                         // The saved value is matched against the "name" column. If no row matches,

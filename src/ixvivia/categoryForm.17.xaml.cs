@@ -282,7 +282,7 @@ namespace ixvivia
         private void narwoo_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             narwoo.getProductStockCategoryNarwoo(genel.longConvert(narwoo_category.Text));
-            categoryListChange(genel.longConvert(narwoo_category.Text));
+            loadNarwooSpecs(genel.longConvert(narwoo_category.Text));
         }
 
         private void gordumaldim_CategoryButton_Click(object sender, RoutedEventArgs e)
@@ -303,7 +303,7 @@ namespace ixvivia
         private void bisi_fira_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             bisifirat.getProductStockCategoryBisifirat(genel.longConvert(bisifirat_category.Text));
-            bisifirat_loadTreeAsync(genel.longConvert(bisifirat_category.Text));
+            getCategorySpecs(genel.longConvert(bisifirat_category.Text));
         }
 
         private void bisiFiratCategoryButton_Click(object sender, RoutedEventArgs e)
@@ -323,7 +323,7 @@ namespace ixvivia
         private void pazarama_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             pazarama.getProductStockCategoryPazarama(pazarama_category.Text);
-            pazarama_cat_tree(pazarama_category.Text);
+            getCategorySpecsPazarama(pazarama_category.Text);
         }
 
         /// <summary>
@@ -334,7 +334,7 @@ namespace ixvivia
             floCategoryForm answerBoxInstance = new floCategoryForm();
             answerBoxInstance.ShowDialog();
             flo_category.Text = answerBoxInstance.last_category_id;
-            floLoadTreeAsync(genel.longConvert(flo_category.Text));
+            LoadFloSpecs(genel.longConvert(flo_category.Text));
         }
 
         /// <summary>
@@ -349,7 +349,7 @@ namespace ixvivia
             {
                 MessageBox.Show("Varyantsız");
             }
-            floLoadTreeAsync(genel.longConvert(flo_category.Text));
+            LoadFloSpecs(genel.longConvert(flo_category.Text));
         }
 
 
@@ -363,7 +363,7 @@ namespace ixvivia
         private void aliniyor_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             aliniyor.getProductStockCategoryAliniyor(genel.longConvert(aliniyor_category.Text));
-            aliniyor_loadTreeAsync(genel.longConvert(aliniyor_category.Text));
+            loadAliniyorSpecs(genel.longConvert(aliniyor_category.Text));
         }
 
         private void vodafonemallCategoryButton_Click(object sender, RoutedEventArgs e)
@@ -376,7 +376,7 @@ namespace ixvivia
         private void vodafonemall_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             vodafonemall.getProductStockCategoryVodafonemall(vodafonemall_category.Text);
-            vodafonemall_cat_tree(vodafonemall_category.Text);
+            getCategorySpecsVodafonemall(vodafonemall_category.Text);
         }
 
         private void nevadeCategoryButton_Click(object sender, RoutedEventArgs e)
@@ -389,7 +389,7 @@ namespace ixvivia
         private void nevade_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             nevade.getProductStockCategoryNevade(genel.intConvert(nevade_category.Text));
-            nevade_cat_tree(genel.longConvert(nevade_category.Text));
+            getCategorySpecsNevade(genel.longConvert(nevade_category.Text));
         }
 
         private void iyifiyatCategoryButton_Click(object sender, RoutedEventArgs e)
@@ -411,7 +411,7 @@ namespace ixvivia
         /// </summary>
         private void yapisepeti_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
-            yapisepeti_cat_tree(genel.longConvert(yapisepeti_category.Text));
+            attr_trendyol(genel.longConvert(yapisepeti_category.Text));
         }
 
         private void sumkaCategoryButton_Click(object sender, RoutedEventArgs e)
@@ -426,7 +426,7 @@ namespace ixvivia
         /// </summary>
         private void sumka_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
-            sumka_loadTreeAsync(sumka_category.Text);
+            sumka_spec(sumka_category.Text);
             var kayit = CategoryService.kategori_urunu_say(genel.intConvert(sumka_category.Text));
             if(kayit.Rows.Count >0)
             {
@@ -456,7 +456,7 @@ namespace ixvivia
                 return;
             }
             zalratra.getProductStockCategoryZalratra(zalratra_category.Text);
-            zalratra_loadTreeAsync(genel.longConvert(zalratra_category.Text));
+            attr_zalratra(genel.longConvert(zalratra_category.Text));
             // The name label is refreshed only while the zalratra tab is selected.
             if (tab_zalratra.IsSelected)
             {

@@ -390,10 +390,10 @@ namespace ixvivia
             if (modanisa_category.Text != "")
             {
                 // The category and its attribute definitions are fetched before the form is
-                // rebuilt, so modanisa_OpenSpec reads current data.
+                // rebuilt, so spec_dynamic reads current data.
                 modanisa.modanisaGetCategory(genel.longConvert(modanisa_category.Text));
                 modanisa.modanisaGetCategorySpec(genel.longConvert(modanisa_category.Text));
-                modanisa_OpenSpec(genel.longConvert(modanisa_category.Text));
+                spec_dynamic(genel.longConvert(modanisa_category.Text));
             }
         }
     }

@@ -178,7 +178,7 @@ namespace ixvivia
             label19 = new Label { Name = "label19" };
             shipment_cost = new TextBox { Name = "shipment_cost" };
             button5 = new Button { Name = "button5" };
-            button5.Click += button5_Click;
+            button5.Click += SaveShipmentCost_Click;
             no_installment = new CheckBox { Name = "no_installment" };
             label8 = new Label { Name = "label8" };
             tabAna.Items.Add(Page(tabGenel, textBox1, textBox2, label1, label2, label3, textBox4, label4, textBox5, label5,
@@ -267,9 +267,9 @@ namespace ixvivia
             n11_category = new TextBox { Name = "n11_category" };
             n11_category.TextChanged += n11_category_TextChanged;
             button2 = new Button { Name = "button2" };
-            button2.Click += button2_Click;
+            button2.Click += btn_add_n11pro_Click;
             button7 = new Button { Name = "button7" };
-            button7.Click += button7_Click;
+            button7.Click += CheckN11Category_Click;
             n11_cat_name_label = new Label { Name = "n11_cat_name_label" };
             stac_n11_spec = new StackPanel { Name = "stac_n11_spec" };
             scrollViewer2 = new ScrollViewer { Name = "scrollViewer2", Content = stac_n11_spec };
@@ -281,13 +281,13 @@ namespace ixvivia
             gg_category = new TextBox { Name = "gg_category" };
             gg_category.TextChanged += gg_category_TextChanged;
             button3 = new Button { Name = "button3" };
-            button3.Click += button3_Click;
+            button3.Click += btn_add_ggpro_Click;
             button6 = new Button { Name = "button6" };
-            button6.Click += button6_Click;
+            button6.Click += CheckGgCategory_Click;
             label15 = new Label { Name = "label15" };
             t_gg_store_category = new TextBox { Name = "t_gg_store_category" };
             button4 = new Button { Name = "button4" };
-            button4.Click += button4_Click;
+            button4.Click += SelectGgStoreCategory_Click;
             gg_cat_name_label = new Label { Name = "gg_cat_name_label" };
             stac_gg_spec = new StackPanel { Name = "stac_gg_spec" };
             scrollViewer1 = new ScrollViewer { Name = "scrollViewer1", Content = stac_gg_spec };
@@ -302,7 +302,7 @@ namespace ixvivia
             trendyol_category_select_button = new Button { Name = "trendyol_category_select_button" };
             trendyol_category_select_button.Click += btn_add_trendyolpro_Click;
             trendyol_category_sync_spec_button = new Button { Name = "trendyol_category_sync_spec_button" };
-            trendyol_category_sync_spec_button.Click += trendyol_category_sync_spec_button_Click;
+            trendyol_category_sync_spec_button.Click += CheckTrendyolCategory_Click;
             trendyol_cat_name_label = new Label { Name = "trendyol_cat_name_label" };
             stac_trendyol_spec = new StackPanel { Name = "stac_trendyol_spec" };
             trendyol_scroll = new ScrollViewer { Name = "trendyol_scroll", Content = stac_trendyol_spec };
@@ -317,7 +317,7 @@ namespace ixvivia
             flo_category_select_button = new Button { Name = "flo_category_select_button" };
             flo_category_select_button.Click += floCategoryButton_Click;
             flo_category_sync_spec_button = new Button { Name = "flo_category_sync_spec_button" };
-            flo_category_sync_spec_button.Click += flo_category_sync_spec_button_Click;
+            flo_category_sync_spec_button.Click += flo_varyant_desteklimi;
             flo_cat_name_label = new Label { Name = "flo_cat_name_label" };
             stac_flo_spec = new StackPanel { Name = "stac_flo_spec" };
             flo_scroll = new ScrollViewer { Name = "flo_scroll", Content = stac_flo_spec };
@@ -337,7 +337,7 @@ namespace ixvivia
             // Zebramo
             tab_zebramo = new TabItem { Name = "tab_zebramo" };
             button13 = new Button { Name = "button13" };
-            button13.Click += button13_Click;
+            button13.Click += zebramo_cat_list;
             zebramo_category = new TextBox { Name = "zebramo_category" };
             zebramo_category.TextChanged += zebramo_category_TextChanged;
             label32 = new Label { Name = "label32" };
@@ -350,7 +350,7 @@ namespace ixvivia
             evideapazaryeri_category.TextChanged += evideapazaryeri_category_TextChanged;
             label24 = new Label { Name = "label24" };
             button14 = new Button { Name = "button14" };
-            button14.Click += button14_Click;
+            button14.Click += evideapazaryeri_shop;
             evidea_cat_name_label = new Label { Name = "evidea_cat_name_label" };
             tabAna.Items.Add(Page(tab_evideapazaryeri, evideapazaryeri_category, label24, button14, evidea_cat_name_label));
 
@@ -362,7 +362,7 @@ namespace ixvivia
             n11pro_category_select_button = new Button { Name = "n11pro_category_select_button" };
             n11pro_category_select_button.Click += N11_proCatClick_Click;
             n11pro_category_sync_spec_button = new Button { Name = "n11pro_category_sync_spec_button" };
-            n11pro_category_sync_spec_button.Click += n11pro_category_sync_spec_button_Click;
+            n11pro_category_sync_spec_button.Click += N11_proOnTop_Click;
             n11pro_cat_name_label = new Label { Name = "n11pro_cat_name_label" };
             n11pro_spec_stack = new StackPanel { Name = "n11pro_spec_stack" };
             n11pro_scroll = new ScrollViewer { Name = "n11pro_scroll", Content = n11pro_spec_stack };
@@ -428,12 +428,12 @@ namespace ixvivia
             beymen_category = new TextBox { Name = "beymen_category" };
             beymen_category.TextChanged += beymen_category_TextChanged;
             b_beymen_category = new Button { Name = "b_beymen_category" };
-            b_beymen_category.Click += b_beymen_category_Click;
+            b_beymen_category.Click += category8Spec_SaveButton_Click;
             beymen_cat_name_label = new Label { Name = "beymen_cat_name_label" };
             stac_beymen_spec = new StackPanel { Name = "stac_beymen_spec" };
             beymen_attribute = new GroupBox { Name = "beymen_attribute", Content = stac_beymen_spec };
             b_beymen_category_og = new Button { Name = "b_beymen_category_og" };
-            b_beymen_category_og.Click += b_beymen_category_og_Click;
+            b_beymen_category_og.Click += category8Spec_GetSpecValues_Click;
             tabAna.Items.Add(Page(tab_beymen, beymen_category_l, beymen_category, b_beymen_category, beymen_cat_name_label,
                 beymen_attribute, b_beymen_category_og));
 
@@ -549,7 +549,7 @@ namespace ixvivia
             etsyCategorySec = new Button { Name = "etsyCategorySec" };
             etsyCategorySec.Click += btn_add_etsy_Click;
             etsyOgGetir = new Button { Name = "etsyOgGetir" };
-            etsyOgGetir.Click += etsyOgGetir_Click;
+            etsyOgGetir.Click += etsy_category_Click;
             etsy_cat_name_label = new Label { Name = "etsy_cat_name_label" };
             stac_etsy_spec = new StackPanel { Name = "stac_etsy_spec" };
             etsyGroupBox = new GroupBox { Name = "etsyGroupBox", Content = stac_etsy_spec };
@@ -564,7 +564,7 @@ namespace ixvivia
             eanshipCategorySec = new Button { Name = "eanshipCategorySec" };
             eanshipCategorySec.Click += btnEanshipCategory_Click;
             eanshipOgGetir = new Button { Name = "eanshipOgGetir" };
-            eanshipOgGetir.Click += eanshipOgGetir_Click;
+            eanshipOgGetir.Click += btnOpenEanshipBind_Click;
             eanship_cat_name_label = new Label { Name = "eanship_cat_name_label" };
             eanshipSpecListTitle = new Label { Name = "eanshipSpecListTitle" };
             stac_eanship_spec = new StackPanel { Name = "stac_eanship_spec" };
@@ -602,11 +602,11 @@ namespace ixvivia
             sp_sanalpazar_category_code = new TextBox { Name = "sp_sanalpazar_category_code" };
             sp_sanalpazar_category_code.TextChanged += sp_sanalpazar_category_TextChanged;
             sp_b1 = new Button { Name = "sp_b1" };
-            sp_b1.Click += sp_b1_Click;
+            sp_b1.Click += SelectSpCategory_Click;
             label21 = new Label { Name = "label21" };
             sp_sanalpazar_store_category_code = new TextBox { Name = "sp_sanalpazar_store_category_code" };
             sp_b2 = new Button { Name = "sp_b2" };
-            sp_b2.Click += sp_b2_Click;
+            sp_b2.Click += SelectSpStoreCategory_Click;
             sp_cat_name_label = new Label { Name = "sp_cat_name_label" };
             tabAna.Items.Add(Page(tab_sanal_pazar, label20, sp_sanalpazar_category_code, sp_b1, label21,
                 sp_sanalpazar_store_category_code, sp_b2, sp_cat_name_label));
@@ -622,7 +622,7 @@ namespace ixvivia
             stac_ciceksepeti_spec = new StackPanel { Name = "stac_ciceksepeti_spec" };
             groupBox21 = new GroupBox { Name = "groupBox21", Content = stac_ciceksepeti_spec };
             b_ciceksepeti_og = new Button { Name = "b_ciceksepeti_og" };
-            b_ciceksepeti_og.Click += b_ciceksepeti_og_Click;
+            b_ciceksepeti_og.Click += getCategoryId_;
             tabAna.Items.Add(Page(tab_ciceksepeti, mizulabel34, mizu_category, b_mizu_category, ciceksepeti_cat_name_label,
                 groupBox21, b_ciceksepeti_og));
 
@@ -682,7 +682,7 @@ namespace ixvivia
             stac_narwoo_spec = new StackPanel { Name = "stac_narwoo_spec" };
             narwoo_spec_gb = new GroupBox { Name = "narwoo_spec_gb", Content = stac_narwoo_spec };
             b_narwoo_og = new Button { Name = "b_narwoo_og" };
-            b_narwoo_og.Click += b_narwoo_og_Click;
+            b_narwoo_og.Click += narwoo_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_narwoo, narwoo_category_label, narwoo_category, b_narwoo_category, narwoo_cat_name_label,
                 narwoo_spec_gb, b_narwoo_og));
 
@@ -692,12 +692,12 @@ namespace ixvivia
             aliniyor_category = new TextBox { Name = "aliniyor_category" };
             aliniyor_category.TextChanged += aliniyor_category_TextChanged;
             b_mizu_aliniyor = new Button { Name = "b_mizu_aliniyor" };
-            b_mizu_aliniyor.Click += b_mizu_aliniyor_Click;
+            b_mizu_aliniyor.Click += aliniyorCategoryButton_Click;
             aliniyor_cat_name_label = new Label { Name = "aliniyor_cat_name_label" };
             stac_aliniyor_spec = new StackPanel { Name = "stac_aliniyor_spec" };
             groupBox21_Copy = new GroupBox { Name = "groupBox21_Copy", Content = stac_aliniyor_spec };
             b_aliniyor_og = new Button { Name = "b_aliniyor_og" };
-            b_aliniyor_og.Click += b_aliniyor_og_Click;
+            b_aliniyor_og.Click += aliniyor_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_aliniyor, mizulabel34_Copy, aliniyor_category, b_mizu_aliniyor, aliniyor_cat_name_label,
                 groupBox21_Copy, b_aliniyor_og));
 
@@ -726,12 +726,12 @@ namespace ixvivia
             needion_category = new TextBox { Name = "needion_category" };
             needion_category.TextChanged += needion_category_TextChanged;
             b_needion_category = new Button { Name = "b_needion_category" };
-            b_needion_category.Click += b_needion_category_Click;
+            b_needion_category.Click += category8SaveSpec;
             needion_cat_name_label = new Label { Name = "needion_cat_name_label" };
             stac_needion_spec = new StackPanel { Name = "stac_needion_spec" };
             groupBox19_Copy = new GroupBox { Name = "groupBox19_Copy", Content = stac_needion_spec };
             b_needion_category_og = new Button { Name = "b_needion_category_og" };
-            b_needion_category_og.Click += b_needion_category_og_Click;
+            b_needion_category_og.Click += getCategory8SpecValues;
             tabAna.Items.Add(Page(tab_needion, label129_Copy, needion_category, b_needion_category, needion_cat_name_label,
                 groupBox19_Copy, b_needion_category_og));
 
@@ -741,9 +741,9 @@ namespace ixvivia
             modanisa_category = new TextBox { Name = "modanisa_category" };
             modanisa_category.TextChanged += modanisa_category_TextChanged;
             b_modanisa_category = new Button { Name = "b_modanisa_category" };
-            b_modanisa_category.Click += b_modanisa_category_Click;
+            b_modanisa_category.Click += bt_open_category_form;
             b_modanisa_category_og = new Button { Name = "b_modanisa_category_og" };
-            b_modanisa_category_og.Click += b_modanisa_category_og_Click;
+            b_modanisa_category_og.Click += modanisa_transferUpdateButtonClick;
             modanisa_cat_name_label = new Label { Name = "modanisa_cat_name_label" };
             stac_modanisa_spec = new StackPanel { Name = "stac_modanisa_spec" };
             mdns_groupBox19 = new GroupBox { Name = "mdns_groupBox19", Content = stac_modanisa_spec };
@@ -763,7 +763,7 @@ namespace ixvivia
             stac_bisifirat_spec = new StackPanel { Name = "stac_bisifirat_spec" };
             bisifirat_spec_gb = new GroupBox { Name = "bisifirat_spec_gb", Content = stac_bisifirat_spec };
             b_bisifirat_og = new Button { Name = "b_bisifirat_og" };
-            b_bisifirat_og.Click += b_bisifirat_og_Click;
+            b_bisifirat_og.Click += bisi_fira_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_bisifirat, bisifirat_category_label, bisifirat_category, b_bisifirat_category,
                 bisifirat_cat_name_label, bisifirat_spec_gb, b_bisifirat_og));
 
@@ -778,7 +778,7 @@ namespace ixvivia
             stac_pazarama_spec = new StackPanel { Name = "stac_pazarama_spec" };
             pazarama_spec_gb = new GroupBox { Name = "pazarama_spec_gb", Content = stac_pazarama_spec };
             b_pazarama_og = new Button { Name = "b_pazarama_og" };
-            b_pazarama_og.Click += b_pazarama_og_Click;
+            b_pazarama_og.Click += pazarama_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_pazarama, pazarama_category_label, pazarama_category, b_pazarama_category,
                 pazarama_cat_name_label, pazarama_spec_gb, b_pazarama_og));
 
@@ -793,7 +793,7 @@ namespace ixvivia
             stac_vodafonemall_spec = new StackPanel { Name = "stac_vodafonemall_spec" };
             vodafonemall_spec_gb = new GroupBox { Name = "vodafonemall_spec_gb", Content = stac_vodafonemall_spec };
             b_vodafonemall_og = new Button { Name = "b_vodafonemall_og" };
-            b_vodafonemall_og.Click += b_vodafonemall_og_Click;
+            b_vodafonemall_og.Click += vodafonemall_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_vodafonemall, vodafonemall_category_label, vodafonemall_category, b_vodafonemall_category,
                 vodafonemall_cat_name_label, vodafonemall_spec_gb, b_vodafonemall_og));
 
@@ -809,14 +809,14 @@ namespace ixvivia
             tab_nevade = new TabItem { Name = "tab_nevade" };
             nevade_category_label = new Label { Name = "nevade_category_label" };
             nevade_category = new TextBox { Name = "nevade_category" };
-            nevade_category.TextChanged += nevade_category_TextChanged;
+            nevade_category.TextChanged += nevade_product_add_category_TextChanged;
             b_nevade_category = new Button { Name = "b_nevade_category" };
             b_nevade_category.Click += nevadeCategoryButton_Click;
             nevade_cat_name_label = new Label { Name = "nevade_cat_name_label" };
             stac_nevade_spec = new StackPanel { Name = "stac_nevade_spec" };
             nevade_spec_gb = new GroupBox { Name = "nevade_spec_gb", Content = stac_nevade_spec };
             b_nevade_og = new Button { Name = "b_nevade_og" };
-            b_nevade_og.Click += b_nevade_og_Click;
+            b_nevade_og.Click += nevade_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_nevade, nevade_category_label, nevade_category, b_nevade_category, nevade_cat_name_label,
                 nevade_spec_gb, b_nevade_og));
 
@@ -831,7 +831,7 @@ namespace ixvivia
             stac_yapisepeti_spec = new StackPanel { Name = "stac_yapisepeti_spec" };
             yapisepeti_spec_gb = new GroupBox { Name = "yapisepeti_spec_gb", Content = stac_yapisepeti_spec };
             b_yapisepeti_og = new Button { Name = "b_yapisepeti_og" };
-            b_yapisepeti_og.Click += b_yapisepeti_og_Click;
+            b_yapisepeti_og.Click += yapisepeti_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_yapisepeti, yapisepeti_category_label, yapisepeti_category, b_yapisepeti_category,
                 yapisepeti_cat_name_label, yapisepeti_spec_gb, b_yapisepeti_og));
 
@@ -863,7 +863,7 @@ namespace ixvivia
             zalratra_category_select_button = new Button { Name = "zalratra_category_select_button" };
             zalratra_category_select_button.Click += zalratraCategoryButton_Click;
             zalratra_category_og = new Button { Name = "zalratra_category_og" };
-            zalratra_category_og.Click += zalratra_category_og_Click;
+            zalratra_category_og.Click += zalratra_stoktan_kategori_don;
             zalratra_cat_name_label = new Label { Name = "zalratra_cat_name_label" };
             stac_zalratra_spec = new StackPanel { Name = "stac_zalratra_spec" };
             zalratra_spec_gb = new GroupBox { Name = "zalratra_spec_gb", Content = stac_zalratra_spec };
@@ -888,7 +888,7 @@ namespace ixvivia
             stac_sumka_spec = new StackPanel { Name = "stac_sumka_spec" };
             sumka_spec_gb = new GroupBox { Name = "sumka_spec_gb", Content = stac_sumka_spec };
             b_sumka_og = new Button { Name = "b_sumka_og" };
-            b_sumka_og.Click += b_sumka_og_Click;
+            b_sumka_og.Click += sumka_stoktan_kategori_don;
             tabAna.Items.Add(Page(tab_sumka, sumka_category, b_sumka_category, sumka_cat_name_label, sumka_spec_gb, b_sumka_og));
 
             // Save button and help popup

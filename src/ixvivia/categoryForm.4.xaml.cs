@@ -51,7 +51,7 @@ namespace ixvivia
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625032052)] = this.html_description_zebramo.getHtml();
 			// This one description is cut with s_norm to a limit of 254 before storing, while
 			// every other marketplace description is stored at full length.
-			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081336507)] = this.s_norm(this.html_description_evidea.getHtml(), 254);
+			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081336507)] = s_norm(this.html_description_evidea.getHtml(), 254);
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64313829)] = this.html_description_aliexpress.getHtml();
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928243140)] = this.html_description_etsy.getHtml();
 			hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324455586)] = this.html_description_trendyol.getHtml();

@@ -9,31 +9,31 @@ namespace ixvivia {
                 System.Windows.Controls.TabItem selectedTab = ((System.Windows.Controls.TabItem)(((System.Windows.Controls.TabControl)(e.Source)).SelectedItem));
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215307070)) && (this.specComboBoxes == null)) {
-                    this.edLj4sAtYRF(genel.longConvert(this.n11_category.Text));
+                    this.n11_build(genel.longConvert(this.n11_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870423018)) && (this.specControls1 == null)) {
-                    this.eJZj4br3B9M(this.gg_category.Text);
+                    this.drodownlar(this.gg_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381882804)) && (this.specControls2 == null)) {
-                    this.y2oj4Pnl4Zu(genel.longConvert(this.trendyol_category.Text));
+                    this.loadTrendyolSpecs(genel.longConvert(this.trendyol_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98100571)) && (this.specControls3 == null)) {
-                    this.UDdj4IagGt1(genel.longConvert(this.flo_category.Text));
+                    this.LoadFloSpecs(genel.longConvert(this.flo_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381882846)) && (this.specTextBoxes1 == null)) {
-                    this.cbPj4SL2Tgk(genel.longConvert(this.n11pro_category.Text));
+                    this.loadN11ProSpecs(genel.longConvert(this.n11pro_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060740690)) && (this.specControls4 == null)) {
-                    this.UYtjnRGQ3hC(genel.longConvert(this.hb_category.Text));
+                    this.getCategoryParameters(genel.longConvert(this.hb_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -37984024)) && (this.specControls5 == null)) {
-                    this.c3Yj4Ti9JU9(this.ozon_category.Text);
+                    this.initOzon(this.ozon_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300700027)) && (this.specControls6 == null)) {
@@ -41,88 +41,88 @@ namespace ixvivia {
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060740838)) && (this.specControls7 == null)) {
-                    this.ALNj4OLV7Hv(genel.longConvert(this.ali_express_id_table.Text), this.id);
+                    this.aliexpress_build(genel.longConvert(this.ali_express_id_table.Text), this.id);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -801111362)) && (this.specControls8 == null)) {
-                    this.nFFj4ZaJ5NR(genel.longConvert(this.nevade_category.Text));
+                    this.getCategorySpecsNevade(genel.longConvert(this.nevade_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161368997)) && (this.specControls9 == null)) {
-                    this.bHrj41TBodF(this.vodafonemall_category.Text);
+                    this.getCategorySpecsVodafonemall(this.vodafonemall_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569700806)) && (this.specControls10 == null)) {
-                    this.Nddj46hoYG9(this.pazarama_category.Text);
+                    this.getCategorySpecsPazarama(this.pazarama_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378637432)) && (this.specControls11 == null)) {
-                    this.BpKj4XtjFFw(genel.longConvert(this.bisifirat_category.Text));
+                    this.getCategorySpecs(genel.longConvert(this.bisifirat_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517233588)) && (this.specControls12 == null)) {
-                    this.AuRjRx7KWm4(genel.longConvert(this.modanisa_category.Text));
+                    this.spec_dynamic(genel.longConvert(this.modanisa_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26270859))
                             && (this.specControls13 == null)) {
-                    this.NjejRevIam7(genel.longConvert(this.needion_category.Text));
+                    this.getSpecialControls_needion(genel.longConvert(this.needion_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060741034)) && (this.specControls14 == null)) {
-                    this.L6uj434DQCT(genel.longConvert(this.aliniyor_category.Text));
+                    this.loadAliniyorSpecs(genel.longConvert(this.aliniyor_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911422854)) && (this.specControls15 == null)) {
-                    this.AAQjRflCtAe(genel.longConvert(this.beymen_category.Text));
+                    this.getSpecialControls_beymen(genel.longConvert(this.beymen_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -381882434)) && (this.specControls16 == null)) {
-                    this.lGFjRWsnUp1(genel.longConvert(this.idefix_category.Text));
+                    this.idefix_OpenSpec(genel.longConvert(this.idefix_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997353743)) && (this.specControls17 == null)) {
-                    this.OarjRLcw4t5(genel.longConvert(this.aliexpressRu_category.Text));
+                    this.aliexpressRu_OpenSpec(genel.longConvert(this.aliexpressRu_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115691858)) && (this.specControls18 == null)) {
-                    this.x0aj4kouyl6(genel.longConvert(this.narwoo_category.Text));
+                    this.loadNarwooSpecs(genel.longConvert(this.narwoo_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224567103)) && (this.specControls19 == null)) {
-                    this.k3kjn0Xc0cq(genel.longConvert(this.mizu_category.Text));
+                    this.listboxInit(genel.longConvert(this.mizu_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644814075)) && (this.specControls20 == null)) {
-                    this.riqjMJ8wIAK(genel.longConvert(this.etsy_id_table.Text));
+                    this.get_etsy_specs(genel.longConvert(this.etsy_id_table.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670887710)) && (this.specControls21 == null)) {
-                    this.UnAj4rVlYvA(genel.longConvert(this.lamoda_category.Text));
+                    this.LoadLamodaSpecs(genel.longConvert(this.lamoda_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26271645)) && (this.specControls22 == null)) {
-                    this.v6Rj4meAbj6(genel.longConvert(this.bamilo_category.Text));
+                    this.initBamilo(genel.longConvert(this.bamilo_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269902806)) && (this.specControls23 == null)) {
-                    this.FZbj4UNMX6K(this.cdiscount_category.Text);
+                    this.initCdiscount(this.cdiscount_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105471454)) && (this.specControls24 == null)) {
-                    this.jTsj4icY3t1(genel.longConvert(this.yapisepeti_category.Text));
+                    this.attr_trendyol(genel.longConvert(this.yapisepeti_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003945647)) && (this.specControls25 == null)) {
-                    this.n5yj4dl1sjL(this.sumka_category.Text);
+                    this.sumka_spec(this.sumka_category.Text);
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710471982)) && (this.Y3SjodvtOxd == null)) {
-                    this.l7fjx7Pejx7(genel.longConvert(this.op1001_category.Text));
+                    this.op1001_category_getData(genel.longConvert(this.op1001_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98101237)) && (this.specControls26 == null)) {
-                    this.FYSj4N38ZRC(genel.longConvert(this.zalratra_category.Text));
+                    this.attr_zalratra(genel.longConvert(this.zalratra_category.Text));
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -536686976)) && (this.specControls27 == null)) {
@@ -130,7 +130,7 @@ namespace ixvivia {
                 }
 
                 if ((selectedTab.Name == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952744420)) && (this.specControls28 == null)) {
-                    this.ksbj4t9vts2(this.omnitron_attribute_set.Text);
+                    this.attr_omnitron(this.omnitron_attribute_set.Text);
                 }
             }
         }

@@ -424,7 +424,7 @@ namespace ixvivia
                 n11CategoryForm n11CategoryForm = new n11CategoryForm();
                 n11CategoryForm.ShowDialog();
                 n11_category.Text = n11CategoryForm.last_category_id;
-                get_n11_pro_specs(genel.longConvert(n11_category.Text));
+                loadN11ProSpecs(genel.longConvert(n11_category.Text));
 
             }
             catch (Exception ex)
@@ -440,7 +440,7 @@ namespace ixvivia
             trendyolCategoryForm trendyolCategoryForm = new trendyolCategoryForm();
             trendyolCategoryForm.ShowDialog();
             trendyol_category.Text = trendyolCategoryForm.last_category_id;
-            get_trendyolpro_specs(genel.longConvert(trendyol_category.Text));
+            loadTrendyolSpecs(genel.longConvert(trendyol_category.Text));
         }
 
         private void btn_add_ggpro_Click(object sender, RoutedEventArgs e)
@@ -449,7 +449,7 @@ namespace ixvivia
             ggCategoryForm.ShowDialog();
             gg_category.Text = ggCategoryForm.lastCategory;
             // GG categories are passed on as a string, not converted to long.
-            get_ggpro_specs(gg_category.Text);
+            drodownlar(gg_category.Text);
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
