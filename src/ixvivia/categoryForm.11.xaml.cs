@@ -61,7 +61,7 @@ namespace ixvivia
                         ((ComboBox)specControls11[i]).ItemsSource = objpatform.getCategoryVariantValueAll(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)specControls11[i]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls11[i]).DataContext = dr["Variant_ID"].ToString();
-                        ((ComboBox)specControls11[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(autocpl));
+                        ((ComboBox)specControls11[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(bisifiratAttribute_TextChanged));
                         ((ComboBox)specControls11[i]).DisplayMemberPath = "Variant_ID";
                         ((ComboBox)specControls11[i]).SelectedValuePath = "Variant_ID";
                         if (dtSepciValue.Rows.Count > 0)

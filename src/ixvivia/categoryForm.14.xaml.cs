@@ -314,7 +314,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Keyboard shortcuts for the category search box. Ctrl+S and F2 both save, and Escape
+        /// Keyboard shortcuts of the window. Ctrl+S and F2 both save, and Escape
         /// closes the form.
         /// </summary>
         private void txt_kategori_search_KeyUp(object sender, System.Windows.Input.KeyEventArgs e)

@@ -298,7 +298,7 @@ namespace ixvivia
             // The attributes are synchronised before the form is rebuilt, so the fields reflect
             // the synchronised data. Both calls use the same converted category number.
             ciceksepeti.sync_attribute(genel.longConvert(mizu_category.Text));
-            getCategoryId(genel.longConvert(mizu_category.Text));
+            listboxInit(genel.longConvert(mizu_category.Text));
         }
     }
 }

@@ -132,7 +132,7 @@ namespace ixvivia
 
         private void ozon_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            createOzonInput(ozon_category.Text);
+            initOzon(ozon_category.Text);
         }
 
         private void lamoda_category_TextChanged(object sender, TextChangedEventArgs e)
@@ -216,7 +216,7 @@ namespace ixvivia
         private void ali_express_id_table_TextChanged(object sender, TextChangedEventArgs e)
         {
                 // The returned value is discarded; the edit does not wait for this check.
-                _ = ali_express_chack(genel.longConvert(ali_express_id_table.Text), id);
+                _ = aliexpress_build(genel.longConvert(ali_express_id_table.Text), id);
                 DataTable ali_express_id_table_datea = genel.emo.aliexpress_category_get(genel.stringConvert(ali_express_id_table.Text));
                 if (ali_express_id_table_datea.Rows.Count > 0)
                 {
@@ -425,7 +425,7 @@ namespace ixvivia
             if (etsy_id_table.Text != "")
             {
                 etsy.etsy_listing(etsy_id_table.Text);
-                etsy_get_category_names(genel.longConvert(etsy_id_table.Text));
+                get_etsy_specs(genel.longConvert(etsy_id_table.Text));
             }
         }
 

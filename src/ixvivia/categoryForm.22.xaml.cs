@@ -51,7 +51,7 @@ namespace ixvivia
         private void InitializeComponent()
         {
             Loaded += Window_Loaded;
-            KeyDown += Window_KeyDown;
+            KeyDown += txt_kategori_search_KeyUp;
 
             var root = new DockPanel();
             Content = root;
@@ -62,7 +62,6 @@ namespace ixvivia
             // General
             tabGenel = new TabItem { Name = "tabGenel" };
             textBox1 = new TextBox { Name = "textBox1" };
-            textBox1.TextChanged += textBox1_TextChanged;
             textBox2 = new TextBox { Name = "textBox2" };
             label1 = new Label { Name = "label1" };
             label2 = new Label { Name = "label2" };
@@ -174,7 +173,6 @@ namespace ixvivia
             ck_main = new CheckBox { Name = "ck_main" };
             label16 = new Label { Name = "label16" };
             cb_status = new ComboBox { Name = "cb_status" };
-            cb_status.SelectionChanged += cb_status_SelectionChanged;
             label19 = new Label { Name = "label19" };
             shipment_cost = new TextBox { Name = "shipment_cost" };
             button5 = new Button { Name = "button5" };
@@ -242,19 +240,16 @@ namespace ixvivia
             stac_cdiscount_spec = new StackPanel { Name = "stac_cdiscount_spec" };
             cdiscountscrollViewer3 = new ScrollViewer { Name = "cdiscountscrollViewer3", Content = stac_cdiscount_spec };
             cdiscountbutton10 = new Button { Name = "cdiscountbutton10" };
-            cdiscountbutton10.Click += cdiscountbutton10_Click;
             cdiscount_lang = new ComboBox { Name = "cdiscount_lang" };
+            cdiscount_lang.SelectionChanged += Si9jn5CU44O;
             cdiscountbutton11 = new Button { Name = "cdiscountbutton11" };
-            cdiscountbutton11.Click += cdiscountbutton11_Click;
             cdiscountbutton12 = new Button { Name = "cdiscountbutton12" };
-            cdiscountbutton12.Click += cdiscountbutton12_Click;
             tabAna.Items.Add(Page(tabCdiscount, cdiscount_category, cdiscountlabel22, cdiscountbutton8, cdiscount_cat_name_label,
                 cdiscountscrollViewer3, cdiscountbutton10, cdiscount_lang, cdiscountbutton11, cdiscountbutton12));
 
             // E-commerce
             tab_eticaret = new TabItem { Name = "tab_eticaret" };
             eticaret_category = new TextBox { Name = "eticaret_category" };
-            eticaret_category.TextChanged += eticaret_category_TextChanged;
             label23 = new Label { Name = "label23" };
             eticaret_button8 = new Button { Name = "eticaret_button8" };
             eticaret_button8.Click += eticaret_shop;
@@ -339,7 +334,6 @@ namespace ixvivia
             button13 = new Button { Name = "button13" };
             button13.Click += zebramo_cat_list;
             zebramo_category = new TextBox { Name = "zebramo_category" };
-            zebramo_category.TextChanged += zebramo_category_TextChanged;
             label32 = new Label { Name = "label32" };
             zebramo_cat_name_label = new Label { Name = "zebramo_cat_name_label" };
             tabAna.Items.Add(Page(tab_zebramo, button13, zebramo_category, label32, zebramo_cat_name_label));
@@ -347,7 +341,6 @@ namespace ixvivia
             // Evidea
             tab_evideapazaryeri = new TabItem { Name = "tab_evideapazaryeri" };
             evideapazaryeri_category = new TextBox { Name = "evideapazaryeri_category" };
-            evideapazaryeri_category.TextChanged += evideapazaryeri_category_TextChanged;
             label24 = new Label { Name = "label24" };
             button14 = new Button { Name = "button14" };
             button14.Click += evideapazaryeri_shop;
@@ -497,7 +490,6 @@ namespace ixvivia
             // Zoodmall
             tab_zoodmall = new TabItem { Name = "tab_zoodmall" };
             zoodmall_category = new ComboBox { Name = "zoodmall_category" };
-            zoodmall_category.SelectionChanged += zoodmall_category_SelectionChanged;
             labelZoodmallProductCategoryType = new Label { Name = "labelZoodmallProductCategoryType" };
             zoodmall_cat_name_label = new Label { Name = "zoodmall_cat_name_label" };
             tabAna.Items.Add(Page(tab_zoodmall, zoodmall_category, labelZoodmallProductCategoryType, zoodmall_cat_name_label));
@@ -560,7 +552,6 @@ namespace ixvivia
             tab_eanship = new TabItem { Name = "tab_eanship" };
             labelEanshipId = new Label { Name = "labelEanshipId" };
             eanship_category = new TextBox { Name = "eanship_category" };
-            eanship_category.TextChanged += eanship_category_TextChanged;
             eanshipCategorySec = new Button { Name = "eanshipCategorySec" };
             eanshipCategorySec.Click += btnEanshipCategory_Click;
             eanshipOgGetir = new Button { Name = "eanshipOgGetir" };
@@ -630,7 +621,6 @@ namespace ixvivia
             tab_bpazar = new TabItem { Name = "tab_bpazar" };
             bpazarlabel34 = new Label { Name = "bpazarlabel34" };
             bpazar_category = new TextBox { Name = "bpazar_category" };
-            bpazar_category.TextChanged += bpazar_category_TextChanged;
             b_bpazar_category = new Button { Name = "b_bpazar_category" };
             b_bpazar_category.Click += BpazarCategoryButton_Click;
             bpazar_cat_name_label = new Label { Name = "bpazar_cat_name_label" };
@@ -648,9 +638,7 @@ namespace ixvivia
             label50 = new Label { Name = "label50" };
             wish_category = new TextBox { Name = "wish_category" };
             wish_selection_category = new Button { Name = "wish_selection_category" };
-            wish_selection_category.Click += wish_selection_category_Click;
             wish_og = new Button { Name = "wish_og" };
-            wish_og.Click += wish_og_Click;
             wish_cat_name_label = new Label { Name = "wish_cat_name_label" };
             stac_wish_spec = new StackPanel { Name = "stac_wish_spec" };
             groupBoxwish = new GroupBox { Name = "groupBoxwish", Content = stac_wish_spec };
@@ -665,7 +653,6 @@ namespace ixvivia
             omnitron_update_price = new CheckBox { Name = "omnitron_update_price" };
             omnitron_attribute_set = new TextBox { Name = "omnitron_attribute_set" };
             b_omnitron_attributeSet = new Button { Name = "b_omnitron_attributeSet" };
-            b_omnitron_attributeSet.Click += b_omnitron_attributeSet_Click;
             stac_omnitron_spec = new StackPanel { Name = "stac_omnitron_spec" };
             tab_omnitron_control.Items.Add(Page(tab_omnitron_genel, omnitron_update_quantity, omnitron_update_price,
                 omnitron_attribute_set, b_omnitron_attributeSet, stac_omnitron_spec));
@@ -893,13 +880,12 @@ namespace ixvivia
 
             // Save button and help popup
             button1 = new Button { Name = "button1" };
-            button1.Click += button1_Click;
+            button1.Click += btnSave_Click;
             DockPanel.SetDock(button1, Dock.Bottom);
             root.Children.Add(button1);
 
             youtube_list = new ListBox { Name = "youtube_list" };
             btn = new Button { Name = "btn" };
-            btn.Click += btn_Click;
             TooltipPopup = new Popup { Name = "TooltipPopup", Child = Stack(youtube_list, btn) };
             root.Children.Add(TooltipPopup);
 

@@ -454,7 +454,7 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The permission check runs before getPermForms. Without the permission the window
+            // The permission check runs before ApplyMarketplaceVisibility. Without the permission the window
             // closes, and the return stops anything after Close from running.
             if (!users.getUserPerm("categoryForm"))
             {
@@ -462,7 +462,7 @@ namespace ixvivia
                 this.Close();
                 return;
             }
-            getPermForms();
+            ApplyMarketplaceVisibility();
         }
     }
 }

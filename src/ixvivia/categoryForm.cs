@@ -22,7 +22,7 @@ namespace ixvivia
             this.id = id;
 
             // Runs only after id is set, since loading depends on it.
-            loadCategory();
+            LoadForm();
 
 
         }
