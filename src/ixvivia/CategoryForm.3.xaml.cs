@@ -67,7 +67,7 @@ namespace ixvivia
 			
 			try
 			{
-				if (!trendyol.enable)
+				if (!ixvivia.trendyol.enable)
 				{
 					return true;
 				}
@@ -103,7 +103,7 @@ namespace ixvivia
 
 			try
 			{
-				if (!n11.enable)
+				if (!ixvivia.n11.enable)
 				{
 					return true;
 				}

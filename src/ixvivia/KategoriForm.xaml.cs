@@ -149,7 +149,7 @@ namespace ixvivia {
         private void sl4jnqLJdwR(object a, RoutedEventArgs b) {
             // Refreshes the category data for the typed id; the panel is rebuilt only on success,
             // and the user is told either way.
-            if(lamoda.v0YEFbCCkW3(genel.longConvert(this.lamoda_category.Text))) {
+            if(lamoda.Check(genel.longConvert(this.lamoda_category.Text))) {
 
                 LoadLamodaSpecs(genel.longConvert(lamoda_category.Text));
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925624207));
@@ -168,7 +168,7 @@ namespace ixvivia {
 
             foreach(DataRow row in gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996731029), new Hashtable()).Rows) {
                 if(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539606160)].ToString()) > 0) {
-                    if(lamoda.v0YEFbCCkW3(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871403434)].ToString())))
+                    if(lamoda.Check(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871403434)].ToString())))
                         Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -925623169) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002494616)].ToString(), 0, null);
                     else
                         Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -249820952) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970420893)].ToString(), 0, null);
@@ -314,7 +314,7 @@ namespace ixvivia {
         private void NyfjnlphTYA(object a, RoutedEventArgs b) {
             // Refreshes the ozon category data, then always rebuilds the panel, whatever the
             // refresh did.
-            ozon.updateCategoryAttributes(ozon_category.Text);
+            ixvivia.ozon.updateCategoryAttributes(ozon_category.Text);
             this.initOzon(ozon_category.Text);
         }
 

@@ -73,7 +73,7 @@ namespace ixvivia
         {
             try
             {
-                if (!trendyol.enable)
+                if (!ixvivia.trendyol.enable)
                 {
                     return;
                 }

@@ -98,7 +98,7 @@ namespace ixvivia
                 // Any failure empties the panel rather than showing a partial attribute list. The
                 // error goes only to the file log.
                 stac_yapisepeti_spec.Children.Clear();
-                Logger.FileLogger.getInstance().LogError(0, "", "", ex.ToString(), 0,null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0,null);
             }
         }
 
@@ -199,7 +199,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_sumka_spec.Children.Clear();
-                Logger.FileLogger.getInstance().LogError(0, "", "", ex.ToString(), 0,null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0,null);
             }
         }
 
@@ -300,7 +300,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_zalratra_spec.Children.Clear();
-                Logger.FileLogger.getInstance().LogError(0, "", "Attr_getir_zalratra", ex.ToString(), 0,null);
+                Logging.LogHelper.writeLog(0, "", "Attr_getir_zalratra", ex.ToString(), 0,null);
             }
         }
 
@@ -417,7 +417,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_omnitron_spec.Children.Clear();
-                Logger.FileLogger.getInstance().LogError(0, "", "", ex.ToString(), 0,null);
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0,null);
             }
         }
 

@@ -297,7 +297,7 @@ namespace ixvivia
 
         private void CheckN11Category_Click(object sender, RoutedEventArgs e)
         {
-            if (n11.eoGEFieI8BK(genel.longConvert(n11_category.Text)))
+            if (ixvivia.n11.eoGEFieI8BK(genel.longConvert(n11_category.Text)))
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207715979));
             }
@@ -311,7 +311,7 @@ namespace ixvivia
 
         private void CheckTrendyolCategory_Click(object sender, RoutedEventArgs e)
         {
-            if (trendyol.i9bEE7a2C7e(genel.longConvert(trendyol_category.Text)))
+            if (ixvivia.trendyol.i9bEE7a2C7e(genel.longConvert(trendyol_category.Text)))
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928236722));
             }

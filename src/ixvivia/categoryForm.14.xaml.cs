@@ -450,8 +450,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Saves the Amazon (US) product category and sub-category for this record as soon as both
-        /// have non-empty values. No separate save step is needed.
+        /// Builds the Amazon (US) attribute panel for the product category and sub-category as soon
+        /// as both have non-empty values.
         /// </summary>
         private void amazon_product_subCategory_type_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -463,7 +463,7 @@ namespace ixvivia
             {
                 // The id field is passed as-is; this handler does not check it for zero, unlike
                 // SaveAttributes.
-                this.SaveAmazonProductCatFromForm(
+                this.amazon_build(
                     amazon_product_category_type.SelectedValue.ToString(),
                     amazon_product_subCategory_type.SelectedValue.ToString(),
                     id
@@ -516,8 +516,8 @@ namespace ixvivia
 
 
         /// <summary>
-        /// Despite its name, this handler saves the Amazon EU category pair once both values are
-        /// non-empty. It calls the same SaveAmazonProductCatFromForm as the US flow.
+        /// Once both values are non-empty, this handler builds the Amazon EU attribute panel with
+        /// amazonEu_build, as the US flow does with amazon_build.
         /// </summary>
         private void amazonEuCat_load_category_type(object sender, SelectionChangedEventArgs e)
         {
@@ -527,7 +527,7 @@ namespace ixvivia
             amazonEu_product_subCategory_type.SelectedValue != ("") &&
             amazonEu_product_subCategory_type.SelectedValue != null)
             {
-                this.SaveAmazonProductCatFromForm(
+                this.amazonEu_build(
                     amazonEu_product_category_type.SelectedValue.ToString(),
                     amazonEu_product_subCategory_type.SelectedValue.ToString(),
                     id

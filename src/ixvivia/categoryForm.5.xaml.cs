@@ -186,7 +186,7 @@ namespace ixvivia {
         private void SaveN11Attributes(string a) {
             try {
 
-                if (!n11.enable) {
+                if (!ixvivia.n11.enable) {
                     return;
                 }
 
@@ -217,7 +217,7 @@ namespace ixvivia {
 
         private void SaveTrendyolAttributes(string a) {
             try {
-                if (!trendyol.enable) {
+                if (!ixvivia.trendyol.enable) {
                     return;
                 }
 

@@ -48,7 +48,7 @@ namespace ixvivia
             this.cb_parent_id.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864162836);
             // The parent list is bound here so that the parent stored in an existing row can be
             // selected later.
-            this.cb_parent_id.ItemsSource = AppData.GetCategoryList(0L).DefaultView;
+            this.cb_parent_id.ItemsSource = this_function.getCategoryList(0L).DefaultView;
             // A tab is shown only when its setting's text equals the compared string exactly; any
             // other value collapses it. ToString on the indexer result throws if the setting is
             // null.
@@ -388,7 +388,7 @@ namespace ixvivia
                 // only after it. In WPF, setting SelectedValue to a value that is not among the
                 // items leaves nothing selected. So the sub value can only match once the list has
                 // been refilled here.
-                this.LoadAmazonSubCategories();
+                this.amazon_load_category_type();
             }
             // The sub category is applied only when the stored value contains a comma. Otherwise
             // the sub picker keeps whatever this call left selected.
@@ -420,7 +420,7 @@ namespace ixvivia
                 this.amazonEu_product_category_type.SelectedValue = array2[0];
                 // Called before the EU sub category is set, for the same reason as the main Amazon
                 // pickers.
-                this.LoadAmazonEuSubCategories();
+                this.amazonEu_load_subcategory_type();
             }
             if (array2.Length > 1)
             {

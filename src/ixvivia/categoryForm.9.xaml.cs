@@ -337,7 +337,7 @@ namespace ixvivia
         {
             try
             {
-                if (n11.enable == false)
+                if (ixvivia.n11.enable == false)
                 {
                     return false;
                 }

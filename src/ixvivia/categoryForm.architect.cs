@@ -229,7 +229,7 @@ using Microsoft.SqlServer.Server;
         private void SaveOzonCategoryAttributes(long a) {
             try {
                 
-                if (!ozon.enable) { return; }
+                if (!ixvivia.ozon.enable) { return; }
                 if (a == 0) { return; }
                 if (specControls5 == null) {
                     return;
