@@ -348,7 +348,7 @@ namespace ixvivia
         {
             TooltipPopup.IsOpen = true;
             // Videos are listed under the "modanisa" key and shown in the tooltip popup.
-            youtube_list.ItemsSource = youtube.Instance.video_list("modanisa");
+            youtube_list.ItemsSource = youtube.videoList("modanisa");
         }
 
         private void modanisa_tooltip_Click(object sender, RoutedEventArgs e)

@@ -128,7 +128,7 @@ namespace ixvivia
             // than a stored category. The button caption differs between the two cases.
             if (this.id == 0L)
             {
-                DataTable dataTable3 = AppData.GetCategory(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997362630));
+                DataTable dataTable3 = this_function.getCategoryTemplate(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997362630));
                 this.button1.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243890156);
                 // Rows[0] throws when the lookup returns no rows. Both branches require
                 // GetCategory to return at least one row.
