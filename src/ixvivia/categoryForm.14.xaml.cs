@@ -314,7 +314,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Keyboard shortcuts for the category search box. Ctrl+S and F2 both save, and Escape
+        /// Keyboard shortcuts of the window. Ctrl+S and F2 both save, and Escape
         /// closes the form.
         /// </summary>
         private void txt_kategori_search_KeyUp(object sender, System.Windows.Input.KeyEventArgs e)
@@ -357,7 +357,7 @@ namespace ixvivia
 
             // genel.longConvert turns the text box contents into a long, so an empty or cancelled
             // selection is still passed on as whatever it converts to.
-            this.n11proOnTop5(genel.longConvert(n11pro_category.Text));
+            this.loadN11ProSpecs(genel.longConvert(n11pro_category.Text));
 
         }
 
@@ -376,7 +376,7 @@ namespace ixvivia
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822616566));
 
             }
-            this.n11proOnTop5(genel.longConvert(n11pro_category.Text));
+            this.loadN11ProSpecs(genel.longConvert(n11pro_category.Text));
         }
 
         private void zebramo_cat_list(object sender, RoutedEventArgs e)
@@ -431,7 +431,7 @@ namespace ixvivia
             // into the SQL. When nothing is selected it is null.
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -81323540)] = amazon_product_category_type.SelectedValue;
 
-            DataTable dt = MainWindow.LInformationFromSql(sql, p);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 // Each row becomes an item holding a display text column and a value column. The
@@ -450,8 +450,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Saves the Amazon (US) product category and sub-category for this record as soon as both
-        /// have non-empty values. No separate save step is needed.
+        /// Builds the Amazon (US) attribute panel for the product category and sub-category as soon
+        /// as both have non-empty values.
         /// </summary>
         private void amazon_product_subCategory_type_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -463,7 +463,7 @@ namespace ixvivia
             {
                 // The id field is passed as-is; this handler does not check it for zero, unlike
                 // SaveAttributes.
-                this.SaveAmazonProductCatFromForm(
+                this.amazon_build(
                     amazon_product_category_type.SelectedValue.ToString(),
                     amazon_product_subCategory_type.SelectedValue.ToString(),
                     id
@@ -498,7 +498,7 @@ namespace ixvivia
             Hashtable p = new Hashtable();
             p[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 97314885)] = amazonEu_product_category_type.SelectedValue;
 
-            DataTable dt = MainWindow.LInformationFromSql(sql, p);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, p);
             foreach (DataRow rw in dt.Rows)
             {
                 amazonEu_product_subCategory_type.Items.Add(new ComboBoxItemEx(rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949944858)].ToString(), rw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655670686)].ToString()));
@@ -516,8 +516,8 @@ namespace ixvivia
 
 
         /// <summary>
-        /// Despite its name, this handler saves the Amazon EU category pair once both values are
-        /// non-empty. It calls the same SaveAmazonProductCatFromForm as the US flow.
+        /// Once both values are non-empty, this handler builds the Amazon EU attribute panel with
+        /// amazonEu_build, as the US flow does with amazon_build.
         /// </summary>
         private void amazonEuCat_load_category_type(object sender, SelectionChangedEventArgs e)
         {
@@ -527,7 +527,7 @@ namespace ixvivia
             amazonEu_product_subCategory_type.SelectedValue != ("") &&
             amazonEu_product_subCategory_type.SelectedValue != null)
             {
-                this.SaveAmazonProductCatFromForm(
+                this.amazonEu_build(
                     amazonEu_product_category_type.SelectedValue.ToString(),
                     amazonEu_product_subCategory_type.SelectedValue.ToString(),
                     id
@@ -587,7 +587,7 @@ namespace ixvivia
         /// </summary>
         private void btnOpenEanshipBind_Click(object sender, RoutedEventArgs e)
         {
-            openEanshipBind(genel.longConvert(eanship_category.Text));
+            create_eanship_specefications(genel.longConvert(eanship_category.Text));
         }
 
         /// <summary>
