@@ -151,13 +151,13 @@ namespace ixvivia
 
 		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			byte_cari_supplier_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting());
+			byte_cari_supplier_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj());
 			RefreshByteCariSupplierList();
 		}
 
 		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting item in byte_cari_supplier_settings_list.SelectedItems)
+			foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj item in byte_cari_supplier_settings_list.SelectedItems)
 			{
 				byte_cari_supplier_settings.Remove(item);
 			}
@@ -241,13 +241,13 @@ namespace ixvivia
 
 		private void AddKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgun_price_settings.Add(new KorgunIntegration.KorgunClient.PriceSetting());
+			korgun_price_settings.Add(new Korgun.KorgunIntegration.PriceMapping());
 			RefreshKorgunPriceList();
 		}
 
 		private void RemoveKorgunPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (KorgunIntegration.KorgunClient.PriceSetting item in korgun_price_settings_list.SelectedItems)
+			foreach (Korgun.KorgunIntegration.PriceMapping item in korgun_price_settings_list.SelectedItems)
 			{
 				korgun_price_settings.Remove(item);
 			}
@@ -256,13 +256,13 @@ namespace ixvivia
 
 		private void AddKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgun_order_onek_settings.Add(new KorgunIntegration.KorgunClient.OrderPrefixSetting());
+			korgun_order_onek_settings.Add(new Korgun.KorgunIntegration.MarketplacePrefix());
 			RefreshKorgunOrderOnekList();
 		}
 
 		private void RemoveKorgunOrderPrefixSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (KorgunIntegration.KorgunClient.OrderPrefixSetting item in korgun_order_onek_settings_list.SelectedItems)
+			foreach (Korgun.KorgunIntegration.MarketplacePrefix item in korgun_order_onek_settings_list.SelectedItems)
 			{
 				korgun_order_onek_settings.Remove(item);
 			}
@@ -271,13 +271,13 @@ namespace ixvivia
 
 		private void AddKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgun_ozelAlan_settings.Add(new KorgunIntegration.KorgunClient.CustomFieldSetting());
+			korgun_ozelAlan_settings.Add(new Korgun.KorgunIntegration.ProductFieldMapping());
 			RefreshKorgunOzelAlanList();
 		}
 
 		private void RemoveKorgunCustomFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (KorgunIntegration.KorgunClient.CustomFieldSetting item in korgun_ozelAlan_settings_list.SelectedItems)
+			foreach (Korgun.KorgunIntegration.ProductFieldMapping item in korgun_ozelAlan_settings_list.SelectedItems)
 			{
 				korgun_ozelAlan_settings.Remove(item);
 			}
@@ -286,13 +286,13 @@ namespace ixvivia
 
 		private void AddKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgun_siparisAlan_settings.Add(new KorgunIntegration.KorgunClient.OrderFieldSetting());
+			korgun_siparisAlan_settings.Add(new Korgun.KorgunIntegration.OrderFieldMapping());
 			RefreshKorgunSiparisAlanList();
 		}
 
 		private void RemoveKorgunOrderFieldSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (KorgunIntegration.KorgunClient.OrderFieldSetting item in korgun_siparisAlan_settings_list.SelectedItems)
+			foreach (Korgun.KorgunIntegration.OrderFieldMapping item in korgun_siparisAlan_settings_list.SelectedItems)
 			{
 				korgun_siparisAlan_settings.Remove(item);
 			}
@@ -301,13 +301,13 @@ namespace ixvivia
 
 		private void AddKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			korgun_market_place_send_supplier_settings.Add(new KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting());
+			korgun_market_place_send_supplier_settings.Add(new Korgun.KorgunIntegration.MarketplaceSendSetting());
 			RefreshKorgunMarketPlaceSendSupplierList();
 		}
 
 		private void RemoveKorgunMarketPlaceSendSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting item in korgun_market_place_send_supplier_settings_list.SelectedItems)
+			foreach (Korgun.KorgunIntegration.MarketplaceSendSetting item in korgun_market_place_send_supplier_settings_list.SelectedItems)
 			{
 				korgun_market_place_send_supplier_settings.Remove(item);
 			}
@@ -316,13 +316,13 @@ namespace ixvivia
 
 		private void AddNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			netsisOptionPriceSettings.Add(new NetsisIntegration.NetsisClient.OptionPriceSetting());
+			netsisOptionPriceSettings.Add(new Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM());
 			RefreshNetsisOptionPriceSettingsList();
 		}
 
 		private void RemoveNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (NetsisIntegration.NetsisClient.OptionPriceSetting item in netsis_option_price_settings_list.SelectedItems)
+			foreach (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM item in netsis_option_price_settings_list.SelectedItems)
 			{
 				netsisOptionPriceSettings.Remove(item);
 			}
@@ -382,7 +382,7 @@ namespace ixvivia
 
 		private void TestNetsisConnection_Click(object sender, RoutedEventArgs e)
 		{
-			if (NetsisIntegration.NetsisClient.TestConnection())
+			if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.ll3RotZttQ())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123055320));
 			}

@@ -27,13 +27,13 @@ namespace ixvivia
 
         void byte_price_add_Click(object sender, RoutedEventArgs e)
         {
-            byte_price_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting());
+            byte_price_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig());
             RefreshBytePriceList();
         }
 
         void byte_price_remove_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting item in byte_price_settings_list.SelectedItems)
+            foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig item in byte_price_settings_list.SelectedItems)
             {
                 byte_price_settings.Remove(item);
             }
@@ -78,31 +78,31 @@ namespace ixvivia
 
         void LoadKorgunPriceSettings()
         {
-            korgun_price_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.PriceSetting>>(settingsTable["korgun_price_settings"].ToString());
+            korgun_price_settings = JsonConvert.DeserializeObject<List<Korgun.KorgunIntegration.PriceMapping>>(settingsTable["korgun_price_settings"].ToString());
             RefreshKorgunPriceList();
         }
 
         void LoadKorgunOrderOnekSettings()
         {
-            korgun_order_onek_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.OrderPrefixSetting>>(settingsTable["korgun_order_onek_settings"].ToString());
+            korgun_order_onek_settings = JsonConvert.DeserializeObject<List<Korgun.KorgunIntegration.MarketplacePrefix>>(settingsTable["korgun_order_onek_settings"].ToString());
             RefreshKorgunOrderOnekList();
         }
 
         void LoadKorgunOzelAlanSettings()
         {
-            korgun_ozelAlan_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.CustomFieldSetting>>(settingsTable["korgun_ozelAlan_settings"].ToString());
+            korgun_ozelAlan_settings = JsonConvert.DeserializeObject<List<Korgun.KorgunIntegration.ProductFieldMapping>>(settingsTable["korgun_ozelAlan_settings"].ToString());
             RefreshKorgunOzelAlanList();
         }
 
         void LoadKorgunSiparisAlanSettings()
         {
-            korgun_siparisAlan_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.OrderFieldSetting>>(settingsTable["korgun_siparisAlan_settings"].ToString());
+            korgun_siparisAlan_settings = JsonConvert.DeserializeObject<List<Korgun.KorgunIntegration.OrderFieldMapping>>(settingsTable["korgun_siparisAlan_settings"].ToString());
             RefreshKorgunSiparisAlanList();
         }
 
         void LoadKorgunMarketPlaceSendSupplierSettings()
         {
-            korgun_market_place_send_supplier_settings = JsonConvert.DeserializeObject<List<KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting>>(settingsTable["korgun_market_place_send_supplier_settings"].ToString());
+            korgun_market_place_send_supplier_settings = JsonConvert.DeserializeObject<List<Korgun.KorgunIntegration.MarketplaceSendSetting>>(settingsTable["korgun_market_place_send_supplier_settings"].ToString());
             RefreshKorgunMarketPlaceSendSupplierList();
         }
 

@@ -198,23 +198,23 @@ namespace ixvivia {
         /// </summary>
         private Newtonsoft.Json.Linq.JArray jsonArray;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.CariSupplierSetting> byte_cari_supplier_settings;
+        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj> byte_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.price_setting> byte_price_settings;
+        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig> byte_price_settings;
 
         private System.Collections.Generic.List<genel.SupplierOrderForNetsimSetting> genel_supplier_order_fornetsim_settings;
 
-        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.MarketPlaceSendSupplierSetting> korgun_market_place_send_supplier_settings;
+        private System.Collections.Generic.List<Korgun.KorgunIntegration.MarketplaceSendSetting> korgun_market_place_send_supplier_settings;
 
-        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.OrderPrefixSetting> korgun_order_onek_settings;
+        private System.Collections.Generic.List<Korgun.KorgunIntegration.MarketplacePrefix> korgun_order_onek_settings;
 
-        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.CustomFieldSetting> korgun_ozelAlan_settings;
+        private System.Collections.Generic.List<Korgun.KorgunIntegration.ProductFieldMapping> korgun_ozelAlan_settings;
 
-        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.PriceSetting> korgun_price_settings;
+        private System.Collections.Generic.List<Korgun.KorgunIntegration.PriceMapping> korgun_price_settings;
 
-        private System.Collections.Generic.List<KorgunIntegration.KorgunClient.OrderFieldSetting> korgun_siparisAlan_settings;
+        private System.Collections.Generic.List<Korgun.KorgunIntegration.OrderFieldMapping> korgun_siparisAlan_settings;
 
-        private System.Collections.Generic.List<NetsisIntegration.NetsisClient.OptionPriceSetting> netsisOptionPriceSettings;
+        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> netsisOptionPriceSettings;
 
         private System.Collections.Hashtable settingsTable;
 
