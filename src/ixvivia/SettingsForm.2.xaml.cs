@@ -558,9 +558,9 @@ namespace ixvivia
 				try
 				{
 					marketplace_price_settings.Visibility = genel.GorunurlukDonustur("0");
-					// This reads the flag from DataAccess.Instance.Settings, not from the local
+					// This reads the flag from the loaded settings table (amRfXaOSEbqOdVCyXdE.df4LW5Tg1c), not from the local
 					// settings object used above.
-					if (DataAccess.Instance.Settings["backup_service"].ToString() == "1")
+					if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["backup_service"].ToString() == "1")
 					{
 						marketplace_price_settings.Visibility = genel.GorunurlukDonustur("1");
 						System.Data.DataTable marketplace_prices = DataAccess.Instance.GetMarketplacePrices();
@@ -578,7 +578,7 @@ namespace ixvivia
 				try
 				{
 					marketplace_store_quantity_settings.Visibility = genel.GorunurlukDonustur("0");
-					if (DataAccess.Instance.Settings["backup_service"].ToString() == "1")
+					if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["backup_service"].ToString() == "1")
 					{
 						marketplace_store_quantity_settings.Visibility = genel.GorunurlukDonustur("1");
 						System.Data.DataTable marketplace_stores = DataAccess.Instance.GetMarketplaceStores();

@@ -413,7 +413,7 @@ namespace ixvivia
                 amazon_seller_id.Text = aaf.Selling_partner_id;
                 // The id goes into the main settings table and is saved by name, so only this key
                 // is written.
-                settingsStore.main_ht["amazon_seller_id"] = amazon_seller_id.Text;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_seller_id"] = amazon_seller_id.Text;
                 entsettings.saveSettingsByName("amazon_seller_id"); 
                 MessageBox.Show("İşlem Tamamlandı");
             }
