@@ -326,7 +326,7 @@ namespace ixvivia
                     this.cargo.netkargo_enable.Background = foreground;
                     this.cargo.netkargo_enable.ToolTip = str;
                 }
-                if (!neticaret.licence)
+                if (!Marketplaces.neticaret.licence)
                 {
                     this.eticaret.neticaret_enable.Background = foreground;
                     this.eticaret.neticaret_enable.ToolTip = str;
@@ -361,12 +361,12 @@ namespace ixvivia
                     this.eticaret.platinmarket_enable.Background = foreground;
                     this.eticaret.platinmarket_enable.ToolTip = str;
                 }
-                if (!projesoft.licence)
+                if (!ProjesoftModule.projesoft.licence)
                 {
                     this.eticaret.projesoft_enable.Background = foreground;
                     this.eticaret.projesoft_enable.ToolTip = str;
                 }
-                if (!proticaret.licence)
+                if (!ProticaretModule.proticaret.licence)
                 {
                     this.eticaret.proticaret_enable.Background = foreground;
                     this.eticaret.proticaret_enable.ToolTip = str;
