@@ -40,11 +40,11 @@ namespace ixvivia
                     return false;
                 }
 
-                // Reads the previously saved values from formhellper.settings, not from the form,
+                // Reads the previously saved values from the loaded settings table, not from the form,
                 // so the warning fires only when n11 order sync goes from off (or n11 disabled) to
                 // on with n11 enabled. Leaving an already-active sync as it is does not prompt
                 // again.
-                if (formhellper.settings["n11_siparis"].ToString() == "0" || formhellper.settings["n11_enable"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_siparis"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_enable"].ToString() == "0")
                 {
                     if (n11ff_sync_order.IsChecked == true && n11ff_enable.IsChecked == true)
                     {
@@ -60,7 +60,7 @@ namespace ixvivia
                 }
                 // Same transition check and prompt as for n11, using the radium keys. The saved
                 // key is "radium_enabled", while the n11 key is "n11_enable".
-                if (formhellper.settings["radium_siparis"].ToString() == "0" || formhellper.settings["radium_enabled"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_siparis"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_enabled"].ToString() == "0")
                 {
                     if (radium_sync_order.IsChecked == true && radium_enable.IsChecked == true)
                     {
@@ -363,7 +363,7 @@ namespace ixvivia
                         // Which endpoint receives the rates depends on the stored "propazar" flag:
                         // "1" uses add_currency and any other value uses currency. A missing key
                         // makes ToString throw, which ends the whole save through the catch.
-                        if (formhellper.settings["propazar"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["propazar"].ToString() == "1")
                         {
                             Pazaryeri.URLpost("add_currency", rates);
                         }else {
