@@ -63,12 +63,12 @@ namespace ixvivia
             // The stored value must be a JSON array of productName_supplier_setting. The list read
             // here is the one that the add and delete buttons change in place.
             productNameSupplierSettingsList = JsonConvert.DeserializeObject<List<genel.productName_supplier_setting>>(settings["productName_supplier_setting"].ToString());
-            refresh_genel_pazayeri_urunAdi_ayari_list();
+            genelPazarYeriUrunAdiSettingsFill();
         }
         private void btn_genel_pazayeri_urunAdi_ayari_add_Click(object sender, RoutedEventArgs e)
         {
             productNameSupplierSettingsList.Add(new genel.productName_supplier_setting());
-            refresh_genel_pazayeri_urunAdi_ayari_list();
+            genelPazarYeriUrunAdiSettingsFill();
         }
         private void btn_genel_pazayeri_urunAdi_ayari_delete_Click(object sender, RoutedEventArgs e)
         {
@@ -78,7 +78,7 @@ namespace ixvivia
             {
                 productNameSupplierSettingsList.Remove(item);
             }
-            refresh_genel_pazayeri_urunAdi_ayari_list();
+            genelPazarYeriUrunAdiSettingsFill();
         }
         private void btn_pazaryeri_ayar_erp_siparis_yonetimi_save_Click(object sender, RoutedEventArgs e)
         {
