@@ -78,15 +78,15 @@ namespace ixvivia
             {
                 // The default view of the list is bound, so the loop below walks the same items
                 // the control shows.
-                CollectionView listCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(novadan.orderStatusList());
+                CollectionView listCollectionView = (CollectionView)CollectionViewSource.GetDefaultView(novadan.getns());
                 novadan_order_status.ItemsSource = listCollectionView;
-                foreach (novadan.OrderStatus x in novadan_order_status.Items)
+                foreach (novadan.nStatus x in novadan_order_status.Items)
                 {
                     // The saved value is split again for each status. An empty setting gives one
                     // empty entry, which matches only a status with an empty id.
                     foreach (string y in kCdFoEboKXS["novadan_order_status"].ToString().Split(','))
                     {
-                        if (y == x.status_id())
+                        if (y == x.svalue)
                         {
                             x.sstatus = true;
                             novadan_order_status.SelectedValue = x;

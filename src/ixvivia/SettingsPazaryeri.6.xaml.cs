@@ -69,7 +69,7 @@ namespace ixvivia
                     kCdFoEboKXS[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
             }
 
-            kCdFoEboKXS["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
+            kCdFoEboKXS["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.nStatus>().Where(x => x.sstatus).Select(x => x.svalue));
             kCdFoEboKXS["beymen_order_status"] = string.Join(",", beymen_order_status.Items.Cast<beymen.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));
             kCdFoEboKXS["needion_order_status"] = string.Join(",", needion_order_status.Items.Cast<needion.OrderStatus>().Where(x => x.sstatus).Select(x => x._Id()));
             kCdFoEboKXS["idefix_order_status"] = string.Join(",", idefix_order_status.Items.Cast<idefix.OrderStatus>().Where(x => x.sstatus).Select(x => x.statusid()));
