@@ -106,7 +106,7 @@ namespace ixvivia
                 var b = veriTabani.methodInvoiceSend(printItemList,f.getTemplateSablonTipi());
 
                 await b;
-                refreshOrderList();
+                ara();
                 status.Show();
                 if(printItemList.Count > 0){
 

@@ -355,7 +355,7 @@ namespace ixvivia
             // staying open after the user moves on.
             dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
             pyN8pHfaQFy = dataGrid1.SelectedItems.Count;
-            statuBarData();
+            b6V8boeyNmb();
             // In the mode where AsistanPostId is "1", selecting exactly one row returns its id
             // through AsistanGetId and closes the window; a multi-select returns nothing.
             if (pyN8pHfaQFy == 1 && AsistanPostId == "1")

@@ -11,7 +11,7 @@ namespace ixvivia
     {
         /// <summary>
         /// Builds the column list for the grid query; the order here sets the column order of
-        /// Y3k8p9XrbnX.
+        /// orderTable.
         /// </summary>
         private List<string> getFields()
         {
@@ -151,11 +151,11 @@ namespace ixvivia
                     filters["opuOnly"] = "1";
                 else
                     filters["opuOnly"] = "0";
-                Y3k8p9XrbnX = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
-                dataGrid1.ItemsSource = Y3k8p9XrbnX.DefaultView;
+                orderTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
+                dataGrid1.ItemsSource = orderTable.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();
-                pageCountChanger(Y3k8p9XrbnX);
+                pageCountChanger(orderTable);
             }
             catch (Exception ex)
             {

@@ -45,6 +45,14 @@ namespace ixvivia
         private static Newtonsoft.Json.Linq.JObject secondSettings;
         private System.Windows.Controls.DataGrid dtg_order_product = new System.Windows.Controls.DataGrid();
         private bool columnsLoaded;
+        /// <summary>
+        /// Number of rows selected in the order grid; the status line shows it.
+        /// </summary>
+        private int pyN8pHfaQFy;
+        /// <summary>
+        /// Set by expander_Click; row details are filled only while it is set.
+        /// </summary>
+        private bool cI28pLnglg3;
 
         public orderList()
         {
