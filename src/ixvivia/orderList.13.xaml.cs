@@ -16,7 +16,7 @@ namespace ixvivia
     {
         /// <summary>
         /// Every selected order goes to the note dialog, including those listed in the warning. The
-        /// warning only tells the user which orders gave a result of 1 from WRY8FOsfO7c. It does
+        /// warning only tells the user which orders gave a result of 1 from barkod_ready. It does
         /// not take them out of the list.
         /// </summary>
         private void rDN82YcyuX1(object sender, RoutedEventArgs e)
@@ -27,11 +27,11 @@ namespace ixvivia
             {
                 long num = genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727996593)].ToString());
                 list.Add(num);
-                // WRY8FOsfO7c runs twice for each order. The result of this first call is thrown
+                // barkod_ready runs twice for each order. The result of this first call is thrown
                 // away, and only the second call below decides whether the order is added to the
                 // warning list.
-                WRY8FOsfO7c(num);
-                if (WRY8FOsfO7c(num) == 1L)
+                barkod_ready(num);
+                if (barkod_ready(num) == 1L)
                 {
                     list2.Add(num);
                 }
@@ -50,7 +50,7 @@ namespace ixvivia
 
         private void EVb82sMIAZP(object sender, RoutedEventArgs e)
         {
-            VqV8FYRIvQ6();
+            deleteFromCargo();
         }
 
         private void gcK82gpDPcO(object sender, RoutedEventArgs e)
@@ -371,127 +371,127 @@ namespace ixvivia
 
         private void Y7l8bYd4Snn(object sender, RoutedEventArgs e)
         {
-            K268FgWf67U();
+            sendHBCodes();
         }
 
         private void kBj8bsximaP(object sender, RoutedEventArgs e)
         {
-            Abh8Fkt78cZ();
+            btn_transmorhProcess_Click();
         }
 
         private void Ti18bgu6RYx(object sender, RoutedEventArgs e)
         {
-            omm8FG2RdRB();
+            sendN11Cargo();
         }
 
         private void FZX8bS10C7v(object sender, RoutedEventArgs e)
         {
-            iTT8FwCAbrC();
+            sendAkakceCargoCode();
         }
 
         private void sDM8bPgRXlC(object sender, RoutedEventArgs e)
         {
-            eNU8FBHAxhQ();
+            btn_transmorhSend_Click();
         }
 
         private void JXR8bBUybZZ(object sender, RoutedEventArgs e)
         {
-            MGm8FSdDkoo();
+            sendFBCodes();
         }
 
         private void jLG8bkKqS48(object sender, RoutedEventArgs e)
         {
-            z358F3Q0phW();
+            btn_sendMessageCargo();
         }
 
         private void X868b3MmrXX(object sender, RoutedEventArgs e)
         {
-            UhC8FXekB1c();
+            btn_sendMessageDelivered();
         }
 
         private void jaM8bXRgIUk(object sender, RoutedEventArgs e)
         {
-            rsT8F6T7U4R();
+            btn_sendCalderelCargo();
         }
 
         private void FnR8b69f3iG(object sender, RoutedEventArgs e)
         {
-            iwh8F1BVmRs();
+            btn_sendCalderelDelivered();
         }
 
         private void mFe8b1NyLmT(object sender, RoutedEventArgs e)
         {
-            e6r8FZIDCmH();
+            btn_updateShipping();
         }
 
         private void bNy8bZ0GPh1(object sender, RoutedEventArgs e)
         {
-            flQ8F7R5oGa();
+            btn_sendMessageTrendyolCargo();
         }
 
         private void ljD8biI5DGg(object sender, RoutedEventArgs e)
         {
-            eaC8FVwgWBH();
+            sendAliexpressCargo();
         }
 
         private void eCV8bdkdc2A(object sender, RoutedEventArgs e)
         {
-            lIW8FDV9M7d();
+            sendIdeasoftCargo();
         }
 
         private void IZy8bNWfXlf(object sender, RoutedEventArgs e)
         {
-            vqj8FuBwrLD();
+            sendIdeasoftCargoDelivered();
         }
 
         private void B7H8btWAGbk(object sender, RoutedEventArgs e)
         {
-            mwU8FWk4VUF();
+            updateIdeasoftCargoCodes();
         }
 
         private void m0u8beYFPRH(object sender, RoutedEventArgs e)
         {
-            Gve8F9WTrNt();
+            sendCargoServiceCargo();
         }
 
         private void cJc8bv2dqUQ(object sender, RoutedEventArgs e)
         {
-            sGU8FI2avwl();
+            sendShipmentServiceCargo();
         }
 
         private void zxJ8ba3UD4u(object sender, RoutedEventArgs e)
         {
-            EOW8FiGxWaf();
+            btn_collectShippingOrders();
         }
 
         private void dJY8b7AqdCY(object sender, RoutedEventArgs e)
         {
-            aWq8FdYvkiG();
+            btn_sendMessageNarwoo();
         }
 
         private void Dr98bfVP0bN(object sender, RoutedEventArgs e)
         {
-            dNT8FNOC8Hd();
+            btn_sendMessagePazarama();
         }
 
         private void SC18bVyAiXM(object sender, RoutedEventArgs e)
         {
-            vHB8FtGY1yA();
+            btn_sendMessageEtolye();
         }
 
         private void pqy8bD4JZvB(object sender, RoutedEventArgs e)
         {
-            PGb8FeAoHmH();
+            btn_sendMessageWishDelivered();
         }
 
         private void DxZ8busVQgP(object sender, RoutedEventArgs e)
         {
-            ahQ8FvpjDAT();
+            btn_sendPazaramaStatus();
         }
 
         private void vLD8bWeg6wA(object sender, RoutedEventArgs e)
         {
-            XOn8FaUD1gQ();
+            btn_upCargoCode();
         }
 
         private void wtM8b90fgAH(object sender, RoutedEventArgs e)
