@@ -65,7 +65,7 @@ namespace ixvivia
 
         private void hTj82PV2U9q(object sender, RoutedEventArgs e)
         {
-            Ole8FJ4pDqi();
+            PrintMngBarcodes();
         }
 
         private void WuD82B6nCMG(object sender, RoutedEventArgs e)
@@ -78,28 +78,28 @@ namespace ixvivia
             // The action runs only on Yes. No or closing the box does nothing.
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 238599175), "", MessageBoxButton.YesNo))
             {
-                xr58FzsGBRr();
+                PrintMngLabels();
             }
         }
 
         private void J4F823hsxNd(object sender, RoutedEventArgs e)
         {
-            Hv78EGtGlRT();
+            printArasLabels();
         }
 
         private void EVm82XNSZa3(object sender, RoutedEventArgs e)
         {
-            sHE8EHV2lbW();
+            printSuratLabels();
         }
 
         private void Do2826c3BFN(object sender, RoutedEventArgs e)
         {
-            y598ELvjI36();
+            printStoredLabels();
         }
 
         private void v5Y82154G0W(object sender, RoutedEventArgs e)
         {
-            Kqy8EMcKZg1();
+            openInvoices();
         }
 
         private void zPP82ZcjHnK(object sender, RoutedEventArgs e)
@@ -111,25 +111,25 @@ namespace ixvivia
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701940728), "", MessageBoxButton.YesNo))
             {
-                NOs8EqycfJc();
+                CancelNetKargoShipments();
             }
         }
 
         private void Ug882dtI9eK(object sender, RoutedEventArgs e)
         {
-            uhD8EjN6p8Y();
+            PrintHepsiburadaLabels();
         }
 
         private void bCL82NpTgek(object sender, RoutedEventArgs e)
         {
-            IDn8E818waC();
+            printCargoLabels();
         }
 
         private void id382tXE76s(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232543252), "", MessageBoxButton.YesNo))
             {
-                VE78EFMJgl4();
+                showDeliveryDates();
             }
         }
 
@@ -140,170 +140,170 @@ namespace ixvivia
 
         private void xmU82vdVT1P(object sender, RoutedEventArgs e)
         {
-            vdF8EEtdZ33();
+            transferSelectedOrders();
         }
 
         private void x7382aYoWPB(object sender, RoutedEventArgs e)
         {
-            MrN8E299qfx();
+            changeNeedionStatus();
         }
 
         private void m3G82795pmX(object sender, RoutedEventArgs e)
         {
-            TES8EbXQ4ZW();
+            updateNeedionStock();
         }
 
         private void mUP82fipclI(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1667851110), "", MessageBoxButton.YesNo))
             {
-                uxC8EeNYjZE();
+                omnitronSendSelected();
             }
         }
 
         private void bfQ82VSRv1l(object sender, RoutedEventArgs e)
         {
-            yEH8EvOhjot();
+            omnitronUpdateSelected();
         }
 
         private void CBe82Dvl62P(object sender, RoutedEventArgs e)
         {
-            M848EajNJin();
+            omnitronCompleteSelected();
         }
 
         private void e7C82uKV1sM(object sender, RoutedEventArgs e)
         {
-            fg38E7wh3TY();
+            setVodafoneStatus1();
         }
 
         private void IMF82Wi2SVp(object sender, RoutedEventArgs e)
         {
-            MeQ8EfkhJcn();
+            setVodafoneStatus2();
         }
 
         private void iXq829Rq5IU(object sender, RoutedEventArgs e)
         {
-            aiD8EVvoevQ();
+            setVodafoneStatus3();
         }
 
         private void mKX82IVl6Yw(object sender, RoutedEventArgs e)
         {
-            TAj8EDS09Bw();
+            setVodafoneStatus4();
         }
 
         private void FTX82waD4bQ(object sender, RoutedEventArgs e)
         {
-            TFc8EpMGAtY();
+            updateHepsiburadaStock();
         }
 
         private void SaP82GUuQoB(object sender, RoutedEventArgs e)
         {
-            UAY8ECPOAgV();
+            updateHepsiburadaList();
         }
 
         private void hvR82HOyPmF(object sender, RoutedEventArgs e)
         {
-            vkb8E3jTelR();
+            hepsiburadaSendSelectedOrders();
         }
 
         private void Kh782LYCi0j(object sender, RoutedEventArgs e)
         {
-            l5u8EcF12eg();
+            updateTrendyolList();
         }
 
         private void G4182M3AYDU(object sender, RoutedEventArgs e)
         {
-            FIZ8E5DCPxJ();
+            updatePazaramaList();
         }
 
         private void EJr824OwVke(object sender, RoutedEventArgs e)
         {
-            bAp8EKdkM0x();
+            n11SendSelectedOrders();
         }
 
         private void As182nd3CXP(object sender, RoutedEventArgs e)
         {
-            xea8EOcgK6u();
+            ciceksepetiSendInvoiceLinks();
         }
 
         private void zE082RhCFVH(object sender, RoutedEventArgs e)
         {
-            b6h8El1ti60();
+            miraklUpdateOrderFields();
         }
 
         private void G3y82xJBXPQ(object sender, RoutedEventArgs e)
         {
-            onk8Eg569O1();
+            miraklUpdateOrderFields2();
         }
 
         private void q1F82hVqnhM(object sender, RoutedEventArgs e)
         {
-            Kw38ESTgehq();
+            miraklConfirmUpdateOrderFields();
         }
 
         private void Mgf82o0RNW7(object sender, RoutedEventArgs e)
         {
-            x1D8EPRE0NK();
+            miraklConfirmUpdateOrderFields2();
         }
 
         private void lTx82AaufZL(object sender, RoutedEventArgs e)
         {
-            rOp8EBbQ6kw();
+            miraklConfirmUpdateOrderFields3();
         }
 
         private void WFx820N2a6Y(object sender, RoutedEventArgs e)
         {
-            Q7O8Ekw7s1d();
+            miraklUpdateTrackingInfo();
         }
 
         private void DoE82yKSpE1(object sender, RoutedEventArgs e)
         {
-            Pwh8EY397mH();
+            idefixSendSelectedOrders();
         }
 
         private void QEb82r4fmJh(object sender, RoutedEventArgs e)
         {
-            bol8EsIwSgI();
+            idefixSendSelectedOrderIds();
         }
 
         private void Dhc82mfWcri(object sender, RoutedEventArgs e)
         {
-            tv58EXOpjXg();
+            getirVerifyOrders();
         }
 
         private void aMw82UXENMA(object sender, RoutedEventArgs e)
         {
-            i0m8E6dySpJ();
+            getirPrepareOrders();
         }
 
         private void Dr982TkBabr(object sender, RoutedEventArgs e)
         {
-            LAw8E1Pg5W2();
+            getirHandoverOrders();
         }
 
         private void tYK82QqPFcX(object sender, RoutedEventArgs e)
         {
-            s7F8EZj8LWu();
+            getirDeliverOrders();
         }
 
         private void wJo82JOT0Vn(object sender, RoutedEventArgs e)
         {
-            WEg8Eiy8eqU();
+            getirCancelOrders();
         }
 
         private void O3r82zuLGaB(object sender, RoutedEventArgs e)
         {
-            Vof8EdHJeYi();
+            trendyolgoVerifyOrders();
         }
 
         private void j9q8bqTJc4I(object sender, RoutedEventArgs e)
         {
-            d108ENwtmdv();
+            trendyolgoPrepareOrders();
         }
 
         private void kJ18bj9F9YX(object sender, RoutedEventArgs e)
         {
-            xXb8EtutbiP();
+            trendyolgoCancelOrders();
         }
 
         private void WPq8b8u5Vt5(object sender, RoutedEventArgs e)
@@ -313,12 +313,12 @@ namespace ixvivia
 
         private void LjW8bFRhljj(object sender, RoutedEventArgs e)
         {
-            jiG8EWecD0Y();
+            trendyolSendSelected();
         }
 
         private void W8X8bEQciTF(object sender, RoutedEventArgs e)
         {
-            O1x8EudF5ev();
+            printTrendyolLabels();
         }
 
         private void hQJ8b2PojJF(object sender, RoutedEventArgs e)
@@ -343,30 +343,30 @@ namespace ixvivia
 
         private void IUg8bcgq0nO(object sender, RoutedEventArgs e)
         {
-            BQ08FrWNEfd();
+            PrintOrderBarcodes();
         }
 
         private void R088b5oAjvj(object sender, RoutedEventArgs e)
         {
-            Yev8FmtQx4J();
+            PrintEpttBarcodes();
         }
 
         private void dS78bK2ZGyx(object sender, RoutedEventArgs e)
         {
-            x908FUmereS();
+            UpdateEpttOrders();
         }
 
         private void a5a8bOaS8wj(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1640947746), "", MessageBoxButton.YesNo))
             {
-                puf8FTfZMP3();
+                PrintEpttOrders();
             }
         }
 
         private void vkQ8blFaitN(object sender, RoutedEventArgs e)
         {
-            V1M8FQCUubT();
+            OpenHorozLabels();
         }
 
         private void Y7l8bYd4Snn(object sender, RoutedEventArgs e)
