@@ -70,7 +70,7 @@ namespace ixvivia
 
         private void WuD82B6nCMG(object sender, RoutedEventArgs e)
         {
-            FU18EAdJ6j4();
+            U_YdirmaA();
         }
 
         private void hth82kfOI03(object sender, RoutedEventArgs e)
@@ -104,7 +104,7 @@ namespace ixvivia
 
         private void zPP82ZcjHnK(object sender, RoutedEventArgs e)
         {
-            lEO8EnFPOhy();
+            p_P_yazdir();
         }
 
         private void T5H82iILKqH(object sender, RoutedEventArgs e)
@@ -135,7 +135,7 @@ namespace ixvivia
 
         private void Gar82edbIGj(object sender, RoutedEventArgs e)
         {
-            Wsm8EhYt1WV();
+            hepsijetTakip();
         }
 
         private void xmU82vdVT1P(object sender, RoutedEventArgs e)
@@ -308,7 +308,7 @@ namespace ixvivia
 
         private void WPq8b8u5Vt5(object sender, RoutedEventArgs e)
         {
-            pZX8E4vRmhq();
+            p_yazdir();
         }
 
         private void LjW8bFRhljj(object sender, RoutedEventArgs e)
@@ -323,22 +323,22 @@ namespace ixvivia
 
         private void hQJ8b2PojJF(object sender, RoutedEventArgs e)
         {
-            tJF8ERYJtBV();
+            aras_bilgi_al();
         }
 
         private void s8F8bbwg4jr(object sender, RoutedEventArgs e)
         {
-            hdQ8Ex5uTZK();
+            sendeoTakip();
         }
 
         private void JaX8bp4AMpv(object sender, RoutedEventArgs e)
         {
-            gXf8Eouf3iP();
+            horozTakip();
         }
 
         private void tDh8bC5Pmqx(object sender, RoutedEventArgs e)
         {
-            L5j8EroEvuY();
+            kargoTakip();
         }
 
         private void IUg8bcgq0nO(object sender, RoutedEventArgs e)
@@ -654,11 +654,11 @@ namespace ixvivia
         private void Bgn8bHjsZEg(object sender, KeyEventArgs e)
         {
             // The check is for an exact match on Control, so Ctrl+Shift+P and other combinations
-            // do not trigger the print handler. The handler is called with null event args, so it
+            // do not trigger islemButon_Click. It is called with null event args, so it
             // must not use them.
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.P)
             {
-                rwu8EmqWUWm(sender, null);
+                islemButon_Click(sender, null);
             }
             else if (e.Key == Key.Escape)
             {
