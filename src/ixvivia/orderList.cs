@@ -59,14 +59,14 @@ namespace ixvivia
             genel.KulturAyarla();
             InitializeComponent();
 
-            // Without the order_list permission, start is skipped, so the window opens without
+            // Without the order_list permission, the setup (UD588QWYcX1) is skipped, so the window opens without
             // loading orders. The warning and closing wait for loaded_f.
             if (users.getUserPerm("order_list") == false)
             {
                 return;
             }
 
-            start();
+            UD588QWYcX1();
         }
 
         /// <summary>
