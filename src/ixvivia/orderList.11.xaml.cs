@@ -25,7 +25,7 @@ namespace ixvivia
             saveFileDialog.ShowDialog(); // Dosya kaydetme iletişim kutusunu gösterir
             if (saveFileDialog.FileName.Length > 0) // Eğer bir dosya yolu seçilirse
             {
-                JObject filter = get_filter(); // Filtreleri al
+                JObject filter = addFilterJson(); // Filtreleri al
 
                 // Sipariş listesini almak ve Excel'e aktarmak için gerekli işlemler
                 if (genel.haQJudiijh(Models.Order.Orders.OrderList(new List<string>
@@ -66,7 +66,7 @@ namespace ixvivia
         {
             try
             {
-                JObject filter = get_filter(); // Filtreleri al
+                JObject filter = addFilterJson(); // Filtreleri al
                 // Siparişleri al
                 DataTable dataTable = Models.Order.Orders.OrderList(new List<string>
         {

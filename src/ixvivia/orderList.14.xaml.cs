@@ -449,7 +449,7 @@ namespace ixvivia
         {
             try
             {
-                Newtonsoft.Json.Linq.JObject where = datagrid_where();
+                Newtonsoft.Json.Linq.JObject where = addFilterJson();
                 DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
@@ -489,7 +489,7 @@ namespace ixvivia
         {
             try
             {
-                Newtonsoft.Json.Linq.JObject where = datagrid_where();
+                Newtonsoft.Json.Linq.JObject where = addFilterJson();
                 DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
@@ -528,7 +528,7 @@ namespace ixvivia
         {
             try
             {
-                Newtonsoft.Json.Linq.JObject where = datagrid_where();
+                Newtonsoft.Json.Linq.JObject where = addFilterJson();
                 DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id,genel.paketleme_durum_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)

@@ -50,7 +50,7 @@ namespace ixvivia
         {
             try
             {
-                JObject o = save_filter_to_object();
+                JObject o = addFilterJson();
                 // Only order_id and general_export_status are fetched, with no extra conditions,
                 // so the rows are exactly the orders matched by the current screen filter.
                 DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
@@ -96,7 +96,7 @@ namespace ixvivia
         {
             try
             {
-                JObject o = save_filter_to_object();
+                JObject o = addFilterJson();
                 // This follows the same flag-then-queue-then-save sequence as the system named
                 // range export. Only the source of the data table differs.
                 DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
@@ -135,7 +135,7 @@ namespace ixvivia
         {
             try
             {
-                JObject o = save_filter_to_object();
+                JObject o = addFilterJson();
                 // This follows the same flag-then-queue-then-save sequence as the system named
                 // range export. Only the source of the data table differs.
                 DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);

@@ -132,10 +132,10 @@ namespace ixvivia
                 // pageCountChanger only runs after this query.
                 if (page > pageCount)
                     page = pageCount;
-                var filters = getFilters();
+                var filters = addFilterJson();
                 var filtersArray = new Newtonsoft.Json.Linq.JArray();
                 // The total count is taken before pageSize, pageIndex and the checkbox filters are
-                // added, so totalRecords counts every row matching getFilters() and ignores the
+                // added, so totalRecords counts every row matching addFilterJson() and ignores the
                 // discount-invoice and opuOnly flags.
                 DataTable dr0 = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
                 totalRecords = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
