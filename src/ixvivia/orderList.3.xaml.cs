@@ -41,9 +41,9 @@ namespace ixvivia
             // selected, the key is left out entirely.
             foreach (var item in filter_status.Items)
             {
-                if (((CStatus)item).value)
+                if (((collections.CStatus)item).value)
                 {
-                    idsList1.Add("'" + ((CStatus)item).id + "'");
+                    idsList1.Add("'" + ((collections.CStatus)item).id + "'");
                 }
             }
             status_id = string.Join(",", idsList1);
@@ -151,9 +151,9 @@ namespace ixvivia
             {
                 // A supplier needs both its status set and a non-empty value to be included. With
                 // no match, supplier_codes is omitted.
-                if (((Supplier)item).status && ((Supplier)item).value != "")
+                if (((collections.Supplier)item).status && ((collections.Supplier)item).value != "")
                 {
-                    supplierCodesList.Add("'" + ((Supplier)item).value + "'");
+                    supplierCodesList.Add("'" + ((collections.Supplier)item).value + "'");
                 }
             }
             supplierCodes = string.Join(",", supplierCodesList);
