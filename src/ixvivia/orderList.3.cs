@@ -101,7 +101,7 @@ namespace ixvivia
 								// The update targets the id from the queried row, not from the
 								// grid row, so each stored row is marked on its own.
 								long id = genel.longConvert(Row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226316413)].ToString());
-								queryClass.guncelleme(hashtable1, id);
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable1, id);
 							}
 						}
 					}
@@ -274,7 +274,7 @@ namespace ixvivia
 							// selected queue even when the dialog is cancelled.
 							printDialog.ShowDialog();
 							RawPrinterHelper.SendStringToPrinter(printDialog.PrintQueue.Name, barkod);
-							queryClass.guncelleme(new Hashtable
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
 							{
 								[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1944388088)] = 1,
 								[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1714602699)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1700378206))
@@ -310,7 +310,7 @@ namespace ixvivia
 										prn.Print();
 									}
 								}
-								queryClass.guncelleme(new Hashtable
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
 								{
 									[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 283069592)] = 1,
 									[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492293911)] = DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1741764787))
@@ -421,7 +421,7 @@ namespace ixvivia
 						long id = genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947926590)].ToString());
 						// The order is marked as printed before anything is sent to the printer.
 						// If sending fails at the end, the orders stay marked anyway.
-						queryClass.guncelleme(hashtable1, id);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(hashtable1, id);
 					}
 					else
 					{

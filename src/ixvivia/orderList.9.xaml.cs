@@ -237,7 +237,7 @@ namespace ixvivia
 						};
 						// The flag and time are written only after a print call that returned, so
 						// a marked order was at least handed to the spooler.
-						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26153131)].ToString()));
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26153131)].ToString()));
 						// Only orders that got a label are collected, which keeps skipped orders
 						// out of the printed report.
 						list.Add(genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430)].ToString()));
@@ -392,7 +392,7 @@ namespace ixvivia
 								DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709824796))
 							}
 						};
-						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96938051)].ToString()));
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96938051)].ToString()));
 					}
 					else
 					{
@@ -436,7 +436,7 @@ namespace ixvivia
 								DateTime.Now.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212285422))
 							}
 						};
-						OrderStore.Orders.update(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267644)].ToString()));
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(ht, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114267644)].ToString()));
 					}
 					else
 					{
@@ -499,7 +499,7 @@ namespace ixvivia
 								// An order can be marked once per non-empty row it returns, and it
 								// is marked before anything is printed; if the final print fails,
 								// orders stay marked without a label on paper.
-								OrderStore.Orders.update(parameters2, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450901527)].ToString()));
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(parameters2, genel.longConvert(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450901527)].ToString()));
 							}
 							else
 							{
