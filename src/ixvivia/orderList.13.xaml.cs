@@ -16,7 +16,7 @@ namespace ixvivia
     {
         /// <summary>
         /// Every selected order goes to the note dialog, including those listed in the warning. The
-        /// warning only tells the user which orders gave a result of 1 from WRY8FOsfO7c. It does
+        /// warning only tells the user which orders gave a result of 1 from barkod_ready. It does
         /// not take them out of the list.
         /// </summary>
         private void rDN82YcyuX1(object sender, RoutedEventArgs e)
@@ -27,11 +27,11 @@ namespace ixvivia
             {
                 long num = genel.longConvert(((DataRowView)selectedItem)[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727996593)].ToString());
                 list.Add(num);
-                // WRY8FOsfO7c runs twice for each order. The result of this first call is thrown
+                // barkod_ready runs twice for each order. The result of this first call is thrown
                 // away, and only the second call below decides whether the order is added to the
                 // warning list.
-                WRY8FOsfO7c(num);
-                if (WRY8FOsfO7c(num) == 1L)
+                barkod_ready(num);
+                if (barkod_ready(num) == 1L)
                 {
                     list2.Add(num);
                 }
@@ -50,7 +50,7 @@ namespace ixvivia
 
         private void EVb82sMIAZP(object sender, RoutedEventArgs e)
         {
-            VqV8FYRIvQ6();
+            deleteFromCargo();
         }
 
         private void gcK82gpDPcO(object sender, RoutedEventArgs e)
@@ -65,12 +65,12 @@ namespace ixvivia
 
         private void hTj82PV2U9q(object sender, RoutedEventArgs e)
         {
-            Ole8FJ4pDqi();
+            PrintMngBarcodes();
         }
 
         private void WuD82B6nCMG(object sender, RoutedEventArgs e)
         {
-            FU18EAdJ6j4();
+            U_YdirmaA();
         }
 
         private void hth82kfOI03(object sender, RoutedEventArgs e)
@@ -78,420 +78,420 @@ namespace ixvivia
             // The action runs only on Yes. No or closing the box does nothing.
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 238599175), "", MessageBoxButton.YesNo))
             {
-                xr58FzsGBRr();
+                PrintMngLabels();
             }
         }
 
         private void J4F823hsxNd(object sender, RoutedEventArgs e)
         {
-            Hv78EGtGlRT();
+            printArasLabels();
         }
 
         private void EVm82XNSZa3(object sender, RoutedEventArgs e)
         {
-            sHE8EHV2lbW();
+            printSuratLabels();
         }
 
         private void Do2826c3BFN(object sender, RoutedEventArgs e)
         {
-            y598ELvjI36();
+            printStoredLabels();
         }
 
         private void v5Y82154G0W(object sender, RoutedEventArgs e)
         {
-            Kqy8EMcKZg1();
+            openInvoices();
         }
 
         private void zPP82ZcjHnK(object sender, RoutedEventArgs e)
         {
-            lEO8EnFPOhy();
+            p_P_yazdir();
         }
 
         private void T5H82iILKqH(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701940728), "", MessageBoxButton.YesNo))
             {
-                NOs8EqycfJc();
+                CancelNetKargoShipments();
             }
         }
 
         private void Ug882dtI9eK(object sender, RoutedEventArgs e)
         {
-            uhD8EjN6p8Y();
+            PrintHepsiburadaLabels();
         }
 
         private void bCL82NpTgek(object sender, RoutedEventArgs e)
         {
-            IDn8E818waC();
+            printCargoLabels();
         }
 
         private void id382tXE76s(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1232543252), "", MessageBoxButton.YesNo))
             {
-                VE78EFMJgl4();
+                showDeliveryDates();
             }
         }
 
         private void Gar82edbIGj(object sender, RoutedEventArgs e)
         {
-            Wsm8EhYt1WV();
+            hepsijetTakip();
         }
 
         private void xmU82vdVT1P(object sender, RoutedEventArgs e)
         {
-            vdF8EEtdZ33();
+            transferSelectedOrders();
         }
 
         private void x7382aYoWPB(object sender, RoutedEventArgs e)
         {
-            MrN8E299qfx();
+            changeNeedionStatus();
         }
 
         private void m3G82795pmX(object sender, RoutedEventArgs e)
         {
-            TES8EbXQ4ZW();
+            updateNeedionStock();
         }
 
         private void mUP82fipclI(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1667851110), "", MessageBoxButton.YesNo))
             {
-                uxC8EeNYjZE();
+                omnitronSendSelected();
             }
         }
 
         private void bfQ82VSRv1l(object sender, RoutedEventArgs e)
         {
-            yEH8EvOhjot();
+            omnitronUpdateSelected();
         }
 
         private void CBe82Dvl62P(object sender, RoutedEventArgs e)
         {
-            M848EajNJin();
+            omnitronCompleteSelected();
         }
 
         private void e7C82uKV1sM(object sender, RoutedEventArgs e)
         {
-            fg38E7wh3TY();
+            setVodafoneStatus1();
         }
 
         private void IMF82Wi2SVp(object sender, RoutedEventArgs e)
         {
-            MeQ8EfkhJcn();
+            setVodafoneStatus2();
         }
 
         private void iXq829Rq5IU(object sender, RoutedEventArgs e)
         {
-            aiD8EVvoevQ();
+            setVodafoneStatus3();
         }
 
         private void mKX82IVl6Yw(object sender, RoutedEventArgs e)
         {
-            TAj8EDS09Bw();
+            setVodafoneStatus4();
         }
 
         private void FTX82waD4bQ(object sender, RoutedEventArgs e)
         {
-            TFc8EpMGAtY();
+            updateHepsiburadaStock();
         }
 
         private void SaP82GUuQoB(object sender, RoutedEventArgs e)
         {
-            UAY8ECPOAgV();
+            updateHepsiburadaList();
         }
 
         private void hvR82HOyPmF(object sender, RoutedEventArgs e)
         {
-            vkb8E3jTelR();
+            hepsiburadaSendSelectedOrders();
         }
 
         private void Kh782LYCi0j(object sender, RoutedEventArgs e)
         {
-            l5u8EcF12eg();
+            updateTrendyolList();
         }
 
         private void G4182M3AYDU(object sender, RoutedEventArgs e)
         {
-            FIZ8E5DCPxJ();
+            updatePazaramaList();
         }
 
         private void EJr824OwVke(object sender, RoutedEventArgs e)
         {
-            bAp8EKdkM0x();
+            n11SendSelectedOrders();
         }
 
         private void As182nd3CXP(object sender, RoutedEventArgs e)
         {
-            xea8EOcgK6u();
+            ciceksepetiSendInvoiceLinks();
         }
 
         private void zE082RhCFVH(object sender, RoutedEventArgs e)
         {
-            b6h8El1ti60();
+            miraklUpdateOrderFields();
         }
 
         private void G3y82xJBXPQ(object sender, RoutedEventArgs e)
         {
-            onk8Eg569O1();
+            miraklUpdateOrderFields2();
         }
 
         private void q1F82hVqnhM(object sender, RoutedEventArgs e)
         {
-            Kw38ESTgehq();
+            miraklConfirmUpdateOrderFields();
         }
 
         private void Mgf82o0RNW7(object sender, RoutedEventArgs e)
         {
-            x1D8EPRE0NK();
+            miraklConfirmUpdateOrderFields2();
         }
 
         private void lTx82AaufZL(object sender, RoutedEventArgs e)
         {
-            rOp8EBbQ6kw();
+            miraklConfirmUpdateOrderFields3();
         }
 
         private void WFx820N2a6Y(object sender, RoutedEventArgs e)
         {
-            Q7O8Ekw7s1d();
+            miraklUpdateTrackingInfo();
         }
 
         private void DoE82yKSpE1(object sender, RoutedEventArgs e)
         {
-            Pwh8EY397mH();
+            idefixSendSelectedOrders();
         }
 
         private void QEb82r4fmJh(object sender, RoutedEventArgs e)
         {
-            bol8EsIwSgI();
+            idefixSendSelectedOrderIds();
         }
 
         private void Dhc82mfWcri(object sender, RoutedEventArgs e)
         {
-            tv58EXOpjXg();
+            getirVerifyOrders();
         }
 
         private void aMw82UXENMA(object sender, RoutedEventArgs e)
         {
-            i0m8E6dySpJ();
+            getirPrepareOrders();
         }
 
         private void Dr982TkBabr(object sender, RoutedEventArgs e)
         {
-            LAw8E1Pg5W2();
+            getirHandoverOrders();
         }
 
         private void tYK82QqPFcX(object sender, RoutedEventArgs e)
         {
-            s7F8EZj8LWu();
+            getirDeliverOrders();
         }
 
         private void wJo82JOT0Vn(object sender, RoutedEventArgs e)
         {
-            WEg8Eiy8eqU();
+            getirCancelOrders();
         }
 
         private void O3r82zuLGaB(object sender, RoutedEventArgs e)
         {
-            Vof8EdHJeYi();
+            trendyolgoVerifyOrders();
         }
 
         private void j9q8bqTJc4I(object sender, RoutedEventArgs e)
         {
-            d108ENwtmdv();
+            trendyolgoPrepareOrders();
         }
 
         private void kJ18bj9F9YX(object sender, RoutedEventArgs e)
         {
-            xXb8EtutbiP();
+            trendyolgoCancelOrders();
         }
 
         private void WPq8b8u5Vt5(object sender, RoutedEventArgs e)
         {
-            pZX8E4vRmhq();
+            p_yazdir();
         }
 
         private void LjW8bFRhljj(object sender, RoutedEventArgs e)
         {
-            jiG8EWecD0Y();
+            trendyolSendSelected();
         }
 
         private void W8X8bEQciTF(object sender, RoutedEventArgs e)
         {
-            O1x8EudF5ev();
+            printTrendyolLabels();
         }
 
         private void hQJ8b2PojJF(object sender, RoutedEventArgs e)
         {
-            tJF8ERYJtBV();
+            aras_bilgi_al();
         }
 
         private void s8F8bbwg4jr(object sender, RoutedEventArgs e)
         {
-            hdQ8Ex5uTZK();
+            sendeoTakip();
         }
 
         private void JaX8bp4AMpv(object sender, RoutedEventArgs e)
         {
-            gXf8Eouf3iP();
+            horozTakip();
         }
 
         private void tDh8bC5Pmqx(object sender, RoutedEventArgs e)
         {
-            L5j8EroEvuY();
+            kargoTakip();
         }
 
         private void IUg8bcgq0nO(object sender, RoutedEventArgs e)
         {
-            BQ08FrWNEfd();
+            PrintOrderBarcodes();
         }
 
         private void R088b5oAjvj(object sender, RoutedEventArgs e)
         {
-            Yev8FmtQx4J();
+            PrintEpttBarcodes();
         }
 
         private void dS78bK2ZGyx(object sender, RoutedEventArgs e)
         {
-            x908FUmereS();
+            UpdateEpttOrders();
         }
 
         private void a5a8bOaS8wj(object sender, RoutedEventArgs e)
         {
             if (MessageBoxResult.Yes == MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1640947746), "", MessageBoxButton.YesNo))
             {
-                puf8FTfZMP3();
+                PrintEpttOrders();
             }
         }
 
         private void vkQ8blFaitN(object sender, RoutedEventArgs e)
         {
-            V1M8FQCUubT();
+            OpenHorozLabels();
         }
 
         private void Y7l8bYd4Snn(object sender, RoutedEventArgs e)
         {
-            K268FgWf67U();
+            sendHBCodes();
         }
 
         private void kBj8bsximaP(object sender, RoutedEventArgs e)
         {
-            Abh8Fkt78cZ();
+            btn_transmorhProcess_Click();
         }
 
         private void Ti18bgu6RYx(object sender, RoutedEventArgs e)
         {
-            omm8FG2RdRB();
+            sendN11Cargo();
         }
 
         private void FZX8bS10C7v(object sender, RoutedEventArgs e)
         {
-            iTT8FwCAbrC();
+            sendAkakceCargoCode();
         }
 
         private void sDM8bPgRXlC(object sender, RoutedEventArgs e)
         {
-            eNU8FBHAxhQ();
+            btn_transmorhSend_Click();
         }
 
         private void JXR8bBUybZZ(object sender, RoutedEventArgs e)
         {
-            MGm8FSdDkoo();
+            sendFBCodes();
         }
 
         private void jLG8bkKqS48(object sender, RoutedEventArgs e)
         {
-            z358F3Q0phW();
+            btn_sendMessageCargo();
         }
 
         private void X868b3MmrXX(object sender, RoutedEventArgs e)
         {
-            UhC8FXekB1c();
+            btn_sendMessageDelivered();
         }
 
         private void jaM8bXRgIUk(object sender, RoutedEventArgs e)
         {
-            rsT8F6T7U4R();
+            btn_sendCalderelCargo();
         }
 
         private void FnR8b69f3iG(object sender, RoutedEventArgs e)
         {
-            iwh8F1BVmRs();
+            btn_sendCalderelDelivered();
         }
 
         private void mFe8b1NyLmT(object sender, RoutedEventArgs e)
         {
-            e6r8FZIDCmH();
+            btn_updateShipping();
         }
 
         private void bNy8bZ0GPh1(object sender, RoutedEventArgs e)
         {
-            flQ8F7R5oGa();
+            btn_sendMessageTrendyolCargo();
         }
 
         private void ljD8biI5DGg(object sender, RoutedEventArgs e)
         {
-            eaC8FVwgWBH();
+            sendAliexpressCargo();
         }
 
         private void eCV8bdkdc2A(object sender, RoutedEventArgs e)
         {
-            lIW8FDV9M7d();
+            sendIdeasoftCargo();
         }
 
         private void IZy8bNWfXlf(object sender, RoutedEventArgs e)
         {
-            vqj8FuBwrLD();
+            sendIdeasoftCargoDelivered();
         }
 
         private void B7H8btWAGbk(object sender, RoutedEventArgs e)
         {
-            mwU8FWk4VUF();
+            updateIdeasoftCargoCodes();
         }
 
         private void m0u8beYFPRH(object sender, RoutedEventArgs e)
         {
-            Gve8F9WTrNt();
+            sendCargoServiceCargo();
         }
 
         private void cJc8bv2dqUQ(object sender, RoutedEventArgs e)
         {
-            sGU8FI2avwl();
+            sendShipmentServiceCargo();
         }
 
         private void zxJ8ba3UD4u(object sender, RoutedEventArgs e)
         {
-            EOW8FiGxWaf();
+            btn_collectShippingOrders();
         }
 
         private void dJY8b7AqdCY(object sender, RoutedEventArgs e)
         {
-            aWq8FdYvkiG();
+            btn_sendMessageNarwoo();
         }
 
         private void Dr98bfVP0bN(object sender, RoutedEventArgs e)
         {
-            dNT8FNOC8Hd();
+            btn_sendMessagePazarama();
         }
 
         private void SC18bVyAiXM(object sender, RoutedEventArgs e)
         {
-            vHB8FtGY1yA();
+            btn_sendMessageEtolye();
         }
 
         private void pqy8bD4JZvB(object sender, RoutedEventArgs e)
         {
-            PGb8FeAoHmH();
+            btn_sendMessageWishDelivered();
         }
 
         private void DxZ8busVQgP(object sender, RoutedEventArgs e)
         {
-            ahQ8FvpjDAT();
+            btn_sendPazaramaStatus();
         }
 
         private void vLD8bWeg6wA(object sender, RoutedEventArgs e)
         {
-            XOn8FaUD1gQ();
+            btn_upCargoCode();
         }
 
         private void wtM8b90fgAH(object sender, RoutedEventArgs e)
@@ -654,11 +654,11 @@ namespace ixvivia
         private void Bgn8bHjsZEg(object sender, KeyEventArgs e)
         {
             // The check is for an exact match on Control, so Ctrl+Shift+P and other combinations
-            // do not trigger the print handler. The handler is called with null event args, so it
+            // do not trigger islemButon_Click. It is called with null event args, so it
             // must not use them.
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.P)
             {
-                rwu8EmqWUWm(sender, null);
+                islemButon_Click(sender, null);
             }
             else if (e.Key == Key.Escape)
             {

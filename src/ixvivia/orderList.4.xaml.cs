@@ -11,7 +11,7 @@ namespace ixvivia
     {
         /// <summary>
         /// Builds the column list for the grid query; the order here sets the column order of
-        /// Y3k8p9XrbnX.
+        /// orderTable.
         /// </summary>
         private List<string> getFields()
         {
@@ -132,10 +132,10 @@ namespace ixvivia
                 // pageCountChanger only runs after this query.
                 if (page > pageCount)
                     page = pageCount;
-                var filters = getFilters();
+                var filters = addFilterJson();
                 var filtersArray = new Newtonsoft.Json.Linq.JArray();
                 // The total count is taken before pageSize, pageIndex and the checkbox filters are
-                // added, so totalRecords counts every row matching getFilters() and ignores the
+                // added, so totalRecords counts every row matching addFilterJson() and ignores the
                 // discount-invoice and opuOnly flags.
                 DataTable dr0 = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
                 totalRecords = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
@@ -151,11 +151,11 @@ namespace ixvivia
                     filters["opuOnly"] = "1";
                 else
                     filters["opuOnly"] = "0";
-                Y3k8p9XrbnX = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
-                dataGrid1.ItemsSource = Y3k8p9XrbnX.DefaultView;
+                orderTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
+                dataGrid1.ItemsSource = orderTable.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();
-                pageCountChanger(Y3k8p9XrbnX);
+                pageCountChanger(orderTable);
             }
             catch (Exception ex)
             {

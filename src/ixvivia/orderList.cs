@@ -45,20 +45,28 @@ namespace ixvivia
         private static Newtonsoft.Json.Linq.JObject secondSettings;
         private System.Windows.Controls.DataGrid dtg_order_product = new System.Windows.Controls.DataGrid();
         private bool columnsLoaded;
+        /// <summary>
+        /// Number of rows selected in the order grid; the status line shows it.
+        /// </summary>
+        private int pyN8pHfaQFy;
+        /// <summary>
+        /// Set by expander_Click; row details are filled only while it is set.
+        /// </summary>
+        private bool cI28pLnglg3;
 
         public orderList()
         {
             genel.KulturAyarla();
             InitializeComponent();
 
-            // Without the order_list permission, start is skipped, so the window opens without
+            // Without the order_list permission, the setup (UD588QWYcX1) is skipped, so the window opens without
             // loading orders. The warning and closing wait for loaded_f.
             if (users.getUserPerm("order_list") == false)
             {
                 return;
             }
 
-            start();
+            UD588QWYcX1();
         }
 
         /// <summary>
