@@ -233,9 +233,9 @@ namespace ixvivia
             }
 
             // This value only ever rises to the highest page requested so far.
-            if (page > yftja8qtFg0)
+            if (page > page_old)
             {
-                yftja8qtFg0 = page;
+                page_old = page;
             }
             Hashtable filter = new Hashtable();
             foreach (DataGridColumn c in dataGrid1.Columns)

@@ -79,11 +79,11 @@ namespace ixvivia
         {
             // Any selection change collapses all row details back to their default.
             dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
-            this.Qk7ja2X7RTS = dataGrid1.SelectedItems.Count;
+            this.before_productcount = dataGrid1.SelectedItems.Count;
             updateStatusText();
             // When this window was opened as a picker for "btPackets", picking exactly one row
             // stores its id in AsistanGetId and closes the window.
-            if (this.Qk7ja2X7RTS == 1 && this.AsistanPostId == "btPackets")
+            if (this.before_productcount == 1 && this.AsistanPostId == "btPackets")
             {
                 DataRowView row;
                 row = ((DataRowView)dataGrid1.SelectedItem);
@@ -96,7 +96,7 @@ namespace ixvivia
         {
             // The total counts the rows currently in the grid, meaning the current page, not the
             // whole table.
-            this.statusText.Text = "Hepsindeki Toplam Satır: " + dataGrid1.Items.Count.ToString() + " Seçili Satır: " + this.Qk7ja2X7RTS.ToString();
+            this.statusText.Text = "Hepsindeki Toplam Satır: " + dataGrid1.Items.Count.ToString() + " Seçili Satır: " + this.before_productcount.ToString();
         }
 
         private void updateOptionValueActions(object sender, RoutedEventArgs e)
@@ -184,10 +184,10 @@ namespace ixvivia
 
         private void cb_row_count_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Changing the page size returns to page 1; the list is reloaded only when J7ZjaEeqgeE
+            // Changing the page size returns to page 1; the list is reloaded only when after_boot
             // is set.
             this.page_box.Text = "1";
-            if (this.J7ZjaEeqgeE)
+            if (this.after_boot)
             {
                 refreshList();
             }
@@ -283,7 +283,7 @@ namespace ixvivia
         {
             // Detail rows are filled only after addCompatibleButton_Click has set this flag, so
             // opening details through button1_Click alone shows no images, compatibles or options.
-            if (this.tmnjab37UG2)
+            if (this.search_mode)
             {
                 foreach (FrameworkElement child_obj in ((DockPanel)(e.DetailsElement)).Children)
                 {
@@ -359,7 +359,7 @@ namespace ixvivia
 
         private void addCompatibleButton_Click(object sender, RoutedEventArgs e)
         {
-            this.tmnjab37UG2 = true;
+            this.search_mode = true;
             // Walks up the visual tree from the clicked button to its DataGridRow, toggles that
             // row's details and selects it; stops at the first row found.
             for (DependencyObject dep = (DependencyObject)sender; dep != null; dep = VisualTreeHelper.GetParent(dep))

@@ -141,9 +141,9 @@ namespace ixvivia
         public void InitializeComponent()
         {
             Unloaded += productPacketList_Unloaded;
-            KeyDown += productPacketList_KeyDown;
-            Loaded += productPacketList_Loaded;
-            KeyUp += productPacketList_KeyUp;
+            KeyDown += dataGrid1_PreviewKeyDown;
+            Loaded += Window_Loaded;
+            KeyUp += dataGrid1_PreviewKeyUp;
 
             stac_filtre = new StackPanel();
             category_show = new Button();
@@ -189,14 +189,14 @@ namespace ixvivia
             groupBox5 = new GroupBox();
             c_process = new ListBox();
             b_process = new Button();
-            b_process.Click += b_process_Click;
+            b_process.Click += transferToProcess_Click;
             var groupBox5Panel = new StackPanel();
             groupBox5Panel.Children.Add(c_process);
             groupBox5Panel.Children.Add(b_process);
             groupBox5.Content = groupBox5Panel;
             groupBox3 = new GroupBox();
             button_excel = new Button();
-            button_excel.Click += button_excel_Click;
+            button_excel.Click += excel_export;
             button_detail_excel = new Button();
             button_detail_excel.Click += button_detail_excel_Click;
             var groupBox3Panel = new StackPanel();
@@ -219,7 +219,7 @@ namespace ixvivia
             wrap_grid = new Grid();
             dataGrid1 = new DataGrid();
             dataGrid1.MouseDoubleClick += dataGrid1_MouseDoubleClick;
-            dataGrid1.RowEditEnding += dataGrid1_RowEditEnding;
+            dataGrid1.RowEditEnding += on_dataRow_edit;
             dataGrid1.DataContextChanged += dataGrid1_DataContextChanged;
             dataGrid1.TargetUpdated += dataGrid1_TargetUpdated;
             dataGrid1.SelectionChanged += dataGrid1_SelectionChanged;
@@ -229,34 +229,34 @@ namespace ixvivia
             wrap_grid.Children.Add(dataGrid1);
 
             dataGrid1_menu_copy = CreateMenuItem(dataGrid1_menu_copy_Click);
-            dataGrid1_add_varyant = CreateMenuItem(dataGrid1_add_varyant_Click);
-            dataGrid1_add_auto_varyant = CreateMenuItem(dataGrid1_add_auto_varyant_Click);
-            dataGrid1_add_category = CreateMenuItem(dataGrid1_add_category_Click);
+            dataGrid1_add_varyant = CreateMenuItem(add_urun_varyantlari);
+            dataGrid1_add_auto_varyant = CreateMenuItem(add_urun_varyantlari_auto);
+            dataGrid1_add_category = CreateMenuItem(update_urun_category);
             dataGrid1_add_ekcategory = CreateMenuItem(dataGrid1_add_ekcategory_Click);
             dataGrid1_delete_ekcategory = CreateMenuItem(dataGrid1_delete_ekcategory_Click);
-            dataGrid1_add_brand = CreateMenuItem(dataGrid1_add_brand_Click);
+            dataGrid1_add_brand = CreateMenuItem(update_urun_brand);
             dataGrid1_replace_suplier = CreateMenuItem(dataGrid1_replace_suplier_Click);
             dataGrid1_replace_type = CreateSubMenu(3, dataGrid1_replace_type_Click);
-            dataGrid1_add_price = CreateMenuItem(dataGrid1_add_price_Click);
-            dataGrid1_add_n11_discount_price = CreateMenuItem(dataGrid1_add_n11_discount_price_Click);
-            dataGrid1_add_competition_price = CreateMenuItem(dataGrid1_add_competition_price_Click);
-            dataGrid1_add_subname = CreateMenuItem(dataGrid1_add_subname_Click);
-            dataGrid1_add_invoicename = CreateMenuItem(dataGrid1_add_invoicename_Click);
-            dataGrid1_add_currencyType = CreateMenuItem(dataGrid1_add_currencyType_Click);
-            dataGrid1_add_shipment_cost = CreateMenuItem(dataGrid1_add_shipment_cost_Click);
-            dataGrid1_add_commission = CreateMenuItem(dataGrid1_add_commission_Click);
-            dataGrid1_country_of_origin = CreateMenuItem(dataGrid1_country_of_origin_Click);
-            dataGrid1_update_akakce_kargo = CreateMenuItem(dataGrid1_update_akakce_kargo_Click);
-            dataGrid1_update_desi = CreateMenuItem(dataGrid1_update_desi_Click);
-            dataGrid1_packet_product_map = CreateMenuItem(dataGrid1_packet_product_map_Click);
-            dataGrid1_update_miad = CreateMenuItem(dataGrid1_update_miad_Click);
+            dataGrid1_add_price = CreateMenuItem(update_urun_price);
+            dataGrid1_add_n11_discount_price = CreateMenuItem(updateProductsN11Discount);
+            dataGrid1_add_competition_price = CreateMenuItem(varyantguncelleselectedmenuItemTiklama);
+            dataGrid1_add_subname = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaOzelIsim);
+            dataGrid1_add_invoicename = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaFaturaAdi);
+            dataGrid1_add_currencyType = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaParaBirimi);
+            dataGrid1_add_shipment_cost = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaKargoBedeli);
+            dataGrid1_add_commission = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaKomisyon);
+            dataGrid1_country_of_origin = CreateMenuItem(CountryOfOriginClick);
+            dataGrid1_update_akakce_kargo = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaAkakceKargoEntegresi);
+            dataGrid1_update_desi = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaDesi);
+            dataGrid1_packet_product_map = CreateMenuItem(opsiyonedit);
+            dataGrid1_update_miad = CreateMenuItem(varyantguncelleMenuItemTiklamaFarmazonMiad);
             var batchProcessingItem = CreateMenuItem(batch_processing_Click);
-            dataGrid1_update_product_auto_price_enable = CreateMenuItem(dataGrid1_update_product_auto_price_enable_Click);
+            dataGrid1_update_product_auto_price_enable = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaOtomatikFiyatGuncelle);
             dataGrid1_update_product_delete_attribute = CreateMenuItem(dataGrid1_update_product_delete_attribute_Click);
             dataGrid1_fulfillment_save = CreateMenuItem(dataGrid1_fulfillment_save_Click);
-            dataGrid1_update_quantity2_settings = CreateMenuItem(dataGrid1_update_quantity2_settings_Click);
-            dataGrid1_update_critical_stock_settings = CreateMenuItem(dataGrid1_update_critical_stock_settings_Click);
-            dataGrid1_update_warehouse_rack_number = CreateMenuItem(dataGrid1_update_warehouse_rack_number_Click);
+            dataGrid1_update_quantity2_settings = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaStokMiktari);
+            dataGrid1_update_critical_stock_settings = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaKritikStok);
+            dataGrid1_update_warehouse_rack_number = CreateMenuItem(varyantguncelleMenuItemTiklamaRafNumarasi);
 
             eticaret_batch_processing = CreateSubMenu(2, batch_processing_Click);
             n11_batch_processing = CreateSubMenu(2, batch_processing_Click);
@@ -373,7 +373,7 @@ namespace ixvivia
 
             groupBox1 = new GroupBox();
             textBox1 = new TextBox();
-            textBox1.PreviewKeyDown += textBox1_PreviewKeyDown;
+            textBox1.PreviewKeyDown += textBox1_KeyDown;
             button2 = new Button();
             button2.Click += button2_Click;
             var groupBox1Panel = new StackPanel { Orientation = Orientation.Horizontal };
@@ -384,17 +384,17 @@ namespace ixvivia
             expander_toplu = new Expander();
 
             page_size_box = new ComboBox();
-            page_size_box.SelectionChanged += page_size_box_SelectionChanged;
+            page_size_box.SelectionChanged += cb_row_count_SelectionChanged;
             page_label = new Label();
             label9 = new Label();
             page_box = new TextBox();
             page_inc_button = new Button();
-            page_inc_button.Click += page_inc_button_Click;
+            page_inc_button.Click += pPlus_button_Click;
             page_desc_button = new Button();
-            page_desc_button.Click += page_desc_button_Click;
+            page_desc_button.Click += mMinus_button_Click;
             update_product = new CheckBox();
             update_product.Checked += update_product_Checked;
-            update_product.Unchecked += update_product_Unchecked;
+            update_product.Unchecked += update_product_Click;
             var pagingPanel = new StackPanel { Orientation = Orientation.Horizontal };
             pagingPanel.Children.Add(page_size_box);
             pagingPanel.Children.Add(page_label);
@@ -410,7 +410,7 @@ namespace ixvivia
 
             column_list_popup = new Popup();
             buttonDatagridSelectAll = new Button();
-            buttonDatagridSelectAll.Click += buttonDatagridSelectAll_Click;
+            buttonDatagridSelectAll.Click += SelectAll_Click;
             ListboxColumnList = new ListBox();
             var columnListPanel = new StackPanel();
             columnListPanel.Children.Add(buttonDatagridSelectAll);

@@ -8,7 +8,7 @@ namespace ixvivia
         /// </summary>
         static productPacketList()
         {
-            LwjjapbL7Vs = new JObject();
+            all_columns_json = new JObject();
         }
 
         private void OpenPageSizeBox()

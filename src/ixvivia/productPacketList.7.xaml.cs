@@ -240,10 +240,10 @@ namespace ixvivia
                 {
                     Hashtable productLogH = new Hashtable();
                     productLogH["action"] = "product_update";
-                    productLogH["user_id"] = userSession.user_id;
-                    productLogH["customer_id"] = userSession.customer_id;
-                    productLogH["username"] = userSession.username;
-                    productLogH["user_fullname"] = userSession.name + " " + userSession.surname;
+                    productLogH["user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                    productLogH["customer_id"] = ixvivia.Software.AccountSession.customer_id;
+                    productLogH["username"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                    productLogH["user_fullname"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + " " + ixvivia.Software.AccountSession.ysrEcGQcimL;
                     db.updateProductWithLog(productH, idAsLong, productLogH);
                 }
 
@@ -439,10 +439,10 @@ namespace ixvivia
                         updH["is_changed"] = 1;
                         Hashtable packetLogH = new Hashtable();
                         packetLogH["action"] = "product_packet_update";
-                        packetLogH["user_id"] = userSession.user_id;
-                        packetLogH["customer_id"] = userSession.customer_id;
-                        packetLogH["username"] = userSession.username;
-                        packetLogH["user_fullname"] = userSession.name + " " + userSession.surname;
+                        packetLogH["user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                        packetLogH["customer_id"] = ixvivia.Software.AccountSession.customer_id;
+                        packetLogH["username"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                        packetLogH["user_fullname"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + " " + ixvivia.Software.AccountSession.ysrEcGQcimL;
                         // The order matters. The packet is written and logged first, then its
                         // stock is recalculated from the new values, and only then is it flagged
                         // for synchronisation with all marketplaces.
