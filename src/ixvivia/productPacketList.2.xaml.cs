@@ -387,12 +387,12 @@ namespace ixvivia
             if (ixvivia.genel.PencereAcilabilirMi(typeof(ixvivia.updateProductsCategory)))
             {
                 ixvivia.updateProductsCategory newP = new ixvivia.updateProductsCategory(item, false);
-                // This editor is modal, so listele runs only after it closes. That lets the grid
+                // This editor is modal, so LoadPage runs only after it closes. That lets the grid
                 // show the category changes just made.
                 newP.ShowDialog();
             }
             // The grid is reloaded even when the type check failed and no editor was shown.
-            listele();
+            LoadPage();
         }
 
         private void update_urun_brand(object sender, RoutedEventArgs e)

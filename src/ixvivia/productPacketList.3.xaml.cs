@@ -332,9 +332,9 @@ namespace ixvivia
             // The settings value is used as a column name in the query below and as the source of
             // the price, so an empty setting stops the whole operation before anything is
             // inserted.
-            if (Ostgendiger.settingsTable["mIvP7BK8WqLA9owL9Gve"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mIvP7BK8WqLA9owL9Gve"].ToString() != "")
             {
-                k = Ostgendiger.settingsTable["mIvP7BK8WqLA9owL9Gve"].ToString();
+                k = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mIvP7BK8WqLA9owL9Gve"].ToString();
             }
             else
             {
@@ -512,7 +512,7 @@ namespace ixvivia
                     }
                     // The list is reloaded only after deleteproduct reports success; on failure
                     // the grid keeps showing the rows.
-                    refreshList();
+                    LoadPage();
                 }
                 else
                 {
@@ -528,7 +528,7 @@ namespace ixvivia
             }
             else if (e.Key == Key.F5)
             {
-                refreshList();
+                LoadPage();
             }
             else if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.N)
             {

@@ -160,14 +160,14 @@ namespace ixvivia
                 _acceptsReturn = false;
                 this.textBox1.TextWrapping = TextWrapping.NoWrap;
                 this.textBox1.AcceptsReturn = _acceptsReturn;
-                refreshList();
+                LoadPage();
             }
         }
 
         private void pPlus_button_Click(object sender, RoutedEventArgs e)
         {
             this.page_box.Text = (genel.longConvert(this.page_box.Text) + 1).ToString();
-            refreshList();
+            LoadPage();
         }
 
         private void mMinus_button_Click(object sender, RoutedEventArgs e)
@@ -179,7 +179,7 @@ namespace ixvivia
                 this.page_box.Text = "1";
             }
             this.page_box.Text = (genel.longConvert(this.page_box.Text) - 1).ToString();
-            refreshList();
+            LoadPage();
         }
 
         private void cb_row_count_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -189,7 +189,7 @@ namespace ixvivia
             this.page_box.Text = "1";
             if (this.after_boot)
             {
-                refreshList();
+                LoadPage();
             }
         }
 
@@ -293,7 +293,7 @@ namespace ixvivia
                     if (child_obj.Name.ToString() == "viewRowImage")
                     {
                         Image img = (Image)child_obj;
-                        DataTable img_table = mainWindow.db.getDataTable("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()));
+                        DataTable img_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
                         if (img_table.Rows.Count > 0)
                         {
                             // The "add_image" value is read as a local file path through image();
@@ -322,7 +322,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Runs one query per ScrollViewer child of the group, all keyed on the
                             // same row id.
-                            DataTable compatibles_table = mainWindow.db.getDataTable("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()));
+                            DataTable compatibles_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
 
                             // On an empty result ItemsSource is left as it was, so a reused row
                             // container can still show an earlier product's data.
@@ -342,7 +342,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Options are found through the master table: every option_id linked
                             // to this product's ixvivia_id as master_id.
-                            DataTable options_table = mainWindow.db.getDataTable("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")");
+                            DataTable options_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")", new System.Collections.Hashtable());
 
                             if (options_table.Rows.Count > 0)
                             {
@@ -399,18 +399,18 @@ namespace ixvivia
 
             // Selected product ids get an "rm_" prefix before they are sent to each active
             // marketplace's category mapping; with neither marketplace active, nothing happens.
-            if (mainWindow.settings["n11_active"].ToString() == "1" || mainWindow.settings["radium_active"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_active"].ToString() == "1" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_active"].ToString() == "1")
             {
                 List<string> storeIds = new List<string>();
                 foreach (DataRowView item in this.dataGrid1.SelectedItems)
                 {
                     storeIds.Add("rm_" + item["ixvivia_id"].ToString());
                 }
-                if (mainWindow.settings["n11_active"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_active"].ToString() == "1")
                 {
                     n11ff.openCategoryMapping(storeIds);
                 }
-                if (mainWindow.settings["radium_active"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_active"].ToString() == "1")
                 {
                     radium.openCategoryMapping(storeIds);
                 }

@@ -31,13 +31,13 @@ namespace ixvivia
             // match against.
             page_size_box.ItemsSource = cbiList;
             page_size_box.SelectedValue = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2111586972);
-            // The flag is raised after the page size is selected and before LoadList runs. Code
+            // The flag is raised after the page size is selected and before LoadPage runs. Code
             // that reads it therefore sees false during the two assignments above and true from
             // the list load onward.
-            isLoaded = true;
+            after_boot = true;
             // The list loads before the action list is built, so loading does not depend on any
             // channel setting checked below.
-            LoadList();
+            LoadPage();
             #region process_load - item ekle
             // The method fills the list through Items.Add, which WPF refuses while ItemsSource is
             // set on the control, so c_process must stay unbound. Clearing first keeps a repeat

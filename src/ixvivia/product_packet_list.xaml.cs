@@ -59,7 +59,7 @@ namespace ixvivia
             }
             loadcolumn_combobox();
             datagrid_column_filter();
-            loadsettings();
+            loadDefausettings(false);
         }
 
         /// <summary>
@@ -117,7 +117,7 @@ namespace ixvivia
                     DataGridTextColumn c = new DataGridTextColumn();
                     c.Header = col.name;
                     c.Binding = new System.Windows.Data.Binding(col.id);
-                    c.Visibility = ListVisibility(col.id);
+                    c.Visibility = ColumnVisibility(col.id);
                     dataGrid1.Columns.Add(c);
                 }
             }
