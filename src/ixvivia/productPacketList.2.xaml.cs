@@ -21,6 +21,11 @@ namespace ixvivia
             GC.Collect();
         }
 
+        private void collectGarbage()
+        {
+            GC.Collect();
+        }
+
         private void list_to_excel(object sender, RoutedEventArgs e)
         {
             // Permission is checked before any prompt or channel call. A user without it sees only

@@ -199,7 +199,7 @@ namespace ixvivia
             // reloaded after that.
             if (categorys == null)
             {
-                fillStockCTypeList();
+                loaddefaultcategory();
             }
         }
         private BitmapImage image(string img)
