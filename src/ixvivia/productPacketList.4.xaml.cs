@@ -79,11 +79,11 @@ namespace ixvivia
         {
             // Any selection change collapses all row details back to their default.
             dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
-            this.Qk7ja2X7RTS = dataGrid1.SelectedItems.Count;
+            this.before_productcount = dataGrid1.SelectedItems.Count;
             updateStatusText();
             // When this window was opened as a picker for "btPackets", picking exactly one row
             // stores its id in AsistanGetId and closes the window.
-            if (this.Qk7ja2X7RTS == 1 && this.AsistanPostId == "btPackets")
+            if (this.before_productcount == 1 && this.AsistanPostId == "btPackets")
             {
                 DataRowView row;
                 row = ((DataRowView)dataGrid1.SelectedItem);
@@ -96,7 +96,7 @@ namespace ixvivia
         {
             // The total counts the rows currently in the grid, meaning the current page, not the
             // whole table.
-            this.statusText.Text = "Hepsindeki Toplam Satır: " + dataGrid1.Items.Count.ToString() + " Seçili Satır: " + this.Qk7ja2X7RTS.ToString();
+            this.statusText.Text = "Hepsindeki Toplam Satır: " + dataGrid1.Items.Count.ToString() + " Seçili Satır: " + this.before_productcount.ToString();
         }
 
         private void updateOptionValueActions(object sender, RoutedEventArgs e)
@@ -160,14 +160,14 @@ namespace ixvivia
                 _acceptsReturn = false;
                 this.textBox1.TextWrapping = TextWrapping.NoWrap;
                 this.textBox1.AcceptsReturn = _acceptsReturn;
-                refreshList();
+                LoadPage();
             }
         }
 
         private void pPlus_button_Click(object sender, RoutedEventArgs e)
         {
             this.page_box.Text = (genel.longConvert(this.page_box.Text) + 1).ToString();
-            refreshList();
+            LoadPage();
         }
 
         private void mMinus_button_Click(object sender, RoutedEventArgs e)
@@ -179,17 +179,17 @@ namespace ixvivia
                 this.page_box.Text = "1";
             }
             this.page_box.Text = (genel.longConvert(this.page_box.Text) - 1).ToString();
-            refreshList();
+            LoadPage();
         }
 
         private void cb_row_count_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            // Changing the page size returns to page 1; the list is reloaded only when J7ZjaEeqgeE
+            // Changing the page size returns to page 1; the list is reloaded only when after_boot
             // is set.
             this.page_box.Text = "1";
-            if (this.J7ZjaEeqgeE)
+            if (this.after_boot)
             {
-                refreshList();
+                LoadPage();
             }
         }
 
@@ -199,7 +199,7 @@ namespace ixvivia
             // reloaded after that.
             if (categorys == null)
             {
-                fillStockCTypeList();
+                loaddefaultcategory();
             }
         }
         private BitmapImage image(string img)
@@ -283,7 +283,7 @@ namespace ixvivia
         {
             // Detail rows are filled only after addCompatibleButton_Click has set this flag, so
             // opening details through button1_Click alone shows no images, compatibles or options.
-            if (this.tmnjab37UG2)
+            if (this.search_mode)
             {
                 foreach (FrameworkElement child_obj in ((DockPanel)(e.DetailsElement)).Children)
                 {
@@ -293,7 +293,7 @@ namespace ixvivia
                     if (child_obj.Name.ToString() == "viewRowImage")
                     {
                         Image img = (Image)child_obj;
-                        DataTable img_table = mainWindow.db.getDataTable("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()));
+                        DataTable img_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT product_image_url FROM catalog_products_images WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
                         if (img_table.Rows.Count > 0)
                         {
                             // The "add_image" value is read as a local file path through image();
@@ -322,7 +322,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Runs one query per ScrollViewer child of the group, all keyed on the
                             // same row id.
-                            DataTable compatibles_table = mainWindow.db.getDataTable("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()));
+                            DataTable compatibles_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM catalog_compatibles WHERE ixvivia_id=" + genel.longConvert(item["ixvivia_id"].ToString()), new System.Collections.Hashtable());
 
                             // On an empty result ItemsSource is left as it was, so a reused row
                             // container can still show an earlier product's data.
@@ -342,7 +342,7 @@ namespace ixvivia
                             DataGrid dgd = (DataGrid)((ScrollViewer)grid).Content;
                             // Options are found through the master table: every option_id linked
                             // to this product's ixvivia_id as master_id.
-                            DataTable options_table = mainWindow.db.getDataTable("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")");
+                            DataTable options_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT option_id, name FROM catalog_products_options op WHERE option_id IN (SELECT option_id FROM catalog_products_options_master WHERE master_id=" + genel.longConvert(item["ixvivia_id"].ToString()) + ")", new System.Collections.Hashtable());
 
                             if (options_table.Rows.Count > 0)
                             {
@@ -359,7 +359,7 @@ namespace ixvivia
 
         private void addCompatibleButton_Click(object sender, RoutedEventArgs e)
         {
-            this.tmnjab37UG2 = true;
+            this.search_mode = true;
             // Walks up the visual tree from the clicked button to its DataGridRow, toggles that
             // row's details and selects it; stops at the first row found.
             for (DependencyObject dep = (DependencyObject)sender; dep != null; dep = VisualTreeHelper.GetParent(dep))
@@ -399,18 +399,18 @@ namespace ixvivia
 
             // Selected product ids get an "rm_" prefix before they are sent to each active
             // marketplace's category mapping; with neither marketplace active, nothing happens.
-            if (mainWindow.settings["n11_active"].ToString() == "1" || mainWindow.settings["radium_active"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_active"].ToString() == "1" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_active"].ToString() == "1")
             {
                 List<string> storeIds = new List<string>();
                 foreach (DataRowView item in this.dataGrid1.SelectedItems)
                 {
                     storeIds.Add("rm_" + item["ixvivia_id"].ToString());
                 }
-                if (mainWindow.settings["n11_active"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_active"].ToString() == "1")
                 {
                     n11ff.openCategoryMapping(storeIds);
                 }
-                if (mainWindow.settings["radium_active"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_active"].ToString() == "1")
                 {
                     radium.openCategoryMapping(storeIds);
                 }
