@@ -90,7 +90,7 @@ namespace ixvivia
 
         private void bind_orderProduct()
         {
-            orderProduct = Classes.order.getOrderProduct(id);
+            orderProduct = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderItems(id);
             if (orderProduct.Rows.Count > 0)
             {
                 foreach (var rows in orderProduct.Rows)
@@ -169,15 +169,15 @@ namespace ixvivia
         private void ColumnFilter(bool loading)
         {
             int i_index = 0;
-            if (Classes.userSettings.values["my_orderProductFilter"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["my_orderProductFilter"].ToString() != "")
             {
-                z0U889URhSb = JObject.Parse(Classes.userSettings.values["my_orderProductFilter"].ToString());
+                formStateJson = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["my_orderProductFilter"].ToString());
             }
 
             // An empty object means nothing usable was stored, so it is rebuilt from the grid's
             // current order. The setting itself is then saved as an empty string, not as the
             // rebuilt object.
-            if (z0U889URhSb.Count == 0)
+            if (formStateJson.Count == 0)
             {
                 foreach (DataGridColumn j in dtg_order_product.Columns)
                 {
@@ -191,15 +191,15 @@ namespace ixvivia
                         }
                         // Add throws on a duplicate key, so a second column with the same
                         // SortMemberPath is skipped by the catch.
-                        z0U889URhSb.Add(j.SortMemberPath.ToString(), j.DisplayIndex);
+                        formStateJson.Add(j.SortMemberPath.ToString(), j.DisplayIndex);
 
                     }
                     catch (Exception ex)
                     {
                     }
                 }
-                Classes.userSettings.values["my_orderProductFilter"] = "";
-                Classes.userSettings.save("my_orderProductFilter");
+                SettingsStorage.SettingsDatabase.Settings["my_orderProductFilter"] = "";
+                SettingsStorage.SettingsDatabase.Save("my_orderProductFilter");
             }
             else
             {
@@ -210,15 +210,15 @@ namespace ixvivia
                     {
                         try
                         {
-                            z0U889URhSb[j.SortMemberPath.ToString()] = j.DisplayIndex;
+                            formStateJson[j.SortMemberPath.ToString()] = j.DisplayIndex;
 
                         }
                         catch (Exception ex)
                         {
                         }
                     }
-                    Classes.userSettings.values["my_orderProductFilter"] = z0U889URhSb;
-                    Classes.userSettings.save("my_orderProductFilter");
+                    SettingsStorage.SettingsDatabase.Settings["my_orderProductFilter"] = formStateJson;
+                    SettingsStorage.SettingsDatabase.Save("my_orderProductFilter");
                 }
                 else
                 {
@@ -232,7 +232,7 @@ namespace ixvivia
                             // A column missing from the stored object, or a stored index out of
                             // range, throws here. The loop still tries every column, then the
                             // stored order is replaced with the grid's current one.
-                            j.DisplayIndex = (int)z0U889URhSb[j.SortMemberPath.ToString()];
+                            j.DisplayIndex = (int)formStateJson[j.SortMemberPath.ToString()];
                         }
                         catch (Exception ex)
                         {

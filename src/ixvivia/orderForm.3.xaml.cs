@@ -137,14 +137,14 @@ namespace ixvivia
                 param["user_type"] = 2;
                 param["temp_status"] = 2;
                 param["created_at"] = DateTime.Now.ToString("d.M.Y H:i");
-                this.id = OrderModel.insertOrderY(param);
+                this.id = Orders.OrderStore.insertOrderY(param);
                 updateStatus(id);
             }
             else
             {
                 // The update sends the same key set as the form builds, minus the insert-only
                 // defaults, so those stored values stay as they were.
-                OrderModel.update(param, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(param, this.id);
             }
 
             // The label shows the local time of the last successful write in this window.

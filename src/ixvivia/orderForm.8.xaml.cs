@@ -84,7 +84,7 @@ namespace ixvivia
                     }
                 }
                 
-                this.refreshData(this.id);
+                this.loadOrder(this.id);
                 fatura_data_list = null;
                 
             }
@@ -190,7 +190,7 @@ namespace ixvivia
             // reloaded.
             soapService.editCanvasCalculated(this.id);
 
-            this.refreshData(this.id);
+            this.loadOrder(this.id);
         }
     }
 }

@@ -30,33 +30,33 @@ namespace ixvivia
         /// here. With id 0 it stops after setting defaults, so the customer fields are locked only
         /// for an existing order.
         /// </summary>
-        private void graphOrder(long process_type)
+        private void loadOrder(long process_type)
         {
-            order_process.DisplayMemberPath = "choose";
-            order_process.SelectedValuePath = "value";
-            order_process.ItemsSource = CommonFunctions.order_process();
+            order_process.DisplayMemberPath = "name";
+            order_process.SelectedValuePath = "id";
+            order_process.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.order_process();
             order_process.SelectedValue = "";
             invoice_type.Items.Clear();
             invoice_type.Items.Add(new ComboBoxItemEx("E-Arşiv", "E-narsiv"));
             invoice_type.Items.Add(new ComboBoxItemEx("E-Fatura", "E-fatura"));
             invoice_type.Items.Add(new ComboBoxItemEx("Diğer", "other"));
             invoice_type.DisplayMemberPath = "name";
-            invoice_type.SelectedValuePath = "value";
+            invoice_type.SelectedValuePath = "id";
             invoice_type.SelectedValue = "other";
 
             cargo_packet_type.Items.Clear();
             cargo_packet_type.Items.Add(new ComboBoxItemEx("Paket", "1"));
             cargo_packet_type.Items.Add(new ComboBoxItemEx("Koli", "2"));
             cargo_packet_type.DisplayMemberPath = "name";
-            cargo_packet_type.SelectedValuePath = "value";
+            cargo_packet_type.SelectedValuePath = "id";
             cargo_packet_type.SelectedValue = "1";
             
             
             
             
 
-            status.DisplayMemberPath = "statusName";
-            status.SelectedValuePath = "statusid";
+            status.DisplayMemberPath = "name";
+            status.SelectedValuePath = "id";
             status.Items.Clear();
             DataTable statusDT = CommonFunctions.orderStatus();
             DataTable t_cargo_companyDT = CommonFunctions.cargos();
@@ -109,7 +109,7 @@ namespace ixvivia
                 }
             else
             {
-                order = CommonFunctions.order(id);
+                order = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderDetail(id);
                 // The transaction area is shown only when transactions are enabled and the order
                 // is a card payment, either through any external card flag of "1" or paymentType
                 // "CC".
@@ -263,10 +263,10 @@ namespace ixvivia
                     }
                     // Items, log and transactions load only after the header fields, and only if
                     // nothing above threw.
-                    loadItems();
+                    bind_orderProduct();
                     loadLog();
                     if(genel.transactionEnable)
-                        loadtransaction();
+                        bind_orderTransaction();
                 }
                 catch (Exception ex) { Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null); }
                 }
