@@ -58,7 +58,7 @@ namespace ixvivia
             status.DisplayMemberPath = "name";
             status.SelectedValuePath = "id";
             status.Items.Clear();
-            DataTable statusDT = CommonFunctions.orderStatus();
+            DataTable statusDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStatusRows();
             DataTable t_cargo_companyDT = CommonFunctions.cargos();
             DataTable bank_codeDT = CommonFunctions.banka();
             paymentType.ItemsSource = CommonFunctions.cash().DefaultView;
