@@ -106,5 +106,14 @@ namespace ixvivia
     /// </summary>
     public List<PrintFaturaSatirData> satir { get; set; }
 
+    // Filled and read by orderForm's batch invoice print.
+    public string country { get; set; }
+    public string environment { get; set; }
+    public string key { get; set; }
+    public string barcode { get; set; }
+    public double first_grand_total { get; set; }
+    public double tax { get; set; }
+    public double order_product_total_desi { get; set; }
+
   }
 }
