@@ -34,9 +34,9 @@ namespace ixvivia
 		/// </summary>
 		public orderForm(long id)
 		{
-			// Initializer.Run is called before anything else in the constructor, ahead of field
+			// The runtime hook is called before anything else in the constructor, ahead of field
 			// assignment and InitializeComponent.
-			Initializer.Run();
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 			this.id = id;
 			InitializeComponent();
 			// The result of this permission check is discarded, so the constructor never blocks

@@ -57,7 +57,7 @@ namespace ixvivia
             {
                 // One call cancels all the selected marketplace order ids together, passed as a
                 // single comma-separated list.
-                JObject json = lamoda.cancelItem(oIds, pC, cC, pId);
+                JObject json = lamoda.Request(oIds, pC, cC, pId);
                 // Success is taken to mean a "msg" key is present in the response; any other shape
                 // is shown to the user as an error.
                 if (json["msg"] != null)
@@ -104,7 +104,7 @@ namespace ixvivia
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
-                    JObject cancel_function = lamoda.cancel(o_d["pazaryeri_siparis_id"].ToString(), "Eksik ürün", "Eksik ürün");
+                    JObject cancel_function = lamoda.Send(o_d["pazaryeri_siparis_id"].ToString(), "Eksik ürün", "Eksik ürün");
                     if (cancel_function["msg"] != null)
                     {
                         status.SelectedValue = "4";
@@ -184,7 +184,7 @@ namespace ixvivia
 
                 if (op_d["marketplace"].ToString() == "lamoda")
                 {
-                    JObject check = lamoda.readyToShip(o_d["pazaryeri_siparis_id"].ToString());
+                    JObject check = lamoda.Get(o_d["pazaryeri_siparis_id"].ToString());
                     if (check["msg"] != null)
                     {
                         status.SelectedValue = "4";
