@@ -96,9 +96,8 @@ namespace ixvivia
 			// The supplier source is cast to IEnumerable because ItemsSource needs an enumerable;
 			// the true argument is passed through to the supplier list unchanged.
 			c_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
-			// Definitions are loaded before the order, so the order's stored values can be matched
-			// against the filled lists when loadOrder sets them.
-			loadDefinitions(false);
+			// The stored column order of the product grid is applied before the order is loaded.
+			ColumnFilter(false);
 			// The order is loaded by the id kept from the constructor, after all lists it depends
 			// on are filled.
 			loadOrder(id);

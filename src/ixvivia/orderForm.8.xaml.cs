@@ -43,7 +43,7 @@ namespace ixvivia
 
                 // A manual invoice number is assigned only when invoice numbering is enabled and
                 // the template type is 0.
-                if (soapService.settings["use_invoice_number"].ToString() == "1" && dialog.getTemplateSablonTipi()==0)
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["use_invoice_number"].ToString() == "1" && dialog.getTemplateSablonTipi()==0)
                 {
                     invoiceNumeratorForm invoiceNumeratorForm = new invoiceNumeratorForm();
                     invoiceNumeratorForm.ShowDialog();
@@ -56,7 +56,7 @@ namespace ixvivia
 
                         Hashtable data222 = new Hashtable()
                         {
-                            { "text", soapService.settings["se_invoice_code"].ToString() + invoice_number_int.ToString() },
+                            { "text", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["se_invoice_code"].ToString() + invoice_number_int.ToString() },
                         };
 
                         soapService.canvasOrderUpdate(data222,  this.id);
@@ -73,12 +73,12 @@ namespace ixvivia
                 // form is still refreshed.
                 if (dialog.getTemplateName() != "")
                 {
-                    if (soapService.settings["print_pagefax_type"].ToString() == "com")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["print_pagefax_type"].ToString() == "com")
                     {
                         await faturaSablonClass.PdfOnayla(fatura_data_list, dialog.getTemplateName());
                     }
 
-                    if (soapService.settings["print_pagefax_type"].ToString() == "bro")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["print_pagefax_type"].ToString() == "bro")
                     {
                         await faturaTarayiciClass.PasteOnayla(fatura_data_list, dialog.getTemplateName());
                     }
@@ -119,7 +119,7 @@ namespace ixvivia
             // edit of disprice.
             if (Math.Round(genel.doubleConvert(RowView["disprice"].ToString()),4) != Math.Round(genel.doubleConvert(this.orderProduct.Rows[0]["disprice"].ToString()),4))
             {
-                if (soapService.settings["dealer_fiyat_hesaplama"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dealer_fiyat_hesaplama"].ToString() == "1")
                 {
                     // When dealer pricing is on, an edited disprice is treated as VAT-inclusive
                     // and reduced to net, e.g. 118 at 18% becomes 100.
