@@ -203,8 +203,8 @@ namespace ixvivia
                 OrderService.Products.UpdateProductStock(product_id);
                 OrderService.Products.UpdateProductStock(product_id);
             }
-            order_products_();
-            dataload();
+            bind_orderProduct();
+            Bind_Res();
 
         }
 
@@ -239,8 +239,8 @@ namespace ixvivia
                 }
             }
             OrderService.Products.UpdateOrderTotals(id);
-            order_products_();
-            dataload();
+            bind_orderProduct();
+            Bind_Res();
         }
 
         /// <summary>
