@@ -297,7 +297,7 @@ namespace ixvivia
                     }
                 }
                 // Runs whenever a row is selected, even when no variant was changed.
-                MissingProduct();
+                calculate();
             }
         }
 
