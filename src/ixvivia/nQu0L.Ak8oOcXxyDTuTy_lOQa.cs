@@ -34,9 +34,9 @@ namespace ixvivia
 		/// </summary>
 		public orderForm(long id)
 		{
-			// Initializer.Run is called before anything else in the constructor, ahead of field
+			// The runtime hook is called before anything else in the constructor, ahead of field
 			// assignment and InitializeComponent.
-			Initializer.Run();
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 			this.id = id;
 			InitializeComponent();
 			// The result of this permission check is discarded, so the constructor never blocks
@@ -96,9 +96,8 @@ namespace ixvivia
 			// The supplier source is cast to IEnumerable because ItemsSource needs an enumerable;
 			// the true argument is passed through to the supplier list unchanged.
 			c_supplier.ItemsSource = (IEnumerable)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue(true);
-			// Definitions are loaded before the order, so the order's stored values can be matched
-			// against the filled lists when loadOrder sets them.
-			loadDefinitions(false);
+			// The stored column order of the product grid is applied before the order is loaded.
+			ColumnFilter(false);
 			// The order is loaded by the id kept from the constructor, after all lists it depends
 			// on are filled.
 			loadOrder(id);
