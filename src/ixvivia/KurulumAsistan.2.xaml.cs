@@ -39,7 +39,7 @@ namespace ixvivia
                     e_filter.IsChecked = false;
                     I9LjWbd9jv2();
                     asistan_kurulum_esles_tab.IsSelected = true;
-                    ffojWewi4Tm();
+                    LoadMainGrid();
                 }
                 else if (kurulum_kontrol_password.Password == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458286209))
                 {

@@ -304,14 +304,14 @@ namespace ixvivia
 			this.groupBox5.IsEnabled = false;
 			// The continuation runs whether the job completes, faults or is cancelled, and is not
 			// tied to the UI thread by this call.
-			System.Threading.Tasks.Task.Factory.StartNew(new Action(this.xrrjIXMoKlE)).ContinueWith(new Action<System.Threading.Tasks.Task>(this.zU2jI6r6mCJ));
+			System.Threading.Tasks.Task.Factory.StartNew(new Action(this.xrrjIXMoKlE)).ContinueWith(new Action<System.Threading.Tasks.Task>(this.productPreviewLoaded));
 		}
 
 		private void PageBox_KeyDown(object sender, KeyEventArgs e)
 		{
 			if (e.Key == Key.Return)
 			{
-				this.ffojWewi4Tm();
+				this.LoadMainGrid();
 			}
 		}
 
@@ -331,7 +331,7 @@ namespace ixvivia
 			// Text that longConvert cannot turn into a number leads to whatever value it returns
 			// plus one.
 			this.page_box.Text = (genel.longConvert(this.page_box.Text) + 1L).ToString();
-			this.ffojWewi4Tm();
+			this.LoadMainGrid();
 		}
 
 		private void PreviousPageButton_Click(object sender, RoutedEventArgs e)
@@ -343,7 +343,7 @@ namespace ixvivia
 				this.page_box.Text = "1";
 			}
 			this.page_box.Text = (genel.longConvert(this.page_box.Text) - 1L).ToString();
-			this.ffojWewi4Tm();
+			this.LoadMainGrid();
 		}
 
 		private void PageFilter_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -353,7 +353,7 @@ namespace ixvivia
 			this.page_box.Text = "1";
 			if (this.V77jwCm9aHO)
 			{
-				this.ffojWewi4Tm();
+				this.LoadMainGrid();
 			}
 		}
 
@@ -364,7 +364,7 @@ namespace ixvivia
 		private void NextPage2Button_Click(object sender, RoutedEventArgs e)
 		{
 			this.textBox3.Text = (genel.longConvert(this.textBox3.Text) + 1L).ToString();
-			this.X0FjWm5uAx9();
+			this.asistanKurulumProCheck();
 		}
 
 		private void PreviousPage2Button_Click(object sender, RoutedEventArgs e)
@@ -374,7 +374,7 @@ namespace ixvivia
 				this.textBox3.Text = "1";
 			}
 			this.textBox3.Text = (genel.longConvert(this.textBox3.Text) - 1L).ToString();
-			this.X0FjWm5uAx9();
+			this.asistanKurulumProCheck();
 		}
 
 		private void PageFilter2_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -382,7 +382,7 @@ namespace ixvivia
 			this.textBox3.Text = "1";
 			if (this.V77jwCm9aHO)
 			{
-				this.X0FjWm5uAx9();
+				this.asistanKurulumProCheck();
 			}
 		}
 
@@ -393,7 +393,7 @@ namespace ixvivia
 		private void NextPage3Button_Click(object sender, RoutedEventArgs e)
 		{
 			this.textBox4.Text = (genel.longConvert(this.textBox4.Text) + 1L).ToString();
-			this.uZAjWdBVe6w();
+			this.LoadTemplateGrid();
 		}
 
 		private void PreviousPage3Button_Click(object sender, RoutedEventArgs e)
@@ -403,7 +403,7 @@ namespace ixvivia
 				this.textBox4.Text = "1";
 			}
 			this.textBox4.Text = (genel.longConvert(this.textBox4.Text) - 1L).ToString();
-			this.uZAjWdBVe6w();
+			this.LoadTemplateGrid();
 		}
 
 		private void PageFilter3_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -411,7 +411,7 @@ namespace ixvivia
 			this.textBox4.Text = "1";
 			if (this.V77jwCm9aHO)
 			{
-				this.uZAjWdBVe6w();
+				this.LoadTemplateGrid();
 			}
 		}
 	}

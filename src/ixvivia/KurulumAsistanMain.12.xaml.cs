@@ -63,7 +63,7 @@ namespace ixvivia
                                     // The rows from urunler_060523 go to the builder together with
                                     // the row's kaynak and the fixed source id "2". If the lookup
                                     // returns no rows, an empty table is passed on.
-                                    aRSj9DLYWOX(dt2, dr["kaynak"].ToString(), "2");
+                                    CategoryResult(dt2, dr["kaynak"].ToString(), "2");
                                 }
                                
                             }
@@ -72,7 +72,7 @@ namespace ixvivia
                 }
                 // The grid reloads whether or not anything was created, so rows that were handled
                 // show their new state.
-                ffojWewi4Tm();
+                LoadMainGrid();
             }
             else
             {
@@ -82,7 +82,7 @@ namespace ixvivia
 
         private void OMVj9Tdeg9e(object sender, RoutedEventArgs e)
         {
-            ffojWewi4Tm();
+            LoadMainGrid();
             if (e_filter.IsChecked == false)
             {
                 button19.Visibility = System.Windows.Visibility.Visible;
@@ -95,7 +95,7 @@ namespace ixvivia
 
         private void Itoj9Qe6kda(object sender, RoutedEventArgs e)
         {
-            ffojWewi4Tm();
+            LoadMainGrid();
             if (e_filter.IsChecked == false)
             {
                 button19.Visibility = System.Windows.Visibility.Visible;
@@ -186,7 +186,7 @@ namespace ixvivia
                         }
                     }
                 }
-                ffojWewi4Tm();
+                LoadMainGrid();
             }
         }
 

@@ -192,7 +192,7 @@ namespace ixvivia
                 n11Tamamlandi = false;
                 this.search();
                 hiijWOZcwkK();
-                uZAjWdBVe6w();
+                LoadTemplateGrid();
             }
         }
 
@@ -220,7 +220,7 @@ namespace ixvivia
                 button2.Background = Brushes.Red;
                 PrdcyMain.clsGenel.qUdf0qod7M();
                 PrdcyMain.clsGenel.L7ifPUMPyp();
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
               
             }
             if (trendyol.GetCurrentStatus() == -1 && vajjwZt0LEA)
@@ -233,7 +233,7 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
             if (n11.GetCurrentStatus() >= 99 && VyUjw6ZgjLr)
             {
@@ -250,7 +250,7 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
 
             }
             if (n11.GetCurrentStatus() == -1 && VyUjw6ZgjLr)
@@ -263,7 +263,7 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
             if (gg.GetCurrentStatus() >= 99 && iiZjw1AaroH)
             {
@@ -278,7 +278,7 @@ namespace ixvivia
                 button2.Background = Brushes.Red;
                 PrdcyMain.clsGenel.z467VQmJSB();
                 PrdcyMain.clsGenel.c1sfcAPUIu();
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
             if (gg.GetCurrentStatus() == -1 && iiZjw1AaroH)
             {
@@ -290,16 +290,16 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
         }
 
         /// <summary>
-        /// Reloads the approval table through DyOjWJtZ1uj with the argument true.
+        /// Runs BuildVariantPriceTable with saveToDatabase true, so every variant is written back.
         /// </summary>
         private void reloadApprovalTable()
         {
-            DyOjWJtZ1uj(true);
+            BuildVariantPriceTable(true);
         }
 
         /// <summary>

@@ -84,7 +84,7 @@ namespace ixvivia
 			this.UpdateCountText();
 			if ((string)button.Tag == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945382378))
 			{
-				this.ffojWewi4Tm();
+				this.LoadMainGrid();
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace ixvivia
 			// DataGrid1_SelectionChanged and resets hesles for that row.
 			if ((string)this.hesles.Tag == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539252770))
 			{
-				this.ffojWewi4Tm();
+				this.LoadMainGrid();
 				this.dataGrid1.SelectedIndex = 0;
 			}
 		}

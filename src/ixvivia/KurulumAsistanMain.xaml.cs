@@ -51,34 +51,35 @@ namespace ixvivia
             /// step assigns them.
             /// </summary>
             JObject setupInfo;
-            JArray setupList;
+            JArray nyjjIioL9MQ;
             
             JArray Gerp_list;
             JArray G360_list;
-            bool isProcessing;
-            bool isCancelled;
-            bool isSourceLoaded;
-            bool isTempLoaded;
-            bool isMatchingActive;
-            bool isUpdateActive;
-            int currentStep;
+            bool qwxjIMo3rZP;
+            bool atSjI4iUwRV;
+            bool C7AjIn2Sh2A;
+            bool u7BjIRdcXVh;
+            bool H2ljIxfNX0R;
+            bool omBjIhMeqqb;
+            int VCjjIokFUdV;
             long page;
-            long pageSize;
-            long totalPages;
-            long totalRecords;
-            long tempPage;
-            long tempPageSize;
-            long tempTotal;
-            long productCount;
-            long get_product_by_code;
-            long new_excel_products;
-            long categoryCount;
-            long updatedCount;
-            long insertedCount;
-            long errorCount;
-            long skippedCount;
-            long matchedCount;
-            long unmatchedCount;
+            long mlCjIAxGp0p;
+            long PV9jI0l9TBM;
+            long AL9jIyv4KTn;
+            long YhtjIrxUwav;
+            long xNejImwAxwy;
+            long yrIjIUTFhfi;
+            long bwnjITQWeiC;
+            long PftjIQxnEHb;
+            long RYEjIJEUbJD;
+            long XZVjIzIIVOv;
+            long pP7jwqo121x;
+            long tJvjwjTfajS;
+            long Y5Ajw8Mugof;
+            long pIljwFBWQLb;
+            long jN0jwEqZUcI;
+            long mByjw2XLbs0;
+            string ru5jwbejbS9;
 			/// <summary>
 			/// Relative path, so it resolves against the process's current working directory rather
 			/// than the application folder.
@@ -89,25 +90,30 @@ namespace ixvivia
             /// This timer is static, so one instance is shared by every window of this type;
             /// starting or stopping it in one window affects the others.
             /// </summary>
-            static System.Timers.Timer refreshTimer;
-            bool isTimerRunning;
-            DataTable productTable;
-            JObject selectedProduct;
-            bool isGridLoading;
-            bool isPageChanging;
-            bool isSearchActive;
-            bool isFilterActive;
-            double progressValue;
-            bool isImageLoading;
-            bool isCategoryLoading;
-            bool isPriceChanging;
-            bool isStockChanging;
-            bool isBrandLoading;
-            bool isSupplierLoading;
-            bool isVariantLoading;
-            bool isApproveRunning;
-            bool isExportRunning;
-            bool isImportRunning;
+            static System.Timers.Timer OgmjwpkcgTJ;
+            bool V77jwCm9aHO;
+            DataTable EYBjwc5lcR2;
+            JObject QEdjw5JRRtN;
+            bool ps3jwKTcZk0;
+            bool i6vjwOSCtAI;
+            bool CfjjwlTvqRD;
+            bool uVgjwY2TwbD;
+            double hsnjwsgKWJG;
+            bool KWgjwgBU44q;
+            bool a3CjwSuxcZd;
+            bool LsxjwPIvXAD;
+            bool V6ijwBaHidg;
+            bool yFfjwkvFMvL;
+            bool ghTjw3mLPxW;
+            bool A4CjwXYorMY;
+            bool VyUjw6ZgjLr;
+            bool iiZjw1AaroH;
+            bool vajjwZt0LEA;
+            System.Windows.Controls.DataGrid S1sjItGknVX;
+            System.Windows.Controls.Label MkcjIVRbynT;
+            System.Windows.Controls.Label SAcjIuATCfs;
+            System.Windows.Controls.Button TptjIWuU4K8;
+            System.Windows.Controls.Image CTZjIGX2jcd;
 
         #endregion variables
 
