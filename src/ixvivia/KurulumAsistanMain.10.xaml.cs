@@ -135,10 +135,10 @@ namespace ixvivia
                     }
                 }
             }
-            // Stored before UpdateSelectionInfo so that method sees the current count.
+            // Stored before updateStatusKaynak so that method sees the current count.
             Y5Ajw8Mugof = kaynak_dataGrid.SelectedItems.Count;
 			
-            UpdateSelectionInfo();
+            updateStatusKaynak();
         }
 
         /// <summary>
@@ -165,7 +165,7 @@ namespace ixvivia
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(hash, ad);
                     }
                 }
-                LoadProducts();
+                asistanKurulumProCheck();
             }
             
         }
@@ -189,7 +189,7 @@ namespace ixvivia
                     condhash["type"] = genel.floatConvert(combo_temp_kdv.Text);
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(tbl, condhash);                    
                 }
-                LoadTempProducts();
+                LoadTemplateGrid();
             }
         }
 

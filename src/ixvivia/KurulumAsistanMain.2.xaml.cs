@@ -65,20 +65,20 @@ namespace ixvivia
             // Invoke is synchronous, so the timer thread waits until the UI has drawn the message.
             textBlock6.Dispatcher.Invoke(
         System.Windows.Threading.DispatcherPriority.Normal,
-        new Action(get_message_show));
+        new Action(refreshAll));
         }
         private void info_listview()
         {
             textBlock1.Dispatcher.Invoke(
         System.Windows.Threading.DispatcherPriority.Normal,
-        new Action(info_listview_show));
+        new Action(checkAll));
         }
 
         private void timer_onay()
         {
             textBlock1.Dispatcher.Invoke(
         System.Windows.Threading.DispatcherPriority.Normal,
-        new Action(timer_onay_show));
+        new Action(checkAll2));
         }
 
         private void AsistanSettings_Click(object sender, RoutedEventArgs e)
