@@ -218,8 +218,8 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                PrdcyMain.clsGenel.qUdf0qod7M();
-                PrdcyMain.clsGenel.L7ifPUMPyp();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qUdf0qod7M();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L7ifPUMPyp();
                 asistanKurulumProCheck();
               
             }
@@ -240,8 +240,8 @@ namespace ixvivia
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 VyUjw6ZgjLr = false;
                 UCKjuzBHGce();
-                PrdcyMain.clsGenel.R15fo6tbOp();
-                PrdcyMain.clsGenel.FUbf5nxs4N();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
                 // This repeats the message already set above the clsGenel calls.
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 button1.IsEnabled = true;
@@ -276,8 +276,8 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                PrdcyMain.clsGenel.z467VQmJSB();
-                PrdcyMain.clsGenel.c1sfcAPUIu();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.z467VQmJSB();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c1sfcAPUIu();
                 asistanKurulumProCheck();
             }
             if (gg.GetCurrentStatus() == -1 && iiZjw1AaroH)
@@ -322,12 +322,12 @@ namespace ixvivia
 
             // Runs every clsGenel follow-up call for all three marketplaces, whatever the earlier
             // checks ran.
-            PrdcyMain.clsGenel.qUdf0qod7M();
-            PrdcyMain.clsGenel.L7ifPUMPyp();
-            PrdcyMain.clsGenel.z467VQmJSB();
-            PrdcyMain.clsGenel.c1sfcAPUIu();
-            PrdcyMain.clsGenel.R15fo6tbOp();
-            PrdcyMain.clsGenel.FUbf5nxs4N();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qUdf0qod7M();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L7ifPUMPyp();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.z467VQmJSB();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c1sfcAPUIu();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
             button20.IsEnabled = true;
             button6.IsEnabled = true;
             groupBox5.IsEnabled = true;
