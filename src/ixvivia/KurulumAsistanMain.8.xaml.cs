@@ -210,7 +210,7 @@ namespace ixvivia
 					}
 					// The user's ordering of the list box decides the source. The first entry
 					// whose source holds a value wins, and later entries are ignored.
-					IEnumerator productItems = listBoxUrunB.Items.GetEnumerator();
+					IEnumerator productItems = ((IEnumerable)listBoxUrunB.Items).GetEnumerator();
 					try
 					{
 						while (productItems.MoveNext())
@@ -245,7 +245,7 @@ namespace ixvivia
 					}
 					// The mapping lists below follow the same first-match rule: each list box item
 					// names the store that supplies the field.
-					IEnumerator descriptionItems = listBoxAciklama.Items.GetEnumerator();
+					IEnumerator descriptionItems = ((IEnumerable)listBoxAciklama.Items).GetEnumerator();
 					try
 					{
 						while (descriptionItems.MoveNext())
@@ -276,7 +276,7 @@ namespace ixvivia
 							disposable.Dispose();
 						}
 					}
-					IEnumerator categoryItems = listBoxKategori.Items.GetEnumerator();
+					IEnumerator categoryItems = ((IEnumerable)listBoxKategori.Items).GetEnumerator();
 					try
 					{
 						while (categoryItems.MoveNext())
@@ -307,7 +307,7 @@ namespace ixvivia
 							disposable.Dispose();
 						}
 					}
-					IEnumerator imageItems = listBoxResim.Items.GetEnumerator();
+					IEnumerator imageItems = ((IEnumerable)listBoxResim.Items).GetEnumerator();
 					try
 					{
 						while (imageItems.MoveNext())
@@ -341,7 +341,7 @@ namespace ixvivia
 					// The quantity mapping changes only the local stock value. That value is later
 					// written to the hashtable (when renewMarketPlaceStock is "Evet") and to the
 					// stock update.
-					IEnumerator quantityItems = listBoxAdet.Items.GetEnumerator();
+					IEnumerator quantityItems = ((IEnumerable)listBoxAdet.Items).GetEnumerator();
 					try
 					{
 						while (quantityItems.MoveNext())
@@ -372,7 +372,7 @@ namespace ixvivia
 							disposable.Dispose();
 						}
 					}
-					IEnumerator statusItems = listBoxDurum.Items.GetEnumerator();
+					IEnumerator statusItems = ((IEnumerable)listBoxDurum.Items).GetEnumerator();
 					try
 					{
 						while (statusItems.MoveNext())
