@@ -89,9 +89,9 @@ namespace ixvivia
         }
         private void AbActivation_Click(object sender, RoutedEventArgs e)
         {
-            // The flag is written to the shared status dictionary before saving, because
+            // The flag is written to the shared settings table before saving, because
             // saveSettingsByName persists whatever value that key holds at the time of the call.
-            ixvivia.asistan_kurulum_info_eticaret.save_status_data["amazon_ProductUpdate"] = 1;
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_ProductUpdate"] = 1;
             entsettings.saveSettingsByName("amazon_ProductUpdate");
             if (genel.PencereAcilabilirMi(typeof(IxviviaSettings)))
             {
@@ -344,7 +344,7 @@ namespace ixvivia
                 // Each marketplace option is shown only when both its flag and the "PS_5" setting
                 // are true. The setting is compared as the string "True", so a missing key throws
                 // and any other casing hides the option.
-                if (ps3jwKTcZk0 && ixvivia.asistan_kurulum_info_eticaret.save_status_data["PS_5"].ToString() == "True")
+                if (ps3jwKTcZk0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_n11.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -352,7 +352,7 @@ namespace ixvivia
                 {
                     radioButton_n11.Visibility = System.Windows.Visibility.Collapsed;
                 }
-                if (i6vjwOSCtAI && ixvivia.asistan_kurulum_info_eticaret.save_status_data["PS_5"].ToString() == "True")
+                if (i6vjwOSCtAI && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_gg.Visibility = System.Windows.Visibility.Visible;
                 }
@@ -360,7 +360,7 @@ namespace ixvivia
                 {
                     radioButton_gg.Visibility = System.Windows.Visibility.Collapsed;
                 }
-                if (uVgjwY2TwbD && ixvivia.asistan_kurulum_info_eticaret.save_status_data["PS_5"].ToString() == "True")
+                if (uVgjwY2TwbD && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["PS_5"].ToString() == "True")
                 {
                     radioButton_trendyol.Visibility = System.Windows.Visibility.Visible;
                 }
