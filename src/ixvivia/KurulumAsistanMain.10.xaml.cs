@@ -257,7 +257,7 @@ namespace ixvivia
             // Categories load only once; later clicks reuse them while categorys is not null.
             if (categorys == null)
             {
-                LoadCategories();
+                asistan_kurulum_product();
             }            
         }
 
