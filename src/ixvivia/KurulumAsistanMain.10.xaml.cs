@@ -243,7 +243,7 @@ namespace ixvivia
         {
             if (MessageBoxResult.Yes == MessageBox.Show("Kurulum asistanını bitirmek istediğinize emin misiniz?", "Onay", MessageBoxButton.YesNo))
             {
-                JObject jar = BuildKurulumSettings();
+                JObject jar = sendJSON();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kurulum_settings"]=jar;
                 entsettings.saveSettingsByName("kurulum_settings");
                 chk_workspace_settings();
