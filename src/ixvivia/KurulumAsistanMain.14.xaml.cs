@@ -192,7 +192,7 @@ namespace ixvivia
                 n11Tamamlandi = false;
                 this.search();
                 hiijWOZcwkK();
-                uZAjWdBVe6w();
+                LoadTemplateGrid();
             }
         }
 
@@ -218,9 +218,9 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                PrdcyMain.clsGenel.qUdf0qod7M();
-                PrdcyMain.clsGenel.L7ifPUMPyp();
-                X0FjWm5uAx9();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qUdf0qod7M();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L7ifPUMPyp();
+                asistanKurulumProCheck();
               
             }
             if (trendyol.GetCurrentStatus() == -1 && vajjwZt0LEA)
@@ -233,15 +233,15 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
             if (n11.GetCurrentStatus() >= 99 && VyUjw6ZgjLr)
             {
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 VyUjw6ZgjLr = false;
                 UCKjuzBHGce();
-                PrdcyMain.clsGenel.R15fo6tbOp();
-                PrdcyMain.clsGenel.FUbf5nxs4N();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
                 // This repeats the message already set above the clsGenel calls.
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 button1.IsEnabled = true;
@@ -250,7 +250,7 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
 
             }
             if (n11.GetCurrentStatus() == -1 && VyUjw6ZgjLr)
@@ -263,7 +263,7 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
             if (gg.GetCurrentStatus() >= 99 && iiZjw1AaroH)
             {
@@ -276,9 +276,9 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                PrdcyMain.clsGenel.z467VQmJSB();
-                PrdcyMain.clsGenel.c1sfcAPUIu();
-                X0FjWm5uAx9();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.z467VQmJSB();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c1sfcAPUIu();
+                asistanKurulumProCheck();
             }
             if (gg.GetCurrentStatus() == -1 && iiZjw1AaroH)
             {
@@ -290,16 +290,16 @@ namespace ixvivia
                 groupBox1.IsEnabled = true;
                 groupBox_kdv.IsEnabled = true;
                 button2.Background = Brushes.Red;
-                X0FjWm5uAx9();
+                asistanKurulumProCheck();
             }
         }
 
         /// <summary>
-        /// Reloads the approval table through DyOjWJtZ1uj with the argument true.
+        /// Runs BuildVariantPriceTable with saveToDatabase true, so every variant is written back.
         /// </summary>
         private void reloadApprovalTable()
         {
-            DyOjWJtZ1uj(true);
+            BuildVariantPriceTable(true);
         }
 
         /// <summary>
@@ -322,12 +322,12 @@ namespace ixvivia
 
             // Runs every clsGenel follow-up call for all three marketplaces, whatever the earlier
             // checks ran.
-            PrdcyMain.clsGenel.qUdf0qod7M();
-            PrdcyMain.clsGenel.L7ifPUMPyp();
-            PrdcyMain.clsGenel.z467VQmJSB();
-            PrdcyMain.clsGenel.c1sfcAPUIu();
-            PrdcyMain.clsGenel.R15fo6tbOp();
-            PrdcyMain.clsGenel.FUbf5nxs4N();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qUdf0qod7M();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.L7ifPUMPyp();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.z467VQmJSB();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c1sfcAPUIu();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
             button20.IsEnabled = true;
             button6.IsEnabled = true;
             groupBox5.IsEnabled = true;
