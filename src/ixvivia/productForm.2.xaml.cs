@@ -381,7 +381,7 @@ namespace ixvivia
                 string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1456549457);
                 Hashtable ht = new Hashtable();
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715005609), id);
-                this.farmazon_temp_data = DbHelper.Instance.Select(query, ht);
+                this.farmazon_temp_data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht);
                 // The listing fields are filled only when a saved listing row exists; otherwise
                 // the controls keep whatever they already showed.
                 if (this.farmazon_temp_data.Rows.Count > 0)

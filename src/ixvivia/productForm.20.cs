@@ -86,7 +86,7 @@ namespace ixvivia
       });
       // The stock for the new option value is written against the id just returned by the insert,
       // with 0 as the store argument. So the value row must exist before this call.
-      ProductRepository.updateProductQuantityByProductIdPovIdStoreId(id, lastId, 0L, genel.doubleConvert(option_quantity.Text.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682782968), null);
+      Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, lastId, 0L, genel.doubleConvert(option_quantity.Text.ToString()), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682782968), null);
       // This loop matches children by type name, the same way the validation loop above does. Each
       // combo's DataContext carries the attribute it belongs to into the spec row.
       foreach (object child in option_value_spec.Children) {

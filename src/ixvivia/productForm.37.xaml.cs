@@ -219,13 +219,13 @@ namespace ixvivia
 
                 if (priceN > 0)
                 {
-                    productDb.updateProductPricesByProductIdPovIdStoreId(productSetting.Item1, priceN, id, 0, 0,
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(productSetting.Item1, priceN, id, 0, 0,
                         "Amazon otomatik fiyatlama", null);
                 }
 
                 if (priceW > 0)
                 {
-                    productDb.updateProductPricesByProductIdPovIdStoreId(productSetting.Item3, priceW,
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(productSetting.Item3, priceW,
                         id, 0, 0, "Amazon otomatik fiyatlama", null);
                 }
 

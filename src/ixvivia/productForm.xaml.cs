@@ -174,40 +174,40 @@ namespace ixvivia
         private System.Data.DataTable dataTable49;
         private System.Data.DataTable dataTable50;
         private System.Data.DataTable dataTable51;
-        private System.Data.DataTable dataTable52;
-        private System.Data.DataTable dataTable53;
-        private System.Data.DataTable dataTable54;
-        private System.Data.DataTable dataTable55;
+        private System.Data.DataTable hpAF12l8XJs;
+        private System.Data.DataTable fEiF1ba3efm;
+        private System.Data.DataTable T79F1pLkbHf;
+        private System.Data.DataTable jOFF1CiHfiU;
         private System.Data.DataTable SeriNo;
         private System.Data.DataTable dataTable56;
-        private System.Data.DataTable dataTable57;
+        private System.Data.DataTable dB9F1Ken69P;
         private System.Data.DataTable dataTable58;
         private System.Data.DataView dataView1;
         private bool flag5;
-        private bool flag6;
-        private bool flag7;
-        private bool flag8;
-        private bool flag9;
+        private bool x2hF1sj2SVq;
+        private bool gohF1gIJMPN;
+        private bool y10F1Ssxc4o;
+        private bool pCEF1Phj2M9;
         /// <summary>
         /// The interface implementation declares PropertyChanged; this delegate field stores that
         /// event's subscribers.
         /// </summary>
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        private bool flag10;
-        private bool flag11;
-        private bool flag12;
-        private bool flag13;
-        private bool flag14;
-        private bool flag15;
-        private bool flag16;
-        private bool flag17;
-        private bool flag18;
-        private bool flag19;
-        private bool flag20;
-        private bool flag21;
-        private bool flag22;
-        private bool flag23;
-        private bool flag24;
+        private bool SoLF1BmGEda;
+        private bool wKrF1kl7UCH;
+        private bool TWtF13Pi51B;
+        private bool rm9F1XMfXpC;
+        private bool s4YF16VKPOr;
+        private bool y7LF11V5dNp;
+        private bool GhkF1ZvMkTc;
+        private bool wCUF1iKNiKZ;
+        private bool wjxF1dptEQ4;
+        private bool C3SF1NHtq39;
+        private bool mdaF1tu8oqf;
+        private bool PyUF1eVnSYi;
+        private bool DR0F1vln9My;
+        private bool NbPF1ahPj01;
+        private bool aCnF17J5cvI;
         private bool flag25;
         private Newtonsoft.Json.Linq.JArray jsonArray2;
         /// <summary>
@@ -228,21 +228,21 @@ namespace ixvivia
         private System.Collections.Generic.List<System.Data.DataView> dataViews;
         private Newtonsoft.Json.Linq.JObject jsonObject1;
         private Newtonsoft.Json.Linq.JObject jsonObject2;
-        private Newtonsoft.Json.Linq.JObject jsonObject3;
+        private Newtonsoft.Json.Linq.JObject RG4F1Mj57a4;
         private string text7;
-        private string text8;
-        private string text9;
-        private string text10;
+        private string oaeF1ntNy7m;
+        private string DQgF1Rm1S6V;
+        private string oIxF1xHpvXH;
         private string text11;
-        private string text12;
+        private string f16F1oUpckE;
         private System.Data.DataTable dataTable59;
         private System.Data.DataTable dataTable60;
-        private System.Data.DataTable dataTable61;
-        private bool flag26;
-        private bool flag27;
+        private System.Data.DataTable SJpF1yiYcGZ;
+        private bool pPdF1rt9R5B;
+        private bool VW8F1mLLlTt;
         private System.Data.DataTable dataTable62;
-        private System.Collections.Generic.List<string> textList;
-        private System.Collections.Generic.List<MiraklProductForm> miraklProductForms;
+        private System.Collections.Generic.List<string> pC2F1TtKhv8;
+        private System.Collections.Generic.List<MiraklProductForm> VfOF1QX2Cma;
         private bool flag28;
     }
 }

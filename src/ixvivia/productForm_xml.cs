@@ -85,7 +85,7 @@ namespace ixvivia
 
                             // The store id is 0 and column 10 of the row is the option id passed
                             // with the product id.
-                            AyarGenel.productDb.updateProductPricesByProductIdPovIdStoreId(defaultPriceA, value0, id, genel.longConvert(variantRow[10].ToString()), 0, "productForm", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(defaultPriceA, value0, id, genel.longConvert(variantRow[10].ToString()), 0, "productForm", null);
                         }
                         else
                         {
@@ -129,7 +129,7 @@ namespace ixvivia
                     {
                         // Quantity and extra price are parsed with the invariant culture, so a
                         // decimal point is expected whatever the UI culture is.
-                        AyarGenel.productDb.updateProductQuantityByProductIdPovIdStoreId(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["quantity"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
+                        Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["quantity"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
                     }
                     if (AyarGenel.productDb.settings["dB_select"].ToString() == "0")
                     {
