@@ -37,7 +37,7 @@ namespace ixvivia
       // quantity limits are filled.
       this.kW1FsupMmcr();
       this.EuLFsWCMcXu();
-      this.S5UFOACMjZ1();
+      this.dg_productSpec_write();
     }
 
     private void fQuFO6ClMvv()
@@ -45,7 +45,7 @@ namespace ixvivia
       if (this.id <= 0L)
         return;
       this.uEbFK8w5Iwj(this.fEiF1ba3efm);
-      this.qywFOwNHFNV(this.T79F1pLkbHf);
+      this.picturesDisplay(this.T79F1pLkbHf);
       this.productRelatedG.ItemsSource = (IEnumerable) this.jOFF1CiHfiU.DefaultView;
     }
 
@@ -185,7 +185,7 @@ namespace ixvivia
     {
       if (this.id <= 0L)
         return;
-      this.jBwFOyGkaLh(this.dB9F1Ken69P);
+      this.productBindingDisplay2(this.dB9F1Ken69P);
     }
 
     private void f2nFO7I8fvW()

@@ -108,7 +108,7 @@ namespace ixvivia
 				}
             }
             // Runs on every path past the null checks, including when nothing was written.
-            S5UFOACMjZ1();
+            dg_productSpec_write();
         }
 
         private void AogFlj3GwtZ(object sender, SelectionChangedEventArgs e)
@@ -142,7 +142,7 @@ namespace ixvivia
                         // This branch also swaps the save button for the save-and-exit button, so
                         // it is treated as the last step of the flow.
                         tabControl1.SelectedValue = tab_urunler;
-                        CWRFO0r0xhA();
+                        productBinding();
                         VchFgxnqLID();
                         b_kaydet_cik.Visibility = Visibility.Visible;
                         b_kaydet.Visibility = Visibility.Collapsed;

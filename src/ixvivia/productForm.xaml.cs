@@ -15,17 +15,17 @@ namespace ixvivia
         private System.Data.DataTable dataTable5;
         private string text1;
         private System.Data.DataTable dataTable6;
-        private System.Data.DataTable dataTable7;
+        private System.Data.DataTable vEBF30txGCr;
         private bool flag1;
         private System.Data.DataTable dataTable8;
         private System.Data.DataTable dataTable9;
-        private System.Data.DataTable dataTable10;
+        private System.Data.DataTable fiMF3Uuv8eP;
         private System.Data.DataTable dataTable11;
         private System.Data.DataTable dataTable12;
         private System.Data.DataTable dataTable13;
         private System.Data.DataTable dataTable14;
         private System.Data.DataTable dataTable15;
-        private Newtonsoft.Json.Linq.JArray jsonArray1;
+        private Newtonsoft.Json.Linq.JArray E4xFXjQmthd;
         private System.Data.DataTable dataTable16;
         private object[] values1;
         private object[] values2;
@@ -69,7 +69,7 @@ namespace ixvivia
         private object[] values13;
         private System.Windows.Controls.Label[] labels16;
         private System.Data.DataTable dataTable23;
-        private object[] values14;
+        private object[] fqkFXMNE5fs;
         private System.Windows.Controls.Label[] labels17;
         private System.Data.DataTable dataTable24;
         private object[] values15;
@@ -78,15 +78,15 @@ namespace ixvivia
         private object[] values16;
         private System.Windows.Controls.Label[] labels19;
         private System.Data.DataTable dataTable26;
-        private object[] values17;
+        private object[] kiBFXy7l615;
         private System.Windows.Controls.Label[] labels20;
         /// <summary>
         /// Static, so this value is shared by every open product window rather than held per
         /// window. Any change made by one window is seen by all the others.
         /// </summary>
-        private static int staticNumber;
+        private static int cANFXmEy4Ru;
         private string supplier;
-        private long longValue3;
+        private long xZNFXUwD6Z9;
         /// <summary>
         /// Public, so code outside this window can read this table or replace it.
         /// </summary>
@@ -161,7 +161,7 @@ namespace ixvivia
         private string text4;
         private string text5;
         private string text6;
-        private bool flag4;
+        private bool qYHF6THRS2q;
         private bool border;
         private double status_bar;
         private System.Data.DataTable category;
@@ -173,11 +173,11 @@ namespace ixvivia
         private System.Data.DataTable dataTable48;
         private System.Data.DataTable dataTable49;
         private System.Data.DataTable dataTable50;
-        private System.Data.DataTable dataTable51;
         private System.Data.DataTable hpAF12l8XJs;
         private System.Data.DataTable fEiF1ba3efm;
         private System.Data.DataTable T79F1pLkbHf;
         private System.Data.DataTable jOFF1CiHfiU;
+        private System.Data.DataTable ky8F1cQ6iLU;
         private System.Data.DataTable SeriNo;
         private System.Data.DataTable dataTable56;
         private System.Data.DataTable dB9F1Ken69P;
@@ -211,7 +211,7 @@ namespace ixvivia
         private bool flag25;
         private Newtonsoft.Json.Linq.JArray jsonArray2;
         /// <summary>
-        /// Static, like staticNumber. One JObject is shared by every instance of this window, and
+        /// Static, like cANFXmEy4Ru. One JObject is shared by every instance of this window, and
         /// the windows all run on the same UI thread. Mutating it from one window changes what
         /// every other window sees.
         /// </summary>
