@@ -15,17 +15,17 @@ namespace ixvivia
         private System.Data.DataTable dataTable5;
         private string text1;
         private System.Data.DataTable dataTable6;
-        private System.Data.DataTable dataTable7;
+        private System.Data.DataTable vEBF30txGCr;
         private bool flag1;
         private System.Data.DataTable dataTable8;
         private System.Data.DataTable dataTable9;
-        private System.Data.DataTable dataTable10;
+        private System.Data.DataTable fiMF3Uuv8eP;
         private System.Data.DataTable dataTable11;
         private System.Data.DataTable dataTable12;
         private System.Data.DataTable dataTable13;
         private System.Data.DataTable dataTable14;
         private System.Data.DataTable dataTable15;
-        private Newtonsoft.Json.Linq.JArray jsonArray1;
+        private Newtonsoft.Json.Linq.JArray E4xFXjQmthd;
         private System.Data.DataTable dataTable16;
         private object[] values1;
         private object[] values2;
@@ -69,7 +69,7 @@ namespace ixvivia
         private object[] values13;
         private System.Windows.Controls.Label[] labels16;
         private System.Data.DataTable dataTable23;
-        private object[] values14;
+        private object[] fqkFXMNE5fs;
         private System.Windows.Controls.Label[] labels17;
         private System.Data.DataTable dataTable24;
         private object[] values15;
@@ -78,15 +78,15 @@ namespace ixvivia
         private object[] values16;
         private System.Windows.Controls.Label[] labels19;
         private System.Data.DataTable dataTable26;
-        private object[] values17;
+        private object[] kiBFXy7l615;
         private System.Windows.Controls.Label[] labels20;
         /// <summary>
         /// Static, so this value is shared by every open product window rather than held per
         /// window. Any change made by one window is seen by all the others.
         /// </summary>
-        private static int staticNumber;
+        private static int cANFXmEy4Ru;
         private string supplier;
-        private long longValue3;
+        private long xZNFXUwD6Z9;
         /// <summary>
         /// Public, so code outside this window can read this table or replace it.
         /// </summary>
@@ -161,7 +161,7 @@ namespace ixvivia
         private string text4;
         private string text5;
         private string text6;
-        private bool flag4;
+        private bool qYHF6THRS2q;
         private bool border;
         private double status_bar;
         private System.Data.DataTable category;
@@ -173,45 +173,45 @@ namespace ixvivia
         private System.Data.DataTable dataTable48;
         private System.Data.DataTable dataTable49;
         private System.Data.DataTable dataTable50;
-        private System.Data.DataTable dataTable51;
-        private System.Data.DataTable dataTable52;
-        private System.Data.DataTable dataTable53;
-        private System.Data.DataTable dataTable54;
-        private System.Data.DataTable dataTable55;
+        private System.Data.DataTable hpAF12l8XJs;
+        private System.Data.DataTable fEiF1ba3efm;
+        private System.Data.DataTable T79F1pLkbHf;
+        private System.Data.DataTable jOFF1CiHfiU;
+        private System.Data.DataTable ky8F1cQ6iLU;
         private System.Data.DataTable SeriNo;
         private System.Data.DataTable dataTable56;
-        private System.Data.DataTable dataTable57;
+        private System.Data.DataTable dB9F1Ken69P;
         private System.Data.DataTable dataTable58;
         private System.Data.DataView dataView1;
         private bool flag5;
-        private bool flag6;
-        private bool flag7;
-        private bool flag8;
-        private bool flag9;
+        private bool x2hF1sj2SVq;
+        private bool gohF1gIJMPN;
+        private bool y10F1Ssxc4o;
+        private bool pCEF1Phj2M9;
         /// <summary>
         /// The interface implementation declares PropertyChanged; this delegate field stores that
         /// event's subscribers.
         /// </summary>
         private System.ComponentModel.PropertyChangedEventHandler propertyChangedHandler;
-        private bool flag10;
-        private bool flag11;
-        private bool flag12;
-        private bool flag13;
-        private bool flag14;
-        private bool flag15;
-        private bool flag16;
-        private bool flag17;
-        private bool flag18;
-        private bool flag19;
-        private bool flag20;
-        private bool flag21;
-        private bool flag22;
-        private bool flag23;
-        private bool flag24;
+        private bool SoLF1BmGEda;
+        private bool wKrF1kl7UCH;
+        private bool TWtF13Pi51B;
+        private bool rm9F1XMfXpC;
+        private bool s4YF16VKPOr;
+        private bool y7LF11V5dNp;
+        private bool GhkF1ZvMkTc;
+        private bool wCUF1iKNiKZ;
+        private bool wjxF1dptEQ4;
+        private bool C3SF1NHtq39;
+        private bool mdaF1tu8oqf;
+        private bool PyUF1eVnSYi;
+        private bool DR0F1vln9My;
+        private bool NbPF1ahPj01;
+        private bool aCnF17J5cvI;
         private bool flag25;
         private Newtonsoft.Json.Linq.JArray jsonArray2;
         /// <summary>
-        /// Static, like staticNumber. One JObject is shared by every instance of this window, and
+        /// Static, like cANFXmEy4Ru. One JObject is shared by every instance of this window, and
         /// the windows all run on the same UI thread. Mutating it from one window changes what
         /// every other window sees.
         /// </summary>
@@ -228,21 +228,21 @@ namespace ixvivia
         private System.Collections.Generic.List<System.Data.DataView> dataViews;
         private Newtonsoft.Json.Linq.JObject jsonObject1;
         private Newtonsoft.Json.Linq.JObject jsonObject2;
-        private Newtonsoft.Json.Linq.JObject jsonObject3;
+        private Newtonsoft.Json.Linq.JObject RG4F1Mj57a4;
         private string text7;
-        private string text8;
-        private string text9;
-        private string text10;
+        private string oaeF1ntNy7m;
+        private string DQgF1Rm1S6V;
+        private string oIxF1xHpvXH;
         private string text11;
-        private string text12;
+        private string f16F1oUpckE;
         private System.Data.DataTable dataTable59;
         private System.Data.DataTable dataTable60;
-        private System.Data.DataTable dataTable61;
-        private bool flag26;
-        private bool flag27;
+        private System.Data.DataTable SJpF1yiYcGZ;
+        private bool pPdF1rt9R5B;
+        private bool VW8F1mLLlTt;
         private System.Data.DataTable dataTable62;
-        private System.Collections.Generic.List<string> textList;
-        private System.Collections.Generic.List<MiraklProductForm> miraklProductForms;
+        private System.Collections.Generic.List<string> pC2F1TtKhv8;
+        private System.Collections.Generic.List<MiraklProductForm> VfOF1QX2Cma;
         private bool flag28;
     }
 }
