@@ -450,7 +450,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {
@@ -490,7 +490,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {
@@ -529,7 +529,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = siparis_sql.siparisDb.siparisListesi(new List<String>() {genel.siparis_id,genel.paketleme_durum_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id,genel.paketleme_durum_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {
@@ -540,7 +540,7 @@ namespace ixvivia
                     if (row["paketleme_durum_id"].ToString()== "9100")
                     {
                         long cid = genel.longConvert(row["siparis_id"].ToString());
-                        siparis_sql.siparisDb.siparisGuncelle(new Hashtable() {{ genel.paketleme_durum_id, "9400" } }, cid);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable() {{ genel.paketleme_durum_id, "9400" } }, cid);
                     }
                 }
                 add_order_history(siparis_idleri, "FINANCIAL_PRINTED");
