@@ -28,7 +28,7 @@ namespace ixvivia
                 JObject filter = addFilterJson(); // Filtreleri al
 
                 // Sipariş listesini almak ve Excel'e aktarmak için gerekli işlemler
-                if (genel.haQJudiijh(Models.Order.Orders.OrderList(new List<string>
+                if (genel.haQJudiijh(PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>
                 {
                     "order_id",  // Sipariş ID'si
                     "order_number",  // Sipariş numarası
@@ -68,7 +68,7 @@ namespace ixvivia
             {
                 JObject filter = addFilterJson(); // Filtreleri al
                 // Siparişleri al
-                DataTable dataTable = Models.Order.Orders.OrderList(new List<string>
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>
         {
             "order_id", // Sipariş ID'si
         }, new JArray(), filter);
