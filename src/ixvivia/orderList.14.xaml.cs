@@ -396,7 +396,7 @@ namespace ixvivia
         {
             TooltipPopup.IsOpen = true;
             
-            youtube_list.ItemsSource = youtube.youtubeVideo.videoListesi("");
+            youtube_list.ItemsSource = youtube.videoList("");
         }
 
         /// <summary>

@@ -416,7 +416,7 @@ namespace ixvivia
                         }
                     }
 
-                    novadan.sendCargoByOrderNumber(orderNumbers);
+                    novadan.gonder(orderNumbers);
                 }
             }
             catch (Exception ex)
