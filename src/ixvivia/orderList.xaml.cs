@@ -191,11 +191,11 @@ public partial class orderList : Window {
             dataGrid1_ideasoft_send_cargo_delivered.Visibility = Visibility.Visible;
         }
 
-        if (QltTZfE2PmvRSHCRIpK3.UcpO7BE2Saa7pAGp5Adn.enable) {
+        if (ApiServices.PlatinmarketService.enable) {
             dataGrid1_platinmarket_send_cargo_cod.Visibility = Visibility.Visible;
         }
 
-        if (O6l7ByFQbFfa1hio22Gb.uKDtiTFQ2EuCFRlatX2A.enable) {
+        if (shopify.enable) {
             dataGrid1_shopify_send_cargo_cod.Visibility = Visibility.Visible;
         }
 
