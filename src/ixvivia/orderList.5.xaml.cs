@@ -105,7 +105,7 @@ namespace ixvivia
                         // Runs once with all eligible ids, after the warnings above have been
                         // shown. An exception thrown here lands in the outer catch, so
                         // "Tamamlandı!" is not shown.
-                        parasut.Order_Invoice_Create(parasut_olustur_siparis_ids);
+                        ParasutIntegration.ParasutModule.SendIds(parasut_olustur_siparis_ids);
                     }
 
                     MessageBox.Show("Tamamlandı!");
