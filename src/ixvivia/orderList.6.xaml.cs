@@ -110,7 +110,7 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    DataTable order = orderTable.getById(genel.longConvert(
+                    DataTable order = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.order(genel.longConvert(
                         row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
                     // An id that no longer matches a stored order yields an empty table and is
                     // skipped rather than raising an error.
