@@ -282,7 +282,7 @@ namespace ixvivia
                     DataRowView drv = (DataRowView)e.Row.Item;
                     // This query runs once per child of the details panel, not once per row; the
                     // same order-line table serves for both the image and the lines grid.
-                    DataTable dtbl = ixvivia.order.OrderImage(genel.longConvert(drv["config_id"].ToString()));
+                    DataTable dtbl = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderItems(genel.longConvert(drv["config_id"].ToString()));
                     if (fe.Name.ToString() == "Görsel")
                     {
                         if (dtbl.Rows.Count > 0)
