@@ -32,7 +32,7 @@ namespace ixvivia
                 // orders are skipped. The orders already handled keep their printed mark.
                 foreach (DataRowView dr in dataGrid1.SelectedItems)
                 {
-                    string returnyurl = kargoServis.Barkod(dr["siparis_no"].ToString());
+                    string returnyurl = yurtici.Barkod(dr["siparis_no"].ToString());
                     // An empty result means no label came back. That is logged as CARGO_PRINT and
                     // the order is left unmarked.
                     if (returnyurl != "")
