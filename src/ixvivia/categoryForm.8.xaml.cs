@@ -407,7 +407,7 @@ namespace ixvivia
                 // part. Trim removes them before the values are passed on.
                 string p_lamoda_category = array[0].Trim();
                 string p_lamoda_subcategory = array[1].Trim();
-                this.LoadLamodaAttributes(p_lamoda_category, p_lamoda_subcategory, this.id);
+                this.amazon_build(p_lamoda_category, p_lamoda_subcategory, this.id);
             }
             this.amazonEu_node_id_catalog.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819287413)].ToString();
             // Same comma layout as the Amazon value above, applied to the EU pickers.
@@ -428,9 +428,9 @@ namespace ixvivia
             }
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948541222)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379081176) && Enumerable.Count<string>(array2) > 1)
             {
-                string p_lamoda_category = array[0].Trim();
-                string p_lamoda_subcategory = array[1].Trim();
-                this.LoadLamodaAttributes(p_lamoda_category, p_lamoda_subcategory, this.id);
+                string p_lamoda_category = array2[0].Trim();
+                string p_lamoda_subcategory = array2[1].Trim();
+                this.amazonEu_build(p_lamoda_category, p_lamoda_subcategory, this.id);
             }
             this.bpazar_category.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106590421)].ToString();
             this.joom_product_tags.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569698948)].ToString();
