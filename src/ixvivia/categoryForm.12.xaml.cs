@@ -447,7 +447,7 @@ namespace ixvivia
 
             // The row limit grows with input length as length*10+10. For example, "ab" asks for 30
             // rows, and an empty box asks for 10.
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.CategoryAttributeValue(zalratra_category.Text, code.ToString(), cmb.Text,(cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(zalratra_category.Text, code.ToString(), cmb.Text,(cmb.Text.Length * 10) + 10).DefaultView;
         }
 
 
@@ -467,7 +467,7 @@ namespace ixvivia
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
 
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.BisifiratCategoriesParentId(bisifirat_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(bisifirat_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -485,7 +485,7 @@ namespace ixvivia
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
 
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.PazaramaCategoriesParentId(pazarama_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(pazarama_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -502,7 +502,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.Productivity(aliniyor_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(aliniyor_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -519,7 +519,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.TrendyolCategoriesParentId(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
