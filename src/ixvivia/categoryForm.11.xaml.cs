@@ -58,7 +58,7 @@ namespace ixvivia
                         {
                             value = dtSepciValue.Rows[0]["VariantValue"].ToString();
                         }
-                        ((ComboBox)specControls11[i]).ItemsSource = objpatform.getCategoryVariantValueAll(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)specControls11[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(id.ToString(), dr["Variant_ID"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)specControls11[i]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls11[i]).DataContext = dr["Variant_ID"].ToString();
                         ((ComboBox)specControls11[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(bisifiratAttribute_TextChanged));
