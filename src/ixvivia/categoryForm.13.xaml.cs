@@ -126,7 +126,7 @@ namespace ixvivia
                     {
                         // A value already saved for this category and attribute is shown again;
                         // with no saved row the box starts empty.
-                        DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.suniRua96U(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
+                        DataTable dt = flo.getFloMatch(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
                         specControls3[index] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
@@ -139,7 +139,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable dt1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.suniRua96U(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
+                        DataTable dt1 = flo.getFloMatch(id, dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)].ToString());
                         specControls3[index] = new ComboBox();
                         (specControls3[index] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479)].ToString())).DefaultView;
                         (specControls3[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003742827);
