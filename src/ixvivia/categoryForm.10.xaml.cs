@@ -235,14 +235,14 @@ namespace ixvivia
         {
             try
             {
-                specTable10 = dbOperations.getEsSpecs(categoryId);
+                specTable10 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
                 specControls18 = new object[specTable10.Rows.Count];
                 specLabels9 = new Label[specTable10.Rows.Count];
                 int j = 0;
                 int i;
                 foreach (DataRow row3 in specTable10.Rows)
                 {
-                    DataTable dataTable4 = dbOperations.getEsSpecsName(id, row3["attributeid"].ToString(), row3["attributename"].ToString());
+                    DataTable dataTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GW3icSkgqo(id, row3["attributeid"].ToString(), row3["attributename"].ToString());
                     specControls18[j] = new ComboBox();
                     string text = "";
                     if (dataTable4.Rows.Count != 0)
@@ -312,7 +312,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                specTable11 = dbOperations.getAliniyorSpecs(categoryId);
+                specTable11 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
                 specControls14 = new object[specTable11.Rows.Count];
                 specLabels10 = new Label[specTable11.Rows.Count];
                 int j = 0;
@@ -320,7 +320,7 @@ namespace ixvivia
                 foreach (DataRow row in specTable11.Rows)
                 {
                     // The saved product value is found by spec id and spec name together.
-                    DataTable dataTable = dbOperations.getProductSpecsAliniyor(id, row["specid"].ToString(), row["alniSpecName"].ToString());
+                    DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vnmipNVvoI(id, row["specid"].ToString(), row["alniSpecName"].ToString());
                     specControls14[j] = new ComboBox();
                     string text = "";
                     if (dataTable.Rows.Count != 0)
