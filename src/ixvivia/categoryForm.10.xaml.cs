@@ -235,21 +235,21 @@ namespace ixvivia
         {
             try
             {
-                specTable10 = dbOperations.getEsSpecs(categoryId);
+                specTable10 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(categoryId);
                 specControls18 = new object[specTable10.Rows.Count];
                 specLabels9 = new Label[specTable10.Rows.Count];
                 int j = 0;
                 int i;
                 foreach (DataRow row3 in specTable10.Rows)
                 {
-                    DataTable dataTable4 = dbOperations.getEsSpecsName(id, row3["attributeid"].ToString(), row3["attributename"].ToString());
+                    DataTable dataTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GW3icSkgqo(id, row3["attributeid"].ToString(), row3["attributename"].ToString());
                     specControls18[j] = new ComboBox();
                     string text = "";
                     if (dataTable4.Rows.Count != 0)
                     {
                         text = dataTable4.Rows[0]["value"].ToString();
                     }
-                    ((ComboBox)specControls18[j]).ItemsSource = dbOperations.getEsCategorySpecValues(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls18[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), row3["attributeid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls18[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls18[j]).DataContext = row3["attributeid"].ToString();
                     ((ComboBox)specControls18[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NarwooSpecCombo_TextChanged));
@@ -312,7 +312,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                specTable11 = dbOperations.getAliniyorSpecs(categoryId);
+                specTable11 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mfiSjRCvSI(categoryId);
                 specControls14 = new object[specTable11.Rows.Count];
                 specLabels10 = new Label[specTable11.Rows.Count];
                 int j = 0;
@@ -320,14 +320,14 @@ namespace ixvivia
                 foreach (DataRow row in specTable11.Rows)
                 {
                     // The saved product value is found by spec id and spec name together.
-                    DataTable dataTable = dbOperations.getProductSpecsAliniyor(id, row["specid"].ToString(), row["alniSpecName"].ToString());
+                    DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vnmipNVvoI(id, row["specid"].ToString(), row["alniSpecName"].ToString());
                     specControls14[j] = new ComboBox();
                     string text = "";
                     if (dataTable.Rows.Count != 0)
                     {
                         text = dataTable.Rows[0]["alniSpecValue"].ToString();
                     }
-                    ((ComboBox)specControls14[j]).ItemsSource = dbOperations.getAliniyorCategorySpecValues(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)specControls14[j]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), row["specid"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)specControls14[j]).IsTextSearchEnabled = false;
                     ((ComboBox)specControls14[j]).DataContext = row["specid"].ToString();
                     ((ComboBox)specControls14[j]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(aliniyorAttribute_TextChanged));
