@@ -380,14 +380,6 @@ namespace RemoteService
         {
             call("firma_baglantisi", new object[] { serverid, database }, 400000);
         }
-        /// <summary>
-        /// Asks the selected account's agent to update itself (updateProgram's ixvivia update
-        /// buttons): mode 2 and the release to install.
-        /// </summary>
-        public static void startUpdate(int mode, string release)
-        {
-            call("update", new object[] { mode, release }, 400000);
-        }
         public static long ExecInt64(string sql, Hashtable parameters)
         {
             Newtonsoft.Json.Linq.JObject jparam = new Newtonsoft.Json.Linq.JObject();

@@ -15,19 +15,7 @@ namespace ixvivia
         {
             this.settingsTable = usettings;
 
-            foreach (DictionaryEntry entry in usettings)
-            {
-                object control = FindName(entry.Key.ToString());
-                string value = entry.Value == null ? "" : entry.Value.ToString();
-                if (control is PasswordBox)
-                    ((PasswordBox)control).Password = value;
-                else if (control is TextBox)
-                    ((TextBox)control).Text = value;
-                else if (control is CheckBox)
-                    ((CheckBox)control).IsChecked = value == "1";
-                else if (control is ComboBox)
-                    ((ComboBox)control).SelectedValue = value;
-            }
+            genel.settingsToControls(this, usettings);
 
             nDQFf2MlcSg();
             rVOFfbeswsr();
@@ -168,18 +156,7 @@ namespace ixvivia
         {
             try
             {
-                foreach (string key in settingsTable.Keys.Cast<object>().Select(k => k.ToString()).ToList())
-                {
-                    object control = FindName(key);
-                    if (control is PasswordBox)
-                        settingsTable[key] = ((PasswordBox)control).Password;
-                    else if (control is TextBox)
-                        settingsTable[key] = ((TextBox)control).Text;
-                    else if (control is CheckBox)
-                        settingsTable[key] = ((CheckBox)control).IsChecked == true ? "1" : "0";
-                    else if (control is ComboBox)
-                        settingsTable[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
-                }
+                genel.controlsToSettings(this, settingsTable);
 
                 settingsTable[ErpSettings.logogo_company_no] = logogo_company.SelectedValue;
                 settingsTable[ErpSettings.vegawin_company_no] = vegawin_company.SelectedValue;

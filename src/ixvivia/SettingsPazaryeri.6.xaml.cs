@@ -21,19 +21,7 @@ namespace ixvivia
         {
             this.kCdFoEboKXS = usettings;
 
-            foreach (DictionaryEntry entry in usettings)
-            {
-                object control = FindName(entry.Key.ToString());
-                string value = entry.Value == null ? "" : entry.Value.ToString();
-                if (control is PasswordBox)
-                    ((PasswordBox)control).Password = value;
-                else if (control is TextBox)
-                    ((TextBox)control).Text = value;
-                else if (control is CheckBox)
-                    ((CheckBox)control).IsChecked = value == "1";
-                else if (control is ComboBox)
-                    ((ComboBox)control).SelectedValue = value;
-            }
+            genel.settingsToControls(this, usettings);
 
             miraklSettingsPageLoad();
             miraklSettingsLoad();
@@ -56,18 +44,7 @@ namespace ixvivia
         /// </summary>
         public Hashtable save()
         {
-            foreach (string key in kCdFoEboKXS.Keys.Cast<object>().Select(k => k.ToString()).ToList())
-            {
-                object control = FindName(key);
-                if (control is PasswordBox)
-                    kCdFoEboKXS[key] = ((PasswordBox)control).Password;
-                else if (control is TextBox)
-                    kCdFoEboKXS[key] = ((TextBox)control).Text;
-                else if (control is CheckBox)
-                    kCdFoEboKXS[key] = ((CheckBox)control).IsChecked == true ? "1" : "0";
-                else if (control is ComboBox)
-                    kCdFoEboKXS[key] = ((ComboBox)control).SelectedValue != null ? ((ComboBox)control).SelectedValue.ToString() : ((ComboBox)control).Text;
-            }
+            genel.controlsToSettings(this, kCdFoEboKXS);
 
             kCdFoEboKXS["novadan_order_status"] = string.Join(",", novadan_order_status.Items.Cast<novadan.nStatus>().Where(x => x.sstatus).Select(x => x.svalue));
             kCdFoEboKXS["beymen_order_status"] = string.Join(",", beymen_order_status.Items.Cast<beymen.OrderStatus>().Where(x => x.sstatus).Select(x => x.status_id()));

@@ -71,6 +71,47 @@ namespace ixvivia
         public static bool servicesEnabled = true;
 
         /// <summary>
+        /// Fills each control of the view named after a settings key from that key: a password or
+        /// text box gets the text, a check box is ticked for "1", a combo box selects the value.
+        /// </summary>
+        public static void settingsToControls(FrameworkElement view, Hashtable settings)
+        {
+            foreach (DictionaryEntry entry in settings)
+            {
+                object control = view.FindName(entry.Key.ToString());
+                string value = entry.Value == null ? "" : entry.Value.ToString();
+                if (control is System.Windows.Controls.PasswordBox)
+                    ((System.Windows.Controls.PasswordBox)control).Password = value;
+                else if (control is System.Windows.Controls.TextBox)
+                    ((System.Windows.Controls.TextBox)control).Text = value;
+                else if (control is System.Windows.Controls.CheckBox)
+                    ((System.Windows.Controls.CheckBox)control).IsChecked = value == "1";
+                else if (control is System.Windows.Controls.ComboBox)
+                    ((System.Windows.Controls.ComboBox)control).SelectedValue = value;
+            }
+        }
+
+        /// <summary>
+        /// Writes each control of the view named after a settings key back under that key (check
+        /// boxes as "1"/"0", a combo box's selected value or else its text).
+        /// </summary>
+        public static void controlsToSettings(FrameworkElement view, Hashtable settings)
+        {
+            foreach (string key in new ArrayList(settings.Keys))
+            {
+                object control = view.FindName(key);
+                if (control is System.Windows.Controls.PasswordBox)
+                    settings[key] = ((System.Windows.Controls.PasswordBox)control).Password;
+                else if (control is System.Windows.Controls.TextBox)
+                    settings[key] = ((System.Windows.Controls.TextBox)control).Text;
+                else if (control is System.Windows.Controls.CheckBox)
+                    settings[key] = ((System.Windows.Controls.CheckBox)control).IsChecked == true ? "1" : "0";
+                else if (control is System.Windows.Controls.ComboBox)
+                    settings[key] = ((System.Windows.Controls.ComboBox)control).SelectedValue != null ? ((System.Windows.Controls.ComboBox)control).SelectedValue.ToString() : ((System.Windows.Controls.ComboBox)control).Text;
+            }
+        }
+
+        /// <summary>
         /// Sends a request to the selected account's service (RemoteService.ServiceClient.Execute)
         /// and reads the reply as a JSON object.
         /// </summary>
