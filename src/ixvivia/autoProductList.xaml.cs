@@ -42,12 +42,12 @@ namespace ixvivia
         {
             public WebClientWithTimeout()
             {
-                RuntimeGuard.Initialize();
+                G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             }
 
             static WebClientWithTimeout()
             {
-                StringTable.Initialize();
+                e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
             }
 
             protected override WebRequest GetWebRequest(Uri address)
@@ -59,7 +59,7 @@ namespace ixvivia
         }
         public autoProductList(string option_auto_product, long id)
         {
-            RuntimeGuard.Initialize();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
             this.id = id;
             base.Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620969563) + option_auto_product;
@@ -459,7 +459,7 @@ namespace ixvivia
                 // Existing GG specs for the product are deleted before any insert, so saving
                 // replaces the whole set; an exception part way through leaves only the rows
                 // inserted so far.
-                Database.deleteGGProductSpecs(productId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.msq6kYtI7Z(productId);
                 object[] array = ggProductSpecObject;
                 // num and i move together, so slot i of ggProductSpecObject always pairs with row
                 // i of ggTemplateColumnData; both arrays come from the same loadGGSpecs call and
@@ -495,11 +495,11 @@ namespace ixvivia
                             {
                                 hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368015837)] = selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715048155)];
                             }
-                            Database.insertGGProductSpec(hashtable);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(hashtable);
                         }
                         continue;
                     }
-                    Database.insertGGProductSpec(hashtable);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(hashtable);
                 }
             }
             catch (Exception ex)
@@ -525,13 +525,13 @@ namespace ixvivia
                 Hashtable hashtable = new Hashtable();
                 // Deletes before inserting, as in saveGGSpecs; the combo boxes line up with
                 // n11TemplateColumnData rows by position, as built in loadN11Specs.
-                Database.deleteN11ProductSpecs(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(id.ToString());
                 foreach (DataRow row in n11TemplateColumnData.Rows)
                 {
                     hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911808912)] = id;
                     hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 708925674)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441)];
                     hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553802335)] = n11ProductSpecObject[num].SelectedValue;
-                    Database.insertN11ProductSpec(hashtable);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(hashtable);
                     num++;
                 }
             }
@@ -547,7 +547,7 @@ namespace ixvivia
                 // Reads one key of the spec object; if that key is missing the cast null's
                 // ToString() throws and the catch clears the n11 panel.
                 string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382030322)]).ToString();
-                n11TemplateColumnData = Database.getN11TemplateColumns(categoryId);
+                n11TemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(categoryId);
                 // Both arrays are sized from the template row count so index num addresses the
                 // same column in each.
                 n11ProductSpecObject = new ComboBox[n11TemplateColumnData.Rows.Count];
@@ -555,7 +555,7 @@ namespace ixvivia
                 int num = 0;
                 foreach (DataRow row in n11TemplateColumnData.Rows)
                 {
-                    DataTable productSpecValue = Database.getN11ProductSpecValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159461679)].ToString());
+                    DataTable productSpecValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159461679)].ToString());
                     n11ProductSpecObject[num] = new ComboBox();
                     n11ProductSpecObject[num].ItemsSource = Database.getN11SpecValues(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()))
                         .DefaultView;
@@ -628,7 +628,7 @@ namespace ixvivia
                 // Trimmed here and for every value below so stored values with surrounding spaces
                 // still match the combo box entries.
                 string matchValue = ((object)spec[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460979329)]).ToString().Trim();
-                ggTemplateColumnData = Database.getGGTemplateColumns(categoryId);
+                ggTemplateColumnData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(categoryId);
                 ggProductSpecObject = new object[ggTemplateColumnData.Rows.Count];
                 ggSpecNameLabel = new Label[ggTemplateColumnData.Rows.Count];
                 int num = 0;
@@ -643,7 +643,7 @@ namespace ixvivia
                         row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934978501)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 710463030))
                     {
                         ggProductSpecObject[num] = new ComboBox();
-                        DataTable specValues = Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638689)].ToString());
+                        DataTable specValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355638689)].ToString());
                         (ggProductSpecObject[num] as ComboBox).ItemsSource = specValues
                             .DefaultView;
                         (ggProductSpecObject[num] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81571535);
@@ -676,7 +676,7 @@ namespace ixvivia
                     }
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991634384)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789777277))
                     {
-                        DataTable listValues = Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799027448)].ToString());
+                        DataTable listValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799027448)].ToString());
                         ggProductSpecObject[num] = new ListBox();
                         (ggProductSpecObject[num] as ListBox).SelectionMode = SelectionMode.Multiple;
                         (ggProductSpecObject[num] as ListBox).ItemsSource = listValues
@@ -720,7 +720,7 @@ namespace ixvivia
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155467010)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822925430))
                     {
                         // The result is discarded; only the TextBox below is used for this column.
-                        Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215)].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215)].ToString());
                         ggProductSpecObject[num] = new TextBox();
                         if (productSpecValue.Rows.Count > 0)
                         {
@@ -733,7 +733,7 @@ namespace ixvivia
                     }
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472382701)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699637624))
                     {
-                        Database.getGGSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725038540)].ToString());
                         ggProductSpecObject[num] = new TextBox();
                         if (productSpecValue.Rows.Count > 0)
                         {
@@ -801,7 +801,7 @@ namespace ixvivia
         {
             saveGGSpecs(id);
             saveN11Specs();
-            Database.updateProduct(new Hashtable
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
             {
                 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733377330)] = auto_html_productDescription.getHtml(),
                 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871929834)] = ggCategoryId,
@@ -889,8 +889,8 @@ namespace ixvivia
         /// </summary>
         static autoProductList()
         {
-            StringTable.Initialize();
-            RuntimeGuard.Initialize();
+            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             separators = new char[4] { ' ', ',', ';', '.' };
             stopWords = new Dictionary<string, bool>
             {

@@ -37,7 +37,7 @@ namespace ixvivia
             InitializeComponent();
             this.id = id;
             this.product_id = product_id;
-            marka.ItemsSource = ((System.ComponentModel.IListSource)BusinessLayer.brand()).GetList();
+            marka.ItemsSource = ((System.ComponentModel.IListSource)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand()).GetList();
             marka.DisplayMemberPath = "name";
             marka.SelectedValuePath = "id";
             
@@ -73,7 +73,7 @@ namespace ixvivia
             else
             {
 
-                product = BusinessLayer.product(id.ToString());
+                product = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(id.ToString());
 
                 name.Text = product.Rows[0]["title"].ToString();
                 // The text is set first, and then SelectedValue picks the exact brand by id when
@@ -178,7 +178,7 @@ namespace ixvivia
                 }
 
                 // set syncAll
-                BusinessLayer.setAllSyncProduct(this.product_id, 1, "");
+                lorsalix.setAllSyncProduct(this.product_id, 1, "");
               
 
                 this.Close();
@@ -331,7 +331,7 @@ namespace ixvivia
         {
             try
             {
-                getCompetipleGGData = BusinessLayer.competipleListGGProduct(category_id);
+                getCompetipleGGData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(category_id);
                 dynamicObj = new object[getCompetipleGGData.Rows.Count];
                 dynamicLabel = new Label[getCompetipleGGData.Rows.Count];
                 dynamicId = new int[getCompetipleGGData.Rows.Count];
@@ -351,7 +351,7 @@ namespace ixvivia
                     if (((DataRow)aRow)["type"].ToString() == "select" || ((DataRow)aRow)["type"].ToString() == "select-text" || ((DataRow)aRow)["type"].ToString() == "multiselect")
                     {
 
-                        DataTable gelen = BusinessLayer.getCompetipleGGDatav1(((DataRow)aRow)["id"].ToString());
+                        DataTable gelen = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(((DataRow)aRow)["id"].ToString());
                         // The combo box list comes from the attribute's value table. The value
                         // saved earlier is matched against the "id" column through
                         // SelectedValuePath.
@@ -379,7 +379,7 @@ namespace ixvivia
 
                     if (((DataRow)aRow)["type"].ToString() == "multicheck")
                     {
-                        DataTable gelen = BusinessLayer.getCompetipleGGDatav1(((DataRow)aRow)["id"].ToString());
+                        DataTable gelen = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(((DataRow)aRow)["id"].ToString());
 
                         dynamicObj[i] = new ListBox();
                         ((ListBox)dynamicObj[i]).SelectionMode = SelectionMode.Multiple;
@@ -423,7 +423,7 @@ namespace ixvivia
 
                     if (((DataRow)aRow)["type"].ToString() == "input")
                     {
-                        BusinessLayer.getCompetipleGGDatav1(((DataRow)aRow)["id"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(((DataRow)aRow)["id"].ToString());
 
                         dynamicObj[i] = new TextBox();
                         if (currentData.Rows.Count > 0)
@@ -438,7 +438,7 @@ namespace ixvivia
 
                     if (((DataRow)aRow)["type"].ToString() == "datetime")
                     {
-                        BusinessLayer.getCompetipleGGDatav1(((DataRow)aRow)["id"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(((DataRow)aRow)["id"].ToString());
 
                         dynamicObj[i] = new TextBox();
                         if (currentData.Rows.Count > 0)
@@ -530,7 +530,7 @@ namespace ixvivia
                         {
                             int tid = genel.intConvert(((DataRowView)thisBox.SelectedItem)["id"].ToString());
                             ((ComboBox)dynamicObj[i]).ItemsSource = null;
-                            ((ComboBox)dynamicObj[i]).ItemsSource = BusinessLayer.getCompetipleGGDatav2(dynamicId[i].ToString(), tid).DefaultView;
+                            ((ComboBox)dynamicObj[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GvBPXoaaUo(dynamicId[i].ToString(), tid).DefaultView;
                         }
                     }
                 }
@@ -545,7 +545,7 @@ namespace ixvivia
         {
             try
             {
-                getCompetipleData = BusinessLayer.compatipleListProduct(category_id);
+                getCompetipleData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(category_id);
 
 
                 n11_options = new ComboBox[getCompetipleData.Rows.Count];
@@ -555,7 +555,7 @@ namespace ixvivia
                 foreach (DataRow aRow in getCompetipleData.Rows)
                 {
 
-                    DataTable cData = BusinessLayer.getN11SelectValueProduct(id, aRow["id"].ToString());
+                    DataTable cData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, aRow["id"].ToString());
 
                     n11_options[i] = new ComboBox();
                     string currentValue = "";
@@ -563,7 +563,7 @@ namespace ixvivia
                     {
                         currentValue = cData.Rows[0]["value_id"].ToString();
                     }
-                    ((ComboBox)n11_options[i]).ItemsSource = BusinessLayer.GetValuesLike(category_id.ToString(), ((DataRow)aRow)["id"].ToString(), currentValue, 1000).DefaultView;
+                    ((ComboBox)n11_options[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(category_id.ToString(), ((DataRow)aRow)["id"].ToString(), currentValue, 1000).DefaultView;
                     ((ComboBox)n11_options[i]).IsTextSearchEnabled = false;
                     ((ComboBox)n11_options[i]).DataContext = ((DataRow)aRow)["id"].ToString();
                     ((ComboBox)n11_options[i]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(AutoCompleteComboBox_TextChanged));
@@ -636,7 +636,7 @@ namespace ixvivia
             {
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
-            cmb.ItemsSource = BusinessLayer.GetValuesLike(n11_category.Text, a.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, a.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
