@@ -246,7 +246,7 @@ namespace ixvivia
         private void count_click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = dmanager.productYoutubeFetch("0");
+            youtube_list.ItemsSource = youtube.videoList("0");
         }
 
 

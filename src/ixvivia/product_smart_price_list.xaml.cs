@@ -47,7 +47,7 @@ namespace ixvivia
 
         void page_size_list()
         {
-            Title = ixvivia.Language.Languages.smartpricelist + Fonksiyonlar.constant_variablescs.settings["account_name"].ToString();
+            Title = ixvivia.Language.Languages.smartpricelist + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["account_name"].ToString();
             var items = new List<ComboBoxItemEx>();
             items.Add(new ComboBoxItemEx("50", "50"));
             items.Add(new ComboBoxItemEx("100", "100"));
@@ -551,7 +551,7 @@ namespace ixvivia
         {
 
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = Fonksiyonlar.constant_variablescs.listYoutube("open_product_import_video");
+            youtube_list.ItemsSource = youtube.videoList("open_product_import_video");
         }
 
 
@@ -674,7 +674,7 @@ namespace ixvivia
 
                 sql = sql.TrimEnd(new char[] { ',' });
 
-                Fonksiyonlar.constant_variablescs.executesql(sql);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 
@@ -704,7 +704,7 @@ namespace ixvivia
                 // The session variable @smart_price is set to 1 before the updates and reset to
                 // null after them, in the same batch. Statements that run later on the connection
                 // then no longer see it.
-                Fonksiyonlar.database.execute("set @smart_price=1;" + sql + " set @smart_price=null;", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("set @smart_price=1;" + sql + " set @smart_price=null;", new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 
@@ -731,7 +731,7 @@ namespace ixvivia
                 sql = sql.TrimEnd(new char[] { ',' });
 
                 // Same batch as enable, except that @smart_price is 0 for the updates.
-                Fonksiyonlar.database.execute("set @smart_price=0;" + sql + " set @smart_price=null;", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("set @smart_price=0;" + sql + " set @smart_price=null;", new Hashtable());
 
                 MessageBox.Show(ixvivia.Language.Languages.message15);
 
