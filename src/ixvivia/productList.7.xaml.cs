@@ -187,9 +187,9 @@ namespace ixvivia
                     Hashtable htIf = new Hashtable();
                     htIf["uu_process_type"] = "2/PRU";
                     htIf["uu_store_id"] = sessionClass.postClass.store_id;
-                    htIf["uu_customer_id"] = sessionClass.postClass.customer_id;
-                    htIf["uu_user_id"] = sessionClass.postClass.user_id;
-                    htIf["uu_note"] = sessionClass.postClass.province_name + " - " + sessionClass.postClass.username;
+                    htIf["uu_customer_id"] = ixvivia.Software.AccountSession.customer_id;
+                    htIf["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                    htIf["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
 
                     mysql.setProductSyncField(ht2, pid, htIf);
                 }
@@ -262,9 +262,9 @@ namespace ixvivia
                         Hashtable htUser = new Hashtable();
                         htUser["uu_process_type"] = "2/PRU";
                         htUser["uu_store_id"] = sessionClass.postClass.store_id;
-                        htUser["uu_customer_id"] = sessionClass.postClass.customer_id;
-                        htUser["uu_user_id"] = sessionClass.postClass.user_id;
-                        htUser["uu_note"] = sessionClass.postClass.province_name + " - " + sessionClass.postClass.username;
+                        htUser["uu_customer_id"] = ixvivia.Software.AccountSession.customer_id;
+                        htUser["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                        htUser["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
                         mysql.setProductSyncField(ht, pid, htUser);
                         mysql.markProductForSync(pid);
                         ixvivia.lorsalix.setAllSyncProduct(pid, 0, "");

@@ -682,10 +682,10 @@ namespace ixvivia
         {
             Hashtable log = new Hashtable();
             log["action"] = action;
-            log["user_id"] = session.user_id;
-            log["customer_id"] = session.customer_id;
-            log["user_name"] = session.user_name;
-            log["full_name"] = session.firstname + " " + session.lastname;
+            log["user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+            log["customer_id"] = ixvivia.Software.AccountSession.customer_id;
+            log["user_name"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+            log["full_name"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + " " + ixvivia.Software.AccountSession.ysrEcGQcimL;
             return log;
         }
 
