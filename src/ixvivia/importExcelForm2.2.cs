@@ -22,7 +22,7 @@ using System.Windows.Interop;
 
 namespace ixvivia
 {
-    public partial class importExcelForm2 : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class importExcelForm2 : Window
     {
         /// <summary>
         /// Collects every field of the window into one JObject for a single product. All values are
@@ -186,10 +186,10 @@ namespace ixvivia
             // JArray.FromObject serializes the list contents as they are at this point. Items
             // added to the four marketplace spec lists or product_specs afterwards do not appear
             // in the record.
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80497974)] = JArray.FromObject(qA4jTIPnuVO);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481654090)] = JArray.FromObject(Q8xjTwh96MO);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871709893)] = JArray.FromObject(zVtjTGopEJL);
-            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98059219)] = JArray.FromObject(HxbjTH5iBtl);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80497974)] = JArray.FromObject(product_pictures);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481654090)] = JArray.FromObject(product_categorys);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871709893)] = JArray.FromObject(product_varyants);
+            jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98059219)] = JArray.FromObject(product_link_groups);
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99648992)] = JArray.FromObject(product_specs);
             // The variant price and the four name/value pairs are read as raw text, with no check
             // that each name has a value.

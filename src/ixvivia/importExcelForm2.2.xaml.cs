@@ -9,7 +9,7 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using static ixvivia.MainWindow;
+
 
 namespace ixvivia
 {

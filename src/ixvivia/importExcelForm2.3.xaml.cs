@@ -20,25 +20,25 @@ namespace ixvivia
         void bamilo_refresh()
         {
             bamilo_spec.ItemsSource = null;
-            bamilo_spec.ItemsSource = qA4jTIPnuVO;
+            bamilo_spec.ItemsSource = product_pictures;
         }
 
         void lamoda_refresh()
         {
             lamoda_spec.ItemsSource = null;
-            lamoda_spec.ItemsSource = Q8xjTwh96MO;
+            lamoda_spec.ItemsSource = product_categorys;
         }
 
         void ozon_refresh()
         {
             ozon_spec.ItemsSource = null;
-            ozon_spec.ItemsSource = zVtjTGopEJL;
+            ozon_spec.ItemsSource = product_varyants;
         }
 
         void rozetka_refresh()
         {
             rozetka_spec.ItemsSource = null;
-            rozetka_spec.ItemsSource = HxbjTH5iBtl;
+            rozetka_spec.ItemsSource = product_link_groups;
         }
 
         void product_refresh()
@@ -49,19 +49,19 @@ namespace ixvivia
 
         private void bamilo_add(object sender, RoutedEventArgs e)
         {
-            qA4jTIPnuVO.Add(new progress.product_spec_ekle());
+            product_pictures.Add(new importHelper.item_variant());
             bamilo_refresh();
         }
 
         private void lamoda_add(object sender, RoutedEventArgs e)
         {
-            Q8xjTwh96MO.Add(new progress.product_spec_ekle());
+            product_categorys.Add(new importHelper.item_variant());
             lamoda_refresh();
         }
 
         private void ozon_add(object sender, RoutedEventArgs e)
         {
-            zVtjTGopEJL.Add(new progress.product_spec_ekle());
+            product_varyants.Add(new importHelper.item_variant());
             ozon_refresh();
         }
 
@@ -71,55 +71,55 @@ namespace ixvivia
         /// </summary>
         private void ozon_remove(object sender, RoutedEventArgs e)
         {
-            foreach (progress.product_spec_ekle i in ozon_spec.SelectedItems)
+            foreach (importHelper.item_variant i in ozon_spec.SelectedItems)
             {
-                zVtjTGopEJL.Remove(i);
+                product_varyants.Remove(i);
             }
             ozon_refresh();
         }
 
         private void lamoda_remove(object sender, RoutedEventArgs e)
         {
-            foreach (progress.product_spec_ekle i in lamoda_spec.SelectedItems)
+            foreach (importHelper.item_variant i in lamoda_spec.SelectedItems)
             {
-                Q8xjTwh96MO.Remove(i);
+                product_categorys.Remove(i);
             }
             lamoda_refresh();
         }
 
         private void bamilo_remove(object sender, RoutedEventArgs e)
         {
-            foreach (progress.product_spec_ekle i in bamilo_spec.SelectedItems)
+            foreach (importHelper.item_variant i in bamilo_spec.SelectedItems)
             {
-                qA4jTIPnuVO.Remove(i);
+                product_pictures.Remove(i);
             }
             bamilo_refresh();
         }
 
         private void rozetka_add(object sender, RoutedEventArgs e)
         {
-            HxbjTH5iBtl.Add(new progress.product_spec_ekle());
+            product_link_groups.Add(new importHelper.item_variant());
             rozetka_refresh();
         }
 
         private void rozetka_remove(object sender, RoutedEventArgs e)
         {
-            foreach (progress.product_spec_ekle i in rozetka_spec.SelectedItems)
+            foreach (importHelper.item_variant i in rozetka_spec.SelectedItems)
             {
-                HxbjTH5iBtl.Remove(i);
+                product_link_groups.Remove(i);
             }
             rozetka_refresh();
         }
 
         private void product_spec_add(object sender, RoutedEventArgs e)
         {
-            product_specs.Add(new progress.product_spec_ekle());
+            product_specs.Add(new importHelper.item_variant());
             product_refresh();
         }
 
         private void product_spec_remove(object sender, RoutedEventArgs e)
         {
-            foreach (progress.product_spec_ekle i in product_spec.SelectedItems)
+            foreach (importHelper.item_variant i in product_spec.SelectedItems)
             {
                 product_specs.Remove(i);
             }
@@ -130,19 +130,19 @@ namespace ixvivia
         {
             Hashtable list = new Hashtable();
             list["name"] = name.Text; // Kural adı (TextBox)
-            list["config"] = getConfig().ToString(); // Konfigürasyon JSON'u
+            list["configJson"] = BuildProductJson().ToString(); // Konfigürasyon JSON'u
         
             // A positive id means the rule is already stored, so it is updated; otherwise a new
             // record is inserted.
             if (id > 0)
             {
-                Wpftoolkit.user.updateSal(list, id);
+                DBOperations.UpdateExcelController(list, id);
             }
             else
             {
                 // The returned id is kept so later saves in this window update the same rule
                 // instead of inserting duplicates.
-                id = Wpftoolkit.user.insertSal(list);
+                id = DBOperations.InsertExcelControllerParam(list);
             }
         }
          private void save(object sender, RoutedEventArgs e)
@@ -171,12 +171,12 @@ namespace ixvivia
 
              // The config is read only after the dialogs, so any checkbox state they change is
              // included.
-             JObject _config = getConfig();
+             JObject _config = BuildProductJson();
 
 
             
-             progress.start();
-             progress.Import(_config);
+             Import.ExcelImport.start();
+             Import.ExcelImport.Import(_config);
             
          }
 
@@ -185,7 +185,7 @@ namespace ixvivia
         {
             TooltipPopup.IsOpen = true;
             // The list's items provide the Tag values that open_url starts.
-            youtube_list.ItemsSource = KAYANGOZsalyangoz.SSALYANGOZsalyangoz.getList("Secili SQL Sorgu buraya getir sistemin anlayacaği sekilde");
+            youtube_list.ItemsSource = youtube.videoList("Secili SQL Sorgu buraya getir sistemin anlayacaği sekilde");
         }
 
         private void open_url(object sender, RoutedEventArgs e)

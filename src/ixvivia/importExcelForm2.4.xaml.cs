@@ -8,7 +8,7 @@ namespace ixvivia {
     /// <summary>
     /// importExcelForm2
     /// </summary>
-    public partial class importExcelForm2 : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector {
+    public partial class importExcelForm2 : System.Windows.Window {
 
     }
 }

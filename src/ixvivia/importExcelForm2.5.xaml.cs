@@ -17,7 +17,7 @@ namespace ixvivia
     /// <summary>
     /// Interaction logic for importExcelForm2.xaml
     /// </summary>
-    public partial class importExcelForm2 : Window, System.Windows.Markup.IStyleConnector
+    public partial class importExcelForm2 : Window
     {
     }
 }

@@ -15,7 +15,7 @@ using Zen.Barcode;
 
 namespace ixvivia
 {
-	public partial class importExcelForm2 : Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+	public partial class importExcelForm2 : Window
 	{
 		private void LoadTemplate()
 		{           
@@ -26,7 +26,7 @@ namespace ixvivia
             {
                 // Only the first row is read. An id with no stored row makes Rows[0] throw before
                 // any field is filled.
-                DataTable dataTable = amRfXaOSEbqOdVCyXdE.IJssInlIyT(id);
+                DataTable dataTable = DBOperations.GetExcelDataControllerById(id);
                 name.Text = dataTable.Rows[0][L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643004278)].ToString();
                 // The settings column holds one JSON object with every saved option and column
                 // mapping. An empty or malformed value makes JObject.Parse throw, so nothing after
@@ -208,20 +208,20 @@ namespace ixvivia
                     // so the preview depends on nothing else restored above.
                     JObject jObject3 = new JObject();
                     jObject3[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1386265473)] = FileName.Text;
-                    excellDataGrid.ItemsSource = v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.tGbEjNE1k9Q(jObject3).DefaultView;
+                    excellDataGrid.ItemsSource = genel.importExceltoDataTable(jObject3).DefaultView;
                 }
                 // Store prices are rebuilt from scratch on every load, so prices from a previously
                 // opened template never carry over.
-                fPcjTLjJrLn = new DataTable();
-                fPcjTLjJrLn.Clear();
-                fPcjTLjJrLn.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625573682));
-                fPcjTLjJrLn.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1105877809));
-                fPcjTLjJrLn.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212846330));
+                noVariant = new DataTable();
+                noVariant.Clear();
+                noVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625573682));
+                noVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1105877809));
+                noVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212846330));
                 // One row per store comes from the store list, so the grid always matches the
                 // current stores, not the stores present when the template was saved.
                 foreach (DataRow dataRow in amRfXaOSEbqOdVCyXdE.aaKWE3XLPn().Rows)
                 {
-                    DataRow dataRow2 = fPcjTLjJrLn.NewRow();
+                    DataRow dataRow2 = noVariant.NewRow();
                     dataRow2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124996366)] = dataRow[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251429460)].ToString();
                     dataRow2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44117944)] = dataRow[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003745271)].ToString();
                     // A store's saved price is looked up under a fixed prefix joined to the
@@ -237,11 +237,11 @@ namespace ixvivia
                         // reads of this column can call ToString without a null check.
                         dataRow2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1790087969)] = "";
                     }
-                    fPcjTLjJrLn.Rows.Add(dataRow2);
+                    noVariant.Rows.Add(dataRow2);
                 }
                 // The grid is bound to the table's DefaultView, so edits in the grid are written
-                // straight back into fPcjTLjJrLn.
-                datagrid_store_prices.ItemsSource = fPcjTLjJrLn.DefaultView;
+                // straight back into noVariant.
+                datagrid_store_prices.ItemsSource = noVariant.DefaultView;
                 // Generated columns are cleared and only two explicit columns are added. The
                 // table's third column stays in the data but is not shown.
                 datagrid_store_prices.Columns.Clear();
@@ -255,18 +255,18 @@ namespace ixvivia
                 datagrid_store_prices.Columns.Add(dataGridTextColumn);
                 // The second price table is filled the same way as the first, but from a different
                 // store list.
-                RyJjTML0sAb = new DataTable();
-                RyJjTML0sAb.Clear();
-                RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634));
-                RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500038519));
-                RyJjTML0sAb.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728054275));
+                yesVariant = new DataTable();
+                yesVariant.Clear();
+                yesVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634));
+                yesVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1500038519));
+                yesVariant.Columns.Add(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728054275));
                 foreach (DataRow dataRow3 in amRfXaOSEbqOdVCyXdE.GetBarcodeOrders().Rows)
                 {
                     // Rows whose field is empty are skipped. They would produce a key made of the
                     // prefix alone and a row with no identity.
                     if (dataRow3[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934978067)].ToString() != "")
                     {
-                        DataRow dataRow4 = RyJjTML0sAb.NewRow();
+                        DataRow dataRow4 = yesVariant.NewRow();
                         dataRow4[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -383544308)] = dataRow3[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530987376)].ToString();
                         dataRow4[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699806020)] = dataRow3[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535010408)].ToString();
                         // This uses the same prefix-plus-field lookup as above. A missing key
@@ -279,12 +279,12 @@ namespace ixvivia
                         {
                             dataRow4[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106308764)] = "";
                         }
-                        RyJjTML0sAb.Rows.Add(dataRow4);
+                        yesVariant.Rows.Add(dataRow4);
                     }
                 }
                 // Columns are rebuilt after binding, so only the two declared columns are shown,
                 // whatever the source table holds.
-                datagrid_store_pov_prices.ItemsSource = RyJjTML0sAb.DefaultView;
+                datagrid_store_pov_prices.ItemsSource = yesVariant.DefaultView;
                 datagrid_store_pov_prices.Columns.Clear();
                 DataGridTextColumn dataGridTextColumn2 = new DataGridTextColumn();
                 dataGridTextColumn2.Header = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 79779367);
@@ -581,30 +581,30 @@ namespace ixvivia
                 // throw and stops the rest of the load.
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142438204)] != null)
                 {
-                    qA4jTIPnuVO = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480043636)].ToObject<List<v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.VCpAjGE0O95pUdr9aSOA>>();
+                    product_pictures = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480043636)].ToObject<List<importHelper.item_variant>>();
                     // The refresh runs only when the key exists. If it is absent, the list field
                     // and its display keep their earlier state.
-                    WX0jT3TIMYt();
+                    bamilo_refresh();
                 }
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1013939275 ^ 1014016731)] != null)
                 {
-                    Q8xjTwh96MO = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308705024)].ToObject<List<v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.VCpAjGE0O95pUdr9aSOA>>();
-                    RltjTXV3MWH();
+                    product_categorys = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308705024)].ToObject<List<importHelper.item_variant>>();
+                    lamoda_refresh();
                 }
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1449421807)] != null)
                 {
-                    zVtjTGopEJL = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532276652)].ToObject<List<v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.VCpAjGE0O95pUdr9aSOA>>();
-                    o45jT6VeYQB();
+                    product_varyants = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532276652)].ToObject<List<importHelper.item_variant>>();
+                    ozon_refresh();
                 }
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969327161)] != null)
                 {
-                    HxbjTH5iBtl = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368760011)].ToObject<List<v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.VCpAjGE0O95pUdr9aSOA>>();
-                    pRCjT1uBw3B();
+                    product_link_groups = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368760011)].ToObject<List<importHelper.item_variant>>();
+                    rozetka_refresh();
                 }
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 539033572)] != null)
                 {
-                    product_specs = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473440681)].ToObject<List<v4TbfCEj3hg1R124JPdr.KA5yIiEjkOgvf7ALnu1i.VCpAjGE0O95pUdr9aSOA>>();
-                    nwbjTZoyU8v();
+                    product_specs = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473440681)].ToObject<List<importHelper.item_variant>>();
+                    product_refresh();
                 }
                 if (jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26245887)] != null)
                 {
@@ -817,24 +817,21 @@ namespace ixvivia
                     p_send_ozon.Text = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983473864)].ToString();
                 }
                 // The settings for each configured integration are restored into the text box that
-                // the closure's predicate picks from ohijT41HOxt. The closure object holds the
-                // current settings entry for that predicate.
+                // the predicate picks from miraklTextBoxes.
                 using (List<miraklSettings>.Enumerator enumerator2 = mirakl.getMiraklSettings().GetEnumerator())
                 {
                     while (enumerator2.MoveNext())
                     {
-                        CERfdaEH194VIWV0ujxA closure = new CERfdaEH194VIWV0ujxA
-                        {
-                            WeAEHixp6QP = enumerator2.Current
-                        };
-                        TextBox textBox = ohijT41HOxt.FirstOrDefault(closure.sNXEHZn3ALw);
+                        miraklSettings current = enumerator2.Current;
+                        // The box is found by the name BuildProductJson reads it under.
+                        TextBox textBox = miraklTextBoxes.FirstOrDefault(tb => tb.Name == current.integration_code + "temp");
                         // Both the matching box and the saved key must exist. Integrations with no
                         // box, or saved before the integration existed, are skipped silently.
-                        if (textBox != null && jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613351683) + closure.WeAEHixp6QP.integration_name] != null)
+                        if (textBox != null && jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613351683) + current.integration_name] != null)
                         {
                             // The key is a fixed prefix plus integration_name, so renaming an
                             // integration orphans its saved value.
-                            textBox.Text = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969329029) + closure.WeAEHixp6QP.integration_name].ToString();
+                            textBox.Text = jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969329029) + current.integration_name].ToString();
                         }
                     }
                 }
@@ -875,10 +872,10 @@ namespace ixvivia
             {
                 // A new template has no saved prices. The store price table comes straight from a
                 // query run with an empty parameter set, and its values show as they come back.
-                fPcjTLjJrLn = new DataTable();
+                noVariant = new DataTable();
                 string sql = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25370702);
-                fPcjTLjJrLn = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable());
-                datagrid_store_prices.ItemsSource = fPcjTLjJrLn.DefaultView;
+                noVariant = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable());
+                datagrid_store_prices.ItemsSource = noVariant.DefaultView;
                 datagrid_store_prices.Columns.Clear();
                 DataGridTextColumn dataGridTextColumn3 = new DataGridTextColumn();
                 dataGridTextColumn3.Header = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -161269861);
@@ -891,8 +888,8 @@ namespace ixvivia
                 // The second price grid is bound directly to the store list's table, so for a new
                 // template its rows are not filtered for empty fields as they are on the loaded
                 // path.
-                DataTable dataTable2 = RyJjTML0sAb = amRfXaOSEbqOdVCyXdE.GetBarcodeOrders();
-                datagrid_store_pov_prices.ItemsSource = RyJjTML0sAb.DefaultView;
+                DataTable dataTable2 = yesVariant = amRfXaOSEbqOdVCyXdE.GetBarcodeOrders();
+                datagrid_store_pov_prices.ItemsSource = yesVariant.DefaultView;
                 // As on the loaded path, columns are replaced with two explicit ones, so only
                 // those bindings are visible.
                 datagrid_store_pov_prices.Columns.Clear();

@@ -74,7 +74,7 @@ namespace ixvivia
             this.Title = ixvivia.Language.PRODUCT_TITLE + " - " + ixvivia.Settings.versionname.ToString();
             this.id = id;
 
-            importHelper.registerHandler(new importHelper.handler(onImportHandler));
+            Import.ExcelImport.StatusChanged += statusUpdate;
 
             List<ComboBoxItemEx> l = new List<ComboBoxItemEx>();
             // Spec yes/no cells hold the strings "0" and "1", while the shown text comes from the

@@ -3,7 +3,7 @@ namespace ixvivia
     /// <summary>
     /// product_analysis.xaml etkileşim mantığı
     /// </summary>
-    public partial class producyAnalysis : System.Windows.Window, System.Windows.Markup.IComponentConnector, System.Windows.Markup.IStyleConnector
+    public partial class producyAnalysis : System.Windows.Window
     {
         static producyAnalysis()
         {

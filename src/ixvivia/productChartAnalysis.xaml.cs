@@ -52,7 +52,7 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using NPOI.Util;
 using NPOI.XSSF;
-using static ixvivia.MainWindow;
+
 
 namespace ixvivia
 {

@@ -43,7 +43,7 @@ namespace ixvivia
                 // Disabled while the query runs so it cannot be started twice; it is enabled again
                 // after the try/catch on both the success and the error path.
                 sql_execute.IsEnabled = false;
-                string detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text;
+                string detail = "Operation : " + context_info.values["operation_name"] + " Operation ID : " + context_info.values["operation_id"].ToString() + " Customer Id : " + ixvivia.Software.AccountSession.customer_id.ToString() + " Customer : " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["full_name"] + " Username : " + ixvivia.Software.AccountSession.account_username + " Query : " + sql_text.Text;
                 Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 // An empty Hashtable is passed because the query text carries no separate
                 // parameters.
@@ -57,13 +57,13 @@ namespace ixvivia
                 // result.
                 sql_result.ItemsSource = result.DefaultView;
 
-                detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text + " Status : Completed";
+                detail = "Operation : " + context_info.values["operation_name"] + " Operation ID : " + context_info.values["operation_id"].ToString() + " Customer Id : " + ixvivia.Software.AccountSession.customer_id.ToString() + " Customer : " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["full_name"] + " Username : " + ixvivia.Software.AccountSession.account_username + " Query : " + sql_text.Text + " Status : Completed";
                 Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 MessageBox.Show("İşlem Tamamlandı.");
             }catch (Exception ex)
             {
 
-                string detail = "Operation : " + session.operation_name + " Operation ID : " + session.operation_id.ToString() + " Customer Id : " + session.customer_id.ToString() + " Customer : " + session.customer_name + " Username : " + session.username + " Query : " + sql_text.Text + " Error : " + ex.ToString();
+                string detail = "Operation : " + context_info.values["operation_name"] + " Operation ID : " + context_info.values["operation_id"].ToString() + " Customer Id : " + ixvivia.Software.AccountSession.customer_id.ToString() + " Customer : " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["full_name"] + " Username : " + ixvivia.Software.AccountSession.account_username + " Query : " + sql_text.Text + " Error : " + ex.ToString();
                 Logging.LogHelper.writeLog(0, "form.sql", "", detail, 1, null);
                 MessageBox.Show("Hata:" + ex.ToString());
             }

@@ -145,6 +145,21 @@ namespace ixvivia.Import
 
         }
 
+        /// <summary>
+        /// Sends an import built on the Excel product import form (importExcelForm2): config is
+        /// the form's settings and column mapping (with the signed-in session already in it); the
+        /// file it names is added as Base64 the way sendExcel sends it, and the status is then
+        /// polled as for sendExcel once start() has run.
+        /// </summary>
+        public static void Import(JObject config)
+        {
+            filename = config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213553040)].ToString();
+            byte[] file = System.IO.File.ReadAllBytes(filename);
+            config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999302228)] = System.Convert.ToBase64String(file);
+            config[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1086463132)] = Path.GetFileName(filename);
+            RemoteService.ServiceClient.importExcel(config);
+        }
+
 
 
 
