@@ -252,13 +252,13 @@ namespace ixvivia
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -622661320)] = p_send_needion.Text;
             jsonObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -801067262)] = p_send_ozon.Text;
             // One key is added per Mirakl setting returned by mirakl.getMiraklSettings(). The
-            // matching text box is found by the name integration_code plus "temp". A setting
+            // matching text box is found by integration_name (initializeMiraklPage names it so). A setting
             // without such a box is skipped silently, so it adds no key.
             foreach (var mi in mirakl.getMiraklSettings())
             {
                 // FirstOrDefault takes the first box with that name, so a duplicated box name uses
                 // only the earliest one in miraklTextBoxes.
-                var txtBox = miraklTextBoxes.FirstOrDefault(tb => tb.Name == mi.integration_code + "temp");
+                var txtBox = miraklTextBoxes.FirstOrDefault(tb => tb.Name == mi.integration_name);
                 if (txtBox != null)
                 {
                     // The key is built from integration_name, not integration_code. Two settings

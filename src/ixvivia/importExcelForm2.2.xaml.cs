@@ -67,7 +67,7 @@ namespace ixvivia
                 filter_product_supplier.SelectedValuePath = "id";
 
 
-                DataTable supplier = ent.getAllSupplier();
+                DataTable supplier = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
                 filter_product_supplier.Items.Clear();
                 // The first entry has an empty id and stands for no supplier; btnNext_click tests
                 // for that empty value.
@@ -123,7 +123,7 @@ namespace ixvivia
                 // stays empty rather than showing the previous import.
                 dataGrid1.ItemsSource = null;
 
-                JArray a = genel.importExceltoData(setEColumn());
+                JArray a = genel.importExceltoData(BuildProductJson());
 
                 dataGrid1.ItemsSource = genel.JsonToDataTable(a).DefaultView;
 

@@ -823,8 +823,8 @@ namespace ixvivia
                     while (enumerator2.MoveNext())
                     {
                         miraklSettings current = enumerator2.Current;
-                        // The box is found by the name BuildProductJson reads it under.
-                        TextBox textBox = miraklTextBoxes.FirstOrDefault(tb => tb.Name == current.integration_code + "temp");
+                        // The box is found by integration_name, the name initializeMiraklPage gives it.
+                        TextBox textBox = miraklTextBoxes.FirstOrDefault(tb => tb.Name == current.integration_name);
                         // Both the matching box and the saved key must exist. Integrations with no
                         // box, or saved before the integration existed, are skipped silently.
                         if (textBox != null && jObject2[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2040790654 + 426633219 ^ -1613351683) + current.integration_name] != null)

@@ -27,6 +27,9 @@ namespace ixvivia
         
         DataTable noVariant = new DataTable();
         DataTable yesVariant = new DataTable();
+        // Extra and custom product fields (name and value per row) sent with the settings.
+        DataTable extraFieldsTable = new DataTable();
+        DataTable customFieldsTable = new DataTable();
         private System.Collections.Generic.List<TextBox> miraklTextBoxes = new System.Collections.Generic.List<TextBox>();
 
         private void initializeMiraklPage()
@@ -71,7 +74,7 @@ namespace ixvivia
             // only once the XAML has loaded.
             initializeMiraklPage();
 
-            this.Title = ixvivia.Language.PRODUCT_TITLE + " - " + ixvivia.Settings.versionname.ToString();
+            this.Title = this.Title + " - " + Repositories.Globals.AppVersion.ToString();
             this.id = id;
 
             Import.ExcelImport.StatusChanged += statusUpdate;
@@ -79,19 +82,17 @@ namespace ixvivia
             List<ComboBoxItemEx> l = new List<ComboBoxItemEx>();
             // Spec yes/no cells hold the strings "0" and "1", while the shown text comes from the
             // language resources.
-            l.Add(new ComboBoxItemEx(ixvivia.Language.NO, "0"));
-            l.Add(new ComboBoxItemEx(ixvivia.Language.YES, "1"));
+            l.Add(new ComboBoxItemEx("Hayır", "0"));
+            l.Add(new ComboBoxItemEx("Evet", "1"));
             specYesNoColumn.ItemsSource = l;
 
-            var arguments = new item_arguments();
-            // Only suppliers not marked as deleted are offered, sorted by name.
-            arguments.setQuery(ixvivia.Qs.PRODUCT_SUPPLIERS + ixvivia.Qs.WHERE + "is_deleted == \"0\" ORDER BY name ASC");
-            specSupplierColumn.ItemsSource = arguments.getRecords(false).DefaultView;
+            // The supplier list bindSupplier fills the supplier filter from.
+            specSupplierColumn.ItemsSource = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers().DefaultView;
 
-            excellDataGridInit();
+            dataGrid_Load();
 
-            ExcellDataTab1Load();
-            ExcellDataTab2Load();
+            bindSupplier();
+            LoadTemplate();
         }
     }
 }
