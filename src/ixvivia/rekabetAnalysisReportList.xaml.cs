@@ -48,7 +48,7 @@ namespace ixvivia
 
             // This local table hides the field of the same name; the brand list goes only to the
             // combo box.
-            DataTable table = dna.SqlConnector.brand();
+            DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
             ComboBrand.ItemsSource = table.AsDataView();
             ComboBrand.DisplayMemberPath = "brand";
             ComboBrand.SelectedValuePath = "id";
@@ -135,7 +135,7 @@ namespace ixvivia
                     justNeedToAdd.Add("date_end", datePicker2.SelectedDate.Value.ToString("yyyy-MM-dd " + ComboDateEnd.Text.ToString() + ":59"));
                 }
 
-                dt = dna.SqlConnector.competition_analysis_report(justNeedToAdd);
+                dt = report_service.report.competition_analysis_report(justNeedToAdd);
 
                 rekabet_list.ItemsSource = dt.DefaultView;
                 // The count label changes only when rows come back, so an empty result leaves the
