@@ -88,7 +88,7 @@ namespace ixvivia
         {
             try
             {
-                genel.prepareExcel();
+                genel.KulturAyarla();
                 DataTable table = dt.Copy();
                 // Columns unticked in the list are dropped from the copy before writing.
                 foreach (CStatus item in filter_status.Items)
@@ -132,7 +132,7 @@ namespace ixvivia
             {
                 return;
             }
-            database.deleteSablon((long)((DataRowView)datagrid_sablon.SelectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)]);
+            DBOperations.deleteImportForm((long)((DataRowView)datagrid_sablon.SelectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)]);
             refresh_excel_list();
         }
 
@@ -152,10 +152,10 @@ namespace ixvivia
             // afterwards.
             if (id > 0L)
             {
-                database.updateSablon(data, id);
+                DBOperations.UpdateExcelController(data, id);
                 return;
             }
-            database.insertSablon(data);
+            DBOperations.InsertExcelControllerParam(data);
         }
 
         private void datagrid_sablon_SelectionChanged(object sender, SelectionChangedEventArgs e)
