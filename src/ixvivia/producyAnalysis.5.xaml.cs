@@ -23,16 +23,16 @@ namespace ixvivia
         private void Button_Click_1(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
+            string nVariantDiscount = date_start;
             // The fetched rows are cached in this field and fetched only while it is empty. Later
             // clicks reuse them even though the start date is recomputed, and a fetch that returns
             // no rows is tried again on the next click.
-            if (BddFcw1EgFN.Count == 0)
+            if (serverData1.Count == 0)
             {
-                BddFcw1EgFN = getServerData(nVariantRoom, nVariantDiscount);
+                serverData1 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            trendyol_product_analysis_day(BddFcw1EgFN, nVariantDiscount, nVariantRoom);
+            trendyol_product_analysis_day(serverData1, nVariantDiscount, nVariantRoom);
         }
         private void trendyol_product_analysis_grid_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
@@ -47,7 +47,7 @@ namespace ixvivia
 
                     foreach (JObject drv in trendyol_analysis_grid.SelectedItems)
                     {
-                        string nVariantBagasan = baslangictarihi();
+                        string nVariantBagasan = date_start;
                         JArray nVariantRoomSubtitile = getServerProductDetailProduct(drv["productMainId"].ToString(), nVariantBagasan);
                         showChartT(nVariantRoomSubtitile);
 
@@ -124,7 +124,7 @@ namespace ixvivia
 
                     foreach (JObject drv in hepsiburada_analysis_grid.SelectedItems)
                     {
-                        string nVariantBagasan = baslangictarihi();
+                        string nVariantBagasan = date_start;
                         // The request filter is built from the row itself, so the row must carry
                         // both merchantId and productMainId.
                         JArray _slider_lastdayjenerik = getServerData(new JObject() { ["merchantId"] = drv["merchantId"].ToString(), ["productMainId"] = drv["productMainId"].ToString() }, nVariantBagasan);
@@ -154,27 +154,27 @@ namespace ixvivia
         private void button14_one_Click(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
+            string nVariantDiscount = date_start;
             // This follows the same cache-once pattern as the other day buttons, but each button
             // keeps its own field, so their caches never share rows.
-            if (XmTFcGqB1Qq.Count == 0)
+            if (serverData2.Count == 0)
             {
-                XmTFcGqB1Qq = getServerData(nVariantRoom, nVariantDiscount);
+                serverData2 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            trendyol_product_analysis_day(XmTFcGqB1Qq, nVariantDiscount, nVariantRoom);
+            trendyol_product_analysis_day(serverData2, nVariantDiscount, nVariantRoom);
         }
 
         private void button17_one_Click(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
-            if (puYFcH6wy93.Count == 0)
+            string nVariantDiscount = date_start;
+            if (serverData3.Count == 0)
             {
-                puYFcH6wy93 = getServerData(nVariantRoom, nVariantDiscount);
+                serverData3 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            trendyol_product_analysis_day(puYFcH6wy93, nVariantDiscount, nVariantRoom);
+            trendyol_product_analysis_day(serverData3, nVariantDiscount, nVariantRoom);
         }
 
         #region TABLOYU EXCELE AKTARMA BUTONLARI
@@ -337,39 +337,39 @@ namespace ixvivia
         private void button14_one_Copy_Click(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
+            string nVariantDiscount = date_start;
             // This is the Hepsiburada counterpart to the cache pattern. Rows are fetched once per
             // field and reused until the field is empty again.
-            if (JTUFc4ZfZFU.Count == 0)
+            if (serverData6.Count == 0)
             {
-                JTUFc4ZfZFU = getServerData(nVariantRoom, nVariantDiscount);
+                serverData6 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            hepsiburada_product_analysis_day(JTUFc4ZfZFU, nVariantDiscount, nVariantRoom);
+            hepsiburada_product_analysis_day(serverData6, nVariantDiscount, nVariantRoom);
         }
 
         private void button17_one_Copy_Click(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
-            if (sIbFcnUsFVE.Count == 0)
+            string nVariantDiscount = date_start;
+            if (serverData7.Count == 0)
             {
-                sIbFcnUsFVE = getServerData(nVariantRoom, nVariantDiscount);
+                serverData7 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            hepsiburada_product_analysis_day(sIbFcnUsFVE, nVariantDiscount, nVariantRoom);
+            hepsiburada_product_analysis_day(serverData7, nVariantDiscount, nVariantRoom);
         }
 
         private void button18_one_Copy_Click(object sender, RoutedEventArgs e)
         {
             JObject nVariantRoom = new JObject();
-            string nVariantDiscount = baslangictarihi();
-            if (PoCFcRll3Yy.Count == 0)
+            string nVariantDiscount = date_start;
+            if (serverData8.Count == 0)
             {
-                PoCFcRll3Yy = getServerData(nVariantRoom, nVariantDiscount);
+                serverData8 = getServerData(nVariantRoom, nVariantDiscount);
             }
 
-            hepsiburada_product_analysis_day(PoCFcRll3Yy, nVariantDiscount, nVariantRoom);
+            hepsiburada_product_analysis_day(serverData8, nVariantDiscount, nVariantRoom);
         }
 
         private void hepsiburada_analysis_grid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
