@@ -1,0 +1,55 @@
+using System.Collections;
+using System.Data;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// The SQL-to-XML feed jobs (sqlToXmlList, sqlToXmlForm, cron.xml_export): one row each in
+    /// sql_to_xml with id, name, sql, header, body, footer, filename, auto, compress and send.
+    /// </summary>
+    internal static class morc
+    {
+        /// <summary>
+        /// Where the feeds are written: "filename" is the folder put in front of each job's file
+        /// name (empty: the file name is used as it is saved).
+        /// </summary>
+        public static Hashtable data_row = new Hashtable() { ["filename"] = "" };
+
+        public static DataTable getList()
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM sql_to_xml ORDER BY id ASC", new Hashtable());
+        }
+
+        /// <summary>
+        /// The job with this id (no row when there is none).
+        /// </summary>
+        public static DataTable getDataTable(long id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
+        }
+
+        /// <summary>
+        /// Saves a new job; every key of values is a column. Returns the new row's id.
+        /// </summary>
+        public static long set(Hashtable values)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "sql_to_xml");
+        }
+
+        /// <summary>
+        /// Overwrites the columns in values of the job with this id.
+        /// </summary>
+        public static long set(Hashtable values, long id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "sql_to_xml", id);
+        }
+
+        /// <summary>
+        /// Deletes the job with this id (the list's third button, as on sqlToExcelList).
+        /// </summary>
+        public static void rakip_xml(long id)
+        {
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("DELETE FROM sql_to_xml WHERE id = @id", new Hashtable() { ["id"] = id });
+        }
+    }
+}
