@@ -144,7 +144,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         // The field is checked for null before ToString, so a missing key falls
                         // through to the next check instead of throwing.
-                        if (ixvivia.genel.x8SJgr59j9(Json_login[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953200260)].ToString()))
+                        if (ixvivia.genel.onayliMi(Json_login[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1254557433 - -300956679 ^ -953200260)].ToString()))
                         {
                             return admin = 1;
                         }
@@ -156,7 +156,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     JObject Json_login = (JObject)JArray.Parse(df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1869122782)].ToString())[0];
                     if (Json_login[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 949188398)] != null)
                     {
-                        if (ixvivia.genel.x8SJgr59j9(Json_login[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739475831)].ToString()))
+                        if (ixvivia.genel.onayliMi(Json_login[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739475831)].ToString()))
                         {
                             return admin = 1;
                         }
