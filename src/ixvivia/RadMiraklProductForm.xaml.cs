@@ -191,8 +191,8 @@ namespace ixvivia
 
                 if (isProductForm)
                 {
-                    sqlite.addMiraklProductRecord(product_id, integration_name);
-                    sqlite.updateMiraklProductRecord(new Hashtable() {
+                    mirakl.addMiraklProductRecord(product_id, integration_name);
+                    mirakl.updateMiraklProductRecord(new Hashtable() {
                     {"mirakl_leadtime_to_ship"+integration_name, mirakl_leadtime_to_ship.Text },
                     {"mirakl_max_order_quantity"+integration_name, mirakl_max_order_quantity.Text },
                     {"mirakl_min_order_quantity"+integration_name, mirakl_min_order_quantity.Text },
@@ -204,13 +204,13 @@ namespace ixvivia
 
                     // The category goes to the shared record, while the other fields go to the
                     // per-integration table written above.
-                    sqlite.updateRecord(new Hashtable() {
+                    mirakl.updateRecord(new Hashtable() {
                     {"category"+integration_name, mirakl_category.Text}
                 }, product_id);
                 }
                 else
                 {
-                    sqlite.updateCategoryRecord(new Hashtable() {
+                    mirakl.updateCategoryRecord(new Hashtable() {
                     {"category"+integration_name, mirakl_category.Text}
                 }, product_id);
                 }
@@ -237,9 +237,9 @@ namespace ixvivia
 
                 int i = 0;
                 if (isProductForm)
-                    sqlite.deleteMiraklCategoriesSpecsByProduct(product_id, integration_name);
+                    mirakl.deleteMiraklCategoriesSpecsByProduct(product_id, integration_name);
                 else
-                    sqlite.deleteMiraklCategoriesSpecsByCategory(product_id, integration_name);
+                    mirakl.deleteMiraklCategoriesSpecsByCategory(product_id, integration_name);
 
                 foreach (var obj in MiraklSpec_ddl_value)
                 {
@@ -272,9 +272,9 @@ namespace ixvivia
                     }
 
                     if (isProductForm)
-                        sqlite.addToMiraklSpecsByProduct(ht, integration_name);
+                        mirakl.update_mirakl_product_specification(ht, integration_name);
                     else
-                        sqlite.addToMiraklSpecsByCategory(ht, integration_name);
+                        mirakl.addToMiraklSpecsByCategory(ht, integration_name);
                     i++;
                 }
 
@@ -293,7 +293,7 @@ namespace ixvivia
             try
             {
                 if (p == "") return;
-                specTable = sqlite.getMiraklProductsSpecsByCategory(p, integration_name);
+                specTable = mirakl.get_mirakl_specitications(p, integration_name);
                 MiraklSpec_ddl_value = new object[specTable.Rows.Count];
                 MiraklSpec_label_value = new Label[specTable.Rows.Count];
 
@@ -304,8 +304,8 @@ namespace ixvivia
                     DataTable dt = new DataTable();
                     // In both modes the stored value is looked up by the same id, which holds
                     // either the product id or the category id.
-                    if (isProductForm) dt = sqlite.getMiraklCategoriesSpecs(id, sRow["code"].ToString(), sRow["hex_name"].ToString(), integration_name);
-                    else dt = sqlite.getMiraklCategoriesSpecsByCategory(id, sRow["code"].ToString(), sRow["hex_name"].ToString(), integration_name);
+                    if (isProductForm) dt = mirakl.get_mirakl_product_specification(id, sRow["code"].ToString(), sRow["hex_name"].ToString(), integration_name);
+                    else dt = mirakl.getMiraklCategoriesSpecsByCategory(id, sRow["code"].ToString(), sRow["hex_name"].ToString(), integration_name);
 
                     if (sRow["type"].ToString() != "LIST")
                     {
@@ -328,7 +328,7 @@ namespace ixvivia
                         // list items offered include the saved one.
                         if (dt.Rows.Count != 0) bvalue = dt.Rows[0]["dvalue"].ToString();
 
-                        ((ComboBox)MiraklSpec_ddl_value[i]).ItemsSource = sqlite.getMiraklProductsSpecsListValues(p.ToString(), sRow["code"].ToString(), bvalue, 1000, integration_name).DefaultView;
+                        ((ComboBox)MiraklSpec_ddl_value[i]).ItemsSource = mirakl.get_mirakl_values_find(p.ToString(), sRow["code"].ToString(), bvalue, 1000, integration_name).DefaultView;
                         ((ComboBox)MiraklSpec_ddl_value[i]).IsTextSearchEnabled = false;
                         ((ComboBox)MiraklSpec_ddl_value[i]).DataContext = sRow["code"].ToString();
                         ((ComboBox)MiraklSpec_ddl_value[i]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboChanged));
@@ -397,7 +397,7 @@ namespace ixvivia
             if (cb.Text.Length == 1)
                 ((TextBox)cb.Template.FindName("PART_EditableTextBox", cb)).CaretIndex = 1;
             // DataContext holds the attribute code, set when the control was built.
-            cb.ItemsSource = sqlite.getMiraklProductsSpecsListValues(mirakl_category.Text, s.ToString(), cb.Text, cb.Text.Length * 10 + 10, integration_name).DefaultView;
+            cb.ItemsSource = mirakl.get_mirakl_values_find(mirakl_category.Text, s.ToString(), cb.Text, cb.Text.Length * 10 + 10, integration_name).DefaultView;
         }
         #endregion
 
@@ -407,7 +407,7 @@ namespace ixvivia
             // This runs on every keystroke in the category box, rebuilding all attribute controls
             // each time.
             LoadMiraklSpecs(mirakl_category.Text);
-            DataTable dt = sqlite.getMiraklCategoryByIdentifier(genel.character(mirakl_category.Text), integration_name);
+            DataTable dt = mirakl.getMiraklCategoryByIdentifier(genel.character(mirakl_category.Text), integration_name);
             if (dt.Rows.Count > 0)
             {
                 mirakl_cat_name_label.Content = dt.Rows[0]["path_in_locale"].ToString();
@@ -448,7 +448,7 @@ namespace ixvivia
                 if (mirakl.activeModul_closeProductByProductId(id, integration_name) == "true")
                 {
                     MessageBox.Show("Ürün " + miraklName + " hesabınızdan kapatıldı.");
-                    sqlite.updateRecord(new Hashtable() {
+                    mirakl.updateRecord(new Hashtable() {
                         { "mirakl_close" + integration_name, 0 }
                     }, id);
                 }

@@ -57,7 +57,7 @@ namespace ixvivia
         private void Button1_Click(object sender, RoutedEventArgs e)
         {
             // The fetch is refused until the setting exists and is not "-1".
-            if (Islemler.ayarlar[""] == null || Islemler.ayarlar[""].ToString() == "-1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString() == "-1")
             {
                 MessageBox.Show("kdv oranı seçin.");
                 return;
@@ -96,7 +96,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in dataGrid1.SelectedItems)
             {
-                Islemler.webLogsAdd(new System.Collections.Hashtable()
+                ortak.webLogsAdd(new System.Collections.Hashtable()
                 {
                     ["parent_id"] = "2062100",
                     ["url"] = rowview.Row.ItemArray[18].ToString(),
@@ -167,10 +167,10 @@ namespace ixvivia
         {
             var params_kullanici = new Hashtable();
             params_kullanici[""] = "";
-            params_kullanici[""] = Oturum.user_id;
-            params_kullanici[""] = Oturum.customer_id;
-            params_kullanici[""] = Oturum.user_name;
-            params_kullanici[""] = Oturum.name + "" + Oturum.surname;
+            params_kullanici[""] = Software.AccountSession.cf1Ec97lM2p;
+            params_kullanici[""] = Software.AccountSession.customer_id;
+            params_kullanici[""] = Software.AccountSession.S0SEcWFJFdf;
+            params_kullanici[""] = Software.AccountSession.PfWEcw7Zh1W + "" + Software.AccountSession.ysrEcGQcimL;
             return params_kullanici;
         }
 
@@ -213,12 +213,12 @@ namespace ixvivia
             params_urun[""] = rowview[""].ToString();
             params_urun[""] = "";
             params_urun[""] = "";
-            params_urun[""] = Islemler.ayarlar[""].ToString();
-            params_urun[""] = Islemler.ayarlar[""].ToString();
+            params_urun[""] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString();
+            params_urun[""] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString();
             var params_kullanici = kullaniciBilgisi();
-            productId = Islemler.urunEkle(params_urun, params_kullanici);
+            productId = ortak.urunEkle(params_urun, params_kullanici);
 
-            var tablolar = Islemler.tabloAdlari("");
+            var tablolar = ortak.tabloAdlari("");
             // The same price is written to both tables returned by tabloAdlari. Store and variant
             // ids of 0 target the base product.
             Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
@@ -249,12 +249,12 @@ namespace ixvivia
             DataTable ds_tedarikci = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("", params_tedarikci);
             if (ds_tedarikci.Rows.Count == 0)
             {
-                tedarikciUrunId = Islemler.tedarikciUrunEkle(params_tedarikci);
+                tedarikciUrunId = ortak.tedarikciUrunEkle(params_tedarikci);
             }
             else
             {
                 tedarikciUrunId = genel.longConvert(ds_tedarikci.Rows[0][""].ToString());
-                Islemler.tedarikciUrunGuncelle(params_tedarikci, tedarikciUrunId);
+                ortak.tedarikciUrunGuncelle(params_tedarikci, tedarikciUrunId);
             }
 
             var params_detay = new Hashtable();
@@ -271,15 +271,15 @@ namespace ixvivia
             // The detail record follows the same rule: update if one exists, otherwise insert.
             if (ds_detay.Rows.Count == 0)
             {
-                Islemler.urunDetayEkle(params_detay_kayit);
+                ortak.urunDetayEkle(params_detay_kayit);
             }
             else
             {
-                Islemler.urunDetayGuncelle(params_detay_kayit, genel.longConvert(ds_detay.Rows[0][""].ToString()));
+                ortak.urunDetayGuncelle(params_detay_kayit, genel.longConvert(ds_detay.Rows[0][""].ToString()));
             }
             // The product is refreshed after its detail is written, before images and attributes
             // are added.
-            Islemler.urunYenile(productId);
+            ortak.urunYenile(productId);
 
             if (rowview[""] != null && rowview[""].ToString() != "")
             {
@@ -290,7 +290,7 @@ namespace ixvivia
                     var params_resim = new Hashtable();
                     params_resim[""] = productId;
                     params_resim[""] = resim.ToString();
-                    Islemler.urunResimEkle(params_resim);
+                    ortak.urunResimEkle(params_resim);
                 }
             }
             if (rowview[""] != null && rowview[""].ToString() != "")
@@ -351,12 +351,12 @@ namespace ixvivia
                 params_urun[""] = kategori;
             }
             params_urun[""] = rowview[""].ToString();
-            params_urun[""] = Islemler.ayarlar[""].ToString();
-            params_urun[""] = Islemler.ayarlar[""].ToString();
+            params_urun[""] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString();
+            params_urun[""] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString();
             var params_kullanici = kullaniciBilgisi();
-            productId = Islemler.urunEkle(params_urun, params_kullanici);
+            productId = ortak.urunEkle(params_urun, params_kullanici);
 
-            var tablolar = Islemler.tabloAdlari("");
+            var tablolar = ortak.tabloAdlari("");
             Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item1, price, productId, 0, 0, "", null);
             Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, price, productId, 0, 0, "", null);
             Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "", null);
@@ -379,12 +379,12 @@ namespace ixvivia
             DataTable ds_tedarikci = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("", params_tedarikci);
             if (ds_tedarikci.Rows.Count == 0)
             {
-                tedarikciUrunId = Islemler.tedarikciUrunEkle(params_tedarikci);
+                tedarikciUrunId = ortak.tedarikciUrunEkle(params_tedarikci);
             }
             else
             {
                 tedarikciUrunId = genel.longConvert(ds_tedarikci.Rows[0][""].ToString());
-                Islemler.tedarikciUrunGuncelle(params_tedarikci, tedarikciUrunId);
+                ortak.tedarikciUrunGuncelle(params_tedarikci, tedarikciUrunId);
             }
 
             if (rowview[""] != null && rowview[""].ToString() != "")
@@ -417,7 +417,7 @@ namespace ixvivia
                         var params_resim = new Hashtable();
                         params_resim[""] = productId;
                         params_resim[""] = resim.ToString();
-                        Islemler.urunResimEkle(params_resim);
+                        ortak.urunResimEkle(params_resim);
                     }
                 }
                 var params_varyant = new Hashtable();
@@ -432,7 +432,7 @@ namespace ixvivia
                 params_varyant[""] = 1;
                 params_varyant[""] = "";
                 // The new variant id keys that variant's price, stock and attribute links.
-                long varyantId = Islemler.varyantEkle(params_varyant);
+                long varyantId = ortak.varyantEkle(params_varyant);
                 // Variant prices are rounded to 4 places and written to the third table from
                 // tabloAdlari.
                 Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item3, Math.Round(genel.doubleConvert(varyant[""].ToString()), 4), productId, varyantId, 0, "", null);
@@ -471,7 +471,7 @@ namespace ixvivia
             }
             else
             {
-                ozellikId = Islemler.ozellikEkle(params_ozellik);
+                ozellikId = ortak.ozellikEkle(params_ozellik);
             }
 
             var params_deger = new Hashtable();
@@ -486,7 +486,7 @@ namespace ixvivia
             }
             else
             {
-                degerId = Islemler.ozellikDegerEkle(params_deger);
+                degerId = ortak.ozellikDegerEkle(params_deger);
             }
 
             var params_urun_ozellik = new Hashtable();
@@ -496,7 +496,7 @@ namespace ixvivia
             DataTable ds_urun_ozellik = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("", params_urun_ozellik);
             if (ds_urun_ozellik.Rows.Count == 0)
             {
-                Islemler.urunOzellikEkle(params_urun_ozellik);
+                ortak.urunOzellikEkle(params_urun_ozellik);
             }
 
             var params_varyant_ozellik = new Hashtable();
@@ -507,7 +507,7 @@ namespace ixvivia
             params_varyant_ozellik[""] = "";
             if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("", params_varyant_ozellik).Rows.Count == 0)
             {
-                Islemler.varyantOzellikEkle(params_varyant_ozellik);
+                ortak.varyantOzellikEkle(params_varyant_ozellik);
             }
         }
 
@@ -650,7 +650,7 @@ namespace ixvivia
                             Process.Start("C:/inetpub/wwwroot/di?m_id=" + rowview.Row.ItemArray[11].ToString());
                             break;
                         case "2":
-                            Process.Start("https://track.example/izlegemici?kod=" + rowview.Row.ItemArray[11].ToString() + "&token=" + Islemler.ayarlar[""].ToString());
+                            Process.Start("https://track.example/izlegemici?kod=" + rowview.Row.ItemArray[11].ToString() + "&token=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString());
                             break;
                         case "":
                             Process.Start(rowview.Row.ItemArray[18].ToString());
@@ -673,7 +673,7 @@ namespace ixvivia
                     {
                         foreach (DataRowView item in dataGridUrunler.SelectedItems)
                         {
-                            var tablolar = Islemler.tabloAdlari("");
+                            var tablolar = ortak.tabloAdlari("");
                             if (item[7].ToString() == "n11t3" && item[18].ToString() == "-1")
                             {
                                 long productId = genel.longConvert(item[2].ToString());
@@ -704,7 +704,7 @@ namespace ixvivia
                                     }
                                     params_alan[""] = "";
                                     params_alan[""] = "";
-                                    Islemler.urunAlanGuncelle(params_alan, productId);
+                                    ortak.urunGuncelle(params_alan, productId);
 
                                     var params_detay = new Hashtable();
                                     params_detay[""] = productId;
@@ -718,9 +718,9 @@ namespace ixvivia
                                     // The detail record is only updated here, never inserted.
                                     if (ds_detay.Rows.Count != 0)
                                     {
-                                        Islemler.urunDetayGuncelle(params_detay_update, genel.longConvert(ds_detay.Rows[0][""].ToString()));
+                                        ortak.urunDetayGuncelle(params_detay_update, genel.longConvert(ds_detay.Rows[0][""].ToString()));
                                     }
-                                    Islemler.urunYenile(productId);
+                                    ortak.urunYenile(productId);
 
                                     var params_son = new Hashtable();
                                     params_son[""] = yourselected[""].ToString();
@@ -741,7 +741,7 @@ namespace ixvivia
                                 DataTable ds_varyant = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("", params_varyant);
                                 if (ds_varyant.Rows.Count > 0)
                                 {
-                                    Islemler.urunAlanGuncelle(new Hashtable() { [""] = "", [""] = "" }, productId);
+                                    ortak.urunGuncelle(new Hashtable() { [""] = "", [""] = "" }, productId);
 
                                     var params_detay = new Hashtable();
                                     params_detay[""] = productId;
@@ -754,9 +754,9 @@ namespace ixvivia
                                     params_detay_update[""] = "";
                                     if (ds_detay.Rows.Count != 0)
                                     {
-                                        Islemler.urunDetayGuncelle(params_detay_update, genel.longConvert(ds_detay.Rows[0][""].ToString()));
+                                        ortak.urunDetayGuncelle(params_detay_update, genel.longConvert(ds_detay.Rows[0][""].ToString()));
                                     }
-                                    Islemler.varyantAlanGuncelle(new Hashtable() { [""] = yourselected[""].ToString() }, varyantId);
+                                    ortak.varyantGuncelle(new Hashtable() { [""] = yourselected[""].ToString() }, varyantId);
                                     // The price is written only when this candidate column
                                     // converts to 0.
                                     if (genel.doubleConvert(item[""].ToString()) == 0)
@@ -768,7 +768,7 @@ namespace ixvivia
                                         double last_price = Math.Round(genel.fiyatHesapla(genel.doubleConvert(yourselected[""].ToString(), CultureInfo.InvariantCulture), "", ds_varyant.Rows[0][""].ToString()) / kdvOran, 2);
                                         Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(tablolar.Item2, last_price, productId, varyantId, 0, "", null);
                                     }
-                                    Islemler.urunYenile(productId);
+                                    ortak.urunYenile(productId);
 
                                     var params_son = new Hashtable();
                                     params_son[""] = yourselected[""].ToString();
@@ -815,7 +815,7 @@ namespace ixvivia
                 {
                     search = "" + search;
                 }
-                var tablolar = Islemler.tabloAdlari("");
+                var tablolar = ortak.tabloAdlari("");
                 DataTable ds_urun = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("" + tablolar.Item2 + "" + tablolar.Item2 + "" + search + "", params_search);
 
                 string str1 = string.Empty;

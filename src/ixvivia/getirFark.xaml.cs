@@ -90,7 +90,7 @@ namespace ixvivia
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             // The message is shown, but the import still runs afterwards.
-            if(opencart.settings["fiyatSurum"] == null || opencart.settings["fiyatSurum"].ToString()=="Eylül 21")
+            if(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fiyatSurum"] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["fiyatSurum"].ToString()=="Eylül 21")
             {
                 System.Windows.MessageBox.Show("Bu işlem daha sonra tekrar başlatılabilmesi için paketinize yükseltme yapınız.");
             }
@@ -308,7 +308,7 @@ namespace ixvivia
                         case "n11":
                             // The n11 link combines the row's url with the shop-wide urun_sku
                             // setting, not the product's own SKU.
-                            Process.Start("https://www.n11.com/urun/" + item["url"].ToString() + "-" + opencart.settings["urun_sku"].ToString());
+                            Process.Start("https://www.n11.com/urun/" + item["url"].ToString() + "-" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urun_sku"].ToString());
                             break;
                         default:
                             break;
@@ -342,7 +342,7 @@ namespace ixvivia
                         // least one row.
                         if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("cc_get_one_ins", ht).Rows.Count > 0)
                         {
-                            opencart.setGetirProducts(new Hashtable() { { "product_id", image_selected["get_id"].ToString() } }, match);
+                            ortak.setGetirProducts(new Hashtable() { { "product_id", image_selected["get_id"].ToString() } }, match);
                             // After linking, every getir_product_api row with this get_id is reset
                             // to get_id 0. findGetItems only lists get_id > 0, so these rows drop
                             // out of the main list.
@@ -438,22 +438,22 @@ namespace ixvivia
                                     }
                                 }
                                 product["manufacturer_id"] = "0";
-                                product["category_id"] = opencart.settings["import_getir_categories"].ToString();
-                                product["tax_class_id"] = opencart.settings["getir_tax_class_id"].ToString();
+                                product["category_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["import_getir_categories"].ToString();
+                                product["tax_class_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["getir_tax_class_id"].ToString();
                                 Hashtable user = new Hashtable();
                                 user["source"] = "getir";
-                                user["user_id"] = kullanici.user_id;
-                                user["customer_id"] = kullanici.customer_id;
-                                user["email"] = kullanici.email;
-                                user["user_name"] = kullanici.firstname + " " + kullanici.lastname;
+                                user["user_id"] = Software.AccountSession.cf1Ec97lM2p;
+                                user["customer_id"] = Software.AccountSession.customer_id;
+                                user["email"] = Software.AccountSession.S0SEcWFJFdf;
+                                user["user_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
                                 // product_id is always 0 here, so a new product is always added.
                                 if (product_id == 0)
                                 {
-                                    product_id = opencart.addProduct(product, user);
+                                    product_id = ortak.urunEkle(product, user);
                                 }
                                 else
                                 {
-                                    product_id = opencart.editProduct(product, product_id, user);
+                                    product_id = ortak.editProduct(product, product_id, user);
                                 }
                                 string priceField = dtSettings.Rows[0]["price_field"].ToString();
                                 string specialField = dtSettings.Rows[0]["special_price_field"].ToString();
@@ -488,12 +488,12 @@ namespace ixvivia
                                 DataTable dtRelation = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
                                 if (dtRelation.Rows.Count == 0)
                                 {
-                                    relation_id = opencart.addGetirRelation(relation);
+                                    relation_id = ortak.addGetirRelation(relation);
                                 }
                                 else
                                 {
                                     relation_id = genel.longConvert(dtRelation.Rows[0]["relation_id"].ToString());
-                                    opencart.editGetirRelation(relation, relation_id);
+                                    ortak.editGetirRelation(relation, relation_id);
                                 }
                                 string queryMatch = "select match_id from getir_product_match where product_id = @product_id";
                                 Hashtable htMatch = new Hashtable();
@@ -508,17 +508,17 @@ namespace ixvivia
                                 match["note"] = "Aktarıldı: " + DateTime.Now.ToString(genel.vYVzSV9f9r);
                                 if (dtMatch.Rows.Count == 0)
                                 {
-                                    opencart.addGetirMatch(match);
+                                    ortak.addGetirMatch(match);
                                 }
                                 else
                                 {
-                                    opencart.editGetirMatch(match, genel.longConvert(dtMatch.Rows[0]["match_id"].ToString()));
+                                    ortak.editGetirMatch(match, genel.longConvert(dtMatch.Rows[0]["match_id"].ToString()));
                                 }
                                 // Every entry of the images array is added as a product image
                                 // without checking for ones already attached.
                                 foreach (JToken image in JArray.Parse(row["images"].ToString()))
                                 {
-                                    opencart.addProductImage(new Hashtable() { { "product_id", product_id }, { "image", image.ToString() } });
+                                    ortak.urunResimEkle(new Hashtable() { { "product_id", product_id }, { "image", image.ToString() } });
                                 }
                             }
                         }
@@ -868,11 +868,11 @@ namespace ixvivia
 
                     Hashtable user = new Hashtable();
                     user["source"] = "getir";
-                    user["user_id"] = kullanici.user_id;
-                    user["customer_id"] = kullanici.customer_id;
-                    user["email"] = kullanici.email;
-                    user["user_name"] = kullanici.firstname + " " + kullanici.lastname;
-                    product_id = opencart.addProduct(ht2, user);
+                    user["user_id"] = Software.AccountSession.cf1Ec97lM2p;
+                    user["customer_id"] = Software.AccountSession.customer_id;
+                    user["email"] = Software.AccountSession.S0SEcWFJFdf;
+                    user["user_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
+                    product_id = ortak.urunEkle(ht2, user);
                     // Stock is written to store 0 here, whereas button3_Click uses the store_id
                     // from getir_settings.
                     Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, 0, 0, genel.doubleConvert(item["quantity"].ToString()), "getir", null);
@@ -885,12 +885,12 @@ namespace ixvivia
                     DataTable dtRelation = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select relation_id from getir_product_relation where product_id = @product_id and get_id = @get_id", relation);
                     if (dtRelation.Rows.Count == 0)
                     {
-                        opencart.insertGetirRelation(relation);
+                        ortak.addGetirRelation(relation);
                     }
                     else
                     {
                         long relation_id = genel.longConvert(dtRelation.Rows[0]["relation_id"].ToString());
-                        opencart.editGetirRelation(relation, relation_id);
+                        ortak.editGetirRelation(relation, relation_id);
                     }
                 }
                 findGetItems();

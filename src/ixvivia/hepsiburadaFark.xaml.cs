@@ -81,7 +81,7 @@ namespace ixvivia
         {
             // Blocked when userId is unset or the user type is "1". ToString throws if userTypeId
             // is missing.
-            if (ortak.ayarlar["userId"] == null || ortak.ayarlar["userTypeId"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["userId"] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["userTypeId"].ToString() == "1")
             {
                 MessageBox.Show("Bu Alam Size Aktif Değil.");
                 return;
@@ -285,7 +285,7 @@ namespace ixvivia
                             Process.Start("https://pazaryeri.example/stok/" + drw["stockCode"].ToString());
                             break;
                         case "4":
-                            Process.Start("https://pazaryeri.example/magaza/" + drw["urunId"].ToString() + "?merchant=" + ortak.ayarlar["hepsiburadaMerchantId"].ToString());
+                            Process.Start("https://pazaryeri.example/magaza/" + drw["urunId"].ToString() + "?merchant=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hepsiburadaMerchantId"].ToString());
                             break;
                     }
                 }
@@ -710,14 +710,14 @@ namespace ixvivia
                     parameters3["price"] = oone["price"].ToString();
                     parameters3["quantity"] = oone["quantity"].ToString();
                     parameters3["subcategory"] = drw["subcategory_name"];
-                    parameters3["storeId"] = ortak.ayarlar["main_store_id"].ToString();
-                    parameters3["link"] = ortak.ayarlar["main_website_url"].ToString();
+                    parameters3["storeId"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["main_store_id"].ToString();
+                    parameters3["link"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["main_website_url"].ToString();
                     Hashtable parametersLisans = new Hashtable();
                     parametersLisans["islem"] = "hepsiburadaFark";
-                    parametersLisans["appKey"] = lisans.uygulamaKodu;
-                    parametersLisans["customer_id"] = lisans.customer_id;
-                    parametersLisans["kullanici"] = lisans.kullaniciAdi;
-                    parametersLisans["adSoyad"] = (lisans.ad + " " + lisans.soyad);
+                    parametersLisans["appKey"] = Software.AccountSession.cf1Ec97lM2p;
+                    parametersLisans["customer_id"] = Software.AccountSession.customer_id;
+                    parametersLisans["kullanici"] = Software.AccountSession.S0SEcWFJFdf;
+                    parametersLisans["adSoyad"] = (Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL);
                     // The id returned here keys the prices, quantity and variant written below.
                     stockId = ortak.urunEkle(parameters3, parametersLisans);
 

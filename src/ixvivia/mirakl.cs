@@ -160,5 +160,44 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("update_mirakl_variant_product_specification", new object[] { values, integration_name }, 400000);
         }
+
+        // The product and category form of one Mirakl integration (MiraklProductForm): its
+        // record, its category and its attribute values, asked of the agent under their own names.
+        public static void addMiraklProductRecord(long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("addMiraklProductRecord", new object[] { product_id, integration_name }, 400000);
+        }
+        public static void updateMiraklProductRecord(System.Collections.Hashtable values, long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("updateMiraklProductRecord", new object[] { values, product_id, integration_name }, 400000);
+        }
+        public static void updateRecord(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("updateRecord", new object[] { values, product_id }, 400000);
+        }
+        public static void updateCategoryRecord(System.Collections.Hashtable values, long category_id)
+        {
+            RemoteService.ServiceClient.call("updateCategoryRecord", new object[] { values, category_id }, 400000);
+        }
+        public static void deleteMiraklCategoriesSpecsByProduct(long product_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByProduct", new object[] { product_id, integration_name }, 400000);
+        }
+        public static void deleteMiraklCategoriesSpecsByCategory(long category_id, string integration_name)
+        {
+            RemoteService.ServiceClient.call("deleteMiraklCategoriesSpecsByCategory", new object[] { category_id, integration_name }, 400000);
+        }
+        public static void addToMiraklSpecsByCategory(System.Collections.Hashtable values, string integration_name)
+        {
+            RemoteService.ServiceClient.call("addToMiraklSpecsByCategory", new object[] { values, integration_name }, 400000);
+        }
+        public static System.Data.DataTable getMiraklCategoriesSpecsByCategory(long category_id, string code, string label, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoriesSpecsByCategory", new object[] { category_id, code, label, integration_name }, 400000)["data1"].ToString());
+        }
+        public static System.Data.DataTable getMiraklCategoryByIdentifier(string identifier, string integration_name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("getMiraklCategoryByIdentifier", new object[] { identifier, integration_name }, 400000)["data1"].ToString());
+        }
     }
 }
