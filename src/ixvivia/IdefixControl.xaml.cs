@@ -183,7 +183,7 @@ namespace ixvivia
 
         private void idefixCategories()
         {
-            categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mUNGYuh76r();
+            categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.categoryList();
             idefix_category_column.DisplayMemberPath = "value";
             idefix_category_column.SelectedValuePath = "id";
             idefix_category_column.ItemsSource = categorys.DefaultView;
@@ -597,14 +597,14 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            genel.ehPzKQtVj3("IdefixSenkronizasyon", 0);
+            genel.RunPlatformJob("IdefixSenkronizasyon", 0);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Aktarım işlemi başlatılmıştır.");
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("", "idefix");
-            genel.ehPzKQtVj3("IdefixProductsListStockPriceUpdate", 1);
+            genel.RunPlatformJob("IdefixProductsListStockPriceUpdate", 1);
         }
 
         private void button5_Click(object sender, RoutedEventArgs e)
@@ -787,7 +787,7 @@ namespace ixvivia
         private void mnYoutubeCodeGetir_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf("select code,description from youtube where description like '%idefix%'");
+            youtube_list.ItemsSource = youtube.videoList("select code,description from youtube where description like '%idefix%'");
         }
 
 

@@ -292,4 +292,103 @@ internal static class beymen
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("beymen_orderStatusList", null, 400000)["data"].ToString());
         }
+        /// <summary>
+        /// The row of the store with this id (store_name, ...).
+        /// </summary>
+        public static System.Data.DataRow getStoreRow(long store_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getStoreRow", new object[] { store_id }, 400000)["data"].ToString()).Rows[0];
+        }
+
+        /// <summary>
+        /// The default-value rows (one per store_id) of a setting such as beymen_price.
+        /// </summary>
+        public static System.Data.DataTable getDefaultValueRow(string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getDefaultValueRow", new object[] { name }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The id of the store the program works on.
+        /// </summary>
+        public static long? GetActiveStoreId()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<long?>(RemoteService.ServiceClient.call("beymen_GetActiveStoreId", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The Beymen category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable getBeymenCategoryGrid()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getBeymenCategoryGrid", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The Beymen product list page for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable searchProduct(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_searchProduct", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Writes the given columns of the Beymen product row with this id.
+        /// </summary>
+        public static void update_batch(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("beymen_update_batch", new object[] { values, id }, 400000);
+        }
+        /// <summary>
+        /// Writes the given Beymen columns of the product with this id.
+        /// </summary>
+        public static void update_product_batch(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("beymen_update_product_batch", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Saves one Beymen setting (value, name).
+        /// </summary>
+        public static void saveSetting(string value, string name)
+        {
+            RemoteService.ServiceClient.call("beymen_saveSetting", new object[] { value, name }, 400000);
+        }
+        /// <summary>
+        /// Records one Beymen send in the Beymen log.
+        /// </summary>
+        public static void insertBeymenLog(System.Collections.Hashtable row)
+        {
+            RemoteService.ServiceClient.call("beymen_insertBeymenLog", new object[] { row }, 400000);
+        }
+        /// <summary>
+        /// Queues the Beymen products matching this condition for the Beymen service.
+        /// </summary>
+        public static void beymenServiceQue(string condition, System.Collections.Hashtable parameters)
+        {
+            RemoteService.ServiceClient.call("beymen_beymenServiceQue", new object[] { condition, parameters }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductImagesData(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getProductImagesData", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The variant rows of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductVariantData(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getProductVariantData", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The listed variants of a product.
+        /// </summary>
+        public static System.Data.DataTable getListedVariant(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("beymen_getListedVariant", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Refreshes the cached Beymen list.
+        /// </summary>
+        public static void updateListCache()
+        {
+            RemoteService.ServiceClient.call("beymen_updateListCache", null, 400000);
+        }
 }

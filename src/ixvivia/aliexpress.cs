@@ -217,5 +217,76 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("aliexpress_orderStatusList", null, 400000)["result"].ToString());
         }
+
+        /// <summary>
+        /// Sets the sync status of every AliExpress product (10 starts a full sync, 1 stops it).
+        /// </summary>
+        public static void SetSyncStatus(int status)
+        {
+            RemoteService.ServiceClient.call("SetSyncStatus", new object[] { status }, 400000);
+        }
+        /// <summary>
+        /// The AliExpress product list page for the window's filter (search, page, page_size, status boxes).
+        /// </summary>
+        public static System.Data.DataTable aliexpress_products(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("aliexpress_products", new object[] { filter }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Deletes the local AliExpress product list before a resync.
+        /// </summary>
+        public static void aliexpress_products_delete()
+        {
+            RemoteService.ServiceClient.call("aliexpress_products_delete", null, 400000);
+        }
+        /// <summary>
+        /// Resyncs the AliExpress discount offers.
+        /// </summary>
+        public static void discount_offers_sync()
+        {
+            RemoteService.ServiceClient.call("discount_offers_sync", null, 400000);
+        }
+        /// <summary>
+        /// Writes the given AliExpress columns (send_aliexpress, ...) of the AliExpress row with this id.
+        /// </summary>
+        public static void save_aliexpress(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("save_aliexpress", new object[] { values, id }, 400000);
+        }
+        /// <summary>
+        /// Writes the given AliExpress columns (send_aliexpress, ...) of the product with this id.
+        /// </summary>
+        public static void save_product(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("save_product", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Writes one AliExpress column (field, e.g. research_status) of the product with this id.
+        /// </summary>
+        public static void product_save(System.Collections.Hashtable values, string field, long product_id)
+        {
+            RemoteService.ServiceClient.call("product_save", new object[] { values, field, product_id }, 400000);
+        }
+        /// <summary>
+        /// Asks the sync web service for one job (its address names the job type, products and market) with the given values (template header/footer).
+        /// </summary>
+        public static void sync_load(string address, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("sync_load", new object[] { address, values }, 400000);
+        }
+        /// <summary>
+        /// Posts one job to the sync web service (its address names the job type, products and market).
+        /// </summary>
+        public static void sync_post(string address, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("sync_post", new object[] { address, values }, 400000);
+        }
+        /// <summary>
+        /// The picture row (imported, path_url, source_url) of a product.
+        /// </summary>
+        public static System.Data.DataTable product_pic_dt(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("product_pic_dt", new object[] { product_id }, 400000)["result"].ToString());
+        }
     }
 }

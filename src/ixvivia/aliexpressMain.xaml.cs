@@ -147,7 +147,7 @@ namespace ixvivia
         }
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
         {
-            tools.SetSyncStatus(10);
+            aliexpress.SetSyncStatus(10);
         }
         /// <summary>
         /// Clears the sync_all setting and sets status 1; transfers already running still finish.
@@ -155,8 +155,8 @@ namespace ixvivia
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Senkronize işlemi durduruldu. Aktif transferler tamamlandıktan sonra işleme biter.");
-            tools.SetSettings("sync_all", "");
-            tools.SetSyncStatus(1);
+            entsettings.saveSettings(new Hashtable() { { "sync_all", "" } });
+            aliexpress.SetSyncStatus(1);
         }
         private void refresh_Click(object sender, RoutedEventArgs e)
         {
@@ -208,7 +208,7 @@ namespace ixvivia
         }
         /// <summary>
         /// Reads the paging, checkbox, product-filter and column-header filter controls into a
-        /// hashtable and reloads the grid from tools.aliexpress_products. Any failure shows a
+        /// hashtable and reloads the grid from aliexpress.aliexpress_products. Any failure shows a
         /// message, and the grid keeps its previous rows.
         /// </summary>
         private void refresh()
@@ -217,7 +217,7 @@ namespace ixvivia
             {
 
                 // The page size comes from the combo box; "Tümü" gives 0, and its meaning is left
-                // to tools.aliexpress_products.
+                // to aliexpress.aliexpress_products.
                 if (page_size_box.SelectedValue != null)
                 {
                     page_size = genel.longConvert(page_size_box.SelectedValue.ToString());
@@ -328,7 +328,7 @@ namespace ixvivia
                 }
                 filter1["page_size"] = page_size;
                 filter1["page"] = page;
-                dt_product_aliexpress.ItemsSource = tools.aliexpress_products(filter1).DefaultView;
+                dt_product_aliexpress.ItemsSource = aliexpress.aliexpress_products(filter1).DefaultView;
 
                 ui_update();
 
@@ -571,7 +571,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = tools.GetTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
 
         }
         private void update_product_CheckBox_Checked(object sender, RoutedEventArgs e)
@@ -613,7 +613,7 @@ namespace ixvivia
                     ids += "'" + item["product_id"].ToString() + "',";
                 }
                 ids = ids.TrimEnd(',');
-                XML.Load("sync_webService.aspx?type=1101010&pids=" + ids + "&market=aliexpress", new Hashtable());
+                aliexpress.sync_load("sync_webService.aspx?type=1101010&pids=" + ids + "&market=aliexpress", new Hashtable());
             }
         }
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -636,8 +636,8 @@ namespace ixvivia
             {
                 Hashtable ht = new Hashtable();
                 ht["send_aliexpress"] = 0;
-                tools.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
-                tools.save_product(ht, genel.longConvert(item["product_id"].ToString()));
+                aliexpress.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
+                aliexpress.save_product(ht, genel.longConvert(item["product_id"].ToString()));
             }
             MessageBox.Show("Aliexpress'e Gönderme kaldırıldı.");
         }
@@ -701,7 +701,7 @@ namespace ixvivia
                     productIdList.Add(genel.longConvert(item["product_id"].ToString()));
                 }
                 ids = ids.TrimEnd(',');
-                XML.Load("sync_webService.aspx?type=1101001&pids=" + ids + "&market=aliexpress", new Hashtable());
+                aliexpress.sync_load("sync_webService.aspx?type=1101001&pids=" + ids + "&market=aliexpress", new Hashtable());
                 MessageBox.Show("Lütfen bekleyiniz, ürünler Aliexpress'e gönderiliyor...");
             }
             catch (Exception Ex)
@@ -721,7 +721,7 @@ namespace ixvivia
                     productIdList.Add(genel.longConvert(item["product_id"].ToString()));
                 }
                 ids = ids.TrimEnd(',');
-                XML.Load("sync_webService.aspx?type=1101002&pids=" + ids + "&market=aliexpress", new Hashtable());
+                aliexpress.sync_load("sync_webService.aspx?type=1101002&pids=" + ids + "&market=aliexpress", new Hashtable());
                 MessageBox.Show("Lütfen bekleyiniz, ürünler güncelleniyor...");
             }
             catch (Exception Ex)
@@ -769,7 +769,7 @@ namespace ixvivia
                     ht["research_status"] = row["research_status"].ToString();
                     if (update_product.IsChecked.Value)
                     {
-                        XML.product_save(ht, "research_status", id);
+                        aliexpress.product_save(ht, "research_status", id);
                     }
                 }), DispatcherPriority.Background);
             }
@@ -783,18 +783,18 @@ namespace ixvivia
         {
             // The test setting swaps in placeholder credentials; the seller id and access token
             // are read from settings in both cases.
-            if (tools.settings["aliexpress_test"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_test"].ToString() == "1")
             {
                 aliExpressAppkey = "YOUR_APP_KEY";
                 aliExpressAppsecret = "YOUR_APP_SECRET";
             }
             else
             {
-                aliExpressAppkey = tools.settings["aliexpress_app_key"].ToString();
-                aliExpressAppsecret = tools.settings["aliexpress_app_secret"].ToString();
+                aliExpressAppkey = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_app_key"].ToString();
+                aliExpressAppsecret = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpress_app_secret"].ToString();
             }
-            amazon_seller_id = tools.settings["amazon_seller_id"].ToString();
-            alibaba_access_token = tools.settings["alibaba_access_token"].ToString();
+            amazon_seller_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_seller_id"].ToString();
+            alibaba_access_token = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["alibaba_access_token"].ToString();
 
             string secret = aliExpressAppsecret;
             string url = "https://api-sg.aliexpress.com/sync";
@@ -1025,8 +1025,8 @@ namespace ixvivia
         /// </summary>
         private void b_aliexpress_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            tools.aliexpress_products_delete();
-            tools.discount_offers_sync();
+            aliexpress.aliexpress_products_delete();
+            aliexpress.discount_offers_sync();
             refresh();
         }
         /// <summary>
@@ -1058,15 +1058,15 @@ namespace ixvivia
 
                 // Takes the first row of the template; an unknown id throws, and the catch shows
                 // the error.
-                DataRow template = tools.GetTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable h = new Hashtable();
 
                 h["product_listing_header"] = template["product_listing_header"];
                 h["product_mobile_header"] = template["product_mobile_header"];
                 h["product_listing_footer"] = template["product_listing_footer"];
 
-                XML.Load("sync_webService.aspx?type=1101005&aliexpress_product_ids=" + ids + "&market=aliexpress", h);
-                tools.discount_offers_sync();
+                aliexpress.sync_load("sync_webService.aspx?type=1101005&aliexpress_product_ids=" + ids + "&market=aliexpress", h);
+                aliexpress.discount_offers_sync();
                 MessageBox.Show("Lütfenbekleyiniz, ürünler aliexpress ürün şablonuna gönderiyor...");
             }
             catch (Exception Ex)
@@ -1088,8 +1088,8 @@ namespace ixvivia
                     ids += item["aliexpress_product_id"].ToString() + ";";
                     Hashtable ht = new Hashtable();
                     ht["send_aliexpress"] = 0;
-                    tools.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
-                    tools.save_product(ht, genel.longConvert(item["product_id"].ToString()));
+                    aliexpress.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
+                    aliexpress.save_product(ht, genel.longConvert(item["product_id"].ToString()));
                 }
             }
             ids = ids.TrimEnd(';');
@@ -1106,8 +1106,8 @@ namespace ixvivia
                     ids += item["aliexpress_product_id"].ToString() + ";";
                     Hashtable ht = new Hashtable();
                     ht["send_aliexpress"] = 1;
-                    tools.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
-                    tools.save_product(ht, genel.longConvert(item["product_id"].ToString()));
+                    aliexpress.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
+                    aliexpress.save_product(ht, genel.longConvert(item["product_id"].ToString()));
                 }
             }
             ids = ids.TrimEnd(';');
@@ -1117,7 +1117,7 @@ namespace ixvivia
         private void open_yotube(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.videos("aliexpress");
+            youtube_list.ItemsSource = youtube.videoList("aliexpress");
         }
         /// <summary>
         /// Only absolute http or https links are opened from the video list.
@@ -1154,8 +1154,8 @@ namespace ixvivia
             {
                 Hashtable ht = new Hashtable();
                 ht["send_aliexpress"] = 1;
-                tools.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
-                tools.save_product(ht, genel.longConvert(item["product_id"].ToString()));
+                aliexpress.save_aliexpress(ht, genel.longConvert(item["id"].ToString()));
+                aliexpress.save_product(ht, genel.longConvert(item["product_id"].ToString()));
             }
             MessageBox.Show("Aliexpress'e Gönder seçildi.");
         }
@@ -1169,7 +1169,7 @@ namespace ixvivia
                 productIdList.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            XML.Post("sync_webService.aspx?type=1101028&pids=" + ids + "&market=aliexpress", new Hashtable());
+            aliexpress.sync_post("sync_webService.aspx?type=1101028&pids=" + ids + "&market=aliexpress", new Hashtable());
             MessageBox.Show("Lütfen bekleyiniz, ürünler güncelleniyor...");
         }
         private void aliexpress_price_quantity_update_disable_Click(object sender, RoutedEventArgs e)
@@ -1182,7 +1182,7 @@ namespace ixvivia
                 productIdList.Add(genel.longConvert(item["product_id"].ToString()));
             }
             ids = ids.TrimEnd(',');
-            XML.Post("sync_webService.aspx?type=1101029&pids=" + ids + "&market=aliexpress", new Hashtable());
+            aliexpress.sync_post("sync_webService.aspx?type=1101029&pids=" + ids + "&market=aliexpress", new Hashtable());
             MessageBox.Show("Lütfen bekleyiniz, ürünler eşleştiriliyor...");
         }
         /// <summary>
@@ -1199,7 +1199,7 @@ namespace ixvivia
         private void data()
 
         {
-            categorys = tools.Getir_Data();
+            categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.categoryList();
             category_column.DisplayMemberPath = "value";
             category_column.SelectedValuePath = "id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -1245,7 +1245,7 @@ namespace ixvivia
                     {
                         Image Img = (Image)item;
 
-                        DataTable dt = tools.product_pic_dt(row["product_id"].ToString());
+                        DataTable dt = aliexpress.product_pic_dt(row["product_id"].ToString());
                         if (dt.Rows.Count > 0)
                         {
                             // Imported pictures are read from the local path; the rest are loaded
@@ -1267,7 +1267,7 @@ namespace ixvivia
 
                             DataGrid attributes_DataGrid = (DataGrid)((ScrollViewer)(FrameworkElement)item1).Content;
 
-                            DataTable dt = tools.product_attrs_DataGrid(row["product_id"].ToString());
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(row["product_id"].ToString());
                             if (dt.Rows.Count > 0)
                             {
                                 attributes_DataGrid.ItemsSource = dt.DefaultView;
@@ -1281,7 +1281,7 @@ namespace ixvivia
 
                             DataGrid sales_DataGrid = (DataGrid)((ScrollViewer)(FrameworkElement)item1).Content;
 
-                            DataTable dt = tools.satis_bilgileri_DataTable(genel.longConvert(row["product_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["product_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 sales_DataGrid.ItemsSource = dt.DefaultView;
@@ -1334,7 +1334,7 @@ namespace ixvivia
                         System.Diagnostics.Process.Start("https://www.etsy.com/" + row["url_key"].ToString());
                         break;
                     case "open_m":
-                        System.Diagnostics.Process.Start("http://www.amazon.com/dp/" + row["amazon_stock_code"].ToString() + "?m=" + tools.settings["amazon_seller_id"].ToString());
+                        System.Diagnostics.Process.Start("http://www.amazon.com/dp/" + row["amazon_stock_code"].ToString() + "?m=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_seller_id"].ToString());
                         break;
                     case "open_pn":
                         System.Diagnostics.Process.Start("https://www.pazarama.com/urun/" + row["url_key"].ToString());
@@ -1343,7 +1343,7 @@ namespace ixvivia
                         System.Diagnostics.Process.Start("https://www.shop.example/index.php?route=product/product&product_id=" + row["opencart_productid"].ToString());
                         break;
                     case "open_magento":
-                        System.Diagnostics.Process.Start("http://" + tools.settings["magento_url"].ToString() + "/catalog/product/edit/id/" + row["magento_productid"].ToString());
+                        System.Diagnostics.Process.Start("http://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magento_url"].ToString() + "/catalog/product/edit/id/" + row["magento_productid"].ToString());
                         break;
                 }
             }
@@ -1363,9 +1363,9 @@ namespace ixvivia
         private void Set_Columns_Json(Boolean b)
         {
 
-            if (store_class.settings["DataGridColumn"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGridColumn"].ToString() != "")
             {
-                columnsJson = JObject.Parse(store_class.settings["DataGridColumn"].ToString());
+                columnsJson = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGridColumn"].ToString());
             }
             // No saved layout yet: number the columns in their current order, store that and save
             // it.
@@ -1382,8 +1382,8 @@ namespace ixvivia
                     columnsJson.Add(item.SortMemberPath.ToString(), obj);
                     index++;
                 }
-                store_class.settings["DataGridColumn"] = columnsJson;
-                store_class.Save("DataGridColumn");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGridColumn"] = columnsJson;
+                entsettings.saveSettingsByName("DataGridColumn");
             }
             else
             {
@@ -1397,8 +1397,8 @@ namespace ixvivia
                         columnsJson[item.SortMemberPath.ToString()] = myObject;
                     }
 
-                    store_class.settings["DataGridColumn"] = columnsJson;
-                    store_class.Save("DataGridColumn");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGridColumn"] = columnsJson;
+                    entsettings.saveSettingsByName("DataGridColumn");
                 }
                 else
                 {

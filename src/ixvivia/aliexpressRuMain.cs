@@ -161,7 +161,7 @@ namespace ixvivia
 		}
 		private void LoadCategories()
 		{
-			this.categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mUNGYuh76r();
+			this.categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.categoryList();
 			this.categoryColumn.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105706206);
 			this.categoryColumn.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819266025);
 			this.categoryColumn.ItemsSource = this.categorys.DefaultView;
@@ -527,13 +527,13 @@ namespace ixvivia
 		}
 		private void AliexpressRuEsitle_Click(object sender, RoutedEventArgs e)
 		{
-			genel.ehPzKQtVj3(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924369966), 0);
+			genel.RunPlatformJob(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924369966), 0);
 		}
 		private void Button1_Click(object sender, RoutedEventArgs e)
 		{
 			MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145269181));
 			PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145574636));
-			genel.ehPzKQtVj3(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081324697), 1);
+			genel.RunPlatformJob(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081324697), 1);
 		}
 		private void Button3_Click(object sender, RoutedEventArgs e)
 		{
@@ -686,7 +686,7 @@ namespace ixvivia
 		private void Btn_Click(object sender, RoutedEventArgs e)
 		{
 			this.TooltipPopup.IsOpen = true;
-			this.youtube_list.ItemsSource = KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022799094));
+			this.youtube_list.ItemsSource = youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022799094));
 		}
 		private void YoutubeLink_Click(object sender, RoutedEventArgs e)
 		{

@@ -345,5 +345,111 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("Amazon_orderStatusList", null, 400000)["result"].ToString());
         }
+
+        /// <summary>
+        /// Sets the stock sync flag of the Amazon products (0 stops, 1 starts).
+        /// </summary>
+        public static void setStockSync(int status)
+        {
+            RemoteService.ServiceClient.call("Amazon_setStockSync", new object[] { status }, 400000);
+        }
+        /// <summary>
+        /// Cancels the running Amazon sync job of this kind.
+        /// </summary>
+        public static void cancelSync(string kind, string reason)
+        {
+            RemoteService.ServiceClient.call("Amazon_cancelSync", new object[] { kind, reason }, 400000);
+        }
+        /// <summary>
+        /// Writes the Amazon product cache to the database.
+        /// </summary>
+        public static void setAllProductsCacheToDatabase()
+        {
+            RemoteService.ServiceClient.call("Amazon_setAllProductsCacheToDatabase", null, 400000);
+        }
+        /// <summary>
+        /// Writes the Amazon queue cache to the database.
+        /// </summary>
+        public static void setAllQueueCacheToDatabase()
+        {
+            RemoteService.ServiceClient.call("Amazon_setAllQueueCacheToDatabase", null, 400000);
+        }
+        /// <summary>
+        /// The Amazon categories with their names, for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable getAmazonCategoryWithCategoryName()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getAmazonCategoryWithCategoryName", null, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// The Amazon product list page for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable getAmazonProducts(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getAmazonProducts", new object[] { filter }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// The Amazon settings rows.
+        /// </summary>
+        public static System.Data.DataTable getAmazonSettings()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getAmazonSettings", null, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// The pictures of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductsPictures(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getProductsPictures", new object[] { product_id }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// The components of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductComponents(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getProductComponents", new object[] { product_id }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// The price performance rows of a product.
+        /// </summary>
+        public static System.Data.DataTable getPricePerformance(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getPricePerformance", new object[] { product_id }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Writes the given Amazon columns of the product with this id.
+        /// </summary>
+        public static void updateProduct(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("Amazon_updateProduct", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Writes the given columns of the Amazon product row with this id.
+        /// </summary>
+        public static void updateAmazonProduct(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("Amazon_updateAmazonProduct", new object[] { values, id }, 400000);
+        }
+        /// <summary>
+        /// The settings rows with this name.
+        /// </summary>
+        public static System.Data.DataTable getSettingsByName(string name)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("Amazon_getSettingsByName", new object[] { name }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Downloads the pictures of these products; true when done.
+        /// </summary>
+        public static bool downloadProductPictures(long[] product_ids)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_downloadProductPictures", new object[] { product_ids }, 400000)["result"].ToString());
+        }
+        /// <summary>
+        /// Uploads the pictures of these products; true when done.
+        /// </summary>
+        public static bool uploadProductPictures(long[] product_ids)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("Amazon_uploadProductPictures", new object[] { product_ids }, 400000)["result"].ToString());
+        }
     }
 }

@@ -51,17 +51,17 @@ namespace ixvivia
         {
             // The stock-sync flag is set back to 0 when the window closes. The cancel button below
             // sets it to 1.
-            dbFunctions.setStockSync(0);
+            amazon.setStockSync(0);
         }
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928458862));
-            dbFunctions.cancelSync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530338), "");
-            dbFunctions.setStockSync(1);
+            amazon.cancelSync(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1176530338), "");
+            amazon.setStockSync(1);
         }
         private void filter_button_Click(object sender, RoutedEventArgs e)
         {
-            dbFunctions.setAllProductsCacheToDatabase();
+            amazon.setAllProductsCacheToDatabase();
             refresh();
         }
         private void image_button_Click(object sender, RoutedEventArgs e)
@@ -76,7 +76,7 @@ namespace ixvivia
 
         private void reloadCategory()
         {
-            categorys = dbFunctions.getAmazonCategoryWithCategoryName();
+            categorys = amazon.getAmazonCategoryWithCategoryName();
             amazon_category_column.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1302173895);
             amazon_category_column.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44142848);
             // The combo column shows and stores values from the loaded category table through its
@@ -208,7 +208,7 @@ namespace ixvivia
                 }
                 // Replacing ItemsSource drops the current selection. The status text is refreshed,
                 // and the saved column layout is reapplied without writing it back.
-                dt_product_amazon.ItemsSource = dbFunctions.getAmazonProducts(filter).DefaultView;
+                dt_product_amazon.ItemsSource = amazon.getAmazonProducts(filter).DefaultView;
                 setTotalText();
                 setDatagridColumnVisibility(false);
             }
@@ -226,7 +226,7 @@ namespace ixvivia
         {
             // Settings rows may be missing. A price-name field is only taken when it is not empty,
             // so the empty default means "do not write that price" in RowEditEnding.
-            DataRow[] rows = dbFunctions.getAmazonSettings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924116586));
+            DataRow[] rows = amazon.getAmazonSettings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 924116586));
             if (rows.Count() > 0)
             {
                 foreach (DataRow row in rows)
@@ -255,7 +255,7 @@ namespace ixvivia
             refresh();
             magaza_template.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765131879);
             magaza_template.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64822773);
-            magaza_template.ItemsSource = dbFunctions.getStoreTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
         private void search_text_KeyDown(object sender, System.Windows.Input.KeyEventArgs e)
         {
@@ -499,7 +499,7 @@ namespace ixvivia
                     if (row.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868622850))
                     {
                         Image img_src = (Image)row;
-                        DataTable dt = dbFunctions.getProductsPictures(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301874289)].ToString());
+                        DataTable dt = amazon.getProductsPictures(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301874289)].ToString());
                         if (dt.Rows.Count > 0)
                         {
                             // A flag on the first picture row decides whether the path is opened
@@ -522,7 +522,7 @@ namespace ixvivia
                         foreach (var row_child in ((Grid)((GroupBox)row).Content).Children)
                         {
                             DataGrid get_data = (DataGrid)((ScrollViewer)(FrameworkElement)row_child).Content;
-                            DataTable dt = dbFunctions.getProductComponents(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString());
+                            DataTable dt = amazon.getProductComponents(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString());
                             // An empty result leaves the inner grid's previous ItemsSource as it
                             // was.
                             if (dt.Rows.Count > 0)
@@ -537,7 +537,7 @@ namespace ixvivia
                         foreach (var row_child in ((Grid)(((GroupBox)row).Content)).Children)
                         {
                             DataGrid get_data = (DataGrid)((ScrollViewer)(FrameworkElement)row_child).Content;
-                            DataTable dt = dbFunctions.getPricePerformance(genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728074309)].ToString()));
+                            DataTable dt = amazon.getPricePerformance(genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728074309)].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 get_data.ItemsSource = dt.DefaultView;
@@ -636,7 +636,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
                 args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -39342556)] = 0;
-                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970566057)].ToString()));
+                amazon.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970566057)].ToString()));
             }
         }
         private void only_update_quantity_enable(object sender, RoutedEventArgs e)
@@ -645,7 +645,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
                 args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110478792)] = 1;
-                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706)].ToString()));
+                amazon.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125041706)].ToString()));
             }
         }
 
@@ -665,7 +665,7 @@ namespace ixvivia
                     // Rows[0] assumes the product exists. An empty result throws inside the
                     // dispatched action.
                     DataRow product = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, args).Rows[0];
-                    DataTable settings = dbFunctions.getSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728010593));
+                    DataTable settings = amazon.getSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728010593));
                     double listPrice = 0;
                     double salePrice = 0;
                     if (salePrice_name != "")
@@ -674,21 +674,21 @@ namespace ixvivia
                         // is stored. For example, 118 at rate 18 gives 118 / 1.18 = 100. The
                         // result is formatted with the invariant culture and then parsed back.
                         salePrice = genel.doubleConvert((genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476566134)].ToString()) / (1f + genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798121197)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1476399776), CultureInfo.InvariantCulture));
-                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991527930)].ToString(), salePrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998918372), null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991527930)].ToString(), salePrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647947511)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998918372), null);
                     }
                     if (listPrice_name != "")
                     {
                         listPrice = genel.doubleConvert((genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226405437)].ToString()) / (1f + genel.floatConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290250939)].ToString()) / 100f)).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 383870232), CultureInfo.InvariantCulture));
-                        dbFunctions.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539669159)].ToString(), listPrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -869700210), null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(settings.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539669159)].ToString(), listPrice, genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -869700210), null);
                     }
                     // Two edited cells are written back to the product. The sync is then reset
                     // with 0, presumably so the change is sent again.
-                    dbFunctions.updateProduct(new Hashtable()
+                    amazon.updateProduct(new Hashtable()
                     {
                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214623036)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566968326)].ToString(),
                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655624306)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44143560)].ToString()
                     }, product_id);
-                    dbFunctions.setAllSyncProduct(genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194158077)].ToString()), 0, "");
+                    lorsalix.setAllSyncProduct(genel.longConvert(product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194158077)].ToString()), 0, "");
                 }), DispatcherPriority.Background);
             }
         }
@@ -706,7 +706,7 @@ namespace ixvivia
                 }
             }
             // The message appears only when the download call reports success.
-            if (dbFunctions.downloadProductPictures(selected.ToArray()))
+            if (amazon.downloadProductPictures(selected.ToArray()))
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868622644));
             }
@@ -721,7 +721,7 @@ namespace ixvivia
                     selected.Add(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742260203)].ToString()));
                 }
             }
-            if (dbFunctions.uploadProductPictures(selected.ToArray()))
+            if (amazon.uploadProductPictures(selected.ToArray()))
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713512181));
             }
@@ -820,8 +820,8 @@ namespace ixvivia
             // After a direct update, the product and queue caches are written back so that later
             // reads see the change.
             r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1817083241) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -459732765), args);
-            dbFunctions.setAllProductsCacheToDatabase();
-            dbFunctions.setAllQueueCacheToDatabase();
+            amazon.setAllProductsCacheToDatabase();
+            amazon.setAllQueueCacheToDatabase();
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933355159));
         }
         private void pazaryeri_listesi_group_grid_show(object sender, KeyEventArgs e)
@@ -882,8 +882,8 @@ namespace ixvivia
                 product_ids = product_ids.TrimEnd(',');
                 filter = new Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -797016558) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567131108), filter);
-                dbFunctions.setAllProductsCacheToDatabase();
-                dbFunctions.setAllQueueCacheToDatabase();
+                amazon.setAllProductsCacheToDatabase();
+                amazon.setAllQueueCacheToDatabase();
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724369004));
             }
             catch (Exception exs)
@@ -906,8 +906,8 @@ namespace ixvivia
                 product_ids = product_ids.TrimEnd(',');
                 filter = new Hashtable();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 116028402) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51563894), filter);
-                dbFunctions.setAllProductsCacheToDatabase();
-                dbFunctions.setAllQueueCacheToDatabase();
+                amazon.setAllProductsCacheToDatabase();
+                amazon.setAllQueueCacheToDatabase();
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541382329));
             }
             catch (Exception exs)
@@ -989,8 +989,8 @@ namespace ixvivia
         }
         private void yenile(object sender, RoutedEventArgs e)
         {
-            dbFunctions.setAllProductsCacheToDatabase();
-            dbFunctions.setAllQueueCacheToDatabase();
+            amazon.setAllProductsCacheToDatabase();
+            amazon.setAllQueueCacheToDatabase();
             refresh();
         }
 
@@ -1061,7 +1061,7 @@ namespace ixvivia
                     {
                         drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970577137)] = value;
                         drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848001865)] = 1;
-                        dbFunctions.updateProduct(new Hashtable()
+                        amazon.updateProduct(new Hashtable()
                         {
                             [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541059338)] = value,
                             [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848001865)] = 1
@@ -1076,7 +1076,7 @@ namespace ixvivia
         {
             foreach (DataRowView drw in dt_product_amazon.SelectedItems)
             {
-                dbFunctions.updateProduct(new Hashtable()
+                amazon.updateProduct(new Hashtable()
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500279397)] = 0
                 }, genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1402425)].ToString()));
@@ -1087,7 +1087,7 @@ namespace ixvivia
         {
             foreach (DataRowView drw in dt_product_amazon.SelectedItems)
             {
-                dbFunctions.updateAmazonProduct(new Hashtable()
+                amazon.updateAmazonProduct(new Hashtable()
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194291231)] = 100
                 }, genel.longConvert(drw[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643062950)].ToString()));
@@ -1101,7 +1101,7 @@ namespace ixvivia
             // are selected.
             r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 342220585), new Hashtable());
             r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 384310708), new Hashtable());
-            dbFunctions.setAllProductsCacheToDatabase();
+            amazon.setAllProductsCacheToDatabase();
         }
         private void convert_afn(object sender, RoutedEventArgs e)
         {
@@ -1134,11 +1134,11 @@ namespace ixvivia
                 int max_brand_length = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145056712)].ToString().Length > 30 ? 30 : row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114018864)].ToString().Length;
                 // One settings value chooses between shortening (with a per-row type check) and
                 // simply cleaning the full text.
-                if (dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117699445)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481626948))
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117699445)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481626948))
                 {
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516879772)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947926184))
                     {
-                        args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1941414616)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796804821)].ToString()).Substring(0, max_brand_length - 1);
+                        args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1941414616)] = genel.HtmlTemizle(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796804821)].ToString()).Substring(0, max_brand_length - 1);
                     }
                     else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926415503)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 947959792))
                     {
@@ -1148,13 +1148,13 @@ namespace ixvivia
                         // that key stays unset for this row.
                         if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, args).Rows.Count > 0)
                         {
-                            args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1383013029)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725040536)].ToString()).Substring(0, max_brand_length - 1) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477011498) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)].ToString();
+                            args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1383013029)] = genel.HtmlTemizle(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725040536)].ToString()).Substring(0, max_brand_length - 1) + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1477011498) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159405823)].ToString();
                         }
                     }
                 }
                 else
                 {
-                    args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999403076)] = genel.clearText(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539455472)].ToString());
+                    args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1999403076)] = genel.HtmlTemizle(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539455472)].ToString());
                 }
                 string update_sql = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 627599216);
                 args2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796806785)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105495712)].ToString();
@@ -1169,7 +1169,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
                 args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481334670)] = 1;
-                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString()));
+                amazon.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571302808)].ToString()));
                 Hashtable storeData = new Hashtable();
                 storeData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 96925879)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 214650512)].ToString();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385708882), storeData);
@@ -1187,7 +1187,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_amazon.SelectedItems)
             {
                 args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99345750)] = 0;
-                dbFunctions.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
+                amazon.updateProduct(args, genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
                 Hashtable storeData = new Hashtable();
                 storeData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643062950)] = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517369676)].ToString();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307803246), storeData);
@@ -1307,9 +1307,9 @@ namespace ixvivia
         /// </summary>
         private void setDatagridColumnVisibility(bool save)
         {
-            if (userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998172477)].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 998172477)].ToString() != "")
             {
-                object_settings = JObject.Parse(userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081758557)].ToString());
+                object_settings = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081758557)].ToString());
             }
             // On first use there is nothing stored: columns get their XAML order as display
             // indexes, that layout is saved, and nothing is applied.
@@ -1325,8 +1325,8 @@ namespace ixvivia
                     object_settings.Add(column.SortMemberPath.ToString(), item);
                     index++;
                 }
-                userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670065338)] = object_settings;
-                userSettings.save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700420134));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 670065338)] = object_settings;
+                entsettings.saveSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700420134));
                 return;
             }
             if (save)
@@ -1338,8 +1338,8 @@ namespace ixvivia
                     item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1291641501)] = column.Visibility.ToString();
                     object_settings[column.SortMemberPath.ToString()] = item;
                 }
-                userSettings.values[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820100949)] = object_settings;
-                userSettings.save(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714060001));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1820100949)] = object_settings;
+                entsettings.saveSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714060001));
                 return;
             }
             bool resave = false;
@@ -1441,11 +1441,11 @@ namespace ixvivia
                 }
                 else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244812406))
                 {
-                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270714676) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281971848)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146160516) + dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516016184)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270714676) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 281971848)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -146160516) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516016184)].ToString());
                 }
                 else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354602681))
                 {
-                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457799767) + dbFunctions.amazonSettings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209105516)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626190916) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270203020)].ToString());
+                    Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1457799767) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209105516)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626190916) + row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1270203020)].ToString());
                 }
                 else if (link_type == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798159301))
                 {
@@ -1558,11 +1558,11 @@ namespace ixvivia
                     return;
                 }
                 // Rows[0] assumes the selected template still exists.
-                template = dbFunctions.getStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 args = new Hashtable();
                 args[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1100086087)] = template[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794745857)];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 869003799) + product_ids + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682988430), args);
-                dbFunctions.setAllQueueCacheToDatabase();
+                amazon.setAllQueueCacheToDatabase();
                 args2 = new Hashtable();
                 // A second statement for the same products runs only if the user answers Yes.
                 if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385710264), "", MessageBoxButton.YesNo))

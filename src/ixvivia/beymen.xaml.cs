@@ -46,7 +46,7 @@ namespace ixvivia
         {
             // Only store_id '0' rows count. For each column, the last row with a non-empty value
             // wins. An empty name later makes the row-edit save skip that price.
-            DataRow[] drisk = defaultValue.getDefaultValueRow("beymen_price").Select("store_id='0'");
+            DataRow[] drisk = beymen.getDefaultValueRow("beymen_price").Select("store_id='0'");
             if (drisk.Count() > 0)
             {
                 foreach (DataRow dr in drisk)
@@ -57,7 +57,7 @@ namespace ixvivia
                         salePrice_name = dr["value2"].ToString();
                 }       
             }
-            this.Title = "Beymen ürün listesi "+stores.getStoreRow(stores.GetActiveStoreId().Value)["store_name"].ToString();
+            this.Title = "Beymen ürün listesi "+beymen.getStoreRow(beymen.GetActiveStoreId().Value)["store_name"].ToString();
             List<ComboBoxItemEx> myComboBoxItems2 = new List<ComboBoxItemEx>();
             myComboBoxItems2.Add(new ComboBoxItemEx("5", "5"));
             myComboBoxItems2.Add(new ComboBoxItemEx("10", "10"));
@@ -151,7 +151,7 @@ namespace ixvivia
 
         private void loadCategory()
         {
-            categorys = categories.getBeymenCategoryGrid();
+            categorys = beymen.getBeymenCategoryGrid();
             // The combo column shows "id2" and stores "id" into category_id_beymen.
             beymen_category_column.DisplayMemberPath = "id2";
             beymen_category_column.SelectedValuePath = "id";
@@ -335,7 +335,7 @@ namespace ixvivia
             if (filter_send_beymen.IsChecked != null)
                 filter["filter_send_beymen"] = (bool)filter_send_beymen.IsChecked == true ? "Evet" : "Hayır";
 
-            productData = ixvivia.UI.ProductFilter.searchProduct(filter);
+            productData = beymen.searchProduct(filter);
 
             // Replacing the source drops the selection. The saved column layout is then reapplied
             // without being saved.
@@ -513,16 +513,16 @@ namespace ixvivia
             if (listPrice_name != "")
             {
                 price = genel.doubleConvert((genel.floatConvert(row["list_price"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                categories.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, productId, 0, 0, "beymen", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, productId, 0, 0, "beymen", null);
             }
             if (salePrice_name != "")
             {
                 price = genel.doubleConvert((genel.floatConvert(row["sale_price"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                categories.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, productId, 0, 0, "beymen", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, productId, 0, 0, "beymen", null);
             }
             // The Beymen stock code is saved against the row "id", while the prices above use
             // "product_id".
-            categories.update_batch(new Hashtable { { "beymen_stock_code", row["beymen_stock_code"].ToString() } }, id);
+            beymen.update_batch(new Hashtable { { "beymen_stock_code", row["beymen_stock_code"].ToString() } }, id);
         }
 
         private void Update_product_Checked(object sender, RoutedEventArgs e)
@@ -556,7 +556,7 @@ namespace ixvivia
         {
             System.Windows.MessageBox.Show("Fiyatları otomatik güncelle açık");
             // The empty value is saved under "price_update" before the process flag is set.
-            categories.saveSetting("", "price_update");
+            beymen.saveSetting("", "price_update");
             genel.Ayarkaydet("beymen.exe", 1);
         }
 
@@ -572,8 +572,8 @@ namespace ixvivia
             foreach (System.Data.DataRowView dataRow in dataGrid1.SelectedItems)
             {
                 dbPost["beymen_status"] = 0;
-                categories.update_batch(dbPost, genel.longConvert(dataRow["id"].ToString()));
-                categories.update_product_batch(dbPost, genel.longConvert(dataRow["product_id"].ToString()));
+                beymen.update_batch(dbPost, genel.longConvert(dataRow["id"].ToString()));
+                beymen.update_product_batch(dbPost, genel.longConvert(dataRow["product_id"].ToString()));
             }
             System.Windows.MessageBox.Show("Başarılı");
         }
@@ -585,8 +585,8 @@ namespace ixvivia
             foreach (System.Data.DataRowView dataRow in dataGrid1.SelectedItems)
             {
                 dbPost["beymen_status"] = 1;
-                categories.update_batch(dbPost, genel.longConvert(dataRow["id"].ToString()));
-                categories.update_product_batch(dbPost, genel.longConvert(dataRow["product_id"].ToString()));
+                beymen.update_batch(dbPost, genel.longConvert(dataRow["id"].ToString()));
+                beymen.update_product_batch(dbPost, genel.longConvert(dataRow["product_id"].ToString()));
             }
             System.Windows.MessageBox.Show("Başarılı");
         }
@@ -607,7 +607,7 @@ namespace ixvivia
                     items = items + "," + genel.longConvert(dataRow["id"].ToString());
                 }
                 items = items.TrimEnd(',');
-                ixvivia.BackgroundTasks.beymenServiceQue(" and p.product_id In (" + items + ")", new Hashtable());
+                beymen.beymenServiceQue(" and p.product_id In (" + items + ")", new Hashtable());
             }
         }
 
@@ -625,7 +625,7 @@ namespace ixvivia
                 // Rows with a non-empty category_id get their Beymen category reset to 0.
                 if (dataRow["category_id"].ToString() != "")
                 {
-                    categories.update_batch(new Hashtable { { "category_id_beymen", 0 } }, genel.longConvert(dataRow["id"].ToString()));
+                    beymen.update_batch(new Hashtable { { "category_id_beymen", 0 } }, genel.longConvert(dataRow["id"].ToString()));
 
                 }
             }
@@ -646,11 +646,11 @@ namespace ixvivia
                     dbPost["product_id"] = dataRowget["product_id"].ToString();
                     dbPost["type"] = "beymen_resend";
                     dbPost["code"] = dataRowget["beymen_stock_code"].ToString();
-                    categories.insertBeymenLog(dbPost);
+                    beymen.insertBeymenLog(dbPost);
 
                     Hashtable param = new Hashtable();
                     param["product_id"] = dataRowget["product_id"].ToString();
-                    DataTable variants = ixvivia.BackgroundTasks.getDataTable("SELECT beymen_stock_code FROM products_variant WHERE product_id=@product_id", param);
+                    DataTable variants = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT beymen_stock_code FROM products_variant WHERE product_id=@product_id", param);
                     if (variants.Rows.Count > 0)
                     {
                         foreach (DataRow variant in variants.Rows)
@@ -660,10 +660,10 @@ namespace ixvivia
                             variantPost["product_id"] = dataRowget["product_id"].ToString();
                             variantPost["type"] = "beymen_resend";
                             variantPost["code"] = variant["beymen_stock_code"].ToString();
-                            categories.insertBeymenLog(variantPost);
+                            beymen.insertBeymenLog(variantPost);
                         }
                     }
-                    categories.update_product_batch(new Hashtable { { "beymen_status", 0 } }, genel.longConvert(dataRowget["product_id"].ToString()));
+                    beymen.update_product_batch(new Hashtable { { "beymen_status", 0 } }, genel.longConvert(dataRowget["product_id"].ToString()));
                 }
                 System.Windows.MessageBox.Show("İşlemler bitti");
             }
@@ -682,7 +682,7 @@ namespace ixvivia
                 if (dataRow["barcode"].ToString() != "")
                 {
 
-                    categories.update_batch(new Hashtable { { "error", 0 } }, genel.longConvert(dataRow["id"].ToString()));
+                    beymen.update_batch(new Hashtable { { "error", 0 } }, genel.longConvert(dataRow["id"].ToString()));
 
                 }
             }
@@ -729,7 +729,7 @@ namespace ixvivia
             TooltipPopup.IsOpen = true;
             // The list is reloaded from "youtube_channels" each time the popup opens. Each
             // button's Tag holds the URL to open.
-            youtube_list.ItemsSource = JsonList.getJsonValues("youtube_channels");
+            youtube_list.ItemsSource = youtube.videoList("youtube_channels");
         }
 
         private void youtube_list_button_Click(object sender, RoutedEventArgs e)
@@ -760,7 +760,7 @@ namespace ixvivia
                 items = items.TrimEnd(',');
                 // This queues the same condition shape as the full update, built from the row "id"
                 // values.
-                ixvivia.BackgroundTasks.beymenServiceQue("and p.product_id in (" + items + ")", new Hashtable());
+                beymen.beymenServiceQue("and p.product_id in (" + items + ")", new Hashtable());
             }
         }
 
@@ -858,9 +858,9 @@ namespace ixvivia
         /// </summary>
         private void datagrid_column_list(bool AO = false)
         {
-            if (ApplicationSettings.GetValue("grid_view_setting") != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["grid_view_setting"].ToString() != "")
             {
-                datagrid_column = JObject.Parse(ApplicationSettings.GetValue("grid_view_setting"));
+                datagrid_column = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["grid_view_setting"].ToString());
             }
 
             // With nothing stored yet, the declared column order becomes the baseline layout. Each
@@ -879,8 +879,8 @@ namespace ixvivia
                     datagrid_column.Add(column.SortMemberPath.ToString(), oldJObject);
                     index = index + 1;
                 }
-                ApplicationSettings.SetValue("grid_view_setting", datagrid_column);
-                ApplicationSettings.Save("grid_view_setting");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["grid_view_setting"] = datagrid_column;
+                entsettings.saveSettingsByName("grid_view_setting");
             }
             else
             {
@@ -897,8 +897,8 @@ namespace ixvivia
                         datagrid_column[column.SortMemberPath.ToString()] = oldJObject;
                     }
 
-                    ApplicationSettings.SetValue("grid_view_setting", datagrid_column);
-                    ApplicationSettings.Save("grid_view_setting");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["grid_view_setting"] = datagrid_column;
+                    entsettings.saveSettingsByName("grid_view_setting");
                 }
                 else
                 {
@@ -977,7 +977,7 @@ namespace ixvivia
                     if (element.Name.ToString() == "image")
                     {
                         Image imageControl = (Image)element;
-                        DataTable resim = productsImages.getProductImagesData(item["product_id"].ToString());
+                        DataTable resim = beymen.getProductImagesData(item["product_id"].ToString());
                         if (resim.Rows.Count > 0)
                         {
                             // Only the first image row is shown. "galeri" pictures are opened as a
@@ -997,7 +997,7 @@ namespace ixvivia
                         foreach (var item2 in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid subgrid = (DataGrid)((ScrollViewer)item2).Content;
-                            DataTable pvresim = productsVariant.getProductVariantData(item["product_id"].ToString());
+                            DataTable pvresim = beymen.getProductVariantData(item["product_id"].ToString());
                             // An empty result leaves the sub-grid's earlier ItemsSource in place.
                             if (pvresim.Rows.Count > 0)
                             {
@@ -1010,7 +1010,7 @@ namespace ixvivia
                         foreach (var item2 in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid subgrid = (DataGrid)((ScrollViewer)item2).Content;
-                            DataTable pvresim = productsVariant.getListedVariant(genel.longConvert(item["product_id"].ToString()));
+                            DataTable pvresim = beymen.getListedVariant(genel.longConvert(item["product_id"].ToString()));
                             if (pvresim.Rows.Count > 0)
                             {
                                 subgrid.ItemsSource = pvresim.DefaultView;
@@ -1085,10 +1085,10 @@ namespace ixvivia
                         System.Diagnostics.Process.Start("http://panel.example/stock-list?search_code=" + item["I"].ToString());
                         break;
                     case "Sistem":
-                        System.Diagnostics.Process.Start("http://panel.example/stock-list?exact_search=Evet&search_code=" + item["I"].ToString() + "&store_id=" + stores.GetActiveStoreId().Value);
+                        System.Diagnostics.Process.Start("http://panel.example/stock-list?exact_search=Evet&search_code=" + item["I"].ToString() + "&store_id=" + beymen.GetActiveStoreId().Value);
                         break;
                     case "Mağaza":
-                        System.Diagnostics.Process.Start("http://panel.example/stock-list?store_id=" + stores.GetActiveStoreId().Value + "&search_code=" + item["I"].ToString());
+                        System.Diagnostics.Process.Start("http://panel.example/stock-list?store_id=" + beymen.GetActiveStoreId().Value + "&search_code=" + item["I"].ToString());
                         break;
                     case "Ürün Düzenle":
                         System.Diagnostics.Process.Start("http://panel.example/product-edit/" + item["I"].ToString());
@@ -1135,7 +1135,7 @@ namespace ixvivia
                 Hashtable newFIlter = new Hashtable();
                 // option_to_product=1 enables option transfer and option_to_product=0 disables it,
                 // for the selected row ids. Only codelist is used. pidlist is filled but not read.
-                ixvivia.BackgroundTasks.beymenServiceQue(" and p.option_to_product=1 and p.id In (" + codelist + ")", newFIlter);
+                beymen.beymenServiceQue(" and p.option_to_product=1 and p.id In (" + codelist + ")", newFIlter);
                 MessageBox.Show("Başarılı");
             }
             catch (Exception xls)
@@ -1157,7 +1157,7 @@ namespace ixvivia
                 }
                 codelist = codelist.TrimEnd(',');
                 Hashtable newFIlter = new Hashtable();
-                ixvivia.BackgroundTasks.beymenServiceQue(" and p.option_to_product=0 and p.id In (" + codelist + ")", newFIlter);
+                beymen.beymenServiceQue(" and p.option_to_product=0 and p.id In (" + codelist + ")", newFIlter);
                 MessageBox.Show("Başarılı");
             }
             catch (Exception xls)
@@ -1169,7 +1169,7 @@ namespace ixvivia
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
             // The cached Beymen list is refreshed before the grid reloads from the search.
-            OMGstatic.cache_beymenListe.updateData();
+            beymen.updateListCache();
             b_senkronize_Click2();
         }
     }

@@ -455,7 +455,7 @@ namespace ixvivia
         }
         private void LoadCategories()
         {
-            this.categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mUNGYuh76r();
+            this.categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.categoryList();
             this.categoryColumn.DisplayMemberPath = "path";
             this.categoryColumn.SelectedValuePath = "id";
             this.categoryColumn.ItemsSource = this.categorys.DefaultView;

@@ -12,14 +12,5 @@ namespace ixvivia
         {
             return doubleConvert(RemoteService.ServiceClient.call(typeof(genel).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { price, kind, rule_id }, 400000)[(object)"data"].ToString());
         }
-
-        /// <summary>
-        /// The category text as the Mirakl category lookup takes it: without the spaces around
-        /// it (MiraklProductForm passes the typed category box).
-        /// </summary>
-        public static string character(string text)
-        {
-            return text.Trim();
-        }
     }
 }

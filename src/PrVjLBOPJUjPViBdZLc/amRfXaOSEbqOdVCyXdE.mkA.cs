@@ -1,0 +1,27 @@
+using System.Collections;
+using System.Data;
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+    internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    {
+        /// <summary>
+        /// Every store template (the marketplace main windows' template list: id, name, header and
+        /// footer columns); YeBglB0haU reads one of them by id.
+        /// </summary>
+        public static DataTable FyegYKS0sP()
+        {
+            return DukF0k0rj1e("SELECT * FROM magaza_template", new Hashtable());
+        }
+
+        /// <summary>
+        /// The sales rows (marketplace, quantity, amount) of one product, shown in the sales grid
+        /// of a marketplace main window's row details; rhyHUGvHOi gives the attribute grid beside
+        /// it. Like dbQueries, asked of the agent's method of the same class and name.
+        /// </summary>
+        public static DataTable uAQN7uxYbR(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000)[(object)"data"].ToString());
+        }
+    }
+}
