@@ -23,5 +23,14 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000)[(object)"data"].ToString());
         }
+
+        /// <summary>
+        /// The Idefix product list page for the Idefix window's filter (search, page, status and
+        /// send boxes). Like dbQueries, asked of the agent's method of the same class and name.
+        /// </summary>
+        public static DataTable JAulBG9shr(Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { filter }, 400000)[(object)"data"].ToString());
+        }
     }
 }

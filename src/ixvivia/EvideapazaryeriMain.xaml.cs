@@ -68,7 +68,7 @@ namespace ixvivia
 
         private void load_eventcategory()
         {
-            categorys = allclass.categorycollect();
+            categorys = evideapazaryeri.categorycollect();
             category_column.DisplayMemberPath = "name";
             category_column.SelectedValuePath = "id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -80,7 +80,7 @@ namespace ixvivia
             {
                 product_supplier.DisplayMemberPath = "name";
                 product_supplier.SelectedValuePath = "id";
-                DataTable dtSupplier = allclass.select_product_supplier();
+                DataTable dtSupplier = evideapazaryeri.select_product_supplier();
                 product_supplier.Items.Clear();
                 product_supplier.Items.Add(new ComboBoxItemEx("Tüm Tedarikçi", ""));
                 foreach (DataRow row in dtSupplier.Rows)
@@ -100,7 +100,7 @@ namespace ixvivia
             {
                 brands.DisplayMemberPath = "name";
                 brands.SelectedValuePath = "brandToken";
-                DataTable dt = allclass.brandList();
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 brands.Items.Clear();
                 brands.Items.Add(new ComboBoxItemEx("Tüm Markalar", ""));
                 foreach (DataRow row in dt.Rows)
@@ -137,7 +137,7 @@ namespace ixvivia
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
         {
-            if (!users.getUserPerm(UserPerm.evideaproductexcelexport))
+            if (!users.getUserPerm("evideaproductexcelexport"))
             {
                 MessageBox.Show("Bu Ýþlemi Yapmaya Yetkiniz Yok");
                 return;
@@ -238,7 +238,7 @@ namespace ixvivia
 
             }
 
-            ProductListTable = allclass.getProductListForEvidea(values);
+            ProductListTable = evideapazaryeri.getProductListForEvidea(values);
             dt_product_evidea.ItemsSource = ProductListTable.DefaultView;
             setStatusText();
         }
@@ -432,8 +432,8 @@ namespace ixvivia
             {
                 DataRowView row = e.Row.Item as DataRowView;
                 long id = genel.longConvert(row["id"].ToString());
-                allclass.updateProduct(new System.Collections.Hashtable() { { "FIELD_1", genel.doubleConvert(row["FIELD_1"].ToString()).ToString("FORMAT", CultureInfo.InvariantCulture) }, { "FIELD_2", genel.doubleConvert(row["FIELD_2"].ToString()).ToString("FORMAT", CultureInfo.InvariantCulture) } }, id);
-                allclass.setAllSyncProduct(id, 0L, "");
+                evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "FIELD_1", genel.doubleConvert(row["FIELD_1"].ToString()).ToString("FORMAT", CultureInfo.InvariantCulture) }, { "FIELD_2", genel.doubleConvert(row["FIELD_2"].ToString()).ToString("FORMAT", CultureInfo.InvariantCulture) } }, id);
+                lorsalix.setAllSyncProduct(id, 0L, "");
             });
             Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
         }
@@ -451,7 +451,7 @@ namespace ixvivia
 
         private void evidea_esitle_Click(object sender, RoutedEventArgs e)
         {
-            allclass.startEvideaSync(0);
+            evideapazaryeri.startEvideaSync(0);
         }
 
         /// <summary>
@@ -461,8 +461,8 @@ namespace ixvivia
         {
 
             MessageBox.Show("Bu Ýþlemi Yapmak Ýçin Yöneticinize Giriþ Yaptýrmanýz Gerekiyor");
-            allclass.setNetopsValue("Evidea Promosyon", "Açýlýþ");
-            allclass.startEvideaSync(1);
+            evideapazaryeri.setNetopsValue("Evidea Promosyon", "Açýlýþ");
+            evideapazaryeri.startEvideaSync(1);
         }
 
         /// <summary>
@@ -475,7 +475,7 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dt_product_evidea.SelectedItems)
                 {
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "evidea_published", 0 } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "evidea_published", 0 } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem Kuyruða Alýndý");
             }
@@ -493,7 +493,7 @@ namespace ixvivia
                 foreach (DataRowView row in dt_product_evidea.SelectedItems)
                 {
                     evideapazaryeri.sync_evidea_product_passive(row["platformacc"].ToString(), row["id"].ToString());
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem Kuyruða Alýndý");
             }
@@ -510,7 +510,7 @@ namespace ixvivia
                 foreach (DataRowView row in dt_product_evidea.SelectedItems)
                 {
                     evideapazaryeri.sync_evidea_product_active(row["platformacc"].ToString(), row["id"].ToString());
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri_date", 0 } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri_date", 0 } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem Kuyruða Alýndý");
             }
@@ -551,7 +551,7 @@ namespace ixvivia
                 {
                     evideapazaryeri.sync_evidea_product_delete(row["platformacc"].ToString(), row["id"].ToString());
            
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem kuyruða alýndý");
             }
@@ -618,7 +618,7 @@ namespace ixvivia
                     {
                         Image istem = (Image)element;
 
-                        DataTable dtpic = allclass.select_evidea_picturelist(row["id"].ToString());
+                        DataTable dtpic = evideapazaryeri.select_evidea_picturelist(row["id"].ToString());
                         if (dtpic.Rows.Count > 0)
                         {
                             if (dtpic.Rows[0]["islocal"].ToString() == "0")
@@ -637,7 +637,7 @@ namespace ixvivia
                         foreach (object obj in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid data = (DataGrid)((ScrollViewer)(FrameworkElement)obj).Content;
-                            DataTable dtpic = allclass.getEvideaProduct(row["id"].ToString());
+                            DataTable dtpic = evideapazaryeri.getEvideaProduct(row["id"].ToString());
                             if (dtpic.Rows.Count > 0)
                             {
                                 data.ItemsSource = dtpic.DefaultView;
@@ -649,7 +649,7 @@ namespace ixvivia
                         foreach (object obj in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid data = (DataGrid)((ScrollViewer)(FrameworkElement)obj).Content;
-                            DataTable dtpic = allclass.evidea_varyant(genel.longConvert(row["platformacc"].ToString()));
+                            DataTable dtpic = evideapazaryeri.evidea_varyant(genel.longConvert(row["platformacc"].ToString()));
                             if (dtpic.Rows.Count > 0)
                             {
                                 data.ItemsSource = dtpic.DefaultView;
@@ -672,9 +672,9 @@ namespace ixvivia
         private void columndesq(bool save)
         {
 
-            if (client_settings.settings["EvideapazaryeriDataGridProductListColumn"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EvideapazaryeriDataGridProductListColumn"].ToString() != "")
             {
-                columnList = JObject.Parse(client_settings.settings["EvideapazaryeriDataGridProductListColumn"].ToString());
+                columnList = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EvideapazaryeriDataGridProductListColumn"].ToString());
             }
             if (columnList.Count == 0)
             {
@@ -688,8 +688,8 @@ namespace ixvivia
                     columnList.Add(col.SortMemberPath.ToString(), val);
                     indeksi++;
                 }
-                client_settings.settings["EvideapazaryeriDataGridProductListColumn"] = columnList;
-                client_settings.saveSettings("Kolon'lar Hazýrlandý");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EvideapazaryeriDataGridProductListColumn"] = columnList;
+                entsettings.saveSettingsByName("EvideapazaryeriDataGridProductListColumn");
                 return;
             }
             if (save)
@@ -701,8 +701,8 @@ namespace ixvivia
                     val["visibility"] = col.Visibility.ToString();
                     columnList[col.SortMemberPath.ToString()] = val;
                 }
-                client_settings.settings["EvideapazaryeriDataGridProductListColumn"] = columnList;
-                client_settings.saveSettings("Kolon'lar Kayýt Edildi");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["EvideapazaryeriDataGridProductListColumn"] = columnList;
+                entsettings.saveSettingsByName("EvideapazaryeriDataGridProductListColumn");
                 return;
             }
             else
@@ -786,7 +786,7 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dt_product_evidea.SelectedItems)
                 {
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "product_userApproved", 1 }, { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "product_userApproved", 1 }, { "product_evideapazaryeri", 0 } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem tamamlandý");
             }
@@ -802,7 +802,7 @@ namespace ixvivia
             {
                 foreach (DataRowView row in dt_product_evidea.SelectedItems)
                 {
-                    allclass.updateProduct(new System.Collections.Hashtable() { { "product_sendevideapazaryeri", 0 }, { "product_userApproved", 0 }, { "productresponsejson", "" } }, genel.longConvert(row["id"].ToString()));
+                    evideapazaryeri.updateProduct(new System.Collections.Hashtable() { { "product_sendevideapazaryeri", 0 }, { "product_userApproved", 0 }, { "productresponsejson", "" } }, genel.longConvert(row["id"].ToString()));
                 }
                 MessageBox.Show("Ýþlem tamamlandý");
             }

@@ -186,4 +186,82 @@ internal static class etolye
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("etolye_orderStatusList", null, 400000)["data"].ToString());
         }
+
+        /// <summary>
+        /// Runs the etolye sync (0 before, 1 after the setting reset).
+        /// </summary>
+        public static void run_sync(int mode)
+        {
+            RemoteService.ServiceClient.call("etolye_run_sync", new object[] { mode }, 400000);
+        }
+        /// <summary>
+        /// Synchronizes the etolye products.
+        /// </summary>
+        public static void synchronize()
+        {
+            RemoteService.ServiceClient.call("etolye_synchronize", null, 400000);
+        }
+        /// <summary>
+        /// Reloads the cached etolye product list.
+        /// </summary>
+        public static void reload_cache()
+        {
+            RemoteService.ServiceClient.call("etolye_reload_cache", null, 400000);
+        }
+        /// <summary>
+        /// The etolye product list page for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable get_etolye_products(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_etolye_products", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The etolye category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable get_etolye_categories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_etolye_categories", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The marketplace settings rows (price names per store).
+        /// </summary>
+        public static System.Data.DataTable get_marketplace_settings()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_marketplace_settings", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Sends one etolye job (its address names the job and products) with the given values.
+        /// </summary>
+        public static void send(string address, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("etolye_send", new object[] { address, values }, 400000);
+        }
+        /// <summary>
+        /// Writes the given etolye columns of the product with this id.
+        /// </summary>
+        public static void update_product(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("etolye_update_product", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a product.
+        /// </summary>
+        public static System.Data.DataTable get_product_images(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_product_images", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The attribute rows of a product.
+        /// </summary>
+        public static System.Data.DataTable get_product_attributes(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_product_attributes", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The variant rows of a product.
+        /// </summary>
+        public static System.Data.DataTable get_product_variants(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etolye_get_product_variants", new object[] { product_id }, 400000)["data"].ToString());
+        }
 }

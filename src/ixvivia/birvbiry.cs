@@ -62,5 +62,41 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<Newtonsoft.Json.Linq.JObject>(RemoteService.ServiceClient.call("birvbiry_getOrderDeliveryInvoiceInfo", new object[] { order_no, line_id, quantity }, 400000)["data"].ToString());
         }
+
+        /// <summary>
+        /// The birvbiry category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable birvbiry_getCategory()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("birvbiry_birvbiry_getCategory", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The supplier rows (value, code) of the supplier filter.
+        /// </summary>
+        public static System.Data.DataTable getProductSupplier()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("birvbiry_getProductSupplier", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The birvbiry product list for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable birvbiry_getProducts(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("birvbiry_birvbiry_getProducts", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Writes the given birvbiry columns (priceEx, spacialPriceEx, ...) of the product with this id.
+        /// </summary>
+        public static void setBirvbiryProduct(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("birvbiry_setBirvbiryProduct", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Runs the birvbiry one-to-one transfer (0 reads, 1 writes).
+        /// </summary>
+        public static void birVbirBirBirAktar(int mode)
+        {
+            RemoteService.ServiceClient.call("birvbiry_birVbirBirBirAktar", new object[] { mode }, 400000);
+        }
     }
 }

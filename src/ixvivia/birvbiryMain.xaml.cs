@@ -42,7 +42,7 @@ namespace ixvivia
 
         private void widnow_Activated()
         {
-            categorys = env_ixvivia.mssqlBaglantisi.birvbiry_getCategory();
+            categorys = birvbiry.birvbiry_getCategory();
             // The combo column shows category_name but binds category_id, which must match the
             // category_id column of the product rows.
             dataGrid1_item_kategori.DisplayMemberPath = "category_name";
@@ -57,7 +57,7 @@ namespace ixvivia
                 product_supplier.DisplayMemberPath = "value";
                 product_supplier.SelectedValuePath = "code";
 
-                DataTable getData= env_ixvivia.mssqlBaglantisi.getProductSupplier();
+                DataTable getData= birvbiry.getProductSupplier();
                 product_supplier.Items.Clear();
                 // The "Tümü" entry carries an empty code, so choosing it passes an empty supplier
                 // value to the product query.
@@ -80,7 +80,7 @@ namespace ixvivia
                 brands.DisplayMemberPath = "value";
                 brands.SelectedValuePath = "code";
 
-                DataTable getData = env_ixvivia.mssqlBaglantisi.brandList();
+                DataTable getData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 brands.Items.Clear();
                 // As with suppliers, the "Tümü" brand entry passes an empty code.
                 brands.Items.Add(new ComboBoxItemEx("Tümü", ""));
@@ -156,7 +156,7 @@ namespace ixvivia
 
             // The returned table replaces the grid source on every load, and the status bar count
             // is refreshed from the new rows.
-            treeDataSource = env_ixvivia.mssqlBaglantisi.birvbiry_getProducts(bindatadao);
+            treeDataSource = birvbiry.birvbiry_getProducts(bindatadao);
             dataGrid1.ItemsSource = treeDataSource.DefaultView;
             statusBarItemGuncelle();
         }
@@ -247,7 +247,7 @@ namespace ixvivia
 
                 var product_id = genel.longConvert(rowData["id"].ToString());
 
-                env_ixvivia.mssqlBaglantisi.setBirvbiryProduct(new Hashtable()
+                birvbiry.setBirvbiryProduct(new Hashtable()
                 {
                     { "priceEx",  (genel.doubleConvert(rowData["price"].ToString()) /(1+genel.doubleConvert(rowData["TaxRatio"].ToString()) / 100)).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture) },
                     { "spacialPriceEx", (genel.doubleConvert(rowData["spacialprice"].ToString()) / (1 + genel.doubleConvert(rowData["TaxRatio"].ToString()) / 100)).ToString("0.0000", System.Globalization.CultureInfo.InvariantCulture) }
@@ -256,7 +256,7 @@ namespace ixvivia
 
                 // After the price write, the product is queued for channel synchronisation;
                 // skipping this call leaves the new price stored locally but never sent.
-                env_ixvivia.mssqlBaglantisi.setAllSyncProduct(product_id, 0L, "");
+                lorsalix.setAllSyncProduct(product_id, 0L, "");
             };
 
             //UI üzerindeki aksiyonu yapıyoruz.
@@ -298,7 +298,7 @@ namespace ixvivia
 
         private void birvbiry_esitle_Click(object sender, RoutedEventArgs e)
         {
-            env_ixvivia.mssqlBaglantisi.birVbirBirBirAktar(0);
+            birvbiry.birVbirBirBirAktar(0);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
@@ -307,8 +307,8 @@ namespace ixvivia
             // The read procedure runs with argument 1 before the transfer starts with mode 1; the
             // "Eşitle" button calls the same transfer with mode 0 and does not run the read
             // procedure.
-            env_ixvivia.mssqlBaglantisi.setExceQuery("exec [sp_birVbirBirBirRead] 1");
-            env_ixvivia.mssqlBaglantisi.birVbirBirBirAktar(1);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("exec [sp_birVbirBirBirRead] 1", new Hashtable());
+            birvbiry.birVbirBirBirAktar(1);
         }
 
         private void button3_Click(object sender, RoutedEventArgs e)

@@ -119,5 +119,91 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("bisifirat_testToken", null, 400000);
         }
+
+        /// <summary>
+        /// The n11 category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable category_list_n11()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_category_list_n11", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Marks the n11 category tree for update (0 before, 1 after the category write).
+        /// </summary>
+        public static void tree_category_update_n11(int state)
+        {
+            RemoteService.ServiceClient.call("bisifirat_tree_category_update_n11", new object[] { state }, 400000);
+        }
+        /// <summary>
+        /// Writes one product-category setting (key, value).
+        /// </summary>
+        public static void insert_product_category(string key, string value)
+        {
+            RemoteService.ServiceClient.call("bisifirat_insert_product_category", new object[] { key, value }, 400000);
+        }
+        /// <summary>
+        /// Syncs the n11 categories.
+        /// </summary>
+        public static void category_sync_n11()
+        {
+            RemoteService.ServiceClient.call("bisifirat_category_sync_n11", null, 400000);
+        }
+        /// <summary>
+        /// Reloads the products' n11 categories.
+        /// </summary>
+        public static void get_product_category_n11()
+        {
+            RemoteService.ServiceClient.call("bisifirat_get_product_category_n11", null, 400000);
+        }
+        /// <summary>
+        /// The bisifirat product list for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable bisifirat_list(System.Collections.Hashtable filter, System.Collections.Hashtable options)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_bisifirat_list", new object[] { filter, options }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Writes the given bisifirat columns of the product with this id.
+        /// </summary>
+        public static void update_product(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("bisifirat_update_product", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Queues one product job.
+        /// </summary>
+        public static void add_product_queue(System.Collections.Hashtable job)
+        {
+            RemoteService.ServiceClient.call("bisifirat_add_product_queue", new object[] { job }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a bisifirat product.
+        /// </summary>
+        public static System.Data.DataTable imageProduct(string id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_imageProduct", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The program's products matched to a bisifirat product.
+        /// </summary>
+        public static System.Data.DataTable ixviviaProducts(string id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_ixviviaProducts", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The marketplace listings of a bisifirat product.
+        /// </summary>
+        public static System.Data.DataTable pazaryeriProducts(long id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bisifirat_pazaryeriProducts", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The store ids of the marketplaces (by name, e.g. "gittigidiyor") the product links are
+        /// opened with.
+        /// </summary>
+        public static System.Collections.Hashtable marketplace_ids
+        {
+            get { return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Hashtable>(RemoteService.ServiceClient.call("bisifirat_marketplace_ids", null, 400000)["data"].ToString()); }
+        }
     }
 }

@@ -153,7 +153,7 @@ namespace ixvivia
         /// </summary>
         private void category_create_n11()
         {
-            categorys = bisifiratController.category_list_n11();
+            categorys = bisifirat.category_list_n11();
             category_column.DisplayMemberPath = "CATEGORY_NAME";
             category_column.SelectedValuePath = "CATEGORY_ID";
             category_column.ItemsSource = categorys.DefaultView;
@@ -161,7 +161,7 @@ namespace ixvivia
 
         private void tree_category_update(object sender, RoutedEventArgs e)
         {
-            bisifiratController.tree_category_update_n11(0);
+            bisifirat.tree_category_update_n11(0);
         }
 
         private void update_category(object sender, RoutedEventArgs e)
@@ -169,8 +169,8 @@ namespace ixvivia
             MessageBox.Show("İşlemlere Devam");
             // The category data is cleared before the full tree update below. That order means the
             // update runs against an emptied table.
-            bisifiratController.insert_product_category("eski_degerini_silersem" + "n11", "");
-            bisifiratController.tree_category_update_n11(1);
+            bisifirat.insert_product_category("eski_degerini_silersem" + "n11", "");
+            bisifirat.tree_category_update_n11(1);
         }
 
         /// <summary>
@@ -179,8 +179,8 @@ namespace ixvivia
         /// </summary>
         private void tree_category_click(object sender, RoutedEventArgs e)
         {
-            bisifiratController.category_sync_n11();
-            bisifiratController.get_product_category_n11();
+            bisifirat.category_sync_n11();
+            bisifirat.get_product_category_n11();
             refresh();
         }
 
@@ -335,7 +335,7 @@ namespace ixvivia
                     hashtable["ID"] = search_text.Text;
                 }
 
-                dt_product_bisifirat.ItemsSource = bisifiratController.bisifirat_list(hashtable, null).DefaultView;
+                dt_product_bisifirat.ItemsSource = bisifirat.bisifirat_list(hashtable, null).DefaultView;
                 set_row_status();
             }
             catch (Exception ex)
@@ -554,7 +554,7 @@ namespace ixvivia
                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM PRODUCT WHERE IS_SELL='1' AND PRODUCT_MAIN_ID=@PRODUCT_MAIN_ID", insert).Rows.Count > 1)
                 {
                     data["IS_SELL"] = 0;
-                    bisifiratController.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
+                    bisifirat.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
                     if (update)
                     {
                         Hashtable hasht2 = new Hashtable();
@@ -566,7 +566,7 @@ namespace ixvivia
                 else
                 {
                     data["IS_SELL"] = 0;
-                    bisifiratController.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
+                    bisifirat.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
 
                     Hashtable hasht2 = new Hashtable();
                     hasht2["ID"] = row["ID"].ToString();
@@ -585,7 +585,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_bisifirat.SelectedItems)
             {
                 data["IS_SELL"] = 1;
-                bisifiratController.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
+                bisifirat.update_product(data, genel.longConvert(row["PRODUCT_MAIN_ID"].ToString()));
 
                 Hashtable hasht2 = new Hashtable();
                 hasht2["ID"] = row["ID"].ToString();
@@ -622,7 +622,7 @@ namespace ixvivia
                {
                    var item = e.Row.Item as DataRowView;
                    long product_id = genel.longConvert(item["PRODUCT_MAIN_ID"].ToString());
-                   bisifiratController.update_product(new Hashtable() { { "BISIFIRT_CATEGORY_ID", item["BISIFIRT_CATEGORY_ID"] } }, product_id);
+                   bisifirat.update_product(new Hashtable() { { "BISIFIRT_CATEGORY_ID", item["BISIFIRT_CATEGORY_ID"] } }, product_id);
                };
 
                 Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
@@ -682,7 +682,7 @@ namespace ixvivia
                             hasht3["ID"] = r["ID"].ToString();
                             hasht3["PAZARYERI"] = "BISIFIRAT";
                             hasht3["PRODUCT_ID"] = r["BISIFIRT_CATEGORY_ID"].ToString();
-                            bisifiratController.add_product_queue(hasht3);
+                            bisifirat.add_product_queue(hasht3);
                         }
 
                         // This inner query runs again for every row of the outer result, so one
@@ -701,7 +701,7 @@ namespace ixvivia
                                 hasht3["ID"] = p["ID"].ToString();
                                 hasht3["PAZARYERI"] = "BISIFIRAT";
                                 hasht3["PRODUCT_ID"] = p["BISIFIRT_CATEGORY_ID"].ToString();
-                                bisifiratController.add_product_queue(hasht3);
+                                bisifirat.add_product_queue(hasht3);
                             }
                         }
 
@@ -869,7 +869,7 @@ namespace ixvivia
                     if (element.Name.ToString() == "image")
                     {
                         Image imageControl = (Image)element;
-                        DataTable productId = bisifiratController.imageProduct(selectedItem["ID"].ToString());
+                        DataTable productId = bisifirat.imageProduct(selectedItem["ID"].ToString());
                         // Only the first image row is used. With no rows, the image from an
                         // earlier load of this recycled row may remain.
                         if (productId.Rows.Count > 0)
@@ -891,7 +891,7 @@ namespace ixvivia
                         {
                             DataGrid dataGrid = (DataGrid)(((ScrollViewer)scrollItem).Content);
 
-                            DataTable each = bisifiratController.ixviviaProducts(selectedItem["ID"].ToString());
+                            DataTable each = bisifirat.ixviviaProducts(selectedItem["ID"].ToString());
                             // An empty result leaves ItemsSource unchanged, so a reused row can
                             // show the previous product's list.
                             if (each.Rows.Count > 0)
@@ -906,7 +906,7 @@ namespace ixvivia
                         foreach (var scrollItem in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)(((ScrollViewer)scrollItem).Content);
-                            DataTable each = bisifiratController.pazaryeriProducts(genel.longConvert(selectedItem["ID"].ToString()));
+                            DataTable each = bisifirat.pazaryeriProducts(genel.longConvert(selectedItem["ID"].ToString()));
                             if (each.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = each.DefaultView;
@@ -957,7 +957,7 @@ namespace ixvivia
                     case "gittigidiyor":
                         // This address puts the stored URL between two "i" markers, followed by
                         // the shop's marketplace id.
-                        System.Diagnostics.Process.Start("https://www.gittigidiyor.com/i" + row["URL"] + "i" + bisifiratController.marketplace_ids["gittigidiyor"].ToString());
+                        System.Diagnostics.Process.Start("https://www.gittigidiyor.com/i" + row["URL"] + "i" + bisifirat.marketplace_ids["gittigidiyor"].ToString());
                         break;
                     case "csDirect":
                         System.Diagnostics.Process.Start("http://tr.csdirect.com/" + row["URL"]);
@@ -1028,9 +1028,9 @@ namespace ixvivia
         /// </summary>
         private void column_settings(bool save)
         {
-            if (settings.values[""].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString() != "")
             {
-                columnSettings = JObject.Parse(settings.values[""].ToString());
+                columnSettings = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString());
             }
 
             if (columnSettings.Count == 0)
@@ -1045,8 +1045,8 @@ namespace ixvivia
                     columnSettings.Add(column.SortMemberPath.ToString(), h);
                     index++;
                 }
-                settings.values[""] = columnSettings;
-                settings.save("");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""] = columnSettings;
+                entsettings.saveSettingsByName("");
                 return;
             }
 
@@ -1059,8 +1059,8 @@ namespace ixvivia
                     h["Visibility"] = column.Visibility.ToString();
                     columnSettings[column.SortMemberPath.ToString()] = h;
                 }
-                settings.values[""] = columnSettings;
-                settings.save("");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""] = columnSettings;
+                entsettings.saveSettingsByName("");
             }
         }
 

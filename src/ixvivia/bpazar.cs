@@ -85,5 +85,83 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("cancelReverseStatus", new object[] { product_id }, 400000)["data"].ToString());
         }
+
+        /// <summary>
+        /// The price columns of the stores (store_name, ...).
+        /// </summary>
+        public static System.Data.DataTable dt_price_columns()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_dt_price_columns", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The bpazar product list for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable dt_product_bpazar_all(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_dt_product_bpazar_all", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The n11 category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable getN11Category()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_getN11Category", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The bpazar product row with this id.
+        /// </summary>
+        public static System.Data.DataTable product(long id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_product", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Runs the bpazar sync (0 before, 1 after the last-update reset).
+        /// </summary>
+        public static void bpazarSync(int mode)
+        {
+            RemoteService.ServiceClient.call("bpazar_bpazarSync", new object[] { mode }, 400000);
+        }
+        /// <summary>
+        /// Writes the given columns of the product with this id.
+        /// </summary>
+        public static void allProductUpdateOneColumn(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("bpazar_allProductUpdateOneColumn", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// Refreshes the bpazar product list after a template change.
+        /// </summary>
+        public static void refreshBpazarProducts()
+        {
+            RemoteService.ServiceClient.call("bpazar_refreshBpazarProducts", null, 400000);
+        }
+        /// <summary>
+        /// Writes one product row of the bpazar list (state, date, store, ...).
+        /// </summary>
+        public static void product_all(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("bpazar_product_all", new object[] { values }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a bpazar product.
+        /// </summary>
+        public static System.Data.DataTable dt_bpazarproduct_image(string id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_dt_bpazarproduct_image", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The variant rows of a bpazar product.
+        /// </summary>
+        public static System.Data.DataTable dt_bpazarproduct_s9programvariant(string id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_dt_bpazarproduct_s9programvariant", new object[] { id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The access rows of a bpazar product.
+        /// </summary>
+        public static System.Data.DataTable dt_bpazarproduct_access(long id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("bpazar_dt_bpazarproduct_access", new object[] { id }, 400000)["data"].ToString());
+        }
     }
 }

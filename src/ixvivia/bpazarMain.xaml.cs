@@ -41,10 +41,10 @@ namespace ixvivia
             // The filter headers must exist before dt_create runs. It walks each header's Expander
             // to read the filter boxes, and a plain string header would fail those casts.
             datagrid_column_filter();
-            this.Title = "Mağaza Ürün Listesi - " + alvivel.ayar["Ixvivia_Ver"].ToString();
+            this.Title = "Mağaza Ürün Listesi - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["Ixvivia_Ver"].ToString();
             // When several rows match, the last non-empty list and sale column names win. An empty
             // name later turns off that price in the inline edit.
-            DataRow[] priceRows = alvivel.dt_price_columns().Select("store_name = 'bpazar'");
+            DataRow[] priceRows = bpazar.dt_price_columns().Select("store_name = 'bpazar'");
             if (priceRows.Count() > 0)
             {
                 foreach (DataRow item in priceRows)
@@ -83,7 +83,7 @@ namespace ixvivia
             // with longConvert.
             magaza_template.SelectedValuePath = "c3108010338";
             magaza_template.DisplayMemberPath = "c3108052199";
-            magaza_template.ItemsSource = alvivel.dt_product_mail_template_list_all().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void MetroDataGrid_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -241,7 +241,7 @@ namespace ixvivia
                 // Paging values are added last so nothing above can overwrite them.
                 sqls["PageSize"] = pageSize;
                 sqls["PageNumber"] = page;
-                dt_product_bpazar.ItemsSource = alvivel.dt_product_bpazar_all(sqls).DefaultView;
+                dt_product_bpazar.ItemsSource = bpazar.dt_product_bpazar_all(sqls).DefaultView;
                 // The status line counts the rows of the loaded page only, not every matching
                 // product.
                 status_update();
@@ -263,7 +263,7 @@ namespace ixvivia
         private void category_load()
         {
             // The category column shows cat_name and stores cat_id in category_id.
-            categorys = alvivel.getN11Category();
+            categorys = bpazar.getN11Category();
             category_column.DisplayMemberPath = "cat_name";
             category_column.SelectedValuePath = "cat_id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -302,7 +302,7 @@ namespace ixvivia
                         };
                     // alvivel.product must return at least one row for this id; Rows[0] throws on
                     // an empty result.
-                    DataRow dr = alvivel.product(id).Rows[0];
+                    DataRow dr = bpazar.product(id).Rows[0];
                     double dovizKuru = 0;
                     if (salePrice_name != "")
                     {
@@ -312,17 +312,17 @@ namespace ixvivia
                         dovizKuru = genel.doubleConvert((genel.floatConvert(row["c3108048201"].ToString()) / (1 + (genel.floatConvert(row["c3108104050"].ToString()) / 100))).ToString("0.00", CultureInfo.InvariantCulture));
                         // The sale price is written only when a sale price column is set up for
                         // this store.
-                        alvivel.updateProductPricesByProductIdPovIdStoreId("c3108048201", dovizKuru, genel.longConvert(dr["c3108138360"].ToString()), 0, 0, "c3108136251", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("c3108048201", dovizKuru, genel.longConvert(dr["c3108138360"].ToString()), 0, 0, "c3108136251", null);
                     }
                     if (listPrice_name != "")
                     {
                         dovizKuru = genel.doubleConvert((genel.floatConvert(row["c3108036046"].ToString()) / (1 + (genel.floatConvert(row["c3108104050"].ToString()) / 100))).ToString("0.00", CultureInfo.InvariantCulture));
                         // The list price uses the same net calculation and is written only when a
                         // list price column is set up.
-                        alvivel.updateProductPricesByProductIdPovIdStoreId("c3108036046", dovizKuru, genel.longConvert(dr["c3108138393"].ToString()), 0, 0, "c3108048325", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("c3108036046", dovizKuru, genel.longConvert(dr["c3108138393"].ToString()), 0, 0, "c3108048325", null);
                     }
                     // Marks the product for sync again so the changed prices go out.
-                    alvivel.setAllSyncProduct(id, 0, "");
+                    lorsalix.setAllSyncProduct(id, 0, "");
                 }), DispatcherPriority.Background);
             }
         }
@@ -346,7 +346,7 @@ namespace ixvivia
         private void bpazar_esitle_Click(object sender, RoutedEventArgs e)
         {
             // Argument 0 runs an ordinary sync. button1_Click passes 1 for a full resend.
-            alvivel.bpazarSync(0);
+            bpazar.bpazarSync(0);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
@@ -354,8 +354,8 @@ namespace ixvivia
             MessageBox.Show("Tüm ürünler mağazaya yeniden gönderilecek.");
             // Clearing the last update value comes before the full sync, so the resend is not
             // limited to recent changes.
-            alvivel.settingUpdate("bpazar_last_update", "");
-            alvivel.bpazarSync(1);
+            entsettings.saveSettings(new Hashtable() { { "bpazar_last_update", "" } });
+            bpazar.bpazarSync(1);
         }
 
         /// <summary>
@@ -372,7 +372,7 @@ namespace ixvivia
                     // The same table is reused on every pass; only this one column is set each
                     // time.
                     h["c3108110591"] = 0;
-                    alvivel.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
+                    bpazar.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }
@@ -387,7 +387,7 @@ namespace ixvivia
             foreach (DataRowView item in dt_product_bpazar.SelectedItems)
             {
                 h["c3108110591"] = 1;
-                alvivel.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
+                bpazar.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı");
         }
@@ -457,15 +457,15 @@ namespace ixvivia
                 }
                 // The template lookup must return a row; Rows[0] throws on no match, and the catch
                 // below reports it.
-                DataRow template = alvivel.dt_product_mail_template(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable values = new Hashtable();
                 values["@template_name"] = template["c3108052199"];
                 values["@template_header"] = template["template_header"];
                 values["@template_footer"] = template["template_footer"];
-                database.execute("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE bpazar_products SET template_name=@template_name, template_header=@template_header, template_footer=@template_footer WHERE product_id IN (" + ids + ")", values);
                 // The store product data is refreshed before the resend question, so both paths
                 // see the new template.
-                alvivel.refreshBpazarProducts();
+                bpazar.refreshBpazarProducts();
                 Hashtable syncValues = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon uygulanan ürünler mağazaya tekrar gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
@@ -588,7 +588,7 @@ namespace ixvivia
                 Hashtable h = new Hashtable();
                 foreach (DataRowView item in dt_product_bpazar.SelectedItems)
                 {
-                    alvivel.product_all(new Hashtable()
+                    bpazar.product_all(new Hashtable()
                     {
                         ["c3108066106"] = 0,
                         ["c3108054128"] = 0,
@@ -598,7 +598,7 @@ namespace ixvivia
                         ["c3108026244"] = item["c3108026244"].ToString()
                     });
                     h["c3108110591"] = 0;
-                    alvivel.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
+                    bpazar.allProductUpdateOneColumn(h, genel.longConvert(item["c3108138360"].ToString()));
                 }
                 MessageBox.Show("Ürünler Eşitlendi");
             }   
@@ -629,7 +629,7 @@ namespace ixvivia
             TooltipPopup.IsOpen = true;
             // The popup opens first and then gets its list; the list is loaded again on every
             // click.
-            youtube_list.ItemsSource = videoHelp.getList("_c655f1d3-20150518_06");
+            youtube_list.ItemsSource = youtube.videoList("_c655f1d3-20150518_06");
         }
 
         private void btn10_Click(object sender, RoutedEventArgs e)
@@ -883,7 +883,7 @@ namespace ixvivia
                         Image metroLabel = (Image)child;
                         // The image is looked up by the c3108104050 value of the row, while
                         // variants and access use the product number.
-                        DataTable dtbi = alvivel.dt_bpazarproduct_image(drex["c3108104050"].ToString());
+                        DataTable dtbi = bpazar.dt_bpazarproduct_image(drex["c3108104050"].ToString());
                         if (dtbi.Rows.Count > 0)
                         {
                             // When c3108116312 is empty, a local file path is used; otherwise
@@ -905,7 +905,7 @@ namespace ixvivia
                         {
 
                             DataGrid metroLabel = (DataGrid)((ScrollViewer)item).Content;
-                            DataTable dtbi = alvivel.dt_bpazarproduct_s9programvariant(drex["c3108026244"].ToString());
+                            DataTable dtbi = bpazar.dt_bpazarproduct_s9programvariant(drex["c3108026244"].ToString());
                             if (dtbi.Rows.Count > 0)
                             {
                                 metroLabel.ItemsSource = dtbi.DefaultView;
@@ -918,7 +918,7 @@ namespace ixvivia
                         {
 
                             DataGrid metroLabel = (DataGrid)((ScrollViewer)item).Content;
-                            DataTable dtbi = alvivel.dt_bpazarproduct_access(genel.longConvert(drex["c3108026244"].ToString()));
+                            DataTable dtbi = bpazar.dt_bpazarproduct_access(genel.longConvert(drex["c3108026244"].ToString()));
                             if (dtbi.Rows.Count > 0)
                             {
                                 metroLabel.ItemsSource = dtbi.DefaultView;
@@ -975,10 +975,10 @@ namespace ixvivia
                         break;
                     case "Store E":
                         // Two of the store cases also read settings from alvivel.ayar.
-                        Process.Start("https://store-e.example/urun/" + row["c3108016751"].ToString() + "?ref=" + alvivel.ayar["store_ref"].ToString());
+                        Process.Start("https://store-e.example/urun/" + row["c3108016751"].ToString() + "?ref=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_ref"].ToString());
                         break;
                     case "Store F":
-                        Process.Start("https://" + alvivel.ayar["store_domain"].ToString() + "/?s=" + row["c3108016751"].ToString());
+                        Process.Start("https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_domain"].ToString() + "/?s=" + row["c3108016751"].ToString());
                         break;
                     case "Store G":
                         Process.Start("https://store-g.example/ara?kw=" + row["c3108136251"].ToString());
@@ -1002,9 +1002,9 @@ namespace ixvivia
         /// </summary>
         private void column_settings(bool save)
         {
-            if (ayarlar.deger["s9programyBpazarKolon"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"].ToString() != "")
             {
-                setting = JObject.Parse(ayarlar.deger["s9programyBpazarKolon"].ToString());
+                setting = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"].ToString());
             }
             // On the first use there are no stored settings. Columns are numbered 0, 1, 2 in their
             // current order and saved.
@@ -1020,8 +1020,8 @@ namespace ixvivia
                     setting.Add(dgc.SortMemberPath.ToString(), s);
                     count = count + 1;
                 }
-                ayarlar.deger["s9programyBpazarKolon"] = (object)setting;
-                ayarlar.settingAta("s9programyBpazarKolon");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                entsettings.saveSettingsByName("s9programyBpazarKolon");
             }
             else
             {
@@ -1034,8 +1034,8 @@ namespace ixvivia
                         s["v"] = dgc.Visibility.ToString();
                         setting[dgc.SortMemberPath.ToString()] = s;
                     }
-                    ayarlar.deger["s9programyBpazarKolon"] = (object)setting;
-                    ayarlar.settingAta("s9programyBpazarKolon");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s9programyBpazarKolon"] = (object)setting;
+                    entsettings.saveSettingsByName("s9programyBpazarKolon");
                 }
                 else
                 {

@@ -46,7 +46,7 @@ namespace ixvivia
 
         private void b_all_sync_Click(object a, RoutedEventArgs c)
         {
-            users._main.run_sync(0);
+            etolye.run_sync(0);
 
 
         }
@@ -57,15 +57,15 @@ namespace ixvivia
             // runs sync mode 1.
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790731966));
 
-            users._main.set_value(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002445984), "");
-            users._main.run_sync(1);
+            entsettings.saveSettings(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1002445984), "" } });
+            etolye.run_sync(1);
         }
 
         private void b_senkronize_Click(object a, RoutedEventArgs c)
         {
             // The order matters: synchronize, then rebuild the cache, then refresh, so the grid
             // reads the newly synchronized data.
-            users._main.synchronize(); users._main.reload_cache();
+            etolye.synchronize(); etolye.reload_cache();
             refresh();
         }
 
@@ -185,7 +185,7 @@ namespace ixvivia
                 }
                 // Replaces the whole ItemsSource with a fresh view, which drops the current
                 // selection and any open row details.
-                dt_product_etolye.ItemsSource = users._main.get_etolye_products(filter).DefaultView;
+                dt_product_etolye.ItemsSource = etolye.get_etolye_products(filter).DefaultView;
                 
                 update_status();
             }
@@ -373,7 +373,7 @@ namespace ixvivia
         }
         private void load_categories()
         {
-            categorys = users._main.get_etolye_categories();
+            categorys = etolye.get_etolye_categories();
             category_column.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647658049);
             category_column.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740442215);
             category_column.ItemsSource = categorys.DefaultView;
@@ -389,7 +389,7 @@ namespace ixvivia
 
             // When several settings rows match, later rows overwrite earlier ones, so the last
             // non-empty price name wins. Empty values never clear a name set earlier.
-            DataRow[] foundSubRows = users._main.get_marketplace_settings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996756439));
+            DataRow[] foundSubRows = etolye.get_marketplace_settings().Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 996756439));
             if (foundSubRows.Count() > 0)
             {
                 foreach (DataRow dRow in foundSubRows)
@@ -416,7 +416,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388301395);
             magaza_template.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116437703);
-            magaza_template.ItemsSource = users._main.get_store_templates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
         private void button_detail_excel_Click(object a, RoutedEventArgs c)
         {
@@ -477,7 +477,7 @@ namespace ixvivia
                 // Removes the trailing commas left after the last row's suffix, so the list ends
                 // cleanly.
                 product_id = product_id.TrimEnd(new char[] { ',' });
-                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701813548) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
+                etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1701813548) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206112445), new Hashtable());
             }
         }
         private void filter_button_Click(object a, RoutedEventArgs c)
@@ -511,23 +511,23 @@ namespace ixvivia
                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933330333), model).Rows.Count > 1)
                 {
                     filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982003930)] = 0;
-                    users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
+                    etolye.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114016868)].ToString()));
 
                     if (setSendEtolye)
                     {
                         Hashtable filterOpencart = new Hashtable();
                         filterOpencart[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236550501)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355683669)].ToString();
-                        etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215086520), filterOpencart);
+                        etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215086520), filterOpencart);
                     }
                 }
                 else
                 {
                     filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080550389)] = 0;
-                    users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251409784)].ToString()));
+                    etolye.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251409784)].ToString()));
 
                     Hashtable filterQ = new Hashtable();
                     filterQ[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105409644)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403322643)].ToString();
-                    etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382187276), filterQ);
+                    etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382187276), filterQ);
                 }
 
 
@@ -549,10 +549,10 @@ namespace ixvivia
                 // Each selected product is first marked with 1 locally and then sent, one send per
                 // row. A failure partway leaves earlier rows already marked and sent.
                 filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141755920)] = 1;
-                users._main.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()));
+                etolye.update_product(filter, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600575416)].ToString()));
                 Hashtable filterQ = new Hashtable();
                 filterQ[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953657170)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870273904)].ToString();
-                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220713241), filterQ);
+                etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1220713241), filterQ);
             }
 
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1106322967));
@@ -586,7 +586,7 @@ namespace ixvivia
                     filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194195537)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699865770)];
                     filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368498023)] = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1102836870 + 1973870319 ^ 871447809)];
 
-                    users._main.update_product(filter, p_id);
+                    etolye.update_product(filter, p_id);
                     double price = 0.0d;
 
                     if (this.salePrice_name != "")
@@ -599,13 +599,13 @@ namespace ixvivia
                         price = genel.doubleConvert(rate.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -143507048), CultureInfo.InvariantCulture));
                         // Sale and list prices are written only when a price name was found in the
                         // marketplace settings at startup. Each price is skipped independently.
-                        users._main.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472865409), null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619010141)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472865409), null);
                     }
                     if (this.listPrice_name != "")
                     {
                         float rate = (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -924644395)].ToString()) / (1 + (genel.floatConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290250939)].ToString()) / 100)));
                         price = genel.doubleConvert(rate.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 307349808), CultureInfo.InvariantCulture));
-                        users._main.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765021331)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106857092), null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, price, genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765021331)].ToString()), 0, 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106857092), null);
                     }
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -643,15 +643,15 @@ namespace ixvivia
 
                 // Rows[0] throws when the template id no longer exists; the catch below reports
                 // it.
-                DataRow dt_model = users._main.get_store_template(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow dt_model = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable product_update = new Hashtable();
                 product_update[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090338188)] = dt_model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193472473)];
-                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381358611) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206192165), product_update);
+                etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381358611) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206192165), product_update);
 
                 // The cache is reloaded right after the template send so later reads see the
                 // change.
-                users._main.reload_cache();
+                etolye.reload_cache();
 
 
                 Hashtable model = new Hashtable();
@@ -659,7 +659,7 @@ namespace ixvivia
                 // The second send is optional, and it reuses the same id list built above.
                 if (MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868605574), "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655322722) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013532581), model);
+                    etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655322722) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013532581), model);
                 }
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481929254));
             }
@@ -685,7 +685,7 @@ namespace ixvivia
                 changeItems = changeItems.TrimEnd(new char[] { ',' });
 
                 Hashtable filter = new Hashtable();
-                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51326818) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481), filter);
+                etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51326818) + changeItems + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159842481), filter);
 
 
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789521415));
@@ -722,7 +722,7 @@ namespace ixvivia
 
                     model[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230037406)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948446942)];
 
-                    users._main.add_stock_movement(model);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductMovement(model);
                     // Variants with a value of 0 are skipped, so only variants that hold stock get
                     // their own movement.
                     foreach (DataRow rowData_Variant in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110210634) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146720641)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), filter).Rows)
@@ -740,19 +740,19 @@ namespace ixvivia
                             model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589622221)] = rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864683252)].ToString();
                             model2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1089369772)] = rowData_Variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -52271742)].ToString();
 
-                            users._main.add_stock_movement(model2);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductMovement(model2);
                         }
 
                     }
 
                     // The product's field is zeroed after its movements are recorded, and then the
                     // product is sent.
-                    users._main.update_product(new Hashtable() { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715325513)] = 0 }, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403)].ToString()));
+                    etolye.update_product(new Hashtable() { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715325513)] = 0 }, genel.longConvert(rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403)].ToString()));
 
 
 
 
-                    etolye_send_etolye._main.send(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -622397858) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209473960)), new Hashtable());
+                    etolye.send(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -622397858) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725017912)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1209081926) ^ 1209473960)), new Hashtable());
                 }
 
             }
@@ -857,7 +857,7 @@ namespace ixvivia
         {
             TooltipPopup.IsOpen = true;
             // The video list is loaded on every open, and the popup opens before the list arrives.
-            this.youtube_list.ItemsSource = help_videos._main.get_list("");
+            this.youtube_list.ItemsSource = youtube.videoList("");
         }
         private void video_button_Click(object a, RoutedEventArgs c)
         {
@@ -906,7 +906,7 @@ namespace ixvivia
                     product_id += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146625895) + rowData[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177065562)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614244523);
                 }
                 product_id = product_id.TrimEnd(new char[] { ',' });
-                etolye_send_etolye._main.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646206009) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847728895), new Hashtable());
+                etolye.send(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646206009) + product_id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847728895), new Hashtable());
             }
         }
         private void details_expander_Expanded(object a, RoutedEventArgs c)
@@ -987,7 +987,7 @@ namespace ixvivia
                     if (item.Name.ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822610234))
                     {
                         Image img = (Image)item;
-                        DataTable imgTable = users._main.get_product_images(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)].ToString());
+                        DataTable imgTable = etolye.get_product_images(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -214765207)].ToString());
 
                         if (imgTable.Rows.Count > 0)
                         {
@@ -1011,7 +1011,7 @@ namespace ixvivia
                             // Each child of the GroupBox grid is assumed to be a ScrollViewer
                             // holding a DataGrid; any other child makes this cast throw.
                             var subitem = (DataGrid)((ScrollViewer)((FrameworkElement)control)).Content;
-                            DataTable attributesTable = users._main.get_product_attributes(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)].ToString());
+                            DataTable attributesTable = etolye.get_product_attributes(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)].ToString());
                             // An empty table leaves the previous ItemsSource in place. Because
                             // rows are recycled, a reused row can show another product's data.
                             if (attributesTable.Rows.Count > 0)
@@ -1028,7 +1028,7 @@ namespace ixvivia
                             var subitem = (DataGrid)((ScrollViewer)((FrameworkElement)control)).Content;
 
 
-                            DataTable variantsTable = users._main.get_product_variants(genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388190887)].ToString()));
+                            DataTable variantsTable = etolye.get_product_variants(genel.longConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1388278023 ^ -1388190887)].ToString()));
                             if (variantsTable.Rows.Count > 0)
                             {
                                 subitem.ItemsSource = variantsTable.DefaultView;
@@ -1110,11 +1110,11 @@ namespace ixvivia
                 {
                     // This link also appends a value from the user settings, so it throws if that
                     // setting is missing; the catch swallows that.
-                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243657186) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865678438)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004360116) + users._main.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001602264)].ToString());
+                    System.Diagnostics.Process.Start(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 243657186) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 865678438)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004360116) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001602264)].ToString());
                 }
                 else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567008208))
                 {
-                    System.Diagnostics.Process.Start(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933981933) + users._main.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379105640)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 539276800) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699395972)].ToString()));
+                    System.Diagnostics.Process.Start(unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933981933) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(1379084110) ^ -1379105640)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(806147682 + -265137500 ^ 539276800) + rowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699395972)].ToString()));
                 }
                 else if (xd1 == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864208104))
                 {
@@ -1145,9 +1145,9 @@ namespace ixvivia
         {
             // A non-empty stored status replaces the static settings. An empty one keeps whatever
             // an earlier window left in them.
-            if (get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208679488)].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208679488)].ToString() != "")
             {
-                columnSettings = JObject.Parse(get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590897581)].ToString());
+                columnSettings = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590897581)].ToString());
             }
 
             if (columnSettings.Count == 0)
@@ -1167,8 +1167,8 @@ namespace ixvivia
 
                     i++;
                 }
-                get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481913824)] = columnSettings;
-                get_helper._main.save_status(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923501572));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481913824)] = columnSettings;
+                entsettings.saveSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923501572));
                 return;
             }
             if (clean == true)
@@ -1180,8 +1180,8 @@ namespace ixvivia
                     el[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 601307210)] = item.Visibility.ToString();
                     columnSettings[item.SortMemberPath.ToString()] = el;
                 }
-                get_helper._main.status[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870659536)] = columnSettings;
-                get_helper._main.save_status(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308444566));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870659536)] = columnSettings;
+                entsettings.saveSettingsByName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 308444566));
                 return;
             }
             Boolean first = false;

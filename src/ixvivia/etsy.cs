@@ -210,5 +210,97 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("etsy_refresh_access_token", null, 400000);
         }
+
+        /// <summary>
+        /// Runs the etsy sync of all products (0 before, 1 after the setting reset).
+        /// </summary>
+        public static void sync_allAsync(int mode)
+        {
+            RemoteService.ServiceClient.call("etsy_sync_allAsync", new object[] { mode }, 400000);
+        }
+        /// <summary>
+        /// Creates the etsy cache tables.
+        /// </summary>
+        public static void create_tables()
+        {
+            RemoteService.ServiceClient.call("etsy_create_tables", null, 400000);
+        }
+        /// <summary>
+        /// Clears the etsy cache tables.
+        /// </summary>
+        public static void all_data_clear()
+        {
+            RemoteService.ServiceClient.call("etsy_all_data_clear", null, 400000);
+        }
+        /// <summary>
+        /// The etsy category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable etsyCategorys()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_etsyCategorys", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The etsy product list page for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable products_etsy(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_products_etsy", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Posts one job to the etsy service (its address names the job and ids); returns the reply text.
+        /// </summary>
+        public static string PostValuesString(string address, System.Collections.Hashtable values)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("etsy_PostValuesString", new object[] { address, values }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Posts one job to the etsy service (its address names the job and ids); returns the reply rows.
+        /// </summary>
+        public static System.Data.DataTable PostValuesTable(string address, System.Collections.Hashtable values)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_PostValuesTable", new object[] { address, values }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Writes a barcode change of an etsy listing.
+        /// </summary>
+        public static void barcodeUpdatePost(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("etsy_barcodeUpdatePost", new object[] { values }, 400000);
+        }
+        /// <summary>
+        /// Writes the given etsy columns (etsy_price_quantity, ...) of the etsy listing row with this id.
+        /// </summary>
+        public static void product_etsy_control(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("etsy_product_etsy_control", new object[] { values, id }, 400000);
+        }
+        /// <summary>
+        /// Writes the given etsy columns of the product with this id.
+        /// </summary>
+        public static void product_control(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("etsy_product_control", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a product.
+        /// </summary>
+        public static System.Data.DataTable productImages(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_productImages", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The attribute rows of a product.
+        /// </summary>
+        public static System.Data.DataTable attributes(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_attributes", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The sales transactions of a product.
+        /// </summary>
+        public static System.Data.DataTable product_transaction(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("etsy_product_transaction", new object[] { product_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -127,20 +127,20 @@ namespace ixvivia
         #region Buttons Methods
         private void sync_allAsync(object sender, RoutedEventArgs e)
         {
-            etsyTableCache.sync_allAsync(0);
+            etsy.sync_allAsync(0);
         }
 
         private void sync_allAsync_cancel(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Senkronizasyon işlemi iptal edildi !");
-            etsyTableCache.settingUpdate("sync_all", "");
-            etsyTableCache.sync_allAsync(1);
+            entsettings.saveSettings(new Hashtable() { { "sync_all", "" } });
+            etsy.sync_allAsync(1);
         }
 
         private void senkronize(object sender, RoutedEventArgs e)
         {
-            etsyTableCache.create_tables();
-            etsyTableCache.all_data_clear();
+            etsy.create_tables();
+            etsy.all_data_clear();
             refresh();
         }
 
@@ -154,7 +154,7 @@ namespace ixvivia
 
         private void load_C()
         {
-            categorys = etsyTableCache.etsyCategorys();
+            categorys = etsy.etsyCategorys();
 
             category_column.DisplayMemberPath = "tree";
             category_column.SelectedValuePath = "category_id";
@@ -312,7 +312,7 @@ namespace ixvivia
         }
         public void products_etsy(Hashtable filter)
         {
-            dt_product_etsy.ItemsSource = etsyTableCache.products_etsy(filter).DefaultView;
+            dt_product_etsy.ItemsSource = etsy.products_etsy(filter).DefaultView;
         }
 
 
@@ -372,7 +372,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "control";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = etsyTableCache.etsyTemplate().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
         #endregion
         #region dt_product_etsy
@@ -439,7 +439,7 @@ namespace ixvivia
 
                 ids = ids.TrimEnd(',');
 
-                wc.PostValuesString("StokIxviviationUpdateEtsyListingParameters?ids=" +
+                etsy.PostValuesString("StokIxviviationUpdateEtsyListingParameters?ids=" +
                     ids
                     , new Hashtable());
             }
@@ -473,7 +473,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow template = etsyTableCache.etsyTemplateById(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable parameters = new Hashtable();
                 parameters["who_made"] = template["who_made"];
@@ -481,9 +481,9 @@ namespace ixvivia
                 parameters["is_supply"] = template["is_supply"];
                 parameters["shipping_profile_id"] = template["shipping_profile_id"];
 
-                wc.PostValuesString("StokIxviviasyonEtsyTemplate?ids=" + ids, parameters);
+                etsy.PostValuesString("StokIxviviasyonEtsyTemplate?ids=" + ids, parameters);
 
-                etsyTableCache.all_data_clear();
+                etsy.all_data_clear();
 
                 MessageBox.Show("İşleminiz Gerçekleştirildi !");
             }
@@ -514,7 +514,7 @@ namespace ixvivia
                 a = a.TrimEnd(',');
 
                 Hashtable parameters = new Hashtable();
-                wc.PostValuesString("StokIxviviasyonSendIlan?ids=" + a, parameters);
+                etsy.PostValuesString("StokIxviviasyonSendIlan?ids=" + a, parameters);
 
                 MessageBox.Show("Ürün Etsy'e Gönderildi !");
 
@@ -543,7 +543,7 @@ namespace ixvivia
                 a = a.TrimEnd(',');
 
                 Hashtable parameters = new Hashtable();
-                wc.PostValuesString("ProductRemovedEtsyIlan?ids=" + a, parameters);
+                etsy.PostValuesString("ProductRemovedEtsyIlan?ids=" + a, parameters);
 
                 MessageBox.Show("Ürünlerin Etsy durumu pasif yapıldı !");
 
@@ -620,7 +620,7 @@ namespace ixvivia
 
                     if (genel.intConvert(drv["listing_id"].ToString()) > 0)
                     {
-                        etsyTableCache.barcodeUpdatePost(new Hashtable() {
+                        etsy.barcodeUpdatePost(new Hashtable() {
                         { "update_status" ,0 },
                         { "changes" ,0 },
                         { "update_text" ,DateTime.Now.ToString()},
@@ -637,7 +637,7 @@ namespace ixvivia
                 ids = ids.TrimEnd(',');
 
 
-                wc.PostValuesString("StokIxviviasyonProductIlanIdUpdates?ids=" +
+                etsy.PostValuesString("StokIxviviasyonProductIlanIdUpdates?ids=" +
                     ids , new Hashtable());
             }
         }
@@ -676,10 +676,10 @@ namespace ixvivia
             {
                 Hashtable parameters = new Hashtable() { { "etsy_price_quantity", 0 } };
 
-                etsyTableCache.product_etsy_control(parameters,
+                etsy.product_etsy_control(parameters,
                     genel.longConvert(drv["product_ixvivia_id"].ToString()));
 
-                etsyTableCache.product_control(parameters,
+                etsy.product_control(parameters,
                     genel.longConvert(drv["product_id"].ToString()));
             }
 
@@ -695,10 +695,10 @@ namespace ixvivia
             {
                 Hashtable parameters = new Hashtable() { { "etsy_price_quantity", 1 } };
 
-                etsyTableCache.product_etsy_control(parameters,
+                etsy.product_etsy_control(parameters,
                     genel.longConvert(drv["product_ixvivia_id"].ToString()));
 
-                etsyTableCache.product_control(parameters,
+                etsy.product_control(parameters,
                     genel.longConvert(drv["product_id"].ToString()));
             }
 
@@ -717,11 +717,11 @@ namespace ixvivia
             {
                 if (genel.intConvert(drv["listing_id"].ToString()) > 0)
                 {
-                    foreach (DataRow row in wc.PostValuesTable("StokIxviviasyonEtsyListing?id=" + drv["listing_id"].ToString(), parameters).Rows)
+                    foreach (DataRow row in etsy.PostValuesTable("StokIxviviasyonEtsyListing?id=" + drv["listing_id"].ToString(), parameters).Rows)
                     {
                         if (row["ixvivia_id"].ToString() != "")
                         {
-                            etsyTableCache.barcodeUpdatePost(new Hashtable() {
+                            etsy.barcodeUpdatePost(new Hashtable() {
                             { "update_status" ,0 },
                             { "changes" ,0 },
                             { "update_text" ,DateTime.Now.ToString()},
@@ -732,10 +732,10 @@ namespace ixvivia
                         }
                     }
 
-                    etsyTableCache.product_etsy_control(new Hashtable() { { "etsy_price_quantity", 0 } },
+                    etsy.product_etsy_control(new Hashtable() { { "etsy_price_quantity", 0 } },
                         genel.longConvert(drv["listing_id"].ToString()));
 
-                    wc.PostValuesString("StokIxviviasyonEtsyCancelSale?id=" + drv["product_id"].ToString(), new Hashtable());
+                    etsy.PostValuesString("StokIxviviasyonEtsyCancelSale?id=" + drv["product_id"].ToString(), new Hashtable());
                 }
             }
         }
@@ -752,7 +752,7 @@ namespace ixvivia
             }
             a = a.TrimEnd(',');
 
-            wc.PostValuesTable("StokIxviviasyonEtsyPriceQuantityEnable?ids=" + a, new Hashtable());
+            etsy.PostValuesTable("StokIxviviasyonEtsyPriceQuantityEnable?ids=" + a, new Hashtable());
 
             MessageBox.Show("İşleminiz Gerçekleştirildi !");
         }
@@ -769,7 +769,7 @@ namespace ixvivia
             }
             a = a.TrimEnd(',');
 
-            wc.PostValuesTable("StokIxviviasyonEtsyPriceQuantityDisable?ids=" + a, new Hashtable());
+            etsy.PostValuesTable("StokIxviviasyonEtsyPriceQuantityDisable?ids=" + a, new Hashtable());
 
             MessageBox.Show("İşleminiz Gerçekleştirildi !");
         }
@@ -810,7 +810,7 @@ namespace ixvivia
                     {
                         Image img = (Image)element;
 
-                        DataTable profil_resimleri_ = etsyTableCache.productImages(row["product_id"].ToString());
+                        DataTable profil_resimleri_ = etsy.productImages(row["product_id"].ToString());
 
                         if (profil_resimleri_.Rows.Count > 0)
                         {
@@ -834,7 +834,7 @@ namespace ixvivia
                         {
                             DataGrid dtg = (DataGrid)((ScrollViewer)child).Content;
 
-                            DataTable attr_list = etsyTableCache.attributes(row["product_id"].ToString());
+                            DataTable attr_list = etsy.attributes(row["product_id"].ToString());
 
 
                             if (attr_list.Rows.Count > 0)
@@ -856,7 +856,7 @@ namespace ixvivia
                             DataGrid dtg = (DataGrid)((ScrollViewer)child).Content;
 
                             DataTable product_transaction =
-                                etsyTableCache.product_transaction(genel.longConvert(row["product_id"].ToString()));
+                                etsy.product_transaction(genel.longConvert(row["product_id"].ToString()));
 
 
 
@@ -950,9 +950,9 @@ namespace ixvivia
 
         private void column_sav(bool v)
         {
-            if (appSettings.values["DataGrid_Column_Settings_etsy"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGrid_Column_Settings_etsy"].ToString() != "")
             {
-                jsonColumn = JObject.Parse(appSettings.values["DataGrid_Column_Settings_etsy"].ToString());
+                jsonColumn = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGrid_Column_Settings_etsy"].ToString());
             }
 
             if (((JContainer)jsonColumn).Count == 0)
@@ -969,8 +969,8 @@ namespace ixvivia
                     index++;
                 }
 
-                appSettings.values["DataGrid_Column_Settings_etsy"] = jsonColumn;
-                appSettings.save("DataGrid_Column_Settings_etsy");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGrid_Column_Settings_etsy"] = jsonColumn;
+                entsettings.saveSettingsByName("DataGrid_Column_Settings_etsy");
             }
             else
             {
@@ -985,8 +985,8 @@ namespace ixvivia
                         jsonColumn[Column.SortMemberPath.ToString()] = settings;
                     }
 
-                    appSettings.values["DataGrid_Column_Settings_etsy"] = jsonColumn;
-                    appSettings.save("DataGrid_Column_Settings_etsy");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["DataGrid_Column_Settings_etsy"] = jsonColumn;
+                    entsettings.saveSettingsByName("DataGrid_Column_Settings_etsy");
                 }
                 else
                 {
@@ -1362,9 +1362,9 @@ namespace ixvivia
 
                     if (this.update_product.IsChecked.Value)
                     {
-                        etsyTableCache.updateProductPricesByProductIdPovIdStoreId("etsy", price, productId1, 0, 0, "etsy", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("etsy", price, productId1, 0, 0, "etsy", null);
 
-                        etsyTableCache.product_etsy_control(parameters, listingId);
+                        etsy.product_etsy_control(parameters, listingId);
                     }
                 }), DispatcherPriority.Background);
             }

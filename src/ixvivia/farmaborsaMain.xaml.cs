@@ -499,7 +499,7 @@ namespace ixvivia
             {
                 this.brands.DisplayMemberPath = "text";
                 this.brands.SelectedValuePath = "value";
-                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brandList();
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 this.brands.Items.Clear();
                 this.brands.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
                 foreach (DataRow dataRow in dataTable.Rows)

@@ -151,5 +151,97 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("testToken", null, 400000);
         }
+
+        /// <summary>
+        /// Syncs the Flo products.
+        /// </summary>
+        public static void syncProducts()
+        {
+            RemoteService.ServiceClient.call("flo_syncProducts", null, 400000);
+        }
+        /// <summary>
+        /// Syncs the Flo prices.
+        /// </summary>
+        public static void syncPrices()
+        {
+            RemoteService.ServiceClient.call("flo_syncPrices", null, 400000);
+        }
+        /// <summary>
+        /// The Flo category rows for the grid's category column.
+        /// </summary>
+        public static System.Data.DataTable getCategories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getCategories", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The Flo product list for the window's filter.
+        /// </summary>
+        public static System.Data.DataTable getProductTransforms(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getProductTransforms", new object[] { filter }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The category price settings (listPriceName, salePriceName, ...).
+        /// </summary>
+        public static System.Data.DataTable getCategorySettings()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getCategorySettings", null, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// Queues one Flo task list (its key names the job and products).
+        /// </summary>
+        public static void sendTsklistId(string key, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("flo_sendTsklistId", new object[] { key, values }, 400000);
+        }
+        /// <summary>
+        /// Runs the Flo sync of all products (0 before, 1 after the setting reset).
+        /// </summary>
+        public static void setAllSync(int mode)
+        {
+            RemoteService.ServiceClient.call("flo_setAllSync", new object[] { mode }, 400000);
+        }
+        /// <summary>
+        /// Writes the given update flags (flo_updated_status, flo_error) of the Trendyol and Hepsiburada product info.
+        /// </summary>
+        public static void changeTrendyolAndHbProductInfo(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("flo_changeTrendyolAndHbProductInfo", new object[] { values }, 400000);
+        }
+        /// <summary>
+        /// Writes the given columns of the Flo product row with this id.
+        /// </summary>
+        public static void product_table_update(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("flo_product_table_update", new object[] { values, id }, 400000);
+        }
+        /// <summary>
+        /// Writes the given Flo columns of the product with this id.
+        /// </summary>
+        public static void productUpdate(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("flo_productUpdate", new object[] { values, product_id }, 400000);
+        }
+        /// <summary>
+        /// The image rows of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductImage(string product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getProductImage", new object[] { product_id }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The variant rows of a relational barcode.
+        /// </summary>
+        public static System.Data.DataTable getVariants(string relational_barcode)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getVariants", new object[] { relational_barcode }, 400000)["data"].ToString());
+        }
+        /// <summary>
+        /// The orders of a product.
+        /// </summary>
+        public static System.Data.DataTable getProductOrders(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("flo_getProductOrders", new object[] { product_id }, 400000)["data"].ToString());
+        }
     }
 }

@@ -48,15 +48,15 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            db.syncProducts();
-            db.syncPrices();
+            flo.syncProducts();
+            flo.syncPrices();
             refresh();
         }
 
         void trendyol_inventory_cost_load()
         {
 
-            categorys = db.getCategories();
+            categorys = flo.getCategories();
 
             this.category_column.DisplayMemberPath = "kategoriAdi";
             this.category_column.SelectedValuePath = "categoryId";
@@ -295,7 +295,7 @@ namespace ixvivia
                 // The grid binds to the DefaultView of the returned table. Row edits and handlers
                 // below read columns through DataRowView, so the result must contain productId,
                 // productTransformId and the other columns they use.
-                dt_product_flo.ItemsSource = db.getProductTransforms(c).DefaultView;
+                dt_product_flo.ItemsSource = flo.getProductTransforms(c).DefaultView;
                 refreshStatus();
 
             }
@@ -359,7 +359,7 @@ namespace ixvivia
             // Rows with an empty name are skipped. When several settings rows have a name, the
             // last one read wins, and an empty name here turns off the matching price write in
             // update_edited_row.
-            DataRow[] rw = db.getCategorySettings().Select("listPriceName <> '' or salePriceName <> ''");
+            DataRow[] rw = flo.getCategorySettings().Select("listPriceName <> '' or salePriceName <> ''");
 
             if (rw.Count() > 0)
             {
@@ -440,7 +440,7 @@ namespace ixvivia
                     keys += row["productId"].ToString() + ",";
                 }
                 keys = keys.TrimEnd(',');
-                tsk.sendTsklistId("update_flo_p_list_" + keys, new Hashtable());
+                flo.sendTsklistId("update_flo_p_list_" + keys, new Hashtable());
             }
         }
 
@@ -458,15 +458,15 @@ namespace ixvivia
         private void clear_all_sync(object sender, RoutedEventArgs e)
         {
 
-            db.setAllSync(0);
+            flo.setAllSync(0);
 
         }
         private void activeBulkUpdating(object sender, RoutedEventArgs e)
         {
 
             MessageBox.Show("Aktif edildi");
-            db.setSetting("trendyol_all_sync", "");
-            db.setAllSync(1);
+            entsettings.saveSettings(new Hashtable() { { "trendyol_all_sync", "" } });
+            flo.setAllSync(1);
 
         }
 
@@ -484,7 +484,7 @@ namespace ixvivia
                         // becomes Barkod when the "actionButtonId_alt" setting is "trendyol", and
                         // becomes apiBarcode whenever that field is set, since the later check
                         // wins.
-                        if (db.settings["actionButtonId_alt"].ToString() == "trendyol")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["actionButtonId_alt"].ToString() == "trendyol")
                         {
                             id = row["Barkod"].ToString();
                         }
@@ -499,7 +499,7 @@ namespace ixvivia
                         update_date["productTransformId"] = row["productTransformId"].ToString();
                         update_date["flo"] = "";
                         update_date["search_barcode_id"] = id;
-                        db.changeTrendyolAndHbProductInfo(update_date);
+                        flo.changeTrendyolAndHbProductInfo(update_date);
 
                         // Each variant that shares the row's relational_barcode is reset the same
                         // way, and the selected row is found again by this query.
@@ -513,7 +513,7 @@ namespace ixvivia
                             {
                                 String variant_id = variant["productId"].ToString();
 
-                                if (db.settings["actionButtonId_alt"].ToString() == "trendyol")
+                                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["actionButtonId_alt"].ToString() == "trendyol")
                                 {
                                     variant_id = variant["Barkod"].ToString();
                                 }
@@ -530,15 +530,15 @@ namespace ixvivia
                                 variant_update["productTransformId"] = row["productTransformId"].ToString();
                                 variant_update["flo"] = "";
                                 variant_update["search_barcode_id"] = variant_id;
-                                db.changeTrendyolAndHbProductInfo(variant_update);
+                                flo.changeTrendyolAndHbProductInfo(variant_update);
                             }
                         }
 
                         // After the status reset, productIdString is set to 0 on both the
                         // transform row and the product row.
                         Hashtable ht = new Hashtable() { { "productIdString", 0 } };
-                        db.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
-                        db.productUpdate(ht, genel.longConvert(row["productId"].ToString()));
+                        flo.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
+                        flo.productUpdate(ht, genel.longConvert(row["productId"].ToString()));
                     }
                 }
             }
@@ -606,8 +606,8 @@ namespace ixvivia
                 // Marking a row for sending updates both the transform row and the product row.
                 // Unmarking below updates the transform row only.
                 ht["flo_send"] = 1;
-                db.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
-                db.productUpdate(ht, genel.longConvert(row["productId"].ToString()));
+                flo.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
+                flo.productUpdate(ht, genel.longConvert(row["productId"].ToString()));
             }
         }
 
@@ -617,7 +617,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_flo.SelectedItems)
             {
                 ht["flo_send"] = 0;
-                db.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
+                flo.product_table_update(ht, genel.longConvert(row["productTransformId"].ToString()));
             }
         }
 
@@ -632,7 +632,7 @@ namespace ixvivia
                     keys += row["productId"].ToString() + ",";
                 }
                 keys = keys.TrimEnd(',');
-                tsk.sendTsklistId("update_flo_p_full_list_" + keys, new Hashtable());
+                flo.sendTsklistId("update_flo_p_full_list_" + keys, new Hashtable());
             }
         }
 
@@ -842,17 +842,17 @@ namespace ixvivia
                 // example, 118 at vat 18 becomes 118 / 1.18 = 100.00, rounded to two places with
                 // invariant formatting before conversion.
                 price = genel.doubleConvert((genel.floatConvert(row["salePrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                db.updateProductPricesByProductIdPovIdStoreId("salePrice", price, genel.longConvert(product["productId"].ToString()), 0, 0, "flo", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("salePrice", price, genel.longConvert(product["productId"].ToString()), 0, 0, "flo", null);
             }
             if (listPrice_name != "")
             {
                 price = genel.doubleConvert((genel.floatConvert(row["listPrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                db.updateProductPricesByProductIdPovIdStoreId("listPrice", price, genel.longConvert(product["productId"].ToString()), 0, 0, "flo", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("listPrice", price, genel.longConvert(product["productId"].ToString()), 0, 0, "flo", null);
             }
             update["title"] = row["title"].ToString();
-            db.product_table_update(update, productTransformId);
+            flo.product_table_update(update, productTransformId);
             // After saving, the product's sync flag is reset to 0.
-            db.setAllSyncProduct(genel.longConvert(product["productId"].ToString()), 0, "");
+            lorsalix.setAllSyncProduct(genel.longConvert(product["productId"].ToString()), 0, "");
         }
 
         private void dt_product_flo_add_price_Click(object sender, RoutedEventArgs e)
@@ -1163,9 +1163,9 @@ namespace ixvivia
 
             // A non-empty saved layout replaces the static cache. When nothing is saved, the cache
             // from an earlier window is kept.
-            if (userSettings.values["dt_product_flo_columns"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dt_product_flo_columns"].ToString() != "")
             {
-                g_data_columns = Newtonsoft.Json.Linq.JObject.Parse(userSettings.values["dt_product_flo_columns"].ToString());
+                g_data_columns = Newtonsoft.Json.Linq.JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dt_product_flo_columns"].ToString());
             }
 
 
@@ -1183,9 +1183,9 @@ namespace ixvivia
                     g_data_columns.Add(gdCell.SortMemberPath.ToString(), o1);
                     i++;
                 }
-                userSettings.values["dt_product_flo_columns"] = g_data_columns;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dt_product_flo_columns"] = g_data_columns;
 
-                userSettings.save("dt_product_flo_columns");
+                entsettings.saveSettingsByName("dt_product_flo_columns");
             }
             else
             {
@@ -1198,8 +1198,8 @@ namespace ixvivia
                         o1["Visibility"] = gdCell.Visibility.ToString();
                         g_data_columns[gdCell.SortMemberPath.ToString()] = o1;
                     }
-                    userSettings.values["dt_product_flo_columns"] = g_data_columns;
-                    userSettings.save("dt_product_flo_columns");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dt_product_flo_columns"] = g_data_columns;
+                    entsettings.saveSettingsByName("dt_product_flo_columns");
                     return;
                 }
                 else
@@ -1311,7 +1311,7 @@ namespace ixvivia
                         Image d = (Image)wdwd;
                         // An image whose type is "product_transform" is read from a local file
                         // path. Any other type goes to genel.image.
-                        DataTable dtimage = db.getProductImage(row["productId"].ToString());
+                        DataTable dtimage = flo.getProductImage(row["productId"].ToString());
                         if (dtimage.Rows.Count > 0)
                         {
 
@@ -1331,7 +1331,7 @@ namespace ixvivia
                         foreach (object c in gd.Children)
                         {
                             DataGrid dd = (DataGrid)((ScrollViewer)(FrameworkElement)c).Content;
-                            DataTable dd_items = db.getVariants(row["relational_barcode"].ToString());
+                            DataTable dd_items = flo.getVariants(row["relational_barcode"].ToString());
 
                             // An empty result leaves the inner grid's previous ItemsSource in
                             // place.
@@ -1351,7 +1351,7 @@ namespace ixvivia
                         foreach (object c in gd.Children)
                         {
                             DataGrid dd = (DataGrid)((ScrollViewer)(FrameworkElement)c).Content;
-                            DataTable dd_items = db.getProductOrders(genel.longConvert(row["productId"].ToString()));
+                            DataTable dd_items = flo.getProductOrders(genel.longConvert(row["productId"].ToString()));
 
                             if (dd_items.Rows.Count > 0)
                             {
@@ -1411,10 +1411,10 @@ namespace ixvivia
                         open_web_link("" + row["product_url"].ToString());
                         break;
                     case "idefix":
-                        open_web_link("https://www.idefix.com/" + row["product_url"].ToString() + "-p-" + db.settings["idefix_store_id"].ToString());
+                        open_web_link("https://www.idefix.com/" + row["product_url"].ToString() + "-p-" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["idefix_store_id"].ToString());
                         break;
                     case "woo":
-                        open_web_link("https://" + db.settings["woo_domain"].ToString() + "/" + row["product_url"].ToString());
+                        open_web_link("https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["woo_domain"].ToString() + "/" + row["product_url"].ToString());
                         break;
                     case "flo":
                         open_web_link("" + row["product_url"].ToString());

@@ -48,7 +48,7 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            Title = "Joom " + dao.settings["version"].ToString();
+            Title = "Joom " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["version"].ToString();
             List<ComboBoxItemEx> page_size_comboItems = new List<ComboBoxItemEx>();
             page_size_comboItems.Add(new ComboBoxItemEx("10", "10"));
             page_size_comboItems.Add(new ComboBoxItemEx("100", "100"));
@@ -77,7 +77,7 @@ namespace ixvivia
 
         private void category_load()
         {
-            categorys = dao.getCategorys();
+            categorys = joom.getCategorys();
             category_column.DisplayMemberPath = "category_name";
             category_column.SelectedValuePath = "category_id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -341,7 +341,7 @@ namespace ixvivia
 
                 filters["product_page_size"] = page_size;
                 filters["product_page"] = page;
-                products = dao.getJoomProducts(filters);
+                products = joom.getJoomProducts(filters);
                 dataGrid1.ItemsSource = products.DefaultView;
                 updateStatusText();
             }
@@ -381,7 +381,7 @@ namespace ixvivia
 
 
 
-                productToExcelList f = new productToExcelList(String.Join(",", prods), Modules.Joom.ToString());
+                productToExcelList f = new productToExcelList(String.Join(",", prods), "Joom");
                 f.Show();
             }
             catch (Exception ex)
@@ -426,20 +426,20 @@ namespace ixvivia
                     long store_id = genel.longConvert(item["store_id"].ToString());
 
                     Hashtable product_info = new Hashtable();
-                    DataTable q = dao.getProductPriceQuantity(item["product_id"].ToString());
+                    DataTable q = joom.getProductPriceQuantity(item["product_id"].ToString());
                     double price = 0;
 
                     price = genel.doubleConvert((genel.floatConvert(item["shipping_price"].ToString()) / (1 + genel.floatConvert(item["vat"].ToString()) / 100f)).ToString("N", System.Globalization.CultureInfo.InvariantCulture));
 
-                    dao.updateProductPricesByProductIdPovIdStoreId(
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(
                         q.Rows[0]["pov_id"].ToString(),
                         price,
                         store_id, 0, 0, "1");
 
                     product_info[1] = item["description"].ToString();
-                    dao.descriptionAdd(product_info, language_id);
+                    joom.descriptionAdd(product_info, language_id);
 
-                    dao.setAllSyncProduct(store_id, 0, "");
+                    lorsalix.setAllSyncProduct(store_id, 0, "");
                 };
                 this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -469,14 +469,14 @@ namespace ixvivia
 
         private void joom_esitle_Click(object sender, RoutedEventArgs e)
         {
-            dao.product_sync(0);
+            joom.product_sync(0);
         }
 
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("lütfen bekleyin. tüm kayıtlar yükleniyor");
-            dao.product_queu_multi_insert("0", "");
-            dao.product_sync(1);
+            joom.product_queu_multi_insert("0", "");
+            joom.product_sync(1);
         }
 
         private void MenuItem_Click(object sender, RoutedEventArgs e)
@@ -487,7 +487,7 @@ namespace ixvivia
             foreach (DataRowView item in dataGrid1.SelectedItems)
             {
                 ht["sync"] = 0;
-                dao.product_queu_stock_type_insert(ht, genel.longConvert(item["product_id"].ToString()));
+                joom.product_queu_stock_type_insert(ht, genel.longConvert(item["product_id"].ToString()));
             }
         }
         private void MenuItem_Click_1(object sender, RoutedEventArgs e)
@@ -497,7 +497,7 @@ namespace ixvivia
             foreach (DataRowView item in dataGrid1.SelectedItems)
             {
                 ht["sync"] = 1;
-                dao.product_queu_stock_type_insert(ht, genel.longConvert(item["product_id"].ToString()));
+                joom.product_queu_stock_type_insert(ht, genel.longConvert(item["product_id"].ToString()));
             }
         }
 
@@ -509,7 +509,7 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            dao.product_queu_sync();
+            joom.product_queu_sync();
             filter();
         }
 
@@ -596,7 +596,7 @@ namespace ixvivia
         {
             TooltipPopup.IsOpen = true;
 
-            youtube_list.ItemsSource = JSON.callList("https://vendor-panel.example/ClientComp/joom_video_list");
+            youtube_list.ItemsSource = youtube.videoList("https://vendor-panel.example/ClientComp/joom_video_list");
         }
 
         private void HyperlinkButton1_Click(object sender, RoutedEventArgs e)
@@ -641,7 +641,7 @@ namespace ixvivia
                 Hashtable queue = new Hashtable();
                 foreach (DataRowView item in dataGrid1.SelectedItems)
                 {
-                    dao.setProductStatus(new Hashtable()
+                    joom.setProductStatus(new Hashtable()
                     {
                         ["send_status"] = 0,
                         ["sentDate"] = 0,
@@ -651,7 +651,7 @@ namespace ixvivia
                         ["store_id"] = item["store_id"].ToString()
                     });
                     queue["sync"] = 0;
-                    dao.product_queu_stock_type_insert(queue, genel.longConvert(item["product_id"].ToString()));
+                    joom.product_queu_stock_type_insert(queue, genel.longConvert(item["product_id"].ToString()));
                 }
     
                 MessageBox.Show("Seçilen ürünler gönderimde.");
@@ -730,7 +730,7 @@ namespace ixvivia
                     if(fe.Name.ToString() == "logoImage")
                     {
                         Image m = (Image)fe;
-                        DataTable dt = dao.getProductBaseInformation(drv["product_id"].ToString());
+                        DataTable dt = joom.getProductBaseInformation(drv["product_id"].ToString());
                         if (dt.Rows.Count > 0)
                         {
                             if (dt.Rows[0]["logo_url_type"].ToString() == "file_buffer")
@@ -748,7 +748,7 @@ namespace ixvivia
                         foreach (var zaz in ((Grid)((GroupBox)fe).Content).Children)
                         {
                             DataGrid dtg = ((DataGrid)((ScrollViewer)(FrameworkElement)zaz).Content);
-                            DataTable dt = dao.getProductAttr(drv["product_id"].ToString());
+                            DataTable dt = joom.getProductAttr(drv["product_id"].ToString());
                             if (dt.Rows.Count > 0)
                             {
                                 dtg.ItemsSource = dt.DefaultView;
@@ -761,7 +761,7 @@ namespace ixvivia
                         foreach (var zaz in ((Grid)((GroupBox)fe).Content).Children)
                         {
                             DataGrid dtg = ((DataGrid)((ScrollViewer)(FrameworkElement)zaz).Content);
-                            DataTable dt = dao.getProductOptionValue(genel.longConvert(drv["product_id"].ToString()));
+                            DataTable dt = joom.getProductOptionValue(genel.longConvert(drv["product_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 dtg.ItemsSource = dt.DefaultView;
@@ -779,9 +779,9 @@ namespace ixvivia
 
         private void datagrid_column_filter_load(bool is_save = true)
         {
-            if (interfaceSettings.values["joomSetting"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joomSetting"].ToString() != "")
             {
-                columns = JObject.Parse(interfaceSettings.values["joomSetting"].ToString());
+                columns = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joomSetting"].ToString());
             }
             if (columns.Count == 0)
             {
@@ -796,8 +796,8 @@ namespace ixvivia
                     columns.Add(cl.SortMemberPath.ToString(), column_info);
                     i++;
                 }
-                interfaceSettings.values["joomSetting"] = columns;
-                interfaceSettings.save("joomSetting");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joomSetting"] = columns;
+                entsettings.saveSettingsByName("joomSetting");
             }
             else
             {
@@ -815,8 +815,8 @@ namespace ixvivia
 
 
                     }
-                    interfaceSettings.values["joomSetting"] = columns;
-                    interfaceSettings.save("joomSetting");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["joomSetting"] = columns;
+                    entsettings.saveSettingsByName("joomSetting");
                 }
                 else
                 {

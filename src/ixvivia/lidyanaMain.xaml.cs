@@ -68,8 +68,8 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            productRequest.syncProducts();
-            productRequest.syncStocks();
+            lidyana.syncProducts();
+            lidyana.syncStocks();
             refresh();
         }
 
@@ -78,14 +78,14 @@ namespace ixvivia
 
             // 0 and 1 are passed to the same setAllSyncProduct overload. Their meaning is set in
             // productRequest.
-            productRequest.setAllSyncProduct(0);
+            lidyana.setAllSyncProduct(0);
         }
 
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Gönderime Eklenmiştir.");
-            productRequest.setAllSyncProduct("0", "");
-            productRequest.setAllSyncProduct(1);
+            lidyana.setAllSyncProduct("0", "");
+            lidyana.setAllSyncProduct(1);
 
         }
 
@@ -96,7 +96,7 @@ namespace ixvivia
                 product_supplier.DisplayMemberPath = "supplier";
                 product_supplier.SelectedValuePath = "Id";
 
-                DataTable sa = productRequest.supplierList();
+                DataTable sa = lidyana.supplierList();
 
                 product_supplier.Items.Clear();
 
@@ -264,7 +264,7 @@ namespace ixvivia
 
                 // The row count is written to the status bar directly. A later selection change
                 // replaces it with the count-and-selected text.
-                dt_product_lidyana.ItemsSource = productRequest.products(ht).DefaultView;
+                dt_product_lidyana.ItemsSource = lidyana.products(ht).DefaultView;
                 statusText.Text = dt_product_lidyana.Items.Count.ToString();
 
             }
@@ -472,7 +472,7 @@ namespace ixvivia
 
         private void cat_fill()
         {
-            categorys = productRequest.categorys();
+            categorys = lidyana.categorys();
             category_column.DisplayMemberPath = "path";
             category_column.SelectedValuePath = "Id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -486,7 +486,7 @@ namespace ixvivia
                 brands.DisplayMemberPath = "brandName";
                 brands.SelectedValuePath = "id";
 
-                DataTable sa = productRequest.brandList();
+                DataTable sa = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
 
                 brands.Items.Clear();
 
@@ -572,7 +572,7 @@ namespace ixvivia
                         ht["barcode"] = item["barcode"].ToString();
                         ht["description"] = "Lidyana Pasife Alındı";
                         ht["product_id"] = genel.longConvert(item["Id"].ToString());
-                        productRequest.syncLogSave(ht);
+                        lidyana.syncLogSave(ht);
 
                         string sql = "select * from products where main_barcode=@barcode";
                         Hashtable parameters = new Hashtable();
@@ -590,15 +590,15 @@ namespace ixvivia
                                 xx["barcode"] = item["barcode"].ToString();
                                 xx["description"] = "Lidyana Pasife Alındı";
                                 xx["product_id"] = genel.longConvert(variant["Id"].ToString());
-                                productRequest.syncLogSave(xx);
+                                lidyana.syncLogSave(xx);
                             }
                         }
 
                         // send_lidyana=0 is written to both the product and the Lidyana product
                         // record, keyed by the same Id.
                         Hashtable ss = new Hashtable() { ["send_lidyana"] = 0 };
-                        productRequest.productSyncSave(ss, genel.longConvert(item["Id"].ToString()));
-                        productRequest.lidyanaProductSave(ss, genel.longConvert(item["id"].ToString()));
+                        lidyana.productSyncSave(ss, genel.longConvert(item["Id"].ToString()));
+                        lidyana.lidyanaProductSave(ss, genel.longConvert(item["id"].ToString()));
                     }
                 }
             }
@@ -627,8 +627,8 @@ namespace ixvivia
                 // The same Hashtable is reused for every item. Only send_lidyana is set, so each
                 // save writes just that field.
                 requestData["send_lidyana"] = 1;
-                productRequest.productSyncSave(requestData, genel.longConvert(item["Id"].ToString()));
-                productRequest.lidyanaProductSave(requestData, genel.longConvert(item["id"].ToString()));
+                lidyana.productSyncSave(requestData, genel.longConvert(item["Id"].ToString()));
+                lidyana.lidyanaProductSave(requestData, genel.longConvert(item["id"].ToString()));
             }
 
             MessageBox.Show("Gönderime Eklenmiştir.");
@@ -646,8 +646,8 @@ namespace ixvivia
             foreach (DataRowView item in dt_product_lidyana.SelectedItems)
             {
                 requestData["send_lidyana"] = 0;
-                productRequest.productSyncSave(requestData, genel.longConvert(item["Id"].ToString()));
-                productRequest.lidyanaProductSave(requestData, genel.longConvert(item["id"].ToString()));
+                lidyana.productSyncSave(requestData, genel.longConvert(item["Id"].ToString()));
+                lidyana.lidyanaProductSave(requestData, genel.longConvert(item["id"].ToString()));
             }
 
             MessageBox.Show("Gönderime Eklenmiştir.");
@@ -826,9 +826,9 @@ namespace ixvivia
                         // The Lidyana record is keyed by its own Id, not by the product Id. The
                         // product row and the sync call below use the product Id and the lidyana
                         // row Id respectively.
-                        productRequest.lidyanaProductSave(lidyanaPrices, genel.longConvert(lidyanaRow["Id"].ToString()));
-                        productRequest.productSyncSave(productPrices, productId);
-                        productRequest.setAllSyncProduct(genel.longConvert(lidyanaRow["Id"].ToString()), 0L, "");
+                        lidyana.lidyanaProductSave(lidyanaPrices, genel.longConvert(lidyanaRow["Id"].ToString()));
+                        lidyana.productSyncSave(productPrices, productId);
+                        lorsalix.setAllSyncProduct(genel.longConvert(lidyanaRow["Id"].ToString()), 0L, "");
                     };
 
                     // This runs at Background priority after RowEditEnding returns, so the row's
@@ -928,7 +928,7 @@ namespace ixvivia
                     if (current.Name.ToString() == "resimler")
                     {
                         System.Windows.Controls.Image ig = (System.Windows.Controls.Image)current;
-                        DataTable ds = productRequest.images(par["Id"].ToString());
+                        DataTable ds = lidyana.images(par["Id"].ToString());
                         if (ds.Rows.Count > 0)
                         {
                             // For a "url" type the value is opened with FileStream, so it must be
@@ -952,7 +952,7 @@ namespace ixvivia
                             // Each group's Grid holds a ScrollViewer that wraps the inner
                             // DataGrid. This cast chain must match the template's nesting exactly.
                             System.Windows.Controls.DataGrid par2 = (System.Windows.Controls.DataGrid)((ScrollViewer)((FrameworkElement)row)).Content;
-                            DataTable d1 = productRequest.variants(par["Id"].ToString());
+                            DataTable d1 = lidyana.variants(par["Id"].ToString());
                             // When there are no rows, ItemsSource is left as it was, so the grid
                             // shows nothing rather than an empty table with headers.
                             if (d1.Rows.Count > 0)
@@ -969,7 +969,7 @@ namespace ixvivia
                         foreach (var row in ((Grid)((GroupBox)current).Content).Children)
                         {
                             System.Windows.Controls.DataGrid par2 = (System.Windows.Controls.DataGrid)((ScrollViewer)((FrameworkElement)row)).Content;
-                            DataTable d1 = productRequest.VariantsOwn(genel.longConvert(par["id"].ToString()));
+                            DataTable d1 = lidyana.VariantsOwn(genel.longConvert(par["id"].ToString()));
                             if (d1.Rows.Count > 0)
                             {
                                 par2.ItemsSource = d1.DefaultView;
@@ -1026,9 +1026,9 @@ namespace ixvivia
         private void columnSettings(bool save)
         {
             // A saved layout in the settings overrides the static ColumnShow before it is used.
-            if (appSettings.values["lidyana_columns"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lidyana_columns"].ToString() != "")
             {
-                ColumnShow = JObject.Parse(appSettings.values["lidyana_columns"].ToString());
+                ColumnShow = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lidyana_columns"].ToString());
             }
 
             // With no saved layout, the current column order is written out as the default.
@@ -1046,8 +1046,8 @@ namespace ixvivia
                     ColumnShow.Add(column.SortMemberPath.ToString(), columnInfo);
                     index++;
                 }
-                appSettings.values["lidyana_columns"] = ColumnShow;
-                appSettings.save("lidyana_columns");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lidyana_columns"] = ColumnShow;
+                entsettings.saveSettingsByName("lidyana_columns");
                 return;
             }
 
@@ -1062,8 +1062,8 @@ namespace ixvivia
                     columnInfo["visibility"] = column.Visibility.ToString();
                     ColumnShow[column.SortMemberPath.ToString()] = columnInfo;
                 }
-                appSettings.values["lidyana_columns"] = ColumnShow;
-                appSettings.save("lidyana_columns");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["lidyana_columns"] = ColumnShow;
+                entsettings.saveSettingsByName("lidyana_columns");
                 return;
             }
 
