@@ -1,0 +1,22 @@
+using System.Collections;
+using System.Data;
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	{
+		/// <summary>
+		/// Returns the saved Omnitron attribute value of one record for one attribute, so the
+		/// attribute fields of the Omnitron spec panels open pre-filled. No row means nothing is
+		/// saved yet.
+		/// </summary>
+		public static DataTable qG1iDZfpTm(long id, string attribute)
+		{
+			return DukF0k0rj1e("SELECT * FROM omnitron_product_spec WHERE product_id=@id AND attribute_name=@attribute", new Hashtable
+			{
+				["id"] = id,
+				["attribute"] = attribute
+			});
+		}
+	}
+}
