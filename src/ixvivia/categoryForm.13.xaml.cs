@@ -31,7 +31,7 @@ namespace ixvivia
             // DataContext must be set on every such ComboBox, because ToString on a null context
             // throws here.
             comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(
-                needion_category.Text,
+                idefix_category.Text,
                 context.ToString(),
                 comboBox.Text,
                 (comboBox.Text.Length * 10) + 10).DefaultView;

@@ -52,7 +52,7 @@ namespace ixvivia
                         ((ComboBox)specControls16[row_count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(category_id.ToString(), row["Name"].ToString(), searchText,1000).DefaultView;
                         ((ComboBox)specControls16[row_count]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls16[row_count]).DataContext = row["Name"].ToString();
-                        ((ComboBox)specControls16[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_idefix_spec_TextChanged));
+                        ((ComboBox)specControls16[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NeedionSpecCombo_TextChanged));
                         ((ComboBox)specControls16[row_count]).DisplayMemberPath = "value";
                         ((ComboBox)specControls16[row_count]).SelectedValuePath = "value";
                         if (sa.Rows.Count > 0 && sa.Rows[0]["value"] != "")

@@ -252,7 +252,7 @@ namespace ixvivia
             }
             // The numeric id is turned into a string because GetCategory takes a text key. The
             // template lookup in the new-category branch takes a string too.
-            DataTable dataTable4 = AppData.GetCategory(this.id.ToString());
+            DataTable dataTable4 = GetCategory(this.id.ToString());
             this.textBox1.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742315579)].ToString();
             this.textBox2.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539452786)].ToString();
             this.html_description.setHtml(dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1231026942)].ToString());

@@ -383,7 +383,7 @@ namespace ixvivia
 
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).IsTextSearchEnabled = false;
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DataContext = dr["spec_id"].ToString();
-                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(NeedionSpecCombo_TextChanged));
+                        ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(needionAttribute_TextChanged));
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).DisplayMemberPath = "value_name";
                         ((System.Windows.Controls.ComboBox)specControls13[dtSpecial_index]).SelectedValuePath = "value_code";
                         if (dtSpecial.Rows.Count > 0 && dtSpecial.Rows[0]["product_code"] != "")
