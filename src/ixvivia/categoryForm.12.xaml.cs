@@ -313,7 +313,7 @@ namespace ixvivia
         {
             try
             {
-                specTable19 = ClsIxvivia.objIxvivia.attr_omitron(categoryName);
+                specTable19 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AmYP5nI6EU(categoryName);
 
                 // The per-row text box array is allocated but not filled in this method. The
                 // controls go into the object array next to it.
@@ -325,7 +325,7 @@ namespace ixvivia
 
                 foreach (DataRow row in specTable19.Rows)
                 {
-                    DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_omnitron(this.id, row["attributeName"].ToString());
+                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qG1iDZfpTm(this.id, row["attributeName"].ToString());
 
                     if(row["attributetype"].ToString().ToLower() == "text")
                     {
@@ -362,7 +362,7 @@ namespace ixvivia
                             data = dt_attribute.Rows[0]["attributeValue"].ToString();
                         }
 
-                        ((ComboBox)specControls28[sayac]).ItemsSource = ClsIxvivia.objIxvivia.OmnitronAttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
+                        ((ComboBox)specControls28[sayac]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NvuPcJ2BnZ(row["subCategoryProperty"].ToString()).DefaultView;
 
 
                         ((ComboBox)specControls28[sayac]).IsTextSearchEnabled = false;
