@@ -8,6 +8,11 @@ namespace ixvivia
     public partial class categoryForm : Window
     {
         /// <summary>
+        /// The Op1001 attribute inputs; the tab switch rebuilds them while this is null.
+        /// </summary>
+        private object[] Y3SjodvtOxd;
+
+        /// <summary>
         /// Keys and column names of the Omnitron category specification rows that
         /// speceficationSendToDatabase writes. categoryID and attributeName are also the
         /// parameters of its hb_attributeValues lookup, so they carry that query's names.
