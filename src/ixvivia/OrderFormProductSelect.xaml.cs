@@ -30,7 +30,16 @@ namespace ixvivia
             Hashtable table = new Hashtable();
             table["q"] = textBox1.Text;
             table["filter_name"] = textBox1.Text;
-            this.dataGrid1.ItemsSource = soapService.get_api_produtcs_open(table).DefaultView;
+            this.dataGrid1.ItemsSource = searchProducts(table).DefaultView;
+        }
+
+        /// <summary>
+        /// The products whose code or name contains the search text (q); an empty text lists
+        /// them all.
+        /// </summary>
+        private static DataTable searchProducts(Hashtable filter)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM products WHERE code LIKE @q OR name LIKE @q", new Hashtable { ["q"] = "%" + filter["q"] + "%" });
         }
 
         private void productChoose(object s, MouseButtonEventArgs e)

@@ -68,7 +68,7 @@ namespace ixvivia
                 htData["durum_id"] = 1;
                 htData["comment_by"] = "siz";
                 htData["send_id"] = id;
-                dbProcess.PAZARYERI.addQuestion(htData, id);
+                addQuestion(htData, id);
 
                 foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, htParam).Rows)
                 {
@@ -83,7 +83,7 @@ namespace ixvivia
                     tb_answer.Text = dr["comment_content"].ToString();
                     mesaj_id = dr["comment_id"].ToString();
                     kk = dr["fullName"].ToString();
-                    dbProcess.PAZARYERI.addQuestion(new Hashtable() { ["durum_id"] = 1 }, id);
+                    addQuestion(new Hashtable() { ["durum_id"] = 1 }, id);
                 }
 
             }
@@ -113,7 +113,7 @@ namespace ixvivia
                 eptt.add_long_messageAsync(id, content);
                 // The stored date uses a sortable 24-hour format, for example 2000-01-02 13:05:09.
                 // send_status 1 marks the reply as sent.
-                dbProcess.PAZARYERI.updateQuestion_message(new Hashtable() { ["comment_content"] = tb_answer.Text, ["comment_date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["durum_id"] = 1, ["send_status"] = 1 }, id);
+                updateQuestion_message(new Hashtable() { ["comment_content"] = tb_answer.Text, ["comment_date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"), ["durum_id"] = 1, ["send_status"] = 1 }, id);
                 MessageBox.Show("Mesaj Cevabınız " + tb_fullName.Text + " Firma adlı alıcıya başarıyla gönderildi.");
             }
             catch (Exception ex)
