@@ -256,11 +256,11 @@ namespace ixvivia
                             {
                                 foreach (var item in MyList)
                                 {
-                                    PrintObj obj = new PrintObj();
+                                    OrderBarcodePrinter obj = new OrderBarcodePrinter();
                                     obj.barcode = item;
                                     // The handler is added to the same PrintDocument on every pass
                                     // of this loop.
-                                    pd.PrintPage += new PrintPageEventHandler(obj.PrintPageEvent);
+                                    pd.PrintPage += new PrintPageEventHandler(obj.PrintBarcode);
                                     System.Windows.Forms.PrintDialog pp = new System.Windows.Forms.PrintDialog();
                                     if (pp.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {

@@ -132,7 +132,7 @@ namespace ixvivia
 					foreach (DataRowView dr in dataGrid1.SelectedItems)
 					{
 
-						orderList.EpttBarcodePrinter barcodePrinter = new EpttBarcodePrinter();
+						orderList.OrderBarcodePrinter barcodePrinter = new OrderBarcodePrinter();
 						JObject joResponseOrder = eptt.GetOrder(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1106037031)].ToString());
 
 						barcodePrinter.barcode= ((object)joResponseOrder[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 403397701)][0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -848773167)]).ToString();
@@ -296,7 +296,7 @@ namespace ixvivia
 								string[] array = barcode;
 								for (int i = 0; i < array.Length; i++)
 								{
-                                    orderList.MngBarcodePrinter barcodePrinter = new MngBarcodePrinter();
+                                    orderList.OrderBarcodePrinter barcodePrinter = new OrderBarcodePrinter();
                                     barcodePrinter.barcode = array[i];
 									prn.PrintPage += new PrintPageEventHandler(barcodePrinter.PrintBarcode);
                                     // A print dialog opens once for each barcode; cancelling skips

@@ -1,0 +1,10 @@
+namespace yoTED7FyY0AijFbgRFl5
+{
+	/// <summary>
+	/// Bolt Kargo module whose flag shows the order list's Bolt Kargo barcode print item. Nothing in the program switches it on, so its order-list items stay hidden.
+	/// </summary>
+	public static partial class Hw1GR5FylKLqoXlBOrJH
+	{
+		public static bool enable;
+	}
+}
