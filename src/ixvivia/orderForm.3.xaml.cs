@@ -65,11 +65,11 @@ namespace ixvivia
             // space, so an empty hour still yields "date " for genel.unixTime.
             if (invoice_date.Text != "")
             {
-                param["invoice_date"] = genel.unixTime(invoice_date.Text + " " + invoice_hour.Text);
+                param["invoice_date"] = genel.dateToUnixTime(genel.jNKJ6QUJk0(invoice_date.Text + " " + invoice_hour.Text));
             }
             if (ship_date.Text != "")
             {
-                param["shipping_date"] = genel.unixTime(ship_date.Text + " " + ship_hour.Text);
+                param["shipping_date"] = genel.dateToUnixTime(genel.jNKJ6QUJk0(ship_date.Text + " " + ship_hour.Text));
             }
             param["cargo_code"] = t_cargo_code.Text;
             param["cargo_code2"] = t_cargo_code2.Text;
@@ -122,7 +122,7 @@ namespace ixvivia
             // dates.
             if (this.delivered_date.Text != "")
             {
-                param["delivered_date"] = genel.unixTime(this.delivered_date.Text);
+                param["delivered_date"] = genel.dateToUnixTime(genel.jNKJ6QUJk0(this.delivered_date.Text));
             }
 
             // An id of 0 marks a new manual order: these fixed source, currency and type values

@@ -224,7 +224,7 @@ namespace ixvivia
         /// </summary>
         private void dataGrid1_sayfaDegistir(object sender, SelectionChangedEventArgs e)
         {
-            page_box.Text = datagrid_functions.first_page_number.ToString();
+            page_box.Text = "1";
             ara();
         }
 

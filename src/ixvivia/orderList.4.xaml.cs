@@ -155,7 +155,7 @@ namespace ixvivia
                 dataGrid1.ItemsSource = orderTable.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();
-                pageCountChanger(orderTable);
+                b6V8boeyNmb();
             }
             catch (Exception ex)
             {
