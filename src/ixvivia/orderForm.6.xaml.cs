@@ -97,10 +97,10 @@ namespace ixvivia
         private void ShowVideos_Click(object a, RoutedEventArgs c)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = VideoSearch.YouTubeSearch.Search(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224289777) + c_supplier.Text);
+            youtube_list.ItemsSource = youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1224289777) + c_supplier.Text);
             // This assignment replaces the supplier-specific result from the line above, so the
             // list always ends up showing the second search.
-            youtube_list.ItemsSource = VideoSearch.YouTubeSearch.Search(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282858340));
+            youtube_list.ItemsSource = youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(282399150 ^ 282858340));
         }
 
         private void OpenVideo_Click(object a, RoutedEventArgs c)

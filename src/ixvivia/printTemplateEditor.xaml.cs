@@ -32,6 +32,9 @@ namespace ixvivia
             Hashtable parameters = new Hashtable { ["id"] = id };
             template = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from print_template where id=@id", parameters);
             design = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from print_template_design where print_template=@id", parameters);
+            // A new row can be typed only while the template has none, so one editor saves one
+            // template.
+            template_grid.CanUserAddRows = template.Rows.Count == 0;
             template_grid.ItemsSource = template.DefaultView;
             design_grid.ItemsSource = design.DefaultView;
         }
