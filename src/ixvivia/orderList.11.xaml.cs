@@ -82,7 +82,7 @@ namespace ixvivia
                 }
 
                 // Siparişlerin detaylarını göstermek için datagridToExcelList penceresini aç
-                datagridToExcelList datagridToExcelList = new datagridToExcelList(Models.Order.Orders.KargoExportDataList(orderIdList));
+                datagridToExcelList datagridToExcelList = new datagridToExcelList(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrders(orderIdList));
                 datagridToExcelList.Show();
             }
             catch (Exception ex)
@@ -191,7 +191,7 @@ namespace ixvivia
                 }
 
                 // SaveFileDialog ile Excel dosyasını dışa aktar
-                DataTable dataTable = Models.Order.Orders.OrderList(filter);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), new JArray(), JObject.FromObject(filter));
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.DefaultExt = "xls"; // Varsayılan dosya uzantısı
                 saveFileDialog.Filter = "Excel Belgeleri (*.xls)|*.xls"; // Kaydedilecek dosya türü seçeneği
