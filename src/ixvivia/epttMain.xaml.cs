@@ -504,7 +504,7 @@ namespace ixvivia
                         products.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0  }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")  }, { "product_eptt_id", item["product_eptt_id"].ToString()  }, { "change_comment", "not_available" }, { "quantity_change", genel.quantityChange(item["eptt_product_id"].ToString()) } });
                         Hashtable ht = new Hashtable() { { "ACTIVE_SEND", 0 } };
                         products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                        products.product_update(ht, genel.longConvert(item["product_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
                     }
                 }
             }
@@ -561,7 +561,7 @@ namespace ixvivia
                 // ACTIVE_SEND.
                 ht["ACTIVE_SEND"] = 1;
                 products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                products.product_update(ht, genel.longConvert(item["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -577,7 +577,7 @@ namespace ixvivia
             {
                 ht["ACTIVE_SEND"] = 0;
                 products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
-                products.product_update(ht, genel.longConvert(item["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
             }
         }
 
@@ -594,13 +594,13 @@ namespace ixvivia
                     // The stock is set to 0 before closing only when the eptt_close_quantity
                     // setting is "0". Here the time uses the "u" format, whose output ends in Z,
                     // unlike the zero-stock button.
-                    if (genel.intConvert(item["quantity"].ToString()) > 0 && products.settings["eptt_close_quantity"].ToString() == "0")
+                    if (genel.intConvert(item["quantity"].ToString()) > 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eptt_close_quantity"].ToString() == "0")
                     {
                         products.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0 }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("u") }, { "product_sku", item["eptt_product_id"].ToString() }, { "change_comment", "close_for_sale" }, { "product_eptt_id", item["product_eptt_id"].ToString() } });
                     }
                     Hashtable ht = new Hashtable();
                     ht["ACTIVE_SEND"] = 0;
-                    products.product_update(ht, genel.longConvert(item["product_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
                     // Unlike the other bulk actions, the second update is keyed by store_id, not
                     // by product_eptt_id.
                     products.product_store_update(ht, genel.longConvert(item["store_id"].ToString()));
@@ -1028,10 +1028,10 @@ namespace ixvivia
                         Process.Start("https://store10.example/product/" + drv["store_product_id"].ToString());
                         break;
                     case "store_11":
-                        Process.Start("https://store11.example/product/" + drv["store_product_id"].ToString() + "?merchant=" + products.settings["store_11_merchant"].ToString());
+                        Process.Start("https://store11.example/product/" + drv["store_product_id"].ToString() + "?merchant=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_11_merchant"].ToString());
                         break;
                     case "store_12":
-                        Process.Start("https://store12.example/" + products.settings["store_12_shop"].ToString() + "/product/" + drv["store_product_id"].ToString());
+                        Process.Start("https://store12.example/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_12_shop"].ToString() + "/product/" + drv["store_product_id"].ToString());
                         break;
                     case "store_13":
                         Process.Start("https://store13.example/product/" + drv["store_product_id"].ToString());
@@ -1118,9 +1118,9 @@ namespace ixvivia
         {
             // Only a non-empty stored string replaces column_settings; otherwise the static object
             // from an earlier call stays in use.
-            if (Klinik.mc[string.Concat("Datagrid_column_", this.GetType().Name, "_dt_product_eptt")].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings[string.Concat("Datagrid_column_", this.GetType().Name, "_dt_product_eptt")].ToString() != "")
             {
-                column_settings = Newtonsoft.Json.Linq.JObject.Parse(Klinik.mc["Datagrid_column_" + this.GetType().Name + "_dt_product_eptt"].ToString());
+                column_settings = Newtonsoft.Json.Linq.JObject.Parse(SettingsStorage.SettingsDatabase.Settings["Datagrid_column_" + this.GetType().Name + "_dt_product_eptt"].ToString());
             }
             // Nothing stored yet: every column gets its current position as DisplayIndex, and that
             // default layout is saved once before returning.
@@ -1136,8 +1136,8 @@ namespace ixvivia
                     column_settings.Add(k.SortMemberPath.ToString(), jObject);
                     num++;
                 }
-                Klinik.mc["Datagrid_column_" + this.GetType().Name + "_dt_product_eptt"] = column_settings;
-                Klinik.MemoryCollectionInsertOrUpdate("Datagrid_column_" + this.GetType().Name + "_dt_product_eptt");
+                SettingsStorage.SettingsDatabase.Settings["Datagrid_column_" + this.GetType().Name + "_dt_product_eptt"] = column_settings;
+                SettingsStorage.SettingsDatabase.Save("Datagrid_column_" + this.GetType().Name + "_dt_product_eptt");
                 return;
             }
             // Save path, used after a column is shown, hidden or reordered. Each column's entry is
@@ -1153,8 +1153,8 @@ namespace ixvivia
                     jObject2["visibility"] = j.Visibility.ToString();
                     column_settings[j.SortMemberPath.ToString()] = jObject2;
                 }
-                Klinik.mc["Datagrid_column_" + base.GetType().Name + "_dt_product_eptt"] = column_settings;
-                Klinik.MemoryCollectionInsertOrUpdate("Datagrid_column_" + base.GetType().Name + "_dt_product_eptt");
+                SettingsStorage.SettingsDatabase.Settings["Datagrid_column_" + base.GetType().Name + "_dt_product_eptt"] = column_settings;
+                SettingsStorage.SettingsDatabase.Save("Datagrid_column_" + base.GetType().Name + "_dt_product_eptt");
                 return;
             }
             // flag records whether any stored entry could not be parsed as an object with
