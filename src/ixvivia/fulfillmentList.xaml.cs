@@ -499,8 +499,8 @@ namespace ixvivia
         /// </summary>
         private void dt_product_save_Click(object sender, RoutedEventArgs e)
         {
-            if (fulfillmentService.settings["material_app"].ToString() == "n11" ||
-                fulfillmentService.settings["material_app"].ToString() == "Trendyol")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "n11" ||
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "Trendyol")
             {
                 List<string> list_product_id = new List<string>();
                
@@ -516,11 +516,11 @@ namespace ixvivia
                     }
                 }
          
-                if (fulfillmentService.settings["material_app"].ToString() == "n11")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "n11")
                 {
                     n11ff.wsProductFulFillmentSave(list_product_id);
                 }
-                if (fulfillmentService.settings["material_app"].ToString() == "Trendyol")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "Trendyol")
                 {
                     radium.wsProductfulfillmentSave(list_product_id);
                 }
@@ -561,7 +561,7 @@ namespace ixvivia
         /// </summary>
         private void dt_product_fulfillment_order_status_pasive_Click(object sender, RoutedEventArgs e)
         {
-            if (fulfillmentService.settings["material_app"].ToString() == "n11" || fulfillmentService.settings["material_app"].ToString() == "nilvera")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "n11" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "nilvera")
             {
                 foreach (DataRowView dtproduct in dt_product.SelectedItems)
                 {
@@ -595,7 +595,7 @@ namespace ixvivia
         /// </summary>
         private void dt_product_fulfillment_order_status_active_Click(object sender, RoutedEventArgs e)
         {
-            if (fulfillmentService.settings["material_app"].ToString() == "n11" || fulfillmentService.settings["material_app"].ToString() == "nilvera")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "n11" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["material_app"].ToString() == "nilvera")
             {
                 foreach (DataRowView dtproduct in dt_product.SelectedItems)
                 {
