@@ -55,7 +55,7 @@ namespace ixvivia
 
         private void gcK82gpDPcO(object sender, RoutedEventArgs e)
         {
-            Px28F5BHExj();
+            parasut_formalize_invoice();
         }
 
         private void YnX82S3Cwuo(object sender, RoutedEventArgs e)
@@ -746,7 +746,7 @@ namespace ixvivia
 
         private void gi68bhGTsM3(object sender, RoutedEventArgs e)
         {
-            NCy82FstmfC();
+            export_filtered_order_list();
         }
 
         /// <summary>
