@@ -217,5 +217,19 @@ namespace ixvivia.Tests
             JArray param = Params(Call("n11ProShipmentTemplateOlustur"));
             Assert.Equal("Standart", (string)JObject.Parse((string)param[0]["jsonValue"])["name"]);
         }
+
+        [Fact]
+        public void StoreSyncActionPostsToItsWarehouseEndpoint()
+        {
+            // The main windows' all-sync start writes its step through xxsLvIGc7H(key, "").
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("Kategori12", "");
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Equal("https://api.storesync.example/warehouse/cat_engine/Kategori12/12/", (string)request.Body["sql"]);
+            Assert.Equal(1, (int)JObject.Parse((string)request.Body["param"])["warehouse_id"]);
+
+            // A delete action replaces the category endpoint with its own.
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("Markalar_D", "");
+            Assert.Equal("https://api.storesync.example/warehouse/product/markalar_delete/", (string)agent.Last("exec_sql").Body["sql"]);
+        }
     }
 }
