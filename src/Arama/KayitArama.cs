@@ -12,7 +12,7 @@ namespace Arama
             {
                 string kosul = "";
                 string veyaKosul = "";
-                Hashtable parametre = TemelFiltreleriHazirla(filtre, out kosul, out veyaKosul);
+                Hashtable parametre = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filtre, out kosul, out veyaKosul);
                 if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105681828)] != null)
                 {
                     if (filtre[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125227798)].ToString() ==
@@ -209,7 +209,7 @@ namespace Arama
                 {
                     ekTablo = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991542646);
                     DataRow[] satirlar =
-                        AlanTanimlari()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1()
                             .Select(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1517311212)) ^ -1517669420));
                     if (satirlar.Length > 0)
                     {

@@ -22,7 +22,7 @@ namespace Dao
                 // FiltreHazirla fills _where and _order and returns the parameter collection that
                 // every later step adds to. The SQL text and this collection must stay in step, so
                 // every @name written below needs a matching p entry.
-                var p = FiltreHazirla(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
 
 
                 // A non-empty YurticiFatura adds the barcode to the ordering. Its value is bound
@@ -176,7 +176,7 @@ namespace Dao
                 // ColumnsDetail or ColumnsDetailWidth value is pasted into the select list as raw
                 // SQL with a leading comma, so it must be a valid column expression over the
                 // aliases used in the FROM clause.
-                var x = KolonTanimlariGetir().Select("ViewType=7");
+                var x = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("ViewType=7");
 
                 foreach (var m in x)
                 {
@@ -280,7 +280,7 @@ namespace Dao
 
                 // Same contract as in FaturaUrunRaporu: the returned collection holds the
                 // parameters for every @name the SQL text uses.
-                var p = FiltreHazirla(kriterler, out _where, out _order);
+                var p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(kriterler, out _where, out _order);
 
 
                 // Barcode ordering, with the value bound as a %...% pattern.
@@ -418,7 +418,7 @@ namespace Dao
 
                 // Raw SQL fragments from the ViewType 7 definitions are appended to the select
                 // list, each after a comma.
-                var x = KolonTanimlariGetir().Select("ViewType=7");
+                var x = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("ViewType=7");
 
                 foreach (var m in x)
                 {

@@ -236,9 +236,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // Runs only after every local file has been deleted; an exception on a locked file
                 // jumps to the catch, and then neither this call nor the update runs.
-                ixvivia.ixvivia.MediaDelete(files);
+                FileArchiving.FileArchive.RemoveFiles(files);
 
-                ixvivia.ixvivia.MediaDelete(extra_files);
+                FileArchiving.FileArchive.RemoveFiles(extra_files);
 
                 // The update runs last, so the stored references are changed only after the files
                 // and media store entries have been handled.

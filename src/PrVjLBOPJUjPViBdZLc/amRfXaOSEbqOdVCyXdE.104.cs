@@ -237,7 +237,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Receives an empty list when no path was found. Because it runs after the
                 // database delete, a failure here still returns false even though the row and file
                 // are already gone.
-                IviIdwFQNYwrfJoyAFye.jGE5lcFQdZCovdDf4Edl.THCFQ9e5bph(removedEntries);
+                FileArchiving.FileArchive.RemoveFiles(removedEntries);
                 return true;
             }
             catch (Exception ex)

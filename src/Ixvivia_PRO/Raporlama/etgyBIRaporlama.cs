@@ -328,7 +328,7 @@ namespace Ixvivia_PRO.Raporlama
         /// </summary>
         public static bool UpdateUserStatus(int _id)
         {
-            if (Ixvivia_PRO.Ayarlar.GlobalAyarlar.CalismaModu == 1)
+            if (ixvivia.genel.intConvert(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["CalismaModu"]) == 1)
             {
                 if (_id == 10 || _id == -30)
                 {
