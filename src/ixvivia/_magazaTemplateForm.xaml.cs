@@ -202,14 +202,14 @@ namespace ixvivia
 
             // Runs after the fixed marketplace fields, so any key a Mirakl template returns
             // overwrites a value set above for the same key.
-            foreach (var myMiraklMagazaTemplate in MiraklMagazaTemplates)
+            foreach (var myMiraklMagazaTemplate in miraklTemplates)
             {
                 Hashtable kk = myMiraklMagazaTemplate.Save();
 
                 foreach (string sk in kk.Keys)
                 {
                     // Adds keys that are new and replaces existing ones, so the last template in
-                    // MiraklMagazaTemplates wins when two return the same key.
+                    // miraklTemplates wins when two return the same key.
                     if (!data.ContainsKey(sk))
                     {
                         data.Add(sk, kk[sk]);

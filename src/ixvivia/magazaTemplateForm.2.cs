@@ -35,7 +35,7 @@ namespace ixvivia
            
             // loadTrendyolAddresses is called here and again later when trendyol is enabled, so it
             // runs twice for an enabled store.
-            loadStoreLists();
+            ciceksepetiStore(id);
             loadTrendyolAddresses();
 
 
@@ -131,7 +131,7 @@ namespace ixvivia
 
 
 
-                loadCities();
+                loadGgCities();
 
 
                 gg_cargo_city.SelectedValuePath = "id";
@@ -272,7 +272,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    loadAliniyorTemplates();
+                    loadAliniyorShipmentTemplates();
                     tab_aliniyor.Visibility = Visibility.Visible;
                 }
                 op1001_deliveryNo.SelectedValuePath = "id";
@@ -283,7 +283,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    loadOp1001DeliveryOptions();
+                    loadOp1001Deliveries();
                     tab_op1001.Visibility = Visibility.Visible;
                 }
                 // The list is cleared first so that repeated calls do not duplicate the two
@@ -295,7 +295,7 @@ namespace ixvivia
                 narwoo_cargo_option_combo.DisplayMemberPath = "title";
                 // platformlar is indexed by key. A key that is not present throws, and the catch
                 // at the end then skips every later step.
-                if (magazaBilgi.platformlar["narwoo"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["narwoo"].ToString() == "1")
                 {
                     narwoo_cargo_company_name_combo.ItemsSource = narwoo.getCargoCompanies();
                     narwoo_cargo_company_name_combo.DisplayMemberPath = "title";
@@ -355,7 +355,7 @@ namespace ixvivia
 
 
                 {
-                    loadEtsyOptions();
+                    etsyStore();
 
                     // The wish freight choices come from platform_options rows named
                     // wish_freight_type. They display "deeger" and store "kod".
@@ -415,7 +415,7 @@ namespace ixvivia
 
                 if (aliexpressRu.enable == true)
                 {
-                    loadAliexpressRuTemplates();
+                    loadAliexpressRuFreightTemplates();
                 }
                 else
                 {
@@ -426,7 +426,7 @@ namespace ixvivia
 
                 // Every saved value is applied only when the store has a row. Without one, the
                 // defaults set above remain.
-                DataTable dtists = magazaBilgi.getMagaza(id);
+                DataTable dtists = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(id);
                 if (dtists.Rows.Count > 0)
                 {
                     name.Text = dtists.Rows[0]["name"].ToString();
@@ -534,7 +534,7 @@ namespace ixvivia
                     needion_MaxSaleQuantity.Text = dtists.Rows[0]["needion_MaxSaleQuantity"].ToString();
                     // Options are loaded before the saved aliexpress values are assigned, so those
                     // values can find their items.
-                    loadAliexpressOptions();
+                    aliexpressStore();
 
                     // These are set only when the column is non-empty, so an empty value keeps
                     // whatever loadAliexpressOptions selected.
@@ -552,7 +552,7 @@ namespace ixvivia
 
                     // These tab checks repeat the block after the row check, which runs last and
                     // sets the final visibility.
-                    if (magazaBilgi.platformlar["ambar"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ambar"].ToString() == "1")
                     {
                         tab_ae.Visibility = Visibility.Visible;
                     }
@@ -561,7 +561,7 @@ namespace ixvivia
                         tab_ae.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["n11pro"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11pro"].ToString() == "1")
                     {
                         tab_n11pro.Visibility = Visibility.Visible;
                     }
@@ -571,7 +571,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["n11"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1")
                     {
                         tab_n11.Visibility = Visibility.Visible;
                     }
@@ -582,7 +582,7 @@ namespace ixvivia
 
 
 
-                    if (magazaBilgi.platformlar["merkezambar"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["merkezambar"].ToString() == "1")
                     {
                         tab_gg.Visibility = Visibility.Visible;
                     }
@@ -592,7 +592,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["shoptet"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shoptet"].ToString() == "1")
                     {
                         tab_sp.Visibility = Visibility.Visible;
                     }
@@ -602,7 +602,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["hb"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb"].ToString() == "1")
                     {
                         tab_hb.Visibility = Visibility.Visible;
                     }
@@ -612,7 +612,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["csbilisim"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["csbilisim"].ToString() == "1")
                     {
                         tab_cs.Visibility = Visibility.Visible;
                     }
@@ -623,7 +623,7 @@ namespace ixvivia
 
 
 
-                    if (magazaBilgi.platformlar["bpazar"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bpazar"].ToString() == "1")
                     {
                         tab_bpazar.Visibility = Visibility.Visible;
                     }
@@ -633,7 +633,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["needion"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["needion"].ToString() == "1")
                     {
                         tab_needion.Visibility = Visibility.Visible;
                     }
@@ -648,7 +648,7 @@ namespace ixvivia
 
 
 
-                    if (magazaBilgi.platformlar["trendyol"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol"].ToString() == "1")
                     {
                         tab_trendyol.Visibility = Visibility.Visible;
                     }
@@ -659,10 +659,10 @@ namespace ixvivia
 
                     // This tab is controlled by the "marketplace" key, and templates are loaded
                     // before the saved template is selected.
-                    if (magazaBilgi.platformlar["marketplace"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["marketplace"].ToString() == "1")
                     {
                         tab_aliniyor.Visibility = Visibility.Visible;
-                        loadAliniyorTemplates();
+                        loadAliniyorShipmentTemplates();
                         // The aliniyor fields are filled from the n11 template, n11 preparing day,
                         // shipping_cost_3kg and sp_use_bold_name columns. Saving aliniyor settings
                         // and n11 settings therefore shares storage.
@@ -677,10 +677,10 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["op1001"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["op1001"].ToString() == "1")
                     {
                         tab_op1001.Visibility = Visibility.Visible;
-                        loadOp1001DeliveryOptions();
+                        loadOp1001Deliveries();
                         // op1001 reads the sp_cargo_firm_code and sp_cargo_shipping_day columns,
                         // which the sp tab also uses.
                         op1001_deliveryNo.SelectedValue = dtists.Rows[0]["sp_cargo_firm_code"].ToString();
@@ -691,7 +691,7 @@ namespace ixvivia
                         tab_op1001.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["telvarel"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["telvarel"].ToString() == "1")
                     {
                         tab_telvarel.Visibility = Visibility.Visible;
                         // The telvarel fields share the sp sale quantity columns and the
@@ -705,7 +705,7 @@ namespace ixvivia
                         tab_telvarel.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["etsy"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etsy"].ToString() == "1")
                     {
 
                         // The etsy fields are read from gg and sp columns, not from columns named
@@ -724,7 +724,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["wish"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wish"].ToString() == "1")
                     {
 
                         // wish reads pageTemplate, which gg_pageTemplate also uses, and
@@ -742,7 +742,7 @@ namespace ixvivia
                     {
                         tab_etsy.Visibility = Visibility.Collapsed;
                     }
-                    if (magazaBilgi.platformlar["narwoo"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["narwoo"].ToString() == "1")
                     {
                         // The narwoo fields are taken from columns named for gg, needion, sp and
                         // hb.
@@ -767,7 +767,7 @@ namespace ixvivia
                     trendyol_returningAddressId.SelectedValue = dtists.Rows[0]["gg_cargo_shippingTimeBeforeTime"].ToString();
                     #endregion
                     #region VODAFONE MALL
-                    if (magazaBilgi.platformlar["vodafonemall"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vodafonemall"].ToString() == "1")
                     {
                         // vodafonemall stores its cargo company in gg_cargo_cargoCompanies, the
                         // same column the gg cargo list splits on commas.
@@ -810,7 +810,7 @@ namespace ixvivia
 
 
 
-                    if (magazaBilgi.platformlar["pazarama"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama"].ToString() == "1")
                     {
 
                         // The installment count is read from cargo_shippingTime_days, which
@@ -838,7 +838,7 @@ namespace ixvivia
                         tab_pazarama.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["iyifiyat"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "1")
                     {
                         // iyifiyat stores its delivery day and discount dates in gg and hb
                         // columns. The checkbox is true only when cargo_shippingPayment is "1".
@@ -852,7 +852,7 @@ namespace ixvivia
                         tab_iyifiyat.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["turkcellpasaj"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj"].ToString() == "1")
                     {
                         turkcellpasaj_shipmentDay.Text = dtists.Rows[0]["gg_cargo_shippingTimeBeforeTime"].ToString();
                     }
@@ -862,7 +862,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["yapisepeti"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti"].ToString() == "1")
                     {
                         yapisepeti_shipmentDay.Text = dtists.Rows[0]["hb_deliveryPrice"].ToString();
                     }
@@ -872,7 +872,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["etolye"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etolye"].ToString() == "1")
                     {
                         etolye_deliveryTime.Text = dtists.Rows[0]["needion_MaxSaleQuantity"].ToString();
                     }
@@ -881,7 +881,7 @@ namespace ixvivia
                         tab_etolye.Visibility = Visibility.Collapsed;
                     }
 
-                    if (magazaBilgi.platformlar["zalratra"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zalratra"].ToString() == "1")
                     {
                         zalratra_preparationDay.Text = dtists.Rows[0]["cargo_shippingTime_days"].ToString();
                     }
@@ -891,7 +891,7 @@ namespace ixvivia
                     }
 
 
-                    if (magazaBilgi.platformlar["amazon"].ToString() == "1")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon"].ToString() == "1")
                     {
                         tab_amazon.Visibility = Visibility.Visible;
 
@@ -969,7 +969,7 @@ namespace ixvivia
                 // This visibility block sits outside the row check, so tabs are shown or hidden
                 // from platformlar even when getMagaza returns no row. For platforms also handled
                 // inside the row block, this later assignment is the one that stays.
-                if (magazaBilgi.platformlar["n11pro"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11pro"].ToString() == "1")
                 {
                     tab_n11pro.Visibility = Visibility.Visible;
                 }
@@ -979,7 +979,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["n11"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11"].ToString() == "1")
                 {
                     tab_n11.Visibility = Visibility.Visible;
                 }
@@ -989,7 +989,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["merkezambar"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["merkezambar"].ToString() == "1")
                 {
                     tab_gg.Visibility = Visibility.Visible;
                 }
@@ -999,7 +999,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["shoptet"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shoptet"].ToString() == "1")
                 {
                     tab_sp.Visibility = Visibility.Visible;
                 }
@@ -1009,7 +1009,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["hb"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb"].ToString() == "1")
                 {
                     tab_hb.Visibility = Visibility.Visible;
                 }
@@ -1019,7 +1019,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["csbilisim"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["csbilisim"].ToString() == "1")
                 {
                     tab_cs.Visibility = Visibility.Visible;
                 }
@@ -1030,7 +1030,7 @@ namespace ixvivia
 
 
 
-                if (magazaBilgi.platformlar["bpazar"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["bpazar"].ToString() == "1")
                 {
                     tab_bpazar.Visibility = Visibility.Visible;
                 }
@@ -1040,7 +1040,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["needion"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["needion"].ToString() == "1")
                 {
                     tab_needion.Visibility = Visibility.Visible;
                 }
@@ -1051,7 +1051,7 @@ namespace ixvivia
 
 
 
-                if (magazaBilgi.platformlar["pazarama"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama"].ToString() == "1")
                 {
                     tab_pazarama.Visibility = Visibility.Visible;
                 }
@@ -1060,7 +1060,7 @@ namespace ixvivia
                     tab_pazarama.Visibility = Visibility.Collapsed;
                 }
 
-                if (magazaBilgi.platformlar["wish"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wish"].ToString() == "1")
                 {
                     tab_wish.Visibility = Visibility.Visible;
                 }
@@ -1070,7 +1070,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["etsy"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etsy"].ToString() == "1")
                 {
                     tab_etsy.Visibility = Visibility.Visible;
                 }
@@ -1080,7 +1080,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["iyifiyat"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "1")
                 {
                     tab_iyifiyat.Visibility = Visibility.Visible;
                 }
@@ -1089,7 +1089,7 @@ namespace ixvivia
                     tab_iyifiyat.Visibility = Visibility.Collapsed;
                 }
 
-                if (magazaBilgi.platformlar["ambar"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ambar"].ToString() == "1")
                 {
                     tab_ae.Visibility = Visibility.Visible;
                 }
@@ -1098,7 +1098,7 @@ namespace ixvivia
                     tab_ae.Visibility = Visibility.Collapsed;
                 }
 
-                if (magazaBilgi.platformlar["turkcellpasaj"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj"].ToString() == "1")
                 {
                     tab_turkcellpasaj.Visibility = Visibility.Visible;
                 }
@@ -1108,7 +1108,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["vodafonemall"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vodafonemall"].ToString() == "1")
                 {
                     tab_vodafonemall.Visibility = Visibility.Visible;
                 }
@@ -1117,7 +1117,7 @@ namespace ixvivia
                     tab_vodafonemall.Visibility = Visibility.Collapsed;
                 }
 
-                if (magazaBilgi.platformlar["telvarel"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["telvarel"].ToString() == "1")
                 {
                     tab_telvarel.Visibility = Visibility.Visible;
                 }
@@ -1127,7 +1127,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["yapisepeti"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti"].ToString() == "1")
                 {
                     tab_yapisepeti.Visibility = Visibility.Visible;
                 }
@@ -1137,7 +1137,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["etolye"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etolye"].ToString() == "1")
                 {
                     tab_etolye.Visibility = Visibility.Visible;
                 }
@@ -1147,7 +1147,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["zalratra"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zalratra"].ToString() == "1")
                 {
                     tab_zalratra.Visibility = Visibility.Visible;
                 }
@@ -1157,7 +1157,7 @@ namespace ixvivia
                 }
 
 
-                if (magazaBilgi.platformlar["idefix"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["idefix"].ToString() == "1")
                 {
                     tab_idefix.Visibility = Visibility.Visible;
                 }
@@ -1166,7 +1166,7 @@ namespace ixvivia
                     tab_idefix.Visibility = Visibility.Collapsed;
                 }
 
-                if (magazaBilgi.platformlar["aliexpressru"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpressru"].ToString() == "1")
                 {
                     tab_aliexpressRu.Visibility = Visibility.Visible;
                 }

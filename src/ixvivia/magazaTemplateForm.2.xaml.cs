@@ -13,13 +13,13 @@ namespace ixvivia
     public partial class magazaTemplateForm : Window
     {
         /// <summary>
-        /// Window_Loaded is hooked first so it runs after every field below is assigned. Handlers
+        /// loadForm is hooked to Loaded first so it runs after every field below is assigned. Handlers
         /// attached here can fire during later loading, so the controls they read must already
         /// exist.
         /// </summary>
         public void InitializeComponent()
         {
-            Loaded += Window_Loaded;
+            Loaded += (sender, e) => loadForm();
 
             var root = new Grid { Margin = new Thickness(5) };
             root.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
@@ -29,13 +29,13 @@ namespace ixvivia
             var header = new StackPanel { Orientation = Orientation.Horizontal };
             root.Children.Add(header);
             button1 = Add(header, new Button { Content = "Kaydet", Padding = new Thickness(10, 2, 10, 2) });
-            button1.Click += button1_Click;
+            button1.Click += saveButton_Click;
             name = Add(header, new TextBox { Width = 250, Margin = new Thickness(5, 0, 5, 0) });
             label1 = Add(header, new Label());
             l_id = Add(header, new Label());
 
             tabControl1 = new TabControl();
-            tabControl1.SelectionChanged += tabControl1_SelectionChanged;
+            tabControl1.SelectionChanged += tabcontrol_sel;
             Grid.SetRow(tabControl1, 1);
             root.Children.Add(tabControl1);
 
@@ -54,7 +54,7 @@ namespace ixvivia
             n11pro_shipmenttemplate = Add(n11pro, new ComboBox());
             n11pro_preparingday = Add(n11pro, new ComboBox());
             n11pro_refresh_shipmenttemplate_button = Add(n11pro, new Button { Content = "Yenile" });
-            n11pro_refresh_shipmenttemplate_button.Click += n11pro_refresh_shipmenttemplate_button_Click;
+            n11pro_refresh_shipmenttemplate_button.Click += n11pro_gettemplate_Click;
 
             var gg = AddTab("GG", out tab_gg);
             l_g_pageTemplate = Add(gg, new Label());
@@ -92,7 +92,6 @@ namespace ixvivia
 
             var sp = AddTab("SP", out tab_sp);
             sp_cargo_firm_code = Add(sp, new ComboBox());
-            sp_cargo_firm_code.SelectionChanged += sp_cargo_firm_code_SelectionChanged;
             label52 = Add(sp, new Label());
             label53 = Add(sp, new Label());
             label54 = Add(sp, new Label());
@@ -210,7 +209,6 @@ namespace ixvivia
             label113trd_Copy1 = Add(trendyol, new Label());
             trendyol_returningAddressId = Add(trendyol, new ComboBox());
             trendyol_refresh_shipmenttemplate = Add(trendyol, new Button { Content = "Yenile" });
-            trendyol_refresh_shipmenttemplate.Click += trendyol_refresh_shipmenttemplate_Click;
 
             var vodafonemall = AddTab("Vodafone Mall", out tab_vodafonemall);
             vodafonemall_deliveryDuration_label = Add(vodafonemall, new Label());
@@ -224,13 +222,13 @@ namespace ixvivia
             vodafonemall_alternativeCargoCompany = Add(vodafonemall, new ComboBox());
             vodafonemall_alternativeCargoCompany_info = Add(vodafonemall, new Label());
             vodafonemall_refresh_cargoCompanies = Add(vodafonemall, new Button { Content = "Yenile" });
-            vodafonemall_refresh_cargoCompanies.Click += vodafonemall_refresh_cargoCompanies_Click;
+            vodafonemall_refresh_cargoCompanies.Click += vodafonemall_GetTemplate_Click;
 
             var pazarama = AddTab("Pazarama", out tab_pazarama);
             pazarama_delivery_label = Add(pazarama, new Label());
             pazarama_delivery = Add(pazarama, new ComboBox());
             pazarama_refresh_delivery = Add(pazarama, new Button { Content = "Yenile" });
-            pazarama_refresh_delivery.Click += pazarama_refresh_delivery_Click;
+            pazarama_refresh_delivery.Click += Pazarama_GetTemplate_Click;
             pazarama_installmentCount_label = Add(pazarama, new Label());
             pazarama_installmentCount = Add(pazarama, new TextBox());
             pazarama_installmentCount_info = Add(pazarama, new Label());
@@ -295,10 +293,10 @@ namespace ixvivia
             TooltipPopup = new Popup { StaysOpen = false };
             var popupPanel = new StackPanel { Background = SystemColors.WindowBrush };
             var itemButton = new FrameworkElementFactory(typeof(Button));
-            itemButton.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(youtubeItemButton_Click));
+            itemButton.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(videoPopup_Click));
             youtube_list = Add(popupPanel, new ListBox { ItemTemplate = new DataTemplate { VisualTree = itemButton } });
-            btn = Add(popupPanel, new Button());
-            btn.Click += btn_Click;
+            btn = Add(header, new Button { Content = "?", Margin = new Thickness(5, 0, 0, 0) });
+            btn.Click += btn_youtube_howto;
             TooltipPopup.Child = popupPanel;
             root.Children.Add(TooltipPopup);
         }

@@ -28,6 +28,11 @@ namespace ixvivia {
         /// This starts as an empty list, never null, after construction.
         /// </summary>
         private System.Collections.Generic.List<MiraklMagazaTemplate> miraklTemplates;
+        /// <summary>
+        /// The vodafonemall cargo alternatives loadForm reads once, kept for the type lookup done
+        /// when a saved vodafonemall cargo company is restored.
+        /// </summary>
+        private Newtonsoft.Json.Linq.JArray CargoAlternatives;
 
         internal Button button1;
         internal TextBox name;

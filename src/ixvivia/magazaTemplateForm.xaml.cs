@@ -18,7 +18,7 @@ namespace ixvivia
         /// </summary>
         private void Button_Loaded(object sender, RoutedEventArgs e)
         {
-            store();
+            ciceksepetiStore(id);
         }
 
         private void n11pro_shipmenttemplate_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -39,16 +39,16 @@ namespace ixvivia
         {
             try
             {
-                // The flag "1" loads freight types and "0" loads service types from the same query
-                // builder; both lists use the same name and id columns.
-                DataTable dt_list = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryFreightServiceType("1"), new Hashtable());
-                aliexpress_freight_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
-                aliexpress_freight_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
+                // Freight types and service types come from their own tables; both lists show the
+                // "text" column and store the "value" column, as updateAliExpressTemplates does.
+                DataTable dt_list = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM aliexpress_freight_types", new Hashtable());
+                aliexpress_freight_type.DisplayMemberPath = "text";
+                aliexpress_freight_type.SelectedValuePath = "value";
                 aliexpress_freight_type.ItemsSource = dt_list.DefaultView;
 
-                DataTable dt_list2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryFreightServiceType("0"), new Hashtable());
-                aliexpress_service_type.DisplayMemberPath = QueryCommandGenerator.tbl_name;
-                aliexpress_service_type.SelectedValuePath = QueryCommandGenerator.tbl_id;
+                DataTable dt_list2 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM aliexpress_service_types", new Hashtable());
+                aliexpress_service_type.DisplayMemberPath = "text";
+                aliexpress_service_type.SelectedValuePath = "value";
                 aliexpress_service_type.ItemsSource = dt_list2.DefaultView;
             }
             catch (Exception ex)
@@ -63,7 +63,8 @@ namespace ixvivia
 
         /// <summary>
         /// The lookup filters by the field id, not by magaza_id, so the saved row belongs to the
-        /// template open in this form.
+        /// template open in this form. The two values are the ciceksepeti columns save() writes
+        /// into the template row.
         /// </summary>
         private void ciceksepetiStore(Int64 magaza_id)
         {
@@ -80,7 +81,7 @@ namespace ixvivia
 
 
 
-                string query = QueryCommandGenerator.getQueryCiceksepetiSelect("magazaTemplateId = @magazaTemplateId");
+                string query = "SELECT ciceksepeti_deliveryType AS deliveryType, ciceksepeti_deliveryMessageType AS deliveryMessageType FROM magaza_template WHERE id = @magazaTemplateId";
                 Hashtable ht1 = new Hashtable();
                 ht1["@magazaTemplateId"] = id;
                 DataTable dt_ciceksepeti = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, ht1);
@@ -113,7 +114,7 @@ namespace ixvivia
                 {
                     // The open tab's DataContext text becomes the suffix of the video query key,
                     // so each tab can show its own videos.
-                    qVX8qg3liHc = selectedTab.DataContext.ToString();
+                    magazaTipi = selectedTab.DataContext.ToString();
                 }
             }
         }
@@ -123,7 +124,7 @@ namespace ixvivia
             TooltipPopup.IsOpen = true;
             // Before any tab change the suffix is whatever the field already holds, so the key may
             // be the bare prefix.
-            youtube_list.ItemsSource = youtube.youtube_query("magaza_template_tips" + qVX8qg3liHc);
+            youtube_list.ItemsSource = youtube.videoList("magaza_template_tips" + magazaTipi);
         }
 
         private void videoPopup_Click(object sender, RoutedEventArgs e)
@@ -141,7 +142,7 @@ namespace ixvivia
         {
             try
             {
-                DataTable etsy_shipping_template = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(QueryCommandGenerator.getQueryEtsySelectShippingTemplateList(), new Hashtable());
+                DataTable etsy_shipping_template = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1148767693), new Hashtable());
                 etsy_freight_type.DisplayMemberPath = "name";
                 etsy_freight_type.SelectedValuePath = "template_id";
                 etsy_freight_type.ItemsSource = etsy_shipping_template.DefaultView;
@@ -190,7 +191,7 @@ namespace ixvivia
             {
                 // Only the "SELF_HANDED" cargo code shows the alternative company choice; an id
                 // missing from the list yields null and takes the else branch.
-                if (XsB8qSveQ4B.Where(x => x["id"].ToString() == vodafonemall_cargoCompany.SelectedValue.ToString()).Select(x => x["code"].ToString()).FirstOrDefault() == "SELF_HANDED")
+                if (jsonItems.Where(x => x["id"].ToString() == vodafonemall_cargoCompany.SelectedValue.ToString()).Select(x => x["code"].ToString()).FirstOrDefault() == "SELF_HANDED")
                 {
                     vodafonemall_alternativeCargoCompany_label.Visibility = Visibility.Visible;
                     vodafonemall_alternativeCargoCompany.Visibility = Visibility.Visible;
@@ -214,7 +215,7 @@ namespace ixvivia
             // The raw logistics data is stored for later code lookups when the cargo selection
             // changes; this must be set before the combo box is filled, because filling it can
             // raise SelectionChanged.
-            XsB8qSveQ4B = vodafonemall.getLogisticsHTTP();
+            jsonItems = vodafonemall.getLogisticsHTTP();
             vodafonemall_cargoCompany.ItemsSource = vodafonemall.cargoCompanyList();
             vodafonemall_alternativeCargoCompany.ItemsSource = vodafonemall.alternativeCargoCompanyList();
         }
