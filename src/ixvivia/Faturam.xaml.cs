@@ -229,10 +229,9 @@ namespace ixvivia
             // line here, or its value will never reach the handler.
             fastfatura_password.PasswordChanged += txtPassword_PasswordChanged;
             nesbilgi_password.PasswordChanged += txtPassword_PasswordChanged;
-            // These two handlers apply only to the nesbilgi cargo grid. No other DataGrid on these
+            // This handler applies only to the nesbilgi cargo grid. No other DataGrid on these
             // tabs gets them.
             cargo_type1.RowEditEnding += cargo_type1_RowEditEnding;
-            cargo_type1.SelectionChanged += cargo_type1_SelectionChanged;
             turkkep_password.PasswordChanged += txtPassword_PasswordChanged;
             n11faturam_password.PasswordChanged += txtPassword_PasswordChanged;
             foriba_password.PasswordChanged += txtPassword_PasswordChanged;

@@ -26,14 +26,14 @@ namespace ixvivia
         /// </summary>
         public SettingsCargo()
         {
-            mngMyCargoBranchList = mng.getMyCargoBranchList();
-            mngStatu = mng.getDurum();
-            upsUpsType = ups.getUpsTipi();
-            upsPackType = ups.getPaketTipi();
-            horozTransferTypeList = horoz.getTransferTypeList();
-            arasPayorType = aras.getPayorType();
-            hepsijetShippingType = hepsijet.getShippingType();
-            hepsijetPaymentType= hepsijet.getPaymentType();
+            mngMyCargoBranchList = mng.getTypeList();
+            mngStatu = mng.getStatusList();
+            upsUpsType = ups.getTypeList();
+            upsPackType = ups.getStatusList();
+            horozTransferTypeList = horoz.GetOptions();
+            arasPayorType = aras.getStatusList();
+            hepsijetShippingType = hepsijet.getTypeList();
+            hepsijetPaymentType= hepsijet.getStatusList();
             netkargoAtfStatusList = netkargo.getAtfStatusBeg();
             InitializeComponent();
         }

@@ -65,7 +65,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("9"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 // The error is rethrown after logging, so the caller decides whether the page
                 // keeps loading.
                 throw exc;
@@ -95,7 +95,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -120,7 +120,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -143,7 +143,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -196,7 +196,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -228,7 +228,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -257,7 +257,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -283,7 +283,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -309,7 +309,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -352,7 +352,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -384,7 +384,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -411,7 +411,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("7"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -440,7 +440,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -459,7 +459,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -479,7 +479,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -506,7 +506,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -527,7 +527,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -551,7 +551,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }
@@ -575,7 +575,7 @@ namespace ixvivia
             }
             catch (Exception exc)
             {
-                log.Add(Degerler("8"), "", "", Degerler("8"));
+                Logging.LogHelper.writeLog(0, "", "", exc.ToString(), 0, null);
                 throw exc;
             }
         }

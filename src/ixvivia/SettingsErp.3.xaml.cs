@@ -17,7 +17,7 @@ using Facebook;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using static HizlideasatModels.HizlideasatStokLink;
-using static genel.NebimVaryantTipiLink;
+using static ixvivia.genel.NebimVaryantTipiLink;
 
 namespace ixvivia
 {

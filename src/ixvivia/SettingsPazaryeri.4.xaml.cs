@@ -397,7 +397,7 @@ namespace ixvivia
 				// url_aktar is sent before the background transfer starts, so it finishes first.
 				// The "Aktarıldı" message below shows while ModPazaryeriProductSaveServer may
 				// still be running.
-				RemoteApi.Send("url_aktar", new Hashtable());
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("url_aktar", new Hashtable());
 				// The transfer runs on its own thread with invariant culture, which keeps the UI
 				// responsive during a long product push.
 				new Thread((ThreadStart)delegate
@@ -456,7 +456,7 @@ namespace ixvivia
 			{
 				// Flo orders follow the same sequence as the product transfer: confirm with the
 				// user, send url_aktar, then start the update on an invariant-culture thread.
-				RemoteApi.Send("url_aktar", new Hashtable());
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("url_aktar", new Hashtable());
 				new Thread((ThreadStart)delegate
 				{
 					flo.UpdateOrders();
@@ -490,7 +490,7 @@ namespace ixvivia
 			{
 				// Modanisa orders use the same confirm, url_aktar, then background-thread sequence
 				// as Flo.
-				RemoteApi.Send("url_aktar", new System.Collections.Hashtable());
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("url_aktar", new System.Collections.Hashtable());
 				new System.Threading.Thread((System.Threading.ThreadStart)(() => { modanisa.UpdateOrders(); } ))	{
 				CurrentCulture = System.Globalization.CultureInfo.InvariantCulture,
 				CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture
@@ -526,12 +526,12 @@ namespace ixvivia
 
 		private void btn_gg_widget_callback_Click(object a, RoutedEventArgs e)
 		{
-			RemoteApi.Send("gittigidiyor_widget_callback", new Hashtable());
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("gittigidiyor_widget_callback", new Hashtable());
 		}
 
 		private void btn_gg_n11widget_callback_Click(object a, RoutedEventArgs e)
 		{
-			RemoteApi.Send("gittigidiyor_n11widget_callback", new Hashtable());
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("gittigidiyor_n11widget_callback", new Hashtable());
 		}
 
 		private void btn_gg_widget_login_Click(object a, RoutedEventArgs e)
@@ -567,8 +567,8 @@ namespace ixvivia
 		private void btn_ozon_client_id_Click(object a, RoutedEventArgs e)
 		{
 			// The ozon_callback remote call comes before get_ozonsClientId. Here it is
-			// RemoteApi.Call, while the other callbacks use RemoteApi.Send.
-			RemoteApi.Call("ozon_callback", new Hashtable());
+			// sent the same way as the other callbacks.
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("ozon_callback", new Hashtable());
 			ozon.get_ozonsClientId();
 		}
 
@@ -580,7 +580,7 @@ namespace ixvivia
 		private void btn_bamilo_token_Click(object a, RoutedEventArgs e)
 		{
 			// The bamilo_callback remote call comes before the access token request.
-			RemoteApi.Call("bamilo_callback", new Hashtable());
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("bamilo_callback", new Hashtable());
 			bamilo.get_access_token();
 		}
 
@@ -641,8 +641,8 @@ namespace ixvivia
 		{
 			// One click sends both the hepsiburada_callback and tyebat_callback messages, in this
 			// order.
-			RemoteApi.Send("hepsiburada_callback", new Hashtable());
-			RemoteApi.Send("tyebat_callback", new Hashtable());
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("hepsiburada_callback", new Hashtable());
+			r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("tyebat_callback", new Hashtable());
 		}
 
 		private void btn_gg_test_Click(object a, RoutedEventArgs e)
@@ -671,7 +671,7 @@ namespace ixvivia
 			if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Ürün bilgilerini aktarmak istediğine emin misin?", "", System.Windows.MessageBoxButton.YesNo))
 			{
 				// lazimolsada gets a new instance for each run, created inside the worker thread.
-				RemoteApi.Send("url_aktar", new System.Collections.Hashtable());
+				r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("url_aktar", new System.Collections.Hashtable());
 				System.Threading.Thread thread = new System.Threading.Thread(new System.Threading.ThreadStart(() => new lazimolsada().UpdateProducts()));
 				thread.CurrentCulture = System.Globalization.CultureInfo.InvariantCulture;
 				thread.CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture;
