@@ -331,7 +331,7 @@ namespace ixvivia
                     this.eticaret.neticaret_enable.Background = foreground;
                     this.eticaret.neticaret_enable.ToolTip = str;
                 }
-                if (!NetSim.licence_kontrol)
+                if (!uTHViORXGGSe9yp6w8g.NetsimIntegration.licence_kontrol)
                 {
                     this.erp.netsim_enable.Background = foreground;
                     this.erp.netsim_enable.ToolTip = str;
