@@ -20,35 +20,18 @@ namespace ixvivia
             // one that handler can recognise.
             nirvanaeticaret_token.PasswordChanged += new RoutedEventHandler(seePasswordClick);
             nirvanaeticaret_b_setToken.Click += new RoutedEventHandler(nirvanaeticaretTokenCreate_Click);
-            nirvanaeticaret_import_button.Click += new RoutedEventHandler(nirvanaeticaret_import_button_Click);
-            // TextChanged fires on every keystroke, and also when the Text property is set from
-            // code, for example while saved settings are loaded. Work done in this handler
-            // therefore runs during loading as well.
-            ocart_url.TextChanged += new TextChangedEventHandler(ocart_url_TextChanged);
-            button5.Click += new RoutedEventHandler(button5_Click);
+            button5.Click += new RoutedEventHandler(coreTestApi_Click);
             // This is the second PasswordBox on the shared password handler.
             genel_token.PasswordChanged += new RoutedEventHandler(seePasswordClick);
-            b_setToken.Click += new RoutedEventHandler(b_setToken_Click);
-            b_dil.Click += new RoutedEventHandler(b_dil_Click);
-            ocart_delete_products.Click += new RoutedEventHandler(ocart_delete_products_Click);
-            ocart_delete_categories.Click += new RoutedEventHandler(ocart_delete_categories_Click);
-            ocart_delete_brands.Click += new RoutedEventHandler(ocart_delete_brands_Click);
+            b_setToken.Click += new RoutedEventHandler(store_id_create_Click);
+            b_dil.Click += new RoutedEventHandler(get_language_click);
             // button4 and button5 are wired by name only. Which action each one runs is set by the
             // handler it points to.
-            button4.Click += new RoutedEventHandler(button4_Click);
-            ocart_delete_options.Click += new RoutedEventHandler(ocart_delete_options_Click);
-            ocart_delete_discount.Click += new RoutedEventHandler(ocart_delete_discount_Click);
-            ocart_product_import.Click += new RoutedEventHandler(ocart_product_import_Click);
+            button4.Click += new RoutedEventHandler(uyelikTarihiDefault_Click);
             ocart_special_price_add_button.Click += new RoutedEventHandler(WoocommerceSpecialPriceAdd_Click);
             ocart_special_price_delete_button.Click += new RoutedEventHandler(WoocommerceSpecialPriceDelete_Click);
-            // Like ocart_url, watermark raises TextChanged for every edit and for any Text set
-            // from code.
-            watermark.TextChanged += new TextChangedEventHandler(watermark_TextChanged);
             ocart_product_filter_add_button.Click += new RoutedEventHandler(ProductFilterAdd_Click);
             ocart_product_filter_delete_button.Click += new RoutedEventHandler(ProductFilterDelete_Click);
-            // This TextChanged subscription follows the same every-edit rule as ocart_url and
-            // watermark.
-            eticaret_custom_field_location.TextChanged += new TextChangedEventHandler(eticaret_custom_field_location_TextChanged);
             ocart_order_custom_field_add_button.Click += new RoutedEventHandler(OrderCustomDataAdd_Click);
             ocart_order_custom_field_delete_button.Click += new RoutedEventHandler(OrderCustomDataDelete_Click);
             ideasoft_add_modul.Click += new RoutedEventHandler(ideasoftSettingsAdd);
@@ -69,32 +52,28 @@ namespace ixvivia
             Neticaret_delete_button.Click += new RoutedEventHandler(NeticaretSettingsDelete_Click);
             // The WeCart secret joins the shared password handler.
             wecart_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
-            wecart_import.Click += new RoutedEventHandler(wecart_import_Click);
             platinmarket_add_modul.Click += new RoutedEventHandler(PlatinmarketSettingsAdd_Click);
             platinmarket_delete_button.Click += new RoutedEventHandler(PlatinmarketSettingsDelete_Click);
-            platinmarket_option_add.Click += new RoutedEventHandler(platinmarket_option_add_Click);
             rgs_add_modul.Click += new RoutedEventHandler(RgsSettingsAdd_Click);
             rgs_delete_button.Click += new RoutedEventHandler(RgsSettingsDelete_Click);
-            magento_attributes_create.Click += new RoutedEventHandler(magento_attributes_create_Click);
             kobimaster_add_modul_button19.Click += new RoutedEventHandler(kobimasterSettingsAdd);
             kobimaster_delete_modul_button20.Click += new RoutedEventHandler(kobimasterSettingsDelete_Click);
             proticaret_add_modul.Click += new RoutedEventHandler(proticaretSettingsAdd);
             proticaret_delete_button.Click += new RoutedEventHandler(proticaretSettingsDelete_Click);
             // button20 and button22 are the add and delete pair for the EticaretSoft module grid.
             // They are named generically, unlike the other tabs' buttons.
-            button20.Click += new RoutedEventHandler(button20_Click);
-            button22.Click += new RoutedEventHandler(button22_Click);
+            button20.Click += new RoutedEventHandler(eticaretsoftSettingsAdd);
+            button22.Click += new RoutedEventHandler(eticaretsoftSettingsDelete_Click);
             // The hipotenus add and delete buttons follow the same numbered naming as button20 and
             // button22, but they point to their own handlers.
-            hipotenusbutton20.Click += new RoutedEventHandler(hipotenusbutton20_Click);
-            hipotenusbutton22.Click += new RoutedEventHandler(hipotenusbutton22_Click);
+            hipotenusbutton20.Click += new RoutedEventHandler(hipotenusSettingsAdd);
+            hipotenusbutton22.Click += new RoutedEventHandler(hipotenusSettingsDelete_Click);
             hipotenus_sync_brand.Click += new RoutedEventHandler(sync_brands);
             shopify_add_modul.Click += new RoutedEventHandler(shopifySettingsAdd);
             shopify_delete_button.Click += new RoutedEventHandler(shopifySettingsDelete_Click);
             get_shopify_code.Click += new RoutedEventHandler(shopifyGetCode_Click);
             // The WooCommerce secret joins the shared password handler.
             woocommerce_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);
-            woocommerce_product_import.Click += new RoutedEventHandler(woocommerce_product_import_Click);
             // Both Faprika PasswordBoxes are attached last. Any failure earlier in this method
             // leaves them without handlers, so their values would not be picked up.
             faprika_apisecret.PasswordChanged += new RoutedEventHandler(seePasswordClick);

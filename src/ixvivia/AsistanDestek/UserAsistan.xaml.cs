@@ -14,7 +14,7 @@ namespace ixvivia.AsistanDestek
         private Hashtable hparam = new Hashtable();
         public UserAsistan()
         {
-            OverrideDisable.Override();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             InitializeComponent();
         }
 
