@@ -17,7 +17,7 @@ namespace ixvivia
 		private bool durum_buton = true;
 		public KurulumAsistanSupplier()
 		{
-			genel.TimeStart();
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 			durum_buton = true;
 			InitializeComponent();
 			listele();
@@ -784,12 +784,12 @@ namespace ixvivia
 							// The list price goes to the cipx_price_id list and the sale price to
 							// the pro_list_id list. The variant id is 0 because these are the
 							// parent's own prices.
-							BackendDataProvider.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["cipx_price_id"].ToString(), indirimsizi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
-							BackendDataProvider.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["pro_list_id"].ToString(), indirimlisi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
+							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["cipx_price_id"].ToString(), indirimsizi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
+							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["pro_list_id"].ToString(), indirimlisi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
 						}
 						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
 						{
-							BackendDataProvider.updateProductQuantityByProductIdPovIdStoreId(urint_id, 0, 0, (double)reRows, "", null);
+							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(urint_id, 0, 0, (double)reRows, "", null);
 						}
 						long qua_id = -1;
 						Hashtable dpImage = new Hashtable();
@@ -966,12 +966,12 @@ namespace ixvivia
 						long ipl = BackendDataProvider.addProductVariant(dip);
 						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
 						{
-							BackendDataProvider.updateProductQuantityByProductIdPovIdStoreId(urint_id, ipl, 0, (double)skplrp, "", null);
+							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(urint_id, ipl, 0, (double)skplrp, "", null);
 						}
 						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
 						{
 							DataTable cipx_ = BackendDataProvider.getPriceList("2");
-							BackendDataProvider.updateProductPricesByProductIdPovIdStoreId(cipx_.Rows[0]["cipx_price_id"].ToString(), indirim_bedeli, urint_id, ipl, genel.longConvert(cipx_.Rows[0]["currency_id"].ToString()), "", null);
+							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx_.Rows[0]["cipx_price_id"].ToString(), indirim_bedeli, urint_id, ipl, genel.longConvert(cipx_.Rows[0]["currency_id"].ToString()), "", null);
 						}
 						long option_name_id = 0;
 						long option_value_id = 0;
