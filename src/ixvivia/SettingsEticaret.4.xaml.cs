@@ -376,14 +376,14 @@ namespace ixvivia
 
         private void WoocommerceSpecialPriceAdd_Click(object sender, RoutedEventArgs e)
         {
-            ocart_special_price_settings.Add(new Core.SpecialPriceSetting());
+            ocart_special_price_settings.Add(new SpecialPriceSetting());
             Set_datagrid_ocart_special_price();
         }
 
         private void WoocommerceSpecialPriceDelete_Click(object sender, RoutedEventArgs e)
         {
             // Special price rows are removed without a confirmation prompt.
-            foreach (Core.SpecialPriceSetting setting in ocart_special_price_settings_list.SelectedItems)
+            foreach (SpecialPriceSetting setting in ocart_special_price_settings_list.SelectedItems)
             {
                 ocart_special_price_settings.Remove(setting);
             }
@@ -399,14 +399,14 @@ namespace ixvivia
         
         private void ProductFilterAdd_Click(object sender, RoutedEventArgs e)
         {
-            ocart_product_filter_settings.Add(new Core.ProductFilterSetting());
+            ocart_product_filter_settings.Add(new ProductFilterSetting());
             Set_datagrid_ocart_product_filter();
         }
 
         private void ProductFilterDelete_Click(object sender, RoutedEventArgs e)
         {
             // Product filter rows are removed without a confirmation prompt.
-            foreach (Core.ProductFilterSetting prod in ocart_product_filter_settings_list.SelectedItems)
+            foreach (ProductFilterSetting prod in ocart_product_filter_settings_list.SelectedItems)
             {
                 ocart_product_filter_settings.Remove(prod);
             }
@@ -422,14 +422,14 @@ namespace ixvivia
         
         private void OrderCustomDataAdd_Click(object sender, RoutedEventArgs e)
         {
-            ocart_order_custom_field_settings.Add(new Core.OrderCustomField());
+            ocart_order_custom_field_settings.Add(new OrderCustomField());
             Set_datagrid_ocart_order_custom_filed();
         }
 
         private void OrderCustomDataDelete_Click(object sender, RoutedEventArgs e)
         {
             // Order custom field rows are removed without a confirmation prompt.
-            foreach (Core.OrderCustomField prod in ocart_order_custom_field_settings_list.SelectedItems)
+            foreach (OrderCustomField prod in ocart_order_custom_field_settings_list.SelectedItems)
             {
                 ocart_order_custom_field_settings.Remove(prod);
             }

@@ -28,19 +28,19 @@ namespace ixvivia
 
         private void read_settings_ocart_special_price()
         {
-            ocart_special_price_settings = JsonConvert.DeserializeObject<List<BnGI0dEtpgite2w1tUdB>>(usettings["ocart_specialprice"].ToString());
+            ocart_special_price_settings = JsonConvert.DeserializeObject<List<SpecialPriceSetting>>(usettings["ocart_specialprice"].ToString());
             Set_datagrid_ocart_special_price();
         }
 
         private void read_settings_ocart_product_filter()
         {
-            ocart_product_filter_settings = JsonConvert.DeserializeObject<List<j2Emv2EtSxO1ERJmM2kD>>(usettings["ocart_productfilter"].ToString());
+            ocart_product_filter_settings = JsonConvert.DeserializeObject<List<ProductFilterSetting>>(usettings["ocart_productfilter"].ToString());
             Set_datagrid_ocart_product_filter();
         }
 
         private void read_settings_ocart_order_custom_filed()
         {
-            ocart_order_custom_field_settings = JsonConvert.DeserializeObject<List<jQ9b27Et1RN5gr2wRsjZ>>(usettings["ocart_ordercustomfield"].ToString());
+            ocart_order_custom_field_settings = JsonConvert.DeserializeObject<List<OrderCustomField>>(usettings["ocart_ordercustomfield"].ToString());
             Set_datagrid_ocart_order_custom_filed();
         }
         private void Set_datagrid_calderel()

@@ -56,17 +56,17 @@ namespace ixvivia
         /// Backing rows for the order custom field grid. It starts as an empty list, so the grid
         /// shows no rows until entries are added.
         /// </summary>
-        private List<OrderCustomFieldSettings> ocart_order_custom_field_settings = new List<OrderCustomFieldSettings>();
+        private List<OrderCustomField> ocart_order_custom_field_settings = new List<OrderCustomField>();
         /// <summary>
         /// Backing rows for the product filter grid. Like the other table lists, it is created
         /// empty, never null.
         /// </summary>
-        private List<ProductFilterSettings> ocart_product_filter_settings = new List<ProductFilterSettings>();
+        private List<ProductFilterSetting> ocart_product_filter_settings = new List<ProductFilterSetting>();
         /// <summary>
         /// Backing rows for the special price grid. Its combo column is declared separately below
         /// as ocart_special_price_combo_column.
         /// </summary>
-        private List<SpecialPriceSettings> ocart_special_price_settings = new List<SpecialPriceSettings>();
+        private List<SpecialPriceSetting> ocart_special_price_settings = new List<SpecialPriceSetting>();
         /// <summary>
         /// Unlike the lists above, this table starts as null. Any reader must check for null or
         /// create it before use.
