@@ -1,8 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
-using dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
+using static idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
+using static dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
 using static fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
 using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
 using static BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;

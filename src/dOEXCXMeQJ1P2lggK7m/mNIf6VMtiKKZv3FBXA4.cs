@@ -1,0 +1,29 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace dOEXCXMeQJ1P2lggK7m
+{
+    /// <summary>
+    /// The Aymada integration, as far as the ERP settings tab needs it: the row types of its
+    /// order supplier and account supplier mapping grids. The rows' own fields stand nowhere in
+    /// the source, so each row keeps the stored JSON members as read and writes them back
+    /// unchanged; a new row is empty.
+    /// </summary>
+    static class mNIf6VMtiKKZv3FBXA4
+    {
+        /// <summary>Order supplier mapping row (aymada_siparis_supplier).</summary>
+        public class QMWD1fEKhqjuvcaeL16b
+        {
+            [JsonExtensionData]
+            public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        }
+
+        /// <summary>Account supplier mapping row (aymada_cari_supplier).</summary>
+        public class L5jqiPEKUdwHakW9y8q9
+        {
+            [JsonExtensionData]
+            public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        }
+    }
+}

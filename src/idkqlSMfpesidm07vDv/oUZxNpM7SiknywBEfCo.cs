@@ -1,0 +1,36 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace idkqlSMfpesidm07vDv
+{
+    /// <summary>
+    /// The BizimHesap integration, as far as the ERP settings tab needs it: the row types of its
+    /// three mapping grids (order supplier, order source id, account supplier). The rows' own
+    /// fields stand nowhere in the source, so each row keeps the stored JSON members as read and
+    /// writes them back unchanged; a new row is empty.
+    /// </summary>
+    static class oUZxNpM7SiknywBEfCo
+    {
+        /// <summary>Order supplier mapping row (bizimhesap_siparis_supplier).</summary>
+        public class vF8h0fEO8fcbEWBo9uEI
+        {
+            [JsonExtensionData]
+            public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        }
+
+        /// <summary>Order source id mapping row (bizimhesap_siparis_SourceId).</summary>
+        public class oujB9REOg0iO82yZickl
+        {
+            [JsonExtensionData]
+            public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        }
+
+        /// <summary>Account supplier mapping row (bizimhesap_cari_supplier).</summary>
+        public class gCZxw5EOc7xkE44CBNl5
+        {
+            [JsonExtensionData]
+            public IDictionary<string, JToken> Values = new Dictionary<string, JToken>();
+        }
+    }
+}
