@@ -498,8 +498,8 @@ namespace ixvivia
             // The saved setting replaces the static cache on every call. When the setting is an
             // empty string, the cache keeps whatever an earlier call, possibly from another
             // instance of this window, left in it.
-            if (Config.Instance.Settings["dataGrid1"].ToString() != "")
-                datagridColumns = JObject.Parse(Config.Instance.Settings["dataGrid1"].ToString());
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dataGrid1"].ToString() != "")
+                datagridColumns = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dataGrid1"].ToString());
             // No stored layout exists yet. Columns are numbered in their declared order, and that
             // numbering is both applied and saved, so the first save always starts from a known
             // order.
@@ -517,8 +517,8 @@ namespace ixvivia
                     datagridColumns.Add(dataGridColumn.SortMemberPath.ToString(), selectJObject);
                     i++;
                 }
-                Config.Instance.Settings["dataGrid1"] = datagridColumns;
-                Config.Instance.Save("Active Config");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dataGrid1"] = datagridColumns;
+                entsettings.saveSettingsByName("dataGrid1");
 
             }
             else
@@ -535,8 +535,8 @@ namespace ixvivia
                         selectJObject["active"] = dataGridColumn.Visibility.ToString();
                         datagridColumns[dataGridColumn.SortMemberPath.ToString()] = selectJObject;
                     }
-                    Config.Instance.Settings["dataGrid1"] = datagridColumns;
-                    Config.Instance.Save("Active Config");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dataGrid1"] = datagridColumns;
+                    entsettings.saveSettingsByName("dataGrid1");
                     return;
                 }
                 bool ext_d = false;
@@ -588,7 +588,7 @@ namespace ixvivia
         private void Button_helpOpen_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = HelpVideoModel.Instance.GetList("Help for Process");
+            youtube_list.ItemsSource = youtube.videoList("Help for Process");
 
         }
 

@@ -1467,7 +1467,7 @@ namespace ixvivia
         private void help_videos_Click(object a, RoutedEventArgs c)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.get_videos("https://www.youtube.com/feeds/videos.xml?channel_id=CHANNEL_ID");
+            youtube_list.ItemsSource = youtube.videoList("https://www.youtube.com/feeds/videos.xml?channel_id=CHANNEL_ID");
         }
 
         private void video_open_Click(object a, RoutedEventArgs c)
@@ -1574,8 +1574,8 @@ namespace ixvivia
         /// </summary>
         private void grid_column_status(bool save)
         {
-            if (settings.values["hb_list_grid_column_status"].ToString() != "")
-                Gfilter = Newtonsoft.Json.Linq.JObject.Parse(settings.values["hb_list_grid_column_status"].ToString());
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"].ToString() != "")
+                Gfilter = Newtonsoft.Json.Linq.JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"].ToString());
 
             if (Gfilter.Count == 0)
             {
@@ -1590,8 +1590,8 @@ namespace ixvivia
                     i++;
                 }
 
-                settings.values["hb_list_grid_column_status"] = Gfilter;
-                settings.save("hb_list_grid_column_status");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"] = Gfilter;
+                entsettings.saveSettingsByName("hb_list_grid_column_status");
             }
             else
             {
@@ -1608,8 +1608,8 @@ namespace ixvivia
                         Gfilter[col.SortMemberPath.ToString()] = ob;
 
                     }
-                    settings.values["hb_list_grid_column_status"] = Gfilter;
-                    settings.save("hb_list_grid_column_status");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"] = Gfilter;
+                    entsettings.saveSettingsByName("hb_list_grid_column_status");
                 }
                 else
                 {

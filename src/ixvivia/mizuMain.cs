@@ -688,7 +688,7 @@ namespace ixvivia {
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.search("stok");
+            youtube_list.ItemsSource = youtube.videoList("stok");
         }
 
         private void youtube_open_Click(object sender, RoutedEventArgs e)
@@ -707,9 +707,9 @@ namespace ixvivia {
         {
             // A stored layout in appSettings always replaces the in-memory copy. Only when nothing
             // is stored does the static object carry over.
-            if (appSettings.values["other_config"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"].ToString() != "")
             {
-                jsonConfigColumnVisible = JObject.Parse(appSettings.values["other_config"].ToString());
+                jsonConfigColumnVisible = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"].ToString());
             }
 
             // With no saved layout, the columns keep their declared order as display indexes. That
@@ -726,8 +726,8 @@ namespace ixvivia {
                     jsonConfigColumnVisible.Add(column.SortMemberPath.ToString(), chk);
                     i++;
                 }
-                appSettings.values["other_config"] = jsonConfigColumnVisible;
-                appSettings.save("other_config");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"] = jsonConfigColumnVisible;
+                entsettings.saveSettingsByName("other_config");
                 return;
             }
             // firstTime means "save the current layout", not "first run". The column popup,
@@ -741,8 +741,8 @@ namespace ixvivia {
                     chk["visibility"] = column.Visibility.ToString();
                     jsonConfigColumnVisible[column.SortMemberPath.ToString()] = chk;
                 }
-                appSettings.values["other_config"] = jsonConfigColumnVisible;
-                appSettings.save("other_config");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"] = jsonConfigColumnVisible;
+                entsettings.saveSettingsByName("other_config");
             }
             else
             {

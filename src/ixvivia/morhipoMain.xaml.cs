@@ -1008,9 +1008,9 @@ namespace ixvivia
             // Saved column layout is JSON keyed by SortMemberPath, with each entry holding an
             // index and a visible flag. When nothing is saved yet, the current order is written as
             // 0..n-1 and stored.
-            if (UserOptionsHelper.userOptions["ixvivia_morhipo"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ixvivia_morhipo"].ToString() != "")
             {
-                columnWidth = JObject.Parse(UserOptionsHelper.userOptions["ixvivia_morhipo"].ToString());
+                columnWidth = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ixvivia_morhipo"].ToString());
             }
             if (columnWidth.Count == 0)
             {
@@ -1024,8 +1024,8 @@ namespace ixvivia
                     columnWidth.Add(dataGridColumn.SortMemberPath.ToString(), obj);
                     num++;
                 }
-                UserOptionsHelper.userOptions["ixvivia_morhipo"] = columnWidth;
-                UserOptionsHelper.set_useroptins("ixvivia_morhipo");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ixvivia_morhipo"] = columnWidth;
+                entsettings.saveSettingsByName("ixvivia_morhipo");
                 return;
             }
             // x=true saves the current DisplayIndex and Visibility of every column. x=false
@@ -1039,8 +1039,8 @@ namespace ixvivia
                     obj2["visible"] = dataGridColumn.Visibility.ToString();
                     columnWidth[dataGridColumn.SortMemberPath.ToString()] = obj2;
                 }
-                UserOptionsHelper.userOptions["ixvivia_morhipo"] = columnWidth;
-                UserOptionsHelper.set_useroptins("ixvivia_morhipo");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ixvivia_morhipo"] = columnWidth;
+                entsettings.saveSettingsByName("ixvivia_morhipo");
                 return;
             }
             bool flag = false;

@@ -1107,7 +1107,7 @@ namespace ixvivia
         private void button_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = videos.VideoFunc.GetVideos("youtube_n11");
+            youtube_list.ItemsSource = youtube.videoList("youtube_n11");
         }
 
         private void image_to_MouseDown(object sender, RoutedEventArgs e)
@@ -1292,10 +1292,10 @@ namespace ixvivia
         /// </summary>
         private void dataGrid_column_setting(bool save)
         {
-            if (settings.Settings.Values["pazaryeri_column_json"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"].ToString() != "")
             {
 
-                SortParameters = JObject.Parse(settings.Settings.Values["pazaryeri_column_json"].ToString());
+                SortParameters = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"].ToString());
 
             }
 
@@ -1315,8 +1315,8 @@ namespace ixvivia
                     ii += 1;
 
                 }
-                settings.Settings.Values["pazaryeri_column_json"] = SortParameters;
-                settings.Settings.Save("pazaryeri_column");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"] = SortParameters;
+                entsettings.saveSettingsByName("pazaryeri_column_json");
 
                 return;
             }
@@ -1331,8 +1331,8 @@ namespace ixvivia
                     SortParameters[c.SortMemberPath.ToString()] = column1;
 
                 }
-                settings.Settings.Values["pazaryeri_column_json"] = SortParameters;
-                settings.Settings.Save("pazaryeri_column");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"] = SortParameters;
+                entsettings.saveSettingsByName("pazaryeri_column_json");
             }
             else
             {

@@ -951,9 +951,9 @@ namespace ixvivia
 
         private void column_settings(bool save)
         {
-            if (AppModel.settings["product_n11_columns_indexes"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"].ToString() != "")
             {
-                _oJGridRowsConnectors = JObject.Parse(AppModel.settings["product_n11_columns_indexes"].ToString());
+                _oJGridRowsConnectors = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"].ToString());
             }
 
             if (_oJGridRowsConnectors.Count == 0)
@@ -969,8 +969,8 @@ namespace ixvivia
                     num++;
                 }
 
-                AppModel.settings["product_n11_columns_indexes"] = _oJGridRowsConnectors;
-                AppModel.saveSetting("product_n11_columns_indexes");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"] = _oJGridRowsConnectors;
+                entsettings.saveSettingsByName("product_n11_columns_indexes");
             }
             else if (save)
             {
@@ -982,8 +982,8 @@ namespace ixvivia
                     _oJGridRowsConnectors[column2.SortMemberPath.ToString()] = val;
                 }
 
-                AppModel.settings["product_n11_columns_indexes"] = _oJGridRowsConnectors;
-                AppModel.saveSetting("product_n11_columns_indexes");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"] = _oJGridRowsConnectors;
+                entsettings.saveSettingsByName("product_n11_columns_indexes");
             }
             else
             {

@@ -1180,9 +1180,9 @@ namespace ixvivia
         /// </summary>
         private void applyColumnSettings(bool a)
         {
-            if (userSettings.OsSEctuxXpC["pazarama_sutunlar"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_sutunlar"].ToString() != "")
             {
-                columnSettings = JObject.Parse(userSettings.OsSEctuxXpC["pazarama_sutunlar"].ToString());
+                columnSettings = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_sutunlar"].ToString());
             }
 
             // When no saved settings exist, the current column order is stored as the default and
@@ -1199,8 +1199,8 @@ namespace ixvivia
                     columnSettings.Add(column.SortMemberPath.ToString(), row);
                     index++;
                 }
-                userSettings.OsSEctuxXpC["pazarama_sutunlar"] = columnSettings;
-                userSettings.bwAEc3SYUoq("2");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_sutunlar"] = columnSettings;
+                entsettings.saveSettingsByName("pazarama_sutunlar");
             }
             else
             {
@@ -1213,8 +1213,8 @@ namespace ixvivia
                         row["goster"] = column.Visibility.ToString();
                         columnSettings[column.SortMemberPath.ToString()] = row;
                     }
-                    userSettings.OsSEctuxXpC["pazarama_sutunlar"] = columnSettings;
-                    userSettings.bwAEc3SYUoq("2");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_sutunlar"] = columnSettings;
+                    entsettings.saveSettingsByName("pazarama_sutunlar");
                 }
                 else
                 {

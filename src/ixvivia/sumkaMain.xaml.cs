@@ -852,7 +852,7 @@ namespace ixvivia
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.youtubeListen("");
+            youtube_list.ItemsSource = youtube.videoList("");
         }
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
@@ -1138,9 +1138,9 @@ namespace ixvivia
         {
             // An empty setting string leaves js as it was. Because js is static, a layout parsed
             // by an earlier window is reused in that case.
-            if (appSettings.values["sumka_column"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"].ToString() != "")
             {
-                js = JObject.Parse(appSettings.values["sumka_column"].ToString());
+                js = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"].ToString());
             }
 
             // An empty object means nothing has been stored yet. Each column is saved as {"index":
@@ -1164,9 +1164,9 @@ namespace ixvivia
                     counter++;
                 }
 
-                appSettings.values["sumka_column"] = js;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"] = js;
 
-                appSettings.save("sumka_column");
+                entsettings.saveSettingsByName("sumka_column");
 
             }
             else if (resave)
@@ -1179,9 +1179,9 @@ namespace ixvivia
                     json["visibility"] = item.Visibility.ToString();
                     js[item.SortMemberPath.ToString()] = json;
                 }
-                appSettings.values["sumka_column"] = js;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"] = js;
 
-                appSettings.save("sumka_column");
+                entsettings.saveSettingsByName("sumka_column");
             }
             else
             {

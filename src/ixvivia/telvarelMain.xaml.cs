@@ -776,8 +776,8 @@ namespace ixvivia
         /// </summary>
         private void datagrid_visible_save(bool save)
         {
-            if (LoginForm.BaseSettings["product_telvarel_dt_column_setting"].ToString() != "")
-                JOBJ_datagrid_column = JObject.Parse(LoginForm.BaseSettings["product_telvarel_dt_column_setting"].ToString());
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"].ToString() != "")
+                JOBJ_datagrid_column = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"].ToString());
 
 
             // If no setting is stored yet, number the columns in their current order, save that as
@@ -795,9 +795,9 @@ namespace ixvivia
                     _i = _i + 1;
                 }
 
-                LoginForm.BaseSettings["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
 
-                LoginForm.SaveSetting("product_telvarel_dt_column_setting");
+                entsettings.saveSettingsByName("product_telvarel_dt_column_setting");
                 return;
             }
 
@@ -813,8 +813,8 @@ namespace ixvivia
                     column_setting["visible"] = column.Visibility.ToString();
                     JOBJ_datagrid_column[column.SortMemberPath.ToString()] = column_setting;
                 }
-                LoginForm.BaseSettings["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
-                LoginForm.SaveSetting("product_telvarel_dt_column_setting");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
+                entsettings.saveSettingsByName("product_telvarel_dt_column_setting");
             }
             else
             {

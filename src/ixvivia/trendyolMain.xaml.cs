@@ -1889,7 +1889,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf("two_community_page");
+            youtube_list.ItemsSource = youtube.videoList("two_community_page");
         }
 
         private void hyperlink_button_Click(object sender, RoutedEventArgs e)

@@ -800,7 +800,7 @@ namespace ixvivia
         private void show_tutorial_youtube_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = mp.tutorial("turkcellpasaj");
+            youtube_list.ItemsSource = youtube.videoList("turkcellpasaj");
         }
         private void OpenWeb_Click(object sender, RoutedEventArgs e)
         {
@@ -850,9 +850,9 @@ namespace ixvivia
         private void column_setting(bool isDel)
         {
 
-            if (AppSettings.all_set_general["0"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"].ToString() != "")
             {
-                job = JObject.Parse(AppSettings.all_set_general["0"].ToString());
+                job = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"].ToString());
             }
             // With no saved layout, it writes one from the declared column order and forces
             // DisplayIndex to 0..n-1 to match.
@@ -869,8 +869,8 @@ namespace ixvivia
                     // template column's empty path is one key.
                     job.Add(c.SortMemberPath.ToString(), product_ind); i++;
                 }
-                AppSettings.all_set_general["0"] = job;
-                AppSettings.save("0");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"] = job;
+                entsettings.saveSettingsByName("0");
             }
             else
             {
@@ -885,8 +885,8 @@ namespace ixvivia
 
                     }
 
-                    AppSettings.all_set_general["0"] = job;
-                    AppSettings.save("0");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"] = job;
+                    entsettings.saveSettingsByName("0");
                 }
                 else
                 {

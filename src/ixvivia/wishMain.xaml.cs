@@ -969,7 +969,7 @@ namespace ixvivia
         private void yardim_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = yardimVideolari.videoListesi("wishMain");
+            youtube_list.ItemsSource = youtube.videoList("wishMain");
         }
 
         private void video_Click(object sender, RoutedEventArgs e)
@@ -1148,9 +1148,9 @@ namespace ixvivia
         /// </summary>
         private void datagrid_columns_namage(bool say)
         {
-            if (kolonAyarlari.degerler["wishMainKolonlar"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"].ToString() != "")
             {
-                scrollDatagridDegerler = JObject.Parse(kolonAyarlari.degerler["wishMainKolonlar"].ToString());
+                scrollDatagridDegerler = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"].ToString());
             }
             if (scrollDatagridDegerler.Count == 0)
             {
@@ -1167,8 +1167,8 @@ namespace ixvivia
                     scrollDatagridDegerler.Add(column.SortMemberPath.ToString(), julo);
                     sira++;
                 }
-                kolonAyarlari.degerler["wishMainKolonlar"] = scrollDatagridDegerler;
-                kolonAyarlari.kaydet("wishMainKolonlar");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"] = scrollDatagridDegerler;
+                entsettings.saveSettingsByName("wishMainKolonlar");
                 return;
             }
             if (say)
@@ -1180,8 +1180,8 @@ namespace ixvivia
                     julo["gorunurluk"] = column.Visibility.ToString();
                     scrollDatagridDegerler[column.SortMemberPath.ToString()] = julo;
                 }
-                kolonAyarlari.degerler["wishMainKolonlar"] = scrollDatagridDegerler;
-                kolonAyarlari.kaydet("wishMainKolonlar");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"] = scrollDatagridDegerler;
+                entsettings.saveSettingsByName("wishMainKolonlar");
                 return;
             }
             bool hata = false;

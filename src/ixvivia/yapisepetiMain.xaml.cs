@@ -710,7 +710,7 @@ namespace ixvivia
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.videos("");
+            youtube_list.ItemsSource = youtube.videoList("");
         }
 
         private void youtube_link_Click(object sender, RoutedEventArgs e)
@@ -962,9 +962,9 @@ namespace ixvivia
         {
             // sortingObject is static, so a stored value replaces what any earlier window left in
             // it, and an empty setting keeps that earlier content.
-            if (userSettings.values["yapisepeti_column_index"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_column_index"].ToString() != "")
             {
-                sortingObject = JObject.Parse(userSettings.values["yapisepeti_column_index"].ToString());
+                sortingObject = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_column_index"].ToString());
             }
             if(sortingObject.Count == 0)
             {
@@ -980,8 +980,8 @@ namespace ixvivia
                     sortingObject.Add(c.SortMemberPath.ToString(), e);
                     count = count + 1;
                 }
-                userSettings.values["yapisepeti_column_index"] = sortingObject;
-                userSettings.save("yapisepeti_column_index");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_column_index"] = sortingObject;
+                entsettings.saveSettingsByName("yapisepeti_column_index");
             }
             else
             {
@@ -994,8 +994,8 @@ namespace ixvivia
                         e["Visibility"] = c.Visibility.ToString();
                         sortingObject[c.SortMemberPath.ToString()] = e;
                     }
-                    userSettings.values["yapisepeti_column_index"] = sortingObject;
-                    userSettings.save("yapisepeti_column_index");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti_column_index"] = sortingObject;
+                    entsettings.saveSettingsByName("yapisepeti_column_index");
                 }
                 else
                 {
