@@ -491,7 +491,7 @@ namespace ixvivia {
                          // stored as 100.
                          salePrice = genel.doubleConvert((genel.floatConvert(dRow["list_sale_price"].ToString()) / (1 + genel.floatConvert(dRow["tax"].ToString()) / 100)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
-                        mizuData.Set1().updateProductPricesByProductIdPovIdStoreId(listPrice_name, salePrice, productId, 0, 0, "list", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, salePrice, productId, 0, 0, "list", null);
                     }
                     if (salePrice_name != "")
                     {
@@ -500,7 +500,7 @@ namespace ixvivia {
                         // unchanged apart from rounding.
                         salePrice = genel.doubleConvert((genel.floatConvert(dRow["sale_price"].ToString()) / (1 + genel.floatConvert(dRow["tax"].ToString()) / 100)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
-                        mizuData.Set1().updateProductPricesByProductIdPovIdStoreId(salePrice_name, salePrice, productId, 0, 0, "sale", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, salePrice, productId, 0, 0, "sale", null);
                     }
                     // This runs after either price update, or with no price update at all. It uses
                     // the row's marketplace and product_id, so any committed row edit marks the

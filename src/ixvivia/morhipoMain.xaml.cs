@@ -734,12 +734,12 @@ namespace ixvivia
                         // with a VAT rate of 18 gives 118 / 1.18 = 100.00, rounded to two decimals
                         // in invariant format so that parsing does not depend on the locale.
                         price = genel.doubleConvert((genel.floatConvert(dataRowView["morhipo_sale_price"].ToString()) / (1f + genel.floatConvert(dataRowView["morhipo_vat_rate"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        MorhipoHelper.updateProductPricesByProductIdPovIdStoreId("sale_price", price, genel.longConvert(dr["registery_id"].ToString()), 0L, 0L, "products_morhipo", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("sale_price", price, genel.longConvert(dr["registery_id"].ToString()), 0L, 0L, "products_morhipo", null);
                     }
                     if (listPrice_name != "")
                     {
                         price = genel.doubleConvert((genel.floatConvert(dataRowView["morhipo_list_price"].ToString()) / (1f + genel.floatConvert(dataRowView["morhipo_vat_rate"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        MorhipoHelper.updateProductPricesByProductIdPovIdStoreId("list_price", price, genel.longConvert(dr["registery_id"].ToString()), 0L, 0L, "products_morhipo", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("list_price", price, genel.longConvert(dr["registery_id"].ToString()), 0L, 0L, "products_morhipo", null);
                     }
                     hashtable111["vat_rate"] = dataRowView["morhipo_vat_rate"].ToString();
                     MorhipoHelper.set_product_update_for_product_id(hashtable111, product_id);

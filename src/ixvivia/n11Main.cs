@@ -1146,7 +1146,7 @@ namespace ixvivia
                         price = genel.doubleConvert((genel.floatConvert(dataRowView["listPrice"].ToString()) / (1 + genel.floatConvert(dataRowView["tax"].ToString()) / 100)).ToString("0.0000",
                             CultureInfo.InvariantCulture));
 
-                        PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, p_id, 0, 0, "0", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, p_id, 0, 0, "0", null);
                     }
 
                     if (salePrice_name != "")
@@ -1157,13 +1157,13 @@ namespace ixvivia
                         {
                             price = Math.Round((double)(genel.floatConvert(dataRowView["salePrice_n11"].ToString()) / tax), 4);
 
-                            PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
                         }
                         else
                         {
                             price = Math.Round((double)(genel.floatConvert(dataRowView["salePrice_n11"].ToString())), 4);
 
-                            PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
                         }
                     }
 

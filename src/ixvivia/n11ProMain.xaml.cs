@@ -1020,7 +1020,7 @@ namespace ixvivia
         private void btn_Click(object a, RoutedEventArgs c)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = ixvivia.KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf("n11-pro-urun-gonder");
+            youtube_list.ItemsSource = youtube.videoList("n11-pro-urun-gonder");
         }
 
         private void video_Click(object a, RoutedEventArgs c)

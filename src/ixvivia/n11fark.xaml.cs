@@ -756,7 +756,7 @@ namespace ixvivia
                             Hashtable postDataArray = new Hashtable();
                             postDataArray["id"] = dr["id"].ToString();
                             postDataArray["channel_id"] = dr["id_channel"].ToString();
-                            n11.processProducts(dataService.query(productQuery, postDataArray), "match", false);
+                            n11.processProducts(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(productQuery, postDataArray), "match", false);
                         }
                     }
                 }

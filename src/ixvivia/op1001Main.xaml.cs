@@ -596,13 +596,13 @@ namespace ixvivia
                         // The grid price includes VAT and the net price is stored, rounded to two
                         // places; for example 118 with p_vat 18 gives 118 / 1.18 = 100.00.
                         netPrice = genel.doubleConvert((genel.floatConvert(dr[salePrice_name].ToString()) / (1f + genel.floatConvert(dr["p_vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        PrestaCategoriesProducts.updateProductPricesByProductIdPovIdStoreId(salePrice_name, netPrice, genel.longConvert(dr["product_id"].ToString()), 0, 0, "op1001_sale", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, netPrice, genel.longConvert(dr["product_id"].ToString()), 0, 0, "op1001_sale", null);
 
                     }
                     if (listPrice_name != "")
                     {
                         netPrice = genel.doubleConvert((genel.floatConvert(dr[listPrice_name].ToString()) / (1f + genel.floatConvert(dr["p_vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        PrestaCategoriesProducts.updateProductPricesByProductIdPovIdStoreId(listPrice_name, netPrice, genel.longConvert(dr["product_id"].ToString()), 0, 0, "op1001_list", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, netPrice, genel.longConvert(dr["product_id"].ToString()), 0, 0, "op1001_list", null);
                     }
                     // Saving an edited row also resets not_category_productId to 0 for that row's
                     // id.

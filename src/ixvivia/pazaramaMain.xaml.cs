@@ -156,7 +156,7 @@ namespace ixvivia
 
         void b_all_sync_Click(object a, RoutedEventArgs c)
         {
-            WrPazarama.yJlwgHHe0d(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         void b_all_sync_cancel_Click(object a, RoutedEventArgs c)
@@ -164,15 +164,15 @@ namespace ixvivia
             MessageBox.Show("Tüm gönderim işlemi durduruldu.");
             // Stopping clears the sync status file first, then switches the bulk send off with
             // mode 1. Mode 0 starts it.
-            WrPazarama.xxsLvIGc7H("/webroot/admin/sync/status.txt", "");
-            WrPazarama.yJlwgHHe0d(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("/webroot/admin/sync/status.txt", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         void b_senkronize_Click(object a, RoutedEventArgs c)
         {
             // Both reload calls run before refresh so the grid shows the renewed data.
-            WrPazarama.NvcVQQO15d();
-            WrPazarama.XNCfVtwxwD();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NvcVQQO15d();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XNCfVtwxwD();
             refresh();
         }
 
@@ -312,7 +312,7 @@ namespace ixvivia
                 filterControl["page"] = page;
 
 
-                dt_product_pazarama.ItemsSource = WrPazarama.lwMlQFDIq5(filterControl, null).DefaultView;
+                dt_product_pazarama.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lwMlQFDIq5(filterControl, null).DefaultView;
                 updateStatusText();
                 applyColumnSettings(false);
             }
@@ -339,7 +339,7 @@ namespace ixvivia
 
         private void loadCategories()
         {
-            categorys = WrPazarama.mUNGYuh76r();
+            categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mUNGYuh76r();
 
             // The category column shows name and stores categoryId, which matches the categoryId
             // binding of the grid rows.
@@ -383,7 +383,7 @@ namespace ixvivia
             // var1 takes the list price name from var2, and a non-empty var3 takes the sale price
             // name from var4. If several rows match, the last non-empty one wins. An empty name
             // stops savePriceChanges from sending that price.
-            DataRow[] priceRows = WrPazarama.AMusEdmYi1().Select("islemTip=29 ");
+            DataRow[] priceRows = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("islemTip=29 ");
             if (priceRows.Count<DataRow>() > 0)
             {
                 foreach (DataRow priceRow in priceRows)
@@ -422,7 +422,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "sablonId";
             magaza_template.DisplayMemberPath = "sablonAdi";
-            magaza_template.ItemsSource = WrPazarama.FyegYKS0sP().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void button_detail_excel_Click(object a, RoutedEventArgs c)
@@ -532,7 +532,7 @@ namespace ixvivia
                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from ws_product where product_id = @id and ( fiyat_aktar = 0  or stok_aktar = 0 ) and pazarama=1 ", queryParams).Rows.Count > 1)
                 {
                     update["fiyat_aktar"] = 0;
-                    WrPazarama.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
                     if (sendNow)
                     {
                         Hashtable sendParams = new Hashtable();
@@ -543,7 +543,7 @@ namespace ixvivia
                 else
                 {
                     update["fiyat_aktar"] = 0;
-                    WrPazarama.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
 
                     Hashtable sendParams = new Hashtable();
                     sendParams["id"] = item["id"].ToString();
@@ -562,7 +562,7 @@ namespace ixvivia
                 // Each selected product has fiyat_aktar set to 1 before its stock send request,
                 // one request per product.
                 update["fiyat_aktar"] = 1;
-                WrPazarama.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(update, genel.longConvert(item["id"].ToString()));
 
                 Hashtable sendParams = new Hashtable();
                 sendParams["id"] = item["id"].ToString();
@@ -619,18 +619,18 @@ namespace ixvivia
                 // decimals with the invariant culture, so a comma-decimal locale still parses it
                 // back correctly.
                 price = genel.doubleConvert((genel.floatConvert(row["salePrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                WrPazarama.updateProductPricesByProductIdPovIdStoreId("salePrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("salePrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
             }
             if (listPrice_name != "")
             {
                 // Same net-of-VAT conversion for the list price. It is only sent when
                 // initializeList found a list price name.
                 price = genel.doubleConvert((genel.floatConvert(row["listPrice"].ToString()) / (1f + genel.floatConvert(row["vat"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                WrPazarama.updateProductPricesByProductIdPovIdStoreId("listPrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("listPrice", price, genel.longConvert(row["product_id"].ToString()), 0, 0, "pazarama", null);
             }
             update["quantity"] = row["quantity"];
             update["status"] = row["status"];
-            WrPazarama.WVjavJ1Pos(update, productId);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(update, productId);
         }
 
 
@@ -661,14 +661,14 @@ namespace ixvivia
                 }
                 // Rows[0] throws when the template id no longer exists. The catch below reports
                 // it.
-                DataRow template = WrPazarama.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable templateParams = new Hashtable();
                 templateParams["sablonId"] = template["sablonId"];
                 templateParams["sablonAdi"] = template["sablonAdi"];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("setTemplatePazarama.aspx?products=" + ids + "&first=1", templateParams);
                 // The second confirmation sends the same id list as the template request.
                 // Declining leaves the template applied but not sent.
-                WrPazarama.XNCfVtwxwD();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XNCfVtwxwD();
                 Hashtable sendParams = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
@@ -834,10 +834,10 @@ namespace ixvivia
                     // setting, then pazaramastockCode when that is non-empty.
                     productUpdate["a3"] = "-12345";
                     string stockCode = item["stockCode"].ToString();
-                    if (WrPazarama.df4LW5Tg1c["pazarama_list_stockCode"].ToString() != "") { stockCode = item[WrPazarama.df4LW5Tg1c["pazarama_list_stockCode"].ToString()].ToString(); }
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_list_stockCode"].ToString() != "") { stockCode = item[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_list_stockCode"].ToString()].ToString(); }
                     if (item["pazaramastockCode"].ToString() != "") { stockCode = item["pazaramastockCode"].ToString(); }
                     productUpdate["stockCode"] = stockCode;
-                    WrPazarama.rnDvgsxv55(productUpdate);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(productUpdate);
                     // The same reset is applied to every ws_product_list row of the product, with
                     // the same stock code priority as the product row.
                     foreach (DataRow dr in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from ws_product_list where product_id = " + genel.longConvert(item["id"].ToString()), queryParams).Rows)
@@ -850,16 +850,16 @@ namespace ixvivia
                         listUpdate["id"] = dr["id"].ToString();
                         listUpdate["a3"] = "-12345";
                         stockCode = dr["stockCode"].ToString();
-                        if (WrPazarama.df4LW5Tg1c["pazarama_list_stockCode"].ToString() != "") { stockCode = dr[WrPazarama.df4LW5Tg1c["pazarama_list_stockCode"].ToString()].ToString(); }
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_list_stockCode"].ToString() != "") { stockCode = dr[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama_list_stockCode"].ToString()].ToString(); }
                         if (dr["pazaramastockCode"].ToString() != "") { stockCode = dr["pazaramastockCode"].ToString(); }
                         listUpdate["stockCode"] = stockCode;
-                        WrPazarama.rnDvgsxv55(listUpdate);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rnDvgsxv55(listUpdate);
 
                     }
 
                     // fiyat_aktar is cleared before the product is re-run through
                     // executefilterurun.
-                    WrPazarama.WVjavJ1Pos(new Hashtable() { ["fiyat_aktar"] = 0 }, genel.longConvert(item["id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WVjavJ1Pos(new Hashtable() { ["fiyat_aktar"] = 0 }, genel.longConvert(item["id"].ToString()));
 
 
 
@@ -1076,7 +1076,7 @@ namespace ixvivia
                     if (item.Name.ToString() == "ProductImage")
                     {
                         System.Windows.Controls.Image ProductImage = (System.Windows.Controls.Image)item;
-                        DataTable images = WrPazarama.yJhG1TYnRj(rowView["id"].ToString());
+                        DataTable images = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(rowView["id"].ToString());
                         if (images.Rows.Count > 0)
                         {
                             // When failed is "0" the path is loaded as a local file, otherwise
@@ -1101,7 +1101,7 @@ namespace ixvivia
                         {
                             ScrollViewer scrollView = (ScrollViewer)o;
                             System.Windows.Controls.DataGrid DataGrid1 = (System.Windows.Controls.DataGrid)scrollView.Content;
-                            DataTable categoriesTable = WrPazarama.rhyHUGvHOi(rowView["id"].ToString());
+                            DataTable categoriesTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(rowView["id"].ToString());
                             if (categoriesTable.Rows.Count > 0)
                             {
                                 DataGrid1.ItemsSource = categoriesTable.DefaultView;
@@ -1116,7 +1116,7 @@ namespace ixvivia
                         {
                             ScrollViewer scrollView = (ScrollViewer)o;
                             System.Windows.Controls.DataGrid DataGrid1 = (System.Windows.Controls.DataGrid)scrollView.Content;
-                            DataTable productsTable = WrPazarama.uAQN7uxYbR(genel.longConvert(rowView["id"].ToString()));
+                            DataTable productsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["id"].ToString()));
                             if (productsTable.Rows.Count > 0)
                             {
                                 DataGrid1.ItemsSource = productsTable.DefaultView;
@@ -1147,11 +1147,11 @@ namespace ixvivia
                         break;
 
                     case "viewOnlineTrendyol":
-                        System.Diagnostics.Process.Start(WrPazarama.df4LW5Tg1c["viewOnlineTrendyol"].ToString() + row["barcode"].ToString());
+                        System.Diagnostics.Process.Start(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["viewOnlineTrendyol"].ToString() + row["barcode"].ToString());
                         break;
 
                     case "viewOnlineTaksit":
-                        System.Diagnostics.Process.Start(WrPazarama.df4LW5Tg1c["viewOnlinetaksitTicket"].ToString() + row["barcode"].ToString());
+                        System.Diagnostics.Process.Start(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["viewOnlinetaksitTicket"].ToString() + row["barcode"].ToString());
                         break;
 
                     default:

@@ -345,7 +345,7 @@ namespace ixvivia
                 }
                 sel_pids = sel_pids.TrimEnd(',');
 
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/sumka/" + sel_pids, new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/sumka/" + sel_pids, new Hashtable());
             }
 
         }
@@ -396,7 +396,7 @@ namespace ixvivia
                         {
                             Hashtable resultht1 = new Hashtable();
                             resultht1["id"] = drr["id"].ToString();
-                            apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_to_sumka", resultht1);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_to_sumka", resultht1);
                         }
                     }
                     else
@@ -408,7 +408,7 @@ namespace ixvivia
                         Hashtable resultht1 = new Hashtable();
                         resultht1["id"] = drr["id"].ToString();
 
-                        apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_to_sumka", resultht1);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_to_sumka", resultht1);
                     }
                 }
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
@@ -442,7 +442,7 @@ namespace ixvivia
 
                     products.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
 
-                    apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 } 
                 sel_ids = sel_ids.TrimEnd(',');
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
 
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
 
@@ -556,13 +556,13 @@ namespace ixvivia
                 DataRow template = products.magaza_template_get(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable rows = new Hashtable();
                 rows["template"] = template["template"];
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/sumka_template/" + sel_ids, rows);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/sumka_template/" + sel_ids, rows);
                 products.sumkaProductsSync();
 
                 Hashtable sendRows = new Hashtable();
                 if (MessageBox.Show("Ürünler Sumkaya da gönderilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
                 }
                 MessageBox.Show("Mağaza şablonu uygulandı.");
             }
@@ -587,7 +587,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 }
                 sel_ids = sel_ids.TrimEnd(',');
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
             }
             catch (Exception ex)
@@ -648,7 +648,7 @@ namespace ixvivia
 
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = drr["id"].ToString();
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_all_sumka", hashtable);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_all_sumka", hashtable);
             }
 
             MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");

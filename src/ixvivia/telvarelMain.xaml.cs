@@ -546,12 +546,12 @@ namespace ixvivia
                         // net price is gross / (1 + tax/100), rounded to two decimals with
                         // invariant formatting. Example: price 118 with tax 18 gives 100.00.
                         price21 = genel.doubleConvert((genel.floatConvert(row["price"].ToString()) / (1f + genel.floatConvert(row["tax"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        baglanti.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
                     }
                     if (listPrice_name != "")
                     {
                         price21 = genel.doubleConvert((genel.floatConvert(row["list_price"].ToString()) / (1f + genel.floatConvert(row["tax"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        baglanti.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
                     }
 
                     // sync_type 0 with the stock code is stored after the prices, for the row's
