@@ -75,7 +75,7 @@ namespace ixvivia
         {
             // Without a saved marketplace key the fetch cannot authenticate, so the user is asked
             // to try later.
-            if (ProductService.Settings["ciceksepeti_key"] == null || ProductService.Settings["ciceksepeti_key"].ToString() == "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ciceksepeti_key"] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ciceksepeti_key"].ToString() == "")
             {
                 MessageBox.Show("Butona Sonra Basın");
                 return;
@@ -213,15 +213,15 @@ namespace ixvivia
                                 product["stockcode"] = xz;
                                 product["erp"] = xz;
                                 product["name"] = dataRowView["title"].ToString();
-                                product["siteid"] = ProductService.Settings["myhome_url"].ToString();
-                                product["lang"] = ProductService.Settings["default_lang"].ToString();
+                                product["siteid"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["myhome_url"].ToString();
+                                product["lang"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["default_lang"].ToString();
 
                                 Hashtable user = new Hashtable();
                                 user["part_id"] = "md_product_add";
-                                user["user_id"] = Session.user_id;
-                                user["customer_id"] = Session.customer_id;
-                                user["token"] = Session.token;
-                                user["user_name"] = Session.user_name + " " + Session.user_surname;
+                                user["user_id"] = Software.AccountSession.cf1Ec97lM2p;
+                                user["customer_id"] = Software.AccountSession.customer_id;
+                                user["token"] = Software.AccountSession.S0SEcWFJFdf;
+                                user["user_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
 
                                 // Every later step keys on the id returned here, so this call must
                                 // come first.
@@ -362,15 +362,15 @@ namespace ixvivia
                                 product["stockcode"] = xz;
                                 product["erp"] = xz;
                                 product["name"] = dataRowView["title"].ToString();
-                                product["siteid"] = ProductService.Settings["myhome_url"].ToString();
-                                product["lang"] = ProductService.Settings["default_lang"].ToString();
+                                product["siteid"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["myhome_url"].ToString();
+                                product["lang"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["default_lang"].ToString();
 
                                 Hashtable user = new Hashtable();
                                 user["part_id"] = "md_product_add";
-                                user["user_id"] = Session.user_id;
-                                user["customer_id"] = Session.customer_id;
-                                user["token"] = Session.token;
-                                user["user_name"] = Session.user_name + " " + Session.user_surname;
+                                user["user_id"] = Software.AccountSession.cf1Ec97lM2p;
+                                user["customer_id"] = Software.AccountSession.customer_id;
+                                user["token"] = Software.AccountSession.S0SEcWFJFdf;
+                                user["user_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
 
                                 long productId = ProductService.AddProduct(product, user);
 
@@ -707,7 +707,7 @@ namespace ixvivia
                         case "Pazaryeri4":
                             // This marketplace's product page also needs the configured store id
                             // as a query value.
-                            OpenUrl("https://pazaryeri4.example/urun/" + dataRowView["productCode"].ToString() + "?magaza=" + ProductService.Settings["store_id"].ToString());
+                            OpenUrl("https://pazaryeri4.example/urun/" + dataRowView["productCode"].ToString() + "?magaza=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_id"].ToString());
                             break;
                         case "Ciceksepeti":
                             // Listings from this provider carry their own full link instead of
@@ -845,7 +845,7 @@ namespace ixvivia
                                         // same on any system locale.
                                         float flt_KdvYuzdesi = genel.floatConvert(source["vatRate"].ToString(), CultureInfo.InvariantCulture);
                                         float flt_KdvCarpani = ((100 + flt_KdvYuzdesi) / 100);
-                                        double fiyat = Math.Round(genel.CalculatePrice(genel.doubleConvert(source["list_price"].ToString(), CultureInfo.InvariantCulture), "2", dt.Rows[0]["price"].ToString()) / flt_KdvCarpani, 2);
+                                        double fiyat = Math.Round(genel.fiyatHesapla(genel.doubleConvert(source["list_price"].ToString(), CultureInfo.InvariantCulture), "2", dt.Rows[0]["price"].ToString()) / flt_KdvCarpani, 2);
                                         Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, fiyat, productId, variantId, 0, "Ciceksepeti", null);
                                     }
                                     ProductService.RefreshProduct(productId);
@@ -948,7 +948,7 @@ namespace ixvivia
                 // The left join keeps products without a sale price. IFNULL makes their price 0
                 // instead of empty.
                 string w2 = "select dt.id,dt.product_id,dt.type,dt.title,dt.PovKod,dt.stockcode,dt.stockQuantity,dt.provider_type,dt.variant_count,dt.discount_price,IFNULL(pr." + prices.Item2 + ",0) as price from md_product_list dt left join md_product_price pr on pr.product_id=dt.product_id and pr.variant_id=dt.variant_id and pr." + prices.Item2 + " is not null where dt.deleted_at is null" + searchCommand + " order by dt.title";
-                DataTable dt3 = QueryHelper.Query(w2, w);
+                DataTable dt3 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(w2, w);
 
                 string longestStr = string.Empty;
                 string longestDigitsStr = string.Empty;

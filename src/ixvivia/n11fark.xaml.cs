@@ -91,8 +91,8 @@ namespace ixvivia
         {
             // The list fetch refuses to start until a shipping template is set, whether the entry
             // is missing or an empty string.
-            if (storeService.settingData["shipping_template"] == null
-              || storeService.settingData["shipping_template"].ToString() == "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shipping_template"] == null
+              || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shipping_template"].ToString() == "")
             {
                 System.Windows.MessageBox.Show("önce kargo şablon seçiniz");
                 return;
@@ -340,7 +340,7 @@ namespace ixvivia
 
                     if (action == "onayli")
                     {
-                        System.Diagnostics.Process.Start("https://trendyol.com/sr?q=" + item["barcode"].ToString() + "&qt=" + storeService.settingData["magaza_adi"].ToString());
+                        System.Diagnostics.Process.Start("https://trendyol.com/sr?q=" + item["barcode"].ToString() + "&qt=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_adi"].ToString());
                         continue;
                     }
                 }

@@ -78,7 +78,7 @@ namespace ixvivia
         {
             // The download needs a supplier id in the settings. A missing or empty value stops
             // here, before any data is deleted.
-            if (sistem.ayarlar["trendyol:supplierid"] == null || sistem.ayarlar["trendyol:supplierid"].ToString()=="")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol:supplierid"] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol:supplierid"].ToString()=="")
             {
 
                 MessageBox.Show("Trendyol alanlarını kontrol ediniz.");
@@ -352,7 +352,7 @@ namespace ixvivia
                         // The first branch runs only for a similar product from this platform
                         // whose store code equals the configured one, and only when that product
                         // has a row in urunler_sonmanuel.
-                        if ((dr["plateform"].ToString() == "trendyol" && (dr["magaza_kodu"].ToString() == sistem.ayarlar["trendyol:magaza_kodu"].ToString())))
+                        if ((dr["plateform"].ToString() == "trendyol" && (dr["magaza_kodu"].ToString() == PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["trendyol:magaza_kodu"].ToString())))
                         {
                             long urunkartiid = genel.longConvert(dr["plateform_urun_id"].ToString());
 
