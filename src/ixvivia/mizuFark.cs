@@ -225,11 +225,11 @@ namespace ixvivia
 
                                 // Every later step keys on the id returned here, so this call must
                                 // come first.
-                                long productId = ProductService.AddProduct(product, user);
+                                long productId = ortak.urunEkle(product, user);
 
                                 // Item1 and Item2 name the list-price and sale-price columns.
                                 // Item3 is used below for the per-variant price.
-                                var prices = ProductService.GetPriceFields("Ciceksepeti");
+                                var prices = ortak.tabloAdlari("Ciceksepeti");
                                 Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
                                 Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
                                 // Pov id and store id 0 write the product-level quantity, not a
@@ -295,14 +295,14 @@ namespace ixvivia
                                 }
                                 // Refresh runs after the select row exists so the product picks up
                                 // its category and listing link.
-                                ProductService.RefreshProduct(productId);
+                                ortak.urunYenile(productId);
 
                                 foreach (JToken image in JArray.Parse(dataRowView["images"].ToString()))
                                 {
                                     Hashtable imageParams = new Hashtable();
                                     imageParams["product_id"] = productId;
                                     imageParams["url"] = image.ToString();
-                                    ProductService.AddProductImage(imageParams);
+                                    ortak.urunResimEkle(imageParams);
                                 }
 
                                 JArray attributes = JArray.Parse(dataRowView["providerAttributeList"].ToString());
@@ -321,7 +321,7 @@ namespace ixvivia
                                         attribute["attribute_id"] = o["id"].ToString();
                                         attribute["value_id"] = o["valueId"].ToString();
                                         attribute["required"] = o["required"].ToString();
-                                        ProductService.AddProductAttribute(attribute);
+                                        ortak.urunOzellikEkle(attribute);
                                     }
                                 }
                             }
@@ -372,9 +372,9 @@ namespace ixvivia
                                 user["token"] = Software.AccountSession.S0SEcWFJFdf;
                                 user["user_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
 
-                                long productId = ProductService.AddProduct(product, user);
+                                long productId = ortak.urunEkle(product, user);
 
-                                var prices = ProductService.GetPriceFields("Ciceksepeti");
+                                var prices = ortak.tabloAdlari("Ciceksepeti");
                                 Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item1, listPrice, productId, 0, 0, "Ciceksepeti", null);
                                 Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, salePrice, productId, 0, 0, "Ciceksepeti", null);
                                 Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, 0, 0, quantity, "Ciceksepeti", null);
@@ -418,7 +418,7 @@ namespace ixvivia
                                         attribute["attribute_id"] = o["id"].ToString();
                                         attribute["value_id"] = o["valueId"].ToString();
                                         attribute["required"] = o["required"].ToString();
-                                        ProductService.AddProductAttribute(attribute);
+                                        ortak.urunOzellikEkle(attribute);
                                     }
                                 }
 
@@ -437,7 +437,7 @@ namespace ixvivia
                                         Hashtable imageParams = new Hashtable();
                                         imageParams["product_id"] = productId;
                                         imageParams["url"] = image.ToString();
-                                        ProductService.AddProductImage(imageParams);
+                                        ortak.urunResimEkle(imageParams);
                                     }
 
                                     Hashtable variantRecord = new Hashtable();
@@ -451,7 +451,7 @@ namespace ixvivia
                                     variantRecord["stockcode"] = variant["stockCode"].ToString();
                                     variantRecord["stock_type"] = 1;
                                     variantRecord["provider_type"] = "Ciceksepeti";
-                                    long variantId = ProductService.AddVariant(variantRecord);
+                                    long variantId = ortak.varyantEkle(variantRecord);
                                     Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item3, Math.Round(genel.doubleConvert(variant["price"].ToString()), 4), productId, variantId, 0, "Ciceksepeti", null);
                                     Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(productId, variantId, 0, genel.longConvert(variant["stockQuantity"].ToString()), "Ciceksepeti", null);
 
@@ -474,7 +474,7 @@ namespace ixvivia
                                             }
                                             else
                                             {
-                                                nameId = ProductService.AddAttributeName(nameParams);
+                                                nameId = ortak.ozellikEkle(nameParams);
                                             }
 
                                             var w7 = "md_attribute_value_select";
@@ -490,7 +490,7 @@ namespace ixvivia
                                             }
                                             else
                                             {
-                                                valueId = ProductService.AddAttributeValue(valueParams);
+                                                valueId = ortak.ozellikDegerEkle(valueParams);
                                             }
 
                                             Hashtable productAttributeName = new Hashtable();
@@ -516,7 +516,7 @@ namespace ixvivia
                                             // never stored twice.
                                             if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(w9, variantAttributeParams).Rows.Count == 0)
                                             {
-                                                ProductService.AddVariantAttribute(variantAttributeParams);
+                                                ortak.varyantOzellikEkle(variantAttributeParams);
                                             }
                                         }
                                     }
@@ -743,7 +743,7 @@ namespace ixvivia
                     {
                         foreach (DataRowView target in matchGrid.SelectedItems)
                         {
-                            var prices = ProductService.GetPriceFields("Ciceksepeti");
+                            var prices = ortak.tabloAdlari("Ciceksepeti");
                             // A plain product with no variants is matched at product level. It is
                             // matched only if it already has a product-level price row (variant_id
                             // 0).
@@ -760,7 +760,7 @@ namespace ixvivia
                                     Hashtable productFields = new Hashtable();
                                     productFields["provider_type"] = "Ciceksepeti";
                                     productFields["status"] = "matched";
-                                    ProductService.UpdateProductFields(productFields, productId);
+                                    ortak.urunGuncelle(productFields, productId);
 
                                     var w = "md_product_select_by_product";
                                     Hashtable selectByProduct = new Hashtable();
@@ -781,7 +781,7 @@ namespace ixvivia
                                     {
                                         ProductService.UpdateProductSelect(select, genel.longConvert(selectTable.Rows[0]["id"].ToString()));
                                     }
-                                    ProductService.RefreshProduct(productId);
+                                    ortak.urunYenile(productId);
 
                                     // Marks the source listing as matched so it leaves the pending
                                     // state.
@@ -808,7 +808,7 @@ namespace ixvivia
                                 DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("md_product_by_id", productParams);
                                 if (dt.Rows.Count > 0)
                                 {
-                                    ProductService.UpdateProductFields(new Hashtable { { "provider_type", "Ciceksepeti" }, { "status", "matched" } }, productId);
+                                    ortak.urunGuncelle(new Hashtable { { "provider_type", "Ciceksepeti" }, { "status", "matched" } }, productId);
 
                                     var w = "md_product_select_by_product";
                                     Hashtable selectByProduct = new Hashtable();
@@ -831,7 +831,7 @@ namespace ixvivia
 
                                     // The variant takes over the listing's stock code so the two
                                     // stay linked.
-                                    ProductService.UpdateVariantFields(new Hashtable { { "stockcode", source["stockcode"].ToString() } }, variantId);
+                                    ortak.varyantGuncelle(new Hashtable { { "stockcode", source["stockcode"].ToString() } }, variantId);
 
                                     // The price is recomputed only when the target has no discount
                                     // price. CalculatePrice turns the gross list price, mode "2"
@@ -848,7 +848,7 @@ namespace ixvivia
                                         double fiyat = Math.Round(genel.fiyatHesapla(genel.doubleConvert(source["list_price"].ToString(), CultureInfo.InvariantCulture), "2", dt.Rows[0]["price"].ToString()) / flt_KdvCarpani, 2);
                                         Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(prices.Item2, fiyat, productId, variantId, 0, "Ciceksepeti", null);
                                     }
-                                    ProductService.RefreshProduct(productId);
+                                    ortak.urunYenile(productId);
 
                                     var w2 = "md_plus_match_done";
                                     Hashtable doneParams = new Hashtable();
@@ -944,7 +944,7 @@ namespace ixvivia
                 {
                     searchCommand = " and " + searchCommand;
                 }
-                var prices = ProductService.GetPriceFields("Ciceksepeti");
+                var prices = ortak.tabloAdlari("Ciceksepeti");
                 // The left join keeps products without a sale price. IFNULL makes their price 0
                 // instead of empty.
                 string w2 = "select dt.id,dt.product_id,dt.type,dt.title,dt.PovKod,dt.stockcode,dt.stockQuantity,dt.provider_type,dt.variant_count,dt.discount_price,IFNULL(pr." + prices.Item2 + ",0) as price from md_product_list dt left join md_product_price pr on pr.product_id=dt.product_id and pr.variant_id=dt.variant_id and pr." + prices.Item2 + " is not null where dt.deleted_at is null" + searchCommand + " order by dt.title";
