@@ -141,7 +141,7 @@ namespace ixvivia
 
             // Rebinding the grid resets its view, so the counts and the saved column layout are
             // reapplied afterwards.
-            dataTable = TrendyolgoProductModel.Instance.Select(dc);
+            dataTable = trendyolgo.Select(dc);
             dataGrid1.ItemsSource = dataTable.DefaultView;
             selected_count_label();
             ext_datagridColumns_set();
@@ -205,10 +205,10 @@ namespace ixvivia
                     long product_id = genel.longConvert(selected["Product ID"].ToString());
                     // Only the name is sent. The other columns declare IsReadOnly and cannot be
                     // edited even when the grid is writable.
-                    TrendyolgoProductModel.Instance.productUpdate(new Hashtable { ["product_name"] = selected["Product Name"].ToString() }, product_id);
+                    trendyolgo.productUpdate(new Hashtable { ["product_name"] = selected["Product Name"].ToString() }, product_id);
                     Hashtable parameters = new Hashtable();
                     parameters["product_id"] = product_id;
-                    Transaction.Instance.Execute("trendyolgo_product_update", parameters);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("trendyolgo_product_update", parameters);
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
         }
@@ -238,8 +238,8 @@ namespace ixvivia
                     foreach (DataRowView rowView in dataGrid1.SelectedItems)
                     {
                         Hashtable ht = new Hashtable { ["trendyolgo_products_status"] = 0 };
-                        TrendyolgoProductModel.Instance.trendyolgoUpdateStatus(ht, genel.longConvert(rowView["Product ID"].ToString()));
-                        TrendyolgoProductModel.Instance.productUpdate(ht, genel.longConvert(rowView["Product ID"].ToString()));
+                        trendyolgo.trendyolgoUpdateStatus(ht, genel.longConvert(rowView["Product ID"].ToString()));
+                        trendyolgo.productUpdate(ht, genel.longConvert(rowView["Product ID"].ToString()));
                     }
                     MessageBox.Show("orThe process is ready.or");
                 }
@@ -258,8 +258,8 @@ namespace ixvivia
                     // Starting sets the status to 1 and clears the quantity-update flag in one
                     // hashtable, which is passed to both methods.
                     Hashtable ht = new Hashtable { ["trendyolgo_products_status"] = 1, ["trendyolgo_product_quantity_update"] = 0 };
-                    TrendyolgoProductModel.Instance.productUpdate(ht, genel.longConvert(rowView["Product ID"].ToString()));
-                    TrendyolgoProductModel.Instance.trendyolgoUpdateStatus(ht, genel.longConvert(rowView["Product ID"].ToString()));
+                    trendyolgo.productUpdate(ht, genel.longConvert(rowView["Product ID"].ToString()));
+                    trendyolgo.trendyolgoUpdateStatus(ht, genel.longConvert(rowView["Product ID"].ToString()));
                 }
 
                 MessageBox.Show("orThe process is ready.or");
@@ -277,7 +277,7 @@ namespace ixvivia
             if (dataGrid1.SelectedIndex > -1)
             {
                 foreach (DataRowView rowView in dataGrid1.SelectedItems)
-                    TrendyolgoProductModel.Instance.trendyolgoUpdateStatus(new Hashtable { ["trendyolgo_products_status"] = 0, ["trendyolgo_product_quantity_update"] = 0, ["trendyolgo_error"] = "" }, genel.longConvert(rowView["Product ID"].ToString()));
+                    trendyolgo.trendyolgoUpdateStatus(new Hashtable { ["trendyolgo_products_status"] = 0, ["trendyolgo_product_quantity_update"] = 0, ["trendyolgo_error"] = "" }, genel.longConvert(rowView["Product ID"].ToString()));
                 MessageBox.Show("The process is ready.");
             }
         }
@@ -295,7 +295,7 @@ namespace ixvivia
                     foreach (DataRowView rowView in dataGrid1.SelectedItems)
                         ids = ids + "or" + genel.longConvert(rowView["Product ID"].ToString()).ToString() + "or,";
                     ids = ids.TrimEnd(',');
-                    Transaction.Instance.Execute("or" + ids + "where product_id", new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("or" + ids + "where product_id", new Hashtable());
                 }
             }
             catch (Exception)
@@ -327,17 +327,17 @@ namespace ixvivia
         private void ImageButton_Click(object sender, RoutedEventArgs e)
         {
 
-            TrendyolgoProductModel.Instance.TrendyolCatalogMatch();
+            trendyolgo.TrendyolCatalogMatch();
             ext_filter();
         }
         #region image
         private void min_img_click(object sender, RoutedEventArgs e)
         {
-            TrendyolgoProductModel.Instance.product_image_make_1000x1000(0);
+            trendyolgo.product_image_make_1000x1000(0);
         }
         private void max_img_click(object sender, RoutedEventArgs e)
         {
-            TrendyolgoProductModel.Instance.product_image_make_1000x1000(1);
+            trendyolgo.product_image_make_1000x1000(1);
         }
         #endregion
 

@@ -89,7 +89,7 @@ namespace ixvivia {
             magaza_template.DisplayMemberPath = "name";
             // The template combo box is filled after the first load. m_pazarama_send_Click needs a
             // selection here before it sends anything.
-            magaza_template.ItemsSource = mizuData.Set1().getStockTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         void detail_btn_Click(object sender, MouseButtonEventArgs e)
@@ -541,7 +541,7 @@ namespace ixvivia {
 
         private void hb_esitle_Click(object sender, RoutedEventArgs e)
         {
-            mizuData.Set1().esitle(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
@@ -549,8 +549,8 @@ namespace ixvivia {
             MessageBox.Show("Eşitleme başlatılıyor.");
             // The "esitle" setting is cleared before sync mode 1 starts. hb_esitle_Click runs mode
             // 0 without clearing it.
-            mizuData.Set1().setOtherConfig("esitle", "");
-            mizuData.Set1().esitle(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("esitle", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void button3_Click(object sender, RoutedEventArgs e)
@@ -800,7 +800,7 @@ namespace ixvivia {
                     if (element.Name.ToString() == "image_detail")
                     {
                         Image img = (Image)element;
-                        DataTable product_pictures_dt = mizuData.Set1().productPictures(item["product_id"].ToString());
+                        DataTable product_pictures_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(item["product_id"].ToString());
                         // Only the first picture row is shown. A "file" picture is read from disk,
                         // any other type goes through genel.image.
                         if (product_pictures_dt.Rows.Count > 0)
@@ -814,7 +814,7 @@ namespace ixvivia {
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable attribute_detail_dt = mizuData.Set1().productAttributes(item["product_id"].ToString());
+                            DataTable attribute_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(item["product_id"].ToString());
                             if (attribute_detail_dt.Rows.Count > 0)
                                 dataGrid.ItemsSource = attribute_detail_dt.DefaultView;
                         }
@@ -824,7 +824,7 @@ namespace ixvivia {
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable option_detail_dt = mizuData.Set1().productOption(genel.longConvert(item["product_id"].ToString()));
+                            DataTable option_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(item["product_id"].ToString()));
                             if (option_detail_dt.Rows.Count > 0)
                                 dataGrid.ItemsSource = option_detail_dt.DefaultView;
                         }
@@ -1239,7 +1239,7 @@ namespace ixvivia {
             }
             // Assumes the selected template id returns at least one row. Its sort settings go in
             // the request parameters.
-            DataRow drTemplate = mizuData.Set1().getStockTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+            DataRow drTemplate = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
             Hashtable WebServisParameters = new Hashtable();
             WebServisParameters["product_sort"] = drTemplate["product_sort"];

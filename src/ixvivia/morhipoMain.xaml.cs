@@ -471,7 +471,7 @@ namespace ixvivia
 
         private void B_all_sync_Click(object sender, RoutedEventArgs e)
         {
-            MorhipoHelper.markeplaceSyncLoop(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         /// <summary>
@@ -481,8 +481,8 @@ namespace ixvivia
         private void B_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("MessageBox_warning_sync_bulk_update_for_error");
-            MorhipoHelper.addConfigData("marketplace_sync", "");
-            MorhipoHelper.markeplaceSyncLoop(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("marketplace_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         // PAZARYERİNDEN GÖNDER
@@ -884,7 +884,7 @@ namespace ixvivia
                     if (child.Name.ToString() == "image_detail")
                     {
                         Image image_detail = (Image)child;
-                        DataTable dataTable = MorhipoHelper.getProductImageMorhipo(drv2["product_id"].ToString());
+                        DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(drv2["product_id"].ToString());
 
                         if (dataTable.Rows.Count > 0)
                         {
@@ -911,7 +911,7 @@ namespace ixvivia
                             // DataGrid, which is the layout of the row-details template. An empty
                             // result leaves the previous ItemsSource in place.
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child2).Content;
-                            DataTable dataTable2 = MorhipoHelper.getProductCategoryAttributeMorhipo(drv2["product_id"].ToString());
+                            DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(drv2["product_id"].ToString());
                             if (dataTable2.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;
@@ -926,7 +926,7 @@ namespace ixvivia
                         foreach (object child2 in grid.Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child2).Content;
-                            DataTable dataTable2 = MorhipoHelper.getProductVariants(genel.longConvert(drv2["product_id"].ToString()));
+                            DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv2["product_id"].ToString()));
                             if (dataTable2.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;

@@ -193,15 +193,15 @@ namespace ixvivia
 
         private void Button_Click_order_automatic(object sender, RoutedEventArgs e)
         {
-            pazaryerleri_main.PazaryerleriFunc.SetAutoOrderSync(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
             return;
         }
 
         private void Button_Click_order_automatic_cancel(object sender, RoutedEventArgs e)
         {
             MessageBox.Show(" Mevcut Bağlantılar Kesilecektir  ");
-            pazaryerleri_main.PazaryerleriFunc.UpdateSetting("n11_auto_sync", "");
-            pazaryerleri_main.PazaryerleriFunc.SetAutoOrderSync(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("n11_auto_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
             return;
         }
 
@@ -506,7 +506,7 @@ namespace ixvivia
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
 
-            DataTable dt = PazaryerleriFunc.GetStoreTemplates();
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP();
             magaza_template.ItemsSource = dt.DefaultView;
 
 
@@ -776,7 +776,7 @@ namespace ixvivia
 
                 // Assumes the template ID returns at least one row. Rows[0] throws otherwise and
                 // the catch below reports it.
-                DataRow template = PazaryerleriFunc.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable ht = new Hashtable();
                 ht["n11_shipmenttemplate"] = template["n11_shipmenttemplate"];
@@ -1476,7 +1476,7 @@ namespace ixvivia
                     if (i.Name.ToString() == "resim")
                     {
                         var picture = (Image)i;
-                        DataTable images = PazaryerleriFunc.GetProductImages(row["p_id"].ToString());
+                        DataTable images = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(row["p_id"].ToString());
                         if (images.Rows.Count > 0)
                         {
                             // An image_default of "1" is loaded from a local path in "link". Any
@@ -1502,7 +1502,7 @@ namespace ixvivia
                         {
                             DataGrid upd = (DataGrid)((ScrollViewer)g).Content;
 
-                            DataTable attributes = PazaryerleriFunc.GetProductAttributes(row["sid"].ToString());
+                            DataTable attributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(row["sid"].ToString());
 
                             if (attributes.Rows.Count > 0)
                             {
@@ -1520,7 +1520,7 @@ namespace ixvivia
                         {
                             DataGrid upd = (DataGrid)((ScrollViewer)g).Content;
 
-                            DataTable variants = PazaryerleriFunc.GetProductVariants(genel.longConvert(row["p_id"].ToString()));
+                            DataTable variants = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["p_id"].ToString()));
 
                             if (variants.Rows.Count > 0)
                             {

@@ -139,7 +139,7 @@ namespace ixvivia
 
         private void btn_update_product_cost_Click(object sender, RoutedEventArgs e)
         {
-            ProductDa.syncAll(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void btn_all_sync_Click(object sender, RoutedEventArgs e)
@@ -173,8 +173,8 @@ namespace ixvivia
         private void cancell_sync_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Lütfen bekleyiniz.");
-            ProductDa.insertMessage("sync_all_magaza_cs", "");
-            ProductDa.syncAll(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("sync_all_magaza_cs", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void send_magaza_Click(object sender, RoutedEventArgs e)
@@ -412,7 +412,7 @@ namespace ixvivia
             refresh();
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = ProductDa.getTemplateList().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void viewDetail(object sender, MouseButtonEventArgs e)
@@ -514,7 +514,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow template = ProductDa.getTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable hashtable = new Hashtable();
                 hashtable["narwoo_cargo_company"] = template["cargo_company"];
                 hashtable["narwoo_cargo_time"] = template["cargo_time"];
@@ -799,7 +799,7 @@ namespace ixvivia
                     if (child.Name.ToString() == "img")
                     {
                         Image imageControl = (Image)child;
-                        DataTable imageByProductId = ProductDa.getImageByProductId(dataRowView["id"].ToString());
+                        DataTable imageByProductId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(dataRowView["id"].ToString());
                         if (imageByProductId.Rows.Count > 0)
                         {
                             if (imageByProductId.Rows[0]["local_image"].ToString() == "yok")
@@ -818,7 +818,7 @@ namespace ixvivia
                         foreach (object item in ((Grid)((GroupBox)child).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)item).Content;
-                            DataTable filterPriceSale = ProductDa.getFilterPriceSale(dataRowView["id"].ToString());
+                            DataTable filterPriceSale = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(dataRowView["id"].ToString());
                             if (filterPriceSale.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = filterPriceSale.DefaultView;
@@ -834,7 +834,7 @@ namespace ixvivia
                     foreach (object item2 in ((Grid)((GroupBox)child).Content).Children)
                     {
                         DataGrid dataGrid2 = (DataGrid)((ScrollViewer)item2).Content;
-                        DataTable filterTemplateList = ProductDa.getFilterTemplateList(genel.longConvert(dataRowView["id"].ToString()));
+                        DataTable filterTemplateList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView["id"].ToString()));
                         if (filterTemplateList.Rows.Count > 0)
                         {
                             dataGrid2.ItemsSource = filterTemplateList.DefaultView;

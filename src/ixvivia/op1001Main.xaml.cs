@@ -140,14 +140,14 @@ namespace ixvivia
 
         private void section1_Click(object sender, RoutedEventArgs e)
         {
-            PrestaCategoriesProducts.getPrestaCategoriesProducts(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void op1001_close_order_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("İşlem başlatıldı");
-            PrestaCategoriesProducts.updatePrestaCategoriesProductsById("op1001", "");
-            PrestaCategoriesProducts.getPrestaCategoriesProducts(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("op1001", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
 
         }
 
@@ -397,7 +397,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "template_name";
-            magaza_template.ItemsSource = PrestaCategoriesProducts.getStoreTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         /*
@@ -713,7 +713,7 @@ namespace ixvivia
 
                 // Rows[0] assumes the chosen template id still exists; an empty result throws and
                 // is shown by the catch below.
-                DataRow template = PrestaCategoriesProducts.getStoreTemplateById(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable templateData = new Hashtable();
                 templateData["shipment_template"] = template["shipment_template"];
                 templateData["store_template"] = template["store_template"];

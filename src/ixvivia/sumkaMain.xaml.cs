@@ -247,15 +247,15 @@ namespace ixvivia
         /// </summary>
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
-            products.iadeCheck = 0;
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void RadioButton_Checked_1(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Ürünlerin Herşey Eşiteleme İptal edildi.");
             // Clears the sumka_all_sync setting and sets iadeCheck to 1.
-            products.settingUpdate("sumka_all_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("sumka_all_sync", "");
 
-            products.iadeCheck = 1;
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void wind_load()
@@ -270,7 +270,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = products.magaza_template_select().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
@@ -553,7 +553,7 @@ namespace ixvivia
 
                 // Assumes the template still exists. Rows[0] throws if it doesn't, and the catch
                 // below reports that.
-                DataRow template = products.magaza_template_get(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable rows = new Hashtable();
                 rows["template"] = template["template"];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/sumka_template/" + sel_ids, rows);
@@ -983,7 +983,7 @@ namespace ixvivia
                     if (item.Name.ToString() == "p_img")
                     {
                         Image img_ = (Image)item;
-                        DataTable dt = products.ProductImagesTableNew(drw["id"].ToString());
+                        DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(drw["id"].ToString());
 
                         if (dt.Rows.Count > 0)
                         {
@@ -1010,7 +1010,7 @@ namespace ixvivia
                         {
                             ScrollViewer sv = (ScrollViewer)a;
                             DataGrid dt_ = (DataGrid)sv.Content;
-                            DataTable dt_variant = products.productVariants(drw["id"].ToString());
+                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(drw["id"].ToString());
 
                             // An empty result leaves the inner grid's previous ItemsSource as it
                             // was.
@@ -1030,7 +1030,7 @@ namespace ixvivia
                         {
                             ScrollViewer sv = (ScrollViewer)a;
                             DataGrid dt_ = (DataGrid)sv.Content;
-                            DataTable dt_variant = products.productOptions(genel.longConvert(drw["id"].ToString()));
+                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drw["id"].ToString()));
 
                             if (dt_variant.Rows.Count > 0)
                             {

@@ -136,15 +136,15 @@ namespace ixvivia
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
         {
             // 0 starts the full synchronisation and 1 (see the cancel handler) stops it.
-            baglanti.all_product_sync_setting_Add(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             // The message states a 20-second delay. The block flag is written first, and then the
             // all-product setting is switched to 1.
             MessageBox.Show("Senkronize iptali 20 saniye sonra gerçekleşecektir.");
-            baglanti.telvarel_sync_setting_Add("state_sync_all engel", "");
-            baglanti.all_product_sync_setting_Add(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("state_sync_all engel", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
@@ -913,7 +913,7 @@ namespace ixvivia
                     if (Dock.Name.ToString() == "image")
                     {
                         System.Windows.Controls.Image _doc = (System.Windows.Controls.Image)Dock;
-                        DataTable dt = baglanti.product_img_select_by_Id(rowView["product_main_id"].ToString());
+                        DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(rowView["product_main_id"].ToString());
 
 
                         if (dt.Rows.Count > 0)
@@ -940,7 +940,7 @@ namespace ixvivia
                         {
                             DataGrid _doc = (DataGrid)((ScrollViewer)x).Content;
 
-                            DataTable dt = baglanti.product_var_select(rowView["product_main_id"].ToString());
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(rowView["product_main_id"].ToString());
 
                             // An empty result leaves the inner grid's ItemsSource unchanged.
                             if (dt.Rows.Count > 0)
@@ -956,7 +956,7 @@ namespace ixvivia
                         foreach (var x in ((Grid)((GroupBox)Dock).Content).Children)
                         {
                             DataGrid _doc = (DataGrid)((ScrollViewer)x).Content;
-                            DataTable dt = baglanti.product_opsion_select(genel.longConvert(rowView["product_main_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["product_main_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 _doc.ItemsSource = dt.DefaultView;

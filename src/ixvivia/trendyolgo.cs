@@ -94,4 +94,54 @@ public static class trendyolgo
 	{
 		return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868362542), null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309962598)].ToString());
 	}
+
+	// The Trendyol Go product list calls of TrendyolgoMain: like dataRepository, each goes to the
+	// agent's method of the same class and name.
+	private static JObject call(string method, params object[] args)
+	{
+		return RemoteService.ServiceClient.call(typeof(trendyolgo).FullName + "." + method, args, 400000);
+	}
+
+	/// <summary>
+	/// The Trendyol Go product rows for the list's filter (the ui_filter keys plus the product
+	/// code search).
+	/// </summary>
+	public static DataTable Select(System.Collections.Hashtable filter)
+	{
+		return JsonConvert.DeserializeObject<DataTable>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, filter)["data"].ToString());
+	}
+
+	/// <summary>
+	/// Writes values (product_name, the status and quantity flags) to the product with this id.
+	/// </summary>
+	public static void productUpdate(System.Collections.Hashtable values, long product_id)
+	{
+		call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, product_id);
+	}
+
+	/// <summary>
+	/// Writes the Trendyol Go status fields (trendyolgo_products_status,
+	/// trendyolgo_product_quantity_update, trendyolgo_error) of the product with this id.
+	/// </summary>
+	public static void trendyolgoUpdateStatus(System.Collections.Hashtable values, long product_id)
+	{
+		call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, product_id);
+	}
+
+	/// <summary>
+	/// Matches the products against the Trendyol catalogue.
+	/// </summary>
+	public static void TrendyolCatalogMatch()
+	{
+		call(System.Reflection.MethodBase.GetCurrentMethod().Name);
+	}
+
+	/// <summary>
+	/// Resizes the product images to 1000x1000: 0 the smaller ones, 1 the larger ones (the
+	/// window's min and max image buttons).
+	/// </summary>
+	public static void product_image_make_1000x1000(int mode)
+	{
+		call(System.Reflection.MethodBase.GetCurrentMethod().Name, mode);
+	}
 }

@@ -185,7 +185,7 @@ namespace ixvivia
         /// </summary>
         private void button1_Copy_Click(object sender, RoutedEventArgs e)
         {
-            DataOperations.syncNewProductsAll(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void button6_Copy1_Click(object sender, RoutedEventArgs e)
@@ -193,8 +193,8 @@ namespace ixvivia
             MessageBox.Show("productdetailssync");
             // The list sync runs before syncNewProductsAll(1), so the second step works on freshly
             // pulled data.
-            DataOperations.syncProductsTurkcellPasajallList("TurkcellPasaj", "");
-            DataOperations.syncNewProductsAll(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("TurkcellPasaj", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
@@ -375,7 +375,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = DataOperations.getTemplate().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
         
         /// <summary>

@@ -32,13 +32,13 @@ namespace ixvivia
 
         private void yorumsuzlari_goster(object sender, RoutedEventArgs e)
         {
-            main.CalderelYorumGosterSelectedValue(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void wish_calderel_al(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Bu Tabdaki Ürünler Otomatik Güncellenecektir. Bu Butona Tıklamanıza Gerek Yoktur");
-            main.ayarKaydet("qp2YD8VCpI", "");
-            main.CalderelYorumGosterSelectedValue(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("qp2YD8VCpI", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void refresh_button(object sender, RoutedEventArgs e)
@@ -446,7 +446,7 @@ namespace ixvivia
                 // the user had picked.
                 magaza_template.SelectedValuePath = "value";
                 magaza_template.DisplayMemberPath = "text";
-                magaza_template.ItemsSource = main.magazaSablonlari().DefaultView;
+                magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
             }
             catch (Exception sss)
             {
@@ -945,7 +945,7 @@ namespace ixvivia
                 }
                 // Rows[0] throws if the template no longer exists; the catch below shows that
                 // error.
-                DataRow sablon = main.magazaSablonuGetir(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow sablon = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable dicdc = new Hashtable();
                 dicdc["magaza_sablon_id"] = sablon["sablon_id"];
                 dicdc["kargo_ucreti"] = sablon["kargo_ucreti"];
@@ -1016,7 +1016,7 @@ namespace ixvivia
                     if (element.Name.ToString() == "product_image")
                     {
                         Image resim = (Image)element;
-                        DataTable resimler = main.urunResimleri(row["urun_id"].ToString());
+                        DataTable resimler = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(row["urun_id"].ToString());
                         if (resimler.Rows.Count > 0)
                         {
                             // "yerel" = "1" loads from a local file path, and any other value
@@ -1037,7 +1037,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid varyantGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable varyantlar = main.urunVaryantlari(row["urun_id"].ToString());
+                            DataTable varyantlar = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(row["urun_id"].ToString());
                             if (varyantlar.Rows.Count > 0)
                             {
                                 varyantGrid.ItemsSource = varyantlar.DefaultView;
@@ -1049,7 +1049,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid pazaryeriGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable pazaryerleri = main.urunPazaryerleri(genel.longConvert(row["urun_id"].ToString()));
+                            DataTable pazaryerleri = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["urun_id"].ToString()));
                             if (pazaryerleri.Rows.Count > 0)
                             {
                                 pazaryeriGrid.ItemsSource = pazaryerleri.DefaultView;

@@ -171,7 +171,7 @@ namespace ixvivia
         }
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
         {
-            products.sync(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
@@ -179,8 +179,8 @@ namespace ixvivia
             // The message box has only OK, so the cancel always proceeds.
             MessageBox.Show("Operasyon devam ediyor işlem iptal etmek istediğinize eminmisniz ?");
             // The sync-cancel setting is cleared before sync(1) runs.
-            products.setSetting("yapisepeti_sync_cancel", "");
-            products.sync(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("yapisepeti_sync_cancel", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
@@ -336,7 +336,7 @@ namespace ixvivia
             magaza_template.DisplayMemberPath = "title";
             // The template list is loaded after refresh(), so a refresh failure is reported first
             // and the template list is filled afterward.
-            magaza_template.ItemsSource = products.yapisepetiTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
@@ -516,7 +516,7 @@ namespace ixvivia
                 }
                 // Rows[0] assumes the chosen template id exists; an empty result throws and is
                 // reported by the catch below.
-                DataRow template = products.yapisepetiTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable param = new Hashtable();
                 param["template"] = template["template"];
                 api.send("products/setYapisepetiTemplate/" + ids, param);
@@ -826,7 +826,7 @@ namespace ixvivia
 
                         System.Windows.Controls.Image im = (System.Windows.Controls.Image)fr;
 
-                        DataTable tsm = products.mainImage(rw["id"].ToString());
+                        DataTable tsm = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(rw["id"].ToString());
 
                         if (tsm.Rows.Count > 0)
                         {
@@ -843,7 +843,7 @@ namespace ixvivia
                         foreach (object child in ((System.Windows.Controls.Grid)((System.Windows.Controls.GroupBox)fr).Content).Children)
                         {
                             System.Windows.Controls.DataGrid gr = (System.Windows.Controls.DataGrid)((ScrollViewer)child).Content;
-                            DataTable rs = products.variants(rw["id"].ToString());
+                            DataTable rs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(rw["id"].ToString());
                             if (rs.Rows.Count > 0)
                             {
                                 gr.ItemsSource = rs.DefaultView;
@@ -855,7 +855,7 @@ namespace ixvivia
                         foreach (object child in ((System.Windows.Controls.Grid)((System.Windows.Controls.GroupBox)fr).Content).Children)
                         {
                             System.Windows.Controls.DataGrid gr = (System.Windows.Controls.DataGrid)((ScrollViewer)child).Content;
-                            DataTable rs = products.images(genel.longConvert(rw["id"].ToString()));
+                            DataTable rs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rw["id"].ToString()));
                             if (rs.Rows.Count > 0)
                             {
                                 gr.ItemsSource = rs.DefaultView;
