@@ -770,7 +770,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["id"].ToString()));
             }
 
-            if (db.pictures_download(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BguBadQpIf(p.ToArray()))
             {
                 MessageBox.Show("Ürün Görselleri Silindi");
             }
@@ -935,7 +935,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["PfId"].ToString()));
             }
 
-            if (db.pictures_upload(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(p.ToArray()))
             {
                 MessageBox.Show("Ürünler Yeniden Resimler Aktarılmaya Başlanmıştır.");
             }

@@ -46,7 +46,7 @@ namespace ixvivia {
             // Rows in other_config named "price" hold the names of the list and sale price fields.
             // If there are several rows, the last non-empty value wins. An empty value leaves the
             // name blank, and that price is then never saved by batch editing.
-            DataRow[] dr = mizuData.Set1().Tables["other_config"].Select("`name`='price'");
+            DataRow[] dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("`name`='price'");
             if (dr.Count() > 0)
             {
                 foreach (DataRow row in dr)
@@ -62,7 +62,7 @@ namespace ixvivia {
             }
 
             // Assumes the store table has at least one row.
-            this.Title = "Stoklar " + mizuData.Set1().Tables["store"].DefaultView[0]["title"].ToString();
+            this.Title = "Stoklar " + mizuData.store().DefaultView[0]["title"].ToString();
 
             List<ComboBoxItemEx> list = new List<ComboBoxItemEx>();
             list.Add(new ComboBoxItemEx("20", "20"));
@@ -177,7 +177,7 @@ namespace ixvivia {
 
         void category_binding()
         {
-            categorys = mizuData.Set1().getStockTemplateCategories();
+            categorys = mizuData.getStockTemplateCategories();
             category_column.DisplayMemberPath = "title";
             category_column.SelectedValuePath = "id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -323,7 +323,7 @@ namespace ixvivia {
             if (filter_send_mizu.IsChecked != null)
                 WhereParameters["mizu"] = (filter_send_mizu.IsChecked == true ? "true_false" : "");
 
-            dataTable = mizuData.Set1().getProductList(WhereParameters);
+            dataTable = mizuData.getProductList(WhereParameters);
             dataGrid1.ItemsSource = dataTable.DefaultView;
 
             // The status text and column layout are refreshed after every reload, because
@@ -505,7 +505,7 @@ namespace ixvivia {
                     // This runs after either price update, or with no price update at all. It uses
                     // the row's marketplace and product_id, so any committed row edit marks the
                     // product for rescheduling.
-                    mizuData.Set1().productOutdateAmazonScheduleByProductId(new Hashtable() { { "marketplace", dRow["marketplace"].ToString() }, { "product_id", dRow["product_id"].ToString() } }, productId);
+                    mizuData.productOutdateAmazonScheduleByProductId(new Hashtable() { { "marketplace", dRow["marketplace"].ToString() }, { "product_id", dRow["product_id"].ToString() } }, productId);
 
                 }));
         }
@@ -563,8 +563,8 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 0;
-                mizuData.Set1().updateProductByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
-                mizuData.Set1().updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -576,8 +576,8 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 1;
-                mizuData.Set1().updateProductByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
-                mizuData.Set1().updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -595,7 +595,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -605,14 +605,14 @@ namespace ixvivia {
             {
                 // A log entry is written before each stock reset, with the row's barcode and
                 // product id and the current local time.
-                mizuData.Set1().insertProductLog(new Hashtable() {
+                mizuData.insertProductLog(new Hashtable() {
                     { "stock", 0 },
                     { "listing", 0 },
                     { "date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") },
                     { "barkod", drv["barkod"].ToString() },
                     { "command_decription", "Stok_Sifirla" },
                     { "product_id", drv["product_id"].ToString() } });
-                mizuData.Set1().updateProductStoreByProductId(new Hashtable() { { "stock", 0 } }, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(new Hashtable() { { "stock", 0 } }, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("Seçili ürünlerin stokları sıfırlandı.");
         }
@@ -620,7 +620,7 @@ namespace ixvivia {
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
             // The grid is reloaded after syncing, so it shows the updated products.
-            mizuData.Set1().syncProducts();
+            mizuData.syncProducts();
             stock_get();
         }
 
@@ -981,7 +981,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -995,7 +995,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1009,7 +1009,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1023,7 +1023,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1037,7 +1037,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             barcodes = barcodes.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1053,7 +1053,7 @@ namespace ixvivia {
             }
             barcodes = barcodes.TrimEnd(',');
 
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1067,7 +1067,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1095,7 +1095,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
         private void page_inc_button_Click(object sender, RoutedEventArgs e)
@@ -1136,7 +1136,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -1244,15 +1244,15 @@ namespace ixvivia {
             Hashtable WebServisParameters = new Hashtable();
             WebServisParameters["product_sort"] = drTemplate["product_sort"];
             WebServisParameters["sort_column"] = drTemplate["sort_column"];
-            mizuApi.request("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
-            mizuData.Set1().RunQuery();
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
+            mizuData.RunQuery();
 
             Hashtable stockParameters = new Hashtable();
             // The initial stock request is sent only on Yes. The closing message is shown either
             // way.
             if (MessageBoxResult.Yes == MessageBox.Show("İlk stok ataması yapılsın mı?", "", MessageBoxButton.YesNo))
             {
-                mizuApi.request("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
             }
 
             MessageBox.Show("Ürünleriniz, Pazarama da oluşturuldu ve ilk stok ataması yapıldı");

@@ -42,8 +42,8 @@ namespace ixvivia
         // SENKRONİZE BAŞLAT //
         private void B_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            MorhipoHelper.senkronizeEt();
-            MorhipoHelper.syncMorhipopProducts();
+            morhipo.senkronizeEt();
+            morhipo.syncMorhipopProducts();
             refresh();
         }
 
@@ -209,7 +209,7 @@ namespace ixvivia
         private void category_tree()
         {
 
-            categorys = MorhipoHelper.getCategoryList();
+            categorys = morhipo.getCategoryList();
 
             category_column.DisplayMemberPath = "category_name";
             category_column.SelectedValuePath = "category_id";
@@ -364,7 +364,7 @@ namespace ixvivia
 
                 // Replacing ItemsSource drops the current selection, so the status text is set
                 // again here from the new row count.
-                dt_product_morhipo.ItemsSource = MorhipoHelper.getProducts(hashtable).DefaultView;
+                dt_product_morhipo.ItemsSource = morhipo.getProducts(hashtable).DefaultView;
                 statusText.Text = dt_product_morhipo.Items.Count.ToString();
             }
             catch (Exception ex)
@@ -379,7 +379,7 @@ namespace ixvivia
             // Only the config row keyed morhipo_cost_edit matters. A non-empty config_val turns on
             // list-price writes and a non-empty config_key2 turns on sale-price writes when a row
             // is edited directly. With several matching rows, the last non-empty value wins.
-            DataRow[] dataRow = MorhipoHelper.getConfigData().Select("config_key = 'morhipo_cost_edit'");
+            DataRow[] dataRow = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("config_key = 'morhipo_cost_edit'");
 
             if (dataRow.Count() > 0)
             {
@@ -517,7 +517,7 @@ namespace ixvivia
                         barcode = row["customId"].ToString();
                     }
                     hashtable["customId"] = barcode;
-                    MorhipoHelper.set_product_update(hashtable);
+                    morhipo.set_product_update(hashtable);
                     Hashtable parameters = new Hashtable();
                     parameters["@product_id"] = row["product_id"].ToString();
                     DataTable productForMorhipoTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM products_information WHERE product_id = @product_id", parameters);
@@ -547,11 +547,11 @@ namespace ixvivia
                                 text = dr["customId"].ToString();
                             }
                             hasht["customId"] = text;
-                            MorhipoHelper.set_product_update(hasht);
+                            morhipo.set_product_update(hasht);
                         }
                     }
                     // Finally, the information-level status is set to 0 for the whole product id.
-                    MorhipoHelper.set_product_information_update_for_product_id(new Hashtable() { { "status", 0 } }, genel.longConvert(row["product_id"].ToString()));
+                    morhipo.set_product_information_update_for_product_id(new Hashtable() { { "status", 0 } }, genel.longConvert(row["product_id"].ToString()));
                 }
             }
             catch (Exception ex)
@@ -582,8 +582,8 @@ namespace ixvivia
                 // A single hashtable is reused across rows, since the sync value is the same for
                 // each one. Both the product record and its information records are marked.
                 hashtable["sync"] = 1;
-                MorhipoHelper.set_product_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
-                MorhipoHelper.set_product_information_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
+                morhipo.set_product_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
+                morhipo.set_product_information_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
             }
             MessageBox.Show("Messages_information_4");
         }
@@ -601,8 +601,8 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_morhipo.SelectedItems)
             {
                 hashtable["sync"] = 0;
-                MorhipoHelper.set_product_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
-                MorhipoHelper.set_product_information_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
+                morhipo.set_product_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
+                morhipo.set_product_information_update_for_product_id(hashtable, genel.longConvert(row["product_id"].ToString()));
             }
         }
 
@@ -742,10 +742,10 @@ namespace ixvivia
                         Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("list_price", price, genel.longConvert(dr["registery_id"].ToString()), 0L, 0L, "products_morhipo", null);
                     }
                     hashtable111["vat_rate"] = dataRowView["morhipo_vat_rate"].ToString();
-                    MorhipoHelper.set_product_update_for_product_id(hashtable111, product_id);
+                    morhipo.set_product_update_for_product_id(hashtable111, product_id);
                     // After the prices and VAT are written, the product is queued for a full sync
                     // under its registery_id.
-                    MorhipoHelper.setAllSyncProduct(genel.longConvert(dr["registery_id"].ToString()), 0L, "");
+                    morhipo.setAllSyncProduct(genel.longConvert(dr["registery_id"].ToString()), 0L, "");
                 }),
                 System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -982,10 +982,10 @@ namespace ixvivia
                         System.Diagnostics.Process.Start("https://url.com/search?text=" + dataRowView["morhipo_productname"].ToString());
                         break;
                     case "go_product_link":
-                        System.Diagnostics.Process.Start("https://www.url.com/p-" + dataRowView["morhipo_barcode"].ToString() + "?merchantId=" + MorhipoHelper.configValues["morhipo_merchant_id"].ToString());
+                        System.Diagnostics.Process.Start("https://www.url.com/p-" + dataRowView["morhipo_barcode"].ToString() + "?merchantId=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["morhipo_merchant_id"].ToString());
                         break;
                     case "go_merchant_link":
-                        System.Diagnostics.Process.Start("https://www.url.com/magaza/" + MorhipoHelper.configValues["morhipo_merchant_id"].ToString() + "?text=" + dataRowView["morhipo_productname"].ToString());
+                        System.Diagnostics.Process.Start("https://www.url.com/magaza/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["morhipo_merchant_id"].ToString() + "?text=" + dataRowView["morhipo_productname"].ToString());
                         break;
                     case "go_model_code":
                         System.Diagnostics.Process.Start("https://url.com/search?text=" + dataRowView["morhipo_product_attributes_StokKoduArray"].ToString() + "&utm_campaign=proje_cligit&utm_medium=affiliate&utm_source=cyvenix");

@@ -824,5 +824,69 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("yCOEFLF0xcR", new object[] { settings, all }, 400000);
         }
+
+        // The product list calls of n11Main: like dataRepository, each goes to the agent's method
+        // of the same class and name.
+        private static JObject listCall(string method, params object[] args)
+        {
+            return RemoteService.ServiceClient.call(typeof(n11).FullName + "." + method, args, 400000);
+        }
+
+        /// <summary>
+        /// The categories (id, name) for the list's category column.
+        /// </summary>
+        public static DataTable GetCategories()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(listCall(System.Reflection.MethodBase.GetCurrentMethod().Name)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Fetches the N11 listings into the local table (the window's sync button, before
+        /// RefreshN11Products).
+        /// </summary>
+        public static void SyncN11Products()
+        {
+            listCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Matches the fetched N11 listings to the products again.
+        /// </summary>
+        public static void RefreshN11Products()
+        {
+            listCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// The N11 product rows for the list's filter.
+        /// </summary>
+        public static DataTable GetN11Products(Hashtable filter)
+        {
+            return JsonConvert.DeserializeObject<DataTable>(listCall(System.Reflection.MethodBase.GetCurrentMethod().Name, filter)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes values (url, price, send flags, ...) to the N11 row with this id.
+        /// </summary>
+        public static void UpdateN11Product(Hashtable values, long id)
+        {
+            listCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values, id);
+        }
+
+        /// <summary>
+        /// Queues a job (status, type, date_added, p_id, marketplace, url).
+        /// </summary>
+        public static void AddQueueItem(Hashtable values)
+        {
+            listCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values);
+        }
+
+        /// <summary>
+        /// The N11 category of the product with this id.
+        /// </summary>
+        public static DataTable GetProductCategory(long product_id)
+        {
+            return JsonConvert.DeserializeObject<DataTable>(listCall(System.Reflection.MethodBase.GetCurrentMethod().Name, product_id)["data"].ToString());
+        }
     }
 }

@@ -178,7 +178,7 @@ namespace ixvivia
 
         private void LoadCategories()
         {
-            categorys = pazaryerleri_main.PazaryerleriFunc.GetCategories();
+            categorys = n11.GetCategories();
             dt_product_category.DisplayMemberPath = "name";
             dt_product_category.SelectedValuePath = "id";
             dt_product_category.ItemsSource = categorys.DefaultView;
@@ -208,8 +208,8 @@ namespace ixvivia
         private void button_b_senkronize(object sender, RoutedEventArgs e)
         {
 
-            pazaryerleri_main.PazaryerleriFunc.SyncN11Products();
-            pazaryerleri_main.PazaryerleriFunc.RefreshN11Products();
+            n11.SyncN11Products();
+            n11.RefreshN11Products();
 
             refresh();
 
@@ -404,7 +404,7 @@ namespace ixvivia
         }
         public void products_n11(System.Collections.Hashtable filter)
         {
-            dt_product_n11.ItemsSource = PazaryerleriFunc.GetN11Products(filter).DefaultView;
+            dt_product_n11.ItemsSource = n11.GetN11Products(filter).DefaultView;
         }
 
         private void Page_Inc_Button_Click(object sender, RoutedEventArgs e)
@@ -449,7 +449,7 @@ namespace ixvivia
         {
             // When several price-field rows match, the last one with a non-empty value wins for
             // each name. An empty name disables that price write in RowEditEnding.
-            DataRow[] drows = PazaryerleriFunc.GetPriceFields().Select("used = 1 and value != ''");
+            DataRow[] drows = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("used = 1 and value != ''");
 
             if (drows.Count() > 0)
             {
@@ -635,7 +635,7 @@ namespace ixvivia
                 {
                     ht["quantity"] = 0;
 
-                    PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                    n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                     if (is_update_stock == true)
                     {
@@ -651,7 +651,7 @@ namespace ixvivia
                 {
 
                     ht["quantity"] = 0;
-                    PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                    n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                     Hashtable c = new Hashtable();
                     c["p_id"] = r1["p_id"].ToString();
@@ -674,7 +674,7 @@ namespace ixvivia
             {
 
                 c["quantity"] = 1;
-                PazaryerleriFunc.UpdateN11Product(c, genel.longConvert(r1["id"].ToString()));
+                n11.UpdateN11Product(c, genel.longConvert(r1["id"].ToString()));
 
                 Hashtable c1 = new Hashtable();
                 c1["p_id"] = r1["p_id"].ToString();
@@ -710,7 +710,7 @@ namespace ixvivia
                 // or non-numeric url are skipped.
                 if (genel.intConvert(r1["url"].ToString()) > 0)
                 {
-                    PazaryerleriFunc.AddQueueItem(new Hashtable()
+                    n11.AddQueueItem(new Hashtable()
                     {
                         ["status"] = 0,
                         ["type"] = 10,
@@ -725,12 +725,12 @@ namespace ixvivia
                     if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1).Rows.Count > 1)
                     {
                         ht["quantity"] = 0;
-                        PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                        n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
                     }
                     else
                     {
                         ht["quantity"] = 0;
-                        PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                        n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                         Hashtable c = new Hashtable();
                         c["p_id"] = r1["p_id"].ToString();
@@ -789,7 +789,7 @@ namespace ixvivia
 
                 // The marketplace table is refreshed after the template update so that the copied
                 // values are picked up.
-                PazaryerleriFunc.RefreshN11Products();
+                n11.RefreshN11Products();
 
                 // A separate parameter table is used because the first one also carries the
                 // template fields.
@@ -820,7 +820,7 @@ namespace ixvivia
                 }
             }
 
-            if (PazaryerleriFunc.DownloadImages(products.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BguBadQpIf(products.ToArray()))
             {
                 MessageBox.Show("Resimler İndirildi");
             }
@@ -962,7 +962,7 @@ namespace ixvivia
                 }
             }
 
-            if (PazaryerleriFunc.UploadImages(products.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(products.ToArray()))
             {
                 MessageBox.Show("Resimler Yüklendi");
             }
@@ -1175,9 +1175,9 @@ namespace ixvivia
                     n11Table["url"] = dataRowView["url"].ToString();
                     n11Table["price"] = dataRowView["price"].ToString();
 
-                    PazaryerleriFunc.UpdateProduct(productTable, p_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(productTable, p_id);
 
-                    PazaryerleriFunc.UpdateN11Product(n11Table, id);
+                    n11.UpdateN11Product(n11Table, id);
 
                 };
 
@@ -1648,7 +1648,7 @@ namespace ixvivia
 
             foreach (DataRowView r in dt_product_n11.SelectedItems)
             {
-                DataTable category = PazaryerleriFunc.GetProductCategory(genel.longConvert(r["p_id"].ToString()));
+                DataTable category = n11.GetProductCategory(genel.longConvert(r["p_id"].ToString()));
 
 
 

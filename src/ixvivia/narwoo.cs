@@ -106,5 +106,66 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("narwooConnectionTest", new object[] { email, password }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
         }
+
+        // The product list calls of narwooMain: like the calls above, each goes to the agent's
+        // "narwoo/<name>" method.
+
+        /// <summary>
+        /// The categories with their full path (id, path) for the list's category column.
+        /// </summary>
+        public static System.Data.DataTable getCategoryPathList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("narwoo/getCategoryPathList", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+
+        /// <summary>
+        /// Sends the marked products to the Narwoo store.
+        /// </summary>
+        public static void sendMagaza()
+        {
+            RemoteService.ServiceClient.call("narwoo/sendMagaza", null, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// The Narwoo product rows for the list's filter; the second argument narrows them further
+        /// (the window passes none).
+        /// </summary>
+        public static System.Data.DataTable getProductList_n11_narwoo(System.Collections.Hashtable filter, System.Collections.Hashtable extra)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("narwoo/getProductList_n11_narwoo", new object[] { filter, extra }, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
+        }
+
+        /// <summary>
+        /// Writes values to the Narwoo row with this id (added if missing).
+        /// </summary>
+        public static void n11_narwoo_add_update(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("narwoo/n11_narwoo_add_update", new object[] { values, id }, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// Writes the category values of the Narwoo row with this id (added if missing).
+        /// </summary>
+        public static void n11_category_add_update(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("narwoo/n11_category_add_update", new object[] { values, id }, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// Records a log row (status, method, create_date, module, sub_type, message).
+        /// </summary>
+        public static void LogInsert(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("narwoo/LogInsert", new object[] { values }, ConstantHelper.ckeys);
+        }
+
+        /// <summary>
+        /// Writes values (the template's cargo and quantity fields, or the send flags) to the
+        /// Narwoo rows the condition selects ("and id in (...)", "and parent_id in (...)").
+        /// </summary>
+        public static void runQuery(string condition, System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("narwoo/runQuery", new object[] { condition, values }, ConstantHelper.ckeys);
+        }
     }
 }

@@ -131,7 +131,7 @@ namespace ixvivia
 
         private void category_generate()
         {
-            categorys = ProductDa.getCategoryPathList();
+            categorys = narwoo.getCategoryPathList();
             dt_product_narwoo_category_combo.DisplayMemberPath = "path";
             dt_product_narwoo_category_combo.SelectedValuePath = "id";
             dt_product_narwoo_category_combo.ItemsSource = categorys.DefaultView;
@@ -179,7 +179,7 @@ namespace ixvivia
 
         private void send_magaza_Click(object sender, RoutedEventArgs e)
         {
-            ProductDa.sendMagaza();
+            narwoo.sendMagaza();
             refresh();
         }
 
@@ -395,7 +395,7 @@ namespace ixvivia
                     hashtable["search_string_erp_code"] = search_text.Text;
                 }
 
-                dt_product_narwoo.ItemsSource = ProductDa.getProductList_n11_narwoo(hashtable, null).DefaultView;
+                dt_product_narwoo.ItemsSource = narwoo.getProductList_n11_narwoo(hashtable, null).DefaultView;
                 value_visibility();
             }
             catch (Exception ex)
@@ -438,7 +438,7 @@ namespace ixvivia
             }
 
             text = text.TrimEnd(',');
-            Functions.runQuery("and id in (" + text + ")", new Hashtable());
+            narwoo.runQuery("and id in (" + text + ")", new Hashtable());
         }
 
         private void filter_button_Click(object sender, RoutedEventArgs e)
@@ -452,8 +452,8 @@ namespace ixvivia
             foreach (DataRowView selectedItem in dt_product_narwoo.SelectedItems)
             {
                 hashtable["narwoo"] = 0;
-                ProductDa.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
-                ProductDa.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
             }
         }
 
@@ -464,8 +464,8 @@ namespace ixvivia
             foreach (DataRowView selectedItem in dt_product_narwoo.SelectedItems)
             {
                 hashtable["narwoo"] = 1;
-                ProductDa.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
-                ProductDa.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
             }
         }
 
@@ -483,7 +483,7 @@ namespace ixvivia
                 hashtable["narwoo_stock"] = dataRowView["narwoo_stock"];
                 hashtable["narwoo_cargo_time"] = dataRowView["narwoo_cargo_time"];
                 hashtable["narwoo_min_sale_quantity"] = dataRowView["narwoo_min_sale_quantity"];
-                ProductDa.n11_narwoo_add_update(hashtable, id);
+                narwoo.n11_narwoo_add_update(hashtable, id);
             };
             Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
         }
@@ -522,11 +522,11 @@ namespace ixvivia
                 hashtable["narwoo_max_sale_quantity"] = template["max_sale_quantity"];
                 hashtable["narwoo_shipment_template"] = template["shipment_template"];
                 hashtable["narwoo_preparing_day"] = template["preparing_day"];
-                Functions.runQuery("and id in (" + text + ")", hashtable);
+                narwoo.runQuery("and id in (" + text + ")", hashtable);
                 Hashtable hashtable2 = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon varyantlara da uygulansın mı?", "", MessageBoxButton.YesNo))
                 {
-                    Functions.runQuery("and parent_id in (" + text + ")", hashtable2);
+                    narwoo.runQuery("and parent_id in (" + text + ")", hashtable2);
                 }
 
                 MessageBox.Show("Şablon uygulandı.");
@@ -551,7 +551,7 @@ namespace ixvivia
 
                 text = text.TrimEnd(',');
                 Hashtable hashtable = new Hashtable();
-                Functions.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
+                narwoo.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
                 MessageBox.Show("Narwoo'ya gönderim başlatıldı.");
             }
             catch (Exception ex)
@@ -574,7 +574,7 @@ namespace ixvivia
 
                 text = text.TrimEnd(',');
                 Hashtable hashtable = new Hashtable();
-                Functions.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
+                narwoo.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
                 MessageBox.Show("Narwoo ürünleri oluşturuluyor.( Lütfen bekleyiniz... )");
             }
             catch (Exception ex)
@@ -648,7 +648,7 @@ namespace ixvivia
             {
                 if (genel.intConvert(selectedItem["parent_id"].ToString()) > 0)
                 {
-                    ProductDa.LogInsert(new Hashtable
+                    narwoo.LogInsert(new Hashtable
                     {
                         { "status", 0 },
                         { "method", 10 },
@@ -883,10 +883,10 @@ namespace ixvivia
                         Process.Start("https://panel.example/panel/urun/ucretlendirme/" + dataRowView["id"].ToString());
                         break;
                     case "10":
-                        Process.Start("https://" + dataRowView["ixvivia_login_domain"].ToString() + "/admin/product/edit/" + ProductDa.settings["afterlink_id"].ToString());
+                        Process.Start("https://" + dataRowView["ixvivia_login_domain"].ToString() + "/admin/product/edit/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["afterlink_id"].ToString());
                         break;
                     case "12":
-                        Process.Start("https://" + ProductDa.settings["afterlink_id"].ToString() + ".myideasoft.com/admin2/#/products/show/" + dataRowView["id"].ToString());
+                        Process.Start("https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["afterlink_id"].ToString() + ".myideasoft.com/admin2/#/products/show/" + dataRowView["id"].ToString());
                         break;
                     case "142":
                         Process.Start("https://panel.example/panel/urun/cari-sec/" + dataRowView["id"].ToString());

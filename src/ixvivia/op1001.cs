@@ -103,5 +103,66 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("op1001ConnectionTest", null, 400000);
         }
+
+        // The product list calls of op1001Main: like the calls above, each goes to the agent's
+        // "op1001_<name>" method.
+
+        /// <summary>
+        /// Stops a running full product fetch (the window's sync button, before closed()).
+        /// </summary>
+        public static void stopGetAllProduct()
+        {
+            RemoteService.ServiceClient.call("op1001_stopGetAllProduct", null, 400000);
+        }
+
+        /// <summary>
+        /// Closes the listings of products no longer offered (the sync button, after
+        /// stopGetAllProduct).
+        /// </summary>
+        public static void closed()
+        {
+            RemoteService.ServiceClient.call("op1001_closed", null, 400000);
+        }
+
+        /// <summary>
+        /// The op1001 product rows for the list's filter.
+        /// </summary>
+        public static DataTable getProductList(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("op1001_getProductList", new object[] { filter }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// The op1001 main categories (id, name) for the list's category column.
+        /// </summary>
+        public static DataTable getAnaKategoriLoad()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("op1001_getAnaKategoriLoad", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes values (category, send and not_category_productId flags, ...) to the op1001 row
+        /// with this id.
+        /// </summary>
+        public static void productCategoryUpdate(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("op1001_productCategoryUpdate", new object[] { values, id }, 400000);
+        }
+
+        /// <summary>
+        /// Adds a product's op1001 send row (barkod, ...).
+        /// </summary>
+        public static void productInsertOrUpdate(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("op1001_productInsertOrUpdate", new object[] { values }, 400000);
+        }
+
+        /// <summary>
+        /// Writes values (send flag, ...) to the op1001 send row of the product with this id.
+        /// </summary>
+        public static void productInsertOrUpdate(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("op1001_productInsertOrUpdate", new object[] { values, product_id }, 400000);
+        }
     }
 }

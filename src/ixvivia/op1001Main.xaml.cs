@@ -153,9 +153,9 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            PrestaCategoriesProducts.stopGetAllProduct();
+            op1001.stopGetAllProduct();
 
-            PrestaCategoriesProducts.closed();
+            op1001.closed();
 
             refresh();
         }
@@ -326,7 +326,7 @@ namespace ixvivia
 
 
                 // datagrid source update
-                dt_product_op1001.ItemsSource = PrestaCategoriesProducts.getProductList(ht).DefaultView;
+                dt_product_op1001.ItemsSource = op1001.getProductList(ht).DefaultView;
 
                 // The status line is rewritten after every reload so the total count follows the
                 // new list.
@@ -357,7 +357,7 @@ namespace ixvivia
          */
         void catLoad()
         {
-            categorys = PrestaCategoriesProducts.getAnaKategoriLoad();
+            categorys = op1001.getAnaKategoriLoad();
             categoryColumn.DisplayMemberPath = "name";
             categoryColumn.SelectedValuePath = "id";
             categoryColumn.ItemsSource = categorys.DefaultView;
@@ -369,7 +369,7 @@ namespace ixvivia
         void productShowLoad()
         {
             // settingVariable table content
-            DataRow[] rows = PrestaCategoriesProducts.getSettingLoad().Select("id in (22,23)");
+            DataRow[] rows = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("id in (22,23)");
             // Both settings rows write to both fields whenever their value is non-empty, so each
             // field ends up holding the value of the last non-empty row the Select returns.
             if (rows.Count() > 0)
@@ -606,7 +606,7 @@ namespace ixvivia
                     }
                     // Saving an edited row also resets not_category_productId to 0 for that row's
                     // id.
-                    PrestaCategoriesProducts.productCategoryUpdate(new Hashtable() { ["not_category_productId"] = 0 }, genel.longConvert(dr["id"].ToString()));
+                    op1001.productCategoryUpdate(new Hashtable() { ["not_category_productId"] = 0 }, genel.longConvert(dr["id"].ToString()));
       
                 };
                 this.Dispatcher.BeginInvoke(bckThread, System.Windows.Threading.DispatcherPriority.Background);
@@ -670,7 +670,7 @@ namespace ixvivia
             foreach (DataRowView product in dt_product_op1001.SelectedItems)
             {
                 row["send"] = 0;
-                PrestaCategoriesProducts.productCategoryUpdate(row, genel.longConvert(product["id"].ToString()));
+                op1001.productCategoryUpdate(row, genel.longConvert(product["id"].ToString()));
             }
         }
 
@@ -680,7 +680,7 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_op1001.SelectedItems)
             {
                 hs["send"] = 1;
-                PrestaCategoriesProducts.productCategoryUpdate(hs, genel.longConvert(row["id"].ToString()));
+                op1001.productCategoryUpdate(hs, genel.longConvert(row["id"].ToString()));
             }
         }
 
@@ -928,12 +928,12 @@ namespace ixvivia
                         datas["barkod"] = row["product_id"].ToString();
                     }
 
-                    PrestaCategoriesProducts.productInsertOrUpdate(datas);
+                    op1001.productInsertOrUpdate(datas);
                     Hashtable data = new Hashtable() { ["send"] = 0 };
-                    PrestaCategoriesProducts.productCategoryUpdate(data, genel.longConvert(row["id"].ToString()));
+                    op1001.productCategoryUpdate(data, genel.longConvert(row["id"].ToString()));
                     // The send flag is cleared on both the row record and the product record, so
                     // the product is not sent again.
-                    PrestaCategoriesProducts.productInsertOrUpdate(data, genel.longConvert(row["product_id"].ToString()));
+                    op1001.productInsertOrUpdate(data, genel.longConvert(row["product_id"].ToString()));
 
 
                 }
@@ -979,8 +979,8 @@ namespace ixvivia
                 // The same Hashtable is reused for every row; that works because only the one send
                 // key is set each time.
                 row["send"] = 0;
-                PrestaCategoriesProducts.productCategoryUpdate(row, genel.longConvert(product["id"].ToString()));
-                PrestaCategoriesProducts.productInsertOrUpdate(row, genel.longConvert(product["product_id"].ToString()));
+                op1001.productCategoryUpdate(row, genel.longConvert(product["id"].ToString()));
+                op1001.productInsertOrUpdate(row, genel.longConvert(product["product_id"].ToString()));
             }
         }
 
@@ -990,8 +990,8 @@ namespace ixvivia
             foreach (DataRowView dr in dt_product_op1001.SelectedItems)
             {
                 ht["send"] = 1;
-                PrestaCategoriesProducts.productCategoryUpdate(ht, genel.longConvert(dr["id"].ToString()));
-                PrestaCategoriesProducts.productInsertOrUpdate(ht, genel.longConvert(dr["product_id"].ToString()));
+                op1001.productCategoryUpdate(ht, genel.longConvert(dr["id"].ToString()));
+                op1001.productInsertOrUpdate(ht, genel.longConvert(dr["product_id"].ToString()));
             }
 
             // Only the flags change here; the products become active at the next run, not now.

@@ -108,5 +108,69 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("sumka_testApi", null, 400000)["data"].ToString());
         }
+
+        // The product list calls of sumkaMain: like the calls above, each goes to the agent's
+        // "sumka_<name>" method.
+
+        /// <summary>
+        /// Writes values (send_sumka, sumka_id, the send result, ...) to the Sumka send row of the
+        /// product with this id.
+        /// </summary>
+        public static void CreateProductsSendToMarketLog(System.Collections.Hashtable values, long product_id)
+        {
+            RemoteService.ServiceClient.call("sumka_CreateProductsSendToMarketLog", new object[] { values, product_id }, 400000);
+        }
+
+        /// <summary>
+        /// Records a send result row (marketPlaceId, counter, createdAt, id, via,
+        /// marketPlaceProductId).
+        /// </summary>
+        public static void createProductResultInsert(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("sumka_createProductResultInsert", new object[] { values }, 400000);
+        }
+
+        /// <summary>
+        /// Writes the net prices (stockCode, sumka_price, sumka_list_price) of the Sumka row with
+        /// this id.
+        /// </summary>
+        public static void sumkaPriceUpdate(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("sumka_sumkaPriceUpdate", new object[] { values, id }, 400000);
+        }
+
+        /// <summary>
+        /// Fetches the Sumka listings and matches them to the products.
+        /// </summary>
+        public static void sumkaProductsSync()
+        {
+            RemoteService.ServiceClient.call("sumka_sumkaProductsSync", null, 400000);
+        }
+
+        /// <summary>
+        /// Fetches the Sumka categories into the local table.
+        /// </summary>
+        public static void sumkaCategoriesSync()
+        {
+            RemoteService.ServiceClient.call("sumka_sumkaCategoriesSync", null, 400000);
+        }
+
+        /// <summary>
+        /// The Sumka categories (title, definedCategoryId) for the list's category column.
+        /// </summary>
+        public static DataTable sumkaCategories()
+        {
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_sumkaCategories", null, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
+
+        /// <summary>
+        /// The Sumka product rows for the list's filter.
+        /// </summary>
+        public static DataTable sumkaProductsList(System.Collections.Hashtable filter)
+        {
+            dynamic syn_status = RemoteService.ServiceClient.call("sumka_sumkaProductsList", new object[] { filter }, 400000);
+            return JsonConvert.DeserializeObject<DataTable>(syn_status["data"].ToString());
+        }
     }
 }

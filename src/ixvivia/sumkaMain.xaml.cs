@@ -48,7 +48,7 @@ namespace ixvivia
         {
             foreach (DataGridColumn dc in dt_product_sumka.Columns)
             {
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 1)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "1")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -120,7 +120,7 @@ namespace ixvivia
                     // change.
                     dc.Header = stt;
                 }
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 2)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "2")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -163,7 +163,7 @@ namespace ixvivia
 
                     dc.Header = stt;
                 }
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 3)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "3")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -390,7 +390,7 @@ namespace ixvivia
                     {
                         resultht["send_sumka"] = 0;
 
-                        products.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
+                        sumka.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
 
                         if (accept_hepsi)
                         {
@@ -403,7 +403,7 @@ namespace ixvivia
                     {
                         resultht["send_sumka"] = 0;
 
-                        products.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
+                        sumka.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
 
                         Hashtable resultht1 = new Hashtable();
                         resultht1["id"] = drr["id"].ToString();
@@ -430,7 +430,7 @@ namespace ixvivia
                 {
                     // Writes a result row with counter 0, recorded under "sumka", then sets
                     // send_sumka back to 0 and cancels the product's pending update.
-                    products.createProductResultInsert(new Hashtable
+                    sumka.createProductResultInsert(new Hashtable
                     {
                         { "marketPlaceId", 0 },
                         { "counter", 0 },
@@ -440,7 +440,7 @@ namespace ixvivia
                         { "marketPlaceProductId", drr["sumka_id"] }
                     });
 
-                    products.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
+                    sumka.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
 
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
                 }
@@ -502,13 +502,13 @@ namespace ixvivia
                     DataRowView drw = e.Row.Item as DataRowView;
                     long products_id = genel.longConvert(drw["products_id"].ToString());
 
-                    products.CreateProductsSendToMarketLog(new Hashtable { { "sumka_id", drw["sumka_id"] } }, products_id);
+                    sumka.CreateProductsSendToMarketLog(new Hashtable { { "sumka_id", drw["sumka_id"] } }, products_id);
 
                     // Prices shown in the grid include VAT, and the net price is sent. For
                     // example, 118 with kdv 18 gives 118 / 1.18 = "100.00". The string is
                     // formatted with the invariant culture, so the decimal separator is always a
                     // dot.
-                    products.sumkaPriceUpdate(new Hashtable
+                    sumka.sumkaPriceUpdate(new Hashtable
                     {
                         { "stockCode", drw["stock_code"].ToString() },
                         { "sumka_price", (genel.floatConvert(drw["sumka_price"].ToString()) / (1f + genel.floatConvert(drw["kdv"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture) },
@@ -557,7 +557,7 @@ namespace ixvivia
                 Hashtable rows = new Hashtable();
                 rows["template"] = template["template"];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/sumka_template/" + sel_ids, rows);
-                products.sumkaProductsSync();
+                sumka.sumkaProductsSync();
 
                 Hashtable sendRows = new Hashtable();
                 if (MessageBox.Show("Ürünler Sumkaya da gönderilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
@@ -612,7 +612,7 @@ namespace ixvivia
 
         private void category_product()
         {
-            categorys = products.sumkaCategories();
+            categorys = sumka.sumkaCategories();
 
             dt_product_sumka_cmbx.DisplayMemberPath = "title";
             // The combo column stores definedCategoryId into the row's sumka_category_id.
@@ -629,8 +629,8 @@ namespace ixvivia
         /// </summary>
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            products.sumkaCategoriesSync();
-            products.sumkaProductsSync();
+            sumka.sumkaCategoriesSync();
+            sumka.sumkaProductsSync();
             refresh();
         }
 
@@ -644,7 +644,7 @@ namespace ixvivia
             foreach (DataRowView drr in dt_product_sumka.SelectedItems)
             {
                 selectedProduct["send_sumka"] = 1;
-                products.CreateProductsSendToMarketLog(selectedProduct, genel.longConvert(drr["products_id"].ToString()));
+                sumka.CreateProductsSendToMarketLog(selectedProduct, genel.longConvert(drr["products_id"].ToString()));
 
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = drr["id"].ToString();
@@ -686,7 +686,7 @@ namespace ixvivia
                 }
                 foreach (DataGridColumn column in this.dt_product_sumka.Columns)
                 {
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 1)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "1")
                     {
                         // This walks the header tree built in datagrid_column_filter. Any change
                         // in nesting or child order there makes these casts throw, and the catch
@@ -701,7 +701,7 @@ namespace ixvivia
                         if (item2.Text != "")
                             filter["dt_product_sumka_Max_" + column.SortMemberPath.ToString()] = item2.Text;
                     }
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 2)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "2")
                     {
                         TextBox item1 = (TextBox)((StackPanel)((Expander)((StackPanel)column.Header).Children[0]).Content).Children[0];
 
@@ -725,7 +725,7 @@ namespace ixvivia
 
                         filter["dt_category_" + column.SortMemberPath.ToString()] = text;
                     }
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 3)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "3")
                     {
                         Grid header = (Grid)((Expander)((StackPanel)column.Header).Children[0]).Content;
 
@@ -754,7 +754,7 @@ namespace ixvivia
                     filter["mp_barcode"] = search_text.Text;
                 }
               
-                dt_product_sumka.ItemsSource = products.sumkaProductsList(filter).DefaultView;
+                dt_product_sumka.ItemsSource = sumka.sumkaProductsList(filter).DefaultView;
                 changeStatusText();
             }
             catch (Exception ex)
@@ -1077,7 +1077,7 @@ namespace ixvivia
                         Process.Start("https://magaza.n11.com/urun/GetProductDynamicInfo?productEncryptedId=" + drw["n11_product_id"].ToString() + "&productRevisionNumber=2");
                         break;
                     case "dükkan":
-                        Process.Start("https://shop.example/admin/index.php?route=catalog/product/edit&product_id=" + drw["id"].ToString() + "&user_token=" + products.settings["user_token"].ToString());
+                        Process.Start("https://shop.example/admin/index.php?route=catalog/product/edit&product_id=" + drw["id"].ToString() + "&user_token=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["user_token"].ToString());
                         break;
                     case "idefix":
                         Process.Start("https://panel.example/new/_panel/index.asp?pageurl=uyeye%2Easp&pagepara=0192ELEKTRONIK%20ESYA%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%0442%45%4C%45%56%C4%B0%5A%59%4F%4E%20%26%20%20AUDI&pageid=detail&urunid=" + drw["idefix_product_id"].ToString() + "&pagedefisevi=user&kayitdefisevi=hepsi&citem=0");

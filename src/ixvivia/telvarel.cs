@@ -101,5 +101,62 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<OrderStatus>>(RemoteService.ServiceClient.call("telvarel_orderStatusList", null, 400000)["data"].ToString());
         }
+
+        // The product list calls of telvarelMain: like dataRepository, each goes to the agent's
+        // method of the same class and name.
+        private static Newtonsoft.Json.Linq.JObject call(string method, params object[] args)
+        {
+            return RemoteService.ServiceClient.call(typeof(telvarel).FullName + "." + method, args, 400000);
+        }
+
+        /// <summary>
+        /// Fetches the Telvarel listings into the local table (the window's sync button, before
+        /// datatable_temizle).
+        /// </summary>
+        public static void tum_telvarel_sb_filtre()
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Clears the Telvarel rows left over from the previous fetch.
+        /// </summary>
+        public static void datatable_temizle()
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// The Telvarel product rows for the list's filter.
+        /// </summary>
+        public static System.Data.DataTable Data_Table_Select(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(call(System.Reflection.MethodBase.GetCurrentMethod().Name, filter)["data"].ToString());
+        }
+
+        /// <summary>
+        /// The Telvarel categories (id, name) for the list's category column.
+        /// </summary>
+        public static System.Data.DataTable category_treeview()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(call(System.Reflection.MethodBase.GetCurrentMethod().Name)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes values (sync_type, stock_sync, price_sync, send flags, ...) to the Telvarel row
+        /// with this id.
+        /// </summary>
+        public static void stock_product_webApi_update(System.Collections.Hashtable values, long id)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, id);
+        }
+
+        /// <summary>
+        /// Records a product closed on Telvarel.
+        /// </summary>
+        public static void telvarel_close_product_add(System.Collections.Hashtable values)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values);
+        }
     }
 }

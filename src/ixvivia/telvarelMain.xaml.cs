@@ -151,8 +151,8 @@ namespace ixvivia
         {
             // The filter is synchronised first and the table cleared next, and only then is the
             // grid reloaded, so it shows the state after the sync.
-            baglanti.tum_telvarel_sb_filtre();
-            baglanti.datatable_temizle();
+            telvarel.tum_telvarel_sb_filtre();
+            telvarel.datatable_temizle();
             refresh();
         }
 
@@ -296,7 +296,7 @@ namespace ixvivia
                     filtre["konular_kategori_id"] = search_text.Text;
                     filtre["konular_kategori_ids"] = search_text.Text;
                 }
-                    dt_product_telvarel.ItemsSource = baglanti.Data_Table_Select(filtre).DefaultView;
+                    dt_product_telvarel.ItemsSource = telvarel.Data_Table_Select(filtre).DefaultView;
                 // Run this after ItemsSource is replaced so the result count in the status bar
                 // matches the new rows.
                 SelectionChangedFunction();
@@ -321,7 +321,7 @@ namespace ixvivia
         }
         private void toplu_ozellik_get_load()
         {
-            categorys = baglanti.category_treeview();
+            categorys = telvarel.category_treeview();
             rounded_1.DisplayMemberPath = "name";
             rounded_1.SelectedValuePath = "id";
 
@@ -332,7 +332,7 @@ namespace ixvivia
         {
             // When several "telvarel" setting rows exist, the last non-empty listPrice or salePrice
             // wins.
-            System.Data.DataRow[] res4 = baglanti.getSetting_all().Select("cat=" + "'telvarel'");
+            System.Data.DataRow[] res4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("cat=" + "'telvarel'");
             if (res4.Count() > 0)
             {
                 foreach (System.Data.DataRow row in res4)
@@ -556,7 +556,7 @@ namespace ixvivia
 
                     // sync_type 0 with the stock code is stored after the prices, for the row's
                     // id.
-                    baglanti.stock_product_webApi_update(new Hashtable() { { "sync_type", 0 },
+                    telvarel.stock_product_webApi_update(new Hashtable() { { "sync_type", 0 },
                                     { "stok_kod", row["stok_kod"].ToString() },
                                     { "gss_stockCode", row["gss_stockCode"].ToString() } }, genel.longConvert(row["id"].ToString()));
                 };
@@ -572,7 +572,7 @@ namespace ixvivia
                 // Only the stock/webApi record is cleared here, not the main product, unlike the
                 // other send-off handlers.
                 data["telvarel_send"] = 0;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
             }
         }
         private void button3_Click(object sender, RoutedEventArgs e)
@@ -581,8 +581,8 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
                 data["telvarel_send"] = 1;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void send_admin_product_Click(object sender, RoutedEventArgs e)
@@ -654,13 +654,13 @@ namespace ixvivia
                     }
                     data["status"] = "close";
                     data["product_id"] = row["product_main_id"].ToString();
-                    baglanti.telvarel_close_product_add(data);
+                    telvarel.telvarel_close_product_add(data);
 
                     // After the close is queued, the product is taken out of sending on both the
                     // stock record and the main product.
                     Hashtable sendData = new Hashtable() { { "telvarel_send", 0 } };
-                    baglanti.stock_product_webApi_update(sendData, genel.longConvert(row["id"].ToString()));
-                    baglanti.product_main_update(sendData, genel.longConvert(row["product_main_id"].ToString()));
+                    telvarel.stock_product_webApi_update(sendData, genel.longConvert(row["id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(sendData, genel.longConvert(row["product_main_id"].ToString()));
                 }
             }
             catch (Exception ex)
@@ -678,8 +678,8 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
                 data["telvarel_send"] = 0;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void selected_telvarel_send_true_Click(object sender, RoutedEventArgs e)
@@ -690,8 +690,8 @@ namespace ixvivia
                 // The same Hashtable is reused for every row, because its single value never
                 // changes.
                 data["telvarel_send"] = 1;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
             MessageBox.Show("Seçilen ürünler gönderime alındı.");
         }
@@ -699,7 +699,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "stock_sync", 1 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "stock_sync", 1 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -707,7 +707,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "stock_sync", 0 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "stock_sync", 0 } }, genel.longConvert(row["id"].ToString()));
 
             }
 
@@ -716,7 +716,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "price_sync", 1 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "price_sync", 1 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -724,7 +724,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "price_sync", 0 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "price_sync", 0 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -1084,12 +1084,12 @@ namespace ixvivia
 
                     case "price_copy":
                         // The search text adds the "kur" setting value after the model.
-                        Process.Start(" https://www.google.com/search?q=" + DataObj["model"].ToString() + " fiyatı " + baglanti.ayarlar["kur"].ToString());
+                        Process.Start(" https://www.google.com/search?q=" + DataObj["model"].ToString() + " fiyatı " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kur"].ToString());
                         break;
 
                     case "marka_copy":
                         // The host comes from the "havuz_website" setting.
-                        Process.Start(" https://" + baglanti.ayarlar["havuz_website"].ToString() + "/ara?q=" + DataObj["model"].ToString());
+                        Process.Start(" https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["havuz_website"].ToString() + "/ara?q=" + DataObj["model"].ToString());
                         break;
 
                     case "model_copy":

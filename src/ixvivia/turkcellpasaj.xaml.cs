@@ -200,8 +200,8 @@ namespace ixvivia
         {
             // The full sync runs first, then the per-page barcode sync, and only then is the grid
             // reloaded, so the view reflects both.
-            DataOperations.syncProductsTurkcellPasajAll();
-            DataOperations.syncProductsTurkcellPasajOnePageByBarcode();
+            turkcellpasaj.syncProductsTurkcellPasajAll();
+            turkcellpasaj.syncProductsTurkcellPasajOnePageByBarcode();
             refresh();
         }
         private void excel_from_Click(object sender, RoutedEventArgs e)
@@ -348,7 +348,7 @@ namespace ixvivia
                 }
                 // Replacing ItemsSource drops the current selection; int_select then reports the
                 // new row count with the previous select_count.
-                dt_product_turkcellpasaj.ItemsSource = DataOperations.getProductListTurkcellPasaj(h, null).DefaultView;
+                dt_product_turkcellpasaj.ItemsSource = turkcellpasaj.getProductListTurkcellPasaj(h, null).DefaultView;
                 int_select();
             }
             catch (Exception a)
@@ -425,7 +425,7 @@ namespace ixvivia
             foreach (DataRowView item in dt_product_turkcellpasaj.SelectedItems)
             {
                 h["turkcellpasaj_send"] = 1;
-                DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                 Hashtable h_ = new Hashtable();
                 h_["product_id"] = item["product_id"].ToString();
                 Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=SENDPRODUCT", h_);
@@ -459,7 +459,7 @@ namespace ixvivia
                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from product_turkcellpasaj where product_main_id  = @product_id", h_).Rows.Count > 1)
                 {
                     h["turkcellpasaj_send"] = 0;
-                    DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                    turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                     if (is_sync)
                     {
                         Hashtable h__ = new Hashtable();
@@ -472,7 +472,7 @@ namespace ixvivia
                 else
                 {
                     h["turkcellpasaj_send"] = 0;
-                    DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                    turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                     Hashtable h_i2 = new Hashtable();
                     h_i2["stock_code"] = item["stock_code"].ToString();
                     Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h_i2);
@@ -502,7 +502,7 @@ namespace ixvivia
                 {
                     DataRowView row = e.Row.Item as DataRowView;
                     long id = genel.longConvert(row["id"].ToString());
-                    DataOperations.update_product_turkcellpasaj(new Hashtable() { { "kampanya", row["kampanya"] }, { "new_stock", row["new_stock"] } }, id);
+                    turkcellpasaj.update_product_turkcellpasaj(new Hashtable() { { "kampanya", row["kampanya"] }, { "new_stock", row["new_stock"] } }, id);
                 }), DispatcherPriority.Background);
             }
         }
@@ -535,7 +535,7 @@ namespace ixvivia
         {
             // Until this runs, the Category combo column has no ItemsSource, so its cells show
             // empty even when categoryid is set.
-            categorys = DataOperations.getCategoryTurkcellPasaj();
+            categorys = turkcellpasaj.getCategoryTurkcellPasaj();
             category_name.DisplayMemberPath = "category_name";
             category_name.SelectedValuePath = "id";
             category_name.ItemsSource = categorys.DefaultView;
@@ -593,14 +593,14 @@ namespace ixvivia
                 }
                 // Rows[0] throws if the template id has no category row; the catch shows it as an
                 // error.
-                DataRow cat = DataOperations.getCategoryTurkcellPasaj(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow cat = turkcellpasaj.getCategoryTurkcellPasaj(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable hh;
                 hh = new Hashtable();
                 hh["category_id"] = cat["category_id"];
                 Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=CHANGECATEGORY" + ids + "mp.php?mf=CHANGECATEGORY2", hh);
                 // Pulls listings again by barcode so local data reflects the category change
                 // before the optional attribute update.
-                DataOperations.syncProductsTurkcellPasajOnePageByBarcode();
+                turkcellpasaj.syncProductsTurkcellPasajOnePageByBarcode();
 
                 Hashtable h = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("wouldupdateattributes", "", MessageBoxButton.YesNo))
@@ -663,18 +663,18 @@ namespace ixvivia
                     // example, sell_price 100, setting column value 90 and kampanya "85" gives
                     // "85".
                     string ssss = item["sell_price"].ToString();
-                    if (DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString() != "")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString() != "")
                     {
                         // The setting holds a column name; a name missing from the row throws
                         // ArgumentException and aborts the remaining rows.
-                        ssss = item[DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString()].ToString();
+                        ssss = item[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString()].ToString();
                     }
                     if (item["kampanya"].ToString() != "")
                     {
                         ssss = item["kampanya"].ToString();
                     }
                     h_2["new_price"] = ssss;
-                    DataOperations.add_price_change(h_2);
+                    turkcellpasaj.add_price_change(h_2);
 
                     h["product_id"] = item["product_id"].ToString();
                     // Variants are found by parent_product_id equal to this product_id. The reused
@@ -688,19 +688,19 @@ namespace ixvivia
                             h_3["product_id"] = variant["product_id"].ToString();
                             h_3["price_currency"] = "TRY";
                             string variant_price = variant["sell_price"].ToString();
-                            if (DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString() != "")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString() != "")
                             {
-                                variant_price = variant[DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString()].ToString();
+                                variant_price = variant[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString()].ToString();
                             }
                             if (variant["kampanya"].ToString() != "")
                             {
                                 variant_price = variant["kampanya"].ToString();
                             }
                             h_3["new_price"] = variant_price;
-                            DataOperations.add_price_change(h_3);
+                            turkcellpasaj.add_price_change(h_3);
                         }
                     }
-                    DataOperations.update_product_turkcellpasaj(new Hashtable() { { "turkcellpasaj_send", 0 } }, genel.longConvert(item["id"].ToString()));
+                    turkcellpasaj.update_product_turkcellpasaj(new Hashtable() { { "turkcellpasaj_send", 0 } }, genel.longConvert(item["id"].ToString()));
                     Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=UPDATEPRICE&product_id=" + item["product_id"].ToString() + "&market=turkcellpasaj", new Hashtable());
                 }
             }

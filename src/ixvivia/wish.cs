@@ -327,5 +327,106 @@ namespace ixvivia
         {
             RemoteService.ServiceClient.call("wish_idefix_auth", null, 400000);
         }
+
+        // The product list calls of wishMain: like dataRepository, each goes to the agent's method
+        // of the same class and name.
+        private static JObject call(string method, params object[] args)
+        {
+            return RemoteService.ServiceClient.call(typeof(wish).FullName + "." + method, args, 400000);
+        }
+
+        private static System.Data.DataTable table(JObject reply)
+        {
+            return JsonConvert.DeserializeObject<System.Data.DataTable>(reply["data"].ToString());
+        }
+
+        /// <summary>
+        /// The suppliers (for the list's supplier filter).
+        /// </summary>
+        public static System.Data.DataTable tedarikciler()
+        {
+            return table(call(System.Reflection.MethodBase.GetCurrentMethod().Name));
+        }
+
+        /// <summary>
+        /// The Wish categories (text, value) for the list's category column.
+        /// </summary>
+        public static System.Data.DataTable CalderelSiteKategorileriniD3ImindenDondur()
+        {
+            return table(call(System.Reflection.MethodBase.GetCurrentMethod().Name));
+        }
+
+        /// <summary>
+        /// The Wish product rows for the list's filter.
+        /// </summary>
+        public static System.Data.DataTable wishUrunleri(System.Collections.Hashtable filter)
+        {
+            return table(call(System.Reflection.MethodBase.GetCurrentMethod().Name, filter));
+        }
+
+        /// <summary>
+        /// The brands (for the list's brand filter).
+        /// </summary>
+        public static System.Data.DataTable brandList()
+        {
+            return table(call(System.Reflection.MethodBase.GetCurrentMethod().Name));
+        }
+
+        /// <summary>
+        /// Adds an update entry (values) for the Wish row with this id.
+        /// </summary>
+        public static void guncellemeEkle(System.Collections.Hashtable values, long id)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, id);
+        }
+
+        /// <summary>
+        /// Closes the pending update entries of the product with this id.
+        /// </summary>
+        public static void guncellemeSonaErdir(System.Collections.Hashtable values, long product_id)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, product_id);
+        }
+
+        /// <summary>
+        /// Saves values to the update entry of the Wish row with this id.
+        /// </summary>
+        public static void guncellemeKaydet(System.Collections.Hashtable values, long id)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values, id);
+        }
+
+        /// <summary>
+        /// Records a sale-cancel entry (islem, durum, ...).
+        /// </summary>
+        public static void satisIptalKaydiEkle(System.Collections.Hashtable values)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, values);
+        }
+
+        /// <summary>
+        /// Queues the product with this id for the marketplace update run (the three flags as the
+        /// window passes them).
+        /// </summary>
+        public static void urunGuncellemeSirasinaEkle(long product_id, int a, int b, int c)
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name, product_id, a, b, c);
+        }
+
+        /// <summary>
+        /// Fetches the Wish listings into the local table.
+        /// </summary>
+        public static void wishUrunleriniCek()
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Sends the pending updates to Wish.
+        /// </summary>
+        public static void wishGuncellemeleriGonder()
+        {
+            call(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
     }
 }

@@ -55,7 +55,7 @@ namespace ixvivia
 
                 product_supplier.DisplayMemberPath = "text";
                 product_supplier.SelectedValuePath = "value";
-                DataTable suppliers = main.tedarikciler();
+                DataTable suppliers = wish.tedarikciler();
                 product_supplier.Items.Clear();
                 product_supplier.Items.Add(new ComboBoxItemEx("   ", ""));
                 foreach (DataRow supplier in suppliers.Rows)
@@ -115,7 +115,7 @@ namespace ixvivia
         private void category_define()
         {
 
-            categorys = main.CalderelSiteKategorileriniD3ImindenDondur();
+            categorys = wish.CalderelSiteKategorileriniD3ImindenDondur();
             dataGridComboBoxColumn1.DisplayMemberPath = "text";
             dataGridComboBoxColumn1.SelectedValuePath = "value";
             dataGridComboBoxColumn1.ItemsSource = categorys.DefaultView;
@@ -440,7 +440,7 @@ namespace ixvivia
 
                 // urun_sayisi must follow the ItemsSource change so the status bar count matches
                 // the new rows.
-                dt_product_wish.ItemsSource = main.wishUrunleri(postData).DefaultView;
+                dt_product_wish.ItemsSource = wish.wishUrunleri(postData).DefaultView;
                 urun_sayisi();
                 // The store template list is reloaded on every refresh, which clears any template
                 // the user had picked.
@@ -517,7 +517,7 @@ namespace ixvivia
 
                 brands.DisplayMemberPath = "text";
                 brands.SelectedValuePath = "value";
-                DataTable markalar = main.brandList();
+                DataTable markalar = wish.brandList();
                 brands.Items.Clear();
                 brands.Items.Add(new ComboBoxItemEx("   ", ""));
                 foreach (DataRow supplier in markalar.Rows)
@@ -560,8 +560,8 @@ namespace ixvivia
 
                 // The update entry is added under the "value" column, but it is closed under
                 // urun_id; these are two different columns of the row.
-                main.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
-                main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                wish.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
+                wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
 
             }
             System.Windows.MessageBox.Show("İşlem eklendi");
@@ -573,8 +573,8 @@ namespace ixvivia
             {
                 Hashtable dicdc = new Hashtable();
                 dicdc["hangi_id"] = 1;
-                main.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
-                main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                wish.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
+                wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
 
             }
             System.Windows.MessageBox.Show("İşlem eklendi");
@@ -618,7 +618,7 @@ namespace ixvivia
                                     kayit["tip"] = "iptal";
                                     kayit["wish_id"] = wish_id;
                                     kayit["aciklama"] = varyant_satir["varyant_adi"].ToString() + " - " + urun_kodu;
-                                    main.satisIptalKaydiEkle(kayit);
+                                    wish.satisIptalKaydiEkle(kayit);
                                 }
                             }
                         }
@@ -630,10 +630,10 @@ namespace ixvivia
                             kayit["tip"] = "iptal";
                             kayit["wish_id"] = wish_id;
                             kayit["aciklama"] = urun_adi + " - " + urun_kodu;
-                            main.satisIptalKaydiEkle(kayit);
+                            wish.satisIptalKaydiEkle(kayit);
                         }
                     }
-                    main.guncellemeEkle(new Hashtable { { "hangi_id", 0 } }, genel.longConvert(row["value"].ToString()));
+                    wish.guncellemeEkle(new Hashtable { { "hangi_id", 0 } }, genel.longConvert(row["value"].ToString()));
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urun set showto=0 where urun_id=" + genel.longConvert(row["urun_id"].ToString()).ToString() + " ", new Hashtable());
                 }
             }
@@ -688,8 +688,8 @@ namespace ixvivia
                     aliexpress_idler = aliexpress_idler + row["aliexpress_urun_kodu"].ToString() + ";";
                     Hashtable dicdc = new Hashtable();
                     dicdc["hangi_id"] = 1;
-                    main.guncellemeKaydet(dicdc, genel.longConvert(row["value"].ToString()));
-                    main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                    wish.guncellemeKaydet(dicdc, genel.longConvert(row["value"].ToString()));
+                    wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
                 }
             }
             aliexpress_idler = aliexpress_idler.TrimEnd(';');
@@ -802,8 +802,8 @@ namespace ixvivia
 
                     if (update_product.IsChecked.Value == true)
                     {
-                        sistem.tabloGuncelle(dicdc, "urun", urun_id);
-                        main.urunGuncellemeSirasinaEkle(genel.longConvert(urun_id.ToString()), 0, 1, 0);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(dicdc, "urun", urun_id);
+                        wish.urunGuncellemeSirasinaEkle(genel.longConvert(urun_id.ToString()), 0, 1, 0);
                     }
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -910,8 +910,8 @@ namespace ixvivia
 
         private void b_wish_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            main.wishUrunleriniCek();
-            main.wishGuncellemeleriGonder();
+            wish.wishUrunleriniCek();
+            wish.wishGuncellemeleriGonder();
             refresh();
         }
 
@@ -952,7 +952,7 @@ namespace ixvivia
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(" update urun set magaza_sablon_id=?, kargo_ucreti=? where" + teqwe + " ", dicdc);
                 // Wish updates are sent before the optional guncelle=1 flag is set, so choosing
                 // Yes only marks the products for a later send.
-                main.wishGuncellemeleriGonder();
+                wish.wishGuncellemeleriGonder();
                 Hashtable dicgonder = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Seçilen ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
@@ -1101,10 +1101,10 @@ namespace ixvivia
                         Process.Start("https://pazaryeri10.example/urun/" + row["pazaryeri_urun_id"].ToString());
                         break;
                     case "pazaryeri_11":
-                        Process.Start("https://pazaryeri11.example/urun/" + row["pazaryeri_urun_id"].ToString() + "?magaza=" + main.ayarlar["magaza_id"].ToString());
+                        Process.Start("https://pazaryeri11.example/urun/" + row["pazaryeri_urun_id"].ToString() + "?magaza=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_id"].ToString());
                         break;
                     case "pazaryeri_12":
-                        Process.Start("https://pazaryeri12.example/" + main.ayarlar["magaza_adi"].ToString() + "/urun/" + row["pazaryeri_urun_id"].ToString());
+                        Process.Start("https://pazaryeri12.example/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_adi"].ToString() + "/urun/" + row["pazaryeri_urun_id"].ToString());
                         break;
                     case "pazaryeri_13":
                         Process.Start("https://pazaryeri13.example/urun/" + row["pazaryeri_urun_id"].ToString());

@@ -655,5 +655,65 @@ namespace ixvivia
         {
             return Newtonsoft.Json.JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("yapisepetiConnectionTest", new object[] { api_key, customer_id }, 400000)["data"].ToString());
         }
+
+        // The product list calls of yapisepetiMain: like the calls above, each goes to the agent's
+        // "yapisepeti_<name>" method.
+
+        /// <summary>
+        /// Sends the pending product updates to Yapısepeti (the window's sync button, before
+        /// reloadProducts).
+        /// </summary>
+        public static void updateProducts()
+        {
+            RemoteService.ServiceClient.call("yapisepeti_updateProducts", null, 400000);
+        }
+
+        /// <summary>
+        /// Reloads the Yapısepeti product rows from the store.
+        /// </summary>
+        public static void reloadProducts()
+        {
+            RemoteService.ServiceClient.call("yapisepeti_reloadProducts", null, 400000);
+        }
+
+        /// <summary>
+        /// The Yapısepeti product rows for the list's filter.
+        /// </summary>
+        public static System.Data.DataTable yapisepetiProducts(System.Collections.Hashtable filter)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("yapisepeti_yapisepetiProducts", new object[] { filter }, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// The Yapısepeti product groups (id, title) for the list's category column.
+        /// </summary>
+        public static System.Data.DataTable groups()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("yapisepeti_groups", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes values (send and delete flags, costPrice, ...) to the Yapısepeti row with this id.
+        /// </summary>
+        public static void update(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("yapisepeti_update", new object[] { values, id }, 400000);
+        }
+
+        /// <summary>
+        /// Writes the sent details (salePrice, vatRate, ...) of the Yapısepeti row with this id.
+        /// </summary>
+        public static void updateDetails(System.Collections.Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call("yapisepeti_updateDetails", new object[] { values, id }, 400000);
+        }
+
+        /// <summary>
+        /// Records a product deleted from Yapısepeti.
+        /// </summary>
+        public static void addDeletedProduct(System.Collections.Hashtable values)
+        {
+            RemoteService.ServiceClient.call("yapisepeti_addDeletedProduct", new object[] { values }, 400000);
+        }
     }
 }

@@ -185,8 +185,8 @@ namespace ixvivia
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            products.updateProducts();
-            products.reloadProducts();
+            yapisepeti.updateProducts();
+            yapisepeti.reloadProducts();
             refresh();
         }
 
@@ -299,7 +299,7 @@ namespace ixvivia
                 }
 
                 // Replaces the grid's data source, which drops the current selection.
-                dt_product_yapisepeti.ItemsSource = products.yapisepetiProducts(param).DefaultView;
+                dt_product_yapisepeti.ItemsSource = yapisepeti.yapisepetiProducts(param).DefaultView;
                 status_update();
             }
             catch (Exception e)
@@ -318,7 +318,7 @@ namespace ixvivia
 
         private void creat_category_column()
         {
-            categorys = products.groups();
+            categorys = yapisepeti.groups();
             category_column.DisplayMemberPath = "title";
             category_column.SelectedValuePath = "id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -403,7 +403,7 @@ namespace ixvivia
                 // Ids are joined into one comma-separated path segment, for example "12,15,20".
                 // With no rows selected the SelectedIndex check stops the call.
                 param = param.TrimEnd(',');
-                api.send("products/syncYapisepetiFromYapisepetiToIxvivia/" + param, new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/syncYapisepetiFromYapisepetiToIxvivia/" + param, new Hashtable());
 
             }
         }
@@ -421,10 +421,10 @@ namespace ixvivia
                 // The flag is set locally and then the product is queued for sending, once per
                 // selected row.
                 param["send_yapisepeti"] = 1;
-                products.update(param, genel.longConvert(d["id"].ToString()));
+                yapisepeti.update(param, genel.longConvert(d["id"].ToString()));
                 Hashtable paramsend = new Hashtable();
                 paramsend["id"] = d["id"].ToString();
-                api.send("products/sendPorductToYapisepeti", paramsend);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/sendPorductToYapisepeti", paramsend);
             }
             MessageBox.Show("Gönderim aktif hale getirildi");
         }
@@ -449,16 +449,16 @@ namespace ixvivia
                 
                 Hashtable checkparam = new Hashtable();
                 checkparam["yapisepetiProductId"] = genel.longConvert(d["id"].ToString());
-                System.Data.DataTable checkControl = api.receive_data_orders("products/check", checkparam);
+                System.Data.DataTable checkControl = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products/check", checkparam);
                 if (checkControl.Rows.Count > 1)
                 {
                     param["is_deleted"] = 0;
-                    products.update(param, genel.longConvert(d["id"].ToString()));
+                    yapisepeti.update(param, genel.longConvert(d["id"].ToString()));
                     if (delete)
                     {
                         Hashtable noparam = new Hashtable();
                         noparam["id"] = d["id"].ToString();
-                        api.send("products/deleteFromYapisepeti", noparam);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/deleteFromYapisepeti", noparam);
                     }
 
                 }
@@ -467,10 +467,10 @@ namespace ixvivia
 
                     param["is_deleted"] = 0;
 
-                    products.update(param, genel.longConvert(d["id"].ToString()));
+                    yapisepeti.update(param, genel.longConvert(d["id"].ToString()));
                     Hashtable noparam = new Hashtable();
                     noparam["id"] = d["id"].ToString();
-                    api.send("products/deleteFromYapisepeti", noparam);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/deleteFromYapisepeti", noparam);
 
                 }
 
@@ -519,12 +519,12 @@ namespace ixvivia
                 DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable param = new Hashtable();
                 param["template"] = template["template"];
-                api.send("products/setYapisepetiTemplate/" + ids, param);
-                products.reloadProducts();
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/setYapisepetiTemplate/" + ids, param);
+                yapisepeti.reloadProducts();
                 Hashtable sendparam = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Ürünler yapısepetinde güncellensin mi?", "", MessageBoxButton.YesNo))
                 {
-                    api.send("products/updateProductsToYapisepeti/" + ids, sendparam);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/updateProductsToYapisepeti/" + ids, sendparam);
                 }
                 MessageBox.Show("İşlem tamamlandı");
             }
@@ -555,9 +555,9 @@ namespace ixvivia
                         param["category"] = d["category"].ToString();
                         param["started_at"] = "Y-m-d";
                         param["mainId"] = d["mainId"];
-                        products.addDeletedProduct(param);
-                        products.update(new Hashtable { { "is_deleted", 0 } }, genel.longConvert(d["id"].ToString()));
-                        api.send("products/deleteFromYapisepeti/" + d["id"].ToString(), new Hashtable());
+                        yapisepeti.addDeletedProduct(param);
+                        yapisepeti.update(new Hashtable { { "is_deleted", 0 } }, genel.longConvert(d["id"].ToString()));
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/deleteFromYapisepeti/" + d["id"].ToString(), new Hashtable());
                     }
                 }
             }
@@ -628,7 +628,7 @@ namespace ixvivia
                 }
                 ids = ids.TrimEnd(',');
                 Hashtable param = new Hashtable();
-                api.send("products/sendProductsToYapisepeti/" + ids, param);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("products/sendProductsToYapisepeti/" + ids, param);
                 MessageBox.Show("Ürünler gönderim kuyruğuna alındı");
             }
             catch (Exception ex)
@@ -905,13 +905,13 @@ namespace ixvivia
                         System.Diagnostics.Process.Start("https://pttiptal.pttavm.com/360/#/OrderDetail/" + ex["id"].ToString());
                         break;
                     case "ARAS_EXPRESS":
-                        System.Diagnostics.Process.Start("http://aliexpressturkey.com/orderdetail?id=" + ex["id"].ToString() + "&orderId=" + products.settings["aliexpressToken"].ToString());
+                        System.Diagnostics.Process.Start("http://aliexpressturkey.com/orderdetail?id=" + ex["id"].ToString() + "&orderId=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["aliexpressToken"].ToString());
                         break;
                     case "ALI_EXPRESS":
                         System.Diagnostics.Process.Start("https://trade.aliexpress.com/order_detail.htm?orderId=" + ex["id"].ToString()); 
                         break;
                     case "KATALOG":
-                        System.Diagnostics.Process.Start("https://panel.zroo.com/orders/" + products.settings["zooillaApiUrl"].ToString() + "?process_id=" + ex["id"].ToString());
+                        System.Diagnostics.Process.Start("https://panel.zroo.com/orders/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zooillaApiUrl"].ToString() + "?process_id=" + ex["id"].ToString());
                         break;
                     case "PAZARAMA":
                         System.Diagnostics.Process.Start("https://isortagi.pazarama.com/order-detail?orderno=" + ex["id"].ToString());
@@ -1071,7 +1071,7 @@ namespace ixvivia
                     // Only costPrice goes through products.update; salePrice and vatRate are saved
                     // only as the derived detail values below.
                     param["costPrice"] = dtrv["costPrice"];
-                    products.update(param, id);
+                    yapisepeti.update(param, id);
 
                     Hashtable detailsOfSent = new Hashtable();
                     detailsOfSent["vatRate"] = dtrv["vatRate"].ToString();
@@ -1085,7 +1085,7 @@ namespace ixvivia
                     detailsOfSent["salePriceWithoutVat"] = net.ToString("0.00", CultureInfo.InvariantCulture);
                     net = genel.floatConvert(dtrv["costPrice"].ToString()) / (1f + genel.floatConvert(dtrv["vatRate"].ToString()) / 100f);
                     detailsOfSent["costPriceWithoutVat"] = net.ToString("0.00", CultureInfo.InvariantCulture);
-                    products.updateDetails(detailsOfSent, genel.longConvert(dtrv["id"].ToString()));
+                    yapisepeti.updateDetails(detailsOfSent, genel.longConvert(dtrv["id"].ToString()));
                 }), DispatcherPriority.Background);
             }
         }
