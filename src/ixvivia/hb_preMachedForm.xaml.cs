@@ -178,7 +178,7 @@ namespace ixvivia
         /// </summary>
         private void b_all_sync_Click(object a, RoutedEventArgs c)
         {
-            db.hb_sync(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace ixvivia
         private void b_all_sync_cancel_Click(object a, RoutedEventArgs c)
         {
             MessageBox.Show("Excel'den Ürünler Gönderiliyor.");
-            db.products_send_excel("x", "");
-            db.hb_sync(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("x", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         /// <summary>
@@ -551,7 +551,7 @@ namespace ixvivia
                 mg["kaynak_id"] = mgss["store_id"];
 
 
-                webservice.post("https://api.store-sync.example/api/N11api/urunSecmeliKart?IxviviaSku="+urun  + "&kaynak_id=" + mgss["store_id"] + "&magaza_id=" + magaza_template.SelectedValue.ToString() + "", mg);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunSecmeliKart?IxviviaSku="+urun  + "&kaynak_id=" + mgss["store_id"] + "&magaza_id=" + magaza_template.SelectedValue.ToString() + "", new object[] { mg }, 400000);
 
 
                 // Reloads the local list after the store push, so it reflects the result.
@@ -564,7 +564,7 @@ namespace ixvivia
                 // posted.
                 if (MessageBoxResult.Yes == MessageBox.Show("Bu seçilen mağazalardan ürünleri göndermek ister misiniz?", "", MessageBoxButton.YesNo))
                 {
-                    webservice.post("https://api.store-sync.example/api/excel_file?Ent_Sku=" +urun+ "", filter);
+                    RemoteService.ServiceClient.call("https://api.store-sync.example/api/excel_file?Ent_Sku=" +urun+ "", new object[] { filter }, 400000);
                 }
 
 
@@ -596,7 +596,7 @@ namespace ixvivia
                 }
                 urun = urun.TrimEnd(',');
 
-                webservice.post("https://api.store-sync.example/n11_uyumsuz_urun_cek.php?merchantSkus=" + urun + "", new Hashtable());
+                RemoteService.ServiceClient.call("https://api.store-sync.example/n11_uyumsuz_urun_cek.php?merchantSkus=" + urun + "", new object[] { new Hashtable() }, 400000);
             }
 
         }
@@ -659,7 +659,7 @@ namespace ixvivia
                         Hashtable jk = new Hashtable();
                         jk["mastercode"] = d["PfId"].ToString();
 
-                        webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", jk);
+                        RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { jk }, 400000);
                     }
                 }
                 else
@@ -670,7 +670,7 @@ namespace ixvivia
                     Hashtable jk = new Hashtable();
                     jk["mastercode"] = d["PfId"].ToString();
 
-                    webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", jk);
+                    RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { jk }, 400000);
                 }
             }
 
@@ -691,7 +691,7 @@ namespace ixvivia
                 Hashtable h = new Hashtable();
                 h["id"] = d["id"].ToString();
 
-                webservice.post("https://api.store-sync.example/api/hepsiburada/csvProduct", h);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/hepsiburada/csvProduct", new object[] { h }, 400000);
             }
 
 
@@ -747,7 +747,7 @@ namespace ixvivia
                             h1 = new Hashtable();
                         h1["mastercode"] = d["MerchantSku"].ToString();
 
-                        webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", h1);
+                        RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { h1 }, 400000);
                     }
 
 
@@ -958,7 +958,7 @@ namespace ixvivia
 
             Hashtable ht = new Hashtable();
 
-            webservice.post("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", ht);
+            RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", new object[] { ht }, 400000);
 
 
                 MessageBox.Show("Ürünler N11don Kabul Edilmiştir");
@@ -986,7 +986,7 @@ namespace ixvivia
 
                 Hashtable ht = new Hashtable();
 
-                webservice.post("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", ht);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", new object[] { ht }, 400000);
 
 
                 MessageBox.Show("Ürünler N11don Kabul Edilmiştir");
@@ -1052,7 +1052,7 @@ namespace ixvivia
                     // by Category otherwise. Either one falls back to GtinNumber when empty.
                     string nursms = "https://pdb.hepsiburada.com/ProductImages/small/" + kaynac.Rows[0]["image_url"].ToString();
 
-                    if ((string)db.config["archive_mode"] == "1")
+                    if ((string)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["archive_mode"] == "1")
                     {
                         nursms += kaynac.Rows[0]["Desi"].ToString() != "" ? kaynac.Rows[0]["Desi"].ToString() : kaynac.Rows[0]["GtinNumber"].ToString();
                     }
@@ -1299,7 +1299,7 @@ namespace ixvivia
                     }
 
                     ss["barcode"] = JToken.FromObject(barcode);
-                    ss["marketplace"] = db.config["hb_username"].ToString().ToLower();
+                    ss["marketplace"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_username"].ToString().ToLower();
 
                     ja.Add(ss);
                 }
@@ -1359,7 +1359,7 @@ namespace ixvivia
                     }
 
                     ss["barcode"] = JToken.FromObject(barcode);
-                    ss["marketplace"] = db.config["hb_username"].ToString().ToLower();
+                    ss["marketplace"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_username"].ToString().ToLower();
 
                     ja.Add(ss);
                 }

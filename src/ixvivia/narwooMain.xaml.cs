@@ -713,7 +713,7 @@ namespace ixvivia
                 list.Add(genel.longConvert(selectedItem["id"].ToString()));
             }
 
-            if (genel.RequiresLicense(typeof(change_price)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(list).Show();
             }

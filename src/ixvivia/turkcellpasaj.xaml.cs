@@ -411,7 +411,7 @@ namespace ixvivia
 
                 id = id.TrimEnd(',');
 
-                Functions.open_browser_with_post("https://www.vendor-panel.example/mp.php?mf=PRODUCTMARKETDETAILALLSTOCK&markets=" + id + "&market=turkcellpasaj", new Hashtable());
+                open_browser_with_post("https://www.vendor-panel.example/mp.php?mf=PRODUCTMARKETDETAILALLSTOCK&markets=" + id + "&market=turkcellpasaj", new Hashtable());
             }
         }
         /// <summary>
@@ -428,7 +428,7 @@ namespace ixvivia
                 turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                 Hashtable h_ = new Hashtable();
                 h_["product_id"] = item["product_id"].ToString();
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=SENDPRODUCT", h_);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=SENDPRODUCT", h_);
             }
             MessageBox.Show("productssent");
         }
@@ -466,7 +466,7 @@ namespace ixvivia
                         // Reads item["product_main_id"], so the grid's source must include that
                         // column even though no grid column shows it.
                         h__["product_id"] = item["product_main_id"].ToString();
-                        Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h__);
+                        open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h__);
                     }
                 }
                 else
@@ -475,7 +475,7 @@ namespace ixvivia
                     turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                     Hashtable h_i2 = new Hashtable();
                     h_i2["stock_code"] = item["stock_code"].ToString();
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h_i2);
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h_i2);
                 }
             }
             MessageBox.Show("updated");
@@ -555,7 +555,7 @@ namespace ixvivia
 
                 Hashtable h = new Hashtable();
 
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=M7EWODJSL" + ids + "mp.php?mf=CONDITIONKDV2226", h);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=M7EWODJSL" + ids + "mp.php?mf=CONDITIONKDV2226", h);
 
                 MessageBox.Show("updated");
             }
@@ -597,7 +597,7 @@ namespace ixvivia
                 Hashtable hh;
                 hh = new Hashtable();
                 hh["category_id"] = cat["category_id"];
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=CHANGECATEGORY" + ids + "mp.php?mf=CHANGECATEGORY2", hh);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=CHANGECATEGORY" + ids + "mp.php?mf=CHANGECATEGORY2", hh);
                 // Pulls listings again by barcode so local data reflects the category change
                 // before the optional attribute update.
                 turkcellpasaj.syncProductsTurkcellPasajOnePageByBarcode();
@@ -605,7 +605,7 @@ namespace ixvivia
                 Hashtable h = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("wouldupdateattributes", "", MessageBoxButton.YesNo))
                 {
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=DGFJ2AB6B" + ids + "mp.php?mf=DGFJ2AB6B2", h);
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=DGFJ2AB6B" + ids + "mp.php?mf=DGFJ2AB6B2", h);
                 }
                 MessageBox.Show("updated");
             }
@@ -701,7 +701,7 @@ namespace ixvivia
                         }
                     }
                     turkcellpasaj.update_product_turkcellpasaj(new Hashtable() { { "turkcellpasaj_send", 0 } }, genel.longConvert(item["id"].ToString()));
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=UPDATEPRICE&product_id=" + item["product_id"].ToString() + "&market=turkcellpasaj", new Hashtable());
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=UPDATEPRICE&product_id=" + item["product_id"].ToString() + "&market=turkcellpasaj", new Hashtable());
                 }
             }
         }
@@ -984,6 +984,25 @@ namespace ixvivia
                 AsistanGetId = x["id"].ToString();
                 this.Close();
             }
+        }
+
+        /// <summary>
+        /// Opens url in the default browser as a form POST of fields: a page holding the form with
+        /// each field as a hidden input is written to a temporary file and opened, and it submits
+        /// itself on load.
+        /// </summary>
+        private static void open_browser_with_post(string url, Hashtable fields)
+        {
+            System.Text.StringBuilder html = new System.Text.StringBuilder();
+            html.Append("<html><body onload=\"document.forms[0].submit()\"><form method=\"post\" action=\"" + System.Net.WebUtility.HtmlEncode(url) + "\">");
+            foreach (DictionaryEntry field in fields)
+            {
+                html.Append("<input type=\"hidden\" name=\"" + System.Net.WebUtility.HtmlEncode(field.Key.ToString()) + "\" value=\"" + System.Net.WebUtility.HtmlEncode(Convert.ToString(field.Value)) + "\"/>");
+            }
+            html.Append("</form></body></html>");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
+            System.IO.File.WriteAllText(file, html.ToString(), System.Text.Encoding.UTF8);
+            System.Diagnostics.Process.Start(file);
         }
     }
 }
