@@ -160,7 +160,7 @@ namespace ixvivia
         /// </summary>
         private void category_show_form()
         {
-            categorys = db.get_categories();
+            categorys = get_categories();
 
         }
 
@@ -197,8 +197,8 @@ namespace ixvivia
         /// </summary>
         private void b_senkronize_Click(object a, RoutedEventArgs c)
         {
-            db.hb_products_clear();
-            db.hb_products_reload();
+            hb_products_clear();
+            hb_products_reload();
             refresh();
         }        
 
@@ -555,7 +555,7 @@ namespace ixvivia
 
 
                 // Reloads the local list after the store push, so it reflects the result.
-                db.hb_products_reload();
+                hb_products_reload();
 
 
                 Hashtable filter = new Hashtable();
@@ -652,7 +652,7 @@ namespace ixvivia
                 {
                     ht["Marketplace"] = 0;
 
-                    db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                    product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                     if (start == true)
                     {
@@ -665,7 +665,7 @@ namespace ixvivia
                 else
                 {
                     ht["Marketplace"] = 0;
-                    db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                    product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                     Hashtable jk = new Hashtable();
                     jk["mastercode"] = d["PfId"].ToString();
@@ -686,7 +686,7 @@ namespace ixvivia
                 // Each row is flagged locally first, then posted to the csvProduct endpoint by its
                 // id.
                 ht["Marketplace"] = 1;
-                db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                 Hashtable h = new Hashtable();
                 h["id"] = d["id"].ToString();
@@ -725,7 +725,7 @@ namespace ixvivia
                     ht2["id"] = d["PyId"].ToString();
                     ht2["last_update"] = ""+DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss")+"";
                     ht2["MerchantSku"] = d["MerchantSku"].ToString();
-                    db.hb_product_update(ht2);
+                    hb_product_update(ht2);
 
                     Hashtable ht3 = new Hashtable();
                     ht3["ProductMainId"] = genel.longConvert(d["PyId"].ToString());
@@ -736,12 +736,12 @@ namespace ixvivia
                     {
                         ht["Marketplace"] = 0;
 
-                        db.product_update(ht, genel.longConvert(d["PyId"].ToString()));
+                        product_update(ht, genel.longConvert(d["PyId"].ToString()));
                     }
                     else
                     {
                         ht["Marketplace"] = 0;
-                        db.product_update(ht, genel.longConvert(d["PyId"].ToString()));
+                        product_update(ht, genel.longConvert(d["PyId"].ToString()));
 
                         Hashtable
                             h1 = new Hashtable();
@@ -1126,7 +1126,7 @@ namespace ixvivia
             // otherwise.
             foreach (DataRowView ss in dt_product_n11.SelectedItems)
             {
-                DataTable ss1 = db.get_product(genel.longConvert(ss["PyId"].ToString()));
+                DataTable ss1 = get_product(genel.longConvert(ss["PyId"].ToString()));
 
                 // cs is 1 when category specifications exist. A missing EnvanterTipleri overrides
                 // that with 2, so 2 always wins.
@@ -1796,6 +1796,62 @@ namespace ixvivia
                 }
             }
 
+        }
+
+        // The Hepsiburada pre-matched list's data calls (the made-up db.* of this window): like
+        // dataRepository, each goes to the agent's method of this class and the same name.
+        private static JObject dataCall(string method, params object[] args)
+        {
+            return RemoteService.ServiceClient.call(typeof(hbPreMatchedForm).FullName + "." + method, args, 400000);
+        }
+
+        /// <summary>
+        /// The categories for the list's category column.
+        /// </summary>
+        private static DataTable get_categories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Clears the local pre-matched Hepsiburada product rows (before hb_products_reload).
+        /// </summary>
+        private static void hb_products_clear()
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Reloads the pre-matched Hepsiburada product rows.
+        /// </summary>
+        private static void hb_products_reload()
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Writes values (Marketplace, ...) to the product with this id (the row's PfId / PyId).
+        /// </summary>
+        private static void product_update(Hashtable values, long product_id)
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values, product_id);
+        }
+
+        /// <summary>
+        /// Writes a Hepsiburada product row (id, MerchantSku, renew, renew_day, ilk_tarih,
+        /// last_update).
+        /// </summary>
+        private static void hb_product_update(Hashtable values)
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values);
+        }
+
+        /// <summary>
+        /// The product with this id (category_specifications_status, ...).
+        /// </summary>
+        private static DataTable get_product(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, product_id)["data"].ToString());
         }
     }
 }
