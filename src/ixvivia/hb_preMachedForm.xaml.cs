@@ -160,7 +160,7 @@ namespace ixvivia
         /// </summary>
         private void category_show_form()
         {
-            categorys = db.get_categories();
+            categorys = get_categories();
 
         }
 
@@ -178,7 +178,7 @@ namespace ixvivia
         /// </summary>
         private void b_all_sync_Click(object a, RoutedEventArgs c)
         {
-            db.hb_sync(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         /// <summary>
@@ -187,8 +187,8 @@ namespace ixvivia
         private void b_all_sync_cancel_Click(object a, RoutedEventArgs c)
         {
             MessageBox.Show("Excel'den Ürünler Gönderiliyor.");
-            db.products_send_excel("x", "");
-            db.hb_sync(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("x", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         /// <summary>
@@ -197,8 +197,8 @@ namespace ixvivia
         /// </summary>
         private void b_senkronize_Click(object a, RoutedEventArgs c)
         {
-            db.hb_products_clear();
-            db.hb_products_reload();
+            hb_products_clear();
+            hb_products_reload();
             refresh();
         }        
 
@@ -428,7 +428,7 @@ namespace ixvivia
         {
             // Only the row named 'default' with store type 'hb' is used. Price column names are
             // taken from item_13 and item_14, but only when item_3 and item_4 are not empty.
-            var w = db.get_store_templates().Select("name='default' and store_type='hb'");
+            var w = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().Select("name='default' and store_type='hb'");
 
             if (w.Count() > 0)
             {
@@ -485,7 +485,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "magaza_id";
             magaza_template.DisplayMemberPath = "magaza_name";
-            magaza_template.ItemsSource = db.get_stores().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void shipment_template_load()
@@ -542,7 +542,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow mgss = db.get_store(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow mgss = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable mg = new Hashtable();
                 mg["magaza_url"] = mgss["magaza_url"];
@@ -551,11 +551,11 @@ namespace ixvivia
                 mg["kaynak_id"] = mgss["store_id"];
 
 
-                webservice.post("https://api.store-sync.example/api/N11api/urunSecmeliKart?IxviviaSku="+urun  + "&kaynak_id=" + mgss["store_id"] + "&magaza_id=" + magaza_template.SelectedValue.ToString() + "", mg);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunSecmeliKart?IxviviaSku="+urun  + "&kaynak_id=" + mgss["store_id"] + "&magaza_id=" + magaza_template.SelectedValue.ToString() + "", new object[] { mg }, 400000);
 
 
                 // Reloads the local list after the store push, so it reflects the result.
-                db.hb_products_reload();
+                hb_products_reload();
 
 
                 Hashtable filter = new Hashtable();
@@ -564,7 +564,7 @@ namespace ixvivia
                 // posted.
                 if (MessageBoxResult.Yes == MessageBox.Show("Bu seçilen mağazalardan ürünleri göndermek ister misiniz?", "", MessageBoxButton.YesNo))
                 {
-                    webservice.post("https://api.store-sync.example/api/excel_file?Ent_Sku=" +urun+ "", filter);
+                    RemoteService.ServiceClient.call("https://api.store-sync.example/api/excel_file?Ent_Sku=" +urun+ "", new object[] { filter }, 400000);
                 }
 
 
@@ -596,7 +596,7 @@ namespace ixvivia
                 }
                 urun = urun.TrimEnd(',');
 
-                webservice.post("https://api.store-sync.example/n11_uyumsuz_urun_cek.php?merchantSkus=" + urun + "", new Hashtable());
+                RemoteService.ServiceClient.call("https://api.store-sync.example/n11_uyumsuz_urun_cek.php?merchantSkus=" + urun + "", new object[] { new Hashtable() }, 400000);
             }
 
         }
@@ -652,25 +652,25 @@ namespace ixvivia
                 {
                     ht["Marketplace"] = 0;
 
-                    db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                    product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                     if (start == true)
                     {
                         Hashtable jk = new Hashtable();
                         jk["mastercode"] = d["PfId"].ToString();
 
-                        webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", jk);
+                        RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { jk }, 400000);
                     }
                 }
                 else
                 {
                     ht["Marketplace"] = 0;
-                    db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                    product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                     Hashtable jk = new Hashtable();
                     jk["mastercode"] = d["PfId"].ToString();
 
-                    webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", jk);
+                    RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { jk }, 400000);
                 }
             }
 
@@ -686,12 +686,12 @@ namespace ixvivia
                 // Each row is flagged locally first, then posted to the csvProduct endpoint by its
                 // id.
                 ht["Marketplace"] = 1;
-                db.product_update(ht, genel.longConvert(d["PfId"].ToString()));
+                product_update(ht, genel.longConvert(d["PfId"].ToString()));
 
                 Hashtable h = new Hashtable();
                 h["id"] = d["id"].ToString();
 
-                webservice.post("https://api.store-sync.example/api/hepsiburada/csvProduct", h);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/hepsiburada/csvProduct", new object[] { h }, 400000);
             }
 
 
@@ -725,7 +725,7 @@ namespace ixvivia
                     ht2["id"] = d["PyId"].ToString();
                     ht2["last_update"] = ""+DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss")+"";
                     ht2["MerchantSku"] = d["MerchantSku"].ToString();
-                    db.hb_product_update(ht2);
+                    hb_product_update(ht2);
 
                     Hashtable ht3 = new Hashtable();
                     ht3["ProductMainId"] = genel.longConvert(d["PyId"].ToString());
@@ -736,18 +736,18 @@ namespace ixvivia
                     {
                         ht["Marketplace"] = 0;
 
-                        db.product_update(ht, genel.longConvert(d["PyId"].ToString()));
+                        product_update(ht, genel.longConvert(d["PyId"].ToString()));
                     }
                     else
                     {
                         ht["Marketplace"] = 0;
-                        db.product_update(ht, genel.longConvert(d["PyId"].ToString()));
+                        product_update(ht, genel.longConvert(d["PyId"].ToString()));
 
                         Hashtable
                             h1 = new Hashtable();
                         h1["mastercode"] = d["MerchantSku"].ToString();
 
-                        webservice.post("https://api.store-sync.example/api/magaza_index/urun_sil", h1);
+                        RemoteService.ServiceClient.call("https://api.store-sync.example/api/magaza_index/urun_sil", new object[] { h1 }, 400000);
                     }
 
 
@@ -770,7 +770,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["id"].ToString()));
             }
 
-            if (db.pictures_download(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BguBadQpIf(p.ToArray()))
             {
                 MessageBox.Show("Ürün Görselleri Silindi");
             }
@@ -935,7 +935,7 @@ namespace ixvivia
                     p.Add(genel.longConvert(d["PfId"].ToString()));
             }
 
-            if (db.pictures_upload(p.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(p.ToArray()))
             {
                 MessageBox.Show("Ürünler Yeniden Resimler Aktarılmaya Başlanmıştır.");
             }
@@ -958,7 +958,7 @@ namespace ixvivia
 
             Hashtable ht = new Hashtable();
 
-            webservice.post("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", ht);
+            RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", new object[] { ht }, 400000);
 
 
                 MessageBox.Show("Ürünler N11don Kabul Edilmiştir");
@@ -986,7 +986,7 @@ namespace ixvivia
 
                 Hashtable ht = new Hashtable();
 
-                webservice.post("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", ht);
+                RemoteService.ServiceClient.call("https://api.store-sync.example/api/N11api/urunGoderme?merchantSkus=" + merchantSkus + "", new object[] { ht }, 400000);
 
 
                 MessageBox.Show("Ürünler N11don Kabul Edilmiştir");
@@ -1052,7 +1052,7 @@ namespace ixvivia
                     // by Category otherwise. Either one falls back to GtinNumber when empty.
                     string nursms = "https://pdb.hepsiburada.com/ProductImages/small/" + kaynac.Rows[0]["image_url"].ToString();
 
-                    if ((string)db.config["archive_mode"] == "1")
+                    if ((string)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["archive_mode"] == "1")
                     {
                         nursms += kaynac.Rows[0]["Desi"].ToString() != "" ? kaynac.Rows[0]["Desi"].ToString() : kaynac.Rows[0]["GtinNumber"].ToString();
                     }
@@ -1126,7 +1126,7 @@ namespace ixvivia
             // otherwise.
             foreach (DataRowView ss in dt_product_n11.SelectedItems)
             {
-                DataTable ss1 = db.get_product(genel.longConvert(ss["PyId"].ToString()));
+                DataTable ss1 = get_product(genel.longConvert(ss["PyId"].ToString()));
 
                 // cs is 1 when category specifications exist. A missing EnvanterTipleri overrides
                 // that with 2, so 2 always wins.
@@ -1299,7 +1299,7 @@ namespace ixvivia
                     }
 
                     ss["barcode"] = JToken.FromObject(barcode);
-                    ss["marketplace"] = db.config["hb_username"].ToString().ToLower();
+                    ss["marketplace"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_username"].ToString().ToLower();
 
                     ja.Add(ss);
                 }
@@ -1359,7 +1359,7 @@ namespace ixvivia
                     }
 
                     ss["barcode"] = JToken.FromObject(barcode);
-                    ss["marketplace"] = db.config["hb_username"].ToString().ToLower();
+                    ss["marketplace"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_username"].ToString().ToLower();
 
                     ja.Add(ss);
                 }
@@ -1467,7 +1467,7 @@ namespace ixvivia
         private void help_videos_Click(object a, RoutedEventArgs c)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.get_videos("https://www.youtube.com/feeds/videos.xml?channel_id=CHANNEL_ID");
+            youtube_list.ItemsSource = youtube.videoList("https://www.youtube.com/feeds/videos.xml?channel_id=CHANNEL_ID");
         }
 
         private void video_open_Click(object a, RoutedEventArgs c)
@@ -1574,8 +1574,8 @@ namespace ixvivia
         /// </summary>
         private void grid_column_status(bool save)
         {
-            if (settings.values["hb_list_grid_column_status"].ToString() != "")
-                Gfilter = Newtonsoft.Json.Linq.JObject.Parse(settings.values["hb_list_grid_column_status"].ToString());
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"].ToString() != "")
+                Gfilter = Newtonsoft.Json.Linq.JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"].ToString());
 
             if (Gfilter.Count == 0)
             {
@@ -1590,8 +1590,8 @@ namespace ixvivia
                     i++;
                 }
 
-                settings.values["hb_list_grid_column_status"] = Gfilter;
-                settings.save("hb_list_grid_column_status");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"] = Gfilter;
+                entsettings.saveSettingsByName("hb_list_grid_column_status");
             }
             else
             {
@@ -1608,8 +1608,8 @@ namespace ixvivia
                         Gfilter[col.SortMemberPath.ToString()] = ob;
 
                     }
-                    settings.values["hb_list_grid_column_status"] = Gfilter;
-                    settings.save("hb_list_grid_column_status");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hb_list_grid_column_status"] = Gfilter;
+                    entsettings.saveSettingsByName("hb_list_grid_column_status");
                 }
                 else
                 {
@@ -1796,6 +1796,62 @@ namespace ixvivia
                 }
             }
 
+        }
+
+        // The Hepsiburada pre-matched list's data calls (the made-up db.* of this window): like
+        // dataRepository, each goes to the agent's method of this class and the same name.
+        private static JObject dataCall(string method, params object[] args)
+        {
+            return RemoteService.ServiceClient.call(typeof(hbPreMatchedForm).FullName + "." + method, args, 400000);
+        }
+
+        /// <summary>
+        /// The categories for the list's category column.
+        /// </summary>
+        private static DataTable get_categories()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name)["data"].ToString());
+        }
+
+        /// <summary>
+        /// Clears the local pre-matched Hepsiburada product rows (before hb_products_reload).
+        /// </summary>
+        private static void hb_products_clear()
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Reloads the pre-matched Hepsiburada product rows.
+        /// </summary>
+        private static void hb_products_reload()
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name);
+        }
+
+        /// <summary>
+        /// Writes values (Marketplace, ...) to the product with this id (the row's PfId / PyId).
+        /// </summary>
+        private static void product_update(Hashtable values, long product_id)
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values, product_id);
+        }
+
+        /// <summary>
+        /// Writes a Hepsiburada product row (id, MerchantSku, renew, renew_day, ilk_tarih,
+        /// last_update).
+        /// </summary>
+        private static void hb_product_update(Hashtable values)
+        {
+            dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, values);
+        }
+
+        /// <summary>
+        /// The product with this id (category_specifications_status, ...).
+        /// </summary>
+        private static DataTable get_product(long product_id)
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(dataCall(System.Reflection.MethodBase.GetCurrentMethod().Name, product_id)["data"].ToString());
         }
     }
 }

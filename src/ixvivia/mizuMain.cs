@@ -46,7 +46,7 @@ namespace ixvivia {
             // Rows in other_config named "price" hold the names of the list and sale price fields.
             // If there are several rows, the last non-empty value wins. An empty value leaves the
             // name blank, and that price is then never saved by batch editing.
-            DataRow[] dr = mizuData.Set1().Tables["other_config"].Select("`name`='price'");
+            DataRow[] dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("`name`='price'");
             if (dr.Count() > 0)
             {
                 foreach (DataRow row in dr)
@@ -62,7 +62,7 @@ namespace ixvivia {
             }
 
             // Assumes the store table has at least one row.
-            this.Title = "Stoklar " + mizuData.Set1().Tables["store"].DefaultView[0]["title"].ToString();
+            this.Title = "Stoklar " + mizuData.store().DefaultView[0]["title"].ToString();
 
             List<ComboBoxItemEx> list = new List<ComboBoxItemEx>();
             list.Add(new ComboBoxItemEx("20", "20"));
@@ -89,7 +89,7 @@ namespace ixvivia {
             magaza_template.DisplayMemberPath = "name";
             // The template combo box is filled after the first load. m_pazarama_send_Click needs a
             // selection here before it sends anything.
-            magaza_template.ItemsSource = mizuData.Set1().getStockTemplates().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         void detail_btn_Click(object sender, MouseButtonEventArgs e)
@@ -177,7 +177,7 @@ namespace ixvivia {
 
         void category_binding()
         {
-            categorys = mizuData.Set1().getStockTemplateCategories();
+            categorys = mizuData.getStockTemplateCategories();
             category_column.DisplayMemberPath = "title";
             category_column.SelectedValuePath = "id";
             category_column.ItemsSource = categorys.DefaultView;
@@ -323,7 +323,7 @@ namespace ixvivia {
             if (filter_send_mizu.IsChecked != null)
                 WhereParameters["mizu"] = (filter_send_mizu.IsChecked == true ? "true_false" : "");
 
-            dataTable = mizuData.Set1().getProductList(WhereParameters);
+            dataTable = mizuData.getProductList(WhereParameters);
             dataGrid1.ItemsSource = dataTable.DefaultView;
 
             // The status text and column layout are refreshed after every reload, because
@@ -491,7 +491,7 @@ namespace ixvivia {
                          // stored as 100.
                          salePrice = genel.doubleConvert((genel.floatConvert(dRow["list_sale_price"].ToString()) / (1 + genel.floatConvert(dRow["tax"].ToString()) / 100)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
-                        mizuData.Set1().updateProductPricesByProductIdPovIdStoreId(listPrice_name, salePrice, productId, 0, 0, "list", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, salePrice, productId, 0, 0, "list", null);
                     }
                     if (salePrice_name != "")
                     {
@@ -500,12 +500,12 @@ namespace ixvivia {
                         // unchanged apart from rounding.
                         salePrice = genel.doubleConvert((genel.floatConvert(dRow["sale_price"].ToString()) / (1 + genel.floatConvert(dRow["tax"].ToString()) / 100)).ToString("0.00", System.Globalization.CultureInfo.InvariantCulture));
 
-                        mizuData.Set1().updateProductPricesByProductIdPovIdStoreId(salePrice_name, salePrice, productId, 0, 0, "sale", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, salePrice, productId, 0, 0, "sale", null);
                     }
                     // This runs after either price update, or with no price update at all. It uses
                     // the row's marketplace and product_id, so any committed row edit marks the
                     // product for rescheduling.
-                    mizuData.Set1().productOutdateAmazonScheduleByProductId(new Hashtable() { { "marketplace", dRow["marketplace"].ToString() }, { "product_id", dRow["product_id"].ToString() } }, productId);
+                    mizuData.productOutdateAmazonScheduleByProductId(new Hashtable() { { "marketplace", dRow["marketplace"].ToString() }, { "product_id", dRow["product_id"].ToString() } }, productId);
 
                 }));
         }
@@ -541,7 +541,7 @@ namespace ixvivia {
 
         private void hb_esitle_Click(object sender, RoutedEventArgs e)
         {
-            mizuData.Set1().esitle(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
@@ -549,8 +549,8 @@ namespace ixvivia {
             MessageBox.Show("Eşitleme başlatılıyor.");
             // The "esitle" setting is cleared before sync mode 1 starts. hb_esitle_Click runs mode
             // 0 without clearing it.
-            mizuData.Set1().setOtherConfig("esitle", "");
-            mizuData.Set1().esitle(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("esitle", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void button3_Click(object sender, RoutedEventArgs e)
@@ -563,8 +563,8 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 0;
-                mizuData.Set1().updateProductByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
-                mizuData.Set1().updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -576,8 +576,8 @@ namespace ixvivia {
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
                 updateParameters["status"] = 1;
-                mizuData.Set1().updateProductByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
-                mizuData.Set1().updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(updateParameters, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(updateParameters, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
         }
@@ -595,7 +595,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/category_send?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -605,14 +605,14 @@ namespace ixvivia {
             {
                 // A log entry is written before each stock reset, with the row's barcode and
                 // product id and the current local time.
-                mizuData.Set1().insertProductLog(new Hashtable() {
+                mizuData.insertProductLog(new Hashtable() {
                     { "stock", 0 },
                     { "listing", 0 },
                     { "date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") },
                     { "barkod", drv["barkod"].ToString() },
                     { "command_decription", "Stok_Sifirla" },
                     { "product_id", drv["product_id"].ToString() } });
-                mizuData.Set1().updateProductStoreByProductId(new Hashtable() { { "stock", 0 } }, genel.longConvert(drv["product_id"].ToString()));
+                mizuData.updateProductStoreByProductId(new Hashtable() { { "stock", 0 } }, genel.longConvert(drv["product_id"].ToString()));
             }
             MessageBox.Show("Seçili ürünlerin stokları sıfırlandı.");
         }
@@ -620,7 +620,7 @@ namespace ixvivia {
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
             // The grid is reloaded after syncing, so it shows the updated products.
-            mizuData.Set1().syncProducts();
+            mizuData.syncProducts();
             stock_get();
         }
 
@@ -688,7 +688,7 @@ namespace ixvivia {
         private void btn_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.search("stok");
+            youtube_list.ItemsSource = youtube.videoList("stok");
         }
 
         private void youtube_open_Click(object sender, RoutedEventArgs e)
@@ -707,9 +707,9 @@ namespace ixvivia {
         {
             // A stored layout in appSettings always replaces the in-memory copy. Only when nothing
             // is stored does the static object carry over.
-            if (appSettings.values["other_config"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"].ToString() != "")
             {
-                jsonConfigColumnVisible = JObject.Parse(appSettings.values["other_config"].ToString());
+                jsonConfigColumnVisible = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"].ToString());
             }
 
             // With no saved layout, the columns keep their declared order as display indexes. That
@@ -726,8 +726,8 @@ namespace ixvivia {
                     jsonConfigColumnVisible.Add(column.SortMemberPath.ToString(), chk);
                     i++;
                 }
-                appSettings.values["other_config"] = jsonConfigColumnVisible;
-                appSettings.save("other_config");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"] = jsonConfigColumnVisible;
+                entsettings.saveSettingsByName("other_config");
                 return;
             }
             // firstTime means "save the current layout", not "first run". The column popup,
@@ -741,8 +741,8 @@ namespace ixvivia {
                     chk["visibility"] = column.Visibility.ToString();
                     jsonConfigColumnVisible[column.SortMemberPath.ToString()] = chk;
                 }
-                appSettings.values["other_config"] = jsonConfigColumnVisible;
-                appSettings.save("other_config");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["other_config"] = jsonConfigColumnVisible;
+                entsettings.saveSettingsByName("other_config");
             }
             else
             {
@@ -800,7 +800,7 @@ namespace ixvivia {
                     if (element.Name.ToString() == "image_detail")
                     {
                         Image img = (Image)element;
-                        DataTable product_pictures_dt = mizuData.Set1().productPictures(item["product_id"].ToString());
+                        DataTable product_pictures_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(item["product_id"].ToString());
                         // Only the first picture row is shown. A "file" picture is read from disk,
                         // any other type goes through genel.image.
                         if (product_pictures_dt.Rows.Count > 0)
@@ -814,7 +814,7 @@ namespace ixvivia {
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable attribute_detail_dt = mizuData.Set1().productAttributes(item["product_id"].ToString());
+                            DataTable attribute_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(item["product_id"].ToString());
                             if (attribute_detail_dt.Rows.Count > 0)
                                 dataGrid.ItemsSource = attribute_detail_dt.DefaultView;
                         }
@@ -824,7 +824,7 @@ namespace ixvivia {
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable option_detail_dt = mizuData.Set1().productOption(genel.longConvert(item["product_id"].ToString()));
+                            DataTable option_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(item["product_id"].ToString()));
                             if (option_detail_dt.Rows.Count > 0)
                                 dataGrid.ItemsSource = option_detail_dt.DefaultView;
                         }
@@ -981,7 +981,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -995,7 +995,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_option_to_product_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1009,7 +1009,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_option_to_product_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1023,7 +1023,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_price_or_quantity_enable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1037,7 +1037,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             barcodes = barcodes.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_price_or_quantity_disable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1053,7 +1053,7 @@ namespace ixvivia {
             }
             barcodes = barcodes.TrimEnd(',');
 
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_quantity_enable?barcodes=" + barcodes + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1067,7 +1067,7 @@ namespace ixvivia {
                 productIds.Add(genel.longConvert(drv["product_id"].ToString()));
             }
             Gtin = Gtin.TrimEnd(',');
-            mizuApi.requestProducts("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/ciceksepeti/product_set_quantity_disable?barcodes=" + Gtin + "&perpage=5000", new Hashtable());
             return;
         }
 
@@ -1095,7 +1095,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/update_full?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
         private void page_inc_button_Click(object sender, RoutedEventArgs e)
@@ -1136,7 +1136,7 @@ namespace ixvivia {
                     prepareWhere += "," + drv["id"].ToString() + ",";
                 }
                 prepareWhere = prepareWhere.TrimEnd(',');
-                mizuApi.request("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/products/update_full_except_attribute?ids=" + prepareWhere + "&perpage=5000", new Hashtable());
             }
         }
 
@@ -1239,20 +1239,20 @@ namespace ixvivia {
             }
             // Assumes the selected template id returns at least one row. Its sort settings go in
             // the request parameters.
-            DataRow drTemplate = mizuData.Set1().getStockTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+            DataRow drTemplate = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
             Hashtable WebServisParameters = new Hashtable();
             WebServisParameters["product_sort"] = drTemplate["product_sort"];
             WebServisParameters["sort_column"] = drTemplate["sort_column"];
-            mizuApi.request("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
-            mizuData.Set1().RunQuery();
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/pazaramas/product_set_pazarama?barcodes=" + barcodes + "&perpage=5000", WebServisParameters);
+            mizuData.RunQuery();
 
             Hashtable stockParameters = new Hashtable();
             // The initial stock request is sent only on Yes. The closing message is shown either
             // way.
             if (MessageBoxResult.Yes == MessageBox.Show("İlk stok ataması yapılsın mı?", "", MessageBoxButton.YesNo))
             {
-                mizuApi.request("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("/v1/pazaramas/product_set_stock?barcodes=" + barcodes + "&perpage=5000", stockParameters);
             }
 
             MessageBox.Show("Ürünleriniz, Pazarama da oluşturuldu ve ilk stok ataması yapıldı");

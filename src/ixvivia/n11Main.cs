@@ -178,7 +178,7 @@ namespace ixvivia
 
         private void LoadCategories()
         {
-            categorys = pazaryerleri_main.PazaryerleriFunc.GetCategories();
+            categorys = n11.GetCategories();
             dt_product_category.DisplayMemberPath = "name";
             dt_product_category.SelectedValuePath = "id";
             dt_product_category.ItemsSource = categorys.DefaultView;
@@ -193,23 +193,23 @@ namespace ixvivia
 
         private void Button_Click_order_automatic(object sender, RoutedEventArgs e)
         {
-            pazaryerleri_main.PazaryerleriFunc.SetAutoOrderSync(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
             return;
         }
 
         private void Button_Click_order_automatic_cancel(object sender, RoutedEventArgs e)
         {
             MessageBox.Show(" Mevcut Bağlantılar Kesilecektir  ");
-            pazaryerleri_main.PazaryerleriFunc.UpdateSetting("n11_auto_sync", "");
-            pazaryerleri_main.PazaryerleriFunc.SetAutoOrderSync(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("n11_auto_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
             return;
         }
 
         private void button_b_senkronize(object sender, RoutedEventArgs e)
         {
 
-            pazaryerleri_main.PazaryerleriFunc.SyncN11Products();
-            pazaryerleri_main.PazaryerleriFunc.RefreshN11Products();
+            n11.SyncN11Products();
+            n11.RefreshN11Products();
 
             refresh();
 
@@ -404,7 +404,7 @@ namespace ixvivia
         }
         public void products_n11(System.Collections.Hashtable filter)
         {
-            dt_product_n11.ItemsSource = PazaryerleriFunc.GetN11Products(filter).DefaultView;
+            dt_product_n11.ItemsSource = n11.GetN11Products(filter).DefaultView;
         }
 
         private void Page_Inc_Button_Click(object sender, RoutedEventArgs e)
@@ -449,7 +449,7 @@ namespace ixvivia
         {
             // When several price-field rows match, the last one with a non-empty value wins for
             // each name. An empty name disables that price write in RowEditEnding.
-            DataRow[] drows = PazaryerleriFunc.GetPriceFields().Select("used = 1 and value != ''");
+            DataRow[] drows = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("used = 1 and value != ''");
 
             if (drows.Count() > 0)
             {
@@ -506,7 +506,7 @@ namespace ixvivia
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
 
-            DataTable dt = PazaryerleriFunc.GetStoreTemplates();
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP();
             magaza_template.ItemsSource = dt.DefaultView;
 
 
@@ -635,7 +635,7 @@ namespace ixvivia
                 {
                     ht["quantity"] = 0;
 
-                    PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                    n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                     if (is_update_stock == true)
                     {
@@ -651,7 +651,7 @@ namespace ixvivia
                 {
 
                     ht["quantity"] = 0;
-                    PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                    n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                     Hashtable c = new Hashtable();
                     c["p_id"] = r1["p_id"].ToString();
@@ -674,7 +674,7 @@ namespace ixvivia
             {
 
                 c["quantity"] = 1;
-                PazaryerleriFunc.UpdateN11Product(c, genel.longConvert(r1["id"].ToString()));
+                n11.UpdateN11Product(c, genel.longConvert(r1["id"].ToString()));
 
                 Hashtable c1 = new Hashtable();
                 c1["p_id"] = r1["p_id"].ToString();
@@ -710,7 +710,7 @@ namespace ixvivia
                 // or non-numeric url are skipped.
                 if (genel.intConvert(r1["url"].ToString()) > 0)
                 {
-                    PazaryerleriFunc.AddQueueItem(new Hashtable()
+                    n11.AddQueueItem(new Hashtable()
                     {
                         ["status"] = 0,
                         ["type"] = 10,
@@ -725,12 +725,12 @@ namespace ixvivia
                     if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT product_id,quantity FROM list_stock where  product_id = @p_id ", c1).Rows.Count > 1)
                     {
                         ht["quantity"] = 0;
-                        PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                        n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
                     }
                     else
                     {
                         ht["quantity"] = 0;
-                        PazaryerleriFunc.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
+                        n11.UpdateN11Product(ht, genel.longConvert(r1["id"].ToString()));
 
                         Hashtable c = new Hashtable();
                         c["p_id"] = r1["p_id"].ToString();
@@ -776,7 +776,7 @@ namespace ixvivia
 
                 // Assumes the template ID returns at least one row. Rows[0] throws otherwise and
                 // the catch below reports it.
-                DataRow template = PazaryerleriFunc.GetStoreTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
 
                 Hashtable ht = new Hashtable();
                 ht["n11_shipmenttemplate"] = template["n11_shipmenttemplate"];
@@ -789,7 +789,7 @@ namespace ixvivia
 
                 // The marketplace table is refreshed after the template update so that the copied
                 // values are picked up.
-                PazaryerleriFunc.RefreshN11Products();
+                n11.RefreshN11Products();
 
                 // A separate parameter table is used because the first one also carries the
                 // template fields.
@@ -820,7 +820,7 @@ namespace ixvivia
                 }
             }
 
-            if (PazaryerleriFunc.DownloadImages(products.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BguBadQpIf(products.ToArray()))
             {
                 MessageBox.Show("Resimler İndirildi");
             }
@@ -962,7 +962,7 @@ namespace ixvivia
                 }
             }
 
-            if (PazaryerleriFunc.UploadImages(products.ToArray()))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pTJB7tYsGt(products.ToArray()))
             {
                 MessageBox.Show("Resimler Yüklendi");
             }
@@ -1107,7 +1107,7 @@ namespace ixvivia
         private void button_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = videos.VideoFunc.GetVideos("youtube_n11");
+            youtube_list.ItemsSource = youtube.videoList("youtube_n11");
         }
 
         private void image_to_MouseDown(object sender, RoutedEventArgs e)
@@ -1146,7 +1146,7 @@ namespace ixvivia
                         price = genel.doubleConvert((genel.floatConvert(dataRowView["listPrice"].ToString()) / (1 + genel.floatConvert(dataRowView["tax"].ToString()) / 100)).ToString("0.0000",
                             CultureInfo.InvariantCulture));
 
-                        PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, p_id, 0, 0, "0", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price, p_id, 0, 0, "0", null);
                     }
 
                     if (salePrice_name != "")
@@ -1157,13 +1157,13 @@ namespace ixvivia
                         {
                             price = Math.Round((double)(genel.floatConvert(dataRowView["salePrice_n11"].ToString()) / tax), 4);
 
-                            PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
                         }
                         else
                         {
                             price = Math.Round((double)(genel.floatConvert(dataRowView["salePrice_n11"].ToString())), 4);
 
-                            PazaryerleriFunc.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price, p_id, 0, 0, "0", null);
                         }
                     }
 
@@ -1175,9 +1175,9 @@ namespace ixvivia
                     n11Table["url"] = dataRowView["url"].ToString();
                     n11Table["price"] = dataRowView["price"].ToString();
 
-                    PazaryerleriFunc.UpdateProduct(productTable, p_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(productTable, p_id);
 
-                    PazaryerleriFunc.UpdateN11Product(n11Table, id);
+                    n11.UpdateN11Product(n11Table, id);
 
                 };
 
@@ -1292,10 +1292,10 @@ namespace ixvivia
         /// </summary>
         private void dataGrid_column_setting(bool save)
         {
-            if (settings.Settings.Values["pazaryeri_column_json"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"].ToString() != "")
             {
 
-                SortParameters = JObject.Parse(settings.Settings.Values["pazaryeri_column_json"].ToString());
+                SortParameters = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"].ToString());
 
             }
 
@@ -1315,8 +1315,8 @@ namespace ixvivia
                     ii += 1;
 
                 }
-                settings.Settings.Values["pazaryeri_column_json"] = SortParameters;
-                settings.Settings.Save("pazaryeri_column");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"] = SortParameters;
+                entsettings.saveSettingsByName("pazaryeri_column_json");
 
                 return;
             }
@@ -1331,8 +1331,8 @@ namespace ixvivia
                     SortParameters[c.SortMemberPath.ToString()] = column1;
 
                 }
-                settings.Settings.Values["pazaryeri_column_json"] = SortParameters;
-                settings.Settings.Save("pazaryeri_column");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazaryeri_column_json"] = SortParameters;
+                entsettings.saveSettingsByName("pazaryeri_column_json");
             }
             else
             {
@@ -1476,7 +1476,7 @@ namespace ixvivia
                     if (i.Name.ToString() == "resim")
                     {
                         var picture = (Image)i;
-                        DataTable images = PazaryerleriFunc.GetProductImages(row["p_id"].ToString());
+                        DataTable images = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(row["p_id"].ToString());
                         if (images.Rows.Count > 0)
                         {
                             // An image_default of "1" is loaded from a local path in "link". Any
@@ -1502,7 +1502,7 @@ namespace ixvivia
                         {
                             DataGrid upd = (DataGrid)((ScrollViewer)g).Content;
 
-                            DataTable attributes = PazaryerleriFunc.GetProductAttributes(row["sid"].ToString());
+                            DataTable attributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(row["sid"].ToString());
 
                             if (attributes.Rows.Count > 0)
                             {
@@ -1520,7 +1520,7 @@ namespace ixvivia
                         {
                             DataGrid upd = (DataGrid)((ScrollViewer)g).Content;
 
-                            DataTable variants = PazaryerleriFunc.GetProductVariants(genel.longConvert(row["p_id"].ToString()));
+                            DataTable variants = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["p_id"].ToString()));
 
                             if (variants.Rows.Count > 0)
                             {
@@ -1648,7 +1648,7 @@ namespace ixvivia
 
             foreach (DataRowView r in dt_product_n11.SelectedItems)
             {
-                DataTable category = PazaryerleriFunc.GetProductCategory(genel.longConvert(r["p_id"].ToString()));
+                DataTable category = n11.GetProductCategory(genel.longConvert(r["p_id"].ToString()));
 
 
 

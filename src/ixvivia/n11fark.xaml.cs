@@ -91,8 +91,8 @@ namespace ixvivia
         {
             // The list fetch refuses to start until a shipping template is set, whether the entry
             // is missing or an empty string.
-            if (storeService.settingData["shipping_template"] == null
-              || storeService.settingData["shipping_template"].ToString() == "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shipping_template"] == null
+              || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["shipping_template"].ToString() == "")
             {
                 System.Windows.MessageBox.Show("önce kargo şablon seçiniz");
                 return;
@@ -340,7 +340,7 @@ namespace ixvivia
 
                     if (action == "onayli")
                     {
-                        System.Diagnostics.Process.Start("https://trendyol.com/sr?q=" + item["barcode"].ToString() + "&qt=" + storeService.settingData["magaza_adi"].ToString());
+                        System.Diagnostics.Process.Start("https://trendyol.com/sr?q=" + item["barcode"].ToString() + "&qt=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_adi"].ToString());
                         continue;
                     }
                 }
@@ -756,7 +756,7 @@ namespace ixvivia
                             Hashtable postDataArray = new Hashtable();
                             postDataArray["id"] = dr["id"].ToString();
                             postDataArray["channel_id"] = dr["id_channel"].ToString();
-                            n11.processProducts(dataService.query(productQuery, postDataArray), "match", false);
+                            n11.processProducts(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(productQuery, postDataArray), "match", false);
                         }
                     }
                 }

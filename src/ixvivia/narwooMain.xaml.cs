@@ -131,7 +131,7 @@ namespace ixvivia
 
         private void category_generate()
         {
-            categorys = ProductDa.getCategoryPathList();
+            categorys = narwoo.getCategoryPathList();
             dt_product_narwoo_category_combo.DisplayMemberPath = "path";
             dt_product_narwoo_category_combo.SelectedValuePath = "id";
             dt_product_narwoo_category_combo.ItemsSource = categorys.DefaultView;
@@ -139,7 +139,7 @@ namespace ixvivia
 
         private void btn_update_product_cost_Click(object sender, RoutedEventArgs e)
         {
-            ProductDa.syncAll(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void btn_all_sync_Click(object sender, RoutedEventArgs e)
@@ -173,13 +173,13 @@ namespace ixvivia
         private void cancell_sync_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Lütfen bekleyiniz.");
-            ProductDa.insertMessage("sync_all_magaza_cs", "");
-            ProductDa.syncAll(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("sync_all_magaza_cs", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void send_magaza_Click(object sender, RoutedEventArgs e)
         {
-            ProductDa.sendMagaza();
+            narwoo.sendMagaza();
             refresh();
         }
 
@@ -395,7 +395,7 @@ namespace ixvivia
                     hashtable["search_string_erp_code"] = search_text.Text;
                 }
 
-                dt_product_narwoo.ItemsSource = ProductDa.getProductList_n11_narwoo(hashtable, null).DefaultView;
+                dt_product_narwoo.ItemsSource = narwoo.getProductList_n11_narwoo(hashtable, null).DefaultView;
                 value_visibility();
             }
             catch (Exception ex)
@@ -412,7 +412,7 @@ namespace ixvivia
             refresh();
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "name";
-            magaza_template.ItemsSource = ProductDa.getTemplateList().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void viewDetail(object sender, MouseButtonEventArgs e)
@@ -438,7 +438,7 @@ namespace ixvivia
             }
 
             text = text.TrimEnd(',');
-            Functions.runQuery("and id in (" + text + ")", new Hashtable());
+            narwoo.runQuery("and id in (" + text + ")", new Hashtable());
         }
 
         private void filter_button_Click(object sender, RoutedEventArgs e)
@@ -452,8 +452,8 @@ namespace ixvivia
             foreach (DataRowView selectedItem in dt_product_narwoo.SelectedItems)
             {
                 hashtable["narwoo"] = 0;
-                ProductDa.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
-                ProductDa.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
             }
         }
 
@@ -464,8 +464,8 @@ namespace ixvivia
             foreach (DataRowView selectedItem in dt_product_narwoo.SelectedItems)
             {
                 hashtable["narwoo"] = 1;
-                ProductDa.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
-                ProductDa.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_narwoo_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
+                narwoo.n11_category_add_update(hashtable, genel.longConvert(selectedItem["id"].ToString()));
             }
         }
 
@@ -483,7 +483,7 @@ namespace ixvivia
                 hashtable["narwoo_stock"] = dataRowView["narwoo_stock"];
                 hashtable["narwoo_cargo_time"] = dataRowView["narwoo_cargo_time"];
                 hashtable["narwoo_min_sale_quantity"] = dataRowView["narwoo_min_sale_quantity"];
-                ProductDa.n11_narwoo_add_update(hashtable, id);
+                narwoo.n11_narwoo_add_update(hashtable, id);
             };
             Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
         }
@@ -514,7 +514,7 @@ namespace ixvivia
                     return;
                 }
 
-                DataRow template = ProductDa.getTemplate(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable hashtable = new Hashtable();
                 hashtable["narwoo_cargo_company"] = template["cargo_company"];
                 hashtable["narwoo_cargo_time"] = template["cargo_time"];
@@ -522,11 +522,11 @@ namespace ixvivia
                 hashtable["narwoo_max_sale_quantity"] = template["max_sale_quantity"];
                 hashtable["narwoo_shipment_template"] = template["shipment_template"];
                 hashtable["narwoo_preparing_day"] = template["preparing_day"];
-                Functions.runQuery("and id in (" + text + ")", hashtable);
+                narwoo.runQuery("and id in (" + text + ")", hashtable);
                 Hashtable hashtable2 = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Şablon varyantlara da uygulansın mı?", "", MessageBoxButton.YesNo))
                 {
-                    Functions.runQuery("and parent_id in (" + text + ")", hashtable2);
+                    narwoo.runQuery("and parent_id in (" + text + ")", hashtable2);
                 }
 
                 MessageBox.Show("Şablon uygulandı.");
@@ -551,7 +551,7 @@ namespace ixvivia
 
                 text = text.TrimEnd(',');
                 Hashtable hashtable = new Hashtable();
-                Functions.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
+                narwoo.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
                 MessageBox.Show("Narwoo'ya gönderim başlatıldı.");
             }
             catch (Exception ex)
@@ -574,7 +574,7 @@ namespace ixvivia
 
                 text = text.TrimEnd(',');
                 Hashtable hashtable = new Hashtable();
-                Functions.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
+                narwoo.runQuery("and id in (" + text + ") and parent_id = 0", hashtable);
                 MessageBox.Show("Narwoo ürünleri oluşturuluyor.( Lütfen bekleyiniz... )");
             }
             catch (Exception ex)
@@ -648,7 +648,7 @@ namespace ixvivia
             {
                 if (genel.intConvert(selectedItem["parent_id"].ToString()) > 0)
                 {
-                    ProductDa.LogInsert(new Hashtable
+                    narwoo.LogInsert(new Hashtable
                     {
                         { "status", 0 },
                         { "method", 10 },
@@ -713,7 +713,7 @@ namespace ixvivia
                 list.Add(genel.longConvert(selectedItem["id"].ToString()));
             }
 
-            if (genel.RequiresLicense(typeof(change_price)))
+            if (genel.RequiresLicense(typeof(updateProductsPrice)))
             {
                 new updateProductsPrice(list).Show();
             }
@@ -799,7 +799,7 @@ namespace ixvivia
                     if (child.Name.ToString() == "img")
                     {
                         Image imageControl = (Image)child;
-                        DataTable imageByProductId = ProductDa.getImageByProductId(dataRowView["id"].ToString());
+                        DataTable imageByProductId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(dataRowView["id"].ToString());
                         if (imageByProductId.Rows.Count > 0)
                         {
                             if (imageByProductId.Rows[0]["local_image"].ToString() == "yok")
@@ -818,7 +818,7 @@ namespace ixvivia
                         foreach (object item in ((Grid)((GroupBox)child).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)item).Content;
-                            DataTable filterPriceSale = ProductDa.getFilterPriceSale(dataRowView["id"].ToString());
+                            DataTable filterPriceSale = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(dataRowView["id"].ToString());
                             if (filterPriceSale.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = filterPriceSale.DefaultView;
@@ -834,7 +834,7 @@ namespace ixvivia
                     foreach (object item2 in ((Grid)((GroupBox)child).Content).Children)
                     {
                         DataGrid dataGrid2 = (DataGrid)((ScrollViewer)item2).Content;
-                        DataTable filterTemplateList = ProductDa.getFilterTemplateList(genel.longConvert(dataRowView["id"].ToString()));
+                        DataTable filterTemplateList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView["id"].ToString()));
                         if (filterTemplateList.Rows.Count > 0)
                         {
                             dataGrid2.ItemsSource = filterTemplateList.DefaultView;
@@ -883,10 +883,10 @@ namespace ixvivia
                         Process.Start("https://panel.example/panel/urun/ucretlendirme/" + dataRowView["id"].ToString());
                         break;
                     case "10":
-                        Process.Start("https://" + dataRowView["ixvivia_login_domain"].ToString() + "/admin/product/edit/" + ProductDa.settings["afterlink_id"].ToString());
+                        Process.Start("https://" + dataRowView["ixvivia_login_domain"].ToString() + "/admin/product/edit/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["afterlink_id"].ToString());
                         break;
                     case "12":
-                        Process.Start("https://" + ProductDa.settings["afterlink_id"].ToString() + ".myideasoft.com/admin2/#/products/show/" + dataRowView["id"].ToString());
+                        Process.Start("https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["afterlink_id"].ToString() + ".myideasoft.com/admin2/#/products/show/" + dataRowView["id"].ToString());
                         break;
                     case "142":
                         Process.Start("https://panel.example/panel/urun/cari-sec/" + dataRowView["id"].ToString());
@@ -951,9 +951,9 @@ namespace ixvivia
 
         private void column_settings(bool save)
         {
-            if (AppModel.settings["product_n11_columns_indexes"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"].ToString() != "")
             {
-                _oJGridRowsConnectors = JObject.Parse(AppModel.settings["product_n11_columns_indexes"].ToString());
+                _oJGridRowsConnectors = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"].ToString());
             }
 
             if (_oJGridRowsConnectors.Count == 0)
@@ -969,8 +969,8 @@ namespace ixvivia
                     num++;
                 }
 
-                AppModel.settings["product_n11_columns_indexes"] = _oJGridRowsConnectors;
-                AppModel.saveSetting("product_n11_columns_indexes");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"] = _oJGridRowsConnectors;
+                entsettings.saveSettingsByName("product_n11_columns_indexes");
             }
             else if (save)
             {
@@ -982,8 +982,8 @@ namespace ixvivia
                     _oJGridRowsConnectors[column2.SortMemberPath.ToString()] = val;
                 }
 
-                AppModel.settings["product_n11_columns_indexes"] = _oJGridRowsConnectors;
-                AppModel.saveSetting("product_n11_columns_indexes");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_n11_columns_indexes"] = _oJGridRowsConnectors;
+                entsettings.saveSettingsByName("product_n11_columns_indexes");
             }
             else
             {

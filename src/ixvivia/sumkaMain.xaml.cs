@@ -48,7 +48,7 @@ namespace ixvivia
         {
             foreach (DataGridColumn dc in dt_product_sumka.Columns)
             {
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 1)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "1")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -120,7 +120,7 @@ namespace ixvivia
                     // change.
                     dc.Header = stt;
                 }
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 2)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "2")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -163,7 +163,7 @@ namespace ixvivia
 
                     dc.Header = stt;
                 }
-                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == 3)
+                if (collections.datagrid_column_filter_list(dc.SortMemberPath.ToString()) == "3")
                 {
                     StackPanel stt = new StackPanel
                     {
@@ -247,15 +247,15 @@ namespace ixvivia
         /// </summary>
         private void RadioButton_Checked(object sender, RoutedEventArgs e)
         {
-            products.iadeCheck = 0;
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void RadioButton_Checked_1(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Ürünlerin Herşey Eşiteleme İptal edildi.");
             // Clears the sumka_all_sync setting and sets iadeCheck to 1.
-            products.settingUpdate("sumka_all_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("sumka_all_sync", "");
 
-            products.iadeCheck = 1;
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void wind_load()
@@ -270,7 +270,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = products.magaza_template_select().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
 
         private void button_detail_excel_Click(object sender, RoutedEventArgs e)
@@ -345,7 +345,7 @@ namespace ixvivia
                 }
                 sel_pids = sel_pids.TrimEnd(',');
 
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/sumka/" + sel_pids, new Hashtable());
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/sumka/" + sel_pids, new Hashtable());
             }
 
         }
@@ -390,25 +390,25 @@ namespace ixvivia
                     {
                         resultht["send_sumka"] = 0;
 
-                        products.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
+                        sumka.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
 
                         if (accept_hepsi)
                         {
                             Hashtable resultht1 = new Hashtable();
                             resultht1["id"] = drr["id"].ToString();
-                            apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_to_sumka", resultht1);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_to_sumka", resultht1);
                         }
                     }
                     else
                     {
                         resultht["send_sumka"] = 0;
 
-                        products.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
+                        sumka.CreateProductsSendToMarketLog(resultht, genel.longConvert(drr["products_id"].ToString()));
 
                         Hashtable resultht1 = new Hashtable();
                         resultht1["id"] = drr["id"].ToString();
 
-                        apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_to_sumka", resultht1);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_to_sumka", resultht1);
                     }
                 }
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
@@ -430,7 +430,7 @@ namespace ixvivia
                 {
                     // Writes a result row with counter 0, recorded under "sumka", then sets
                     // send_sumka back to 0 and cancels the product's pending update.
-                    products.createProductResultInsert(new Hashtable
+                    sumka.createProductResultInsert(new Hashtable
                     {
                         { "marketPlaceId", 0 },
                         { "counter", 0 },
@@ -440,9 +440,9 @@ namespace ixvivia
                         { "marketPlaceProductId", drr["sumka_id"] }
                     });
 
-                    products.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
+                    sumka.CreateProductsSendToMarketLog(new Hashtable { { "send_sumka", 0 } }, genel.longConvert(drr["products_id"].ToString()));
 
-                    apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_all_cancel/" + drr["id"].ToString(), new Hashtable());
                 }
             }
         }
@@ -465,7 +465,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 } 
                 sel_ids = sel_ids.TrimEnd(',');
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_sumka_price/"+sel_ids, rows);
 
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
 
@@ -502,13 +502,13 @@ namespace ixvivia
                     DataRowView drw = e.Row.Item as DataRowView;
                     long products_id = genel.longConvert(drw["products_id"].ToString());
 
-                    products.CreateProductsSendToMarketLog(new Hashtable { { "sumka_id", drw["sumka_id"] } }, products_id);
+                    sumka.CreateProductsSendToMarketLog(new Hashtable { { "sumka_id", drw["sumka_id"] } }, products_id);
 
                     // Prices shown in the grid include VAT, and the net price is sent. For
                     // example, 118 with kdv 18 gives 118 / 1.18 = "100.00". The string is
                     // formatted with the invariant culture, so the decimal separator is always a
                     // dot.
-                    products.sumkaPriceUpdate(new Hashtable
+                    sumka.sumkaPriceUpdate(new Hashtable
                     {
                         { "stockCode", drw["stock_code"].ToString() },
                         { "sumka_price", (genel.floatConvert(drw["sumka_price"].ToString()) / (1f + genel.floatConvert(drw["kdv"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture) },
@@ -553,16 +553,16 @@ namespace ixvivia
 
                 // Assumes the template still exists. Rows[0] throws if it doesn't, and the catch
                 // below reports that.
-                DataRow template = products.magaza_template_get(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow template = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable rows = new Hashtable();
                 rows["template"] = template["template"];
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/sumka_template/" + sel_ids, rows);
-                products.sumkaProductsSync();
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/sumka_template/" + sel_ids, rows);
+                sumka.sumkaProductsSync();
 
                 Hashtable sendRows = new Hashtable();
                 if (MessageBox.Show("Ürünler Sumkaya da gönderilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_all_sumka/" + sel_ids, sendRows);
                 }
                 MessageBox.Show("Mağaza şablonu uygulandı.");
             }
@@ -587,7 +587,7 @@ namespace ixvivia
                     selected_ids.Add(ixvivia.genel.longConvert(dr["id"].ToString()));
                 }
                 sel_ids = sel_ids.TrimEnd(',');
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/update_all_cancel/" + sel_ids, rows);
                 MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
             }
             catch (Exception ex)
@@ -612,7 +612,7 @@ namespace ixvivia
 
         private void category_product()
         {
-            categorys = products.sumkaCategories();
+            categorys = sumka.sumkaCategories();
 
             dt_product_sumka_cmbx.DisplayMemberPath = "title";
             // The combo column stores definedCategoryId into the row's sumka_category_id.
@@ -629,8 +629,8 @@ namespace ixvivia
         /// </summary>
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            products.sumkaCategoriesSync();
-            products.sumkaProductsSync();
+            sumka.sumkaCategoriesSync();
+            sumka.sumkaProductsSync();
             refresh();
         }
 
@@ -644,11 +644,11 @@ namespace ixvivia
             foreach (DataRowView drr in dt_product_sumka.SelectedItems)
             {
                 selectedProduct["send_sumka"] = 1;
-                products.CreateProductsSendToMarketLog(selectedProduct, genel.longConvert(drr["products_id"].ToString()));
+                sumka.CreateProductsSendToMarketLog(selectedProduct, genel.longConvert(drr["products_id"].ToString()));
 
                 Hashtable hashtable = new Hashtable();
                 hashtable["id"] = drr["id"].ToString();
-                apiService.dtDoldurProcedureArrayPost("magazaPanel/products/send_all_sumka", hashtable);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("magazaPanel/products/send_all_sumka", hashtable);
             }
 
             MessageBox.Show("Eklenen Ürünler Sisteme Tanıtıldı!");
@@ -686,7 +686,7 @@ namespace ixvivia
                 }
                 foreach (DataGridColumn column in this.dt_product_sumka.Columns)
                 {
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 1)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "1")
                     {
                         // This walks the header tree built in datagrid_column_filter. Any change
                         // in nesting or child order there makes these casts throw, and the catch
@@ -701,7 +701,7 @@ namespace ixvivia
                         if (item2.Text != "")
                             filter["dt_product_sumka_Max_" + column.SortMemberPath.ToString()] = item2.Text;
                     }
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 2)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "2")
                     {
                         TextBox item1 = (TextBox)((StackPanel)((Expander)((StackPanel)column.Header).Children[0]).Content).Children[0];
 
@@ -725,7 +725,7 @@ namespace ixvivia
 
                         filter["dt_category_" + column.SortMemberPath.ToString()] = text;
                     }
-                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == 3)
+                    if (collections.datagrid_column_filter_list(column.SortMemberPath.ToString()) == "3")
                     {
                         Grid header = (Grid)((Expander)((StackPanel)column.Header).Children[0]).Content;
 
@@ -754,7 +754,7 @@ namespace ixvivia
                     filter["mp_barcode"] = search_text.Text;
                 }
               
-                dt_product_sumka.ItemsSource = products.sumkaProductsList(filter).DefaultView;
+                dt_product_sumka.ItemsSource = sumka.sumkaProductsList(filter).DefaultView;
                 changeStatusText();
             }
             catch (Exception ex)
@@ -852,7 +852,7 @@ namespace ixvivia
         private void Button_Click_2(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = youtube.youtubeListen("");
+            youtube_list.ItemsSource = youtube.videoList("");
         }
 
         private void Button_Click_3(object sender, RoutedEventArgs e)
@@ -983,7 +983,7 @@ namespace ixvivia
                     if (item.Name.ToString() == "p_img")
                     {
                         Image img_ = (Image)item;
-                        DataTable dt = products.ProductImagesTableNew(drw["id"].ToString());
+                        DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(drw["id"].ToString());
 
                         if (dt.Rows.Count > 0)
                         {
@@ -1010,7 +1010,7 @@ namespace ixvivia
                         {
                             ScrollViewer sv = (ScrollViewer)a;
                             DataGrid dt_ = (DataGrid)sv.Content;
-                            DataTable dt_variant = products.productVariants(drw["id"].ToString());
+                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(drw["id"].ToString());
 
                             // An empty result leaves the inner grid's previous ItemsSource as it
                             // was.
@@ -1030,7 +1030,7 @@ namespace ixvivia
                         {
                             ScrollViewer sv = (ScrollViewer)a;
                             DataGrid dt_ = (DataGrid)sv.Content;
-                            DataTable dt_variant = products.productOptions(genel.longConvert(drw["id"].ToString()));
+                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drw["id"].ToString()));
 
                             if (dt_variant.Rows.Count > 0)
                             {
@@ -1077,7 +1077,7 @@ namespace ixvivia
                         Process.Start("https://magaza.n11.com/urun/GetProductDynamicInfo?productEncryptedId=" + drw["n11_product_id"].ToString() + "&productRevisionNumber=2");
                         break;
                     case "dükkan":
-                        Process.Start("https://shop.example/admin/index.php?route=catalog/product/edit&product_id=" + drw["id"].ToString() + "&user_token=" + products.settings["user_token"].ToString());
+                        Process.Start("https://shop.example/admin/index.php?route=catalog/product/edit&product_id=" + drw["id"].ToString() + "&user_token=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["user_token"].ToString());
                         break;
                     case "idefix":
                         Process.Start("https://panel.example/new/_panel/index.asp?pageurl=uyeye%2Easp&pagepara=0192ELEKTRONIK%20ESYA%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%20%0442%45%4C%45%56%C4%B0%5A%59%4F%4E%20%26%20%20AUDI&pageid=detail&urunid=" + drw["idefix_product_id"].ToString() + "&pagedefisevi=user&kayitdefisevi=hepsi&citem=0");
@@ -1138,9 +1138,9 @@ namespace ixvivia
         {
             // An empty setting string leaves js as it was. Because js is static, a layout parsed
             // by an earlier window is reused in that case.
-            if (appSettings.values["sumka_column"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"].ToString() != "")
             {
-                js = JObject.Parse(appSettings.values["sumka_column"].ToString());
+                js = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"].ToString());
             }
 
             // An empty object means nothing has been stored yet. Each column is saved as {"index":
@@ -1164,9 +1164,9 @@ namespace ixvivia
                     counter++;
                 }
 
-                appSettings.values["sumka_column"] = js;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"] = js;
 
-                appSettings.save("sumka_column");
+                entsettings.saveSettingsByName("sumka_column");
 
             }
             else if (resave)
@@ -1179,9 +1179,9 @@ namespace ixvivia
                     json["visibility"] = item.Visibility.ToString();
                     js[item.SortMemberPath.ToString()] = json;
                 }
-                appSettings.values["sumka_column"] = js;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sumka_column"] = js;
 
-                appSettings.save("sumka_column");
+                entsettings.saveSettingsByName("sumka_column");
             }
             else
             {

@@ -136,23 +136,23 @@ namespace ixvivia
         private void b_all_sync_Click(object sender, RoutedEventArgs e)
         {
             // 0 starts the full synchronisation and 1 (see the cancel handler) stops it.
-            baglanti.all_product_sync_setting_Add(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void b_all_sync_cancel_Click(object sender, RoutedEventArgs e)
         {
             // The message states a 20-second delay. The block flag is written first, and then the
             // all-product setting is switched to 1.
             MessageBox.Show("Senkronize iptali 20 saniye sonra gerçekleşecektir.");
-            baglanti.telvarel_sync_setting_Add("state_sync_all engel", "");
-            baglanti.all_product_sync_setting_Add(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("state_sync_all engel", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
             // The filter is synchronised first and the table cleared next, and only then is the
             // grid reloaded, so it shows the state after the sync.
-            baglanti.tum_telvarel_sb_filtre();
-            baglanti.datatable_temizle();
+            telvarel.tum_telvarel_sb_filtre();
+            telvarel.datatable_temizle();
             refresh();
         }
 
@@ -296,7 +296,7 @@ namespace ixvivia
                     filtre["konular_kategori_id"] = search_text.Text;
                     filtre["konular_kategori_ids"] = search_text.Text;
                 }
-                    dt_product_telvarel.ItemsSource = baglanti.Data_Table_Select(filtre).DefaultView;
+                    dt_product_telvarel.ItemsSource = telvarel.Data_Table_Select(filtre).DefaultView;
                 // Run this after ItemsSource is replaced so the result count in the status bar
                 // matches the new rows.
                 SelectionChangedFunction();
@@ -321,7 +321,7 @@ namespace ixvivia
         }
         private void toplu_ozellik_get_load()
         {
-            categorys = baglanti.category_treeview();
+            categorys = telvarel.category_treeview();
             rounded_1.DisplayMemberPath = "name";
             rounded_1.SelectedValuePath = "id";
 
@@ -332,7 +332,7 @@ namespace ixvivia
         {
             // When several "telvarel" setting rows exist, the last non-empty listPrice or salePrice
             // wins.
-            System.Data.DataRow[] res4 = baglanti.getSetting_all().Select("cat=" + "'telvarel'");
+            System.Data.DataRow[] res4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("cat=" + "'telvarel'");
             if (res4.Count() > 0)
             {
                 foreach (System.Data.DataRow row in res4)
@@ -546,17 +546,17 @@ namespace ixvivia
                         // net price is gross / (1 + tax/100), rounded to two decimals with
                         // invariant formatting. Example: price 118 with tax 18 gives 100.00.
                         price21 = genel.doubleConvert((genel.floatConvert(row["price"].ToString()) / (1f + genel.floatConvert(row["tax"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        baglanti.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(salePrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
                     }
                     if (listPrice_name != "")
                     {
                         price21 = genel.doubleConvert((genel.floatConvert(row["list_price"].ToString()) / (1f + genel.floatConvert(row["tax"].ToString()) / 100f)).ToString("0.00", CultureInfo.InvariantCulture));
-                        baglanti.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(listPrice_name, price21, genel.longConvert(row["product_main_id"].ToString()), 0, 0, "", null);
                     }
 
                     // sync_type 0 with the stock code is stored after the prices, for the row's
                     // id.
-                    baglanti.stock_product_webApi_update(new Hashtable() { { "sync_type", 0 },
+                    telvarel.stock_product_webApi_update(new Hashtable() { { "sync_type", 0 },
                                     { "stok_kod", row["stok_kod"].ToString() },
                                     { "gss_stockCode", row["gss_stockCode"].ToString() } }, genel.longConvert(row["id"].ToString()));
                 };
@@ -572,7 +572,7 @@ namespace ixvivia
                 // Only the stock/webApi record is cleared here, not the main product, unlike the
                 // other send-off handlers.
                 data["telvarel_send"] = 0;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
             }
         }
         private void button3_Click(object sender, RoutedEventArgs e)
@@ -581,8 +581,8 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
                 data["telvarel_send"] = 1;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void send_admin_product_Click(object sender, RoutedEventArgs e)
@@ -654,13 +654,13 @@ namespace ixvivia
                     }
                     data["status"] = "close";
                     data["product_id"] = row["product_main_id"].ToString();
-                    baglanti.telvarel_close_product_add(data);
+                    telvarel.telvarel_close_product_add(data);
 
                     // After the close is queued, the product is taken out of sending on both the
                     // stock record and the main product.
                     Hashtable sendData = new Hashtable() { { "telvarel_send", 0 } };
-                    baglanti.stock_product_webApi_update(sendData, genel.longConvert(row["id"].ToString()));
-                    baglanti.product_main_update(sendData, genel.longConvert(row["product_main_id"].ToString()));
+                    telvarel.stock_product_webApi_update(sendData, genel.longConvert(row["id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(sendData, genel.longConvert(row["product_main_id"].ToString()));
                 }
             }
             catch (Exception ex)
@@ -678,8 +678,8 @@ namespace ixvivia
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
                 data["telvarel_send"] = 0;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
         }
         private void selected_telvarel_send_true_Click(object sender, RoutedEventArgs e)
@@ -690,8 +690,8 @@ namespace ixvivia
                 // The same Hashtable is reused for every row, because its single value never
                 // changes.
                 data["telvarel_send"] = 1;
-                baglanti.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
-                baglanti.product_main_update(data, genel.longConvert(row["product_main_id"].ToString()));
+                telvarel.stock_product_webApi_update(data, genel.longConvert(row["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(data, genel.longConvert(row["product_main_id"].ToString()));
             }
             MessageBox.Show("Seçilen ürünler gönderime alındı.");
         }
@@ -699,7 +699,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "stock_sync", 1 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "stock_sync", 1 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -707,7 +707,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "stock_sync", 0 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "stock_sync", 0 } }, genel.longConvert(row["id"].ToString()));
 
             }
 
@@ -716,7 +716,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "price_sync", 1 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "price_sync", 1 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -724,7 +724,7 @@ namespace ixvivia
         {
             foreach (DataRowView row in dt_product_telvarel.SelectedItems)
             {
-                baglanti.stock_product_webApi_update(new Hashtable() { { "price_sync", 0 } }, genel.longConvert(row["id"].ToString()));
+                telvarel.stock_product_webApi_update(new Hashtable() { { "price_sync", 0 } }, genel.longConvert(row["id"].ToString()));
 
             }
         }
@@ -776,8 +776,8 @@ namespace ixvivia
         /// </summary>
         private void datagrid_visible_save(bool save)
         {
-            if (LoginForm.BaseSettings["product_telvarel_dt_column_setting"].ToString() != "")
-                JOBJ_datagrid_column = JObject.Parse(LoginForm.BaseSettings["product_telvarel_dt_column_setting"].ToString());
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"].ToString() != "")
+                JOBJ_datagrid_column = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"].ToString());
 
 
             // If no setting is stored yet, number the columns in their current order, save that as
@@ -795,9 +795,9 @@ namespace ixvivia
                     _i = _i + 1;
                 }
 
-                LoginForm.BaseSettings["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
 
-                LoginForm.SaveSetting("product_telvarel_dt_column_setting");
+                entsettings.saveSettingsByName("product_telvarel_dt_column_setting");
                 return;
             }
 
@@ -813,8 +813,8 @@ namespace ixvivia
                     column_setting["visible"] = column.Visibility.ToString();
                     JOBJ_datagrid_column[column.SortMemberPath.ToString()] = column_setting;
                 }
-                LoginForm.BaseSettings["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
-                LoginForm.SaveSetting("product_telvarel_dt_column_setting");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["product_telvarel_dt_column_setting"] = JOBJ_datagrid_column;
+                entsettings.saveSettingsByName("product_telvarel_dt_column_setting");
             }
             else
             {
@@ -913,7 +913,7 @@ namespace ixvivia
                     if (Dock.Name.ToString() == "image")
                     {
                         System.Windows.Controls.Image _doc = (System.Windows.Controls.Image)Dock;
-                        DataTable dt = baglanti.product_img_select_by_Id(rowView["product_main_id"].ToString());
+                        DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(rowView["product_main_id"].ToString());
 
 
                         if (dt.Rows.Count > 0)
@@ -940,7 +940,7 @@ namespace ixvivia
                         {
                             DataGrid _doc = (DataGrid)((ScrollViewer)x).Content;
 
-                            DataTable dt = baglanti.product_var_select(rowView["product_main_id"].ToString());
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(rowView["product_main_id"].ToString());
 
                             // An empty result leaves the inner grid's ItemsSource unchanged.
                             if (dt.Rows.Count > 0)
@@ -956,7 +956,7 @@ namespace ixvivia
                         foreach (var x in ((Grid)((GroupBox)Dock).Content).Children)
                         {
                             DataGrid _doc = (DataGrid)((ScrollViewer)x).Content;
-                            DataTable dt = baglanti.product_opsion_select(genel.longConvert(rowView["product_main_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["product_main_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 _doc.ItemsSource = dt.DefaultView;
@@ -1084,12 +1084,12 @@ namespace ixvivia
 
                     case "price_copy":
                         // The search text adds the "kur" setting value after the model.
-                        Process.Start(" https://www.google.com/search?q=" + DataObj["model"].ToString() + " fiyatı " + baglanti.ayarlar["kur"].ToString());
+                        Process.Start(" https://www.google.com/search?q=" + DataObj["model"].ToString() + " fiyatı " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kur"].ToString());
                         break;
 
                     case "marka_copy":
                         // The host comes from the "havuz_website" setting.
-                        Process.Start(" https://" + baglanti.ayarlar["havuz_website"].ToString() + "/ara?q=" + DataObj["model"].ToString());
+                        Process.Start(" https://" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["havuz_website"].ToString() + "/ara?q=" + DataObj["model"].ToString());
                         break;
 
                     case "model_copy":

@@ -185,7 +185,7 @@ namespace ixvivia
         /// </summary>
         private void button1_Copy_Click(object sender, RoutedEventArgs e)
         {
-            DataOperations.syncNewProductsAll(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
 
         private void button6_Copy1_Click(object sender, RoutedEventArgs e)
@@ -193,15 +193,15 @@ namespace ixvivia
             MessageBox.Show("productdetailssync");
             // The list sync runs before syncNewProductsAll(1), so the second step works on freshly
             // pulled data.
-            DataOperations.syncProductsTurkcellPasajallList("TurkcellPasaj", "");
-            DataOperations.syncNewProductsAll(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("TurkcellPasaj", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
         private void b_senkronize_Click(object sender, RoutedEventArgs e)
         {
             // The full sync runs first, then the per-page barcode sync, and only then is the grid
             // reloaded, so the view reflects both.
-            DataOperations.syncProductsTurkcellPasajAll();
-            DataOperations.syncProductsTurkcellPasajOnePageByBarcode();
+            turkcellpasaj.syncProductsTurkcellPasajAll();
+            turkcellpasaj.syncProductsTurkcellPasajOnePageByBarcode();
             refresh();
         }
         private void excel_from_Click(object sender, RoutedEventArgs e)
@@ -348,7 +348,7 @@ namespace ixvivia
                 }
                 // Replacing ItemsSource drops the current selection; int_select then reports the
                 // new row count with the previous select_count.
-                dt_product_turkcellpasaj.ItemsSource = DataOperations.getProductListTurkcellPasaj(h, null).DefaultView;
+                dt_product_turkcellpasaj.ItemsSource = turkcellpasaj.getProductListTurkcellPasaj(h, null).DefaultView;
                 int_select();
             }
             catch (Exception a)
@@ -375,7 +375,7 @@ namespace ixvivia
 
             magaza_template.SelectedValuePath = "id";
             magaza_template.DisplayMemberPath = "title";
-            magaza_template.ItemsSource = DataOperations.getTemplate().DefaultView;
+            magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
         }
         
         /// <summary>
@@ -411,7 +411,7 @@ namespace ixvivia
 
                 id = id.TrimEnd(',');
 
-                Functions.open_browser_with_post("https://www.vendor-panel.example/mp.php?mf=PRODUCTMARKETDETAILALLSTOCK&markets=" + id + "&market=turkcellpasaj", new Hashtable());
+                open_browser_with_post("https://www.vendor-panel.example/mp.php?mf=PRODUCTMARKETDETAILALLSTOCK&markets=" + id + "&market=turkcellpasaj", new Hashtable());
             }
         }
         /// <summary>
@@ -425,10 +425,10 @@ namespace ixvivia
             foreach (DataRowView item in dt_product_turkcellpasaj.SelectedItems)
             {
                 h["turkcellpasaj_send"] = 1;
-                DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                 Hashtable h_ = new Hashtable();
                 h_["product_id"] = item["product_id"].ToString();
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=SENDPRODUCT", h_);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=SENDPRODUCT", h_);
             }
             MessageBox.Show("productssent");
         }
@@ -459,23 +459,23 @@ namespace ixvivia
                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from product_turkcellpasaj where product_main_id  = @product_id", h_).Rows.Count > 1)
                 {
                     h["turkcellpasaj_send"] = 0;
-                    DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                    turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                     if (is_sync)
                     {
                         Hashtable h__ = new Hashtable();
                         // Reads item["product_main_id"], so the grid's source must include that
                         // column even though no grid column shows it.
                         h__["product_id"] = item["product_main_id"].ToString();
-                        Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h__);
+                        open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h__);
                     }
                 }
                 else
                 {
                     h["turkcellpasaj_send"] = 0;
-                    DataOperations.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
+                    turkcellpasaj.update_product_turkcellpasaj(h, genel.longConvert(item["id"].ToString()));
                     Hashtable h_i2 = new Hashtable();
                     h_i2["stock_code"] = item["stock_code"].ToString();
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h_i2);
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=GM2B2DE3L", h_i2);
                 }
             }
             MessageBox.Show("updated");
@@ -502,7 +502,7 @@ namespace ixvivia
                 {
                     DataRowView row = e.Row.Item as DataRowView;
                     long id = genel.longConvert(row["id"].ToString());
-                    DataOperations.update_product_turkcellpasaj(new Hashtable() { { "kampanya", row["kampanya"] }, { "new_stock", row["new_stock"] } }, id);
+                    turkcellpasaj.update_product_turkcellpasaj(new Hashtable() { { "kampanya", row["kampanya"] }, { "new_stock", row["new_stock"] } }, id);
                 }), DispatcherPriority.Background);
             }
         }
@@ -535,7 +535,7 @@ namespace ixvivia
         {
             // Until this runs, the Category combo column has no ItemsSource, so its cells show
             // empty even when categoryid is set.
-            categorys = DataOperations.getCategoryTurkcellPasaj();
+            categorys = turkcellpasaj.getCategoryTurkcellPasaj();
             category_name.DisplayMemberPath = "category_name";
             category_name.SelectedValuePath = "id";
             category_name.ItemsSource = categorys.DefaultView;
@@ -555,7 +555,7 @@ namespace ixvivia
 
                 Hashtable h = new Hashtable();
 
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=M7EWODJSL" + ids + "mp.php?mf=CONDITIONKDV2226", h);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=M7EWODJSL" + ids + "mp.php?mf=CONDITIONKDV2226", h);
 
                 MessageBox.Show("updated");
             }
@@ -593,19 +593,19 @@ namespace ixvivia
                 }
                 // Rows[0] throws if the template id has no category row; the catch shows it as an
                 // error.
-                DataRow cat = DataOperations.getCategoryTurkcellPasaj(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow cat = turkcellpasaj.getCategoryTurkcellPasaj(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable hh;
                 hh = new Hashtable();
                 hh["category_id"] = cat["category_id"];
-                Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=CHANGECATEGORY" + ids + "mp.php?mf=CHANGECATEGORY2", hh);
+                open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=CHANGECATEGORY" + ids + "mp.php?mf=CHANGECATEGORY2", hh);
                 // Pulls listings again by barcode so local data reflects the category change
                 // before the optional attribute update.
-                DataOperations.syncProductsTurkcellPasajOnePageByBarcode();
+                turkcellpasaj.syncProductsTurkcellPasajOnePageByBarcode();
 
                 Hashtable h = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("wouldupdateattributes", "", MessageBoxButton.YesNo))
                 {
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=DGFJ2AB6B" + ids + "mp.php?mf=DGFJ2AB6B2", h);
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=DGFJ2AB6B" + ids + "mp.php?mf=DGFJ2AB6B2", h);
                 }
                 MessageBox.Show("updated");
             }
@@ -663,18 +663,18 @@ namespace ixvivia
                     // example, sell_price 100, setting column value 90 and kampanya "85" gives
                     // "85".
                     string ssss = item["sell_price"].ToString();
-                    if (DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString() != "")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString() != "")
                     {
                         // The setting holds a column name; a name missing from the row throws
                         // ArgumentException and aborts the remaining rows.
-                        ssss = item[DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString()].ToString();
+                        ssss = item[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString()].ToString();
                     }
                     if (item["kampanya"].ToString() != "")
                     {
                         ssss = item["kampanya"].ToString();
                     }
                     h_2["new_price"] = ssss;
-                    DataOperations.add_price_change(h_2);
+                    turkcellpasaj.add_price_change(h_2);
 
                     h["product_id"] = item["product_id"].ToString();
                     // Variants are found by parent_product_id equal to this product_id. The reused
@@ -688,20 +688,20 @@ namespace ixvivia
                             h_3["product_id"] = variant["product_id"].ToString();
                             h_3["price_currency"] = "TRY";
                             string variant_price = variant["sell_price"].ToString();
-                            if (DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString() != "")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString() != "")
                             {
-                                variant_price = variant[DataOperations.setting_datatable_global["turkcellpasaj_campaign_price"].ToString()].ToString();
+                                variant_price = variant[PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj_campaign_price"].ToString()].ToString();
                             }
                             if (variant["kampanya"].ToString() != "")
                             {
                                 variant_price = variant["kampanya"].ToString();
                             }
                             h_3["new_price"] = variant_price;
-                            DataOperations.add_price_change(h_3);
+                            turkcellpasaj.add_price_change(h_3);
                         }
                     }
-                    DataOperations.update_product_turkcellpasaj(new Hashtable() { { "turkcellpasaj_send", 0 } }, genel.longConvert(item["id"].ToString()));
-                    Functions.open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=UPDATEPRICE&product_id=" + item["product_id"].ToString() + "&market=turkcellpasaj", new Hashtable());
+                    turkcellpasaj.update_product_turkcellpasaj(new Hashtable() { { "turkcellpasaj_send", 0 } }, genel.longConvert(item["id"].ToString()));
+                    open_browser_with_post("https://www4.vendor-panel.example/mp.php?mf=UPDATEPRICE&product_id=" + item["product_id"].ToString() + "&market=turkcellpasaj", new Hashtable());
                 }
             }
         }
@@ -800,7 +800,7 @@ namespace ixvivia
         private void show_tutorial_youtube_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = mp.tutorial("turkcellpasaj");
+            youtube_list.ItemsSource = youtube.videoList("turkcellpasaj");
         }
         private void OpenWeb_Click(object sender, RoutedEventArgs e)
         {
@@ -850,9 +850,9 @@ namespace ixvivia
         private void column_setting(bool isDel)
         {
 
-            if (AppSettings.all_set_general["0"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"].ToString() != "")
             {
-                job = JObject.Parse(AppSettings.all_set_general["0"].ToString());
+                job = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"].ToString());
             }
             // With no saved layout, it writes one from the declared column order and forces
             // DisplayIndex to 0..n-1 to match.
@@ -869,8 +869,8 @@ namespace ixvivia
                     // template column's empty path is one key.
                     job.Add(c.SortMemberPath.ToString(), product_ind); i++;
                 }
-                AppSettings.all_set_general["0"] = job;
-                AppSettings.save("0");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"] = job;
+                entsettings.saveSettingsByName("0");
             }
             else
             {
@@ -885,8 +885,8 @@ namespace ixvivia
 
                     }
 
-                    AppSettings.all_set_general["0"] = job;
-                    AppSettings.save("0");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["0"] = job;
+                    entsettings.saveSettingsByName("0");
                 }
                 else
                 {
@@ -984,6 +984,25 @@ namespace ixvivia
                 AsistanGetId = x["id"].ToString();
                 this.Close();
             }
+        }
+
+        /// <summary>
+        /// Opens url in the default browser as a form POST of fields: a page holding the form with
+        /// each field as a hidden input is written to a temporary file and opened, and it submits
+        /// itself on load.
+        /// </summary>
+        private static void open_browser_with_post(string url, Hashtable fields)
+        {
+            System.Text.StringBuilder html = new System.Text.StringBuilder();
+            html.Append("<html><body onload=\"document.forms[0].submit()\"><form method=\"post\" action=\"" + System.Net.WebUtility.HtmlEncode(url) + "\">");
+            foreach (DictionaryEntry field in fields)
+            {
+                html.Append("<input type=\"hidden\" name=\"" + System.Net.WebUtility.HtmlEncode(field.Key.ToString()) + "\" value=\"" + System.Net.WebUtility.HtmlEncode(Convert.ToString(field.Value)) + "\"/>");
+            }
+            html.Append("</form></body></html>");
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".html");
+            System.IO.File.WriteAllText(file, html.ToString(), System.Text.Encoding.UTF8);
+            System.Diagnostics.Process.Start(file);
         }
     }
 }

@@ -32,13 +32,13 @@ namespace ixvivia
 
         private void yorumsuzlari_goster(object sender, RoutedEventArgs e)
         {
-            main.CalderelYorumGosterSelectedValue(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(0);
         }
         private void wish_calderel_al(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Bu Tabdaki Ürünler Otomatik Güncellenecektir. Bu Butona Tıklamanıza Gerek Yoktur");
-            main.ayarKaydet("qp2YD8VCpI", "");
-            main.CalderelYorumGosterSelectedValue(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("qp2YD8VCpI", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJlwgHHe0d(1);
         }
 
         private void refresh_button(object sender, RoutedEventArgs e)
@@ -55,7 +55,7 @@ namespace ixvivia
 
                 product_supplier.DisplayMemberPath = "text";
                 product_supplier.SelectedValuePath = "value";
-                DataTable suppliers = main.tedarikciler();
+                DataTable suppliers = wish.tedarikciler();
                 product_supplier.Items.Clear();
                 product_supplier.Items.Add(new ComboBoxItemEx("   ", ""));
                 foreach (DataRow supplier in suppliers.Rows)
@@ -115,7 +115,7 @@ namespace ixvivia
         private void category_define()
         {
 
-            categorys = main.CalderelSiteKategorileriniD3ImindenDondur();
+            categorys = wish.CalderelSiteKategorileriniD3ImindenDondur();
             dataGridComboBoxColumn1.DisplayMemberPath = "text";
             dataGridComboBoxColumn1.SelectedValuePath = "value";
             dataGridComboBoxColumn1.ItemsSource = categorys.DefaultView;
@@ -440,13 +440,13 @@ namespace ixvivia
 
                 // urun_sayisi must follow the ItemsSource change so the status bar count matches
                 // the new rows.
-                dt_product_wish.ItemsSource = main.wishUrunleri(postData).DefaultView;
+                dt_product_wish.ItemsSource = wish.wishUrunleri(postData).DefaultView;
                 urun_sayisi();
                 // The store template list is reloaded on every refresh, which clears any template
                 // the user had picked.
                 magaza_template.SelectedValuePath = "value";
                 magaza_template.DisplayMemberPath = "text";
-                magaza_template.ItemsSource = main.magazaSablonlari().DefaultView;
+                magaza_template.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FyegYKS0sP().DefaultView;
             }
             catch (Exception sss)
             {
@@ -517,7 +517,7 @@ namespace ixvivia
 
                 brands.DisplayMemberPath = "text";
                 brands.SelectedValuePath = "value";
-                DataTable markalar = main.brandList();
+                DataTable markalar = wish.brandList();
                 brands.Items.Clear();
                 brands.Items.Add(new ComboBoxItemEx("   ", ""));
                 foreach (DataRow supplier in markalar.Rows)
@@ -560,8 +560,8 @@ namespace ixvivia
 
                 // The update entry is added under the "value" column, but it is closed under
                 // urun_id; these are two different columns of the row.
-                main.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
-                main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                wish.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
+                wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
 
             }
             System.Windows.MessageBox.Show("İşlem eklendi");
@@ -573,8 +573,8 @@ namespace ixvivia
             {
                 Hashtable dicdc = new Hashtable();
                 dicdc["hangi_id"] = 1;
-                main.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
-                main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                wish.guncellemeEkle(dicdc, genel.longConvert(row["value"].ToString()));
+                wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
 
             }
             System.Windows.MessageBox.Show("İşlem eklendi");
@@ -618,7 +618,7 @@ namespace ixvivia
                                     kayit["tip"] = "iptal";
                                     kayit["wish_id"] = wish_id;
                                     kayit["aciklama"] = varyant_satir["varyant_adi"].ToString() + " - " + urun_kodu;
-                                    main.satisIptalKaydiEkle(kayit);
+                                    wish.satisIptalKaydiEkle(kayit);
                                 }
                             }
                         }
@@ -630,10 +630,10 @@ namespace ixvivia
                             kayit["tip"] = "iptal";
                             kayit["wish_id"] = wish_id;
                             kayit["aciklama"] = urun_adi + " - " + urun_kodu;
-                            main.satisIptalKaydiEkle(kayit);
+                            wish.satisIptalKaydiEkle(kayit);
                         }
                     }
-                    main.guncellemeEkle(new Hashtable { { "hangi_id", 0 } }, genel.longConvert(row["value"].ToString()));
+                    wish.guncellemeEkle(new Hashtable { { "hangi_id", 0 } }, genel.longConvert(row["value"].ToString()));
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("update urun set showto=0 where urun_id=" + genel.longConvert(row["urun_id"].ToString()).ToString() + " ", new Hashtable());
                 }
             }
@@ -688,8 +688,8 @@ namespace ixvivia
                     aliexpress_idler = aliexpress_idler + row["aliexpress_urun_kodu"].ToString() + ";";
                     Hashtable dicdc = new Hashtable();
                     dicdc["hangi_id"] = 1;
-                    main.guncellemeKaydet(dicdc, genel.longConvert(row["value"].ToString()));
-                    main.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
+                    wish.guncellemeKaydet(dicdc, genel.longConvert(row["value"].ToString()));
+                    wish.guncellemeSonaErdir(dicdc, genel.longConvert(row["urun_id"].ToString()));
                 }
             }
             aliexpress_idler = aliexpress_idler.TrimEnd(';');
@@ -802,8 +802,8 @@ namespace ixvivia
 
                     if (update_product.IsChecked.Value == true)
                     {
-                        sistem.tabloGuncelle(dicdc, "urun", urun_id);
-                        main.urunGuncellemeSirasinaEkle(genel.longConvert(urun_id.ToString()), 0, 1, 0);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(dicdc, "urun", urun_id);
+                        wish.urunGuncellemeSirasinaEkle(genel.longConvert(urun_id.ToString()), 0, 1, 0);
                     }
                 }), System.Windows.Threading.DispatcherPriority.Background);
             }
@@ -910,8 +910,8 @@ namespace ixvivia
 
         private void b_wish_senkronize_Click(object sender, RoutedEventArgs e)
         {
-            main.wishUrunleriniCek();
-            main.wishGuncellemeleriGonder();
+            wish.wishUrunleriniCek();
+            wish.wishGuncellemeleriGonder();
             refresh();
         }
 
@@ -945,14 +945,14 @@ namespace ixvivia
                 }
                 // Rows[0] throws if the template no longer exists; the catch below shows that
                 // error.
-                DataRow sablon = main.magazaSablonuGetir(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
+                DataRow sablon = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.YeBglB0haU(genel.longConvert(magaza_template.SelectedValue.ToString())).Rows[0];
                 Hashtable dicdc = new Hashtable();
                 dicdc["magaza_sablon_id"] = sablon["sablon_id"];
                 dicdc["kargo_ucreti"] = sablon["kargo_ucreti"];
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(" update urun set magaza_sablon_id=?, kargo_ucreti=? where" + teqwe + " ", dicdc);
                 // Wish updates are sent before the optional guncelle=1 flag is set, so choosing
                 // Yes only marks the products for a later send.
-                main.wishGuncellemeleriGonder();
+                wish.wishGuncellemeleriGonder();
                 Hashtable dicgonder = new Hashtable();
                 if (MessageBoxResult.Yes == MessageBox.Show("Seçilen ürünler şimdi gönderilsin mi?", "", MessageBoxButton.YesNo))
                 {
@@ -969,7 +969,7 @@ namespace ixvivia
         private void yardim_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = yardimVideolari.videoListesi("wishMain");
+            youtube_list.ItemsSource = youtube.videoList("wishMain");
         }
 
         private void video_Click(object sender, RoutedEventArgs e)
@@ -1016,7 +1016,7 @@ namespace ixvivia
                     if (element.Name.ToString() == "product_image")
                     {
                         Image resim = (Image)element;
-                        DataTable resimler = main.urunResimleri(row["urun_id"].ToString());
+                        DataTable resimler = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(row["urun_id"].ToString());
                         if (resimler.Rows.Count > 0)
                         {
                             // "yerel" = "1" loads from a local file path, and any other value
@@ -1037,7 +1037,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid varyantGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable varyantlar = main.urunVaryantlari(row["urun_id"].ToString());
+                            DataTable varyantlar = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(row["urun_id"].ToString());
                             if (varyantlar.Rows.Count > 0)
                             {
                                 varyantGrid.ItemsSource = varyantlar.DefaultView;
@@ -1049,7 +1049,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid pazaryeriGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable pazaryerleri = main.urunPazaryerleri(genel.longConvert(row["urun_id"].ToString()));
+                            DataTable pazaryerleri = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["urun_id"].ToString()));
                             if (pazaryerleri.Rows.Count > 0)
                             {
                                 pazaryeriGrid.ItemsSource = pazaryerleri.DefaultView;
@@ -1101,10 +1101,10 @@ namespace ixvivia
                         Process.Start("https://pazaryeri10.example/urun/" + row["pazaryeri_urun_id"].ToString());
                         break;
                     case "pazaryeri_11":
-                        Process.Start("https://pazaryeri11.example/urun/" + row["pazaryeri_urun_id"].ToString() + "?magaza=" + main.ayarlar["magaza_id"].ToString());
+                        Process.Start("https://pazaryeri11.example/urun/" + row["pazaryeri_urun_id"].ToString() + "?magaza=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_id"].ToString());
                         break;
                     case "pazaryeri_12":
-                        Process.Start("https://pazaryeri12.example/" + main.ayarlar["magaza_adi"].ToString() + "/urun/" + row["pazaryeri_urun_id"].ToString());
+                        Process.Start("https://pazaryeri12.example/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["magaza_adi"].ToString() + "/urun/" + row["pazaryeri_urun_id"].ToString());
                         break;
                     case "pazaryeri_13":
                         Process.Start("https://pazaryeri13.example/urun/" + row["pazaryeri_urun_id"].ToString());
@@ -1148,9 +1148,9 @@ namespace ixvivia
         /// </summary>
         private void datagrid_columns_namage(bool say)
         {
-            if (kolonAyarlari.degerler["wishMainKolonlar"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"].ToString() != "")
             {
-                scrollDatagridDegerler = JObject.Parse(kolonAyarlari.degerler["wishMainKolonlar"].ToString());
+                scrollDatagridDegerler = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"].ToString());
             }
             if (scrollDatagridDegerler.Count == 0)
             {
@@ -1167,8 +1167,8 @@ namespace ixvivia
                     scrollDatagridDegerler.Add(column.SortMemberPath.ToString(), julo);
                     sira++;
                 }
-                kolonAyarlari.degerler["wishMainKolonlar"] = scrollDatagridDegerler;
-                kolonAyarlari.kaydet("wishMainKolonlar");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"] = scrollDatagridDegerler;
+                entsettings.saveSettingsByName("wishMainKolonlar");
                 return;
             }
             if (say)
@@ -1180,8 +1180,8 @@ namespace ixvivia
                     julo["gorunurluk"] = column.Visibility.ToString();
                     scrollDatagridDegerler[column.SortMemberPath.ToString()] = julo;
                 }
-                kolonAyarlari.degerler["wishMainKolonlar"] = scrollDatagridDegerler;
-                kolonAyarlari.kaydet("wishMainKolonlar");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["wishMainKolonlar"] = scrollDatagridDegerler;
+                entsettings.saveSettingsByName("wishMainKolonlar");
                 return;
             }
             bool hata = false;
