@@ -52,7 +52,7 @@ namespace ixvivia
                         this_function.updateCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
                     }else if(status == 1)
                     {
-                        uygulama.updateTrendyolgoProductCategory(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "CategoryId", trendyolgo_category.Text } }, category_id);
                     }
                    
                 }catch(Exception gt)

@@ -39,7 +39,7 @@ namespace ixvivia
         {
             try
             {
-                query2 = db.getN11CategoryAttributes(id);
+                query2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(id);
                 comboBox = new ComboBox[query2.Rows.Count];
                 label = new Label[query2.Rows.Count];
 
@@ -48,7 +48,7 @@ namespace ixvivia
                 {
 
                     // Burada datatable içerisinde gezilir
-                    DataTable query2 = db.getItemN11Attribute(this.id, ((DataRow)dr)["Name"].ToString());
+                    DataTable query2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(this.id, ((DataRow)dr)["Name"].ToString());
                     comboBox[i] = new ComboBox();
                     string value = "";
                     if (query2.Rows.Count != 0)
@@ -57,7 +57,7 @@ namespace ixvivia
                     }
 
                     // The starting list is filtered by the stored "parent" text, up to 100 rows.
-                    comboBox[i].ItemsSource = db.getN11AttributeValues(id.ToString(), ((DataRow)dr)["Name"].ToString(), value, 100).DefaultView;
+                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(id.ToString(), ((DataRow)dr)["Name"].ToString(), value, 100).DefaultView;
                     comboBox[i].IsTextSearchEnabled = false;
                     comboBox[i].DataContext = ((DataRow)dr)["Name"].ToString();
                     comboBox[i].AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(combo_editable_text_changed));
@@ -117,7 +117,7 @@ namespace ixvivia
             }
 
             // The limit is length*10+10, so 2 characters gives 30 rows.
-            comboBox.ItemsSource = db.getN11AttributeValues(n11_category.Text, id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
         }
         private void Sec_Click(object sender, RoutedEventArgs e)
         {
@@ -153,10 +153,10 @@ namespace ixvivia
                         return;
                     }
 
-                    db.updateProductCompatible(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "PlatformCategoryId", n11_category.Text } }, item);
                     var i = 0;
                     Hashtable hashtable = new Hashtable();
-                    db.deleteProductCompatibleAttributes(item.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(item.ToString());
                     
                     // Needs query2 and comboBox from getClodId. Without them the exception is
                     // swallowed per id.
@@ -168,7 +168,7 @@ namespace ixvivia
                         // Only the typed text is saved here; no value ID is looked up.
                         hashtable["parent"] = comboBox[i].Text;
 
-                        db.insertProductCompatibleAttribute(hashtable);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(hashtable);
                         i++;
                     }
                 }

@@ -34,7 +34,7 @@ namespace ixvivia
 				{
 					// No parameters are sent. The endpoint property chosen is the only thing that
 					// selects the setting and its value.
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateAdvertisementStatusTemporary + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateAdvertisementStatusFalse/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -44,7 +44,7 @@ namespace ixvivia
 
 			// Shown after every loop whether or not any request succeeded. The window stays open
 			// so another setting can be sent.
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label6_advertiser_status_true_Click(object sender, RoutedEventArgs e)
@@ -53,7 +53,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateAdvertisementStatusTrue + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateAdvertisementStatusTrue/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -61,7 +61,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label13_dsa_screen_display_false_Click(object sender, RoutedEventArgs e)
@@ -70,7 +70,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateAdvertisementStatusFalse + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateDsaScreenDisplayFalse/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -78,7 +78,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label14_dsa_screen_display_true_Click(object sender, RoutedEventArgs e)
@@ -87,7 +87,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateDsaScreenDisplayTrue + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateDsaScreenDisplayTrue/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -95,7 +95,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label7_adult_false_Click(object sender, RoutedEventArgs e)
@@ -104,7 +104,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateAdult + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateAdultFalse/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -112,7 +112,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label8_adult_true_Click(object sender, RoutedEventArgs e)
@@ -121,7 +121,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateAdultTrue + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateAdultTrue/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -129,7 +129,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label9_multipack_false_Click(object sender, RoutedEventArgs e)
@@ -138,7 +138,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateMultipackStatusFalse + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateMultipackStatusFalse/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -146,7 +146,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 
 		private void label10_multipack_true_Click(object sender, RoutedEventArgs e)
@@ -155,7 +155,7 @@ namespace ixvivia
 			{
 				try
 				{
-					Calderel.SOAP.API(((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateMultipackStatusTrue + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).AdvertisementUrlSuffix, new Hashtable());
+					RemoteService.ServiceClient.call("getGgProducts/updateMultipackStatusTrue/" + product_id.ToString() + "/", new object[] { new Hashtable() }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -163,7 +163,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ResultsUpdated);
+			MessageBox.Show("İşlem tamamlanmıştır");
 		}
 	}
 }

@@ -21,14 +21,14 @@ namespace ixvivia
 
 		private void LoadCities()
 		{
-			cb_gg_cargo_city.ItemsSource = Connection.GetCities().DefaultView;
+			cb_gg_cargo_city.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FrLwTDcL2N().DefaultView;
 		}
 
 		private void InitCityComboBox()
 		{
 			LoadCities();
-			cb_gg_cargo_city.SelectedValuePath = Strings.Id;
-			cb_gg_cargo_city.DisplayMemberPath = Strings.City;
+			cb_gg_cargo_city.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819243857);
+			cb_gg_cargo_city.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003625282);
 		}
 
 		private void label16_Copy32_Click(object sender, RoutedEventArgs e)
@@ -44,14 +44,14 @@ namespace ixvivia
 						return;
 					}
 
-					string url = ((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateGgCargoCity + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).SkipNotifications;
+					string url = "getGgProducts/updateProductCargoCity/" + product_id.ToString() + "/";
 					Hashtable parameters = new Hashtable();
 
 					// Holds the row's Id column set in InitCityComboBox. It is null when no city
 					// is chosen.
-					parameters[Strings.Value_] = cb_gg_cargo_city.SelectedValue;
+					parameters["city_gg"] = cb_gg_cargo_city.SelectedValue;
 
-					Calderel.SOAP.API(url, parameters);
+					RemoteService.ServiceClient.call(url, new object[] { parameters }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -59,7 +59,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ProductUpdated);
+			MessageBox.Show("Ürün(ler) Güncellenmiştir.");
 			Close();
 		}
 	}

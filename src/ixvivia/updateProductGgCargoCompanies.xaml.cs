@@ -41,7 +41,7 @@ namespace ixvivia
 						return;
 					}
 
-					url = ((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateGgCargoCompanies + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).SkipNotifications;
+					url = "getGgProducts/updateProductCargoCompanies/" + product_id.ToString() + "/";
 					Hashtable parameters = new Hashtable();
 
 					string value = "";
@@ -61,9 +61,9 @@ namespace ixvivia
 					// string is sent.
 					value = string.Join(",", list);
 
-					parameters[Strings.CargoCompanyIds] = value;
+					parameters["gg_cargoCompaniesDetail"] = value;
 
-					Calderel.SOAP.API(url, parameters);
+					RemoteService.ServiceClient.call(url, new object[] { parameters }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -71,7 +71,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ProductUpdated);
+			MessageBox.Show("Ürün(ler) Güncellenmiştir.");
 			Close();
 		}
 	}

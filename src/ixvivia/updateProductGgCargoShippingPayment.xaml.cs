@@ -24,13 +24,13 @@ namespace ixvivia
 			cb_gg_cargo_shippingPayment.Items.Clear();
 			// The codes "0", "1" and "2" are what gets sent. Each code must stay paired with its
 			// title.
-			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("0", Strings.ShippingToReceiversCashRegister));
-			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("1", Strings.ShippingManuellyAddedNotManaged));
-			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("2", Strings.ShippingPaymentToTheSellerImmediate));
+			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("0", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346199587)));
+			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("1", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540132786)));
+			cb_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("2", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644464961)));
 			// Both paths are resolved by name against ComboBoxItemEx, so they must match its
 			// property names.
-			cb_gg_cargo_shippingPayment.SelectedValuePath = Strings.Value;
-			cb_gg_cargo_shippingPayment.DisplayMemberPath = Strings.Title;
+			cb_gg_cargo_shippingPayment.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872305822);
+			cb_gg_cargo_shippingPayment.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589543387);
 		}
 
 		private void label13_68_Click(object sender, RoutedEventArgs e)
@@ -46,13 +46,13 @@ namespace ixvivia
 						return;
 					}
 
-					string url = ((Product)((App)System.Windows.Application.Current).CentralLorsalix).UpdateGgCargoShippingPayment + product_id.ToString() + ((Product)((App)System.Windows.Application.Current).CentralLorsalix).SkipNotifications;
+					string url = "getGgProducts/updateProductShippingPayment/" + product_id.ToString() + "/";
 					Hashtable parameters = new Hashtable();
 
 					// Null when nothing is selected, and the same value goes to every product.
-					parameters[Strings.ShippingPayment] = cb_gg_cargo_shippingPayment.SelectedValue;
+					parameters["shippingPayment_gg"] = cb_gg_cargo_shippingPayment.SelectedValue;
 
-					Calderel.SOAP.API(url, parameters);
+					RemoteService.ServiceClient.call(url, new object[] { parameters }, 400000);
 				}
 				catch (Exception ex)
 				{
@@ -60,7 +60,7 @@ namespace ixvivia
 				}
 			}
 
-			MessageBox.Show(Strings.ProductUpdated);
+			MessageBox.Show("Ürün(ler) Güncellenmiştir.");
 			Close();
 		}
 	}

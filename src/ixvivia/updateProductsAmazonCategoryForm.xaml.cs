@@ -174,7 +174,7 @@ namespace ixvivia
                     if (item == 0) continue;
                     // The stored category id joins both selected values with an underscore, for
                     // example category "12" and subcategory "7" are saved as "12_7".
-                    DB.vb.pAdd("update_product_category_id", new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
                                              { "categoryNodeId", amazon_node_id_pop.Text } }, item);
                     doAmazonProductSPEC(item);
                 }
@@ -184,7 +184,7 @@ namespace ixvivia
                 foreach (long item in ids)
                 {
                     if (item == 0) continue;
-                    DB.vb.pAdd("update_localcategory_category_id", new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
+                    this_function.updateCategory(new Hashtable { { "categoryId", amazon_product_category_type.SelectedValue.ToString() + "_" + amazon_product_subCategory_type.SelectedValue.ToString() },
                                              { "categoryNodeId", amazon_node_id_pop.Text } }, item);
                     doLocalCategoryAmazonSPEC(item);
 
@@ -357,10 +357,18 @@ namespace ixvivia
             }
         }
 
+        /// <summary>
+        /// The Amazon category whose id is the typed node id; its name is shown beside the box.
+        /// </summary>
+        static DataTable doAmazonCatName(string node_id)
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT category_name AS name FROM amazon_category WHERE category_id = @category_id", new Hashtable { { "@category_id", node_id } });
+        }
+
         private void amazon_node_id_pop_TextChanged(object sender, TextChangedEventArgs e)
         {
             // Runs on every keystroke and queries the name for the text typed so far.
-            DataTable dt = DB.vb.doAmazonCatName(amazon_node_id_pop.Text);
+            DataTable dt = doAmazonCatName(amazon_node_id_pop.Text);
             if (dt.Rows.Count > 0)
             {
                 if (dt.Rows[0]["name"].ToString() != "")

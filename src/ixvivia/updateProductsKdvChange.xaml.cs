@@ -24,7 +24,14 @@ namespace ixvivia
 
             // The backup table is read once, when the window opens. The id-based delete uses this
             // copy, even if the source changes before the button is pressed.
-            dataTableYedek = SettingsStatics.getCsv();
+            dataTableYedek = getCsv();
+        }
+
+        // The backup copy the id-based delete works from: the ids of the products as they stand
+        // when the window opens.
+        static DataTable getCsv()
+        {
+            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM products", new Hashtable());
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
@@ -156,13 +163,13 @@ namespace ixvivia
                         // becomes empty once spaces and semicolons are removed. For example, a
                         // "Deger" of " ; ;" gives "" and the field is reset, while "abc" means the
                         // field is left alone.
-                        if (SettingsStatics.propcolumns[barkodread + "Aktif"] != null && SettingsStatics.propcolumns[barkodread + "Aktif"].ToString() == "1")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Aktif"] != null && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Aktif"].ToString() == "1")
                         {
-                            if (SettingsStatics.propcolumns[barkodread + "Tumu"] != null && SettingsStatics.propcolumns[barkodread + "Tumu"].ToString() == "1")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Tumu"] != null && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Tumu"].ToString() == "1")
                             {
                                 cihecker = 1;
                             }
-                            else if (SettingsStatics.propcolumns[barkodread + "Deger"] != null && SettingsStatics.propcolumns[barkodread + "Deger"].ToString().Replace(" ", "").Replace(";", "") == "")
+                            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Deger"] != null && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[barkodread + "Deger"].ToString().Replace(" ", "").Replace(";", "") == "")
                             {
                                 cihecker = 1;
                             }
@@ -335,7 +342,7 @@ namespace ixvivia
 
                 // The flag is saved only when every earlier step finished, because each failure
                 // rethrows before it gets here.
-                SettingsStatics.propcolumns["kdvGuncelleme"] = 1;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kdvGuncelleme"] = 1;
                 entsettings.saveSettingsByName("kdvGuncelleme");
                 Logging.LogHelper.writeLog(0, "", "", "kdv güncelleme tamamlandý", 1, null);
 
