@@ -40,7 +40,7 @@ namespace ixvivia
             {
                 // Kept in a field because Button1_Click walks these same rows by index to pair
                 // each row with comboBox[i].
-                query1 = db.getN11CategoryAttributes(id);
+                query1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(id);
                 comboBox = new ComboBox[query1.Rows.Count];
                 label = new Label[query1.Rows.Count];
                 int i = 0;
@@ -48,7 +48,7 @@ namespace ixvivia
                 {
 
                     // Burada datatable içerisinde gezilir
-                    DataTable query2 = db.getItemN11Attribute(this.id, ((DataRow)dr)["Name"].ToString());
+                    DataTable query2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(this.id, ((DataRow)dr)["Name"].ToString());
                     comboBox[i] = new ComboBox();
                     string value = "";
                     if (query2.Rows.Count != 0)
@@ -58,7 +58,7 @@ namespace ixvivia
 
                     // The first list is filtered by the stored "parent" text and capped at 100
                     // rows. With no stored value the filter text is empty.
-                    comboBox[i].ItemsSource = db.getN11AttributeValues(id.ToString(),((DataRow)dr)["Name"].ToString(), value,100).DefaultView;
+                    comboBox[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(id.ToString(),((DataRow)dr)["Name"].ToString(), value,100).DefaultView;
                     comboBox[i].IsTextSearchEnabled = false;
                     comboBox[i].DataContext = ((DataRow)dr)["Name"].ToString();
                     // TextChanged on the inner editable text box bubbles up to the ComboBox, so
@@ -125,7 +125,7 @@ namespace ixvivia
             }
 
             // The result limit grows with the typed length: 3 characters gives 3*10+10 = 40 rows.
-            comboBox.ItemsSource = db.getN11AttributeValues(n11_category.Text,id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text,id.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
         }
         private void Sec_Click(object sender, RoutedEventArgs e)
         {
@@ -168,7 +168,7 @@ namespace ixvivia
                     // One table is reused for all attributes, so every key is overwritten on each
                     // pass.
                     Hashtable hashtable = new Hashtable();
-                    db.deleteCategoryN11Attributes(item.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WbZ6fMq0vY(item.ToString());
                     object id = comboBox[i].DataContext;
 
                     // Needs query1 and comboBox from a previous getClodId. Otherwise the exception
@@ -181,7 +181,7 @@ namespace ixvivia
                         // The typed text is looked up as a value of the category's attribute. With
                         // no match, empty strings are stored and only the raw text is kept in
                         // "parent".
-                        dataTable = db.findN11AttributeValue(n11_category.Text,((DataRow)dr)["Name"].ToString(), comboBox[i].Text);
+                        dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text,((DataRow)dr)["Name"].ToString(), comboBox[i].Text, 1);
                         if (dataTable.Rows.Count != 0)
                         {
                             hashtable["variant_id"] = dataTable.Rows[0]["variant_id"].ToString();
@@ -194,7 +194,7 @@ namespace ixvivia
                         }
                         hashtable["parent"] = comboBox[i].Text;
 
-                        db.insertCategoryN11Attribute(hashtable);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Xb9k8M8Uik(hashtable);
                         i++;
                     }
                 }

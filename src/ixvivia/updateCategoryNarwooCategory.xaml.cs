@@ -32,7 +32,7 @@ namespace ixvivia
             // that it names a real category.
             if (narwoo_category.Text == "")
             {
-                MessageBox.Show($"{dil.Cr(InfoLanguageKeys.CategoryAssignmentRequired)}");
+                MessageBox.Show("Lütfen kategori seçiniz.");
                 return;
             }
             foreach (long category_id in category_ids)
@@ -56,7 +56,7 @@ namespace ixvivia
 
 
             // Shown even if some updates threw, because those failures are swallowed above.
-            MessageBox.Show($"{dil.Cr(InfoLanguageKeys.RecordsUpdated)}");
+            MessageBox.Show("Kayıtlar güncellendi.");
             Close();
         }
         private void openCategory(object sender, RoutedEventArgs e)

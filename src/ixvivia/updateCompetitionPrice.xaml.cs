@@ -53,7 +53,7 @@ namespace ixvivia
             kaynakFiyat.DisplayMemberPath = "name";
             kaynakFiyat.SelectedValuePath = "id";
             kaynakFiyat.Items.Clear();
-            foreach (var i in PostMethods.getPriceTypes())
+            foreach (var i in genel.yvkzbDo7ir())
             {
                 // Price types with an empty id are skipped so every source entry has a usable
                 // SelectedValue.
@@ -159,7 +159,7 @@ namespace ixvivia
                         {
                             // Command layout here is target=source=value=productId=, e.g.
                             // "updateProduct:gitti-gs=n11-s=25=7=".
-                            PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                            RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                         }
 
                     }
@@ -174,7 +174,7 @@ namespace ixvivia
                         {
                             // For "Kaynak Fiyatı" the source id appears twice: once joined to the
                             // target with "-" and once as its own field before the value.
-                            PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                            RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                         }
 
                     }
@@ -183,7 +183,7 @@ namespace ixvivia
                         // The operation code is joined straight to the value with no separator,
                         // e.g. target "n11-n11s", source "amazon-s", "%x" and 10 for product 7
                         // give "updateProduct:n11-n11s-amazon-s%x10=7=".
-                        PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                        RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                     }
                 }
                 else
@@ -199,7 +199,7 @@ namespace ixvivia
                         {
                             // Product-scoped sources carry the product id right after the source
                             // id, so the id appears twice in the command.
-                            PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                            RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                         }
 
                     }
@@ -214,13 +214,13 @@ namespace ixvivia
                         {
                             // This layout repeats the source and product id before the value, so
                             // the product id appears three times.
-                            PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                            RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                         }
 
                     }
                     else
                     {
-                        PublicVariables.fetchAsGetAsync("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + islem.SelectedValue?.ToString() + kr.ToString() + "=" + id.ToString() + "=", new Hashtable());
+                        RemoteService.ServiceClient.call("updateProduct:" + degisecekFiyat.SelectedValue?.ToString() + "-" + kaynakFiyat.SelectedValue?.ToString() + "=" + id.ToString() + "=" + islem.SelectedValue?.ToString() + kr.ToString() + "=" + id.ToString() + "=", new object[] { new Hashtable() }, 400000);
                     }
                 }
             }

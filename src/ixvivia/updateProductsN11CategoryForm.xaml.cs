@@ -35,7 +35,7 @@ namespace ixvivia
         {
             try
             {
-                attributes = n11_sql.get_category_attributes(cat_id);
+                attributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(cat_id);
                 myComboBoxes = new ComboBox[attributes.Rows.Count];
                 myComboBoxes2 = new Label[attributes.Rows.Count];
                 int c = 0;
@@ -44,7 +44,7 @@ namespace ixvivia
                 {
                     // Passes the field id rather than cat_id, so the preselected value comes from
                     // whatever id holds.
-                    DataTable dt2 = n11_sql.get_category_attribute_values(id, dr["attributeid"].ToString());
+                    DataTable dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, dr["attributeid"].ToString());
                     myComboBoxes[c] = new ComboBox();
                     string text = "";
                     if (dt2.Rows.Count != 0)
@@ -52,7 +52,7 @@ namespace ixvivia
                         text = dt2.Rows[0]["n11_attribute_value_name"].ToString();
                     }
                     // The list starts filtered by the saved value name and is capped at 100 rows.
-                    myComboBoxes[c].ItemsSource = n11_sql.search_attribute_values(cat_id.ToString(), dr["attributeid"].ToString(), text, 100).DefaultView;
+                    myComboBoxes[c].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(cat_id.ToString(), dr["attributeid"].ToString(), text, 100).DefaultView;
                     myComboBoxes[c].IsTextSearchEnabled = false;
                     // The attribute id is kept in DataContext so the text-changed handler knows
                     // which attribute to search.
@@ -122,7 +122,7 @@ namespace ixvivia
             {
                 ((TextBox)comboBoxControl.Template.FindName("PART_EditableTextBox", comboBoxControl)).CaretIndex = 1;
             }
-            comboBoxControl.ItemsSource = n11_sql.search_attribute_values(n11_category.Text, item.ToString(), comboBoxControl.Text, comboBoxControl.Text.Length * 10 + 10).DefaultView;
+            comboBoxControl.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, item.ToString(), comboBoxControl.Text, comboBoxControl.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -160,18 +160,18 @@ namespace ixvivia
                     // An id of 0 ends the whole save, skipping all later products as well as the
                     // closing message.
                     if (pid == 0) { return; }
-                    n11_sql.update_sql(new Hashtable { ["n11_category_tree"] = n11_category.Text }, pid);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["n11_category_tree"] = n11_category.Text }, pid);
                     int ix = 0;
                     Hashtable tb = new Hashtable();
                     // Existing attribute rows for the product are deleted before inserting, so a
                     // save replaces them instead of adding duplicates.
-                    n11_sql.delete_sql(pid.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(pid.ToString());
                     foreach (DataRow dr in attributes.Rows)
                     {
                         DataTable dt2 = new DataTable();
                         tb["urun_id"] = pid;
                         tb["n11_attribute_id"] = dr["attributeid"];
-                        dt2 = n11_sql.get_category_attribute_values(n11_category.Text, dr["attributeid"].ToString(), myComboBoxes[ix].Text);
+                        dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category.Text, dr["attributeid"].ToString(), myComboBoxes[ix].Text, 1);
                         // Text that matches no known value is still stored as ozel_deger, with
                         // empty id and name.
                         if (dt2.Rows.Count != 0)
@@ -185,7 +185,7 @@ namespace ixvivia
                             tb["n11_attribute_value_name"] = "";
                         }
                         tb["ozel_deger"] = myComboBoxes[ix].Text;
-                        n11_sql.insert_sql(tb);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(tb);
                         ix++;
                     }
                 }

@@ -30,10 +30,10 @@ namespace ixvivia
             narwoo_cargo_option_combo.Items.Clear();
             // The stored values are "SELLER" and "KARGOFIRMA"; the display text comes from the
             // language table.
-            narwoo_cargo_option_combo.Items.Add(new ComboBoxItemEx(dil.Cr(InfoLanguageKeys.NarwooSeller), "SELLER"));
-            narwoo_cargo_option_combo.Items.Add(new ComboBoxItemEx(dil.Cr(InfoLanguageKeys.NarwooKargoFirma), "KARGOFIRMA"));
-            narwoo_cargo_option_combo.SelectedValuePath = "Value";
-            narwoo_cargo_option_combo.DisplayMemberPath = "Name";
+            narwoo_cargo_option_combo.Items.Add(new ComboBoxItemEx("Satıcı", "SELLER"));
+            narwoo_cargo_option_combo.Items.Add(new ComboBoxItemEx("Kargo Firması", "KARGOFIRMA"));
+            narwoo_cargo_option_combo.SelectedValuePath = "id";
+            narwoo_cargo_option_combo.DisplayMemberPath = "name";
 
             // The carrier list is read once, when the window opens.
             narwoo_cargo_company_name_combo.ItemsSource = narwoo.getNarwooCargoProvider();
@@ -68,7 +68,7 @@ namespace ixvivia
             }
 
 
-            MessageBox.Show($"{dil.Cr(InfoLanguageKeys.RecordsUpdated)}");
+            MessageBox.Show("Kayıtlar güncellendi.");
             Close();
         }
     }

@@ -166,7 +166,7 @@ namespace ixvivia
             // An empty category blocks the save; any other text is saved as typed.
             if (narwoo_category.Text == "")
             {
-                MessageBox.Show($"{dil.Cr(InfoLanguageKeys.CategoryAssignmentRequired)}");
+                MessageBox.Show("Lütfen kategori seçiniz.");
                 return;
             }
             foreach (long product_id in product_ids)
@@ -247,7 +247,7 @@ namespace ixvivia
 
 
             // Shown even when products failed, because their exceptions are swallowed.
-            MessageBox.Show($"{dil.Cr(InfoLanguageKeys.RecordsUpdated)}");
+            MessageBox.Show("Kayıtlar güncellendi.");
             Close();
         }
 
