@@ -30,7 +30,7 @@ namespace ixvivia
             InitializeComponent();
             this.product_ids = product_ids;
             // Fails with an exception if dbHelper.settings has no "IxviviaProductid" entry.
-            this.Title = "Toplu Spec Düzenle" + dbHelper.settings["IxviviaProductid"].ToString();
+            this.Title = "Toplu Spec Düzenle" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["IxviviaProductid"].ToString();
             
 
             dt.Columns.Add("attribute_id");
@@ -75,7 +75,7 @@ namespace ixvivia
 
                             if (existing.Rows.Count == 0)
                             {
-                                dbHelper.insertProductAttribute(values);
+                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "urun_ozellik");
                             }
                             else
                             {
@@ -90,12 +90,12 @@ namespace ixvivia
 
                                 long esitOzellik = genel.longConvert(existing.Rows[0]["id"].ToString());
 
-                                dbHelper.updateProductAttribute(ht,esitOzellik);
+                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(ht, "urun_ozellik", esitOzellik);
                             }
                         }
                         else
                         {
-                            dbHelper.insertProductAttribute(values);
+                            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "urun_ozellik");
                         }
 
                     }
@@ -115,7 +115,7 @@ namespace ixvivia
                 product_attribute_value.DisplayMemberPath = "title";
                 product_attribute_value.SelectedValuePath = "attribute_value_id";
                 // Loads the values that belong only to the chosen attribute.
-                product_attribute_value.ItemsSource = dbHelper.getAttributeValues(genel.longConvert(product_attribute.SelectedValue.ToString())).DefaultView;
+                product_attribute_value.ItemsSource = attributeData.getAttributeValues(genel.longConvert(product_attribute.SelectedValue.ToString())).DefaultView;
             }
         }
 
@@ -123,7 +123,7 @@ namespace ixvivia
         {
             // The list is read fresh on each opening, so attributes added in the list window show
             // up without reopening this window.
-            attributeTable = dbHelper.product_attribute();
+            attributeTable = PrVjLBOPJUjPViBdZLc.ProductQueries.product_attribute();
             product_attribute.DisplayMemberPath = "attribute_name";
             product_attribute.SelectedValuePath = "attribute_id";
             product_attribute.ItemsSource = attributeTable.DefaultView;
