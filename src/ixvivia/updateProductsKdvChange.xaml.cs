@@ -24,14 +24,7 @@ namespace ixvivia
 
             // The backup table is read once, when the window opens. The id-based delete uses this
             // copy, even if the source changes before the button is pressed.
-            dataTableYedek = getCsv();
-        }
-
-        // The backup copy the id-based delete works from: the ids of the products as they stand
-        // when the window opens.
-        static DataTable getCsv()
-        {
-            return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT id FROM products", new Hashtable());
+            dataTableYedek = SettingsStatics.getCsv();
         }
 
         private void button2_Click(object sender, RoutedEventArgs e)
