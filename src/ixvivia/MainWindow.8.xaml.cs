@@ -72,7 +72,7 @@ namespace ixvivia
             // because no row count is checked before Rows[0] is read.
             if (id > 0)
             {
-                xmlTable = sql.XMLGet(id);
+                xmlTable = xml.XMLGet(id);
             }
 
             // The list is cleared before refilling, so loading twice does not stack entries. The
@@ -85,7 +85,7 @@ namespace ixvivia
                 // placeholder, and the column values are added below.
                 try
                 {
-                    foreach (var items in etiketsClass.Etikets(id))
+                    foreach (var items in xml.Etikets(id))
                     {
                         // Tags from Etikets use the tag name as text and the tag id as value. The
                         // column entries added below use the stored string for both.
@@ -102,7 +102,7 @@ namespace ixvivia
             // These defaults are set before the id check, so a new profile gets them. For a saved
             // profile, the separators and xml_enable are overwritten further down.
             xmlModulleriGetir();
-            FillTemplateList();
+            DjHjQgc8DaW();
             decimal_sperator.Text = ",";
             quantity_decimal_sperator.Text = ",";
             xml_enable.IsChecked = false;
@@ -303,7 +303,7 @@ namespace ixvivia
                 // The column name is built from the checkbox Name, so a checkbox named "x" reads
                 // column "send_x". Every checkbox in zellagenCheckboxs needs a matching column, or
                 // the indexer throws.
-                foreach (var items in zellagenCheckboxs)
+                foreach (var items in miraklCheckBoxes)
                 {
                     items.IsChecked = xmlTable.Rows[0]["send_" + items.Name].ToString() == "1";
                 }
@@ -457,7 +457,7 @@ namespace ixvivia
                 // keeps its previous value and ShowRequestCodes is not called.
                 try
                 {
-                    resClasss3 = JsonConvert.DeserializeObject<List<etiketsClass.XMLResClass>>(xmlTable.Rows[0]["xml_request_code"].ToString());
+                    resClasss3 = JsonConvert.DeserializeObject<List<xml.XMLResClass>>(xmlTable.Rows[0]["xml_request_code"].ToString());
                     ShowRequestCodes();
                 }
                 catch (Exception)

@@ -157,9 +157,9 @@ namespace ixvivia
 			xml_varyant3_amazon_gtin.ItemsSource = product_tags;
 			// These three boxes get the tag list, but unlike every other box here they get no
 			// default selection in this method.
-			KZGjQWNBENd.ItemsSource = product_tags;
-			XvPjQ94hi86.ItemsSource = product_tags;
-			V73jQI6oFum.ItemsSource = product_tags;
+			specColumn1.ItemsSource = product_tags;
+			specColumn2.ItemsSource = product_tags;
+			specColumn3.ItemsSource = product_tags;
 			// Each default applies only when product_tags contains an item equal to the looked-up
 			// string. Otherwise that box is left without a selection rather than showing the
 			// string. Shift and unary operators bind tighter than ^, so this argument is

@@ -15,7 +15,7 @@ namespace ixvivia
             // table.
             if (xml_modul_list.SelectedValue != null && xml_modul_list.SelectedValue != (object)"")
             {
-                mkVjQ78H6sr = models.IxviviasyonSabitleri.getKisayol(xml_modul_list.SelectedValue.ToString());
+                tagMap = xml.getKisayol(xml_modul_list.SelectedValue.ToString());
             }
         }
         private void xmlSabitleriBelirle(string ayarlar)
@@ -28,9 +28,9 @@ namespace ixvivia
             Hashtable ayar = genel.vOcJ7bEmiY(ayarlar);
             if (ayar != null)
                 foreach (string key in ayar.Keys)
-                    if (mkVjQ78H6sr[key] != null)
+                    if (tagMap[key] != null)
                     {
-                        mkVjQ78H6sr[key] = ayar[key];
+                        tagMap[key] = ayar[key];
                     }
 
         }
@@ -41,32 +41,32 @@ namespace ixvivia
             stackPanel1.Children.Clear();
             // Each key adds a Label and then its TextBox, in the Hashtable's enumeration order
             // rather than insertion order.
-            foreach (string key in mkVjQ78H6sr.Keys)
+            foreach (string key in tagMap.Keys)
             {
 
-                bZRjQfcPebl[key] = new Label();
-                ((Label)bZRjQfcPebl[key]).VerticalAlignment = VerticalAlignment.Top;
-                ((Label)bZRjQfcPebl[key]).HorizontalAlignment = HorizontalAlignment.Left;
-                ((Label)bZRjQfcPebl[key]).Height = 30;
-                ((Label)bZRjQfcPebl[key]).Width = 300;
-                ((Label)bZRjQfcPebl[key]).Content = key;
-                WKBjQVTE8IW[key] = new TextBox();
-                ((TextBox)WKBjQVTE8IW[key]).VerticalAlignment = VerticalAlignment.Top;
-                ((TextBox)WKBjQVTE8IW[key]).HorizontalAlignment = HorizontalAlignment.Left;
-                ((TextBox)WKBjQVTE8IW[key]).Height = 30;
-                ((TextBox)WKBjQVTE8IW[key]).Width = 200;
-                ((TextBox)WKBjQVTE8IW[key]).Text = mkVjQ78H6sr[key].ToString();
-                stackPanel1.Children.Add((Label)bZRjQfcPebl[key]);
-                stackPanel1.Children.Add((TextBox)WKBjQVTE8IW[key]);
+                valueMap[key] = new Label();
+                ((Label)valueMap[key]).VerticalAlignment = VerticalAlignment.Top;
+                ((Label)valueMap[key]).HorizontalAlignment = HorizontalAlignment.Left;
+                ((Label)valueMap[key]).Height = 30;
+                ((Label)valueMap[key]).Width = 300;
+                ((Label)valueMap[key]).Content = key;
+                nameMap[key] = new TextBox();
+                ((TextBox)nameMap[key]).VerticalAlignment = VerticalAlignment.Top;
+                ((TextBox)nameMap[key]).HorizontalAlignment = HorizontalAlignment.Left;
+                ((TextBox)nameMap[key]).Height = 30;
+                ((TextBox)nameMap[key]).Width = 200;
+                ((TextBox)nameMap[key]).Text = tagMap[key].ToString();
+                stackPanel1.Children.Add((Label)valueMap[key]);
+                stackPanel1.Children.Add((TextBox)nameMap[key]);
 
             }
         }
         private void xmlModulleriGetir()
         {
-            // SelectedValue returns an item's Path, which is the module key; Text is only shown to
+            // SelectedValue returns an item's id, which is the module key; name is only shown to
             // the user.
-            xml_modul_list.SelectedValuePath = "Path";
-            xml_modul_list.DisplayMemberPath = "Text";
+            xml_modul_list.SelectedValuePath = "id";
+            xml_modul_list.DisplayMemberPath = "name";
             xml_modul_list.Items.Clear();
             xml_modul_list.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
             xml_modul_list.Items.Add(new ComboBoxItemEx("CtsHome", "CtsHome"));
@@ -77,7 +77,7 @@ namespace ixvivia
             xml_modul_list.Items.Add(new ComboBoxItemEx("HepsiOrada", "HepsiOrada"));
             xml_modul_list.Items.Add(new ComboBoxItemEx("Herseyicin", "Herseyicin"));
             xml_modul_list.Items.Add(new ComboBoxItemEx("JetOs", "JetOs"));
-            // Path and caption differ in case here and for Satin-Ma, and the Path is what gets
+            // id and caption differ in case here and for Satin-Ma, and the id is what gets
             // looked up.
             xml_modul_list.Items.Add(new ComboBoxItemEx("KocTaah", "Koctaah"));
             xml_modul_list.Items.Add(new ComboBoxItemEx("MarketGo", "MarketGo"));
@@ -164,13 +164,13 @@ namespace ixvivia
 
             // Loops over a copy of the keys because setting a value through the Hashtable indexer
             // during enumeration of its own Keys throws InvalidOperationException.
-            foreach (string key in new Hashtable(mkVjQ78H6sr).Keys)
+            foreach (string key in new Hashtable(tagMap).Keys)
             {
                 // Every key needs a TextBox made by sabitGoster for the current settings table, or
                 // this line throws; after it runs, every value is stored as a string.
-                mkVjQ78H6sr[key] = ((TextBox)WKBjQVTE8IW[key]).Text;
+                tagMap[key] = ((TextBox)nameMap[key]).Text;
             }
-            return Newtonsoft.Json.JsonConvert.SerializeObject(mkVjQ78H6sr);
+            return Newtonsoft.Json.JsonConvert.SerializeObject(tagMap);
         }
     }
 }

@@ -227,7 +227,7 @@ namespace ixvivia
             // The foreach casts each element to CheckBox, so any element of another type throws
             // InvalidCastException. That exception is outside the try block below and aborts the
             // save before anything is written.
-            foreach (CheckBox c in stockFields)
+            foreach (CheckBox c in miraklCheckBoxes)
             {
                 // Keys are built from the control's Name, for example a checkbox named abc becomes
                 // field_abc. No fixed key above starts with field_, so these cannot overwrite
@@ -302,10 +302,10 @@ namespace ixvivia
             {
                 // The user_datas collection is stored as a single JSON string, so the record holds
                 // one text value rather than separate fields.
-                ht["header_user_data"] = Newtonsoft.Json.JsonConvert.SerializeObject(user_datas).ToString();
+                ht["header_user_data"] = Newtonsoft.Json.JsonConvert.SerializeObject(resClasss3).ToString();
                 // This runs only after header_user_data has been serialized without error, because
                 // the two calls share one try block.
-                generate_data();
+                ShowRequestCodes();
 
             }
             catch (Exception)
@@ -325,13 +325,13 @@ namespace ixvivia
             {
                 // From here on id is non-zero, so every later save on this form goes to the Update
                 // branch.
-                id = Db.Main.Insert(ht);
+                id = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(ht, "xml_import");
             }
             else
             {
                 // The whole table built above is passed, so an update rewrites every key it holds,
                 // including the zeroed last_update and product_count and any null selections.
-                Db.Main.Update(ht, id);
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(ht, "xml_import", id);
             }
         }
     }

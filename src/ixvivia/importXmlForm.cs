@@ -24,11 +24,11 @@ namespace ixvivia
         private void xml_item_select(object sender, RoutedEventArgs e)
         {
             product_tags.Clear();
-            xml_import.Iconv_Download_Xml(xml_url.Text, xml_file.Text);
+            xml.Iconv_Download_Xml(xml_url.Text, xml_file.Text);
             // This message appears only after the download call returns. It warns that imported
             // items arrive inactive.
             MessageBox.Show("XML Aktarma işlemi başlatıldı. Yapılan ayarlamalara göre tüm içerikler pasif gelecektir!");
-            KNdjQPNZjps();
+            LoadXmlSettings();
         }
 
         private void xml_specs_add(object sender, RoutedEventArgs e)
@@ -66,7 +66,7 @@ namespace ixvivia
                 // F2 saves before closing, so edits are kept.
                 if (e.Key == Key.F2)
                 {
-                    PxcjQZ3In9g(sender, null);
+                    btnFormSave(sender, null);
                     Close();
                 }
                 else
@@ -74,7 +74,7 @@ namespace ixvivia
                     // Only a bare Ctrl press counts, so Ctrl+Shift+S does not save.
                     if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.S)
                     {
-                        PxcjQZ3In9g(sender, null);
+                        btnFormSave(sender, null);
                     }
                 }
             }

@@ -53,7 +53,7 @@ namespace ixvivia
             //ixviviasyon bilgileri
             this.id = id;
             // The configured title is appended directly after the fixed text, with no separator.
-            this.Title = "Ixviviasyon Düzenle" + AppSettings.Values["title"].ToString();
+            this.Title = "Ixviviasyon Düzenle" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["title"].ToString();
 
             // Runs last, after every control exists, including the checkboxes added at run time.
             LoadXmlSettings();

@@ -172,14 +172,14 @@ namespace ixvivia
 
                 // The site setting chooses the loader. If it matches neither text, _dtprice keeps
                 // its previous table and the grid still shows the last feed's rows.
-                if (siteayarlar_Class._SiteAyarlar[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
                     _dtprice = xml_Class._xml_list(irow["xml_link"].ToString());
 
 
                 }
-                else if (siteayarlar_Class._SiteAyarlar[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
                     _dtprice = xml_Class._xml_list_cur(irow["xml_link"].ToString());
@@ -296,14 +296,14 @@ namespace ixvivia
                 // Saving uses the same setting test as loading, so the saver matches the shape of
                 // the table that xml_list_refresh loaded. If the setting matches neither text,
                 // nothing is saved but the success message still appears.
-                if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
                     xml_Class._xml_save_price(l_list["xml_link"].ToString(), _dtprice);
 
 
                 }
-                else if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
                     xml_Class._xml_save_price_cur(l_list["xml_link"].ToString(), _dtprice);
@@ -416,7 +416,7 @@ namespace ixvivia
             // Which fields get copied depends on the same site setting used for loading. Pasting
             // checks it again, so changing the setting between copy and paste changes which fields
             // are written.
-            if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
             {
                 _changecat2 = d_list["category2"].ToString();
                 _changecat3 = d_list["category3"].ToString();
@@ -499,7 +499,7 @@ namespace ixvivia
 
 
             }
-            else if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
             {
                 // One entry is added for each configured price list, read from the column named
                 // after it plus "_fiyat".
@@ -531,7 +531,7 @@ namespace ixvivia
                 // The copied string is converted to an int before it is written back.
                 row["category_eslestir_all"] = genel.intConvert(_changecat_eslestir_all);
 
-                if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
                     row["category2"] = _changecat2;
                     row["category3"] = _changecat3;
@@ -613,7 +613,7 @@ namespace ixvivia
 
 
                 }
-                else if (siteayarlar_Class._SiteAyarlar["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
                     // Writes each collected value back into the row under the column name stored
                     // with it.
@@ -744,7 +744,7 @@ namespace ixvivia
                     return;
                 }
 
-                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + siteayarlar_Class._SiteAyarlar[(object)"adsoyad"].ToString();
+                this.Title = "XML AKTARIM MERKEZİ KATEGORİSİZ ÜRÜNLERİ GÖSTER - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"adsoyad"].ToString();
 
         }
 
