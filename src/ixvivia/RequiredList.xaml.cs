@@ -21,7 +21,7 @@ namespace ixvivia
 
             // This local table only feeds the answer dropdown. Assigning it does not touch the
             // field above, which keeps the question rows.
-            string query = DataBase.getConfig("questions");
+            string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["questions"].ToString();
             Hashtable param = new Hashtable();
             DataTable data = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, param);
 
@@ -121,7 +121,7 @@ namespace ixvivia
                         Hashtable updateparam = new Hashtable();
                         updateparam["@answer"] = genel.floatConvert(dr["answer"].ToString()).ToString("0");
                         updateparam["@updated_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                        DataBase.dataUpdate(updateparam, genel.longConvert(ldata.Rows[0]["id"].ToString()));
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(updateparam, "questions", genel.longConvert(ldata.Rows[0]["id"].ToString()));
                     }
                 }
                 else
@@ -134,7 +134,7 @@ namespace ixvivia
                         insertparam["@answer"] = genel.floatConvert(dr["answer"].ToString()).ToString("0");
                         insertparam["@updated_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
                         insertparam["@created_at"] = DateTime.Now.ToString("yyyy/MM/dd HH:mm:ss");
-                        DataBase.dataInsert(insertparam);
+                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(insertparam, "questions");
                     }
                 }
                 // Requerying rebuilds the grid from the database, so a row answered by the step

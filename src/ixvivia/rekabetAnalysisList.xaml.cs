@@ -195,7 +195,7 @@ namespace ixvivia
                 table["status"] = "2";
             }
 
-            dt = AlisGidis.Instance.rekabet_list(table);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rekabet_list(table);
             rekabet_list.ItemsSource = dt.DefaultView;
 
             datagrid_column_width_setting(false);
@@ -375,7 +375,7 @@ namespace ixvivia
                 table.Add("amazon_autoprice_enable", 2);
                 table.Add("amazon_autoprice_enable_update_at", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
 
-                AlisGidis.Instance.product_result_update(table, genel.longConvert(rowview["product_result_id"].ToString()));
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(table, "product_result_id", genel.longConvert(rowview["product_result_id"].ToString()), "product_results");
             }
         }
 
@@ -392,7 +392,7 @@ namespace ixvivia
             }
             ids = ids.TrimEnd(',');
 
-            Database.Instance.query(query + ids + ")", parameters);
+            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(query + ids + ")", parameters);
         }
 
         private void rekabet_list_hb_autoprice_enable_Click(object sender, RoutedEventArgs e)
@@ -465,7 +465,7 @@ namespace ixvivia
                 brands.DisplayMemberPath = "Text";
                 brands.SelectedValuePath = "Key";
 
-                DataTable table = AlisGidis.Instance.brandList();
+                DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
 
                 brands.Items.Clear();
                 brands.Items.Add(new ComboBoxItemEx("Hepsi", ""));
@@ -488,7 +488,7 @@ namespace ixvivia
                 suppliers.DisplayMemberPath = "Text";
                 suppliers.SelectedValuePath = "Key";
 
-                DataTable table = AlisGidis.Instance.suppliersList();
+                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
 
                 suppliers.Items.Clear();
                 suppliers.Items.Add(new ComboBoxItemEx("Hepsi", ""));
@@ -508,10 +508,10 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_result_update(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(new Hashtable()
                                                       { { "rekabet_hb", 2 } }
-                                                        ,
-                                genel.longConvert(rowview["product_result_id"].ToString())
+                                                      , "product_result_id",
+                                genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
                                          );
             }
         }
@@ -520,10 +520,10 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_result_update(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(new Hashtable()
                                                       { { "rekabet_n11", 2 } }
-                                                        ,
-                                genel.longConvert(rowview["product_result_id"].ToString())
+                                                      , "product_result_id",
+                                genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
                                          );
             }
         }
@@ -532,10 +532,10 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_result_update(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(new Hashtable()
                                                       { { "rekabet_gg", 2 } }
-                                                        ,
-                                genel.longConvert(rowview["product_result_id"].ToString())
+                                                      , "product_result_id",
+                                genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
                                          );
             }
         }
@@ -544,10 +544,10 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_result_update(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(new Hashtable()
                                                       { { "rekabet_trd", 2 } }
-                                                        ,
-                                genel.longConvert(rowview["product_result_id"].ToString())
+                                                      , "product_result_id",
+                                genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
                                          );
             }
         }
@@ -556,10 +556,10 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_result_update(new Hashtable()
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.ycIF0iZTEVX(new Hashtable()
                                                       { { "rekabet_amazon", 2 } }
-                                                        ,
-                                genel.longConvert(rowview["product_result_id"].ToString())
+                                                      , "product_result_id",
+                                genel.longConvert(rowview["product_result_id"].ToString()), "product_results"
                                          );
             }
         }
@@ -573,9 +573,9 @@ namespace ixvivia
         {
             int x = 0;
 
-            if (AlisGidis.Instance.ivdb[(object)"rekabet_list_columns"].ToString() != "")
+            if (SettingsStorage.SettingsDatabase.Settings["rekabet_list_columns"].ToString() != "")
             {
-                datagrid_settings = JObject.Parse(AlisGidis.Instance.ivdb[(object)"rekabet_list_columns"].ToString());
+                datagrid_settings = JObject.Parse(SettingsStorage.SettingsDatabase.Settings["rekabet_list_columns"].ToString());
             }
 
             if (datagrid_settings.Count == 0)
@@ -590,8 +590,8 @@ namespace ixvivia
                     datagrid_settings.Add(column.SortMemberPath.ToString(), column.DisplayIndex);
                 }
 
-                Settings.Instance.file[(object)"rekabet_list_columns"] = "";
-                Settings.Instance.addKeyValue("rekabet_list_columns");
+                SettingsStorage.SettingsDatabase.Settings["rekabet_list_columns"] = "";
+                SettingsStorage.SettingsDatabase.Save("rekabet_list_columns");
             }
             else
             {
@@ -602,8 +602,8 @@ namespace ixvivia
                         datagrid_settings[column.SortMemberPath.ToString()] = column.DisplayIndex;
                     }
 
-                    Settings.Instance.file[(object)"rekabet_list_columns"] = datagrid_settings;
-                    Settings.Instance.addKeyValue("rekabet_list_columns");
+                    SettingsStorage.SettingsDatabase.Settings["rekabet_list_columns"] = datagrid_settings;
+                    SettingsStorage.SettingsDatabase.Save("rekabet_list_columns");
                 }
                 else
                 {
@@ -626,7 +626,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_update(new Hashtable()
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                                                       { { "rekabet_autoprice_enable", "1" } }
                                                         ,
                                 genel.longConvert(rowview["product_result_id"].ToString())
@@ -638,7 +638,7 @@ namespace ixvivia
         {
             foreach (DataRowView rowview in rekabet_list.SelectedItems)
             {
-                AlisGidis.Instance.product_update(new Hashtable()
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                                                       { { "rekabet_autoprice_enable", "2" } }
                                                         ,
                                 genel.longConvert(rowview["product_result_id"].ToString())
