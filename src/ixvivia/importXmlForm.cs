@@ -28,7 +28,7 @@ namespace ixvivia
             // This message appears only after the download call returns. It warns that imported
             // items arrive inactive.
             MessageBox.Show("XML Aktarma işlemi başlatıldı. Yapılan ayarlamalara göre tüm içerikler pasif gelecektir!");
-            LoadXmlSettings();
+            xmlUrlZellAllAtributes();
         }
 
         private void xml_specs_add(object sender, RoutedEventArgs e)

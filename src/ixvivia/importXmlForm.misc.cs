@@ -47,11 +47,13 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// product_tags is a plain list, so the boxes bound to it do not see the tags added after
-        /// binding: every tag box and the three spec columns are refreshed to show all of them.
+        /// Adds the tags of the feed file named in xml_file (the one the download writes), then
+        /// refreshes every tag box and the three spec columns: product_tags is a plain list, so
+        /// the boxes bound to it do not see the tags added after binding.
         /// </summary>
         private void xmlUrlZellAllAtributes()
         {
+            xmlUrlLoadAttributes(xml_file.Text);
             refreshTagBoxes(this);
             specColumn1.ItemsSource = null;
             specColumn1.ItemsSource = product_tags;
