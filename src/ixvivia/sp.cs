@@ -44,5 +44,14 @@ namespace ixvivia
             var r = JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("proticaretPlus.getOrders", null, 400000)["rXP17REp1GntL8GhIAii"]).ToString());
             return r;
         }
+
+        /// <summary>
+        /// The store's own category list; the reply carries "success" and "categories" ([{id,name}]).
+        /// </summary>
+        public static JObject GetStoreCategories()
+        {
+            var r = JsonConvert.DeserializeObject<JObject>((RemoteService.ServiceClient.call("proticaretPlus.storeCategory.getir", null, 400000)["data"]).ToString());
+            return r;
+        }
     }
 }
