@@ -20,7 +20,7 @@ namespace ixvivia
                 string lang = "";
                 // This throws when no language is selected, and the catch then clears the panel.
                 lang = bamilo_lang.SelectedValue.ToString();
-                specTable28 = dbClass.productDB.getBamiloSpec(id);
+                specTable28 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamiloSpec(id);
 
                 // Both arrays are sized to the spec row count, and slot i1 in each belongs to the
                 // same spec row.
@@ -31,13 +31,13 @@ namespace ixvivia
                 foreach (DataRow drs in specTable28.Rows)
                 {
                     // Saved values are read for the form's own product id, keyed by spec name.
-                    DataTable dtBamiloSpecVal = dbClass.productDB.getBamiloSpecValue(this.id, drs["bams_name"].ToString());
+                    DataTable dtBamiloSpecVal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamiloSpecValue(this.id, drs["bams_name"].ToString());
                     blabla = "";
                     if (drs["bams_type"].ToString() == "cmb")
                     {
                         // "cmb" options are looked up by spec id, while "cmbwinp" options below
                         // are looked up by spec name.
-                        DataTable dtSpecCmb = dbClass.productDB.getSpecCmb(drs["bams_id"].ToString());
+                        DataTable dtSpecCmb = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecCmb(drs["bams_id"].ToString());
                         specControls22[i1] = new ComboBox();
                         (specControls22[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
                         (specControls22[i1] as ComboBox).DisplayMemberPath = lang + "_label";
@@ -56,7 +56,7 @@ namespace ixvivia
                     }
                     if (drs["bams_type"].ToString() == "cmbwinp")
                     {
-                        DataTable dtSpecCmbWinp = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
+                        DataTable dtSpecCmbWinp = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecCmbWinp(drs["bams_name"].ToString());
                         specControls22[i1] = new ComboBox();
                         (specControls22[i1] as ComboBox).IsEditable = true;
                         (specControls22[i1] as ComboBox).ItemsSource = dtSpecCmbWinp.DefaultView;
@@ -88,7 +88,7 @@ namespace ixvivia
                         // Text fields get a newline appended to their label, which makes those
                         // labels two lines inside a fixed 25-unit height.
                         blabla = "\n";
-                        DataTable dtSpecTxt = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
+                        DataTable dtSpecTxt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecCmbWinp(drs["bams_name"].ToString());
                         specControls22[i1] = new TextBox();
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
@@ -102,7 +102,7 @@ namespace ixvivia
                     if (drs["bams_type"].ToString() == "txtwa")
                     {
                         blabla = "\n";
-                        DataTable dtSpecTxt = dbClass.productDB.getSpecCmbWinp(drs["bams_name"].ToString());
+                        DataTable dtSpecTxt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecCmbWinp(drs["bams_name"].ToString());
                         specControls22[i1] = new TextBox();
                         if (dtBamiloSpecVal.Rows.Count > 0)
                         {
@@ -175,18 +175,18 @@ namespace ixvivia
                 }
                 string lang = "";
                 lang = cdiscount_lang.SelectedValue.ToString();
-                specTable29 = dbClass.productDB.getCdiscountSpec(cat_id);
+                specTable29 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCdiscountSpec(cat_id);
                 specControls23 = new object[specTable29.Rows.Count];
                 specLabels32 = new Label[specTable29.Rows.Count];
                 int i1 = 0;
                 string blabla = "";
                 foreach (DataRow drs in specTable29.Rows)
                 {
-                    DataTable dtCdiscountSpecVal = dbClass.productDB.getCdiscountSpecValue(this.id, drs["cdsi_name"].ToString());
+                    DataTable dtCdiscountSpecVal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCdiscountSpecValue(this.id, drs["cdsi_name"].ToString());
                     blabla = "";
                     if (drs["cdsi_type"].ToString() == "cmb")
                     {
-                        DataTable dtSpecCmb = dbClass.productDB.getCdiscountSpecCmb(drs["cdsi_name"].ToString());
+                        DataTable dtSpecCmb = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCdiscountSpecCmb(drs["cdsi_name"].ToString());
                         specControls23[i1] = new ComboBox();
                         (specControls23[i1] as ComboBox).ItemsSource = dtSpecCmb.DefaultView;
                         (specControls23[i1] as ComboBox).DisplayMemberPath = lang + "_label";
@@ -205,7 +205,7 @@ namespace ixvivia
                     if (drs["cdsi_type"].ToString() == "txt")
                     {
                         blabla = "\n";
-                        DataTable dtSpecTxt = dbClass.productDB.getCdiscountSpecTxt(drs["cdsi_name"].ToString());
+                        DataTable dtSpecTxt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCdiscountSpecTxt(drs["cdsi_name"].ToString());
                         specControls23[i1] = new TextBox();
                         if (dtCdiscountSpecVal.Rows.Count > 0)
                         {
@@ -270,7 +270,7 @@ namespace ixvivia
 
                 // Row 0 must exist. A category with no mapped marketplace category throws here,
                 // and the catch clears the panel.
-                specTable30 = dbClass.productDB.getOzonSpec(dt.Rows[0]["ozcw_ozon_category_id"].ToString());
+                specTable30 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOzonSpec(dt.Rows[0]["ozcw_ozon_category_id"].ToString());
                 specControls5 = new object[specTable30.Rows.Count];
                 specLabels33 = new Label[specTable30.Rows.Count];
                 int i1 = 0;
@@ -278,8 +278,8 @@ namespace ixvivia
                 {
                     // Saved Ozon values are keyed by spec id, unlike the other marketplaces, which
                     // key them by name.
-                    DataTable dtOzonSpecVal = dbClass.productDB.getOzonSpecValue(id, drs["ozsp_id"].ToString());
-                    DataTable dtSpecCmb = dbClass.productDB.getOzonSpesCombineCmb(drs["ozsp_spec_combine_id"].ToString());
+                    DataTable dtOzonSpecVal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOzonSpecValue(id, drs["ozsp_id"].ToString());
+                    DataTable dtSpecCmb = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOzonSpesCombineCmb(drs["ozsp_spec_combine_id"].ToString());
                     // Every Ozon spec becomes an editable combo, whatever its type, so the TextBox
                     // branch in the layout loop never matches here.
                     specControls5[i1] = new ComboBox();

@@ -18,7 +18,7 @@ namespace ixvivia
             try
             {
                 if (!n11pro.enable) return false;
-                specTable8 = dbOperations.getN11ProCategorySpecs(categoryId);
+                specTable8 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11ProCategorySpecs(categoryId);
                 specTextBoxes1 = new TextBox[specTable8.Rows.Count];
                 specLabels7 = new Label[specTable8.Rows.Count];
                 int j = 0;
@@ -27,7 +27,7 @@ namespace ixvivia
                 {
                     // Looks up this product's saved value for the attribute so the box opens
                     // pre-filled.
-                    DataTable dataTable4 = dbOperations.getProductSpecs(id, row3["attributeId"].ToString());
+                    DataTable dataTable4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductSpecs(id, row3["attributeId"].ToString());
                     specTextBoxes1[j] = new TextBox();
                     if (dataTable4.Rows.Count > 0 && dataTable4.Rows[0]["attributeName"] != "")
                     {
@@ -77,7 +77,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                specTable2 = dbOperations.getCategorySpecs(categoryId);
+                specTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getTrendyolCategorySpecs(categoryId);
                 specControls2 = new object[specTable2.Rows.Count];
                 specLabels8 = new Label[specTable2.Rows.Count];
                 int j = 0;
@@ -88,7 +88,7 @@ namespace ixvivia
                     // searchable drop-down of allowed values.
                     if (row["varantMi"].ToString() == "true")
                     {
-                        DataTable dataTable = dbOperations.geteListVariants(id, row["attributeId"].ToString());
+                        DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.geteListVariants(id, row["attributeId"].ToString());
                         specControls2[j] = new TextBox();
                         if (dataTable.Rows.Count > 0)
                         {
@@ -101,14 +101,14 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable dataTable2 = dbOperations.geteListVariants(id, row["attributeId"].ToString());
+                        DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.geteListVariants(id, row["attributeId"].ToString());
                         string text = "";
                         if (dataTable2.Rows.Count > 0)
                         {
                             text = dataTable2.Rows[0]["veri"].ToString();
                         }
                         specControls2[j] = new ComboBox();
-                        (specControls2[j] as ComboBox).ItemsSource = dbOperations.getVariantCategorySpecValue(categoryId.ToString(), row["attributeId"].ToString(), text, 1000).DefaultView;
+                        (specControls2[j] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getVariantCategorySpecValue(categoryId.ToString(), row["attributeId"].ToString(), text, 1000).DefaultView;
                         (specControls2[j] as ComboBox).IsTextSearchEnabled = false;
                         (specControls2[j] as ComboBox).DataContext = row["attributeId"].ToString();
                         (specControls2[j] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(trendyolSpec_TextChanged));
@@ -196,7 +196,7 @@ namespace ixvivia
                 categoryText1 = dataContext.ToString();
                 // The category passed here is the text of the Trendyol category field, not the
                 // categoryId the boxes were built from.
-                DataTable dataTable2 = dbOperations.getAllVariantCategorySpecValues(trendyol_category.Text, dataContext.ToString());
+                DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAllVariantCategorySpecValues(trendyol_category.Text, dataContext.ToString());
                 categoryView1 = dataTable2.DefaultView;
                 categoryView1.Sort = "name ASC";
                 // The filter is a substring match on "name". Single quotes in the typed text are

@@ -20,7 +20,7 @@ namespace ixvivia
         {
             try
             {
-                specTable12 = objpatform.getCategorySpecs(id);
+                specTable12 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecsBisifirat(id);
                 // The control and label arrays are sized to the row count and filled at the same
                 // index, so a control and its label always share a position.
                 specControls11 = new object[specTable12.Rows.Count];
@@ -33,7 +33,7 @@ namespace ixvivia
                     // free text box.
                     if (dr["Type"].ToString() != "Multiple")
                     {
-                        DataTable dtSepciValue = objpatform.getCategorySpecValues(this.id, dr["Variant_ID"].ToString());
+                        DataTable dtSepciValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecValues(this.id, dr["Variant_ID"].ToString());
                         specControls11[i] = new TextBox();
                         if (dtSepciValue.Rows.Count > 0)
                         {
@@ -48,7 +48,7 @@ namespace ixvivia
                     {
                         // A multi-choice attribute is looked up by both the attribute id and the
                         // saved value id, unlike the text path, which uses only the attribute id.
-                        DataTable dtSepciValue = objpatform.getCategorySpecValuesId(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
+                        DataTable dtSepciValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecValuesId(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
                         specControls11[i] = new ComboBox();
 
                         // Stays empty when nothing is saved, so the option query below runs with
@@ -138,7 +138,7 @@ namespace ixvivia
         {
             try
             {
-                specTable13 = objpatform.getCategorySpecsPazarama(categoryid);
+                specTable13 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecsPazarama(categoryid);
                 specControls10 = new object[specTable13.Rows.Count];
                 specLabels12 = new Label[specTable13.Rows.Count];
                 int i = 0;
@@ -147,7 +147,7 @@ namespace ixvivia
                 foreach (DataRow dr in specTable13.Rows)
                 {
                     #region Type-Values
-                    DataTable dtSepciValue = objpatform.getCategorySpecValuesPazarama(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
+                    DataTable dtSepciValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecValuesPazarama(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
                     specControls10[i] = new ComboBox();
 
                     String value = "";
@@ -226,14 +226,14 @@ namespace ixvivia
         {
             try
             {
-                specTable14 = objpatform.getCategorySpecsVodafonemall(categoryid);
+                specTable14 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecsVodafonemall(categoryid);
                 specControls9 = new object[specTable14.Rows.Count];
                 specLabels13 = new Label[specTable14.Rows.Count];
                 int i = 0;
                 foreach (DataRow dr in specTable14.Rows)
                 {
                     #region Type-Values
-                    DataTable dtSepciValue = objpatform.getCategorySpecValuesVodafonemall(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
+                    DataTable dtSepciValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecValuesVodafonemall(this.id, dr["Variant_ID"].ToString(), dr["VariantValueId"].ToString());
                     specControls9[i] = new ComboBox();
 
                     String value = "";
@@ -309,7 +309,7 @@ namespace ixvivia
         {
             try
             {
-                specTable15 = objpatform.getCategorySpecsNevade(ID);
+                specTable15 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecsNevade(ID);
                 specControls8 = new object[specTable15.Rows.Count];
                 specLabels14 = new Label[specTable15.Rows.Count];
                 int i = 0;
@@ -321,7 +321,7 @@ namespace ixvivia
                     {
                         // The saved value id is converted to long first; what longConvert returns
                         // for text that is not a number is not shown here.
-                        DataTable dtSepciValue = objpatform.getCategorySpecValuesNevade(this.id, dr["Variant_ID"].ToString(), genel.longConvert(dr["VariantValueId"].ToString()));
+                        DataTable dtSepciValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategorySpecValuesNevade(this.id, dr["Variant_ID"].ToString(), genel.longConvert(dr["VariantValueId"].ToString()));
                         #region Type-Values
                         if (dr["Type"].ToString() != "Multiple")
                         {

@@ -32,7 +32,7 @@ namespace ixvivia
             {
                 // One row per attribute definition. Both arrays below are sized to this count, so
                 // slot i of the controls and slot i of the labels describe the same attribute.
-                specTable16 = ClsIxvivia.objIxvivia.attr_trendyol(id);
+                specTable16 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_trendyol(id);
 
                 specControls24 = new object[specTable16.Rows.Count];
                 specLabels15 = new Label[specTable16.Rows.Count];
@@ -43,7 +43,7 @@ namespace ixvivia
                 {
                     // Looks up the value already saved for this product and attribute. An empty
                     // result leaves the text box blank.
-                    DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_trendyol(this.id, row["attributeName"].ToString());
+                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_trendyol(this.id, row["attributeName"].ToString());
 
                     specControls24[sayac] = new TextBox();
 
@@ -113,14 +113,14 @@ namespace ixvivia
             {
                 if (sumka_category == "")
                     return;
-                specTable17 = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
+                specTable17 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_sumka(sumka_category);
 
                 // When the category has no definitions of its own, the shared "Genel" set is
                 // loaded instead.
                 if(specTable17.Rows.Count == 0)
                 {
                     sumka_category = "Genel";
-                    specTable17 = ClsIxvivia.objIxvivia.attr_sumka(sumka_category);
+                    specTable17 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_sumka(sumka_category);
                 }
 
                 // Sized to all rows, but filtered rows are skipped with the counter held still.
@@ -147,7 +147,7 @@ namespace ixvivia
                         }
                     }
 
-                    DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_sumka(this.id, row["attributeName"].ToString());
+                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_sumka(this.id, row["attributeName"].ToString());
 
                     specControls25[sayac] = new TextBox();
 
@@ -211,7 +211,7 @@ namespace ixvivia
         {
             try
             {
-                specTable18 = ClsIxvivia.objIxvivia.attr_zalratra(id);
+                specTable18 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_zalratra(id);
 
                 specControls26 = new object[specTable18.Rows.Count];
                 specLabels17 = new Label[specTable18.Rows.Count];
@@ -220,7 +220,7 @@ namespace ixvivia
 
                 foreach (DataRow row in specTable18.Rows)
                 {
-                    DataTable dt_attribute = ClsIxvivia.objIxvivia.attr_zalratra(this.id, row["attributeName"].ToString(),1);
+                    DataTable dt_attribute = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.attr_zalratra(this.id, row["attributeName"].ToString(),1);
 
 
                     // The ItemsSource, DisplayMemberPath and SelectedValuePath must all be set
@@ -231,7 +231,7 @@ namespace ixvivia
                     string data = "";
 
 
-                    ((ComboBox)specControls26[sayac]).ItemsSource = ClsIxvivia.objIxvivia.AttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
+                    ((ComboBox)specControls26[sayac]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AttributeValueGetir(row["subCategoryProperty"].ToString()).DefaultView;
 
 
                     ((ComboBox)specControls26[sayac]).IsTextSearchEnabled = false;
@@ -537,7 +537,7 @@ namespace ixvivia
                 ((TextBox)cmb.Template.FindName("PART_EditableTextBox", cmb)).CaretIndex = 1;
             }
 
-            cmb.ItemsSource = ClsIxvivia.objIxvivia.NeworderCategoriesParentId(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
+            cmb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NeworderCategoriesParentId(needion_category.Text, code.ToString(), cmb.Text, (cmb.Text.Length * 10) + 10).DefaultView;
         }
     }
 }

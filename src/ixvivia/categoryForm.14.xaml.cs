@@ -621,7 +621,7 @@ namespace ixvivia
                 // The record's existing attribute rows are passed to DInformationFromSql before
                 // any inserts are made. If a later step throws, the catch below swallows the
                 // error, and only the rows inserted so far remain.
-                MainWindow.DInformationFromSql(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DInformationFromSql(this.id);
 
                 foreach (var item in this.specControls31)
                 {
@@ -645,7 +645,7 @@ namespace ixvivia
                             ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647987845)] = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725058378)];
                         }
 
-                        MainWindow.CInformationFromSql(ht);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CInformationFromSql(ht);
                     }
 
                     // A list box produces one row per selected item, so a list with no selection
@@ -656,7 +656,7 @@ namespace ixvivia
 
                         foreach (DataRowView selVal in li.SelectedItems)
                         {
-                            MainWindow.CInformationFromSql(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CInformationFromSql(new Hashtable
                             {
                                 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059959422)] = this.id,
                                 [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033)] = li.DataContext,

@@ -130,7 +130,7 @@ namespace ixvivia
                 int i = 0;
                 // Existing specifications for the category are removed first and then written
                 // again in full, so each save replaces the whole set.
-                sqlite_empty.deleteCategorySpefications(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteCategorySpefications(id.ToString());
                 // Controls and the rows of the attribute table are matched by position; i must
                 // advance once per control so both stay aligned.
                 foreach (object row in specControls28)
@@ -163,7 +163,7 @@ namespace ixvivia
                             _params[Property.attributeValueId] = hashtable_dt.Rows[0]["chibuId"].ToString();
                         }
                     }
-                    sqlite_empty.addSpeceficationCategory(_params); i++;
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addSpeceficationCategory(_params); i++;
                 }
             }
             catch (Exception ex)
@@ -189,7 +189,7 @@ namespace ixvivia
                     foreach (DataRow row in specTable21.Rows)
                     {
                         DataTable valueTable = eanship.GetCategoryAttributeValues(categoryID, (long)row["categoryid"]);/*özelliklerin değerleri*/
-                        DataTable singleLastValue = sqlite_empty.sendEanProductAttributeLastValue(id, row["name"].ToString());
+                        DataTable singleLastValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sendEanProductAttributeLastValue(id, row["name"].ToString());
                         // When the import flag is false the attribute takes one value and gets an
                         // editable ComboBox; when it is true it takes several values and gets a
                         // multi-select ListBox.

@@ -39,7 +39,7 @@ namespace ixvivia
                     {
                         // The stored value is looked up by the relation id and the attribute name
                         // and type, not by the category id_.
-                        var dt = hepsiburada_conn.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
+                        var dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
                         specControls4[row_num] = new TextBox();
                         if (dt.Rows.Count>0 && dt.Rows[0]["attributeValue"] != "")
                         {
@@ -61,7 +61,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        var dt = hepsiburada_conn.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
+                        var dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryCombo(id, jitem["name"].ToString(), jitem["attributeType"].ToString());
                         // The item list is not set here. ComboBox_DropDownOpened_EanAttributes and ComboBox_TextChanged_EanComboxAttributes fill
                         // it later, so only the saved text shows until the user opens or types in
                         // the box.
@@ -142,14 +142,14 @@ namespace ixvivia
                 int row_num = 0;
                 // This replaces the parallel arrays, so the indexes no longer follow the live
                 // attribute list that getSpecLabelData reads.
-                specTable22 = hepsiburada_conn.getCategoryAttributes(id_);
+                specTable22 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryAttributes(id_);
                 specControls4 = new object[specTable22.Rows.Count];
                 specLabels22 = new Label[specTable22.Rows.Count];
                 foreach (DataRow item in specTable22.Rows)
                 {
                     if (item["attributeType"].ToString() == "VARIANT" || item["attributeType"].ToString() == "VARIANTCOMBINATION")
                     {
-                        var dt = hepsiburada_conn.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
+                        var dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
                         specControls4[row_num] = new TextBox();
                         if (dt.Rows.Count > 0 && dt.Rows[0]["attributeValue"] != "")
                         {
@@ -170,7 +170,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        var dt = hepsiburada_conn.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
+                        var dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryCombo(id, item["name"].ToString(), item["attributeType"].ToString());
                         specControls4[row_num] = new ComboBox();
                         string value = "";
                         if (dt.Rows.Count > 0)
@@ -251,7 +251,7 @@ namespace ixvivia
                 var jarray = (Newtonsoft.Json.Linq.JArray)specResponse["attributes"];
                 // Deleting first makes the save a full replace, so attributes no longer on the
                 // form disappear.
-                hepsiburada_conn.hbItemRelationAttbDelete(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hbItemRelationAttbDelete(id.ToString());
 
                 foreach (var item in specControls4)
                 {
@@ -276,7 +276,7 @@ namespace ixvivia
                     // allowCustom and tableValueCode are copied unchanged from the response, so
                     // each stored row keeps the rules of the attribute it came from.
                     data["tableValueCode"] = ((JObject)jarray[i])["tableValueCode"].ToString();
-                    hepsiburada_conn.hbItemRelationAttbInsert(data);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hbItemRelationAttbInsert(data);
                     i++;
                 }
             }

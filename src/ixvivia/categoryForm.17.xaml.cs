@@ -202,7 +202,7 @@ namespace ixvivia
                 // Every saved attribute value for this category is deleted first and then written
                 // again from the current controls. An exception partway through the loop is
                 // swallowed, so the category can be left with only some of its values.
-                CategoryService.category_sts_delete(id.ToString()); //kategoriye ait tüm sabit özellik değerleri kayıtlarını sildik sonra, özellik değerleri kayıtlarını yeniden ekleyeceğiz
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.category_sts_delete(id.ToString()); //kategoriye ait tüm sabit özellik değerleri kayıtlarını sildik sonra, özellik değerleri kayıtlarını yeniden ekleyeceğiz
                 foreach (var component in specControls19)
                 {
                     System.Collections.Hashtable data = new System.Collections.Hashtable();
@@ -238,7 +238,7 @@ namespace ixvivia
                         data1["value_id"] = data["value_id"].ToString();
                         // The service lookup is keyed by the category in mizu_category, not by id.
                         data1["category_id"] = mizu_category.Text.ToString();
-                        DataTable kayit = ocService.GET(url, data1);
+                        DataTable kayit = Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(url, new object[] { data1 }, 400000)["data"].ToString());
                         if (kayit.Rows.Count > 0)
                         {
                             data["value_id"] = kayit.Rows[0]["name"].ToString();
@@ -247,7 +247,7 @@ namespace ixvivia
 
                     data["name"] = specTable23.Rows[i]["name"].ToString();
                     data["data"] = specTable23.Rows[i]["tipler"].ToString();
-                    CategoryService.category_sts_insert(data);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.category_sts_insert(data);
                     i++;
                 }
 
@@ -427,7 +427,7 @@ namespace ixvivia
         private void sumka_stoktan_kategori_don(object sender, RoutedEventArgs e)
         {
             sumka_spec(sumka_category.Text);
-            var kayit = CategoryService.kategori_urunu_say(genel.intConvert(sumka_category.Text));
+            var kayit = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategori_urunu_say(genel.intConvert(sumka_category.Text));
             if(kayit.Rows.Count >0)
             {
                 sumka_cat_name_label.Content = kayit.Rows[0]["isim"].ToString();
@@ -460,7 +460,7 @@ namespace ixvivia
             // The name label is refreshed only while the zalratra tab is selected.
             if (tab_zalratra.IsSelected)
             {
-                var kayit = CategoryService.urun_say(genel.intConvert(zalratra_category.Text));
+                var kayit = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.urun_say(genel.intConvert(zalratra_category.Text));
                 if (kayit.Rows.Count > 0)
                 {
                     zalratra_cat_name_label.Content = kayit.Rows[0]["isim"].ToString();

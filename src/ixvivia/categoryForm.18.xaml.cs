@@ -25,7 +25,7 @@ namespace ixvivia{
                 // replaces them rather than adding duplicates. If an exception stops the loop
                 // early, the deleted entries stay deleted and only the rows inserted so far
                 // remain.
-                kategoriKontrol.hepsiburadaKategoriKodlariniSil(kodu);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hepsiburadaKategoriKodlariniSil(kodu);
                 // Each control is paired with the row at the same index a in the table. The table
                 // must hold at least as many rows as there are controls. Otherwise Rows[a] throws,
                 // the catch below ends the loop, and controls after that point are not saved.
@@ -54,7 +54,7 @@ namespace ixvivia{
                     }
 
                     ht["magaza_id"] = specTable11.Rows[a]["magaza_id"].ToString();
-                    kategoriKontrol.hepsiburadaKategoriKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hepsiburadaKategoriKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -71,7 +71,7 @@ namespace ixvivia{
                 int a = 0;
                 // The same delete-then-insert order applies, and the stored entries are keyed by
                 // kodu.
-                kategoriKontrol.n11KategoriKodlariniSil(kodu);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11KategoriKodlariniSil(kodu);
                 foreach (var f in specControls18)
                 {
                     Hashtable ht = new Hashtable();
@@ -93,7 +93,7 @@ namespace ixvivia{
                     }
 
                     ht["magaza_id"] = specTable10.Rows[a]["magaza_id"].ToString();
-                    kategoriKontrol.n11KategoriKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11KategoriKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -110,7 +110,7 @@ namespace ixvivia{
                 int a = 0;
                 // The old entries are deleted by the numeric category id, which is also written to
                 // every new entry.
-                kategoriKontrol.trendyolKategoriKodlariniSil(kategoriId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyolKategoriKodlariniSil(kategoriId);
                 foreach (var f in specControls8)
                 {
                     Hashtable ht = new Hashtable();
@@ -144,7 +144,7 @@ namespace ixvivia{
                             ht["gittigidiyor_category_name"] = dt.Rows[0]["id"].ToString();
                         }
                     }
-                    kategoriKontrol.trendyolKategoriKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyolKategoriKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -160,7 +160,7 @@ namespace ixvivia{
                 int a = 0;
                 // The id is converted to a string before the delete and in every inserted entry,
                 // so both use the same key form.
-                kategoriKontrol.kategoriKodlariniSil(kategoriId.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriKodlariniSil(kategoriId.ToString());
                 foreach (var f in specControls11)
                 {
 
@@ -191,7 +191,7 @@ namespace ixvivia{
                         }
                     }
 
-                    kategoriKontrol.kategoriKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -208,7 +208,7 @@ namespace ixvivia{
                 int a = 0;
                 // The same delete-then-insert order as the other marketplaces applies, and the
                 // entries are keyed by kodu.
-                kategoriKontrol.pazaramaKategoriKodlariniSil(kodu);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pazaramaKategoriKodlariniSil(kodu);
                 foreach (var f in specControls10)
                 {
                     Hashtable ht = new Hashtable();
@@ -229,7 +229,7 @@ namespace ixvivia{
                         }
                     }
 
-                    kategoriKontrol.pazaramaKategoriKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pazaramaKategoriKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -245,7 +245,7 @@ namespace ixvivia{
                 int a = 0;
                 // This method only deletes and inserts and does not look up a marketplace category
                 // id. It stores only the combo box text.
-                kategoriKontrol.eslestirmeKodlariniSil(kodu);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eslestirmeKodlariniSil(kodu);
                 foreach (var f in specControls9)
                 {
                     Hashtable ht = new Hashtable();
@@ -255,7 +255,7 @@ namespace ixvivia{
                     // The selected text is stored as typed. An empty combo box stores an empty
                     // string.
                     ht["hepsiburada_category_id"] = (f as ComboBox).Text;
-                    kategoriKontrol.eslestirmeKodlariniEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eslestirmeKodlariniEkle(ht);
                     a++;
                 }
             }
@@ -271,7 +271,7 @@ namespace ixvivia{
                 int a = 0;
                 // Attributes are cleared by category id, not by a marketplace code, and every box,
                 // even an empty one, is written again.
-                kategoriKontrol.ozellikleriSil(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozellikleriSil(id);
                 foreach (var f in specControls24)
                 {
                     Hashtable ht = new Hashtable();
@@ -279,7 +279,7 @@ namespace ixvivia{
                     ht["magaza_kodu"] = specTable16.Rows[a]["magaza_kodu"].ToString();
                     ht["kategori_name"] = specTable16.Rows[a]["kategori_name"].ToString();
                     ht["hepsiburada_category_id"] = (f as TextBox).Text;
-                    kategoriKontrol.ozellikEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriOzellikEkle(ht);
                     a++;
                 }
             }
@@ -295,7 +295,7 @@ namespace ixvivia{
                 int a = 0;
                 // All values stored for this category id are cleared first. A box left empty
                 // therefore removes its earlier value.
-                kategoriKontrol.degerleriSil(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.degerleriSil(id);
                 foreach (var f in specControls25)
                 {
                     // Empty boxes are skipped without writing a value. The counter a still
@@ -307,7 +307,7 @@ namespace ixvivia{
                         ht["magaza_kodu"] = specTable17.Rows[a]["magaza_kodu"].ToString();
                         ht["kategori_name"] = specTable17.Rows[a]["kategori_name"].ToString();
                         ht["deger"] = (f as TextBox).Text;
-                        kategoriKontrol.degerEkle(ht);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.degerEkle(ht);
                     }
                     a++;
                 }
@@ -324,7 +324,7 @@ namespace ixvivia{
                 int a = 0;
                 // Earlier matches are removed by category id as a string before the new ones are
                 // inserted.
-                kategoriKontrol.eslestirmeleriSil(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eslestirmeleriSil(id.ToString());
                 foreach (var f in specControls26)
                 {
                     Hashtable ht = new Hashtable();
@@ -347,7 +347,7 @@ namespace ixvivia{
                         // The id is converted to a long to match the default of 0 set above.
                         ht["eslesen_kategori_id"] = genel.longConvert(dt.Rows[0]["id"].ToString());
                     }
-                    kategoriKontrol.eslestirmeEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eslestirmeEkle(ht);
                     a++;
                 }
             }

@@ -16,7 +16,7 @@ namespace ixvivia
             {
                 // Both arrays are sized to the spec rows. idefix_SaveSpec later reads specTable24
                 // by the same index, so the row order must not change between opening and saving.
-                specTable24 = db.idefixSpecList(category_id);
+                specTable24 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.idefixSpecList(category_id);
                 specControls16 = new object[specTable24.Rows.Count];
                 specLabels24 = new Label[specTable24.Rows.Count];
                 int row_count = 0;
@@ -24,7 +24,7 @@ namespace ixvivia
                 {
                     // This holds the product's saved value for this attribute, if any. Zero rows
                     // means nothing is stored yet, and the control starts empty.
-                    DataTable sa = db.productIdefixSpec(id, row["Name"].ToString());
+                    DataTable sa = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productIdefixSpec(id, row["Name"].ToString());
                     if (row["param_type"].ToString() == "string")
                     {
                         specControls16[row_count] = new TextBox();
@@ -128,7 +128,7 @@ namespace ixvivia
                 // All stored values for this product are deleted first and then written again one
                 // row at a time. If an exception stops the loop partway, only the rows already
                 // written remain.
-                db.idefixDeleteSpec(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.idefixDeleteSpec(id.ToString());
                 // The controls are matched to spec rows by position. This holds because
                 // idefix_OpenSpec fills specControls16 in the same order as the specTable24 rows, and
                 // never leaves a slot null.
@@ -162,7 +162,7 @@ namespace ixvivia
                         }
                     }
                     ht["category_id"] = specTable24.Rows[count]["category_id"].ToString();
-                    db.idefixTransferSpec(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.idefixTransferSpec(ht);
                     count++;
                 }
             }
@@ -210,13 +210,13 @@ namespace ixvivia
             {
                 // This follows the same layout as idefix_OpenSpec. aliexpressRu_SaveSpec depends
                 // on specControls17 and specTable25 sharing one row order.
-                specTable25 = db.aliexpressRuSpecList(category_id);
+                specTable25 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuSpecList(category_id);
                 specControls17 = new object[specTable25.Rows.Count];
                 specLabels25 = new Label[specTable25.Rows.Count];
                 int row_count = 0;
                 foreach (DataRow row in specTable25.Rows)
                 {
-                    DataTable sa = db.productAliexpressRuSpec(id, row["Name"].ToString());
+                    DataTable sa = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productAliexpressRuSpec(id, row["Name"].ToString());
                     if (row["param_type"].ToString() == "string")
                     {
                         specControls17[row_count] = new TextBox();
@@ -238,7 +238,7 @@ namespace ixvivia
                         {
                             searchText = sa.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)specControls17[row_count]).ItemsSource = db.aliexpressRuSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText, 1000).DefaultView;
+                        ((ComboBox)specControls17[row_count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuSpecListWithValue(category_id.ToString(), row["Name"].ToString(), searchText, 1000).DefaultView;
                         ((ComboBox)specControls17[row_count]).IsTextSearchEnabled = false;
                         ((ComboBox)specControls17[row_count]).DataContext = row["Name"].ToString();
                         ((ComboBox)specControls17[row_count]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_aliexpressRu_spec_TextChanged));
@@ -316,7 +316,7 @@ namespace ixvivia
                 int count = 0;
                 // Every value for the product is deleted before the rows are written again, so a
                 // failure partway leaves only the rows already saved.
-                db.aliexpressRuDeleteSpec(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuDeleteSpec(id.ToString());
                 foreach (object o in specControls17)
                 {
                     Hashtable ht = new Hashtable();
@@ -355,7 +355,7 @@ namespace ixvivia
                             ht["param_value"] = dt.Rows[0]["id"].ToString();
                         }
                     }
-                    db.aliexpressRuTransferSpec(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuTransferSpec(ht);
                     count++;
                 }
             }
@@ -383,7 +383,7 @@ namespace ixvivia
             }
             // The row limit grows with the typed length, for example 0 characters give 10 rows and
             // 3 characters give 40.
-            comboBox.ItemsSource = db.aliexpressRuSpecListWithValue(aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuSpecListWithValue(aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
         private void modanisa_transferUpdateButtonClick(object sender, RoutedEventArgs e)
         {

@@ -36,8 +36,8 @@ namespace ixvivia
             {
                 // Controls are kept in arrays sized to the row counts, so index i of a control
                 // array matches row i of its definition table, which save_modanisaSpec depends on.
-                specTable26 = entity.Instance.modanisa_category_specs(categoryid);
-                specTable27 = entity.Instance.modanisa_category_fabrics();
+                specTable26 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs(categoryid);
+                specTable27 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_fabrics();
                 specControls12 = new object[specTable26.Rows.Count];
                 specLabels26 = new Label[specTable26.Rows.Count];
 
@@ -51,7 +51,7 @@ namespace ixvivia
                 {
                     // The stored value for this product is looked up by attribute modanisa_id and
                     // name. With no row found, the field starts empty.
-                    DataTable dt1 = entity.Instance.modanisa_category_specs_detail(id, row["modanisa_id"].ToString(), row["name"].ToString());
+                    DataTable dt1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_detail(id, row["modanisa_id"].ToString(), row["name"].ToString());
                     if (row["is_multi"].ToString() == "0")
                     {
                         specControls12[rowIndex] = new ComboBox();
@@ -135,11 +135,11 @@ namespace ixvivia
                 foreach (DataRow row2 in specTable27.Rows)
                 {
 
-                    DataTable dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
+                    DataTable dtt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
 
                     if (row2["is_multi"].ToString() == "0")
                     {
-                        dtt = entity.Instance.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
+                        dtt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_fabrics_detail(id, row2["modanisa_id"].ToString());
 
                         specControls32[rowIndex2] = new TextBox();
                         if (dtt.Rows.Count > 0 && dtt.Rows[0]["value"] != "")
@@ -251,7 +251,7 @@ namespace ixvivia
                 int rowIndex = 0;
                 // Existing rows are deleted first and every control is then inserted again, so a
                 // save always replaces the whole set instead of merging.
-                entity.Instance.modanisa_category_specs_delete(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_delete(id.ToString());
                 foreach (var fieldBox in specControls12)
                 {
                     Hashtable lst = new Hashtable();
@@ -279,12 +279,11 @@ namespace ixvivia
                     // is replaced by that option's id, otherwise the raw text is stored.
                     if (lst["option_id"] != null)
                     {
-                        string qry = queries.Instance.modanisa_category_specs_option_sel();
                         Hashtable prmtp = new Hashtable();
 
                         prmtp["category_id"] = specTable26.Rows[rowIndex]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
-                        DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
+                        DataTable start = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_option_sel(prmtp);
                         if (start.Rows.Count > 0)
                         {
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();
@@ -292,7 +291,7 @@ namespace ixvivia
                     }
                     lst["is_required"] = specTable26.Rows[rowIndex]["is_required"].ToString();
                     lst["is_multi"] = specTable26.Rows[rowIndex]["is_multi"].ToString();
-                    entity.Instance.modanisa_category_specs_insert(lst);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_insert(lst);
                     rowIndex++;
                 }
 
@@ -322,12 +321,11 @@ namespace ixvivia
 
                     if (lst["option_id"] != null)
                     {
-                        string qry = queries.Instance.modanisa_category_specs_option_sel();
                         Hashtable prmtp = new Hashtable();
 
                         prmtp["category_id"] = specTable27.Rows[rowIndex2]["category_id"].ToString();
                         prmtp["option_name"] = lst["option_id"].ToString();
-                        DataTable start = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, prmtp);
+                        DataTable start = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_option_sel(prmtp);
                         if (start.Rows.Count > 0)
                         {
                             lst["option_id"] = start.Rows[0]["option_id"].ToString();
@@ -335,7 +333,7 @@ namespace ixvivia
                     }
                     lst["is_required"] = specTable27.Rows[rowIndex2]["is_required"].ToString();
                     lst["is_multi"] = specTable27.Rows[rowIndex2]["is_multi"].ToString();
-                    entity.Instance.modanisa_category_specs_insert(lst);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_specs_insert(lst);
                     rowIndex2++;
                 }
             }

@@ -18,7 +18,7 @@ namespace ixvivia
         {
             // Each lookup handler runs on every keystroke; when no row matches, the label keeps
             // its previous text rather than being cleared.
-            DataTable etsy_id_table_datatable = genel.emo.etsy_category_get(genel.stringConvert(etsy_id_table.Text));
+            DataTable etsy_id_table_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.etsy_category_get(genel.stringConvert(etsy_id_table.Text));
                     if (etsy_id_table_datatable.Rows.Count > 0)
                     {
                         etsy_cat_name_label.Content = etsy_id_table_datatable.Rows[0]["name"].ToString();
@@ -27,7 +27,7 @@ namespace ixvivia
 
         private void narwoo_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable narwoo_category_datatable = genel.emo.narwoo_category_get(genel.stringConvert(narwoo_category.Text));
+            DataTable narwoo_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.narwoo_category_get(genel.stringConvert(narwoo_category.Text));
             if (narwoo_category_datatable.Rows.Count > 0)
             {
                 narwoo_cat_name_label.Content = narwoo_category_datatable.Rows[0]["name"].ToString();
@@ -36,7 +36,7 @@ namespace ixvivia
 
         private void aliniyor_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable aliniyor_category_datatable = genel.emo.aliniyor_category_get(genel.stringConvert(aliniyor_category.Text));
+            DataTable aliniyor_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliniyor_category_get(genel.stringConvert(aliniyor_category.Text));
             if (aliniyor_category_datatable.Rows.Count > 0)
             {
                 aliniyor_cat_name_label.Content = aliniyor_category_datatable.Rows[0]["name"].ToString();
@@ -45,7 +45,7 @@ namespace ixvivia
 
         private void gordumaldim_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable gordumaldim_category_datatable = genel.emo.gordumaldim_category_get(gordumaldim_category.Text);
+            DataTable gordumaldim_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gordumaldim_category_get(gordumaldim_category.Text);
             if (gordumaldim_category_datatable.Rows.Count > 0)
             {
                 // This store shows the name and four related category columns, one per line, in
@@ -60,7 +60,7 @@ namespace ixvivia
 
         private void needion_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable needion_category_datatable = genel.emo.needion_category_get(genel.stringConvert(needion_category.Text));
+            DataTable needion_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.needion_category_get(genel.stringConvert(needion_category.Text));
             if (needion_category_datatable.Rows.Count > 0)
             {
                 needion_cat_name_label.Content = needion_category_datatable.Rows[0]["name"].ToString();
@@ -69,7 +69,7 @@ namespace ixvivia
 
         private void beymen_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable beymen_category_datatable = genel.emo.beymen_category_get(genel.stringConvert(beymen_category.Text));
+            DataTable beymen_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.beymen_category_get(genel.stringConvert(beymen_category.Text));
             if (beymen_category_datatable.Rows.Count > 0)
             {
                 beymen_cat_name_label.Content = beymen_category_datatable.Rows[0]["name"].ToString();
@@ -78,7 +78,7 @@ namespace ixvivia
 
         private void idefix_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable idefix_category_datatable = genel.emo.idefix_category_get(genel.stringConvert(idefix_category.Text));
+            DataTable idefix_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.idefix_category_get(genel.stringConvert(idefix_category.Text));
             if (idefix_category_datatable.Rows.Count > 0)
             {
                 idefix_cat_name_label.Content = idefix_category_datatable.Rows[0]["name"].ToString();
@@ -87,7 +87,7 @@ namespace ixvivia
 
         private void modanisa_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable modanisa_category_datatable = genel.emo.modanisa_category_get(genel.stringConvert(modanisa_category.Text));
+            DataTable modanisa_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_get(genel.stringConvert(modanisa_category.Text));
             if (modanisa_category_datatable.Rows.Count > 0)
             {
                 modanisa_cat_name_label.Content = modanisa_category_datatable.Rows[0]["name"].ToString();
@@ -96,7 +96,7 @@ namespace ixvivia
 
         private void bisifirat_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable bisifirat_category_datatable = genel.emo.bisifirat_category_get(genel.stringConvert(bisifirat_category.Text));
+            DataTable bisifirat_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bisifirat_category_get(genel.stringConvert(bisifirat_category.Text));
             if (bisifirat_category_datatable.Rows.Count > 0)
             {
                 bisifirat_cat_name_label.Content = bisifirat_category_datatable.Rows[0]["name"].ToString();
@@ -105,7 +105,7 @@ namespace ixvivia
 
         private void pazarama_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable pazarama_category_datatable = genel.emo.pazarama_category_get(pazarama_category.Text);
+            DataTable pazarama_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pazarama_category_get(pazarama_category.Text);
             if (pazarama_category_datatable.Rows.Count > 0)
             {
                 pazarama_cat_name_label.Content = pazarama_category_datatable.Rows[0]["name"].ToString();
@@ -114,7 +114,7 @@ namespace ixvivia
 
         private void vodafonemall_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable vodafonemall_category_datatable = genel.emo.vodafonemall_category_get(vodafonemall_category.Text);
+            DataTable vodafonemall_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vodafonemall_category_get(vodafonemall_category.Text);
             if (vodafonemall_category_datatable.Rows.Count > 0)
             {
                 vodafonemall_cat_name_label.Content = vodafonemall_category_datatable.Rows[0]["name"].ToString();
@@ -123,7 +123,7 @@ namespace ixvivia
 
         private void cdiscount_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable cdiscount_category_datatable = genel.emo.cdiscount_category_get(cdiscount_category.Text);
+            DataTable cdiscount_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cdiscount_category_get(cdiscount_category.Text);
             if (cdiscount_category_datatable.Rows.Count > 0)
             {
                 cdiscount_cat_name_label.Content = cdiscount_category_datatable.Rows[0]["name"].ToString();
@@ -137,7 +137,7 @@ namespace ixvivia
 
         private void lamoda_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable lamoda_category_datatable = genel.emo.lamoda_category_get(genel.stringConvert(lamoda_category.Text));
+            DataTable lamoda_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamoda_category_get(genel.stringConvert(lamoda_category.Text));
             if (lamoda_category_datatable.Rows.Count > 0)
             {
                 lamoda_cat_name_label.Content = lamoda_category_datatable.Rows[0]["name"].ToString();
@@ -146,7 +146,7 @@ namespace ixvivia
 
         private void bamilo_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable bamilo_category_datatable = genel.emo.bamilo_category_get(genel.stringConvert(bamilo_category.Text));
+            DataTable bamilo_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bamilo_category_get(genel.stringConvert(bamilo_category.Text));
             if (bamilo_category_datatable.Rows.Count > 0)
             {
                 bamilo_cat_name_label.Content = bamilo_category_datatable.Rows[0]["name"].ToString();
@@ -155,7 +155,7 @@ namespace ixvivia
 
         private void flo_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable flo_category_datatable = genel.emo.flo_category_get(genel.stringConvert(flo_category.Text));
+            DataTable flo_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.flo_category_get(genel.stringConvert(flo_category.Text));
             if (flo_category_datatable.Rows.Count > 0)
             {
                 flo_cat_name_label.Content = flo_category_datatable.Rows[0]["name"].ToString();
@@ -163,7 +163,7 @@ namespace ixvivia
         }
         private void gg_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable gg_category_datatable = genel.emo.gg_category_get(gg_category.Text);
+            DataTable gg_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gg_category_get(gg_category.Text);
             if (gg_category_datatable.Rows.Count > 0)
             {
                 // This store shows the HepsiGoCategoryId column rather than a name.
@@ -172,7 +172,7 @@ namespace ixvivia
         }
         private void trendyol_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable trendyol_category_datatable = genel.emo.trendyol_category_get(trendyol_category.Text);
+            DataTable trendyol_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_category_get(trendyol_category.Text);
             if (trendyol_category_datatable.Rows.Count > 0)
             {
                 trendyol_cat_name_label.Content = trendyol_category_datatable.Rows[0]["name"].ToString();
@@ -180,7 +180,7 @@ namespace ixvivia
         }
         private void eptt_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable eptt_category_datatable = genel.emo.eptt_category_get(genel.stringConvert(eptt_category.Text));
+            DataTable eptt_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eptt_category_get(genel.stringConvert(eptt_category.Text));
             if (eptt_category_datatable.Rows.Count > 0)
             {
                 eptt_cat_name_label.Content = eptt_category_datatable.Rows[0]["name"].ToString();
@@ -188,7 +188,7 @@ namespace ixvivia
         }
         private void n11_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable n11_category_datatable = genel.emo.n11_category_get(genel.stringConvert(n11_category.Text));
+            DataTable n11_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11_category_get(genel.stringConvert(n11_category.Text));
             if (n11_category_datatable.Rows.Count > 0)
             {
                 n11_cat_name_label.Content = n11_category_datatable.Rows[0]["name"].ToString();
@@ -196,7 +196,7 @@ namespace ixvivia
         }
         private void n11pro_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable n11pro_category_datatable = genel.emo.n11pro_category_get(genel.stringConvert(n11pro_category.Text));
+            DataTable n11pro_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11pro_category_get(genel.stringConvert(n11pro_category.Text));
             if (n11pro_category_datatable.Rows.Count > 0)
             {
                 n11pro_cat_name_label.Content = n11pro_category_datatable.Rows[0]["name"].ToString();
@@ -206,8 +206,8 @@ namespace ixvivia
         {
             // The price check runs before the name lookup, on every edit, with the code parsed as
             // a number.
-            aliprice_get(genel.longConvert(aliexpressRu_category.Text));
-            DataTable aliexpressRu_cat_data = genel.emo.aliexpressRu_category_get(genel.stringConvert(aliexpressRu_category.Text));
+            // aliprice_get(genel.longConvert(aliexpressRu_category.Text)); -- its body stands nowhere and nothing shows what it set
+            DataTable aliexpressRu_cat_data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRu_category_get(genel.stringConvert(aliexpressRu_category.Text));
             if (aliexpressRu_cat_data.Rows.Count > 0)
             {
                 aliexpressRu_cat_name_label.Content = aliexpressRu_cat_data.Rows[0]["name"].ToString();
@@ -217,7 +217,7 @@ namespace ixvivia
         {
                 // The returned value is discarded; the edit does not wait for this check.
                 _ = aliexpress_build(genel.longConvert(ali_express_id_table.Text), id);
-                DataTable ali_express_id_table_datea = genel.emo.aliexpress_category_get(genel.stringConvert(ali_express_id_table.Text));
+                DataTable ali_express_id_table_datea = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpress_category_get(genel.stringConvert(ali_express_id_table.Text));
                 if (ali_express_id_table_datea.Rows.Count > 0)
                 {
                     aliexpress_cat_name_label.Content = ali_express_id_table_datea.Rows[0]["name"].ToString();
@@ -228,7 +228,7 @@ namespace ixvivia
 
         private void amazonEu_node_id_catalog_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable amazonEu_node_id_catalog_datatable = genel.emo.getAmazonCategory(amazonEu_node_id_catalog.Text);
+            DataTable amazonEu_node_id_catalog_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAmazonCategory(amazonEu_node_id_catalog.Text);
             if (amazonEu_node_id_catalog_datatable.Rows.Count > 0)
             {
                 if (amazonEu_node_id_catalog_datatable.Rows[0]["name"].ToString() != "")
@@ -248,7 +248,7 @@ namespace ixvivia
         {
             // This reads amazon_node_id_catalog, not the box that raised the event, and writes the
             // same label as the EU handler; whichever runs last decides what is shown.
-            DataTable amazon_category_datatable = genel.emo.getAmazonCategory(amazon_node_id_catalog.Text);
+            DataTable amazon_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAmazonCategory(amazon_node_id_catalog.Text);
             if (amazon_category_datatable.Rows.Count > 0)
             {
                 if (amazon_category_datatable.Rows[0]["name"].ToString() != "")
@@ -266,7 +266,7 @@ namespace ixvivia
         }
         private void sp_sanalpazar_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable sp_sanalpazar_store_category_code_datatable = genel.emo.sp_sanalpazar_category_get(genel.stringConvert(sp_sanalpazar_store_category_code.Text));
+            DataTable sp_sanalpazar_store_category_code_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sp_sanalpazar_category_get(genel.stringConvert(sp_sanalpazar_store_category_code.Text));
             if (sp_sanalpazar_store_category_code_datatable.Rows.Count > 0)
             {
                 // This store shows the token column rather than a name.
@@ -275,7 +275,7 @@ namespace ixvivia
         }
         private void mizu_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable mizu_category_datatable = genel.emo.mizu_category_get(genel.stringConvert(mizu_category.Text));
+            DataTable mizu_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mizu_category_get(genel.stringConvert(mizu_category.Text));
             if (mizu_category_datatable.Rows.Count > 0)
             {
                 // The mizu lookup writes into ciceksepeti_cat_name_label.
@@ -284,7 +284,7 @@ namespace ixvivia
         }
         private void rozetka_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable rozetka_category_datatable = genel.emo.rozetka_category_get(genel.stringConvert(rozetka_category.Text));
+            DataTable rozetka_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rozetka_category_get(genel.stringConvert(rozetka_category.Text));
             if (rozetka_category_datatable.Rows.Count > 0)
             {
                 rozetka_cat_name_label.Content = rozetka_category_datatable.Rows[0]["name"].ToString();
@@ -309,7 +309,7 @@ namespace ixvivia
         {
             try
             {
-                DataTable dataTable = genel.emo.op1001_category_attributes_table_get(op1001_cat_id);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.op1001_category_attributes_table_get(op1001_cat_id);
                 // Controls and labels are kept in parallel arrays indexed by count, so labels[i]
                 // must stay paired with values[i] when they are added to the panel.
                 object[] values = new object[dataTable.Rows.Count];
@@ -319,7 +319,7 @@ namespace ixvivia
                 {
                     // Looks up the value already stored for this product (id) under this attribute
                     // name; an empty result means nothing has been saved yet.
-                    DataTable tableCount = genel.emo.getCategoryCalculator(id, row["name"].ToString());
+                    DataTable tableCount = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryCalculator(id, row["name"].ToString());
                     values[count] = new ComboBox();
                     string getDatastrValue = "";
                     if (tableCount.Rows.Count != 0)
@@ -432,7 +432,7 @@ namespace ixvivia
 
         private void hb_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable hb_category_datatable = genel.emo.hb_category_get(genel.stringConvert(hb_category.Text));
+            DataTable hb_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hb_category_get(genel.stringConvert(hb_category.Text));
             if (hb_category_datatable.Rows.Count > 0)
             {
                 hb_cat_name_label.Content = hb_category_datatable.Rows[0]["name"].ToString();
@@ -443,7 +443,7 @@ namespace ixvivia
             // Lookups only run while this store's tab is selected.
             if (tab_sumka.IsSelected)
             {
-                DataTable sumka_category_datatable = genel.emo.sumka_category_get(genel.stringConvert(sumka_category.Text));
+                DataTable sumka_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sumka_category_get(genel.stringConvert(sumka_category.Text));
                 if (sumka_category_datatable.Rows.Count > 0)
                 {
                     sumka_cat_name_label.Content = sumka_category_datatable.Rows[0]["name"].ToString();
@@ -454,7 +454,7 @@ namespace ixvivia
         {
             if (tab_yapisepeti.IsSelected)
             {
-                DataTable yapisepeti_category_datatable = genel.emo.yapisepeti_category_get(genel.stringConvert(yapisepeti_category.Text));
+                DataTable yapisepeti_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yapisepeti_category_get(genel.stringConvert(yapisepeti_category.Text));
                 if (yapisepeti_category_datatable.Rows.Count > 0)
                 {
                     yapisepeti_cat_name_label.Content = yapisepeti_category_datatable.Rows[0]["name"].ToString();
@@ -466,7 +466,7 @@ namespace ixvivia
         }
         private void nevade_product_add_category_TextChanged(object sender, TextChangedEventArgs e)
         {
-            DataTable nevade_product_add_category_datatable = genel.emo.getNevadeCategory(genel.longConvert(nevade_category.Text));
+            DataTable nevade_product_add_category_datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getNevadeCategory(genel.longConvert(nevade_category.Text));
             if (nevade_product_add_category_datatable.Rows.Count > 0)
             {
                 nevade_cat_name_label.Content = nevade_product_add_category_datatable.Rows[0]["name"].ToString();

@@ -33,7 +33,7 @@ namespace ixvivia
                 // All stored specs for the category are deleted before any are written back, so an
                 // exception partway through the loop leaves only the specs saved so far; the catch
                 // only logs.
-                database.SEO.delete_category_specs(category_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_category_specs(category_id);
                 foreach (object obj in specControls29)
                 {
                     // Controls and rows are paired by position: the n-th control must belong to
@@ -57,7 +57,7 @@ namespace ixvivia
                         hash["value"] = ((TextBox)obj).Text;
                     }
 
-                    database.SEO.set_category_spec(hash);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.set_category_spec(hash);
                     n++;
 
                 } //  end foreach
@@ -83,7 +83,7 @@ namespace ixvivia
 
                 // Unlike the Amazon method there is no null check on specControls30; a null
                 // collection throws here, after the delete has already run, and the catch logs it.
-                database.SEO.eu_delete_category_specs(category_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eu_delete_category_specs(category_id);
                 foreach (object obj in specControls30)
                 {
                     // Same positional pairing as the Amazon method: the n-th control in
@@ -102,7 +102,7 @@ namespace ixvivia
                     }
 
 
-                    database.SEO.eu_set_category_spec(hash);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eu_set_category_spec(hash);
                     n++;
                     
 
@@ -132,7 +132,7 @@ namespace ixvivia
 
                 Hashtable hash = new Hashtable();
 
-                database.SEO.n11_delete_category_specs(category_code);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11_delete_category_specs(category_code);
                 // Here the loop runs over the rows and indexes the controls. If specTextBoxes1 holds
                 // fewer entries than specTable8 has rows, indexing throws after the delete.
                 foreach (DataRow row in specTable8.Rows)
@@ -145,7 +145,7 @@ namespace ixvivia
                     
 
 
-                    database.SEO.n11_set_category_spec(hash);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11_set_category_spec(hash);
                     n++;
 
 
@@ -170,7 +170,7 @@ namespace ixvivia
                 // been created once elsewhere.
                 if (specControls7 == null) return;
 
-                specTable9 = database.aliexpress_ps.getCategorySpecs(category_id);
+                specTable9 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressCategorySpecs(category_id);
 
                 // Both arrays are replaced with ones sized to the freshly read spec table.
                 // Controls from an earlier load are dropped, so edits not yet saved are lost.
@@ -185,7 +185,7 @@ namespace ixvivia
 
                     // The saved value is looked up by the form's id and the spec name, not by
                     // category_id.
-                    DataTable _mp_spec_table = database.aliexpress_ps.getCurrentCategorySpecs(id, row["name"].ToString());
+                    DataTable _mp_spec_table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressCurrentCategorySpecs(id, row["name"].ToString());
 
                     // Only "text" specs get a TextBox; every other otp value gets an editable
                     // ComboBox.
@@ -212,7 +212,7 @@ namespace ixvivia
                     else
                     {
                         specControls7[k] = new ComboBox();
-                        ((ComboBox)specControls7[k]).ItemsSource = database.aliexpress_ps.getSpecValues(genel.longConvert(row["AliExpressId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
+                        ((ComboBox)specControls7[k]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressSpecValues(genel.longConvert(row["AliExpressId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
                         ((ComboBox)specControls7[k]).DisplayMemberPath = "name";
                         ((ComboBox)specControls7[k]).SelectedValuePath = "value";
                         if (_mp_spec_table.Rows.Count > 0)
@@ -292,7 +292,7 @@ namespace ixvivia
 
                 // Unlike the AliExpress method, this one has no null guard and always builds the
                 // controls.
-                specTable5 = database.etsy_ps.getCategorySpecs(category_id);
+                specTable5 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsyCategorySpecs(category_id);
 
                 specControls20 = new Object[specTable5.Rows.Count];
                 specLabels2 = new Label[specTable5.Rows.Count];
@@ -303,13 +303,13 @@ namespace ixvivia
                 foreach (DataRow row in specTable5.Rows)
                 {
 
-                    DataTable _mp_spec_table = database.etsy_ps.getCurrentCategorySpecs(id, row["name"].ToString());
+                    DataTable _mp_spec_table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsyCurrentCategorySpecs(id, row["name"].ToString());
 
 
 
                     // Every Etsy spec is shown as an editable ComboBox, whatever its otp value.
                     specControls20[k] = new ComboBox();
-                    ((ComboBox)specControls20[k]).ItemsSource = database.etsy_ps.getSpecValues(genel.longConvert(row["EtsyId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
+                    ((ComboBox)specControls20[k]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsySpecValues(genel.longConvert(row["EtsyId"].ToString()), genel.longConvert(row["Pid"].ToString())).DefaultView;
                     ((ComboBox)specControls20[k]).DisplayMemberPath = "name";
                     ((ComboBox)specControls20[k]).SelectedValuePath = "value";
                     if (_mp_spec_table.Rows.Count > 0)

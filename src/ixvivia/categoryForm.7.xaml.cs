@@ -25,7 +25,7 @@ namespace ixvivia
                 // Nothing is built unless gg.enable is set.
                 if (!gg.enable)
                     return;
-                specTable1 = kp.SelectCommand(a);
+                specTable1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SelectCommand(a);
                 specControls1 = new object[specTable1.Rows.Count];
                 specLabels3 = new System.Windows.Controls.Label[specTable1.Rows.Count];
                 specIds1 = new int[specTable1.Rows.Count];
@@ -40,7 +40,7 @@ namespace ixvivia
                     // Saved values for this attribute on the current record. When rows exist,
                     // single-value fields use only the first row, while the multi-select list
                     // matches against all of them.
-                    DataTable savedValues = kp.sktiCmd(id, row["ozellik_id"].ToString());
+                    DataTable savedValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sktiCmd(id, row["ozellik_id"].ToString());
 
                     // Types 1, 6 and 10 all become a searchable editable combo. A row whose type
                     // matches no branch leaves its slot null, and adding that slot to the panel
@@ -68,7 +68,7 @@ namespace ixvivia
                     }
                     if (row["tipi"].ToString() == "12")
                     {
-                        DataTable categoryObjects = kp.kategoriObje(row["kategori_id"].ToString());
+                        DataTable categoryObjects = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriObje(row["kategori_id"].ToString());
                         specControls1[index] = new System.Windows.Controls.ListBox();
                         (specControls1[index] as System.Windows.Controls.ListBox).SelectionMode = SelectionMode.Multiple;
                         (specControls1[index] as System.Windows.Controls.ListBox).ItemsSource = categoryObjects.DefaultView;
@@ -177,7 +177,7 @@ namespace ixvivia
             // Opening the drop-down with an empty search loads up to 1000 options for the current
             // category and for this attribute. The attribute id comes from DataContext, which was
             // set when the combo was built.
-            cbx.ItemsSource = kp.ozellikObjeAra(gg_category.Text, ozellik_id.ToString(), "", 1000).DefaultView;
+            cbx.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozellikObjeAra(gg_category.Text, ozellik_id.ToString(), "", 1000).DefaultView;
 
         }
         void ozellikCombo_SelectionChanged(object a, System.Windows.Controls.SelectionChangedEventArgs e)
@@ -209,7 +209,7 @@ namespace ixvivia
                             // rows.
                             int id = genel.intConvert(((DataRowView)cbx.SelectedItem)["id"].ToString());
                             (specControls1[i] as System.Windows.Controls.ComboBox).ItemsSource = null;
-                            (specControls1[i] as System.Windows.Controls.ComboBox).ItemsSource = kp.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
+                            (specControls1[i] as System.Windows.Controls.ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
                         }
 
                     }
@@ -235,7 +235,7 @@ namespace ixvivia
 
             // The row limit grows with the typed text: 3 characters give 3 * 10 + 10 = 40 rows,
             // and empty text gives 10.
-            xrc.ItemsSource = kp.ozellikObjeAra(gg_category.Text, ozellik_id.ToString(), xrc.Text, xrc.Text.Length * 10 + 10).DefaultView;
+            xrc.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozellikObjeAra(gg_category.Text, ozellik_id.ToString(), xrc.Text, xrc.Text.Length * 10 + 10).DefaultView;
 
         }
 
@@ -259,7 +259,7 @@ namespace ixvivia
 
                             int id = genel.intConvert(((DataRowView)cbx.SelectedItem)["id"].ToString());
                             ((System.Windows.Controls.ComboBox)specControls1[i]).ItemsSource = null;
-                            ((System.Windows.Controls.ComboBox)specControls1[i]).ItemsSource = kp.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
+                            ((System.Windows.Controls.ComboBox)specControls1[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.altOzellikObjeleri(specIds1[i].ToString(), id).DefaultView;
                         }
 
                     }

@@ -88,7 +88,7 @@ namespace ixvivia
             this.zoodmall_category.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789348982);
             // Setting SelectedValue to an empty string selects nothing unless one of the
             // categories has an empty value.
-            this.zoodmall_category.ItemsSource = zoodmall.GetCategories();
+            this.zoodmall_category.ItemsSource = zoodmall_GetCategories();
             this.zoodmall_category.SelectedValue = "";
             new Hashtable();
             DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(214573872 ^ 215307992), new Hashtable());
@@ -329,7 +329,7 @@ namespace ixvivia
             this.telvarel_category.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602663158)].ToString();
             // The tree label is looked up from the stored Telvarel code. It changes only when the
             // lookup finds a row, so an unknown or empty code leaves the label's previous content.
-            DataTable dataTable5 = AppData.GetTelvarelCategory(dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954130936)].ToString());
+            DataTable dataTable5 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTelvarelCategory(dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -954130936)].ToString());
             if (dataTable5.Rows.Count > 0)
             {
                 // Only the first matching row is used when the Telvarel lookup returns several.
@@ -439,7 +439,7 @@ namespace ixvivia
             this.ozon_product_tags.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082048203)].ToString();
             this.wish_category.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106827364)].ToString();
             // This reads wish_category.Text, so it must stay after the line that fills that box.
-            this.wish_cat_name_label.Content = AppData.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194731145), this.wish_category.Text);
+            this.wish_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194731145), this.wish_category.Text);
             this.gordumaldim_category.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945122410)].ToString();
             this.trendyolgo_category.Text = dataTable4.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702653098)].ToString();
             // Mirakl forms get the same row as the rest of the form. The three descriptions are

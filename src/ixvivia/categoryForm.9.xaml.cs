@@ -26,14 +26,14 @@ namespace ixvivia
                     return false;
                 }
 
-                specTable9 = pg_database.pgsqlCon.ali_attributes(c_id);
+                specTable9 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ali_attributes(c_id);
                 specControls7 = new Object[specTable9.Rows.Count];
                 specLabels1 = new Label[specTable9.Rows.Count];
                 int s = 0;
 
                 foreach (DataRow dr in specTable9.Rows)
                 {
-                    DataTable ali_details = pg_database.pgsqlCon.ali_attSelect(sub_id, dr["id"].ToString());
+                    DataTable ali_details = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ali_attSelect(sub_id, dr["id"].ToString());
 
                     // The types are the other way round here: "comboBox" rows get a free-text
                     // TextBox, and every other type gets a ComboBox of suggestions.
@@ -59,7 +59,7 @@ namespace ixvivia
                     else
                     {
                         specControls7[s] = new ComboBox();
-                        (specControls7[s] as ComboBox).ItemsSource = pg_database.pgsqlCon.ali_attValueSelect(genel.longConvert(dr["att_id"].ToString()), genel.longConvert(dr["sub_id"].ToString())).DefaultView;
+                        (specControls7[s] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ali_attValueSelect(genel.longConvert(dr["att_id"].ToString()), genel.longConvert(dr["sub_id"].ToString())).DefaultView;
                         (specControls7[s] as ComboBox).DisplayMemberPath = "custom_value_name";
                         (specControls7[s] as ComboBox).SelectedValuePath = "id";
                         // The custom_value column is tested against "" by reference on a boxed
@@ -138,7 +138,7 @@ namespace ixvivia
                 // Rows whose att_id is null are dropped. CopyToDataTable throws on an empty
                 // sequence, so it runs only when rows remain; otherwise the empty table from above
                 // gives zero fields.
-                var amz_categories = pg_database.pgsqlCon.amz_attributes(code, sub_id).Select().Where(dd => dd["att_id"] != null);
+                var amz_categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amz_attributes(code, sub_id).Select().Where(dd => dd["att_id"] != null);
 
                 if (amz_categories.Count() > 0)
                 {
@@ -151,14 +151,14 @@ namespace ixvivia
 
                 foreach (DataRow dr in specTable6.Rows)
                 {
-                    DataTable amz_details = pg_database.pgsqlCon.amz_attSelect(c_id, dr["id"].ToString());
+                    DataTable amz_details = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amz_attSelect(c_id, dr["id"].ToString());
 
                     // An att_type other than "comboBox" or "textBox" leaves the slot null, so
                     // item.GetType() below throws, the catch clears the panel and the method
                     // returns false.
                     if (dr["att_type"].ToString() == "comboBox")
                     {
-                        DataTable amz_values = pg_database.pgsqlCon.amz_attValues(genel.longConvert(dr["att_id"].ToString()));
+                        DataTable amz_values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amz_attValues(genel.longConvert(dr["att_id"].ToString()));
                         specControls29[s] = new ComboBox();
                         (specControls29[s] as ComboBox).ItemsSource = amz_values.DefaultView;
                         (specControls29[s] as ComboBox).DisplayMemberPath = "custom_value_name";
@@ -249,7 +249,7 @@ namespace ixvivia
                     return false;
                 }
 
-                specTable7 = pg_database.pgsqlCon.amz_attributes(code, subId);
+                specTable7 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amz_attributes(code, subId);
                 specControls30 = new Object[specTable7.Rows.Count];
                 specLabels5 = new Label[specTable7.Rows.Count];
                 // Keeps each row's required flag per index so later code can check required
@@ -261,7 +261,7 @@ namespace ixvivia
                 foreach (DataRow dr in specTable7.Rows)
                 {
                     specIds4[s] = genel.intConvert(dr["required"].ToString());
-                    DataTable amz_details = pg_database.pgsqlCon.amzEu_attSelect(c_id, dr["id"].ToString());
+                    DataTable amz_details = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amzEu_attSelect(c_id, dr["id"].ToString());
 
                     if (dr["att_type"].ToString() == "textBox")
                     {
@@ -279,7 +279,7 @@ namespace ixvivia
                     // build into the catch.
                     if (dr["att_type"].ToString() == "comboBox")
                     {
-                        DataTable amztr_values = pg_database.pgsqlCon.amzEu_attValues(genel.longConvert(dr["att_id"].ToString()));
+                        DataTable amztr_values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amzEu_attValues(genel.longConvert(dr["att_id"].ToString()));
                         specControls30[s] = new ComboBox();
                         (specControls30[s] as ComboBox).ItemsSource = amztr_values.DefaultView;
                         (specControls30[s] as ComboBox).DisplayMemberPath = "custom_value_name";

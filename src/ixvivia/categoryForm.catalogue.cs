@@ -1,7 +1,10 @@
+using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
 using System.Windows;
 using System.Windows.Controls;
+using Newtonsoft.Json;
 
 namespace ixvivia
 {
@@ -57,6 +60,59 @@ namespace ixvivia
         private static DataTable GetCategory(string category_id)
         {
             return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM categories WHERE category_id = @category_id", new Hashtable() { ["category_id"] = category_id });
+        }
+
+        /// <summary>
+        /// Builds the Wish attribute panel for the Wish category code (the tab switch calls it while
+        /// specControls27 is null; stood nowhere). One label and one input per row of specTable32, in
+        /// the row order getValues_brand pairs them by: a TextBox for "textbox" rows, else an
+        /// editable ComboBox; both open with the value getValues_brand saved (internal_data_value).
+        /// </summary>
+        private void wNtjxuDUQto(long categoryId)
+        {
+            try
+            {
+                specTable32 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Brand_DisCategory_Spec(categoryId);
+                specControls27 = new object[specTable32.Rows.Count];
+                specLabels34 = new Label[specTable32.Rows.Count];
+                int index = 0;
+                foreach (DataRow dr in specTable32.Rows)
+                {
+                    DataTable saved = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Brand_Category_Spec(id, dr["category_stock_id"].ToString());
+                    string value = saved.Rows.Count > 0 ? saved.Rows[0]["internal_data_value"].ToString() : "";
+                    if (dr["type"].ToString() == "textbox")
+                    {
+                        specControls27[index] = new TextBox { Text = value, Width = 200, Height = 25, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top };
+                    }
+                    else
+                    {
+                        specControls27[index] = new ComboBox { IsEditable = true, Text = value, Width = 200, Height = 23, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top };
+                    }
+                    specLabels34[index] = new Label { Content = dr["name"].ToString(), Width = 200, Height = 27, HorizontalAlignment = HorizontalAlignment.Left, VerticalAlignment = VerticalAlignment.Top };
+                    index++;
+                }
+                stac_wish_spec.Children.Clear();
+                for (int i = 0; i < specControls27.Length; i++)
+                {
+                    stac_wish_spec.Children.Add(specLabels34[i]);
+                    stac_wish_spec.Children.Add((UIElement)specControls27[i]);
+                }
+            }
+            catch (Exception hata)
+            {
+                stac_wish_spec.Children.Clear();
+                Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
+            }
+        }
+
+        /// <summary>
+        /// The Zoodmall category list for the Zoodmall picker (was zoodmall.GetCategories, which stands
+        /// nowhere; the zoodmall module is not partial). Read from the agent as the module reads its
+        /// city list; the path zoodmall/get_category_list is invented after zoodmall/get_city_list.
+        /// </summary>
+        private static List<ComboBoxItemEx> zoodmall_GetCategories()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("zoodmall/get_category_list", null, ConstantHelper.ckeys)[ConstantHelper.DataString].ToString());
         }
     }
 }

@@ -29,7 +29,7 @@ namespace ixvivia
                 int dtCount = 0;
                 // All saved values for this brand are deleted before any are re-added. If the loop
                 // fails partway, only the rows inserted so far remain.
-                veri.Db.Sil_Brand_Category_Spec(brand_id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Sil_Brand_Category_Spec(brand_id.ToString());
                 foreach (var obj in specControls27)
                 {
                     Hashtable veriler = new Hashtable();
@@ -69,7 +69,7 @@ namespace ixvivia
                     }
 
                     veriler["brand_id"] = brand_id.ToString();
-                    veri.Db.Ekle_Brand_Category_Spec(veriler);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Ekle_Brand_Category_Spec(veriler);
                     dtCount++;
                 }
             }
@@ -88,7 +88,7 @@ namespace ixvivia
         {
             try
             {
-                specTable33 = veri.Db.Cek_Beymen_DisCategory_Spec(brand_id);
+                specTable33 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Beymen_DisCategory_Spec(brand_id);
                 specControls15 = new object[specTable33.Rows.Count];
                 specLabels28 = new System.Windows.Controls.Label[specTable33.Rows.Count];
                 int dtSpecial_index = 0;
@@ -97,7 +97,7 @@ namespace ixvivia
 
                     // Saved values are looked up by the form's own id and the attribute's
                     // stock_id, not by the category.
-                    DataTable dtSpecial = veri.Db.Cek_Beymen_Category_Spec(id, dr["stock_id"].ToString());
+                    DataTable dtSpecial = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Beymen_Category_Spec(id, dr["stock_id"].ToString());
 
                     if (dr["type"].ToString() == "textbox")
                     {
@@ -208,7 +208,7 @@ namespace ixvivia
                     return;
                 }
                 int dtCount = 0;
-                veri.Db.Sil_Beymen_Category_Spec(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Sil_Beymen_Category_Spec(id.ToString());
                 foreach (var obj in specControls15)
                 {
                     Hashtable veriler = new Hashtable();
@@ -246,7 +246,7 @@ namespace ixvivia
                     }
 
                     veriler["category_stock_id"] = specTable33.Rows[dtCount]["category_stock_id"].ToString();
-                    veri.Db.Ekle_Beymen_Category_Spec(veriler);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Ekle_Beymen_Category_Spec(veriler);
                     dtCount++;
                 }
             }
@@ -298,7 +298,7 @@ namespace ixvivia
                 int dtCount = 0;
                 // The previous values are deleted before reinserting, so an exception partway
                 // leaves only part of the values saved.
-                veri.Db.Sil_Needion_Category_Spec(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Sil_Needion_Category_Spec(id.ToString());
                 foreach (var obj in specControls13)
                 {
                     Hashtable veriler = new Hashtable();
@@ -329,7 +329,7 @@ namespace ixvivia
                     }
 
                     veriler["category_stock_id"] = specTable34.Rows[dtCount]["category_stock_id"].ToString();
-                    veri.Db.Ekle_Needion_Category_Spec(veriler);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Ekle_Needion_Category_Spec(veriler);
                     dtCount++;
                 }
             }
@@ -346,14 +346,14 @@ namespace ixvivia
         {
             try
             {
-                specTable34 = veri.Db.Cek_Needion_DisCategory_Spec(brand_id);
+                specTable34 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Needion_DisCategory_Spec(brand_id);
                 specControls13 = new object[specTable34.Rows.Count];
                 specLabels29 = new System.Windows.Controls.Label[specTable34.Rows.Count];
                 int dtSpecial_index = 0;
                 foreach (DataRow dr in specTable34.Rows)
                 {
 
-                    DataTable dtSpecial = veri.Db.Cek_Needion_Category_Spec(id, dr["stock_id"].ToString());
+                    DataTable dtSpecial = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Cek_Needion_Category_Spec(id, dr["stock_id"].ToString());
 
                     if (dr["type"].ToString() == "textbox")
                     {
