@@ -553,9 +553,9 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kategoriObje", new object[] { kategori_id }, 400000)["data"].ToString());
 		}
 
-		public static void kategoriOzellikEkle(Hashtable ht)
+		public static void ozellikEkle(Hashtable ht)
 		{
-			RemoteService.ServiceClient.call("kategoriOzellikEkle", new object[] { ht }, 400000);
+			RemoteService.ServiceClient.call("ozellikEkle", new object[] { ht }, 400000);
 		}
 
 		public static DataTable kategori_urunu_say(int category_id)
@@ -808,6 +808,15 @@ namespace PrVjLBOPJUjPViBdZLc
 		public static DataTable Cek_Brand_Category_Spec(long brand_id, string category_stock_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Cek_Brand_Category_Spec", new object[] { brand_id, category_stock_id }, 400000)["data"].ToString());
+		}
+
+		/// <summary>
+		/// Syncs the category mappings to the stores (was Storage.CategoryStore.syncAll, the category sync button of
+		/// categoryEsles); its body stands nowhere, so it runs on the agent under its own name.
+		/// </summary>
+		public static void syncAll()
+		{
+			RemoteService.ServiceClient.call("syncAll", new object[] { }, 400000);
 		}
 	}
 }

@@ -189,7 +189,7 @@ namespace ixvivia
         {
             // This throws if the current store entry has no name key, and then refresh never runs
             // for this window.
-            this.Title = "Ürün Eşleme/Kategori Sync - " + Storage.CategoryStore.current["STORE_NAME_KEY"].ToString();
+            this.Title = "Ürün Eşleme/Kategori Sync - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_name"].ToString();
            refresh();
         }
 
@@ -250,7 +250,7 @@ namespace ixvivia
 
                 // The row's own id key chooses which stored record is updated. The category key
                 // travels inside upd as data.
-                Storage.CategoryStore.update(upd, genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=")].ToString()));
+                this_function.updateCategory(upd, genel.longConvert(drv[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aWQ=")].ToString()));
             };
 
             // Execute the action on the UI thread
@@ -488,7 +488,7 @@ namespace ixvivia
         {
             // Synchronisation runs on the UI thread. The message is shown only after syncAll
             // returns.
-            Storage.CategoryStore.syncAll();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.syncAll();
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("U2F0xLFu4oCZbGEgYWzEsW7EsWQgYWt0YXLEsWzEsXI="));
         }
         private void reload_list(object sender, RoutedEventArgs e)

@@ -279,7 +279,7 @@ namespace ixvivia{
                     ht["magaza_kodu"] = specTable16.Rows[a]["magaza_kodu"].ToString();
                     ht["kategori_name"] = specTable16.Rows[a]["kategori_name"].ToString();
                     ht["hepsiburada_category_id"] = (f as TextBox).Text;
-                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriOzellikEkle(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozellikEkle(ht);
                     a++;
                 }
             }
