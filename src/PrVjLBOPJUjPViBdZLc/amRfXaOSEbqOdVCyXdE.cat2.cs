@@ -53,10 +53,6 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("Ekle_Needion_Category_Spec", new object[] { veriler }, 400000);
 		}
 
-		public static string GetCategoryName(string platform, string category_id)
-		{
-			return RemoteService.ServiceClient.call("GetCategoryName", new object[] { platform, category_id }, 400000)["data"].ToString();
-		}
 
 		public static DataTable GetTelvarelCategory(string category_id)
 		{
