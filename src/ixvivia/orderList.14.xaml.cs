@@ -72,7 +72,7 @@ namespace ixvivia
                             aktifsiparisler.Add(siparis_id);
                             // The cargo transfer runs before any invoice provider is called, so
                             // every provider sees the order after its cargo data is written.
-                            siparis_sql.siparisDb.siparisKargoAktar(genel.longConvert(row["siparis_id"].ToString()), einvoice);//siparis datagridden kargo barkodlarını sql aktarır
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.siparisKargoAktar(genel.longConvert(row["siparis_id"].ToString()), einvoice);//siparis datagridden kargo barkodlarını sql aktarır
                             // Each enabled provider is called once per order, one after another,
                             // and every success shows its own message box. Three enabled providers
                             // over ten orders can mean up to thirty dialogs.
@@ -248,7 +248,7 @@ namespace ixvivia
         }
         private void bth_search(object sender, RoutedEventArgs e)
         {
-            up_function();
+            ara();
         }
         
         /// <summary>
@@ -456,7 +456,7 @@ namespace ixvivia
                 {
                     siparis_idleri.Add(genel.longConvert(row["siparis_id"].ToString()));
                 }
-                DataTable dt = siparis_sql.siparisDb.siparisExcelTablosu(siparis_idleri);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.siparisExcelTablosu(siparis_idleri);
 
                 Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
                 dlg.DefaultExt = ".xls";
@@ -496,7 +496,7 @@ namespace ixvivia
                 {
                     siparis_idleri.Add(genel.longConvert(row["siparis_id"].ToString()));
                 }
-                DataTable dt = siparis_sql.siparisDb.ygExcelTablosu(siparis_idleri);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ygExcelTablosu(siparis_idleri);
 
                 Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
                 dlg.DefaultExt = ".xls";
@@ -544,7 +544,7 @@ namespace ixvivia
                     }
                 }
                 add_order_history(siparis_idleri, "FINANCIAL_PRINTED");
-                DataTable dt = siparis_sql.siparisDb.finansExcelTablosu(siparis_idleri);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.finansExcelTablosu(siparis_idleri);
 
                 Microsoft.Win32.SaveFileDialog dlg = new Microsoft.Win32.SaveFileDialog();
                 // This export uses the .xlsx extension, while the other exports use .xls. The same

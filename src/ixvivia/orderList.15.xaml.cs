@@ -43,7 +43,7 @@ namespace ixvivia
             // depend on the machine's time zone or culture.
             pd["created_at"] = DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm:ss");
             pd["email_address"] = "";
-            accessories.fetchFromJObject(pd);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fetchFromJObject(pd);
 
         }
         private void system_named_range_export_to(object sender, RoutedEventArgs e)
@@ -70,7 +70,7 @@ namespace ixvivia
                 // The background export job is queued before the file dialog opens, so it is
                 // submitted even if the user cancels the save.
                 genericUserSideService(orderIds, "exports@mail.example");
-                DataTable _dt = accessories.getSystemNamedRangeExport(orderIds);
+                DataTable _dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSystemNamedRangeExport(orderIds);
                 Microsoft.Win32.SaveFileDialog dialog = new Microsoft.Win32.SaveFileDialog();
                 dialog.DefaultExt = ".xlsx";
                 dialog.Filter = "XLS DOCUMENTS (.xlsx)|*.xlsx";
@@ -111,7 +111,7 @@ namespace ixvivia
                     }
                 }
                 genericUserSideService(orderIds, "exports@mail.example");
-                DataTable _dt = accessories.getDynamicCreatorExport(orderIds);
+                DataTable _dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getDynamicCreatorExport(orderIds);
                 Microsoft.Win32.SaveFileDialog dialog = new Microsoft.Win32.SaveFileDialog();
                 dialog.DefaultExt = ".xlsx";
                 dialog.Filter = "XLS DOCUMENTS (.xlsx)|*.xlsx";
@@ -150,7 +150,7 @@ namespace ixvivia
                     }
                 }
                 genericUserSideService(orderIds, "exports@mail.example");
-                DataTable _dt = accessories.getShippingExport(orderIds);
+                DataTable _dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getShippingExport(orderIds);
                 Microsoft.Win32.SaveFileDialog dialog = new Microsoft.Win32.SaveFileDialog();
                 dialog.DefaultExt = ".xlsx";
                 dialog.Filter = "XLS DOCUMENTS (.xlsx)|*.xlsx";

@@ -52,8 +52,8 @@ namespace ixvivia
                         selectedItemList.Add(no);
                     }
                 }
-                var sentTrendyol = await veriTabani.methodInvoiceSentControl(selectedItemList);
-                var invoiceTrendyol = await veriTabani.methodInvoiceTrendyolControl(selectedItemList);
+                var sentTrendyol = await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.methodInvoiceSentControl(selectedItemList);
+                var invoiceTrendyol = await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.methodInvoiceTrendyolControl(selectedItemList);
                 List<long> sentItemTrendyol = new List<long>();
                 List<long> notSentItemTrendyol = new List<long>();
                 List<long> printItemList = new List<long>();
@@ -103,14 +103,14 @@ namespace ixvivia
                     MessageBox.Show(string.Join(",", notSentItemTrendyol)+" nolu siparişlere ait fatura gönderilecektir.");
                 }
                 // Sending finishes before the list refresh and before the print data is fetched.
-                var b = veriTabani.methodInvoiceSend(printItemList,f.getTemplateSablonTipi());
+                var b = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.methodInvoiceSend(printItemList,f.getTemplateSablonTipi());
 
                 await b;
                 ara();
                 status.Show();
                 if(printItemList.Count > 0){
 
-                    var tfd = veriTabani.methodTrendyolFaturaData(printItemList,f.getTemplateSablonTipi());
+                    var tfd = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.methodTrendyolFaturaData(printItemList,f.getTemplateSablonTipi());
 
                     List<PrintFaturaData> trendyolFaturaData = await tfd;
                     // An empty template name skips both template outputs; either output runs only
@@ -118,10 +118,10 @@ namespace ixvivia
                     if (f.getTemplateName() != "")
                     {
                         if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["odeadiSablonXml"].ToString() == "1")
-                            await veriTabani.faturaTemplateOdeadi(trendyolFaturaData, f.getTemplateName());
+                            await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.faturaTemplateOdeadi(trendyolFaturaData, f.getTemplateName());
 
                         if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["redPenSablonXml"].ToString() == "1")
-                            await veriTabani.faturaTemplateRedPen(trendyolFaturaData, f.getTemplateName());
+                            await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.faturaTemplateRedPen(trendyolFaturaData, f.getTemplateName());
 
                     }
                     trendyolFaturaData = null;

@@ -297,11 +297,11 @@ namespace ixvivia
                                 // the set id with its marketplace first, then the set id alone.
                                 if (genel.longConvert(dtbl.Rows[0]["product_id"].ToString()) > 0)
                                 {
-                                    DataTable gg = pazaryeriDataIxviviation.setProductImageSearch(dtbl.Rows[0]["productSetid"].ToString(), dtbl.Rows[0]["marketPlace"].ToString());
+                                    DataTable gg = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductImageSearch(dtbl.Rows[0]["productSetid"].ToString(), dtbl.Rows[0]["marketPlace"].ToString());
 
                                     if (gg.Rows.Count == 0)
                                     {
-                                        gg = pazaryeriDataIxviviation.setProductImageSearch(dtbl.Rows[0]["productSetid"].ToString());
+                                        gg = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductImageSearch(dtbl.Rows[0]["productSetid"].ToString());
                                     }
 
                                     imagedt = gg;
@@ -309,7 +309,7 @@ namespace ixvivia
                                 else
                                 {
                                     // Unlinked products are searched by product code.
-                                    imagedt = pazaryeriDataIxviviation.setProductImageSearch(dtbl.Rows[0]["product_code"].ToString());
+                                    imagedt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductImageSearch(dtbl.Rows[0]["product_code"].ToString());
                                 }
                                 
                                 if (imagedt.Rows.Count > 0)

@@ -63,7 +63,7 @@ namespace ixvivia
             {
                 // The selected cargo value goes through genel.AHCQMLZwVQ first, and then
                 // getCustomField_Label_Name_Json, before it is stored as cargo_id.
-                string cargo = whatsapp.getCustomField_Label_Name_Json(genel.AHCQMLZwVQ(filter_cargo.SelectedValue.ToString()));
+                string cargo = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomField_Label_Name_Json(genel.AHCQMLZwVQ(filter_cargo.SelectedValue.ToString()));
                 Filters["cargo_id"] = cargo;
             }
             if (filter_cargo_sync.SelectedValue != null)

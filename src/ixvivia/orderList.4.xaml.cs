@@ -193,7 +193,7 @@ namespace ixvivia
                             else if (searchOrderInDB(orderID) == 1)
                                 notFoundIds.Add(orderID);
                             else
-                                database.deleteData(new Hashtable { { "aktarilan_siparis", 0 } }, orderID);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable { { "aktarilan_siparis", 0 } }, orderID);
                         }
                         else
                         {
@@ -265,14 +265,14 @@ namespace ixvivia
                 {
                     foreach (DataRowView r in dataGrid1.SelectedItems)
                     {
-                        database.updateIsKargolandi(genel.longConvert(r["siparisNo"].ToString()), true, genel.combinedBarcodeNumber(r["siparisMarketPlaceId"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateIsKargolandi(genel.longConvert(r["siparisNo"].ToString()), true, genel.combinedBarcodeNumber(r["siparisMarketPlaceId"].ToString()));
                     }
                 }
                 else
                 {
                     foreach (DataRowView r in dataGrid1.SelectedItems)
                     {
-                        database.updateIsKargolandi(genel.longConvert(r["siparisNo"].ToString()), false, genel.combinedBarcodeNumber(r["siparisMarketPlaceId"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateIsKargolandi(genel.longConvert(r["siparisNo"].ToString()), false, genel.combinedBarcodeNumber(r["siparisMarketPlaceId"].ToString()));
                     }
                 }
                 // The same message is shown whether the flag was set to true or false.

@@ -23,20 +23,20 @@ namespace ixvivia
                 // before the print dialog is shown, and the user is told and the event is logged.
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString() == "")
                 {
-                    MessageBox.Show(applang.getWord("prStoreBosHata"));
-                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreBosHata"));
+                    MessageBox.Show("Mağaza kodu (prStore) ayarı boş.");
+                    Logging.LogHelper.writeLog(0, "", "", "Mağaza kodu (prStore) ayarı boş.");
                     return;
                 }
                 else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().Length > 3)
                 {
-                    MessageBox.Show(applang.getWord("prStoreHata"));
-                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("prStoreHata"));
+                    MessageBox.Show("Mağaza kodu (prStore) en fazla 3 karakter olmalı.");
+                    Logging.LogHelper.writeLog(0, "", "", "Mağaza kodu (prStore) en fazla 3 karakter olmalı.");
                     return;
                 }
                 else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["prStore"].ToString().ToLower() == "digimarket")
                 {
-                    MessageBox.Show(applang.getWord("digimarketPrintK"));
-                    Logging.LogHelper.writeLog(0, "", "", applang.getWord("digimarketPrintK"));
+                    MessageBox.Show("Digimarket mağazası için kargo etiketi buradan yazdırılamaz.");
+                    Logging.LogHelper.writeLog(0, "", "", "Digimarket mağazası için kargo etiketi buradan yazdırılamaz.");
                     return;
                 }
 
@@ -256,7 +256,7 @@ namespace ixvivia
                     }
                 }
 
-                summary.transNnetOrders(lpids);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.transNnetOrders(lpids);
             }
             catch (Exception ex)
             {

@@ -219,7 +219,7 @@ namespace ixvivia
 						string[] array = text.Split(',');
 						foreach (string labelPart in array)
 						{
-							text2 += genel.labelContent(labelPart);
+							text2 += genel.b64e(labelPart);
 						}
 						// Each order is sent as its own raw job, before its row is marked, so an
 						// exception while printing leaves that order unmarked.
@@ -378,7 +378,7 @@ namespace ixvivia
 						string[] array = text.Split(',');
 						foreach (string labelPart in array)
 						{
-							text2 += genel.labelContent(labelPart);
+							text2 += genel.b64e(labelPart);
 						}
 						RawPrinterHelper.SendStringToPrinter(printDialog.PrintQueue.Name, text2);
 						Hashtable ht = new Hashtable
@@ -422,7 +422,7 @@ namespace ixvivia
 						string[] array = text.Split(',');
 						foreach (string labelPart in array)
 						{
-							text2 += genel.labelContent(labelPart);
+							text2 += genel.b64e(labelPart);
 						}
 						RawPrinterHelper.SendStringToPrinter(printDialog.PrintQueue.Name, text2);
 						Hashtable ht = new Hashtable

@@ -1,0 +1,138 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Threading.Tasks;
+using ixvivia;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using r5tB92F0P75ZXEvrfQMS;
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+    /// <summary>
+    /// Order-list and order-form readers and writers whose SQL is lost (the callers reached them
+    /// through made-up roots: siparis_sql, veriTabani, database, summary, accessories,
+    /// pazaryeriDataIxviviation). Each goes to the account's agent under its own name, the
+    /// project's convention for such members.
+    /// </summary>
+    partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
+    {
+        private static DataTable orders2Table(string name, object[] args)
+        {
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(name, args, 400000)["data"].ToString());
+        }
+
+        /// <summary>The payment types the order list filters by (text, value).</summary>
+        public static List<ComboBoxItemEx> HnjdoUj5Gr()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("HnjdoUj5Gr", new object[] { }, 400000)["data"].ToString());
+        }
+
+        /// <summary>Marks the order as given to cargo (or not), with its combined barcode number.</summary>
+        public static void updateIsKargolandi(long order_id, bool kargolandi, string barcode_number)
+        {
+            RemoteService.ServiceClient.call("updateIsKargolandi", new object[] { order_id, kargolandi, barcode_number }, 400000);
+        }
+
+        /// <summary>Writes the order's cargo barcodes to the database (and its e-invoice flag).</summary>
+        public static void siparisKargoAktar(long order_id, bool einvoice)
+        {
+            RemoteService.ServiceClient.call("siparisKargoAktar", new object[] { order_id, einvoice }, 400000);
+        }
+
+        /// <summary>The orders' Excel export table.</summary>
+        public static DataTable siparisExcelTablosu(List<long> order_ids)
+        {
+            return orders2Table("siparisExcelTablosu", new object[] { order_ids });
+        }
+
+        /// <summary>The orders' YG Excel export table.</summary>
+        public static DataTable ygExcelTablosu(List<long> order_ids)
+        {
+            return orders2Table("ygExcelTablosu", new object[] { order_ids });
+        }
+
+        /// <summary>The orders' financial Excel export table.</summary>
+        public static DataTable finansExcelTablosu(List<long> order_ids)
+        {
+            return orders2Table("finansExcelTablosu", new object[] { order_ids });
+        }
+
+        /// <summary>The orders' dynamic-creator export table.</summary>
+        public static DataTable getDynamicCreatorExport(List<long> order_ids)
+        {
+            return orders2Table("getDynamicCreatorExport", new object[] { order_ids });
+        }
+
+        /// <summary>The orders' shipping export table.</summary>
+        public static DataTable getShippingExport(List<long> order_ids)
+        {
+            return orders2Table("getShippingExport", new object[] { order_ids });
+        }
+
+        /// <summary>The orders' system named-range export table.</summary>
+        public static DataTable getSystemNamedRangeExport(List<long> order_ids)
+        {
+            return orders2Table("getSystemNamedRangeExport", new object[] { order_ids });
+        }
+
+        /// <summary>Queues the user-side export job described by the given fields.</summary>
+        public static void fetchFromJObject(Hashtable job)
+        {
+            RemoteService.ServiceClient.call("fetchFromJObject", new object[] { job }, 400000);
+        }
+
+        /// <summary>Transfers the given orders to Nnet.</summary>
+        public static void transNnetOrders(List<string> order_ids)
+        {
+            RemoteService.ServiceClient.call("transNnetOrders", new object[] { order_ids }, 400000);
+        }
+
+        /// <summary>The product images found for a product set id (on one marketplace) or product code.</summary>
+        public static DataTable setProductImageSearch(string code, string marketplace = "")
+        {
+            return orders2Table("setProductImageSearch", new object[] { code, marketplace });
+        }
+
+        /// <summary>Of the given Trendyol packages, those whose invoice was already sent.</summary>
+        public static Task<List<long>> methodInvoiceSentControl(List<long> package_ids)
+        {
+            return Task.Run(() => JsonConvert.DeserializeObject<List<long>>(RemoteService.ServiceClient.call("methodInvoiceSentControl", new object[] { package_ids }, 400000)["data"].ToString()));
+        }
+
+        /// <summary>Of the given Trendyol packages, those that already have a Trendyol invoice.</summary>
+        public static Task<List<long>> methodInvoiceTrendyolControl(List<long> package_ids)
+        {
+            return Task.Run(() => JsonConvert.DeserializeObject<List<long>>(RemoteService.ServiceClient.call("methodInvoiceTrendyolControl", new object[] { package_ids }, 400000)["data"].ToString()));
+        }
+
+        /// <summary>Sends the invoices of the given Trendyol packages, with the template type.</summary>
+        public static Task methodInvoiceSend(List<long> package_ids, int template_type)
+        {
+            return Task.Run(() => RemoteService.ServiceClient.call("methodInvoiceSend", new object[] { package_ids, template_type }, 400000));
+        }
+
+        /// <summary>The print data of the given Trendyol packages' invoices, with the template type.</summary>
+        public static Task<List<PrintFaturaData>> methodTrendyolFaturaData(List<long> package_ids, int template_type)
+        {
+            return Task.Run(() => JsonConvert.DeserializeObject<List<PrintFaturaData>>(RemoteService.ServiceClient.call("methodTrendyolFaturaData", new object[] { package_ids, template_type }, 400000)["data"].ToString()));
+        }
+
+        /// <summary>Writes the invoices in the Odeadi template's XML form.</summary>
+        public static Task faturaTemplateOdeadi(List<PrintFaturaData> invoices, string template_name)
+        {
+            return Task.Run(() => RemoteService.ServiceClient.call("faturaTemplateOdeadi", new object[] { invoices, template_name }, 400000));
+        }
+
+        /// <summary>Writes the invoices in the RedPen template's XML form.</summary>
+        public static Task faturaTemplateRedPen(List<PrintFaturaData> invoices, string template_name)
+        {
+            return Task.Run(() => RemoteService.ServiceClient.call("faturaTemplateRedPen", new object[] { invoices, template_name }, 400000));
+        }
+        /// <summary>The cargo id stored for a cargo custom-field label (the order list's cargo filter).</summary>
+        public static string getCustomField_Label_Name_Json(string label)
+        {
+            return RemoteService.ServiceClient.call("getCustomField_Label_Name_Json", new object[] { label }, 400000)["data"].ToString();
+        }
+    }
+}

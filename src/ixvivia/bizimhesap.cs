@@ -1,0 +1,24 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// The Bizimhesap integration, as far as the order list calls it. Its module stands nowhere in
+    /// the source; it stays off (enable/licence false) until the service turns it on.
+    /// </summary>
+    public static class bizimhesap
+    {
+        public static class bizimhesapFatura
+        {
+            public static bool enable = false;
+            public static bool licence = false;
+            public static bool sendFatura(long order_id)
+            {
+                var res = RemoteService.ServiceClient.call("bizimhesap_bizimhesapFatura_sendFatura", new object[] { order_id }, 400000);
+                return JsonConvert.DeserializeObject<bool>(res["message"].ToString());
+            }
+        }
+    }
+}
