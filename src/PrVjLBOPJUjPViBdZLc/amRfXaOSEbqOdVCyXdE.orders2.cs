@@ -134,5 +134,41 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return RemoteService.ServiceClient.call("getCustomField_Label_Name_Json", new object[] { label }, 400000)["data"].ToString();
         }
+
+        /// <summary>The fulfillment list's page of rows for the given filter (paging included).</summary>
+        public static DataTable select_datatable(Hashtable filter)
+        {
+            return orders2Table("select_datatable", new object[] { filter });
+        }
+
+        /// <summary>Sends the fulfillment with this id to the fulfillment API (task fields in api).</summary>
+        public static void apiUpdate(Hashtable filter, long fulfillment_id, Hashtable api)
+        {
+            RemoteService.ServiceClient.call("apiUpdate", new object[] { filter, fulfillment_id, api }, 400000);
+        }
+
+        /// <summary>Refreshes the fulfillment with this web-service id from the web service.</summary>
+        public static void wsUpdate(Hashtable filter, long ws_fulfillment_id)
+        {
+            RemoteService.ServiceClient.call("wsUpdate", new object[] { filter, ws_fulfillment_id }, 400000);
+        }
+
+        /// <summary>Updates the fulfillment's products (fulfillment id, web-service id, task fields in api).</summary>
+        public static void productUpdate(Hashtable filter, long fulfillment_id, long ws_fulfillment_id, Hashtable api)
+        {
+            RemoteService.ServiceClient.call("productUpdate", new object[] { filter, fulfillment_id, ws_fulfillment_id, api }, 400000);
+        }
+
+        /// <summary>The n11 fulfillment status text shown after the list's counts.</summary>
+        public static string n11Info()
+        {
+            return RemoteService.ServiceClient.call("n11Info", new object[] { }, 400000)["data"].ToString();
+        }
+
+        /// <summary>The Trendyol fulfillment status text shown after the list's counts.</summary>
+        public static string trendyolInfo()
+        {
+            return RemoteService.ServiceClient.call("trendyolInfo", new object[] { }, 400000)["data"].ToString();
+        }
     }
 }

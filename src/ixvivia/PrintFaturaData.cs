@@ -114,6 +114,8 @@ namespace ixvivia
     public double first_grand_total { get; set; }
     public double tax { get; set; }
     public double order_product_total_desi { get; set; }
+    public PrintOrderRow order_row { get; set; }
+    public PrintOrderRow fatura_row { get; set; }
 
   }
 }

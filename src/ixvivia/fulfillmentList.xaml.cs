@@ -389,7 +389,7 @@ namespace ixvivia
                 // it sees and may change the complete hashtable.
                 _filter = s.send_filter(_filter);
 
-                dt_product.ItemsSource = (fulfillmentService.select_datatable(_filter)).DefaultView;
+                dt_product.ItemsSource = (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.select_datatable(_filter)).DefaultView;
                 totalCount();
                 return;
             }
@@ -407,12 +407,12 @@ namespace ixvivia
         {
             if (n11ff.enable)
             {
-                statusText.Text = "Listelenen: " + dt_product.Items.Count.ToString() + " / Toplam: " + this._titlesTotal.ToString() + " | " + statusInfo.n11Info();
+                statusText.Text = "Listelenen: " + dt_product.Items.Count.ToString() + " / Toplam: " + this._titlesTotal.ToString() + " | " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11Info();
                 return;
             }
             if (radium.enable)
             {
-                statusText.Text = "Listelenen: " + dt_product.Items.Count.ToString() + " / Toplam: " + this._titlesTotal.ToString() + " | " + statusInfo.trendyolInfo();
+                statusText.Text = "Listelenen: " + dt_product.Items.Count.ToString() + " / Toplam: " + this._titlesTotal.ToString() + " | " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyolInfo();
             }
         }
              
@@ -460,19 +460,19 @@ namespace ixvivia
 
                             Hashtable _apifilter = new Hashtable();
                             _apifilter["taskName"] = "fulfillment";
-                            _apifilter["apiCode"] = Info.ProgramCode;
-                            _apifilter["apikey"] = Info.customer_id;
-                            _apifilter["version"] = Info.version;
-                            _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                            _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                            _apifilter["apikey"] = Repositories.Globals.customer_id;
+                            _apifilter["version"] = Repositories.Globals.AppVersion;
+                            _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                            fulfillmentService.apiUpdate(_filter
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                                 , genel.longConvert(row["fulfillment_id"].ToString()), _apifilter);
                         }
                         else
                         {
                             Hashtable _filter = new Hashtable();
                             _filter["$qEqualAnd$admin-fulfillment-management-status-list.fulfillment_code"] = row["fulfillment_code"].ToString();
-                            fulfillmentService.wsUpdate(_filter, genel.longConvert(row["ws_fulfillment_id"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wsUpdate(_filter, genel.longConvert(row["ws_fulfillment_id"].ToString()));
                         }
                     }
                     catch (Exception ec)
@@ -572,19 +572,19 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "order";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.apiUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {
                         Hashtable _filter = new Hashtable();
                         _filter["$qEqualAnd$admin-fulfillment-management-status-list.order_status"] = 0;
-                        fulfillmentService.wsUpdate(_filter, genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wsUpdate(_filter, genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()));
                     }
                 }
             }
@@ -606,19 +606,19 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "order";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.apiUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {
                         Hashtable _filter = new Hashtable();
                         _filter["$qEqualAnd$admin-fulfillment-management-status-list.order_status"] = 1;
-                        fulfillmentService.wsUpdate(_filter, genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wsUpdate(_filter, genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()));
                     }
                 }
             }
@@ -642,12 +642,12 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "fulfillment";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.apiUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                     }
                     else
@@ -657,12 +657,12 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "fulfillment";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.productUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString())
                             , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
 
@@ -673,7 +673,7 @@ namespace ixvivia
                         // runs it only when the count is above zero.
                         if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, _params).Rows[0]["total"].ToString()) == 0)
                         {
-                            fulfillmentService.apiUpdate(_filter
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                                 , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                         }
                     }
@@ -698,12 +698,12 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "fulfillment";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.apiUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                     }
                     else
@@ -713,12 +713,12 @@ namespace ixvivia
 
                         Hashtable _apifilter = new Hashtable();
                         _apifilter["taskName"] = "fulfillment";
-                        _apifilter["apiCode"] = Info.ProgramCode;
-                        _apifilter["apikey"] = Info.customer_id;
-                        _apifilter["version"] = Info.version;
-                        _apifilter["user"] = Info.userName + " - " + Info.computerName;
+                        _apifilter["apiCode"] = RemoteService.ServiceClient.licenseInfo.ixvivia_name;
+                        _apifilter["apikey"] = Repositories.Globals.customer_id;
+                        _apifilter["version"] = Repositories.Globals.AppVersion;
+                        _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
-                        fulfillmentService.productUpdate(_filter
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productUpdate(_filter
                             , genel.longConvert(dtproduct["fulfillment_id"].ToString())
                             , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
 
@@ -727,7 +727,7 @@ namespace ixvivia
                         _params["@ws_fulfillment_id"] = dtproduct["ws_fulfillment_id"].ToString();
                         if (genel.intConvert(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, _params).Rows[0]["total"].ToString()) > 0)
                         {
-                            fulfillmentService.apiUpdate(_filter
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
                                 , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
                         }
                     }

@@ -19,7 +19,7 @@ namespace ixvivia
     {
         private void Bind_Res()
         {
-            DataTable orderDetail = Classes.order.getOrderTotalFee(id);
+            DataTable orderDetail = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOrderTotalFee(id);
             try
             {
                 if (orderDetail.Rows.Count > 0)
@@ -115,27 +115,27 @@ namespace ixvivia
             {
                 string unit = "";
 
-                if (row["platform_currency_key"].ToString() == Classes.exchange.money_USD)
+                if (row["platform_currency_key"].ToString() == "USD")
                 {
                     unit = "USD";
                 }
-                else if (row["platform_currency_key"].ToString() == Classes.exchange.money_EUR)
+                else if (row["platform_currency_key"].ToString() == "EUR")
                 {
                     unit = "EUR";
                 }
-                else if (row["platform_currency_key"].ToString() == Classes.exchange.money_TL)
+                else if (row["platform_currency_key"].ToString() == "TL")
                 {
                     unit = "TL";
                 }
-                else if (row["platform_currency_key"].ToString() == Classes.exchange.money_GBP)
+                else if (row["platform_currency_key"].ToString() == "GBP")
                 {
                     unit = "GBP";
                 }
-                else if (row["platform_currency_key"].ToString() == Classes.exchange.money_TMT)
+                else if (row["platform_currency_key"].ToString() == "TMT")
                 {
                     unit = "TMT";
                 }
-                else if (row["platform_currency_key"].ToString() == Classes.exchange.money_RU)
+                else if (row["platform_currency_key"].ToString() == "RU")
                 {
                     unit = "RU";
                 }
@@ -256,7 +256,7 @@ namespace ixvivia
 
         private void bind_orderTransaction()
         {
-            orderTransaction = Classes.order.getOrderTransaction(id, order.Rows[0]["customer_code"].ToString());
+            orderTransaction = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOrderTransaction(id, order.Rows[0]["customer_code"].ToString());
             dtg_order_transaction.ItemsSource = orderTransaction.DefaultView;
             double fee = 0;
             double payment = 0;

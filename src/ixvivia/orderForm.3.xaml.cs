@@ -96,7 +96,7 @@ namespace ixvivia
             param["bank_code"] = bank_code.SelectedValue;
             // installment goes through genel.numberFormat, while total_paid_price is passed as raw
             // text.
-            param["installment"] = genel.numberFormat(installment.Text);
+            param["installment"] = genel.intConvert(installment.Text);
             param["invoice_number"] = invoice_number.Text;
             param["ship_number"] = ship_number.Text;
             param["status"] = status.SelectedValue;
@@ -104,7 +104,7 @@ namespace ixvivia
             // Only an existing order whose stored status is "Ödemeler" and whose process is set to
             // "onprocess" gets the duplicate check; any other order whose hepsiburada_no is empty
             // blocks the save, and nothing is written.
-            if (this.id > 0 && this.order.Rows[0]["status"].ToString() == "Ödemeler" && this.order_process.SelectedValue.ToString() == "onprocess" && OrderModel.getById("id != " + this.id.ToString() + " and hepsiburada_no=''", new Hashtable()).Rows.Count > 0)
+            if (this.id > 0 && this.order.Rows[0]["status"].ToString() == "Ödemeler" && this.order_process.SelectedValue.ToString() == "onprocess" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getById("id != " + this.id.ToString() + " and hepsiburada_no=''", new Hashtable()).Rows.Count > 0)
             {
                 MessageBox.Show("Trendyol Numarası Kayıtlı Başka Sipariş Bulunmaktadır. Lütfen Kontrol Ediniz !");
                 return;

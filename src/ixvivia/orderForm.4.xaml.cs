@@ -108,8 +108,8 @@ namespace ixvivia
                     htabla["@p5790"] = drsku.Rows[0]["returns_price"].ToString();
                     htabla["@p5799"] = drsku.Rows[0]["sku"].ToString();
                     htabla["@p5800"] = option_value_id;
-                    htabla["@p5793"] = OrderService.Products.GetStockTypeName(option_value_id.ToString());
-                    htabla["@p5794"] = OrderService.Products.GetStockTypeCode(option_value_id.ToString());
+                    htabla["@p5793"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockTypeName(option_value_id.ToString());
+                    htabla["@p5794"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockTypeCode(option_value_id.ToString());
                 }
 
                 // returns_price is used as a VAT percentage. For example, 18 gives a factor of
@@ -189,19 +189,19 @@ namespace ixvivia
                 // records a movement for its quantity.
                 if (dr.Rows[0]["stock_type_id"].ToString() != "3")
                 {
-                    long w1 = OrderService.Products.AddOrderProduct(htabla);
+                    long w1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AddOrderProduct(htabla);
                     Logging.LogHelper.writeLog(0, "", "", "id = " + w1.ToString(), 0);
-                    OrderService.Products.AddMovementDetail(w1, genel.longConvert(htabla["@p5802"].ToString()), 0);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AddMovementDetail(w1, genel.longConvert(htabla["@p5802"].ToString()), 0);
                 }
                 else
                 {
-                    OrderService.Products.AddStockMovement("sale", id, genel.longConvert(htabla["@p5791"].ToString()), htabla, 0, dr.Rows[0]["currency_symbol"].ToString(), dr.Rows[0]["sales_price"].ToString(), 0);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AddStockMovement("sale", id, genel.longConvert(htabla["@p5791"].ToString()), htabla, 0, dr.Rows[0]["currency_symbol"].ToString(), dr.Rows[0]["sales_price"].ToString(), 0);
                 }
 
                 // Order totals are recalculated from the database after each insert.
-                OrderService.Products.UpdateOrderTotals(id);
-                OrderService.Products.UpdateProductStock(product_id);
-                OrderService.Products.UpdateProductStock(product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderTotals(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductStock(product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProductStock(product_id);
             }
             bind_orderProduct();
             Bind_Res();
@@ -224,7 +224,7 @@ namespace ixvivia
                 }
                 foreach (object item in dtg_order_product.SelectedItems)
                 {
-                    OrderService.Products.DeleteOrderProduct(genel.longConvert(((System.Data.DataRowView)item)["id"].ToString()), soru, 0);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteOrderProduct(genel.longConvert(((System.Data.DataRowView)item)["id"].ToString()), soru, 0);
                 }
             }
             else
@@ -238,7 +238,7 @@ namespace ixvivia
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(@"DELETE FROM order_product WHERE id=@p5815", ht);
                 }
             }
-            OrderService.Products.UpdateOrderTotals(id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOrderTotals(id);
             bind_orderProduct();
             Bind_Res();
         }

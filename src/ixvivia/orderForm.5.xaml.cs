@@ -30,12 +30,12 @@ namespace ixvivia
             // no row.
             foreach (DataRowView item in dtg_order_product.SelectedItems)
             {
-                string op_s = SQL.OrderProductSql();
+                string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable p_list = new Hashtable();
                 p_list["id"] = item["order_id"].ToString();
                 DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, p_list).Rows[0];
 
-                string o_all = SQL.OrdersSql();
+                string o_all = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrdersSql();
                 Hashtable o_param = new Hashtable();
                 o_param["order_product_id"] = item["order_product_id"].ToString();
                 DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_all, o_param).Rows[0];
@@ -92,12 +92,12 @@ namespace ixvivia
         {
             foreach (DataRowView item in dtg_order_product.SelectedItems)
             {
-                string op_s = SQL.OrderProductSql();
+                string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable op_param = new Hashtable();
                 op_param["id"] = item["order_id"].ToString();
                 DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, op_param).Rows[0];
 
-                string o_all = SQL.OrderByIdSql();
+                string o_all = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderByIdSql();
                 Hashtable o_param = new Hashtable();
                 o_param["id"] = item["id"].ToString();
                 DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_all, o_param).Rows[0];
@@ -129,12 +129,12 @@ namespace ixvivia
         {
             foreach (DataRowView item in dtg_order_product.SelectedItems)
             {
-                string sql = SQL.OrderProductSql();
+                string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable order_param = new Hashtable();
                 order_param["id"] = item["order_id"].ToString();
                 DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, order_param).Rows[0];
 
-                string sql2 = SQL.OrdersSql();
+                string sql2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrdersSql();
                 Hashtable order_param2 = new Hashtable();
                 order_param2["order_product_id"] = item["order_product_id"].ToString();
                 DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql2, order_param2).Rows[0];
@@ -156,7 +156,7 @@ namespace ixvivia
                         // The UPDATE is run through Select; the returned table is not used.
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(qry, b);
                         // Refreshes the parent order once per shipped line.
-                        PDService.UpdateProduct(genel.longConvert(item["order_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateProduct(genel.longConvert(item["order_id"].ToString()));
                     }
                 }
 
@@ -172,12 +172,12 @@ namespace ixvivia
             foreach (DataRowView item in dtg_order_product.SelectedItems)
             {
 
-                string op_s = SQL.OrderProductSql();
+                string op_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductSql();
                 Hashtable param = new Hashtable();
                 param["id"] = item["order_id"].ToString();
                 DataRow op_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(op_s, param).Rows[0];
 
-                string o_s = SQL.OrderByIdSql();
+                string o_s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderByIdSql();
                 Hashtable h = new Hashtable();
                 h["id"] = item["id"].ToString();
                 DataRow o_d = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(o_s, h).Rows[0];
@@ -274,7 +274,7 @@ namespace ixvivia
                     if (varyantlar.product_option_value_id > 0)
                     {
                         long product_option_value_id = varyantlar.product_option_value_id;
-                        string s = SQL.ProductOptionValuesSql();
+                        string s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ProductOptionValuesSql();
                         Hashtable h = new Hashtable();
                         h["product_id"] = product_id;
                         h["id"] = product_option_value_id;
@@ -285,13 +285,13 @@ namespace ixvivia
                         {
                             // The line keeps its order_product_id and product_option_id, and only
                             // the value side is swapped to the chosen variant.
-                            PDService.updateProductOption(new Hashtable()
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductOption(new Hashtable()
                             {
-                                [pov_m.order_product_id] = t.Rows[0][pov_m.order_product_id].ToString(),
-                                [pov_m.product_option_id] = t.Rows[0][pov_m.product_option_id].ToString(),
-                                [pov_m.product_option_value_id] = product_option_value_id,
-                                [pov_m.option_id] = PDService.getOptionId(product_option_value_id.ToString()),
-                                [pov_m.option_value_id] = PDService.getOptionValueId(product_option_value_id.ToString()),
+                                ["order_product_id"] = t.Rows[0]["order_product_id"].ToString(),
+                                ["product_option_id"] = t.Rows[0]["product_option_id"].ToString(),
+                                ["product_option_value_id"] = product_option_value_id,
+                                ["option_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOptionId(product_option_value_id.ToString()),
+                                ["option_value_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOptionValueId(product_option_value_id.ToString()),
                             }, order_product_id);
                         }
                     }
@@ -308,11 +308,11 @@ namespace ixvivia
         {
             try
             {
-                string s = SQL.OrderSql();
+                string s = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderSql();
                 Hashtable h = new Hashtable();
                 h["id"] = id;
                 DataTable td = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s, h);
-                string s2 = SQL.OrderProductListSql();
+                string s2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderProductListSql();
                 Hashtable h2 = new Hashtable();
                 h2["order_id"] = id;
                 DataTable op_td = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s2, h2);

@@ -22,7 +22,7 @@ namespace ixvivia
             p_id_txt.Text = productSelect.id.ToString();
             // This call runs before the detail query, so the order product list is refreshed for
             // the chosen id even when no detail row comes back.
-            ProductData.OrderProducts.GetList(product_id.ToString());
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetList(product_id.ToString());
             string query = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370101269);
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162864)] = product_id;

@@ -36,7 +36,7 @@ namespace ixvivia
         void resetProductKdvButton_Click(object sender, RoutedEventArgs e)
         {
             update_product_kdv.IsChecked = false;
-            recalculateOrderProducts();
+            calculate();
         }
 
         private static string encodeHtml(object value)
@@ -96,7 +96,7 @@ namespace ixvivia
                 // order.
                 var counter1 = -1;
                 var totalCounter1 = allSelectedRows.Count;
-                foreach (v_newOrderTable orderRow in allSelectedRows)
+                foreach (v_newOrderTable orderRow in v_newOrderTable.rows(allSelectedRows))
                 {
                     counter1++;
                     // Progress is computed before each order is processed, so it counts finished
@@ -109,13 +109,13 @@ namespace ixvivia
                     (progressIndicator as IProgress<ProgressReportModel>).Report(reportProgress1);
                     // Logging is switched off for these per-order lookups, because one batch can
                     // issue many of them.
-                    var orderFirstGrandTotal = GoldorakIxvivia.singleton().get_order_total_by_order_id(orderRow.fk, logger: false, currency_id: orderRow.currency_id);
+                    var orderFirstGrandTotal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_order_total_by_order_id(orderRow.fk, logger: false, currency_id: orderRow.currency_id);
                     var printFaturaData = new PrintFaturaData();
                     // Order data and invoice data are both loaded from the same order id, and the
                     // template reads from both.
-                    printFaturaData.order_row = GoldorakIxvivia.singleton().get_order_by_order_id(orderRow.fk);
-                    printFaturaData.fatura_row = GoldorakIxvivia.singleton().get_order_by_order_id(orderRow.fk);
-                    var sehir = GoldorakIxvivia.singleton().GetPlate(orderRow.invoice_city, orderRow.fk, logger: false);
+                    printFaturaData.order_row = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_order_by_order_id(orderRow.fk);
+                    printFaturaData.fatura_row = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_order_by_order_id(orderRow.fk);
+                    var sehir = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPlate(orderRow.invoice_city, orderRow.fk, logger: false);
                     printFaturaData.country = "Türkiye";
                     // Desi is always 0 here, so __ORDER_PRODUCT_TOTAL_DESI__ prints 0 on every
                     // batch invoice.
@@ -311,7 +311,7 @@ namespace ixvivia
                             var first_grand_total = Math.Round(printFaturaToPrint.first_grand_total, 2);
                             var products_str = "";
                             var products_count = 0;
-                            foreach (var orderProductRow in GoldorakIxvivia.singleton().get_order_products_by_order_id(printFaturaToPrint.order_row.id))
+                            foreach (var orderProductRow in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_order_products_by_order_id(printFaturaToPrint.order_row.id))
                             {
                                 // Counts units, not rows. Two product rows with quantities 3 and 1
                                 // give 4.
@@ -360,7 +360,7 @@ namespace ixvivia
                             // it is numeric.
                             toBePrintHTMLString = toBePrintHTMLString.Replace("__TAX__", "" + Math.Round(printFaturaToPrint.tax, 2));
                             toBePrintHTMLString = toBePrintHTMLString.Replace("__COMPANY_NAME__", encodeHtml(printFaturaToPrint.fatura_row.invoice_company));
-                            toBePrintHTMLString = toBePrintHTMLString.Replace("__HOST__", "" + getHostName());
+                            toBePrintHTMLString = toBePrintHTMLString.Replace("__HOST__", "" + RemoteService.ServiceClient.licenseInfo.ixvivia_host);
                             toBePrintHTMLString = toBePrintHTMLString.Replace("__INVOICE_KEY__", encodeHtml(printFaturaToPrint.key));
                             // Takes the date part before 'T' and reverses its dash-separated parts
                             // into day.month.year. The value must contain at least two dashes
@@ -391,7 +391,7 @@ namespace ixvivia
                             var lose_product_icon_str = "";
                             // Order products are read a second time for this check; it does not
                             // reuse the rows from the product-row loop above.
-                            var order_product_rows = GoldorakIxvivia.singleton().get_order_products_by_order_id(printFaturaToPrint.order_row.id);
+                            var order_product_rows = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_order_products_by_order_id(printFaturaToPrint.order_row.id);
                             foreach (var order_product_row in order_product_rows)
                             {
                                 // One flagged product is enough. The same single icon appears

@@ -52,20 +52,20 @@ namespace ixvivia
                     // an existing one is not replaced.
                     if (this.invoice_number.Text == "")
                     {
-                        long invoice_number_int = soapService.getInvoiceNumber("manuel_invoice_numbers");
+                        long invoice_number_int = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getInvoiceNumber("manuel_invoice_numbers");
 
                         Hashtable data222 = new Hashtable()
                         {
                             { "text", PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["se_invoice_code"].ToString() + invoice_number_int.ToString() },
                         };
 
-                        soapService.canvasOrderUpdate(data222,  this.id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.canvasOrderUpdate(data222,  this.id);
                     }
                 }
 
                 // The invoice data is built before the template dialog is shown, using the
                 // template type read before it.
-                var fatura_data_list = faturaSablonClass.getFaturaDataList(ids, dialog.getTemplateSablonTipi());
+                var fatura_data_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFaturaDataList(ids, dialog.getTemplateSablonTipi());
 
                 dialog.ShowDialog();
 
@@ -75,12 +75,12 @@ namespace ixvivia
                 {
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["print_pagefax_type"].ToString() == "com")
                     {
-                        await faturaSablonClass.PdfOnayla(fatura_data_list, dialog.getTemplateName());
+                        await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PdfOnayla(fatura_data_list, dialog.getTemplateName());
                     }
 
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["print_pagefax_type"].ToString() == "bro")
                     {
-                        await faturaTarayiciClass.PasteOnayla(fatura_data_list, dialog.getTemplateName());
+                        await PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PasteOnayla(fatura_data_list, dialog.getTemplateName());
                     }
                 }
                 
@@ -105,7 +105,7 @@ namespace ixvivia
             DataRowView RowView = e.Row.Item as DataRowView;
             // The row is re-read from the service so the stored values can be compared with the
             // edited grid values below; only the first returned row is used.
-            this.orderProduct = soapService.getProduct(System.Int64.Parse(RowView["id"].ToString()));
+            this.orderProduct = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProduct(System.Int64.Parse(RowView["id"].ToString()));
 
             System.Int64 product_id = genel.longConvert(this.orderProduct.Rows[0]["product_id"].ToString());
             // kdv dahil fiyat
@@ -161,7 +161,7 @@ namespace ixvivia
             }
 
             satir_bilgi["tax_total"] = genel.doubleConvert(RowView["tax_total"].ToString());
-            soapService.updateProduct(satir_bilgi, System.Int64.Parse(RowView["id"].ToString()));
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(satir_bilgi, System.Int64.Parse(RowView["id"].ToString()));
 
             // Stock is recalculated only when one of the three price fields differs as text from
             // the stored row.
@@ -169,7 +169,7 @@ namespace ixvivia
                 this.orderProduct.Rows[0]["dealer_price"].ToString() != RowView["dealer_price"].ToString() ||
                 this.orderProduct.Rows[0]["order_kdv"].ToString() != RowView["order_kdv"].ToString())
             {
-                soapService.setStockCalculate(System.Int64.Parse(RowView["product_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setStockCalculate(System.Int64.Parse(RowView["product_id"].ToString()));
             }
 
 
@@ -180,15 +180,15 @@ namespace ixvivia
             if (genel.longConvert(this.orderProduct.Rows[0]["dealer_price"].ToString()) != genel.longConvert(RowView["dealer_price"].ToString()))
             {
                 long kdv_tutar = genel.longConvert(RowView["dealer_price"].ToString()) - genel.longConvert(this.orderProduct.Rows[0]["dealer_price"].ToString());
-                soapService.get_api_products_in_order_product(product_id);
-                soapService.addCampaignRowBox(System.Int64.Parse(RowView["id"].ToString()), kdv_tutar);
-                soapService.get_api_products_in_order_product(product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_api_products_in_order_product(product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addCampaignRowBox(System.Int64.Parse(RowView["id"].ToString()), kdv_tutar);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_api_products_in_order_product(product_id);
                 this.kayitbilgisi.Content = "Ürünler yeniden hesaplanmıştır.";
             }
 
             // The order totals are recalculated after all line updates and before the grid is
             // reloaded.
-            soapService.editCanvasCalculated(this.id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.editCanvasCalculated(this.id);
 
             this.loadOrder(this.id);
         }

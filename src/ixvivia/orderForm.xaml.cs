@@ -59,10 +59,10 @@ namespace ixvivia
             status.SelectedValuePath = "id";
             status.Items.Clear();
             DataTable statusDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStatusRows();
-            DataTable t_cargo_companyDT = CommonFunctions.cargos();
-            DataTable bank_codeDT = CommonFunctions.banka();
-            paymentType.ItemsSource = CommonFunctions.cash().DefaultView;
-            t_cargo_fee_type.ItemsSource = CommonFunctions.cargo_fee_type();
+            DataTable t_cargo_companyDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cargos();
+            DataTable bank_codeDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.banka();
+            paymentType.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cash().DefaultView;
+            t_cargo_fee_type.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cargo_fee_type();
             (t_cargo_fee_type.ItemsSource as List<ComboBoxItemEx>).Add(
                   new ComboBoxItemEx("Bilinmiyor", "0"));
             // The status list is filled by hand from the same table, so its values are statusid,
