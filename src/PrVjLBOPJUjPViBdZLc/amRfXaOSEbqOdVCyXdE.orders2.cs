@@ -170,5 +170,60 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return RemoteService.ServiceClient.call("trendyolInfo", new object[] { }, 400000)["data"].ToString();
         }
+
+        // epttMain (made-up root products)
+        /// <summary>Starts the ePttAVM product sync.</summary>
+        public static void syncStart()
+        {
+            RemoteService.ServiceClient.call("syncStart", new object[] { }, 400000);
+        }
+
+        /// <summary>Syncs the ePttAVM products.</summary>
+        public static void syncProducts()
+        {
+            RemoteService.ServiceClient.call("syncProducts", new object[] { }, 400000);
+        }
+
+        /// <summary>The ePttAVM product list for the given filter (paging included).</summary>
+        public static DataTable getProductEptt(Hashtable filter)
+        {
+            return orders2Table("getProductEptt", new object[] { filter });
+        }
+
+        /// <summary>The ePttAVM categories (cat_name, eptt_category_id).</summary>
+        public static DataTable getCategory()
+        {
+            return orders2Table("getCategory", new object[] { });
+        }
+
+        /// <summary>Sends the ePttAVM stock: 0 the changed products, 1 all products.</summary>
+        public static void updateProductQuantity(int mode)
+        {
+            RemoteService.ServiceClient.call("updateProductQuantity", new object[] { mode }, 400000);
+        }
+
+        /// <summary>Records an ePttAVM stock write (quantity, status, time, change comment).</summary>
+        public static void epttProductQuantityAdd(Hashtable values)
+        {
+            RemoteService.ServiceClient.call("epttProductQuantityAdd", new object[] { values }, 400000);
+        }
+
+        /// <summary>Updates the ePttAVM product row with this id.</summary>
+        public static void product_eptt_update(Hashtable values, long product_eptt_id)
+        {
+            RemoteService.ServiceClient.call("product_eptt_update", new object[] { values, product_eptt_id }, 400000);
+        }
+
+        /// <summary>Updates the store row with this id.</summary>
+        public static void product_store_update(Hashtable values, long store_id)
+        {
+            RemoteService.ServiceClient.call("product_store_update", new object[] { values, store_id }, 400000);
+        }
+
+        /// <summary>The personal stock requests of the order line picked (std_site_product_sku ...).</summary>
+        public static DataTable Get_Order_Product_Personal_Request(long id)
+        {
+            return orders2Table("Get_Order_Product_Personal_Request", new object[] { id });
+        }
     }
 }

@@ -261,11 +261,11 @@ namespace ixvivia
                 OrderFormProductSelect orderFormProductSelect = new OrderFormProductSelect();
                 orderFormProductSelect.ShowDialog();
                 System.Windows.MessageBox.Show("Bu siparişte etsy den gelen ürün var o yüzden stock u çıkarmayacağız.");
-                string order_product_ot_or_product_option_id = orderFormProductSelect.product_option_value_id;
+                string order_product_ot_or_product_option_id = orderFormProductSelect.product_option_value_id.ToString();
                 // Rows come from the id picked in the modal dialog. The loop stops at the first
                 // row whose SKU resolves to a product, shows its message and closes, so the
                 // remaining rows are not checked.
-                foreach (DataRow row in DatabaseModules.Get_Order_Product_Personal_Request(orderFormProductSelect.id).Rows)
+                foreach (DataRow row in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Get_Order_Product_Personal_Request(orderFormProductSelect.id).Rows)
                 {
                     // Rows with an empty SKU are skipped and never sent to the lookup.
                     if (row["std_site_product_sku"].ToString() != "")

@@ -43,8 +43,8 @@ namespace ixvivia
         }
         private void filter_button_Click(object sender, RoutedEventArgs e)
         {
-            products.syncStart();
-            products.syncProducts();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.syncStart();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.syncProducts();
             this.refresh();
         }
         private void refresh()
@@ -140,7 +140,7 @@ namespace ixvivia
                 }
                 ht["limit"] = this.page_size;
                 ht["page"] = this.page;
-                this.dt_product_eptt.ItemsSource = products.getProductEptt(ht).DefaultView;
+                this.dt_product_eptt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductEptt(ht).DefaultView;
                 // The stored column layout is applied after every reload, because a new
                 // ItemsSource is set each time.
                 this.change_visibility_column(false);
@@ -188,7 +188,7 @@ namespace ixvivia
         }
         private void showcategory()
         {
-            this.categorys = products.getCategory();
+            this.categorys = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategory();
             this.eptt_category_column.DisplayMemberPath = "cat_name";
             this.eptt_category_column.SelectedValuePath = "eptt_category_id";
             this.eptt_category_column.ItemsSource = this.categorys.DefaultView;
@@ -204,7 +204,7 @@ namespace ixvivia
             // matching row has a price_attribute_id, and the last such row wins. Both names are
             // set from the same condition. RowEditEnding writes a price only when the matching
             // name is non-empty.
-            DataRow[] dr = products.getPriceAttribute().Select("(is_list_price=1 or is_sale_price=1) and store_id=0");
+            DataRow[] dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AMusEdmYi1().Select("(is_list_price=1 or is_sale_price=1) and store_id=0");
             if (dr.Count() > 0)
             {
                 foreach (DataRow d in dr)
@@ -481,14 +481,14 @@ namespace ixvivia
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
-            products.updateProductQuantity(0);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantity(0);
         }
 
         private void batch_all_eptt_Click(object sender, RoutedEventArgs e)
         {
             MessageBox.Show("Bu işlemler arka planda gerçekleşmeye devam edecek.");
-            products.setSyncStatus("eptt_all_sync", "");
-            products.updateProductQuantity(1);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("eptt_all_sync", "");
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductQuantity(1);
         }
 
         private void set_stock_false_Click(object sender, RoutedEventArgs e)
@@ -501,9 +501,9 @@ namespace ixvivia
                     // flag turned off on both the eptt row and the product.
                     if (genel.intConvert(item["quantity"].ToString()) > 0)
                     {
-                        products.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0  }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")  }, { "product_eptt_id", item["product_eptt_id"].ToString()  }, { "change_comment", "not_available" }, { "quantity_change", genel.quantityChange(item["eptt_product_id"].ToString()) } });
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0  }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")  }, { "product_eptt_id", item["product_eptt_id"].ToString()  }, { "change_comment", "not_available" }, { "quantity_change", genel.quantityChange(item["eptt_product_id"].ToString()) } });
                         Hashtable ht = new Hashtable() { { "ACTIVE_SEND", 0 } };
-                        products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
                     }
                 }
@@ -529,7 +529,7 @@ namespace ixvivia
                     ht["EPTT_LAST_SENT_TIME"] = "";
                     foreach (DataRowView item in this.dt_product_eptt.SelectedItems)
                     {
-                        products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
                     }
                     this.refresh();
                 }
@@ -560,7 +560,7 @@ namespace ixvivia
                 // The same Hashtable is reused for both updates and for every row. It holds only
                 // ACTIVE_SEND.
                 ht["ACTIVE_SEND"] = 1;
-                products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
             }
             MessageBox.Show("İşlem tamamlandı.");
@@ -576,7 +576,7 @@ namespace ixvivia
             foreach (DataRowView item in this.dt_product_eptt.SelectedItems)
             {
                 ht["ACTIVE_SEND"] = 0;
-                products.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht, genel.longConvert(item["product_eptt_id"].ToString()));
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
             }
         }
@@ -596,14 +596,14 @@ namespace ixvivia
                     // unlike the zero-stock button.
                     if (genel.intConvert(item["quantity"].ToString()) > 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["eptt_close_quantity"].ToString() == "0")
                     {
-                        products.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0 }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("u") }, { "product_sku", item["eptt_product_id"].ToString() }, { "change_comment", "close_for_sale" }, { "product_eptt_id", item["product_eptt_id"].ToString() } });
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.epttProductQuantityAdd(new Hashtable() { { "quantity", 0 }, { "EPTT_REGISTRATION_STATUS", 0 }, { "EPTT_LAST_SENT_TIME", System.DateTime.Now.ToString("u") }, { "product_sku", item["eptt_product_id"].ToString() }, { "change_comment", "close_for_sale" }, { "product_eptt_id", item["product_eptt_id"].ToString() } });
                     }
                     Hashtable ht = new Hashtable();
                     ht["ACTIVE_SEND"] = 0;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(ht, genel.longConvert(item["product_id"].ToString()));
                     // Unlike the other bulk actions, the second update is keyed by store_id, not
                     // by product_eptt_id.
-                    products.product_store_update(ht, genel.longConvert(item["store_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_store_update(ht, genel.longConvert(item["store_id"].ToString()));
                 }
                 MessageBox.Show("İşlem tamamlandı.");
             }
@@ -799,14 +799,14 @@ namespace ixvivia
                         // gives 118 / 1.18 = 100. Codes 3 and 2 are the list and sale price slots
                         // passed on to the price update.
                         price = genel.doubleConvert((genel.doubleConvert(item["list_price"].ToString()) / (1 + (genel.doubleConvert(item["vat"].ToString())) / 100)).ToString());
-                        products.updateProductPricesByProductIdPovIdStoreId(3, price, genel.longConvert(item["store_id"].ToString()), 0, 0);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.listPrice_name, price, genel.longConvert(item["product_id"].ToString()), 0, 0, "eptt", null);
                     }
                     if (this.salePrice_name != "")
                     {
                         price = genel.doubleConvert((genel.doubleConvert(item["sale_price"].ToString()) / (1 + (genel.doubleConvert(item["vat"].ToString())) / 100)).ToString());
-                        products.updateProductPricesByProductIdPovIdStoreId(2, price, genel.longConvert(item["store_id"].ToString()), 0, 0);
+                        Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(this.salePrice_name, price, genel.longConvert(item["product_id"].ToString()), 0, 0, "eptt", null);
                     }
-                    products.product_eptt_update(ht1, product_eptt_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_eptt_update(ht1, product_eptt_id);
 
                 }), System.Windows.Threading.DispatcherPriority.Background, new object[] { });
 
@@ -942,7 +942,7 @@ namespace ixvivia
                     if (element.Name.ToString() == "product_image")
                     {
                         Image img = (Image)element;
-                        DataTable images = products.getProductImages(drv["product_id"].ToString());
+                        DataTable images = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(drv["product_id"].ToString());
                         if (images.Rows.Count > 0)
                         {
                             // An is_local value of "1" means a file path read from disk. Any other
@@ -962,7 +962,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid grid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable variants = products.getProductVariants(drv["product_id"].ToString());
+                            DataTable variants = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(drv["product_id"].ToString());
                             // Empty results leave any previous ItemsSource in place, so a recycled
                             // detail can show another product's data.
                             if (variants.Rows.Count > 0)
@@ -976,7 +976,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid grid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable stores = products.getProductStores(genel.longConvert(drv["product_id"].ToString()));
+                            DataTable stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv["product_id"].ToString()));
                             if (stores.Rows.Count > 0)
                             {
                                 grid.ItemsSource = stores.DefaultView;
