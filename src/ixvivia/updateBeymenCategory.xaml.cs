@@ -59,7 +59,7 @@ namespace ixvivia
         {
             try
             {
-                service2_response = vt.categoryGetNonRequiredAttributes(a);
+                service2_response = categoryGetNonRequiredAttributes(a);
                 deneme = new object[service2_response.Rows.Count];
                 label = new Label[service2_response.Rows.Count];
                 int i = 0;
@@ -71,11 +71,11 @@ namespace ixvivia
                     // blank.
                     if (statu == 0)
                     {
-                        tb = vt.updateBeymenCat(id, dr["id"].ToString());
+                        tb = updateBeymenCat(id, dr["id"].ToString());
                     }
                     else if (statu == 1)
                     {
-                        tb = vt.productBeymen(id, dr["id"].ToString());
+                        tb = productBeymen(id, dr["id"].ToString());
                     }
                     if (dr["type"].ToString() == "text")
                     {
@@ -99,7 +99,7 @@ namespace ixvivia
                             deger = tb.Rows[0]["listvalue"].ToString();
                         }
 
-                        ((ComboBox)(deneme[i])).ItemsSource = vt.dataBeymenSet(a.ToString(), dr["id"].ToString(), deger, 1000).DefaultView;
+                        ((ComboBox)(deneme[i])).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(a.ToString(), dr["id"].ToString(), deger, 1000).DefaultView;
                         ((ComboBox)(deneme[i])).IsTextSearchEnabled = false;
                         ((ComboBox)(deneme[i])).DataContext = dr["id"].ToString();
                         ((ComboBox)(deneme[i])).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged));
@@ -179,7 +179,7 @@ namespace ixvivia
             // The row limit grows with the typed text: 10 + 10 per character, so "abc" asks for 40
             // rows. The category comes from the text box, not from the id the controls were built
             // with.
-            cb.ItemsSource = vt.dataBeymenSet(beymen_category.Text, a.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
+            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yKXSAL8wll(beymen_category.Text, a.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -252,7 +252,7 @@ namespace ixvivia
                     // Id 0 is skipped.
                     if (id != 0)
                     {
-                        vt.productGetProductById(new Hashtable() { { "id", beymen_category.Text } }, id);
+                        productGetProductById(new Hashtable() { { "id", beymen_category.Text } }, id);
                         // deneme stays null until attributes have been loaded, and then only the
                         // category is written.
                         if (deneme != null)
@@ -260,7 +260,7 @@ namespace ixvivia
                             int i = 0;
                             // Removes the product's stored attribute rows before writing the
                             // current ones, so the stored set matches the controls on screen.
-                            vt.deleteBeymenCatAttribute(id.ToString());
+                            deleteBeymenCatAttribute(id.ToString());
 
                             foreach (var item in deneme)
                             {
@@ -284,7 +284,7 @@ namespace ixvivia
                                     // A brand_eid is looked up by attribute name and chosen value.
                                     // It is added to h only when a matching row exists; otherwise
                                     // the key is left out.
-                                    string sorgu = "select brand_eid from " + MkWebSrvDB.Database1.mikro + ".dbo.IXVIVIA_MATCHED_BRAND where brand_id=@brand_id and market=@market";
+                                    string sorgu = "select brand_eid from " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.IXVIVIA_MATCHED_BRAND where brand_id=@brand_id and market=@market";
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
@@ -296,7 +296,7 @@ namespace ixvivia
                                 }
                                 h.Add("required", service2_response.Rows[i]["required"].ToString());
 
-                                vt.c_beymen_setting(h);
+                                c_beymen_setting(h);
                                 i++;
                             }
 
@@ -329,11 +329,11 @@ namespace ixvivia
                 {
                     if (id != 0)
                     {
-                        vt.productSetBeymenCategory(new Hashtable() { { "id", beymen_category.Text } }, id);
+                        productSetBeymenCategory(new Hashtable() { { "id", beymen_category.Text } }, id);
                         if (deneme != null)
                         {
                             int i = 0;
-                            vt.productBeymen(id.ToString());
+                            productBeymen(id.ToString());
                             foreach (var item in deneme)
                             {
                                 Hashtable h = new Hashtable();
@@ -351,7 +351,7 @@ namespace ixvivia
 
                                 if (h["value"] != null)
                                 {
-                                    string sorgu = "select brand_eid from " + MkWebSrvDB.Database1.mikro + ".dbo.IXVIVIA_MATCHED_BRAND where brand_id=@brand_id and market=@market";
+                                    string sorgu = "select brand_eid from " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ConnectionName"]?.ToString() + ".dbo.IXVIVIA_MATCHED_BRAND where brand_id=@brand_id and market=@market";
                                     Hashtable ht = new Hashtable();
                                     ht.Add("brand_id", service2_response.Rows[i]["name"].ToString());
                                     ht.Add("market", h["value"].ToString());
@@ -363,7 +363,7 @@ namespace ixvivia
                                 }
                                 h.Add("required", service2_response.Rows[i]["required"].ToString());
 
-                                vt.updateBeymenCat(h);
+                                updateBeymenCat(h);
                                 i++;
                             }
 

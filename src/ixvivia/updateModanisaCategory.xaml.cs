@@ -44,7 +44,7 @@ namespace ixvivia
             try
             {
                 /// kategori ozellikleri cekiliyor.
-                tableX = avalancategory.getCategorySpecs(a);
+                tableX = getCategorySpecs(a);
                 factors = new object[tableX.Rows.Count];
                 labels = new Label[tableX.Rows.Count];
                 int count = 0;
@@ -59,11 +59,11 @@ namespace ixvivia
                         // statu picks which saved-value source is read: 0 reads the product
                         // values, 1 reads the edit-product values. Any other statu leaves temp
                         // empty, so nothing is pre-filled.
-                        temp = avalancategory.modanisaCats(id, dr["value_text"].ToString(), dr["field_type"].ToString());
+                        temp = modanisaCats(id, dr["value_text"].ToString(), dr["field_type"].ToString());
                     }
                     else if (this.statu == 1)
                     {
-                        temp = avalancategory.modanisaCatsEditProduct(id, dr["value_text"].ToString(), dr["field_type"].ToString());
+                        temp = modanisaCatsEditProduct(id, dr["value_text"].ToString(), dr["field_type"].ToString());
                     }
                     
                     // eger specific ise combobox nesnesi olusturuyoruz
@@ -77,7 +77,7 @@ namespace ixvivia
                         {
                             text = temp.Rows[0]["feature_value_text"].ToString();
                         }
-                        ((ComboBox)factors[count]).ItemsSource = avalancategory.getSearchText(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
+                        ((ComboBox)factors[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
                         ((ComboBox)factors[count]).IsTextSearchEnabled = false;
                         ((ComboBox)factors[count]).DataContext =  dr["value_text"].ToString();
                         ((ComboBox)factors[count]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(Cb_combo_TextChanged));
@@ -111,11 +111,11 @@ namespace ixvivia
                         // source, replacing what was loaded above.
                         if (this.statu == 0)
                         {
-                            temp = avalancategory.getExtraValues(id, dr["value_text"].ToString());
+                            temp = getExtraValues(id, dr["value_text"].ToString());
                         }
                         else if (this.statu == 1)
                         {
-                            temp = avalancategory.getExtraValuesEditProduct(id, dr["value_text"].ToString());
+                            temp = getExtraValuesEditProduct(id, dr["value_text"].ToString());
                         }
                         factors[count] = new TextBox();
                         if (temp.Rows.Count > 0 && temp.Rows[0]["feature_value_text"] != "")
@@ -145,7 +145,7 @@ namespace ixvivia
                             text = temp.Rows[0]["feature_value_text"].ToString();
                         }
                         // Same setup as the specific branch. Only the label text and width differ.
-                        var source = avalancategory.getSearchText(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
+                        var source = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(a.ToString(), dr["value_text"].ToString(), text, 1000).DefaultView;
                         ((ComboBox)factors[count]).ItemsSource = source;
                         ((ComboBox)factors[count]).IsTextSearchEnabled = false;
                         ((ComboBox)factors[count]).DataContext = dr["value_text"].ToString();
@@ -232,7 +232,7 @@ namespace ixvivia
             // empty box asks for 10 rows, 3 characters ask for 40 and 8 ask for 90. The category
             // id is read from the text box as it is now, not from the id the features were loaded
             // with.
-            var datatable = avalancategory.getSearchText(modanisa_category.Text, a.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10);
+            var datatable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw(modanisa_category.Text, a.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10);
             comboBox.ItemsSource = datatable.DefaultView;
         }
 
@@ -292,7 +292,7 @@ namespace ixvivia
                     System.Collections.Hashtable UpdateLog = new System.Collections.Hashtable() { { "category", modanisa_category.Text } };
                     // The category is updated before the features. If no features were loaded,
                     // this update is the only write.
-                    avalancategory.updateModanisaCategory(UpdateLog,id);
+                    updateModanisaProductCategory(UpdateLog,id);
 
                     // eger ozellikler bos ise return
                     if (factors == null)
@@ -304,7 +304,7 @@ namespace ixvivia
                     var logId = new System.Collections.Hashtable();
                     logId["id"] = id;
                     // One log entry is written per product before its feature rows.
-                    helpers.sqLite.logEkle2("# Modanisa Özellik Düzenlemesi Yapıldı! ", logId);
+                    Logging.LogHelper.writeLog(0, "", "", "# Modanisa Özellik Düzenlemesi Yapıldı! ", 0, logId);
                     foreach (object factor in factors)
                     {
                         System.Collections.Hashtable a1 = new System.Collections.Hashtable();
@@ -356,7 +356,7 @@ namespace ixvivia
 
                         // One insert per feature per product, so n products with m features give n
                         // × m inserts.
-                        avalancategory.insertData(a1);
+                        insertData(a1);
                         i++;
                     }
                 }
@@ -406,7 +406,7 @@ namespace ixvivia
                     }
 
                     System.Collections.Hashtable UpdateLog = new System.Collections.Hashtable() { { "category", modanisa_category.Text } };
-                    avalancategory.updateModanisaFromEditProduct(UpdateLog, id);
+                    updateModanisaFromEditProduct(UpdateLog, id);
 
                     // eger ozellikler bos ise return
                     if (factors == null)
@@ -418,7 +418,7 @@ namespace ixvivia
                     var logId = new System.Collections.Hashtable();
                     logId["id"] = id;
                     // Logged once per product before its feature rows, like the other save path.
-                    helpers.sqLite.logEkle2("# Modanisa Edit Ürün Özellik Düzenlemesi Yapıldı! -> ", logId);
+                    Logging.LogHelper.writeLog(0, "", "", "# Modanisa Edit Ürün Özellik Düzenlemesi Yapıldı! -> ", 0, logId);
 
                     foreach (object factor in factors)
                     {
@@ -465,7 +465,7 @@ namespace ixvivia
 
                         // Inserts the feature row through the edit-product match table instead of
                         // insertData.
-                        avalancategory.modanisaCategorityMatchInsert(a1);
+                        modanisaCategorityMatchInsert(a1);
                         i++;
                     }
                 }

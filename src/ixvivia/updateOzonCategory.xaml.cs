@@ -38,7 +38,7 @@ namespace ixvivia
       {
         if (type_id == "")
           return;
-        ozon_dictionary = db.getCategoryAttributes(type_id);
+        ozon_dictionary = getCategoryAttributes(type_id);
         ozon_spec_objects = new object[ozon_dictionary.Rows.Count];
         ozon_spec_labels = new Label[ozon_dictionary.Rows.Count];
         int index1 = 0;
@@ -46,8 +46,8 @@ namespace ixvivia
         // save methods read the row at the same index, so this order must not change.
         foreach (DataRow row in (InternalDataCollectionBase) ozon_dictionary.Rows)
         {
-          DataTable ozonCategorySpec = db.getOzonCategorySpec(id, row["name"].ToString());
-          db.loadAttributeValues(row["product_attribute_id"].ToString());
+          DataTable ozonCategorySpec = getOzonCategorySpec(id, row["name"].ToString());
+          loadAttributeValues(row["product_attribute_id"].ToString());
           ozon_spec_objects[index1] = (object) new ComboBox();
           string str = "";
           if (ozonCategorySpec.Rows.Count != 0)
@@ -55,7 +55,7 @@ namespace ixvivia
           // With no stored value, the list is filled with up to 1000 suggestions. With a stored
           // value, only the text is set and suggestions wait for the first edit.
           if (str == "")
-            ((ComboBox) ozon_spec_objects[index1]).ItemsSource = (IEnumerable) db.searchAttributeValues(this.ozon_category.Text, row["product_attribute_id"].ToString(), str, 1000).DefaultView;
+            ((ComboBox) ozon_spec_objects[index1]).ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QELShojjGT(this.ozon_category.Text, row["product_attribute_id"].ToString(), str, 1000).DefaultView;
           else
             ((ComboBox) ozon_spec_objects[index1]).Text = str;
           ((ComboBox) ozon_spec_objects[index1]).IsTextSearchEnabled = false;
@@ -126,7 +126,7 @@ namespace ixvivia
       if (comboBox.Text.Length == 1)
         ((TextBox) comboBox.Template.FindName("PART_EditableTextBox", (FrameworkElement) comboBox)).CaretIndex = 1;
       // The result limit grows with input length: 1 char gives 20 rows, 3 chars give 40.
-      comboBox.ItemsSource = (IEnumerable) db.searchAttributeValues(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+      comboBox.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QELShojjGT(this.ozon_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
     }
 
     private void btn_ozon_group_select_Click(object sender, RoutedEventArgs e)
@@ -184,7 +184,7 @@ namespace ixvivia
           {
             if (id != 0L)
             {
-              db.updateXmlProduct(new Hashtable()
+              updateXmlProduct(new Hashtable()
               {
                 {
                   (object) "ozon_group",
@@ -196,7 +196,7 @@ namespace ixvivia
                 int index = 0;
                 // Existing specs are deleted before inserting, so attributes left blank end up
                 // with no row for this product.
-                db.deleteXmlProductSpecs(id);
+                deleteXmlProductSpecs(id);
                 // One Hashtable is reused across inserts; every key is overwritten each time, so
                 // no value carries over from the previous attribute.
                 Hashtable data = new Hashtable();
@@ -215,12 +215,12 @@ namespace ixvivia
                     data["category_type_id"] = (object) this.ozon_dictionary.Rows[index]["category_type_id"].ToString();
                     data["value"] = (object) (ozonSpecObject as ComboBox).Text;
                     data["value_name"] = (object) this.ozon_dictionary.Rows[index]["name"].ToString();
-                    DataTable groupDictionaryId = db.getCategoryDictionaryId(this.ozon_dictionary.Rows[index]["sira"].ToString(), (ozonSpecObject as ComboBox).Text);
+                    DataTable groupDictionaryId = getCategoryDictionaryId(this.ozon_dictionary.Rows[index]["sira"].ToString(), (ozonSpecObject as ComboBox).Text);
                     if (groupDictionaryId.Rows.Count > 0)
                       data["dictionary_id"] = (object) groupDictionaryId.Rows[0]["sira"].ToString();
                     else
                       data["dictionary_id"] = (object) 0;
-                    db.insertXmlProductSpec(data);
+                    insertXmlProductSpec(data);
                     ++index;
                   }
                 }
@@ -252,7 +252,7 @@ namespace ixvivia
           {
             if (id != 0L)
             {
-              db.updateProduct(new Hashtable()
+              updateProduct(new Hashtable()
               {
                 {
                   (object) "ozon_group",
@@ -262,7 +262,7 @@ namespace ixvivia
               if (this.ozon_spec_objects != null)
               {
                 int index = 0;
-                db.deleteProductSpecs(id.ToString());
+                deleteProductSpecs(id.ToString());
                 foreach (object ozonSpecObject in this.ozon_spec_objects)
                 {
                   Hashtable keyvalues = new Hashtable();
@@ -271,12 +271,12 @@ namespace ixvivia
                   keyvalues["category_type_id"] = (object) this.ozon_dictionary.Rows[index]["category_type_id"].ToString();
                   keyvalues["value"] = (object) (ozonSpecObject as ComboBox).Text;
                   keyvalues["value_name"] = (object) this.ozon_dictionary.Rows[index]["name"].ToString();
-                  DataTable groupDictionaryId = db.getCategoryDictionaryId(this.ozon_dictionary.Rows[index]["sira"].ToString(), (ozonSpecObject as ComboBox).Text);
+                  DataTable groupDictionaryId = getCategoryDictionaryId(this.ozon_dictionary.Rows[index]["sira"].ToString(), (ozonSpecObject as ComboBox).Text);
                   if (groupDictionaryId.Rows.Count > 0)
                     keyvalues["dictionary_id"] = (object) groupDictionaryId.Rows[0]["sira"].ToString();
                   else
                     keyvalues["dictionary_id"] = (object) 0;
-                  db.insertProductSpec(keyvalues);
+                  insertProductSpec(keyvalues);
                   ++index;
                 }
               }

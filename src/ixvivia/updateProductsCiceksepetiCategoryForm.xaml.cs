@@ -76,7 +76,7 @@ namespace ixvivia
             }
             // The row limit grows with the typed text. For example, 1 character gives 20 rows and
             // 3 characters give 40.
-            comboBox.ItemsSource = dbb.getCategoryAttribute(ciceksepeti_category.Text, context.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
+            comboBox.ItemsSource = getCategoryAttribute(ciceksepeti_category.Text, context.ToString(), comboBox.Text, (comboBox.Text.Length * 10 + 10)).DefaultView;
         }
         /// <summary>
         /// Rebuilds the whole form for a category: the grid of saved custom pairs, the
@@ -89,7 +89,7 @@ namespace ixvivia
 
             try
             {
-                DataTable dt = dbb.ciceksepeti_product_attribute_value(id);
+                DataTable dt = ciceksepeti_product_attribute_value(id);
                 // The list is cleared first, so reloading does not stack rows from an earlier
                 // category.
                 category_service_data.Clear();
@@ -105,8 +105,8 @@ namespace ixvivia
                     category_service_data.Add(i);
                 }
                 dataGrid_ciceksepeti_personal.ItemsSource = category_service_data;
-                ciceksepeti_category_attributes = dbb.ciceksepeti_category_attributes(category_id);
-                DataTable value = dbb.ciceksepeti_category_attributes_value(category_id);
+                ciceksepeti_category_attributes = ciceksepeti_category_attribute_rows(category_id);
+                DataTable value = ciceksepeti_category_attributes_value(category_id);
                 comboBox_personal.ItemsSource = value.DefaultView;
 
                 // Both arrays are sized to the attribute row count. Slots for "string" attributes
@@ -118,7 +118,7 @@ namespace ixvivia
                 {
                     // Holds any value already saved for this product and attribute, which is used
                     // to preselect the ComboBox.
-                    DataTable dt12 = dbb.category_service_select_ciceksepeti_personal(id, div["name"].ToString(), genel.longConvert(div["attid"].ToString()));
+                    DataTable dt12 = category_service_select_ciceksepeti_personal(id, div["name"].ToString(), genel.longConvert(div["attid"].ToString()));
                     // Only non-"string" attributes get a ComboBox. For "string" attributes the
                     // slot stays null, and it is skipped both when building the panel and when
                     // saving.
@@ -131,7 +131,7 @@ namespace ixvivia
                             valueId = dt12.Rows[0]["value"].ToString();
                         }
 
-                        ((ComboBox)controls[a]).ItemsSource = dbb.getCategoryAttribute(category_id.ToString(), div["attid"].ToString(), valueId, 1000).DefaultView;
+                        ((ComboBox)controls[a]).ItemsSource = getCategoryAttribute(category_id.ToString(), div["attid"].ToString(), valueId, 1000).DefaultView;
 
                         ((ComboBox)controls[a]).IsTextSearchEnabled = false;
                         ((ComboBox)controls[a]).DataContext = div["attid"].ToString();
@@ -152,7 +152,7 @@ namespace ixvivia
                     // The label suffixes come from the attribute flags: is_required "0" adds the
                     // product_bos marker, allow_custom "1" adds product_ozel, and allow_multiple
                     // "1" adds product_coklu.
-                    control_lbs[a].Content = div["name"]?.ToString() + (div["is_required"].ToString() == "0" ? " (" + Languages.product_bos + ")" : "") + (div["allow_custom"].ToString() == "1" ? " (" + Languages.product_ozel + ")" : "") + (div["allow_multiple"].ToString() == "1" ? " (" + Languages.product_coklu + ")" : "");
+                    control_lbs[a].Content = div["name"]?.ToString() + (div["is_required"].ToString() == "0" ? " (Boş)" : "") + (div["allow_custom"].ToString() == "1" ? " (Özel)" : "") + (div["allow_multiple"].ToString() == "1" ? " (Çoklu)" : "");
                     ((Label)control_lbs[a]).HorizontalAlignment = HorizontalAlignment.Left;
                     ((Label)control_lbs[a]).VerticalAlignment = System.Windows.VerticalAlignment.Top;
                     ((Label)control_lbs[a]).Width = 350;
@@ -207,7 +207,7 @@ namespace ixvivia
                 return;
             }
             var context = new DataTable();
-            context = dbb.getCategoryAttribute(ciceksepeti_category.Text.ToString(), comboBox.SelectedValue.ToString(), "", 1000);
+            context = getCategoryAttribute(ciceksepeti_category.Text.ToString(), comboBox.SelectedValue.ToString(), "", 1000);
             comboBox_personal_value.ItemsSource = context.DefaultView;
         }
         private void button18_Click(object sender, RoutedEventArgs e)
@@ -266,14 +266,14 @@ namespace ixvivia
                         return;
                     }
                     // The category is stored for the product before its attributes are written.
-                    dbb.category_service_insert(new Hashtable { { "category", ciceksepeti_category.Text } }, div0);
+                    category_service_insert(new Hashtable { { "category", ciceksepeti_category.Text } }, div0);
                     int i = 0;
                     // Old attribute rows for this product are deleted before inserting, so saving
                     // again replaces the previous choices instead of adding duplicates.
-                    dbb.category_service_attribute_delete(div0.ToString());
+                    category_service_attribute_delete(div0.ToString());
                     foreach (JObject div in category_service_data)
                     {
-                        dbb.category_service_attribute_insert(new Hashtable { { "category_id", div0.ToString() }, { "attribute", ((object)div["text"]).ToString() }, { "attribute_value", ((object)div["value_text"]).ToString() }, { "custom_attribute", ((object)div["value_value"]).ToString() }, { "attribute_id", ((object)div["value"]).ToString() }, { "attribute_value_id", ((object)div["value_id"]).ToString() }, { "market", "ciceksepeti" }, { "string_value", "" }, { "source", "" } }
+                        category_service_attribute_insert(new Hashtable { { "category_id", div0.ToString() }, { "attribute", ((object)div["text"]).ToString() }, { "attribute_value", ((object)div["value_text"]).ToString() }, { "custom_attribute", ((object)div["value_value"]).ToString() }, { "attribute_id", ((object)div["value"]).ToString() }, { "attribute_value_id", ((object)div["value_id"]).ToString() }, { "market", "ciceksepeti" }, { "string_value", "" }, { "source", "" } }
                   );
                     }
                     // i is the row index into ciceksepeti_category_attributes and must line up
@@ -311,7 +311,7 @@ namespace ixvivia
 
                         data["string_value"] = ciceksepeti_category_attributes.Rows[i]["string_value"].ToString();
                         data["source"] = ciceksepeti_category_attributes.Rows[i]["source"].ToString();
-                        dbb.category_service_attribute_insert(data);
+                        category_service_attribute_insert(data);
                         i++;
                     }
                 }

@@ -90,11 +90,11 @@ namespace ixvivia
             {
                 str = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323149018);
             }
-            DataTable table1 = Database.Select(str, parametreler);
+            DataTable table1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(str, parametreler);
             // With no saved row the category box stays empty, and loadSpecs then receives an empty
             // id.
             this.zalratra_category.Text = (table1.Rows.Count > 0) ? table1.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1739954161)].ToString() : "";
-            this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
+            this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81515041), this.zalratra_category.Text);
             // Must run before loadSpecs, which looks up the existing spec values by this id.
             this.id = genel.longConvert(this.productIds[0].ToString());
             this.loadSpecs(this.zalratra_category.Text);
@@ -108,7 +108,7 @@ namespace ixvivia
         {
             try
             {
-                this.specTable = ZalratraRepository.GetCategorySpecs(genel.longConvert(categoryId));
+                this.specTable = GetCategorySpecs(genel.longConvert(categoryId));
                 this.specControls = new object[this.specTable.Rows.Count];
                 this.specLabels = new Label[this.specTable.Rows.Count];
                 int index = 0;
@@ -116,10 +116,10 @@ namespace ixvivia
                 {
                     // Looks up the value already stored for this product and spec so the combo box
                     // can preselect it.
-                    DataTable table1 = ZalratraRepository.GetProductSpecValue(this.id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715048313)].ToString(), this.status);
+                    DataTable table1 = GetProductSpecValue(this.id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715048313)].ToString(), this.status);
                     this.specControls[index] = new ComboBox();
                     string str = "";
-                    ((ComboBox) this.specControls[index]).ItemsSource = ZalratraRepository.GetSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766676431)].ToString()).DefaultView;
+                    ((ComboBox) this.specControls[index]).ItemsSource = GetSpecValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 766676431)].ToString()).DefaultView;
                     ((ComboBox) this.specControls[index]).IsTextSearchEnabled = false;
                     ((ComboBox) this.specControls[index]).DataContext = row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926193385)].ToString();
                     ((ComboBox) this.specControls[index]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.spec_TextChanged));
@@ -195,7 +195,7 @@ namespace ixvivia
                 ((TextBox) box.Template.FindName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541401499), box)).CaretIndex = 1;
             }
             // Result limit grows with the text length: 3 characters give 3*10+10 = 40 rows.
-            box.ItemsSource = ZalratraRepository.SearchSpecValues(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
+            box.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kgcP8mquif(this.zalratra_category.Text, dataContext.ToString(), box.Text, box.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -220,7 +220,7 @@ namespace ixvivia
                 // them.
                 zalratra.loadCategoryAttributes(this.zalratra_category.Text);
                 this.loadSpecs(this.zalratra_category.Text);
-                this.zalratra_cat_name_label.Content = ZalratraRepository.GetCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
+                this.zalratra_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UOpBOUCjX6(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 567080758), this.zalratra_category.Text);
             }
         }
 
@@ -252,13 +252,13 @@ namespace ixvivia
                             }
                             if (this.status == 0)
                             {
-                                ZalratraRepository.UpdateProduct(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
-                                ZalratraRepository.ClearProductSpecs(id.ToString());
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206588169)] = this.zalratra_category.Text }, id);
+                                ClearProductSpecs(id.ToString());
                             }
                             else if (this.status == 1)
                             {
-                                ZalratraRepository.UpdateGroupProduct(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996835230)] = this.zalratra_category.Text }, id);
-                                ZalratraRepository.ClearGroupProductSpecs(id.ToString());
+                                this_function.updateCategory(new Hashtable { [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996835230)] = this.zalratra_category.Text }, id);
+                                ClearGroupProductSpecs(id.ToString());
                             }
                             int num = 0;
                             // num indexes specTable in step with specControls; this depends on
@@ -276,7 +276,7 @@ namespace ixvivia
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44214042)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982152408)],
                                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 728035221)] = hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354798021)].ToString()
                                 };
-                                DataTable table1 = Database.Select(sql, parameters);
+                                DataTable table1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, parameters);
                                 // Defaults to 0 when the lookup finds no matching row for the
                                 // typed text.
                                 hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579684597)] = 0;
@@ -287,12 +287,12 @@ namespace ixvivia
                                 if (this.status == 0)
                                 {
                                     hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553937753)] = id.ToString();
-                                    ZalratraRepository.InsertProductSpec(hashtable1);
+                                    InsertProductSpec(hashtable1);
                                 }
                                 else if (this.status == 1)
                                 {
                                     hashtable1[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709158846)] = id.ToString();
-                                    ZalratraRepository.InsertGroupProductSpec(hashtable1);
+                                    InsertGroupProductSpec(hashtable1);
                                 }
                                 num++;
                             }

@@ -43,12 +43,12 @@ namespace ixvivia
             {
                 // An empty category builds no form and leaves the panel as it was.
                 if (category is "") return;
-                dt_comparison_control = database.getSumkaCategorySpec(category);
+                dt_comparison_control = getSumkaCategorySpec(category);
                 // A category with no spec rows falls back to "Diğer".
                 if(dt_comparison_control.Rows.Count == 0)
                 {
                     category = "Diğer";
-                    dt_comparison_control = database.getSumkaCategorySpec(category);
+                    dt_comparison_control = getSumkaCategorySpec(category);
                 }
 
                 // Both arrays are sized to every row, but a row is stored only when its sites list
@@ -69,8 +69,8 @@ namespace ixvivia
                     DataTable sumka_spec = new DataTable();
                     // id is never assigned here, so the default 0 is passed. For existing values
                     // it is looked up this way for every selected product.
-                    if(status == 0) sumka_spec = database.getSumkaSpecForm(id, dr["spec"].ToString());
-                    else if(status == 1) sumka_spec = database.getSumkaSpecForm_(id, dr["spec"].ToString());
+                    if(status == 0) sumka_spec = getSumkaSpecForm(id, dr["spec"].ToString());
+                    else if(status == 1) sumka_spec = getSumkaSpecForm_(id, dr["spec"].ToString());
                     sumka_spec_data[i] = new TextBox();
                    // The first matching row's "name" prefills the box. With no row the box stays
                    // empty.
@@ -144,12 +144,12 @@ namespace ixvivia
                 try
                 {
                     if (product_id == 0) return;
-                    if(status == 0) database.updateSumkaCategory(new Hashtable {{ "update_or_insert_category", sumka_category.Text } }, product_id);
-                    else if(status == 1) database.updateSumkaCategory_(new Hashtable { { "update_or_insert_category", sumka_category.Text } }, product_id);
+                    if(status == 0) updateSumkaProductCategory(new Hashtable {{ "update_or_insert_category", sumka_category.Text } }, product_id);
+                    else if(status == 1) updateSumkaCategory_(new Hashtable { { "update_or_insert_category", sumka_category.Text } }, product_id);
                     int card = 0;
                     // The old specs are deleted before the new ones go in. Empty boxes are not
                     // written, so their values are gone after the update.
-                    if(status == 0) database.deleteSumkaSpec(genel.longConvert(product_id.ToString())); else if(status == 1) database.deleteSumkaSpec_(genel.longConvert(product_id.ToString()));
+                    if(status == 0) deleteSumkaSpec(genel.longConvert(product_id.ToString())); else if(status == 1) deleteSumkaSpec_(genel.longConvert(product_id.ToString()));
                     foreach (TextBox dt_ in sumka_spec_data)
                     {
                         // card moves forward for every slot, empty or not, so box i stays matched
@@ -164,12 +164,12 @@ namespace ixvivia
                             if(status == 0)
                             {
                                 column["product_id"] = product_id.ToString();
-                                database.updateSumkaSpec(column);
+                                updateSumkaSpec(column);
                             }
                             else if(status == 1)
                             {
                                 column["category_id"] = product_id.ToString();
-                                database.updateSumkSpec_(column);
+                                updateSumkSpec_(column);
                             }
                         }
                         card++;
