@@ -56,7 +56,7 @@ namespace ixvivia
             }
             // The row limit grows with the text length: 1 character gives 20 rows, 3 characters
             // give 40.
-            auto_txt.ItemsSource = db.get_body_req_values(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
+            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
         }
 
         private async void ozellik_Click(object sender, RoutedEventArgs e)
@@ -71,7 +71,7 @@ namespace ixvivia
         {
             try
             {
-                dt_category = db.get_category_info_by_category(category_id_get);
+                dt_category = get_category_info_by_category(category_id_get);
                 hb_data = new object[dt_category.Rows.Count];
                 lable = new Label[dt_category.Rows.Count];
                 int i = 0;
@@ -79,7 +79,7 @@ namespace ixvivia
                 {
                     if (row["required"].ToString() == "true" || row["required"].ToString() == "1")
                     {
-                        DataTable dts = db.get_mp_data_by_db_id_and_name_and_categoryId(id, row["marketplace_spec_name"].ToString(), row["Name"].ToString());
+                        DataTable dts = get_mp_data_by_db_id_and_name_and_categoryId(id, row["marketplace_spec_name"].ToString(), row["Name"].ToString());
                         //row["s"] (system) name is mp_category_data table com code
                         hb_data[i] = new TextBox();
                         if (dts.Rows.Count > 0 && dts.Rows[0]["com_code"] != "")
@@ -100,7 +100,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable com_codes = db.get_mp_data_by_db_id_and_name_and_categoryId(id, row["marketplace_spec_name"].ToString(), row["Name"].ToString());
+                        DataTable com_codes = get_mp_data_by_db_id_and_name_and_categoryId(id, row["marketplace_spec_name"].ToString(), row["Name"].ToString());
                         hb_data[i] = new ComboBox();
 
                         string data_text = "";
@@ -109,7 +109,7 @@ namespace ixvivia
                             data_text = com_codes.Rows[0]["com_code"].ToString();
                         }
 
-                        ((ComboBox)hb_data[i]).ItemsSource = db.get_body_req_values(category_id_get.ToString(), row["marketplace_spec_code"].ToString(), data_text, 200).DefaultView;
+                        ((ComboBox)hb_data[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(category_id_get.ToString(), row["marketplace_spec_code"].ToString(), data_text, 200).DefaultView;
                         ((ComboBox)hb_data[i]).IsTextSearchEnabled = false;
                         ((ComboBox)hb_data[i]).DataContext = row["marketplace_spec_code"].ToString();
                         ((ComboBox)hb_data[i]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(get_body_req));
@@ -198,7 +198,7 @@ namespace ixvivia
                     // searchable ComboBox backed by the attribute's values.
                     if (jo["r"].ToString() == "1" || jo["r"].ToString() == "True")
                     {
-                        DataTable dts = db.get_mp_data_by_db_id_and_name_and_categoryId(id, jo["ms"].ToString(), jo["fahn"].ToString());
+                        DataTable dts = get_mp_data_by_db_id_and_name_and_categoryId(id, jo["ms"].ToString(), jo["fahn"].ToString());
                         //row["s"] (system) name is mp_category_data table com code
                         hb_data[i] = new TextBox();
                         if (dts.Rows.Count > 0 && dts.Rows[0]["com_code"] != "")
@@ -221,7 +221,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable com_codes = db.get_mp_data_by_db_id_and_name_and_categoryId(id, jo["ms"].ToString(), jo["fahn"].ToString());
+                        DataTable com_codes = get_mp_data_by_db_id_and_name_and_categoryId(id, jo["ms"].ToString(), jo["fahn"].ToString());
                         hb_data[i] = new ComboBox();
                         string data_text = "";
                         if (com_codes.Rows.Count != 0)
@@ -372,7 +372,7 @@ namespace ixvivia
                 JArray ja = (JArray)jcategory["categoryAttributes"];
                 // Existing stored values for this id are deleted first, so each save replaces the
                 // previous set instead of adding duplicates.
-                db.delete_mp_req_values(hb_categoryID.ToString());
+                delete_mp_req_values(hb_categoryID.ToString());
                 foreach (object hb_data_cat in hb_data)
                 {
                     Hashtable data = new Hashtable();
@@ -396,7 +396,7 @@ namespace ixvivia
                     }
                     data["s"] = ((JObject)ja[i])["fahn"].ToString(); //category_attribute_name  //mp_ozellikleri_metni = mp_ozellikleri_id
                     // One row is saved per attribute, even when no value was entered.
-                    db.saveHbReqData(data);
+                    saveHbReqData(data);
                     i++;
                 }
             }
@@ -423,7 +423,7 @@ namespace ixvivia
                 try
                 {
                     //Seçilen ürünlere hangi kategoriye sınıflandıracaksa o kategoriyi veritabanında günceller.
-                    db.mp_product_category_update(new Hashtable() { ["category_id"] = hb_category.Text }, product_id);
+                    mp_product_category_update(new Hashtable() { ["category_id"] = hb_category.Text }, product_id);
                     //Zorunlu alanları kopyalar daha sonra ürünün zorunlu alanları bu kategoriye göre yapılandırır.
                     btn_save_data(product_id.ToString());
                 }
@@ -449,7 +449,7 @@ namespace ixvivia
             }
             // The limit rule is the same here: length × 10 + 10 rows, so an empty text asks for
             // 10.
-            auto_txt.ItemsSource = db.get_body_req_values(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
+            auto_txt.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, code.ToString(), auto_txt.Text, auto_txt.Text.Length * 10 + 10).DefaultView;
         }
     }
 }

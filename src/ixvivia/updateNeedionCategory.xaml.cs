@@ -43,7 +43,7 @@ namespace ixvivia
         {
             try
             {
-                needion_category_spec = genel.getNeedionCategorySpec(a);
+                needion_category_spec = getNeedionCategorySpec(a);
                 spec = new object[needion_category_spec.Rows.Count];
                 spec_title = new Label[needion_category_spec.Rows.Count];
                 int say = 0;
@@ -55,11 +55,11 @@ namespace ixvivia
                     // marketplace.
                     if (upd == 0)
                     {
-                        special = genel.getNeedionCategoryTemplateByMarketplace(id, dr["id"].ToString());
+                        special = getNeedionCategoryTemplateByMarketplace(id, dr["id"].ToString());
                     }
                     else if (upd == 1)
                     {
-                        special = genel.getTrendyolCategoryTemplateByMarketplace(id, dr["id"].ToString());
+                        special = getTrendyolCategoryTemplateByMarketplace(id, dr["id"].ToString());
                     }
                     // Rows of type "input" get a free text box. Every other type gets an editable
                     // combo box that looks up values.
@@ -85,7 +85,7 @@ namespace ixvivia
                             // to 1000 items is filtered around what was stored before.
                             sabit = special.Rows[0]["attribute_val"].ToString();
                         }
-                        (spec[say] as ComboBox).ItemsSource = genel.getNeedionSpectValue(a.ToString(), dr["attribute_code"].ToString(), sabit, 1000).DefaultView;
+                        (spec[say] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(a.ToString(), dr["attribute_code"].ToString(), sabit, 1000).DefaultView;
                         (spec[say] as ComboBox).IsTextSearchEnabled = false;
                         (spec[say] as ComboBox).DataContext = dr["attribute_code"].ToString();
                         (spec[say] as ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new TextChangedEventHandler(myCombobox_TextChanged));
@@ -169,7 +169,7 @@ namespace ixvivia
             // The row limit grows with the typed length: 3 characters ask for 3*10+10 = 40 values,
             // and an empty text asks for 10. The category comes from the text box, not from the
             // value used when the panel was built.
-            cmb1.ItemsSource = genel.getNeedionSpectValue(needion_category.Text, xcm.ToString(), cmb1.Text, cmb1.Text.Length * 10 + 10).DefaultView;
+            cmb1.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7(needion_category.Text, xcm.ToString(), cmb1.Text, cmb1.Text.Length * 10 + 10).DefaultView;
 
         }
 
@@ -237,7 +237,7 @@ namespace ixvivia
                     // Product id 0 is skipped.
                     if (product != 0)
                     {
-                        genel.productsUpdate(new Hashtable { { "category_id", needion_category.Text } }, product);
+                        productsUpdate(new Hashtable { { "category_id", needion_category.Text } }, product);
                         // spec is null until a category's attributes have been loaded. In that
                         // case only the category is updated and the old attribute values are kept.
                         if (spec != null)
@@ -246,7 +246,7 @@ namespace ixvivia
                             int i = 0;
                             // All stored attributes of the product are removed before inserting,
                             // so saving again replaces them instead of adding duplicates.
-                            genel.deleteNeedionCategoryTemplate(product.ToString());
+                            deleteNeedionCategoryTemplate(product.ToString());
                             foreach (var item in spec)
                             {
                                 Hashtable item_hash = new Hashtable();
@@ -278,7 +278,7 @@ namespace ixvivia
 
                                 }
                                 item_hash["name"] = needion_category_spec.Rows[i]["name"].ToString();
-                                genel.productsNeedionSpecInsert(item_hash);
+                                productsNeedionSpecInsert(item_hash);
                                 i++;
                             }
                         }
@@ -312,14 +312,14 @@ namespace ixvivia
                 {
                     if (product != 0)
                     {
-                        genel.productTrendyolUpdate(new Hashtable { { "category_id", needion_category.Text } }, product);
+                        productTrendyolUpdate(new Hashtable { { "category_id", needion_category.Text } }, product);
                         if (spec != null)
                         {
 
                             int i = 0;
                             // Removes the product's previous Trendyol attributes so repeated saves
                             // do not duplicate rows.
-                            genel.deleteTrendyolCategoryTemplate(product.ToString());
+                            deleteTrendyolCategoryTemplate(product.ToString());
                             foreach (var item in spec)
                             {
                                 Hashtable item_hash = new Hashtable();
@@ -351,7 +351,7 @@ namespace ixvivia
 
                                 }
                                 item_hash["name"] = needion_category_spec.Rows[i]["name"].ToString();
-                                genel.productsTrendyolSpecInsert(item_hash);
+                                productsTrendyolSpecInsert(item_hash);
                                 i++;
                             }
                         }

@@ -111,7 +111,7 @@ namespace ixvivia {
             }
 
             
-            wish_cat_name_label.Content = product.wishCategoryLabel("<- Seçili Kategori: ", wish_category.Text);
+            wish_cat_name_label.Content = wishCategoryLabel("<- Seçili Kategori: ", wish_category.Text);
 
             // This id is used by LoadForm to fill the fields with values already stored for the
             // first id.
@@ -154,7 +154,7 @@ namespace ixvivia {
 
             wish.wishCategoryText(wish_category.Text);
             LoadForm(genel.longConvert(wish_category.Text));
-            wish_cat_name_label.Content = product.wishCategoryLabel("Seçili Kategori: ", wish_category.Text);
+            wish_cat_name_label.Content = wishCategoryLabel("Seçili Kategori: ", wish_category.Text);
 
 
         }
@@ -188,17 +188,17 @@ namespace ixvivia {
                     // delete but still inserts.
                     if (status == 1)
                     {
-                        product.DeleteProductWishCategorySpec(category_id.ToString());
+                        DeleteProductWishCategorySpec(category_id.ToString());
                         dt["wish_category"] = wish_category.Text;
-                        product.update_product_category(dt, category_id);
+                        update_product_category(dt, category_id);
                     }
                     else if (status == 0)
                     {
 
-                        product.DeleteProductWishSpec(category_id.ToString());
+                        DeleteProductWishSpec(category_id.ToString());
 
                         dt["category_id"] = wish_category.Text;
-                        product.productInsert(dt, category_id);
+                        productInsert(dt, category_id);
 
                     }
 
@@ -224,7 +224,7 @@ namespace ixvivia {
         {
             try
             {
-                cmn = product.CategoryWishList(id);
+                cmn = CategoryWishList(id);
 
                 // All three arrays are sized to the row count, and index i matches row i of cmn;
                 // add_wish depends on that order.
@@ -237,7 +237,7 @@ namespace ixvivia {
                     if (row["type"].ToString() == "text")
                     {
                         // The stored value is read for this.id only, the first id in the list.
-                        DataTable dt = product.GetProductWishCategory(this.id, row["wish_spec"].ToString(), status);
+                        DataTable dt = GetProductWishCategory(this.id, row["wish_spec"].ToString(), status);
                         dynamicElements[i] = new TextBox();
                         if (dt.Rows.Count > 0)
                         {
@@ -252,9 +252,9 @@ namespace ixvivia {
                     else
                     {
 
-                        DataTable dt = product.GetProductWishCategory(this.id, row["wish_spec"].ToString(), status);
+                        DataTable dt = GetProductWishCategory(this.id, row["wish_spec"].ToString(), status);
                         dynamicElements[i] = new ComboBox();
-                        (dynamicElements[i] as ComboBox).ItemsSource = product.getWishCategorySpecValueDataTable(genel.longConvert(row["id"].ToString())).DefaultView;
+                        (dynamicElements[i] as ComboBox).ItemsSource = getWishCategorySpecValueDataTable(genel.longConvert(row["id"].ToString())).DefaultView;
                         (dynamicElements[i] as ComboBox).DisplayMemberPath = "name";
                         (dynamicElements[i] as ComboBox).SelectedValuePath = "id";
                         // SelectedValue is set only when a stored value id exists and is not
@@ -375,14 +375,14 @@ namespace ixvivia {
                     if (status == 1)
                     {
                         dt["wish_category_id"] = category_id.ToString();
-                        product.InsertProductWishCategory(dt);
+                        InsertProductWishCategory(dt);
                     }
                     else if (status == 0)
                     {
                         dt["product_id"] = category_id.ToString();
 
 
-                        product.InsertProductWishSpec(dt);
+                        InsertProductWishSpec(dt);
                     }
 
                     i++;

@@ -42,7 +42,7 @@ namespace ixvivia
         {
             try
             {
-                dataTable2 = sqlService.nevadeCategoryNspec(nevade_category_id);
+                dataTable2 = nevadeCategoryNspec(nevade_category_id);
                 myCombo = new object[dataTable2.Rows.Count];
                 myLabel = new Label[dataTable2.Rows.Count];
                 int ii = 0;
@@ -53,7 +53,7 @@ namespace ixvivia
                         DataTable dt = new DataTable();
                         // This loads the value already saved for this attribute, so it can be
                         // shown as the starting text or selection.
-                        dt = sqlService.nevadeCategoryNspecSelectedGet(id, dr1["nspec_id"].ToString(), genel.longConvert(dr1["nevade_spec_id"].ToString()));
+                        dt = nevadeCategoryNspecSelectedGet(id, dr1["nspec_id"].ToString(), genel.longConvert(dr1["nevade_spec_id"].ToString()));
                         if (dr1["input"].ToString() != "1")
                         {
                             myCombo[ii] = new TextBox();
@@ -74,7 +74,7 @@ namespace ixvivia
                             myCombo[ii] = new ComboBox();
                             string str = "";
                             if (dt.Rows.Count != 0) str = dt.Rows[0]["value"].ToString();
-                            ((ComboBox)myCombo[ii]).ItemsSource = sqlService.nevadeCategorySearch(nevade_category_id, dr1["nspec_id"].ToString(), str, 1000).DefaultView;
+                            ((ComboBox)myCombo[ii]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(nevade_category_id, dr1["nspec_id"].ToString(), str, 1000).DefaultView;
                             ((ComboBox)myCombo[ii]).IsTextSearchEnabled = false;
                             ((ComboBox)myCombo[ii]).DataContext = dr1["nspec_id"].ToString();
                             ((ComboBox)myCombo[ii]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(myCombo_TextChanged));
@@ -141,7 +141,7 @@ namespace ixvivia
             // The row limit grows with the typed length: 1 character gives 20 rows, 3 characters
             // give 40. The search uses the category in the text box, not the one the list was
             // built for.
-            myComboBox.ItemsSource = sqlService.nevadeCategorySearch(genel.longConvert(nevade_category.Text), o.ToString(), myComboBox.Text, myComboBox.Text.Length * 10 + 10).DefaultView;
+            myComboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.B7bPFviWBc(genel.longConvert(nevade_category.Text), o.ToString(), myComboBox.Text, myComboBox.Text.Length * 10 + 10).DefaultView;
         }
         void save_Click(object sender, RoutedEventArgs e)
         {
@@ -166,16 +166,16 @@ namespace ixvivia
                         // Status 0 writes the marketplace category onto the product. Status 1
                         // stores it as the linked category of the ERP product.
                         if (status == 0)
-                            sqlService.productUpdateMulti(new System.Collections.Hashtable { { "pazaryeri_category", nevade_category.Text } }, pi);
+                            productUpdateMulti(new System.Collections.Hashtable { { "pazaryeri_category", nevade_category.Text } }, pi);
                         else if (status == 1)
-                            sqlService.updateProdustIdMulti(new System.Collections.Hashtable { { "nevade_category_id", nevade_category.Text } }, pi);
+                            updateProdustIdMulti(new System.Collections.Hashtable { { "nevade_category_id", nevade_category.Text } }, pi);
                         // This product's old attribute values are removed before the current ones
                         // are inserted, so saving again replaces them rather than adding a second
                         // set.
                         if (status == 0)
-                            sqlService.deleteNevadeCategoryNspec(pi);
+                            deleteNevadeCategoryNspec(pi);
                         else if (status == 1)
-                            sqlService.deleteNevadeCategoryNspecId(pi);
+                            deleteNevadeCategoryNspecId(pi);
                         foreach (object o in myCombo)
                         {
                             if (o == null)
@@ -222,12 +222,12 @@ namespace ixvivia
                                 }
                             }
                             if (status == 0)
-                                sqlService.nevadeCategorySpecCategorySave(ht);
+                                nevadeCategorySpecCategorySave(ht);
                             else if (status == 1)
                             {
                                 // In linking mode the product id is also stored as the title.
                                 ht["title"] = pi.ToString();
-                                sqlService.insertErpNevadeCategorySpecCategory(ht);
+                                insertErpNevadeCategorySpecCategory(ht);
                             }
                         }
                     }

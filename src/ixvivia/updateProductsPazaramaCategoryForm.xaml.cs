@@ -82,10 +82,10 @@ namespace ixvivia
                         return;
 
                     if (status == 0)
-                        pazaramaDb.updateProduct(new Hashtable { { "@pazarama_category", pazarama_category.Text } }, item);
+                        updateProduct(new Hashtable { { "@pazarama_category", pazarama_category.Text } }, item);
 
                     else if (status == 1)
-                        pazaramaDb.updateMyProduct(new Hashtable { { "@pazarama_category", pazarama_category.Text } }, item);
+                        updateMyProduct(new Hashtable { { "@pazarama_category", pazarama_category.Text } }, item);
 
 
                     // colum walks kategoriler.Rows in step with specs; the loop relies on both
@@ -94,9 +94,9 @@ namespace ixvivia
                     // Existing specs are deleted before insertion, so the saved set is replaced
                     // rather than merged.
                     if (status == 0)
-                        pazaramaDb.deleteProductSpec(item.ToString());
+                        deleteProductSpec(item.ToString());
                     else if (status == 1)
-                        pazaramaDb.deleteMyProductSpec(item.ToString());
+                        deleteMyProductSpec(item.ToString());
 
                     // If specs is still null because getSpec never ran, the foreach throws, the
                     // catch swallows it, and the product keeps its new category with its specs
@@ -115,8 +115,8 @@ namespace ixvivia
                         {
                             string sorgu = "SELECT TOP 1 pazaramavaluecode FROM [fentarix].[dbo].[specValue] where specValueName=@specValueName and categorySpecs_ID=@attributeId";
                             Hashtable parameters = new Hashtable();
-                            parameters["@value"] = kategoriler.Rows[colum]["value"].ToString();
-                            parameters["@attributeId"] = hashtable["@valueId"].ToString();
+                            parameters["@specValueName"] = hashtable["@valueId"].ToString();
+                            parameters["@attributeId"] = kategoriler.Rows[colum]["attributeId"].ToString();
                             DataTable valueTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
                             if (valueTable.Rows.Count > 0)
                             {
@@ -125,12 +125,12 @@ namespace ixvivia
                         }
 
                         if (status == 0)
-                            pazaramaDb.insertProductSpec(hashtable);
+                            insertProductSpec(hashtable);
 
                         else if (status == 1)
                         {
                             hashtable["@myproductid"] = item.ToString();
-                            pazaramaDb.insertMyProductSpec(hashtable);
+                            insertMyProductSpec(hashtable);
 
                         }
 
@@ -161,7 +161,7 @@ namespace ixvivia
             try
             {
 
-                kategoriler = pazaramaDb.getFeature(a);
+                kategoriler = getFeature(a);
                 specs = new object[kategoriler.Rows.Count];
                 labels = new Label[kategoriler.Rows.Count];
 
@@ -170,7 +170,7 @@ namespace ixvivia
                 {
                     // The first column of the first row is used both as the search text and as the
                     // preselected value.
-                    dataTablefeature = pazaramaDb.getSpecValue(id, row["attributeId"].ToString(), row["value"].ToString());
+                    dataTablefeature = getSpecValue(id, row["attributeId"].ToString(), row["value"].ToString());
                     specs[i] = new ComboBox();
                     string value = "";
                     if (dataTablefeature.Rows.Count != 0)
@@ -178,7 +178,7 @@ namespace ixvivia
                         value = dataTablefeature.Rows[0][1 - 1].ToString();
                     }
 
-                    ((ComboBox)specs[i]).ItemsSource = pazaramaDb.search(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
+                    ((ComboBox)specs[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(a.ToString(), row["attributeId"].ToString(), value, 1000).DefaultView; ;
 
                     ((ComboBox)specs[i]).IsTextSearchEnabled = false;
                     ((ComboBox)specs[i]).DataContext = row["attributeId"].ToString();
@@ -277,7 +277,7 @@ namespace ixvivia
 
             // The result limit grows with the typed length: 3 characters gives 3*10+10 = 40 rows.
             combo.ItemsSource =
-            pazaramaDb.search(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.BD6SzcdNDJ(pazarama_category.Text, columnId.ToString(), combo.Text, (combo.Text.Length * 10) + 10)
 
                 .DefaultView;
         }

@@ -44,7 +44,7 @@ namespace ixvivia
             {
                 // Spec rows, combo boxes and labels share index i, and button1_Click relies on the
                 // same order to pair each box with its spec row.
-                categorySpecDt = DB.getVodafonemallCategorySpecs(categoryCode);
+                categorySpecDt = getVodafonemallCategorySpecs(categoryCode);
                 comboboxarray = new Object[categorySpecDt.Rows.Count];
                 labelArray = new Label[categorySpecDt.Rows.Count];
                 int i = 0;
@@ -55,11 +55,11 @@ namespace ixvivia
                     {
                         // This reads the field id, not an entry in ids, and the constructor never
                         // sets it.
-                        dt2 = DB.getVodafonemallProductCategorySpecValue(id, dr["name"].ToString(), dr["id"].ToString());
+                        dt2 = getVodafonemallProductCategorySpecValue(id, dr["name"].ToString(), dr["id"].ToString());
                     }
                     else if (status == 1)
                     {
-                        dt2 = DB.getVodafonemallProductVariationCategorySpecValue(id, dr["name"].ToString(), dr["id"].ToString());
+                        dt2 = getVodafonemallProductVariationCategorySpecValue(id, dr["name"].ToString(), dr["id"].ToString());
                     }
                     comboboxarray[i] = new ComboBox();
                     string text = "";
@@ -69,7 +69,7 @@ namespace ixvivia
                         // rows.
                         text = dt2.Rows[0]["name"].ToString();
                     }
-                    ((ComboBox)comboboxarray[i]).ItemsSource = DB.getVodafonemallSpecValues(categoryCode, dr["id"].ToString(), text, 1000).DefaultView;
+                    ((ComboBox)comboboxarray[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(categoryCode, dr["id"].ToString(), text, 1000).DefaultView;
                     ((ComboBox)comboboxarray[i]).IsTextSearchEnabled = false;
                     ((ComboBox)comboboxarray[i]).DataContext = dr["id"].ToString();
                     ((ComboBox)comboboxarray[i]).AddHandler(System.Windows.Controls.TextBox.TextChangedEvent, new TextChangedEventHandler(ComboBox_TextChanged));
@@ -139,7 +139,7 @@ namespace ixvivia
                 ((TextBox)cb.Template.FindName("PART_EditableTextBox", cb)).CaretIndex = 1;
             }
             // The row limit grows with the text, e.g. 3 typed characters allow 3*10+10 = 40 rows.
-            cb.ItemsSource = DB.getVodafonemallSpecValues(vodafonemall_category.Text, specificIndex.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
+            cb.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hfdPqMWIYD(vodafonemall_category.Text, specificIndex.ToString(), cb.Text, cb.Text.Length * 10 + 10).DefaultView;
         }
 
         private void openvodafonemallCatSelector(object sender, RoutedEventArgs e)
@@ -179,22 +179,22 @@ namespace ixvivia
 
                     if (status == 0)
                     {
-                        DB.updateProduct(new Hashtable { { "value", vodafonemall_category.Text } }, a);
+                        updateProduct(new Hashtable { { "value", vodafonemall_category.Text } }, a);
 
                     }
                     else if (status == 1)
                     {
-                        DB.updateVariation(new Hashtable { { "value", vodafonemall_category.Text } }, a);
+                        updateVariation(new Hashtable { { "value", vodafonemall_category.Text } }, a);
                     }
                     int i = 0;
                     if (status == 0)
                     {
                         // Old spec rows are deleted before inserting, so saving twice does not
                         // duplicate them.
-                        DB.deleteVodafonemallProductSpec(a.ToString());
+                        deleteVodafonemallProductSpec(a.ToString());
                     } else if (status == 1)
                     {
-                        DB.deleteVodafonemallVariantSpec(a.ToString());
+                        deleteVodafonemallVariantSpec(a.ToString());
                     }
                     // Expects comboboxarray to have been built by fieldsAdd; if no category spec
                     // list was loaded, the error is swallowed below.
@@ -209,12 +209,12 @@ namespace ixvivia
                         dic22["specId"] = (o as ComboBox).Text;
                         if (status == 0)
                         {
-                            DB.insertVodafonemallProductSpec(dic22);
+                            insertVodafonemallProductSpec(dic22);
                         }
                         else if (status == 1)
                         {
                             dic22["variationId"] = a.ToString();
-                            DB.insertVodafonemallVariationSpec(dic22);
+                            insertVodafonemallVariationSpec(dic22);
                         }
                         
                         i++;
