@@ -40,7 +40,7 @@ namespace ixvivia
             
             try
             {
-                 specifications = GgDatabase.Instance.GetCategorySpecifications(category_id);
+                 specifications = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jbUgMTHZqV(category_id);
                 // comboboklist and labels are parallel arrays sized to the specification rows, so
                 // index j links a row, its input control and its label. isValid and Save_Category
                 // read the controls back by that same position.
@@ -51,12 +51,12 @@ namespace ixvivia
                 {
                     // Values already saved for this row are loaded first, so each control built
                     // below can be pre-filled or pre-selected from them.
-                    DataTable val = GgDatabase.Instance.GetSavedSpecificationValues(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString());
+                    DataTable val = GetSavedSpecificationValues(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString());
                     // Any of three values in this row column produces a single-choice editable
                     // ComboBox. Its selected value is read back on save.
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -603754132) || row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(18243579 + -620372975 ^ -602130518)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(435541215 - 1935582084 ^ -1501004747) || row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715048111)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 794934791))
                     {
-                        DataTable val2 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
+                        DataTable val2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
                         comboboklist[j] = new ComboBox();
                         (comboboklist[j] as ComboBox).ItemsSource = val2.DefaultView;
                         (comboboklist[j] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991634364);
@@ -77,7 +77,7 @@ namespace ixvivia
                     // against the options, so several options can start out selected.
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939257450)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300702815))
                     {
-                        DataTable val3 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
+                        DataTable val3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541037650)].ToString());
                         comboboklist[j] = new ListBox();
                         (comboboklist[j] as ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
                         (comboboklist[j] as ListBox).ItemsSource = val3.DefaultView;
@@ -118,7 +118,7 @@ namespace ixvivia
                     // The option tables loaded alongside them are not bound to anything.
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065320)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1145549219))
                     {
-                        DataTable val4 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
+                        DataTable val4 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790059943)].ToString());
                         comboboklist[j] = new TextBox();
                         if (val.Rows.Count > 0)
                         {
@@ -132,7 +132,7 @@ namespace ixvivia
 
                     if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002400964)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 346327623))
                     {
-                        DataTable val5 = GgDatabase.Instance.GetSpecificationValues(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)].ToString());
+                        DataTable val5 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.S9sPkjj6UF(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105419602)].ToString());
                         comboboklist[j] = new TextBox();
                         if (val.Rows.Count > 0)
                         {
@@ -299,7 +299,7 @@ namespace ixvivia
                     if (category_id == 0)
                         return;
 
-                    GgDatabase.Instance.UpdateCategory(new Hashtable {
+                    this_function.updateCategory(new Hashtable {
                 {
                     e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26198387),
                     gg_category.Text
@@ -314,7 +314,7 @@ namespace ixvivia
                     Hashtable specificationValues = new Hashtable();
                     // Existing specifications are deleted before the new ones are written, so
                     // saving again replaces them instead of adding duplicates.
-                    GgDatabase.Instance.DeleteCategorySpecifications(category_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IUB67AM6xV(category_id.ToString());
 
                     // The same Hashtable is reused for every row. Its keys are overwritten each
                     // time, and a value key set for an earlier row can remain for a later row that
@@ -350,13 +350,13 @@ namespace ixvivia
                             foreach (DataRowView item2 in (item as ListBox).SelectedItems)
                             {
                                 specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625573520)] = item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609983102)];
-                                GgDatabase.Instance.AddSpecificationValue(specificationValues);
+                                AddSpecificationValue(specificationValues);
                             }
                         }
 
                         // Every row is written even when it has no value, so the saved rows match
                         // the specification rows one to one.
-                        GgDatabase.Instance.AddSpecification(specificationValues);
+                        AddSpecification(specificationValues);
 
                         i++;
                     }

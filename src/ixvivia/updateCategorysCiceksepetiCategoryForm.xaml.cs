@@ -62,7 +62,7 @@ namespace ixvivia
 
             // The row limit grows with the typed text: 3 characters fetch at most 40 rows, an
             // empty box 10.
-            cb.ItemsSource = sqlite.getTable(ciceksepeti_category.Text, x.ToString(), cb.Text, (cb.Text.Length * 10) + 10).DefaultView;
+            cb.ItemsSource = getTable(ciceksepeti_category.Text, x.ToString(), cb.Text, (cb.Text.Length * 10) + 10).DefaultView;
         }
 
         /// <summary>
@@ -74,7 +74,7 @@ namespace ixvivia
         {
             try
             {
-                get_ciceksepeti_category_attribute = sqlite.get_ciceksepeti_category_attribute(category);
+                get_ciceksepeti_category_attribute = get_ciceksepeti_category_attribute_rows(category);
 
                 controls = new Object[get_ciceksepeti_category_attribute.Rows.Count];
                 labels = new Label[get_ciceksepeti_category_attribute.Rows.Count];
@@ -83,7 +83,7 @@ namespace ixvivia
                 {
                     // Previously saved value for this attribute, if any; zero rows means nothing
                     // has been stored yet.
-                    DataTable dt3 = sqlite.get_ciceksepeti_category_attribute_selected(id, Row["code"].ToString(), genel.longConvert(Row["id"].ToString()));
+                    DataTable dt3 = get_ciceksepeti_category_attribute_selected(id, Row["code"].ToString(), genel.longConvert(Row["id"].ToString()));
                     if (Row["type"].ToString() != "text")
                     {
                         controls[aw] = new ComboBox();
@@ -92,7 +92,7 @@ namespace ixvivia
                         {
                             a = dt3.Rows[0]["optionValueId"].ToString();
                         }
-                        ((ComboBox)controls[aw]).ItemsSource = sqlite.getTable(category.ToString(), Row["optionName"].ToString(), a, 1000).DefaultView;
+                        ((ComboBox)controls[aw]).ItemsSource = getTable(category.ToString(), Row["optionName"].ToString(), a, 1000).DefaultView;
                         ((ComboBox)controls[aw]).IsTextSearchEnabled = false;
                         ((ComboBox)controls[aw]).DataContext = Row["optionName"].ToString();
                         ((ComboBox)controls[aw]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(searhTxt));
@@ -120,7 +120,7 @@ namespace ixvivia
                             a = dt3.Rows[0]["optionValueId"].ToString();
                         }
                         ComboBox v = new System.Windows.Controls.ComboBox();
-                        v.ItemsSource = sqlite.getTable(category.ToString(), Row["optionName"].ToString(), a, 1000).DefaultView;
+                        v.ItemsSource = getTable(category.ToString(), Row["optionName"].ToString(), a, 1000).DefaultView;
                         v.IsTextSearchEnabled = false;
                         v.DataContext = Row["optionName"].ToString();
                         v.AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(searhTxt));
@@ -247,10 +247,10 @@ namespace ixvivia
 
                     // The category link is written before the attributes, so it is stored even
                     // when saving the attributes fails later.
-                    sqlite.categoryTransfer(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aXNfY2F0ZWdvcnlfdHJhbnNmZXI="), ciceksepeti_category.Text } }, category_id);
+                    categoryTransfer(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("aXNfY2F0ZWdvcnlfdHJhbnNmZXI="), ciceksepeti_category.Text } }, category_id);
                     int i = 0;
 
-                    sqlite.RunSync(category_id.ToString());
+                    RunSync(category_id.ToString());
                     // i walks the attribute rows in step with controls, in the order
                     // loadCategoryAttr built them.
                     foreach (object o in controls)
@@ -291,7 +291,7 @@ namespace ixvivia
 
                         data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bXVsdGlfdmFsdWU=")] = get_ciceksepeti_category_attribute.Rows[i]["multiValue"].ToString();
                         data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bWFuZGF0b3J5")] = get_ciceksepeti_category_attribute.Rows[i]["mandatory"].ToString();
-                        sqlite.save_ciceksepeti_category_attribute(data);
+                        save_ciceksepeti_category_attribute(data);
                         i += 1;
                     }
                 }

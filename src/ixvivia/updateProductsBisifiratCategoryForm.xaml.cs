@@ -58,14 +58,14 @@ namespace ixvivia
                 {
                     // Looks up the value already saved for this specifier so the dropdown can open
                     // on it.
-                    DataTable added_specifier = mssqlConnection.getBisifiratSelectedSpecifiers(this.id, product_specifier["id"].ToString());
+                    DataTable added_specifier = getBisifiratSelectedSpecifiers(this.id, product_specifier["id"].ToString());
                     bisifirat_list[iteration] = new ComboBox();
                     string selectedvalue = "";
                     if (added_specifier.Rows.Count!=0)
                     {
                         selectedvalue= added_specifier.Rows[0]["productSelectedValue"].ToString();
                     }
-                    ((ComboBox)bisifirat_list[iteration]).ItemsSource = mssqlConnection.GetBisifiratSepecifier(id.ToString(), product_specifier["id"].ToString(),selectedvalue,1000).DefaultView;
+                    ((ComboBox)bisifirat_list[iteration]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(id.ToString(), product_specifier["id"].ToString(),selectedvalue,1000).DefaultView;
                     ((ComboBox)bisifirat_list[iteration]).IsTextSearchEnabled = false;
                     ((ComboBox)bisifirat_list[iteration]).DataContext = product_specifier["name"].ToString();//değeri taşımak için
                     ((ComboBox)bisifirat_list[iteration]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(editable_combobox));
@@ -154,7 +154,7 @@ namespace ixvivia
 
             // The row limit grows with the typed text: 3 characters fetch up to 3*10+10 = 40 rows,
             // an empty box fetches 10.
-            combos.ItemsSource = mssqlConnection.GetBisifiratSepecifier(bisifirat_category.Text, thisCB.ToString(), combos.Text, combos.Text.Length * 10 + 10).DefaultView;
+            combos.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WccSJclGJ8(bisifirat_category.Text, thisCB.ToString(), combos.Text, combos.Text.Length * 10 + 10).DefaultView;
         }
 
         private void sec_Click(object sender, RoutedEventArgs e)
@@ -197,24 +197,24 @@ namespace ixvivia
                     }
                     if(status==0)
                     {
-                        productsService.updateProductsBisifirat(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
 
                     }
                     else if (status == 1)
                     {
-                        categoryService.updateCategoryBisifirat(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
+                        this_function.updateCategory(new Hashtable() { ["bisifirat_category_code"] = bisifirat_category.Text }, present_product_id);
 
                     }
                     int sayac = 0;
 
                     if (status == 0)
                     {
-                        productsService.getProductAttributes(present_product_id.ToString());
+                        getProductAttributes(present_product_id.ToString());
 
                     }
                     else if (status == 1)
                     {
-                        categoryService.addCategorySpecifier(present_product_id.ToString());               
+                        addCategorySpecifier(present_product_id.ToString());               
                     }
                     // bisifirat_list is null if no category has loaded, and the exception is
                     // swallowed by the empty catch, so the success message still appears.
@@ -229,12 +229,12 @@ namespace ixvivia
                         specifier["productSelectedValue"] = (item as ComboBox).Text;
                         if (status == 0)
                         {
-                            productsService.addBisifiratProduct(specifier);//bu kategoriye ait özelliklerin hepsini ekle
+                            addBisifiratProduct(specifier);//bu kategoriye ait özelliklerin hepsini ekle
                         }
                         else if (status == 1)
                         {
                             specifier["presentCategoryId"] = present_product_id.ToString();
-                            categoryService.updateCategorySpecifier(specifier);//bu kategoriye ait özelliklerin hepsini ekle
+                            updateCategorySpecifier(specifier);//bu kategoriye ait özelliklerin hepsini ekle
 
                         }
 

@@ -47,7 +47,7 @@ namespace ixvivia
         {
             try
             {
-                attr_values = yapisepetiCategories.getCategory_attributes(category_code);
+                attr_values = getCategory_attributes(category_code);
 
                 obje = new Object[attr_values.Rows.Count];
                 lb = new Label[attr_values.Rows.Count];
@@ -60,11 +60,11 @@ namespace ixvivia
                     {
                         // Uses the id field, not the category code or a selected product, when
                         // looking up the stored values.
-                        dt = yapisepetiCategories.getProductByYapisepetiAttValue(id, row["attributeid"].ToString());
+                        dt = getProductByYapisepetiAttValue(id, row["attributeid"].ToString());
                     }
                     else if (this.status == 1)//Varyasyon
                     {
-                        dt = yapisepetiCategories.getVariantByYapisepetiAttValue(id, row["attributeid"].ToString());
+                        dt = getVariantByYapisepetiAttValue(id, row["attributeid"].ToString());
                     }
 
                     obje[i] = new TextBox();
@@ -161,11 +161,11 @@ namespace ixvivia
 
                     if (this.status == 0)//Ürün
                     {
-                        yapisepetiCategories.update_yapisepeti_category(new Hashtable() { ["@yapisepeti_category"] = yapisepeti_category.Text }, item);//Kategoriyi güncelle
+                        update_yapisepeti_category(new Hashtable() { ["@yapisepeti_category"] = yapisepeti_category.Text }, item);//Kategoriyi güncelle
                     }
                     else if (this.status == 1)
                     {
-                        yapisepetiCategories.update_yapisepeti_variant_category(new Hashtable() { ["@yapisepeti_category"] = yapisepeti_category.Text }, item);//Kategoriyi güncelle
+                        update_yapisepeti_variant_category(new Hashtable() { ["@yapisepeti_category"] = yapisepeti_category.Text }, item);//Kategoriyi güncelle
                     }
 
 
@@ -179,11 +179,11 @@ namespace ixvivia
                         // Old attribute rows are deleted before the new ones are inserted, so each
                         // save replaces rather than appends; a failure between them leaves the
                         // item with no attributes.
-                        yapisepetiCategories.product_yapisepeti_attr_delete(genel.longConvert(item.ToString()));//Eski kayıtları siliyoruz
+                        product_yapisepeti_attr_delete(genel.longConvert(item.ToString()));//Eski kayıtları siliyoruz
                     }
                     else if (this.status == 1)//Varyasyon
                     {
-                        yapisepetiCategories.product_yapisepeti_variants_attr_delete(genel.longConvert(item.ToString()));//Eski kayıtları siliyoruz
+                        product_yapisepeti_variants_attr_delete(genel.longConvert(item.ToString()));//Eski kayıtları siliyoruz
                     }
                     // obje is null until getAttribute succeeds once; a failure then is swallowed
                     // below and the loop moves to the next id.
@@ -196,13 +196,13 @@ namespace ixvivia
                         col["@value"] = (deneme as TextBox).Text;
                         if (this.status == 0)//Ürün
                         {
-                            yapisepetiCategories.addProductYapisepetiAtt(col);
+                            addProductYapisepetiAtt(col);
                         }
                         else if (this.status == 1)//Varyasyon
                         {
                             // Variant rows carry the id as both productId and variantId.
                             col["@variantId"] = item.ToString();
-                            yapisepetiCategories.addProductYapisepetiVariantsAtt(col);
+                            addProductYapisepetiVariantsAtt(col);
                         }
 
                         i++;
