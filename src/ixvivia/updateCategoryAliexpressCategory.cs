@@ -44,7 +44,7 @@ namespace ixvivia
         {
             try
             {
-                category_aliexpress_data = MarketplaceCategory.getattributesData(category_id);
+                category_aliexpress_data = getattributesData(category_id);
                 inputValue = new object[category_aliexpress_data.Rows.Count];
                 info_labelAliExpress = new Label[category_aliexpress_data.Rows.Count];
 
@@ -53,7 +53,7 @@ namespace ixvivia
                 {
                     // Looks up an earlier saved value for this attribute by name, used to prefill
                     // the input.
-                    DataTable cs = MarketplaceCategory.getCategoryAliexpressa(id, veri["name"].ToString());
+                    DataTable cs = getCategoryAliexpressa(id, veri["name"].ToString());
 
                     // Only type "text" gets a TextBox. Every other type becomes an editable
                     // ComboBox over that attribute's allowed values.
@@ -81,7 +81,7 @@ namespace ixvivia
                     {
                         inputValue[i] = new ComboBox();
 
-                        ((ComboBox)(inputValue[i])).ItemsSource = MarketplaceCategory.aliexpressSpecGetir(genel.longConvert(veri["aliexpress_subcategory_id"].ToString()), genel.longConvert(veri["product_property_id"].ToString())).DefaultView;
+                        ((ComboBox)(inputValue[i])).ItemsSource = aliexpressSpecGetir(genel.longConvert(veri["aliexpress_subcategory_id"].ToString()), genel.longConvert(veri["product_property_id"].ToString())).DefaultView;
                         ((ComboBox)(inputValue[i])).DisplayMemberPath = "text";
                         ((ComboBox)(inputValue[i])).SelectedValuePath = "value";
                         // `!=` between object and string compares references, not contents, so
@@ -181,7 +181,7 @@ namespace ixvivia
                     int ii = 0;
                     // Old values are deleted before the new ones are inserted, so what gets saved
                     // is exactly what is on screen now.
-                    MarketplaceCategory.deleteCategoryAliexpressa(cat_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rZf1N98NDU(cat_id.ToString());
 
                     // One Hashtable is reused across rows. "identifier" set by a ComboBox row is
                     // still present for any text rows that come after it.
@@ -204,7 +204,7 @@ namespace ixvivia
                             ins["text"] = ((ComboBox)inputValue[ii]).Text;
                             ins["identifier"] = ((ComboBox)inputValue[ii]).SelectedValue;
                         }
-                        MarketplaceCategory.insertCategoryAliexpressa(ins);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jFRkF1opu5(ins);
                         ii++;
                     }
                 }

@@ -35,7 +35,7 @@ namespace ixvivia
 
                 // dt and inputs are rebuilt on each call and button1_Click pairs them again by
                 // index, so they must stay the same length and order.
-                dt = Database.amSupGet(id);
+                dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iIrSOMSXco(id);
 
                 inputs = new object[dt.Rows.Count];
                 labels = new Label[dt.Rows.Count];
@@ -47,7 +47,7 @@ namespace ixvivia
                     // keyword or spec_value_id of product id is preloaded when one exists.
                     if (dr[(string)"type"].ToString() == (string)"0")
                     {
-                        DataTable subdt = Database.getFloProductSpec(this.id, (string)dr[(string)"spec_key"].ToString());
+                        DataTable subdt = flo.getFloMatch(this.id, (string)dr[(string)"spec_key"].ToString());
 
                         inputs[i] = new TextBox();
                         if (subdt.Rows.Count > 0)
@@ -62,9 +62,9 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable subdt = Database.getFloProductSpec(this.id, (string)dr[(string)"spec_key"].ToString());
+                        DataTable subdt = flo.getFloMatch(this.id, (string)dr[(string)"spec_key"].ToString());
                         inputs[i] = new ComboBox();
-                        (inputs[i] as ComboBox).ItemsSource =  Database.getFloSpecValues(genel.longConvert(dr[(string)"id"].ToString())).DefaultView;
+                        (inputs[i] as ComboBox).ItemsSource =  PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gPTPK7aOTJ(genel.longConvert(dr[(string)"id"].ToString())).DefaultView;
                         (inputs[i] as ComboBox).DisplayMemberPath = "ca9a987c-e179-4e67-a2b6-e61bd2acbdc7";
                         (inputs[i] as ComboBox).SelectedValuePath = "86f91cdc-e04b-4a46-8bf6-321c7fec2bb3";
 
@@ -152,14 +152,14 @@ namespace ixvivia
                     // A zero id returns from the whole handler, so later products are skipped and
                     // neither the message nor Close runs.
                     if (product_id == 0) return;
-                    Database.amRupdate(new Hashtable()
+                    this_function.updateCategory(new Hashtable()
                     {
                         [(string)"flo_category_id"] = flo_category.Text
                     }, product_id);
                     long sira = 0;
                     // The product's old spec rows are deleted before any new ones are written, so
                     // an exception part way through leaves only the specs inserted so far.
-                    Database.deleteFloProductSpecs(product_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QFf6D6yba6(product_id.ToString());
                     if (inputs != null)
                     {
                         foreach (var o in inputs)
@@ -199,7 +199,7 @@ namespace ixvivia
                                 }
                             }
 
-                            Database.insertFloProductSpec(keys);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HXrkpruOg3(keys);
 
                             sira++;
                         }

@@ -48,13 +48,13 @@ namespace ixvivia
                 {
                     return false;
                 }
-                ozelliklerListesi = newN11ProDbModule.n11pro_satici_odeme_araligi_temp(category_id);
+                ozelliklerListesi = n11pro_satici_odeme_araligi_temp(category_id);
                 specs = new TextBox[ozelliklerListesi.Rows.Count];
                 labels = new Label[ozelliklerListesi.Rows.Count];
                 int i = 0, x;
                 foreach (DataRow row in ozelliklerListesi.Rows)
                 {
-                    DataTable dt = newN11ProDbModule.getSpec(id, row["name"].ToString());
+                    DataTable dt = getSpec(id, row["name"].ToString());
                     specs[i] = new TextBox();
                     // A stored value fills the box; otherwise the box stays empty.
                     if (dt.Rows.Count > 0 && dt.Rows[0]["ozellik_degeri"] != "")
@@ -135,7 +135,7 @@ namespace ixvivia
                         return;
                     }
                     //category değerleri güncelleniyor.
-                    newN11ProDbModule.n11pro_marketplace_kategori_eslestir(
+                    this_function.updateCategory(
                         new Hashtable { { "n11pro_kategori", n11pro_category.Text } }, category_id);
 
                     //Ürün özellikleri kaydedilir
@@ -154,7 +154,7 @@ namespace ixvivia
                         // each pass.
                         Hashtable ht = new Hashtable();
                         //önceki ürünün özellikleri silinir.
-                        newN11ProDbModule.n11proUrunOzellikleriSil(category_id.ToString());
+                        n11proUrunOzellikleriSil(category_id.ToString());
                         foreach (DataRow row in ozelliklerListesi.Rows)
                         {
                             ht["n11pro_urun_id"] = category_id;
@@ -164,7 +164,7 @@ namespace ixvivia
                             // ozelliklerListesi pass in loadSpec.
                             ht["spec_value"] = specs[i].Text;
 
-                            newN11ProDbModule.n11proUrunOzellikleriEkle(ht);
+                            n11proUrunOzellikleriEkle(ht);
                             i++;
                         }
 

@@ -34,7 +34,7 @@ namespace ixvivia
             try
             {
                 int count = 0;
-                dt = db.trendyol_category_spec_get(c_id);
+                dt = trendyol_category_spec_get(c_id);
                 // Both arrays are sized to the spec rows and filled by the same counter, so
                 // control, label and dt row share one index; the save loop depends on this.
                 specChildTextbox = new object[dt.Rows.Count];
@@ -46,7 +46,7 @@ namespace ixvivia
                     {
                         // Fetches any saved value for this spec name so the textbox opens
                         // prefilled.
-                        DataTable special = db.trendyol_category_spec_get_special_id(id, dr["name"].ToString());
+                        DataTable special = trendyol_category_spec_get_special_id(id, dr["name"].ToString());
                         specChildTextbox[count] = new TextBox();
                         if (special.Rows.Count > 0)
                         {
@@ -59,7 +59,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable special = db.trendyol_category_spec_get_special_id(id, dr["name"].ToString());
+                        DataTable special = trendyol_category_spec_get_special_id(id, dr["name"].ToString());
                         // Stays empty when nothing is saved, so the combo list query gets an empty
                         // filter.
                         string app_id = "";
@@ -69,7 +69,7 @@ namespace ixvivia
                         }
 
                         specChildTextbox[count] = new ComboBox();
-                        (specChildTextbox[count] as ComboBox).ItemsSource = db.get_names_category_trendyol(c_id.ToString(), dr["category_name"].ToString(), app_id, 1000).DefaultView;
+                        (specChildTextbox[count] as ComboBox).ItemsSource = get_names_category_trendyol(c_id.ToString(), dr["category_name"].ToString(), app_id, 1000).DefaultView;
                         (specChildTextbox[count] as ComboBox).IsTextSearchEnabled = false;
                         (specChildTextbox[count] as ComboBox).DataContext = dr["category_name"].ToString();
                         (specChildTextbox[count] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(OnTextChanged2));
@@ -152,7 +152,7 @@ namespace ixvivia
             }
             // Uses the category currently in the textbox, not the one the specs were loaded for,
             // if it was changed since.
-            comboBox.ItemsSource = db.get_names_category_trendyol(trendyol_category.Text.ToString(), vm.ToString(), comboBox.Text, (comboBox.Text.Length * 10) + 10).DefaultView;
+            comboBox.ItemsSource = get_names_category_trendyol(trendyol_category.Text.ToString(), vm.ToString(), comboBox.Text, (comboBox.Text.Length * 10) + 10).DefaultView;
         }
         private void sec_Click(object sender, RoutedEventArgs e)
         {
@@ -164,7 +164,7 @@ namespace ixvivia
         }
         private void ozellik_Click(object sender, RoutedEventArgs e)
         {
-            // Fetched first so the spec rows exist locally before the view reads them through db.
+            // Fetched first so the spec rows exist locally before the view reads them through 
             trendyol.trendyol_category_spec_get(genel.longConvert(trendyol_category.Text));
             trendyol_excel_spec_view(genel.longConvert(trendyol_category.Text));
         }
@@ -194,9 +194,9 @@ namespace ixvivia
                         return;
                     }
 
-                    db.category_excel_update(new Hashtable { { "trendyol_category", trendyol_category.Text } }, ss);
+                    this_function.updateCategory(new Hashtable { { "trendyol_category", trendyol_category.Text } }, ss);
                     int in_count = 0;
-                    db.trendyol_category_spec_get_delete(ss.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k6K6Vkne1y(ss.ToString());
                     // Throws when Özellikler was never pressed, since specChildTextbox and dt are
                     // still null; the catch swallows it and only the category field is saved.
                     foreach (var v in specChildTextbox)
@@ -235,7 +235,7 @@ namespace ixvivia
 
                         // Each spec row is inserted even when no value was found, so deleted rows
                         // are always replaced one for one.
-                        db.trendyol_category_spec_get_add(spec);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CnukEnIkiR(spec);
                         in_count++;
                     }
                 }
