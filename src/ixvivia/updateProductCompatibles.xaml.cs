@@ -47,7 +47,7 @@ namespace ixvivia
                     foreach (long productId in category_ids)
                     {
 
-                        DataTable dt = sayfalama.GetProductAdditionalParameterMain(productId.ToString());
+                        DataTable dt = GetProductAdditionalParameterMain(productId.ToString());
 
                         if (dt.Rows.Count > 0)
                         {
@@ -76,7 +76,7 @@ namespace ixvivia
                                 DataTable analysisData = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(analysisQuery, analysisParameters);
                                 foreach (DataRow row1 in analysisData.Rows)
                                 {
-                                    sayfalama.GetProductAdditionalParameterMainInsertOrUpdate(markHashObject, genel.longConvert(row1["utun6"].ToString()));
+                                    GetProductAdditionalParameterMainInsertOrUpdate(markHashObject, genel.longConvert(row1["utun6"].ToString()));
                                 }
 
 

@@ -44,7 +44,7 @@ namespace ixvivia
                 int i = 0;
                 foreach (DataRow dr in spec_list.Rows)
                 {
-                    DataTable trendyol_varians = ixvivia.Service.trendyol.get_varians_with_specs(id, dr["spec_id"].ToString(), dr["spec_value_id"].ToString());
+                    DataTable trendyol_varians = get_varians_with_specs(id, dr["spec_id"].ToString(), dr["spec_value_id"].ToString());
                     string trendyol_varian_name = trendyol_varians.Rows.Count == 0? "" :trendyol_varians.Rows[0]["attribute_name"].ToString();
 
 
@@ -171,7 +171,7 @@ namespace ixvivia
                     if (a == 0) return ;
 
                     if (status == 0) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "aliniyor_category_ids", aliniyor_category.Text } }, a);
-                    else if (status == 1)ixvivia.Service.aliniyor.update_category(new Hashtable() { { "chosen_category_id", aliniyor_category.Text } }, a);
+                    else if (status == 1)update_category(new Hashtable() { { "chosen_category_id", aliniyor_category.Text } }, a);
                     int i = 0;
                    
                     if (status == 0) aliniyor.removeSpecVals(a.ToString());

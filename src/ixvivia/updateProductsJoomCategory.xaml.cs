@@ -50,7 +50,7 @@ namespace ixvivia
         {
             try
             {
-                specs = catspec.categoryAttributeById(a);
+                specs = categoryAttributeById(a);
                 comboxlist = new Object[specs.Rows.Count];
                 labellist = new Label[specs.Rows.Count];
                 int c = 0;
@@ -62,11 +62,11 @@ namespace ixvivia
                         // statu 0 looks up saved values by the "required" column, statu 1 by
                         // "Xml_Attribute"; for any other statu product_specs stays empty and no
                         // value is prefilled.
-                        product_specs = products_special.specialForCategory(id, row["required"].ToString());
+                        product_specs = specialForCategory(id, row["required"].ToString());
                     }
                     else if (statu == 1)
                     {
-                        product_specs = products_special.specialForCategoryWiTree(id, row["Xml_Attribute"].ToString());
+                        product_specs = specialForCategoryWiTree(id, row["Xml_Attribute"].ToString());
                     }
                     // Only the "int" type gets a free text box; every other type becomes an
                     // editable, searchable list.
@@ -90,7 +90,7 @@ namespace ixvivia
                         {
                             value = product_specs.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)comboxlist[c]).ItemsSource = products_special.getCategorySpecLists(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)comboxlist[c]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(a.ToString(), row["type"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)comboxlist[c]).IsTextSearchEnabled = false;
                         ((ComboBox)comboxlist[c]).DataContext = row["name"].ToString();
                         ((ComboBox)comboxlist[c]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(combo1_TextChanged));
@@ -162,7 +162,7 @@ namespace ixvivia
                 ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
 
             }
-            comboBox.ItemsSource = products_special.getCategorySpecLists(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.twDSy8Epch(idefix_category.Text, data.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
                 
            
         }
@@ -238,7 +238,7 @@ namespace ixvivia
                     // Id 0 is skipped rather than ending the loop.
                     if (a != 0)
                     {
-                        products.prdCategoryUpdate(new Hashtable { { "category", idefix_category.Text } }, a);
+                        prdCategoryUpdate(new Hashtable { { "category", idefix_category.Text } }, a);
 
                         if (comboxlist != null)
                         {
@@ -246,7 +246,7 @@ namespace ixvivia
                             // Deleting before inserting means that if an insert later throws, the
                             // product is left with only part of its attributes; the outer catch
                             // logs it and the products after it are not processed.
-                            products_special.prdspeciDelete(a.ToString());
+                            prdspeciDelete(a.ToString());
                             foreach (Object all_data in comboxlist)
                             {
                                 Hashtable specs_simple = new Hashtable();
@@ -277,7 +277,7 @@ namespace ixvivia
                                     }
                                 }
                                 specs_simple["type"] = specs.Rows[count]["type"].ToString();
-                                products_special.prdspeciAdd(specs_simple);
+                                prdspeciAdd(specs_simple);
                                 count++;
                             }
                         }
@@ -307,13 +307,13 @@ namespace ixvivia
                 {
                     if(a != 0)
                     {
-                        products.prdtrendyolCategoryUpdate(new Hashtable { { "category", idefix_category.Text } }, a);
+                        prdtrendyolCategoryUpdate(new Hashtable { { "category", idefix_category.Text } }, a);
 
                         if (comboxlist != null)
                         {
                             int count = 0;
                             // The same delete-then-insert order as in nondefault applies here.
-                            products_special.prdspeciDeleteTrendyol(a.ToString());
+                            prdspeciDeleteTrendyol(a.ToString());
                             foreach (Object all_data in comboxlist)
                             {
                                 Hashtable specs_simple = new Hashtable();
@@ -341,7 +341,7 @@ namespace ixvivia
                                     }
                                 }
                                 specs_simple["type"] = specs.Rows[count]["type"].ToString();
-                                products_special.prdspeciAddTrendyol(specs_simple);
+                                prdspeciAddTrendyol(specs_simple);
                                 count++;
                             }
                         }
