@@ -330,13 +330,13 @@ namespace ixvivia
                         // The list is refreshed straight after the integration reset. The loop
                         // then breaks, so at most one integration is reset, even if several
                         // settings share the same name.
-                        magaza_urunleri_SelectionChanged();
+                        productBinding();
                         break;
                     }
                 }
                 // This refresh always runs when the handler acts, so after an integration match
                 // the refresh happens twice.
-                magaza_urunleri_SelectionChanged();
+                productBinding();
             }
         }
     }

@@ -33,9 +33,9 @@ namespace ixvivia
     {
         /// <summary>
         /// Sets the visibility of every marketplace tab, "send" checkbox and related field from the
-        /// connected accounts and feature flags. Each block reads appliedAccounts[key].ToString(),
-        /// so every key used here needs a non-null entry, or the call throws a
-        /// NullReferenceException before later blocks run. Blocks run top to bottom and later ones
+        /// connected accounts and feature flags: an integration counts as connected when its
+        /// module's enable flag is set (settingEnabled / miraklEnabled for the few without a
+        /// module of their own). Blocks run top to bottom and later ones
         /// overwrite earlier ones for the same control. Where a checkbox's IsChecked is read, it
         /// must already hold the product's loaded values before this runs.
         /// </summary>
@@ -45,11 +45,7 @@ namespace ixvivia
             // down overwrites it with genel.isDev() when the account is a client, so that later
             // value is what stays.
             if (
-                appliedAccounts[
-                    connectionKeys.lamoda
-                ].ToString()
-                ==
-                userTypeKeys.client
+                lamoda.enable
                 )
             {
                 tab_lamoda.Visibility = Visibility.Visible;
@@ -61,11 +57,7 @@ namespace ixvivia
              
             // As with lamoda, the later bamilo block overwrites this when the account is a client.
             if (
-                appliedAccounts[
-                    connectionKeys.bamilo
-                ].ToString()
-                ==
-                userTypeKeys.client
+                bamilo.enable
                 )
             {
                 tab_bamilo.Visibility = Visibility.Visible;
@@ -78,11 +70,7 @@ namespace ixvivia
             // cdiscount has no later tab block, so this Visible/Collapsed result is final.
             // cdiscount is also one of the accounts that drives the e-commerce tab further down.
             if (
-                appliedAccounts[
-                    connectionKeys.cdiscount
-                ].ToString()
-                ==
-                userTypeKeys.client
+                cdiscount.enable
                 )
             {
                 tab_cdiscount.Visibility = Visibility.Visible;
@@ -95,11 +83,7 @@ namespace ixvivia
 
             // The later rozetka block overwrites this value when the account is a client.
             if (
-                appliedAccounts[
-                    connectionKeys.rozetka
-                ].ToString()
-                ==
-                userTypeKeys.client
+                rozetka.enable
                 )
             {
                 tab_rozetka.Visibility = Visibility.Visible;
@@ -112,29 +96,13 @@ namespace ixvivia
             // similar_product shows when any one of these four accounts is a client. With none of
             // them connected it is collapsed.
             if (
-                appliedAccounts[
-                    connectionKeys.trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.hepsiburada
-                ].ToString()
-                ==
-                userTypeKeys.client
+                hepsiburada.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.amazonTr
-                ].ToString()
-                ==
-                userTypeKeys.client
+                amazon.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.n11
-                ].ToString()
-                ==
-                userTypeKeys.client
+                n11.enable
                 )
             {
                 similar_product.Visibility = Visibility.Visible;
@@ -147,17 +115,9 @@ namespace ixvivia
             // The brand tab is shared by trendyol and productReporting, so either one being a
             // client is enough to show it.
             if (
-                appliedAccounts[
-                    connectionKeys.trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.productReporting
-                ].ToString()
-                ==
-                userTypeKeys.client
+                settingEnabled("productReporting_enable")
                 )
             {
                 tab_brand.Visibility = Visibility.Visible;
@@ -170,23 +130,11 @@ namespace ixvivia
             // groupBox5 is shown for trendyol, lamoda or yemeksepeti. Adding another marketplace
             // that uses it means adding it to this OR chain.
             if (
-                appliedAccounts[
-                    connectionKeys.trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.lamoda
-                ].ToString()
-                ==
-                userTypeKeys.client
+                lamoda.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.yemeksepeti
-                ].ToString()
-                ==
-                userTypeKeys.client
+                getir.enable
                 )
             {
                 groupBox5.Visibility = Visibility.Visible;
@@ -199,9 +147,7 @@ namespace ixvivia
 			// This general evideapazaryeri tab is separate from tab_evideapazaryeri, which is set
 			// in a later block.
 			if (
-				appliedAccounts[connectionKeys.evideapazaryeri]
-				.ToString()
-				== userTypeKeys.client
+				evideapazaryeri.enable
 				)
 			{
                 tab_evideapazaryeri_genel.Visibility = Visibility.Visible;
@@ -214,11 +160,7 @@ namespace ixvivia
 			// genel.isDev() in the later evideapazaryeri block when the account is a client. In
 			// the non-client case it stays Collapsed unless that later branch changes it.
 			if (
-				appliedAccounts[
-					connectionKeys
-					.evideapazaryeri
-				].ToString()
-				== userTypeKeys.client
+				evideapazaryeri.enable
 				)
 			{
                 ck_send_evideapazaryeri.Visibility = Visibility.Visible;
@@ -299,13 +241,7 @@ namespace ixvivia
             // ck_send_xml is only changed when the evideapazaryeri account is a client. Otherwise
             // it keeps its prior value.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .evideapazaryeri
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                evideapazaryeri.enable
                 )
             {
                 ck_send_xml.Visibility =
@@ -325,9 +261,7 @@ namespace ixvivia
             // send checkbox is already ticked, so a product already marked for that marketplace
             // keeps its tab. The checkbox itself is left untouched in that case.
             if (
-                appliedAccounts[
-                    connectionKeys.gg
-                ].ToString() == userTypeKeys.client
+                gg.enable
                 )
             {
                 tab_gg.Visibility =
@@ -352,37 +286,13 @@ namespace ixvivia
             // labelExternalMense and country_of_origin are set when any of carrefoursa, teknosa,
             // pttavm or decathlon is a client. Otherwise they keep their prior visibility.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .carrefoursa
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                miraklEnabled("carrefoursa")
                 ||
-                appliedAccounts[
-                    connectionKeys
-                    .teknosa
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                miraklEnabled("teknosa")
                 ||
-                appliedAccounts[
-                    connectionKeys
-                    .pttavm
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                eptt.enable
                 ||
-                appliedAccounts[
-                    connectionKeys
-                    .decathlon
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                miraklEnabled("decathlon")
                 )
             {
                 labelExternalMense.Visibility =
@@ -396,13 +306,7 @@ namespace ixvivia
             // Both branches set c_n11_discountType. Only the tabs and the send checkbox depend on
             // whether the n11 account is a client.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .n11
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                n11.enable
                 )
             {
                 c_n11_discountType.
@@ -440,13 +344,7 @@ namespace ixvivia
             // Blocks with no else, such as needion, beymen, idefix and aliniyor, leave the
             // controls at their prior values when the account is not a client.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .needion
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                needion.enable
                 )
             {
                 tab_needion.Visibility = 
@@ -458,13 +356,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .beymen
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                beymen.enable
                 )
             {
                 tab_beymen.Visibility =
@@ -476,13 +368,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .idefix
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                idefix.enable
                 )
             {
                 tab_idefix.Visibility =
@@ -494,13 +380,7 @@ namespace ixvivia
             }
             // aliniyor has a separate control tab that follows the same condition as its main tab.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .aliniyor
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                aliniyor.enable
                 )
             {
                 tab_aliniyor.Visibility =
@@ -517,10 +397,7 @@ namespace ixvivia
             // The hb key drives both this block and the mizu block below, so connecting hb affects
             // two tabs.
             if (
-                appliedAccounts[
-                    connectionKeys.hb
-                ].ToString()
-                == userTypeKeys.client
+                hepsiburada.enable
                 )
             {
                 tab_hb.Visibility =
@@ -539,11 +416,7 @@ namespace ixvivia
             
             // eptt follows the checked-send fallback described above.
             if (
-                appliedAccounts[
-                    connectionKeys.eptt
-                ].ToString()
-                ==
-                userTypeKeys.client
+                eptt.enable
                 )
             {
                 tab_eptt.Visibility =
@@ -565,11 +438,7 @@ namespace ixvivia
             // As with n11, the discount-type control gets the same value in both branches. Only
             // the tabs and send checkbox depend on the n11Pro account.
             if (
-                appliedAccounts[
-                    connectionKeys.n11Pro
-                ].ToString()
-                ==
-                userTypeKeys.client
+                n11pro.enable
                 )
             {
                 n11pro_discountType
@@ -606,11 +475,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys.farmazon
-                ].ToString()
-                ==
-                userTypeKeys.client
+                farmazon.enable
                 )
             {
                 tab_farmazon.Visibility =
@@ -632,11 +497,7 @@ namespace ixvivia
             // amazonTr also feeds similar_product above, the fulfillment flag and the e-commerce
             // tab below.
             if (
-                appliedAccounts[
-                    connectionKeys.amazonTr
-                ].ToString()
-                ==
-                userTypeKeys.client
+                amazon.enable
                 )
             {
                 tab_amazon.Visibility =
@@ -655,11 +516,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys.amazonEu
-                ].ToString()
-                ==
-                userTypeKeys.client
+                amazonEu.enable
                 )
             {
                 tab_amazonEu.Visibility =
@@ -679,11 +536,7 @@ namespace ixvivia
 
             // amazonFr has only a send checkbox here and no tab.
             if (
-                appliedAccounts[
-                    connectionKeys.amazonFr
-                ].ToString()
-                ==
-                userTypeKeys.client
+                settingEnabled("amazonFr_enable")
                 )
             {
                 send_amazonFr.Visibility =
@@ -693,12 +546,7 @@ namespace ixvivia
             
             // mizu is keyed on the hb account, not on a key of its own.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .hb
-                ].ToString()
-                ==
-                userTypeKeys.client
+                hepsiburada.enable
                 )
              {
                 tab_mizu.Visibility =
@@ -719,13 +567,7 @@ namespace ixvivia
             // This overwrites the ck_send_evideapazaryeri value set near the top whenever the
             // account is a client.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .evideapazaryeri
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                evideapazaryeri.enable
                 )
             {
                 tab_evideapazaryeri.Visibility =
@@ -747,13 +589,7 @@ namespace ixvivia
 
             // sp_key shows both a tab and a send checkbox, with no checked-send fallback.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .sp_key
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                sp.enable
                 )
             {
                 tab_sp.Visibility =
@@ -767,12 +603,7 @@ namespace ixvivia
             // Blocks that set a tab only, with no send checkbox: zebramo, zoodmall, lamoda,
             // bamilo, ozon, rozetka.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .zebramo
-                ].ToString()
-                ==
-                userTypeKeys.client
+                zebramo.enable
                 )
             {
                 tab_zebramo.Visibility =
@@ -783,12 +614,7 @@ namespace ixvivia
             // The key is spelled zoddmall while the tab is tab_zoodmall. Both names are used
             // exactly as they stand.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .zoddmall
-                ].ToString()
-                ==
-                userTypeKeys.client
+                zoodmall.enable
                 )
             {
                 tab_zoodmall.Visibility =
@@ -799,12 +625,7 @@ namespace ixvivia
             // When the lamoda account is a client, this replaces the Visible value set near the
             // top with genel.isDev().
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .lamoda
-                ].ToString()
-                ==
-                userTypeKeys.client
+                lamoda.enable
                 )
             {
                 tab_lamoda.Visibility =
@@ -813,12 +634,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .bamilo
-                ].ToString()
-                ==
-                userTypeKeys.client
+                bamilo.enable
                 )
             {
                 tab_bamilo.Visibility =
@@ -829,12 +645,7 @@ namespace ixvivia
             // tab_ozon is set again in the ozon block further down, and that later assignment is
             // the one that stays.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .ozon
-                ].ToString()
-                ==
-                userTypeKeys.client
+                ozon.enable
                 )
             {
                 tab_ozon.Visibility =
@@ -843,12 +654,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .rozetka
-                ].ToString()
-                ==
-                userTypeKeys.client
+                rozetka.enable
                 )
             {
                 tab_rozetka.Visibility =
@@ -859,12 +665,7 @@ namespace ixvivia
             // trendyol also feeds similar_product, the brand tab, groupBox5, tab_hizliesnaf and
             // the e-commerce tab.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 )
             {
                 tab_trendyol.Visibility =
@@ -887,13 +688,7 @@ namespace ixvivia
 
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .morhipo
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                morhipo.enable
                 )
             {
                 tab_morhipo.Visibility =
@@ -916,13 +711,7 @@ namespace ixvivia
             // lidyana has only a send checkbox here, and it is left unchanged when the account is
             // not a client.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .lidyana
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                lidyana.enable
                 )
             {
                 ck_send_lidyana.Visibility =
@@ -931,10 +720,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .flo
-                ].ToString() == userTypeKeys.client
+                flo.enable
                 )
             {
                 tab_flo.Visibility =
@@ -952,13 +738,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .modanisa
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                modanisa.enable
                 )
             {
                 tab_modanisa.Visibility =
@@ -979,13 +759,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .aliexpress
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                aliexpress.enable
                 )
             {
                 tab_aliexpress.Visibility =
@@ -1004,13 +778,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .aliexpressRu
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                aliexpressRu.enable
                 )
             {
                 tab_aliexpressRu.Visibility =
@@ -1022,12 +790,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .etsy
-                ].ToString()
-                ==
-                userTypeKeys.client
+                etsy.enable
                 )
             {
                 tab_etsy.Visibility =
@@ -1039,13 +802,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .wish
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                wish.enable
                 )
             {
                 tab_wish.Visibility =
@@ -1057,13 +814,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .eanship
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                eanship.enable
                 )
             {
                 tab_eanship.Visibility =
@@ -1072,13 +823,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .akakce
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                akakce.enable
                 )
             {
                 tabAkakce.Visibility =
@@ -1086,13 +831,7 @@ namespace ixvivia
                     .isDev();
             }
 
-            if (appliedAccounts[
-                    connectionKeys
-                    .novadan
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+            if (novadan.enable
                 )
             {
                 send_novadan.Visibility =
@@ -1105,13 +844,7 @@ namespace ixvivia
 
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .birvbiry
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                birvbiry.enable
                 )
             {
                 ck_send_birvbiry.Visibility =
@@ -1120,12 +853,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .joom
-                ].ToString()
-                ==
-                userTypeKeys.client
+                joom.enable
                 )
             {
                 ck_send_joom.Visibility =
@@ -1137,12 +865,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .omnitron
-                ].ToString()
-                ==
-                userTypeKeys.client
+                omnitron.enable
                 )
             {
                 tab_omnitron.Visibility =
@@ -1152,13 +875,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .b2bpazar
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                bpazar.enable
                 )
             {
                 tab_bpazar.Visibility =
@@ -1171,22 +888,11 @@ namespace ixvivia
             // The fulfillment option requires all three of amazonTr, hb and teknosa to be clients
             // at once, because this is an AND, not an OR.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .amazonTr 
-                ].ToString()
-                == userTypeKeys.client
+                amazon.enable
                 &&
-                appliedAccounts[
-                    connectionKeys
-                    .hb
-                ].ToString()
-                == userTypeKeys.client
+                hepsiburada.enable
                 &&
-                appliedAccounts[
-                    connectionKeys.teknosa
-                ].ToString()
-                == userTypeKeys.client
+                miraklEnabled("teknosa")
                 )
             {
                 is_amazon_fulfillment.Visibility =
@@ -1194,13 +900,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .narwoo
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                narwoo.enable
                 )
             {
                 tab_narwoo.Visibility =
@@ -1212,13 +912,7 @@ namespace ixvivia
             }
             
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .farmaborsa
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                farmaborsa.enable
                 )
              {
                 tab_farmaborsa.Visibility =
@@ -1230,13 +924,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .gordumAldim
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                gordumaldim.enable
                 )
             {
                 tab_gordumAldim.Visibility =
@@ -1246,13 +934,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .bisifirat
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                bisifirat.enable
                 )
              {
                 tab_bisifirat.Visibility =
@@ -1262,13 +944,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .pazarama
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                pazarama.enable
                 )
             {
                 tab_pazarama.Visibility =
@@ -1280,13 +956,7 @@ namespace ixvivia
             // The three alternative-cargo controls are set only when the vodafonemall account is
             // not a client. In the client branch they keep their prior values.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .vodafonemall
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                vodafonemall.enable
                 )
              {
                 tab_vodafonemall.Visibility =
@@ -1311,13 +981,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .iyifiyat
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                iyifiyat.enable
                 )
             {
                 tab_iyifiyat.Visibility =
@@ -1329,13 +993,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .nevade
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                nevade.enable
                 )
             {
                 tab_nevade.Visibility =
@@ -1347,13 +1005,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .turkcellpasaj
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                turkcellpasaj.enable
                 )
             {
                 tab_turkcellpasaj.Visibility =
@@ -1365,13 +1017,7 @@ namespace ixvivia
             // Getir and trendyolgo share tab_hizliesnaf. If getir is not a client but its send box
             // is ticked, that shared tab is set as well.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .getir
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                getir.enable
                 )
             {
                 send_getir.Visibility =
@@ -1391,13 +1037,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .trendyolgo
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                trendyolgo.enable
                 )
             {
                 send_trendyolgo.Visibility =
@@ -1423,21 +1063,9 @@ namespace ixvivia
             // tab_hizliesnaf is set a third time here, and only when both trendyol and ozon are
             // clients. Whichever of these three assignments runs last decides its value.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .trendyol
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                trendyol.enable
                 &&
-                appliedAccounts[
-                    connectionKeys
-                    .ozon
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                ozon.enable
                 )
             {
                 tab_hizliesnaf.Visibility =
@@ -1447,13 +1075,7 @@ namespace ixvivia
             // Both branches assign the same way, so this block always sets tab_ozon and
             // ck_send_ozon, whatever the ozon account is.
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .ozon
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                ozon.enable
                 )
             {
                 tab_ozon.Visibility =
@@ -1488,113 +1110,41 @@ namespace ixvivia
             // The e-commerce tab and its send box depend on this list of accounts. Both branches
             // currently assign them the same way.
             if (
-                appliedAccounts[
-                    connectionKeys.trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.hepsiburada
-                ].ToString()
-                ==
-                userTypeKeys.client
+                hepsiburada.enable
                 || 
-                appliedAccounts[
-                    connectionKeys.n11
-                ].ToString()
-                ==
-                userTypeKeys.client
+                n11.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.amazonTr
-                ].ToString()
-                ==
-                userTypeKeys.client
+                amazon.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.n11Pro
-                ].ToString()
-                ==
-                userTypeKeys.client
+                n11pro.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.eptt
-                ].ToString()
-                ==
-                userTypeKeys.client
+                eptt.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.akakce
-                ].ToString()
-                ==
-                userTypeKeys.client
+                akakce.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.gordumAldim
-                ].ToString()
-                ==
-                userTypeKeys.client
+                gordumaldim.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.bisifirat
-                ].ToString()
-                ==
-                userTypeKeys.client
+                bisifirat.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.aliexpressRu
-                ].ToString()
-                ==
-                userTypeKeys.client
+                aliexpressRu.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.cdiscount
-                ].ToString()
-                ==
-                userTypeKeys.client
+                cdiscount.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.flo
-                ].ToString()
-                ==
-                userTypeKeys.client
+                flo.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.farmaborsa
-                ].ToString()
-                ==
-                userTypeKeys.client
+                farmaborsa.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.vodafonemall
-                ].ToString()
-                ==
-                userTypeKeys.client
+                vodafonemall.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.iyifiyat
-                ].ToString()
-                ==
-                userTypeKeys.client
+                iyifiyat.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.nevade
-                ].ToString()
-                ==
-                userTypeKeys.client
+                nevade.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.turkcellpasaj
-                ].ToString()
-                ==
-                userTypeKeys.client
+                turkcellpasaj.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.pazarama
-                ].ToString()
-                ==
-                userTypeKeys.client
+                pazarama.enable
                 )
             {
                 ck_send_eticaret.Visibility =
@@ -1615,17 +1165,9 @@ namespace ixvivia
             // Both branches set the fulfillment save option the same way, whether or not trendyol
             // or fulfillment is a client.
             if (
-                appliedAccounts[
-                    connectionKeys.trendyol
-                ].ToString()
-                ==
-                userTypeKeys.client
+                trendyol.enable
                 ||
-                appliedAccounts[
-                    connectionKeys.fulfillment
-                ].ToString()
-                ==
-                userTypeKeys.client
+                (n11ff.enable || radium.enable)
                 )
             {
                 product_option_value_fulfillment_save.Visibility =
@@ -1638,13 +1180,7 @@ namespace ixvivia
 
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .op1001
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                op1001.enable
                 )
             {
                 tab_op1001.Visibility =
@@ -1656,13 +1192,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .yapisepeti
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                yapisepeti.enable
                 )
             {
                 tab_yapisepeti.Visibility =
@@ -1674,13 +1204,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .sumka
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                sumka.enable
                 )
             {
                 tab_sumka.Visibility =
@@ -1692,13 +1216,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .etolye
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                etolye.enable
                 )
             {
                 tab_etolye.Visibility =
@@ -1710,13 +1228,7 @@ namespace ixvivia
             }
 
             if (
-                appliedAccounts[
-                    connectionKeys
-                    .zalratra
-                ].ToString()
-                ==
-                userTypeKeys
-                .client
+                zalratra.enable
                 )
             {
                 tab_zalratra.Visibility =
