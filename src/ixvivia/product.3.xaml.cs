@@ -226,7 +226,7 @@ namespace ixvivia
                         {
                             // Here the store id is taken from the row being iterated, and the last
                             // argument differs from the one the single-store call passes.
-                            Stores.updateProductPricesByProductIdPovIdStoreId(stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ikx6XFXLjHBNX3AcJ8OdNg=="));
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ikx6XFXLjHBNX3AcJ8OdNg=="));
                         }
                     }
                     // Moves on to the next selected value so that this one is not also written
@@ -235,7 +235,7 @@ namespace ixvivia
                 }
 
 
-                Stores.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
             }
 
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("p0IEzZWFSesKAC4sFNns1Q=="));

@@ -405,11 +405,11 @@ namespace ixvivia
                 // nothing.
                 if (newFinal > 0)
                 {
-                    CHECKER.product.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item1, newFinal, id, 0, 0, "Baremden");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item1, newFinal, id, 0, 0, "Baremden");
                 }
                 if (newFirstFinal > 0)
                 {
-                    CHECKER.product.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item3, newFirstFinal, id, 0, 0, "Baremden");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item3, newFirstFinal, id, 0, 0, "Baremden");
                 }
                 // Refreshes the price tree so the new prices show.
                 tree_calc();
@@ -446,7 +446,7 @@ namespace ixvivia
                     // Only the first id in the store_ids setting counts as "our" store. firstTrue
                     // makes the rank get recorded and announced only once, for the first match,
                     // even if the store is listed again.
-                    if (CHECKER.product.settings["store_ids"].ToString().Split(',').ToList()[0].ToString() == item["mağaza_id"].ToString() && firstTrue == false)
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_ids"].ToString().Split(',').ToList()[0].ToString() == item["mağaza_id"].ToString() && firstTrue == false)
                     {
                         firstTrue = true;
                         // The rank is saved with a local timestamp in "yyyy-MM-dd HH:mm:ss"

@@ -259,7 +259,7 @@ namespace ixvivia
 
                 // When the power-adding setting is empty, a normal product that is not yet virtual
                 // goes to the assistant dialog instead of adding packets.
-                if (product_type.Text == "Normal" && FEyF34x7ZXY.Rows[0]["virtual"].ToString() != "1" && ProductDB.Instance.settings["s_power_adding"].ToString() == "")
+                if (product_type.Text == "Normal" && FEyF34x7ZXY.Rows[0]["virtual"].ToString() != "1" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["s_power_adding"].ToString() == "")
                 {
 
                     Asistan r = new Asistan("sanal paket ekleme aktif");
@@ -282,9 +282,9 @@ namespace ixvivia
                     string stockEffectSign = "";
                     // The setting holds a column name in the product table. That column is read as
                     // the tax-included price below, so the add is aborted when it is empty.
-                    if (ProductDB.Instance.settings["stock_effect_sign"].ToString() != "")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["stock_effect_sign"].ToString() != "")
                     {
-                        stockEffectSign = ProductDB.Instance.settings["stock_effect_sign"].ToString();
+                        stockEffectSign = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["stock_effect_sign"].ToString();
                     }
                     else
                     {

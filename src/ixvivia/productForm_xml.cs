@@ -32,7 +32,7 @@ namespace ixvivia
                     // further down is then a no-op.
                     double kdv = genel.doubleConvert(c_kdv.Text);
 
-                    if (AyarGenel.productDb.settings["tbl_option"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["tbl_option"].ToString() == "0")
                     {
                         kdv = 0;
                     }
@@ -58,7 +58,7 @@ namespace ixvivia
                         // skipped when it allows multiple prices and the row's
                         // "<default_std>TLModel" flag is 1. The column is checked on the loaded
                         // variant table but read from the form row.
-                        if(AyarGenel.productDb.settings["tbl_option"].ToString() == "1")
+                        if(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["tbl_option"].ToString() == "1")
                         {
                             if (genel.intConvert(AllMarketSetting["multi_price"].ToString()) == 1 && variantProductDataSet.Columns.Contains(AllMarketSetting["default_std"].ToString() + "TLModel") && genel.intConvert(variantRow[AllMarketSetting["default_std"].ToString() + "TLModel"].ToString()) == 1)
                             {
@@ -71,7 +71,7 @@ namespace ixvivia
                             String defaultPriceA = AllMarketSetting["default_std"].ToString();
                             double value0 = 0;
 
-                            if (AyarGenel.productDb.settings["tbl_option"].ToString() == "0")
+                            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["tbl_option"].ToString() == "0")
                             {
                                 // Strips VAT from the entered gross price, rounded to 4 places.
                                 // Because kdv was forced to 0 in this branch, the divisor is 1
@@ -117,21 +117,21 @@ namespace ixvivia
                     // The e-commerce section, quantity and extra price are written only when
                     // dB_select is "0"; the marketplace section depends on dB_select_pazaryeri
                     // instead.
-                    if (AyarGenel.productDb.settings["dB_select"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dB_select"].ToString() == "0")
                     {
                         nVariant["eTicaretSyncDb"] = variantRow["section_etsy"].ToString();
                     }
-                    if (AyarGenel.productDb.settings["dB_select_pazaryeri"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dB_select_pazaryeri"].ToString() == "0")
                     {
                         nVariant["pazaryeriSyncDb"] = variantRow["section_pazaryeri"].ToString();
                     }
-                    if (AyarGenel.productDb.settings["dB_select"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dB_select"].ToString() == "0")
                     {
                         // Quantity and extra price are parsed with the invariant culture, so a
                         // decimal point is expected whatever the UI culture is.
                         Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["quantity"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
                     }
-                    if (AyarGenel.productDb.settings["dB_select"].ToString() == "0")
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dB_select"].ToString() == "0")
                     {
                         AyarGenel.productDb.updateMarketStoreIdVariantPriceByProductOptionID(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["extra_price"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
                     }

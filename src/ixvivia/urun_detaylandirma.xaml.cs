@@ -60,7 +60,7 @@ namespace ixvivia
             // The listing link is checked against the product only when the hepsiburada_url
             // setting holds the literal text "null". Any other value skips the check and saves the
             // link as entered.
-            if (veritabani.instance.settings["hepsiburada_url"].ToString() == "null")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["hepsiburada_url"].ToString() == "null")
             {
                 bool hb_url_error = true;
 
@@ -167,7 +167,7 @@ namespace ixvivia
                 double uygulanan_fiyat1 = genel.price_with_vat((float)alis_price, genel.floatConvert(c_kdv.SelectedValue.ToString()));
 
 
-                veritabani.instance.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
 
 
                 // The form is refreshed only after a price was written, so the new price shows at
@@ -223,7 +223,7 @@ namespace ixvivia
                     // Only the first entry of the comma-separated sku setting counts as the own
                     // store. The flag stores and shows the rank for the first match only, and
                     // later rows with the same code are listed without a second update.
-                    if (veritabani.instance.settings["sku"].ToString().Split(',').ToList()[0].ToString() == item99["sku"].ToString() && break_sorgu999 == false)
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sku"].ToString().Split(',').ToList()[0].ToString() == item99["sku"].ToString() && break_sorgu999 == false)
                     {
                         break_sorgu999 = true;
                         veritabani.instance.update_product_rank(new Hashtable { { "sira", sira99.ToString() }, { "ZZMJYN37g6", DateTime.Now.ToString() } }, id);
@@ -371,13 +371,13 @@ namespace ixvivia
                 // happens.
                 if (uygulanan_fiyat2 > 0)
                 {
-                    veritabani.instance.updateProductPricesByProductIdPovIdStoreId(data.Item1, uygulanan_fiyat2, id, 0, 0, "trendyol_price");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(data.Item1, uygulanan_fiyat2, id, 0, 0, "trendyol_price");
 
                 }
 
                 if (uygulanan_fiyat1 > 0)
                 {
-                    veritabani.instance.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
                 }
 
                 veri_yenilemesi_istegi();
