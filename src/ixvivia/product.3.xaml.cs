@@ -112,7 +112,7 @@ namespace ixvivia
                 // The shared aliexpress helper loads the category attributes first, and then the
                 // form-level method fills this window from them.
                 aliexpress.ExpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
-                aliexpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
+                spec_aliexpress_fill(genel.longConvert(aliexpress_category.Text));
             }
         }
 
@@ -121,7 +121,7 @@ namespace ixvivia
             // Uses whatever text is already in the category box. Unlike the picker path, there is
             // no check for an empty value here.
             aliexpress.ExpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
-            aliexpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
+            spec_aliexpress_fill(genel.longConvert(aliexpress_category.Text));
         }
 
         private void btn_alicategory2ru_Click(object sender, RoutedEventArgs e)
@@ -133,14 +133,14 @@ namespace ixvivia
             if (aliexpressRu_category.Text != "")
             {
                 aliexpressRu.aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
-                aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
+                spec_aliexpress_ru_fill(genel.longConvert(aliexpressRu_category.Text));
             }
         }
 
         private void btn_alicategory2ru_2_Click(object sender, RoutedEventArgs e)
         {
             aliexpressRu.aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
-            aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
+            spec_aliexpress_ru_fill(genel.longConvert(aliexpressRu_category.Text));
         }
 
         /// <summary>

@@ -8,7 +8,7 @@ namespace ixvivia {
 
         private void ZalratraTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && zalratraAttributes == null) {
-                LoadZalratraAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
+                load_category_zalratra(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
             }
         }
 
@@ -237,7 +237,7 @@ namespace ixvivia {
 
         private void FloSyncButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             flo.SyncAttributes(genel.longConvert(flo_category.Text));
-            LoadFloAttributes(genel.longConvert(flo_category.Text));
+            create_flo_spec(genel.longConvert(flo_category.Text));
         }
 
         private void ZalratraSyncButton_Click(object sender, System.Windows.RoutedEventArgs args) {
@@ -247,7 +247,7 @@ namespace ixvivia {
                 return;
             }
             zalratra.SyncAttributes(zalratra_category.Text);
-            LoadZalratraAttributes(genel.longConvert(zalratra_category.Text));
+            load_category_zalratra(genel.longConvert(zalratra_category.Text));
             // The lookup uses genel.longConvert, while the load uses genel.longConvert on the same
             // text.
             System.Data.DataTable categoryRow = DataStore.Db.GetZalratraCategory(genel.longConvert(zalratra_category.Text));
@@ -258,7 +258,7 @@ namespace ixvivia {
 
         private void WishSyncButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             wish.SyncAttributes(wish_category.Text);
-            LoadWishAttributes(genel.longConvert(wish_category.Text));
+            create_wish_spec(genel.longConvert(wish_category.Text));
             // The label is refreshed after each sync, and the category name comes from a lookup
             // table keyed by marketplace.
             wish_cat_name_label.Content = (object)DataStore.Db.LookupCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823867680), wish_category.Text);
@@ -268,7 +268,7 @@ namespace ixvivia {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && floAttributes == null) {
                 // The Flo loader uses the category box text, not the product row, so unsaved
                 // category edits are honored.
-                LoadFloAttributes(genel.longConvert(flo_category.Text));
+                create_flo_spec(genel.longConvert(flo_category.Text));
             }
         }
 
@@ -294,7 +294,7 @@ namespace ixvivia {
 
         private void AliniyorSyncButton_Click(object sender, System.Windows.RoutedEventArgs args) {
             aliniyor.SyncAttributes(genel.longConvert(aliniyor_category.Text));
-            LoadAliniyorAttributes(genel.longConvert(aliniyor_category.Text));
+            gfHFl7nrERX(genel.longConvert(aliniyor_category.Text));
         }
 
         private void NarwooCategoryButton_Click(object sender, System.Windows.RoutedEventArgs args) {

@@ -20,7 +20,7 @@ namespace ixvivia
                 // The seller attributes are loaded before the name lookup; a code that does not
                 // convert still reaches both calls as whatever longConvert and intConvert return
                 // for it.
-                this.aliexpress_seller_load(genel.longConvert(this.aliexpress_category.Text));
+                this.spec_aliexpress_fill(genel.longConvert(this.aliexpress_category.Text));
                 DataTable dataTable = database.db.CategorieName(genel.intConvert(this.aliexpress_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -94,7 +94,7 @@ namespace ixvivia
         {
             if (this.tab_beymen.IsSelected)
             {
-                this.beymen_seller_load(genel.longConvert(this.beymen_category.Text));
+                this.load_platform_specs_beymen(genel.longConvert(this.beymen_category.Text));
                 DataTable dataTable = database.db.beymenCategoryName(genel.intConvert(this.beymen_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -107,10 +107,8 @@ namespace ixvivia
         {
             if (this.tab_aliexpressRu.IsSelected)
             {
-                // This handler reads beymen_category, not the AliExpress Ru field, for both the
-                // seller load and the name lookup.
-                this.aliexpressRu_seller_load(genel.longConvert(this.beymen_category.Text));
-                DataTable dataTable = database.db.aliexpressRuCategoryName(genel.intConvert(this.beymen_category.Text));
+                this.spec_aliexpress_ru_fill(genel.longConvert(this.aliexpressRu_category.Text));
+                DataTable dataTable = database.db.aliexpressRuCategoryName(genel.intConvert(this.aliexpressRu_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.aliexpressRu_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -122,7 +120,7 @@ namespace ixvivia
         {
             if (this.tab_idefix.IsSelected)
             {
-                this.idefix_seller_load(genel.longConvert(this.idefix_category.Text));
+                this.load_platform_specs_idefix(genel.longConvert(this.idefix_category.Text));
                 DataTable dataTable = database.db.idefixCategoryName(genel.intConvert(this.idefix_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -162,7 +160,7 @@ namespace ixvivia
         {
             if (this.tab_aliniyor.IsSelected)
             {
-                this.aliniyor_seller_load(genel.longConvert(this.aliniyor_category.Text));
+                this.gfHFl7nrERX(genel.longConvert(this.aliniyor_category.Text));
                 DataTable dataTable = database.db.aliniyorCategoryName(genel.intConvert(this.aliniyor_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -175,7 +173,7 @@ namespace ixvivia
         {
             if (this.tab_narwoo.IsSelected)
             {
-                this.narwoo_seller_load(genel.longConvert(this.narwoo_category_id.Text));
+                this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
                 DataTable dataTable = database.db.narwooCategoryName(genel.intConvert(this.narwoo_category_id.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -188,7 +186,7 @@ namespace ixvivia
         {
             if (this.tab_bisifirat.IsSelected)
             {
-                this.bisifirat_seller_load(genel.longConvert(this.bisifirat_category.Text));
+                this.ShowProps(genel.longConvert(this.bisifirat_category.Text));
                 DataTable dataTable = database.db.bisifiratCategoryName(genel.intConvert(this.bisifirat_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -203,7 +201,7 @@ namespace ixvivia
             {
                 // Pazarama, Vodafonemall and Cdiscount pass the code as raw text, so codes that
                 // are not numbers still reach the lookups.
-                this.pazarama_seller_load(this.pazarama_category.Text);
+                this.ShowProps_pazarama(this.pazarama_category.Text);
                 DataTable dataTable = database.db.pazaramaCategoryName(this.pazarama_category.Text);
                 if (dataTable.Rows.Count > 0)
                 {
@@ -216,7 +214,7 @@ namespace ixvivia
         {
             if (this.tab_vodafonemall.IsSelected)
             {
-                this.vodafonemall_seller_load(this.vodafonemall_category.Text);
+                this.ShowProps_vodafone(this.vodafonemall_category.Text);
                 DataTable dataTable = database.db.vodafonemallCategoryName(this.vodafonemall_category.Text);
                 if (dataTable.Rows.Count > 0)
                 {
@@ -229,7 +227,7 @@ namespace ixvivia
         {
             if (this.tab_nevade.IsSelected)
             {
-                this.nevade_seller_load(genel.longConvert(this.nevade_category.Text));
+                this.ShowProps_nevade(genel.longConvert(this.nevade_category.Text));
                 DataTable dataTable = database.db.nevadeCategoryName(genel.intConvert(this.nevade_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -242,7 +240,7 @@ namespace ixvivia
         {
             if (this.tab_bamilo.IsSelected)
             {
-                this.bamilo_seller_load(genel.longConvert(this.bamilo_category.Text));
+                this.spec_bamilo_fill(genel.longConvert(this.bamilo_category.Text));
                 DataTable dataTable = database.db.bamiloCategoryName(genel.intConvert(this.bamilo_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -255,7 +253,7 @@ namespace ixvivia
         {
             if (this.tab_lamoda.IsSelected)
             {
-                this.lamoda_seller_load(genel.longConvert(this.lamoda_category.Text));
+                this.bindAttrLamoda(genel.longConvert(this.lamoda_category.Text));
                 DataTable dataTable = database.db.lamodaCategoryName(genel.intConvert(this.lamoda_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -268,7 +266,7 @@ namespace ixvivia
         {
             if (this.tab_yapisepeti.IsSelected)
             {
-                this.yapisepeti_seller_load(genel.longConvert(this.yapisepeti_category.Text));
+                this.findyapisepetispecs(genel.longConvert(this.yapisepeti_category.Text));
                 DataTable dataTable = database.db.yapisepetiCategoryName(genel.intConvert(this.yapisepeti_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -305,7 +303,7 @@ namespace ixvivia
         {
             if (this.tab_cdiscount.IsSelected)
             {
-                this.cdiscount_seller_load(this.cdiscount_category.Text);
+                this.cdiscount_kontrol_olustur(this.cdiscount_category.Text);
                 DataTable dataTable = database.db.cdiscountCategoryName(this.cdiscount_category.Text);
                 if (dataTable.Rows.Count > 0)
                 {
@@ -320,7 +318,7 @@ namespace ixvivia
             {
                 // The seller load gets the raw text while the name lookup gets the int-converted
                 // code.
-                this.ozon_seller_load(this.ozon_category.Text);
+                this.ozon_kontrol_olustur(this.ozon_category.Text);
                 DataTable dataTable = database.db.ozonCategoryName(genel.intConvert(this.ozon_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -333,7 +331,7 @@ namespace ixvivia
         {
             if (this.tab_rozetka.IsSelected)
             {
-                this.rozetka_seller_load(this.rozetka_category.Text);
+                this.rozetka_kontrol_olustur(this.rozetka_category.Text);
                 DataTable dataTable = database.db.rozetkaCategoryName(genel.intConvert(this.rozetka_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -346,7 +344,7 @@ namespace ixvivia
         {
             if (this.tab_flo.IsSelected)
             {
-                this.flo_seller_load(genel.longConvert(this.flo_category.Text));
+                this.create_flo_spec(genel.longConvert(this.flo_category.Text));
                 DataTable dataTable = database.db.floCategoryName(genel.intConvert(this.flo_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
@@ -360,7 +358,7 @@ namespace ixvivia
             if (this.tab_eanship.IsSelected)
             {
                 // Eanship only loads seller attributes; no category name is shown.
-                this.eanship_seller_load(genel.longConvert(this.eanship_category.Text));
+                this.uniq_spec_create(genel.longConvert(this.eanship_category.Text));
             }
         }
 

@@ -33,7 +33,7 @@ namespace ixvivia {
             // Sync runs before load, so the grid shows the attribute list just fetched for the
             // typed category.
             ciceksepeti.sync_attribute(genel.longConvert(mizu_category.Text));
-            LoadCiceksepetiAttributes(genel.longConvert(mizu_category.Text));
+            zy2Flaur6T9(genel.longConvert(mizu_category.Text));
         }
 
         private void CiceksepetiTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
@@ -41,13 +41,13 @@ namespace ixvivia {
             // check makes only a real tab switch load anything. The null check limits loading to
             // the first visit, and the empty-table check skips new products that have no row yet.
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && ciceksepetiAttributes == null) {
-                LoadCiceksepetiAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
+                zy2Flaur6T9(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 538984538)].ToString()));
             }
         }
 
         private void AliniyorTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && aliniyorAttributes == null) {
-                LoadAliniyorAttributes(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
+                gfHFl7nrERX(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683902000)].ToString()));
             }
         }
 

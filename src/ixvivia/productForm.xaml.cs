@@ -52,7 +52,7 @@ namespace ixvivia
         private System.Data.DataTable BndFXZpi1UF;
         private object[] aktFXiluvoh;
         private System.Windows.Controls.Label[] labels11;
-        private System.Data.DataTable dataTable19;
+        private System.Data.DataTable xCIFXNRBDCK;
         private object[] values10;
         private System.Windows.Controls.Label[] labels12;
         private System.Windows.Controls.Label[] labels13;
@@ -75,7 +75,7 @@ namespace ixvivia
         private object[] values15;
         private System.Windows.Controls.Label[] labels18;
         private System.Data.DataTable wVVFXhtDMB3;
-        private object[] values16;
+        private object[] TPCFXonGppA;
         private System.Windows.Controls.Label[] labels19;
         private System.Data.DataTable n32FX0FLvxe;
         private object[] kiBFXy7l615;

@@ -77,7 +77,7 @@ namespace ixvivia
             this.zalratra_cat_name_label.Content = zalratraCategoryForm.lastCategoryName;
             // Attributes are reloaded right away for the category just picked. The label shows the
             // picked category's name.
-            this.loadZalratraAttributes(genel.longConvert(this.zalratra_category.Text));
+            this.load_category_zalratra(genel.longConvert(this.zalratra_category.Text));
         }
 
         private void narwooAttributesLoad_Click(object a, RoutedEventArgs c)
@@ -85,42 +85,42 @@ namespace ixvivia
             // The category's attributes are fetched from the marketplace first, then loaded into
             // the form. Reversing the order would show the data held before the fetch.
             narwoo.getCategoryAttributes(genel.longConvert(this.narwoo_category_id.Text));
-            this.loadNarwooAttributes(genel.longConvert(this.narwoo_category_id.Text));
+            this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
         }
 
         private void bisifiratAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             bisifirat.getCategoryAttributes(genel.longConvert(this.bisifirat_category.Text));
-            this.loadBisifiratAttributes(genel.longConvert(this.bisifirat_category.Text));
+            this.ShowProps(genel.longConvert(this.bisifirat_category.Text));
         }
 
         private void pazaramaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             pazarama.getCategoryAttributes(this.pazarama_category.Text);
-            this.loadPazaramaAttributes(this.pazarama_category.Text);
+            this.ShowProps_pazarama(this.pazarama_category.Text);
         }
 
         private void vodafonemallAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             vodafonemall.getCategoryAttributes(this.vodafonemall_category.Text);
-            this.loadVodafonemallAttributes(this.vodafonemall_category.Text);
+            this.ShowProps_vodafone(this.vodafonemall_category.Text);
         }
 
         private void nevadeAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             nevade.getCategoryAttributes(genel.longConvert(this.nevade_category.Text));
-            this.loadNevadeAttributes(genel.longConvert(this.nevade_category.Text));
+            this.ShowProps_nevade(genel.longConvert(this.nevade_category.Text));
         }
 
         private void yapisepetiAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             // No fetch happens here. The form is filled only from attributes already stored.
-            this.loadYapisepetiAttributes(genel.longConvert(this.yapisepeti_category.Text));
+            this.findyapisepetispecs(genel.longConvert(this.yapisepeti_category.Text));
         }
 
         private void sumkaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
-            this.loadSumkaAttributes(this.sumka_category.Text);
+            this.findsumkaspecs(this.sumka_category.Text);
             DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategory(genel.longConvert(this.sumka_category.Text));
             // The category name label is set only when the category id matches a stored row.
             // Otherwise it keeps its previous text.
@@ -192,7 +192,7 @@ namespace ixvivia
         private void beymenAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             beymen.getCategoryAttributes(genel.longConvert(this.beymen_category.Text));
-            this.loadBeymenAttributes(genel.longConvert(this.beymen_category.Text));
+            this.load_platform_specs_beymen(genel.longConvert(this.beymen_category.Text));
         }
 
         private void beymenCategorySelect_Click(object a, RoutedEventArgs c)
@@ -206,14 +206,14 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.beymenAttributes == null)
             {
-                this.loadBeymenAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_beymen(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
         private void idefixAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.idefix.getCategoryAttributes(genel.longConvert(this.idefix_category.Text));
-            this.loadIdefixAttributes(genel.longConvert(this.idefix_category.Text));
+            this.load_platform_specs_idefix(genel.longConvert(this.idefix_category.Text));
         }
 
         private void idefixCategorySelect_Click(object a, RoutedEventArgs c)
@@ -227,7 +227,7 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.idefixAttributes == null)
             {
-                this.loadIdefixAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_idefix(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
