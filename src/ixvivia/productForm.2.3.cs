@@ -204,7 +204,7 @@ namespace ixvivia {
         }
 
         private void BrandCombo_DropDownOpened(object sender, System.EventArgs args) {
-            brandTable = DataStore.Db.brand();
+            brandTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
             p_marka.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)brandTable).GetList();
             p_marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850906845);
             p_marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113498);
@@ -216,7 +216,7 @@ namespace ixvivia {
         }
 
         private void MarkaCombo_DropDownOpened(object sender, System.EventArgs args) {
-            brandTable = DataStore.Db.brand();
+            brandTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
             marka.ItemsSource = (System.Collections.IEnumerable)((System.ComponentModel.IListSource)brandTable).GetList();
             marka.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492602021);
             marka.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584008364);

@@ -1,0 +1,58 @@
+using System.Collections.Generic;
+using System.Data;
+using Newtonsoft.Json.Linq;
+
+namespace ixvivia
+{
+    /// <summary>
+    /// Fields the constructors and loaders of productForm set and read but that no part declared:
+    /// the status line text, the codes captured before an edit, which of the product, packet and
+    /// variant tabs are shown, the per-marketplace category and currency defaults, the busy flag
+    /// behind IsBusy and the default form values row.
+    /// </summary>
+    public partial class productForm
+    {
+        string statusMessage;
+        string tmpProductCode;
+        string tmpSku;
+        string tmpStockCode;
+        string tmpBarcode;
+        string tempSku;
+        bool tab_product_s;
+        bool tab_variant_s;
+        bool tab_paket_s;
+        string folderCB;
+        string amazonDefaultCategory;
+        string amazonCurrency;
+        string amazonCategory;
+        string lamodaCategory;
+        string morhipoCategory;
+        bool bImagesEmpty;
+        List<string> kervanCookies;
+        List<MiraklProductForm> pageState;
+        bool bAmazonTrConfirmFromCategory;
+        bool isBusy;
+        DataRow basicFormValues;
+        DataTable brandTable;
+        DataTable attributeTable;
+        DataTable seriListesiDT;
+        DataTable priceListDT;
+        bool parentProduct;
+
+        /// <summary>
+        /// The Vodafonemall cargo companies as the service lists them; loadVodafonemallFields
+        /// keeps them to look up the selected company's specialCompanyType.
+        /// </summary>
+        JArray vodafonemallCargoCompanyList;
+
+        /// <summary>
+        /// True for the listed company whose id is the one selected in vodafonemall_cargoCompany
+        /// (its SelectedValuePath is "id").
+        /// </summary>
+        bool isSelectedVodafonemallCargoCompany(JToken t)
+        {
+            return t["id"] != null && vodafonemall_cargoCompany.SelectedValue != null
+                && t["id"].ToString() == vodafonemall_cargoCompany.SelectedValue.ToString();
+        }
+    }
+}
