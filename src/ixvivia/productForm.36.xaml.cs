@@ -135,7 +135,7 @@ namespace ixvivia
             // Option trees are rebuilt only when the category options were fetched successfully.
             if (bamilo.getCategoryOptions(genel.longConvert(bamilo_category.Text)))
             {
-                tree_generate_bamilo_options(genel.longConvert(bamilo_category.Text));
+                spec_bamilo_fill(genel.longConvert(bamilo_category.Text));
                 MessageBox.Show("Option Listesi Hazır.");
             }
             else
@@ -154,7 +154,7 @@ namespace ixvivia
         #region Lamoda
         private void IrVFSvPXaZl(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_lamoda(genel.longConvert(lamoda_category.Text));
+            bindAttrLamoda(genel.longConvert(lamoda_category.Text));
         }
         #endregion
 
@@ -162,7 +162,7 @@ namespace ixvivia
 
         private void LpUFSarnvEK(object sender, SelectionChangedEventArgs e)
         {
-            tree_generate_bamilo_options(genel.longConvert(bamilo_category.Text));
+            spec_bamilo_fill(genel.longConvert(bamilo_category.Text));
         }
 
         #endregion
@@ -251,7 +251,7 @@ namespace ixvivia
         }
         private void I7GFS94u9Sx(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_ozon(ozon_category.Text);
+            ozon_kontrol_olustur(ozon_category.Text);
         }
 
         #endregion
@@ -266,7 +266,7 @@ namespace ixvivia
         #endregion
         private void Q2aFSwRO0D9(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_rozetka(rozetka_category.Text);
+            rozetka_kontrol_olustur(rozetka_category.Text);
         }
         private void SZ3FSGo5Y37(object sender, RoutedEventArgs e)
         {

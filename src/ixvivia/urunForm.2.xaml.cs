@@ -145,18 +145,18 @@ namespace ixvivia
         /// </summary>
         private void sendOptionValues_Click(object a, RoutedEventArgs c)
         {
-            if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "paribu" || ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "radium")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "paribu" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "radium")
             {
                 List<string> list = new List<string>();
                 foreach (DataRowView dataRowView in this.product_option_value.SelectedItems)
                 {
                     list.Add("," + dataRowView["option_value_id"].ToString());
                 }
-                if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "paribu")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "paribu")
                 {
                     this.n11ff.sendOptionValues(list);
                 }
-                if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "radium")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "radium")
                 {
                     this.radium.sendOptionValues(list);
                 }
@@ -377,7 +377,7 @@ namespace ixvivia
                         {
                             this.n11Closed = true;
                             MessageBox.Show("Post Successfull");
-                            ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                             {
                                 {
                                     "n_product",
@@ -413,7 +413,7 @@ namespace ixvivia
                         // For the "ciceksepeti" type code, a new image row with id 0 is inserted
                         // first. It copies this row's disabled flag and uses productImage_id as
                         // its ru_id.
-                        if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "ciceksepeti")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "ciceksepeti")
                         {
                             Hashtable hashtable2 = new Hashtable();
                             hashtable2["id"] = 0;
@@ -462,7 +462,7 @@ namespace ixvivia
                         {
                             this.ggClosed = true;
                             MessageBox.Show("Post Successfull");
-                            ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                             {
                                 {
                                     "todo_product",
@@ -494,7 +494,7 @@ namespace ixvivia
             {
                 this.trendyolClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "trendyol_product",
@@ -518,7 +518,7 @@ namespace ixvivia
             {
                 this.trendyolgoClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
@@ -544,7 +544,7 @@ namespace ixvivia
                 this.hepsiburadaClosed = true;
                 this.hepsiburadaListingClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
@@ -570,7 +570,7 @@ namespace ixvivia
             {
                 this.ciceksepetiClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
