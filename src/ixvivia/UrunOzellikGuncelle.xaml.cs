@@ -25,7 +25,7 @@ namespace ixvivia
 				parameters.Add("@id", id);
 				// The result is kept in a field rather than a local, so it stays available after
 				// this method returns.
-				PDqF3n5qPfF = DB.fDB.ExecuteSlectedCommand(query, parameters);
+				PDqF3n5qPfF = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, parameters);
 				if(PDqF3n5qPfF.Rows.Count > 0)
 				{
 					// The box is checked only when the stored text is exactly "1". Any other

@@ -12,7 +12,7 @@ namespace ixvivia {
         /// </summary>
         private void saveMirakl(long product_id) {
 
-            foreach (MiraklProductForm mirack in marketAll) {
+            foreach (MiraklProductForm mirack in VfOF1QX2Cma) {
                 mirack.Save(id);
                 mirack.saveMiraklSpec(id);
             }

@@ -35,7 +35,7 @@ namespace ixvivia
         /// </summary>
         void mirakl_dataLoad()
         {
-            foreach (MiraklProductForm miraklAPI in miraklAPIs)
+            foreach (MiraklProductForm miraklAPI in VfOF1QX2Cma)
             {
                 miraklAPI.Load(id, SonuclarRow, dataTable);
             }

@@ -1280,7 +1280,7 @@ namespace ixvivia
                 genel
                 .isDev();
 
-            // Each Mirakl settings entry updates one send checkbox. carrefoursa maps to
+            // Each Mirakl settings entry updates one send checkbox. teknosa maps to
             // send_teknosa, decathlon to send_decoverse and koctas to send_koctas. Entries with
             // other names change no checkbox but, when enabled, still get a tab.
             foreach (
@@ -1294,21 +1294,21 @@ namespace ixvivia
                     
                     if (item.integration_name 
                         == 
-                        productKeys.carrefoursa)
+                        "teknosa")
                     {
                         send_teknosa.Visibility =
                             genel.isDev();
                     }
                     else if (item.integration_name 
                         == 
-                        productKeys.decathlon)
+                        "decathlon")
                     {
                         send_decoverse.Visibility =
                             genel.isDev();
                     }
                     else if (item.integration_name 
                         == 
-                        productKeys.koctas)
+                        "koctas")
                     {
                         send_koctas.Visibility =
                             genel
@@ -1326,7 +1326,7 @@ namespace ixvivia
                             ) == null
                         )
                     {
-                        // The form is kept in forms as well as placed in the tab, so it can be
+                        // The form is kept in VfOF1QX2Cma as well as placed in the tab, so it can be
                         // reached later through that list. It is created and added only together
                         // with a new tab.
                         MiraklProductForm form = 
@@ -1334,7 +1334,7 @@ namespace ixvivia
                                 item.integration_name, 
                                 true
                                 );
-                        forms.Add(
+                        VfOF1QX2Cma.Add(
                             form
                             );
                         TabItem tb = 
@@ -1361,21 +1361,21 @@ namespace ixvivia
                     // tab. A tab added earlier for that integration stays in place.
                     if (item.integration_name 
                         == 
-                        productKeys.carrefoursa)
+                        "teknosa")
                     {
                         send_teknosa.Visibility =
                             genel.isDev();
                     }
                     else if (item.integration_name 
                         == 
-                        productKeys.decathlon)
+                        "decathlon")
                     {
                         send_decoverse.Visibility =
                             genel.isDev();
                     }
                     else if (item.integration_name
                         ==
-                        productKeys.koctas)
+                        "koctas")
                     {
                         send_koctas.Visibility =
                             genel

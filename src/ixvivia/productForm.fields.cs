@@ -141,7 +141,6 @@ namespace ixvivia
         DataTable AmazonCategories;
         Label[] unit_wish_spec;
         Hashtable joDdResult3;
-        etsyCategoryForm forms;
         DataTable farmazon_data;
         TextBox[] bVrF64FFaew;
     }

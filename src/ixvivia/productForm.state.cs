@@ -29,7 +29,6 @@ namespace ixvivia
         string morhipoCategory;
         bool bImagesEmpty;
         List<string> kervanCookies;
-        List<MiraklProductForm> pageState;
         bool bAmazonTrConfirmFromCategory;
         bool isBusy;
         DataRow basicFormValues;
