@@ -313,14 +313,14 @@ namespace ixvivia
       wish_cat_name_label.Content = (object) wishCategoryForm.last_category_name;
       // The id is converted with genel.longConvert before the attributes are loaded. The name
       // label is taken directly from the dialog.
-      wishCatAttributes_refresh(genel.longConvert(wish_category.Text));
+      create_wish_spec(genel.longConvert(wish_category.Text));
     }
 
     private void btn_select_gg_category_Click(object a, RoutedEventArgs c) {
       ggCategoryForm ggCategoryForm = new ggCategoryForm();
       ggCategoryForm.ShowDialog();
       gg_category.Text = ggCategoryForm.lastCategory;
-      ggCatAttributes_refresh(gg_category.Text);
+      gg_spec_create(gg_category.Text);
       // The category name label changes only when the category is found. Otherwise it keeps its
       // previous content.
       DataTable table = ProductRepository.getGgCategory(gg_category.Text);
@@ -333,7 +333,7 @@ namespace ixvivia
       omnitronCategoryForm omnitronCategoryForm = new omnitronCategoryForm();
       omnitronCategoryForm.ShowDialog();
       omnitron_attribute_set.Text = omnitronCategoryForm.lastCategory;
-      omnitron_attrs_refresh(omnitronCategoryForm.lastCategory);
+      load_category_omnitron(omnitronCategoryForm.lastCategory);
     }
 
     private void btn_select_gg_category2_Click(object a, RoutedEventArgs c) {
@@ -342,7 +342,7 @@ namespace ixvivia
       gg_category.Text = ggCategoryForm.lastCategory;
       // Same as the other gg button, except that it refreshes the ck attributes instead of the gg
       // attributes.
-      ckattrs_refresh(gg_category.Text);
+      gg_spec_create(gg_category.Text);
       DataTable table = ProductRepository.getGgCategory(gg_category.Text);
       if (table.Rows.Count <= 0)
         return;
@@ -363,7 +363,7 @@ namespace ixvivia
         return;
       // Unlike n11, there is no length check here, so every text change while the tab is selected
       // triggers a lookup.
-      hbCatAttributes_refresh(genel.longConvert(hb_category.Text));
+      LoadHbSpecs(genel.longConvert(hb_category.Text));
       DataTable table = ProductRepository.getHbCategory(genel.longConvert(hb_category.Text));
       if (table.Rows.Count <= 0)
         return;
@@ -373,7 +373,7 @@ namespace ixvivia
     private void op1001_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_op1001.IsSelected)
         return;
-      op1001CatAttributes_refresh(genel.longConvert(op1001_category.Text));
+      load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
     }
 
     private void eptt_category_TextChanged(object a, TextChangedEventArgs c) {
@@ -422,7 +422,7 @@ namespace ixvivia
     private void modanisa_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_modanisa.IsSelected)
         return;
-      modanisaCatAttributes_refresh(genel.longConvert(modanisa_category.Text));
+      LoadModanisaAttributes(genel.longConvert(modanisa_category.Text));
       DataTable table = ProductRepository.getModanisaCategory(genel.longConvert(modanisa_category.Text));
       if (table.Rows.Count <= 0)
         return;

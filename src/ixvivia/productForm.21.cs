@@ -81,7 +81,7 @@ namespace ixvivia
         {
             if (this.tab_needion.IsSelected)
             {
-                this.needion_seller_load(genel.longConvert(this.needion_category.Text));
+                this.LoadNeedionAttributes(genel.longConvert(this.needion_category.Text));
                 DataTable dataTable = database.db.needionCategoryName(genel.intConvert(this.needion_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {

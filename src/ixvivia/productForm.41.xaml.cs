@@ -308,7 +308,7 @@ namespace ixvivia
             // The spec form is rebuilt right after the dialog closes, using the new category text
             // converted to a number.
             hb_category.Text = hbCategoryForm.last_category_id;
-            generate_hb_form(genel.longConvert(hb_category.Text));
+            LoadHbSpecs(genel.longConvert(hb_category.Text));
         }
 
         private void op1001_catalog_Change(object sender, RoutedEventArgs e)
@@ -318,18 +318,18 @@ namespace ixvivia
             op1001_category.Text = op1001CategoryForm.last_category_id;
             // The catalogue id is set before the form is regenerated for that same category.
             op1001.formSetCatalogId(genel.longConvert(op1001_category.Text));
-            generate_op1001_form(genel.longConvert(op1001_category.Text));
+            load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
         }
 
         private void op1001_update_spec_grid_Click(object sender, RoutedEventArgs e)
         {
-            generate_op1001_form(genel.longConvert(op1001_category.Text));
+            load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
         }
 
         private void hb_update_spec_grid_Click(object sender, RoutedEventArgs e)
 
         {
-            generate_hb_form(genel.longConvert(hb_category.Text));
+            LoadHbSpecs(genel.longConvert(hb_category.Text));
         }
 
         private void TabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -339,7 +339,7 @@ namespace ixvivia
             // still null and a category row exists.
             if (e.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && fiMF3Uuv8eP == null) 
             {
-                generate_hb_form(genel.longConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
+                LoadHbSpecs(genel.longConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -349,7 +349,7 @@ namespace ixvivia
             // category text box.
             if (e.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && jrkF3zRocqx == null)
             {
-                generate_op1001_form(genel.longConvert(op1001_category.Text));
+                load_platform_specs_op1001(genel.longConvert(op1001_category.Text));
             }
         }
 
@@ -379,7 +379,7 @@ namespace ixvivia
             // category carries over.
             oIxF1xHpvXH = "";
             n11.n11_category_datasource(genel.longConvert(n11_category.Text));
-            generate_n11_spec_grid(genel.longConvert(n11_category.Text));
+            LoadN11Specs(genel.longConvert(n11_category.Text));
         }
 
         private void n11_spec_grid_selected(object sender, SelectionChangedEventArgs e)

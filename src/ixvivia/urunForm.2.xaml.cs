@@ -166,7 +166,7 @@ namespace ixvivia
         private void needionAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.needion.getCategoryAttributes(genel.longConvert(this.needion_category.Text));
-            this.loadNeedionAttributes(genel.longConvert(this.needion_category.Text));
+            this.LoadNeedionAttributes(genel.longConvert(this.needion_category.Text));
         }
 
         private void needionCategorySelect_Click(object a, RoutedEventArgs c)
@@ -185,7 +185,7 @@ namespace ixvivia
             // still null, and use the category_id of the first product row.
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.needionAttributes == null)
             {
-                this.loadNeedionAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.LoadNeedionAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -239,7 +239,7 @@ namespace ixvivia
             {
                 modanisa.getCategoryAttributes(genel.longConvert(this.modanisa_category.Text));
                 modanisa.getCategoryAttributeValues(genel.longConvert(this.modanisa_category.Text));
-                this.loadModanisaAttributes(genel.longConvert(this.modanisa_category.Text));
+                this.LoadModanisaAttributes(genel.longConvert(this.modanisa_category.Text));
             }
         }
 
@@ -247,7 +247,7 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.modanisaAttributes == null)
             {
-                this.loadModanisaAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.LoadModanisaAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
