@@ -49,7 +49,7 @@ namespace ixvivia
             db.updateProductBrand(new Hashtable { { "id", id }, { "model", product_brand.SelectedValue }, { "product_title", product_brand_name.Text } });
 
             // The brand list is refreshed so the saved name shows at once.
-            get_brands();
+            productBrands_refresh();
         }
 
         private void remove_brand(object sender, RoutedEventArgs e)
@@ -60,7 +60,7 @@ namespace ixvivia
                 db.removeBrandModel(drv["model"].ToString());
             }
 
-            get_brands();
+            productBrands_refresh();
         }
 
         private void save_gg(object sender, RoutedEventArgs e)

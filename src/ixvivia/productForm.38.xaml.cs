@@ -514,11 +514,11 @@ namespace ixvivia
         {
             if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.S)
             {
-                save_Click(sender, null);
+                uqpFl8HI0MN(sender, null);
             }
             else if (e.Key == Key.F2)
             {
-                saveAndClose_Click(sender, null);
+                v2lFSHdLpLN(sender, null);
             }
             else if (e.Key == Key.Escape)
             {
@@ -527,7 +527,7 @@ namespace ixvivia
                 {
                     if (cevap == MessageBoxResult.Yes)
                     {
-                        saveAndClose_Click(sender, null);
+                        v2lFSHdLpLN(sender, null);
                     }
                     else
                         this.Close();
