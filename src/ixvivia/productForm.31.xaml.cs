@@ -115,7 +115,7 @@ namespace ixvivia
                                     // All three screen refreshes run after each matched update, so
                                     // the grids reflect the new link before the next spec is
                                     // processed.
-                                    product_options_refresh();
+                                    q1uFOVLxJ0M();
                                     product_option_values_refresh();
                                     gg_option_controls_refresh();
                                     isNew = false;
