@@ -54,7 +54,7 @@ namespace ixvivia
       this.KSuFZqxMlar.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sHilWagakK();
       this.update_option_sale_price.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847784441);
       this.update_option_sale_price.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336798);
-      this.update_option_sale_price.Items.Add((object) new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009088), (object) ""));
+      this.update_option_sale_price.Items.Add((object) new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531009088), ""));
       foreach (DataRow row in (InternalDataCollectionBase) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aaKWE3XLPn().Rows)
       {
         // Only rows whose column matches the fixed value become sale-price options; the
@@ -224,7 +224,7 @@ namespace ixvivia
       }
       catch (Exception ex)
       {
-        Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003872368), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567244136), ex.ToString(), 0, (object) null);
+        Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003872368), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567244136), ex.ToString(), 0, null);
       }
     }
 

@@ -80,7 +80,7 @@ namespace ixvivia
                         // The get call comes before the save within the same switch, and the same
                         // get-then-save order is kept in the later pairs.
                         getTrendyol();
-                        saveTrendyol();
+                        saveTrendyol(id);
                     }
                     if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870338902)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602144618))
                     {
@@ -285,7 +285,7 @@ namespace ixvivia
                     // These run only after every enabled marketplace returned without an
                     // exception. If anything earlier throws, the product keeps its previous sync
                     // state.
-                    init.Instance.setAllSyncProduct(id, 1, "");
+                    lorsalix.setAllSyncProduct(id, 1, "");
                     // setAllSyncProduct is called with (id, 1, "") and is followed by
                     // setProductSyncState(id, 0). Both take effect only after every upload and the
                     // stock refresh have finished.

@@ -34,7 +34,7 @@ namespace ixvivia
         return;
       }
 
-      DataTable products = ProductRepository.getProductById(id.ToString());
+      DataTable products = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(id.ToString());
       if (products.Rows.Count > 0) {
         bool? isChecked = ck_send_gg.IsChecked;
         bool flag = true;

@@ -478,7 +478,7 @@ namespace ixvivia
 
             // Sync is flagged once for the product after all variant rows are saved, not once per
             // row.
-            db.setAllSyncProduct(id, 1, "");
+            lorsalix.setAllSyncProduct(id, 1, "");
             // The form is reloaded so the new variants appear.
             get_product();
         }

@@ -125,7 +125,7 @@ namespace ixvivia
         DataTable tableStoreQuantity;
         DataTable marka;
         DataTable dtgen_n11pro_spec_P;
-        Hashtable SonuclarRow;
+        DataRow SonuclarRow;
         DataTable tableStorePrices;
         JArray stationOrders;
         DataView productAttributesDTV;

@@ -53,5 +53,20 @@ namespace ixvivia
             return t["id"] != null && vodafonemall_cargoCompany.SelectedValue != null
                 && t["id"].ToString() == vodafonemall_cargoCompany.SelectedValue.ToString();
         }
+
+        /// <summary>
+        /// Carries one status text to the UI thread: setStatus fills it on the timer thread and
+        /// Apply, run through the status box's Dispatcher, writes the text into statusMain.
+        /// </summary>
+        private sealed class StatusUpdater
+        {
+            public string status;
+            public productForm form;
+
+            public void Apply()
+            {
+                form.statusMain.Text = status;
+            }
+        }
     }
 }
