@@ -190,8 +190,8 @@ namespace ixvivia
                                 .ToString() == specName)
                         {
                             using (IEnumerator<JToken> enumerator2 =
-                                   jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
-                                       unchecked(-(51722186)) ^ -53949522)].GetEnumerator())
+                                   ((IEnumerable<JToken>)jObject[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
+                                       unchecked(-(51722186)) ^ -53949522)]).GetEnumerator())
                             {
                                 while (enumerator2.MoveNext())
                                 {
@@ -233,8 +233,8 @@ namespace ixvivia
             // Clearing first keeps repeated fills from stacking old pickers under new ones.
             gg_option_value_spec.Children.Clear();
             using (IEnumerator<JToken> enumerator =
-                   response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^
-                                                                 -1569287582)].GetEnumerator())
+                   ((IEnumerable<JToken>)response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^
+                                                                 -1569287582)]).GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {

@@ -147,7 +147,7 @@ namespace ixvivia
 
                 // The column name comes from the DataTable column Caption found through the
                 // binding path, not from the grid header.
-                save_option_cell_value(((DataRowView)e.Row.DataContext)["id"].ToString(), ((DataTable)this.product_options.ItemsSource).Columns[((DataGridBoundColumn)e.Column).Binding.Path.Path].Caption, text);
+                save_option_cell_value(((DataRowView)e.Row.DataContext)["id"].ToString(), ((DataTable)this.product_options.ItemsSource).Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption, text);
             });
 
             // Deferring to Background priority lets the cell edit commit first, so the cell
@@ -353,7 +353,7 @@ namespace ixvivia
 
                 // The column name is taken from the Caption of the bound DataTable column;
                 // last_updated is stamped with the local time in genel.vYVzSV9f9r format.
-                string sql = "UPDATE product_customer_buyprice SET '" + ((DataTable)this.price_list.ItemsSource).Columns[((DataGridBoundColumn)e.Column).Binding.Path.Path].Caption + "'=@DATA, last_updated='" + System.DateTime.Now.ToString(genel.vYVzSV9f9r) + "' WHERE id=@id";
+                string sql = "UPDATE product_customer_buyprice SET '" + ((DataTable)this.price_list.ItemsSource).Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption + "'=@DATA, last_updated='" + System.DateTime.Now.ToString(genel.vYVzSV9f9r) + "' WHERE id=@id";
                 Hashtable ht = new Hashtable();
                 ht["DATA"] = text;
                 // Price rows are keyed by row_id, not id.

@@ -366,8 +366,8 @@ namespace ixvivia
             if (_moneyResult > 0)
             {
                 var _lastPrice = CHECKER.product.getAllLastPricesByProId(n11_product_url.Text, id, 0);
-                var _finalPRice = 0f;
-                var _firstFinalPrice = 0f;
+                var _finalPRice = 0d;
+                var _firstFinalPrice = 0d;
                 n11_autoprice_result.Content = "Sonuç : " + _moneyResult;
                 if (c_n11_discountType.SelectedValue.ToString() == "0")
                 {

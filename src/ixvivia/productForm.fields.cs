@@ -123,7 +123,6 @@ namespace ixvivia
         System.Timers.Timer taskData;
         DataTable farmazon_temp_data;
         DataTable tableStoreQuantity;
-        DataTable marka;
         DataTable dtgen_n11pro_spec_P;
         DataRow SonuclarRow;
         DataTable tableStorePrices;

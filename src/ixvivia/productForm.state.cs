@@ -37,6 +37,7 @@ namespace ixvivia
         DataTable seriListesiDT;
         DataTable priceListDT;
         bool parentProduct;
+        object[] telvarel_cooperationType_comboBox;
 
         /// <summary>
         /// The Vodafonemall cargo companies as the service lists them; loadVodafonemallFields
