@@ -125,7 +125,7 @@ namespace ixvivia
             {
                 // The category name is written into mizu_category, not a ciceksepeti field.
                 mizu_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
-                ciceksepetiOptions(id);
+                ciceksepetiFound(id);
             }
         }
         private void aliniyorFill()
@@ -136,7 +136,7 @@ namespace ixvivia
             // below matches nothing and stays empty.
             if (aliniyor.enable)
             {
-                aliniyorShipmentFill();
+                loadAliniyorShipmentTemplates();
             }
             aliniyor_shipmenttemplate.SelectedValue = kINF6JS2aJI["shipment_id"].ToString();
             aliniyor_preparingday.Text = kINF6JS2aJI["preparingday"].ToString();
@@ -145,7 +145,7 @@ namespace ixvivia
             if (id > 0)
             {
                 aliniyor_category.Text = FEyF34x7ZXY.Rows[0]["category_name"].ToString();
-                aliniyorOptions(id);
+                aliniyorFound(id);
             }
         }
     }

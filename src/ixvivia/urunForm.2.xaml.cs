@@ -135,7 +135,7 @@ namespace ixvivia
             // The product id is passed as text. The result is loaded right after the query
             // returns.
             farmaborsa.Sorgula(this.id.ToString());
-            this.loadFarmaborsaResult();
+            this.loadFarmaborsaFields();
         }
 
         /// <summary>
