@@ -224,7 +224,7 @@ namespace ixvivia
                 // On any failure, the panel is emptied so no half-built field list remains. The
                 // error is then logged.
                 this.stac_gg_spec.Children.Clear();
-                errorLogger.errorLog(0, "productForm", "gg_spec_create", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "productForm", "gg_spec_create", ex.ToString(), 0, null);
             }
         }
 
@@ -369,7 +369,7 @@ namespace ixvivia
                 // On failure the panel is cleared and the error is logged, the same way as the
                 // attribute builder.
                 this.stac_eanship_spec.Children.Clear();
-                errorLogger.errorLog(0, "productForm", "uniq_spec_create", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "productForm", "uniq_spec_create", ex.ToString(), 0, null);
             }
         }
     }

@@ -401,7 +401,7 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
-                logHelper.logger.write(0, "productForm", "createOptionValueSpecs", ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, "productForm", "createOptionValueSpecs", ex.ToString(), 0, null);
             }
         }
 

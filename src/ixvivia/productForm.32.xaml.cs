@@ -523,7 +523,7 @@ namespace ixvivia
                 // Any failure is logged and swallowed. The grid keeps the new ItemsSource and
                 // whatever columns were added before the throw, because the earlier Clear is not
                 // undone.
-                ErrorLog.Current.Write(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63327005), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1011539339), ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 63327005), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1011539339), ex.ToString(), 0, null);
             }
         }
     }

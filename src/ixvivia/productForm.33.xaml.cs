@@ -96,7 +96,7 @@ namespace ixvivia
                 }
                 catch (Exception e)
                 {
-                    appLog.errorMsg(0, "Tablo kurma!", "s23FgInBGFM()", e.ToString(), 0, null);
+                    Logging.LogHelper.writeLog(0, "Tablo kurma!", "s23FgInBGFM()", e.ToString(), 0, null);
                 }
 
                 userSettings.me["options"] = "";
@@ -119,7 +119,7 @@ namespace ixvivia
                     }
                     catch (Exception e)
                     {
-                        appLog.errorMsg(0, "Yükleme!", "s23FgInBGFM()", e.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "Yükleme!", "s23FgInBGFM()", e.ToString(), 0, null);
                     }
                 }
 
@@ -180,7 +180,7 @@ namespace ixvivia
                     }
                     catch (Exception e)
                     {
-                        appLog.errorMsg(0, "Yükleme!", "s23FgInBGFM()", e.ToString(), 0, null);
+                        Logging.LogHelper.writeLog(0, "Yükleme!", "s23FgInBGFM()", e.ToString(), 0, null);
                         hata = true;
                     }
                 }
