@@ -36,6 +36,7 @@ namespace ixvivia
         DataTable attributeTable;
         DataTable seriListesiDT;
         DataTable priceListDT;
+        DataTable optionValuesTable;
         bool parentProduct;
         object[] telvarel_cooperationType_comboBox;
 
