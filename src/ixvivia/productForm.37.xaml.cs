@@ -434,8 +434,8 @@ namespace ixvivia
             mizu_category.Text = mizuCategoryWin8.lastCategory;
             // The attribute collection is cleared and rebound so the grid shows no attributes left
             // over from the previous category.
-            mizuCategoryAttributes.Clear();
-            dataGrid_ciceksepeti_personal.ItemsSource= mizuCategoryAttributes;
+            personalAttributes.Clear();
+            dataGrid_ciceksepeti_personal.ItemsSource= personalAttributes;
         }
 
         private void save_and_newattribute_btn_Click(object sender, RoutedEventArgs e)

@@ -38,6 +38,12 @@ namespace ixvivia
         DataTable priceListDT;
         DataTable optionValuesTable;
         bool parentProduct;
+        /// <summary>Number of variant rows selected, shown by updateStatusVariantCount.</summary>
+        long _selectionCount;
+        /// <summary>Marketplace group id of the tab selected last; filters the help videos.</summary>
+        string selectedMarketplaceGroup;
+        /// <summary>The Ciceksepeti personal attributes shown in dataGrid_ciceksepeti_personal.</summary>
+        List<JObject> personalAttributes = new List<JObject>();
         object[] telvarel_cooperationType_comboBox;
 
         /// <summary>
