@@ -42,6 +42,8 @@ namespace ixvivia
         long _selectionCount;
         /// <summary>Marketplace group id of the tab selected last; filters the help videos.</summary>
         string selectedMarketplaceGroup;
+        /// <summary>Set when the product was closed (taken off sale) on that marketplace from this form.</summary>
+        bool n11Closed, ggClosed, trendyolClosed, trendyolgoClosed, hepsiburadaClosed, hepsiburadaListingClosed, ciceksepetiClosed;
         /// <summary>The Ciceksepeti personal attributes shown in dataGrid_ciceksepeti_personal.</summary>
         List<JObject> personalAttributes = new List<JObject>();
         object[] telvarel_cooperationType_comboBox;

@@ -513,7 +513,7 @@ namespace ixvivia
             {
                 return;
             }
-            string text = this.trendyolgo.closeProductByProductId(this.id);
+            string text = trendyolgo.closeProductByProductId(this.id);
             if (text == "SUCCESS")
             {
                 this.trendyolgoClosed = true;
@@ -565,7 +565,7 @@ namespace ixvivia
             }
             // Only the exact reply "SUCCESS" counts as closed. Any other text is shown after the
             // error prefix.
-            string text = this.ciceksepeti.closeProductByProductId(this.id);
+            string text = ciceksepeti.closeProductByProductId(this.id);
             if (text == "SUCCESS")
             {
                 this.ciceksepetiClosed = true;
