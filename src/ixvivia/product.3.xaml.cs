@@ -256,7 +256,7 @@ namespace ixvivia
             {
                 cb_n11_shipmenttemplate.Items.Clear();
                 cb_n11_shipmenttemplate2.Items.Clear();
-                foreach (DataRow row in n11.get_templates().Rows)
+                foreach (DataRow row in n11.getShipmentTemplates().Rows)
                 {
                     // Both combo boxes are filled from the same template rows, but each one reads
                     // a different pair of columns.

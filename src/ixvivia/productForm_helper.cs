@@ -161,7 +161,7 @@ namespace ixvivia
             modanisa_season_id.DisplayMemberPath = "Value";
             modanisa_season_id.SelectedValuePath = "Key";
             modanisa_season_id.Items.Clear();
-            foreach (DataRow row in modanisa.GetModanisaSeasonId().Rows)
+            foreach (DataRow row in modanisa.getSeasons().Rows)
             {
                 modanisa_season_id.Items.Add(new ComboBoxItemEx(row["id"].ToString(), row["name"].ToString()));
             }
@@ -172,7 +172,7 @@ namespace ixvivia
             modanisa_origin_id.DisplayMemberPath = "Value";
             modanisa_origin_id.SelectedValuePath = "Key";
             modanisa_origin_id.Items.Clear();
-            foreach (DataRow row in modanisa.GetModanisaOriginId().Rows)
+            foreach (DataRow row in modanisa.getOrigins().Rows)
             {
                 modanisa_origin_id.Items.Add(new ComboBoxItemEx(row["id"].ToString(), row["name"].ToString()));
             }
