@@ -112,7 +112,7 @@ namespace ixvivia
                 // The shared aliexpress helper loads the category attributes first, and then the
                 // form-level method fills this window from them.
                 aliexpress.ExpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
-                aliexpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
+                spec_aliexpress_fill(genel.longConvert(aliexpress_category.Text));
             }
         }
 
@@ -121,7 +121,7 @@ namespace ixvivia
             // Uses whatever text is already in the category box. Unlike the picker path, there is
             // no check for an empty value here.
             aliexpress.ExpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
-            aliexpressOzellikGetir(genel.longConvert(aliexpress_category.Text));
+            spec_aliexpress_fill(genel.longConvert(aliexpress_category.Text));
         }
 
         private void btn_alicategory2ru_Click(object sender, RoutedEventArgs e)
@@ -133,14 +133,14 @@ namespace ixvivia
             if (aliexpressRu_category.Text != "")
             {
                 aliexpressRu.aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
-                aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
+                spec_aliexpress_ru_fill(genel.longConvert(aliexpressRu_category.Text));
             }
         }
 
         private void btn_alicategory2ru_2_Click(object sender, RoutedEventArgs e)
         {
             aliexpressRu.aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
-            aliexpressRuOzellikGetir(genel.longConvert(aliexpressRu_category.Text));
+            spec_aliexpress_ru_fill(genel.longConvert(aliexpressRu_category.Text));
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace ixvivia
                 Hashtable parametres = new Hashtable();
                 parametres[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("8OqEcmJ5ukGC9Y1m+MBD3Q==")] = items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("AJYQflEfrITlsuEBpnY8xw==")].ToString();
 
-                DataTable dtOptionValue = Database.getDataTable(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
+                DataTable dtOptionValue = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("gQ2LbhtAzKEY+MMxF9OOHw=="), parametres);
 
                 // Starts at 1 so that when no row matches, only the typed multiplier applies.
                 double option_multiplier = 1;
@@ -226,7 +226,7 @@ namespace ixvivia
                         {
                             // Here the store id is taken from the row being iterated, and the last
                             // argument differs from the one the single-store call passes.
-                            Stores.updateProductPricesByProductIdPovIdStoreId(stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ikx6XFXLjHBNX3AcJ8OdNg=="));
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ikx6XFXLjHBNX3AcJ8OdNg=="));
                         }
                     }
                     // Moves on to the next selected value so that this one is not also written
@@ -235,7 +235,7 @@ namespace ixvivia
                 }
 
 
-                Stores.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
+                Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(update_option_sale_price.SelectedValue.ToString(), option_multiplier, id, (long)items[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("llB/KFoz9BpN+DP2eB3GTA==")], 0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="));
             }
 
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("p0IEzZWFSesKAC4sFNns1Q=="));
@@ -256,7 +256,7 @@ namespace ixvivia
             {
                 cb_n11_shipmenttemplate.Items.Clear();
                 cb_n11_shipmenttemplate2.Items.Clear();
-                foreach (DataRow row in n11.get_templates().Rows)
+                foreach (DataRow row in n11.getShipmentTemplates().Rows)
                 {
                     // Both combo boxes are filled from the same template rows, but each one reads
                     // a different pair of columns.

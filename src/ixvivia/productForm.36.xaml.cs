@@ -135,7 +135,7 @@ namespace ixvivia
             // Option trees are rebuilt only when the category options were fetched successfully.
             if (bamilo.getCategoryOptions(genel.longConvert(bamilo_category.Text)))
             {
-                tree_generate_bamilo_options(genel.longConvert(bamilo_category.Text));
+                spec_bamilo_fill(genel.longConvert(bamilo_category.Text));
                 MessageBox.Show("Option Listesi Hazır.");
             }
             else
@@ -154,7 +154,7 @@ namespace ixvivia
         #region Lamoda
         private void IrVFSvPXaZl(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_lamoda(genel.longConvert(lamoda_category.Text));
+            bindAttrLamoda(genel.longConvert(lamoda_category.Text));
         }
         #endregion
 
@@ -162,7 +162,7 @@ namespace ixvivia
 
         private void LpUFSarnvEK(object sender, SelectionChangedEventArgs e)
         {
-            tree_generate_bamilo_options(genel.longConvert(bamilo_category.Text));
+            spec_bamilo_fill(genel.longConvert(bamilo_category.Text));
         }
 
         #endregion
@@ -251,7 +251,7 @@ namespace ixvivia
         }
         private void I7GFS94u9Sx(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_ozon(ozon_category.Text);
+            ozon_kontrol_olustur(ozon_category.Text);
         }
 
         #endregion
@@ -266,7 +266,7 @@ namespace ixvivia
         #endregion
         private void Q2aFSwRO0D9(object sender, SelectionChangedEventArgs e)
         {
-            tree_refresh_rozetka(rozetka_category.Text);
+            rozetka_kontrol_olustur(rozetka_category.Text);
         }
         private void SZ3FSGo5Y37(object sender, RoutedEventArgs e)
         {
@@ -366,8 +366,8 @@ namespace ixvivia
             if (_moneyResult > 0)
             {
                 var _lastPrice = CHECKER.product.getAllLastPricesByProId(n11_product_url.Text, id, 0);
-                var _finalPRice = 0f;
-                var _firstFinalPrice = 0f;
+                var _finalPRice = 0d;
+                var _firstFinalPrice = 0d;
                 n11_autoprice_result.Content = "Sonuç : " + _moneyResult;
                 if (c_n11_discountType.SelectedValue.ToString() == "0")
                 {
@@ -405,11 +405,11 @@ namespace ixvivia
                 // nothing.
                 if (newFinal > 0)
                 {
-                    CHECKER.product.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item1, newFinal, id, 0, 0, "Baremden");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item1, newFinal, id, 0, 0, "Baremden");
                 }
                 if (newFirstFinal > 0)
                 {
-                    CHECKER.product.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item3, newFirstFinal, id, 0, 0, "Baremden");
+                    Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item3, newFirstFinal, id, 0, 0, "Baremden");
                 }
                 // Refreshes the price tree so the new prices show.
                 tree_calc();
@@ -446,7 +446,7 @@ namespace ixvivia
                     // Only the first id in the store_ids setting counts as "our" store. firstTrue
                     // makes the rank get recorded and announced only once, for the first match,
                     // even if the store is listed again.
-                    if (CHECKER.product.settings["store_ids"].ToString().Split(',').ToList()[0].ToString() == item["mağaza_id"].ToString() && firstTrue == false)
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_ids"].ToString().Split(',').ToList()[0].ToString() == item["mağaza_id"].ToString() && firstTrue == false)
                     {
                         firstTrue = true;
                         // The rank is saved with a local timestamp in "yyyy-MM-dd HH:mm:ss"

@@ -77,7 +77,7 @@ namespace ixvivia
             this.zalratra_cat_name_label.Content = zalratraCategoryForm.lastCategoryName;
             // Attributes are reloaded right away for the category just picked. The label shows the
             // picked category's name.
-            this.loadZalratraAttributes(genel.longConvert(this.zalratra_category.Text));
+            this.load_category_zalratra(genel.longConvert(this.zalratra_category.Text));
         }
 
         private void narwooAttributesLoad_Click(object a, RoutedEventArgs c)
@@ -85,42 +85,42 @@ namespace ixvivia
             // The category's attributes are fetched from the marketplace first, then loaded into
             // the form. Reversing the order would show the data held before the fetch.
             narwoo.getCategoryAttributes(genel.longConvert(this.narwoo_category_id.Text));
-            this.loadNarwooAttributes(genel.longConvert(this.narwoo_category_id.Text));
+            this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
         }
 
         private void bisifiratAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             bisifirat.getCategoryAttributes(genel.longConvert(this.bisifirat_category.Text));
-            this.loadBisifiratAttributes(genel.longConvert(this.bisifirat_category.Text));
+            this.ShowProps(genel.longConvert(this.bisifirat_category.Text));
         }
 
         private void pazaramaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             pazarama.getCategoryAttributes(this.pazarama_category.Text);
-            this.loadPazaramaAttributes(this.pazarama_category.Text);
+            this.ShowProps_pazarama(this.pazarama_category.Text);
         }
 
         private void vodafonemallAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             vodafonemall.getCategoryAttributes(this.vodafonemall_category.Text);
-            this.loadVodafonemallAttributes(this.vodafonemall_category.Text);
+            this.ShowProps_vodafone(this.vodafonemall_category.Text);
         }
 
         private void nevadeAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             nevade.getCategoryAttributes(genel.longConvert(this.nevade_category.Text));
-            this.loadNevadeAttributes(genel.longConvert(this.nevade_category.Text));
+            this.ShowProps_nevade(genel.longConvert(this.nevade_category.Text));
         }
 
         private void yapisepetiAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             // No fetch happens here. The form is filled only from attributes already stored.
-            this.loadYapisepetiAttributes(genel.longConvert(this.yapisepeti_category.Text));
+            this.findyapisepetispecs(genel.longConvert(this.yapisepeti_category.Text));
         }
 
         private void sumkaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
-            this.loadSumkaAttributes(this.sumka_category.Text);
+            this.findsumkaspecs(this.sumka_category.Text);
             DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategory(genel.longConvert(this.sumka_category.Text));
             // The category name label is set only when the category id matches a stored row.
             // Otherwise it keeps its previous text.
@@ -135,7 +135,7 @@ namespace ixvivia
             // The product id is passed as text. The result is loaded right after the query
             // returns.
             farmaborsa.Sorgula(this.id.ToString());
-            this.loadFarmaborsaResult();
+            this.loadFarmaborsaFields();
         }
 
         /// <summary>
@@ -145,18 +145,18 @@ namespace ixvivia
         /// </summary>
         private void sendOptionValues_Click(object a, RoutedEventArgs c)
         {
-            if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "paribu" || ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "radium")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "paribu" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "radium")
             {
                 List<string> list = new List<string>();
                 foreach (DataRowView dataRowView in this.product_option_value.SelectedItems)
                 {
                     list.Add("," + dataRowView["option_value_id"].ToString());
                 }
-                if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "paribu")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "paribu")
                 {
                     this.n11ff.sendOptionValues(list);
                 }
-                if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "radium")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "radium")
                 {
                     this.radium.sendOptionValues(list);
                 }
@@ -166,7 +166,7 @@ namespace ixvivia
         private void needionAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.needion.getCategoryAttributes(genel.longConvert(this.needion_category.Text));
-            this.loadNeedionAttributes(genel.longConvert(this.needion_category.Text));
+            this.LoadNeedionAttributes(genel.longConvert(this.needion_category.Text));
         }
 
         private void needionCategorySelect_Click(object a, RoutedEventArgs c)
@@ -185,14 +185,14 @@ namespace ixvivia
             // still null, and use the category_id of the first product row.
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.needionAttributes == null)
             {
-                this.loadNeedionAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.LoadNeedionAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
         private void beymenAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             beymen.getCategoryAttributes(genel.longConvert(this.beymen_category.Text));
-            this.loadBeymenAttributes(genel.longConvert(this.beymen_category.Text));
+            this.load_platform_specs_beymen(genel.longConvert(this.beymen_category.Text));
         }
 
         private void beymenCategorySelect_Click(object a, RoutedEventArgs c)
@@ -206,14 +206,14 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.beymenAttributes == null)
             {
-                this.loadBeymenAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_beymen(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
         private void idefixAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.idefix.getCategoryAttributes(genel.longConvert(this.idefix_category.Text));
-            this.loadIdefixAttributes(genel.longConvert(this.idefix_category.Text));
+            this.load_platform_specs_idefix(genel.longConvert(this.idefix_category.Text));
         }
 
         private void idefixCategorySelect_Click(object a, RoutedEventArgs c)
@@ -227,7 +227,7 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.idefixAttributes == null)
             {
-                this.loadIdefixAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.load_platform_specs_idefix(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -239,7 +239,7 @@ namespace ixvivia
             {
                 modanisa.getCategoryAttributes(genel.longConvert(this.modanisa_category.Text));
                 modanisa.getCategoryAttributeValues(genel.longConvert(this.modanisa_category.Text));
-                this.loadModanisaAttributes(genel.longConvert(this.modanisa_category.Text));
+                this.LoadModanisaAttributes(genel.longConvert(this.modanisa_category.Text));
             }
         }
 
@@ -247,7 +247,7 @@ namespace ixvivia
         {
             if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.modanisaAttributes == null)
             {
-                this.loadModanisaAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
+                this.LoadModanisaAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
         }
 
@@ -377,7 +377,7 @@ namespace ixvivia
                         {
                             this.n11Closed = true;
                             MessageBox.Show("Post Successfull");
-                            ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                             {
                                 {
                                     "n_product",
@@ -413,7 +413,7 @@ namespace ixvivia
                         // For the "ciceksepeti" type code, a new image row with id 0 is inserted
                         // first. It copies this row's disabled flag and uses productImage_id as
                         // its ru_id.
-                        if (ftpproduct_marketplaceCategory.Instance.Settings["typecode"].ToString() == "ciceksepeti")
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "ciceksepeti")
                         {
                             Hashtable hashtable2 = new Hashtable();
                             hashtable2["id"] = 0;
@@ -462,7 +462,7 @@ namespace ixvivia
                         {
                             this.ggClosed = true;
                             MessageBox.Show("Post Successfull");
-                            ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                             {
                                 {
                                     "todo_product",
@@ -494,7 +494,7 @@ namespace ixvivia
             {
                 this.trendyolClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "trendyol_product",
@@ -513,12 +513,12 @@ namespace ixvivia
             {
                 return;
             }
-            string text = this.trendyolgo.closeProductByProductId(this.id);
+            string text = trendyolgo.closeProductByProductId(this.id);
             if (text == "SUCCESS")
             {
                 this.trendyolgoClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
@@ -544,7 +544,7 @@ namespace ixvivia
                 this.hepsiburadaClosed = true;
                 this.hepsiburadaListingClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
@@ -565,12 +565,12 @@ namespace ixvivia
             }
             // Only the exact reply "SUCCESS" counts as closed. Any other text is shown after the
             // error prefix.
-            string text = this.ciceksepeti.closeProductByProductId(this.id);
+            string text = ciceksepeti.closeProductByProductId(this.id);
             if (text == "SUCCESS")
             {
                 this.ciceksepetiClosed = true;
                 MessageBox.Show("Post Successfull");
-                ftpproduct_marketplaceCategory.Instance.Update(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable
                 {
                     {
                         "todo_product",
