@@ -83,7 +83,7 @@ namespace ixvivia
                         {
                             // Any listing whose category is not in the database throws at Rows[0]
                             // and is silently skipped, as is any failure in its detail fetch.
-                            DataTable n11Categoryid = Database.getN11Categoryid((long)Convert.ToDouble(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003729205)]).ToString()));
+                            DataTable n11Categoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long)Convert.ToDouble(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003729205)]).ToString()));
                             Hashtable hashtable = n11.getProductDetail(((object)item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -473481037)]).ToString(), false);
                             item.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700195816), (JToken)n11Categoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251429460)].ToString());
                             var serializedParent = (JToken)JObject.Parse(hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1300448929)].ToString());
@@ -114,7 +114,7 @@ namespace ixvivia
                         try
                         {
                             Hashtable hashtable2 = gg.getProductDetail(((object)item2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969301069)]).ToString(), true);
-                            DataTable getGittiGidiyorCategoryid = Database.getGGCategoryid(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378643850)].ToString());
+                            DataTable getGittiGidiyorCategoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGGCategoryid(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378643850)].ToString());
                             item2.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082056863), (JToken)getGittiGidiyorCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499524023)].ToString());
                             var serializedParent2 = (JToken)JObject.Parse(hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499566039)].ToString());
                             string value4 = serializedParent2.ToString(Formatting.None);
@@ -142,7 +142,7 @@ namespace ixvivia
                     {
                         string ggCategory = gg.getProductDetail(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1090101766) + ((object)item3[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 591197467)]).ToString(), true)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868838924)].ToString();
                         item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799034510), (JToken)ggCategory);
-                        DataTable getGGCategoryid = Database.getGGCategoryid(ggCategory);
+                        DataTable getGGCategoryid = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGGCategoryid(ggCategory);
                         item3.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1208903788), (JToken)getGGCategoryid.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823898342)].ToString());
                         gritautohbs.Items.Add(item3);
                     }
@@ -557,7 +557,7 @@ namespace ixvivia
                 {
                     DataTable productSpecValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159461679)].ToString());
                     n11ProductSpecObject[num] = new ComboBox();
-                    n11ProductSpecObject[num].ItemsSource = Database.getN11SpecValues(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()))
+                    n11ProductSpecObject[num].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11SpecValues(genel.longConvert(row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206095519)].ToString()))
                         .DefaultView;
                     n11ProductSpecObject[num].DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991633946);
                     n11ProductSpecObject[num].SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927774082);
@@ -574,7 +574,7 @@ namespace ixvivia
                         // is left with no preselection.
                         try
                         {
-                            DataTable specMatch = Database.findN11SpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString());
+                            DataTable specMatch = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findN11SpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539480192)].ToString());
                             n11ProductSpecObject[num].SelectedValue = specMatch.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819245773)].ToString();
                         }
                         catch (Exception)
@@ -634,7 +634,7 @@ namespace ixvivia
                 int num = 0;
                 foreach (DataRow row in ggTemplateColumnData.Rows)
                 {
-                    DataTable productSpecValue = Database.getGGProductSpecValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634)].ToString());
+                    DataTable productSpecValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGGProductSpecValue(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481630634)].ToString());
                     // Three column types share the single-choice ComboBox; the later type checks
                     // are independent ifs, so a type matching several branches ends with the last
                     // control assigned.
@@ -656,7 +656,7 @@ namespace ixvivia
                         {
                             try
                             {
-                                DataTable specMatch = Database.findGGSpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212848486)].ToString());
+                                DataTable specMatch = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findGGSpecMatch(categoryId, matchValue, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212848486)].ToString());
                                 (ggProductSpecObject[num] as ComboBox).SelectedValue = specMatch.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003743177)].ToString().Trim();
                             }
                             catch (Exception)
@@ -818,7 +818,7 @@ namespace ixvivia
             // when the value is an empty string.
             if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871737045)] != null)
             {
-                Database.insertProductPicture(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductPicture(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819155229)] = id,
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368201989)] = hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101961263)]

@@ -159,11 +159,11 @@ namespace ixvivia
                 // from the same open window updates this row instead of inserting again.
                 if (id == 0)
                 {
-                    id = BusinessLayer.updateProduct(data);
+                    id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(data);
                 }
                 else
                 {
-                    BusinessLayer.updateProduct(data, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(data, id);
                 }
 
                 // Attribute rows need a listing id, so they are written only after the listing row
@@ -208,14 +208,14 @@ namespace ixvivia
                 
                 int i = 0;
                 Hashtable attr = new Hashtable();
-                BusinessLayer.compatipleListProduct(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.compatipleListProduct(id.ToString());
                 foreach (DataRow aRow in getCompetipleData.Rows)
                 {
                     attr["data_id"] = id;
                     attr["listing_id"] = aRow["id"];
                     // This stores the combo box's displayed text, not its SelectedValue.
                     attr["value_id"] = n11_options[i].Text;
-                    BusinessLayer.compatipleListProductSave(attr);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.compatipleListProductSave(attr);
                     i++;
                 }
             }
@@ -240,7 +240,7 @@ namespace ixvivia
 
                 int i = 0;
                 Hashtable attr = new Hashtable();
-                BusinessLayer.compatipleSelectValueProduct(data_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.compatipleSelectValueProduct(data_id);
                 for (int j = 0; j < dynamicObj.Length; i++, j++)
                 {
                     object control = dynamicObj[j];
@@ -269,11 +269,11 @@ namespace ixvivia
                         foreach (DataRowView d in ((ListBox)control).SelectedItems)
                         {
                             attr["value_id"] = d["id"];
-                            BusinessLayer.compatipleSelectValueProductInsert(attr);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.compatipleSelectValueProductInsert(attr);
                         }
                         continue;
                     }
-                    BusinessLayer.compatipleSelectValueProductInsert(attr);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.compatipleSelectValueProductInsert(attr);
 
                 }
             }
@@ -346,7 +346,7 @@ namespace ixvivia
 
                     // These are the values already saved for this listing and attribute. With id 0
                     // (a new listing), the fields start empty unless this call returns rows.
-                    DataTable currentData = BusinessLayer.getCatalogSelectValueProduct(id, aRow["id"].ToString());
+                    DataTable currentData = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCatalogSelectValueProduct(id, aRow["id"].ToString());
 
                     if (((DataRow)aRow)["type"].ToString() == "select" || ((DataRow)aRow)["type"].ToString() == "select-text" || ((DataRow)aRow)["type"].ToString() == "multiselect")
                     {

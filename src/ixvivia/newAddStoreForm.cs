@@ -40,15 +40,15 @@ namespace ixvivia
                     {
                         if (MessageBoxResult.Yes == System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(358),"", System.Windows.MessageBoxButton.YesNo))
                         {
-                            maliyet.add_new_store(p);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.add_new_store(p);
                             System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(359));
                             // The store list is reloaded before the smart-price, market-price and
                             // product-price data, which depend on the stores. The active path
                             // repeats the same order.
-                            maliyet.reloadStores();
-                            maliyet.reloadSmartPriceData();
-                            maliyet.reloadPlatformMarketPrices();
-                            maliyet.reloadProductPrices();
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadStores();
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadSmartPriceData();
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadPlatformMarketPrices();
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadProductPrices();
                             this.Close();
                         }
                         else
@@ -58,12 +58,12 @@ namespace ixvivia
                     }
                     else
                     {
-                        maliyet.add_new_store(p);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.add_new_store(p);
                         System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(361));
-                        maliyet.reloadStores();
-                        maliyet.reloadSmartPriceData();
-                        maliyet.reloadPlatformMarketPrices();
-                        maliyet.reloadProductPrices();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadStores();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadSmartPriceData();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadPlatformMarketPrices();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.reloadProductPrices();
                         this.Close();
                     }
                 }

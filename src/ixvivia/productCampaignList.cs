@@ -25,7 +25,7 @@ namespace ixvivia
         {
             // Runs before InitializeComponent, so anything it sets is in place before the XAML is
             // parsed and the window's controls are built.
-            color.color_check();
+            G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
             //İlk bilgiler sabitleniyor
             page = 1;
             endPage = 1;
@@ -153,7 +153,7 @@ namespace ixvivia
             adv_search["page_size"] = pageSize;
             adv_search["page"] = page;
 
-            veriTablosu = dmanager.productCampaignsShow(adv_search);
+            veriTablosu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productCampaignsShow(adv_search);
             // The whole result set is rebound, which clears the grid selection; selectedRowCount
             // is refreshed only through SelectionChanged.
             dataGrid1.ItemsSource = veriTablosu.DefaultView;

@@ -237,8 +237,8 @@ namespace ixvivia
             }
             else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["price_columns"].ToString() == "store")
             {
-                DataTable marketplaces = database.getMarketplaces();
-                foreach (DataRow store in database.getStores().Rows)
+                DataTable marketplaces = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getMarketplaces();
+                foreach (DataRow store in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getStores().Rows)
                 {
                     // Stores whose marketplace_id has no match in the marketplace table get no
                     // price column.
@@ -366,7 +366,7 @@ namespace ixvivia
             {
                 product_supplier.DisplayMemberPath = "Text";
                 product_supplier.SelectedValuePath = "Value";
-                DataTable suppliers = database.getSuppliers();
+                DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
                 product_supplier.Items.Clear();
                 // The first entry "Hepsi" has an empty value, so selecting it passes an empty
                 // supplier_id in the filter.
@@ -524,7 +524,7 @@ namespace ixvivia
             {
                 filter["discount"] = "0";
             }
-            product_option_values = database.getProductOptionValues(filter);
+            product_option_values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductOptionValues(filter);
             dataGrid1.ItemsSource = product_option_values.DefaultView;
             // The count is taken from the grid items after the new view is assigned.
             statusText.Text = dataGrid1.Items.Count.ToString() + " kayıt";
@@ -560,7 +560,7 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kayıt seçiniz.");
                 return;
             }
-            if (database.sortProductOptionValues(ids))
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sortProductOptionValues(ids))
             {
                 MessageBox.Show("Sıralama güncellendi.");
                 return;
@@ -700,11 +700,11 @@ namespace ixvivia
             long product_option_value_id = genel.longConvert(row["product_option_value_id"].ToString());
             long product_id = genel.longConvert(row["product_id"].ToString());
             double tax_rate = genel.doubleConvert(row["tax_rate"].ToString());
-            DataTable saved = database.getProductOptionValues(new Hashtable() { ["id_product_option_value_id"] = genel.longConvert(row["product_option_value_id"].ToString()) });
+            DataTable saved = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductOptionValues(new Hashtable() { ["id_product_option_value_id"] = genel.longConvert(row["product_option_value_id"].ToString()) });
             DataRow saved_row = saved.Rows[0];
-            DataRow price_row = database.getProductPrices(product_id, product_option_value_id).Rows[0];
-            DataRow quantity_row = database.getProductQuantities(product_id, product_option_value_id).Rows[0];
-            DataTable stores = database.getStores();
+            DataRow price_row = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductPrices(product_id, product_option_value_id).Rows[0];
+            DataRow quantity_row = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductQuantities(product_id, product_option_value_id).Rows[0];
+            DataTable stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getStores();
             Hashtable values = new Hashtable();
             values["user_code"] = row["user_code"].ToString();
             values["barcode"] = row["barcode"].ToString();
@@ -757,8 +757,8 @@ namespace ixvivia
                 // Quantities are parsed with the invariant culture, so a dot is read as the
                 // decimal separator whatever the machine's culture is.
                 Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
-                database.updateProductVirtualQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["virtual_quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
-                database.updateProductOptionValue(values, product_id, product_option_value_id, user_log("Varyasyon güncellendi"));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductVirtualQuantityByProductIdPovIdStoreId(product_id, product_option_value_id, 0L, genel.doubleConvert(row["virtual_quantity"].ToString(), CultureInfo.InvariantCulture), "productOptionValueList", null);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductOptionValue(values, product_id, product_option_value_id, user_log("Varyasyon güncellendi"));
             }
             // The comparisons below run against values read before the writes above, so changed
             // reflects the difference between this edit and the previous database state.
@@ -792,8 +792,8 @@ namespace ixvivia
             if (changed && update_product_option_value.IsChecked.Value)
             {
                 product["sync"] = 1;
-                database.updateProduct(product, product_id, user_log("Ürün senkron işaretlendi"));
-                database.updateProductModified(product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(product, product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductModified(product_id);
                 ixvivia.lorsalix.setAllSyncProduct(product_id, 0L, "");
             }
         }
@@ -840,7 +840,7 @@ namespace ixvivia
                 }
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium"].ToString() == "1")
                 {
-                    radium.sendFulfillment(ids);
+                    radium.callFirst(ids);
                 }
             }
         }
@@ -878,7 +878,7 @@ namespace ixvivia
                 // hold a long.
                 if (genel.intConvert(form.lastCatalog) > 0)
                 {
-                    database.updateProductOptionValueById(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, (long)row["product_option_value_id"]);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(new Hashtable() { ["n11_catalog_id"] = form.lastCatalog }, "product_option_value", (long)row["product_option_value_id"]);
                     load_data();
                 }
             }

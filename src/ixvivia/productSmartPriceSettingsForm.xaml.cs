@@ -59,7 +59,7 @@ namespace ixvivia
                 product_option_values_refresh();
             }
 
-            DataTable compare_site_list = ixvivia.ProductDB.productAddEdit.kararKartlariGetir();
+            DataTable compare_site_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kararKartlariGetir();
             List<ComboBoxItemEx> compareItem = new List<ComboBoxItemEx>();
 
             foreach (DataRow dr in compare_site_list.Rows)
@@ -71,7 +71,7 @@ namespace ixvivia
             compare_site_combo.SelectedValuePath = "value";
             compare_site_combo.ItemsSource = compareItem;
 
-            List<ComboBoxItemEx> PriceList = ixvivia.ProductDB.productAddEdit.productPriceList();
+            List<ComboBoxItemEx> PriceList = genel.yvkzbDo7ir();
 
             price_combo.DisplayMemberPath = "priceName";
             price_combo.SelectedValuePath = "priceColumnName";
@@ -87,16 +87,16 @@ namespace ixvivia
             reference_combo.SelectedValuePath = "value";
             reference_combo.ItemsSource = referenceItem;
 
-            if (ixvivia.ProductDB.productAddEdit.settingCollect["currencyDefaulType"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["currencyDefaulType"].ToString() != "")
             {
                 // The currency id is passed through longConvert before being put into the query
                 // text, so only a number reaches the SQL.
-                string q_ = "select * from currency_setting where id = " + genel.longConvert(ixvivia.ProductDB.productAddEdit.settingCollect["currencyDefaulType"].ToString()).ToString() + " ";
+                string q_ = "select * from currency_setting where id = " + genel.longConvert(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["currencyDefaulType"].ToString()).ToString() + " ";
 
                 Hashtable _param = new Hashtable();
                 _param["product_id"] = this.product_id;
                 _param["product_option_value_id"] = this.product_option_value_id;
-                DataTable dt_ = ixvivia.caching.DBCache.getColumnList(q_, _param);
+                DataTable dt_ = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(q_, _param);
                 if (dt_.Rows.Count > 0)
                 {
                     // The tax rate is a percentage turned into a multiplier: a kdv_id of 18 gives
@@ -111,14 +111,14 @@ namespace ixvivia
                 }
             }
           
-            List<ComboBoxItemEx> checktypeItem = ixvivia.ProductDB.productAddEdit.calculateTypeList();
+            List<ComboBoxItemEx> checktypeItem = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.calculateTypeList();
 
             calculate_type_combo.DisplayMemberPath = "name";
             calculate_type_combo.SelectedValuePath = "value";
             calculate_type_combo.ItemsSource = checktypeItem;
 
 
-            DataTable smart_settings = ixvivia.ProductDB.productAddEdit.smartPriceSettingsList(product_id, product_option_value_id);
+            DataTable smart_settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingsList(product_id, product_option_value_id);
 
             // With no rules the ItemsSource is left unset, so the grid stays empty instead of
             // being bound to an empty view.
@@ -134,12 +134,12 @@ namespace ixvivia
 
             // When the default currency setting is "0", variant prices are listed without tax by
             // forcing the tax rate to 0 for this window.
-            if (ixvivia.ProductDB.productAddEdit.settingCollect["currencyDefaulType"].ToString() == "0")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["currencyDefaulType"].ToString() == "0")
             {
                 kdv_id = 0;
             }
 
-            DataTable product_option_values = ixvivia.ProductDB.productAddEdit.productOptionValuesList(product_id.ToString(), kdv_id, 0);
+            DataTable product_option_values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productOptionValuesList(product_id.ToString(), kdv_id, 0);
             product_option_value.ItemsSource = product_option_values.DefaultView;
             // Columns are cleared and rebuilt on every refresh so that repeated calls do not add
             // duplicate columns.
@@ -176,10 +176,10 @@ namespace ixvivia
             dtArchive1c_p1.Binding = new Binding("stok_code");
             product_option_value.Columns.Add(dtArchive1c_p1);
 
-            DataTable option_selected = ixvivia.ProductDB.productAddEdit.optionList();
+            DataTable option_selected = optionforms.optionList();
             // One extra column is added for each product option whose option has use_type 1; the
             // column binds to the option row id as the column name.
-            foreach (DataRow dr in ixvivia.ProductDB.productAddEdit.productOptionList().Rows)
+            foreach (DataRow dr in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productOptionList().Rows)
             {
                 DataRow[] option_value = option_selected.Select("option_id=" + dr["option_id"].ToString() + " and use_type =1");
 
@@ -196,7 +196,7 @@ namespace ixvivia
         {
             // A new rule starts from blank card and reference values and takes the tax rate, desi,
             // currency and purchase price (rounded to 4 decimals) from this window.
-            ixvivia.ProductDB.productAddEdit.smartPriceSettingAdd(new Hashtable
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingAdd(new Hashtable
             {
                 ["product_id"] = (object)this.product_id,
                 ["product_option_value_id"] = (object)this.product_option_value_id,
@@ -214,7 +214,7 @@ namespace ixvivia
                 ["price"] = (object)Math.Round(this.buying_price, 4)
             });
 
-            DataTable smart_settings = ixvivia.ProductDB.productAddEdit.smartPriceSettingsList(product_id, product_option_value_id);
+            DataTable smart_settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingsList(product_id, product_option_value_id);
 
             // The grid is rebound from the database after adding, so the new row shows with its
             // generated id needed by later edits and deletes.
@@ -237,7 +237,7 @@ namespace ixvivia
                 // The stored row is fetched again so the grid values can be compared with what is
                 // in the database; Rows[0] assumes the id still exists and throws if the setting
                 // was deleted meanwhile.
-                DataRow smart_row = ixvivia.ProductDB.productAddEdit.smartPriceSettingGet(genel.longConvert(row_values["id"].ToString())).Rows[0];
+                DataRow smart_row = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingGet(genel.longConvert(row_values["id"].ToString())).Rows[0];
 
                 Hashtable data = new Hashtable();
                 // The comparison card is written only while the stored one is empty, so once a
@@ -293,7 +293,7 @@ namespace ixvivia
                     data["is_process"] = 0;
                 }
 
-                ixvivia.ProductDB.productAddEdit.smartPriceSettingUpdate(data, (long)row_values["id"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingUpdate(data, (long)row_values["id"]);
             }), DispatcherPriority.Background);
         }
 
@@ -341,7 +341,7 @@ namespace ixvivia
                 }
                 ids = ids.Trim(',');
 
-                ixvivia.ProductDB.productAddEdit.smartPriceSettingDelete(ids);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingDelete(ids);
                 // The grid is not reloaded after deleting, so the removed rows stay visible until
                 // the list is opened again.
                 System.Windows.MessageBox.Show("Silme İşlemi Başarılı Tekrar Listeleyiniz");

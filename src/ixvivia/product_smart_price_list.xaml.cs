@@ -65,7 +65,7 @@ namespace ixvivia
             pageSizeSel = true;
             // Selected value "" leaves no price type chosen, so the first search runs with that
             // filter empty.
-            var items2 = Fonksiyonlar.constant_variablescs.LoadStockLocationItems();
+            var items2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LoadStockLocationItems();
             price_combo.DisplayMemberPath = "Name";
             price_combo.SelectedValuePath = "id";
             price_combo.ItemsSource = items2;
@@ -185,7 +185,7 @@ namespace ixvivia
         public void products_filter(Hashtable filter)
         {
 
-            dt = Fonksiyonlar.constant_variablescs.getSmartPriceTable(filter);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSmartPriceTable(filter);
 
 
 
