@@ -261,5 +261,72 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return remoteTable("getSmartPriceTable", filter);
         }
+            // productPacketList: the packet rows, their price/stock writes and the packet product edits.
+
+        /// <summary>Marks the e-mail link of a packet row as processed.</summary>
+        public static void enail_linkProcess(long id)
+        {
+            RemoteService.ServiceClient.call("enail_linkProcess", new object[] { id }, 400000);
+        }
+
+        /// <summary>The stored packet row of product_packet_id.</summary>
+        public static DataTable getProductPacketByIdForStoreId(Hashtable filter)
+        {
+            return remoteTable("getProductPacketByIdForStoreId", filter);
+        }
+
+        /// <summary>The price column used when a price type names none.</summary>
+        public static string getDefaultPriceField()
+        {
+            return RemoteService.ServiceClient.call("getDefaultPriceField", new object[] { }, 400000)["data"].ToString();
+        }
+
+        /// <summary>The price types of the integration.</summary>
+        public static DataTable getPriceTypes()
+        {
+            return remoteTable("getPriceTypes");
+        }
+
+        /// <summary>Writes product columns by id together with its change log.</summary>
+        public static void updateProductWithLog(Hashtable values, long product_id, Hashtable log)
+        {
+            RemoteService.ServiceClient.call("updateProductWithLog", new object[] { values, product_id, log }, 400000);
+        }
+
+        /// <summary>Recalculates the stock of a packet product from its items.</summary>
+        public static void updateProductPacketStock(long product_id)
+        {
+            RemoteService.ServiceClient.call("updateProductPacketStock", new object[] { product_id }, 400000);
+        }
+
+        /// <summary>Adds a packet item row and returns its id.</summary>
+        public static long insertquery(Hashtable values)
+        {
+            return ixvivia.genel.longConvert(RemoteService.ServiceClient.call("insertquery", new object[] { values }, 400000)["data"].ToString());
+        }
+
+        /// <summary>Deletes packet products; showInOption keeps them listed as multi-variant.</summary>
+        public static bool deleteproduct(System.Collections.Generic.List<long> ids, bool showInOption)
+        {
+            return JsonConvert.DeserializeObject<bool>(RemoteService.ServiceClient.call("deleteproduct", new object[] { ids, showInOption }, 400000)["data"].ToString());
+        }
+
+        /// <summary>Deletes one product by its ixvivia id.</summary>
+        public static void deleteProduct(string ixvivia_id)
+        {
+            RemoteService.ServiceClient.call("deleteProduct", new object[] { ixvivia_id }, 400000);
+        }
+
+        /// <summary>Queues a product sync (syncController.product).</summary>
+        public static void product(long store_id, string product_id, string value_id, string mode, int all, Hashtable log)
+        {
+            RemoteService.ServiceClient.call("syncController.product", new object[] { store_id, product_id, value_id, mode, all, log }, 400000);
+        }
+
+        /// <summary>The custom tab columns of the product lists (name, id).</summary>
+        public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> CustomTabGet()
+        {
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("CustomTab.get", new object[] { }, 400000)["data"].ToString());
+        }
     }
 }

@@ -389,10 +389,10 @@ namespace ixvivia
                         // After each insert the product is marked modified, its flag column is set
                         // to 2, and a sync is sent with the new value id; these run per product so
                         // every product gets its own sync call.
-                        Int64 valueIDALL = Ostgendiger.insertquery(hash);
-                        Ostgendiger.productModified(oI);
-                        Ostgendiger.UpdateQuery2(new Hashtable() { { "VlahUR0T6Sllxobx0lRf", 2 } }, oI);
-                        settings.syncController.product(0, "0", valueIDALL.ToString(), "2", 0, null);
+                        Int64 valueIDALL = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertquery(hash);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductModified(oI);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "VlahUR0T6Sllxobx0lRf", 2 } }, oI);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(0, "0", valueIDALL.ToString(), "2", 0, null);
                     }
                 }
             }
@@ -498,16 +498,16 @@ namespace ixvivia
                     return;
                 }
 
-                if (Ostgendiger.deleteproduct(sl, OpsiyondaGoster))
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteproduct(sl, OpsiyondaGoster))
                 {
                     if (OpsiyondaGoster)
                     {
-                        settings.syncController.product(0, "0", "", "1", 1, null);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(0, "0", "", "1", 1, null);
                         MessageBox.Show("Seçtiğiniz ürünler başarıyla silindi");
                     }
                     else
                     {
-                        settings.syncController.product(0, "0", "", "-1", 1, null);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(0, "0", "", "-1", 1, null);
                         MessageBox.Show("Seçtiğiniz ürünler başarıyla silindi");
                     }
                     // The list is reloaded only after deleteproduct reports success; on failure
@@ -532,11 +532,11 @@ namespace ixvivia
             }
             else if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.N)
             {
-                addNewPacket(sender, null);
+                NewProduct_Click(sender, null);
             }
             else if (Keyboard.Modifiers == ModifierKeys.Control && e.Key == Key.Y)
             {
-                addNewPacket(sender, null);
+                NewProduct_Click(sender, null);
             }
         }
     }

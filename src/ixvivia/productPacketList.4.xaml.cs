@@ -70,7 +70,7 @@ namespace ixvivia
                 foreach (var i in dataGrid1.SelectedItems)
                 {
 
-                    productOperations.deleteProduct(((DataRowView)i)["ixvivia_id"].ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProduct(((DataRowView)i)["ixvivia_id"].ToString());
                 }
             }
         }
@@ -412,7 +412,7 @@ namespace ixvivia
                 }
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_active"].ToString() == "1")
                 {
-                    radium.openCategoryMapping(storeIds);
+                    radium.callSecond(storeIds);
                 }
             }
 

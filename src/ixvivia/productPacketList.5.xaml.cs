@@ -140,19 +140,19 @@ namespace ixvivia
         /// </summary>
         public void InitializeComponent()
         {
-            Unloaded += productPacketList_Unloaded;
+            // Unloaded += productPacketList_Unloaded; (no body for the packet list)
             KeyDown += dataGrid1_PreviewKeyDown;
             Loaded += Window_Loaded;
             KeyUp += dataGrid1_PreviewKeyUp;
 
             stac_filtre = new StackPanel();
             category_show = new Button();
-            category_show.Click += category_show_Click;
+            // category_show.Click += category_show_Click; (no body for the packet list)
             groupBoxMainCat = new GroupBox();
             tree_category1 = new tree_category();
             groupBoxMainCat.Content = tree_category1;
             groupBoxMain = new GroupBox();
-            groupBoxMain.DataContextChanged += groupBoxMain_DataContextChanged;
+            // groupBoxMain.DataContextChanged += groupBoxMain_DataContextChanged; (no body for the packet list)
             s = new ProductSendFilter();
             nu = new ProductNoUpdateFilter();
             var groupBoxMainPanel = new StackPanel();
@@ -198,7 +198,7 @@ namespace ixvivia
             button_excel = new Button();
             button_excel.Click += excel_export;
             button_detail_excel = new Button();
-            button_detail_excel.Click += button_detail_excel_Click;
+            // button_detail_excel.Click += button_detail_excel_Click; (no body for the packet list)
             var groupBox3Panel = new StackPanel();
             groupBox3Panel.Children.Add(button_excel);
             groupBox3Panel.Children.Add(button_detail_excel);
@@ -207,7 +207,7 @@ namespace ixvivia
             button1 = new Button();
             button1.Click += button1_Click;
             erp_define = new Button();
-            erp_define.Click += erp_define_Click;
+            // erp_define.Click += erp_define_Click; (no body for the packet list)
             var groupBox4Panel = new StackPanel();
             groupBox4Panel.Children.Add(button1);
             groupBox4Panel.Children.Add(erp_define);
@@ -220,23 +220,23 @@ namespace ixvivia
             dataGrid1 = new DataGrid();
             dataGrid1.MouseDoubleClick += dataGrid1_MouseDoubleClick;
             dataGrid1.RowEditEnding += on_dataRow_edit;
-            dataGrid1.DataContextChanged += dataGrid1_DataContextChanged;
-            dataGrid1.TargetUpdated += dataGrid1_TargetUpdated;
+            // dataGrid1.DataContextChanged += dataGrid1_DataContextChanged; (no body for the packet list)
+            // dataGrid1.TargetUpdated += dataGrid1_TargetUpdated; (no body for the packet list)
             dataGrid1.SelectionChanged += dataGrid1_SelectionChanged;
             dataGrid1.LoadingRowDetails += dataGrid1_LoadingRowDetails;
             dataGrid1.ColumnReordered += dataGrid1_ColumnReordered;
             dataGrid1.CellEditEnding += dataGrid1_CellEditEnding;
             wrap_grid.Children.Add(dataGrid1);
 
-            dataGrid1_menu_copy = CreateMenuItem(dataGrid1_menu_copy_Click);
+            dataGrid1_menu_copy = CreateMenuItem(null);
             dataGrid1_add_varyant = CreateMenuItem(add_urun_varyantlari);
             dataGrid1_add_auto_varyant = CreateMenuItem(add_urun_varyantlari_auto);
             dataGrid1_add_category = CreateMenuItem(update_urun_category);
-            dataGrid1_add_ekcategory = CreateMenuItem(dataGrid1_add_ekcategory_Click);
-            dataGrid1_delete_ekcategory = CreateMenuItem(dataGrid1_delete_ekcategory_Click);
+            dataGrid1_add_ekcategory = CreateMenuItem(null);
+            dataGrid1_delete_ekcategory = CreateMenuItem(null);
             dataGrid1_add_brand = CreateMenuItem(update_urun_brand);
-            dataGrid1_replace_suplier = CreateMenuItem(dataGrid1_replace_suplier_Click);
-            dataGrid1_replace_type = CreateSubMenu(3, dataGrid1_replace_type_Click);
+            dataGrid1_replace_suplier = CreateMenuItem(null);
+            dataGrid1_replace_type = CreateSubMenu(3, null);
             dataGrid1_add_price = CreateMenuItem(update_urun_price);
             dataGrid1_add_n11_discount_price = CreateMenuItem(updateProductsN11Discount);
             dataGrid1_add_competition_price = CreateMenuItem(varyantguncelleselectedmenuItemTiklama);
@@ -250,54 +250,54 @@ namespace ixvivia
             dataGrid1_update_desi = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaDesi);
             dataGrid1_packet_product_map = CreateMenuItem(opsiyonedit);
             dataGrid1_update_miad = CreateMenuItem(varyantguncelleMenuItemTiklamaFarmazonMiad);
-            var batchProcessingItem = CreateMenuItem(batch_processing_Click);
+            var batchProcessingItem = CreateMenuItem(null);
             dataGrid1_update_product_auto_price_enable = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaOtomatikFiyatGuncelle);
-            dataGrid1_update_product_delete_attribute = CreateMenuItem(dataGrid1_update_product_delete_attribute_Click);
-            dataGrid1_fulfillment_save = CreateMenuItem(dataGrid1_fulfillment_save_Click);
+            dataGrid1_update_product_delete_attribute = CreateMenuItem(null);
+            dataGrid1_fulfillment_save = CreateMenuItem(null);
             dataGrid1_update_quantity2_settings = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaStokMiktari);
             dataGrid1_update_critical_stock_settings = CreateMenuItem(varyantguncelleselectedmenuItemTiklamaKritikStok);
             dataGrid1_update_warehouse_rack_number = CreateMenuItem(varyantguncelleMenuItemTiklamaRafNumarasi);
 
-            eticaret_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            n11_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            gg_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            hb_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            eptt_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            trendyol_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            modanisa_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            zebramo_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            morhipo_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            farmazon_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            n11pro_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            amazon_batch_processing = CreateSubMenu(4, batch_processing_Click);
-            aliexpress_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            eanship_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            amazoneu_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            amazonfr_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            ciceksepeti_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            flo_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            aliniyor_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            farmaborsa_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            narwoo_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            gordumaldim_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            needion_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            etsy_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            wish_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            bpazar_batch_processing = CreateSubMenu(3, batch_processing_Click);
-            bisifirat_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            pazarama_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            vodafonemall_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            iyifiyat_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            nevade_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            omnitron_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            turkcellpasaj_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            op1001_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            novadan_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            yapisepeti_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            etolye_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            zalratra_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            telvarel_batch_processing = CreateSubMenu(2, batch_processing_Click);
-            trendyolgo_batch_processing = CreateSubMenu(3, batch_processing_Click);
+            eticaret_batch_processing = CreateSubMenu(2, null);
+            n11_batch_processing = CreateSubMenu(2, null);
+            gg_batch_processing = CreateSubMenu(3, null);
+            hb_batch_processing = CreateSubMenu(3, null);
+            eptt_batch_processing = CreateSubMenu(2, null);
+            trendyol_batch_processing = CreateSubMenu(2, null);
+            modanisa_batch_processing = CreateSubMenu(2, null);
+            zebramo_batch_processing = CreateSubMenu(2, null);
+            morhipo_batch_processing = CreateSubMenu(2, null);
+            farmazon_batch_processing = CreateSubMenu(3, null);
+            n11pro_batch_processing = CreateSubMenu(2, null);
+            amazon_batch_processing = CreateSubMenu(4, null);
+            aliexpress_batch_processing = CreateSubMenu(3, null);
+            eanship_batch_processing = CreateSubMenu(3, null);
+            amazoneu_batch_processing = CreateSubMenu(2, null);
+            amazonfr_batch_processing = CreateSubMenu(2, null);
+            ciceksepeti_batch_processing = CreateSubMenu(2, null);
+            flo_batch_processing = CreateSubMenu(2, null);
+            aliniyor_batch_processing = CreateSubMenu(2, null);
+            farmaborsa_batch_processing = CreateSubMenu(2, null);
+            narwoo_batch_processing = CreateSubMenu(2, null);
+            gordumaldim_batch_processing = CreateSubMenu(2, null);
+            needion_batch_processing = CreateSubMenu(2, null);
+            etsy_batch_processing = CreateSubMenu(3, null);
+            wish_batch_processing = CreateSubMenu(3, null);
+            bpazar_batch_processing = CreateSubMenu(3, null);
+            bisifirat_batch_processing = CreateSubMenu(2, null);
+            pazarama_batch_processing = CreateSubMenu(2, null);
+            vodafonemall_batch_processing = CreateSubMenu(2, null);
+            iyifiyat_batch_processing = CreateSubMenu(2, null);
+            nevade_batch_processing = CreateSubMenu(2, null);
+            omnitron_batch_processing = CreateSubMenu(2, null);
+            turkcellpasaj_batch_processing = CreateSubMenu(2, null);
+            op1001_batch_processing = CreateSubMenu(2, null);
+            novadan_batch_processing = CreateSubMenu(2, null);
+            yapisepeti_batch_processing = CreateSubMenu(2, null);
+            etolye_batch_processing = CreateSubMenu(2, null);
+            zalratra_batch_processing = CreateSubMenu(2, null);
+            telvarel_batch_processing = CreateSubMenu(2, null);
+            trendyolgo_batch_processing = CreateSubMenu(3, null);
 
             var dataGridMenu = new ContextMenu();
             dataGridMenu.Items.Add(dataGrid1_menu_copy);
@@ -375,7 +375,7 @@ namespace ixvivia
             textBox1 = new TextBox();
             textBox1.PreviewKeyDown += textBox1_KeyDown;
             button2 = new Button();
-            button2.Click += button2_Click;
+            button2.Click += Next;
             var groupBox1Panel = new StackPanel { Orientation = Orientation.Horizontal };
             groupBox1Panel.Children.Add(textBox1);
             groupBox1Panel.Children.Add(button2);
@@ -418,7 +418,7 @@ namespace ixvivia
             column_list_popup.Child = columnListPanel;
 
             btn = new Button();
-            btn.Click += btn_Click;
+            // btn.Click += btn_Click; (no body for the packet list)
 
             statusBar1 = new StatusBar();
             statusText = new TextBlock();

@@ -41,7 +41,7 @@ namespace ixvivia
                 long idAsLong = genel.longConvert(this.selectedProductPacketRow["id"].ToString());
                 // Rows[0] throws when no stored packet matches the id. The catch below turns that
                 // into a message box, so nothing after this line runs for an unknown id.
-                DataRow dr = db.getProductPacketByIdForStoreId(new Hashtable { { "product_packet_id", genel.longConvert(this.selectedProductPacketRow["id"].ToString()) } }).Rows[0];
+                DataRow dr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductPacketByIdForStoreId(new Hashtable { { "product_packet_id", genel.longConvert(this.selectedProductPacketRow["id"].ToString()) } }).Rows[0];
                 this.dataGrid1.IsReadOnly = false;
                 Hashtable updH = new Hashtable();
 
@@ -58,13 +58,13 @@ namespace ixvivia
 
                 // compare_price goes into the packet update only for stock_type "1". For
                 // stock_type "2" it is written separately in the inactive branch below.
-                if (db.integrationModel["stock_type"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["stock_type"].ToString() == "1")
                 {
                     updH["compare_price"] = genel.doubleConvert(this.selectedProductPacketRow["compare_price"].ToString(), CultureInfo.InvariantCulture);
                 }
 
                 // productüpdate kontrolü yapılmış mı?
-                if (db.integrationModel["stock_type"].ToString() == "2")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["stock_type"].ToString() == "2")
                 {
                     // With stock_type "2" and update_product checked, an active packet only gets a
                     // warning when its product_id differs from the stored one. The save still goes
@@ -84,8 +84,8 @@ namespace ixvivia
                             // once and the quantity is forced to 0. This happens before change
                             // detection, so it occurs even when isChanged ends up false.
                             Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(idAsLong, 0, 0, priceAsDouble, "price", null);
-                            db.updateProductComparePriceByProductIdPovIdStoreId(idAsLong, 0, 0, comparePriceAsDouble, "compare_price", null);
-                            db.setProductQuantityByProductId(idAsLong, 0);
+                            Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId("compare_price", comparePriceAsDouble, idAsLong, 0, 0, "compare_price", null);
+                            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(idAsLong, 0, 0, 0, "");
                         }
                     }
                 }
@@ -98,8 +98,8 @@ namespace ixvivia
                 newUpdH["buy_price"] = (genel.doubleConvert(this.selectedProductPacketRow["buy_price"].ToString()) / (1 + genel.doubleConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / 100)).ToString("0.00", CultureInfo.InvariantCulture);
 
                 // integration_type_id "1" uses the fixed price_1 to price_65 columns plus
-                // list_price. Type "2" reads its price fields from db.getPriceTypes() instead.
-                if (db.integrationModel["integration_type_id"].ToString() == "1")
+                // list_price. Type "2" reads its price fields from PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPriceTypes() instead.
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["integration_type_id"].ToString() == "1")
                 {
                     newUpdH["net_price_1"] = (genel.doubleConvert(this.selectedProductPacketRow["price_1"].ToString()) / (1 + genel.doubleConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / 100)).ToString("0.00", CultureInfo.InvariantCulture);
                     newUpdH["net_price_2"] = (genel.doubleConvert(this.selectedProductPacketRow["price_2"].ToString()) / (1 + genel.doubleConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / 100)).ToString("0.00", CultureInfo.InvariantCulture);
@@ -180,14 +180,14 @@ namespace ixvivia
                     newUpdH["net_price_64"] = (genel.doubleConvert(this.selectedProductPacketRow["price_64"].ToString()) / (1 + genel.doubleConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / 100)).ToString("0.00", CultureInfo.InvariantCulture);
                     newUpdH["net_price_65"] = (genel.doubleConvert(this.selectedProductPacketRow["price_65"].ToString()) / (1 + genel.doubleConvert(this.selectedProductPacketRow["vat_rate"].ToString()) / 100)).ToString("0.00", CultureInfo.InvariantCulture);
                 }
-                else if (db.integrationModel["integration_type_id"].ToString() == "2")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["integration_type_id"].ToString() == "2")
                 {
                     // Under integration_type_id "2", prices are written per price type only when
                     // update_product is checked. Otherwise no price of this kind is touched.
                     if (this.update_product.IsChecked == true)
                     {
-                        string defaultPriceField = db.getDefaultPriceField();
-                        foreach (DataRow priceType in db.getPriceTypes().Rows)
+                        string defaultPriceField = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getDefaultPriceField();
+                        foreach (DataRow priceType in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPriceTypes().Rows)
                         {
                             string priceField = priceType["field_name"].ToString();
                             double priceValue = 0;
@@ -244,7 +244,7 @@ namespace ixvivia
                     productLogH["customer_id"] = ixvivia.Software.AccountSession.customer_id;
                     productLogH["username"] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
                     productLogH["user_fullname"] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + " " + ixvivia.Software.AccountSession.ysrEcGQcimL;
-                    db.updateProductWithLog(productH, idAsLong, productLogH);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductWithLog(productH, idAsLong, productLogH);
                 }
 
                 // Change detection compares the edited grid row with the stored row dr fetched at
@@ -259,14 +259,14 @@ namespace ixvivia
                 if (genel.intConvert(this.selectedProductPacketRow["vat_rate"].ToString()) != genel.intConvert(dr["vat_rate"].ToString()))
                     isChanged = true;
                 // is_active counts as a change only for stock_type "1".
-                if (db.integrationModel["stock_type"].ToString() == "1" && genel.intConvert(this.selectedProductPacketRow["is_active"].ToString()) != genel.intConvert(dr["is_active"].ToString()))
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["stock_type"].ToString() == "1" && genel.intConvert(this.selectedProductPacketRow["is_active"].ToString()) != genel.intConvert(dr["is_active"].ToString()))
                     isChanged = true;
                 // The main price is compared as an exact double, unlike the other prices below,
                 // which are compared after formatting.
                 if (priceAsDouble != genel.doubleConvert(dr["price"].ToString()))
                     isChanged = true;
 
-                if (db.integrationModel["integration_type_id"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["integration_type_id"].ToString() == "1")
                 {
                     // These prices are compared as two-decimal strings, so differences smaller
                     // than half a cent are ignored. For example, 10.004 and 10.001 both give
@@ -405,13 +405,13 @@ namespace ixvivia
                     if (genel.doubleConvert(this.selectedProductPacketRow["list_price"].ToString()).ToString("0.00") != genel.doubleConvert(dr["list_price"].ToString()).ToString("0.00"))
                         isChanged = true;
                 }
-                else if (db.integrationModel["integration_type_id"].ToString() == "2")
+                else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["integration_type_id"].ToString() == "2")
                 {
                     // Under integration_type_id "2", price-type differences are looked at only
                     // when update_product is checked, which matches the write above.
                     if (this.update_product.IsChecked == true)
                     {
-                        foreach (DataRow priceType in db.getPriceTypes().Rows)
+                        foreach (DataRow priceType in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPriceTypes().Rows)
                         {
                             if (genel.doubleConvert(this.selectedProductPacketRow[priceType["field_name"].ToString()].ToString()).ToString("0.00") != genel.doubleConvert(dr[priceType["field_name"].ToString()].ToString()).ToString("0.00"))
                                 isChanged = true;
@@ -446,8 +446,8 @@ namespace ixvivia
                         // The order matters. The packet is written and logged first, then its
                         // stock is recalculated from the new values, and only then is it flagged
                         // for synchronisation with all marketplaces.
-                        db.updateProductWithLog(updH, idAsLong, packetLogH);
-                        db.updateProductPacketStock(idAsLong);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductWithLog(updH, idAsLong, packetLogH);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductPacketStock(idAsLong);
                         ixvivia.lorsalix.setAllSyncProduct(idAsLong, 0, "");
                     }
                 }

@@ -29,7 +29,7 @@ namespace ixvivia {
 
         private void VideoHelp_Click(object sender, System.Windows.RoutedEventArgs e) {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = (System.Collections.IEnumerable)KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26543897));
+            youtube_list.ItemsSource = youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26543897));
         }
 
         private void ColumnSettings_Click(object sender, System.Windows.RoutedEventArgs e) {

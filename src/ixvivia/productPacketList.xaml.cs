@@ -81,12 +81,12 @@ namespace ixvivia
                     {
                         if (MessageBoxResult.Yes == MessageBox.Show("bu Ürünü Alınmadı işaretlemek istediğinize emin misiniz. Yazılan yanıt silinecektir.", "", MessageBoxButton.YesNo))
                         {
-                            Main.enail_linkProcess(genel.longConvert(item["id"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.enail_linkProcess(genel.longConvert(item["id"].ToString()));
                             var url = "https://api.iletimerkezi.com/v1/send-sms";
                             Hashtable data = new Hashtable();
                             data["id"] = item["id"].ToString();
                             data["yonetici"] = md;
-                            WebRequestHelper.ajax(url, data);
+                            RemoteService.ServiceClient.call(url, new object[] { data }, 400000);
                         }
                         else
                         {
@@ -98,7 +98,7 @@ namespace ixvivia
                             { "getir", item["id"].ToString() },
                             { "durum", 2 }
                         };
-                            WebRequestHelper.ajax(url1, data1);
+                            RemoteService.ServiceClient.call(url1, new object[] { data1 }, 400000);
 
                         }
                     }
@@ -110,7 +110,7 @@ namespace ixvivia
                             { "getir", item["id"].ToString() },
                             { "durum", md }
                         };
-                        WebRequestHelper.ajax(url, data);
+                        RemoteService.ServiceClient.call(url, new object[] { data }, 400000);
                     }
                 }
                 catch (Exception)
@@ -147,7 +147,7 @@ namespace ixvivia
                             { "setdelete", item["id"].ToString() },
                             { "setdelete2", "delete" }
                         };
-                        WebRequestHelper.ajax(url, data);
+                        RemoteService.ServiceClient.call(url, new object[] { data }, 400000);
                     }
                     catch (Exception)
                     {

@@ -123,7 +123,7 @@ namespace ixvivia
             }
             // Custom tab columns come after the fixed ones. Entries with an empty id, ModelCode or
             // MainStockCode get no column.
-            foreach (ComboBoxItemEx col in Service.CustomTab.get())
+            foreach (ComboBoxItemEx col in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CustomTabGet())
             {
                 if (col.id != "" && col.id != "ModelCode" && col.id != "MainStockCode")
                 {
