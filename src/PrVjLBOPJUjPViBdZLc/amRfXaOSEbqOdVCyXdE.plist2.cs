@@ -299,10 +299,13 @@ namespace PrVjLBOPJUjPViBdZLc
             RemoteService.ServiceClient.call("updateProductPacketStock", new object[] { product_id }, 400000);
         }
 
-        /// <summary>Adds a packet item row and returns its id.</summary>
-        public static long insertquery(Hashtable values)
+        /// <summary>
+        /// Adds a packet item row (the product, the packet item, quantity, price, option value) and
+        /// returns its id; slot vC of the class, between the insert jiNvpbJTYG and YTevcsnsDI.
+        /// </summary>
+        public static long KIWvCh8Ytv(Hashtable values)
         {
-            return ixvivia.genel.longConvert(RemoteService.ServiceClient.call("insertquery", new object[] { values }, 400000)["data"].ToString());
+            return ixvivia.genel.longConvert(RemoteService.ServiceClient.call("KIWvCh8Ytv", new object[] { values }, 400000)["data"].ToString());
         }
 
         /// <summary>Deletes packet products; showInOption keeps them listed as multi-variant.</summary>
@@ -327,6 +330,78 @@ namespace PrVjLBOPJUjPViBdZLc
         public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> CustomTabGet()
         {
             return JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("CustomTab.get", new object[] { }, 400000)["data"].ToString());
+        }
+            // productList: the edited-row save of the product list.
+
+        /// <summary>The module product row of a product (@mi_productId) with its per-store lock columns.</summary>
+        public static DataTable getModuleInProductsByProductId(Hashtable filter)
+        {
+            return remoteTable("getModuleInProductsByProductId", filter);
+        }
+
+        /// <summary>Writes the outlet quantity of a product/variant in a store.</summary>
+        public static void updateProductOutletQuantityByProductIdPovIdStoreId(long product_id, long product_option_value_id, long store_id, double quantity, string log_supplier, Hashtable log_parametres = null)
+        {
+            RemoteService.ServiceClient.call("updateProductOutletQuantityByProductIdPovIdStoreId", new object[] { product_id, product_option_value_id, store_id, quantity, log_supplier, log_parametres }, 400000);
+        }
+
+        /// <summary>Sets the quantity sync state of a product.</summary>
+        public static void setProductQuantitySync(long product_id, int state)
+        {
+            RemoteService.ServiceClient.call("setProductQuantitySync", new object[] { product_id, state }, 400000);
+        }
+
+        /// <summary>The store id whose prices follow the product status.</summary>
+        public static string getOneSettingValue()
+        {
+            return RemoteService.ServiceClient.call("getOneSettingValue", new object[] { }, 400000)["data"].ToString();
+        }
+
+        /// <summary>The stores with their tag lock flag (storeId, mi_tag).</summary>
+        public static DataTable getAllStoreTag()
+        {
+            return remoteTable("getAllStoreTag");
+        }
+
+        /// <summary>Writes the sync fields of a product together with the user log.</summary>
+        public static void setProductSyncField(Hashtable values, long product_id, Hashtable userLog)
+        {
+            RemoteService.ServiceClient.call("setProductSyncField", new object[] { values, product_id, userLog }, 400000);
+        }
+
+        /// <summary>Marks a product for the next sync.</summary>
+        public static void markProductForSync(long product_id)
+        {
+            RemoteService.ServiceClient.call("markProductForSync", new object[] { product_id }, 400000);
+        }
+            /// <summary>The category values the product list filters its category columns by.</summary>
+        public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> categoryglobal()
+        {
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("categoryglobal", new object[] { }, 400000)["data"].ToString());
+        }
+
+        /// <summary>Deletes the products of an id list written as "@12,@7".</summary>
+        public static void deleteProducts(string idList)
+        {
+            RemoteService.ServiceClient.call("deleteProducts", new object[] { idList }, 400000);
+        }
+
+        /// <summary>The marketplace attributes a product still lacks, as one text (empty when none).</summary>
+        public static string getMissingAttributes(int product_id)
+        {
+            return RemoteService.ServiceClient.call("getMissingAttributes", new object[] { product_id }, 400000)["data"].ToString();
+        }
+
+        /// <summary>The columns the product list offers as filters (name, id).</summary>
+        public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> getFilterColumns()
+        {
+            return JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call("getFilterColumns", new object[] { }, 400000)["data"].ToString());
+        }
+
+        /// <summary>Checks the candidate sale price of a product against its purchase price.</summary>
+        public static void checkSalePrice(long product_id)
+        {
+            RemoteService.ServiceClient.call("checkSalePrice", new object[] { product_id }, 400000);
         }
     }
 }

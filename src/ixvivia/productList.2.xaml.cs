@@ -22,14 +22,14 @@ namespace ixvivia
         {
             // The module name is read on every call, so changing the active module changes the
             // result the next time this is called.
-            if (name == "picture_error" && SQLITE.SQLITE.informations["module"].ToString() == "Trendyol")
+            if (name == "picture_error" && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["module"].ToString() == "Trendyol")
             {
                 return Visibility.Collapsed;
             }
 
             if (name == "w_picture_error" || name == "w_picture_error_Spearhead")
             {
-                if (SQLITE.SQLITE.informations["module"].ToString() == "Hepsiburada")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["module"].ToString() == "Hepsiburada")
                     return Visibility.Collapsed;
             }
             return Visibility.Visible;
@@ -253,7 +253,7 @@ namespace ixvivia
                 page_count = page;
             }
 
-            List<ComboBoxItemEx> cb = SQLITE.SQLITE.categoryglobal();
+            List<ComboBoxItemEx> cb = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.categoryglobal();
             Hashtable filter = new Hashtable();
             foreach (DataGridColumn dcol in dataGrid1.Columns)
             {
@@ -476,7 +476,7 @@ namespace ixvivia
         {
             // The loaded table is kept in a field as well as bound to the grid, so the rows stay
             // available after this call.
-            dt = SQLITE.SQLITE.do_filter_new(filter);
+            dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter);
             dataGrid1.ItemsSource = dt.DefaultView;
             column_settings(false);
         }

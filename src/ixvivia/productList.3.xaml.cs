@@ -19,7 +19,7 @@ namespace ixvivia
         /// </summary>
         public void datagrid_column_filter()
         {
-            List<ComboBoxItemEx> columns_list = productHelper.getFilterColumns();
+            List<ComboBoxItemEx> columns_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFilterColumns();
             foreach (DataGridColumn col in dataGrid1.Columns)
             {
                 // Matches when the column is flagged "true" or when any filter column text
@@ -244,7 +244,7 @@ namespace ixvivia
                         {
                             // checkSalePrice runs before the window opens, using the same STOK_ID
                             // passed in varlist.
-                            productHelper.checkSalePrice(genel.longConvert(item["STOK_ID"].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.checkSalePrice(genel.longConvert(item["STOK_ID"].ToString()));
 
                             Hashtable varlist = new Hashtable();
                             varlist["STOK_ID"] = item["STOK_ID"].ToString();

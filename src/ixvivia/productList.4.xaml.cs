@@ -161,7 +161,7 @@ namespace ixvivia
                 {
                     // The product ID is parsed as an Int32 here, while the other handlers convert
                     // it to a long.
-                    string digerNotlar22 = dataGridService.getMissingAttributes(Convert.ToInt32(data["productID"]));
+                    string digerNotlar22 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getMissingAttributes(Convert.ToInt32(data["productID"]));
 
                     // A missing-attribute text that is empty, and this one exact message, both
                     // clear the warning. Any other text marks the row with "Servis Eksiklikleri".
@@ -246,7 +246,7 @@ namespace ixvivia
 
                 // The grid product ID is mapped to its meta product ID. A value of -3 means there
                 // is no meta record to send, and the user is told to create one instead.
-                long productID = dataGridService.getMetaProductID(Int32.Parse(row["productID"].ToString()));
+                long productID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fTrGILKd7J(Int32.Parse(row["productID"].ToString()));
 
                 if (productID == -3)
                 {

@@ -72,7 +72,7 @@ namespace ixvivia
 
                 // "Silindi" is shown once deleteProducts returns. No result is checked here, and
                 // the grid is not reloaded.
-                productManager.deleteProducts(idList);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProducts(idList);
                 MessageBox.Show("Silindi");
             }
         }

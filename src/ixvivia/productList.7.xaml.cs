@@ -31,7 +31,7 @@ namespace ixvivia
             try
             {
                 long pid = genel.longConvert(selectedRow["productId"].ToString());
-                DataTable dtProduct = mysql.getModuleInProductsByProductId(new Hashtable() { { "@mi_productId", genel.longConvert(selectedRow["productId"].ToString()) } });
+                DataTable dtProduct = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getModuleInProductsByProductId(new Hashtable() { { "@mi_productId", genel.longConvert(selectedRow["productId"].ToString()) } });
                 // The product must exist. An empty result throws here, and the catch below reports
                 // it.
                 DataRow drPro1 = dtProduct.Rows[0];
@@ -75,9 +75,9 @@ namespace ixvivia
                         else
                         {
                             Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(pid, 0, 0, quantity, "2/PRU", null);
-                            mysql.updateProductOutletQuantityByProductIdPovIdStoreId(pid, 0, 0, outlet_quantity, "2/PRU", null);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductOutletQuantityByProductIdPovIdStoreId(pid, 0, 0, outlet_quantity, "2/PRU", null);
                             // After the stock write, the quantity sync state is reset to 0.
-                            mysql.setProductQuantitySync(pid, 0);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductQuantitySync(pid, 0);
                         }
                     }
                 }
@@ -94,8 +94,8 @@ namespace ixvivia
                     {
                         // The store whose id equals this setting value gets its own price rule
                         // below, based on the product status.
-                        string token = mysql.getOneSettingValue();
-                        foreach (DataRow dr in mysql.getAllStoreTag().Rows)
+                        string token = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOneSettingValue();
+                        foreach (DataRow dr in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAllStoreTag().Rows)
                         {
                             bool cng = false;
                             // A store's price is treated as locked only when tag locking is on
@@ -191,7 +191,7 @@ namespace ixvivia
                     htIf["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
                     htIf["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
 
-                    mysql.setProductSyncField(ht2, pid, htIf);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductSyncField(ht2, pid, htIf);
                 }
 
                 bool cngControl = false;
@@ -221,7 +221,7 @@ namespace ixvivia
                 {
                     if (update_product.IsChecked.Value)
                     {
-                        foreach (DataRow dr in mysql.getAllStoreTag().Rows)
+                        foreach (DataRow dr in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAllStoreTag().Rows)
                         {
                             // Only stores with mi_tag 0 take part in price change detection.
                             if (genel.intConvert(dr["mi_tag"].ToString()) == 0)
@@ -265,8 +265,8 @@ namespace ixvivia
                         htUser["uu_customer_id"] = ixvivia.Software.AccountSession.customer_id;
                         htUser["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
                         htUser["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
-                        mysql.setProductSyncField(ht, pid, htUser);
-                        mysql.markProductForSync(pid);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductSyncField(ht, pid, htUser);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.markProductForSync(pid);
                         ixvivia.lorsalix.setAllSyncProduct(pid, 0, "");
                     }
                 }

@@ -389,7 +389,7 @@ namespace ixvivia
                         // After each insert the product is marked modified, its flag column is set
                         // to 2, and a sync is sent with the new value id; these run per product so
                         // every product gets its own sync call.
-                        Int64 valueIDALL = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertquery(hash);
+                        Int64 valueIDALL = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.KIWvCh8Ytv(hash);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductModified(oI);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "VlahUR0T6Sllxobx0lRf", 2 } }, oI);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(0, "0", valueIDALL.ToString(), "2", 0, null);
