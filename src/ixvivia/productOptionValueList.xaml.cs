@@ -792,7 +792,7 @@ namespace ixvivia
             if (changed && update_product_option_value.IsChecked.Value)
             {
                 product["sync"] = 1;
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(product, product_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductWithLog(product, product_id, user_log("Ürün senkron işaretlendi"));
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductModified(product_id);
                 ixvivia.lorsalix.setAllSyncProduct(product_id, 0L, "");
             }
