@@ -23,12 +23,6 @@ namespace PrVjLBOPJUjPViBdZLc
             return ixvivia.genel.longConvert(RemoteService.ServiceClient.call("updateProduct", new object[] { data }, 400000)["data"].ToString());
         }
 
-        /// <summary>Writes the values of the compatible listing with this id.</summary>
-        public static void updateProduct(Hashtable data, long id)
-        {
-            RemoteService.ServiceClient.call("updateProduct", new object[] { data, id }, 400000);
-        }
-
         /// <summary>Clears the N11 attribute rows of one listing before they are written again.</summary>
         public static void compatipleListProduct(string data_id)
         {
