@@ -714,7 +714,7 @@ namespace ixvivia
 						// The parent's quantity and prices are written into the product record
 						// only when the matching shop option is "1". Otherwise these fields are
 						// left out of the hashtable.
-						if (BackendDataProvider.marka_secenek["main_stock_status"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["main_stock_status"].ToString() == "1")
 						{
 							product_grp["quantity"] = reRows;
 						}
@@ -745,7 +745,7 @@ namespace ixvivia
 							indirimsizi = Math.Round(genel.doubleConvert(progrp["list_price"].ToString().Replace(',', '.')), 4) / taxplus;
 							indirimlisi = Math.Round(genel.doubleConvert(progrp["price"].ToString().Replace(',', '.')), 4) / taxplus;
 						}
-						if (BackendDataProvider.marka_secenek["main_currency_status"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["main_currency_status"].ToString() == "1")
 						{
 							product_grp["list_price"] = indirimsizi;
 							product_grp["price"] = indirimlisi;
@@ -758,8 +758,8 @@ namespace ixvivia
 						product_grp["description"] = taxItemGroup["description"].ToString();
 						product_grp["specifications"] = taxItemGroup["specifications"].ToString();
 						product_grp["image"] = products_grp_dr["image"].ToString();
-						product_grp["language_id"] = BackendDataProvider.marka_secenek["language_id"].ToString();
-						product_grp["store_id"] = BackendDataProvider.marka_secenek["store_id"].ToString();
+						product_grp["language_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["language_id"].ToString();
+						product_grp["store_id"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["store_id"].ToString();
 						product_grp["content_status"] = "1";
 						Hashtable log = new Hashtable();
 						log["table_name"] = "products_grp";
@@ -769,25 +769,25 @@ namespace ixvivia
 						log["full_name"] = Software.AccountSession.PfWEcw7Zh1W + " " + Software.AccountSession.ysrEcGQcimL;
 						if (urint_id == 0)
 						{
-							urint_id = BackendDataProvider.addProduct(product_grp, log);
+							urint_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProduct(product_grp, log);
 						}
 						else
 						{
-							urint_id = BackendDataProvider.updateProduct(product_grp, urint_id, log);
+							urint_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(product_grp, urint_id, log);
 						}
-						BackendDataProvider.productChanged(urint_id);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productChanged(urint_id);
 						// Reads the price list "2" and assumes it returns at least one row. An
 						// empty table throws on Rows[0], and the catch hides it.
-						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sonuccode"].ToString() == "1")
 						{
-							DataTable cipx = BackendDataProvider.getPriceList("2");
+							DataTable cipx = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPriceList("2");
 							// The list price goes to the cipx_price_id list and the sale price to
 							// the pro_list_id list. The variant id is 0 because these are the
 							// parent's own prices.
 							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["cipx_price_id"].ToString(), indirimsizi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
 							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx.Rows[0]["pro_list_id"].ToString(), indirimlisi, urint_id, 0, genel.longConvert(cipx.Rows[0]["currency_id"].ToString()), "", null);
 						}
-						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sonuccode"].ToString() == "1")
 						{
 							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(urint_id, 0, 0, (double)reRows, "", null);
 						}
@@ -807,7 +807,7 @@ namespace ixvivia
 						{
 							dpImage["category_id"] = 1;
 							dpImage["status"] = 0;
-							qua_id = BackendDataProvider.addProductQuantity(dpImage);
+							qua_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductQuantity(dpImage);
 						}
 						Hashtable dpImageP = new Hashtable();
 						dpImageP["products_id"] = urint_id;
@@ -832,12 +832,12 @@ namespace ixvivia
 						DataTable tbplimages = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlwq_pro_category_image, dpImageP);
 						if (tbplimages.Rows.Count == 0)
 						{
-							iimages_id = BackendDataProvider.addProductImage(dpImageP);
+							iimages_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductImage(dpImageP);
 						}
 						else
 						{
 							iimages_id = genel.longConvert(tbplimages.Rows[0]["prducts_quantity_image_id"].ToString());
-							BackendDataProvider.updateProductImage(dpImageP, iimages_id);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductImage(dpImageP, iimages_id);
 						}
 						// The description is found by products_id alone. A product with several
 						// description rows only ever updates the first one returned.
@@ -857,16 +857,16 @@ namespace ixvivia
 						data["date_modified"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
 						if (ttbei_asset1.Rows.Count == 0)
 						{
-							BackendDataProvider.addProductDescription(data);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductDescription(data);
 						}
 						else
 						{
-							BackendDataProvider.updateProductDescription(data, genel.longConvert(ttbei_asset1.Rows[0]["specifications_desc_id"].ToString()));
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductDescription(data, genel.longConvert(ttbei_asset1.Rows[0]["specifications_desc_id"].ToString()));
 						}
 						genel.productCacheClear(urint_id);
 						// Existing categories are deleted first, so the category column fully
 						// replaces them on each import instead of adding to them.
-						BackendDataProvider.deleteProductCategories(urint_id);
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductCategories(urint_id);
 						foreach (JObject d in JArray.Parse(products_grp_dr["category"].ToString()))
 						{
 							Hashtable cf = new Hashtable();
@@ -887,7 +887,7 @@ namespace ixvivia
 							{
 								cf["sup_category_name"] = d["multiurl"].ToString();
 							}
-							BackendDataProvider.addProductCategory(cf);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductCategory(cf);
 							// For a paired parent, only the first category is attached.
 							if (first_varyant)
 							{
@@ -898,7 +898,7 @@ namespace ixvivia
 						// Features are cleared and rebuilt from option5, so a feature removed at
 						// the source also disappears here. A missing image or image_link is stored
 						// as an empty string.
-						BackendDataProvider.deleteProductFeatures(urint_id.ToString());
+						PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductFeatures(urint_id.ToString());
 						foreach (JObject baseattri in feats)
 						{
 							Hashtable fe = new Hashtable();
@@ -921,7 +921,7 @@ namespace ixvivia
 							{
 								fe["image_link"] = "";
 							}
-							BackendDataProvider.addProductFeature(fe);
+							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductFeature(fe);
 						}
 					}
 					// Clearing both flags after the first row means later rows skip the parent
@@ -943,7 +943,7 @@ namespace ixvivia
 						// column goes through doubleConvert here, while the parent uses
 						// stockConvert.
 						skplrp = genel.doubleConvert(products_grp_dr["quantity"].ToString());
-						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sonuccode"].ToString() == "1")
 						{
 							dip["quantity"] = skplrp;
 						}
@@ -963,14 +963,14 @@ namespace ixvivia
 						dip["price"] = Math.Round(genel.doubleConvert(products_grp_dr["price"].ToString().Replace(',', '.')) - genel.doubleConvert(progrp["price"].ToString().Replace(',', '.')), 4);
 						dip["price_prefix"] = "+";
 						indirim_bedeli = Math.Round(genel.doubleConvert(products_grp_dr["price"].ToString().Replace(',', '.')), 4) / taxplus;
-						long ipl = BackendDataProvider.addProductVariant(dip);
-						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
+						long ipl = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductVariant(dip);
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sonuccode"].ToString() == "1")
 						{
 							Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(urint_id, ipl, 0, (double)skplrp, "", null);
 						}
-						if (BackendDataProvider.marka_secenek["sonuccode"].ToString() == "1")
+						if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sonuccode"].ToString() == "1")
 						{
-							DataTable cipx_ = BackendDataProvider.getPriceList("2");
+							DataTable cipx_ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPriceList("2");
 							Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(cipx_.Rows[0]["cipx_price_id"].ToString(), indirim_bedeli, urint_id, ipl, genel.longConvert(cipx_.Rows[0]["currency_id"].ToString()), "", null);
 						}
 						long option_name_id = 0;
@@ -1007,7 +1007,7 @@ namespace ixvivia
 									}
 									else
 									{
-										inamcID = BackendDataProvider.addInputName(dInfo1);
+										inamcID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addInputName(dInfo1);
 									}
 									string sqlInfo2 = "SELECT input_name_value_id FROM input_name_value WHERE name_code_id=@name_code_id AND name_value=@name_value AND language_id=@language_id";
 									Hashtable dInfo2 = new Hashtable();
@@ -1022,7 +1022,7 @@ namespace ixvivia
 									}
 									else
 									{
-										inmID = BackendDataProvider.addInputValue(dInfo2);
+										inmID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addInputValue(dInfo2);
 									}
 									// Only the attribute flagged option1_id "1" becomes the option
 									// pair used for the option2 entries below. When none is
@@ -1040,7 +1040,7 @@ namespace ixvivia
 									DataTable ttbeOption = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlOption, dOption);
 									if (ttbeOption.Rows.Count == 0)
 									{
-										BackendDataProvider.addProductInputName(dOption);
+										PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductInputName(dOption);
 									}
 									string sqlInfo3 = "SELECT variant_input_value_id FROM variant_input_value WHERE products_variant_id=@products_variant_id AND input_name_values_code_id=@input_name_values_code_id AND input_name_value_id=@input_name_value_id AND products_id=@products_id AND status=@status";
 									Hashtable dInfo3 = new Hashtable();
@@ -1051,7 +1051,7 @@ namespace ixvivia
 									dInfo3["status"] = "1";
 									if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sqlInfo3, dInfo3).Rows.Count == 0)
 									{
-										BackendDataProvider.addVariantInputValue(dInfo3);
+										PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addVariantInputValue(dInfo3);
 									}
 								}
 							}
@@ -1086,7 +1086,7 @@ namespace ixvivia
 							// duplicates.
 							if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sunm, opCheck).Rows.Count == 0)
 							{
-								BackendDataProvider.addProductCategory(op2);
+								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductCategory(op2);
 							}
 						}
 					}
@@ -1125,7 +1125,7 @@ namespace ixvivia
 					{
 						// calderel product pages take a ".html" suffix and a variationId taken from
 						// the shop's uye_kodu setting.
-						System.Diagnostics.Process.Start("https://" + view["url_name"].ToString() + ".html?variation=True&variationId=" + BackendDataProvider.marka_secenek["uye_kodu"].ToString());
+						System.Diagnostics.Process.Start("https://" + view["url_name"].ToString() + ".html?variation=True&variationId=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["uye_kodu"].ToString());
 					}
 				}
 			}
