@@ -166,5 +166,24 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000);
         }
+
+        /// <summary>
+        /// Stores a new store template (magaza_template) from the store template form's values and
+        /// returns its id. Its body stands nowhere, so it is asked of the agent's method of the same
+        /// class and name.
+        /// </summary>
+        public static long insertTemplate(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Rewrites the store template with this id from the store template form's values. Its
+        /// body stands nowhere, so it is asked of the agent's method of the same class and name.
+        /// </summary>
+        public static void updateTemplate(Hashtable values, long id)
+        {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000);
+        }
     }
 }

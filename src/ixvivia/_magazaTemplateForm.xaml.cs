@@ -101,7 +101,7 @@ namespace ixvivia
             data["bpazar_shipping_days"] = bpazar_shipping_days.Text;
 
             //Aliniyor
-            if (maga.current.settings[MiraklList.aliniyor.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["marketplace"].ToString() == "1")
             {
                 data["aliniyor_shipmenttemplate"] = aliniyor_shipmenttemplate.SelectedValue;
                 data["aliniyor_preparingday"] = aliniyor_preparingday.Text;
@@ -109,19 +109,19 @@ namespace ixvivia
                 data["aliniyor_SomeDayShipping"] = aliniyor_SomeDayShipping.IsChecked == true ? "true" : "false";
             }
             //OP
-            if (maga.current.settings[MiraklList.op1001.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["op1001"].ToString() == "1")
             {
                 data["op1001_deliveryNo"] = op1001_deliveryNo.SelectedValue;
                 data["op1001_preparationDay"] = op1001_preparationDay.Text;
             }
             //Telvarel
-            if (maga.current.settings[MiraklList.telvarel.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["telvarel"].ToString() == "1")
             {
                 data["telvarel_min_sale_quantity"] = telvarel_min_sale_quantity.Text;
                 data["telvarel_max_sale_quantity"] = telvarel_max_sale_quantity.Text;
                 data["telvarel_preparationDay"] = telvarel_preparationDay.Text;
             }
-            if (maga.current.settings[MiraklList.narwoo.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["narwoo"].ToString() == "1")
             {
                 data["narwoo_cargo_option_combo"] = narwoo_cargo_option_combo.SelectedValue;
                 data["narwoo_min_sale_quantity"] = narwoo_min_sale_quantity.Text;
@@ -145,14 +145,14 @@ namespace ixvivia
             data["wish_shipment_price"] = genel.doubleConvert(wish_shipment_price.Text).ToString("F2");
             data["wish_freight_type"] = wish_freight_type.SelectedValue;
 
-            if (maga.current.settings[MiraklList.vodafonemall.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["vodafonemall"].ToString() == "1")
             {
                 data["vodafonemall_cargoCompany"] = vodafonemall_cargoCompany.SelectedValue;
                 data["vodafonemall_alternativeCargoCompany"] = vodafonemall_alternativeCargoCompany.SelectedValue;
                 data["vodafonemall_deliveryDuration"] = vodafonemall_deliveryDuration.Text;
                 data["vodafonemall_maxSaleCount"] = vodafonemall_maxSaleCount.Text;
             }
-            if (maga.current.settings[MiraklList.pazarama.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["pazarama"].ToString() == "1")
             {
                 String pazarama_deliveryx = "";
                 {
@@ -172,7 +172,7 @@ namespace ixvivia
                 data["pazarama_deliveryType"] = pazarama_deliveryx;
                 data["pazarama_installmentCount"] = pazarama_installmentCount.Text;
             }
-            if (maga.current.settings[MiraklList.iyifiyat.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["iyifiyat"].ToString() == "1")
             {
                 data["iyifiyat_deliveryDay"] = iyifiyat_deliveryDay.Text;
                 // Unlike the other check boxes, this flag is stored as the number 1 or 0 rather
@@ -183,19 +183,19 @@ namespace ixvivia
                 data["iyifiyat_discountStartDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
                 data["iyifiyat_discountEndDate"] = genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
             }
-            if (maga.current.settings[MiraklList.turkcellPasaj.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["turkcellpasaj"].ToString() == "1")
             {
                 data["turkcellpasaj_shipmentDay"] = turkcellpasaj_shipmentDay.Text;
             }
-            if (maga.current.settings[MiraklList.yapiSepeti.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["yapisepeti"].ToString() == "1")
             {
                 data["yapisepeti_shipmentDay"] = yapisepeti_shipmentDay.Text;
             }
-            if (maga.current.settings[MiraklList.etolye.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["etolye"].ToString() == "1")
             {
                 data["etolye_deliveryTime"] = etolye_deliveryTime.Text;
             }
-            if (maga.current.settings[MiraklList.zalratra.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["zalratra"].ToString() == "1")
             {
                 data["zalratra_preparationDay"] = zalratra_preparationDay.Text;
             }
@@ -239,7 +239,7 @@ namespace ixvivia
             }
 
             // Amazon
-            if (maga.current.settings[MiraklList.amazon.ToString()].ToString() == "true")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon"].ToString() == "1")
             {
                 data["amazon_fulfillment_latency"] = amazon_fulfillment_latency.Text;
             }
@@ -249,11 +249,11 @@ namespace ixvivia
             // again.
             if (id == 0)
             {
-                id = maga.current.insertTemplate(data);
+                id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertTemplate(data);
             }
             else
             {
-                maga.current.updateTemplate(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateTemplate(data, id);
             }
         }
     }

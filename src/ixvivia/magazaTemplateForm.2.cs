@@ -258,7 +258,7 @@ namespace ixvivia
 
                // Runs before the enable checks below read the aliniyor, op1001, trendyol, idefix
                // and aliexpressRu flags.
-               getSettings(id);
+               entsettings.getSettings();
 
 
 
