@@ -185,5 +185,86 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000);
         }
+
+        /// <summary>
+        /// The price list rows the setup assistant's price grid shows (prices_dataGrid), reloaded after the add-price dialog closes. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static DataTable qWCWb7vYHo()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Adds one marketplace price settings row (the setup assistant's add button gives blank values); the grid then rereads AMusEdmYi1. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long O8yeGL86RN(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes one edited marketplace price settings row (marketplace_name, price, color, canavar_etki, hgb_status) from the setup assistant's grid. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static void xC4FmDWYKFAeiVsuB87k(Hashtable values)
+        {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000);
+        }
+
+        /// <summary>
+        /// Run after a cell of the setup assistant's price grids ("prices", "marketplace_price_settings") is edited, with the grid's name and a table. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static void e8Mdse14c1(string name, DataTable table)
+        {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { name, table }, 400000);
+        }
+
+        /// <summary>
+        /// Adds one product image row (productid, imagePath) after the setup assistant cleared the product's productimages rows. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long qoeGpSII77(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Writes the setup assistant's price score values (unit price, generatescorelost) to one provider item by id. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long DpRvIjRRfR(Hashtable values, long provider_item_id)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, provider_item_id }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Adds the label custom field row of a variant (stockId, customfieldProductID, customfieldjson and flags) when it has none. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long TIGvyruaTq(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Adds the gold custom field row of a variant when it has none. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long vgZvAtpZvR(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
+
+        /// <summary>
+        /// Adds the showcase custom field row of a variant when it has none. Its body stands nowhere (the setup assistant calls it under this name), so it is
+        /// asked of the agent's method of the same class and name.
+        /// </summary>
+        public static long MI6vnDr6JZ(Hashtable values)
+        {
+            return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
+        }
     }
 }

@@ -27,7 +27,7 @@ namespace ixvivia
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 540633938));
                 checkBox4.IsChecked = true;
-                QrdjWvKLkQ6();
+                LoadFinalProducts();
             }
             else if (MessageBoxResult.Yes == MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117111443), "", MessageBoxButton.YesNo))
             {

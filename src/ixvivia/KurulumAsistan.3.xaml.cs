@@ -304,7 +304,7 @@ namespace ixvivia
 			this.groupBox5.IsEnabled = false;
 			// The continuation runs whether the job completes, faults or is cancelled, and is not
 			// tied to the UI thread by this call.
-			System.Threading.Tasks.Task.Factory.StartNew(new Action(this.xrrjIXMoKlE)).ContinueWith(new Action<System.Threading.Tasks.Task>(this.productPreviewLoaded));
+			System.Threading.Tasks.Task.Factory.StartNew(new Action(this.reloadApprovalTable)).ContinueWith(new Action<System.Threading.Tasks.Task>(this.productPreviewLoaded));
 		}
 
 		private void PageBox_KeyDown(object sender, KeyEventArgs e)

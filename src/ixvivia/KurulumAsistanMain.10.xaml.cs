@@ -327,7 +327,7 @@ namespace ixvivia
             {
                 brands.DisplayMemberPath = "title";
                 brands.SelectedValuePath = "value";
-                System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brandList();
+                System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 this.brands.Items.Clear();
                 this.brands.Items.Add(new ComboBoxItemEx("-----", ""));
                 // "Markasız" carries value "0" so a no-brand choice differs from no choice, which

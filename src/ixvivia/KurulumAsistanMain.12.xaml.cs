@@ -192,7 +192,7 @@ namespace ixvivia
 
         private void c52j9zDq6LM(object sender, RoutedEventArgs e)
         {
-            QrdjWvKLkQ6();
+            LoadFinalProducts();
         }
 
         private void jtejIq7ludv(object sender, SelectionChangedEventArgs e)
@@ -339,7 +339,7 @@ namespace ixvivia
                 }
                 // Reloads the view after the unlink. This only happens when exactly one order was
                 // selected.
-                QrdjWvKLkQ6();
+                LoadFinalProducts();
             }
         }
 

@@ -88,7 +88,7 @@ namespace ixvivia
         private void vPjjI5Hguc2(object a, RoutedEventArgs c)
         {
             this.TooltipPopup.IsOpen = true;
-            this.youtube_list.ItemsSource = (IEnumerable)KKTtj3j2xntGDEMxPduo.p2iRR3j2R8cITBYSEoYd.YHOj2ooSSKf(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952916446));
+            this.youtube_list.ItemsSource = (IEnumerable)youtube.videoList(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952916446));
         }
 
         private void faejIKHiKb5(object a, RoutedEventArgs c)

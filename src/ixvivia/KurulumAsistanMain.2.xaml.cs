@@ -84,8 +84,8 @@ namespace ixvivia
         private void AsistanSettings_Click(object sender, RoutedEventArgs e)
         {
             asistan_kurulum_question_check(erp_combo.Text);
-            KurulumAsistanService kurulumAsistanService = new KurulumAsistanService();
-            new SettingsForm { kurulum_settings = kurulumAsistanService.GetKurulumSettings(erp_combo.Text) }.Show();
+            uTwpZIOq2vqdy5XDXGi.dKef9rKzoVWfRWs9SpO kurulumAsistanService = new uTwpZIOq2vqdy5XDXGi.dKef9rKzoVWfRWs9SpO();
+            new SettingsForm { kurulum_settings = kurulumAsistanService.rk7Oph7OpB(erp_combo.Text) }.Show();
         }
         private void AbActivation_Click(object sender, RoutedEventArgs e)
         {

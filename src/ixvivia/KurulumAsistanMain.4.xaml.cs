@@ -80,7 +80,7 @@ namespace ixvivia
 			// The refresh runs after the send so the grids and counts show the back end's new
 			// state. The counts are updated last because they read the refreshed grid.
 			this.search();
-			this.uFFjWfYxk2d();
+			this.LoadSelectedProductMatches();
 			this.UpdateCountText();
 			if ((string)button.Tag == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945382378))
 			{
@@ -140,7 +140,7 @@ namespace ixvivia
 				}
 			}
 			this.search();
-			this.uFFjWfYxk2d();
+			this.LoadSelectedProductMatches();
 			this.UpdateCountText();
 			// For this Tag, after the extra step the first main row is selected again. That fires
 			// DataGrid1_SelectionChanged and resets hesles for that row.
@@ -273,7 +273,7 @@ namespace ixvivia
 						this.hesles.Tag = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702119654);
 						this.hesles.Content = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643119122);
 						this.hesles.Background = System.Windows.Media.Brushes.Red;
-						this.uFFjWfYxk2d();
+						this.LoadSelectedProductMatches();
 					}
 				}
 			}

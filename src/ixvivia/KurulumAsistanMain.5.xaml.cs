@@ -61,8 +61,8 @@ namespace ixvivia
                     }
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142108740)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789382072))
                     {
-                        providerName = FVIjWamJ5Vh();
-                        quantityName = tkGjW7Kp697();
+                        providerName = BuildMerchantJoin();
+                        quantityName = BuildMerchantJoinSecondary();
                     }
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614213995)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453374))
                     {
@@ -328,7 +328,7 @@ namespace ixvivia
                                             oDAjINWJU9Q = (DataGrid)scrollViewer.Content;
                                             Hashtable hashtable = new Hashtable();
                                             hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 113260776)] = dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-459328755 ^ -460032811)].ToString();
-                                            string getprovider = FVIjWamJ5Vh();
+                                            string getprovider = BuildMerchantJoin();
                                             // The provider name from FVIjWamJ5Vh is joined into
                                             // the query text, while the product value goes in
                                             // through the parameter table. Only the name part
