@@ -266,5 +266,15 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             return System.Convert.ToInt64(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)[(object)"data"].ToString());
         }
+
+        /// <summary>
+        /// The GST tables the setup assistant's source preview adds as columns (id = the table's
+        /// key) in the urunlerStoklar storage mode. Its body stands nowhere, so it is asked of the
+        /// agent's method of the same class and name.
+        /// </summary>
+        public static System.Collections.Generic.List<ixvivia.ComboBoxItemEx> gstTabloAktarimiList()
+        {
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<System.Collections.Generic.List<ixvivia.ComboBoxItemEx>>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { }, 400000)[(object)"data"].ToString());
+        }
     }
 }

@@ -34,7 +34,7 @@ namespace ixvivia
             // or letters keep their exact text.
             categorys.Columns.Add("cat_id", typeof(string));
             entsettings.loadSettings();
-            asistan_kurulum_settings_load();
+            grid_loaded();
             asistan_kurulum_product();
             asistan_kurulum_Plugins();
             asistan_kurulum_category();

@@ -27,7 +27,7 @@ namespace ixvivia
             {
                 if (radioButton_erp.IsChecked == true)
                 {
-                    kurulumAraclari();
+                    RunEnabledIntegrations();
                     return;
                 }
                 // XML and Excel are handled here and return, so the radioButton_excel and
@@ -61,14 +61,14 @@ namespace ixvivia
                     // so it is set as soon as the user confirms.
                     a3CjwSuxcZd = true;
 
-                    ClassConnection.Connection.sqlSetConnectionString();
+                    genel.MsSqlConnect();
 
 
                     if (radioButton_n11.IsChecked == true)
                     {
                         // In "urunlerStoklar" storage mode at least one siteInfo row must exist.
                         // Returning here leaves button1, button2 and both group boxes disabled.
-                        if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && ClassConnection.Connection.qrysql("SELECT `row` FROM siteInfo;").Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından n11 siteleri oluşturunuz !");
                             return;
@@ -86,7 +86,7 @@ namespace ixvivia
                     }
                     if (radioButton_trendyol.IsChecked == true)
                     {
-                        if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && ClassConnection.Connection.qrysql("SELECT `row` FROM siteInfo;").Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından trendyol siteleri oluşturunuz !");
                             return;
@@ -111,7 +111,7 @@ namespace ixvivia
                     }
                     if (radioButton_gg.IsChecked == true)
                     {
-                        if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && ClassConnection.Connection.qrysql("SELECT `row` FROM siteInfo;").Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar" && r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT `row` FROM siteInfo;", new Hashtable()).Rows.Count == 0)
                         {
                             MessageBox.Show("Lütfen ayarlar kısmından ggs siteleri oluşturunuz !");
                             return;
@@ -238,18 +238,18 @@ namespace ixvivia
 
             // In "aktarKazanc" mode the stock key is selected directly; in "urunlerStoklar" mode a
             // link join is added plus one subquery column per non-empty GST table id.
-            if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "aktarKazanc")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "aktarKazanc")
             {
                 taxOperatorKeyList = @",
     stoklar.kodKey as stoklar_kodKey";
             }
-            else if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "urunlerStoklar")
+            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar")
             {
                 taxOperatorKeyListTable = @"
 left join link_akkayit ON link_akkayit.stok_key=stoklar.kodKey";
 
                 int gstIndex = 0;
-                foreach (ComboBoxItemEx item in ClassConnection.Connection.gstTabloAktarimiList())
+                foreach (ComboBoxItemEx item in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gstTabloAktarimiList())
                 {
                     if (item.id != "")
                     {
@@ -269,11 +269,11 @@ left join link_akkayit ON link_akkayit.stok_key=stoklar.kodKey";
 
             // If until2020 matches neither value, propertyList stays empty and the SELECT begins
             // with a comma.
-            if (ClassConnection.Connection.connectionObject["until2020"].ToString() == "aktarKazanc")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["until2020"].ToString() == "aktarKazanc")
             {
                 propertyList = "stok_para_birimi as currency";
             }
-            else if (ClassConnection.Connection.connectionObject["until2020"].ToString() == "urunlerStoklar")
+            else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["until2020"].ToString() == "urunlerStoklar")
             {
                 propertyList = "ek_bilgi.deger as currency";
                 propertyListJoin = @"
@@ -334,9 +334,9 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
             // user_info is deleted.
             if (radioButton_none.IsChecked == false && kurulum_start_kontrol_password.Password == "KURULUM_SIFRESI_PLACEHOLDER" && r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select isPro,isLoginOrderPage from program_system", new Hashtable()).Rows[0]["isPro"].ToString() != "0")
             {
-                ClassConnection.Connection.qryExecute("delete from user_info;");
+                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("delete from user_info;", new Hashtable());
             }
-            if (ClassConnection.Connection.connectionObject["urunSqlKayitTarzi"].ToString() == "urunlerStoklar")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["urunSqlKayitTarzi"].ToString() == "urunlerStoklar")
             {
                 if (radioButton_none.IsChecked == false)
                 {
@@ -347,17 +347,17 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
                         // The test-order check looks only at pending custom orders with site_id 0
                         // for the chosen marketplace. When none exist it only warns and still
                         // continues to the info tab.
-                        customDataList = ClassConnection.Connection.qrysql("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='n11'");
+                        customDataList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='n11'", new Hashtable());
                         importTitleControl = "n11";
                     }
                     else if (radioButton_trendyol.IsChecked == true)
                     {
-                        customDataList = ClassConnection.Connection.qrysql("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='trendyol'");
+                        customDataList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='trendyol'", new Hashtable());
                         importTitleControl = "Trendyol";
                     }
                     else if (radioButton_gg.IsChecked == true)
                     {
-                        customDataList = ClassConnection.Connection.qrysql("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='ggs'");
+                        customDataList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select row from odeme_bekleyen_custom_order where site_id=0 and site_type='ggs'", new Hashtable());
                         importTitleControl = "GittiGidiyor";
                     }
 

@@ -48,5 +48,16 @@ namespace ixvivia
             }
             return values;
         }
+
+        /// <summary>
+        /// The Çiçeksepeti step of the temporary-table transfer, started on a task when its box is
+        /// checked. It stands nowhere; like the n11, Hepsiburada and Trendyol steps beside it it
+        /// starts the marketplace's product transfer with false (guess: ciceksepeti's product
+        /// sync, GetAllProductsTemp).
+        /// </summary>
+        private void n11_ciceksepeti()
+        {
+            ciceksepeti.GetAllProductsTemp(false);
+        }
     }
 }

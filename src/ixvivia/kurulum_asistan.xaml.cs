@@ -173,7 +173,7 @@ namespace ixvivia
 
             // The price, VAT and currency lists are loaded only in ERP data-sheet mode. Otherwise
             // these boxes keep no source.
-            if (PubFunc.DataSheetMode["ERP"].ToString() == "1")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ERP"].ToString() == "1")
             {
                 var price_data = PubFunc.get_price_list_fill();
                 var vat_data = PubFunc.GetVatListFill();
@@ -209,7 +209,7 @@ namespace ixvivia
         {
             // An empty setting means nothing was saved, so the summary is skipped and the window
             // stays in edit mode.
-            string asistanNasil = PubFunc.DataSheetMode["kurulum_asistani_setting"].ToString();
+            string asistanNasil = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kurulum_asistani_setting"].ToString();
             if (asistanNasil != "")
             {
                 // Any exception in this block is swallowed. Controls handled before the failure
