@@ -59,5 +59,17 @@ namespace ixvivia
         {
             ciceksepeti.GetAllProductsTemp(false);
         }
+
+        /// <summary>
+        /// Fills the product filter lists when the window loads (grid_loaded calls it). It stands
+        /// nowhere; it runs the three list fillers of the product search, which nothing else calls:
+        /// suppliers, currency types and brands.
+        /// </summary>
+        private void load_combo_lists()
+        {
+            GetProductSupplier();
+            GetCurrencyTypes();
+            get_Brand_List();
+        }
     }
 }
