@@ -44,7 +44,7 @@ namespace ixvivia
             try
             {
 
-                int_specs = narwooDb.getNarwooSpecsTable(category_id);
+                int_specs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PgdSg6NoEh(category_id);
 
                 specsItems = new ComboBox[int_specs.Rows.Count];
                 specsItemLabels = new Label[int_specs.Rows.Count];
@@ -54,7 +54,7 @@ namespace ixvivia
 
                     // id is never assigned in the shown code, so saved values are looked up under
                     // its default.
-                    DataTable dt = narwooDb.getSpecValue(id, row["narwoo_pairs_id"].ToString(), row["narwoo_pair_cat_id"].ToString());
+                    DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GW3icSkgqo(id, row["narwoo_pairs_id"].ToString(), row["narwoo_pair_cat_id"].ToString());
                     specsItems[i] = new ComboBox();
                     // The saved value, if any, seeds the option query and preselects the combo.
                     string last_val="";
@@ -63,7 +63,7 @@ namespace ixvivia
                         last_val=dt.Rows[0]["value"].ToString();
                     }
                     // The first query asks for up to 1000 options.
-                    specsItems[i].ItemsSource = narwooDb.narwooArralist(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
+                    specsItems[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(category_id.ToString(), (row["narwoo_pairs_id"].ToString()), last_val, 1000).DefaultView;
                     specsItems[i].IsTextSearchEnabled = false;
                     // The DataContext holds the spec's pair id, and suchtextchange reads it back
                     // to reload options.
@@ -143,7 +143,7 @@ namespace ixvivia
             {
                 ((TextBox)src.Template.FindName("PART_EditableTextBox", src)).CaretIndex = 1;
             }
-            src.ItemsSource = narwooDb.narwooArralist(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
+            src.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(narwoo_category.Text, item.ToString(), src.Text, src.Text.Length * 10 + 10).DefaultView;
 
         }
         private void openCategory(object sender, RoutedEventArgs e)
@@ -179,11 +179,11 @@ namespace ixvivia
                         return;
                     }
                     if (status == 0) {
-                        narwooDb.insertCategory(new Hashtable() { { "catid", narwoo_category.Text } }, product_id);
+                        insertCategory(new Hashtable() { { "catid", narwoo_category.Text } }, product_id);
 
                     }
                     else if (status == 1) {
-                        narwooDb.updateCategory(new Hashtable() { { "catid", narwoo_category.Text } }, product_id);
+                        updateCategory(new Hashtable() { { "catid", narwoo_category.Text } }, product_id);
 
                     }
                     int i = 0;
@@ -192,10 +192,10 @@ namespace ixvivia
                     {
                         // Old values are cleared before the new ones are inserted, so saving again
                         // replaces rather than duplicates.
-                        narwooDb.deleteSpecValues(id.ToString());
+                        deleteSpecValues(id.ToString());
                     }
                     else if (status == 1) {
-                        narwooDb.deleteProductSpecValues(id.ToString());
+                        deleteProductSpecValues(id.ToString());
                     }
                     
                     // If the category was never listed, specsItems is null and this throws. The
@@ -226,12 +226,12 @@ namespace ixvivia
                         }
 
                         if (status == 0) {
-                            narwooDb.insertSpecValue(add);
+                            insertSpecValue(add);
                         }
                         else if (status == 1) {
                             // In edit mode the product id replaces the pair category id.
                             add["narwoo_pair_cat_id"] = product_id.ToString();
-                            narwooDb.insertProductSpecValue(add);
+                            insertProductSpecValue(add);
                         }
                         
                         i++;
