@@ -24,9 +24,9 @@ namespace ixvivia
         public updateProductCurrencyType(List<Int64> product_ids)
         {
             InitializeComponent();
-            // The title shows the current "currency_type" entry of MyParameters.currency_code,
+            // The title shows the current "currency_type" entry of PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code,
             // which must be present when the dialog opens.
-            Title = "Para Birimi Güncelleme - " + MyParameters.currency_code["currency_type"].ToString();
+            Title = "Para Birimi Güncelleme - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["currency_type"].ToString();
             this.product_ids = product_ids;
 
             currencyType.DisplayMemberPath = "Name";
@@ -43,12 +43,12 @@ namespace ixvivia
             currencyType.Items.Add(new ComboBoxItemEx("AUD", "6"));
             currencyType.Items.Add(new ComboBoxItemEx("CAD", "7"));
             currencyType.Items.Add(new ComboBoxItemEx("RUBL", "8"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["0"].ToString(), "9"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["1"].ToString(), "10"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["2"].ToString(), "11"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["3"].ToString(), "12"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["4"].ToString(), "13"));
-            currencyType.Items.Add(new ComboBoxItemEx(MyParameters.currency_code["5"].ToString(), "14"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["0"].ToString(), "9"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["1"].ToString(), "10"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["2"].ToString(), "11"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["3"].ToString(), "12"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["4"].ToString(), "13"));
+            currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["5"].ToString(), "14"));
             // No item has key "99", so nothing is preselected. Saving without a choice passes a
             // null currency_type.
             currencyType.SelectedValue = "99";
@@ -73,7 +73,7 @@ namespace ixvivia
                     // applied is decided there.
                     whereh["key"] = "=";
                     whereh["val"] = "99";
-                    MyParameters.jobUpdate(parameters, product_id, whereh);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jobUpdate(parameters, product_id, whereh);
                 }
                 catch (Exception r)
                 {

@@ -32,7 +32,7 @@ namespace ixvivia
             kdv_id.SelectedValuePath = "Value";
             kdv_id.ItemsSource = list;
             // The currency table is loaded once, when the window opens, and reused on every click.
-            dt2 = VeriTabaniIslemleri.getKurlar();
+            dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getKurlar();
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)

@@ -28,7 +28,7 @@ namespace ixvivia
            
                 // The shipping profile choices come from EtsyManagerBase; the other three lists
                 // are fixed here.
-                var table = EtsyManagerBase.getFreightTypes(new System.Collections.Hashtable());
+                var table = getFreightTypes(new System.Collections.Hashtable());
 
                 // The value saved is the selected item's "id"; "name" is only what the user sees.
                 etsy_freight_type.DisplayMemberPath = "name";
@@ -90,7 +90,7 @@ namespace ixvivia
                 // and shows the message once per product instead.
                 if (etsy_freight_type.Text != "" && etsy_when_made.Text != "" && etsy_who_made.Text != "" && etsy_is_supply.Text != "")
                 {
-                    ProductSpecInfoBuffer.EtsyProductSetting(new System.Collections.Hashtable()
+                    EtsyProductSetting(new System.Collections.Hashtable()
                     {
                         { "pid", pid },
                         { "freight", etsy_freight_type.SelectedValue },
@@ -105,7 +105,7 @@ namespace ixvivia
                     {
                         return;
                     }
-                    ProductSpecInfoBuffer.PrintEtsyProductSetting(pid);
+                    PrintEtsyProductSetting(pid);
                     MessageBox.Show("Ayarlar Yenilendi");
                 }
                 else

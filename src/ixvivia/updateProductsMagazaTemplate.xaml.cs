@@ -249,7 +249,7 @@ namespace ixvivia
                     RemoteService.ServiceClient.call("apps/product/store/" + template + "/" + product_id + "/template", new object[] { updateIntegrationProduct }, 400000);
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
-                    app.refreshTemplates();
+                    refreshTemplates();
                 }
 
                 // Each marketplace branch below is independent and is sent in its own PUT. The
@@ -280,7 +280,7 @@ namespace ixvivia
                     productTemplate["alinio_description"] = dr["alinio_description"];
                     productTemplate["alinio_barcode"] = dr["alinio_barcode"];
                     RemoteService.ServiceClient.call("apps/product/store/alinio/" + product_id + "/template-text", new object[] { productTemplate }, 400000);
-                    app.refreshAlinioProducts();
+                    refreshAlinioProducts();
                 }
 
                 if (template_needion.IsChecked == true)

@@ -44,8 +44,7 @@ namespace ixvivia
             gender.ItemsSource = items;
             gender.SelectedValue = "";
 
-            mizuDB db = new mizuDB();
-            DataTable brands = db.brandList();
+            DataTable brands = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
 
             // Empty-valued first entry means "leave brand unchanged"; the other values are
             // brand_id strings from brandList, not names.
@@ -86,13 +85,12 @@ namespace ixvivia
                     {
                         return;
                     }
-                    mizuDB db = new mizuDB();
 
                     // An empty category text skips the category update; any other text is sent as
                     // category_id unchanged.
                     if (this.mizu_category.Text != "")
                     {
-                        db.productUpdate(new Hashtable()
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                         {
                             ["category_id"] = this.mizu_category.Text
                         }, product_id);

@@ -43,7 +43,7 @@ namespace ixvivia
             try
             {
                 if (n11pro.enable == false) { return false; }
-                category_attribute = product.product_n11ProCategoryAttribute(category_id);
+                category_attribute = product_n11ProCategoryAttribute(category_id);
                 // The text boxes and labels line up by index with category_attribute rows;
                 // button1_Click reads them back by that same index.
                 attribute_ = new TextBox[category_attribute.Rows.Count];
@@ -54,7 +54,7 @@ namespace ixvivia
                 {
                     // Existing values are looked up with id, a field this form never assigns, so
                     // it stays zero.
-                    DataTable attributeData = product.product_n11ProCategoryAttributeValue(id, dr["attributeId"].ToString());
+                    DataTable attributeData = product_n11ProCategoryAttributeValue(id, dr["attributeId"].ToString());
 
                     attribute_[i] = new TextBox();
                     // A box starts empty unless a stored value is found for this attribute.
@@ -130,7 +130,7 @@ namespace ixvivia
                         Hashtable sa = new Hashtable();
                         // Old attribute values are deleted before the new ones are written, so
                         // only the current category's attributes remain.
-                        product.deleteNProProductAttributeValue(product_id);
+                        deleteNProProductAttributeValue(product_id);
                         // One hashtable is reused for every row; each pass overwrites all four
                         // keys before adding the row.
                         foreach (DataRow dr in category_attribute.Rows)
@@ -139,7 +139,7 @@ namespace ixvivia
                             sa["attributeId"] = dr["attributeId"];
                             sa["attributeName"] = dr["attributeName"];
                             sa["attributeValue"] = attribute_[a].Text;  
-                            product.addNProProductAttributeValue(sa);
+                            addNProProductAttributeValue(sa);
                             
                             a++;
                         }

@@ -18,8 +18,8 @@ namespace ixvivia {
         public updateProductsPrice(List<long> product_ids) {
             InitializeComponent();
             productIds = product_ids;
-            List<ComboBoxItemEx> storeList = Helper.GetStores();
-            List<ComboBoxItemEx> priceFields = Helper.GetPriceFields();
+            List<ComboBoxItemEx> storeList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
+            List<ComboBoxItemEx> priceFields = genel.yvkzbDo7ir();
             stores.DisplayMemberPath = "";
             stores.SelectedValuePath = "";
             stores.ItemsSource = storeList;
@@ -63,7 +63,7 @@ namespace ixvivia {
             string idColumn = "";
             // SelectedValue of the target field is used here before its own null check below.
             // Clicking with no target field chosen throws here, before any message is shown.
-            if (Helper.Settings[""].ToString() == "" && !degisecekFiyat.SelectedValue.ToString().Contains("")) {
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[""].ToString() == "" && !degisecekFiyat.SelectedValue.ToString().Contains("")) {
                 tableName = "";
                 idColumn = "";
             }
@@ -123,7 +123,7 @@ namespace ixvivia {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, parameters);
-                Helper.DoEvents();
+                genel.DoEvents();
             } else if (islem.SelectedValue.ToString() == "") {
                 if (deger.Text == null) {
                     MessageBox.Show("");
@@ -135,7 +135,7 @@ namespace ixvivia {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, parameters);
-                Helper.DoEvents();
+                genel.DoEvents();
             } else if (islem.SelectedValue.ToString() == "") {
                 if (degisecekFiyat.SelectedValue.ToString().Contains("")) {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + value.ToString() + "" + ids + "";
@@ -143,7 +143,7 @@ namespace ixvivia {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + islem.SelectedValue?.ToString() + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, parameters);
-                Helper.DoEvents();
+                genel.DoEvents();
             } else {
                 if (degisecekFiyat.SelectedValue.ToString().Contains("")) {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + value.ToString() + "" + ids + "";
@@ -151,10 +151,10 @@ namespace ixvivia {
                     sql = "" + degisecekFiyat.SelectedValue?.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + islem.SelectedValue?.ToString() + value.ToString() + "" + kaynakFiyat.SelectedValue?.ToString() + "" + ids + "";
                 }
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, parameters);
-                Helper.DoEvents();
+                genel.DoEvents();
             }
             Logging.LogHelper.writeLog(0, "", "", sql, 1, null);
-            Helper.DoEvents();
+            genel.DoEvents();
             string priceColumn = degisecekFiyat.SelectedValue.ToString().Trim().Replace("", "");
             // The read-back query is built from idColumn and tableName, which stay empty unless
             // the settings check above picks a table. That check needs both a matching setting and
@@ -176,19 +176,19 @@ namespace ixvivia {
                         // a single field with its value after the update.
                         changes[priceColumn] = rows[0][priceColumn];
                         logData[""] = "";
-                        logData[""] = Session.UserId;
-                        logData[""] = Session.customer_id;
-                        logData[""] = Session.UserName;
-                        logData[""] = Session.FirstName + "" + Session.LastName;
+                        logData[""] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+                        logData[""] = ixvivia.Software.AccountSession.customer_id;
+                        logData[""] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                        logData[""] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + "" + ixvivia.Software.AccountSession.ysrEcGQcimL;
                         logData[""] = JsonConvert.SerializeObject(changes, Formatting.None).ToString();
-                        Log.ProductLog(productId, logData);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ProductLog(productId, logData);
                     }
                 }
             }
             // Sending is offered only after the update and logging are done. Declining keeps the
             // changes but queues nothing.
             if (MessageBoxResult.Yes == MessageBox.Show("", "", MessageBoxButton.YesNo)) {
-                Helper.SendProducts(ids, 1L, "");
+                lorsalix.setAllSyncProduct(ids, 1L, "");
             }
             MessageBox.Show("");
             Close();

@@ -28,7 +28,7 @@ namespace ixvivia
 
         private void loadData()
         {
-            System.Data.DataTable cargoData = maliyet.getPlatformShippingCompanies();
+            System.Data.DataTable cargoData = getPlatformShippingCompanies();
             List<ComboBoxItemEx> cargoItem = new List<ComboBoxItemEx>();
             // The blank first entry means "leave unchanged". Selecting "" picks it, so the update
             // handler sees an empty SelectedValue and skips the column.
@@ -54,7 +54,7 @@ namespace ixvivia
             profit_type.ItemsSource = profitType;
             profit_type.SelectedValue = "";
 
-            List<ComboBoxItemEx> stores = maliyet.getStores();
+            List<ComboBoxItemEx> stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.EnvdtJgXue();
             // The blank store entry goes at the end of the list rather than the start. Setting
             // SelectedValue to "" still selects it.
             stores.Add(new ComboBoxItemEx("", ""));

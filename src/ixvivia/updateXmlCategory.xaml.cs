@@ -23,7 +23,7 @@ namespace ixvivia
             categorys.DisplayMemberPath = "category_name";
             categorys.SelectedValuePath = "category_id";
             // A blank row is added to this table, but commonList below replaces the whole source.
-            DataTable dataTable = sayfalama.xml_kategori_listesi(0);
+            DataTable dataTable = siteayarlar_Class._category_list(0);
 
             DataRow newCategoryRow = dataTable.NewRow();
 
@@ -32,7 +32,7 @@ namespace ixvivia
 
             // Reads the first element of sayfalama.xmlToplu, so that collection must not be empty
             // when this window opens.
-            Title = "Xml Kategori Seçimi:" +sayfalama.xmlToplu[0].ToString();
+            Title = "Xml Kategori Seçimi:" +xmlToplu()[0].ToString();
 
             commonList();
 
@@ -48,10 +48,10 @@ namespace ixvivia
         {
             try
             {
-                categorys.ItemsSource = sayfalama.xml_kategori_listesi(0).DefaultView;
+                categorys.ItemsSource = siteayarlar_Class._category_list(0).DefaultView;
                 categorys.DisplayMemberPath = "category_name";
                 categorys.SelectedValuePath = "category_id";
-                DataTable dataTable = sayfalama.xml_kategori_listesi(0);
+                DataTable dataTable = siteayarlar_Class._category_list(0);
 
 
                 // Items.Clear and Items.Add fail while ItemsSource is set, so an exception here
