@@ -44,7 +44,7 @@ namespace ixvivia
         {
             try
             {
-                xmlSpecs = SQLFunctions.getGGCategoryFieldsName(categoryId);
+                xmlSpecs = getGGCategoryFieldsName(categoryId);
                 values = new object[xmlSpecs.Rows.Count];
                 labels = new Label[xmlSpecs.Rows.Count];
                 specIds = new int[xmlSpecs.Rows.Count];
@@ -57,7 +57,7 @@ namespace ixvivia
                     parentIds[j] = genel.intConvert(xmlspec["parent_specID"].ToString());
                     optionIds[j] = genel.intConvert(xmlspec["optionId"].ToString());
 
-                    var gg_fill_ = SQLFunctions.gg_product_Specs_Select(id, xmlspec["specId"].ToString());
+                    var gg_fill_ = gg_product_Specs_Select(id, xmlspec["specId"].ToString());
 
 
                     // These three types all get the same editable combo box with searchable
@@ -73,7 +73,7 @@ namespace ixvivia
                             dr = gg_fill_.Rows[0]["value"].ToString();
                         (values[j] as ComboBox).IsTextSearchEnabled = false;
                         (values[j] as ComboBox).DataContext = xmlspec["specId"].ToString();
-                        (values[j] as ComboBox).ItemsSource = SQLFunctions.getGGSpecOptionWithSearch(categoryId, xmlspec["specId"].ToString(), dr, 1000).DefaultView;
+                        (values[j] as ComboBox).ItemsSource = getGGSpecOptionWithSearch(categoryId, xmlspec["specId"].ToString(), dr, 1000).DefaultView;
                         (values[j] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(cmb_TextChanged));
 
                         (values[j] as ComboBox).DisplayMemberPath = "option_name";
@@ -93,7 +93,7 @@ namespace ixvivia
                     // value_id.
                     if (xmlspec["TYPE"].ToString() == "multiselect")
                     {
-                        DataTable tbl = SQLFunctions.getGGSpecOption(xmlspec["specId"].ToString());
+                        DataTable tbl = getGGSpecOption(xmlspec["specId"].ToString());
                         values[j] = new ListBox();
                         (values[j] as ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
                         (values[j] as ListBox).ItemsSource = tbl.DefaultView;
@@ -128,7 +128,7 @@ namespace ixvivia
                         
                     if (xmlspec["TYPE"].ToString() == "text")
                     {
-                        DataTable tbl = SQLFunctions.getGGSpecOption(xmlspec["specId"].ToString());
+                        DataTable tbl = getGGSpecOption(xmlspec["specId"].ToString());
                         values[j] = new TextBox();
                         if (gg_fill_.Rows.Count > 0)
                         {
@@ -141,7 +141,7 @@ namespace ixvivia
                     }
                     if (xmlspec["TYPE"].ToString() == "textarea")
                     {
-                        DataTable tbl = SQLFunctions.getGGSpecOption(xmlspec["specId"].ToString());
+                        DataTable tbl = getGGSpecOption(xmlspec["specId"].ToString());
                         values[j] = new TextBox();
                         if (gg_fill_.Rows.Count > 0)
                         {
@@ -227,7 +227,7 @@ namespace ixvivia
             }
             // The row limit grows with the typed text: 3 characters ask for 3 * 10 + 10 = 40
             // options.
-            comboBox.ItemsSource = SQLFunctions.getGGSpecOptionWithSearch(gg_category.Text, 
+            comboBox.ItemsSource = getGGSpecOptionWithSearch(gg_category.Text, 
                 sID.ToString(), comboBox.Text, 
                 comboBox.Text.Length * 10 + 10).DefaultView;
         }
@@ -252,7 +252,7 @@ namespace ixvivia
                                 int optionId = genel.intConvert(((DataRowView)comboBox.SelectedItem)["option_id"].ToString());
 
                                 ((ComboBox)values[i]).ItemsSource = null;
-                                ((ComboBox)values[i]).ItemsSource = SQLFunctions.getSpecOptions2(specIds[i].ToString(), optionId).DefaultView;
+                                ((ComboBox)values[i]).ItemsSource = getSpecOptions2(specIds[i].ToString(), optionId).DefaultView;
                             }
                         }
                     }
@@ -339,7 +339,7 @@ namespace ixvivia
                     updateCategory["category_id"] = gg_category.Text;
                     updateCategory["store_category_id"] = gg_store_category.Text;
                     updateCategory["catalog_model_id"] = gg_newCatalogId.Text;
-                    SQLFunctions.setGoogleMerchantProductCategory(updateCategory, _id);
+                    setGoogleMerchantProductCategory(updateCategory, _id);
 
                     int i = 0;
                     Hashtable data = new Hashtable();
@@ -347,7 +347,7 @@ namespace ixvivia
                     // All stored spec rows for the product are deleted before the inserts below,
                     // so any spec not written again in this loop no longer exists for that
                     // product.
-                    SQLFunctions.gg_product_Specs_Delete(_id);
+                    gg_product_Specs_Delete(_id);
                     // values, specIds and xmlSpecs.Rows share one index here; this relies on
                     // xmlSpecs and values still being the pair built by the last setItems call.
                     foreach (var value in values)
@@ -376,13 +376,13 @@ namespace ixvivia
                             foreach (DataRowView item in (value as ListBox).SelectedItems)
                             {
                                 data["option_id"] = item["option_id"];
-                                SQLFunctions.gg_product_Specs_Insert(data);
+                                gg_product_Specs_Insert(data);
                             }
                         }
                         // The same data Hashtable is reused for every spec, so a key set for an
                         // earlier spec, such as value_text or option_id, stays in the row for
                         // later specs unless it is overwritten.
-                        SQLFunctions.gg_product_Specs_Insert(data);
+                        gg_product_Specs_Insert(data);
                         i++;
                     }
                 }

@@ -56,7 +56,7 @@ namespace ixvivia
                 {
                     // Shows the total product count against CurrIndex; for example, 120 products
                     // with the background job on its 45th row reads as "120 / 45".
-                    statusMain.Text = Dictionary.getLanguageString("urunSayisi") + products.Rows.Count.ToString() + " / " + CurrIndex.ToString();
+                    statusMain.Text = "Ürün Sayısı: " + products.Rows.Count.ToString() + " / " + CurrIndex.ToString();
                     dt_product_gg.ItemsSource = products.DefaultView;
                 });
             }
@@ -81,19 +81,19 @@ namespace ixvivia
         {
             try
             {
-                dt_spec = database.getGgCategorySpecs(categoryid);
+                dt_spec = getGgCategorySpecs(categoryid);
                 value = new object[dt_spec.Rows.Count];
                 title = new Label[dt_spec.Rows.Count];
                 int i = 0;
                 foreach (DataRow dr in dt_spec.Rows)
                 {
-                    DataTable dt_spec_result = database.getGgSpecsResult(id, dr[1].ToString());
+                    DataTable dt_spec_result = getGgSpecsResult(id, dr[1].ToString());
 
                     // SELECT, RADIO and RENK share an editable combo box whose SelectedValue is
                     // the value row id.
                     if (dr[1].ToString() == "SELECT" || dr[1].ToString() == "RADIO" || dr[1].ToString() == "RENK")
                     {
-                        DataTable dt_spec_value = database.getGgSpecsValue(dr[0].ToString());
+                        DataTable dt_spec_value = getGgSpecsValue(dr[0].ToString());
                         value[i] = new ComboBox();
                         (value[i] as ComboBox).ItemsSource = dt_spec_value.DefaultView;
                         (value[i] as ComboBox).DisplayMemberPath = "value";
@@ -110,7 +110,7 @@ namespace ixvivia
                     }
                     if (dr[1].ToString() == "MULTISELECT")
                     {
-                        DataTable dt_spec_value = database.getGgSpecsValue(dr[0].ToString());
+                        DataTable dt_spec_value = getGgSpecsValue(dr[0].ToString());
                         value[i] = new System.Windows.Controls.ListBox();
                         (value[i] as System.Windows.Controls.ListBox).SelectionMode = System.Windows.Controls.SelectionMode.Multiple;
                         (value[i] as System.Windows.Controls.ListBox).ItemsSource = dt_spec_value.DefaultView;
@@ -147,7 +147,7 @@ namespace ixvivia
                     }
                     if (dr[1].ToString() == "DECIMAL")
                     {
-                        DataTable dt_spec_value = database.getGgSpecsValue(dr[0].ToString());
+                        DataTable dt_spec_value = getGgSpecsValue(dr[0].ToString());
                         value[i] = new TextBox();
                         if (dt_spec_result.Rows.Count > 0)
                         {
@@ -160,7 +160,7 @@ namespace ixvivia
                     }
                     if (dr[1].ToString() == "TEXT")
                     {
-                        DataTable dt_spec_value = database.getGgSpecsValue(dr[0].ToString());
+                        DataTable dt_spec_value = getGgSpecsValue(dr[0].ToString());
                         value[i] = new TextBox();
                         if (dt_spec_result.Rows.Count > 0)
                         {
@@ -225,11 +225,11 @@ namespace ixvivia
             if (gg.checkCategory(gg_category.Text))
             {
                 createSpecForm(gg_category.Text);
-                MessageBox.Show(Dictionary.getLanguageString("ozellikGetir"));
+                MessageBox.Show("Özellikler getirildi.");
             }
             else
             {
-                MessageBox.Show(Dictionary.getLanguageString("kategoriBulunamadi"));
+                MessageBox.Show("Kategori bulunamadı.");
             }
         }
 
@@ -280,12 +280,12 @@ namespace ixvivia
         {
             if (gg_category.Text == "")
             {
-                MessageBox.Show(Dictionary.getLanguageString("ggKategorisec"));
+                MessageBox.Show("Lütfen GG kategorisi seçiniz.");
                 return;
             }
             if (!createControl())
             {
-                MessageBox.Show(Dictionary.getLanguageString("zorunluAlanlariBos"));
+                MessageBox.Show("Zorunlu alanlar boş bırakılamaz.");
                 return;
             }
             List<long> selected_products = new List<long>();
@@ -301,12 +301,12 @@ namespace ixvivia
                     // A zero id ends the whole save at that point, so later products are not
                     // written and no confirmation is shown.
                     if (product_id == 0) { return; }
-                    database.setProductCategory(new Hashtable() { { "gg_category", gg_category.Text }, { "gg_storeCategory", gg_store_category.Text }, { "gg_catalog", gg_newCatalogId.Text } }, product_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "gg_category", gg_category.Text }, { "gg_storeCategory", gg_store_category.Text }, { "gg_catalog", gg_newCatalogId.Text } }, product_id);
 
                     int i = 0;
                     Hashtable hs = new Hashtable();
                     // Old specs are removed first so that the inserts below form the full new set.
-                    database.removeProductSpec(product_id);
+                    removeProductSpec(product_id);
 
                     foreach (var item in value)
                     {
@@ -332,10 +332,10 @@ namespace ixvivia
                             foreach (DataRowView item_ in (item as System.Windows.Controls.ListBox).SelectedItems)
                             {
                                 hs["gg_specValue_id"] = item_["id"];
-                                database.setProductSpec(hs);
+                                setProductSpec(hs);
                             }
                         }
-                        database.setProductSpec(hs);
+                        setProductSpec(hs);
                         i++;
                     }
                 }
@@ -346,7 +346,7 @@ namespace ixvivia
 
 
             }
-            MessageBox.Show(Dictionary.getLanguageString("kategoriEklendi"));
+            MessageBox.Show("Kategori eklendi.");
         }
 
         private void catalogSelect_Click(object a, RoutedEventArgs c)
@@ -430,7 +430,7 @@ namespace ixvivia
                         if (cont)
                         {
                             String xxx = cs["category_id"].ToString();
-                            database.getGgCategories(xxx);
+                            getGgCategories(xxx);
                             try
                             {
                                 createSpecForm(xxx);
@@ -442,7 +442,7 @@ namespace ixvivia
 
                             save(genel.longConvert(dr["id"].ToString()), xxx, cs["category_id"].ToString(), n11Jobject);
                             dr["OpStatus"] = false;
-                            DataTable db_cat = database.getGgCategories(xxx);
+                            DataTable db_cat = getGgCategories(xxx);
 
                             // Takes the first category row, so an unknown category id throws and
                             // is caught per product.
@@ -498,11 +498,11 @@ namespace ixvivia
             try
             {
                 if (product_id == 0) { return; }
-                DataTable dt_translate = database.getGgCategorySpecs(gg_category_id);
-                database.setProductCategory(new Hashtable() { { "gg_category", gg_category_id.ToString() }, { "gg_catalog", gg_catalog_id.ToString() } }, product_id);
+                DataTable dt_translate = getGgCategorySpecs(gg_category_id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "gg_category", gg_category_id.ToString() }, { "gg_catalog", gg_catalog_id.ToString() } }, product_id);
                 Hashtable hs = new Hashtable();
                 // Clears the product's existing specs before writing the matched ones.
-                database.removeProductSpec(product_id);
+                removeProductSpec(product_id);
 
                 foreach (DataRow dr in dt_translate.Rows)
                 {
@@ -516,12 +516,12 @@ namespace ixvivia
                         {
                             // Uses the first matching value row, and when no row matches, the
                             // exception ends the save for this product.
-                            hs["gg_specValue_id"] = database.getGgSpecsValue(dr["id"].ToString(), child.Value.ToString()).Rows[0]["id"].ToString();
+                            hs["gg_specValue_id"] = getGgSpecsValue(dr["id"].ToString(), child.Value.ToString()).Rows[0]["id"].ToString();
                         }
                     }
                     // A spec with no matching JSON key is still written, with whatever value id
                     // the shared table already holds.
-                    database.setProductSpec(hs);
+                    setProductSpec(hs);
                 }
             }
             catch (Exception excp)

@@ -45,7 +45,7 @@ namespace ixvivia
 
             // The page size grows with the typed text: one character asks for 20 rows, three
             // characters for 40, so longer filters fetch a wider list.
-            DataTable select = DbHelper.getCategoryAttributes(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
+            DataTable select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
             // If nothing is cached locally for this category and attribute, the category detail is
             // fetched once and the same query is run again; a second empty result is shown as an
             // empty list.
@@ -53,7 +53,7 @@ namespace ixvivia
             {
 
                 hepsiburada.opwjjLr33Oj(genel.longConvert(hb_category.Text), id);
-                select = DbHelper.getCategoryAttributes(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
+                select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(hb_category.Text, id, comboBox.Text, comboBox.Text.Length * 10 + 10);
             }
             comboBox.ItemsSource = select.DefaultView;
         }
@@ -67,7 +67,7 @@ namespace ixvivia
         {
             try
             {
-                specList = DbHelper.HbCategoryAttributes(categoryID);
+                specList = HbCategoryAttributes(categoryID);
                 spec = new object[specList.Rows.Count];
                 label = new Label[specList.Rows.Count];
                 int count = 0;
@@ -76,7 +76,7 @@ namespace ixvivia
                     if (items["type"].ToString() == "TEXT" || items["type"].ToString() == "INTEGER")
                     {
                         // Prefills from the values already stored for the product in the id field.
-                        DataTable select = DbHelper.getProductHBAttributes(id, items["name"].ToString(), items["hbspec_id"].ToString());
+                        DataTable select = getProductHBAttributes(id, items["name"].ToString(), items["hbspec_id"].ToString());
                         spec[count] = new TextBox();
                         if (select.Rows.Count > 0 && select.Rows[0]["attribute_value"] != "")
                         {
@@ -102,14 +102,14 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable select = DbHelper.getProductHBAttributes(id, items["name"].ToString(), items["hbspec_id"].ToString());
+                        DataTable select = getProductHBAttributes(id, items["name"].ToString(), items["hbspec_id"].ToString());
                         spec[count] = new ComboBox();
                         string value = "";
                         if (select.Rows.Count != 0)
                         {
                             value = select.Rows[0]["attribute_value"].ToString();
                         }
-                        ((ComboBox)spec[count]).ItemsSource = DbHelper.getCategoryAttributes(categoryID.ToString(), items["hbspec_id"].ToString(), value, 1000).DefaultView;
+                        ((ComboBox)spec[count]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SdPS4jUb0K(categoryID.ToString(), items["hbspec_id"].ToString(), value, 1000).DefaultView;
                         ((ComboBox)spec[count]).IsTextSearchEnabled = false;
                         ((ComboBox)spec[count]).DataContext = items["hbspec_id"].ToString();
                         ((ComboBox)spec[count]).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(comboBoxTextChanged));
@@ -205,10 +205,10 @@ namespace ixvivia
                         return;
                     }
 
-                    DbHelper.updateProductHBCategory(new Hashtable() { { "hb_category", hb_category.Text } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "hb_category", hb_category.Text } }, id);
                     int i = 0;
                     // Runs before the attribute rows are inserted for this product.
-                    DbHelper.setProductHBAt(id.ToString());
+                    setProductHBAt(id.ToString());
                     // i walks specList in step with spec, so each editor is matched to the row it
                     // was built from.
                     foreach (object item in spec)
@@ -230,7 +230,7 @@ namespace ixvivia
                         {
                             hash["attribute_value"] = (item as TextBox).Text;
                         }
-                        DbHelper.insertHBAttribute(hash);
+                        insertHBAttribute(hash);
                         i++;
                     }
                 }

@@ -31,7 +31,7 @@ namespace ixvivia
 		{
 			try
 			{
-				dcDataTable = sqlite_crud.select_trendyol_category_spec(id);
+				dcDataTable = select_trendyol_category_spec(id);
 				// One slot per spec row, so controls and titles stay index-aligned with
 				// dcDataTable rows; button1_Click relies on this to read keys by position.
 				controls = new object[dcDataTable.Rows.Count];
@@ -44,7 +44,7 @@ namespace ixvivia
 					{
 						// Saved values are looked up with the form field id, not the category id
 						// passed in.
-						DataTable datsa = sqlite_crud.select_trendyol_category_spec_content(this.id, drow["key"].ToString());
+						DataTable datsa = select_trendyol_category_spec_content(this.id, drow["key"].ToString());
 						controls[sayac] = new TextBox();
 						if(datsa.Rows.Count > 0) (controls[sayac] as TextBox).Text = datsa.Rows[0]["value"].ToString();
 						(controls[sayac] as TextBox).Width = 200;
@@ -54,14 +54,14 @@ namespace ixvivia
 					}
 					else
 					{
-						DataTable secili = sqlite_crud.select_trendyol_category_spec_content(this.id, drow["key"].ToString());
+						DataTable secili = select_trendyol_category_spec_content(this.id, drow["key"].ToString());
 						string secili_name = "";
 						if(secili.Rows.Count > 0)
 						{
 							secili_name = secili.Rows[0]["value"].ToString();
 						}
 						controls[sayac] = new ComboBox();
-						(controls[sayac] as ComboBox).ItemsSource = sqlite_crud.trendyol_spec_list(id.ToString(),drow["key"].ToString(),secili_name,1000).DefaultView; 
+						(controls[sayac] as ComboBox).ItemsSource = trendyol_spec_list(id.ToString(),drow["key"].ToString(),secili_name,1000).DefaultView; 
 						(controls[sayac] as ComboBox).IsTextSearchEnabled = false;
 						(controls[sayac] as ComboBox).DataContext = drow["key"].ToString();
 						(controls[sayac] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboTextChanged));
@@ -132,7 +132,7 @@ namespace ixvivia
 			// instead of landing before it.
 			if (cb.Text.Length == 1)
 				((TextBox)cb.Template.FindName("PART_EditableTextBox", cb)).CaretIndex = 1;
-			cb.ItemsSource = sqlite_crud.trendyol_spec_list(trendyol_category.Text,key.ToString(),cb.Text,cb.Text.Length*10+10).DefaultView;
+			cb.ItemsSource = trendyol_spec_list(trendyol_category.Text,key.ToString(),cb.Text,cb.Text.Length*10+10).DefaultView;
 		}
 		private void sec_Click(object sender, RoutedEventArgs e)
 		{
@@ -164,12 +164,12 @@ namespace ixvivia
 				// Every chosen product gets the same category and the same attribute values.
 				foreach (long item in product_ids)
 				{
-					sqlite_crud.insert_update(
+					insert_update(
 						new Hashtable() { { "last_category_id", trendyol_category.Text } },
 						item
 						);	
 						
-					sqlite_crud.insert_update_trendyol_product_category_spec(item.ToString());
+					insert_update_trendyol_product_category_spec(item.ToString());
 					int sayac = 0;
 					// controls stays null until attributes are loaded, so saving without loading
 					// stores only the category.
@@ -208,7 +208,7 @@ namespace ixvivia
 								if(datajson.Rows.Count > 0) ht["json"] = datajson.Rows[0]["json"].ToString();
 							}
 
-							sqlite_crud.insert_update_trendyol_product_category_spec_content(ht);
+							insert_update_trendyol_product_category_spec_content(ht);
 							sayac++;
 						}
 					}
