@@ -142,7 +142,7 @@ namespace ixvivia
                 ase_authorization_password.Password = usettings["ase_authorization_password"].ToString();
                 // This field is not read from usettings. It shows the decoded value of a library
                 // constant, so it reads the same whatever settings are passed in.
-                ase_cwb_counter.Text = MainWindow._MainWindow.DecodeBase64(Constants.CargoManageTransfers).ToString();
+                ase_cwb_counter.Text = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U37Od17q51(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657618138)).ToString();
                 yurtici_enable.IsChecked = usettings["yurtici_ixviviasyon"].ToString() == "true" ? true : false;
                 yurtici_icerik_kullan.IsChecked = usettings["yurtici_icerik_kullan_durum"].ToString() == "true" ? true : false;
                 yurtici_username_alici_oder_tt.Text = usettings["yurtici_username_alici_oder_tt"].ToString();

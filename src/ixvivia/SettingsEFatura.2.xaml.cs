@@ -33,23 +33,23 @@ namespace ixvivia
             UyumsoftefStorenameOptions = uyumsoftEfatura.getUrunAdiList();
             TurkkepStoreNameOptions = turkkep.getUrunAdiList();
             FORIBAKDVexcep = foriba.KdvIstisna();
-            EDMKDVexcep = aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.iYoMj09Qvx();
-            ProfileID = aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.W00M8BJfmP();
+            EDMKDVexcep = fastfatura.KdvIstisna();
+            ProfileID = fastfatura.eInvoiceType();
             N11FATURAMinvoiceType = n11fatura.faturaTip();
             N11kargofirmalarEF = n11fatura.getKargoNameList();
             N11FATURAMKDVexcep = n11fatura.KdvIstisna();
             N11FATURAMStoreNameOptions = n11fatura.getUrunAdiList();
             N11FATURAMProductNoteOptions = n11fatura.getUrunNotList();
             IZIBIZKDVexcep = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetMonths();
-            DigitalplanetefinvoiceType = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.oiZLygPIOI();
-            DigitalplanetefkdvExep = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.ACxLrio0LL();
-            DigitalplanetefStorenameOptions = gokFX1LAHQ6a9V17iWB.jjbthlLoF6oNoYmlFgZ.tNaLmFU9R8();
+            DigitalplanetefinvoiceType = fastfatura.InvoiceType();
+            DigitalplanetefkdvExep = fastfatura.KdvIstisna();
+            DigitalplanetefStorenameOptions = fastfatura.getUrunAdiList();
             FORIBAefStorenameOptions = foriba.getUrunAdiList();
             izibiz_product_name_Options = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetShifts();
-            EDMUrunAdiOptions = aN0kGqLz4oCQ2t53meA.Eb5gvLLJbeMUrX8PM0m.z3EMqQsAag();
-            elogo_kdv_excep_Options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.Sf6Mlgpo2V();
-            elogo_product_name_options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.r6rMOranGV();
-            elogo_profile_options = beh8P4MKue1uOyHH3ke.retD6eM5sCjOFCKmoXT.neLMY13m14();
+            EDMUrunAdiOptions = fastfatura.getUrunAdiList();
+            elogo_kdv_excep_Options = fastfatura.KdvIstisna();
+            elogo_product_name_options = fastfatura.getUrunAdiList();
+            elogo_profile_options = fastfatura.eInvoiceType();
             // Must stay last, after every field above has been set.
             InitializeComponent();
         }

@@ -480,7 +480,8 @@ namespace ixvivia
                 elogo_use_barcode.IsChecked = settings_values["elogo_use_barcode"].ToString() == "1" ? true : false;
                 elogo_ProfileID.SelectedValue = settings_values["elogo_ProfileID"].ToString();
                 // Tab headers are set up last, after every control holds its saved value.
-                AddSettingsTabHeaders();
+                // (code-built view: the XAML gives every provider tab its header)
+                // AddSettingsTabHeaders();
             }
             catch (Exception ex)
             {

@@ -16,7 +16,7 @@ using System.Web.UI.WebControls;
 using Facebook;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
-using static HizlideasatModels.HizlideasatStokLink;
+using HizlideasatModels;
 using static ixvivia.genel.NebimVaryantTipiLink;
 
 namespace ixvivia
