@@ -25,7 +25,7 @@ namespace ixvivia
                 // caller still gets a list.
                 if (usettings["pazar"].ToString() == "shopify")
                 {
-                    foreach(Hashtable item in support_classes.B2BDatabase.getInstance().ShopifyLokasyonlariGetir())
+                    foreach(Hashtable item in shopify.getDepoList())
                     {
                         depolar.Add(new ComboBoxItemEx(item["name"].ToString(), item["id"].ToString()));
                     }
@@ -33,7 +33,7 @@ namespace ixvivia
 
             }catch(Exception ex)
             {
-                base_classes.Logs.getInstance().Insert(1, "SettingsEticaret", "", ex.ToString());
+                Logging.LogHelper.writeLog(1, "SettingsEticaret", "", ex.ToString(), 0, null);
             }
             return depolar;
         }
@@ -43,10 +43,10 @@ namespace ixvivia
         {
             try
             {
-                System.Windows.Data.CollectionView Orders = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(orders.woo_order_status.getInstance().order_status);
+                System.Windows.Data.CollectionView Orders = (System.Windows.Data.CollectionView)System.Windows.Data.CollectionViewSource.GetDefaultView(woo_order_status());
                 woocommerce_order_status.ItemsSource = Orders;
 
-                foreach (orders.woo_order_status.Content cont in woocommerce_order_status.Items)
+                foreach (OrderStatusItem cont in woocommerce_order_status.Items)
                 {
                     // The saved statuses are one comma-separated string, and a match needs the
                     // exact text, so "a, b" does not match "b".
@@ -67,7 +67,7 @@ namespace ixvivia
             }
             catch (Exception e)
             {
-                base_classes.Logs.getInstance().Insert(0, "SettingsEticaret", "", "Stack Trace :" + e.ToString());
+                Logging.LogHelper.writeLog(0, "SettingsEticaret", "", "Stack Trace :" + e.ToString(), 0, null);
             }
         }
     }

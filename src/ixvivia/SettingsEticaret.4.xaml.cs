@@ -26,14 +26,14 @@ namespace ixvivia
             info["theme_id"] = eticaret_store_id.Text;
 
             // If the update fails, nothing local changes and the previous token stays in use.
-            if (Core.updateStoreId(info))
+            if (core_updateStoreId(info))
             {
                 genel_token.Password = store_id;
-                usettings[Constants.STORE_ID] = store_id;
+                usettings["genel_token"] = store_id;
                 // The settings file is saved before readStoreId runs, so the reload sees the token
                 // that was just stored.
                 entsettings.saveSettingsByName("Settings.ixvivia");
-                Core.readStoreId();
+                core_readStoreId();
                 System.Windows.MessageBox.Show("Başarıyla Store ID'si oluşturuldu.");
             }else{
                 System.Windows.MessageBox.Show("Hata! Store ID oluşturulamadı.");
@@ -45,7 +45,7 @@ namespace ixvivia
             // Joins every POSSIBLE_VALUES entry with commas. For example, "tr" and "en" give
             // "tr,en," and the Trim removes the trailing comma to leave "tr,en". If the list is
             // empty, the text box ends up empty.
-            JObject language = Core.getFrameworklanguage();
+            JObject language = core_getFrameworklanguage();
             genel_language.Text = "";
             foreach (JObject item in language["languages"])
             {
@@ -59,7 +59,7 @@ namespace ixvivia
             // Asks for confirmation first, because every membership date is set to 01/01/2010.
             if(MessageBoxResult.Yes == System.Windows.MessageBox.Show("Üyelik tarihi bilgileri 01/01/2010 olarak düzenlenecektir. Devam etmek istiyormusunuz.","", MessageBoxButton.YesNo))
             {
-                Core.uyelikTarihiDefault();
+                core_uyelikTarihiDefault();
             }
         }
         /// <summary>
@@ -166,7 +166,7 @@ namespace ixvivia
             if(nirvanaeticaret.updateToken(info))
             {
                 nirvanaeticaret_token.Password = api_key;
-                usettings[Constants.SHOPPHP_PASSWORD] = api_key;
+                usettings["nirvanaeticaret_token"] = api_key;
                 // The settings file is saved before setSettings is called, so that call works with
                 // the new key.
                 entsettings.saveSettingsByName("Settings.ixvivia");
@@ -192,7 +192,7 @@ namespace ixvivia
             {
                 // Same parsing rule as test_api. Here a false status means only that no connection
                 // could be made.
-                if (bool.Parse(Core.test()["status"].ToString()))
+                if (bool.Parse(core_test()["status"].ToString()))
                 {
                     MessageBox.Show("API ile bağlantı kuruldu.");
                 }
@@ -245,7 +245,7 @@ namespace ixvivia
         {
             try
             {
-                platinmarket.connectionTest();
+                platinmarket_connectionTest();
             }
             catch (Exception ex)
             {
@@ -298,14 +298,14 @@ namespace ixvivia
             // confirms.
             if(MessageBoxResult.Yes == System.Windows.MessageBox.Show("Ixvivia sistemindeki mevcut olan kargo yöntemleri eklenecektir. Devam etmek istiyor musunuz?","", MessageBoxButton.YesNo))
             {
-                Core.syncDelivery();
+                core_syncDelivery();
             }
         }
 
         private void ixviviaphp_sync_start(object sender, RoutedEventArgs e)
         {
             // Starts syncing with no confirmation prompt.
-            Synchronizer.Start();
+            Synchronizer_Start();
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace ixvivia
             // confirms.
             if (MessageBoxResult.Yes == System.Windows.MessageBox.Show("Ixvivia sistemindeki mevcut olan ödeme yöntemleri eklenecektir. Devam etmek istiyor musunuz?","", MessageBoxButton.YesNo))
             {
-                Core.syncPayment();
+                core_syncPayment();
             }
         }
         /// <summary>
@@ -329,7 +329,7 @@ namespace ixvivia
             // confirms.
             if(MessageBoxResult.Yes == System.Windows.MessageBox.Show("Ixvivia sistemindeki mevcut olan sipariş durumları eklenecektir. Devam etmek istiyor musunuz?","", MessageBoxButton.YesNo))
             {
-                Core.syncOrderStatus();
+                core_syncOrderStatus();
             }
         }
 
@@ -341,7 +341,7 @@ namespace ixvivia
         {
             if (MessageBoxResult.Yes == System.Windows.MessageBox.Show("İşlem gerçekleştirilecektir. Devam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                Core.syncSettings();
+                core_syncSettings();
             }
         }
 
@@ -349,13 +349,13 @@ namespace ixvivia
         {
             if (MessageBoxResult.Yes == System.Windows.MessageBox.Show("İşlem gerçekleştirilecektir. Devam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                Core.syncDefinitions();
+                core_syncDefinitions();
             }
         }
 
         private void ixviviaphp_refresh(object sender, RoutedEventArgs e)
         {
-            Core.refresh();
+            core_refresh();
         }
 
         private void WoocommerceSpecialPriceVisibleChange(object sender, RoutedEventArgs e)
@@ -364,9 +364,9 @@ namespace ixvivia
             // indeterminate null state take the deactivate branch.
             if (woocommerce_category_import_enable.IsChecked == true)
             {
-                woo.woocommerce_category_import_enable_active();
+                woocommerce_category_import_enable_active();
             }else{
-                woo.woocommerce_category_import_enable_deactive();
+                woocommerce_category_import_enable_deactive();
             }
         }
 
@@ -620,7 +620,7 @@ namespace ixvivia
 
         private void shopifyTest_Click(object sender, RoutedEventArgs e)
         {
-            engine.shopify.shopifyTest();
+            shopifyTest();
         }
 
         private void loadCalderelSettings()

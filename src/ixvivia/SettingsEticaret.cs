@@ -57,8 +57,8 @@ namespace ixvivia
                 List<ComboBoxItem> kargo_firmalari = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.goGdxUa6DX();
 
                 // This list is bound to a single dropdown further down.
-                List<ComboBoxItem> genel_schemas = gJi7nB0nWxkCxaf9AkC.hKPfcE04DdRZrFd4mew.ROp0x2sD2t();
-                gJi7nB0nWxkCxaf9AkC.hKPfcE04DdRZrFd4mew.UK20RCGvnE();
+                List<ComboBoxItem> genel_schemas = hb2b_ROp0x2sD2t();
+                hb2b_UK20RCGvnE();
 
                 // Kampanyalar
                 List<ComboBoxItem> ExtraFields = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OHMdV2lVVA();
@@ -806,7 +806,7 @@ namespace ixvivia
                 // This runs after the WooCommerce currency dropdown is restored and before the
                 // description and name options are built. An exception here skips everything after
                 // it.
-                m8xF49UTLZG();
+                init_classes();
 
                 #region Desc ve Name
                 // This list is built fresh on each load and bound through ItemsSource, so calling

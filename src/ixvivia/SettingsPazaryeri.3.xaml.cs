@@ -107,18 +107,18 @@ namespace ixvivia
         /// </summary>
         private void lamoda_get_price_Click(object sender, RoutedEventArgs e)
         {
-            Dashboard.communicate("threat_lamodaTrendyolPriceSynchronize", new Hashtable());
-            lamoda.lamodaPriceSynchronize();
+            RemoteService.ServiceClient.call("threat_lamodaTrendyolPriceSynchronize", new object[] { new Hashtable() }, 400000);
+            lamodaPriceSynchronize();
         }
 
         private void mizu_link_Click(object sender, RoutedEventArgs e)
         {
-            mizu.mizuConnectionTest();
+            mizuConnectionTest();
         }
 
         private void lamoda_save_settings_Click(object sender, RoutedEventArgs e)
         {
-            lamoda.lamodaSettingsSave();
+            lamodaSettingsSave();
         }
         private void morhipo_link_Click(object sender, RoutedEventArgs e)
         {

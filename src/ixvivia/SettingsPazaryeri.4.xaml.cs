@@ -35,21 +35,21 @@ namespace ixvivia
 
 		private void btn_amazon_eu_test_Click(object a, RoutedEventArgs e)
 		{
-			if (!amazonEu.test())
+			if (!amazonEu_test())
 			{
 				MessageBox.Show("Amazon bağlantısı doğrulanamadı!");
 			}
-			if (!amazonEu.get_access_token())
+			if (!amazonEu_get_access_token())
 			{
 				MessageBox.Show("Amazon erişim anahtarı alınamadı!");
 			}
-			if (!amazonEu.verification_token())
+			if (!amazonEu_verification_token())
 			{
 				MessageBox.Show("Amazon anahtarı doğrulanamadı!");
 			}
 			// The EU flow adds a fourth step after verification, eucupdateToken, with its own
 			// failure message.
-			if (!amazonEu.eucupdateToken())
+			if (!amazonEu_eucupdateToken())
 			{
 				MessageBox.Show("Amazon anahtarı güncellenemedi!");
 			}
@@ -402,7 +402,7 @@ namespace ixvivia
 				// responsive during a long product push.
 				new Thread((ThreadStart)delegate
 				{
-					wooCommerceIntegration.ModPazaryeriProductSaveServer();
+					ModPazaryeriProductSaveServer();
 				})
 				{
 					CurrentCulture = CultureInfo.InvariantCulture,
@@ -541,7 +541,7 @@ namespace ixvivia
 
 		private void btn_lamoda_token_Click(object a, RoutedEventArgs e)
 		{
-			lamoda.get_access_token();
+			lamoda_get_access_token();
 			// This message is shown whatever get_access_token did, since its result isn't checked.
 			_ = MessageBox.Show("Token Bilgisi Alındı...");
 		}
@@ -624,7 +624,7 @@ namespace ixvivia
 
 		private void btn_sp_login_Click(object a, RoutedEventArgs e)
 		{
-			sp.login();
+			sp.getToken();
 		}
 
 		private void btn_gg_token_Click(object a, RoutedEventArgs e)

@@ -43,7 +43,8 @@ namespace ixvivia
             {
                 // The stored attribute list is replaced with an empty Hashtable before the worker
                 // starts, so the worker begins from an empty list.
-                mainSettings.settingsWriteInFile("pf_pazaryeri_attribute_list", new Hashtable());
+                SettingsStorage.SettingsDatabase.Settings["pf_pazaryeri_attribute_list"] = Newtonsoft.Json.JsonConvert.SerializeObject(new Hashtable());
+                SettingsStorage.SettingsDatabase.Save("pf_pazaryeri_attribute_list");
                 // The worker runs under the invariant culture, like the reconciliation threads,
                 // and this method does not wait for it to finish.
                 new Thread(new pfTh_urun_ozel() { }.act) { CurrentCulture = System.Globalization.CultureInfo.InvariantCulture, CurrentUICulture = System.Globalization.CultureInfo.InvariantCulture }.Start();
