@@ -72,8 +72,8 @@ if (zirve_enable.IsChecked.Value)
             settingsTable["zirve_sync_order"] = zirve_sync_order.IsChecked == true ? "1" : "0";
             // Both match lists are stored as JSON strings inside the settings map and must be
             // deserialized back into the same element types when loaded.
-            settingsTable["zirve_muhasebe_settings"] = JsonConvert.SerializeObject(WulFHKTwc5O);
-            settingsTable["zirve_muhasebe_kod_settings"] = JsonConvert.SerializeObject(vhhFHlJTEEQ);
+            settingsTable["zirve_muhasebe_settings"] = JsonConvert.SerializeObject(zirve_accounting_supplier_settings);
+            settingsTable["zirve_muhasebe_kod_settings"] = JsonConvert.SerializeObject(zirve_accounting_code_settings);
             settingsTable["zirve_no_update_price"] = zirve_no_update_price.IsChecked == true ? "1" : "0";
             settingsTable["zirve_dont_update_description"] = zirve_dont_update_description.IsChecked == true ? "1" : "0";
             settingsTable["zirve_no_update_name"] = zirve_no_update_name.IsChecked == true ? "1" : "0";

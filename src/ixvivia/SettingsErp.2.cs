@@ -179,12 +179,12 @@ namespace ixvivia
         /// The last two loaders follow the same contract as the rest. Adding a new setting means
         /// adding a field, a key, an element type and a refresh method in the same shape.
         /// </summary>
-        private void A4UFfJ9wbOv() { settingsList57 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); O6tFDd1WBrK(); }
+        private void A4UFfJ9wbOv() { byte_cari_supplier_settings = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1388492)].ToString()); RefreshByteCariSupplierList(); }
         /// <summary>
         /// This is the final loader. Its refresh method does not come right after the previous
         /// one's in naming, so it must be checked by hand when wiring up the view.
         /// </summary>
-        private void nkXFfzj2VDE() { settingsList58 = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); W8TFVj0CxiW(); }
+        private void nkXFfzj2VDE() { byte_price_settings = JsonConvert.DeserializeObject<List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1389026)].ToString()); RefreshBytePriceList(); }
         #endregion
     }
 }

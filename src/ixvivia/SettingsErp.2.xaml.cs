@@ -212,7 +212,7 @@ namespace ixvivia
 
                 // The warehouse list comes from the service, not from the stored settings. Any
                 // exception it throws takes the same log-and-rethrow path.
-                List<ComboBoxItemEx> list = expressService.GetErpWarehouses();
+                List<ComboBoxItemEx> list = expres_GetErpWarehouses();
                 expres_depo.ItemsSource = list;
 
                 foreach (var waw in list)
@@ -451,7 +451,7 @@ namespace ixvivia
             {
 
                 // The list comes from the service. Its failures are logged and rethrown here.
-                List<ComboBoxItemEx> en = expressService.price_list();
+                List<ComboBoxItemEx> en = Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.price_list();
                 HXAFHMCELmc.DisplayMemberPath = "name";
                 HXAFHMCELmc.SelectedValuePath = "id";
                 HXAFHMCELmc.ItemsSource = en;
@@ -471,7 +471,7 @@ namespace ixvivia
 
                 // The list comes from the shared service on OrderForm and must be ready before
                 // this page loads.
-                List<ComboBoxItemEx> co = OrderForm.hepsiburadaService.price_list();
+                List<ComboBoxItemEx> co = ParasutIntegration.ParasutModule.price_list();
                 this.kaxFMxveggT.DisplayMemberPath = "name";
                 this.kaxFMxveggT.SelectedValuePath = "id";
                 this.kaxFMxveggT.ItemsSource = co;

@@ -207,7 +207,7 @@ namespace ixvivia {
             Siparis_Turleri = Siparis_Turleri.TrimEnd(';');
             this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603241576)] = Siparis_Turleri as object;
             // Refresh runs after the order-type setting has been replaced.
-            this.s4hFWEhljr2();
+            this.parasut_depo_list();
         }
         /// <summary>
         /// A failure is shown to the user and logged with the full exception text. It is not
@@ -264,7 +264,7 @@ namespace ixvivia {
         /// </summary>
         void SViFWYYmM2e(object _dummy, System.Windows.RoutedEventArgs e) {
             if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.mka4ImWKv6()) {
-                this.LsGF7D5br00();
+                this.expres_depo_list();
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3354721));
             } else {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -352616027));

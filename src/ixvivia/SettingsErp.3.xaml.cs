@@ -137,7 +137,7 @@ namespace ixvivia
         {
             // Only rows flagged with the text 'True' in payPlan are listed; the flag is compared
             // as a string, so other spellings of true are not matched.
-            string sql = "SELECT * FROM " + Ln.tableName + " Where payPlan = 'True'";
+            string sql = "SELECT * FROM logo_payplans Where payPlan = 'True'";
             // The grid binds to a view over the returned table, so edits in the grid act on that
             // table.
             logo_payplans.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, new Hashtable()).DefaultView;

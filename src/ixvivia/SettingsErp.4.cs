@@ -22,7 +22,7 @@ namespace ixvivia
 		{
 			// Appends a blank setting for the user to fill in on the grid. It only becomes visible
 			// after the refresh call below.
-			otherErpSettings.Add(new OtherErpIntegration.OtherErpClient.Setting());
+			otherErpSettings.Add(new OtherErpSetting());
 			RefreshOtherErpSettingsList();
 		}
 
@@ -333,7 +333,7 @@ namespace ixvivia
 		{
 			// Shows one of two texts from TextTable depending on whether login succeeds. The ids
 			// are computed inline and passed to TextTable.Get as they are.
-			if (RemoteErpIntegration.RemoteErpClient.login())
+			if (remoteErp_login())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1738235467));
 			}
@@ -347,8 +347,8 @@ namespace ixvivia
 		{
 			// Sync settings are prepared before the synchronization call, so the sync always runs
 			// on freshly prepared settings.
-			SyncIntegration.SyncSettings.Prepare();
-			RemoteErpIntegration.RemoteErpClient.Synchronize();
+			syncSettings_Prepare();
+			remoteErp_Synchronize();
 		}
 
 		private void SettingText_TextChanged(object sender, TextChangedEventArgs e)
@@ -551,7 +551,7 @@ namespace ixvivia
 			}
 			catch (Exception ex)
 			{
-				Logging.LogWriter.Write(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324975902), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 536947514) + ex, 0, null);
+				Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324975902), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 536947514) + ex, 0, null);
 			}
 		}
 
@@ -581,7 +581,7 @@ namespace ixvivia
 			{
 				unchecked
 				{
-					Logging.LogWriter.Write(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539631655), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -53724614) + ex, 0, null);
+					Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1655916105 - -116289532 ^ -1539631655), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -53724614) + ex, 0, null);
 				}
 			}
 		}

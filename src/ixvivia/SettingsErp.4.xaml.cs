@@ -351,7 +351,7 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList57()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList57);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)byte_cari_supplier_settings);
         }
         /// <summary>
         /// The Mikro price grid's list is stored like the numbered lists.
@@ -363,7 +363,7 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList58()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList58);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)byte_price_settings);
         }
         private void SaveSettingsList59()
         {

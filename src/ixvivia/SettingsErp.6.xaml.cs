@@ -396,7 +396,7 @@ namespace ixvivia
 
 		private void LinkConnectionTest_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = link.rUBFTer6XCK();
+			bool flag = link.IsActive();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(-238965190 << 3 ^ -1909744932))));

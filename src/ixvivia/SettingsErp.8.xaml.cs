@@ -45,7 +45,7 @@ namespace ixvivia
 				// The joined list must be written into the settings before the refresh on the next
 				// line, which then reads the updated value.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1369199581)] = firstEntries;
-				this.ba5F7LBf04Z();
+				this.LoadSentezFirms();
 				DataTable dataTable = dkO4kBx2BoqLTGh0210.eSBxK940sk();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590902147);
 				foreach (DataRow dataRow2 in dataTable.Rows)
@@ -57,7 +57,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477810278)] = secondEntries;
-				this.ln4F7MOqVuh();
+				this.LoadSentezDepots();
 				DataTable dataTable2 = dkO4kBx2BoqLTGh0210.KHmxYYT5Pk();
 				string thirdEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213291838);
 				foreach (DataRow dataRow3 in dataTable2.Rows)
@@ -69,7 +69,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50523110)] = thirdEntries;
-				this.jZvF74OOHPo();
+				this.LoadSentezCostCenters();
 				// This confirmation is shown only after all three lists are stored and refreshed.
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1211615550));
 			}
@@ -125,8 +125,8 @@ namespace ixvivia
 				// The same warehouse list is stored under two setting keys. Both refreshes below
 				// run only after both keys are written.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081559665)] = warehouseEntries;
-				this.fpiF7W2aqFd();
-				this.garF79ZpnXi();
+				this.netsim_order_depo_list();
+				this.netsim_order_fulfillment_depo_list();
 				DataTable dataTable4 = NetsimIntegration.LoadTableTwo();
 				string fourthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(403397299 ^ 405648671);
 				foreach (DataRow dataRow4 in dataTable4.Rows)
@@ -138,7 +138,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450132811)] = fourthEntries;
-				this.fU7F7IfZIif();
+				this.LoadNetsimOzelCode();
 				DataTable dataTable5 = NetsimIntegration.LoadTableThree();
 				string fifthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 932988879);
 				foreach (DataRow dataRow5 in dataTable5.Rows)
@@ -150,7 +150,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1101341691)] = fifthEntries;
-				this.AIcF7wpu5ev();
+				this.LoadNetsimIslemNoktasi();
 				DataTable dataTable6 = NetsimIntegration.LoadTableFour();
 				string sixthEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53729382);
 				foreach (DataRow dataRow6 in dataTable6.Rows)
@@ -162,7 +162,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 822567482)] = sixthEntries;
-				this.ErAF7GJCHKu();
+				this.LoadNetsimCustomerType();
 				DataTable dataTable7 = NetsimIntegration.LoadTableFive();
 				string personnelEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115918472);
 				foreach (DataRow dataRow7 in dataTable7.Rows)
@@ -372,7 +372,7 @@ namespace ixvivia
 					';'
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207214427)] = firstEntries;
-				this.SdZFWFh129b();
+				this.webticariMusteriTemsilcisi();
 				string s2 = C54OKixGiFXTpCEruML.AClxAg5MJP();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246470246);
 				XmlDocument xmlDocument2 = new XmlDocument();

@@ -22,8 +22,8 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
         {
-            nWvFGw5ZU6l.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping());
-            ICKFVXHhKlp();
+            settingsList36.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping());
+            RefreshLogogoProductCompatiblesList();
         }
 
         private void RemoveLogoGoProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
@@ -34,11 +34,11 @@ namespace ixvivia
             // pattern.
             foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping item in logogo_product_compatibles_settings_list.SelectedItems)
             {
-                nWvFGw5ZU6l.Remove(item);
+                settingsList36.Remove(item);
             }
             // Refresh runs once after all removals, not once per row, so a multi-row delete
             // redraws the list a single time.
-            ICKFVXHhKlp();
+            RefreshLogogoProductCompatiblesList();
         }
 
         /// <summary>
@@ -747,7 +747,7 @@ namespace ixvivia
         /// </summary>
         private void RemoveMikroV16SupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (WZxSF3EPrJnrLZGpiRg8 item in mikrov16_siparis_supplier_settings_list.SelectedItems)
+            foreach (WZxSF3EPrJnrLZGpiRg8 item in mikrov16_supplier_settings_list.SelectedItems)
             {
                 settingsList42.Remove(item);
             }

@@ -149,7 +149,7 @@ namespace ixvivia
         void RefreshLogogoProductCompatiblesList()
         {
             logogo_product_compatibles_settings_list.ItemsSource = null;
-            logogo_product_compatibles_settings_list.ItemsSource = logogo_product_compatibles_settings;
+            logogo_product_compatibles_settings_list.ItemsSource = settingsList36;
         }
 
         void RefreshNebimV3OrderSupplierList()
