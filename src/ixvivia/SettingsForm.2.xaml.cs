@@ -34,26 +34,26 @@ namespace ixvivia
 				pazaryeri.load(settings);
 				eticaret.load(settings);
 				erp.load(settings);
-				List<ComboBoxItemEx> doctype_list = DataAccess.Instance.GetDocTypes();
-				List<ComboBoxItemEx> quantity_type_list = DataAccess.Instance.GetQuantityTypes(true);
-				List<ComboBoxItemEx> quantity_type_list2 = DataAccess.Instance.GetQuantityTypes2();
-				List<ComboBoxItemEx> kdv_list = DataAccess.Instance.GetKdvRates();
-				List<ComboBoxItemEx> price_column_list = DataAccess.Instance.GetPriceColumns();
+				List<ComboBoxItemEx> doctype_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetDocTypes();
+				List<ComboBoxItemEx> quantity_type_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetQuantityTypes(true);
+				List<ComboBoxItemEx> quantity_type_list2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetQuantityTypes2();
+				List<ComboBoxItemEx> kdv_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetKdvRates();
+				List<ComboBoxItemEx> price_column_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPriceColumns();
 				List<string> template_list = genel.GetTemplateList();
-				List<ComboBoxItemEx> order_status_list = DataAccess.Instance.GetOrderStatuses();
+				List<ComboBoxItemEx> order_status_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderStatuses();
 				List<ComboBoxItemEx> hour_list = genel.GetHourItems();
 				List<ComboBoxItemEx> hour_list2 = genel.GetMinuteItems();
 				// This is a second fetch of the price columns, separate from price_column_list.
 				// All combos bound to price_column_list2 share that one list instance, and the
 				// genel_ price combos share the other one.
-				List<ComboBoxItemEx> price_column_list2 = DataAccess.Instance.GetPriceColumns();
-				List<ComboBoxItemEx> price_list = DataAccess.Instance.GetPriceList();
-				List<ComboBoxItemEx> currency_list = DataAccess.Instance.GetCurrencyList();
-				List<ComboBoxItemEx> currency_list2 = DataAccess.Instance.GetCurrencyList2();
+				List<ComboBoxItemEx> price_column_list2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPriceColumns();
+				List<ComboBoxItemEx> price_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPriceList();
+				List<ComboBoxItemEx> currency_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCurrencyList();
+				List<ComboBoxItemEx> currency_list2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCurrencyList2();
 				List<ComboBoxItemEx> order_market_place_list_status = genel.GetMarketplaceOrderStatusList();
 				// One currency list instance backs combo_cargo_price_currency, currency_combo,
 				// combo_terms_currency and currency_combo2.
-				currencylist = DataAccess.Instance.GetCurrencies();
+				currencylist = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCurrencies();
 				combo_cargo_price_currency.ItemsSource = currencylist;
 				// "TRY" is preselected only when that value exists in the currency list. Otherwise
 				// no item is selected.
@@ -63,7 +63,7 @@ namespace ixvivia
 				combo_cargo_price_currency.SelectedValue = "TRY";
 				currency_combo2.ItemsSource = currencylist;
 				add_puanlist();
-				System.Data.DataTable smtpService = DataAccess.Instance.GetSmtpServices();
+				System.Data.DataTable smtpService = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetSmtpServices();
 				List<ComboBoxItemEx> smtp_list = new List<ComboBoxItemEx>();
 				// The "Seçiniz" entry carries an empty value, so an empty stored value selects
 				// this placeholder rather than a real service.
@@ -308,7 +308,7 @@ namespace ixvivia
 				quantity_type_combo3.DisplayMemberPath = "Text";
 				quantity_type_combo3.SelectedValuePath = "Value";
 				quantity_type_combo3.ItemsSource = quantity_type_list;
-				List<ComboBoxItemEx> doctype2_list = DataAccess.Instance.GetDocTypes2();
+				List<ComboBoxItemEx> doctype2_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetDocTypes2();
 				doctype2_combo.DisplayMemberPath = "Text";
 				doctype2_combo.SelectedValuePath = "Value";
 				doctype2_combo.ItemsSource = doctype2_list;
@@ -390,7 +390,7 @@ namespace ixvivia
 				// there never aborts the rest of the settings fill.
 				try
 				{
-					System.Data.DataTable getir_settings = DataAccess.Instance.GetGetirSettings();
+					System.Data.DataTable getir_settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGetirSettings();
 					// An empty table leaves the grid unbound rather than bound to zero rows.
 					if (getir_settings.Rows.Count > 0)
 					{
@@ -425,7 +425,7 @@ namespace ixvivia
 				// result leaves the grid unbound.
 				try
 				{
-					System.Data.DataTable tgo_settings = DataAccess.Instance.GetTrendyolGoSettings();
+					System.Data.DataTable tgo_settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTrendyolGoSettings();
 					if (tgo_settings.Rows.Count > 0)
 					{
 						trendyolgo_settings_dataGrid.ItemsSource = tgo_settings.DefaultView;
@@ -531,7 +531,7 @@ namespace ixvivia
 				// Store grid: a failure is swallowed, and the grid is bound only when rows exist.
 				try
 				{
-					System.Data.DataTable stores = DataAccess.Instance.GetStores();
+					System.Data.DataTable stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStores();
 					if (stores.Rows.Count > 0)
 					{
 						stores_dataGrid.ItemsSource = stores.DefaultView;
@@ -543,7 +543,7 @@ namespace ixvivia
 				// Price grid: a failure is swallowed, and the grid is bound only when rows exist.
 				try
 				{
-					System.Data.DataTable prices = DataAccess.Instance.GetPrices();
+					System.Data.DataTable prices = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetPrices();
 					if (prices.Rows.Count > 0)
 					{
 						prices_dataGrid.ItemsSource = prices.DefaultView;
@@ -563,7 +563,7 @@ namespace ixvivia
 					if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["backup_service"].ToString() == "1")
 					{
 						marketplace_price_settings.Visibility = genel.GorunurlukDonustur("1");
-						System.Data.DataTable marketplace_prices = DataAccess.Instance.GetMarketplacePrices();
+						System.Data.DataTable marketplace_prices = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetMarketplacePrices();
 						if (marketplace_prices.Rows.Count > 0)
 						{
 							marketplace_price_settings.ItemsSource = marketplace_prices.DefaultView;
@@ -581,7 +581,7 @@ namespace ixvivia
 					if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["backup_service"].ToString() == "1")
 					{
 						marketplace_store_quantity_settings.Visibility = genel.GorunurlukDonustur("1");
-						System.Data.DataTable marketplace_stores = DataAccess.Instance.GetMarketplaceStores();
+						System.Data.DataTable marketplace_stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetMarketplaceStores();
 						if (marketplace_stores.Rows.Count > 0)
 						{
 							marketplace_store_quantity_settings.ItemsSource = marketplace_stores.DefaultView;

@@ -86,12 +86,12 @@ namespace ixvivia
         private void trendyol_token_time_update_btn_Click(object sender, RoutedEventArgs e)
         {
            
-            DatabaseProcess.trendyolTokenTimeCalculat_Trigger(10);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyolTokenTimeCalculat_Trigger(10);
         }
 
         private void trendyol_token_time_update_min_btn_Click(object sender, RoutedEventArgs e)
         {
-            DatabaseProcess.trendyolTokenTimeCalculat_Trigger(-30);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyolTokenTimeCalculat_Trigger(-30);
         }
 
 
@@ -135,7 +135,7 @@ namespace ixvivia
                 HttpWebRequest webClient = (HttpWebRequest)WebRequest.Create(new Uri("http://127.0.0.1:45454/variants/xsd_barcode_sync_list/"));
                 webClient.Method = "GET";
                 webClient.ContentType = "application/x-www-form-urlencoded;charset=UTF-8";
-                string creds = @"" + DatabaseProcess.apidata[(object)"storeid"].ToString();
+                string creds = @"" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"genel_token"].ToString();
                 webClient.Headers.Add("Authenticate", creds);
                 StreamReader responseReader = new StreamReader(((HttpWebResponse)webClient.GetResponse()).GetResponseStream());
                 responseReader.ReadToEnd();
@@ -167,14 +167,14 @@ namespace ixvivia
         /// </summary>
         void TempCargoPriceListChange()
         {
-            List<ComboBoxItemEx> new_marketplace = DatabaseProcess.GetMarketplaces();
+            List<ComboBoxItemEx> new_marketplace = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetMarketplaces();
             List<ComboBoxItemEx> new_marketplace_5 = new List<ComboBoxItemEx>();
             List<ComboBoxItemEx> new_marketplace_tumu = new List<ComboBoxItemEx>();
             List<ComboBoxItemEx> new_marketplace_0 = new List<ComboBoxItemEx>();
             foreach (ComboBoxItemEx market in new_marketplace)
             {
-                bool hasCargoServicePrice = DatabaseProcess.HasMarketplaceCargoPrice(market.id);
-                bool hasOwnServicePrice = DatabaseProcess.HasOwnCargoPrice(market.id);
+                bool hasCargoServicePrice = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HasMarketplaceCargoPrice(market.id);
+                bool hasOwnServicePrice = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.HasOwnCargoPrice(market.id);
                 if (hasCargoServicePrice)
                 {
                     new_marketplace_5.Add(market);
@@ -205,14 +205,14 @@ namespace ixvivia
         {
             Hashtable ht = new Hashtable();
             ht[(object)"marketplace_cargo_grid_query"] = (object)"true";
-            marketplace_cargo_price_grid.ItemsSource = DatabaseProcess.QueryTable(ht).DefaultView;
+            marketplace_cargo_price_grid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QueryTable(ht).DefaultView;
         }
         
         void dataGridPopulateForOwnCargoSettings()
         {
             Hashtable ht = new Hashtable();
             ht["own_cargo_grid_query"] = "true";
-            own_cargo_price_grid.ItemsSource = DatabaseProcess.QueryTable(ht).DefaultView;
+            own_cargo_price_grid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QueryTable(ht).DefaultView;
         }
 
         /// <summary>
@@ -234,7 +234,7 @@ namespace ixvivia
                 {
                     new_marketplace.Add(market.id);
                 }
-                DatabaseProcess.SaveMarketplaceCargoPrice(new_marketplace, maxDesi, seciliPB);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveMarketplaceCargoPrice(new_marketplace, maxDesi, seciliPB);
                 List<string> new_my_marketplace = new List<string>();
                 foreach (ComboBoxItemEx market in genel_own_cargo_price_list.Items)
                 {
@@ -242,7 +242,7 @@ namespace ixvivia
                 }
                 // Own-carrier marketplaces are stored as one comma-joined string, while
                 // marketplace-paid ids go as a list.
-                DatabaseProcess.SaveOwnCargoPrice(string.Join(",", new_my_marketplace), maxDesi, seciliPB);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveOwnCargoPrice(string.Join(",", new_my_marketplace), maxDesi, seciliPB);
             }
             MessageBox.Show("Ayarlar kaydedildi.");
 
@@ -268,7 +268,7 @@ namespace ixvivia
                 {
                     new_my_marketplace.Add(market.id);
                 }
-                DatabaseProcess.SaveOwnCargoPrice(string.Join(",", new_my_marketplace), maxDesi, seciliPB);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveOwnCargoPrice(string.Join(",", new_my_marketplace), maxDesi, seciliPB);
             }
         }
         
@@ -319,7 +319,7 @@ namespace ixvivia
                 if (maxDesi > 0) {
                     List<string> marketplaceid = new List<string>();
                     marketplaceid.Add(genel_supplier_cargo_price_list.SelectedValue.ToString());
-                    DatabaseProcess.SaveMarketplaceCargoPrice(marketplaceid, maxDesi, seciliPB);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveMarketplaceCargoPrice(marketplaceid, maxDesi, seciliPB);
                 }
                 TempCargoPriceListChange();
                 MessageBox.Show("Ayarlar kaydedildi.");
@@ -339,7 +339,7 @@ namespace ixvivia
             {
                 if (MessageBox.Show("Devam edilsin mi?", "", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
-                    DatabaseProcess.RemoveMarketplaceCargoPrice(genel_marketplace_cargo_price_list.SelectedValue.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.RemoveMarketplaceCargoPrice(genel_marketplace_cargo_price_list.SelectedValue.ToString());
                     TempCargoPriceListChange();
                 }
             }
@@ -374,9 +374,9 @@ namespace ixvivia
                     // Both checks are needed: a single item whose id differs from the selection
                     // would still give a non-empty join.
                     if (genel_own_cargo_price_list.Items.Count == 1 && marketplace_join == "") {
-                        DatabaseProcess.ClearOwnCargoPrice();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ClearOwnCargoPrice();
                     } else {
-                        DatabaseProcess.UpdateOwnCargoMarketplaces(marketplace_join, maxDesi);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOwnCargoMarketplaces(marketplace_join, maxDesi);
                     }
                 }
                 TempCargoPriceListChange();
@@ -413,10 +413,10 @@ namespace ixvivia
                     // created rather than updated.
                     if (genel_own_cargo_price_list.Items.Count == 0) {
                         //ilk markket hesabının kargo bilgileri giriliyor.
-                        DatabaseProcess.SaveOwnCargoPrice(marketplace_join, maxDesi, seciliPB);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveOwnCargoPrice(marketplace_join, maxDesi, seciliPB);
                     } else {
                         //ilk market eklendikten sonraki kargo bilgileri giriliyor.
-                        DatabaseProcess.UpdateOwnCargoMarketplaces(marketplace_join, maxDesi);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOwnCargoMarketplaces(marketplace_join, maxDesi);
                     }
                 }
                 TempCargoPriceListChange();
@@ -464,7 +464,7 @@ namespace ixvivia
 
             // On failure the grid is still reloaded, so the user sees the stored tariffs
             // unchanged.
-            if (!DatabaseProcess.AddCargoTerm(ht))
+            if (!PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.AddCargoTerm(ht))
             {
                 MessageBox.Show("Tarife ekleme başarısız oldu, alanları tekrar kontrol edin.");
             }
@@ -477,7 +477,7 @@ namespace ixvivia
         void combine_terms_list()
         {
             Hashtable ht = new Hashtable();
-            cargo_terms_grid.ItemsSource = DatabaseProcess.GetCargoTerms().DefaultView;
+            cargo_terms_grid.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCargoTerms().DefaultView;
         }
 
         /// <summary>
@@ -494,7 +494,7 @@ namespace ixvivia
                 update_temp_information["text_terms_lower_price"] = genel.doubleConvert(row["text_terms_lower_price"].ToString());
                 update_temp_information["text_terms_upper_price"] = genel.doubleConvert(row["text_terms_upper_price"].ToString());
 
-                DatabaseProcess.UpdateCargoTerm(update_temp_information);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateCargoTerm(update_temp_information);
             }
 
             combine_terms_list();

@@ -21,7 +21,7 @@ namespace ixvivia
 		/// </summary>
 		private void LoadErpTabs()
 		{
-			kurulum_settings = GlobalVariables.kurulum_settings;
+			kurulum_settings = Newtonsoft.Json.Linq.JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kurulum_settings"].ToString());
 			// Hide all tabs first, so that reopening the window after an integration has been
 			// switched off does not leave its tab visible.
 			foreach (System.Windows.Controls.TabItem item in System.Windows.LogicalTreeHelper.GetChildren(erp.tab_erp_main))
@@ -272,7 +272,7 @@ namespace ixvivia
 		private void MarketplacePrices_RowEditEnding(object sender, System.Windows.Controls.DataGridRowEditEndingEventArgs e)
 		{
 			System.Data.DataRowView item = e.Row.Item as System.Data.DataRowView;
-			MssqlClass.update_marketplace_prices(new System.Collections.Hashtable
+			PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_marketplace_prices(new System.Collections.Hashtable
 			{
 				{ "id", item["id"].ToString() },
 				{ "fiyat", genel.doubleConvert(item["fiyat"].ToString()) }
@@ -284,7 +284,7 @@ namespace ixvivia
 			// 9999 is the count call's failure sentinel, not a real count, so it must be tested
 			// before the limit check; otherwise a failed query would read as "limit reached" or,
 			// with a limit above 9999, let the add proceed.
-			int num = MssqlClass.GetStoreCount(1);
+			int num = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStoreCount(1);
 			// This message text names the handler the code refers to; support uses it to find the
 			// source of the failure.
 			if (num == 9999)
@@ -295,11 +295,11 @@ namespace ixvivia
 			// Strict less-than: with user_store_limit = 5 and 5 stores already present, adding is
 			// refused. The limit is checked once, before the dialog opens, and the dialog itself
 			// is not re-checked.
-			if (num < GlobalVariables.user_store_limit)
+			if (num < Software.AccountSession.user_store_limit)
 			{
 				newAddStoreForm newAddStoreForm = new newAddStoreForm();
 				newAddStoreForm.ShowDialog();
-				System.Data.DataTable dataTable = MssqlClass.Get_Stores();
+				System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Get_Stores();
 				// The grid is rebound only when rows come back; an empty result leaves the
 				// previous view in place rather than clearing it.
 				if (dataTable.Rows.Count > 0)
@@ -309,7 +309,7 @@ namespace ixvivia
 			}
 			else
 			{
-				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + GlobalVariables.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
+				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + Software.AccountSession.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
 			}
 		}
 
@@ -317,7 +317,7 @@ namespace ixvivia
 		{
 			newAddPriceForm newAddPriceForm = new newAddPriceForm();
 			newAddPriceForm.ShowDialog();
-			System.Data.DataTable dataTable = MssqlClass.Get_Prices();
+			System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Get_Prices();
 			if (dataTable.Rows.Count > 0)
 			{
 				prices_dataGrid.ItemsSource = dataTable.DefaultView;
@@ -328,17 +328,17 @@ namespace ixvivia
 		{
 			// Getir connections share the store limit with stores and Trendyol Go, but each is
 			// counted separately, so the limit applies per connection type, not to their total.
-			int num = MssqlClass.GetGetirCount();
+			int num = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetGetirCount();
 			if (num == 9999)
 			{
 				System.Windows.MessageBox.Show("Sistemde sorun var. Veltaro Destek : SettingsForm/AddButton_Click_3");
 				return;
 			}
-			if (num < GlobalVariables.user_store_limit)
+			if (num < Software.AccountSession.user_store_limit)
 			{
 				// Inserts a blank placeholder row for staff to fill in through the grid; the real
 				// values arrive later through GetirSettings_RowEditEnding. conf_code starts at 1.
-				MssqlClass.Getir_Unsuitable_Insert(new System.Collections.Hashtable
+				PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Getir_Unsuitable_Insert(new System.Collections.Hashtable
 				{
 					{ "getir_restaurant_id", "" },
 					{ "getir_secret_key", "" },
@@ -348,7 +348,7 @@ namespace ixvivia
 					{ "ixvivia_pass", "" },
 					{ "conf_code", 1 }
 				});
-				System.Data.DataTable dataTable = MssqlClass.All_Getir();
+				System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.All_Getir();
 				if (dataTable.Rows.Count > 0)
 				{
 					getir_settings_dataGrid.ItemsSource = dataTable.DefaultView;
@@ -356,7 +356,7 @@ namespace ixvivia
 			}
 			else
 			{
-				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + GlobalVariables.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
+				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + Software.AccountSession.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
 			}
 		}
 
@@ -368,9 +368,9 @@ namespace ixvivia
 			{
 				foreach (System.Data.DataRowView selectedItem in getir_settings_dataGrid.SelectedItems)
 				{
-					MssqlClass.deleteSetting_getir(selectedItem["id"].ToString());
+					PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteSetting_getir(selectedItem["id"].ToString());
 				}
-				System.Data.DataTable dataTable = MssqlClass.All_Getir();
+				System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.All_Getir();
 				// Rebound unconditionally, unlike the add handlers, so deleting the last row
 				// empties the grid instead of leaving stale rows shown.
 				getir_settings_dataGrid.ItemsSource = dataTable.DefaultView;
@@ -379,17 +379,17 @@ namespace ixvivia
 
 		private void AddTrendyolGoButton_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
-			int num = MssqlClass.GettrendyolGoCount();
+			int num = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GettrendyolGoCount();
 			if (num == 9999)
 			{
 				System.Windows.MessageBox.Show("Sistemde sorun var. Veltaro Destek : SettingsForm/AddButton_Click_3");
 				return;
 			}
-			if (num < GlobalVariables.user_store_limit)
+			if (num < Software.AccountSession.user_store_limit)
 			{
 				// Same placeholder pattern as Getir. The Trendyol Go record reuses the
 				// getir_pos_restaurant_id column name.
-				MssqlClass.trendyol_go_Insert(new System.Collections.Hashtable
+				PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_go_Insert(new System.Collections.Hashtable
 				{
 					{ "trendyol_go_sup_id", "" },
 					{ "trendyol_go_token", "" },
@@ -399,7 +399,7 @@ namespace ixvivia
 					{ "ixvivia_pass", "" },
 					{ "conf_code", 1 }
 				});
-				System.Data.DataTable dataTable = MssqlClass.All_Trendyol();
+				System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.All_Trendyol();
 				if (dataTable.Rows.Count > 0)
 				{
 					trendyolgo_settings_dataGrid.ItemsSource = dataTable.DefaultView;
@@ -407,7 +407,7 @@ namespace ixvivia
 			}
 			else
 			{
-				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + GlobalVariables.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
+				System.Windows.MessageBox.Show("Izin verilen eklenebilir magaza kontor sayisi " + Software.AccountSession.user_store_limit.ToString() + " adettir. Siparis alma sayinizi arttirmak icin Veltaro Destek ile goruşunuz.");
 			}
 		}
 
@@ -417,9 +417,9 @@ namespace ixvivia
 			{
 				foreach (System.Data.DataRowView selectedItem in trendyolgo_settings_dataGrid.SelectedItems)
 				{
-					MssqlClass.deleteSetting_trendyol_go(selectedItem["id"].ToString());
+					PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteSetting_trendyol_go(selectedItem["id"].ToString());
 				}
-				System.Data.DataTable dataTable = MssqlClass.All_Trendyol();
+				System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.All_Trendyol();
 				trendyolgo_settings_dataGrid.ItemsSource = dataTable.DefaultView;
 			}
 		}
@@ -433,7 +433,7 @@ namespace ixvivia
 				// other columns are passed as strings taken from the row as they stand.
 				long rowId = genel.longConvert(dataRowView["id"].ToString());
 				string ixviviaUser = dataRowView["ixvivia_user"].ToString();
-				MssqlClass.update_trendyol_go(new System.Collections.Hashtable
+				PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_trendyol_go(new System.Collections.Hashtable
 				{
 					{ "trendyol_go_sup_id", dataRowView["trendyol_go_sup_id"].ToString() },
 					{ "trendyol_go_token", dataRowView["trendyol_go_token"].ToString() },
@@ -457,7 +457,7 @@ namespace ixvivia
 			{
 				System.Data.DataRowView dataRowView = (System.Data.DataRowView)e.Row.Item;
 				long rowId = genel.longConvert(dataRowView["id"].ToString());
-				MssqlClass.update_getir_unsuitable(new System.Collections.Hashtable
+				PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_getir_unsuitable(new System.Collections.Hashtable
 				{
 					{ "getir_place_sync", dataRowView["getir_place_sync"].ToString() },
 					{ "getir_site_id", dataRowView["getir_site_id"].ToString() },
@@ -479,7 +479,7 @@ namespace ixvivia
 
 		private void GoogleSheetButton_Click(object sender, System.Windows.RoutedEventArgs e)
 		{
-			if (MssqlClass.googleSheet_telefonSatislariVarmi(true))
+			if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.googleSheet_telefonSatislariVarmi(true))
 			{
 				System.Windows.MessageBox.Show("Basarili");
 			}
@@ -497,7 +497,7 @@ namespace ixvivia
 		{
 			// Adds a blank settings row with no limit check, unlike stores and delivery platforms;
 			// fiyat_carpan starts at 0.
-			MssqlClass.Insert_MarketPlace_settings(new System.Collections.Hashtable
+			PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Insert_MarketPlace_settings(new System.Collections.Hashtable
 			{
 				{ "ixvivia_user", "" },
 				{ "ixvivia_pass", "" },
@@ -505,7 +505,7 @@ namespace ixvivia
 				{ "fiyat_carpan", 0 },
 				{ "marketplace_url", "" }
 			});
-			System.Data.DataTable dataTable = MssqlClass.Get_MarketPlace_settings();
+			System.Data.DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Get_MarketPlace_settings();
 			if (dataTable.Rows.Count > 0)
 			{
 				marketplace_price_settings.ItemsSource = dataTable.DefaultView;
@@ -518,7 +518,7 @@ namespace ixvivia
 			{
 				System.Data.DataRowView dataRowView = (System.Data.DataRowView)e.Row.Item;
 				long rowId = genel.longConvert(dataRowView["id"].ToString());
-				MssqlClass.update_marketplace_price_settings(new System.Collections.Hashtable
+				PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_marketplace_price_settings(new System.Collections.Hashtable
 				{
 					{ "ixvivia_user", dataRowView["ixvivia_user"].ToString() },
 					{ "ixvivia_pass", dataRowView["ixvivia_pass"].ToString() },

@@ -29,7 +29,7 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 DataRowView dr = e.Row.Item as DataRowView;
-                sqlite_db.UpdateTrendyolBlacklist(
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateTrendyolBlacklist(
                     new Hashtable { { "barcode", dr["barcode"].ToString() } },
                     Convert.ToInt64(dr["id"])
                 );
@@ -41,7 +41,7 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 DataRowView dr = e.Row.Item as DataRowView;
-                sqlite_db.UpdateHepsiburadaBlacklist(
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateHepsiburadaBlacklist(
                     new Hashtable { { "barcode", dr["barcode"].ToString() }, { "itemcode", dr["itemcode"].ToString() } },
                     Convert.ToInt64(dr["id"])
                 );
@@ -54,7 +54,7 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 DataRowView dr = e.Row.Item as DataRowView;
-                sqlite_db.UpdateN11Blacklist(
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateN11Blacklist(
                     new Hashtable { { "barcode", dr["barcode"].ToString() }, { "bulkno", dr["bulkno"].ToString() }, { "itemcode", dr["itemcode"].ToString() } },
                     Convert.ToInt64(dr["id"])
                 );
@@ -67,7 +67,7 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(new Action(() =>
             {
                 DataRowView dr = e.Row.Item as DataRowView;
-                sqlite_db.UpdateOtherBlacklist(
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateOtherBlacklist(
                     new Hashtable { { "barcode", dr["barcode"].ToString() }, { "itemcode", dr["itemcode"].ToString() } },
                     Convert.ToInt64(dr["id"])
                 );
@@ -104,7 +104,7 @@ namespace ixvivia
                         // The column name is used directly as the field key, so the grid column
                         // bindings must match the local table's field names.
                         value[header] = dr[header].ToString();
-                        sqlite_db.UpdateCargoPrice(value, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateCargoPrice(value, id);
 
                         Hashtable ht = new Hashtable();
                         ht["user_id"] = dr["user_id"].ToString();
@@ -139,7 +139,7 @@ namespace ixvivia
                     // The stored row is read before the update so the old stock_siteuser_id can be
                     // compared with the edited one. Rows[0] assumes the id exists locally and
                     // throws if it does not.
-                    DataRow dr2 = sqlite_db.getDataFromStockId(id).Rows[0];
+                    DataRow dr2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getDataFromStockId(id).Rows[0];
                     Hashtable h_id = new Hashtable();
                     h_id["stock_siteuser_id"] = dr["stock_siteuser_id"].ToString();
                     h_id["siteuser_id"] = dr["siteuser_id"].ToString();
@@ -148,17 +148,17 @@ namespace ixvivia
                     h_id["eski_desi"] = dr["eski_desi"].ToString();
                     h_id["agirlik"] = dr["agirlik"].ToString();
                     h_id["desi_baz_al"] = genel.boolStringToInt(dr["desi_baz_al"].ToString());
-                    sqlite_db.UpdateKargoKurali(h_id, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateKargoKurali(h_id, id);
                     // An empty stored stock_siteuser_id marks a rule not yet posted, so the rules
                     // are posted. A changed, non-empty id is renamed from the old value to the new
                     // one instead.
                     if (dr2["stock_siteuser_id"].ToString() == "")
                     {
-                        sqlite_db.make_post_kargo_rules();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.make_post_kargo_rules();
                     }
                     else if(dr2["stock_siteuser_id"].ToString() != dr["stock_siteuser_id"].ToString())
                     {
-                        sqlite_db.kargorules_update(dr2["stock_siteuser_id"].ToString(), dr["stock_siteuser_id"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kargorules_update(dr2["stock_siteuser_id"].ToString(), dr["stock_siteuser_id"].ToString());
                     }
                 }
             }));
@@ -174,7 +174,7 @@ namespace ixvivia
                 {
                     // Unlike the cargo rule handler, a missing stored row is ignored rather than
                     // throwing.
-                    DataTable temp = sqlite_db.ordersiperios(id);
+                    DataTable temp = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ordersiperios(id);
                     if (temp.Rows.Count == 0)
                     {
                         return;
@@ -194,7 +194,7 @@ namespace ixvivia
                             jsonResult["siteuser_id"] = dr["siteuser_id"].ToString();
                             // Runs before the row update, with the old and new ids taken from the
                             // stored row and the grid row.
-                            sqlite_db.changeorderperios(dr2["siteuser_id"].ToString(), dr["siteuser_id"].ToString());
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.changeorderperios(dr2["siteuser_id"].ToString(), dr["siteuser_id"].ToString());
                         }
                     }
                     jsonResult["source"] = dr["source"].ToString();
@@ -204,12 +204,12 @@ namespace ixvivia
                     jsonResult["agirlik"] = dr["agirlik"].ToString();
                     jsonResult["background"] = dr["background"].ToString();
                     jsonResult["desi_baz_al"] = genel.boolStringToInt(dr["desi_baz_al"].ToString());
-                    sqlite_db.UpdateSiparisKaynaklari(jsonResult, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateSiparisKaynaklari(jsonResult, id);
                     // Checks the stored row read before the update, so the post happens only for a
                     // row that had no siteuser_id.
                     if (dr2["siteuser_id"].ToString() == "")
                     {
-                        sqlite_db.make_post_orders_source();
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.make_post_orders_source();
                     }
                 }
             }));
@@ -239,7 +239,7 @@ namespace ixvivia
                         DataRowView dr = e.Row.Item as DataRowView;
                         long id = genel.longConvert(dr["id"].ToString());
                         value[header] = dr[header].ToString();
-                        sqlite_db.UpdateCargoPrice(value, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateCargoPrice(value, id);
 
                         Hashtable ht = new Hashtable();
                         ht["user_id"] = dr["user_id"].ToString();

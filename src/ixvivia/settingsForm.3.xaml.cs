@@ -34,12 +34,12 @@ namespace ixvivia
         }
         void get_wolvox_service_list()
         {
-            wolvox_service.ItemsSource = SqlManager.get_wolvox_service_list().DefaultView;
+            wolvox_service.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_wolvox_service_list().DefaultView;
         }
         private void btn_wolvox_service_list_save_Click(object sender, RoutedEventArgs e)
         {
             // KITAP_KAMPANYA is always saved as "H". The form has no field for it.
-            SqlManager.save_wolvox_service_list(new Hashtable
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.save_wolvox_service_list(new Hashtable
             {
                 {"LASE_KODU",t_wolvox_service_code.Text},
                 {"MOD",t_wolvox_service_mode.Text},
@@ -186,7 +186,7 @@ namespace ixvivia
             // No does nothing.
             if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Güncelleme işlemi başlatılacaktır.\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                ServiceSettings.update_db_on_executed();
+                ServiceSettings_call("update_db_on_executed");
             }
         }
 
@@ -194,7 +194,7 @@ namespace ixvivia
         {
             if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Güncelleme işlemi başlatılacaktır.\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                ServiceSettings.update_OPMerch_DESI_desi();
+                ServiceSettings_call("update_OPMerch_DESI_desi");
             }
         }
 
@@ -202,7 +202,7 @@ namespace ixvivia
         {
             if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Güncelleme işlemi başlatılacaktır.\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                ServiceSettings.update_product_stock_quantity();
+                ServiceSettings_call("update_product_stock_quantity");
             }
         }
 
@@ -210,14 +210,14 @@ namespace ixvivia
         {
             if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Güncelleme işlemi başlatılacaktır.\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                ServiceSettings.update_teslimat_durumu_ERP();
+                ServiceSettings_call("update_teslimat_durumu_ERP");
             }
         }
         private void update_OPMerch_DESI_config_Click(object sender, RoutedEventArgs e)
         {
             if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Güncelleme işlemi başlatılacaktır.\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
             {
-                ServiceSettings.update_OPMerch_DESI_config();
+                ServiceSettings_call("update_OPMerch_DESI_config");
             }
         }
         void url_updateService_list_Grid_satir_duzenleme_biten_event(object sender, System.Windows.Controls.DataGridRowEditEndingEventArgs e)
@@ -293,7 +293,7 @@ namespace ixvivia
                 {
                     // An empty stored printer name means no choice has been saved yet, so the
                     // dialog starts on the local default queue and its default ticket.
-                    if (XamlSetting.settings["printer_name"].ToString() == "")
+                    if (SettingsStorage.SettingsDatabase.Settings["printer_name"].ToString() == "")
                     {
                         printDialog.PrintQueue = LocalPrintServer.GetDefaultPrintQueue();
                         printDialog.PrintTicket = printDialog.PrintQueue.DefaultPrintTicket;
@@ -303,10 +303,10 @@ namespace ixvivia
                         // The saved ticket is XML text stored as a string. It is turned back into
                         // a stream here so PrintTicket can parse it. The stream is closed once the
                         // ticket has been built.
-                        MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(XamlSetting.settings["print_ticket"].ToString()));
+                        MemoryStream stream = new MemoryStream(Encoding.UTF8.GetBytes(SettingsStorage.SettingsDatabase.Settings["print_ticket"].ToString()));
                         PrintTicket ticket = new PrintTicket(stream);
                         stream.Close();
-                        string queueName = XamlSetting.settings["printer_name"].ToString();
+                        string queueName = SettingsStorage.SettingsDatabase.Settings["printer_name"].ToString();
                         string serverName = "";
                         if (queueName.StartsWith(@"\\"))
                         {
@@ -343,11 +343,11 @@ namespace ixvivia
                 ticketStream = printDialog.PrintTicket.GetXmlStream();
                 // FullName keeps the "\\server\queue" form for network printers. The parsing above
                 // depends on that form when the value is read back.
-                XamlSetting.settings["printer_name"] = printDialog.PrintQueue.FullName;
+                SettingsStorage.SettingsDatabase.Settings["printer_name"] = printDialog.PrintQueue.FullName;
                 // The ticket is stored as UTF-8 text so it can go into the same settings store as
                 // the printer name and be parsed again on the next open.
-                XamlSetting.settings["print_ticket"] = Encoding.UTF8.GetString(ticketStream.ToArray());
-                XamlSetting.XamlSetting_save();
+                SettingsStorage.SettingsDatabase.Settings["print_ticket"] = Encoding.UTF8.GetString(ticketStream.ToArray());
+                SettingsStorage.SettingsDatabase.SaveAll();
             }
             catch (System.Exception exc)
             {
@@ -357,7 +357,7 @@ namespace ixvivia
 
         private void btn_expressLink_settings_load_Click(object sender, RoutedEventArgs e)
         {
-            if (SqlManager.expressLink_settings_load())
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.expressLink_settings_load())
             {
                 System.Windows.MessageBox.Show("Express Link Bağlantı Ayarları Yüklendi");
             } else
@@ -411,7 +411,7 @@ namespace ixvivia
                 get_pazaryeri_ayari();
                 // bool.Parse throws if "connect" is missing or not "True"/"False". The catch then
                 // shows the message asking for the login URL.
-                if (bool.Parse(ServiceSettings.test()["connect"].ToString()))
+                if (bool.Parse(ServiceSettings_test()["connect"].ToString()))
                 {
                     System.Windows.MessageBox.Show("açık");
                 } else
@@ -427,12 +427,12 @@ namespace ixvivia
 
         private void btn_supplier_service_refresh_Click(object sender, RoutedEventArgs e)
         {
-            serviceConnector.updateService_updateList();
+            ServiceSettings_call("updateService_updateList");
         }
 
         private void btn_connect_to_IsBank_Click(object sender, RoutedEventArgs e)
         {
-            if (serviceConnector.test())
+            if (serviceConnector_test())
             {
                 System.Windows.MessageBox.Show("Bağlantı Başarılı");
             } else
@@ -443,7 +443,7 @@ namespace ixvivia
 
         private void btn_btn_isBankaEkstreCek_Click(object sender, RoutedEventArgs e)
         {
-            serviceConnector.initialize_statement_data();
+            ServiceSettings_call("initialize_statement_data");
         }
 
         private void Grid_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -460,7 +460,7 @@ namespace ixvivia
                 // strings into the update set.
                 DataRowView row = (DataRowView)wolvox_service.SelectedItem;
                 Hashtable datatable = new Hashtable();
-                foreach (System.Data.DataColumn column in wolvox_service.Columns)
+                foreach (System.Data.DataColumn column in row.Row.Table.Columns)
                 {
                     for (int i = 0; i < row.Row.Table.Columns.Count; i++)
                     {
@@ -471,9 +471,9 @@ namespace ixvivia
                     }
                 }
                 // The settings are reloaded only when the update reports success.
-                if (expressLink.update_expressLink_settings(datatable))
+                if (update_expressLink_settings(datatable))
                 {
-                    expressLink.expressLink_settings_load();
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.expressLink_settings_load();
                 }
             };
             Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background, null);
@@ -492,7 +492,7 @@ namespace ixvivia
 
         private void getGibOutUrl_btn_Click(object sender, RoutedEventArgs e)
         {
-            serviceConnector.getOutUrl();
+            ServiceSettings_call("getOutUrl");
         }
 
         private void btn_getToDatabase_Click(object sender, RoutedEventArgs e)
@@ -520,7 +520,7 @@ namespace ixvivia
 
         private void btn_openTabContoller_Click(object sender, RoutedEventArgs e)
         {
-            SqlManager.openDatabaseController();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.openDatabaseController();
         }
 
         private void eanShareSetting_edit_Click(object sender, RoutedEventArgs e)
@@ -532,7 +532,7 @@ namespace ixvivia
             // ServiceSettings.
             if(eanshare_token.Text.Length > 5)
             {
-                if(ServiceSettings.setEanShareSetting(data))
+                if(ServiceSettings_setEanShareSetting(data))
                 {
                     System.Windows.MessageBox.Show("güncellendi");
                 } else
@@ -555,12 +555,12 @@ namespace ixvivia
         private void select_database_location_Click(object sender, RoutedEventArgs e)
         {
             // An empty path means no folder was chosen.
-            string selectedPath = serviceConnector.select_data_folder();
+            string selectedPath = select_data_folder();
             if (selectedPath != "")
             {
                 if (System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Veriler şu dizinden alınacaktır: " + selectedPath + "\nDevam etmek istiyor musunuz?", "", MessageBoxButton.YesNo))
                 {
-                    if (serviceConnector.hasData(selectedPath))
+                    if (hasData(selectedPath))
                     {
                         // The data path is the chosen folder plus "\GenelData\". It is set only
                         // when hasData accepts the folder.
@@ -589,7 +589,7 @@ namespace ixvivia
             if ((Keyboard.Modifiers == ModifierKeys.Control) && (e.Key == Key.D))
             {
                 if (System.Windows.MessageBoxResult.Yes != System.Windows.MessageBox.Show("DİKKAT Bütün Siparişler Silinecektir\nEmin misiniz?", "", MessageBoxButton.YesNo)) { return; }
-                SqlManager.delete_Order();
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_Order();
             }
         }
 
