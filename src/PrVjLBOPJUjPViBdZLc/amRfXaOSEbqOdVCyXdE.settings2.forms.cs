@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>Was DatabaseProcess.UpdateCargoTerm.</summary>
         public static void UpdateCargoTerm(Hashtable values) { RemoteService.ServiceClient.call("UpdateCargoTerm", new object[] { values }, 400000); }
         /// <summary>Was MssqlClass.update_marketplace_prices.</summary>
-        public static void update_marketplace_prices(Hashtable values) { RemoteService.ServiceClient.call("update_marketplace_prices", new object[] { values }, 400000); }
+        public static void update_marketplace_prices(Hashtable values, long id) { RemoteService.ServiceClient.call("update_marketplace_prices", new object[] { values, id }, 400000); }
         /// <summary>Was MssqlClass.GetStoreCount.</summary>
         public static int GetStoreCount(int type)
         {
@@ -194,9 +194,9 @@ namespace PrVjLBOPJUjPViBdZLc
         /// <summary>Was MssqlClass.deleteSetting_trendyol_go.</summary>
         public static void deleteSetting_trendyol_go(string id) { RemoteService.ServiceClient.call("deleteSetting_trendyol_go", new object[] { id }, 400000); }
         /// <summary>Was MssqlClass.update_trendyol_go.</summary>
-        public static void update_trendyol_go(Hashtable values) { RemoteService.ServiceClient.call("update_trendyol_go", new object[] { values }, 400000); }
+        public static void update_trendyol_go(Hashtable values, long id) { RemoteService.ServiceClient.call("update_trendyol_go", new object[] { values, id }, 400000); }
         /// <summary>Was MssqlClass.update_getir_unsuitable.</summary>
-        public static void update_getir_unsuitable(Hashtable values) { RemoteService.ServiceClient.call("update_getir_unsuitable", new object[] { values }, 400000); }
+        public static void update_getir_unsuitable(Hashtable values, long id) { RemoteService.ServiceClient.call("update_getir_unsuitable", new object[] { values, id }, 400000); }
         /// <summary>Was MssqlClass.googleSheet_telefonSatislariVarmi.</summary>
         public static bool googleSheet_telefonSatislariVarmi(bool a)
         {
@@ -210,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Get_MarketPlace_settings", null, 400000)["data"].ToString());
         }
         /// <summary>Was MssqlClass.update_marketplace_price_settings.</summary>
-        public static void update_marketplace_price_settings(Hashtable values) { RemoteService.ServiceClient.call("update_marketplace_price_settings", new object[] { values }, 400000); }
+        public static void update_marketplace_price_settings(Hashtable values, long id) { RemoteService.ServiceClient.call("update_marketplace_price_settings", new object[] { values, id }, 400000); }
         /// <summary>Was sqlite_db.UpdateTrendyolBlacklist.</summary>
         public static void UpdateTrendyolBlacklist(Hashtable values, long id) { RemoteService.ServiceClient.call("UpdateTrendyolBlacklist", new object[] { values, id }, 400000); }
         /// <summary>Was sqlite_db.UpdateHepsiburadaBlacklist.</summary>
@@ -259,5 +259,14 @@ namespace PrVjLBOPJUjPViBdZLc
         public static void openDatabaseController() { RemoteService.ServiceClient.call("openDatabaseController", null, 400000); }
         /// <summary>Was SqlManager.delete_Order.</summary>
         public static void delete_Order() { RemoteService.ServiceClient.call("delete_Order", null, 400000); }
+        /// <summary>SitesSettings' switches and readers (obfuscated names standing nowhere, no slot twin).</summary>
+        public static void BWyH2XUrOQ(int mode) { RemoteService.ServiceClient.call("BWyH2XUrOQ", new object[] { mode }, 400000); }
+        public static void XnWHbyZivv(int mode) { RemoteService.ServiceClient.call("XnWHbyZivv", new object[] { mode }, 400000); }
+        public static void tDfHprTViv(int mode) { RemoteService.ServiceClient.call("tDfHprTViv", new object[] { mode }, 400000); }
+        public static void WRosAYS3jB(long id) { RemoteService.ServiceClient.call("WRosAYS3jB", new object[] { id }, 400000); }
+        public static DataTable egklu7Y5ru()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("egklu7Y5ru", null, 400000)["data"].ToString());
+        }
     }
 }

@@ -33,7 +33,7 @@ namespace ixvivia
 		/// </summary>
 		public SettingsForm()
 		{
-			ixvivia.MyApp.modelLoader();
+			G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
 			InitializeComponent();
 			// The permission key is looked up in StringTable at run time from an XOR of two
 			// constants.
@@ -59,7 +59,7 @@ namespace ixvivia
 			}
 			catch (Exception)
 			{
-				Log.addlog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424925), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307178055), 0, null);
+				Logging.LogHelper.writeLog(1, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116424925), "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(307308871 ^ 307178055), 0, null);
 			}
 
 			return json_data;

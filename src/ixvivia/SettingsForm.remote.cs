@@ -17,6 +17,12 @@ namespace ixvivia
         /// <summary>The currency choices shared by the cargo-price, terms and currency boxes.</summary>
         List<ComboBoxItemEx> currencylist;
 
+        /// <summary>Set while the form is being filled from stored settings; saveSettings refuses to run then. Nothing sets it in the source.</summary>
+        bool isLoading;
+
+        /// <summary>Marks a change of the n11 other-cargo choice so the save stamps n11_other_cargo_id. Nothing sets it in the source.</summary>
+        bool otherCargoChanged;
+
         private static void ServiceSettings_call(string name) { RemoteService.ServiceClient.call(name, null, 400000); }
         private static JObject ServiceSettings_test()
         {
