@@ -604,7 +604,7 @@ namespace ixvivia
         private void padded_border_type_Click(object sender, RoutedEventArgs e)
         {
             TooltipPopup.IsOpen = true;
-            youtube_list.ItemsSource = HTML_js_act.get_youtube_videos("https://www.youtube.com/@example-channel/search?query=" + video_tab_select);
+            youtube_list.ItemsSource = youtube.videoList(video_tab_select);
         }
 
         private void newselect_YouTube_Click(object sender, RoutedEventArgs e)
