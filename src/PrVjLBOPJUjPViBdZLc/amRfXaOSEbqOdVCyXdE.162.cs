@@ -7,8 +7,8 @@ using ixvivia;
 namespace PrVjLBOPJUjPViBdZLc
 {
     // Members that the other parts of this class call but that stood in none of them. They are
-    // written from their callers; where the callers do not show what a member does, its body is
-    // left empty or neutral.
+    // written from their callers; where the body and its SQL are lost, the member asks the agent's
+    // method of this class and the same name (as dbQueries does).
     partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         // SQL pieces of the product list query in CC9l5VOMQ6 (.19); their text stands nowhere.
@@ -99,59 +99,62 @@ namespace PrVjLBOPJUjPViBdZLc
 
         public static DataTable aaKWE3XLPn()
         {
-            return new DataTable();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         public static DataTable kr0W2x5DnZ()
         {
-            return new DataTable();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         public static DataTable KRglIlc01t()
         {
-            return new DataTable();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         public static List<ComboBoxItemEx> U3Ddvd6tmU()
         {
-            return new List<ComboBoxItemEx>();
+            return Newtonsoft.Json.JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, null, 400000)["data"].ToString());
         }
 
         public static long jiNvpbJTYG(Hashtable values)
         {
-            return 0;
+            return genel.longConvert(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values }, 400000)["data"].ToString());
         }
 
         public static long x6MGSBGxZg(Hashtable values, long id)
         {
-            return 0;
+            return genel.longConvert(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000)["data"].ToString());
         }
 
         public static long lO4a5D5ucp(Hashtable values, long id)
         {
-            return 0;
+            return genel.longConvert(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000)["data"].ToString());
         }
 
         public static long CnJvRwVhau(Hashtable values, long id)
         {
-            return 0;
+            return genel.longConvert(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000)["data"].ToString());
         }
 
         public static long m96vU2IKPo(Hashtable values, long id)
         {
-            return 0;
+            return genel.longConvert(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { values, id }, 400000)["data"].ToString());
         }
 
         public static void uR4ZjDCU60(List<string> configurables)
         {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { configurables }, 400000);
         }
 
         public static void SVx1wXKSWT(List<long> ids)
         {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { ids }, 400000);
         }
 
         public static void g2QLlnJML4(string orderNumbers)
         {
+            RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { orderNumbers }, 400000);
         }
 
 
