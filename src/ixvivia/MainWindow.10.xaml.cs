@@ -34,7 +34,7 @@ namespace ixvivia
                     dil = this.lamoda_lang.SelectedValue.ToString();
                 
 
-                QULFXwYmvwW = vt.lamodaCategoryAttributes(id);
+                QULFXwYmvwW = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaCategoryAttributes(id);
 
                 // These two arrays are filled in parallel. Index i holds one attribute row's
                 // control and its label.
@@ -47,11 +47,11 @@ namespace ixvivia
                 {
                     // Only the first saved row is used to pre-fill any field type. Further rows
                     // for the same external_id are ignored.
-                    DataTable dtSelSpec = vt.lamodaSelectVariationAttribute(this.id, item["external_id"].ToString());
+                    DataTable dtSelSpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaSelectVariationAttribute(this.id, item["external_id"].ToString());
 
                     if (item["type"].ToString() == "DICTIONARY")
                     {
-                        DataTable dtvalue = vt.lamodaAttributeValues(item["name"].ToString());
+                        DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
                         hyYFXGKhSql[i] = new ComboBox();
                         ((ComboBox)hyYFXGKhSql[i]).ItemsSource = dtvalue.DefaultView;
@@ -70,7 +70,7 @@ namespace ixvivia
 
                     if (item["type"].ToString() == "MULTIPLE_DICTIONARY")
                     {
-                        DataTable dtvalue = vt.lamodaAttributeValues(item["name"].ToString());
+                        DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
                         hyYFXGKhSql[i] = new ComboBox();
                         ((ComboBox)hyYFXGKhSql[i]).ItemsSource = dtvalue.DefaultView;
@@ -102,7 +102,7 @@ namespace ixvivia
 
                     if (item["type"].ToString() == "INT")
                     {
-                        DataTable dtvalue = vt.lamodaAttributeValues(item["name"].ToString());
+                        DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
                         hyYFXGKhSql[i] = new TextBox();
                         // INT fields pre-fill from the "valueid" column, while STRING fields below
@@ -119,7 +119,7 @@ namespace ixvivia
 
                     if (item["type"].ToString() == "STRING")
                     {
-                        DataTable dtvalue = vt.lamodaAttributeValues(item["name"].ToString());
+                        DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamodaAttributeValues(item["name"].ToString());
 
                         hyYFXGKhSql[i] = new TextBox();
                         if (dtSelSpec.Rows.Count > 0)
@@ -204,7 +204,7 @@ namespace ixvivia
 
                 // Only rows whose amazon_type is "required" or "optional" become fields. Any other
                 // value is dropped here.
-                IEnumerable<DataRow> sequence = vt.universalAmazonAttributes(cat1, cat2).Select().Where(a => a.Field<string>("amazon_type") == "required" || a.Field<string>("amazon_type") == "optional");
+                IEnumerable<DataRow> sequence = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.universalAmazonAttributes(cat1, cat2).Select().Where(a => a.Field<string>("amazon_type") == "required" || a.Field<string>("amazon_type") == "optional");
                 // CopyToDataTable throws on an empty sequence. With no matching rows, KHmFXJoCDDx
                 // keeps the empty table from above, both arrays get length zero, the panel is only
                 // cleared, and the method returns true.
@@ -220,13 +220,13 @@ namespace ixvivia
                 {
                     // Saved values are looked up with the form's id field, not with a method
                     // parameter.
-                    DataTable dtvalue = vt.SelectUniversalVariations(id,item["stock_category_attribute_id"].ToString());
+                    DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SelectUniversalVariations(id,item["stock_category_attribute_id"].ToString());
 
                     // A flag of "1" means the attribute has a fixed value list, so it gets an
                     // editable drop-down. Every other value gets a free text box.
                     if (item["stock_category_attribute_values"].ToString() == "1")
                     {
-                        DataTable dt3 = vt.fullAttributeValuesUniversal(genel.longConvert(item["stock_category_attribute_id"].ToString()));
+                        DataTable dt3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fullAttributeValuesUniversal(genel.longConvert(item["stock_category_attribute_id"].ToString()));
 
                         RguFXztcNSU[i] = new ComboBox();
                         ((ComboBox)RguFXztcNSU[i]).ItemsSource = dt3.DefaultView;
@@ -312,7 +312,7 @@ namespace ixvivia
                 if (amazon.enable == false)
                     return false;
 
-                RBvF6FplRWG = vt.amazonEuAttributes(cat1, cat2);
+                RBvF6FplRWG = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.amazonEuAttributes(cat1, cat2);
 
                 uAcF6ExEUcH = new object[RBvF6FplRWG.Rows.Count];
                 bxLF683luiF = new Label[RBvF6FplRWG.Rows.Count];
@@ -321,13 +321,13 @@ namespace ixvivia
 
                 foreach (DataRow item in RBvF6FplRWG.Rows)
                 {
-                    DataTable dtvalue = vt.selAmazonEuVariations2(id, item["attribute_name"].ToString());
+                    DataTable dtvalue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.selAmazonEuVariations2(id, item["attribute_name"].ToString());
 
                     // A drop-down is made only for this column value. Its list comes from
                     // fullAttributeValuesAmazonEu, keyed by the row's id.
                     if (item[int.Parse("5")+int.Parse("2")+"value"].ToString() == "Additional Values")
                     {
-                        DataTable dt2 = vt.fullAttributeValuesAmazonEu(genel.longConvert(item["id"].ToString()));
+                        DataTable dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fullAttributeValuesAmazonEu(genel.longConvert(item["id"].ToString()));
 
                         uAcF6ExEUcH[i] = new ComboBox();
                         ((ComboBox)uAcF6ExEUcH[i]).ItemsSource = dt2.DefaultView;

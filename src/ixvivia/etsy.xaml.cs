@@ -45,19 +45,19 @@ namespace ixvivia
                 // value of "en" binds DisplayMemberPath to "en_name".
                 lang = bamilo_lang.SelectedValue.ToString();
 
-                dt_specs_bamilo = ixvivia.Module.Method.getCategoryProperty(cat_id);
+                dt_specs_bamilo = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryProperty(cat_id);
                 specs_bamilo = new object[dt_specs_bamilo.Rows.Count];
                 specs_bamilo_label = new Label[dt_specs_bamilo.Rows.Count];
                 int p = 0;
                 foreach (DataRow dr in dt_specs_bamilo.Rows)
                 {
-                    DataTable dt_p = ixvivia.Module.Method.getBamiloProductSpec(id, dr["category_spec_id"].ToString());
+                    DataTable dt_p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamiloProductSpec(id, dr["category_spec_id"].ToString());
                     // The checks below are separate ifs, not else-ifs, so a row that matches more
                     // than one replaces the earlier control with the later one. A row that matches
                     // none leaves its slot null.
                     if (dr["html_type"].ToString() == "select")
                     {
-                        DataTable dt_spec_value = ixvivia.Module.Method.getBamioSpecValuesList(dr["values"].ToString());
+                        DataTable dt_spec_value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamioSpecValuesList(dr["values"].ToString());
                         specs_bamilo[p] = new ComboBox();
                         (specs_bamilo[p] as ComboBox).ItemsSource = dt_spec_value.DefaultView;
                         (specs_bamilo[p] as ComboBox).DisplayMemberPath = lang + "_name";
@@ -77,7 +77,7 @@ namespace ixvivia
                     // handler.
                     if (dr["attribute_type"].ToString() == "multi_option")
                     {
-                        DataTable dt_spec_value = ixvivia.Module.Method.getBamioSpecValuesList(dr["values"].ToString());
+                        DataTable dt_spec_value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamioSpecValuesList(dr["values"].ToString());
                         specs_bamilo[p] = new ComboBox();
                         ((ComboBox)specs_bamilo[p]).IsEditable = true;
                         (specs_bamilo[p] as ComboBox).ItemsSource = dt_spec_value.DefaultView;
@@ -107,7 +107,7 @@ namespace ixvivia
                     }
                     if (dr["html_type"].ToString() == "text" || dr["html_type"].ToString() == "rich_text")
                     {
-                        DataTable dt_spec_value = ixvivia.Module.Method.getBamioSpecValuesList(dr["values"].ToString());
+                        DataTable dt_spec_value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBamioSpecValuesList(dr["values"].ToString());
                         specs_bamilo[p] = new TextBox();
                         if (dt_p.Rows.Count > 0)
                         {
@@ -168,7 +168,7 @@ namespace ixvivia
         {
             try
             {
-                dt_specs_aliexpress = ixvivia.Module.Method.getAliexpressCategoryProperty(cat_id);
+                dt_specs_aliexpress = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressCategoryProperty(cat_id);
                 specs_aliexpress = new object[dt_specs_aliexpress.Rows.Count];
                 specs_aliexpress_label = new Label[dt_specs_aliexpress.Rows.Count];
                 int p = 0;
@@ -177,7 +177,7 @@ namespace ixvivia
                 foreach (DataRow dr in dt_specs_aliexpress.Rows)
                 {
 
-                    DataTable dt_p = ixvivia.Module.Method.getAliexpressProductSpec(id, dr["id"].ToString());
+                    DataTable dt_p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressProductSpec(id, dr["id"].ToString());
 
                     // Only the property type "input" gets a text box. Every other type becomes an
                     // editable dropdown, so every slot is filled.
@@ -196,7 +196,7 @@ namespace ixvivia
                     else
                     {
                         specs_aliexpress[p] = new ComboBox();
-                        (specs_aliexpress[p] as ComboBox).ItemsSource = ixvivia.Module.Method.getAliexpressSpecValues(genel.longConvert(dr["category_id"].ToString()), genel.longConvert(dr["attribute_id"].ToString())).DefaultView;
+                        (specs_aliexpress[p] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpressSpecValues(genel.longConvert(dr["category_id"].ToString()), genel.longConvert(dr["attribute_id"].ToString())).DefaultView;
                         (specs_aliexpress[p] as ComboBox).DisplayMemberPath = "chinese_name";
                         (specs_aliexpress[p] as ComboBox).SelectedValuePath = "attributeValueId";
 
@@ -251,13 +251,13 @@ namespace ixvivia
         {
             try
             {
-                dt_specs_aliexpress_ru = ixvivia.Module.Method.getAliexpress_ruCategoryProperty(cat_id);
+                dt_specs_aliexpress_ru = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpress_ruCategoryProperty(cat_id);
                 specs_aliexpress_ru = new object[dt_specs_aliexpress_ru.Rows.Count];
                 specs_aliexpress_ru_label = new Label[dt_specs_aliexpress_ru.Rows.Count];
                 int p = 0;
                 foreach (DataRow dr in dt_specs_aliexpress_ru.Rows)
                 {
-                    DataTable dt_p = ixvivia.Module.Method.getAliexpress_ruProductSpec(id, dr["id"].ToString());
+                    DataTable dt_p = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpress_ruProductSpec(id, dr["id"].ToString());
 
                     // Only type "2" is free text. Every other type becomes a searchable dropdown.
                     if (dr["type"].ToString() == "2")
@@ -282,7 +282,7 @@ namespace ixvivia
                         {
                             selected_value = dt_p.Rows[0]["value"].ToString();
                         }
-                        ((ComboBox)specs_aliexpress_ru[p]).ItemsSource = ixvivia.Module.Method.getAliexpress_ruSpecValuesList(cat_id.ToString(), dr["attribute_id"].ToString(), selected_value, 1000).DefaultView;
+                        ((ComboBox)specs_aliexpress_ru[p]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAliexpress_ruSpecValuesList(cat_id.ToString(), dr["attribute_id"].ToString(), selected_value, 1000).DefaultView;
                         ((ComboBox)specs_aliexpress_ru[p]).IsTextSearchEnabled = false;
                         ((ComboBox)specs_aliexpress_ru[p]).DataContext = dr["property_id"].ToString();
                         ((ComboBox)specs_aliexpress_ru[p]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new TextChangedEventHandler(aliexpress_ru_spec_TextChanged));

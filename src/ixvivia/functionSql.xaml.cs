@@ -30,7 +30,7 @@ namespace ixvivia
 
                 // Old variant rows for the product are removed before any insert, so saving twice
                 // leaves one set of rows rather than duplicates.
-                omnitron_varyant.DeleteProductVariant(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductVariant(id.ToString());
 
                 foreach (object OtherControl in tIBF6PoCKZe)
                     {
@@ -73,7 +73,7 @@ namespace ixvivia
                             }
                         }
 
-                    omnitron_varyant.InsertProductVariant(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductVariant(addValues);
                     iD++;
                     }
 
@@ -90,7 +90,7 @@ namespace ixvivia
                 if (HW2F63knUpC == null) return;
                 int iD = 0;
 
-                omnitron_varyant.DeleteProductListing(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductListing(id.ToString());
 
                 foreach (object OtherControl in HW2F63knUpC) {
                     Hashtable addValues = new Hashtable();
@@ -115,7 +115,7 @@ namespace ixvivia
                         }
                     }
 
-                    omnitron_varyant.InsertProductListing(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductListing(addValues);
                     iD++;
                 }
 
@@ -131,7 +131,7 @@ namespace ixvivia
                 if (bSdF61kFMBE == null) return;
                 int iD = 0;
 
-                omnitron_varyant.DeleteProductAttrib(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductAttrib(id.ToString());
 
                 foreach (object OtherControl in bSdF61kFMBE) {
                     Hashtable addValues = new Hashtable();
@@ -141,7 +141,7 @@ namespace ixvivia
                     addValues["@ATTRIBUTE"] = ((ComboBox)OtherControl).Text;
 
 
-                    omnitron_varyant.InsertProductAttrib(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductAttrib(addValues);
                     iD++;
                 }
 
@@ -159,7 +159,7 @@ namespace ixvivia
                 string favorite = "";
                 long OMNITRON_ATTRSETID = 0;
 
-                omnitron_varyant.DeleteProductAttributeSet(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductAttributeSet(id);
 
                 foreach (object OtherControl in L9ZF6dYtEXU) {
                     attribSetFilter asF = new attribSetFilter();
@@ -205,7 +205,7 @@ namespace ixvivia
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }
                     }
-                    omnitron_varyant.InsertProductAttributeSet(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductAttributeSet(addValues);
                 }
 
             } catch (Exception) { }
@@ -221,7 +221,7 @@ namespace ixvivia
                 if (BmwF67M3dRZ == null) return;
                 int iD = 0;
 
-                omnitron_varyant.DeleteProductWarehouses(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductWarehouses(id);
 
                 foreach (object OtherControl in BmwF67M3dRZ) {
                     Hashtable addValues = new Hashtable();
@@ -229,7 +229,7 @@ namespace ixvivia
                     addValues["@ATTRIBUTEID"] = BKkF6aJ7HST.Rows[iD]["ATTRIBUTEID"].ToString();
                     addValues["@DEPOID"] = BKkF6aJ7HST.Rows[iD]["DEPOID"].ToString();
                     addValues["@ATTRIBUTE"] = ((TextBox)OtherControl).Text;
-                    omnitron_varyant.InsertProductWarehouse(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductWarehouse(addValues);
                     iD++;
                 }
 
@@ -244,7 +244,7 @@ namespace ixvivia
                 if (CdLF6DNEltc == null) return;
                 int iD = 0;
 
-                omnitron_varyant.DeleteProductTags(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductTags(id);
 
                 foreach (object OtherControl in CdLF6DNEltc) {
                     // Empty tag boxes are skipped, so no row is written for a tag without a value.
@@ -255,7 +255,7 @@ namespace ixvivia
                         addValues["@STOKTAGSID"] = bGHF6VuHwEm.Rows[iD]["STOKTAGSID"].ToString();
                         addValues["@TAGVALUE"] = ((TextBox)OtherControl).Text;
 
-                        omnitron_varyant.InsertProductTag(addValues);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductTag(addValues);
                         iD++;
                     }
                 }
@@ -272,7 +272,7 @@ namespace ixvivia
                 if (ksiF69nfTiD == null) return;
                 int iD = 0;
 
-                omnitron_varyant.DeleteProduct3D(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProduct3D(id.ToString());
 
                 foreach (object OtherControl in ksiF69nfTiD) {
                     Hashtable addValues = new Hashtable();
@@ -294,7 +294,7 @@ namespace ixvivia
                         // stored.
                         addValues["@DEGERID"] = genel.longConvert(dtVariantsList3D.Rows[0]["DEGERID"].ToString());
                     }
-                    omnitron_varyant.InsertProduct3D(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProduct3D(addValues);
                     iD++;
                 }
 
@@ -313,7 +313,7 @@ namespace ixvivia
                 // links stay as they are.
                 if (omnitron_attribute_set.Text == "") return;
                 int iD = 0;
-                omnitron_varyant.DeleteProductLinkIds(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteProductLinkIds(id.ToString());
                 foreach (object OtherControl in qGLF6MqSsFd) {
                     Hashtable addValues = new Hashtable();
                     addValues["@STOKID"] = id.ToString();
@@ -341,7 +341,7 @@ namespace ixvivia
                             addValues["@OMNITRON_ATTRIBUTEID"] = dtAttributes.Rows[0]["OMNITRON_ATTRIBUTEID"].ToString();
                         }
                     }
-                    omnitron_varyant.InsertProductLinkIds(addValues);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertProductLinkIds(addValues);
                     iD++;
                 }
             } catch (Exception) { }

@@ -27,8 +27,8 @@ namespace ixvivia
                 }
                 // The old main keys are deleted before the empty set is inserted. Reversing the
                 // order would remove the new row as well.
-                ixviviaManager.amz.deleteMainKeys(id);
-                ixviviaManager.amz.insertMainKeys(new Hashtable(), id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteMainKeys(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertMainKeys(new Hashtable(), id);
             }
             catch (Exception)
             {
@@ -178,7 +178,7 @@ namespace ixvivia
             {
                 foreach (var item in ProductCompatiple.SelectedItems)
                 {
-                    ixviviaManager.amz.deleteMainKeysById(((DataRowView)item)["id"].ToString(), "0");
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteMainKeysById(((DataRowView)item)["id"].ToString(), "0");
                 }
             }
         }
@@ -207,7 +207,7 @@ namespace ixvivia
                 // again below, so edits made there are picked up.
                 categoryForm cf = new categoryForm(genel.intConvert(c_category.SelectedValue.ToString()));
                 cf.ShowDialog();
-                vEBF30txGCr = ixviviaManager.amz.getCategoryById(c_category.SelectedValue.ToString());
+                vEBF30txGCr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryById(c_category.SelectedValue.ToString());
             }
         }
 
@@ -231,7 +231,7 @@ namespace ixvivia
         {
             // Products are synced one at a time on the calling thread. "ok" appears only after
             // every product in the category has been processed.
-            foreach (DataRow Dr in ixviviaManager.amz.getProductsByCategory(genel.longConvert(c_category.SelectedValue.ToString())).Rows)
+            foreach (DataRow Dr in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductsByCategory(genel.longConvert(c_category.SelectedValue.ToString())).Rows)
             {
                 syncProduct(genel.longConvert(Dr["id"].ToString()));
             }
@@ -278,7 +278,7 @@ namespace ixvivia
             // Settings are saved before settingsSyncGG runs, so the sync works from the values
             // just entered.
             settingsManager.instance.saveSettings(settingsKey, Ht);
-            ixviviaManager.amz.settingsSyncGG();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.settingsSyncGG();
             MessageBox.Show("ok");
         }
 
@@ -286,7 +286,7 @@ namespace ixvivia
         {
             // getProducts is passed an empty filter table, and every returned product is synced
             // before "ok" is shown.
-            foreach (DataRow Dr in ixviviaManager.amz.getProducts(new Hashtable()).Rows)
+            foreach (DataRow Dr in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProducts(new Hashtable()).Rows)
             {
                 syncProduct(genel.longConvert(Dr["id"].ToString()));
             }
@@ -334,13 +334,13 @@ namespace ixvivia
             // checked.
             Hashtable Ht = new Hashtable { { "product_id", id }, { "option_id", options.SelectedValue }, { "value", "" } };
             Ht["required"] = options_requiments.IsChecked == true ? 1 : 0;
-            ixviviaManager.amz.insertProductOption(Ht);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductOption(Ht);
             // Category properties are touched only when sending to gg is ticked and the is_gg
             // setting is exactly "1".
-            if (ck_send_gg.IsChecked == true && ixviviaManager.amz.ProSet["is_gg"].ToString() == "1")
+            if (ck_send_gg.IsChecked == true && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["is_gg"].ToString() == "1")
             {
                 string gg_category_id = "";
-                DataTable productEx = ixviviaManager.amz.getProductEx(id.ToString());
+                DataTable productEx = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductEx(id.ToString());
                 if (productEx.Rows.Count > 0)
                 {
                     string ex_gg_category_id = productEx.Rows[0]["gg_category_id"].ToString();
@@ -348,7 +348,7 @@ namespace ixvivia
                     // the selected local category is used.
                     if (gg_category.Text == "")
                     {
-                        gg_category_id = ixviviaManager.amz.getCategoryById(c_category.SelectedValue.ToString()).Rows[0]["mp_id_gg"].ToString();
+                        gg_category_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryById(c_category.SelectedValue.ToString()).Rows[0]["mp_id_gg"].ToString();
                     }
                     else
                     {
@@ -366,7 +366,7 @@ namespace ixvivia
                 {
                     if (gg_category.Text == "")
                     {
-                        gg_category_id = ixviviaManager.amz.getCategoryById(c_category.SelectedValue.ToString()).Rows[0]["mp_id_gg"].ToString();
+                        gg_category_id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryById(c_category.SelectedValue.ToString()).Rows[0]["mp_id_gg"].ToString();
                     }
                     else
                     {

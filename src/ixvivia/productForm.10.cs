@@ -16,7 +16,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeletePazarama(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeletePazarama(id);
 
                 var deliveryIds = "";
                 List<String> selectedDeliveries = new List<string>();
@@ -32,7 +32,7 @@ namespace ixvivia {
                 // string.
                 deliveryIds = String.Join(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702145134), selectedDeliveries);
 
-                global::MarketData.ProductMarketStore.InsertPazarama(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765626097), deliveryIds } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644479843), pazarama_installmentCount.Text } } , id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertPazarama(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765626097), deliveryIds } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 644479843), pazarama_installmentCount.Text } } , id);
             }
             catch (Exception hata) {
 

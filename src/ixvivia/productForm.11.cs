@@ -13,7 +13,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteVodafonemall(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteVodafonemall(id);
 
                 var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 795306355), vodafonemall_cargoCompany.SelectedValue } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(923817986 ^ 923386614), vodafonemall_alternativeCargoCompany.SelectedValue } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 802819), vodafonemall_deliveryDuration.Text } , { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789592375), vodafonemall_maxSaleCount.Text } };
 
@@ -22,7 +22,7 @@ namespace ixvivia {
 
 
                 // Runs after the delete above, so a throw here leaves no row.
-                global::MarketData.ProductMarketStore.InsertVodafonemall(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertVodafonemall(data, id);
             }
             catch (Exception hata) {
 

@@ -13,7 +13,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteIyifiyat(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteIyifiyat(id);
 
                 var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98438127), iyifiyat_deliveryDay.Text } };
 
@@ -24,7 +24,7 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1701907428)] = global::ixvivia.genel.nOcJ1IDAPV(dt_iyifiyat_discountStartDate.Text);
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1980144368)] = global::ixvivia.genel.nOcJ1IDAPV(dt_iyifiyat_discountEndDate.Text);
 
-                global::MarketData.ProductMarketStore.InsertIyifiyat(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertIyifiyat(data, id);
             }
             catch (Exception hata) {
 

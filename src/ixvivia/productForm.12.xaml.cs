@@ -51,7 +51,7 @@ namespace ixvivia
 
                             // Each file gets a fresh Guid and is read whole into Base64. This
                             // raises memory use by about a third per file, within the 3 MB cap.
-                            dataAccess.productRepository.cap_upload(new JObject
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cap_upload(new JObject
                             {
                                 [users.keyconvert("pictures.bbb")] = this.id,
                                 [users.keyconvert("pictures.aaa")] = this.t_ProductName.Text,
@@ -74,7 +74,7 @@ namespace ixvivia
                 }
                 // This runs once after the loop, even when no file was uploaded or the loop
                 // stopped early.
-                _ = dataAccess.productRepository.setXYYX(this.id, -5, 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setXYYX(this.id, -5, 0);
 
                 this.picturesUrunler();
             }
@@ -106,7 +106,7 @@ namespace ixvivia
                         if (yres <= 3145728)
                         {
 
-                            dataAccess.productRepository.cap_upload(new JObject
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cap_upload(new JObject
                             {
                                 [users.keyconvert("pictures.bbb")] = this.id,
                                 [users.keyconvert("pictures.aaa")] = this.t_ProductName.Text,
@@ -124,7 +124,7 @@ namespace ixvivia
                         }
                     }
                 }
-                _ = dataAccess.productRepository.setXYYX(this.id, -5, 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setXYYX(this.id, -5, 0);
 
             }
             catch (Exception ex)
@@ -138,7 +138,7 @@ namespace ixvivia
         {
             // Both the picture list and the refresh read row 0 of FEyF34x7ZXY. An empty table
             // throws here.
-            T79F1pLkbHf = dataAccess.productRepository.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
+            T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
             picturesDisplay(T79F1pLkbHf);
         }
 
@@ -170,11 +170,11 @@ namespace ixvivia
             {
                 // Only the first selected picture is removed, even when several rows are selected.
                 DataRowView selectedRow = (DataRowView)this.picturesG.SelectedItems[0];
-                _ = dataAccess.productRepository.wm(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), selectedRow["PictureID"].ToString());
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wm(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), selectedRow["PictureID"].ToString());
                 // This rebinds the grid directly instead of going through picturesDisplay, so
                 // l_productPictureCount is not updated here.
-                this.picturesG.ItemsSource = dataAccess.productRepository.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString()).DefaultView;
-                _ = dataAccess.productRepository.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                this.picturesG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pictures(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString()).DefaultView;
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
             }
         }
 
@@ -197,11 +197,11 @@ namespace ixvivia
             {
                 pids.Add(genel.longConvert(selectedRow_sd["PictureID"].ToString()));
             }
-            dataAccess.productRepository.wm_list(pids);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wm_list(pids);
 
             this.picturesUrunler();
 
-            _ = dataAccess.productRepository.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
 
         }
 
@@ -220,13 +220,13 @@ namespace ixvivia
             {
                 // Despite the handler's name, this call passes the selected row's SourceID to
                 // DKB_search_brand_remove.
-                _ = dataAccess.productRepository.DKB_search_brand_remove(((DataRowView)this.ProductCompatiple.SelectedItems[0])["SourceID"].ToString(), this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DKB_search_brand_remove(((DataRowView)this.ProductCompatiple.SelectedItems[0])["SourceID"].ToString(), this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString());
                 this.bindingProductCompatipleDG();
             }
             // These two repository calls run even when nothing is selected or no id check applied,
             // and their results are discarded.
-            _ = dataAccess.productRepository.productss();
-            _ = dataAccess.productRepository.DKB_search_all_products();
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productss();
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DKB_search_all_products();
         }
 
         private void productRelatedMenuAdd_Click(object sender, RoutedEventArgs e)
@@ -248,17 +248,17 @@ namespace ixvivia
                 {
                     // One related link is written per chosen product id, and no duplicate check is
                     // made here.
-                    dataAccess.productRepository.setUrunKartiRelated(new Hashtable
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKartiRelated(new Hashtable
                     {
                         ["xxx"] = id,
                         ["yyy"] = i,
                         ["zzz"] = 0
                     });
                 }
-                this.productRelatedG.ItemsSource = dataAccess.productRepository.UrunKartiRelatedProductList(id.ToString()).DefaultView;
+                this.productRelatedG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UrunKartiRelatedProductList(id.ToString()).DefaultView;
                 // Like the other edits, this marks the product card through setUrunKarti with 0
                 // after the change.
-                _ = dataAccess.productRepository.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
             }
 
         }
@@ -277,9 +277,9 @@ namespace ixvivia
             if (this.productRelatedG.SelectedIndex > -1)
             {
                 // Only the first selected relation is removed, by its iliskiliUrunKartiID.
-                _ = dataAccess.productRepository.KK_urunProductsRelatedRemove(((DataRowView)productRelatedG.SelectedItems[0])["iliskiliUrunKartiID"].ToString());
-                this.productRelatedG.ItemsSource = dataAccess.productRepository.UrunKartiRelatedProductList(id.ToString()).DefaultView;
-                _ = dataAccess.productRepository.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.KK_urunProductsRelatedRemove(((DataRowView)productRelatedG.SelectedItems[0])["iliskiliUrunKartiID"].ToString());
+                this.productRelatedG.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UrunKartiRelatedProductList(id.ToString()).DefaultView;
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
             }
         }
 
@@ -302,7 +302,7 @@ namespace ixvivia
         {
             try
             {
-                NKBF1EptqTU = dataAccess.productRepository.productBrandsCategorise(this.id);
+                NKBF1EptqTU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productBrandsCategorise(this.id);
                 this.ProductCompatiple.ItemsSource = this.NKBF1EptqTU.DefaultView;
             }
             catch (Exception ex)
@@ -321,7 +321,7 @@ namespace ixvivia
                 // With id 0 or below, the campaign grid keeps whatever it was bound to before.
                 if (this.id > 0)
                 {
-                    hpAF12l8XJs = dataAccess.productRepository.SP_CAMPAIGN_BRAND(this.id);
+                    hpAF12l8XJs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_CAMPAIGN_BRAND(this.id);
                     this.productCampaign.ItemsSource = this.hpAF12l8XJs.DefaultView;
                 }
             }
@@ -333,12 +333,12 @@ namespace ixvivia
         #endregion
         private void dg_productSpec_write()
         {
-            this.dtg_productSpec.ItemsSource = dataAccess.productRepository.itemSpecs(this.id).DefaultView;
+            this.dtg_productSpec.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.itemSpecs(this.id).DefaultView;
         }
 
         private void productBinding()
         {
-            this.dB9F1Ken69P = dataAccess.productRepository.SP_URUN_CARD_SIZE_SELECT(this.id);
+            this.dB9F1Ken69P = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SP_URUN_CARD_SIZE_SELECT(this.id);
             productBindingDisplay(this.dB9F1Ken69P);
             // Both displays share the same DataTable, so the marketplace grid and the toggle Tags
             // come from a single query.
@@ -433,8 +433,8 @@ namespace ixvivia
                 return;
             }
             // All specifications for the product are cleared, not just the selected row.
-            _ = dataAccess.productRepository.itemSpecsClear(this.id.ToString(), 0);
-            _ = dataAccess.productRepository.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.itemSpecsClear(this.id.ToString(), 0);
+            _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setUrunKarti(this.FEyF34x7ZXY.Rows[0]["UrunKartiID"].ToString(), 0);
         }
 
         private void productRelatedG_SelectionChanged(object sender, SelectionChangedEventArgs e)
@@ -456,7 +456,7 @@ namespace ixvivia
             {
                 // Only the selected specification is removed, by SelencekKeyID. There is no
                 // permission check here, unlike the bulk delete.
-                _ = dataAccess.productRepository.itemSpecRemove(((DataRowView)this.dtg_productSpec.SelectedItems[0])["SelencekKeyID"].ToString());
+                _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.itemSpecRemove(((DataRowView)this.dtg_productSpec.SelectedItems[0])["SelencekKeyID"].ToString());
                 this.dg_productSpec_write();
             }
         }

@@ -15,9 +15,9 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteNevade(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteNevade(id);
 
-                global::MarketData.ProductMarketStore.InsertNevade(new Hashtable { } , id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertNevade(new Hashtable { } , id);
             }
             catch (Exception hata) {
 

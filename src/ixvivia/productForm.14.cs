@@ -15,9 +15,9 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteTurkcellPasaj(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteTurkcellPasaj(id);
 
-                global::MarketData.ProductMarketStore.InsertTurkcellPasaj(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355188499), turkcellpasaj_shipmentDay.Text } }, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertTurkcellPasaj(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355188499), turkcellpasaj_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 

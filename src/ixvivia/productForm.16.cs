@@ -14,7 +14,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteZalratra(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteZalratra(id);
 
                 var data = new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1733394662)) ^ 1733151708), zalratra_preparationDay.Text } };
 
@@ -22,7 +22,7 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062542878)] = zalratra_only_update_price_quantity.IsChecked == true ? 1 : 0;
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 223944109)] = zalratra_optionToProduct.IsChecked == true ? 1 : 0;
 
-                global::MarketData.ProductMarketStore.InsertZalratra(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertZalratra(data, id);
             }
             catch (Exception hata) {
 

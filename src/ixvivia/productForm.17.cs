@@ -13,7 +13,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteEptt(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteEptt(id);
 
                 var data = new Hashtable();
 
@@ -21,7 +21,7 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613955631)] = ck_send_eptt.IsChecked == true ? global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105386652) : global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99610188);
 
                 // Insert follows the delete above, so a failure here leaves no row.
-                global::MarketData.ProductMarketStore.InsertEptt(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertEptt(data, id);
             }
             catch (Exception hata) {
 

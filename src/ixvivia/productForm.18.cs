@@ -32,7 +32,7 @@ namespace ixvivia {
 
                 // Unlike the market saves, this uses the product_id parameter rather than the id
                 // field.
-                global::MarketData.SpecFieldStore.Save(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1118764511) + product_id.ToString(), data);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Save(global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1118764511) + product_id.ToString(), data);
             }
             catch (Exception hata) {
 

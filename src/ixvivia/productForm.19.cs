@@ -18,7 +18,7 @@ namespace ixvivia {
 
                 // Delete runs before insert; if the insert then throws, the product is left with
                 // no N11 row until the next save.
-                global::MarketData.ProductMarketStore.DeleteN11Pro(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteN11Pro(id);
 
                 var data = new System.Collections.Hashtable();
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -83310270)] = n11pro_discountDateEnable.IsChecked == true ? 1 : 0;
@@ -34,7 +34,7 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1551454586 >> 4 ^ 98241577)] = n11pro_category.Text;
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1480042392)] = n11pro_box_quantity.Text;
 
-                global::MarketData.ProductMarketStore.InsertN11Pro(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertN11Pro(data, id);
             }
             catch (Exception hata) {
 

@@ -15,7 +15,7 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteFarmazon(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteFarmazon(id);
 
                 var data = new System.Collections.Hashtable();
                 // Checkbox state is stored as one of two table strings rather than as 1 or 0.
@@ -25,7 +25,7 @@ namespace ixvivia {
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005197136)] = global::ixvivia.genel.intConvert(farmazon_maxCount.Text);
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2082621803)] = farmazon_isfeatured.IsChecked == true ? global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579479569) : global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062683);
 
-                global::MarketData.ProductMarketStore.InsertFarmazon(data, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertFarmazon(data, id);
             }
             catch (Exception hata) {
 

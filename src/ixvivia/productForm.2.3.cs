@@ -28,7 +28,7 @@ namespace ixvivia {
             // Unlike the other tabs, Telvarel attributes are re-read on every tab switch while a
             // category is set, not cached after the first load.
             if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && telvarel_category.Text != "") {
-                telvarelAttributes = DataStore.Db.GetTelvarelAttributes(telvarel_category.Text);
+                telvarelAttributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTelvarelAttributes(telvarel_category.Text);
                 ShowTelvarelAttributes();
             }
         }
@@ -102,7 +102,7 @@ namespace ixvivia {
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868624316));
                 return;
             }
-            System.Data.DataTable sourceTable = DataStore.Db.GetProductSourceRow(id.ToString());
+            System.Data.DataTable sourceTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSourceRow(id.ToString());
             string sourceJson = "";
             if (sourceTable.Rows.Count > 0) {
                 sourceJson = sourceTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 25809887)].ToString();
@@ -112,16 +112,16 @@ namespace ixvivia {
             // its option list is not empty. When no source row exists, an empty string is passed
             // to GetProductDetail.
             if (((object)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53776192)]).ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323132462) && System.Linq.Enumerable.Count<Newtonsoft.Json.Linq.JToken>((System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1102173331 ^ 1099966925)]) != 0) {
-                foreach (System.Data.DataRow variant in DataStore.Db.GetProductVariants(id.ToString()).Rows) {
+                foreach (System.Data.DataRow variant in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductVariants(id.ToString()).Rows) {
                     // Only variants whose field is still empty get attributes, so values a user
                     // already set are never overwritten.
                     if (variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1005220884)].ToString() == "") {
-                        System.Data.DataTable optionTable = DataStore.Db.GetProductOptions(id.ToString());
+                        System.Data.DataTable optionTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductOptions(id.ToString());
                         Newtonsoft.Json.Linq.JObject attributes = new Newtonsoft.Json.Linq.JObject();
                         bool found = false;
                         if (optionTable.Rows.Count > 0) {
                             Newtonsoft.Json.Linq.JArray.Parse(optionTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1287843861)].ToString());
-                            System.Data.DataTable optionValues = DataStore.Db.GetVariantOptionValues(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)].ToString());
+                            System.Data.DataTable optionValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetVariantOptionValues(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155487220)].ToString());
                             foreach (Newtonsoft.Json.Linq.JObject option in (System.Collections.Generic.IEnumerable<Newtonsoft.Json.Linq.JToken>)detail[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41753298)]) {
                                 Newtonsoft.Json.Linq.JObject entry = new Newtonsoft.Json.Linq.JObject();
                                 foreach (System.Data.DataRow valueRow in optionValues.Rows) {
@@ -165,7 +165,7 @@ namespace ixvivia {
                                 }
                             }
                             // The variant is updated by its id, converted with genel.longConvert.
-                            DataStore.Db.UpdateVariant(fields, genel.longConvert(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204110)].ToString()));
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateVariant(fields, genel.longConvert(variant[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204110)].ToString()));
                         }
                     }
                     // These refreshes run once per variant, including skipped ones, so the grid is
@@ -178,7 +178,7 @@ namespace ixvivia {
         }
 
         private void CategoryCombo_DropDownOpened(object sender, System.EventArgs args) {
-            category = DataStore.Db.GetCategories(0L);
+            category = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategories(0L);
             categoryView = category.DefaultView;
             categoryView.Sort = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944760280);
             c_category.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798453627);
@@ -192,10 +192,10 @@ namespace ixvivia {
         }
 
         private void ProductCategoryCombo_DropDownOpened(object sender, System.EventArgs args) {
-            category = DataStore.Db.GetCategories(0L);
+            category = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategories(0L);
             // The categories are read twice. The view binds to the second table, while the field
             // holds the first.
-            System.Data.DataTable categories = DataStore.Db.GetCategories(0L);
+            System.Data.DataTable categories = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategories(0L);
             categoryView = categories.DefaultView;
             categoryView.Sort = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44359490);
             c_product_category.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043239363);
@@ -223,7 +223,7 @@ namespace ixvivia {
         }
 
         private void ProductBrandCombo_DropDownOpened(object sender, System.EventArgs args) {
-            System.Data.DataTable brands = DataStore.Db.GetProductBrands();
+            System.Data.DataTable brands = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductBrands();
             product_brand.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445);
             product_brand.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1275714290 >> 3 ^ -159483403);
             product_brand.ItemsSource = (System.Collections.IEnumerable)brands.DefaultView;
@@ -250,7 +250,7 @@ namespace ixvivia {
             load_category_zalratra(genel.longConvert(zalratra_category.Text));
             // The lookup uses genel.longConvert, while the load uses genel.longConvert on the same
             // text.
-            System.Data.DataTable categoryRow = DataStore.Db.GetZalratraCategory(genel.longConvert(zalratra_category.Text));
+            System.Data.DataTable categoryRow = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetZalratraCategory(genel.longConvert(zalratra_category.Text));
             if (categoryRow.Rows.Count > 0) {
                 zalratra_cat_name_label.Content = (object)categoryRow.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51707112)].ToString();
             }
@@ -261,7 +261,7 @@ namespace ixvivia {
             create_wish_spec(genel.longConvert(wish_category.Text));
             // The label is refreshed after each sync, and the category name comes from a lookup
             // table keyed by marketplace.
-            wish_cat_name_label.Content = (object)DataStore.Db.LookupCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823867680), wish_category.Text);
+            wish_cat_name_label.Content = (object)PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LookupCategoryName(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823867680), wish_category.Text);
         }
 
         private void FloTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
@@ -273,14 +273,14 @@ namespace ixvivia {
         }
 
         private void OptionsCombo_DropDownOpened(object sender, System.EventArgs args) {
-            optionTable = DataStore.Db.GetOptions();
+            optionTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOptions();
             options.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105450428);
             options.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579430);
             options.ItemsSource = (System.Collections.IEnumerable)optionTable.DefaultView;
         }
 
         private void ProductAttributeCombo_DropDownOpened(object sender, System.EventArgs args) {
-            attributeTable = DataStore.Db.product_attribute();
+            attributeTable = PrVjLBOPJUjPViBdZLc.ProductQueries.product_attribute();
             product_attribute.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535277720);
             product_attribute.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539453348);
             product_attribute.ItemsSource = (System.Collections.IEnumerable)attributeTable.DefaultView;
@@ -328,7 +328,7 @@ namespace ixvivia {
             // The category tree label is filled from the same dialog, and attributes are loaded at
             // once without waiting for a tab switch.
             telvarel_category_tree.Content = (object)form.categoryTree;
-            telvarelAttributes = DataStore.Db.GetTelvarelAttributes(telvarel_category.Text);
+            telvarelAttributes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetTelvarelAttributes(telvarel_category.Text);
             ShowTelvarelAttributes();
         }
     }

@@ -82,7 +82,7 @@ namespace ixvivia
             {
                 // Assumes selectWhere returns at least one row; with an empty table Rows[0] throws
                 // here, unlike the other constructor, which checks the count first.
-                this.basicFormValues = ProductRepository.Instance.selectWhere(1L).Rows[0];
+                this.basicFormValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.selectWhere(1L).Rows[0];
                 this.DataContext = this;
                 this.createComboKategoriTree();
                 // The code, SKU, stock code and barcode shown right after load are kept so later
@@ -191,7 +191,7 @@ namespace ixvivia
                 return;
             }
             this.IsBusy = true;
-            DataTable dt = ProductRepository.Instance.selectWhere(1L);
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.selectWhere(1L);
             if (dt.Rows.Count > 0)
             {
                 this.basicFormValues = dt.Rows[0];
@@ -274,7 +274,7 @@ namespace ixvivia
         }
         private void metaData2()
         {
-            this.seriListesiDT = ProductRepository.Instance.getSeriListesi(this.id);
+            this.seriListesiDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSeriListesi(this.id);
             this.seriListesiHTML(this.seriListesiDT);
         }
         /// <summary>

@@ -72,7 +72,7 @@ namespace ixvivia
         }
       }
 
-      long lastId = ProductRepository.addProductOptionValue(new Hashtable() {
+      long lastId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductOptionValue(new Hashtable() {
         [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(947948394 ^ 948037322)] = (object) id,
         [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982204786)] = (object) option_quantity.Text,
         [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (176118743 - -647248413) ^ 822638376)] = (object) (option_subract.Text == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1733394662)) ^ 1735664214) ? 1 : 0),
@@ -104,7 +104,7 @@ namespace ixvivia
             return;
           }
 
-          ProductRepository.addProductOptionValueSpec(data);
+          PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductOptionValueSpec(data);
         }
       }
 
@@ -130,9 +130,9 @@ namespace ixvivia
       // The option row, its values and its specs are deleted one after another, with no
       // transaction around them. The refresh calls that follow reload every list, so the screen
       // shows whatever state is left in storage.
-      ProductRepository.deleteProductOption(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497297)].ToString());
-      ProductRepository.deleteProductOptionValues(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355752665)].ToString()));
-      ProductRepository.deleteProductOptionSpecs(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214571291)].ToString()));
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOption(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 236497297)].ToString());
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionValues(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355752665)].ToString()));
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionSpecs(id, genel.longConvert(selectedItem[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-1567835220 + 1353113885) ^ -214571291)].ToString()));
       q1uFOVLxJ0M();
       product_option_values_refresh();
       option_value_specs_refresh();
@@ -169,7 +169,7 @@ namespace ixvivia
         MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 28925260));
       }
       else {
-        ProductRepository.addProductCategory(new Hashtable() {
+        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductCategory(new Hashtable() {
           [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51747640)] = (object) id,
           [(object) e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683292730)] = c_product_category.SelectedValue
         });
@@ -178,12 +178,12 @@ namespace ixvivia
     }
 
     private void productCategorys_refresh() {
-      product_categorys.ItemsSource = (IEnumerable) ProductRepository.getProductCategories(id.ToString()).DefaultView;
+      product_categorys.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductCategories(id.ToString()).DefaultView;
     }
 
     private void productBrands_refresh()
     {
-      product_brands.ItemsSource = (IEnumerable) ProductRepository.getProductBrands(id).DefaultView;
+      product_brands.ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductBrands(id).DefaultView;
     }
 
     private void btn_save_n11_settings_Click(object a, RoutedEventArgs c) {
@@ -203,7 +203,7 @@ namespace ixvivia
       object obj = isChecked.GetValueOrDefault() == flag & isChecked.HasValue ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539452428) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094);
       hashtable[(object) key] = obj;
       complexOCServer.posOCService(functionName, opcart_data);
-      ProductRepository.loadN11Settings();
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.loadN11Settings();
       MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107779738));
     }
 
@@ -211,7 +211,7 @@ namespace ixvivia
       // Every selected category row is deleted one by one, and the list is reloaded once at the
       // end.
       foreach (object selectedItem in product_categorys.SelectedItems) {
-        ProductRepository.deleteProductCategory(((DataRowView) selectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758394)].ToString());
+        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductCategory(((DataRowView) selectedItem)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665758394)].ToString());
       }
 
       productCategorys_refresh();
@@ -246,12 +246,12 @@ namespace ixvivia
         foreach (DataRow row in (InternalDataCollectionBase) table.Rows) {
           // One assignment lookup is made for each attribute row. The saved value is also passed
           // to getN11AttributeValues, which loads at most 1000 values.
-          DataTable product_n11_assignment = ProductRepository.getProductN11Assignment(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
+          DataTable product_n11_assignment = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductN11Assignment(id, row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516790778)].ToString());
           n11SpecCombos[index1] = new ComboBox();
           string str = "";
           if (product_n11_assignment.Rows.Count != 0)
             str = product_n11_assignment.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080488979)].ToString();
-          (n11SpecCombos[index1] as ComboBox).ItemsSource = (IEnumerable) ProductRepository.getN11AttributeValues(categoryId.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683385360)].ToString(), str, 1000).DefaultView;
+          (n11SpecCombos[index1] as ComboBox).ItemsSource = (IEnumerable) PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11AttributeValues(categoryId.ToString(), row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683385360)].ToString(), str, 1000).DefaultView;
           (n11SpecCombos[index1] as ComboBox).IsTextSearchEnabled = false;
           (n11SpecCombos[index1] as ComboBox).DataContext = (object) row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340056617)].ToString();
           (n11SpecCombos[index1] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.n11SpecCombo_TextChanged));
@@ -323,7 +323,7 @@ namespace ixvivia
       gg_spec_create(gg_category.Text);
       // The category name label changes only when the category is found. Otherwise it keeps its
       // previous content.
-      DataTable table = ProductRepository.getGgCategory(gg_category.Text);
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gg_category_get(genel.stringConvert(gg_category.Text));
       if (table.Rows.Count <= 0)
         return;
       gg_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-1209081926)) ^ 1208922704)].ToString();
@@ -343,7 +343,7 @@ namespace ixvivia
       // Same as the other gg button, except that it refreshes the ck attributes instead of the gg
       // attributes.
       gg_spec_create(gg_category.Text);
-      DataTable table = ProductRepository.getGgCategory(gg_category.Text);
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gg_category_get(genel.stringConvert(gg_category.Text));
       if (table.Rows.Count <= 0)
         return;
       gg_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532259094)].ToString();
@@ -364,7 +364,7 @@ namespace ixvivia
       // Unlike n11, there is no length check here, so every text change while the tab is selected
       // triggers a lookup.
       LoadHbSpecs(genel.longConvert(hb_category.Text));
-      DataTable table = ProductRepository.getHbCategory(genel.longConvert(hb_category.Text));
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.hb_category_get(genel.stringConvert(hb_category.Text));
       if (table.Rows.Count <= 0)
         return;
       hb_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-574849183 - 193397699) ^ -768571256)].ToString();
@@ -379,7 +379,7 @@ namespace ixvivia
     private void eptt_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_eptt.IsSelected)
         return;
-      DataTable table = ProductRepository.getEpttCategory(genel.longConvert(eptt_category.Text));
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eptt_category_get(genel.stringConvert(eptt_category.Text));
       if (table.Rows.Count <= 0)
         return;
       eptt_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(1379084110)) ^ -1379325020)].ToString();
@@ -389,7 +389,7 @@ namespace ixvivia
       if (!tab_n11pro.IsSelected)
         return;
       n11proCatAttributes_refresh(genel.longConvert(n11pro_category.Text));
-      DataTable table = ProductRepository.getN11proCategory(genel.longConvert(n11pro_category.Text));
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11pro_category_get(genel.stringConvert(n11pro_category.Text));
       if (table.Rows.Count <= 0)
         return;
       n11pro_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146949431)].ToString();
@@ -398,7 +398,7 @@ namespace ixvivia
     private void amazon_node_id_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_amazon.IsSelected)
         return;
-      DataTable table = ProductRepository.getAmazonCategory(amazon_node_id.Text);
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAmazonCategory(amazon_node_id.Text);
       if (table.Rows.Count <= 0)
         return;
       // If the stored category has no name, the label is built from the two type combos instead.
@@ -413,7 +413,7 @@ namespace ixvivia
       if (!tab_sp.IsSelected)
         return;
       // The lookup reads the store category code box, not a category box of its own.
-      DataTable table = ProductRepository.getSpCategory(genel.longConvert(sp_sanalpazar_store_category_code.Text));
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sp_sanalpazar_category_get(genel.stringConvert(sp_sanalpazar_store_category_code.Text));
       if (table.Rows.Count <= 0)
         return;
       sp_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 532259168)].ToString();
@@ -423,7 +423,7 @@ namespace ixvivia
       if (!tab_modanisa.IsSelected)
         return;
       LoadModanisaAttributes(genel.longConvert(modanisa_category.Text));
-      DataTable table = ProductRepository.getModanisaCategory(genel.longConvert(modanisa_category.Text));
+      DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.modanisa_category_get(genel.stringConvert(modanisa_category.Text));
       if (table.Rows.Count <= 0)
         return;
       modanisa_cat_name_label.Content = (object) table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789002292)].ToString();

@@ -21,7 +21,7 @@ namespace ixvivia
                 // convert still reaches both calls as whatever longConvert and intConvert return
                 // for it.
                 this.spec_aliexpress_fill(genel.longConvert(this.aliexpress_category.Text));
-                DataTable dataTable = database.db.CategorieName(genel.intConvert(this.aliexpress_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpress_category_get(genel.stringConvert(this.aliexpress_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.aliexpress_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -48,14 +48,14 @@ namespace ixvivia
             }
             // The number of suggestions grows with what has been typed: 10 + 10 per character, so
             // "ab" asks for 30 rows and an empty box for 10.
-            comboBox.ItemsSource = database.db.aliexpressRuCategoryAttributes(this.aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuCategoryAttributes(this.aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
 
         private void etsy_category_TextChanged(object sender, TextChangedEventArgs e)
         {
             if (this.tab_etsy.IsSelected)
             {
-                DataTable dataTable = database.db.etsyCategoryName(genel.intConvert(this.etsy_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.etsy_category_get(genel.stringConvert(this.etsy_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.etsy_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -67,7 +67,7 @@ namespace ixvivia
         {
             if (this.tab_gordumAldim.IsSelected)
             {
-                DataTable dataTable = database.db.gordumAldimCategoryName(this.gordumAldim_category_code.Text);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.gordumaldim_category_get(genel.stringConvert(this.gordumAldim_category_code.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     // This label joins the name with columns 3, 5, 7 and 9 of the same row, so the
@@ -82,7 +82,7 @@ namespace ixvivia
             if (this.tab_needion.IsSelected)
             {
                 this.LoadNeedionAttributes(genel.longConvert(this.needion_category.Text));
-                DataTable dataTable = database.db.needionCategoryName(genel.intConvert(this.needion_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.needion_category_get(genel.stringConvert(this.needion_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.needion_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -95,7 +95,7 @@ namespace ixvivia
             if (this.tab_beymen.IsSelected)
             {
                 this.load_platform_specs_beymen(genel.longConvert(this.beymen_category.Text));
-                DataTable dataTable = database.db.beymenCategoryName(genel.intConvert(this.beymen_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.beymen_category_get(genel.stringConvert(this.beymen_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.beymen_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -108,7 +108,7 @@ namespace ixvivia
             if (this.tab_aliexpressRu.IsSelected)
             {
                 this.spec_aliexpress_ru_fill(genel.longConvert(this.aliexpressRu_category.Text));
-                DataTable dataTable = database.db.aliexpressRuCategoryName(genel.intConvert(this.aliexpressRu_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRu_category_get(genel.stringConvert(this.aliexpressRu_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.aliexpressRu_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -121,7 +121,7 @@ namespace ixvivia
             if (this.tab_idefix.IsSelected)
             {
                 this.load_platform_specs_idefix(genel.longConvert(this.idefix_category.Text));
-                DataTable dataTable = database.db.idefixCategoryName(genel.intConvert(this.idefix_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.idefix_category_get(genel.stringConvert(this.idefix_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.idefix_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -136,7 +136,7 @@ namespace ixvivia
                 this.mizu_seller_load(genel.longConvert(this.mizu_category.Text));
                 // The name comes from the ciceksepeti lookup and is shown in
                 // ciceksepeti_cat_name_label, although the code is typed in the mizu field.
-                DataTable dataTable = database.db.ciceksepetiCategoryName(genel.intConvert(this.mizu_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mizu_category_get(genel.stringConvert(this.mizu_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.ciceksepeti_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -148,7 +148,7 @@ namespace ixvivia
         {
             if (this.tab_iyifiyat.IsSelected)
             {
-                DataTable dataTable = database.db.iyifiyatCategoryName(genel.intConvert(this.iyifiyat_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.iyifiyatCategoryName(genel.intConvert(this.iyifiyat_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.iyifiyat_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -161,7 +161,7 @@ namespace ixvivia
             if (this.tab_aliniyor.IsSelected)
             {
                 this.gfHFl7nrERX(genel.longConvert(this.aliniyor_category.Text));
-                DataTable dataTable = database.db.aliniyorCategoryName(genel.intConvert(this.aliniyor_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliniyor_category_get(genel.stringConvert(this.aliniyor_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.aliniyor_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -174,7 +174,7 @@ namespace ixvivia
             if (this.tab_narwoo.IsSelected)
             {
                 this.lAcFlfSjNrb(genel.longConvert(this.narwoo_category_id.Text));
-                DataTable dataTable = database.db.narwooCategoryName(genel.intConvert(this.narwoo_category_id.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.narwoo_category_get(genel.stringConvert(this.narwoo_category_id.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.narwoo_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -187,7 +187,7 @@ namespace ixvivia
             if (this.tab_bisifirat.IsSelected)
             {
                 this.ShowProps(genel.longConvert(this.bisifirat_category.Text));
-                DataTable dataTable = database.db.bisifiratCategoryName(genel.intConvert(this.bisifirat_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bisifirat_category_get(genel.stringConvert(this.bisifirat_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.bisifirat_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -202,7 +202,7 @@ namespace ixvivia
                 // Pazarama, Vodafonemall and Cdiscount pass the code as raw text, so codes that
                 // are not numbers still reach the lookups.
                 this.ShowProps_pazarama(this.pazarama_category.Text);
-                DataTable dataTable = database.db.pazaramaCategoryName(this.pazarama_category.Text);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.pazarama_category_get(genel.stringConvert(this.pazarama_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.pazarama_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -215,7 +215,7 @@ namespace ixvivia
             if (this.tab_vodafonemall.IsSelected)
             {
                 this.ShowProps_vodafone(this.vodafonemall_category.Text);
-                DataTable dataTable = database.db.vodafonemallCategoryName(this.vodafonemall_category.Text);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vodafonemall_category_get(genel.stringConvert(this.vodafonemall_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.vodafonemall_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -228,7 +228,7 @@ namespace ixvivia
             if (this.tab_nevade.IsSelected)
             {
                 this.ShowProps_nevade(genel.longConvert(this.nevade_category.Text));
-                DataTable dataTable = database.db.nevadeCategoryName(genel.intConvert(this.nevade_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getNevadeCategory(genel.longConvert(this.nevade_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.nevade_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -241,7 +241,7 @@ namespace ixvivia
             if (this.tab_bamilo.IsSelected)
             {
                 this.spec_bamilo_fill(genel.longConvert(this.bamilo_category.Text));
-                DataTable dataTable = database.db.bamiloCategoryName(genel.intConvert(this.bamilo_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bamilo_category_get(genel.stringConvert(this.bamilo_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.bamilo_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -254,7 +254,7 @@ namespace ixvivia
             if (this.tab_lamoda.IsSelected)
             {
                 this.bindAttrLamoda(genel.longConvert(this.lamoda_category.Text));
-                DataTable dataTable = database.db.lamodaCategoryName(genel.intConvert(this.lamoda_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.lamoda_category_get(genel.stringConvert(this.lamoda_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.lamoda_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -267,7 +267,7 @@ namespace ixvivia
             if (this.tab_yapisepeti.IsSelected)
             {
                 this.findyapisepetispecs(genel.longConvert(this.yapisepeti_category.Text));
-                DataTable dataTable = database.db.yapisepetiCategoryName(genel.intConvert(this.yapisepeti_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yapisepeti_category_get(genel.stringConvert(this.yapisepeti_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.yapisepeti_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -279,7 +279,7 @@ namespace ixvivia
         {
             if (this.tab_sumka.IsSelected)
             {
-                DataTable dataTable = database.db.sumkaCategoryName(genel.intConvert(this.sumka_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sumka_category_get(genel.stringConvert(this.sumka_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.sumka_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -291,7 +291,7 @@ namespace ixvivia
         {
             if (this.tab_etolye.IsSelected)
             {
-                DataTable dataTable = database.db.etolyeCategoryName(genel.intConvert(this.etolye_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.etolyeCategoryName(genel.intConvert(this.etolye_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.etolye_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -304,7 +304,7 @@ namespace ixvivia
             if (this.tab_cdiscount.IsSelected)
             {
                 this.cdiscount_kontrol_olustur(this.cdiscount_category.Text);
-                DataTable dataTable = database.db.cdiscountCategoryName(this.cdiscount_category.Text);
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cdiscount_category_get(genel.stringConvert(this.cdiscount_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.cdiscount_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -319,7 +319,7 @@ namespace ixvivia
                 // The seller load gets the raw text while the name lookup gets the int-converted
                 // code.
                 this.ozon_kontrol_olustur(this.ozon_category.Text);
-                DataTable dataTable = database.db.ozonCategoryName(genel.intConvert(this.ozon_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozonCategoryName(genel.intConvert(this.ozon_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.ozon_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -332,7 +332,7 @@ namespace ixvivia
             if (this.tab_rozetka.IsSelected)
             {
                 this.rozetka_kontrol_olustur(this.rozetka_category.Text);
-                DataTable dataTable = database.db.rozetkaCategoryName(genel.intConvert(this.rozetka_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rozetka_category_get(genel.stringConvert(this.rozetka_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.rozetka_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -345,7 +345,7 @@ namespace ixvivia
             if (this.tab_flo.IsSelected)
             {
                 this.create_flo_spec(genel.longConvert(this.flo_category.Text));
-                DataTable dataTable = database.db.floCategoryName(genel.intConvert(this.flo_category.Text));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.flo_category_get(genel.stringConvert(this.flo_category.Text));
                 if (dataTable.Rows.Count > 0)
                 {
                     this.flo_cat_name_label.Content = dataTable.Rows[0]["name"].ToString();
@@ -385,18 +385,18 @@ namespace ixvivia
             try
             {
                 this.option_value_spec.Children.Clear();
-                foreach (DataRow dataRow in database.db.productVariantSpecs(this.id.ToString()).Rows)
+                foreach (DataRow dataRow in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productVariantSpecs(this.id.ToString()).Rows)
                 {
                     // Rows[0] is read without checking the count, so an option value with no name
                     // row throws and is logged, and building stops at that row.
-                    DataTable dataTable = database.db.optionValueNames(dataRow["option_value_id"].ToString());
+                    DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.optionValueNames(dataRow["option_value_id"].ToString());
                     this.option_value_spec.Children.Add(new Label());
                     ((Label)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).Content = dataTable.Rows[0]["name"].ToString() + " : ";
                     this.option_value_spec.Children.Add(new ComboBox());
                     ((ComboBox)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).DisplayMemberPath = "name";
                     ((ComboBox)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).SelectedValuePath = "id";
                     ((ComboBox)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).DataContext = dataRow["specifications_attribute_group_id"].ToString();
-                    ((ComboBox)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).ItemsSource = database.db.marketplaceSpecValue(genel.longConvert(dataRow["specifications_attribute_group_id"].ToString())).DefaultView;
+                    ((ComboBox)this.option_value_spec.Children[this.option_value_spec.Children.Count - 1]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.marketplaceSpecValue(genel.longConvert(dataRow["specifications_attribute_group_id"].ToString())).DefaultView;
                 }
             }
             catch (Exception ex)
@@ -422,7 +422,7 @@ namespace ixvivia
                 // The master flag is checked once for each selected row, each time with a fresh
                 // query for the same product, and it stops the delete before anything is gathered.
                 // With nothing selected the check is never made.
-                if (genel.longConvert(database.db.productDetails_(this.id).Rows[0]["master"].ToString()) == 1L)
+                if (genel.longConvert(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productDetails_(this.id).Rows[0]["master"].ToString()) == 1L)
                 {
                     MessageBox.Show("You cannot delete product variant on master product page");
                     return;
@@ -440,7 +440,7 @@ namespace ixvivia
             // Only Yes deletes; No and Cancel both leave the variants untouched.
             if (messageBoxResult != MessageBoxResult.Cancel && messageBoxResult == MessageBoxResult.Yes)
             {
-                database.db.productOptionValueDeleteAll(list);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productOptionValueDeleteAll(list);
                 this.product_option_values_refresh();
             }
         }
@@ -462,7 +462,7 @@ namespace ixvivia
                     this.label9.Visibility = Visibility.Visible;
                     this.varyant_esles.Visibility = Visibility.Visible;
                     DataRowView dataRowView = (DataRowView)this.product_option_value.SelectedItem;
-                    DataTable dataTable = database.db.productVariantSpecs(this.id.ToString());
+                    DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productVariantSpecs(this.id.ToString());
                     if (dataTable.Rows.Count > 0)
                     {
                         this.label9.Content = dataRowView.Row["name"].ToString();
@@ -493,7 +493,7 @@ namespace ixvivia
                 // Only rows with a positive pvs_id are written back; a new row that has no variant
                 // spec record yet is skipped, and so is a row whose pvs_id does not convert to a
                 // positive number.
-                canUpdate = (submit && database.db.IntCoverter(rowItem["pvs_id"].ToString()) > 0);
+                canUpdate = (submit && genel.intConvert(rowItem["pvs_id"].ToString()) > 0);
                 if (canUpdate)
                 {
                     Hashtable hashtable = new Hashtable();
@@ -508,7 +508,7 @@ namespace ixvivia
                         // only the last of them survives in the hashtable.
                         hashtable[dataGridColumn.SortMemberPath.ToString()] = database.db.getCellValue(rowItem, dataGridColumn);
                     }
-                    database.db.productVariantUpdate(hashtable, genel.longConvert(rowItem["product_variant_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productVariantUpdate(hashtable, genel.longConvert(rowItem["product_variant_id"].ToString()));
                     // NextPage is executed with a null target, so it goes to whatever element
                     // holds keyboard focus.
                     NavigationCommands.NextPage.Execute(null, null);
@@ -539,7 +539,7 @@ namespace ixvivia
                 if (text3.Length <= 18 && text2 == "price")
                 {
                     hashtable["pvs_price"] = text3;
-                    database.db.productVariantSpecUpdateById(hashtable, genel.longConvert(dataRowView["pvs_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productVariantSpecUpdateById(hashtable, genel.longConvert(dataRowView["pvs_id"].ToString()));
                 }
             }
             catch (Exception e2)
@@ -561,12 +561,12 @@ namespace ixvivia
             // several are selected.
             if (this.ProductCompatiple.SelectedIndex > -1)
             {
-                database.db.CreateVariant(((DataRowView)this.ProductCompatiple.SelectedItems[0])["pvs_id"].ToString(), "");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CreateVariant(((DataRowView)this.ProductCompatiple.SelectedItems[0])["pvs_id"].ToString(), "");
                 this.option_value_generator();
             }
             // These two calls run whether or not a variant was created.
-            database.db.product_special_save();
-            database.db.update_products();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_special_save();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_products();
         }
 
         private void option_value_spec_SelectionChanged(object sender, SelectionChangedEventArgs e)

@@ -19,7 +19,7 @@ namespace ixvivia
             try
             {
                 string txt = "";
-                dt_cdoscount = veri_tabani_islemleri.cdiscount_kategori_ozellik_getir(rootId);
+                dt_cdoscount = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cdiscount_kategori_ozellik_getir(rootId);
                 // The control and label arrays are sized to the property rows and filled at the
                 // same index, so index i in either array always belongs to row i of dt_cdoscount.
                 // cdiscount_deger_kaydet reads the rows back by that same index.
@@ -35,14 +35,14 @@ namespace ixvivia
                 {
                     // These are the values already stored for this product and property, used
                     // below to preselect or prefill the input.
-                    DataTable dtr = veri_tabani_islemleri.kg_cdiscount_getir(id, r["PropertyId"].ToString());
+                    DataTable dtr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_cdiscount_getir(id, r["PropertyId"].ToString());
                     zorunlu = "";
                     
                     // Type "0" is a fixed value list. The combo box stores ValueId as its selected
                     // value, and that is what gets saved.
                     if (r["PropertyType"].ToString() == "0")
                     {
-                        DataTable dtr_value_list = veri_tabani_islemleri.cdisocunt_kategori_ozellik_deger_getir(r["PropertyId"].ToString());
+                        DataTable dtr_value_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cdisocunt_kategori_ozellik_deger_getir(r["PropertyId"].ToString());
                         control_cdiscount[sayac] = new ComboBox();
                         (control_cdiscount[sayac] as ComboBox).ItemsSource = dtr_value_list.DefaultView;
                         (control_cdiscount[sayac] as ComboBox).DisplayMemberPath = txt + "Value";
@@ -64,7 +64,7 @@ namespace ixvivia
                     if (r["PropertyType"].ToString() == "1")
                     {
                         zorunlu = "*";
-                        veri_tabani_islemleri.cdiscount_spesifikasyon_ekle(r["PropertyId"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cdiscount_spesifikasyon_ekle(r["PropertyId"].ToString());
                         control_cdiscount[sayac] = new TextBox();
                         if (dtr.Rows.Count > 0)
                         {
@@ -125,7 +125,7 @@ namespace ixvivia
         {
             try
             {
-                dt_ozon = veri_tabani_islemleri.ozon_kategori_ozellik_getir(rootId);
+                dt_ozon = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozon_kategori_ozellik_getir(rootId);
                 // Both branches below always assign a control, so no slot in control_ozon is left
                 // null. This keeps z in step with the label index even though z only advances
                 // inside the null check.
@@ -136,7 +136,7 @@ namespace ixvivia
                 
                 foreach (DataRow r in dt_ozon.Rows)
                 {
-                    DataTable dtr = veri_tabani_islemleri.kg_ozon_getir(id, r["attribute_id"].ToString());
+                    DataTable dtr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_ozon_getir(id, r["attribute_id"].ToString());
 
                     if (genel.intConvert(r["dictionary_id"].ToString()) == 0)
                     {
@@ -161,7 +161,7 @@ namespace ixvivia
                         {
                             id = dtr.Rows[0]["ozon_kg_value_id"].ToString();
                         }
-                        (control_ozon[sayac] as System.Windows.Controls.ComboBox).ItemsSource = veri_tabani_islemleri.ozon_kategori_ozel_ozellik_deger_getir(rootId.ToString(),r["attribute_id"].ToString(),id,1000).DefaultView;
+                        (control_ozon[sayac] as System.Windows.Controls.ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozon_kategori_ozel_ozellik_deger_getir(rootId.ToString(),r["attribute_id"].ToString(),id,1000).DefaultView;
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).DataContext = r["attribute_id"].ToString();
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(ComboBoxId_TextChanged));
@@ -247,7 +247,7 @@ namespace ixvivia
                 // the catch block, which clears the panel.
                 txt = rozetka_lang.SelectedValue.ToString();
 
-                dt_rozetka = veri_tabani_islemleri.rozetka_kategori_ozellik_getir(dt.Rows[0]["params"].ToString());
+                dt_rozetka = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rozetka_kategori_ozellik_getir(dt.Rows[0]["params"].ToString());
                 control_rozetka = new object[dt_rozetka.Rows.Count];
                 label_rozetka = new Label[dt_rozetka.Rows.Count];
 
@@ -255,13 +255,13 @@ namespace ixvivia
                 
                 foreach (DataRow r in dt_rozetka.Rows)
                 {
-                    DataTable dtr = veri_tabani_islemleri.kg_rozetka_getir(id, r["id"].ToString());
+                    DataTable dtr = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_rozetka_getir(id, r["id"].ToString());
                     // Only the parameter titled "Категории" gets a combo box and only "Торговая
                     // марка" gets a text box. Rows with any other title leave a null slot, so they
                     // get no label and no input.
                     if (r["title_param"].ToString() == "Категории")
                     {
-                        DataTable dtr_value_list = veri_tabani_islemleri.rozetka_kategori_ozellik_deger_getir(r["id_category_root"].ToString());
+                        DataTable dtr_value_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rozetka_kategori_ozellik_deger_getir(r["id_category_root"].ToString());
                         control_rozetka[sayac] = new ComboBox();
                         (control_rozetka[sayac] as ComboBox).ItemsSource = dtr_value_list.DefaultView;
                         (control_rozetka[sayac] as ComboBox).DisplayMemberPath = txt + "_name";
@@ -278,7 +278,7 @@ namespace ixvivia
                     }
                     if (r["title_param"].ToString() == "Торговая марка")
                     {
-                        veri_tabani_islemleri.rozetka_marka_getir(r["title_value"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.rozetka_marka_getir(r["title_value"].ToString());
                         control_rozetka[sayac] = new TextBox();
                         if (dtr.Rows.Count > 0)
                         {
@@ -352,7 +352,7 @@ namespace ixvivia
                 // One Hashtable is reused for every row. Keys are overwritten, never cleared, so a
                 // key written for an earlier row stays in the table for later rows.
                 System.Collections.Hashtable properties = new System.Collections.Hashtable();
-                veri_tabani_islemleri.kg_cdiscount_sil(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_cdiscount_sil(id);
                 // Controls are matched to rows by position, which relies on control_cdiscount
                 // having been built from the current dt_cdoscount.
                 foreach (object o in control_cdiscount)
@@ -371,7 +371,7 @@ namespace ixvivia
                     {
                         properties["PropertyValue"] = (o as System.Windows.Controls.TextBox).Text;
                     }
-                    veri_tabani_islemleri.kg_cdiscount_ekle(properties);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_cdiscount_ekle(properties);
                     sayac++;
                 }
             }
@@ -401,7 +401,7 @@ namespace ixvivia
                 System.Collections.Hashtable properties = new System.Collections.Hashtable();
                 // The delete runs before the loop, so an exception inside the loop leaves the
                 // product with only part of its values.
-                veri_tabani_islemleri.kg_rozetka_sil(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_rozetka_sil(id);
 
                 foreach (object o in control_specialize)
                 {
@@ -418,7 +418,7 @@ namespace ixvivia
                     {
                         properties["rozetka_kg_value"] = (o as System.Windows.Controls.TextBox).Text;
                     }
-                    veri_tabani_islemleri.kg_rozetka_ekle(properties);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_rozetka_ekle(properties);
                     sayac++;
                 }
 

@@ -27,7 +27,7 @@ namespace ixvivia
         {
             try
             {
-                anEF6SpLWdd = islemler.CategoryProps(categoryId);
+                anEF6SpLWdd = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CategoryProps(categoryId);
 
                 tIBF6PoCKZe = new object[anEF6SpLWdd.Rows.Count];
                 u2oF6B0RwwO = new Label[anEF6SpLWdd.Rows.Count];
@@ -42,7 +42,7 @@ namespace ixvivia
                     // marketplace row gets a free-text box holding the saved "val".
                     if (rw["bisifirat"].ToString() != "Hepsiburada")
                     {
-                        DataTable spec = islemler.GetProductSpecification(id, rw["bisifirat"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSpecification(id, rw["bisifirat"].ToString());
                         tIBF6PoCKZe[i] = new TextBox();
 
                         if (spec.Rows.Count > 0)
@@ -56,7 +56,7 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable spec = islemler.GetProductSpecification(id, rw["bisifirat"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSpecification(id, rw["bisifirat"].ToString());
 
                         tIBF6PoCKZe[i] = new ComboBox();
                         string k_val = "";
@@ -66,7 +66,7 @@ namespace ixvivia
                         }
 
                         (tIBF6PoCKZe[i] as ComboBox).ItemsSource =
-                            islemler.GetHepsiBuradaSpecList(categoryId.ToString(),
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetHepsiBuradaSpecList(categoryId.ToString(),
                                 rw["bisifirat"].ToString(), k_val, 1000).DefaultView;
                         (tIBF6PoCKZe[i] as ComboBox).IsTextSearchEnabled = false;
                         (tIBF6PoCKZe[i] as ComboBox).DataContext = rw["bisifirat"].ToString();
@@ -152,7 +152,7 @@ namespace ixvivia
         {
             try
             {
-                uFyF6kjhJ8i = islemler.CategoryProps_pazarama(categoryId);
+                uFyF6kjhJ8i = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CategoryProps_pazarama(categoryId);
 
                 HW2F63knUpC = new object[uFyF6kjhJ8i.Rows.Count];
                 jNPF6XrTWwj = new Label[uFyF6kjhJ8i.Rows.Count];
@@ -164,7 +164,7 @@ namespace ixvivia
                         rw in uFyF6kjhJ8i.Rows)
                 {
                     DataTable spec =
-                        islemler.GetProductSpecification_pazarama(id, rw["id"].ToString(), rw["barem_map"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSpecification_pazarama(id, rw["id"].ToString(), rw["barem_map"].ToString());
 
                     HW2F63knUpC[i] = new ComboBox();
                     string k_val = "";
@@ -174,7 +174,7 @@ namespace ixvivia
                     }
 
                     (HW2F63knUpC[i] as ComboBox).ItemsSource =
-                        islemler.spec_value_search_pazarama(categoryId,
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_value_search_pazarama(categoryId,
                             rw["id"].ToString(), k_val, 1000).DefaultView;
                     (HW2F63knUpC[i] as ComboBox).IsTextSearchEnabled = false;
                     (HW2F63knUpC[i] as ComboBox).DataContext = rw["id"].ToString();
@@ -243,7 +243,7 @@ namespace ixvivia
         {
             try
             {
-                KhuF66aZHX1 = islemler.CategoryProps_vodafonemall(categoryId);
+                KhuF66aZHX1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CategoryProps_vodafonemall(categoryId);
 
                 bSdF61kFMBE = new object[KhuF66aZHX1.Rows.Count];
                 UWmF6ZUAsgC = new Label[KhuF66aZHX1.Rows.Count];
@@ -254,7 +254,7 @@ namespace ixvivia
                     DataRow
                         rw in KhuF66aZHX1.Rows)
                 {
-                    DataTable spec = islemler.GetProductSpecification_vodafonemall(id, rw["id"].ToString(), rw["name"].ToString());
+                    DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSpecification_vodafonemall(id, rw["id"].ToString(), rw["name"].ToString());
 
                     bSdF61kFMBE[i] = new ComboBox();
                     string k_val = "";
@@ -264,7 +264,7 @@ namespace ixvivia
                     }
 
                     (bSdF61kFMBE[i] as ComboBox).ItemsSource =
-                        islemler.spec_value_search_vodafone(categoryId,
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_value_search_vodafone(categoryId,
                             rw["id"].ToString(), k_val, 1000).DefaultView;
                     (bSdF61kFMBE[i] as ComboBox).IsTextSearchEnabled = false;
                     (bSdF61kFMBE[i] as ComboBox).DataContext = rw["id"].ToString();
@@ -332,7 +332,7 @@ namespace ixvivia
         {
             try
             {
-                sEcF6iVS7rY = islemler.CategoryPropsNevade(categoryId);
+                sEcF6iVS7rY = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CategoryPropsNevade(categoryId);
 
                 L9ZF6dYtEXU = new object[sEcF6iVS7rY.Rows.Count];
                 oxtF6NZ4Hjt = new Label[sEcF6iVS7rY.Rows.Count];
@@ -351,7 +351,7 @@ namespace ixvivia
                     {
                         // subtype_id is converted with genel.longConvert before the saved value is
                         // looked up.
-                        DataTable spec = islemler.GetProductSpecificationNevade(id, rw["type"].ToString(), genel.longConvert(rw["subtype_id"].ToString()));
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductSpecificationNevade(id, rw["type"].ToString(), genel.longConvert(rw["subtype_id"].ToString()));
                         if (rw["type"].ToString() != "select")
                         {
                             L9ZF6dYtEXU[i] = new TextBox();
@@ -379,7 +379,7 @@ namespace ixvivia
                             }
 
                             (L9ZF6dYtEXU[i] as ComboBox).ItemsSource =
-                                islemler.NevadeSearch(categoryId, rw["type"].ToString(), k_val, 1000).DefaultView;
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.NevadeSearch(categoryId, rw["type"].ToString(), k_val, 1000).DefaultView;
                             (L9ZF6dYtEXU[i] as ComboBox).IsTextSearchEnabled = false;
                             (L9ZF6dYtEXU[i] as ComboBox).DataContext = rw["type"].ToString();
                             (L9ZF6dYtEXU[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent,

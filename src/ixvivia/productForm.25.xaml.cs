@@ -46,7 +46,7 @@ namespace ixvivia
                 deger = find.ToString();
                 // The category passed here is the window's category text, while building the
                 // control passes the product id instead.
-                DataTable xxx = siparisler.trendyol_spec(trendyol_category.Text, find.ToString());
+                DataTable xxx = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_spec(trendyol_category.Text, find.ToString());
                 dataView = xxx.DefaultView;
                 // The sort is set before the filter so ToTable returns rows already ordered, and
                 // the 100-row cut keeps the top of that order.
@@ -85,7 +85,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    DataTable xxx = siparisler.trendyol_spec(trendyol_category.Text, find.ToString());
+                    DataTable xxx = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_spec(trendyol_category.Text, find.ToString());
                     dataView = xxx.DefaultView;
                     dataView.Sort = "E DESC";
                     dataView.RowFilter =
@@ -109,7 +109,7 @@ namespace ixvivia
         {
             ComboBox comboBox = (ComboBox)sender;
             var attr20 = comboBox.DataContext;
-            comboBox.ItemsSource = siparisler.trendyol_spec(trendyol_category.Text, attr20.ToString(), "", 1000).DefaultView;
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_spec(trendyol_category.Text, attr20.ToString(), "", 1000).DefaultView;
         }
 
         /// <summary>
@@ -121,7 +121,7 @@ namespace ixvivia
         {
             try
             {
-                dt_trendyol_spec = siparisler.spec_order(id);
+                dt_trendyol_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_order(id);
                 // Inputs and labels share index a, so slot i of both arrays always refers to row
                 // i.
                 tb_trendyol_spec = new object[dt_trendyol_spec.Rows.Count];
@@ -133,7 +133,7 @@ namespace ixvivia
                     // combo boxes.
                     if (row["is_ozellik_combo"].ToString() == "0")
                     {
-                        DataTable spec = siparisler.spec_list(this.id, row["product_spec_name"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_list(this.id, row["product_spec_name"].ToString());
                         tb_trendyol_spec[a] = new TextBox();
                         if (spec.Rows.Count > 0)
                         {
@@ -146,14 +146,14 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable spec = siparisler.spec_list(this.id, row["product_spec_name"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_list(this.id, row["product_spec_name"].ToString());
                         string value = "";
                         if (spec.Rows.Count != 0)
                         {
                             value = spec.Rows[0]["q"].ToString();
                         }
                         tb_trendyol_spec[a] = new ComboBox();
-                        (tb_trendyol_spec[a] as ComboBox).ItemsSource = siparisler.trendyol_spec(id.ToString(), row["product_spec_name"].ToString(), value, 1000).DefaultView;
+                        (tb_trendyol_spec[a] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.trendyol_spec(id.ToString(), row["product_spec_name"].ToString(), value, 1000).DefaultView;
 
                         (tb_trendyol_spec[a] as ComboBox).IsTextSearchEnabled = false;
                         (tb_trendyol_spec[a] as ComboBox).DataContext = row["product_spec_name"].ToString();
@@ -235,7 +235,7 @@ namespace ixvivia
         {
             try
             {
-                dt_flo_spec = siparisler.flo_spec_order(id);
+                dt_flo_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.flo_spec_order(id);
                 tb_flo_spec = new object[dt_flo_spec.Rows.Count];
                 label1_flo_spec = new Label[dt_flo_spec.Rows.Count];
                 int a = 0;
@@ -243,7 +243,7 @@ namespace ixvivia
                 {
                     if (row["is_zorunlu"].ToString() == "0")
                     {
-                        DataTable spec = siparisler.flo_spec_list(this.id, row["attr_display_name"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.flo_spec_list(this.id, row["attr_display_name"].ToString());
                         tb_flo_spec[a] = new TextBox();
                         if (spec.Rows.Count > 0)
                         {
@@ -258,9 +258,9 @@ namespace ixvivia
                     {
                         // The combo lists values without a row cap and without the typing filter,
                         // so no TextChanged handler is attached.
-                        DataTable spec = siparisler.flo_spec_list(this.id, row["attr_display_name"].ToString());
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.flo_spec_list(this.id, row["attr_display_name"].ToString());
                         tb_flo_spec[a] = new ComboBox();
-                        (tb_flo_spec[a] as ComboBox).ItemsSource = siparisler.tb_flo_blokajlistesi(
+                        (tb_flo_spec[a] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tb_flo_blokajlistesi(
                           genel.longConvert(row["attr_id"].ToString())
                           ).DefaultView;
 
@@ -328,7 +328,7 @@ namespace ixvivia
         {
             try
             {
-                dt_wish_spec = siparisler.wish_spec_order(id);
+                dt_wish_spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wish_spec_order(id);
                 tb_wish_spec = new object[dt_wish_spec.Rows.Count];
                 label1_wish_spec = new Label[dt_wish_spec.Rows.Count];
                 unit_wish_spec = new Label[dt_wish_spec.Rows.Count];
@@ -338,7 +338,7 @@ namespace ixvivia
                     if (row["isRequired"].ToString() == "0")
                     {
                         // The trailing 0 is passed the same way for both kinds of input.
-                        DataTable spec = siparisler.wish_spec_list(this.id, row["attribute_name"].ToString(), 0);
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wish_spec_list(this.id, row["attribute_name"].ToString(), 0);
                         tb_wish_spec[a] = new TextBox();
                         if (spec.Rows.Count > 0)
                         {
@@ -351,9 +351,9 @@ namespace ixvivia
                     }
                     else
                     {
-                        DataTable spec = siparisler.wish_spec_list(this.id, row["attribute_name"].ToString(), 0);
+                        DataTable spec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wish_spec_list(this.id, row["attribute_name"].ToString(), 0);
                         tb_wish_spec[a] = new ComboBox();
-                        (tb_wish_spec[a] as ComboBox).ItemsSource = siparisler.tb_wish_variantList(
+                        (tb_wish_spec[a] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tb_wish_variantList(
                           genel.longConvert(row["attribute_id"].ToString())
                           ).DefaultView;
 

@@ -49,7 +49,7 @@ namespace ixvivia
                 int sayi = 0;
                 // This runs once before the loop, ahead of every per-field insert for this
                 // product.
-                Database.cs.geUrunSpeciflerToBeneUrunSifresiDataInsert(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.geUrunSpeciflerToBeneUrunSifresiDataInsert(id.ToString());
                 foreach(object comboboxAlan in diziHtmlcomboboxesDegerList2)
                     {
                     // A new table per field means text stays null when match_type is neither BEDEN
@@ -87,7 +87,7 @@ namespace ixvivia
                             degerler["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
                             }
                         }
-                    Database.cs.kategoriGelimisComboboxVerileriInsert(degerler);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriGelimisComboboxVerileriInsert(degerler);
 
                     sayi++;
                     }
@@ -114,7 +114,7 @@ namespace ixvivia
                     return;
                     }
                 int sayi = 0;
-                Database.cs.kategoriGelismisListeVerileriSil(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriGelismisListeVerileriSil(id.ToString());
                 foreach(object comboboxAlan in diziHtmlcomboboxesDegerList3)
                     {
                     Hashtable degerler1 = new Hashtable();
@@ -152,7 +152,7 @@ namespace ixvivia
                         sayi++;
                         continue;
                         }
-                    Database.cs.kategoriGelismisListeVerileriInsert(degerler1);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriGelismisListeVerileriInsert(degerler1);
                     sayi++;
                     }
                 }
@@ -180,7 +180,7 @@ namespace ixvivia
                 JArray dsad = (JArray)joDdResult3["categoryAttributes"];
                 // The delete runs after the array has been read. A missing categoryAttributes
                 // therefore throws first, and the existing rows are kept.
-                Database.cs.kategoriOzellikVerileriSil(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriOzellikVerileriSil(id.ToString());
                 foreach(object comboboxAlan in diziComboboxDegerList)
                     {
                     Hashtable degerler2 = new Hashtable();
@@ -201,7 +201,7 @@ namespace ixvivia
                         degerler2["text"] = (comboboxAlan as TextBox).Text;
                         }
                     degerler2["value"] = dsad[sayi]["value"].ToString();
-                    Database.cs.kategoriOzellikVerileriInsert(degerler2);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriOzellikVerileriInsert(degerler2);
                     sayi++;
                     }
                 }
@@ -229,7 +229,7 @@ namespace ixvivia
                     return;
                     }
                 int sayi = 0;
-                Database.cs.kategoriGelismisSecimVerileriSil(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriGelismisSecimVerileriSil(id.ToString());
                 foreach(object textboxlar1 in diziHtmlTexBoxesDegerList2)
                     {
                     Hashtable textHtml = new Hashtable();
@@ -259,7 +259,7 @@ namespace ixvivia
                             textHtml["beden_renk_id"] = dt4s.Rows[0]["id"].ToString();
                             }
                         }
-                    Database.cs.kategoriGelismisSecimVerileriInsert(textHtml);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kategoriGelismisSecimVerileriInsert(textHtml);
                     sayi++;
                     }
                 }
@@ -288,7 +288,7 @@ namespace ixvivia
                 int sayi = 0;
                 // The delete happens only here, before the first loop. The second loop must not
                 // delete again, or the rows just written would be lost.
-                Database.cs.urunOzellikVerileriSil(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.urunOzellikVerileriSil(id.ToString());
                 int sayi3;
                 foreach(object textboxlar1 in diziComboboxDegerList2)
                     {
@@ -330,7 +330,7 @@ namespace ixvivia
                     // BEDEN/RENK methods above.
                     textHtml["value"] = dtComboboxDegerList2.Rows[sayi]["value"].ToString();
                     textHtml["match_type"] = dtComboboxDegerList2.Rows[sayi]["match_type"].ToString();
-                    Database.cs.urunOzellikVerileriInsert(textHtml);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.urunOzellikVerileriInsert(textHtml);
                     sayi++;
                     }
                 // Once the first list is saved, a missing second list ends the method without
@@ -374,7 +374,7 @@ namespace ixvivia
                         }
                     textHtml["value"] = dtHtmlTexBoxesDegerList12.Rows[sayi3]["value"].ToString();
                     textHtml["match_type"] = dtHtmlTexBoxesDegerList12.Rows[sayi3]["match_type"].ToString();
-                    Database.cs.urunOzellikVerileriInsert(textHtml);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.urunOzellikVerileriInsert(textHtml);
                     sayi3++;
                     }
                 }

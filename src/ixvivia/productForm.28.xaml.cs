@@ -36,7 +36,7 @@ namespace ixvivia
                 // Deleting before the loop makes the save a full rewrite. If a row throws partway
                 // through, the earlier rows stay saved and the rest stay deleted, and the empty
                 // catch hides this.
-                ProductApi.DeleteCategoryValues(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteCategoryValues(id.ToString());
                 // num pairs each control with the table row at the same position. The controls
                 // must be enumerated in the same order as the rows, and there must be no more
                 // controls than rows, or Rows[num] throws.
@@ -75,7 +75,7 @@ namespace ixvivia
                     // Type is saved with each value so the value can be read back as text or as a
                     // combo selection.
                     hashtable3["Type"] = this.W42F3T4ZPKM.Rows[num]["Type"].ToString();
-                    ProductApi.SaveCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveCategoryValue(hashtable3);
                     num++;
                 }
             }
@@ -102,7 +102,7 @@ namespace ixvivia
                     return;
                 }
                 int num = 0;
-                ProductApi.DeleteBeymenCategoryValues(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteBeymenCategoryValues(id.ToString());
                 // Controls and rows are paired by position through num, as in SaveCategoryValues.
                 foreach (object obj2 in this.rBaFXb3Hck1)
                 {
@@ -136,7 +136,7 @@ namespace ixvivia
                     }
 
                     hashtable3["Type"] = this.LJhF3QqrMMI.Rows[num]["Type"].ToString();
-                    ProductApi.SaveBeymenCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveBeymenCategoryValue(hashtable3);
                     num++;
                 }
             }
@@ -165,7 +165,7 @@ namespace ixvivia
                     return;
                 }
                 int num = 0;
-                ProductApi.DeleteIdefixCategoryValues(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteIdefixCategoryValues(id.ToString());
                 foreach (object obj2 in this.onWFXpHpS65)
                 {
                     Hashtable hashtable3 = new Hashtable();
@@ -197,7 +197,7 @@ namespace ixvivia
                     }
 
                     hashtable3["Type"] = this.r1MF3JBTnGY.Rows[num]["Type"].ToString();
-                    ProductApi.SaveIdefixCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveIdefixCategoryValue(hashtable3);
                     num++;
                 }
             }
@@ -227,7 +227,7 @@ namespace ixvivia
                     return;
                 }
                 int num = 0;
-                ProductApi.DeleteAliexpressRuCategoryValues(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteAliexpressRuCategoryValues(id.ToString());
                 foreach (object obj2 in this.kgAF6cOgx4g)
                 {
                     Hashtable hashtable3 = new Hashtable();
@@ -263,7 +263,7 @@ namespace ixvivia
                     }
 
                     hashtable3["Type"] = this.aupF6CZ20Cc.Rows[num]["Type"].ToString();
-                    ProductApi.SaveAliexpressRuCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveAliexpressRuCategoryValue(hashtable3);
                     num++;
                 }
             }
@@ -293,7 +293,7 @@ namespace ixvivia
                 int num = 0;
                 // Deletes by the stockId parameter, not by the product id, so the values of other
                 // stock records are left alone.
-                ProductApi.DeleteStockCategoryValues(stockId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteStockCategoryValues(stockId);
                 foreach (object obj2 in this.TPCFXonGppA)
                 {
                     Hashtable hashtable3 = new Hashtable();
@@ -314,7 +314,7 @@ namespace ixvivia
 
                     // Unlike the other savers, this looks up an existing relation instead of
                     // running an insert.
-                    DataTable dataTable2 = ProductApi.FindCategoryRelation(this.wVVFXhtDMB3.Rows[num]["CategoryNameID"].ToString(), hashtable3["Value"].ToString());
+                    DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FindCategoryRelation(this.wVVFXhtDMB3.Rows[num]["CategoryNameID"].ToString(), hashtable3["Value"].ToString());
                     if (dataTable2.Rows.Count > 0)
                     {
                         hashtable3["Value"] = dataTable2.Rows[0]["CategoryRelationsID"].ToString();
@@ -327,7 +327,7 @@ namespace ixvivia
                     }
 
                     hashtable3["Type"] = this.wVVFXhtDMB3.Rows[num]["Type"].ToString();
-                    ProductApi.SaveStockCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveStockCategoryValue(hashtable3);
                     num++;
                 }
             }
@@ -358,7 +358,7 @@ namespace ixvivia
                 int num = 0;
                 // The delete runs before the loop, so a failure inside the loop leaves only part
                 // of the values saved.
-                ProductApi.DeleteComboCategoryValues(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteComboCategoryValues(id.ToString());
                 foreach (object obj2 in this.FFZFXCCfpX0)
                 {
                     Hashtable hashtable3 = new Hashtable();
@@ -383,7 +383,7 @@ namespace ixvivia
                     // Type is still copied from the row even though the control is always read as
                     // a combo.
                     hashtable3["Type"] = this.jrkF3zRocqx.Rows[num]["Type"].ToString();
-                    ProductApi.SaveComboCategoryValue(hashtable3);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SaveComboCategoryValue(hashtable3);
                     num++;
                 }
             }

@@ -35,10 +35,10 @@ namespace ixvivia
                 // The delete comes first, so the inserts below replace the stored set rather than
                 // adding to it; an exception thrown partway leaves the product with only the rows
                 // written before it.
-                VeriTabani.Instance.deleteProductVariants(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductVariants(id.ToString());
                 foreach (JObject item in E4xFXjQmthd)
                 {
-                    VeriTabani.Instance.insertProductVariant(
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductVariant(
                         new Hashtable
                         {
                             { "product_id", id.ToString() },
@@ -91,7 +91,7 @@ namespace ixvivia
                     combData["allow_backorder"] = J7NFXq9qkWM.Rows[rowCount]["inventory_policy"].ToString();
                     combData["stock_code"] = J7NFXq9qkWM.Rows[rowCount]["sku"].ToString();
 
-                    VeriTabani.Instance.insertProductVariant(combData);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductVariant(combData);
                     rowCount++;
                 }
             }
@@ -118,7 +118,7 @@ namespace ixvivia
 
                 int rowCount = 0;
 
-                VeriTabani.Instance.deleteAmazonProductVariants(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteAmazonProductVariants(id.ToString());
                 foreach (object comb in nXyFX5hqBy9)
                 {
                     Hashtable combData = new Hashtable();
@@ -143,7 +143,7 @@ namespace ixvivia
 
                     combData["allow_backorder"] = EikFX8t95Xd.Rows[rowCount]["allow_backorder"].ToString();
 
-                    VeriTabani.Instance.insertAmazonProductVariant(combData);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertAmazonProductVariant(combData);
                     rowCount++;
                 }
             }
@@ -211,7 +211,7 @@ namespace ixvivia
                 // A single Hashtable is reused for every row, so a "category_site_id_code" set by
                 // a combo row is still present when a later text row is inserted.
                 Hashtable paramData = new Hashtable();
-                VeriTabani.Instance.deleteEtsyAttributes(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteEtsyAttributes(id.ToString());
 
                 foreach (DataRow row in WGvF62kpMl2.Rows)
                 {
@@ -231,7 +231,7 @@ namespace ixvivia
                         paramData["category_site_id_code"] = (BrBF6bwQl8a[rowCount] as ComboBox).SelectedValue;
                     }
 
-                    VeriTabani.Instance.insertEtsyAttribute(paramData);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertEtsyAttribute(paramData);
 
                     rowCount++;
                 }
@@ -253,18 +253,18 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                VeriTabani.Instance.deleteEtsyOptions(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteEtsyOptions(id);
 
                 Hashtable insertHash = new Hashtable();
                 insertHash["inventory_policy"] = etsy_only_update_price_quantity.IsChecked == true ? 1 : 0;
 
-                VeriTabani.Instance.saveEtsyOptions(insertHash, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveEtsyOptions(insertHash, id);
 
                 // The full set is saved only when all four dropdowns show text; the materials and
                 // tags boxes may be empty.
                 if (etsy_freight_type.Text != "" && etsy_when_made.Text != "" && etsy_who_made.Text != "" && etsy_is_supply.Text != "")
                 {
-                    VeriTabani.Instance.saveEtsyOptions(new Hashtable
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveEtsyOptions(new Hashtable
                     {
                         { "product_id", id },
                         { "freight_type", etsy_freight_type.SelectedValue },
@@ -278,7 +278,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    VeriTabani.Instance.saveEtsyOptions(new Hashtable
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveEtsyOptions(new Hashtable
                     {
                         { "product_id", id },
                         { "processing_time", "0" }
@@ -303,7 +303,7 @@ namespace ixvivia
                 if (id == 0)
                     return;
 
-                VeriTabani.Instance.deleteWishOptions(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteWishOptions(id);
 
                 if (wish_shipment_price == null)
                     return;
@@ -323,7 +323,7 @@ namespace ixvivia
                         { "tags", ""},
                     };
 
-                    VeriTabani.Instance.saveWishOptions(pHash, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveWishOptions(pHash, id);
                 }
             }
             catch (Exception ex)
@@ -352,7 +352,7 @@ namespace ixvivia
                 int rowCount = 0;
 
                 Hashtable cHash = new Hashtable();
-                VeriTabani.Instance.deleteN11Categories(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteN11Categories(id.ToString());
                 foreach (DataRow row in RFFF6tutBAe.Rows)
                 {
                     cHash["product_id"] = id;
@@ -361,7 +361,7 @@ namespace ixvivia
                     cHash["category_site_id"] = (pnoF6eJyN8K[rowCount] as ComboBox).Text;
                     cHash["category_site_id_code"] = (pnoF6eJyN8K[rowCount] as ComboBox).SelectedValue;
 
-                    VeriTabani.Instance.insertN11Category(cHash);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertN11Category(cHash);
                     rowCount++;
                 }
 
@@ -388,7 +388,7 @@ namespace ixvivia
 
                 int rowCount = 0;
 
-                VeriTabani.Instance.deleteVariantMatches(id.ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteVariantMatches(id.ToString());
                 foreach (object comb in Nm8FX7gLNAs)
                 {
                     Hashtable combData = new Hashtable();
@@ -413,7 +413,7 @@ namespace ixvivia
                         }
                     }
 
-                    VeriTabani.Instance.insertVariantMatch(combData);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertVariantMatch(combData);
                     rowCount++;
                 }
             }

@@ -47,7 +47,7 @@ namespace ixvivia
                 // except the value key. That key is only set for "combobox" or "textbox" rows, so
                 // another item_type would resend the previous row's value.
                 Hashtable db = new Hashtable();
-                CHECKER.product.delete_marketplace_option_value(productId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_marketplace_option_value(productId);
                 foreach (var item in uAcF6ExEUcH)
                 {
                     db["product_id"] = productId;
@@ -63,7 +63,7 @@ namespace ixvivia
                     {
                         db["marketplace_option_value_id"] = (item as TextBox).Text;
                     }
-                    CHECKER.product.add_marketplace_option_value(db);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.add_marketplace_option_value(db);
                     i++;
                 }
                 #endregion
@@ -97,7 +97,7 @@ namespace ixvivia
                 Hashtable db = new Hashtable();
                 // Clears every stored option mapping for the product before re-adding from the
                 // current controls.
-                CHECKER.product.delete_marketplace_option(productId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_marketplace_option(productId);
                 foreach (var item in kiBFXy7l615)
                 {
                     db["product_id"] = productId;
@@ -111,7 +111,7 @@ namespace ixvivia
                     {
                         db["marketplace_option_id"] = (item as TextBox).Text;
                     }
-                    CHECKER.product.add_marketplace_option(db);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.add_marketplace_option(db);
                     i++;
                 }
                 #endregion
@@ -198,7 +198,7 @@ namespace ixvivia
                     // The drv cast to long assumes the selected row holds an integer
                     // marketplace_option_value_id. That existing id is the key, and its value is
                     // replaced with the chosen catalog id.
-                    CHECKER.product.updateMarketplaceOptionValueId(new Hashtable(){
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateMarketplaceOptionValueId(new Hashtable(){
                     {"marketplace_option_value_id",f.lastCatalog}
                 }, (long)drv["marketplace_option_value_id"]);
                 }
@@ -220,7 +220,7 @@ namespace ixvivia
 
                     DataRowView drv = product_option_value.SelectedItem as DataRowView;
 
-                    CHECKER.product.updateMarketplaceOptionValueId(new Hashtable(){
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateMarketplaceOptionValueId(new Hashtable(){
                     {"marketplace_option_value_id",f.lastCatalog}
                 }, (long)drv["marketplace_option_value_id"]);
                     // Reloads the option-value grid so the new catalog id shows.
@@ -346,11 +346,11 @@ namespace ixvivia
                 // ones are dropped from the update so they do not overwrite them.
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (CHECKER.product.getValueByProductId("n11_price_min", id, 0) > 0)
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getValueByProductId("n11_price_min", id, 0) > 0)
                     {
                         values.Remove("n11_price_min");
                     }
-                    if (CHECKER.product.getValueByProductId("n11_price_max", id, 0) > 0)
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getValueByProductId("n11_price_max", id, 0) > 0)
                     {
                         values.Remove("n11_price_max");
                     }
@@ -359,13 +359,13 @@ namespace ixvivia
 
             // The barem is always written, whatever the smart-pricing state.
             values["n11_price_barem"] = genel.floatConvert(n11_price_barem.Text).ToString("F2", CultureInfo.InvariantCulture);
-            CHECKER.product.otomatikFiyatGuncellemeGuncelle(values, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.otomatikFiyatGuncellemeGuncelle(values, id);
             var _moneyResult = n11.getBaremPrice(id);
             // A result of 0 or less means no price could be computed. No prices are touched and
             // the result label says so.
             if (_moneyResult > 0)
             {
-                var _lastPrice = CHECKER.product.getAllLastPricesByProId(n11_product_url.Text, id, 0);
+                var _lastPrice = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAllLastPricesByProId(n11_product_url.Text, id, 0);
                 var _finalPRice = 0d;
                 var _firstFinalPrice = 0d;
                 n11_autoprice_result.Content = "Sonuç : " + _moneyResult;
@@ -451,7 +451,7 @@ namespace ixvivia
                         firstTrue = true;
                         // The rank is saved with a local timestamp in "yyyy-MM-dd HH:mm:ss"
                         // format.
-                        CHECKER.product.otoFiyatRekabetDurumGuncelle(new Hashtable { { "n11_product_site_rank", sira.ToString() }, { "n11_product_site_rank_date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") } }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.otoFiyatRekabetDurumGuncelle(new Hashtable { { "n11_product_site_rank", sira.ToString() }, { "n11_product_site_rank_date", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss") } }, id);
                         MessageBox.Show(sira.ToString() + ". Sıradasınız.");
                     }
                 }

@@ -30,7 +30,7 @@ namespace ixvivia
                 // Deleting before saving keeps one option set per product. If the save below
                 // throws, the old options are already gone and nothing replaces them; the failure
                 // only reaches the log.
-                ixvivia.clsProduct.clsProduct.deleteProductOption(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOption(this.id);
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382766270)] = ciceksepeti_deliveryType.SelectedValue,
@@ -56,7 +56,7 @@ namespace ixvivia
                 hashtable3[text3] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64826143) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106336776);
                 // The whole table is passed in one call, so the entries set one by one above must
                 // all be added before this point.
-                ixvivia.clsProduct.clsProduct.saveProductOption(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOption(hashtable, this.id);
             }
             catch (Exception)
             {
@@ -80,7 +80,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionModanisa(this.id);
                 Hashtable setArray = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -494817723)] = this.modanisa_season_id.SelectedValue,
@@ -92,7 +92,7 @@ namespace ixvivia
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -566844106)] = this.modanisa_chest.Text,
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41432308)] = this.modanisa_barcode.Text
                 };
-                ixvivia.clsProduct.clsProduct.saveProductOptionModanisa(setArray, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionModanisa(setArray, this.id);
             }
             catch (Exception)
             {
@@ -112,8 +112,8 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionHb(this.id);
-                ixvivia.clsProduct.clsProduct.saveProductOptionHb(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionHb(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionHb(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(674939908 ^ 179359887 ^ 581884687)] = this.hb_video_link.Text
                 }, this.id);
@@ -136,8 +136,8 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionTrendyol(this.id);
-                ixvivia.clsProduct.clsProduct.saveProductOptionTrendyol(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionTrendyol(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionTrendyol(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022931832)] = this.trendyol_deliveryDuration.Text,
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382073238)] = this.trendyol_shipmentAddressId.SelectedValue,
@@ -162,7 +162,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionMk(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionMk(this.id);
             }
             catch (Exception)
             {
@@ -182,8 +182,8 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteGetirProductOption(this.id);
-                ixvivia.clsProduct.clsProduct.saveProductOptionGetir(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteGetirProductOption(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionGetir(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 725617071)] = this.getir_maxQuantity.Text
                 }, this.id);
@@ -202,8 +202,8 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionNeedion(this.id);
-                ixvivia.clsProduct.clsProduct.saveProductOptionNeedion(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionNeedion(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionNeedion(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870808352)] = this.needion_MaxDeliveryDay.Text,
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 224477469)] = this.needion_MaxSaleQuantity.Text
@@ -227,7 +227,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionBeymen(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionBeymen(this.id);
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 193476769)] = this.beymen_color_id.SelectedValue,
@@ -240,7 +240,7 @@ namespace ixvivia
                 bool? isChecked = this.beymen_optionToProduct.IsChecked;
                 bool flag = true;
                 hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146667195) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643050568);
-                ixvivia.clsProduct.clsProduct.saveProductOptionBeymen(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionBeymen(hashtable, this.id);
             }
             catch (Exception)
             {
@@ -260,7 +260,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionIdefix(this.id);
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572126372)] = this.idefix_cargoCompanyId.SelectedValue,
@@ -276,7 +276,7 @@ namespace ixvivia
                 // SelectedValue is null when no delivery type is chosen. In that case the key is
                 // still present in the table with a null value.
                 hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481885484)] = this.idefix_deliveryType.SelectedValue;
-                ixvivia.clsProduct.clsProduct.saveProductOptionIdefix(hashtable2, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionIdefix(hashtable2, this.id);
             }
             catch (Exception)
             {
@@ -296,8 +296,8 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu(this.id);
-                ixvivia.clsProduct.clsProduct.saveProductOptionAliexpressRu(new Hashtable
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionAliexpressRu(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionAliexpressRu(new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997636429)] = this.aliexpressRu_freight_template_id.SelectedValue,
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1868616394)] = this.aliexpressRu_shipping_lead_time.Text
@@ -321,7 +321,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionOp1001(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionOp1001(this.id);
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -567236666)] = this.op1001_maxCustomerQuantity.Text,
@@ -338,7 +338,7 @@ namespace ixvivia
                 bool? isChecked2 = this.op1001_update_price_and_quantity.IsChecked;
                 bool flag2 = true;
                 hashtable3[text2] = ((isChecked2.GetValueOrDefault() == flag2) & isChecked2.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789382072) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1379113476);
-                ixvivia.clsProduct.clsProduct.saveProductOptionOp1001(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionOp1001(hashtable, this.id);
             }
             catch (Exception)
             {
@@ -358,7 +358,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionTelvarel(this.id);
                 Hashtable hashtable = new Hashtable();
                 hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648488358)] = this.telvarel_preparationDay.Text;
                 hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764550891)] = this.telvarel_min_sale_quantity.Text;
@@ -383,7 +383,7 @@ namespace ixvivia
                     // written.
                     hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1381365269)] = ((System.Windows.Controls.ComboBox)this.telvarel_cooperationType_comboBox[0]).SelectedValue.ToString();
                 }
-                ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionTelvarel(hashtable, this.id);
             }
             catch (Exception)
             {
@@ -403,7 +403,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionAliniyor(this.id);
                 Hashtable hashtable = new Hashtable
                 {
                     [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1212333884)] = this.aliniyor_shipmenttemplate.SelectedValue,
@@ -426,7 +426,7 @@ namespace ixvivia
                 // The catalog id is added last but is in the same table passed to the save on the
                 // next line.
                 hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105409408)] = genel.intConvert(this.aliniyor_catalog_id.Text);
-                ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionAliniyor(hashtable, this.id);
             }
             catch (Exception)
             {
@@ -442,7 +442,7 @@ namespace ixvivia
                 {
                     return;
                 }
-                ixvivia.clsProduct.clsProduct.deleteProductOptionJoom(this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductOptionJoom(this.id);
                 // The shipping price is converted from decimal to double and rounded to 4 places.
                 // For example, 12.345678 is stored as 12.3457.
                 Hashtable hashtable = new Hashtable
@@ -455,7 +455,7 @@ namespace ixvivia
                 bool? isChecked = this.joom_only_update_price_and_quantity.IsChecked;
                 bool flag = true;
                 hashtable2[text] = ((isChecked.GetValueOrDefault() == flag) & isChecked.HasValue) ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382284066) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1702120700 ^ -1702162870);
-                ixvivia.clsProduct.clsProduct.saveProductOptionJoom(hashtable, this.id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveProductOptionJoom(hashtable, this.id);
             }
             catch (Exception)
             {

@@ -34,13 +34,13 @@ namespace ixvivia
                 if (id > 0)
                 {
                     b_kaydet.ToolTip = "";
-                    productTable = await productData.getProduct(id);
+                    productTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(id));
                     // Every lookup reads row 0, so a product query that returns no rows throws
                     // here and the catch block handles it.
-                    categoryMapTable = await productData.getCategoryMap(productTable.Rows[0]["category_id"].ToString());
-                    category = await productData.getCategory(genel.longConvert(productTable.Rows[0]["category_id"].ToString()));
-                    categoryNameTable = await productData.getCategoryNames(productTable.Rows[0]["category_name"].ToString());
-                    productInfoTable = await productData.getProductInfo(id);
+                    categoryMapTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryMap(productTable.Rows[0]["category_id"].ToString()));
+                    category = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategory(genel.longConvert(productTable.Rows[0]["category_id"].ToString())));
+                    categoryNameTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCategoryNames(productTable.Rows[0]["category_name"].ToString()));
+                    productInfoTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductInfo(id));
                 }
 
                 komisyon_getir();
@@ -48,15 +48,15 @@ namespace ixvivia
                 pre_bar_bagla();
                 if (id > 0)
                 {
-                    variantTable = await productData.getVariants(id);
-                    attributeTable = await productData.getAttributes(id);
-                    marketTable = await productData.getMarkets(id);
-                    subCategoryTable = await productData.getSubCategories(productTable.Rows[0]["sub_category_id"].ToString());
-                    treeCategoryTable = await productData.getTreeCategories(productTable.Rows[0]["sub_category_id"].ToString());
-                    customFieldTable = await productData.getCustomFields(productTable.Rows[0]["sub_category_id"].ToString());
-                    SeriNo = await productData.getSerialNumbers(id);
-                    stockTable = await productData.getStock(id);
-                    priceTable = await productData.getPrices(id);
+                    variantTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getVariants(id));
+                    attributeTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAttributes(id));
+                    marketTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getMarkets(id));
+                    subCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSubCategories(productTable.Rows[0]["sub_category_id"].ToString()));
+                    treeCategoryTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getTreeCategories(productTable.Rows[0]["sub_category_id"].ToString()));
+                    customFieldTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomFields(productTable.Rows[0]["sub_category_id"].ToString()));
+                    SeriNo = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSerialNumbers(id));
+                    stockTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getStock(id));
+                    priceTable = await System.Threading.Tasks.Task.Run(() => PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPrices(id));
                 }
                 create();
                 frm_a_create();

@@ -15,9 +15,9 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteBisifirat(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteBisifirat(id);
 
-                global::MarketData.ProductMarketStore.InsertBisifirat(new Hashtable(), id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertBisifirat(new Hashtable(), id);
             }
             catch (Exception hata) {
 

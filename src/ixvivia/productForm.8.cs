@@ -15,9 +15,9 @@ namespace ixvivia {
                 if (id == 0)
                     return;
 
-                global::MarketData.ProductMarketStore.DeleteYapisepeti(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteYapisepeti(id);
 
-                global::MarketData.ProductMarketStore.InsertYapisepeti(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716678725), yapisepeti_shipmentDay.Text } }, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertYapisepeti(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 716678725), yapisepeti_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 
@@ -36,9 +36,9 @@ namespace ixvivia {
                     return;
 
                 // A failure after this delete leaves the product with no Sumka row.
-                global::MarketData.ProductMarketStore.DeleteSumka(id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DeleteSumka(id);
 
-                global::MarketData.ProductMarketStore.InsertSumka(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539229446), sumka_shipmentDay.Text } }, id);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertSumka(new Hashtable { { global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539229446), sumka_shipmentDay.Text } }, id);
             }
             catch (Exception hata) {
 

@@ -1,0 +1,1660 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace PrVjLBOPJUjPViBdZLc
+{
+	/// <summary>
+	/// The product window's readers and writers whose bodies stand nowhere: its calls went to made-up roots
+	/// (database.db, dataAccess.productRepository, ProductRepository, VeriTabani, omnitron_varyant, veri_tabani_islemleri,
+	/// siparisler, DataStore.Db, productData, islemler, ProductApi, vt, ixviviaManager.amz, CHECKER.product,
+	/// MarketData.ProductMarketStore/SpecFieldStore, clsProduct, Database.cs, Module.Method) and to data-layer slots that
+	/// are declared nowhere. Their SQL is lost, so each goes to the account's agent under its own name, as the project's
+	/// other remote members do. Readers return the agent's rows as a DataTable; writers send the values and return nothing
+	/// (or the agent's reply where the caller takes one).
+	/// </summary>
+	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+	{
+		// CHECKER.product.delete_marketplace_option (productForm.36.xaml.cs:100)
+		public static void delete_marketplace_option(long productId)
+		{
+			RemoteService.ServiceClient.call("delete_marketplace_option", new object[] { productId }, 400000);
+		}
+
+		// CHECKER.product.add_marketplace_option (productForm.36.xaml.cs:114)
+		public static void add_marketplace_option(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("add_marketplace_option", new object[] { values }, 400000);
+		}
+
+		// CHECKER.product.updateMarketplaceOptionValueId (productForm.36.xaml.cs:201 productForm.36.xaml.cs:223)
+		public static void updateMarketplaceOptionValueId(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("updateMarketplaceOptionValueId", new object[] { values, id }, 400000);
+		}
+
+		// CHECKER.product.getValueByProductId (productForm.36.xaml.cs:349 productForm.36.xaml.cs:353)
+		public static double getValueByProductId(string key, long id, int count)
+		{
+			return JsonConvert.DeserializeObject<double>(RemoteService.ServiceClient.call("getValueByProductId", new object[] { key, id, count }, 400000)["data"].ToString());
+		}
+
+		// CHECKER.product.otomatikFiyatGuncellemeGuncelle (productForm.36.xaml.cs:362)
+		public static void otomatikFiyatGuncellemeGuncelle(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("otomatikFiyatGuncellemeGuncelle", new object[] { values, id }, 400000);
+		}
+
+		// CHECKER.product.getAllLastPricesByProId (productForm.36.xaml.cs:368)
+		public static Tuple<string, double, string, double> getAllLastPricesByProId(string n11_product_url, long id, int count)
+		{
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("getAllLastPricesByProId", new object[] { n11_product_url, id, count }, 400000)["data"].ToString());
+		}
+
+		// CHECKER.product.otoFiyatRekabetDurumGuncelle (productForm.36.xaml.cs:454)
+		public static void otoFiyatRekabetDurumGuncelle(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("otoFiyatRekabetDurumGuncelle", new object[] { values, id }, 400000);
+		}
+
+		// CHECKER.product.delete_marketplace_option_value (productForm.36.xaml.cs:50)
+		public static void delete_marketplace_option_value(long productId)
+		{
+			RemoteService.ServiceClient.call("delete_marketplace_option_value", new object[] { productId }, 400000);
+		}
+
+		// CHECKER.product.add_marketplace_option_value (productForm.36.xaml.cs:66)
+		public static void add_marketplace_option_value(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("add_marketplace_option_value", new object[] { values }, 400000);
+		}
+
+		// DataStore.Db.GetProductSourceRow (productForm.2.3.cs:105)
+		public static DataTable GetProductSourceRow(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSourceRow", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetProductVariants (productForm.2.3.cs:115)
+		public static DataTable GetProductVariants(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductVariants", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetProductOptions (productForm.2.3.cs:119)
+		public static DataTable GetProductOptions(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductOptions", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetVariantOptionValues (productForm.2.3.cs:124)
+		public static DataTable GetVariantOptionValues(string key)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetVariantOptionValues", new object[] { key }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.UpdateVariant (productForm.2.3.cs:168)
+		public static void UpdateVariant(Hashtable fields, long id)
+		{
+			RemoteService.ServiceClient.call("UpdateVariant", new object[] { fields, id }, 400000);
+		}
+
+		// DataStore.Db.GetCategories (productForm.2.3.cs:181 productForm.2.3.cs:195 productForm.2.3.cs:198)
+		public static DataTable GetCategories(long parent_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategories", new object[] { parent_id }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetProductBrands (productForm.2.3.cs:226)
+		public static DataTable GetProductBrands()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductBrands", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetZalratraCategory (productForm.2.3.cs:253)
+		public static DataTable GetZalratraCategory(long zalratra_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetZalratraCategory", new object[] { zalratra_category }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.LookupCategoryName (productForm.2.3.cs:264)
+		public static string LookupCategoryName(string key, string wish_category)
+		{
+			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("LookupCategoryName", new object[] { key, wish_category }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetOptions (productForm.2.3.cs:276)
+		public static DataTable GetOptions()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetOptions", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataStore.Db.GetTelvarelAttributes (productForm.2.3.cs:31 productForm.2.3.cs:331)
+		public static DataTable GetTelvarelAttributes(string telvarel_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetTelvarelAttributes", new object[] { telvarel_category }, 400000)["data"].ToString());
+		}
+
+		// Database.cs.kategoriGelismisListeVerileriSil (productForm.27.xaml.cs:117)
+		public static void kategoriGelismisListeVerileriSil(string id)
+		{
+			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriSil", new object[] { id }, 400000);
+		}
+
+		// Database.cs.kategoriGelismisListeVerileriInsert (productForm.27.xaml.cs:155)
+		public static void kategoriGelismisListeVerileriInsert(Hashtable degerler1)
+		{
+			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriInsert", new object[] { degerler1 }, 400000);
+		}
+
+		// Database.cs.kategoriOzellikVerileriSil (productForm.27.xaml.cs:183)
+		public static void kategoriOzellikVerileriSil(string id)
+		{
+			RemoteService.ServiceClient.call("kategoriOzellikVerileriSil", new object[] { id }, 400000);
+		}
+
+		// Database.cs.kategoriOzellikVerileriInsert (productForm.27.xaml.cs:204)
+		public static void kategoriOzellikVerileriInsert(Hashtable degerler2)
+		{
+			RemoteService.ServiceClient.call("kategoriOzellikVerileriInsert", new object[] { degerler2 }, 400000);
+		}
+
+		// Database.cs.kategoriGelismisSecimVerileriSil (productForm.27.xaml.cs:232)
+		public static void kategoriGelismisSecimVerileriSil(string id)
+		{
+			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriSil", new object[] { id }, 400000);
+		}
+
+		// Database.cs.kategoriGelismisSecimVerileriInsert (productForm.27.xaml.cs:262)
+		public static void kategoriGelismisSecimVerileriInsert(Hashtable textHtml)
+		{
+			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriInsert", new object[] { textHtml }, 400000);
+		}
+
+		// Database.cs.urunOzellikVerileriSil (productForm.27.xaml.cs:291)
+		public static void urunOzellikVerileriSil(string id)
+		{
+			RemoteService.ServiceClient.call("urunOzellikVerileriSil", new object[] { id }, 400000);
+		}
+
+		// Database.cs.urunOzellikVerileriInsert (productForm.27.xaml.cs:333 productForm.27.xaml.cs:377)
+		public static void urunOzellikVerileriInsert(Hashtable textHtml)
+		{
+			RemoteService.ServiceClient.call("urunOzellikVerileriInsert", new object[] { textHtml }, 400000);
+		}
+
+		// Database.cs.geUrunSpeciflerToBeneUrunSifresiDataInsert (productForm.27.xaml.cs:52)
+		public static void geUrunSpeciflerToBeneUrunSifresiDataInsert(string id)
+		{
+			RemoteService.ServiceClient.call("geUrunSpeciflerToBeneUrunSifresiDataInsert", new object[] { id }, 400000);
+		}
+
+		// Database.cs.kategoriGelimisComboboxVerileriInsert (productForm.27.xaml.cs:90)
+		public static void kategoriGelimisComboboxVerileriInsert(Hashtable degerler)
+		{
+			RemoteService.ServiceClient.call("kategoriGelimisComboboxVerileriInsert", new object[] { degerler }, 400000);
+		}
+
+		// ProductApi.DeleteBeymenCategoryValues (productForm.28.xaml.cs:105)
+		public static void DeleteBeymenCategoryValues(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteBeymenCategoryValues", new object[] { id }, 400000);
+		}
+
+		// ProductApi.SaveBeymenCategoryValue (productForm.28.xaml.cs:139)
+		public static void SaveBeymenCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveBeymenCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductApi.DeleteIdefixCategoryValues (productForm.28.xaml.cs:168)
+		public static void DeleteIdefixCategoryValues(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteIdefixCategoryValues", new object[] { id }, 400000);
+		}
+
+		// ProductApi.SaveIdefixCategoryValue (productForm.28.xaml.cs:200)
+		public static void SaveIdefixCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveIdefixCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductApi.DeleteAliexpressRuCategoryValues (productForm.28.xaml.cs:230)
+		public static void DeleteAliexpressRuCategoryValues(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteAliexpressRuCategoryValues", new object[] { id }, 400000);
+		}
+
+		// ProductApi.SaveAliexpressRuCategoryValue (productForm.28.xaml.cs:266)
+		public static void SaveAliexpressRuCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveAliexpressRuCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductApi.DeleteStockCategoryValues (productForm.28.xaml.cs:296)
+		public static void DeleteStockCategoryValues(long stockId)
+		{
+			RemoteService.ServiceClient.call("DeleteStockCategoryValues", new object[] { stockId }, 400000);
+		}
+
+		// ProductApi.FindCategoryRelation (productForm.28.xaml.cs:317)
+		public static DataTable FindCategoryRelation(string CategoryNameID, string Value)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("FindCategoryRelation", new object[] { CategoryNameID, Value }, 400000)["data"].ToString());
+		}
+
+		// ProductApi.SaveStockCategoryValue (productForm.28.xaml.cs:330)
+		public static void SaveStockCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveStockCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductApi.DeleteComboCategoryValues (productForm.28.xaml.cs:361)
+		public static void DeleteComboCategoryValues(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteComboCategoryValues", new object[] { id }, 400000);
+		}
+
+		// ProductApi.SaveComboCategoryValue (productForm.28.xaml.cs:386)
+		public static void SaveComboCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveComboCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductApi.DeleteCategoryValues (productForm.28.xaml.cs:39)
+		public static void DeleteCategoryValues(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteCategoryValues", new object[] { id }, 400000);
+		}
+
+		// ProductApi.SaveCategoryValue (productForm.28.xaml.cs:78)
+		public static void SaveCategoryValue(Hashtable hashtable3)
+		{
+			RemoteService.ServiceClient.call("SaveCategoryValue", new object[] { hashtable3 }, 400000);
+		}
+
+		// ProductRepository.addProductOptionValueSpec (productForm.20.cs:107)
+		public static void addProductOptionValueSpec(Hashtable data)
+		{
+			RemoteService.ServiceClient.call("addProductOptionValueSpec", new object[] { data }, 400000);
+		}
+
+		// ProductRepository, ixvivia.clsProduct.clsProduct.deleteProductOption (productForm.20.cs:133 productForm.4.cs:33)
+		public static void deleteProductOption(string key)
+		{
+			RemoteService.ServiceClient.call("deleteProductOption", new object[] { key }, 400000);
+		}
+
+		// ProductRepository.deleteProductOptionValues (productForm.20.cs:134)
+		public static void deleteProductOptionValues(long id, long id2)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionValues", new object[] { id, id2 }, 400000);
+		}
+
+		// ProductRepository.deleteProductOptionSpecs (productForm.20.cs:135)
+		public static void deleteProductOptionSpecs(long id, long id2)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionSpecs", new object[] { id, id2 }, 400000);
+		}
+
+		// ProductRepository.addProductCategory (productForm.20.cs:172)
+		public static void addProductCategory(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("addProductCategory", new object[] { values }, 400000);
+		}
+
+		// ProductRepository.getProductCategories (productForm.20.cs:181)
+		public static DataTable getProductCategories(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductCategories", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.getProductBrands (productForm.20.cs:186)
+		public static DataTable getProductBrands(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductBrands", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.loadN11Settings (productForm.20.cs:206)
+		public static void loadN11Settings()
+		{
+			RemoteService.ServiceClient.call("loadN11Settings", new object[] { }, 400000);
+		}
+
+		// ProductRepository.deleteProductCategory (productForm.20.cs:214)
+		public static void deleteProductCategory(string key)
+		{
+			RemoteService.ServiceClient.call("deleteProductCategory", new object[] { key }, 400000);
+		}
+
+		// ProductRepository.getProductN11Assignment (productForm.20.cs:249)
+		public static DataTable getProductN11Assignment(long id, string key)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductN11Assignment", new object[] { id, key }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.getN11AttributeValues (productForm.20.cs:254)
+		public static DataTable getN11AttributeValues(string categoryId, string key, string str, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getN11AttributeValues", new object[] { categoryId, key, str, count }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.addProductOptionValue (productForm.20.cs:75)
+		public static long addProductOptionValue(Hashtable values)
+		{
+			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("addProductOptionValue", new object[] { values }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.Instance.selectWhere (productForm.2.xaml.cs:194 productForm.2.xaml.cs:85)
+		public static DataTable selectWhere(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("selectWhere", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// ProductRepository.Instance.getSeriListesi (productForm.2.xaml.cs:277)
+		public static DataTable getSeriListesi(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSeriListesi", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// VeriTabani.Instance.deleteAmazonProductVariants (productForm.29.xaml.cs:121)
+		public static void deleteAmazonProductVariants(string id)
+		{
+			RemoteService.ServiceClient.call("deleteAmazonProductVariants", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.insertAmazonProductVariant (productForm.29.xaml.cs:146)
+		public static void insertAmazonProductVariant(Hashtable combData)
+		{
+			RemoteService.ServiceClient.call("insertAmazonProductVariant", new object[] { combData }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteEtsyAttributes (productForm.29.xaml.cs:214)
+		public static void deleteEtsyAttributes(string id)
+		{
+			RemoteService.ServiceClient.call("deleteEtsyAttributes", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.insertEtsyAttribute (productForm.29.xaml.cs:234)
+		public static void insertEtsyAttribute(Hashtable paramData)
+		{
+			RemoteService.ServiceClient.call("insertEtsyAttribute", new object[] { paramData }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteEtsyOptions (productForm.29.xaml.cs:256)
+		public static void deleteEtsyOptions(long id)
+		{
+			RemoteService.ServiceClient.call("deleteEtsyOptions", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.saveEtsyOptions (productForm.29.xaml.cs:261 productForm.29.xaml.cs:267 productForm.29.xaml.cs:281)
+		public static void saveEtsyOptions(Hashtable insertHash, long id)
+		{
+			RemoteService.ServiceClient.call("saveEtsyOptions", new object[] { insertHash, id }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteWishOptions (productForm.29.xaml.cs:306)
+		public static void deleteWishOptions(long id)
+		{
+			RemoteService.ServiceClient.call("deleteWishOptions", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.saveWishOptions (productForm.29.xaml.cs:326)
+		public static void saveWishOptions(Hashtable pHash, long id)
+		{
+			RemoteService.ServiceClient.call("saveWishOptions", new object[] { pHash, id }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteN11Categories (productForm.29.xaml.cs:355)
+		public static void deleteN11Categories(string id)
+		{
+			RemoteService.ServiceClient.call("deleteN11Categories", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.insertN11Category (productForm.29.xaml.cs:364)
+		public static void insertN11Category(Hashtable cHash)
+		{
+			RemoteService.ServiceClient.call("insertN11Category", new object[] { cHash }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteProductVariants (productForm.29.xaml.cs:38)
+		public static void deleteProductVariants(string id)
+		{
+			RemoteService.ServiceClient.call("deleteProductVariants", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.deleteVariantMatches (productForm.29.xaml.cs:391)
+		public static void deleteVariantMatches(string id)
+		{
+			RemoteService.ServiceClient.call("deleteVariantMatches", new object[] { id }, 400000);
+		}
+
+		// VeriTabani.Instance.insertProductVariant (productForm.29.xaml.cs:41 productForm.29.xaml.cs:94)
+		public static void insertProductVariant(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("insertProductVariant", new object[] { values }, 400000);
+		}
+
+		// VeriTabani.Instance.insertVariantMatch (productForm.29.xaml.cs:416)
+		public static void insertVariantMatch(Hashtable combData)
+		{
+			RemoteService.ServiceClient.call("insertVariantMatch", new object[] { combData }, 400000);
+		}
+
+		// dataAccess.productRepository.cap_upload (productForm.12.xaml.cs:109 productForm.12.xaml.cs:54)
+		public static void cap_upload(JObject values)
+		{
+			RemoteService.ServiceClient.call("cap_upload", new object[] { values }, 400000);
+		}
+
+		// dataAccess.productRepository.setXYYX (productForm.12.xaml.cs:127 productForm.12.xaml.cs:77)
+		public static JObject setXYYX(long id, int count, int count2)
+		{
+			return RemoteService.ServiceClient.call("setXYYX", new object[] { id, count, count2 }, 400000);
+		}
+
+		// dataAccess.productRepository.pictures (productForm.12.xaml.cs:141 productForm.12.xaml.cs:176)
+		public static DataTable pictures(string UrunKartiID)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("pictures", new object[] { UrunKartiID }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.wm (productForm.12.xaml.cs:173)
+		public static JObject wm(string UrunKartiID, string PictureID)
+		{
+			return RemoteService.ServiceClient.call("wm", new object[] { UrunKartiID, PictureID }, 400000);
+		}
+
+		// dataAccess.productRepository.setUrunKarti (productForm.12.xaml.cs:177 productForm.12.xaml.cs:204 productForm.12.xaml.cs:261 productForm.12.xaml.cs:282 productForm.12.xaml.cs:437)
+		public static JObject setUrunKarti(string UrunKartiID, int count)
+		{
+			return RemoteService.ServiceClient.call("setUrunKarti", new object[] { UrunKartiID, count }, 400000);
+		}
+
+		// dataAccess.productRepository.wm_list (productForm.12.xaml.cs:200)
+		public static void wm_list(List<long> pids)
+		{
+			RemoteService.ServiceClient.call("wm_list", new object[] { pids }, 400000);
+		}
+
+		// dataAccess.productRepository.DKB_search_brand_remove (productForm.12.xaml.cs:223)
+		public static JObject DKB_search_brand_remove(string SourceID, string UrunKartiID)
+		{
+			return RemoteService.ServiceClient.call("DKB_search_brand_remove", new object[] { SourceID, UrunKartiID }, 400000);
+		}
+
+		// dataAccess.productRepository.productss (productForm.12.xaml.cs:228)
+		public static JObject productss()
+		{
+			return RemoteService.ServiceClient.call("productss", new object[] { }, 400000);
+		}
+
+		// dataAccess.productRepository.DKB_search_all_products (productForm.12.xaml.cs:229)
+		public static JObject DKB_search_all_products()
+		{
+			return RemoteService.ServiceClient.call("DKB_search_all_products", new object[] { }, 400000);
+		}
+
+		// dataAccess.productRepository.setUrunKartiRelated (productForm.12.xaml.cs:251)
+		public static void setUrunKartiRelated(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("setUrunKartiRelated", new object[] { values }, 400000);
+		}
+
+		// dataAccess.productRepository.UrunKartiRelatedProductList (productForm.12.xaml.cs:258 productForm.12.xaml.cs:281)
+		public static DataTable UrunKartiRelatedProductList(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("UrunKartiRelatedProductList", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.KK_urunProductsRelatedRemove (productForm.12.xaml.cs:280)
+		public static JObject KK_urunProductsRelatedRemove(string key)
+		{
+			return RemoteService.ServiceClient.call("KK_urunProductsRelatedRemove", new object[] { key }, 400000);
+		}
+
+		// dataAccess.productRepository.productBrandsCategorise (productForm.12.xaml.cs:305)
+		public static DataTable productBrandsCategorise(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productBrandsCategorise", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.SP_CAMPAIGN_BRAND (productForm.12.xaml.cs:324)
+		public static DataTable SP_CAMPAIGN_BRAND(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SP_CAMPAIGN_BRAND", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.itemSpecs (productForm.12.xaml.cs:336)
+		public static DataTable itemSpecs(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("itemSpecs", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.SP_URUN_CARD_SIZE_SELECT (productForm.12.xaml.cs:341)
+		public static DataTable SP_URUN_CARD_SIZE_SELECT(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SP_URUN_CARD_SIZE_SELECT", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// dataAccess.productRepository.itemSpecsClear (productForm.12.xaml.cs:436)
+		public static JObject itemSpecsClear(string id, int count)
+		{
+			return RemoteService.ServiceClient.call("itemSpecsClear", new object[] { id, count }, 400000);
+		}
+
+		// dataAccess.productRepository.itemSpecRemove (productForm.12.xaml.cs:459)
+		public static JObject itemSpecRemove(string key)
+		{
+			return RemoteService.ServiceClient.call("itemSpecRemove", new object[] { key }, 400000);
+		}
+
+		// database.db.iyifiyatCategoryName (productForm.21.cs:151)
+		public static DataTable iyifiyatCategoryName(int iyifiyat_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("iyifiyatCategoryName", new object[] { iyifiyat_category }, 400000)["data"].ToString());
+		}
+
+		// database.db.etolyeCategoryName (productForm.21.cs:294)
+		public static DataTable etolyeCategoryName(int etolye_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("etolyeCategoryName", new object[] { etolye_category }, 400000)["data"].ToString());
+		}
+
+		// database.db.ozonCategoryName (productForm.21.cs:322)
+		public static DataTable ozonCategoryName(int ozon_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozonCategoryName", new object[] { ozon_category }, 400000)["data"].ToString());
+		}
+
+		// database.db.productVariantSpecs (productForm.21.cs:388 productForm.21.cs:465)
+		public static DataTable productVariantSpecs(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productVariantSpecs", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// database.db.optionValueNames (productForm.21.cs:392)
+		public static DataTable optionValueNames(string option_value_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("optionValueNames", new object[] { option_value_id }, 400000)["data"].ToString());
+		}
+
+		// database.db.marketplaceSpecValue (productForm.21.cs:399)
+		public static DataTable marketplaceSpecValue(long specifications_attribute_group_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("marketplaceSpecValue", new object[] { specifications_attribute_group_id }, 400000)["data"].ToString());
+		}
+
+		// database.db.productDetails_ (productForm.21.cs:425)
+		public static DataTable productDetails_(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productDetails_", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// database.db.productOptionValueDeleteAll (productForm.21.cs:443)
+		public static void productOptionValueDeleteAll(List<long> list)
+		{
+			RemoteService.ServiceClient.call("productOptionValueDeleteAll", new object[] { list }, 400000);
+		}
+
+		// database.db.aliexpressRuCategoryAttributes (productForm.21.cs:51)
+		public static DataTable aliexpressRuCategoryAttributes(string aliexpressRu_category, string dataContext, string comboBox, int comboBox2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliexpressRuCategoryAttributes", new object[] { aliexpressRu_category, dataContext, comboBox, comboBox2 }, 400000)["data"].ToString());
+		}
+
+		// database.db.productVariantUpdate (productForm.21.cs:511)
+		public static void productVariantUpdate(Hashtable hashtable, long product_variant_id)
+		{
+			RemoteService.ServiceClient.call("productVariantUpdate", new object[] { hashtable, product_variant_id }, 400000);
+		}
+
+		// database.db.productVariantSpecUpdateById (productForm.21.cs:542)
+		public static void productVariantSpecUpdateById(Hashtable hashtable, long pvs_id)
+		{
+			RemoteService.ServiceClient.call("productVariantSpecUpdateById", new object[] { hashtable, pvs_id }, 400000);
+		}
+
+		// database.db.CreateVariant (productForm.21.cs:564)
+		public static void CreateVariant(string pvs_id, string key)
+		{
+			RemoteService.ServiceClient.call("CreateVariant", new object[] { pvs_id, key }, 400000);
+		}
+
+		// database.db.product_special_save (productForm.21.cs:568)
+		public static void product_special_save()
+		{
+			RemoteService.ServiceClient.call("product_special_save", new object[] { }, 400000);
+		}
+
+		// database.db.update_products (productForm.21.cs:569)
+		public static void update_products()
+		{
+			RemoteService.ServiceClient.call("update_products", new object[] { }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeletePazarama (productForm.10.cs:19)
+		public static void DeletePazarama(long id)
+		{
+			RemoteService.ServiceClient.call("DeletePazarama", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertPazarama (productForm.10.cs:35)
+		public static void InsertPazarama(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertPazarama", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteVodafonemall (productForm.11.cs:16)
+		public static void DeleteVodafonemall(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteVodafonemall", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertVodafonemall (productForm.11.cs:25)
+		public static void InsertVodafonemall(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertVodafonemall", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteIyifiyat (productForm.12.cs:16)
+		public static void DeleteIyifiyat(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteIyifiyat", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertIyifiyat (productForm.12.cs:27)
+		public static void InsertIyifiyat(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertIyifiyat", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteNevade (productForm.13.cs:18)
+		public static void DeleteNevade(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteNevade", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertNevade (productForm.13.cs:20)
+		public static void InsertNevade(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertNevade", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteTurkcellPasaj (productForm.14.cs:18)
+		public static void DeleteTurkcellPasaj(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteTurkcellPasaj", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertTurkcellPasaj (productForm.14.cs:20)
+		public static void InsertTurkcellPasaj(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertTurkcellPasaj", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteEtolye (productForm.15.cs:17)
+		public static void DeleteEtolye(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteEtolye", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertEtolye (productForm.15.cs:19)
+		public static void InsertEtolye(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertEtolye", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteZalratra (productForm.16.cs:17)
+		public static void DeleteZalratra(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteZalratra", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertZalratra (productForm.16.cs:25)
+		public static void InsertZalratra(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertZalratra", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteEptt (productForm.17.cs:16)
+		public static void DeleteEptt(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteEptt", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertEptt (productForm.17.cs:24)
+		public static void InsertEptt(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertEptt", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteN11Pro (productForm.19.cs:21)
+		public static void DeleteN11Pro(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteN11Pro", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertN11Pro (productForm.19.cs:37)
+		public static void InsertN11Pro(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertN11Pro", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteFarmazon (productForm.2.2.cs:18)
+		public static void DeleteFarmazon(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteFarmazon", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertFarmazon (productForm.2.2.cs:28)
+		public static void InsertFarmazon(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertFarmazon", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteAmazon (productForm.3.2.cs:18)
+		public static void DeleteAmazon(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteAmazon", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertAmazon (productForm.3.2.cs:20)
+		public static void InsertAmazon(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertAmazon", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteNarwoo (productForm.4.2.cs:19)
+		public static void DeleteNarwoo(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteNarwoo", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertNarwoo (productForm.4.2.cs:22)
+		public static void InsertNarwoo(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertNarwoo", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteFarmaborsa (productForm.5.cs:16)
+		public static void DeleteFarmaborsa(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteFarmaborsa", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertFarmaborsa (productForm.5.cs:25)
+		public static void InsertFarmaborsa(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("InsertFarmaborsa", new object[] { data, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteGordumAldim (productForm.6.cs:18)
+		public static void DeleteGordumAldim(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteGordumAldim", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertGordumAldim (productForm.6.cs:20)
+		public static void InsertGordumAldim(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertGordumAldim", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteBisifirat (productForm.7.cs:18)
+		public static void DeleteBisifirat(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteBisifirat", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertBisifirat (productForm.7.cs:20)
+		public static void InsertBisifirat(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertBisifirat", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteYapisepeti (productForm.8.cs:18)
+		public static void DeleteYapisepeti(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteYapisepeti", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertYapisepeti (productForm.8.cs:20)
+		public static void InsertYapisepeti(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertYapisepeti", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteSumka (productForm.8.cs:39)
+		public static void DeleteSumka(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteSumka", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertSumka (productForm.8.cs:41)
+		public static void InsertSumka(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertSumka", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.DeleteOzon (productForm.9.cs:18)
+		public static void DeleteOzon(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteOzon", new object[] { id }, 400000);
+		}
+
+		// global::MarketData.ProductMarketStore.InsertOzon (productForm.9.cs:20)
+		public static void InsertOzon(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("InsertOzon", new object[] { values, id }, 400000);
+		}
+
+		// global::MarketData.SpecFieldStore.Save (productForm.18.cs:35)
+		public static void Save(string key, Hashtable data)
+		{
+			RemoteService.ServiceClient.call("Save", new object[] { key, data }, 400000);
+		}
+
+		// islemler.CategoryProps_pazarama (productForm.23.xaml.cs:155)
+		public static DataTable CategoryProps_pazarama(string categoryId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps_pazarama", new object[] { categoryId }, 400000)["data"].ToString());
+		}
+
+		// islemler.GetProductSpecification_pazarama (productForm.23.xaml.cs:167)
+		public static DataTable GetProductSpecification_pazarama(long id, string id2, string barem_map)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification_pazarama", new object[] { id, id2, barem_map }, 400000)["data"].ToString());
+		}
+
+		// islemler.spec_value_search_pazarama (productForm.23.xaml.cs:177)
+		public static DataTable spec_value_search_pazarama(string categoryId, string id, string k_val, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_value_search_pazarama", new object[] { categoryId, id, k_val, count }, 400000)["data"].ToString());
+		}
+
+		// islemler.CategoryProps_vodafonemall (productForm.23.xaml.cs:246)
+		public static DataTable CategoryProps_vodafonemall(string categoryId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps_vodafonemall", new object[] { categoryId }, 400000)["data"].ToString());
+		}
+
+		// islemler.GetProductSpecification_vodafonemall (productForm.23.xaml.cs:257)
+		public static DataTable GetProductSpecification_vodafonemall(long id, string id2, string name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification_vodafonemall", new object[] { id, id2, name }, 400000)["data"].ToString());
+		}
+
+		// islemler.spec_value_search_vodafone (productForm.23.xaml.cs:267)
+		public static DataTable spec_value_search_vodafone(string categoryId, string id, string k_val, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_value_search_vodafone", new object[] { categoryId, id, k_val, count }, 400000)["data"].ToString());
+		}
+
+		// islemler.CategoryProps (productForm.23.xaml.cs:30)
+		public static DataTable CategoryProps(long categoryId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps", new object[] { categoryId }, 400000)["data"].ToString());
+		}
+
+		// islemler.CategoryPropsNevade (productForm.23.xaml.cs:335)
+		public static DataTable CategoryPropsNevade(long categoryId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryPropsNevade", new object[] { categoryId }, 400000)["data"].ToString());
+		}
+
+		// islemler.GetProductSpecificationNevade (productForm.23.xaml.cs:354)
+		public static DataTable GetProductSpecificationNevade(long id, string type, long subtype_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecificationNevade", new object[] { id, type, subtype_id }, 400000)["data"].ToString());
+		}
+
+		// islemler.NevadeSearch (productForm.23.xaml.cs:382)
+		public static DataTable NevadeSearch(long categoryId, string type, string k_val, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("NevadeSearch", new object[] { categoryId, type, k_val, count }, 400000)["data"].ToString());
+		}
+
+		// islemler.GetProductSpecification (productForm.23.xaml.cs:45 productForm.23.xaml.cs:59)
+		public static DataTable GetProductSpecification(long id, string bisifirat)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification", new object[] { id, bisifirat }, 400000)["data"].ToString());
+		}
+
+		// islemler.GetHepsiBuradaSpecList (productForm.23.xaml.cs:69)
+		public static DataTable GetHepsiBuradaSpecList(string categoryId, string bisifirat, string k_val, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetHepsiBuradaSpecList", new object[] { categoryId, bisifirat, k_val, count }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getBamioSpecValuesList (etsy.xaml.cs:110 etsy.xaml.cs:60 etsy.xaml.cs:80)
+		public static DataTable getBamioSpecValuesList(string values)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBamioSpecValuesList", new object[] { values }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getAliexpressCategoryProperty (etsy.xaml.cs:171)
+		public static DataTable getAliexpressCategoryProperty(long cat_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAliexpressCategoryProperty", new object[] { cat_id }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getAliexpressProductSpec (etsy.xaml.cs:180)
+		public static DataTable getAliexpressProductSpec(long id, string id2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAliexpressProductSpec", new object[] { id, id2 }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getAliexpress_ruCategoryProperty (etsy.xaml.cs:254)
+		public static DataTable getAliexpress_ruCategoryProperty(long cat_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAliexpress_ruCategoryProperty", new object[] { cat_id }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getAliexpress_ruProductSpec (etsy.xaml.cs:260)
+		public static DataTable getAliexpress_ruProductSpec(long id, string id2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAliexpress_ruProductSpec", new object[] { id, id2 }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getAliexpress_ruSpecValuesList (etsy.xaml.cs:285)
+		public static DataTable getAliexpress_ruSpecValuesList(string cat_id, string attribute_id, string selected_value, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAliexpress_ruSpecValuesList", new object[] { cat_id, attribute_id, selected_value, count }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getCategoryProperty (etsy.xaml.cs:48)
+		public static DataTable getCategoryProperty(long cat_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryProperty", new object[] { cat_id }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.Module.Method.getBamiloProductSpec (etsy.xaml.cs:54)
+		public static DataTable getBamiloProductSpec(long id, string category_spec_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBamiloProductSpec", new object[] { id, category_spec_id }, 400000)["data"].ToString());
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionHb (productForm.4.cs:115)
+		public static void deleteProductOptionHb(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionHb", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionHb (productForm.4.cs:116)
+		public static void saveProductOptionHb(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionHb", new object[] { values, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionTrendyol (productForm.4.cs:139)
+		public static void deleteProductOptionTrendyol(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionTrendyol", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionTrendyol (productForm.4.cs:140)
+		public static void saveProductOptionTrendyol(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionTrendyol", new object[] { values, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionMk (productForm.4.cs:165)
+		public static void deleteProductOptionMk(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionMk", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteGetirProductOption (productForm.4.cs:185)
+		public static void deleteGetirProductOption(long id)
+		{
+			RemoteService.ServiceClient.call("deleteGetirProductOption", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionGetir (productForm.4.cs:186)
+		public static void saveProductOptionGetir(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionGetir", new object[] { values, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionNeedion (productForm.4.cs:205)
+		public static void deleteProductOptionNeedion(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionNeedion", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionNeedion (productForm.4.cs:206)
+		public static void saveProductOptionNeedion(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionNeedion", new object[] { values, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionBeymen (productForm.4.cs:230)
+		public static void deleteProductOptionBeymen(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionBeymen", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionBeymen (productForm.4.cs:243)
+		public static void saveProductOptionBeymen(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionBeymen", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix (productForm.4.cs:263)
+		public static void deleteProductOptionIdefix(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionIdefix", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionIdefix (productForm.4.cs:279)
+		public static void saveProductOptionIdefix(Hashtable hashtable2, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionIdefix", new object[] { hashtable2, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu (productForm.4.cs:299)
+		public static void deleteProductOptionAliexpressRu(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionAliexpressRu", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionAliexpressRu (productForm.4.cs:300)
+		public static void saveProductOptionAliexpressRu(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionAliexpressRu", new object[] { values, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionOp1001 (productForm.4.cs:324)
+		public static void deleteProductOptionOp1001(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionOp1001", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionOp1001 (productForm.4.cs:341)
+		public static void saveProductOptionOp1001(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionOp1001", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel (productForm.4.cs:361)
+		public static void deleteProductOptionTelvarel(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionTelvarel", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel (productForm.4.cs:386)
+		public static void saveProductOptionTelvarel(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionTelvarel", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor (productForm.4.cs:406)
+		public static void deleteProductOptionAliniyor(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionAliniyor", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor (productForm.4.cs:429)
+		public static void saveProductOptionAliniyor(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionAliniyor", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionJoom (productForm.4.cs:445)
+		public static void deleteProductOptionJoom(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionJoom", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionJoom (productForm.4.cs:458)
+		public static void saveProductOptionJoom(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionJoom", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOption (productForm.4.cs:59)
+		public static void saveProductOption(Hashtable hashtable, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOption", new object[] { hashtable, id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa (productForm.4.cs:83)
+		public static void deleteProductOptionModanisa(long id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOptionModanisa", new object[] { id }, 400000);
+		}
+
+		// ixvivia.clsProduct.clsProduct.saveProductOptionModanisa (productForm.4.cs:95)
+		public static void saveProductOptionModanisa(Hashtable setArray, long id)
+		{
+			RemoteService.ServiceClient.call("saveProductOptionModanisa", new object[] { setArray, id }, 400000);
+		}
+
+		// ixviviaManager.amz.deleteMainKeysById (product.ass.cs:181)
+		public static void deleteMainKeysById(string id, string key)
+		{
+			RemoteService.ServiceClient.call("deleteMainKeysById", new object[] { id, key }, 400000);
+		}
+
+		// ixviviaManager.amz.getCategoryById (product.ass.cs:210 product.ass.cs:351 product.ass.cs:369)
+		public static DataTable getCategoryById(string c_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryById", new object[] { c_category }, 400000)["data"].ToString());
+		}
+
+		// ixviviaManager.amz.getProductsByCategory (product.ass.cs:234)
+		public static DataTable getProductsByCategory(long c_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductsByCategory", new object[] { c_category }, 400000)["data"].ToString());
+		}
+
+		// ixviviaManager.amz.settingsSyncGG (product.ass.cs:281)
+		public static void settingsSyncGG()
+		{
+			RemoteService.ServiceClient.call("settingsSyncGG", new object[] { }, 400000);
+		}
+
+		// ixviviaManager.amz.getProducts (product.ass.cs:289)
+		public static DataTable getProducts(Hashtable values)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProducts", new object[] { values }, 400000)["data"].ToString());
+		}
+
+		// ixviviaManager.amz.deleteMainKeys (product.ass.cs:30)
+		public static void deleteMainKeys(long id)
+		{
+			RemoteService.ServiceClient.call("deleteMainKeys", new object[] { id }, 400000);
+		}
+
+		// ixviviaManager.amz.insertMainKeys (product.ass.cs:31)
+		public static void insertMainKeys(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("insertMainKeys", new object[] { values, id }, 400000);
+		}
+
+		// ixviviaManager.amz.insertProductOption (product.ass.cs:337)
+		public static void insertProductOption(Hashtable Ht)
+		{
+			RemoteService.ServiceClient.call("insertProductOption", new object[] { Ht }, 400000);
+		}
+
+		// ixviviaManager.amz.getProductEx (product.ass.cs:343)
+		public static DataTable getProductEx(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductEx", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// omnitron_varyant.InsertProductListing (functionSql.xaml.cs:118)
+		public static void InsertProductListing(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductListing", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductAttrib (functionSql.xaml.cs:134)
+		public static void DeleteProductAttrib(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductAttrib", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductAttrib (functionSql.xaml.cs:144)
+		public static void InsertProductAttrib(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductAttrib", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductAttributeSet (functionSql.xaml.cs:162)
+		public static void DeleteProductAttributeSet(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductAttributeSet", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductAttributeSet (functionSql.xaml.cs:208)
+		public static void InsertProductAttributeSet(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductAttributeSet", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductWarehouses (functionSql.xaml.cs:224)
+		public static void DeleteProductWarehouses(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductWarehouses", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductWarehouse (functionSql.xaml.cs:232)
+		public static void InsertProductWarehouse(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductWarehouse", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductTags (functionSql.xaml.cs:247)
+		public static void DeleteProductTags(long id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductTags", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductTag (functionSql.xaml.cs:258)
+		public static void InsertProductTag(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductTag", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProduct3D (functionSql.xaml.cs:275)
+		public static void DeleteProduct3D(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteProduct3D", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProduct3D (functionSql.xaml.cs:297)
+		public static void InsertProduct3D(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProduct3D", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductLinkIds (functionSql.xaml.cs:316)
+		public static void DeleteProductLinkIds(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductLinkIds", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductVariant (functionSql.xaml.cs:33)
+		public static void DeleteProductVariant(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductVariant", new object[] { id }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductLinkIds (functionSql.xaml.cs:344)
+		public static void InsertProductLinkIds(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductLinkIds", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.InsertProductVariant (functionSql.xaml.cs:76)
+		public static void InsertProductVariant(Hashtable addValues)
+		{
+			RemoteService.ServiceClient.call("InsertProductVariant", new object[] { addValues }, 400000);
+		}
+
+		// omnitron_varyant.DeleteProductListing (functionSql.xaml.cs:93)
+		public static void DeleteProductListing(string id)
+		{
+			RemoteService.ServiceClient.call("DeleteProductListing", new object[] { id }, 400000);
+		}
+
+		// productData.getCategoryMap (productForm.44.xaml.cs:40)
+		public static DataTable getCategoryMap(string category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryMap", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		// productData.getCategory (productForm.44.xaml.cs:41)
+		public static DataTable getCategory(long category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategory", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		// productData.getCategoryNames (productForm.44.xaml.cs:42)
+		public static DataTable getCategoryNames(string category_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryNames", new object[] { category_name }, 400000)["data"].ToString());
+		}
+
+		// productData.getProductInfo (productForm.44.xaml.cs:43)
+		public static DataTable getProductInfo(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductInfo", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getVariants (productForm.44.xaml.cs:51)
+		public static DataTable getVariants(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getVariants", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getAttributes (productForm.44.xaml.cs:52)
+		public static DataTable getAttributes(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAttributes", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getMarkets (productForm.44.xaml.cs:53)
+		public static DataTable getMarkets(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getMarkets", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getSubCategories (productForm.44.xaml.cs:54)
+		public static DataTable getSubCategories(string sub_category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSubCategories", new object[] { sub_category_id }, 400000)["data"].ToString());
+		}
+
+		// productData.getTreeCategories (productForm.44.xaml.cs:55)
+		public static DataTable getTreeCategories(string sub_category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getTreeCategories", new object[] { sub_category_id }, 400000)["data"].ToString());
+		}
+
+		// productData.getCustomFields (productForm.44.xaml.cs:56)
+		public static DataTable getCustomFields(string sub_category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCustomFields", new object[] { sub_category_id }, 400000)["data"].ToString());
+		}
+
+		// productData.getSerialNumbers (productForm.44.xaml.cs:57)
+		public static DataTable getSerialNumbers(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSerialNumbers", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getStock (productForm.44.xaml.cs:58)
+		public static DataTable getStock(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getStock", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// productData.getPrices (productForm.44.xaml.cs:59)
+		public static DataTable getPrices(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getPrices", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.trendyol_spec (productForm.25.xaml.cs:112 productForm.25.xaml.cs:156)
+		public static DataTable trendyol_spec(string trendyol_category, string attr20, string key, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_spec", new object[] { trendyol_category, attr20, key, count }, 400000)["data"].ToString());
+		}
+
+		// siparisler.spec_order (productForm.25.xaml.cs:124)
+		public static DataTable spec_order(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_order", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.spec_list (productForm.25.xaml.cs:136 productForm.25.xaml.cs:149)
+		public static DataTable spec_list(long id, string product_spec_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_list", new object[] { id, product_spec_name }, 400000)["data"].ToString());
+		}
+
+		// siparisler.flo_spec_order (productForm.25.xaml.cs:238)
+		public static DataTable flo_spec_order(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("flo_spec_order", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.flo_spec_list (productForm.25.xaml.cs:246 productForm.25.xaml.cs:261)
+		public static DataTable flo_spec_list(long id, string attr_display_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("flo_spec_list", new object[] { id, attr_display_name }, 400000)["data"].ToString());
+		}
+
+		// siparisler.tb_flo_blokajlistesi (productForm.25.xaml.cs:263)
+		public static DataTable tb_flo_blokajlistesi(long attr_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tb_flo_blokajlistesi", new object[] { attr_id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.wish_spec_order (productForm.25.xaml.cs:331)
+		public static DataTable wish_spec_order(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("wish_spec_order", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.wish_spec_list (productForm.25.xaml.cs:341 productForm.25.xaml.cs:354)
+		public static DataTable wish_spec_list(long id, string attribute_name, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("wish_spec_list", new object[] { id, attribute_name, count }, 400000)["data"].ToString());
+		}
+
+		// siparisler.tb_wish_variantList (productForm.25.xaml.cs:356)
+		public static DataTable tb_wish_variantList(long attribute_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tb_wish_variantList", new object[] { attribute_id }, 400000)["data"].ToString());
+		}
+
+		// siparisler.trendyol_spec (productForm.25.xaml.cs:49 productForm.25.xaml.cs:88)
+		public static DataTable trendyol_spec(string trendyol_category, string find)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_spec", new object[] { trendyol_category, find }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.ozon_kategori_ozellik_getir (productForm.22.cs:128)
+		public static DataTable ozon_kategori_ozellik_getir(string rootId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozon_kategori_ozellik_getir", new object[] { rootId }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.kg_ozon_getir (productForm.22.cs:139)
+		public static DataTable kg_ozon_getir(long id, string attribute_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_ozon_getir", new object[] { id, attribute_id }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.ozon_kategori_ozel_ozellik_deger_getir (productForm.22.cs:164)
+		public static DataTable ozon_kategori_ozel_ozellik_deger_getir(string rootId, string attribute_id, string id, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozon_kategori_ozel_ozellik_deger_getir", new object[] { rootId, attribute_id, id, count }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.cdiscount_kategori_ozellik_getir (productForm.22.cs:22)
+		public static DataTable cdiscount_kategori_ozellik_getir(string rootId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("cdiscount_kategori_ozellik_getir", new object[] { rootId }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.rozetka_kategori_ozellik_getir (productForm.22.cs:250)
+		public static DataTable rozetka_kategori_ozellik_getir(string category_params)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("rozetka_kategori_ozellik_getir", new object[] { category_params }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.kg_rozetka_getir (productForm.22.cs:258)
+		public static DataTable kg_rozetka_getir(long id, string id2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_rozetka_getir", new object[] { id, id2 }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.rozetka_kategori_ozellik_deger_getir (productForm.22.cs:264)
+		public static DataTable rozetka_kategori_ozellik_deger_getir(string id_category_root)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("rozetka_kategori_ozellik_deger_getir", new object[] { id_category_root }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.rozetka_marka_getir (productForm.22.cs:281)
+		public static void rozetka_marka_getir(string title_value)
+		{
+			RemoteService.ServiceClient.call("rozetka_marka_getir", new object[] { title_value }, 400000);
+		}
+
+		// veri_tabani_islemleri.kg_cdiscount_sil (productForm.22.cs:355)
+		public static void kg_cdiscount_sil(long id)
+		{
+			RemoteService.ServiceClient.call("kg_cdiscount_sil", new object[] { id }, 400000);
+		}
+
+		// veri_tabani_islemleri.kg_cdiscount_ekle (productForm.22.cs:374)
+		public static void kg_cdiscount_ekle(Hashtable properties)
+		{
+			RemoteService.ServiceClient.call("kg_cdiscount_ekle", new object[] { properties }, 400000);
+		}
+
+		// veri_tabani_islemleri.kg_cdiscount_getir (productForm.22.cs:38)
+		public static DataTable kg_cdiscount_getir(long id, string PropertyId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_cdiscount_getir", new object[] { id, PropertyId }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.kg_rozetka_sil (productForm.22.cs:404)
+		public static void kg_rozetka_sil(long id)
+		{
+			RemoteService.ServiceClient.call("kg_rozetka_sil", new object[] { id }, 400000);
+		}
+
+		// veri_tabani_islemleri.kg_rozetka_ekle (productForm.22.cs:421)
+		public static void kg_rozetka_ekle(Hashtable properties)
+		{
+			RemoteService.ServiceClient.call("kg_rozetka_ekle", new object[] { properties }, 400000);
+		}
+
+		// veri_tabani_islemleri.cdisocunt_kategori_ozellik_deger_getir (productForm.22.cs:45)
+		public static DataTable cdisocunt_kategori_ozellik_deger_getir(string PropertyId)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("cdisocunt_kategori_ozellik_deger_getir", new object[] { PropertyId }, 400000)["data"].ToString());
+		}
+
+		// veri_tabani_islemleri.cdiscount_spesifikasyon_ekle (productForm.22.cs:67)
+		public static void cdiscount_spesifikasyon_ekle(string PropertyId)
+		{
+			RemoteService.ServiceClient.call("cdiscount_spesifikasyon_ekle", new object[] { PropertyId }, 400000);
+		}
+
+		// vt.lamodaAttributeValues (MainWindow.10.xaml.cs:105 MainWindow.10.xaml.cs:122 MainWindow.10.xaml.cs:54 MainWindow.10.xaml.cs:73)
+		public static DataTable lamodaAttributeValues(string name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaAttributeValues", new object[] { name }, 400000)["data"].ToString());
+		}
+
+		// vt.universalAmazonAttributes (MainWindow.10.xaml.cs:207)
+		public static DataTable universalAmazonAttributes(string cat1, string cat2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("universalAmazonAttributes", new object[] { cat1, cat2 }, 400000)["data"].ToString());
+		}
+
+		// vt.SelectUniversalVariations (MainWindow.10.xaml.cs:223)
+		public static DataTable SelectUniversalVariations(long id, string stock_category_attribute_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SelectUniversalVariations", new object[] { id, stock_category_attribute_id }, 400000)["data"].ToString());
+		}
+
+		// vt.fullAttributeValuesUniversal (MainWindow.10.xaml.cs:229)
+		public static DataTable fullAttributeValuesUniversal(long stock_category_attribute_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fullAttributeValuesUniversal", new object[] { stock_category_attribute_id }, 400000)["data"].ToString());
+		}
+
+		// vt.amazonEuAttributes (MainWindow.10.xaml.cs:315)
+		public static DataTable amazonEuAttributes(string cat1, string cat2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("amazonEuAttributes", new object[] { cat1, cat2 }, 400000)["data"].ToString());
+		}
+
+		// vt.selAmazonEuVariations2 (MainWindow.10.xaml.cs:324)
+		public static DataTable selAmazonEuVariations2(long id, string attribute_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("selAmazonEuVariations2", new object[] { id, attribute_name }, 400000)["data"].ToString());
+		}
+
+		// vt.fullAttributeValuesAmazonEu (MainWindow.10.xaml.cs:330)
+		public static DataTable fullAttributeValuesAmazonEu(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fullAttributeValuesAmazonEu", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// vt.lamodaCategoryAttributes (MainWindow.10.xaml.cs:37)
+		public static DataTable lamodaCategoryAttributes(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaCategoryAttributes", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// vt.lamodaSelectVariationAttribute (MainWindow.10.xaml.cs:50)
+		public static DataTable lamodaSelectVariationAttribute(long id, string external_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaSelectVariationAttribute", new object[] { id, external_id }, 400000)["data"].ToString());
+		}
+			// ProductRepository.deleteProductOption(string) stands above; clsProduct.deleteProductOption takes the product id (productForm.4.cs)
+		public static void deleteProductOption(long product_id)
+		{
+			RemoteService.ServiceClient.call("deleteProductOption", new object[] { product_id }, 400000);
+		}
+
+		// Data-layer slots declared nowhere, called by the product window (and n11ProMain/KurulumAsistanMain/updateProductsGgCategoryForm)
+		public static void E26vzM99Hj(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("E26vzM99Hj", new object[] { values, product_id }, 400000);
+		}
+
+		public static void JwEabYiQuC(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("JwEabYiQuC", new object[] { values, product_id }, 400000);
+		}
+
+		public static void RlnvojMBlV(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("RlnvojMBlV", new object[] { values, product_id }, 400000);
+		}
+
+		public static void vs7vxwTC9X(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("vs7vxwTC9X", new object[] { values, product_id }, 400000);
+		}
+
+		public static void mcpaKs1IsI(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("mcpaKs1IsI", new object[] { values, product_id }, 400000);
+		}
+
+		public static void WeFa1p0ntG(Hashtable values, long product_id)
+		{
+			RemoteService.ServiceClient.call("WeFa1p0ntG", new object[] { values, product_id }, 400000);
+		}
+
+		public static void VqdvDkA3A0(long product_id, long product_option_value_id, long store_product_id, double quantity, string source, string note)
+		{
+			RemoteService.ServiceClient.call("VqdvDkA3A0", new object[] { product_id, product_option_value_id, store_product_id, quantity, source, note }, 400000);
+		}
+
+		public static void DpRvIjRRfR(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("DpRvIjRRfR", new object[] { values, id }, 400000);
+		}
+
+		public static void EfbZqgtT3V(long product_id)
+		{
+			RemoteService.ServiceClient.call("EfbZqgtT3V", new object[] { product_id }, 400000);
+		}
+
+		public static DataTable bQkibuLrUv(long product_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("bQkibuLrUv", new object[] { product_id }, 400000)["data"].ToString());
+		}
+
+		public static DataTable WUQim5JPg5(long product_id, string name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("WUQim5JPg5", new object[] { product_id, name }, 400000)["data"].ToString());
+		}
+
+		public static void Q00uQblQgX(string id, string key)
+		{
+			RemoteService.ServiceClient.call("Q00uQblQgX", new object[] { id, key }, 400000);
+		}
+
+		public static void Q85vjaZeIH(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("Q85vjaZeIH", new object[] { values, id }, 400000);
+		}
+
+		public static void qLNeoxZSCH(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("qLNeoxZSCH", new object[] { values, id }, 400000);
+		}
+
+		public static void aqpG3Hy0Af(Hashtable where, long id)
+		{
+			RemoteService.ServiceClient.call("aqpG3Hy0Af", new object[] { where, id }, 400000);
+		}
+
+		public static DataTable sHilWagakK()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("sHilWagakK", new object[] {  }, 400000)["data"].ToString());
+		}
+
+		public static DataTable tvbgtBDjD4(string category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tvbgtBDjD4", new object[] { category_id }, 400000)["data"].ToString());
+		}
+	}
+}
