@@ -1656,5 +1656,513 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tvbgtBDjD4", new object[] { category_id }, 400000)["data"].ToString());
 		}
+	
+		// Second set of made-up roots in the product window: veritabani.instance, ProductDB.Instance, productDb, AyarGenel.productDb,
+		// db, DataAccess.Current, SQLite.mainDB, HelperClass, fk, AppHelpers.sendDbApp, pr, ftpproduct_marketplaceCategory.Instance,
+		// optionData.productOptions, pc.e, VideoData.Instance, PPvalueAl, Statistics, statistic, functions, marketplace.marketplaceclass,
+		// init.Instance, complexOCServer, Stores.
+		// AppHelpers.sendDbApp.getProductEtsySpecValue (productForm.43.xaml.cs:152)
+		public static DataTable getProductEtsySpecValue(long id, string id2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductEtsySpecValue", new object[] { id, id2 }, 400000)["data"].ToString());
+		}
+
+		// AppHelpers.sendDbApp.productPlatformOfUpdate (productForm.43.xaml.cs:30 productForm.43.xaml.cs:50)
+		public static void productPlatformOfUpdate(Hashtable trendyol, long id)
+		{
+			RemoteService.ServiceClient.call("productPlatformOfUpdate", new object[] { trendyol, id }, 400000);
+		}
+
+		// AppHelpers.sendDbApp.getProductSalesReport (productForm.43.xaml.cs:384)
+		public static DataTable getProductSalesReport(Hashtable values)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductSalesReport", new object[] { values }, 400000)["data"].ToString());
+		}
+
+		// AyarGenel.productDb.updateMarketStoreIdVariantPriceByProductOptionID (productForm_xml.cs:136)
+		public static void updateMarketStoreIdVariantPriceByProductOptionID(long product_id, long options_id, long store_id, double price, string source, string note)
+		{
+			RemoteService.ServiceClient.call("updateMarketStoreIdVariantPriceByProductOptionID", new object[] { product_id, options_id, store_id, price, source, note }, 400000);
+		}
+
+		// AyarGenel.productDb.updateProductByID (productForm_xml.cs:197)
+		public static void updateProductByID(Hashtable nVariant, long id)
+		{
+			RemoteService.ServiceClient.call("updateProductByID", new object[] { nVariant, id }, 400000);
+		}
+
+		// AyarGenel.productDb.getVariantProducts (productForm_xml.cs:43)
+		public static DataTable getVariantProducts(string product_id, double kdv, int smart_price)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getVariantProducts", new object[] { product_id, kdv, smart_price }, 400000)["data"].ToString());
+		}
+
+		// AyarGenel.productDb.getAllMPSetting (productForm_xml.cs:53)
+		public static DataTable getAllMPSetting()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAllMPSetting", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataAccess.Current.getOptions (productForm.32.xaml.cs:203)
+		public static DataTable getOptions()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptions", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataAccess.Current.getOptionDefinitions (productForm.32.xaml.cs:204)
+		public static DataTable getOptionDefinitions()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptionDefinitions", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataAccess.Current.getOptionProperties (productForm.32.xaml.cs:205)
+		public static DataTable getOptionProperties()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptionProperties", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// DataAccess.Current.getProductOptionValues (productForm.32.xaml.cs:33)
+		public static DataTable getProductOptionValues(string product_id, double kdv, int smart_price)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductOptionValues", new object[] { product_id, kdv, smart_price }, 400000)["data"].ToString());
+		}
+
+		// HelperClass.UpdatePacketData (productForm.39.xaml.cs:191)
+		public static void UpdatePacketData(Hashtable data, long id)
+		{
+			RemoteService.ServiceClient.call("UpdatePacketData", new object[] { data, id }, 400000);
+		}
+
+		// HelperClass.IsertData (productForm.39.xaml.cs:307)
+		public static void IsertData(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("IsertData", new object[] { values }, 400000);
+		}
+
+		// HelperClass.UpdateData (productForm.39.xaml.cs:312)
+		public static void UpdateData(Hashtable values, long n11pro_id)
+		{
+			RemoteService.ServiceClient.call("UpdateData", new object[] { values, n11pro_id }, 400000);
+		}
+
+		// HelperClass.delBaremRow (productForm.39.xaml.cs:332)
+		public static void delBaremRow(long id)
+		{
+			RemoteService.ServiceClient.call("delBaremRow", new object[] { id }, 400000);
+		}
+
+		// HelperClass.loadProCategorySpecs (productForm.39.xaml.cs:363)
+		public static DataTable loadProCategorySpecs(long categoryID)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("loadProCategorySpecs", new object[] { categoryID }, 400000)["data"].ToString());
+		}
+
+		// HelperClass.getProductSpecValue (productForm.39.xaml.cs:370)
+		public static DataTable getProductSpecValue(long id, string id2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductSpecValue", new object[] { id, id2 }, 400000)["data"].ToString());
+		}
+
+		// HelperClass.checkNullCountSpec (productForm.39.xaml.cs:442)
+		public static void checkNullCountSpec(long n11ProId)
+		{
+			RemoteService.ServiceClient.call("checkNullCountSpec", new object[] { n11ProId }, 400000);
+		}
+
+		// HelperClass.InsertSpec (productForm.39.xaml.cs:449)
+		public static void InsertSpec(Hashtable VT_W)
+		{
+			RemoteService.ServiceClient.call("InsertSpec", new object[] { VT_W }, 400000);
+		}
+
+		// PPvalueAl.DtProductsValuesIxviviationId (productForm.19.xaml.cs:258)
+		public static DataTable DtProductsValuesIxviviationId(long id, string ixviviation_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("DtProductsValuesIxviviationId", new object[] { id, ixviviation_id }, 400000)["data"].ToString());
+		}
+
+		// PPvalueAl.DtProductsValuesUrunId (productForm.19.xaml.cs:42)
+		public static DataTable DtProductsValuesUrunId(long id, string attribute)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("DtProductsValuesUrunId", new object[] { id, attribute }, 400000)["data"].ToString());
+		}
+
+		// ProductDB.Instance.getProductPackets (productForm.38.xaml.cs:196)
+		public static DataTable getProductPackets(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductPackets", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// ProductDB.Instance.insertProductPacket (productForm.38.xaml.cs:346 productForm.38.xaml.cs:356 productForm.38.xaml.cs:365)
+		public static long insertProductPacket(Hashtable packet)
+		{
+			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("insertProductPacket", new object[] { packet }, 400000)["data"].ToString());
+		}
+
+		// ProductDB.Instance.setVirtualProduct (productForm.38.xaml.cs:373)
+		public static void setVirtualProduct(long id)
+		{
+			RemoteService.ServiceClient.call("setVirtualProduct", new object[] { id }, 400000);
+		}
+
+		// ProductDB.Instance.deleteProductPacket (productForm.38.xaml.cs:410)
+		public static void deleteProductPacket(long product_packet_id)
+		{
+			RemoteService.ServiceClient.call("deleteProductPacket", new object[] { product_packet_id }, 400000);
+		}
+
+		// SQLite.mainDB.getPacketAmount (productForm.38.xaml.cs:488)
+		public static string getPacketAmount(string packet_id)
+		{
+			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getPacketAmount", new object[] { packet_id }, 400000)["data"].ToString());
+		}
+
+		// SQLite.mainDB.getPacketPrices (productForm.38.xaml.cs:493)
+		public static double[] getPacketPrices(string packet_id)
+		{
+			return JsonConvert.DeserializeObject<double[]>(RemoteService.ServiceClient.call("getPacketPrices", new object[] { packet_id }, 400000)["data"].ToString());
+		}
+
+		// SQLite.mainDB.updatePacket (productForm.38.xaml.cs:496)
+		public static void updatePacket(string packet_id, string packet_amount, string price, string ntBYprice)
+		{
+			RemoteService.ServiceClient.call("updatePacket", new object[] { packet_id, packet_amount, price, ntBYprice }, 400000);
+		}
+
+		// Statistics.n11ProductStatus (productForm.3.xaml.cs:172)
+		public static DataTable n11ProductStatus(bool all)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("n11ProductStatus", new object[] { all }, 400000)["data"].ToString());
+		}
+
+		// Statistics.ggProductStatus (productForm.3.xaml.cs:198)
+		public static DataTable ggProductStatus(bool all)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ggProductStatus", new object[] { all }, 400000)["data"].ToString());
+		}
+
+		// Stores.getStores (product.3.xaml.cs:223)
+		public static DataTable getStores()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getStores", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// complexOCServer.posOCService (productForm.20.cs:205)
+		public static void posOCService(string functionName, Hashtable opcart_data)
+		{
+			RemoteService.ServiceClient.call("posOCService", new object[] { functionName, opcart_data }, 400000);
+		}
+
+		// db.saveSerino (productForm.35.xaml.cs:222)
+		public static void saveSerino(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("saveSerino", new object[] { values }, 400000);
+		}
+
+		// db.getCustomer (productForm.35.xaml.cs:248 productForm.35.xaml.cs:312)
+		public static DataTable getCustomer(long customer_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCustomer", new object[] { customer_id }, 400000)["data"].ToString());
+		}
+
+		// db.saveBuyPrice (productForm.35.xaml.cs:320)
+		public static void saveBuyPrice(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("saveBuyPrice", new object[] { values }, 400000);
+		}
+
+		// db.saveAddOption (productForm.35.xaml.cs:475)
+		public static void saveAddOption(Hashtable ht)
+		{
+			RemoteService.ServiceClient.call("saveAddOption", new object[] { ht }, 400000);
+		}
+
+		// db.updateProductBrand (productForm.35.xaml.cs:49)
+		public static void updateProductBrand(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("updateProductBrand", new object[] { values }, 400000);
+		}
+
+		// db.removeBrandModel (productForm.35.xaml.cs:60)
+		public static void removeBrandModel(string model)
+		{
+			RemoteService.ServiceClient.call("removeBrandModel", new object[] { model }, 400000);
+		}
+
+		// db.getGgAttributeValues (productForm.35.xaml.cs:99)
+		public static DataTable getGgAttributeValues(string i, int category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGgAttributeValues", new object[] { i, category_id }, 400000)["data"].ToString());
+		}
+
+		// fk.getProductValues (productForm.41.xaml.cs:102)
+		public static DataTable getProductValues(long id, string lng)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductValues", new object[] { id, lng }, 400000)["data"].ToString());
+		}
+
+		// fk.getFeatureValues (productForm.41.xaml.cs:118 productForm.41.xaml.cs:163 productForm.41.xaml.cs:205 productForm.41.xaml.cs:220)
+		public static DataTable getFeatureValues(string lng)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getFeatureValues", new object[] { lng }, 400000)["data"].ToString());
+		}
+
+		// fk.getGenderFeatureValue (productForm.41.xaml.cs:137)
+		public static DataTable getGenderFeatureValue(string catalogId, string gender, string lng)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGenderFeatureValue", new object[] { catalogId, gender, lng }, 400000)["data"].ToString());
+		}
+
+		// fk.refreshFeatures (productForm.41.xaml.cs:407)
+		public static void refreshFeatures(bool value)
+		{
+			RemoteService.ServiceClient.call("refreshFeatures", new object[] { value }, 400000);
+		}
+
+		// fk.dtCatalog (productForm.41.xaml.cs:419 productForm.41.xaml.cs:45 productForm.41.xaml.cs:91)
+		public static DataTable dtCatalog(string article_catalog)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("dtCatalog", new object[] { article_catalog }, 400000)["data"].ToString());
+		}
+
+		// ftpproduct_marketplaceCategory.Instance.GetCategory (urunForm.2.xaml.cs:124)
+		public static DataTable GetCategory(long sumka_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategory", new object[] { sumka_category }, 400000)["data"].ToString());
+		}
+
+		// ftpproduct_marketplaceCategory.Instance.GetCategoryAttributeValues (urunForm.2.xaml.cs:332)
+		public static DataTable GetCategoryAttributeValues(string mizu_category, string comboBox, string key, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategoryAttributeValues", new object[] { mizu_category, comboBox, key, count }, 400000)["data"].ToString());
+		}
+
+		// ftpproduct_marketplaceCategory.Instance.InsertImage (urunForm.2.xaml.cs:429)
+		public static void InsertImage(Hashtable hashtable2)
+		{
+			RemoteService.ServiceClient.call("InsertImage", new object[] { hashtable2 }, 400000);
+		}
+
+		// ftpproduct_marketplaceCategory.Instance.Update (urunForm.2.xaml.cs:435)
+		public static void Update(Hashtable hashtable4, long productImage_id)
+		{
+			RemoteService.ServiceClient.call("Update", new object[] { hashtable4, productImage_id }, 400000);
+		}
+
+		// ftpproduct_marketplaceCategory.Instance.UpdateImage (urunForm.2.xaml.cs:436)
+		public static void UpdateImage(Hashtable hashtable4, long productImage_id)
+		{
+			RemoteService.ServiceClient.call("UpdateImage", new object[] { hashtable4, productImage_id }, 400000);
+		}
+
+		// functions.get_platform_specs_mlk (productForm.22.xaml.cs:147)
+		public static DataTable get_platform_specs_mlk(long _id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs_mlk", new object[] { _id }, 400000)["data"].ToString());
+		}
+
+		// functions.get_selected_specs_mlk (productForm.22.xaml.cs:156)
+		public static DataTable get_selected_specs_mlk(long id, string key)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs_mlk", new object[] { id, key }, 400000)["data"].ToString());
+		}
+
+		// functions.get_attributes_mlkmap (productForm.22.xaml.cs:177)
+		public static DataTable get_attributes_mlkmap(string _id, string key, string elmValue, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_mlkmap", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
+		}
+
+		// functions.get_platform_specs_op1001 (productForm.22.xaml.cs:242)
+		public static DataTable get_platform_specs_op1001(long _id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs_op1001", new object[] { _id }, 400000)["data"].ToString());
+		}
+
+		// functions.get_selected_specs_op1001 (productForm.22.xaml.cs:249)
+		public static DataTable get_selected_specs_op1001(long id, string key)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs_op1001", new object[] { id, key }, 400000)["data"].ToString());
+		}
+
+		// functions.get_attributes_op1001 (productForm.22.xaml.cs:257)
+		public static DataTable get_attributes_op1001(string _id, string key, string elmValue, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_op1001", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
+		}
+
+		// functions.get_platform_specs (productForm.22.xaml.cs:41)
+		public static DataTable get_platform_specs(long _id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs", new object[] { _id }, 400000)["data"].ToString());
+		}
+
+		// functions.get_selected_specs (productForm.22.xaml.cs:53)
+		public static DataTable get_selected_specs(long id, string key)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs", new object[] { id, key }, 400000)["data"].ToString());
+		}
+
+		// functions.get_attributes_idefix (productForm.22.xaml.cs:78)
+		public static DataTable get_attributes_idefix(string _id, string key, string elmValue, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_idefix", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
+		}
+
+		// init.Instance.setProductSyncState (productForm.17.xaml.cs:292)
+		public static void setProductSyncState(long id, int count)
+		{
+			RemoteService.ServiceClient.call("setProductSyncState", new object[] { id, count }, 400000);
+		}
+
+		// marketplace.marketplaceclass.findsumkaspec (productForm.24.xaml.cs:102 productForm.24.xaml.cs:96)
+		public static DataTable findsumkaspec(string sumka_category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findsumkaspec", new object[] { sumka_category }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findsumkaproductspec (productForm.24.xaml.cs:120)
+		public static DataTable findsumkaproductspec(long id, string item)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findsumkaproductspec", new object[] { id, item }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findgedikbrand (productForm.24.xaml.cs:200)
+		public static DataTable findgedikbrand(long id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findgedikbrand", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findyapisepetispec (productForm.24.xaml.cs:23)
+		public static DataTable findyapisepetispec(long category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findyapisepetispec", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findyapisepetiproductspec (productForm.24.xaml.cs:31)
+		public static DataTable findyapisepetiproductspec(long id, string item)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findyapisepetiproductspec", new object[] { id, item }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findn11subcategoryvalues (productForm.24.xaml.cs:371)
+		public static DataTable findn11subcategoryvalues(string n11_category, string dataContext)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findn11subcategoryvalues", new object[] { n11_category, dataContext }, 400000)["data"].ToString());
+		}
+
+		// marketplace.marketplaceclass.findhbsubcategoryvalues (productForm.24.xaml.cs:471)
+		public static DataTable findhbsubcategoryvalues(string hb_category, string dataContext)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findhbsubcategoryvalues", new object[] { hb_category, dataContext }, 400000)["data"].ToString());
+		}
+
+		// optionData.productOptions.insertValue (productForm.31.xaml.cs:201)
+		public static void insertValue(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("insertValue", new object[] { values }, 400000);
+		}
+
+		// optionData.productOptions.getByProduct (productForm.31.xaml.cs:26)
+		public static DataTable getByProduct(string id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getByProduct", new object[] { id }, 400000)["data"].ToString());
+		}
+
+		// optionData.productOptions.update (productForm.31.xaml.cs:99)
+		public static void update(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("update", new object[] { values, id }, 400000);
+		}
+
+		// pc.e.getOmnitronCatSpecs (productForm.26.xaml.cs:126)
+		public static DataTable getOmnitronCatSpecs(string category)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOmnitronCatSpecs", new object[] { category }, 400000)["data"].ToString());
+		}
+
+		// pc.e.getSpecValue (productForm.26.xaml.cs:137)
+		public static DataTable getSpecValue(long id, string cat_specs_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSpecValue", new object[] { id, cat_specs_id }, 400000)["data"].ToString());
+		}
+
+		// pc.e.getOmnitronCatSpecValue (productForm.26.xaml.cs:175)
+		public static DataTable getOmnitronCatSpecValue(string cat_specs_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOmnitronCatSpecValue", new object[] { cat_specs_id }, 400000)["data"].ToString());
+		}
+
+		// pc.e.getZalratraCatSpecs (productForm.26.xaml.cs:23)
+		public static DataTable getZalratraCatSpecs(long token)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getZalratraCatSpecs", new object[] { token }, 400000)["data"].ToString());
+		}
+
+		// pc.e.getBrandCatSpecValue (productForm.26.xaml.cs:31)
+		public static DataTable getBrandCatSpecValue(long id, string variantSetName, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBrandCatSpecValue", new object[] { id, variantSetName, count }, 400000)["data"].ToString());
+		}
+
+		// pc.e.getSpecZalratraValues (productForm.26.xaml.cs:37)
+		public static DataTable getSpecZalratraValues(string variantSetName)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSpecZalratraValues", new object[] { variantSetName }, 400000)["data"].ToString());
+		}
+
+		// pr.select_cw (product_form.xaml.cs:226)
+		public static DataTable select_cw(string category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("select_cw", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		// pr.update_category_specific (product_form.xaml.cs:304)
+		public static void update_category_specific(Hashtable method_info, long category_id)
+		{
+			RemoteService.ServiceClient.call("update_category_specific", new object[] { method_info, category_id }, 400000);
+		}
+
+		// pr.ItemElektra (product_form.xaml.cs:331)
+		public static void ItemElektra(Hashtable values)
+		{
+			RemoteService.ServiceClient.call("ItemElektra", new object[] { values }, 400000);
+		}
+
+		// productDb.starting_position_update (productForm.37.xaml.cs:134)
+		public static void starting_position_update(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("starting_position_update", new object[] { values, id }, 400000);
+		}
+
+		// productDb.ProductPriceAutomaticData (productForm.37.xaml.cs:193 productForm.37.xaml.cs:97)
+		public static void ProductPriceAutomaticData(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("ProductPriceAutomaticData", new object[] { values, id }, 400000);
+		}
+
+		// productDb.CollectWebSiteInformation (productForm.37.xaml.cs:204)
+		public static DataTable CollectWebSiteInformation(string amazon_ixvivia_v2, long id, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { amazon_ixvivia_v2, id, count }, 400000)["data"].ToString());
+		}
+
+		// statistic.get_count (productForm_helper.cs:149 productForm_helper.cs:150 productForm_helper.cs:64 productForm_helper.cs:65)
+		public static long get_count(string table, long id, int count)
+		{
+			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("get_count", new object[] { table, id, count }, 400000)["data"].ToString());
+		}
+
+		// veritabani.instance.get_product_prices (urun_detaylandirma.xaml.cs:163 urun_detaylandirma.xaml.cs:335)
+		public static DataTable get_product_prices(string pov_id, long id, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_product_prices", new object[] { pov_id, id, count }, 400000)["data"].ToString());
+		}
+
+		// veritabani.instance.update_product_rank (urun_detaylandirma.xaml.cs:229 urun_detaylandirma.xaml.cs:432)
+		public static void update_product_rank(Hashtable values, long id)
+		{
+			RemoteService.ServiceClient.call("update_product_rank", new object[] { values, id }, 400000);
+		}
 	}
 }

@@ -220,7 +220,7 @@ namespace ixvivia
                 // continue.
                 if (update_option_sale_price.SelectedValue.ToString() == "")
                 {
-                    foreach (DataRow stores in Stores.getStores().Rows)
+                    foreach (DataRow stores in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getStores().Rows)
                     {
                         if (stores[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("M+LM/9coEjNbL16ccpNoTA==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("xVidUNJMTPNsSHtz/5XZZQ=="))
                         {

@@ -289,7 +289,7 @@ namespace ixvivia
                     // setAllSyncProduct is called with (id, 1, "") and is followed by
                     // setProductSyncState(id, 0). Both take effect only after every upload and the
                     // stock refresh have finished.
-                    init.Instance.setProductSyncState(id, 0);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductSyncState(id, 0);
                 }
                 return true;
             }

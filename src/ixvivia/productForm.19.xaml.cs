@@ -39,7 +39,7 @@ namespace ixvivia
                     pfoFXVjGRJV[i] = genel.intConvert(((Newtonsoft.Json.Linq.JObject)property)["selectable"].ToString());
                     // Saved values for this product and attribute. An empty table leaves each
                     // control unfilled rather than failing.
-                    DataTable dt_filter = PPvalueAl.DtProductsValuesUrunId(id, ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString());
+                    DataTable dt_filter = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DtProductsValuesUrunId(id, ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString());
 
 
 
@@ -255,7 +255,7 @@ namespace ixvivia
 
                     // These are the product's saved values for this specification, matched by the
                     // ixviviation_id text.
-                    DataTable dt_filter = PPvalueAl.DtProductsValuesIxviviationId(id, property["ixviviation_id"].ToString());
+                    DataTable dt_filter = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DtProductsValuesIxviviationId(id, property["ixviviation_id"].ToString());
 
 
 

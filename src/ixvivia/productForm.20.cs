@@ -202,7 +202,7 @@ namespace ixvivia
       // sends the first.
       object obj = isChecked.GetValueOrDefault() == flag & isChecked.HasValue ? e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539452428) : e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467087094);
       hashtable[(object) key] = obj;
-      complexOCServer.posOCService(functionName, opcart_data);
+      PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.posOCService(functionName, opcart_data);
       PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.loadN11Settings();
       MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107779738));
     }

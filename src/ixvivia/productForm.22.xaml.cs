@@ -38,7 +38,7 @@ namespace ixvivia
         {
             try
             {
-                dt_platform = functions.get_platform_specs(_id);
+                dt_platform = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_platform_specs(_id);
                 // Both arrays are sized to the row count and filled at the same index, so
                 // cbx_array[k] and lbl_array[k] always describe the same attribute. The later
                 // layout loop relies on that pairing. Zero rows gives empty arrays and an empty
@@ -50,7 +50,7 @@ namespace ixvivia
                 {
                     // The saved values are looked up with the window's id field, not with the _id
                     // parameter, which only goes to the attribute query.
-                    DataTable dt_selecteds = functions.get_selected_specs(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("e67414dfc290b3")].ToString());
+                    DataTable dt_selecteds = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_selected_specs(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("e67414dfc290b3")].ToString());
                     if (r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("f1d265f5bdbab3")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("bbe6a25f47a2bc"))
                     {
                         cbx_array[i] = new TextBox();
@@ -75,7 +75,7 @@ namespace ixvivia
                         // a limit of 1000 items. Passing it lets the list carry the stored entry,
                         // so the SelectedValue set below can match an item.
                         if (dt_selecteds.Rows.Count != 0) { elmValue = dt_selecteds.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5aa4a487c88ff9")].ToString(); }
-                        (cbx_array[i] as ComboBox).ItemsSource = functions.get_attributes_idefix(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("1c39d19b9587c7")].ToString(), elmValue, 1000).DefaultView;
+                        (cbx_array[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_attributes_idefix(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("1c39d19b9587c7")].ToString(), elmValue, 1000).DefaultView;
                         (cbx_array[i] as ComboBox).IsTextSearchEnabled = false;
                         (cbx_array[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("f9accb9c11d18c")].ToString();
                         (cbx_array[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_TextChanged));
@@ -144,7 +144,7 @@ namespace ixvivia
         {
             try
             {
-                dt_platform_mlk = functions.get_platform_specs_mlk(_id);
+                dt_platform_mlk = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_platform_specs_mlk(_id);
                 cbx_array_mlk = new object[dt_platform_mlk.Rows.Count];
                 lbl_array_mlk = new Label[dt_platform_mlk.Rows.Count];
 
@@ -153,7 +153,7 @@ namespace ixvivia
                 {
                     // As above, the saved values use the window's id, and the attribute list uses
                     // _id.
-                    DataTable dt_selecteds = functions.get_selected_specs_mlk(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("02eb3eafdc5e3c")].ToString());
+                    DataTable dt_selecteds = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_selected_specs_mlk(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("02eb3eafdc5e3c")].ToString());
 
                     if (r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("3fc5d046e7ee64")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("11fdb3519eaf94"))
                     {
@@ -174,7 +174,7 @@ namespace ixvivia
 
                         if (dt_selecteds.Rows.Count != 0)
                         { elmValue = dt_selecteds.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("7063c140ae7db0")].ToString(); }
-                        (cbx_array_mlk[i] as ComboBox).ItemsSource = functions.get_attributes_mlkmap(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("4fe31a433d3169")].ToString(), elmValue, 1000).DefaultView;
+                        (cbx_array_mlk[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_attributes_mlkmap(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("4fe31a433d3169")].ToString(), elmValue, 1000).DefaultView;
                         (cbx_array_mlk[i] as ComboBox).IsTextSearchEnabled = false;
                         (cbx_array_mlk[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("54c3c29b0ae057")].ToString();
                         (cbx_array_mlk[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_mlk_TextChanged));
@@ -239,14 +239,14 @@ namespace ixvivia
         {
             try
             {
-                dt_platform_op = functions.get_platform_specs_op1001(_id);
+                dt_platform_op = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_platform_specs_op1001(_id);
                 cbx_array_op = new object[dt_platform_op.Rows.Count];
                 lbl_array_op = new Label[dt_platform_op.Rows.Count];
 
                 int i = 0;
                 foreach (DataRow r in dt_platform_op.Rows)
                 {
-                    DataTable dt_selecteds = functions.get_selected_specs_op1001(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("526f962762fcae")].ToString());
+                    DataTable dt_selecteds = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_selected_specs_op1001(id, r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("526f962762fcae")].ToString());
                     // Because every row here becomes a ComboBox, the StackPanel check in the
                     // layout loop never matches anything this method creates.
                     cbx_array_op[i] = new ComboBox();
@@ -254,7 +254,7 @@ namespace ixvivia
 
                     if (dt_selecteds.Rows.Count != 0)
                     { elmValue = dt_selecteds.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("34383c74a965a7")].ToString(); }
-                    (cbx_array_op[i] as ComboBox).ItemsSource = functions.get_attributes_op1001(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ad44312699b14d")].ToString(), elmValue, 1000).DefaultView;
+                    (cbx_array_op[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_attributes_op1001(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ad44312699b14d")].ToString(), elmValue, 1000).DefaultView;
                     (cbx_array_op[i] as ComboBox).IsTextSearchEnabled = false;
                     (cbx_array_op[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c7c77a0d234fc4")].ToString();
                     (cbx_array_op[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_op_TextChanged));

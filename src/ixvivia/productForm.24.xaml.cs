@@ -20,7 +20,7 @@ namespace ixvivia
             {
                 // Column 0 of each row is the label text. Column 1 is the key used to look up the
                 // product's saved value.
-                BKkF6aJ7HST = marketplace.marketplaceclass.findyapisepetispec(category_id);
+                BKkF6aJ7HST = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findyapisepetispec(category_id);
                 BmwF67M3dRZ = new object[BKkF6aJ7HST.Rows.Count];
                 Y8GF6fuQdLS = new Label[BKkF6aJ7HST.Rows.Count];
                 var num = 0;
@@ -28,7 +28,7 @@ namespace ixvivia
                 {
                     // If no saved row is returned, the text box stays empty. Only the first saved
                     // row is used.
-                    var dataTable = marketplace.marketplaceclass.findyapisepetiproductspec(id, item[1].ToString());
+                    var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findyapisepetiproductspec(id, item[1].ToString());
                     BmwF67M3dRZ[num] = new TextBox();
                     if (dataTable.Rows.Count > 0)
                     {
@@ -93,13 +93,13 @@ namespace ixvivia
                     return;
                 }
 
-                bGHF6VuHwEm = marketplace.marketplaceclass.findsumkaspec(findsumkaspecs_cls.sumka_category);
+                bGHF6VuHwEm = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
                 if (bGHF6VuHwEm.Rows.Count == 0)
                 {
                     // If the category has no attribute rows at all, the "female-bags" set is
                     // loaded in its place.
                     findsumkaspecs_cls.sumka_category = "female-bags";
-                    bGHF6VuHwEm = marketplace.marketplaceclass.findsumkaspec(findsumkaspecs_cls.sumka_category);
+                    bGHF6VuHwEm = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaspec(findsumkaspecs_cls.sumka_category);
                 }
 
                 CdLF6DNEltc = new object[bGHF6VuHwEm.Rows.Count];
@@ -117,7 +117,7 @@ namespace ixvivia
                         continue;
                     }
 
-                    var dataTable = marketplace.marketplaceclass.findsumkaproductspec(id, item[1].ToString());
+                    var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findsumkaproductspec(id, item[1].ToString());
                     // num counts only kept rows. So if 10 rows are read and 4 are kept, slots 4 to
                     // 9 stay null, and the render loop below skips them.
                     CdLF6DNEltc[num] = new TextBox();
@@ -197,7 +197,7 @@ namespace ixvivia
                 ((ComboBox)OWjF6GtyaRJ[num]).IsTextSearchEnabled = false;
                 ((ComboBox)OWjF6GtyaRJ[num]).DisplayMemberPath = "Text";
                 ((ComboBox)OWjF6GtyaRJ[num]).SelectedValuePath = "Value";
-                var dataTable = marketplace.marketplaceclass.findgedikbrand(id);
+                var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findgedikbrand(id);
                 // A blank saved brand is not applied, so the picker opens with nothing selected.
                 if (dataTable.Rows.Count > 0 &&
                     dataTable.Rows[0][0].ToString() != "")
@@ -368,7 +368,7 @@ namespace ixvivia
                     if (oIxF1xHpvXH != dataContext.ToString())
                     {
                         oIxF1xHpvXH = dataContext.ToString();
-                        var dataTable2 = marketplace.marketplaceclass.findn11subcategoryvalues(n11_category.Text,
+                        var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findn11subcategoryvalues(n11_category.Text,
                             dataContext.ToString());
                         HWtF19bTsDn = dataTable2.DefaultView;
                         HWtF19bTsDn.Sort = "subCategoryValue ASC";
@@ -468,7 +468,7 @@ namespace ixvivia
                     // The attribute key is stored before loading, so later keystrokes on the same
                     // attribute take the cached path below.
                     oaeF1ntNy7m = dataContext.ToString();
-                    var dataTable2 = marketplace.marketplaceclass.findhbsubcategoryvalues(hb_category.Text,
+                    var dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findhbsubcategoryvalues(hb_category.Text,
                         dataContext.ToString());
                     xu2F1Wujcfv = dataTable2.DefaultView;
                     xu2F1Wujcfv.Sort = "subCategoryValue ASC";

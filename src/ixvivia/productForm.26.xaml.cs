@@ -20,7 +20,7 @@ namespace ixvivia
         {
             try
             {
-                STlF6WXNP8e = pc.e.getZalratraCatSpecs(token);
+                STlF6WXNP8e = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratraCatSpecs(token);
                 // Controls and labels are sized one per spec row, and both are filled by position.
                 ksiF69nfTiD = new object[STlF6WXNP8e.Rows.Count];
                 F5TF6IFoJbl = new Label[STlF6WXNP8e.Rows.Count];
@@ -28,13 +28,13 @@ namespace ixvivia
                 int sira = 0;
                 foreach (DataRow row in STlF6WXNP8e.Rows)
                 {
-                    DataTable dt_zalratra_specs_value = pc.e.getBrandCatSpecValue(id, row["variantSetName"].ToString(), 0);
+                    DataTable dt_zalratra_specs_value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getBrandCatSpecValue(id, row["variantSetName"].ToString(), 0);
 
                     ksiF69nfTiD[sira] = new ComboBox();
 
                     string selectedValue = "";
 
-                    ((ComboBox)ksiF69nfTiD[sira]).ItemsSource = pc.e.getSpecZalratraValues(row["variantSetName"].ToString()).DefaultView;
+                    ((ComboBox)ksiF69nfTiD[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecZalratraValues(row["variantSetName"].ToString()).DefaultView;
                     ((ComboBox)ksiF69nfTiD[sira]).IsTextSearchEnabled = false;
                     ((ComboBox)ksiF69nfTiD[sira]).DataContext = row["variantSetName"].ToString();
 
@@ -123,7 +123,7 @@ namespace ixvivia
         {
             try
             {
-                vFOF6Lri5qH = pc.e.getOmnitronCatSpecs(category);
+                vFOF6Lri5qH = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecs(category);
 
                 // This TextBox array is sized but never filled in this method. The controls
                 // themselves go into the object array next to it.
@@ -134,7 +134,7 @@ namespace ixvivia
                 int sira = 0;
                 foreach (DataRow row in vFOF6Lri5qH.Rows)
                 {
-                    DataTable dtSpecVal = pc.e.getSpecValue(id, row["cat_specs_id"].ToString());
+                    DataTable dtSpecVal = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSpecValue(id, row["cat_specs_id"].ToString());
 
                     // The type name is compared in lower case, so "Input" and "INPUT" also match.
                     if (row["cat_specs_type"].ToString().ToLower() == "input")
@@ -172,7 +172,7 @@ namespace ixvivia
                             spec_value = dtSpecVal.Rows[0]["cat_specs_value"].ToString();
                         }
 
-                        ((ComboBox)qGLF6MqSsFd[sira]).ItemsSource = pc.e.getOmnitronCatSpecValue(row["cat_specs_id"].ToString()).DefaultView;
+                        ((ComboBox)qGLF6MqSsFd[sira]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOmnitronCatSpecValue(row["cat_specs_id"].ToString()).DefaultView;
                         ((ComboBox)qGLF6MqSsFd[sira]).IsTextSearchEnabled = false;
                         ((ComboBox)qGLF6MqSsFd[sira]).DataContext = row["cat_specs_id"].ToString();
                         ((ComboBox)qGLF6MqSsFd[sira]).DisplayMemberPath = "cat_specs_value";

@@ -169,7 +169,7 @@ namespace ixvivia
                 List<KeyValuePair<string, int>> data = new List<KeyValuePair<string, int>>();
                 // The table is queried only while the field is null. Later calls redraw from the
                 // same rows, so the chart does not show newer counts until the field is cleared.
-                if (WfjF1qlqeeU == null) { WfjF1qlqeeU = Statistics.n11ProductStatus(true); }
+                if (WfjF1qlqeeU == null) { WfjF1qlqeeU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11ProductStatus(true); }
                 foreach (DataRow d in WfjF1qlqeeU.Rows)
                 {
                     // The label joins platform and status, for example "n11" and "Active" give
@@ -195,7 +195,7 @@ namespace ixvivia
             {
                 List<KeyValuePair<string, int>> data = new List<KeyValuePair<string, int>>();
                 // Same caching as the n11 chart, so gg counts are loaded once per field lifetime.
-                if (q71F1j7wCwH == null) { q71F1j7wCwH = Statistics.ggProductStatus(true); }
+                if (q71F1j7wCwH == null) { q71F1j7wCwH = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ggProductStatus(true); }
                 foreach (DataRow d in q71F1j7wCwH.Rows)
                 {
                     data.Add(new KeyValuePair<string, int>(

@@ -23,7 +23,7 @@ namespace ixvivia
             bool result = true;
             try
             {
-                DataTable productOptions = optionData.productOptions.getByProduct(id.ToString());
+                DataTable productOptions = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getByProduct(id.ToString());
                 JObject response = gg.getCategorySpecs(categoryCode);
 
                 if (response[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1909651448)].ToString() ==
@@ -96,7 +96,7 @@ namespace ixvivia
                                 if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, hashtable).Rows.Count >
                                     0)
                                 {
-                                    optionData.productOptions.update(new Hashtable
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update(new Hashtable
                                     {
                                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             970527997 ^ 970943197)] = categoryCode,
@@ -198,7 +198,7 @@ namespace ixvivia
                                     JToken valueItem = enumerator2.Current;
                                     // The last two fields are fixed strings that are the same for
                                     // every inserted value.
-                                    optionData.productOptions.insertValue(new Hashtable
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertValue(new Hashtable
                                     {
                                         [e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(
                                             -77732692 << 1 ^ -155339916)] = optionId,

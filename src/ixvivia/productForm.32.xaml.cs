@@ -30,7 +30,7 @@ namespace ixvivia
                     kdv = 0;
                 // The loader takes the smart price flag as an int, 1 when checked and 0 otherwise.
                 // A null (indeterminate) check state counts as 0.
-                optionValuesTable = DataAccess.Current.getProductOptionValues(id.ToString(), kdv, (smart_price_enable.IsChecked == true ? 1 : 0));
+                optionValuesTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductOptionValues(id.ToString(), kdv, (smart_price_enable.IsChecked == true ? 1 : 0));
                 // The grid binds to the table's default view. Cells read their values from that
                 // view's columns by the binding paths given below.
                 product_option_value.ItemsSource = optionValuesTable.DefaultView;
@@ -200,9 +200,9 @@ namespace ixvivia
                 else if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655728354)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1290229409))
                 {
                     // All three tables are read fresh on every refresh.
-                    DataTable options = DataAccess.Current.getOptions();
-                    DataTable od = DataAccess.Current.getOptionDefinitions();
-                    DataTable op = DataAccess.Current.getOptionProperties();
+                    DataTable options = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOptions();
+                    DataTable od = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOptionDefinitions();
+                    DataTable op = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getOptionProperties();
                     foreach (DataRow item in od.Rows)
                     {
                         // Finds the options that belong to this definition. Only definitions with

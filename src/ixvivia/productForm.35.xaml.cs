@@ -46,7 +46,7 @@ namespace ixvivia
                 return;
             }
 
-            db.updateProductBrand(new Hashtable { { "id", id }, { "model", product_brand.SelectedValue }, { "product_title", product_brand_name.Text } });
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductBrand(new Hashtable { { "id", id }, { "model", product_brand.SelectedValue }, { "product_title", product_brand_name.Text } });
 
             // The brand list is refreshed so the saved name shows at once.
             productBrands_refresh();
@@ -57,7 +57,7 @@ namespace ixvivia
             // Every selected row is removed by its model value before the list is refreshed once.
             foreach (DataRowView drv in product_brands.SelectedItems)
             {
-                db.removeBrandModel(drv["model"].ToString());
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.removeBrandModel(drv["model"].ToString());
             }
 
             productBrands_refresh();
@@ -96,7 +96,7 @@ namespace ixvivia
                             int category_id = genel.intConvert(((DataRowView)cmb.SelectedItem)["id"].ToString());
 
                             ((ComboBox)EB0FXWfiiAq[i]).ItemsSource = null;
-                            ((ComboBox)EB0FXWfiiAq[i]).ItemsSource = db.getGgAttributeValues(nX6FXDQRkHB[i].ToString(), category_id).DefaultView;
+                            ((ComboBox)EB0FXWfiiAq[i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGgAttributeValues(nX6FXDQRkHB[i].ToString(), category_id).DefaultView;
                         }
                     }
                 }
@@ -219,7 +219,7 @@ namespace ixvivia
                 return;
             }
 
-            db.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", xZNFXUwD6Z9 }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveSerino(new Hashtable { { "id", 0 }, { "serino", serino.Text }, { "product_id", id }, { "manifest_id", 0 }, { "manifest_row_id", 0 }, { "customers_id", xZNFXUwD6Z9 }, { "deleted", 0 }, { "updated_at", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }
             });
 
             // The input is cleared only after a successful save, so a rejected serial stays in
@@ -245,7 +245,7 @@ namespace ixvivia
 
             sc.Close();
 
-            DataTable customers = db.getCustomer(xZNFXUwD6Z9);
+            DataTable customers = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomer(xZNFXUwD6Z9);
 
             // If no customer is found, the label keeps its previous text.
             if (customers.Rows.Count > 0)
@@ -309,7 +309,7 @@ namespace ixvivia
             cd.Close();
 
             // A cancelled or empty choice finds no customer row, and the price is not saved.
-            if (db.getCustomer(c_id).Rows.Count == 0)
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomer(c_id).Rows.Count == 0)
             {
                 System.Windows.MessageBox.Show("Lütfen müşteri seçiniz");
                 return;
@@ -317,7 +317,7 @@ namespace ixvivia
 
             // The price is formatted with two decimals, so 12.5 becomes "12.50"; the decimal
             // separator follows the current culture.
-            db.saveBuyPrice(new Hashtable { { "product_id", id }, { "customer_id", c_id }, { "buyprice", genel.doubleConvert(buyprice.Text).ToString("0.00") }, { "added_date", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }, { "last_updated", System.DateTime.Now.ToString(genel.vYVzSV9f9r) } });
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveBuyPrice(new Hashtable { { "product_id", id }, { "customer_id", c_id }, { "buyprice", genel.doubleConvert(buyprice.Text).ToString("0.00") }, { "added_date", System.DateTime.Now.ToString(genel.vYVzSV9f9r) }, { "last_updated", System.DateTime.Now.ToString(genel.vYVzSV9f9r) } });
 
             getPriceLists();
         }
@@ -472,7 +472,7 @@ namespace ixvivia
                         ht["disable_gg"] = 1;
                     }
 
-                    db.saveAddOption(ht);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.saveAddOption(ht);
                 }
             }
 

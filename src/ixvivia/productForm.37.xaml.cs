@@ -94,7 +94,7 @@ namespace ixvivia
             h1["max"] = genel.floatConvert(gg_price_max.Text).ToString(CultureInfo.InvariantCulture);
             h1["min"] = genel.floatConvert(gg_price_min.Text).ToString(CultureInfo.InvariantCulture);
             h1["barem"] = genel.floatConvert(gg_price_barem.Text).ToString(CultureInfo.InvariantCulture);
-            productDb.ProductPriceAutomaticData(h1, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ProductPriceAutomaticData(h1, id);
 
             // This only sets a hint label; the competitor lookup below still runs even when no
             // earlier record exists for this product.
@@ -131,7 +131,7 @@ namespace ixvivia
                         f = true;
                         // The rank is saved with a timestamp such as 20240101120000123
                         // (yyyyMMddHHmmssfff) before the dialog is shown.
-                        productDb.starting_position_update(new Hashtable
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.starting_position_update(new Hashtable
                         {
                             ["srt"] = i.ToString(),
                             ["date"] = DateTime.Now.ToString(format: "yyyyMMddHHmmssfff")
@@ -190,7 +190,7 @@ namespace ixvivia
             ha1["max"] = genel.floatConvert(amazon_price_max.Text).ToString(CultureInfo.InvariantCulture);
             ha1["min"] = genel.floatConvert(amazon_price_min.Text).ToString(CultureInfo.InvariantCulture);
             ha1["barem"] = genel.floatConvert(amazon_price_barem.Text).ToString(CultureInfo.InvariantCulture);
-            productDb.ProductPriceAutomaticData(ha1, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ProductPriceAutomaticData(ha1, id);
 
             Hashtable ss = amazon.getLowerPrice(id);
             // A status of "False" means no price was found, so lowPrice becomes 0 and the update
@@ -201,7 +201,7 @@ namespace ixvivia
             {
 
                 amazon_autoprice_result.Content = "En Düşük Fiyat Bulundu: " + lowPrice.ToString();
-                var productSetting = productDb.CollectWebSiteInformation("amazon_ixvivia_v2", id, 0);
+                var productSetting = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CollectWebSiteInformation("amazon_ixvivia_v2", id, 0);
                 double priceW = 0;
                 double priceN = 0;
                 // Exactly one of priceW and priceN is filled: Item4 > 0 routes the VAT-adjusted

@@ -193,7 +193,7 @@ namespace ixvivia
         {
             try
             {
-                productPacket = ProductDB.Instance.getProductPackets(id);
+                productPacket = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductPackets(id);
                 productPacketdataGrid1.ItemsSource = productPacket.DefaultView;
                 // SelectedValue throws when nothing is selected; the empty catch below absorbs
                 // that.
@@ -343,7 +343,7 @@ namespace ixvivia
                                     foreach (long price_sum_value in Vscenekleri.product_option_value_ids)
                                     {
                                         packet_eklenecek["product_option_value_id"] = price_sum_value;
-                                        var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
+                                        var lastPacketID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductPacket(packet_eklenecek);
                                         Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Renvador2", 0);
                                     }
 
@@ -353,7 +353,7 @@ namespace ixvivia
                                 {
                                     // alt ürünsüz paket ID \/\/\/\/
                                     packet_eklenecek["product_option_value_id"] = 0;
-                                    var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
+                                    var lastPacketID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductPacket(packet_eklenecek);
 
                                     Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
                                     //alt ürünsüz paket ID /\/\/\/\
@@ -362,7 +362,7 @@ namespace ixvivia
                             else
                             {
                                 packet_eklenecek["product_option_value_id"] = 0;
-                                var lastPacketID = ProductDB.Instance.insertProductPacket(packet_eklenecek);
+                                var lastPacketID = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertProductPacket(packet_eklenecek);
 
                                 Logging.LogHelper.writeLog(0, "packet_eklenecek", lastPacketID.ToString(), "Eklenecek packet ID", 0);
                                 //alt ürünsüz paket ID /\/\/\/\
@@ -370,9 +370,9 @@ namespace ixvivia
 
                             // After each added item the parent is marked virtual and stock_control
                             // is set to 2, then the form reloads so its fields show those values.
-                            ProductDB.Instance.setVirtualProduct(id); // this product set_virtual
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setVirtualProduct(id); // this product set_virtual
 
-                            ProductDB.Instance.updateProduct(new Hashtable { ["stock_control"] = 2 }, id);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["stock_control"] = 2 }, id);
                             //this product update stock_control 
                             reload_product();
 
@@ -407,7 +407,7 @@ namespace ixvivia
                 }
                 foreach (DataRowView item in productPacketdataGrid1.SelectedItems)
                 {
-                    ProductDB.Instance.deleteProductPacket(genel.longConvert(item["product_packet_id"].ToString()));
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductPacket(genel.longConvert(item["product_packet_id"].ToString()));
 
                     // After each deletion, the remaining row for this parent decides the product
                     // type. If its tax-included price is positive, the type becomes Normal with
@@ -425,7 +425,7 @@ namespace ixvivia
                         Hashtable dt = new Hashtable();
                         dt["stock_control"] = 2;
                         product_type.SelectedValue = "Normal";
-                        ProductDB.Instance.updateProduct(dt, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, id);
                     }
                     else
                     {
@@ -433,7 +433,7 @@ namespace ixvivia
                         Hashtable dt = new Hashtable();
                         dt["stock_control"] = 0;
                         product_type.SelectedValue = "Sanal";
-                        ProductDB.Instance.updateProduct(dt, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(dt, id);
                     }
                 }
 
@@ -485,15 +485,15 @@ namespace ixvivia
                     }
                     else
                     {
-                        packet_amount = SQLite.mainDB.getPacketAmount(packet_id);
+                        packet_amount = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPacketAmount(packet_id);
                     }
                     // Index 0 is treated as the unit net price and index 1 as the unit
                     // tax-included price. Each is multiplied by the amount, e.g. 3 * 12.5 = 37.5,
                     // and written with en-GB formatting so a dot is used as the separator.
-                    double[] packet_prices = SQLite.mainDB.getPacketPrices(packet_id);
+                    double[] packet_prices = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPacketPrices(packet_id);
                     string price = (packet_prices[1] * genel.doubleConvert(packet_amount)).ToString(CultureInfo.GetCultureInfo("en-GB"));
                     string ntBYprice = (packet_prices[0] * genel.doubleConvert(packet_amount)).ToString(CultureInfo.GetCultureInfo("en-GB"));
-                    SQLite.mainDB.updatePacket(packet_id, packet_amount, price, ntBYprice);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updatePacket(packet_id, packet_amount, price, ntBYprice);
                     productPacketRefresh();
                     calculatePacketTotals();
 

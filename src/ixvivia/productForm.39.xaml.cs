@@ -188,7 +188,7 @@ namespace ixvivia
                         {
                             ["product_option_value_id"] = selectedVaryant.product_option_value_id
                         };
-                        HelperClass.UpdatePacketData(data, genel.longConvert(selected["id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdatePacketData(data, genel.longConvert(selected["id"].ToString()));
                     }
 
                     GetProductsPacket();
@@ -304,12 +304,12 @@ namespace ixvivia
                 DataTable dtgenIsCheck = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(queryIsCheck, VT_W2);
                 if (dtgenIsCheck.Rows.Count == 0)
                 {
-                    HelperClass.IsertData(VT_W2);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IsertData(VT_W2);
                 }
                 else
                 {
                     long n11pro_id = genel.longConvert(dtgenIsCheck.Rows[0]["id"].ToString());
-                    HelperClass.UpdateData(VT_W2, n11pro_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateData(VT_W2, n11pro_id);
                 }
             }
             else
@@ -329,7 +329,7 @@ namespace ixvivia
         {
             foreach (var item in n11pro_baremlist.SelectedItems)
             {
-                HelperClass.delBaremRow(genel.longConvert(((DataRowView)item)["id"].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delBaremRow(genel.longConvert(((DataRowView)item)["id"].ToString()));
             }
             n11ProRadioProcessingShipmentTemplateDataBinding();
         }
@@ -360,14 +360,14 @@ namespace ixvivia
             try
             {
                 if (n11pro.enable == false) { return false; }
-                dtgen_n11pro_spec_P = HelperClass.loadProCategorySpecs(categoryID);
+                dtgen_n11pro_spec_P = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.loadProCategorySpecs(categoryID);
                 // Both arrays are sized to the row count, so index i always matches row i.
                 txt_n11pro_spec_value = new TextBox[dtgen_n11pro_spec_P.Rows.Count];
                 lbl_n11pro_spec_value = new Label[dtgen_n11pro_spec_P.Rows.Count];
                 int i = 0;
                 foreach (DataRow c in dtgen_n11pro_spec_P.Rows)
                 {
-                    DataTable dtgen = HelperClass.getProductSpecValue(id, c["id"].ToString());
+                    DataTable dtgen = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductSpecValue(id, c["id"].ToString());
                     txt_n11pro_spec_value[i] = new TextBox(); // Textbox boyutlarını belirle
                     if (dtgen.Rows.Count > 0 && dtgen.Rows[0]["value"] != "")
                     {
@@ -439,14 +439,14 @@ namespace ixvivia
                 int i = 0;
                 Hashtable VT_W = new Hashtable();
                 // This runs before the inserts, once per save.
-                HelperClass.checkNullCountSpec(n11ProId);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.checkNullCountSpec(n11ProId);
                 foreach (DataRow c in dtgen_n11pro_spec_P.Rows)
                 {
                     VT_W["n11pro_product_id"] = n11ProId;
                     VT_W["spec_id"] = c["id"];
                     VT_W["spec_name"] = c["name"];
                     VT_W["value"] = txt_n11pro_spec_value[i].Text;
-                    HelperClass.InsertSpec(VT_W);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertSpec(VT_W);
                     i++;
                 }
             }

@@ -42,7 +42,7 @@ namespace ixvivia
                     {
                         // A catalogue with no local rows is created first, because
                         // generateAttributes reads its feature rows from the same source.
-                        if (fk.dtCatalog(article_catalog).Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dtCatalog(article_catalog).Rows.Count == 0)
                         {
                             createGgCatalog(gg_category.Text);
                         }
@@ -88,7 +88,7 @@ namespace ixvivia
                         gender = catalogFeatures["Cinsiyet"].ToString().Trim();
                     }
                 }
-                O1OFXI8dp0q = fk.dtCatalog(catalogId);
+                O1OFXI8dp0q = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dtCatalog(catalogId);
                 
                 // Both arrays are sized to the catalogue row count and indexed in step by a, so
                 // the control at position n belongs to the label at position n.
@@ -99,7 +99,7 @@ namespace ixvivia
                 
                 foreach (DataRow row in O1OFXI8dp0q.Rows)
                 {
-                    DataTable dtValues = fk.getProductValues(id, row["lng"].ToString());
+                    DataTable dtValues = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductValues(id, row["lng"].ToString());
                     
                     //combobox
                     if (row["kontrol"].ToString() == "combobox" || row["kontrol"].ToString()== "combobox222" || row["kontrol"].ToString() == "combobox333")
@@ -115,7 +115,7 @@ namespace ixvivia
 
                         EB0FXWfiiAq[a] = new ComboBox();
 
-                        DataTable dtValue = fk.getFeatureValues(row["lng"].ToString());                        
+                        DataTable dtValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());                        
                         (EB0FXWfiiAq[a] as ComboBox).ItemsSource = dtValue.DefaultView;
                         (EB0FXWfiiAq[a] as ComboBox).DisplayMemberPath = "val_tr";
                         (EB0FXWfiiAq[a] as ComboBox).SelectedValuePath = "val";
@@ -134,7 +134,7 @@ namespace ixvivia
                             // and the remaining features are still built.
                             try
                             {
-                                DataTable featureValue = fk.getGenderFeatureValue(catalogId, gender, row["lng"].ToString());
+                                DataTable featureValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getGenderFeatureValue(catalogId, gender, row["lng"].ToString());
                                 (EB0FXWfiiAq[a] as ComboBox).SelectedValue = featureValue.Rows[0]["val_tr"].ToString().Trim();
                             }
                             catch (Exception exc)
@@ -160,7 +160,7 @@ namespace ixvivia
                     //listbox
                     if (row["kontrol"].ToString() == "listbox")
                     {
-                        DataTable dtValue = fk.getFeatureValues(row["lng"].ToString());
+                        DataTable dtValue = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
                         EB0FXWfiiAq[a] = new ListBox();
                         (EB0FXWfiiAq[a] as ListBox).SelectionMode = SelectionMode.Multiple;
                         (EB0FXWfiiAq[a] as ListBox).ItemsSource = dtValue.DefaultView;
@@ -202,7 +202,7 @@ namespace ixvivia
                     // String
                     if (row["kontrol"].ToString() == "String")
                     {
-                        fk.getFeatureValues(row["lng"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
                         EB0FXWfiiAq[a] = new TextBox();
                         if (dtValues.Rows.Count > 0)
                         {
@@ -217,7 +217,7 @@ namespace ixvivia
                     // Integer
                     if (row["kontrol"].ToString() == "Integer")
                     {
-                        fk.getFeatureValues(row["lng"].ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFeatureValues(row["lng"].ToString());
                         EB0FXWfiiAq[a] = new TextBox();
                         if (dtValues.Rows.Count > 0)
                         {
@@ -404,7 +404,7 @@ namespace ixvivia
                     // Features are refreshed before fetching, so the catalogue is matched against
                     // current feature data. The product code here comes from the caller instead of
                     // the product name field.
-                    fk.refreshFeatures(false);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.refreshFeatures(false);
                     Hashtable product_catalog = gg.getProductCatalog(productCode, false);
                     JObject product_catalog_features = JObject.Parse(
                         product_catalog["Özellikler"].ToString()
@@ -416,7 +416,7 @@ namespace ixvivia
                     //find catalog from database
                     if (article_catalog != "")
                     {
-                        if (fk.dtCatalog(article_catalog).Rows.Count == 0)
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.dtCatalog(article_catalog).Rows.Count == 0)
                         {
                             createGgCatalog(gg_category.Text);
                         }

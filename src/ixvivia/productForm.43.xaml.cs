@@ -27,7 +27,7 @@ namespace ixvivia
                 {
                     y7LF11V5dNp = true;
                     MessageBox.Show("Ürün iptal durumundan çıkarıldı");
-                    AppHelpers.sendDbApp.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-trendyol", 0 } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-trendyol", 0 } }, id);
                     load();
                     return;
                 }
@@ -47,7 +47,7 @@ namespace ixvivia
                 {
                     wKrF1kl7UCH = true;
                     MessageBox.Show("Ürün iptal durumundan çıkarıldı");
-                    AppHelpers.sendDbApp.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-vodafone", 0 } }, id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-vodafone", 0 } }, id);
                     load();
                     return;
                 }
@@ -136,7 +136,7 @@ namespace ixvivia
         {
             try
             {
-                RFFF6tutBAe = AppHelpers.sendDbApp.getEtsyCategorySpecs(iddd);
+                RFFF6tutBAe = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsyCategorySpecs(iddd);
 
                 // The two arrays are sized to the spec row count and filled in the same order, so
                 // index N of the labels belongs to index N of the combos. The panel loop below
@@ -149,11 +149,11 @@ namespace ixvivia
                     // Reads the value already stored for this product and spec so the picker can
                     // open with it preselected. With no stored row the picker opens with nothing
                     // selected.
-                    DataTable DT_DVC = AppHelpers.sendDbApp.getProductEtsySpecValue(id, dr["id"].ToString());
+                    DataTable DT_DVC = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductEtsySpecValue(id, dr["id"].ToString());
 
                     // Alanları DataView olarak al
                     pnoF6eJyN8K[sayac] = new ComboBox();
-                    (pnoF6eJyN8K[sayac] as ComboBox).ItemsSource = AppHelpers.sendDbApp.getEtsySpecValues(genel.longConvert(dr["etsy_taxonomy_id"].ToString()), genel.longConvert(dr["id"].ToString())).DefaultView;
+                    (pnoF6eJyN8K[sayac] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtsySpecValues(genel.longConvert(dr["etsy_taxonomy_id"].ToString()), genel.longConvert(dr["id"].ToString())).DefaultView;
                     (pnoF6eJyN8K[sayac] as ComboBox).DisplayMemberPath = "name";
                     (pnoF6eJyN8K[sayac] as ComboBox).SelectedValuePath = "type_id";
                     // The stored type_id is matched against the SelectedValuePath ("type_id") of
@@ -381,7 +381,7 @@ namespace ixvivia
 
             raporChartLine(dataTable);
 
-            System.Data.DataTable dataTable2 = AppHelpers.sendDbApp.getProductSalesReport(new System.Collections.Hashtable()
+            System.Data.DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getProductSalesReport(new System.Collections.Hashtable()
             {
                 {
                     "start_date",

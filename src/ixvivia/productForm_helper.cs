@@ -61,8 +61,8 @@ namespace ixvivia
                     // pricing are all on and get_count reports a positive value for this product.
                     // Once locked, nothing here turns them back on, so they stay disabled for the
                     // life of the form.
-                    if (Convert.ToInt32(statistic.get_count("urunler", id, 0)) > 0) { hb_price_min.IsEnabled = false; };
-                    if (Convert.ToInt32(statistic.get_count("urunler", id, 0)) > 0) { hb_price_max.IsEnabled = false; };
+                    if (Convert.ToInt32(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_count("urunler", id, 0)) > 0) { hb_price_min.IsEnabled = false; };
+                    if (Convert.ToInt32(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_count("urunler", id, 0)) > 0) { hb_price_max.IsEnabled = false; };
                 }
 
             }
@@ -146,8 +146,8 @@ namespace ixvivia
                     // Same lock as the Hepsiburada price limits: both n11 limits are disabled only
                     // when automatic pricing is checked, a product URL is present, smart pricing
                     // is on and get_count is above zero.
-                    if (Convert.ToInt32(statistic.get_count("urunler", id, 0)) > 0) { n11_price_min.IsEnabled = false; };
-                    if (Convert.ToInt32(statistic.get_count("urunler", id, 0)) > 0) { n11_price_max.IsEnabled = false; };
+                    if (Convert.ToInt32(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_count("urunler", id, 0)) > 0) { n11_price_min.IsEnabled = false; };
+                    if (Convert.ToInt32(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_count("urunler", id, 0)) > 0) { n11_price_max.IsEnabled = false; };
                 }
             }
         }

@@ -40,7 +40,7 @@ namespace ixvivia
                     // Loaded per variant, though its arguments do not depend on the row. Rows[0]
                     // is read below, so this call must return at least one row or the manual-price
                     // check and the expiry-date check will throw.
-                    DataTable variantProductDataSet = AyarGenel.productDb.getVariantProducts(id.ToString(), kdv, smart_price_enable.IsChecked == true ? 1 : 0);
+                    DataTable variantProductDataSet = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getVariantProducts(id.ToString(), kdv, smart_price_enable.IsChecked == true ? 1 : 0);
 
                     nVariant["catSyncDb"] = variantRow[13].ToString();
                     nVariant["markaSyncDb"] = variantRow[14].ToString();
@@ -50,7 +50,7 @@ namespace ixvivia
                     // Stored as a two-decimal string, e.g. 12.5 becomes "12.50".
                     nVariant["defaultMarketplace"] = genel.floatConvert(variantRow[24].ToString()).ToString("0.00");
 
-                    foreach (DataRow AllMarketSetting in AyarGenel.productDb.getAllMPSetting().Rows)
+                    foreach (DataRow AllMarketSetting in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getAllMPSetting().Rows)
                     {
                         bool skip = false;
 
@@ -133,7 +133,7 @@ namespace ixvivia
                     }
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["dB_select"].ToString() == "0")
                     {
-                        AyarGenel.productDb.updateMarketStoreIdVariantPriceByProductOptionID(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["extra_price"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateMarketStoreIdVariantPriceByProductOptionID(id, genel.longConvert(variantRow["options_id"].ToString()), 0, genel.doubleConvert(variantRow["extra_price"].ToString(), System.Globalization.CultureInfo.InvariantCulture), "productForm", null);
                     }
 
                     nVariant["sub_seller_sku"] = variantRow["sub_seller_sku"].ToString();
@@ -194,7 +194,7 @@ namespace ixvivia
 
                     // This cast needs options_id to be stored as a long in the row; other places
                     // convert the same column with longConvert instead.
-                    AyarGenel.productDb.updateProductByID(nVariant, (long)variantRow["options_id"]);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductByID(nVariant, (long)variantRow["options_id"]);
                 }
 
             }

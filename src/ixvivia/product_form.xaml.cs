@@ -223,7 +223,7 @@ namespace ixvivia
             {
                 if (trendyol_categoryid != "")
                 {                    
-                    DataTable dt = pr.select_cw(category_id);
+                    DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.select_cw(category_id);
                      
                     JObject specificOptions = new JObject();
                     string specific = dt.Rows[0]["specific_option"].ToString();
@@ -301,7 +301,7 @@ namespace ixvivia
                             method_info.Add("color_id", ((string)(specificOptions["color"]["value_id"]).ToString()));
                             method_info.Add("color_name", ((string)(specificOptions["color"]["value_name"]).ToString()));
                         }
-                        pr.update_category_specific(method_info, genel.longConvert( category_id));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_category_specific(method_info, genel.longConvert( category_id));
                         
 			getTrendyolProperty();
                          
@@ -328,7 +328,7 @@ namespace ixvivia
                         {
                             foreach (JObject value in option["values"])
                             { 
-                                pr.ItemElektra(new Hashtable {
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ItemElektra(new Hashtable {
                                     { "category_id", category_id },
                                     { "value_id", ((string)value["value_id"]).ToString() },
                                     { "value_name", ((string)value["name"]).ToString() },

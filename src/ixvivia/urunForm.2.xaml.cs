@@ -121,7 +121,7 @@ namespace ixvivia
         private void sumkaAttributesLoad_Click(object a, RoutedEventArgs c)
         {
             this.findsumkaspecs(this.sumka_category.Text);
-            DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategory(genel.longConvert(this.sumka_category.Text));
+            DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategory(genel.longConvert(this.sumka_category.Text));
             // The category name label is set only when the category id matches a stored row.
             // Otherwise it keeps its previous text.
             if (dataTable.Rows.Count > 0)
@@ -271,7 +271,7 @@ namespace ixvivia
             // The list is filtered by the group of the marketplace tab selected last. Before any
             // tab change, it uses whatever selectedMarketplaceGroup already holds.
             this.TooltipPopup.IsOpen = true;
-            this.youtube_list.ItemsSource = VideoData.Instance.Query("SELECT * FROM video_marketplace WHERE marketplace_group_id = " + genel.longConvert(this.selectedMarketplaceGroup));
+            this.youtube_list.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM video_marketplace WHERE marketplace_group_id = " + genel.longConvert(this.selectedMarketplaceGroup), null).DefaultView;
         }
 
         private void videoLink_Click(object a, RoutedEventArgs c)
@@ -329,7 +329,7 @@ namespace ixvivia
             // The sender is the personal-attribute type combo box. Its values are read from the
             // mizu category, with an empty filter and at most 1000 rows.
             ComboBox comboBox = (ComboBox)a;
-            DataTable dataTable = ftpproduct_marketplaceCategory.Instance.GetCategoryAttributeValues(this.mizu_category.Text.ToString(), comboBox.SelectedValue.ToString(), "", 1000);
+            DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCategoryAttributeValues(this.mizu_category.Text.ToString(), comboBox.SelectedValue.ToString(), "", 1000);
             this.comboBox_personal_value.ItemsSource = dataTable.DefaultView;
         }
 
@@ -426,14 +426,14 @@ namespace ixvivia
                             hashtable2["productImage_id"] = dataRow["productImage_id"].ToString();
                             hashtable2["link"] = "https://stnr.afrc.io/";
                             hashtable2["ru_id"] = dataRow["productImage_id"].ToString();
-                            ftpproduct_marketplaceCategory.Instance.InsertImage(hashtable2);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.InsertImage(hashtable2);
                         }
                         // The same image_type 0 update is written through both Update and
                         // UpdateImage, keyed by productImage_id.
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["image_type"] = 0;
-                        ftpproduct_marketplaceCategory.Instance.Update(hashtable4, genel.longConvert(dataRow["productImage_id"].ToString()));
-                        ftpproduct_marketplaceCategory.Instance.UpdateImage(hashtable4, genel.longConvert(dataRow["productImage_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Update(hashtable4, genel.longConvert(dataRow["productImage_id"].ToString()));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.UpdateImage(hashtable4, genel.longConvert(dataRow["productImage_id"].ToString()));
                     }
                     else
                     {

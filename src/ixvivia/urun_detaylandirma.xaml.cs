@@ -132,12 +132,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (veritabani.instance.count_rows("select * from products where product_id=@product_id and other_fiyatlar is not null", id, 0) > 0)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (veritabani.instance.count_rows("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", id, 0) > 0)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from products where product_id=@product_id and other_hepsiburada_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_hepsiburada_price");
                     }
@@ -150,7 +150,7 @@ namespace ixvivia
             // update as the other fields.
             q["hepsiburada_price_barem"] = genel.floatConvert(hb_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            veritabani.instance.update_product(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
 
             // Per the result label, this value is the latest purchase cost. Zero or less means no
             // cost is known, and no sale price is written.
@@ -160,7 +160,7 @@ namespace ixvivia
             {
                 hb_autoprice_result.Content = "son alış fiyatı : " + alis_price.ToString();
 
-                var data = veritabani.instance.get_product_prices(" where product_id=@product_id and pov_id=@pov_id", id, 0);
+                var data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_product_prices(" where product_id=@product_id and pov_id=@pov_id", id, 0);
 
                 // The sale price is the cost plus the VAT rate picked in c_kdv. For example, a
                 // cost of 100 at 20 gives 120.
@@ -226,7 +226,7 @@ namespace ixvivia
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["sku"].ToString().Split(',').ToList()[0].ToString() == item99["sku"].ToString() && break_sorgu999 == false)
                     {
                         break_sorgu999 = true;
-                        veritabani.instance.update_product_rank(new Hashtable { { "sira", sira99.ToString() }, { "ZZMJYN37g6", DateTime.Now.ToString() } }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_product_rank(new Hashtable { { "sira", sira99.ToString() }, { "ZZMJYN37g6", DateTime.Now.ToString() } }, id);
                         MessageBox.Show(sira99.ToString() + ". sırada bulunuyoruz");
                     }
 
@@ -308,12 +308,12 @@ namespace ixvivia
 
                 if (smart_price_enable.IsChecked == true)
                 {
-                    if (veritabani.instance.count_rows("select * from products where product_id=@product_id and other_fiyatlar is not null", id, 0) > 0)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from products where product_id=@product_id and other_fiyatlar is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_price");
                     }
 
-                    if (veritabani.instance.count_rows("select id from products where product_id=@product_id and other_trendyol_prices is not null", id, 0) > 0)
+                    if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select id from products where product_id=@product_id and other_trendyol_prices is not null", new System.Collections.Hashtable { { "product_id", id } }).Rows.Count > 0)
                     {
                         q.Remove("other_trendyol_price");
                     }
@@ -324,7 +324,7 @@ namespace ixvivia
 
             q["trendyol_price_barem"] = genel.floatConvert(trendyol_price_barem.Text).ToString(System.Globalization.CultureInfo.InvariantCulture);
 
-            veritabani.instance.update_product(q, id);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(q, id);
 
             float alis_price_trendyol = trendyol.calculate_auto_price(id);
 
@@ -332,7 +332,7 @@ namespace ixvivia
             {
                 trendyol_autoprice_result.Content = "son alış fiyatı : " + alis_price_trendyol.ToString();
 
-                var data = veritabani.instance.get_product_prices(" where product_id=@product_id and pov_id=@pov_id", id, 0);
+                var data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_product_prices(" where product_id=@product_id and pov_id=@pov_id", id, 0);
 
                 double uygulanan_fiyat1 = 0;
 
@@ -429,7 +429,7 @@ namespace ixvivia
                     if (trendyol.get_seller_ids()[0].ToString() == item99["sku"].ToString().Trim() && break_sorgu999 == false)
                     {
                         break_sorgu999 = true;
-                        veritabani.instance.update_product_rank(new Hashtable { { "sira", sira99.ToString() }, { "ZZMJYN37g6", DateTime.Now.ToString() } }, id);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_product_rank(new Hashtable { { "sira", sira99.ToString() }, { "ZZMJYN37g6", DateTime.Now.ToString() } }, id);
                         MessageBox.Show(sira99.ToString() + ". sırada bulunuyoruz");
                     }
 
