@@ -2142,9 +2142,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// productDb.CollectWebSiteInformation (productForm.37.xaml.cs:204)
-		public static DataTable CollectWebSiteInformation(string amazon_ixvivia_v2, long id, int count)
+		public static Tuple<string, double, string, double> CollectWebSiteInformation(string amazon_ixvivia_v2, long id, int count)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { amazon_ixvivia_v2, id, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { amazon_ixvivia_v2, id, count }, 400000)["data"].ToString());
 		}
 
 		// statistic.get_count (productForm_helper.cs:149 productForm_helper.cs:150 productForm_helper.cs:64 productForm_helper.cs:65)
@@ -2154,15 +2154,68 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// veritabani.instance.get_product_prices (urun_detaylandirma.xaml.cs:163 urun_detaylandirma.xaml.cs:335)
-		public static DataTable get_product_prices(string pov_id, long id, int count)
+		public static Tuple<string, double, string, double> get_product_prices(string pov_id, long id, int count)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_product_prices", new object[] { pov_id, id, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("get_product_prices", new object[] { pov_id, id, count }, 400000)["data"].ToString());
 		}
 
 		// veritabani.instance.update_product_rank (urun_detaylandirma.xaml.cs:229 urun_detaylandirma.xaml.cs:432)
 		public static void update_product_rank(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("update_product_rank", new object[] { values, id }, 400000);
+		}
+			// sp1.storePrices / storeQuantity / storeChannels / quantity2State (productForm.9.xaml.cs: the store price and quantity grids)
+		public static DataTable storePrices(long product_id, long product_option_value_id, double price, int type, int smart_price)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("storePrices", new object[] { product_id, product_option_value_id, price, type, smart_price }, 400000)["data"].ToString());
+		}
+
+		public static DataTable storeQuantity(long product_id, long product_option_value_id, int show_quantity2)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("storeQuantity", new object[] { product_id, product_option_value_id, show_quantity2 }, 400000)["data"].ToString());
+		}
+
+		public static DataTable storeChannels()
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("storeChannels", new object[] { }, 400000)["data"].ToString());
+		}
+
+		public static int quantity2State()
+		{
+			return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("quantity2State", new object[] { }, 400000)["data"].ToString());
+		}
+
+		// sorgular.* (productForm.9.xaml.cs): the per-marketplace product-row queries the loaders run with @id; their text is
+		// lost, so it is asked of the agent under each name.
+		public static string turkcellpasaj_getSql
+		{
+			get { return RemoteService.ServiceClient.call("turkcellpasaj_getSql", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string getYapisepeti
+		{
+			get { return RemoteService.ServiceClient.call("getYapisepeti", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string sumka_getSql
+		{
+			get { return RemoteService.ServiceClient.call("sumka_getSql", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string getEtolye
+		{
+			get { return RemoteService.ServiceClient.call("getEtolye", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string getZalratra
+		{
+			get { return RemoteService.ServiceClient.call("getZalratra", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		// DB.GetData.fColSetting (UrunOzellikGuncelle.xaml.cs:78, 174)
+		public static DataTable fColSetting(int type)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fColSetting", new object[] { type }, 400000)["data"].ToString());
 		}
 	}
 }

@@ -75,7 +75,7 @@ namespace ixvivia
 			{
 				// Row 0 is read without a row count check. If the settings table is empty this
 				// throws, and the catch below logs it and rethrows.
-				DataTable dt_select = DB.GetData.fColSetting(1);
+				DataTable dt_select = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fColSetting(1);
 				DataTable dt_freight = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621196785), new Hashtable());
 
 				aliexpress_freight_type.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837);
@@ -171,7 +171,7 @@ namespace ixvivia
 				etsy_is_supply.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -924102567), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142752880)));
 				etsy_is_supply.Items.Add(new ComboBoxItemEx(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -41735366), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2062232448)));
 				// Row 0 must exist. An empty settings table throws and is logged and rethrown.
-				DataTable kayittxt = DB.GetData.fColSetting(1);
+				DataTable kayittxt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fColSetting(1);
 				if (kayittxt.Rows[0]["etsy_freight_type"].ToString() != "")
 				{
 					etsy_freight_type.SelectedValue = kayittxt.Rows[0]["etsy_freight_type"].ToString();

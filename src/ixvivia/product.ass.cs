@@ -55,7 +55,7 @@ namespace ixvivia
                 }
                 // Each product gets its own settings entry, e.g. productId 42 is stored under
                 // "keys_42".
-                settingsManager.instance.saveSettings("keys_" + productId.ToString(), keys);
+                entsettings.saveSettings(new Hashtable { { "keys_" + productId.ToString(), keys } });
             }
             catch (Exception)
             {
@@ -277,7 +277,7 @@ namespace ixvivia
 
             // Settings are saved before settingsSyncGG runs, so the sync works from the values
             // just entered.
-            settingsManager.instance.saveSettings(settingsKey, Ht);
+            entsettings.saveSettings(new Hashtable { { settingsKey, Ht } });
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.settingsSyncGG();
             MessageBox.Show("ok");
         }

@@ -72,9 +72,9 @@ namespace ixvivia
         /// </summary>
         private void setOptionColumns(bool a)
         {
-            if (userSettings.me["options"].ToString() != "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"].ToString() != "")
             {
-                UUCF1Dt4S9k = JObject.Parse(userSettings.me["options"].ToString());
+                UUCF1Dt4S9k = JObject.Parse(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"].ToString());
             }
 
             // When nothing is stored, the current column order becomes the layout, numbered 0, 1,
@@ -99,8 +99,8 @@ namespace ixvivia
                     Logging.LogHelper.writeLog(0, "Tablo kurma!", "s23FgInBGFM()", e.ToString(), 0, null);
                 }
 
-                userSettings.me["options"] = "";
-                userSettings.save("options");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"] = "";
+                entsettings.saveSettingsByName("options");
                 return;
             }
 
@@ -123,8 +123,8 @@ namespace ixvivia
                     }
                 }
 
-                userSettings.me["options"] = UUCF1Dt4S9k;
-                userSettings.save("options");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["options"] = UUCF1Dt4S9k;
+                entsettings.saveSettingsByName("options");
                 return;
             }
 

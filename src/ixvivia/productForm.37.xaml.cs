@@ -125,7 +125,7 @@ namespace ixvivia
                     // Only the first entry of the comma-separated seller_id setting is compared,
                     // and the f flag ensures the rank is stored and announced once, at the first
                     // match only.
-                    if (productDb.mySettingsData["seller_id"].ToString().Split(',').ToList()[0].ToString() ==
+                    if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["seller_id"].ToString().Split(',').ToList()[0].ToString() ==
                         oo["Satıcı"].ToString() && !f)
                     {
                         f = true;
@@ -261,7 +261,7 @@ namespace ixvivia
                         dt.Rows[dt.Rows.Count - 1]["Sıra"] = i;
                         dt.Rows[dt.Rows.Count - 1]["Satıcı"] = ((dynamic)oo["seller"]).ToString();
                         dt.Rows[dt.Rows.Count - 1]["Fiyat"] = ((dynamic)oo["price"]).ToString();
-                        if (productDb.mySettingsData["seller_id"].ToString().Split(',').ToList()[0].ToString() ==
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["seller_id"].ToString().Split(',').ToList()[0].ToString() ==
                             ((dynamic)oo["seller"]).ToString() && f == false)
                         {
                             f = true;

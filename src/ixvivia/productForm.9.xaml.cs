@@ -27,9 +27,9 @@ namespace ixvivia
         /// Marketplace defaults from SonuclarRow are applied first, then overwritten by the
         /// product's saved row when one exists, so saved values take precedence.
         /// </summary>
-        void turkcellpasaj_dataLoad() { if (turkcellpasaj.enable) { turkcellpasaj_shipmentDay.Text = SonuclarRow["turkcellpasaj_shipmentDay"].ToString(); } if (id > 0) { string sql = sorgular.turkcellpasaj_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { turkcellpasaj_shipmentDay.Text = dt.Rows[0]["turkcellpasaj_shipmentDay"].ToString(); } } }
-        void yapisepeti_dataLoad() { if (yapisepeti.enable) { yapisepeti_shipmentDay.Text = SonuclarRow["yapisepeti_shipmentDay"].ToString(); } if (id > 0) { yapisepeti_category.Text = dataTable.Rows[0]["yapisepeti_category"].ToString(); string sql = sorgular.getYapisepeti; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { yapisepeti_shipmentDay.Text = dt.Rows[0]["yapisepeti_shipmentDay"].ToString(); } } }
-        void sumka_dataLoad() { if (sumka.enable) { sumka_shipmentDay.Text = SonuclarRow["sumka_shipmentDay"].ToString(); } if (id > 0) { sumka_category.Text = dataTable.Rows[0]["sumka_category"].ToString(); string sql = sorgular.sumka_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { sumka_shipmentDay.Text = dt.Rows[0]["sumka_shipmentDay"].ToString(); } } }
+        void turkcellpasaj_dataLoad() { if (turkcellpasaj.enable) { turkcellpasaj_shipmentDay.Text = SonuclarRow["turkcellpasaj_shipmentDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.turkcellpasaj_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { turkcellpasaj_shipmentDay.Text = dt.Rows[0]["turkcellpasaj_shipmentDay"].ToString(); } } }
+        void yapisepeti_dataLoad() { if (yapisepeti.enable) { yapisepeti_shipmentDay.Text = SonuclarRow["yapisepeti_shipmentDay"].ToString(); } if (id > 0) { yapisepeti_category.Text = dataTable.Rows[0]["yapisepeti_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getYapisepeti; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { yapisepeti_shipmentDay.Text = dt.Rows[0]["yapisepeti_shipmentDay"].ToString(); } } }
+        void sumka_dataLoad() { if (sumka.enable) { sumka_shipmentDay.Text = SonuclarRow["sumka_shipmentDay"].ToString(); } if (id > 0) { sumka_category.Text = dataTable.Rows[0]["sumka_category"].ToString(); string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.sumka_getSql; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { sumka_shipmentDay.Text = dt.Rows[0]["sumka_shipmentDay"].ToString(); } } }
         /// <summary>
         /// Each Mirakl-based channel loads its own fields from the same product id and rows.
         /// </summary>
@@ -43,8 +43,8 @@ namespace ixvivia
         /// <summary>
         /// The category comes from the main product row even when the etolye query returns no row.
         /// </summary>
-        void etolye_dataLoad() { if (etolye.enable) { etolye_deliveryTime.Text = SonuclarRow["etolye_deliveryTime"].ToString(); } if (id > 0) { string sql = sorgular.getEtolye; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { etolye_deliveryTime.Text = dt.Rows[0]["etolye_deliveryTime"].ToString(); } etolye_category.Text = dataTable.Rows[0]["etolye_category"].ToString(); } }
-        void zalratra_dataLoad() { if (zalratra.enable) { zalratra_preparationDay.Text = SonuclarRow["zalratra_preparationDay"].ToString(); } if (id > 0) { string sql = sorgular.getZalratra; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { zalratra_preparationDay.Text = dt.Rows[0]["zalratra_preparationDay"].ToString(); zalratra_only_update_price_quantity.IsChecked = dt.Rows[0]["zalratra_only_update_price_quantity"].ToString() == "1" ? true : false; zalratra_optionToProduct.IsChecked = dt.Rows[0]["zalratra_optionToProduct"].ToString() == "1" ? true : false; } zalratra_category.Text = dataTable.Rows[0]["zalratra_category"].ToString(); } }
+        void etolye_dataLoad() { if (etolye.enable) { etolye_deliveryTime.Text = SonuclarRow["etolye_deliveryTime"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getEtolye; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { etolye_deliveryTime.Text = dt.Rows[0]["etolye_deliveryTime"].ToString(); } etolye_category.Text = dataTable.Rows[0]["etolye_category"].ToString(); } }
+        void zalratra_dataLoad() { if (zalratra.enable) { zalratra_preparationDay.Text = SonuclarRow["zalratra_preparationDay"].ToString(); } if (id > 0) { string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getZalratra; Hashtable ht = new Hashtable() { { "@id", id } }; DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, ht); if (dt.Rows.Count > 0) { zalratra_preparationDay.Text = dt.Rows[0]["zalratra_preparationDay"].ToString(); zalratra_only_update_price_quantity.IsChecked = dt.Rows[0]["zalratra_only_update_price_quantity"].ToString() == "1" ? true : false; zalratra_optionToProduct.IsChecked = dt.Rows[0]["zalratra_optionToProduct"].ToString() == "1" ? true : false; } zalratra_category.Text = dataTable.Rows[0]["zalratra_category"].ToString(); } }
         /// <summary>
         /// Rebuilds both store grids from scratch on every call, replacing earlier tables and
         /// columns.
@@ -58,7 +58,7 @@ namespace ixvivia
             // kullanici_id.
             int showColumn = quantity2_enable.IsChecked == true ? 1 : 0;
             if (showColumn == 0)
-                showColumn = sp1.quantity2State();
+                showColumn = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.quantity2State();
             if (showColumn == 0)
             {
                 // Only the first kullanici row is read; an empty table or a non-positive id leaves
@@ -67,7 +67,7 @@ namespace ixvivia
                 if (dtUser.Rows.Count > 0 && genel.intConvert(dtUser.Rows[0]["kullanici_id"].ToString()) > 0)
                     showColumn = 1;
             }
-            tableStoreQuantity = sp1.storeQuantity(id, 0, showColumn);
+            tableStoreQuantity = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.storeQuantity(id, 0, showColumn);
             datagrid_store_quantity.ItemsSource = tableStoreQuantity.DefaultView;
             // Columns are cleared before adding so that repeated calls don't pile up duplicate
             // columns.
@@ -112,16 +112,16 @@ namespace ixvivia
 
             // Users whose isSystemRole is "L_N" get a base price of 0, so their store price grid
             // is computed without the product's real VAT-based price.
-            if (sp1.kullaniciBilgi["isSystemRole"].ToString() == "L_N")
+            if (ixvivia.Software.AccountSession.user_data["isSystemRole"].ToString() == "L_N")
                 price = 0;
 
             int smartPriceEnable = 0;
             if (smart_price_enable.IsChecked == true)
                 smartPriceEnable = 1;
-            tableStorePrices = sp1.storePrices(id, 0, price, type, smartPriceEnable);
+            tableStorePrices = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.storePrices(id, 0, price, type, smartPriceEnable);
             // The same storePrices call is made twice, so tableStoreChannels and tableStorePrices
             // are separate tables and edits in the grid reach only tableStorePrices.
-            tableStoreChannels = sp1.storePrices(id, 0, price, type, smartPriceEnable);
+            tableStoreChannels = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.storePrices(id, 0, price, type, smartPriceEnable);
             datagrid_store_prices.ItemsSource = tableStorePrices.DefaultView;
             datagrid_store_prices.Columns.Clear();
             DataGridTextColumn col7 = new DataGridTextColumn();
@@ -133,7 +133,7 @@ namespace ixvivia
             // One price column is added per store channel, bound to "channel_" plus its channelId.
             // For channelId 3 the binding is "channel_3", so storePrices must return matching
             // column names.
-            foreach (DataRow drow in sp1.storeChannels().Rows)
+            foreach (DataRow drow in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.storeChannels().Rows)
             {
                 DataGridTextColumn col8 = new DataGridTextColumn();
                 col8.Header = drow["channelName"].ToString();
@@ -152,8 +152,8 @@ namespace ixvivia
             tableStoreQuantity = new DataTable();
             int showColumn = quantity2_enable.IsChecked == true ? 1 : 0;
             if (showColumn == 0)
-                showColumn = sp1.quantity2State();
-            tableStoreQuantity = sp1.storeQuantity(id, 0, showColumn);
+                showColumn = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.quantity2State();
+            tableStoreQuantity = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.storeQuantity(id, 0, showColumn);
             datagrid_store_quantity.ItemsSource = tableStoreQuantity.DefaultView;
             datagrid_store_quantity.Columns.Clear();
             DataGridTextColumn col1 = new DataGridTextColumn();

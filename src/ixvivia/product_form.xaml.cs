@@ -38,7 +38,7 @@ namespace ixvivia
         /// </summary>
         private void product_state(string channel)
         {             
-            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && pr.constdata_info["slq_type"].ToString() == "1")
+            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
             {                                                                  
                 // Everything is locked first and then unlocked flag by flag, so a control that no
                 // flag below reopens stays locked.
@@ -53,7 +53,7 @@ namespace ixvivia
 
                 // This repeats the outer slq_type test, so product_type always ends up enabled
                 // here.
-                if (pr.constdata_info["slq_type"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
                 {
                     product_type.IsEnabled = true;
                 }
