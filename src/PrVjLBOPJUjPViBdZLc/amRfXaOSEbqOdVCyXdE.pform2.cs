@@ -49,9 +49,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// CHECKER.product.getAllLastPricesByProId (productForm.36.xaml.cs:368)
-		public static Tuple<string, double, string, double> getAllLastPricesByProId(string n11_product_url, long id, int count)
+		public static Tuple<string, double, string, double> getAllLastPricesByProId(string product_url, long id, int count)
 		{
-			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("getAllLastPricesByProId", new object[] { n11_product_url, id, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("getAllLastPricesByProId", new object[] { product_url, id, count }, 400000)["data"].ToString());
 		}
 
 		// CHECKER.product.otoFiyatRekabetDurumGuncelle (productForm.36.xaml.cs:454)
@@ -97,9 +97,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// DataStore.Db.UpdateVariant (productForm.2.3.cs:168)
-		public static void UpdateVariant(Hashtable fields, long id)
+		public static void UpdateVariant(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("UpdateVariant", new object[] { fields, id }, 400000);
+			RemoteService.ServiceClient.call("UpdateVariant", new object[] { values, id }, 400000);
 		}
 
 		// DataStore.Db.GetCategories (productForm.2.3.cs:181 productForm.2.3.cs:195 productForm.2.3.cs:198)
@@ -121,9 +121,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// DataStore.Db.LookupCategoryName (productForm.2.3.cs:264)
-		public static string LookupCategoryName(string key, string wish_category)
+		public static string LookupCategoryName(string key, string category_id)
 		{
-			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("LookupCategoryName", new object[] { key, wish_category }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("LookupCategoryName", new object[] { key, category_id }, 400000)["data"].ToString());
 		}
 
 		// DataStore.Db.GetOptions (productForm.2.3.cs:276)
@@ -145,9 +145,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// Database.cs.kategoriGelismisListeVerileriInsert (productForm.27.xaml.cs:155)
-		public static void kategoriGelismisListeVerileriInsert(Hashtable degerler1)
+		public static void kategoriGelismisListeVerileriInsert(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriInsert", new object[] { degerler1 }, 400000);
+			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriInsert", new object[] { values }, 400000);
 		}
 
 		// Database.cs.kategoriOzellikVerileriSil (productForm.27.xaml.cs:183)
@@ -157,9 +157,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// Database.cs.kategoriOzellikVerileriInsert (productForm.27.xaml.cs:204)
-		public static void kategoriOzellikVerileriInsert(Hashtable degerler2)
+		public static void kategoriOzellikVerileriInsert(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("kategoriOzellikVerileriInsert", new object[] { degerler2 }, 400000);
+			RemoteService.ServiceClient.call("kategoriOzellikVerileriInsert", new object[] { values }, 400000);
 		}
 
 		// Database.cs.kategoriGelismisSecimVerileriSil (productForm.27.xaml.cs:232)
@@ -169,9 +169,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// Database.cs.kategoriGelismisSecimVerileriInsert (productForm.27.xaml.cs:262)
-		public static void kategoriGelismisSecimVerileriInsert(Hashtable textHtml)
+		public static void kategoriGelismisSecimVerileriInsert(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriInsert", new object[] { textHtml }, 400000);
+			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriInsert", new object[] { values }, 400000);
 		}
 
 		// Database.cs.urunOzellikVerileriSil (productForm.27.xaml.cs:291)
@@ -181,9 +181,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// Database.cs.urunOzellikVerileriInsert (productForm.27.xaml.cs:333 productForm.27.xaml.cs:377)
-		public static void urunOzellikVerileriInsert(Hashtable textHtml)
+		public static void urunOzellikVerileriInsert(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("urunOzellikVerileriInsert", new object[] { textHtml }, 400000);
+			RemoteService.ServiceClient.call("urunOzellikVerileriInsert", new object[] { values }, 400000);
 		}
 
 		// Database.cs.geUrunSpeciflerToBeneUrunSifresiDataInsert (productForm.27.xaml.cs:52)
@@ -193,9 +193,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// Database.cs.kategoriGelimisComboboxVerileriInsert (productForm.27.xaml.cs:90)
-		public static void kategoriGelimisComboboxVerileriInsert(Hashtable degerler)
+		public static void kategoriGelimisComboboxVerileriInsert(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("kategoriGelimisComboboxVerileriInsert", new object[] { degerler }, 400000);
+			RemoteService.ServiceClient.call("kategoriGelimisComboboxVerileriInsert", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteBeymenCategoryValues (productForm.28.xaml.cs:105)
@@ -205,9 +205,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveBeymenCategoryValue (productForm.28.xaml.cs:139)
-		public static void SaveBeymenCategoryValue(Hashtable hashtable3)
+		public static void SaveBeymenCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveBeymenCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveBeymenCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteIdefixCategoryValues (productForm.28.xaml.cs:168)
@@ -217,9 +217,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveIdefixCategoryValue (productForm.28.xaml.cs:200)
-		public static void SaveIdefixCategoryValue(Hashtable hashtable3)
+		public static void SaveIdefixCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveIdefixCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveIdefixCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteAliexpressRuCategoryValues (productForm.28.xaml.cs:230)
@@ -229,9 +229,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveAliexpressRuCategoryValue (productForm.28.xaml.cs:266)
-		public static void SaveAliexpressRuCategoryValue(Hashtable hashtable3)
+		public static void SaveAliexpressRuCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveAliexpressRuCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveAliexpressRuCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteStockCategoryValues (productForm.28.xaml.cs:296)
@@ -247,9 +247,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveStockCategoryValue (productForm.28.xaml.cs:330)
-		public static void SaveStockCategoryValue(Hashtable hashtable3)
+		public static void SaveStockCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveStockCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveStockCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteComboCategoryValues (productForm.28.xaml.cs:361)
@@ -259,9 +259,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveComboCategoryValue (productForm.28.xaml.cs:386)
-		public static void SaveComboCategoryValue(Hashtable hashtable3)
+		public static void SaveComboCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveComboCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveComboCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductApi.DeleteCategoryValues (productForm.28.xaml.cs:39)
@@ -271,15 +271,15 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ProductApi.SaveCategoryValue (productForm.28.xaml.cs:78)
-		public static void SaveCategoryValue(Hashtable hashtable3)
+		public static void SaveCategoryValue(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("SaveCategoryValue", new object[] { hashtable3 }, 400000);
+			RemoteService.ServiceClient.call("SaveCategoryValue", new object[] { values }, 400000);
 		}
 
 		// ProductRepository.addProductOptionValueSpec (productForm.20.cs:107)
-		public static void addProductOptionValueSpec(Hashtable data)
+		public static void addProductOptionValueSpec(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("addProductOptionValueSpec", new object[] { data }, 400000);
+			RemoteService.ServiceClient.call("addProductOptionValueSpec", new object[] { values }, 400000);
 		}
 
 		// ProductRepository, ixvivia.clsProduct.clsProduct.deleteProductOption (productForm.20.cs:133 productForm.4.cs:33)
@@ -367,9 +367,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.insertAmazonProductVariant (productForm.29.xaml.cs:146)
-		public static void insertAmazonProductVariant(Hashtable combData)
+		public static void insertAmazonProductVariant(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("insertAmazonProductVariant", new object[] { combData }, 400000);
+			RemoteService.ServiceClient.call("insertAmazonProductVariant", new object[] { values }, 400000);
 		}
 
 		// VeriTabani.Instance.deleteEtsyAttributes (productForm.29.xaml.cs:214)
@@ -379,9 +379,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.insertEtsyAttribute (productForm.29.xaml.cs:234)
-		public static void insertEtsyAttribute(Hashtable paramData)
+		public static void insertEtsyAttribute(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("insertEtsyAttribute", new object[] { paramData }, 400000);
+			RemoteService.ServiceClient.call("insertEtsyAttribute", new object[] { values }, 400000);
 		}
 
 		// VeriTabani.Instance.deleteEtsyOptions (productForm.29.xaml.cs:256)
@@ -391,9 +391,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.saveEtsyOptions (productForm.29.xaml.cs:261 productForm.29.xaml.cs:267 productForm.29.xaml.cs:281)
-		public static void saveEtsyOptions(Hashtable insertHash, long id)
+		public static void saveEtsyOptions(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveEtsyOptions", new object[] { insertHash, id }, 400000);
+			RemoteService.ServiceClient.call("saveEtsyOptions", new object[] { values, id }, 400000);
 		}
 
 		// VeriTabani.Instance.deleteWishOptions (productForm.29.xaml.cs:306)
@@ -403,9 +403,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.saveWishOptions (productForm.29.xaml.cs:326)
-		public static void saveWishOptions(Hashtable pHash, long id)
+		public static void saveWishOptions(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveWishOptions", new object[] { pHash, id }, 400000);
+			RemoteService.ServiceClient.call("saveWishOptions", new object[] { values, id }, 400000);
 		}
 
 		// VeriTabani.Instance.deleteN11Categories (productForm.29.xaml.cs:355)
@@ -415,9 +415,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.insertN11Category (productForm.29.xaml.cs:364)
-		public static void insertN11Category(Hashtable cHash)
+		public static void insertN11Category(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("insertN11Category", new object[] { cHash }, 400000);
+			RemoteService.ServiceClient.call("insertN11Category", new object[] { values }, 400000);
 		}
 
 		// VeriTabani.Instance.deleteProductVariants (productForm.29.xaml.cs:38)
@@ -439,9 +439,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// VeriTabani.Instance.insertVariantMatch (productForm.29.xaml.cs:416)
-		public static void insertVariantMatch(Hashtable combData)
+		public static void insertVariantMatch(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("insertVariantMatch", new object[] { combData }, 400000);
+			RemoteService.ServiceClient.call("insertVariantMatch", new object[] { values }, 400000);
 		}
 
 		// dataAccess.productRepository.cap_upload (productForm.12.xaml.cs:109 productForm.12.xaml.cs:54)
@@ -601,21 +601,21 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// database.db.aliexpressRuCategoryAttributes (productForm.21.cs:51)
-		public static DataTable aliexpressRuCategoryAttributes(string aliexpressRu_category, string dataContext, string comboBox, int comboBox2)
+		public static DataTable aliexpressRuCategoryAttributes(string aliexpressRu_category, string attribute_group_id, string text, int count)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliexpressRuCategoryAttributes", new object[] { aliexpressRu_category, dataContext, comboBox, comboBox2 }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliexpressRuCategoryAttributes", new object[] { aliexpressRu_category, attribute_group_id, text, count }, 400000)["data"].ToString());
 		}
 
 		// database.db.productVariantUpdate (productForm.21.cs:511)
-		public static void productVariantUpdate(Hashtable hashtable, long product_variant_id)
+		public static void productVariantUpdate(Hashtable values, long product_variant_id)
 		{
-			RemoteService.ServiceClient.call("productVariantUpdate", new object[] { hashtable, product_variant_id }, 400000);
+			RemoteService.ServiceClient.call("productVariantUpdate", new object[] { values, product_variant_id }, 400000);
 		}
 
 		// database.db.productVariantSpecUpdateById (productForm.21.cs:542)
-		public static void productVariantSpecUpdateById(Hashtable hashtable, long pvs_id)
+		public static void productVariantSpecUpdateById(Hashtable values, long pvs_id)
 		{
-			RemoteService.ServiceClient.call("productVariantSpecUpdateById", new object[] { hashtable, pvs_id }, 400000);
+			RemoteService.ServiceClient.call("productVariantSpecUpdateById", new object[] { values, pvs_id }, 400000);
 		}
 
 		// database.db.CreateVariant (productForm.21.cs:564)
@@ -655,9 +655,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertVodafonemall (productForm.11.cs:25)
-		public static void InsertVodafonemall(Hashtable data, long id)
+		public static void InsertVodafonemall(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertVodafonemall", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertVodafonemall", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteIyifiyat (productForm.12.cs:16)
@@ -667,9 +667,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertIyifiyat (productForm.12.cs:27)
-		public static void InsertIyifiyat(Hashtable data, long id)
+		public static void InsertIyifiyat(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertIyifiyat", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertIyifiyat", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteNevade (productForm.13.cs:18)
@@ -715,9 +715,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertZalratra (productForm.16.cs:25)
-		public static void InsertZalratra(Hashtable data, long id)
+		public static void InsertZalratra(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertZalratra", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertZalratra", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteEptt (productForm.17.cs:16)
@@ -727,9 +727,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertEptt (productForm.17.cs:24)
-		public static void InsertEptt(Hashtable data, long id)
+		public static void InsertEptt(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertEptt", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertEptt", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteN11Pro (productForm.19.cs:21)
@@ -739,9 +739,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertN11Pro (productForm.19.cs:37)
-		public static void InsertN11Pro(Hashtable data, long id)
+		public static void InsertN11Pro(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertN11Pro", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertN11Pro", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteFarmazon (productForm.2.2.cs:18)
@@ -751,9 +751,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertFarmazon (productForm.2.2.cs:28)
-		public static void InsertFarmazon(Hashtable data, long id)
+		public static void InsertFarmazon(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertFarmazon", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertFarmazon", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteAmazon (productForm.3.2.cs:18)
@@ -787,9 +787,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.ProductMarketStore.InsertFarmaborsa (productForm.5.cs:25)
-		public static void InsertFarmaborsa(Hashtable data, long id)
+		public static void InsertFarmaborsa(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("InsertFarmaborsa", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("InsertFarmaborsa", new object[] { values, id }, 400000);
 		}
 
 		// global::MarketData.ProductMarketStore.DeleteGordumAldim (productForm.6.cs:18)
@@ -853,9 +853,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// global::MarketData.SpecFieldStore.Save (productForm.18.cs:35)
-		public static void Save(string key, Hashtable data)
+		public static void Save(string key, Hashtable values)
 		{
-			RemoteService.ServiceClient.call("Save", new object[] { key, data }, 400000);
+			RemoteService.ServiceClient.call("Save", new object[] { key, values }, 400000);
 		}
 
 		// islemler.CategoryProps_pazarama (productForm.23.xaml.cs:155)
@@ -919,21 +919,21 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// islemler.GetProductSpecification (productForm.23.xaml.cs:45 productForm.23.xaml.cs:59)
-		public static DataTable GetProductSpecification(long id, string bisifirat)
+		public static DataTable GetProductSpecification(long id, string attribute_id)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification", new object[] { id, bisifirat }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification", new object[] { id, attribute_id }, 400000)["data"].ToString());
 		}
 
 		// islemler.GetHepsiBuradaSpecList (productForm.23.xaml.cs:69)
-		public static DataTable GetHepsiBuradaSpecList(string categoryId, string bisifirat, string k_val, int count)
+		public static DataTable GetHepsiBuradaSpecList(string categoryId, string attribute_id, string k_val, int count)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetHepsiBuradaSpecList", new object[] { categoryId, bisifirat, k_val, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetHepsiBuradaSpecList", new object[] { categoryId, attribute_id, k_val, count }, 400000)["data"].ToString());
 		}
 
 		// ixvivia.Module.Method.getBamioSpecValuesList (etsy.xaml.cs:110 etsy.xaml.cs:60 etsy.xaml.cs:80)
-		public static DataTable getBamioSpecValuesList(string values)
+		public static DataTable getBamioSpecValuesList(string spec_id)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBamioSpecValuesList", new object[] { values }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBamioSpecValuesList", new object[] { spec_id }, 400000)["data"].ToString());
 		}
 
 		// ixvivia.Module.Method.getAliexpressCategoryProperty (etsy.xaml.cs:171)
@@ -1039,9 +1039,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionBeymen (productForm.4.cs:243)
-		public static void saveProductOptionBeymen(Hashtable hashtable, long id)
+		public static void saveProductOptionBeymen(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionBeymen", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionBeymen", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix (productForm.4.cs:263)
@@ -1051,9 +1051,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionIdefix (productForm.4.cs:279)
-		public static void saveProductOptionIdefix(Hashtable hashtable2, long id)
+		public static void saveProductOptionIdefix(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionIdefix", new object[] { hashtable2, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionIdefix", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu (productForm.4.cs:299)
@@ -1075,9 +1075,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionOp1001 (productForm.4.cs:341)
-		public static void saveProductOptionOp1001(Hashtable hashtable, long id)
+		public static void saveProductOptionOp1001(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionOp1001", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionOp1001", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel (productForm.4.cs:361)
@@ -1087,9 +1087,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel (productForm.4.cs:386)
-		public static void saveProductOptionTelvarel(Hashtable hashtable, long id)
+		public static void saveProductOptionTelvarel(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionTelvarel", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionTelvarel", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor (productForm.4.cs:406)
@@ -1099,9 +1099,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor (productForm.4.cs:429)
-		public static void saveProductOptionAliniyor(Hashtable hashtable, long id)
+		public static void saveProductOptionAliniyor(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionAliniyor", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionAliniyor", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionJoom (productForm.4.cs:445)
@@ -1111,15 +1111,15 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionJoom (productForm.4.cs:458)
-		public static void saveProductOptionJoom(Hashtable hashtable, long id)
+		public static void saveProductOptionJoom(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionJoom", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionJoom", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOption (productForm.4.cs:59)
-		public static void saveProductOption(Hashtable hashtable, long id)
+		public static void saveProductOption(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOption", new object[] { hashtable, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOption", new object[] { values, id }, 400000);
 		}
 
 		// ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa (productForm.4.cs:83)
@@ -1129,9 +1129,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixvivia.clsProduct.clsProduct.saveProductOptionModanisa (productForm.4.cs:95)
-		public static void saveProductOptionModanisa(Hashtable setArray, long id)
+		public static void saveProductOptionModanisa(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("saveProductOptionModanisa", new object[] { setArray, id }, 400000);
+			RemoteService.ServiceClient.call("saveProductOptionModanisa", new object[] { values, id }, 400000);
 		}
 
 		// ixviviaManager.amz.deleteMainKeysById (product.ass.cs:181)
@@ -1177,9 +1177,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ixviviaManager.amz.insertProductOption (product.ass.cs:337)
-		public static void insertProductOption(Hashtable Ht)
+		public static void insertProductOption(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("insertProductOption", new object[] { Ht }, 400000);
+			RemoteService.ServiceClient.call("insertProductOption", new object[] { values }, 400000);
 		}
 
 		// ixviviaManager.amz.getProductEx (product.ass.cs:343)
@@ -1189,9 +1189,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductListing (functionSql.xaml.cs:118)
-		public static void InsertProductListing(Hashtable addValues)
+		public static void InsertProductListing(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductListing", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductListing", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductAttrib (functionSql.xaml.cs:134)
@@ -1201,9 +1201,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductAttrib (functionSql.xaml.cs:144)
-		public static void InsertProductAttrib(Hashtable addValues)
+		public static void InsertProductAttrib(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductAttrib", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductAttrib", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductAttributeSet (functionSql.xaml.cs:162)
@@ -1213,9 +1213,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductAttributeSet (functionSql.xaml.cs:208)
-		public static void InsertProductAttributeSet(Hashtable addValues)
+		public static void InsertProductAttributeSet(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductAttributeSet", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductAttributeSet", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductWarehouses (functionSql.xaml.cs:224)
@@ -1225,9 +1225,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductWarehouse (functionSql.xaml.cs:232)
-		public static void InsertProductWarehouse(Hashtable addValues)
+		public static void InsertProductWarehouse(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductWarehouse", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductWarehouse", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductTags (functionSql.xaml.cs:247)
@@ -1237,9 +1237,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductTag (functionSql.xaml.cs:258)
-		public static void InsertProductTag(Hashtable addValues)
+		public static void InsertProductTag(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductTag", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductTag", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProduct3D (functionSql.xaml.cs:275)
@@ -1249,9 +1249,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProduct3D (functionSql.xaml.cs:297)
-		public static void InsertProduct3D(Hashtable addValues)
+		public static void InsertProduct3D(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProduct3D", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProduct3D", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductLinkIds (functionSql.xaml.cs:316)
@@ -1267,15 +1267,15 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// omnitron_varyant.InsertProductLinkIds (functionSql.xaml.cs:344)
-		public static void InsertProductLinkIds(Hashtable addValues)
+		public static void InsertProductLinkIds(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductLinkIds", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductLinkIds", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.InsertProductVariant (functionSql.xaml.cs:76)
-		public static void InsertProductVariant(Hashtable addValues)
+		public static void InsertProductVariant(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertProductVariant", new object[] { addValues }, 400000);
+			RemoteService.ServiceClient.call("InsertProductVariant", new object[] { values }, 400000);
 		}
 
 		// omnitron_varyant.DeleteProductListing (functionSql.xaml.cs:93)
@@ -1519,9 +1519,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// vt.universalAmazonAttributes (MainWindow.10.xaml.cs:207)
-		public static DataTable universalAmazonAttributes(string cat1, string cat2)
+		public static DataTable universalAmazonAttributes(string category, string sub_category)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("universalAmazonAttributes", new object[] { cat1, cat2 }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("universalAmazonAttributes", new object[] { category, sub_category }, 400000)["data"].ToString());
 		}
 
 		// vt.SelectUniversalVariations (MainWindow.10.xaml.cs:223)
@@ -1537,9 +1537,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// vt.amazonEuAttributes (MainWindow.10.xaml.cs:315)
-		public static DataTable amazonEuAttributes(string cat1, string cat2)
+		public static DataTable amazonEuAttributes(string category, string sub_category)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("amazonEuAttributes", new object[] { cat1, cat2 }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("amazonEuAttributes", new object[] { category, sub_category }, 400000)["data"].ToString());
 		}
 
 		// vt.selAmazonEuVariations2 (MainWindow.10.xaml.cs:324)
@@ -1668,9 +1668,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// AppHelpers.sendDbApp.productPlatformOfUpdate (productForm.43.xaml.cs:30 productForm.43.xaml.cs:50)
-		public static void productPlatformOfUpdate(Hashtable trendyol, long id)
+		public static void productPlatformOfUpdate(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("productPlatformOfUpdate", new object[] { trendyol, id }, 400000);
+			RemoteService.ServiceClient.call("productPlatformOfUpdate", new object[] { values, id }, 400000);
 		}
 
 		// AppHelpers.sendDbApp.getProductSalesReport (productForm.43.xaml.cs:384)
@@ -1686,9 +1686,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// AyarGenel.productDb.updateProductByID (productForm_xml.cs:197)
-		public static void updateProductByID(Hashtable nVariant, long id)
+		public static void updateProductByID(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("updateProductByID", new object[] { nVariant, id }, 400000);
+			RemoteService.ServiceClient.call("updateProductByID", new object[] { values, id }, 400000);
 		}
 
 		// AyarGenel.productDb.getVariantProducts (productForm_xml.cs:43)
@@ -1728,9 +1728,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// HelperClass.UpdatePacketData (productForm.39.xaml.cs:191)
-		public static void UpdatePacketData(Hashtable data, long id)
+		public static void UpdatePacketData(Hashtable values, long id)
 		{
-			RemoteService.ServiceClient.call("UpdatePacketData", new object[] { data, id }, 400000);
+			RemoteService.ServiceClient.call("UpdatePacketData", new object[] { values, id }, 400000);
 		}
 
 		// HelperClass.IsertData (productForm.39.xaml.cs:307)
@@ -1770,9 +1770,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// HelperClass.InsertSpec (productForm.39.xaml.cs:449)
-		public static void InsertSpec(Hashtable VT_W)
+		public static void InsertSpec(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertSpec", new object[] { VT_W }, 400000);
+			RemoteService.ServiceClient.call("InsertSpec", new object[] { values }, 400000);
 		}
 
 		// PPvalueAl.DtProductsValuesIxviviationId (productForm.19.xaml.cs:258)
@@ -1848,9 +1848,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// complexOCServer.posOCService (productForm.20.cs:205)
-		public static void posOCService(string functionName, Hashtable opcart_data)
+		public static void posOCService(string functionName, Hashtable values)
 		{
-			RemoteService.ServiceClient.call("posOCService", new object[] { functionName, opcart_data }, 400000);
+			RemoteService.ServiceClient.call("posOCService", new object[] { functionName, values }, 400000);
 		}
 
 		// db.saveSerino (productForm.35.xaml.cs:222)
@@ -1872,9 +1872,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// db.saveAddOption (productForm.35.xaml.cs:475)
-		public static void saveAddOption(Hashtable ht)
+		public static void saveAddOption(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("saveAddOption", new object[] { ht }, 400000);
+			RemoteService.ServiceClient.call("saveAddOption", new object[] { values }, 400000);
 		}
 
 		// db.updateProductBrand (productForm.35.xaml.cs:49)
@@ -1890,9 +1890,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// db.getGgAttributeValues (productForm.35.xaml.cs:99)
-		public static DataTable getGgAttributeValues(string i, int category_id)
+		public static DataTable getGgAttributeValues(string attribute_id, int category_id)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGgAttributeValues", new object[] { i, category_id }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGgAttributeValues", new object[] { attribute_id, category_id }, 400000)["data"].ToString());
 		}
 
 		// fk.getProductValues (productForm.41.xaml.cs:102)
@@ -1926,33 +1926,33 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// ftpproduct_marketplaceCategory.Instance.GetCategory (urunForm.2.xaml.cs:124)
-		public static DataTable GetCategory(long sumka_category)
+		public static DataTable GetCategory(long category_id)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategory", new object[] { sumka_category }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategory", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
 		// ftpproduct_marketplaceCategory.Instance.GetCategoryAttributeValues (urunForm.2.xaml.cs:332)
-		public static DataTable GetCategoryAttributeValues(string mizu_category, string comboBox, string key, int count)
+		public static DataTable GetCategoryAttributeValues(string category_id, string attribute_id, string text, int count)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategoryAttributeValues", new object[] { mizu_category, comboBox, key, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategoryAttributeValues", new object[] { category_id, attribute_id, text, count }, 400000)["data"].ToString());
 		}
 
 		// ftpproduct_marketplaceCategory.Instance.InsertImage (urunForm.2.xaml.cs:429)
-		public static void InsertImage(Hashtable hashtable2)
+		public static void InsertImage(Hashtable values)
 		{
-			RemoteService.ServiceClient.call("InsertImage", new object[] { hashtable2 }, 400000);
+			RemoteService.ServiceClient.call("InsertImage", new object[] { values }, 400000);
 		}
 
 		// ftpproduct_marketplaceCategory.Instance.Update (urunForm.2.xaml.cs:435)
-		public static void Update(Hashtable hashtable4, long productImage_id)
+		public static void Update(Hashtable values, long productImage_id)
 		{
-			RemoteService.ServiceClient.call("Update", new object[] { hashtable4, productImage_id }, 400000);
+			RemoteService.ServiceClient.call("Update", new object[] { values, productImage_id }, 400000);
 		}
 
 		// ftpproduct_marketplaceCategory.Instance.UpdateImage (urunForm.2.xaml.cs:436)
-		public static void UpdateImage(Hashtable hashtable4, long productImage_id)
+		public static void UpdateImage(Hashtable values, long productImage_id)
 		{
-			RemoteService.ServiceClient.call("UpdateImage", new object[] { hashtable4, productImage_id }, 400000);
+			RemoteService.ServiceClient.call("UpdateImage", new object[] { values, productImage_id }, 400000);
 		}
 
 		// functions.get_platform_specs_mlk (productForm.22.xaml.cs:147)
@@ -2094,9 +2094,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// pc.e.getZalratraCatSpecs (productForm.26.xaml.cs:23)
-		public static DataTable getZalratraCatSpecs(long token)
+		public static DataTable getZalratraCatSpecs(long category_id)
 		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getZalratraCatSpecs", new object[] { token }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getZalratraCatSpecs", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
 		// pc.e.getBrandCatSpecValue (productForm.26.xaml.cs:31)
@@ -2118,9 +2118,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// pr.update_category_specific (product_form.xaml.cs:304)
-		public static void update_category_specific(Hashtable method_info, long category_id)
+		public static void update_category_specific(Hashtable values, long category_id)
 		{
-			RemoteService.ServiceClient.call("update_category_specific", new object[] { method_info, category_id }, 400000);
+			RemoteService.ServiceClient.call("update_category_specific", new object[] { values, category_id }, 400000);
 		}
 
 		// pr.ItemElektra (product_form.xaml.cs:331)
@@ -2142,9 +2142,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// productDb.CollectWebSiteInformation (productForm.37.xaml.cs:204)
-		public static Tuple<string, double, string, double> CollectWebSiteInformation(string amazon_ixvivia_v2, long id, int count)
+		public static Tuple<string, double, string, double> CollectWebSiteInformation(string key, long id, int count)
 		{
-			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { amazon_ixvivia_v2, id, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { key, id, count }, 400000)["data"].ToString());
 		}
 
 		// statistic.get_count (productForm_helper.cs:149 productForm_helper.cs:150 productForm_helper.cs:64 productForm_helper.cs:65)
@@ -2154,9 +2154,9 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 
 		// veritabani.instance.get_product_prices (urun_detaylandirma.xaml.cs:163 urun_detaylandirma.xaml.cs:335)
-		public static Tuple<string, double, string, double> get_product_prices(string pov_id, long id, int count)
+		public static Tuple<string, double, string, double> get_product_prices(string where, long id, int count)
 		{
-			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("get_product_prices", new object[] { pov_id, id, count }, 400000)["data"].ToString());
+			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("get_product_prices", new object[] { where, id, count }, 400000)["data"].ToString());
 		}
 
 		// veritabani.instance.update_product_rank (urun_detaylandirma.xaml.cs:229 urun_detaylandirma.xaml.cs:432)
