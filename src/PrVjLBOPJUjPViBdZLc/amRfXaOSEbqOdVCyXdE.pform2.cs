@@ -2217,5 +2217,52 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fColSetting", new object[] { type }, 400000)["data"].ToString());
 		}
+	
+		// Tekstil.* (productForm.3.xaml.cs) and ConfigurationManager.Site.* (product_form.xaml.cs): query texts and column names the
+		// marketplace loaders run through the base query; their text is lost, so it is asked of the agent under each name.
+		public static string Sql_n11_product_barem__list
+		{
+			get { return RemoteService.ServiceClient.call("Sql_n11_product_barem__list", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string aliniyorSql
+		{
+			get { return RemoteService.ServiceClient.call("aliniyorSql", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string ciceksepeti_code
+		{
+			get { return RemoteService.ServiceClient.call("ciceksepeti_code", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string ciceksepeti_desi
+		{
+			get { return RemoteService.ServiceClient.call("ciceksepeti_desi", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string ciceksepetisql
+		{
+			get { return RemoteService.ServiceClient.call("ciceksepetisql", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string joomproductform
+		{
+			get { return RemoteService.ServiceClient.call("joomproductform", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string narwooForm
+		{
+			get { return RemoteService.ServiceClient.call("narwooForm", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string Barkod_Control
+		{
+			get { return RemoteService.ServiceClient.call("Barkod_Control", new object[] { }, 400000)["data"].ToString(); }
+		}
+
+		public static string Po_GgAttributes
+		{
+			get { return RemoteService.ServiceClient.call("Po_GgAttributes", new object[] { }, 400000)["data"].ToString(); }
+		}
 	}
 }

@@ -206,7 +206,7 @@ namespace ixvivia
                 // give 1.1 × 1.2 × 100 = 132.
                 option_multiplier = option_multiplier * genel.doubleConvert(option_multiplier_price.Text);
 
-                if (Stores.settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5/KZiVvsN/RglhHn4gEfvg==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="))
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("5/KZiVvsN/RglhHn4gEfvg==")].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("Qv5LVcSp+Q/uhEMf46m6zQ=="))
                 {
                     // Turns the tax rate into a divisor, so the price is stored without tax. A
                     // rate of 18 gives (18 + 100) / 100 = 1.18, and 118 becomes 100.0000 after

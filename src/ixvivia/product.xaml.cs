@@ -244,7 +244,7 @@ namespace ixvivia {
                 // The category tree is looked up only when a category is set. An empty category
                 // leaves telvarel_category_tree unchanged.
                 if (FEyF34x7ZXY.Rows[0]["category_id"].ToString() != "") {
-                    DataTable r2 = telvarel.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(FEyF34x7ZXY.Rows[0]["category_id"].ToString());
+                    DataTable r2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LXjPA4ITQ7(FEyF34x7ZXY.Rows[0]["category_id"].ToString());
 
                     // Only the first returned row supplies the tree text.
                     if (r2.Rows.Count > 0) {

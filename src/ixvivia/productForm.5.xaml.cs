@@ -28,7 +28,7 @@ namespace ixvivia
 			// before any defaults are considered.
 			DataRow row = productTable.Rows[0];
 			// Read once so every branch and ReadSetting below use the same settings object.
-			var settings = AppSettings.Instance.Values;
+			var settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
 
 			// Comparison is exact, ordinal string equality after ToLower. The row side is
 			// case-folded, but the settings values below are compared with their case intact.

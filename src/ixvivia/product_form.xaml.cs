@@ -18,7 +18,7 @@ namespace ixvivia
         private bool control(string id, string control_id)
         {
             Hashtable method_info = new Hashtable();
-            string query = ConfigurationManager.Site.Barkod_Control + " and x." + control_id;
+            string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Barkod_Control + " and x." + control_id;
             method_info.Add("id", id);
            
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query,method_info); 
@@ -241,7 +241,7 @@ namespace ixvivia
                         foreach (JObject trendyolAttribute in jObject["category_spec"])
                         {
                             // The same query runs once per attribute with the same category_id.
-                            string sql = ConfigurationManager.Site.Po_GgAttributes;
+                            string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Po_GgAttributes;
                             Hashtable method_info2 = new Hashtable();
                             method_info2.Add("category_id", category_id);
                            
