@@ -2264,5 +2264,41 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			get { return RemoteService.ServiceClient.call("Po_GgAttributes", new object[] { }, 400000)["data"].ToString(); }
 		}
+	
+
+		// ent.* in productForm.40.xaml.cs (the N11 spec panel; ent itself is the Excel import helper, which has none of these)
+		public static DataTable product_spec_control(long category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("product_spec_control", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		public static DataTable spec_question(string category_id, string spec_name, string text, int count)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_question", new object[] { category_id, spec_name, text, count }, 400000)["data"].ToString());
+		}
+
+		public static DataTable q_category_specs_r(long category_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("q_category_specs_r", new object[] { category_id }, 400000)["data"].ToString());
+		}
+
+		public static DataTable q_product_spec_control(long product_id, string spec_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("q_product_spec_control", new object[] { product_id, spec_name }, 400000)["data"].ToString());
+		}
+
+		public static DataTable q_product_spec_control(long category_id, string value, string spec_name)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("q_product_spec_control", new object[] { category_id, value, spec_name }, 400000)["data"].ToString());
+		}
+	
+
+		// database.db.getCellValue (productForm.21.cs, product_option_value_RowEditEnding): the edited row's value under the
+		// column's SortMemberPath, the key the caller stores it under; a column bound to no field of the row gives null.
+		public static object getCellValue(System.Data.DataRowView row, System.Windows.Controls.DataGridColumn column)
+		{
+			string field = column.SortMemberPath;
+			return row.Row.Table.Columns.Contains(field) ? row[field] : null;
+		}
 	}
 }

@@ -506,7 +506,7 @@ namespace ixvivia
                         DataGridColumn dataGridColumn = (DataGridColumn)obj;
                         // Columns whose SortMemberPath is empty all write to the same "" key, so
                         // only the last of them survives in the hashtable.
-                        hashtable[dataGridColumn.SortMemberPath.ToString()] = database.db.getCellValue(rowItem, dataGridColumn);
+                        hashtable[dataGridColumn.SortMemberPath.ToString()] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCellValue(rowItem, dataGridColumn);
                     }
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.productVariantUpdate(hashtable, genel.longConvert(rowItem["product_variant_id"].ToString()));
                     // NextPage is executed with a null target, so it goes to whatever element

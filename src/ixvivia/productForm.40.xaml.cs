@@ -66,14 +66,14 @@ namespace ixvivia
                 JObject dec = new JObject();
                 if (cat_id != "")
                 {
-                    DataTable dd = ent.product_spec_control(genel.longConvert(cat_id));
+                    DataTable dd = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_spec_control(genel.longConvert(cat_id));
                     // When no specs are stored for the category, they are fetched and inserted
                     // first. The table is then read again, so the loop below sees the new rows.
                     if (dd.Rows.Count == 0)
                     {
                         n11.control_spec_kay(genel.longConvert(cat_id));
                         insert_other(genel.longConvert(cat_id));
-                        dd = ent.product_spec_control(genel.longConvert(cat_id));
+                        dd = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_spec_control(genel.longConvert(cat_id));
                     }
 
                     foreach (DataRow row in dd.Rows)
@@ -110,7 +110,7 @@ namespace ixvivia
                                             // limited to 1.
                                             if (qsp_id == "")
                                             {
-                                                var returnn = ent.spec_question(cat_id, "Marka", NKBF1EptqTU.Rows[0]["option_type"].ToString().Trim(), 1);
+                                                var returnn = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(cat_id, "Marka", NKBF1EptqTU.Rows[0]["option_type"].ToString().Trim(), 1);
                                                 if (returnn.Rows.Count <= 0)
                                                 {
                                                     // No lookup match leaves the brand empty for the
@@ -274,7 +274,7 @@ namespace ixvivia
         private void n11_StartStopLast_Click(object sender, RoutedEventArgs e)
         {
             // Runs before the id check, on every click.
-            ent.budZhIskcu(false);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCountries(false);
             #region edi
             if (id != 0)
             {
@@ -400,7 +400,7 @@ namespace ixvivia
                 string product_value = content["Marka"].ToString();
                 // QytFXFvwTyh and wD4FXKrj7He are sized from this table, one field and one label
                 // per spec row, in the same order.
-                Um5F3r4hSYJ = ent.q_category_specs_r(category_id);
+                Um5F3r4hSYJ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_category_specs_r(category_id);
                 QytFXFvwTyh = new ComboBox[Um5F3r4hSYJ.Rows.Count];
                 wD4FXKrj7He = new System.Windows.Controls.Label[Um5F3r4hSYJ.Rows.Count];
                 int i = 0;
@@ -416,10 +416,10 @@ namespace ixvivia
                     hmnm.Rows[0]["name"] = "";
 
 
-                    DataTable q_sp_return = ent.q_product_spec_control(id, item["name"].ToString());
+                    DataTable q_sp_return = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_product_spec_control(id, item["name"].ToString());
                     QytFXFvwTyh[i] = new ComboBox();
                     var search_text = "";
-                    (QytFXFvwTyh[i] as ComboBox).ItemsSource = ent.spec_question(category_id.ToString(), item["name"].ToString(), search_text, 1000).DefaultView;
+                    (QytFXFvwTyh[i] as ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.spec_question(category_id.ToString(), item["name"].ToString(), search_text, 1000).DefaultView;
                     (QytFXFvwTyh[i] as ComboBox).IsTextSearchEnabled = false;
                     (QytFXFvwTyh[i] as ComboBox).DataContext = item["name"].ToString();
                     (QytFXFvwTyh[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(fE8Fl4ca77M));
@@ -441,7 +441,7 @@ namespace ixvivia
 
                             // Rows[0] throws when the lookup is empty. That case is swallowed and
                             // leaves the field blank.
-                            DataTable vfvfv = ent.q_product_spec_control(category_id, product_value, item["name"].ToString());
+                            DataTable vfvfv = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_product_spec_control(category_id, product_value, item["name"].ToString());
                             (QytFXFvwTyh[i] as ComboBox).Text = vfvfv.Rows[0]["name"].ToString();
                         }
                         catch (Exception)
