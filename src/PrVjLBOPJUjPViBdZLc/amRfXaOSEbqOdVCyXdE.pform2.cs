@@ -2300,5 +2300,19 @@ namespace PrVjLBOPJUjPViBdZLc
 			string field = column.SortMemberPath;
 			return row.Row.Table.Columns.Contains(field) ? row[field] : null;
 		}
+	
+
+		// DB.GetData.Value (UrunOzellikGuncelle.xaml.cs:276): the first value the given query returns for the given parameter value;
+		// the query text is the caller's, sent as it is.
+		public static string Value(string query, string value)
+		{
+			return RemoteService.ServiceClient.call("Value", new object[] { query, value }, 400000)["data"].ToString();
+		}
+
+		// productDb.getAttributeValueBy (productForm.37.xaml.cs:473): the values of the chosen product attribute
+		public static DataTable getAttributeValueBy(long attribute_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAttributeValueBy", new object[] { attribute_id }, 400000)["data"].ToString());
+		}
 	}
 }

@@ -273,7 +273,7 @@ namespace ixvivia
 						wish_category.Text = FEyF34x7ZXY.Rows[0]["wish_category"].ToString();
 						// The category id is converted to nvarchar so it can be compared with the
 						// text in the category box.
-						wish_cat_name_label.Content = DB.GetData.Value("Select nk_kategoriAdi from wish_category WHERE (isDeleted='False' or isDeleted IS NULL) AND CONVERT(nvarchar(512),nk_kategoriId)=@nk_kategoriId", wish_category.Text);
+						wish_cat_name_label.Content = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Value("Select nk_kategoriAdi from wish_category WHERE (isDeleted='False' or isDeleted IS NULL) AND CONVERT(nvarchar(512),nk_kategoriId)=@nk_kategoriId", wish_category.Text);
 					}
 				}
 			}

@@ -470,7 +470,7 @@ namespace ixvivia
             {
                 product_attribute_value.DisplayMemberPath = "attribute_value";
                 product_attribute_value.SelectedValuePath = "id";
-                product_attribute_value.ItemsSource = productDb
+                product_attribute_value.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE
                     .getAttributeValueBy(genel.longConvert(product_attribute.SelectedValue.ToString())).DefaultView;
             }
         }
