@@ -18,7 +18,7 @@ namespace ixvivia
         private bool control(string id, string control_id)
         {
             Hashtable method_info = new Hashtable();
-            string query = ConfigurationManager.Site.Barkod_Control + " and x." + control_id;
+            string query = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Barkod_Control + " and x." + control_id;
             method_info.Add("id", id);
            
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query,method_info); 
@@ -38,7 +38,7 @@ namespace ixvivia
         /// </summary>
         private void product_state(string channel)
         {             
-            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && pr.constdata_info["slq_type"].ToString() == "1")
+            if (genel.doubleConvert(FEyF34x7ZXY.Rows[0]["category_id"].ToString()) != 0 && PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
             {                                                                  
                 // Everything is locked first and then unlocked flag by flag, so a control that no
                 // flag below reopens stays locked.
@@ -53,7 +53,7 @@ namespace ixvivia
 
                 // This repeats the outer slq_type test, so product_type always ends up enabled
                 // here.
-                if (pr.constdata_info["slq_type"].ToString() == "1")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["slq_type"].ToString() == "1")
                 {
                     product_type.IsEnabled = true;
                 }
@@ -223,7 +223,7 @@ namespace ixvivia
             {
                 if (trendyol_categoryid != "")
                 {                    
-                    DataTable dt = pr.select_cw(category_id);
+                    DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.select_cw(category_id);
                      
                     JObject specificOptions = new JObject();
                     string specific = dt.Rows[0]["specific_option"].ToString();
@@ -241,7 +241,7 @@ namespace ixvivia
                         foreach (JObject trendyolAttribute in jObject["category_spec"])
                         {
                             // The same query runs once per attribute with the same category_id.
-                            string sql = ConfigurationManager.Site.Po_GgAttributes;
+                            string sql = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Po_GgAttributes;
                             Hashtable method_info2 = new Hashtable();
                             method_info2.Add("category_id", category_id);
                            
@@ -301,7 +301,7 @@ namespace ixvivia
                             method_info.Add("color_id", ((string)(specificOptions["color"]["value_id"]).ToString()));
                             method_info.Add("color_name", ((string)(specificOptions["color"]["value_name"]).ToString()));
                         }
-                        pr.update_category_specific(method_info, genel.longConvert( category_id));
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.update_category_specific(method_info, genel.longConvert( category_id));
                         
 			getTrendyolProperty();
                          
@@ -328,7 +328,7 @@ namespace ixvivia
                         {
                             foreach (JObject value in option["values"])
                             { 
-                                pr.ItemElektra(new Hashtable {
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ItemElektra(new Hashtable {
                                     { "category_id", category_id },
                                     { "value_id", ((string)value["value_id"]).ToString() },
                                     { "value_name", ((string)value["name"]).ToString() },
