@@ -300,12 +300,6 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("deleteProductOptionSpecs", new object[] { id, id2 }, 400000);
 		}
 
-		// ProductRepository.addProductCategory (productForm.20.cs:172)
-		public static void addProductCategory(Hashtable values)
-		{
-			RemoteService.ServiceClient.call("addProductCategory", new object[] { values }, 400000);
-		}
-
 		// ProductRepository.getProductCategories (productForm.20.cs:181)
 		public static DataTable getProductCategories(string id)
 		{
@@ -1607,11 +1601,6 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("VqdvDkA3A0", new object[] { product_id, product_option_value_id, store_product_id, quantity, source, note }, 400000);
 		}
 
-		public static void DpRvIjRRfR(Hashtable values, long id)
-		{
-			RemoteService.ServiceClient.call("DpRvIjRRfR", new object[] { values, id }, 400000);
-		}
-
 		public static void EfbZqgtT3V(long product_id)
 		{
 			RemoteService.ServiceClient.call("EfbZqgtT3V", new object[] { product_id }, 400000);
@@ -1620,11 +1609,6 @@ namespace PrVjLBOPJUjPViBdZLc
 		public static DataTable bQkibuLrUv(long product_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("bQkibuLrUv", new object[] { product_id }, 400000)["data"].ToString());
-		}
-
-		public static DataTable WUQim5JPg5(long product_id, string name)
-		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("WUQim5JPg5", new object[] { product_id, name }, 400000)["data"].ToString());
 		}
 
 		public static void Q00uQblQgX(string id, string key)
@@ -1839,12 +1823,6 @@ namespace PrVjLBOPJUjPViBdZLc
 		public static DataTable ggProductStatus(bool all)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ggProductStatus", new object[] { all }, 400000)["data"].ToString());
-		}
-
-		// Stores.getStores (product.3.xaml.cs:223)
-		public static DataTable getStores()
-		{
-			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getStores", new object[] { }, 400000)["data"].ToString());
 		}
 
 		// complexOCServer.posOCService (productForm.20.cs:205)
