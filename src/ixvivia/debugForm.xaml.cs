@@ -13,7 +13,7 @@ namespace ixvivia
     /// <summary>
     /// Cargo-package wrapper; start and end only flip enable, which no call here reads.
     /// </summary>
-    class yurtici
+    partial class yurtici
     {
         public static bool enable = false;
         public static bool busy;

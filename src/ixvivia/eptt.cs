@@ -4,7 +4,7 @@ namespace ixvivia
 	/// ePTT marketplace module: the flags the data layer and the settings read, switched by the
 	/// settings like the other modules.
 	/// </summary>
-	public static class eptt
+	public static partial class eptt
 	{
 		public static bool enable;
 		public static bool licence;

@@ -4,7 +4,7 @@ namespace ixvivia
 	/// gg marketplace module: the flags the data layer and the settings read, switched by
 	/// the settings like the other modules.
 	/// </summary>
-	public static class gg
+	public static partial class gg
 	{
 		public static bool enable;
 		public static bool licence;

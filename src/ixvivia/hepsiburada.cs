@@ -11,7 +11,7 @@ namespace ixvivia
     /// call entry and, where it returns something, reads one property of the reply and converts it
     /// with Json.NET. No member checks the enable flag itself, so callers must do that.
     /// </summary>
-    internal static class hepsiburada
+    internal static partial class hepsiburada
     {
         public static bool licence = false;
         public static bool autoprice_licence = false;

@@ -119,7 +119,7 @@ namespace ixvivia
 	/// <summary>
 	/// Has no licence field, unlike the other modules here.
 	/// </summary>
-	internal static class amazonEu
+	internal static partial class amazonEu
 	{
 		public static bool enable;
 

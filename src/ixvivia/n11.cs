@@ -16,7 +16,7 @@ namespace ixvivia
     /// of the reply, turns it back into JSON text and deserializes that into the declared return
     /// type.
     /// </summary>
-    class n11
+    partial class n11
     {
         public static bool licence = false;
         /// <summary>

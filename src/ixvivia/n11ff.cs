@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace ixvivia;
 
-internal static class n11ff
+internal static partial class n11ff
 {
 	public static bool enable;
 

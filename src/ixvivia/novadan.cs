@@ -13,7 +13,7 @@ namespace ixvivia
     /// Static state for the single novadan connection; enable only records whether it was started
     /// or stopped.
     /// </summary>
-    static class novadan
+    static partial class novadan
     {
         public static bool enable = false;
         /// <summary>

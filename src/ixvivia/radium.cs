@@ -4,7 +4,7 @@ using System.Threading.Tasks;
 
 namespace ixvivia;
 
-internal static class radium
+internal static partial class radium
 {
 	public static bool enable;
 

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 
 namespace ixvivia
 {
-    class sendeo
+    partial class sendeo
     {
         /// <summary>
         /// Only toggled by start and stop; send and the other calls do not check it.

@@ -5,7 +5,7 @@ using System.Collections.Generic;
 
 namespace ixvivia
 {
-    internal class sp
+    internal partial class sp
     {
         public static bool isRunning;
 

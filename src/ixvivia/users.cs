@@ -14,7 +14,7 @@ using System.Xml.Linq;
 using System.Security.Principal;
 
 namespace ixvivia {
-  public static class users {
+  public static partial class users {
 
 
     internal static Hashtable permissions=new Hashtable();

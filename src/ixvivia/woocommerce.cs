@@ -7,7 +7,7 @@ namespace ixvivia
     /// The WooCommerce shop module as woocommerceCategoryForm uses it: the shop's category list and
     /// its category cache, each a call to the agent under the member's name.
     /// </summary>
-    public static class woocommerce
+    public static partial class woocommerce
     {
         public static List<ComboBoxItemEx> getCategory()
         {

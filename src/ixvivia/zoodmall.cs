@@ -7,7 +7,7 @@ namespace ixvivia
     /// Per-channel switch that only start and stop change. The licence flag is declared here but
     /// never written in this class.
     /// </summary>
-    static class zoodmall
+    static partial class zoodmall
     {
         public static bool enable = false;
         public static bool licence;

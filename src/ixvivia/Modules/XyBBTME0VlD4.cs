@@ -142,7 +142,7 @@ namespace ixvivia
     /// enable and running are plain static fields with no synchronization. running is never set in
     /// this class.
     /// </summary>
-    internal class lamoda
+    internal partial class lamoda
     {
         public static bool enable = false;
         public static void start()
@@ -262,7 +262,7 @@ namespace ixvivia
 
 namespace ixvivia
 {
-    internal class mizu
+    internal partial class mizu
     {
         public static bool enable = false;
         public static void start()
