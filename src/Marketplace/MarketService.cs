@@ -10,7 +10,7 @@ namespace Marketplace
     /// Thin wrapper over ServiceClient calls plus two mapping types; enable and working are plain
     /// static fields with no locking, so callers on other threads see no ordering guarantee.
     /// </summary>
-    internal static class MarketService
+    internal static partial class MarketService
     {
         public static bool enable;
         public static bool working;

@@ -4,7 +4,7 @@ namespace ixvivia
     /// Names of the ERP settings that the ERP tab's company, period, warehouse and price pickers
     /// read their choices and saved selection from; each is the settings-table key of that name.
     /// </summary>
-    public static class ErpSettings
+    public static partial class ErpSettings
     {
         public const string dia_depo_list = "dia_depo_list";
         public const string dia_depo_no = "dia_depo_no";
