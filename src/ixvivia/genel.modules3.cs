@@ -5,7 +5,7 @@ using Newtonsoft.Json;
 namespace ixvivia
 {
     /// <summary>
-    /// genel members the product form, the setup assistant's supplier import and others call whose
+    /// genel members the product form and others call whose
     /// bodies stand nowhere; each is asked of the account's agent under its own name (the
     /// convention of genel.orders2.cs), or is a flag nothing sets.
     /// </summary>
@@ -68,14 +68,6 @@ namespace ixvivia
         public static DataTable Api_Http_Connect_Without_Authorization(string url, Hashtable infos)
         {
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("Api_Http_Connect_Without_Authorization", new object[] { url, infos }, 400000)["data"].ToString());
-        }
-
-        /// <summary>
-        /// Clears the cached data of the product with this id after an import writes it.
-        /// </summary>
-        public static void productCacheClear(long product_id)
-        {
-            RemoteService.ServiceClient.call("productCacheClear", new object[] { product_id }, 400000);
         }
     }
 }
