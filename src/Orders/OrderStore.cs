@@ -183,7 +183,7 @@ namespace Orders
                 }
                 if (ixvivia.ErpSettings.enable && data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64635335)] != null && data[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1290234427 ^ 1289763961)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953579456))
                 {
-                    Sync.SyncQueue.Enqueue(Sync.SyncQueue.SyncType.ErpOrderSync, orderId, 0);
+                    SyncModule.syncModule.Enqueue(SyncModule.syncModule.SyncType.ErpOrderSync, orderId, 0);
                 }
                 result = orderId;
             }

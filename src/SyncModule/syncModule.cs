@@ -9,7 +9,7 @@ using ixvivia;
 
 namespace SyncModule
 {
-	internal class syncModule
+	internal partial class syncModule
 	{
 		public static bool enable;
 		public static bool licence;
