@@ -85,7 +85,7 @@ namespace ixvivia
         {
             // Fetching needs a cache key in the config. A missing or empty key stops here with a
             // message.
-            if (vt.config["cachekey"] == null || vt.config["cachekey"].ToString() == "")
+            if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["cachekey"] == null || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["cachekey"].ToString() == "")
             {
                 MessageBox.Show(Superstrings.ixviviaServisBaglantisiKurulamiyor);
                 return;
@@ -136,7 +136,7 @@ namespace ixvivia
                                 string url = "v2/order/orders";
                                 Hashtable paras = new Hashtable();
                                 paras[Superstrings.Id] = row[Superstrings.Id].ToString();
-                                dbsorgu.SQ(url, paras);
+                                r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(url, paras);
                             }
                         }
                         else
@@ -145,14 +145,14 @@ namespace ixvivia
                             genel.MessageBoxStay(JObject.Parse(row[Superstrings.action].ToString())[Superstrings.orders].ToString());
                             Hashtable paras = new Hashtable();
                             paras[Superstrings.orderIds] = row[Superstrings.Id].ToString();
-                            foreach (DataRow row2 in dbsorgu.SQ(id, paras).Rows)
+                            foreach (DataRow row2 in r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(id, paras).Rows)
                             {
                                 if (gg.canAcceptItem(row2[Superstrings.Id].ToString(), row2[Superstrings.ct].ToString(), 0))
                                 {
                                     string url = Superstrings.getirv1_order_status_accept;
                                     Hashtable paras2 = new Hashtable();
                                     paras2[Superstrings.id] = row2[Superstrings.Id].ToString();
-                                    dbsorgu.SQ(url, paras2);
+                                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(url, paras2);
                                 }
                             }
                         }
@@ -189,13 +189,13 @@ namespace ixvivia
                         paras[Superstrings.ORD] = row2[Superstrings.ORD].ToString();
                         paras[Superstrings.dn] = row2[Superstrings.dn].ToString();
                         paras[Superstrings.oti] = row2[Superstrings.oti].ToString();
-                        if (dbsorgu.SQ(query, paras).Rows.Count == 0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, paras).Rows.Count == 0)
                         {
                             string insert = Superstrings.siparisEkleSorgusu;
                             Hashtable paras2 = new Hashtable();
                             paras2[Superstrings.dn] = row2[Superstrings.dn].ToString();
                             paras2[Superstrings.oti] = row2[Superstrings.oti].ToString();
-                            gg.addOrder(dbsorgu.SQ(insert, paras2), Superstrings.YemekSepeti);
+                            gg.addOrder(r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(insert, paras2), Superstrings.YemekSepeti);
                         }
                     }
                 }
@@ -219,7 +219,7 @@ namespace ixvivia
                     Hashtable paras = new Hashtable();
                     paras[Superstrings.Id] = row[Superstrings.Id].ToString();
                     paras[Superstrings.kdv] = genel.intConvert(comboBox_kdv.Text);
-                    dbsorgu.SQ(Superstrings.kdvGuncelleSorgusu, paras);
+                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.kdvGuncelleSorgusu, paras);
                 }
                 fModel();
             }
@@ -265,7 +265,7 @@ namespace ixvivia
                 paras[Superstrings.filterName] = filter;
                 paras[Superstrings.filterBarcode] = filter;
             }
-            DataTable dt = dbsorgu.SQ(Superstrings.siparisListeSorgusu + where + Superstrings.siparisListeSiralama, paras);
+            DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.siparisListeSorgusu + where + Superstrings.siparisListeSiralama, paras);
             dataGrid1.ItemsSource = dt.DefaultView;
         }
 
@@ -298,7 +298,7 @@ namespace ixvivia
                 // sides lowercased so case does not count. ToLower uses the current culture.
                 // view.ToTable() copies the rows in the order given by eslesmeSiralama, and
                 // dataGrid4 shows that copy.
-                DataTable products = dbsorgu.SQ(Superstrings.urunAramaSorgusu + where + Superstrings.urunAramaSonu, paras);
+                DataTable products = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.urunAramaSorgusu + where + Superstrings.urunAramaSonu, paras);
                 string nameMatch = string.Empty;
                 string barcodeMatch = string.Empty;
                 products.Columns.Add(Superstrings.nameScore, typeof(int));
@@ -395,7 +395,7 @@ namespace ixvivia
                     else if (dn == Superstrings.YemekSepeti)
                     {
                         // YemekSepeti links also need the vendor code from the config.
-                        Process.Start("https://partner-app.yemeksepeti.com/order?order_code=" + row[Superstrings.oti].ToString() + "&vendor_code=" + vt.config[Superstrings.code].ToString());
+                        Process.Start("https://partner-app.yemeksepeti.com/order?order_code=" + row[Superstrings.oti].ToString() + "&vendor_code=" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[Superstrings.code].ToString());
                     }
                 }
             }
@@ -425,16 +425,16 @@ namespace ixvivia
                             long productId = genel.longConvert(match[Superstrings.Id].ToString());
                             Hashtable paras = new Hashtable();
                             paras[Superstrings.Id] = productId;
-                            DataTable products = dbsorgu.SQ(Superstrings.urunGetirSorgusu, paras);
+                            DataTable products = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.urunGetirSorgusu, paras);
                             if (order[Superstrings.dn].ToString() == Superstrings.Trendyol)
                             {
                                 if (products.Rows.Count > 0)
                                 {
                                     DataRow product = products.Rows[0];
-                                    vt.updateProduct(productValues(order, product), productId);
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(productValues(order, product), productId);
                                     Hashtable orderParas = new Hashtable();
                                     orderParas[Superstrings.Id] = order[Superstrings.Id].ToString();
-                                    dbsorgu.SQ(Superstrings.siparisEslestiSorgusu, orderParas);
+                                    r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.siparisEslestiSorgusu, orderParas);
                                     saveImages(order, productId);
                                     saveProductLink(order, product, productId);
                                 }
@@ -444,14 +444,14 @@ namespace ixvivia
                                 if (products.Rows.Count > 0)
                                 {
                                     DataRow product = products.Rows[0];
-                                    vt.updateProduct(productValues(order, product), productId);
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProduct(productValues(order, product), productId);
                                     saveImages(order, productId);
                                     if (order[Superstrings.productLink].ToString() == "")
                                     {
                                         saveProductLink(order, product, productId);
                                         Hashtable orderParas = new Hashtable();
                                         orderParas[Superstrings.Id] = order[Superstrings.Id].ToString();
-                                        dbsorgu.SQ(Superstrings.siparisUrunBaglaSorgusu, orderParas);
+                                        r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.siparisUrunBaglaSorgusu, orderParas);
                                     }
                                 }
                             }
@@ -505,7 +505,7 @@ namespace ixvivia
             {
                 copyIfEmpty(product, source, values, field);
             }
-            if ((string)product[Superstrings.unit] == Superstrings.defaultUnit && source[""] != null)
+            if ((string)product[Superstrings.unit] == Superstrings.defaultUnit && source[Superstrings.unit] != null)
             {
                 values[Superstrings.unit] = source[Superstrings.unit].ToString();
             }
@@ -549,7 +549,7 @@ namespace ixvivia
             // while the product's images are untouched. A parsed empty array leaves the product
             // with no images.
             JArray items = JArray.Parse(order[Superstrings.images].ToString());
-            vt.deleteProductImages(productId);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.deleteProductImages(productId);
             foreach (JToken item in items)
             {
                 Hashtable image = new Hashtable();
@@ -557,7 +557,7 @@ namespace ixvivia
                 image[Superstrings.url] = item[Superstrings.url].ToString();
                 image[Superstrings.name] = item[Superstrings.name].ToString();
                 image[Superstrings.sira] = item[Superstrings.sira].ToString();
-                vt.addProductImage(image);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductImage(image);
             }
         }
 
@@ -570,7 +570,7 @@ namespace ixvivia
         {
             Hashtable paras = new Hashtable();
             paras[Superstrings.productId] = productId;
-            DataTable links = dbsorgu.SQ(Superstrings.urunBaglantiSorgusu, paras);
+            DataTable links = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(Superstrings.urunBaglantiSorgusu, paras);
             Hashtable link = new Hashtable();
             link[Superstrings.productId] = productId;
             link[Superstrings.sku] = product[Superstrings.sku].ToString();
@@ -583,13 +583,13 @@ namespace ixvivia
             link[Superstrings.note] = Superstrings.notePrefix + DateTime.Now.ToString(genel.vYVzSV9f9r);
             if (links.Rows.Count == 0)
             {
-                vt.addProductLink(link);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.addProductLink(link);
             }
             else
             {
-                vt.updateProductLink(link, genel.longConvert(links.Rows[0][Superstrings.Id].ToString()));
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.updateProductLink(link, genel.longConvert(links.Rows[0][Superstrings.Id].ToString()));
             }
-            vt.refreshProduct(productId);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.refreshProduct(productId);
         }
         #endregion
 
@@ -804,7 +804,7 @@ namespace ixvivia
                     btn_SiparisNo.Content = Superstrings.siparisNodegistir;
                     btn_SiparisNo.Background = System.Windows.Media.Brushes.Green;
                     btn_SiparisNo.Tag = "0";
-                    DataTable orders = vt.orders(row[Superstrings.ct].ToString());
+                    DataTable orders = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.orders(row[Superstrings.ct].ToString());
                     if (orders.Rows.Count>0)
                     {
                         if (orders.Rows[0][Superstrings.dn].ToString() == "Trendyol")

@@ -1,0 +1,115 @@
+// Stand-in for the obfuscator's hidden strings of the order-matching window (ggfark), which the
+// decompiler shows as members of a class Superstrings (texts and SQL hidden by the obfuscator).
+// It decodes nothing: each member gives the hidden name back as it stands, so no hidden string
+// is recovered.
+namespace ixvivia.Properties
+{
+    public static class Superstrings
+    {
+        public static string Getir { get { return "Getir"; } }
+        public static string Id { get { return "Id"; } }
+        public static string ORD { get { return "ORD"; } }
+        public static string Pazarama { get { return "Pazarama"; } }
+        public static string SHI { get { return "SHI"; } }
+        public static string Trendyol { get { return "Trendyol"; } }
+        public static string YemekSepeti { get { return "YemekSepeti"; } }
+        public static string action { get { return "action"; } }
+        public static string address { get { return "address"; } }
+        public static string barcode { get { return "barcode"; } }
+        public static string barcodeScore { get { return "barcodeScore"; } }
+        public static string brand { get { return "brand"; } }
+        public static string categoryName { get { return "categoryName"; } }
+        public static string code { get { return "code"; } }
+        public static string color { get { return "color"; } }
+        public static string ct { get { return "ct"; } }
+        public static string currency { get { return "currency"; } }
+        public static string currencyDefault { get { return "currencyDefault"; } }
+        public static string customer_name { get { return "customer_name"; } }
+        public static string defaultUnit { get { return "defaultUnit"; } }
+        public static string description { get { return "description"; } }
+        public static string desi { get { return "desi"; } }
+        public static string dikkat { get { return "dikkat"; } }
+        public static string discountPrice { get { return "discountPrice"; } }
+        public static string dn { get { return "dn"; } }
+        public static string eslesmeSiralama { get { return "eslesmeSiralama"; } }
+        public static string filter { get { return "filter"; } }
+        public static string filterBarcode { get { return "filterBarcode"; } }
+        public static string filterName { get { return "filterName"; } }
+        public static string gender { get { return "gender"; } }
+        public static string getirordersbyIds { get { return "getirordersbyIds"; } }
+        public static string getirv1_order_status_accept { get { return "getirv1_order_status_accept"; } }
+        public static string id { get { return "id"; } }
+        public static string imageUrl { get { return "imageUrl"; } }
+        public static string images { get { return "images"; } }
+        public static string integrationUser { get { return "integrationUser"; } }
+        public static string isDeleted { get { return "isDeleted"; } }
+        public static string ixviviaServisBaglantisiKurulamiyor { get { return "ixviviaServisBaglantisiKurulamiyor"; } }
+        public static string kdv { get { return "kdv"; } }
+        public static string kdvGuncelleSorgusu { get { return "kdvGuncelleSorgusu"; } }
+        public static string likeEnd { get { return "likeEnd"; } }
+        public static string likeStart { get { return "likeStart"; } }
+        public static string linkSource { get { return "linkSource"; } }
+        public static string linkSourceValue { get { return "linkSourceValue"; } }
+        public static string linkStatus { get { return "linkStatus"; } }
+        public static string linkStatusValue { get { return "linkStatusValue"; } }
+        public static string linkType { get { return "linkType"; } }
+        public static string linkTypeValue { get { return "linkTypeValue"; } }
+        public static string listPrice { get { return "listPrice"; } }
+        public static string marketplaceCode { get { return "marketplaceCode"; } }
+        public static string marketplaceProductId { get { return "marketplaceProductId"; } }
+        public static string marketplacelerdenYeniSiparisGelenleriGetirilecekOnaylayin { get { return "marketplacelerdenYeniSiparisGelenleriGetirilecekOnaylayin"; } }
+        public static string material { get { return "material"; } }
+        public static string mobile_phone { get { return "mobile_phone"; } }
+        public static string model { get { return "model"; } }
+        public static string name { get { return "name"; } }
+        public static string nameScore { get { return "nameScore"; } }
+        public static string note { get { return "note"; } }
+        public static string notePrefix { get { return "notePrefix"; } }
+        public static string onayliTalepleriOlustururkenTabloVerileriIxviviaDanGetirilecektir { get { return "onayliTalepleriOlustururkenTabloVerileriIxviviaDanGetirilecektir"; } }
+        public static string orderIds { get { return "orderIds"; } }
+        public static string orders { get { return "orders"; } }
+        public static string origin { get { return "origin"; } }
+        public static string oti { get { return "oti"; } }
+        public static string part_code { get { return "part_code"; } }
+        public static string price { get { return "price"; } }
+        public static string productId { get { return "productId"; } }
+        public static string productJson { get { return "productJson"; } }
+        public static string productLink { get { return "productLink"; } }
+        public static string productName { get { return "productName"; } }
+        public static string salePrice { get { return "salePrice"; } }
+        public static string secilenVeriBulunmuyor { get { return "secilenVeriBulunmuyor"; } }
+        public static string siparisEkleSorgusu { get { return "siparisEkleSorgusu"; } }
+        public static string siparisEslestiSorgusu { get { return "siparisEslestiSorgusu"; } }
+        public static string siparisFiltreKosulu { get { return "siparisFiltreKosulu"; } }
+        public static string siparisGetirSorgusu { get { return "siparisGetirSorgusu"; } }
+        public static string siparisKontrolSorgusu { get { return "siparisKontrolSorgusu"; } }
+        public static string siparisListeSiralama { get { return "siparisListeSiralama"; } }
+        public static string siparisListeSorgusu { get { return "siparisListeSorgusu"; } }
+        public static string siparisNodegistir { get { return "siparisNodegistir"; } }
+        public static string siparisUrunBaglaSorgusu { get { return "siparisUrunBaglaSorgusu"; } }
+        public static string sira { get { return "sira"; } }
+        public static string size { get { return "size"; } }
+        public static string sku { get { return "sku"; } }
+        public static string status { get { return "status"; } }
+        public static string statusActive { get { return "statusActive"; } }
+        public static string stockCode { get { return "stockCode"; } }
+        public static string te { get { return "te"; } }
+        public static string title { get { return "title"; } }
+        public static string trendyolDansAyniSiparisZatenEntregradaMevcut { get { return "trendyolDansAyniSiparisZatenEntregradaMevcut"; } }
+        public static string ue { get { return "ue"; } }
+        public static string unit { get { return "unit"; } }
+        public static string updatedBy { get { return "updatedBy"; } }
+        public static string url { get { return "url"; } }
+        public static string urunAramaSonu { get { return "urunAramaSonu"; } }
+        public static string urunAramaSorgusu { get { return "urunAramaSorgusu"; } }
+        public static string urunBaglantiSorgusu { get { return "urunBaglantiSorgusu"; } }
+        public static string urunEslestirmeHatasi { get { return "urunEslestirmeHatasi"; } }
+        public static string urunEslestirmeOnaylayin { get { return "urunEslestirmeOnaylayin"; } }
+        public static string urunFiltreKosulu { get { return "urunFiltreKosulu"; } }
+        public static string urunGetirSorgusu { get { return "urunGetirSorgusu"; } }
+        public static string vatRate { get { return "vatRate"; } }
+        public static string warranty { get { return "warranty"; } }
+        public static string weight { get { return "weight"; } }
+        public static string where { get { return "where"; } }
+    }
+}
