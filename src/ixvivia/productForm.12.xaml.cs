@@ -463,7 +463,7 @@ namespace ixvivia
 
         private void productReload_Click(object sender, RoutedEventArgs e)
         {
-            this.loadProduct(false);
+            this.load_form();
         }
     }
 }

@@ -46,7 +46,7 @@ namespace ixvivia
                     if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850897223)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380857639))
                     {
                         saveN11Pro();
-                        saveHepsiburada(id);
+                        saveHb(id);
                     }
                     // This comparison result is discarded, so the setting is read and must exist
                     // (the read can throw), but it never gates any upload. The same holds for the
@@ -59,13 +59,13 @@ namespace ixvivia
                     if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222190965)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105882233))
                     {
                         saveAmazon();
-                        saveAmazonSatis(id);
+                        saveAmazonSpecFields(id);
                         saveAmazonFBA(id);
                     }
                     if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467537444)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 530976666))
                     {
                         saveAmazonEu();
-                        saveAmazonEuSatis(id);
+                        saveAmazonEuKeys(id);
                         saveAmazonEuFBA(id);
                     }
                     _ = SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1478583458)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 27050624);

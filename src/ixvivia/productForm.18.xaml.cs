@@ -35,7 +35,7 @@ namespace ixvivia
 				{
 					result = false;
 				}
-				else if (!this.vfgFlbTOfV9())
+				else if (!this.saveProduct())
 				{
 					result = false;
 				}
@@ -43,7 +43,7 @@ namespace ixvivia
 				{
 					result = false;
 				}
-				else if (!this.vTjFlpSji8b())
+				else if (!this.setVariantInformation())
 				{
 					result = false;
 				}
@@ -258,10 +258,10 @@ namespace ixvivia
                         }
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DataContext = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -646136318)].ToString();
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.efyFlxxsehf));
+                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(this.comboBox_TextChanged));
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571330834);
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945065244);
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DropDownOpened += this.waKFloqD5um;
+                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).DropDownOpened += this.comboBoxt_Loaded;
                         // Text is set before IsEditable is turned on and before SelectionChanged
                         // is attached, so loading a saved value does not raise that handler.
                         if (dataTable.Rows.Count > 0)

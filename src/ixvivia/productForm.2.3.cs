@@ -1,26 +1,26 @@
 namespace ixvivia {
     public partial class productForm : System.Windows.Window, System.ComponentModel.INotifyPropertyChanged, System.Windows.Markup.IComponentConnector {
         private void AttributeTab7_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab7 == null) {
-                LoadAttributeTab7(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && sEcF6iVS7rY == null) {
+                ShowProps_nevade(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571586832)].ToString()));
             }
         }
 
         private void ZalratraTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && zalratraAttributes == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && STlF6WXNP8e == null) {
                 load_category_zalratra(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114827374)].ToString()));
             }
         }
 
         private void AttributeTab8_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab8 == null) {
-                LoadAttributeTab8(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
+            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && BKkF6aJ7HST == null) {
+                findyapisepetispecs(genel.longConvert(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99056382)].ToString()));
             }
         }
 
         private void AttributeTab9_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && attributeTab9 == null) {
-                LoadAttributeTab9(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
+            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && bGHF6VuHwEm == null) {
+                findsumkaspecs(productTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939773860)].ToString());
             }
         }
 
@@ -265,7 +265,7 @@ namespace ixvivia {
         }
 
         private void FloTab_SelectionChanged(object sender, System.Windows.Controls.SelectionChangedEventArgs args) {
-            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && floAttributes == null) {
+            if (args.Source is System.Windows.Controls.TabControl && productTable != null && productTable.Rows.Count > 0 && dt_flo_spec == null) {
                 // The Flo loader uses the category box text, not the product row, so unsaved
                 // category edits are honored.
                 create_flo_spec(genel.longConvert(flo_category.Text));

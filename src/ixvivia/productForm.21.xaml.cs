@@ -60,7 +60,7 @@ namespace ixvivia
 						 ((ComboBox) TCBF6OhrfuP [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-80976706 ^ -80974130)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) TCBF6OhrfuP [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) TCBF6OhrfuP [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1020136101 << 6 ^ 864199472)].ToString (); 
-						 ((ComboBox) TCBF6OhrfuP [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (jy5FlmH1XoM)); 
+						 ((ComboBox) TCBF6OhrfuP [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (modanisa_comboBox_TextChanged)); 
 						 ((ComboBox) TCBF6OhrfuP [ i]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-1328264476 ^ 265117688 ^ -1088872596); 
 						((ComboBox) TCBF6OhrfuP [ i]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(-1820822062 - -1781179038) ^ -39644672); 
 						// SelectedValue is set only after ItemsSource and SelectedValuePath are in
@@ -99,7 +99,7 @@ namespace ixvivia
 						 ((ComboBox) TCBF6OhrfuP [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qEISn8LSgw (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (1551454586 >> 4 ^ 96968551)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) TCBF6OhrfuP [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) TCBF6OhrfuP [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (947948394 ^ 947945754)].ToString (); 
-						 ((ComboBox) TCBF6OhrfuP [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (jy5FlmH1XoM)); 
+						 ((ComboBox) TCBF6OhrfuP [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (modanisa_comboBox_TextChanged)); 
 						 ((ComboBox) TCBF6OhrfuP [ i]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (565020837 ^ 1175469974 ^ 1740488003); 
 						((ComboBox) TCBF6OhrfuP [ i]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-2060130344 ^ -2060128856); 
 						if (productAttrValue.Rows.Count > 0 && productAttrValue.Rows [ 0] [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (530985728 ^ 530673574)] != "")
@@ -271,7 +271,7 @@ namespace ixvivia
 						 ((ComboBox) fbyFX2ZJQbr [ i]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fu8SoAcxr7 (categoryId.ToString (), productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (-472381259 ^ -472153093)].ToString (), productAttrValueText, 1000).DefaultView; 
 						 ((ComboBox) fbyFX2ZJQbr [ i]).IsTextSearchEnabled = false; 
 						 ((ComboBox) fbyFX2ZJQbr [ i]).DataContext = productCategoryAttrRow [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (unchecked(1170784507 - -544261134) ^ 1715080775)].ToString (); 
-						 ((ComboBox) fbyFX2ZJQbr [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (o8QFlTQqEPJ)); 
+						 ((ComboBox) fbyFX2ZJQbr [ i]).AddHandler (TextBoxBase.TextChangedEvent, new TextChangedEventHandler (needion_comboBox_TextChanged)); 
 						 ((ComboBox) fbyFX2ZJQbr [ i]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (282399150 ^ 282401758); 
 						((ComboBox) fbyFX2ZJQbr [ i]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (~1982248345 ^ -1982250986); 
 						if (productAttrValue.Rows.Count > 0 && productAttrValue.Rows [ 0] [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl (2074276026 >> 5 ^ 64637731)] != "")

@@ -164,7 +164,7 @@ namespace ixvivia
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).ItemsSource = veri_tabani_islemleri.ozon_kategori_ozel_ozellik_deger_getir(rootId.ToString(),r["attribute_id"].ToString(),id,1000).DefaultView;
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).DataContext = r["attribute_id"].ToString();
-                        (control_ozon[sayac] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(ComboBoxId_TextChanged));
+                        (control_ozon[sayac] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(ozon_comboBox_TextChanged));
 
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).DisplayMemberPath = "value";
                         (control_ozon[sayac] as System.Windows.Controls.ComboBox).SelectedValuePath = "id";

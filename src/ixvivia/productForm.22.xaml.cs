@@ -78,7 +78,7 @@ namespace ixvivia
                         (cbx_array[i] as ComboBox).ItemsSource = functions.get_attributes_idefix(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("1c39d19b9587c7")].ToString(), elmValue, 1000).DefaultView;
                         (cbx_array[i] as ComboBox).IsTextSearchEnabled = false;
                         (cbx_array[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("f9accb9c11d18c")].ToString();
-                        (cbx_array[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_TextChanged));
+                        (cbx_array[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(idefix_comboBox_TextChanged));
                         (cbx_array[i] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("457fef27f0c4d7");
                         (cbx_array[i] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d4510ff52e602d");
                         // SelectedValue must be set after ItemsSource and SelectedValuePath.
@@ -177,7 +177,7 @@ namespace ixvivia
                         (cbx_array_mlk[i] as ComboBox).ItemsSource = functions.get_attributes_mlkmap(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("4fe31a433d3169")].ToString(), elmValue, 1000).DefaultView;
                         (cbx_array_mlk[i] as ComboBox).IsTextSearchEnabled = false;
                         (cbx_array_mlk[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("54c3c29b0ae057")].ToString();
-                        (cbx_array_mlk[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_mlk_TextChanged));
+                        (cbx_array_mlk[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(beymen_comboBox_TextChanged));
                         (cbx_array_mlk[i] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("344bc282b7f366");
                         (cbx_array_mlk[i] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("8e38872b09fc43");
                         // The same order rule applies: SelectedValue is set only after ItemsSource
@@ -257,7 +257,7 @@ namespace ixvivia
                     (cbx_array_op[i] as ComboBox).ItemsSource = functions.get_attributes_op1001(_id.ToString(), r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("ad44312699b14d")].ToString(), elmValue, 1000).DefaultView;
                     (cbx_array_op[i] as ComboBox).IsTextSearchEnabled = false;
                     (cbx_array_op[i] as ComboBox).DataContext = r[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("c7c77a0d234fc4")].ToString();
-                    (cbx_array_op[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(cbx_specs_op_TextChanged));
+                    (cbx_array_op[i] as ComboBox).AddHandler(TextBox.TextChangedEvent, new TextChangedEventHandler(op1001_comboBox_TextChanged));
                     (cbx_array_op[i] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("7126f734fb1e2f");
                     (cbx_array_op[i] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("528345133103ca");
                     // This presence check reuses the same column key as the idefix text branch,

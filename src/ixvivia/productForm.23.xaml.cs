@@ -71,7 +71,7 @@ namespace ixvivia
                         (tIBF6PoCKZe[i] as ComboBox).IsTextSearchEnabled = false;
                         (tIBF6PoCKZe[i] as ComboBox).DataContext = rw["bisifirat"].ToString();
                         (tIBF6PoCKZe[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent,
-                            new System.Windows.Controls.TextChangedEventHandler(this.ComboBox_TextChanged_bisifirat));
+                            new System.Windows.Controls.TextChangedEventHandler(this.bisifirat_comboBox_TextChanged));
 
                         (tIBF6PoCKZe[i] as ComboBox).DisplayMemberPath = "val";
                         (tIBF6PoCKZe[i] as ComboBox).SelectedValuePath = "k_id";
@@ -178,7 +178,7 @@ namespace ixvivia
                             rw["id"].ToString(), k_val, 1000).DefaultView;
                     (HW2F63knUpC[i] as ComboBox).IsTextSearchEnabled = false;
                     (HW2F63knUpC[i] as ComboBox).DataContext = rw["id"].ToString();
-                    (HW2F63knUpC[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.ComboBox_TextChanged_pazarama));
+                    (HW2F63knUpC[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.pazarama_comboBox_TextChanged));
 
                     (HW2F63knUpC[i] as ComboBox).DisplayMemberPath = "val";
                     (HW2F63knUpC[i] as ComboBox).SelectedValuePath = "k_id";
@@ -268,7 +268,7 @@ namespace ixvivia
                             rw["id"].ToString(), k_val, 1000).DefaultView;
                     (bSdF61kFMBE[i] as ComboBox).IsTextSearchEnabled = false;
                     (bSdF61kFMBE[i] as ComboBox).DataContext = rw["id"].ToString();
-                    (bSdF61kFMBE[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.ComboBox_TextChanged_vodafonemall));
+                    (bSdF61kFMBE[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.vodafonemall_comboBox_TextChanged));
 
                     (bSdF61kFMBE[i] as ComboBox).DisplayMemberPath = "val";
                     (bSdF61kFMBE[i] as ComboBox).SelectedValuePath = "k_id";
@@ -383,7 +383,7 @@ namespace ixvivia
                             (L9ZF6dYtEXU[i] as ComboBox).IsTextSearchEnabled = false;
                             (L9ZF6dYtEXU[i] as ComboBox).DataContext = rw["type"].ToString();
                             (L9ZF6dYtEXU[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent,
-                                new System.Windows.Controls.TextChangedEventHandler(this.ComboBox_TextChanged));
+                                new System.Windows.Controls.TextChangedEventHandler(this.nevade_comboBox_TextChanged));
 
                             (L9ZF6dYtEXU[i] as ComboBox).DisplayMemberPath = "value_desc";
                             (L9ZF6dYtEXU[i] as ComboBox).SelectedValuePath = "value";

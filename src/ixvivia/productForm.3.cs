@@ -168,7 +168,7 @@ namespace ixvivia
                     this.nXyFX5hqBy9[index].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xd6STpDHJD(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380843981)].ToString(), savedValue, 1000).DefaultView;
                     this.nXyFX5hqBy9[index].IsTextSearchEnabled = false;
                     this.nXyFX5hqBy9[index].DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798135837)].ToString();
-                    this.nXyFX5hqBy9[index].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.WG3FYqW5JJC));
+                    this.nXyFX5hqBy9[index].AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.aliniyor_comboBox_TextChanged));
                     this.nXyFX5hqBy9[index].DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194247213);
                     this.nXyFX5hqBy9[index].SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226355033);
                     // Same order as in the first builder: the value path comes first, then the
@@ -252,7 +252,7 @@ namespace ixvivia
                     ((ComboBox)this.Nm8FX7gLNAs[index]).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.JOWSQr1Nw8(categoryId.ToString(), attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804)].ToString(), savedValue, 1000).DefaultView;
                     ((ComboBox)this.Nm8FX7gLNAs[index]).IsTextSearchEnabled = false;
                     ((ComboBox)this.Nm8FX7gLNAs[index]).DataContext = attributeRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354590483)].ToString();
-                    ((ComboBox)this.Nm8FX7gLNAs[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.Wp8FYjVud0l));
+                    ((ComboBox)this.Nm8FX7gLNAs[index]).AddHandler(System.Windows.Controls.Primitives.TextBoxBase.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(this.narwoo_comboBox_TextChanged));
                     ((ComboBox)this.Nm8FX7gLNAs[index]).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926138431);
                     ((ComboBox)this.Nm8FX7gLNAs[index]).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1981933888);
                     // Same order again: the path is set first, and the selection is applied only

@@ -480,12 +480,12 @@ namespace ixvivia
             // row.
             lorsalix.setAllSyncProduct(id, 1, "");
             // The form is reloaded so the new variants appear.
-            get_product();
+            load_form();
         }
 
         private void SaveOption(object sender, RoutedEventArgs e)
         {
-            get_product();
+            load_form();
         }
 
         private void copy_serino(object sender, System.Windows.Input.MouseButtonEventArgs e)

@@ -305,7 +305,7 @@ namespace ixvivia
             }
 
             getProductLocation();
-            refreshProduct();
+            load_form();
         }
 
 
@@ -335,7 +335,7 @@ namespace ixvivia
             }
 
             getProductLocation();
-            refreshProduct();
+            load_form();
         }
 
         private void amazon_auto_price_code_btn(object sender, RoutedEventArgs e)
@@ -368,7 +368,7 @@ namespace ixvivia
             }
 
             getProductLocation();
-            refreshProduct();
+            load_form();
             // Item codes are generated from the import link only after the product is reloaded,
             // and only when id is not 0.
             itemCodeGenerator(gg_qpa_url.Text);
@@ -399,7 +399,7 @@ namespace ixvivia
             }
 
             getProductLocation();
-            refreshProduct();
+            load_form();
         }
 
         private void trd_import_btn_Click(object sender, RoutedEventArgs e)
@@ -424,7 +424,7 @@ namespace ixvivia
             }
 
             getProductLocation();
-            refreshProduct();
+            load_form();
         }
 
         private void ciceksepeti_import_btn_Click(object sender, RoutedEventArgs e)

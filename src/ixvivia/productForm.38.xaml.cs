@@ -64,7 +64,7 @@ namespace ixvivia
                 pieGGGrafic();
                 if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && EB0FXWfiiAq == null)
                 {
-                    get_product(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                    loadSpecFields(FEyF34x7ZXY.Rows[0]["id"].ToString());
                 }
             }
         }
@@ -374,7 +374,7 @@ namespace ixvivia
 
                             ProductDB.Instance.updateProduct(new Hashtable { ["stock_control"] = 2 }, id);
                             //this product update stock_control 
-                            reload_product();
+                            load_form();
 
                         }
                     }
@@ -439,7 +439,7 @@ namespace ixvivia
 
 
 
-                reload_product();
+                load_form();
 
                 productPacketRefresh();
 

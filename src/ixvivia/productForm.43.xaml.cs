@@ -28,7 +28,7 @@ namespace ixvivia
                     y7LF11V5dNp = true;
                     MessageBox.Show("Ürün iptal durumundan çıkarıldı");
                     AppHelpers.sendDbApp.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-trendyol", 0 } }, id);
-                    load();
+                    load_form();
                     return;
                 }
                 else
@@ -48,7 +48,7 @@ namespace ixvivia
                     wKrF1kl7UCH = true;
                     MessageBox.Show("Ürün iptal durumundan çıkarıldı");
                     AppHelpers.sendDbApp.productPlatformOfUpdate(new System.Collections.Hashtable() { { "has-vodafone", 0 } }, id);
-                    load();
+                    load_form();
                     return;
                 }
                 else
@@ -220,7 +220,7 @@ namespace ixvivia
                     }
                 }
             }
-            filllData();
+            load_form();
         }
 
         private void btn_add_from_Campaign_Click(object sender, RoutedEventArgs e)
@@ -273,7 +273,7 @@ namespace ixvivia
 
             newProductCampaignForm.ShowDialog();
 
-            filllData();
+            load_form();
         }
 
         private void btn_remove_Campaign_Click(object sender, RoutedEventArgs e)
@@ -294,14 +294,14 @@ namespace ixvivia
                     }
                 }
             }
-            filllData();
+            load_form();
         }
 
         private void btn_eventEndDate_Click(object sender, RoutedEventArgs e)
         {
             updateProductCampaignEndDate a = new updateProductCampaignEndDate(new List<long>() { id });
             a.ShowDialog();
-            filllData();
+            load_form();
         }
 
         /// <summary>

@@ -183,7 +183,7 @@ namespace ixvivia
             // SelectionChanged also bubbles up from combo boxes and lists inside the tab, so only
             // the TabControl's own event is handled. Attributes load once, while the field is
             // still null, and use the category_id of the first product row.
-            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.needionAttributes == null)
+            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.W42F3T4ZPKM == null)
             {
                 this.LoadNeedionAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
@@ -204,7 +204,7 @@ namespace ixvivia
 
         private void beymenTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.beymenAttributes == null)
+            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.dt_platform_mlk == null)
             {
                 this.load_platform_specs_beymen(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
@@ -225,7 +225,7 @@ namespace ixvivia
 
         private void idefixTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.idefixAttributes == null)
+            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.dt_platform == null)
             {
                 this.load_platform_specs_idefix(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
@@ -245,7 +245,7 @@ namespace ixvivia
 
         private void modanisaTab_SelectionChanged(object a, SelectionChangedEventArgs c)
         {
-            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.modanisaAttributes == null)
+            if (c.Source is TabControl && this.urunlerDataTable != null && this.urunlerDataTable.Rows.Count > 0 && this.IveF6KJaQFr == null)
             {
                 this.LoadModanisaAttributes(genel.longConvert(this.urunlerDataTable.Rows[0]["category_id"].ToString()));
             }
@@ -385,7 +385,7 @@ namespace ixvivia
                                 }
                             }, this.id);
                             this.ck_send_n11.IsChecked = new bool?(false);
-                            this.reloadProduct();
+                            this.load_form();
                         }
                         else
                         {
@@ -469,7 +469,7 @@ namespace ixvivia
                                     0
                                 }
                             }, this.id);
-                            this.reloadProduct();
+                            this.load_form();
                         }
                         else
                         {
@@ -501,7 +501,7 @@ namespace ixvivia
                         0
                     }
                 }, this.id);
-                this.reloadProduct();
+                this.load_form();
                 return;
             }
             MessageBox.Show("Trendyol Error : " + text);
@@ -525,7 +525,7 @@ namespace ixvivia
                         0
                     }
                 }, this.id);
-                this.reloadProduct();
+                this.load_form();
                 return;
             }
             MessageBox.Show("TrendyolGo Error : " + text);
@@ -551,7 +551,7 @@ namespace ixvivia
                         0
                     }
                 }, this.id);
-                this.reloadProduct();
+                this.load_form();
                 return;
             }
             MessageBox.Show("Hepsiburadada Kapatılırken Bir Sorun Oluştu!");
@@ -577,7 +577,7 @@ namespace ixvivia
                         0
                     }
                 }, this.id);
-                this.reloadProduct();
+                this.load_form();
                 return;
             }
             MessageBox.Show("Ciceksepeti Error : " + text);

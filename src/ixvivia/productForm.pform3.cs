@@ -1,0 +1,360 @@
+using System;
+using System.Collections;
+using System.Data;
+using System.Linq;
+using System.Windows;
+using System.Windows.Controls;
+
+namespace ixvivia
+{
+    // pform3: productForm's own members whose bodies stand nowhere. The load routine runs the fetch step
+    // (JNyFOBhp7L8, slot FOB) and then the uncalled display steps of productForm.11 in declaration order
+    // (slots FOX..FOV). The upload run's marketplace steps that have no module or body anywhere go to the
+    // account's agent under this class's and the member's own name, as the bulk windows' lost members do.
+    public partial class productForm
+    {
+        /// <summary>
+        /// The form's load routine (Window_Loaded and the reload buttons). The fixed lists are filled first,
+        /// then the product's tables are read, then each display step fills its part of the form; every
+        /// step that needs a saved product returns early when id is 0.
+        /// </summary>
+        private void load_form()
+        {
+            this.JNyFOBhp7L8();
+            this.fillProductForm();
+            this.PuWFOXQnlYT();
+            this.fQuFO6ClMvv();
+            this.rjCFO1JMb6S();
+            this.VuxFOZRvwOr();
+            this.H73FOicwRSF();
+            this.PltFOdZfsYS();
+            this.QC3FON0JDqE();
+            this.jdqFOtCkc73();
+            this.QbWFOeCVkST();
+            this.nHsFOvTy3PK();
+            this.f2nFO7I8fvW();
+            this.nmJFOff1Ggf();
+            this.q1uFOVLxJ0M();
+        }
+
+        /// <summary>
+        /// Reads the saved product's tables: the product row, its options, pictures, compatibility rows,
+        /// campaigns, bindings, descriptions and related products. Nothing is read for a new product.
+        /// </summary>
+        private void JNyFOBhp7L8()
+        {
+            if (this.id <= 0L)
+                return;
+            this.FEyF34x7ZXY = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(this.id);
+            // productTable (productForm.fields.cs) is read by the tab loaders as the product row.
+            this.productTable = this.FEyF34x7ZXY;
+            this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
+            this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(this.id.ToString());
+            this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(this.id);
+            this.jOFF1CiHfiU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductRelated(this.id);
+            this.bindingProductCompatipleDG();
+            this.productCampaingsBinding();
+            this.productBinding();
+        }
+
+        /// <summary>
+        /// After a save: the product's tables are read again and the id-dependent display steps rerun,
+        /// so the form shows what was written.
+        /// </summary>
+        private void eVAFOa5bvtE()
+        {
+            if (this.id <= 0L)
+                return;
+            this.JNyFOBhp7L8();
+            this.PuWFOXQnlYT();
+            this.fQuFO6ClMvv();
+            this.rjCFO1JMb6S();
+            this.VuxFOZRvwOr();
+            this.H73FOicwRSF();
+            this.PltFOdZfsYS();
+            this.QC3FON0JDqE();
+            this.jdqFOtCkc73();
+            this.QbWFOeCVkST();
+            this.nHsFOvTy3PK();
+        }
+
+        /// <summary>
+        /// Ciceksepeti attribute combo (built by zy2Flaur6T9): searches the attribute's values for the typed
+        /// text, in the style of the other marketplaces' spec combos.
+        /// </summary>
+        private void peKFlr1C7OX(object a, TextChangedEventArgs c)
+        {
+            ComboBox comboBox = (ComboBox)a;
+            object dataContext = comboBox.DataContext;
+            comboBox.IsTextSearchEnabled = false;
+            comboBox.IsDropDownOpen = true;
+            if (comboBox.Text.Length == 1)
+            {
+                ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
+            }
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.k1mSUvVu8w(this.mizu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+        }
+
+        /// <summary>
+        /// N11 attribute combo (LoadN11Specs, createN11Specs): searches the attribute's values for the typed
+        /// text with the reader the loader fills it from.
+        /// </summary>
+        private void fE8Fl4ca77M(object a, TextChangedEventArgs c)
+        {
+            ComboBox comboBox = (ComboBox)a;
+            object dataContext = comboBox.DataContext;
+            comboBox.IsTextSearchEnabled = false;
+            comboBox.IsDropDownOpen = true;
+            if (comboBox.Text.Length == 1)
+            {
+                ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
+            }
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(this.n11_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+        }
+
+        /// <summary>
+        /// AliExpress Russia attribute combo: same search as categoryForm's twin
+        /// (comboBox_aliexpressRu_spec_TextChanged).
+        /// </summary>
+        private void aliexpress_ru_spec_TextChanged(object sender, TextChangedEventArgs e)
+        {
+            ComboBox comboBox = (ComboBox)sender;
+            object dataContext = comboBox.DataContext;
+            comboBox.IsTextSearchEnabled = false;
+            comboBox.IsDropDownOpen = true;
+            if (comboBox.Text.Length == 1)
+            {
+                ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
+            }
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuSpecListWithValue(this.aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
+        }
+
+        // The upload run's (c2cFlCfnWgH) marketplace steps: no module or body stands for them anywhere.
+        private void getN11()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getEbay()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getTrendyol()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getCiceksepeti()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getVatanBilgisayar()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getWish()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getAWS()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getAliniyor()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getNarwoo()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getNeedion()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getModanisa()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getBisifirat()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getPazarama()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getTeknosa()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getVodafonemall()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getNevade()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getOp1001()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getYapisepeti()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getSumka()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getZalratra()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getBeymen()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getIdefix()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getAliexpressRu()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void saveAlibaba()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void saveIdeasoft()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void saveTeknosa()
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { this.id }, 400000);
+        }
+
+        private void getTakealot(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getFarmalez(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getOzon(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getN11Products(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getAlcaceijas(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getAlfemo(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void getProductAllStock(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveAmazonFBA(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveAmazonEuFBA(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveWooCommerce(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveKoctas(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveVatanBilgisayar(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void saveMediamarkt(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        private void createAlibabaCatalog(long product_id)
+        {
+            RemoteService.ServiceClient.call(typeof(productForm).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000);
+        }
+
+        /// <summary>
+        /// Matches a saved N11 value row against one item of a multi-select attribute list (LoadN11Specs):
+        /// the saved value column equals the item's value column.
+        /// </summary>
+        private sealed class kOG1UAEhC18uU0a7Lv3W
+        {
+            public DataRowView GJ2Eh5BNFBC;
+
+            internal bool hifEhc3DIXB(DataRow savedRow)
+            {
+                return savedRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1230485496 ^ 1230039902)].ToString() == this.GJ2Eh5BNFBC[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 541008758)].ToString();
+            }
+        }
+
+        /// <summary>
+        /// Selects the Omnitron attribute-set rows of one group (productOminitronAttributeSetInserts_Controller).
+        /// </summary>
+        private sealed class attribSetFilter
+        {
+            public string OMNITRON_ATTRSETGROUPID;
+
+            internal bool dataRowStatus(DataRow row)
+            {
+                return row["OMNITRON_ATTRSETGROUPID"].ToString() == this.OMNITRON_ATTRSETGROUPID;
+            }
+        }
+    }
+}
