@@ -4,14 +4,19 @@ using Newtonsoft.Json;
 namespace PrVjLBOPJUjPViBdZLc
 {
 	/// <summary>
-	/// productForm's load reads whose bodies stand nowhere (the product's description row and its related
-	/// products). Their SQL is lost, so each goes to the account's agent under its own name.
+	/// productForm's load reads whose bodies stand nowhere (the product's description row, its related
+	/// products and its buy prices per customer). Their SQL is lost, so each goes to the account's agent under its own name.
 	/// </summary>
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		public static DataTable GetProductDescriptions(long product_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductDescriptions", new object[] { product_id }, 400000)["data"].ToString());
+		}
+
+		public static DataTable GetProductBuyPrices(long product_id)
+		{
+			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductBuyPrices", new object[] { product_id }, 400000)["data"].ToString());
 		}
 
 		public static DataTable GetProductRelated(long product_id)

@@ -158,8 +158,8 @@ namespace ixvivia
     {
       if (this.id <= 0L)
         return;
-      this.q7fFPc34HBm();
-      this.rKxFP5w5vyS();
+      this.productPacketRefresh();
+      this.calculatePacketTotals();
     }
 
     private void jdqFOtCkc73()
@@ -177,8 +177,8 @@ namespace ixvivia
     {
       if (this.id <= 0L)
         return;
-      this.s9cFKFsPq3C();
-      this.R6GFKEf97N9();
+      this.serino_list_fill();
+      this.getPriceLists();
     }
 
     private void nHsFOvTy3PK()

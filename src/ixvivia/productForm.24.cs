@@ -270,7 +270,7 @@ namespace ixvivia
 
         /// <summary>
         /// Saves a price row with the current time, then asks the owning form to refresh through
-        /// R6GFKEf97N9.
+        /// getPriceLists.
         /// </summary>
         private sealed class PriceRowEdit
         {
@@ -293,7 +293,7 @@ namespace ixvivia
                 // uses DateTime.Now in genel.vYVzSV9f9r format, so it is local time.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qLNeoxZSCH(new Hashtable() { { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553867073), genel.floatConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -927657546)].ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269680572)) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657530304), DateTime.Now.ToString(genel.vYVzSV9f9r) }, { e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194203017), dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145058580)].ToString() } }, genel.longConvert(dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043062657)].ToString()));
                 // Called only after the write above, so the refresh sees the saved value.
-                form.R6GFKEf97N9();
+                form.getPriceLists();
             }
         }
 
@@ -357,8 +357,8 @@ namespace ixvivia
                 // Runs after the packet row is written so that it works from the new value; the
                 // three form refreshes follow in this order.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SyncProductStock(form.id);
-                form.q7fFPc34HBm();
-                form.rKxFP5w5vyS();
+                form.productPacketRefresh();
+                form.calculatePacketTotals();
                 form.JNyFOBhp7L8();
             }
         }

@@ -129,6 +129,32 @@ namespace ixvivia
             comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.aliexpressRuSpecListWithValue(this.aliexpressRu_category.Text, dataContext.ToString(), comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
 
+        /// <summary>
+        /// Reads the product's serial numbers again and shows them in the serial grid (after a serial is
+        /// added or removed, and on load).
+        /// </summary>
+        private void serino_list_fill()
+        {
+            if (this.id <= 0L)
+                return;
+            Hashtable ht = new Hashtable();
+            ht["product_id"] = this.id;
+            this.SeriNo = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM serino_list WHERE product_id=@product_id AND deleted=0", ht);
+            this.bindSeriListesiToGrid();
+        }
+
+        /// <summary>
+        /// Reads the product's buy prices per customer again and shows them in the price grid (after a buy
+        /// price is added or a price row edited, and on load).
+        /// </summary>
+        private void getPriceLists()
+        {
+            if (this.id <= 0L)
+                return;
+            this.priceListDT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductBuyPrices(this.id);
+            this.bindPriceListToGrid();
+        }
+
         // The upload run's (c2cFlCfnWgH) marketplace steps: no module or body stands for them anywhere.
         private void getN11()
         {
