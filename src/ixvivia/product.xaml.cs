@@ -112,9 +112,9 @@ namespace ixvivia {
             idefix_cargoCompanyId.SelectedItem = "";
 
             if (idefix.enable == true) {
-                // The saved defaults are assigned only after lxpFslRtq9C returns. A default that
+                // The saved defaults are assigned only after loadIdefixAddresses returns. A default that
                 // matches no item in a list leaves that list unselected.
-                lxpFslRtq9C();
+                loadIdefixAddresses();
                 idefix_cargoCompanyId.SelectedValue = kINF6JS2aJI["idefix_cargoCompanyId"].ToString();
                 idefix_deliveryDuration.Text = kINF6JS2aJI["idefix_deliveryDuration"].ToString();
                 idefix_shipmentAddressId.SelectedValue = kINF6JS2aJI["idefix_shipmentAddressId"].ToString();
@@ -157,7 +157,7 @@ namespace ixvivia {
             // Defaults are applied only when the marketplace is enabled. Otherwise the template
             // list stays empty and the lead time keeps its current text.
             if (aliexpressRu.enable) {
-                Ht9FsYLIHcf();
+                loadAliexpressRuFreightTemplates();
                 aliexpressRu_freight_template_id.SelectedValue = kINF6JS2aJI["aliexpressRu_freight_template_id"].ToString();
                 aliexpressRu_shipping_lead_time.Text = kINF6JS2aJI["aliexpressRu_shipping_lead_time"].ToString();
             }
@@ -186,10 +186,10 @@ namespace ixvivia {
             op1001_deliveryNo.SelectedValuePath = "value";
             op1001_deliveryNo.DisplayMemberPath = "name";
 
-            // Only qM3FsK1wWG9 depends on the enable flag. The two defaults below are assigned
+            // Only loadOp1001DeliveryTemplates depends on the enable flag. The two defaults below are assigned
             // whether or not the marketplace is enabled.
             if (op1001.enable) {
-                qM3FsK1wWG9();
+                loadOp1001DeliveryTemplates();
             }
 
             op1001_preparationDay.Text = kINF6JS2aJI["op1001_preparationDay"].ToString();

@@ -13,6 +13,28 @@ namespace ixvivia
     // account's agent under this class's and the member's own name, as the bulk windows' lost members do.
     public partial class productForm
     {
+        // The async loader's (create_form, productForm.44) tables and first-load values; only that loader
+        // writes them.
+        private DataTable categoryMapTable;
+        private DataTable categoryNameTable;
+        private DataTable productInfoTable;
+        private DataTable variantTable;
+        private DataTable marketTable;
+        private DataTable subCategoryTable;
+        private DataTable treeCategoryTable;
+        private DataTable customFieldTable;
+        private DataTable stockTable;
+        private DataTable priceTable;
+        // The codes and barcodes are captured on the first load only.
+        private bool firstLoad = true;
+        private string initialProductCode;
+        private string initialHbSku;
+        private string initialHbStSku;
+        private string initialHbBarcode;
+        private string initialBarcode;
+        // Set when the async loader fails; saving then stays disabled.
+        private bool loadFailed;
+
         /// <summary>
         /// The form's load routine (Window_Loaded and the reload buttons). The fixed lists are filled first,
         /// then the product's tables are read, then each display step fills its part of the form; every
