@@ -55,7 +55,7 @@ namespace ixvivia
                         (EB0FXWfiiAq[i] as ComboBox).IsTextSearchEnabled = false;
                         (EB0FXWfiiAq[i] as ComboBox).Uid= ((Newtonsoft.Json.Linq.JObject)property)["category"].ToString() + "-" + ((Newtonsoft.Json.Linq.JObject)property)["attribute"].ToString();
                         (EB0FXWfiiAq[i] as ComboBox).Tag = i;
-                        (EB0FXWfiiAq[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboBox_TextChanged_1));
+                        (EB0FXWfiiAq[i] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(gg_spec_secim_TextChanged));
                         (EB0FXWfiiAq[i] as ComboBox).DisplayMemberPath = "value";
                         (EB0FXWfiiAq[i] as ComboBox).SelectedValuePath = "value";
                         (EB0FXWfiiAq[i] as ComboBox).DropDownOpened+=GG_spec_DropDownOpened;

@@ -229,7 +229,7 @@ namespace ixvivia
                         (this.VjyFXEG0IHG[index] as ComboBox).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(hb_comboBoxt_TextChanged));
                         (this.VjyFXEG0IHG[index] as ComboBox).DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110776804);
                         (this.VjyFXEG0IHG[index] as ComboBox).SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789393746);
-                        (this.VjyFXEG0IHG[index] as ComboBox).DropDownOpened += new EventHandler(comboBoxt_Loaded_2);
+                        (this.VjyFXEG0IHG[index] as ComboBox).DropDownOpened += new EventHandler(hb_comboBoxt_Loaded);
 
                         if (storedValues.Rows.Count > 0 && storedValues.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467390154)] != (object)"")
                         {

@@ -38,7 +38,7 @@ namespace ixvivia
                     ((ComboBox)ksiF69nfTiD[sira]).IsTextSearchEnabled = false;
                     ((ComboBox)ksiF69nfTiD[sira]).DataContext = row["variantSetName"].ToString();
 
-                    ((ComboBox)ksiF69nfTiD[sira]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(category_search_changed));
+                    ((ComboBox)ksiF69nfTiD[sira]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(zalratra_comboBox_TextChanged));
 
                     ((ComboBox)ksiF69nfTiD[sira]).DisplayMemberPath = "value";
                     ((ComboBox)ksiF69nfTiD[sira]).SelectedValuePath = "value";

@@ -123,7 +123,7 @@ namespace ixvivia
             {
                 if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && hyYFXGKhSql == null && tab_lamoda_spec.IsSelected)
                 {
-                    get_lamoda_spec(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
+                    bindAttrLamoda(genel.longConvert(FEyF34x7ZXY.Rows[0]["id"].ToString()));
 
                 }
             }
