@@ -58,7 +58,7 @@ namespace ixvivia
                     stockTable = await productData.getStock(id);
                     priceTable = await productData.getPrices(id);
                 }
-                create();
+                fillProductForm();
                 frm_a_create();
                 // The codes and barcodes are captured only on the first load, so a later reload of
                 // the form does not overwrite the values the user started with.
