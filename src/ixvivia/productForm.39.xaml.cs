@@ -191,7 +191,7 @@ namespace ixvivia
                         HelperClass.UpdatePacketData(data, genel.longConvert(selected["id"].ToString()));
                     }
 
-                    GetProductsPacket();
+                    productPacketRefresh();
                 }
             }
         }
@@ -551,7 +551,7 @@ namespace ixvivia
             // placeholder's empty value stops the lookup.
             if (amazon_product_category_type.SelectedValue != "" && amazon_product_category_type.SelectedValue != null && amazon_product_subCategory_type.SelectedValue != "" && amazon_product_subCategory_type.SelectedValue != null)
             {
-                Amazon_AmazonBrowseNodes(amazon_product_category_type.SelectedValue.ToString(), amazon_product_subCategory_type.SelectedValue.ToString());
+                bindAttributeAmazonTr(amazon_product_category_type.SelectedValue.ToString(), amazon_product_subCategory_type.SelectedValue.ToString());
                 amazon_cat_name_label.Content = amazon_product_category_type.SelectedValue.ToString() + " " + amazon_product_subCategory_type.SelectedValue.ToString();
             }
             else
@@ -565,7 +565,7 @@ namespace ixvivia
             // Same two-value requirement for the EU lists.
             if (amazonEu_product_category_type.SelectedValue != "" && amazonEu_product_category_type.SelectedValue != null && amazonEu_product_subCategory_type.SelectedValue != "" && amazonEu_product_subCategory_type.SelectedValue != null)
             {
-                AmazonEu_AmazonBrowseNodes(amazonEu_product_category_type.SelectedValue.ToString(), amazonEu_product_subCategory_type.SelectedValue.ToString());
+                bindAttributeAmazonEu(amazonEu_product_category_type.SelectedValue.ToString(), amazonEu_product_subCategory_type.SelectedValue.ToString());
             }
             else
             {
