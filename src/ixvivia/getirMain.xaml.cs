@@ -65,5 +65,15 @@ namespace ixvivia
                 MessageBox.Show("Hata:" + ex.Message);
             }
         }
+
+        /// <summary>
+        /// Shows the Getir product rows that match the filter in the grid (smartNotificationForm opens
+        /// this window with approved = 0 or isActive = 0). The window's own product-list reader stands
+        /// nowhere: asked of the agent under this member's name.
+        /// </summary>
+        public void products_getir(System.Collections.Hashtable filter)
+        {
+            dataGrid1.ItemsSource = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("products_getir", new object[] { filter }, 400000)["data"].ToString()).DefaultView;
+        }
     }
 }

@@ -66,5 +66,15 @@ namespace ixvivia
         {
             new hbExportExcelForm().Show();
         }
+
+        /// <summary>
+        /// Shows the Hepsiburada product rows that match the filter in the grid (smartNotificationForm opens
+        /// this window with approved = 0). The window's own product-list reader stands
+        /// nowhere: asked of the agent under this member's name.
+        /// </summary>
+        public void product_hepsiburada(System.Collections.Hashtable filter)
+        {
+            dataGrid1.ItemsSource = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(RemoteService.ServiceClient.call("product_hepsiburada", new object[] { filter }, 400000)["data"].ToString()).DefaultView;
+        }
     }
 }

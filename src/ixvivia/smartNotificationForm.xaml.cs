@@ -26,16 +26,16 @@ namespace ixvivia
             }
             // The close status is set before the list loads and again on every click, whichever
             // window gets opened.
-            currentAction.setCloseStatus(true);
+            NotificationSettings.Set(true);
             // Each item's type becomes its button Tag. Button_Click routes on that Tag, so a type
             // matching none of the strings below does nothing.
-            smartNotification_list.ItemsSource = notificationList.getSmartNotificationList(currentAction.getSmartNotifications());
+            smartNotification_list.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSmartNotifications().DefaultView;
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             Button btn = (Button)sender;
-            currentAction.setCloseStatus(true);
+            NotificationSettings.Set(true);
 
             // The checks are separate ifs rather than else-ifs, but a Tag holds one string, so at
             // most one branch runs per click.
@@ -46,7 +46,7 @@ namespace ixvivia
                 silinenUrunler.Show();
                 // The list window opens non-modally, so the notification is marked and this window
                 // closes right away.
-                currentAction.setSmartNotification("n11_DELETED");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("n11_DELETED");
                 this.Close();
             }
 
@@ -57,8 +57,8 @@ namespace ixvivia
                 // ShowDialog blocks until the list window closes. Only after that is the
                 // notification marked and this window closed.
                 silinenUrunler.ShowDialog();
-                currentAction.setSmartNotification("hepsiburada_DELETED");
-                currentAction.setCloseStatus(true);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("hepsiburada_DELETED");
+                NotificationSettings.Set(true);
                 this.Close();
             }
 
@@ -67,8 +67,8 @@ namespace ixvivia
                 MessageBox.Show("Getir Silinen Ürünlri Listele");
                 getirFark silinenUrunler = new getirFark();
                 silinenUrunler.ShowDialog();
-                currentAction.setSmartNotification("getir_DELETED");
-                currentAction.setCloseStatus(true);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("getir_DELETED");
+                NotificationSettings.Set(true);
                 this.Close();
             }
 
@@ -110,8 +110,8 @@ namespace ixvivia
                 MessageBox.Show("Trendyol Silinen Ürünleri Listele");
                 trendyolFark silinenUrunler = new trendyolFark();
                 silinenUrunler.ShowDialog();
-                currentAction.setSmartNotification("trendyol_DELETED");
-                currentAction.setCloseStatus(true);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("trendyol_DELETED");
+                NotificationSettings.Set(true);
                 this.Close();
             }
 
