@@ -246,7 +246,7 @@ namespace ixvivia
                 JObject jar = sendJSON();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["kurulum_settings"]=jar;
                 entsettings.saveSettingsByName("kurulum_settings");
-                chk_workspace_settings();
+                settings_summary();
                 asistan_kurulum_end.Visibility = Visibility.Visible;
                 asistan_kurulum_end.IsSelected = true;
             }

@@ -207,7 +207,7 @@ namespace ixvivia
             {
                 vajjwZt0LEA = false;
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
-                UCKjuzBHGce();
+                LoadMarketplaceSummary();
                 // ShowDialog blocks until the supplier dialog closes, so the controls below unlock
                 // only after the user dismisses it.
                 KurulumAsistanSupplier ksd = new KurulumAsistanSupplier();
@@ -239,7 +239,7 @@ namespace ixvivia
             {
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 VyUjw6ZgjLr = false;
-                UCKjuzBHGce();
+                LoadMarketplaceSummary();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
                 // This repeats the message already set above the clsGenel calls.
@@ -268,7 +268,7 @@ namespace ixvivia
             if (gg.GetCurrentStatus() >= 99 && iiZjw1AaroH)
             {
                 iiZjw1AaroH = false;
-                UCKjuzBHGce();
+                LoadMarketplaceSummary();
                 textBlock1.Text = "Lütfen Kurulumların Tamamlanmasını Bekleyiniz !";
                 button1.IsEnabled = true;
                 button1.Background = Brushes.Lime;

@@ -36,7 +36,7 @@ namespace ixvivia
             entsettings.loadSettings();
             grid_loaded();
             asistan_kurulum_product();
-            asistan_kurulum_Plugins();
+            check_Markets_settings();
             asistan_kurulum_category();
             asistan_kurulum_platform.Visibility = Visibility.Collapsed;            
             // Polls status every 1000 ms on a thread-pool thread. The handler stops the timer
@@ -93,7 +93,7 @@ namespace ixvivia
             // saveSettingsByName persists whatever value that key holds at the time of the call.
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["amazon_ProductUpdate"] = 1;
             entsettings.saveSettingsByName("amazon_ProductUpdate");
-            if (genel.PencereAcilabilirMi(typeof(IxviviaSettings)))
+            if (genel.PencereAcilabilirMi(typeof(importXmlList)))
             {
                 new importXmlList().Show();
             }
@@ -116,23 +116,23 @@ namespace ixvivia
         {
             if (q == "DIA")
             {
-                MessageBox.Show(ixvivia.Dil.ResourceManager.GetString("asistan_kurulum_info_tab_dia_message"));
+                MessageBox.Show(ixvivia.Language.langClass.GetString("asistan_kurulum_info_tab_dia_message"));
             }
             if (q == "IxviviaSQL")
             {
-                MessageBox.Show(ixvivia.Dil.ResourceManager.GetString("asistan_kurulum_info_tab_ixvivia_message"));
+                MessageBox.Show(ixvivia.Language.langClass.GetString("asistan_kurulum_info_tab_ixvivia_message"));
             }
             if (q == "GOLBIR")
             {
-                MessageBox.Show(ixvivia.Dil.ResourceManager.GetString("golbir"));
+                MessageBox.Show(ixvivia.Language.langClass.GetString("golbir"));
             }
             if (q == "IXVIVIAS5M")
             {
-                MessageBox.Show(ixvivia.Dil.ResourceManager.GetString("s5manager"));
+                MessageBox.Show(ixvivia.Language.langClass.GetString("s5manager"));
             }
             if (q == "PARASUT")
             {
-                MessageBox.Show(ixvivia.Dil.ResourceManager.GetString("parasut"));
+                MessageBox.Show(ixvivia.Language.langClass.GetString("parasut"));
             }
         }
 

@@ -367,7 +367,7 @@ left join stoklar on stoklar.kodKey=urun.kodKey" + taxOperatorKeyListTable + @"
             }
             asistan_kurulum_info_tab.Visibility = Visibility.Visible;
             asistan_kurulum_info_tab.IsSelected = true;
-            searchSite();
+            LoadMarketplaceSummary();
         }
     }
 }

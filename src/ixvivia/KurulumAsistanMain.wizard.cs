@@ -1,3 +1,4 @@
+using Newtonsoft.Json.Linq;
 using System.Collections;
 using System.Data;
 
@@ -70,6 +71,76 @@ namespace ixvivia
             GetProductSupplier();
             GetCurrencyTypes();
             get_Brand_List();
+        }
+
+        /// <summary>
+        /// Fills the question order the Back button steps through (nyjjIioL9MQ, which nothing
+        /// else sets): the index of every child of setup_questions, in order, with the cursor put
+        /// back to "not stepped yet" (-1), the value asistan_kurulum_back starts from. It stands
+        /// nowhere; written from its reader (guess).
+        /// </summary>
+        private void asistan_kurulum_fillQuestion()
+        {
+            nyjjIioL9MQ = new JArray();
+            for (int i = 0; i < setup_questions.Children.Count; i++)
+            {
+                nyjjIioL9MQ.Add(i);
+            }
+            VCjjIokFUdV = -1;
+        }
+
+        /// <summary>
+        /// The automatic database connection the window makes when it loads (grid_loaded). It
+        /// stands nowhere; it makes the connection the transfer steps make before their queries,
+        /// genel.MsSqlConnect (guess).
+        /// </summary>
+        private void auto_connect()
+        {
+            genel.MsSqlConnect();
+        }
+
+        // The members below are called by the window but their bodies stand nowhere, and their
+        // callers pass nothing and read nothing back, so nothing tells what they did. They are
+        // written empty, like the class's own reflesh and reset_view.
+
+        /// <summary>Called by the constructor after the marketplace tabs are set; body lost.</summary>
+        private void asistan_kurulum_category()
+        {
+        }
+
+        /// <summary>Called when the end tab is selected; body lost.</summary>
+        private void timer_info_final()
+        {
+        }
+
+        /// <summary>Called when the info tab is selected; body lost.</summary>
+        private void control_add()
+        {
+        }
+
+        /// <summary>Called when the match tab is selected, after the source combo is filled; body lost.</summary>
+        private void control_match()
+        {
+        }
+
+        /// <summary>Called when the match tab is selected, after control_match; body lost.</summary>
+        private void contol_equal()
+        {
+        }
+
+        /// <summary>Called after the source combo (comboBox_kaynak) is filled; body lost.</summary>
+        private void control_match_fields()
+        {
+        }
+
+        /// <summary>Called by grid_loaded before auto_connect; body lost.</summary>
+        private void db_poll()
+        {
+        }
+
+        /// <summary>Called after the Excel/XML export window closes, before the source list reloads; body lost.</summary>
+        private void sartlariGetir()
+        {
         }
     }
 }

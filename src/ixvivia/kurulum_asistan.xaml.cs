@@ -70,7 +70,7 @@ namespace ixvivia
             ppage_size_box.SelectedValue = "250";
 
             V77jwCm9aHO = true;
-            JObject program_names = PubFunc.Config;
+            JObject program_names = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.Config();
             // The cast throws if the config has no "erp" section or it is not an object. Only
             // entries whose value is exactly "1" are offered.
             foreach (JProperty prop in ((JObject)program_names["erp"]).Properties())
@@ -175,9 +175,9 @@ namespace ixvivia
             // these boxes keep no source.
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["ERP"].ToString() == "1")
             {
-                var price_data = PubFunc.get_price_list_fill();
-                var vat_data = PubFunc.GetVatListFill();
-                var yeni_urun_buy_curr_type = PubFunc.get_fill_currency_list();
+                var price_data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_price_list_fill();
+                var vat_data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetVatListFill();
+                var yeni_urun_buy_curr_type = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.get_fill_currency_list();
                 // Items are shown by Caption and selected by valuec. Saved selections must use the
                 // valuec values.
                 dGEjwiPb2LS.DisplayMemberPath = "Caption";
@@ -199,7 +199,7 @@ namespace ixvivia
                 omBjIhMeqqb = true;
                 // This fetches the VAT list a second time, so this box gets its own list instance
                 // and does not share the one above.
-                var genel_buying_price_data = PubFunc.GetVatListFill();
+                var genel_buying_price_data = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetVatListFill();
                 genel_buying_price.DisplayMemberPath = "Caption";
                 genel_buying_price.SelectedValuePath = "valuec";
                 genel_buying_price.ItemsSource = genel_buying_price_data;
