@@ -43,120 +43,120 @@ namespace ixvivia
         {
             // The Noimage product list opens only when that module is enabled and its login
             // succeeds.
-            if (Noimage.Setting.enable && Noimage.Setting.login())
+            if (serviceEnabled("Noimage") && moduleJob("Noimage", "login"))
             {
-                Noimage.Setting.open_product_list();
+                moduleJob("Noimage", "open_product_list");
             }
 
-            if (SHOPIFY.SHOPIFY.enable)
+            if (shopify.enable)
             {
-                SHOPIFY.SHOPIFY.run();
+                moduleJob("shopify", "run");
             }
 
-            if (AOPENCART.Setting.enable)
+            if (serviceEnabled("AOPENCART"))
             {
-                AOPENCART.Setting.set_products();
+                moduleJob("AOPENCART", "set_products");
             }
 
-            if (AMAZON.AMAZON_PRODUCT.enable)
+            if (amazon.enable)
             {
-                AMAZON.AMAZON_PRODUCT.get_products();
+                moduleJob("amazon", "get_products");
             }
 
-            if (PRESTASHOP.PRESTASHOP.enable)
+            if (serviceEnabled("PRESTASHOP"))
             {
-                PRESTASHOP.PRESTASHOP.get_products_prestashop();
+                moduleJob("PRESTASHOP", "get_products_prestashop");
             }
 
-            if (ONPAZAR.Setting.enable)
+            if (serviceEnabled("ONPAZAR"))
             {
-                ONPAZAR.Setting.set_products();
+                moduleJob("ONPAZAR", "set_products");
             }
 
-            if (VISPAZAR.Setting.enable)
+            if (serviceEnabled("VISPAZAR"))
             {
-                VISPAZAR.Setting.set_products();
+                moduleJob("VISPAZAR", "set_products");
             }
 
-            if (WOOCOMMERCE.Setting.enable)
+            if (serviceEnabled("WOOCOMMERCE"))
             {
-                WOOCOMMERCE.Setting.products();
+                moduleJob("WOOCOMMERCE", "products");
             }
 
-            if (HUNDI.Setting.enable)
+            if (serviceEnabled("HUNDI"))
             {
-                HUNDI.Setting.get_products();
+                moduleJob("HUNDI", "get_products");
             }
 
-            if (FACEBOOK.Setting.enable)
+            if (serviceEnabled("FACEBOOK"))
             {
-                FACEBOOK.Setting.set_products();
+                moduleJob("FACEBOOK", "set_products");
             }
 
-            if (TWITTER.Setting.enable)
+            if (serviceEnabled("TWITTER"))
             {
-                TWITTER.Setting.set_products();
+                moduleJob("TWITTER", "set_products");
             }
 
-            if (INSTAGRAM.Setting.enable)
+            if (serviceEnabled("INSTAGRAM"))
             {
-                INSTAGRAM.Setting.set_products();
+                moduleJob("INSTAGRAM", "set_products");
             }
 
             // HUNDI products are fetched a second time here, after the social media modules.
-            if (HUNDI.Setting.enable)
+            if (serviceEnabled("HUNDI"))
             {
-                HUNDI.Setting.get_products();
+                moduleJob("HUNDI", "get_products");
             }
 
-            if (UPGORTU.Setting.enable)
+            if (serviceEnabled("UPGORTU"))
             {
-                UPGORTU.Setting.products();
+                moduleJob("UPGORTU", "products");
             }
 
-            if(Requests.Setting.enable)
+            if(serviceEnabled("Requests"))
             {
-                Requests.Setting.products();
+                moduleJob("Requests", "products");
             }
 
-            if (PAZARYERI.Setting.enable)
+            if (serviceEnabled("PAZARYERI"))
             {
-                PAZARYERI.Setting.get_products();
+                moduleJob("PAZARYERI", "get_products");
             }
 
-            if (HEPSIJET.Models.Setting.enable)
+            if (serviceEnabled("HEPSIJET"))
             {
-                HEPSIJET.Models.Setting.get_products();
+                moduleJob("HEPSIJET", "get_products");
             }
 
-            if (NUCA.Setting.enable)
+            if (serviceEnabled("NUCA"))
             {
-                NUCA.Setting.get_products();
+                moduleJob("NUCA", "get_products");
             }
 
-            if (PAZARAMA.Setting.enable)
+            if (pazarama.enable)
             {
-                PAZARAMA.Setting.set_products();
+                moduleJob("pazarama", "set_products");
             }
 
-            if (ICICI.Setting.enable)
+            if (serviceEnabled("ICICI"))
             {
-                ICICI.Setting.get_products();
+                moduleJob("ICICI", "get_products");
             }
 
-            if (CIMRI.CIMRI.enable)
+            if (serviceEnabled("CIMRI"))
             {
-                CIMRI.CIMRI.get();
+                moduleJob("CIMRI", "get");
             }
 
-            if (OKEYKIRTASIYE.Setting.enable)
+            if (serviceEnabled("OKEYKIRTASIYE"))
             {
-                OKEYKIRTASIYE.Setting.get_products();
+                moduleJob("OKEYKIRTASIYE", "get_products");
             }
 
-            if (MALLSA.Setting.enable)
+            if (serviceEnabled("MALLSA"))
             {
-                MALLSA.Setting.products();
+                moduleJob("MALLSA", "products");
             }
         }
 

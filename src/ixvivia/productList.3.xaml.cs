@@ -250,14 +250,14 @@ namespace ixvivia
                             varlist["STOK_ID"] = item["STOK_ID"].ToString();
                             varlist["colname"] = colname;
 
-                            windowHelper.openWindow("productsalePriceEdit", varlist);
+                            openWindow("productsalePriceEdit", varlist);
                         }
                         else
                         {
                             Hashtable varlist1 = new Hashtable();
                             varlist1["STOK_ID"] = item["STOK_ID"].ToString();
                             varlist1["type"] = 2;
-                            windowHelper.openWindow("productSelectPriceEdit", varlist1);
+                            openWindow("productSelectPriceEdit", varlist1);
                         }
                     }
                     else
@@ -266,7 +266,7 @@ namespace ixvivia
                         varlist["STOK_ID"] = item["STOK_ID"].ToString();
                         varlist["colname"] = colname;
 
-                        windowHelper.openWindow("productSelectPriceEdit", varlist);
+                        openWindow("productSelectPriceEdit", varlist);
                     }
 
                 }
@@ -301,7 +301,7 @@ namespace ixvivia
                         Hashtable varlist = new Hashtable();
                         varlist["STOK_ID"] = item["STOK_ID"].ToString();
                         varlist["type"] = "2";
-                        windowHelper.openWindow("1", varlist);
+                        openWindow("1", varlist);
                     }
                     catch (Exception ex)
                     {

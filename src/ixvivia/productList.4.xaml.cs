@@ -46,95 +46,95 @@ namespace ixvivia
 
             // The token is refreshed once before the loop, so every Ixvivia call inside the loop
             // uses the same session.
-            if (Ixvivia.IxviviaService.enable)
-                Ixvivia.IxviviaService.refreshToken();
+            if (serviceEnabled("IxviviaService"))
+                refreshToken("IxviviaService");
 
             // Each service is tested through its own enable flag, so disabled services are never
             // called. A product is counted once for each service that returns a positive result.
             foreach (DataRowView row in dataGrid1.SelectedItems)
             {
-                if (Pazarama.PazaramaService.enable)
-                    if (Pazarama.PazaramaService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (pazarama.enable)
+                    if (deleteProductFromService("pazarama", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (APIIxviviasyon.TrendyolManager.enable)
-                    if (APIIxviviasyon.TrendyolManager.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (trendyol.enable)
+                    if (deleteProductFromService("trendyol", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (N11Api.N11Service.enable)
-                    if (N11Api.N11Service.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (n11.enable)
+                    if (deleteProductFromService("n11", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (Amazon.AmazonService.enable)
-                    if (Amazon.AmazonService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (amazon.enable)
+                    if (deleteProductFromService("amazon", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (Idefix.IdefixService.enable)
-                    if (Idefix.IdefixService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (idefix.enable)
+                    if (deleteProductFromService("idefix", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (IKAS.IkasService.enable)
-                    if (IKAS.IkasService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0)
+                if (serviceEnabled("IkasService"))
+                    if (deleteProductFromService("IkasService", genel.longConvert(row["productID"].ToString())) > 0)
                         il++;
 
-                if (Ciceksepeti.CiceksepetiService.enable)
-                    if (Ciceksepeti.CiceksepetiService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0) il++;
+                if (ciceksepeti.enable)
+                    if (deleteProductFromService("ciceksepeti", genel.longConvert(row["productID"].ToString())) > 0) il++;
 
-                if (HepsiBurada.HepsiBuradaService.enable)
-                    if (HepsiBurada.HepsiBuradaService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0)
-                        il++;
-
-                if (OpenCart.OpenCartService.enable)
-                    if (OpenCart.OpenCartService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (hepsiburada.enable)
+                    if (deleteProductFromService("hepsiburada", genel.longConvert(row["productID"].ToString())) > 0)
                         il++;
 
-                if (Hepsidiyorum.HepsidiyorumService.enable)
-                    if (Hepsidiyorum.HepsidiyorumService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0)
+                if (serviceEnabled("OpenCartService"))
+                    if (deleteProductFromService("OpenCartService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (vatandaş.VatandasService.enable)
-                    if (vatandaş.VatandasService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0)
+                if (gg.enable)
+                    if (deleteProductFromService("gg", genel.longConvert(row["productID"].ToString())) > 0)
                         il++;
 
-                if (Cicek.CicekService.enable)
-                    if (Cicek.CicekService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0)
+                if (serviceEnabled("VatandasService"))
+                    if (deleteProductFromService("VatandasService", genel.longConvert(row["productID"].ToString())) > 0)
                         il++;
 
-                if (Ixvivia.IxviviaService.enable)
-                    if (Ixvivia.IxviviaService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("CicekService"))
+                    if (deleteProductFromService("CicekService", genel.longConvert(row["productID"].ToString())) > 0)
                         il++;
 
-                if (Boyner.BoynerService.enable)
-                    if (Boyner.BoynerService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
-                        il++;
-                if (Kitapyurdu.KitapyurduService.enable)
-                    if (Kitapyurdu.KitapyurduService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
-                        il++;
-                if (DigiOBurada.DigiOBuradaService.enable)
-                    if (DigiOBurada.DigiOBuradaService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("IxviviaService"))
+                    if (deleteProductFromService("IxviviaService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (paribucom.ParibuService.enable)
-                    if (paribucom.ParibuService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("BoynerService"))
+                    if (deleteProductFromService("BoynerService", genel.longConvert(row["productID"].ToString())) > 0L)
+                        il++;
+                if (serviceEnabled("KitapyurduService"))
+                    if (deleteProductFromService("KitapyurduService", genel.longConvert(row["productID"].ToString())) > 0L)
+                        il++;
+                if (serviceEnabled("DigiOBuradaService"))
+                    if (deleteProductFromService("DigiOBuradaService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (IdefixX.IdefixXService.enable)
-                    if (IdefixX.IdefixXService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("ParibuService"))
+                    if (deleteProductFromService("ParibuService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (vivou.VivouService.enable)
-                    if (vivou.VivouService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("IdefixXService"))
+                    if (deleteProductFromService("IdefixXService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (Pttavm.PttavmService.enable)
-                    if (Pttavm.PttavmService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("VivouService"))
+                    if (deleteProductFromService("VivouService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (Boutiqued.BoutiquedService.enable)
-                    if (Boutiqued.BoutiquedService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (eptt.enable)
+                    if (deleteProductFromService("eptt", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (BisttyleM.BisttyleService.enable)
-                    if (BisttyleM.BisttyleService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("BoutiquedService"))
+                    if (deleteProductFromService("BoutiquedService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
 
-                if (sazan.SazanService.enable)
-                    if (sazan.SazanService.deleteProduct(genel.longConvert(row["productID"].ToString())) > 0L)
+                if (serviceEnabled("BisttyleService"))
+                    if (deleteProductFromService("BisttyleService", genel.longConvert(row["productID"].ToString())) > 0L)
+                        il++;
+
+                if (serviceEnabled("SazanService"))
+                    if (deleteProductFromService("SazanService", genel.longConvert(row["productID"].ToString())) > 0L)
                         il++;
             }
 

@@ -24,12 +24,12 @@ namespace ixvivia
         {
             // Both language settings are saved first. The recalculations that follow run for the
             // current user, with an empty string when no user is set.
-            __global.getSpecialSQL().SetConfig(different_languages.Value, "---different_languages");
-            __global.getSpecialSQL().SetConfig(save_different_languages.Value, "---save_different_languages");
-            __global.getSpecialSQL().food_db.calc_ax((__global.user ?? ""), 1);
-            __global.calc_price_all((__global.user ?? ""), 4);
-            __global.getSpecialSQL().set_custom_barcode((__global.user ?? ""));
-            __global.getSpecialSQL().update_esdata((__global.user ?? ""));
+            SetConfig(different_languages.Value, "---different_languages");
+            SetConfig(save_different_languages.Value, "---save_different_languages");
+            calc_ax(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString(), 1);
+            calc_price_all(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString(), 4);
+            set_custom_barcode(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString());
+            update_esdata(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString());
         }
 
         private void Window_KeyDown(object sender, KeyEventArgs e)
@@ -85,7 +85,7 @@ namespace ixvivia
 
         private void dataGrid1_TargetUpdated(object sender, System.Windows.Data.DataTransferEventArgs e)
         {
-            MarketPlaceClassification.changedSelectedItemFiltersPage();
+            UpdateStatusText();
         }
 
         #region COKLU_URUN_KAYNAK
@@ -110,12 +110,12 @@ namespace ixvivia
             // The seven top_clas fields are passed by ref, so classInsertDataFilter can overwrite
             // them. Because they are static, the values survive between clicks and across
             // instances of this window.
-            MarketPlaceClassification.classInsertDataFilter(ref top_clas.b_addProduct, ref top_clas.cari_id, ref top_clas.cari_gr_id, ref top_clas.ext_code, ref top_clas.picture1, ref top_clas.checked_update_product, ref top_clas.group_code);
-            DataView dv = new DataView(this.__fillLoadColumns);
+            classInsertDataFilter(ref top_clas.b_addProduct, ref top_clas.cari_id, ref top_clas.cari_gr_id, ref top_clas.ext_code, ref top_clas.picture1, ref top_clas.checked_update_product, ref top_clas.group_code);
+            DataView dv = new DataView(this.dt);
             // Single quotes in both codes are doubled because RowFilter reads them as string
             // literals. A code like O'NEIL becomes O''NEIL. Only rows matching both stok_kodu and
             // cari_kodu reach the import.
-            dv.RowFilter = __global.convert("stok_kodu='" + Convert.ToString(this.f.stok_kodu).Replace("'", "''") + "' AND cari_kodu='" + Convert.ToString(this.f.cari_kodu).Replace("'", "''") + "'");
+            dv.RowFilter = "stok_kodu='" + Convert.ToString(this.f.stok_kodu).Replace("'", "''") + "' AND cari_kodu='" + Convert.ToString(this.f.cari_kodu).Replace("'", "''") + "'";
             DataTable data = dv.ToTable();
             if ((bool)this.topluzaman_uygula.IsChecked)
             {
@@ -126,26 +126,22 @@ namespace ixvivia
                 {
                     this.topluzaman_tarih.SelectedDate = ((DateTime)this.topluzaman_tarih.SelectedDate.Value.AddDays(1));
                 }
-                MarketPlaceClassification classification = new MarketPlaceClassification();
                 // The date is formatted as "yyyy-MM-dd HH:mm:ss" before conversion, so the time
                 // part from the picker is kept.
-                classification.siparis_tarihi = __global.convert(this.topluzaman_tarih.SelectedDate.Value.ToString("yyyy-MM-dd HH:mm:ss"), __global.examples.TYPE_NAME);
-                classification.selectedProducts = data;
+                string siparis_tarihi = this.topluzaman_tarih.SelectedDate.Value.ToString("yyyy-MM-dd HH:mm:ss");
                 // The button's Tag text selects what product_import does. A button without a Tag
                 // throws here.
-                classification.product_import(((Button)(sender)).Tag.ToString());
+                product_import(((Button)(sender)).Tag.ToString(), data, siparis_tarihi);
             }
             else
             {
-                MarketPlaceClassification classification = new MarketPlaceClassification();
-                classification.selectedProducts = data;
-                classification.product_import(((Button)(sender)).Tag.ToString());
+                product_import(((Button)(sender)).Tag.ToString(), data, null);
             }
         }
 
         private void b_process_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.classInsertProductList();
+            classInsertProductList();
         }
 
         #endregion COKLU_URUN_KAYNAK
@@ -213,20 +209,20 @@ namespace ixvivia
         {
             // Critiques are inserted before prices are recalculated and sales products updated.
             // Categories and configuration reload only after all three finish.
-            __global.getSpecialSQL().insetCritiques((__global.user ?? ""));
-            __global.calc_price_all((__global.user ?? ""), 4);
-            __global.getSpecialSQL().update_salesProduct((__global.user ?? ""), false, null, null);
+            insetCritiques(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString());
+            calc_price_all(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString(), 4);
+            update_salesProduct(ixvivia.Software.AccountSession.cf1Ec97lM2p.ToString(), false, null, null);
 
             category_load();
-            systemConfig();
+            entsettings.loadSettings();
         }
 
         private void erp_define_Click(object sender, RoutedEventArgs e)
         {
-            // The result of openWindow is cast directly, so "tanimlamalar" must return a
-            // tanimlamalarWindow. Its button3 handler then runs with this click's sender and args.
-            tanimlamalarWindow s = ((tanimlamalarWindow)(openWindow("tanimlamalar")));
-            s.button3_Click(sender, e);
+            // The definitions ("tanimlamalar") window stands nowhere; the ERP settings panel,
+            // where the ERP definitions are kept, opens in a window of its own.
+            Window s = new Window { Title = Convert.ToString(erp_define.Content), Content = new SettingsErp() };
+            s.Show();
         }
 
         #endregion COKLU_ISLEMLER
@@ -257,7 +253,7 @@ namespace ixvivia
 
         private void category_show_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.categoryEmptyClickFilter();
+            categoryEmptyClickFilter();
         }
 
         private void dataGrid1_menu_copy_Click(object sender, RoutedEventArgs e)
@@ -272,7 +268,7 @@ namespace ixvivia
 
         private void dataGrid1_add_picture_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyProductPicture();
+            copyProductPicture();
         }
 
         private void dataGrid1_add_auto_varyant_Click(object sender, RoutedEventArgs e)
@@ -292,18 +288,18 @@ namespace ixvivia
 
         private void dataGrid1_delete_ekcategory_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyEKCategoryProduct(true);
+            copyEKCategoryProduct(true);
         }
 
         private void dataGrid1_replace_suplier_Click(object sender, RoutedEventArgs e)
         {
             // This sets the supplier code group on the selected stock codes.
-            MarketPlaceClassification.setGroup("TEDARIKCI_KODU", "stok_kodlari");
+            setGroup("TEDARIKCI_KODU", "stok_kodlari");
         }
 
         private void dataGrid1_replace_type_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.copyProductType();
+            copyProductType();
         }
 
         private void dataGrid1_add_brand_Click(object sender, RoutedEventArgs e)
@@ -380,7 +376,7 @@ namespace ixvivia
         {
             // A single handler serves every marketplace batch menu item. The clicked item is
             // passed on as sender to tell them apart.
-            MarketPlaceClassification.product_batch_processing(sender);
+            product_batch_processing(sender);
         }
 
         private void dataGrid1_update_product_auto_price_enable_Click(object sender, RoutedEventArgs e)
@@ -390,12 +386,12 @@ namespace ixvivia
 
         private void dataGrid1_update_product_delete_attribute_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.set_product_delete_attribute();
+            set_product_delete_attribute();
         }
 
         private void dataGrid1_fulfillment_save_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.set_product_fulfillment();
+            set_product_fulfillment();
         }
 
         private void dataGrid1_update_quantity2_settings_Click(object sender, RoutedEventArgs e)
@@ -420,17 +416,17 @@ namespace ixvivia
 
         private void dataGrid1_add_smart_price_enable_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.set_product_smart_price_enable();
+            set_product_smart_price_enable();
         }
 
         private void dataGrid1_add_smart_price_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.create_product_smart_price();
+            create_product_smart_price();
         }
 
         private void dataGrid1_delete_smart_price_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.delete_product_smart_price();
+            delete_product_smart_price();
         }
 
         #endregion DATAGRID
@@ -445,7 +441,7 @@ namespace ixvivia
         private void dataGrid1_CellEditEnding(object sender, System.Windows.Controls.DataGridCellEditEndingEventArgs e)
         {
             // "ProductList" names this screen to the shared edit handler.
-            MarketPlaceClassification.editEndingAfterCell(f, category_show, __global.f_type, __global.user, e, "ProductList");
+            editEndingAfterCell(e, "ProductList");
         }
 
         #endregion STIL
@@ -456,7 +452,7 @@ namespace ixvivia
 
         private void buttonDatagridSelectAll_Click(object sender, RoutedEventArgs e)
         {
-            MarketPlaceClassification.columnListCheckedAction();
+            columnListCheckedAction();
         }
 
         #endregion GRID

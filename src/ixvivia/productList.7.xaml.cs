@@ -186,10 +186,10 @@ namespace ixvivia
                 {
                     Hashtable htIf = new Hashtable();
                     htIf["uu_process_type"] = "2/PRU";
-                    htIf["uu_store_id"] = sessionClass.postClass.store_id;
+                    htIf["uu_store_id"] = ixvivia.Software.AccountSession.active_ixvivia_id;
                     htIf["uu_customer_id"] = ixvivia.Software.AccountSession.customer_id;
                     htIf["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
-                    htIf["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                    htIf["uu_note"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductSyncField(ht2, pid, htIf);
                 }
@@ -261,10 +261,10 @@ namespace ixvivia
                         ht["sy_status"] = 1;
                         Hashtable htUser = new Hashtable();
                         htUser["uu_process_type"] = "2/PRU";
-                        htUser["uu_store_id"] = sessionClass.postClass.store_id;
+                        htUser["uu_store_id"] = ixvivia.Software.AccountSession.active_ixvivia_id;
                         htUser["uu_customer_id"] = ixvivia.Software.AccountSession.customer_id;
                         htUser["uu_user_id"] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
-                        htUser["uu_note"] = sessionClass.postClass.province_name + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
+                        htUser["uu_note"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.S0SEcWFJFdf;
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductSyncField(ht, pid, htUser);
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.markProductForSync(pid);
                         ixvivia.lorsalix.setAllSyncProduct(pid, 0, "");

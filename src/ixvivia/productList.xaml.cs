@@ -51,7 +51,7 @@ namespace ixvivia
         void datagrid_column_create()
         {
 
-            foreach (ComboBoxItemEx v in langs.variation_1)
+            foreach (ComboBoxItemEx v in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFilterColumns())
             {
                 if (v.id == "category")
                 {
@@ -77,7 +77,7 @@ namespace ixvivia
                 }
             }
 
-            foreach (ComboBoxItemEx v in langs.variation_apis())
+            foreach (ComboBoxItemEx v in variation_apis())
             {
                 // Empty ids and both category ids are skipped so that no nameless column is added
                 // and category gets no text column beside its combo column.
