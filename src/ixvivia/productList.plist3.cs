@@ -19,9 +19,17 @@ namespace ixvivia
     {
         #region settings and recalculations run when the window closes
 
-        // The two language switches saved on close. Nothing in the window sets them.
-        private bool? different_languages = false;
-        private bool? save_different_languages = false;
+        // The two language switches saved on close. Nothing in the window changes them: they
+        // start from the values stored under the keys they are saved under.
+        private bool? different_languages = storedSwitch("---different_languages");
+        private bool? save_different_languages = storedSwitch("---save_different_languages");
+
+        private static bool? storedSwitch(string key)
+        {
+            object value = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[key];
+            bool result;
+            return value != null && bool.TryParse(value.ToString(), out result) && result;
+        }
 
         /// <summary>Stores one value in the settings table and saves that key.</summary>
         private void SetConfig(object value, string key)
