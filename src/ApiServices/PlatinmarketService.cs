@@ -17,7 +17,7 @@ namespace ApiServices
     /// Process-wide state: start and stop only set enable, and running is never written in this
     /// file.
     /// </summary>
-    static class PlatinmarketService
+    static partial class PlatinmarketService
     {
         public static bool enable;
         public static bool running;

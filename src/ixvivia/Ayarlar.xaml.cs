@@ -38,7 +38,7 @@ namespace ixvivia
 			// The permission key is looked up in StringTable at run time from an XOR of two
 			// constants.
 			if (!users.getUserPerm(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(27065882 ^ 25688214))) { return; }
-			usdToTL();
+			LoadSettings();
 		}
 
 		public static List<ComboBoxItemEx> getShopifyDepoList()

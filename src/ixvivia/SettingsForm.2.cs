@@ -48,12 +48,12 @@ namespace ixvivia
                 {
                     if (n11ff_sync_order.IsChecked == true && n11ff_enable.IsChecked == true)
                     {
-                        // Answering Yes calls formhellper.atexit(); answering No skips it and the
+                        // Answering Yes calls atexit(); answering No skips it and the
                         // save carries on. In both cases the new sync flags are still written
                         // below.
                         if (MessageBoxResult.Yes == MessageBox.Show("Diğer yazılımlardan Siparişlerinizi Direk indirin aksi halde sorun yaşarsınız", "", MessageBoxButton.YesNo))
                         {
-                            formhellper.atexit();
+                            atexit();
                         }
 
                     }
@@ -66,7 +66,7 @@ namespace ixvivia
                     {
                         if (MessageBoxResult.Yes == MessageBox.Show("Diğer yazılımlardan Siparişlerinizi Direk indirin aksi halde sorun yaşarsınız", "", MessageBoxButton.YesNo))
                         {
-                            formhellper.atexit();
+                            atexit();
                         }
 
                     }
@@ -365,9 +365,9 @@ namespace ixvivia
                         // makes ToString throw, which ends the whole save through the catch.
                         if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["propazar"].ToString() == "1")
                         {
-                            Pazaryeri.URLpost("add_currency", rates);
+                            RemoteService.ServiceClient.call("add_currency", new object[] { rates }, 400000);
                         }else {
-                            Pazaryeri.URLpost("currency", rates);
+                            RemoteService.ServiceClient.call("currency", new object[] { rates }, 400000);
                         }
                     }
                 }
@@ -517,9 +517,9 @@ namespace ixvivia
 
                 // These three calls run after the table is filled and before the save chain, so
                 // whatever they change on the form is not part of the values collected above.
-                this.libraryLoad();
-                this.changeComboboxSelection();
-                this.updateControlStates();
+                this.get_pazarYeri_urunAdi_setting();
+                this.get_pazarYeri_siparis_verilecek_urun_bilgileri();
+                this.genel_supplier_order_forcargo_settings_listSave();
                 // Each save() returns the table that is passed on to the next stage, and
                 // settings is replaced by each result in turn. Only erp's result is checked
                 // for null; when it is null nothing is persisted and false is returned, while a

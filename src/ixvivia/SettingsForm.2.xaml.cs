@@ -111,8 +111,8 @@ namespace ixvivia
 				{
 					cdn_enable_info_label.Content = "Bu nesnede menü cdn linklerini oluşturma işlemini gerçekleştirecektir";
 				}
-				LoadCargoPriceSettings();
-				LoadTemplateSettings();
+				TempCargoPriceListChange();
+				oldmagazaTemplateGridFill();
 				// DisplayMemberPath and SelectedValuePath are set before ItemsSource, so the items
 				// are shown by Text and matched by Value as soon as they are bound.
 				kdv_combo.DisplayMemberPath = "Text";
@@ -371,7 +371,7 @@ namespace ixvivia
 				// This call runs between the Radium fields and the auto-order checkbox. Any
 				// exception it throws escapes to the outer catch, and the rest of the fill is
 				// skipped.
-				GetRadiumOrderProcess();
+				set_checkbox_suppliers();
 				radium_send_auto_order.IsChecked = ((settings["radium_send_auto_order"].ToString() == "1" ? true : false));
 				getir_enable.IsChecked = ((settings["getir_enable"].ToString() == "1" ? true : false));
 				getir_sync_product.IsChecked = ((settings["getir_sync_product"].ToString() == "1" ? true : false));

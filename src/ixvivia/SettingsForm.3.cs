@@ -356,7 +356,7 @@ namespace ixvivia
                     this.erp.parasut_enable.Background = foreground;
                     this.erp.parasut_enable.ToolTip = str;
                 }
-                if (!platinmarket.licence)
+                if (!ApiServices.PlatinmarketService.licence)
                 {
                     this.eticaret.platinmarket_enable.Background = foreground;
                     this.eticaret.platinmarket_enable.ToolTip = str;

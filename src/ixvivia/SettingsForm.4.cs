@@ -101,25 +101,25 @@ namespace ixvivia
         /// </summary>
         private void xsd_for_variants_Click(object sender, RoutedEventArgs e)
         {
-            Marketplaces.Plugins.xsd[(object)"type"] = (object)"schema_variant";
-            Marketplaces.Plugins.xsd_load("schema_variant");
+            xsd[(object)"type"] = (object)"schema_variant";
+            xsd_load("schema_variant");
         }
         private void xml_for_attribute_Click(object sender, RoutedEventArgs e)
         {
-            Marketplaces.Plugins.xsd[(object)"type"] = (object)"schema_attribute";
-            Marketplaces.Plugins.xsd_load("schema_attribute");
+            xsd[(object)"type"] = (object)"schema_attribute";
+            xsd_load("schema_attribute");
         }
         
         private void xsd_for_categories_Click(object sender, RoutedEventArgs e)
         {
-            Marketplaces.Plugins.xsd[(object)"type"] = (object)"categories";
-            Marketplaces.Plugins.xsd_load("categories");
+            xsd[(object)"type"] = (object)"categories";
+            xsd_load("categories");
         }
 
         private void xsd_for_other_Click(object sender, RoutedEventArgs e)
         {
-            Marketplaces.Plugins.xsd[(object)"type"] = (object)"xsd_type_placeholder";
-            Marketplaces.Plugins.xsd_load("xsd_type_placeholder");
+            xsd[(object)"type"] = (object)"xsd_type_placeholder";
+            xsd_load("xsd_type_placeholder");
         }
 
 
@@ -288,7 +288,7 @@ namespace ixvivia
         /// </summary>
         void marketplace_cargo_price_grid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
-            Action action = () => marketplace_cargo_price_grid_cell_save(e);
+            Action action = () => MarketPlaceCargoPaymentsRowEditEnding(sender, e);
             this.Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
         }
 
@@ -297,7 +297,7 @@ namespace ixvivia
         /// </summary>
         void own_cargo_price_grid_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
         {
-            Action action = () => own_cargo_price_grid_cell_save(e);
+            Action action = () => CargoPaymentsRowEditEnding(sender, e);
             this.Dispatcher.BeginInvoke(action, DispatcherPriority.Background);
         }
         

@@ -23,7 +23,7 @@ namespace ixvivia
         {
             // Every filter is passed as an empty query or zero, so which rows come back depends on
             // how ms_stock2 treats those values.
-            ms_stock2.set_parameters(new System.Collections.Hashtable
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.stock2_set_parameters(new System.Collections.Hashtable
             {
                 {
                     "query",
@@ -50,7 +50,7 @@ namespace ixvivia
                     0
                 }
             });
-            DataTable dataTable = ms_stock2.get_data();
+            DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.stock2_get_data();
             // When the query returns no rows, ItemsSource is left as it was rather than cleared.
             if (dataTable.Rows.Count > 0)
             {
@@ -153,7 +153,7 @@ namespace ixvivia
             {
                 // Any failure while loading suppliers is logged only. The window stays open, and
                 // the list may be partly marked.
-                error_log.add_log(0, "setting suppliers category binding error", "",
+                Logging.LogHelper.writeLog(0, "setting suppliers category binding error", "",
                     "load suppliers category binding error" + ae.ToString(), 0, null);
             }
 

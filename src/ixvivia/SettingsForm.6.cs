@@ -112,7 +112,7 @@ namespace ixvivia
                         ht["cargo_setting_value"] = dr["cargo_setting_value"].ToString();
                         // The server gets the row's cargo_setting_value, not the value of the
                         // edited column.
-                        veri_to_php.make_post_async("query", ht);
+                        RemoteService.ServiceClient.call("query", new object[] { ht }, 400000);
                     }
                 }
                 else
@@ -245,7 +245,7 @@ namespace ixvivia
                         ht["user_id"] = dr["user_id"].ToString();
                         ht["cargo_setting_header"] = header;
                         ht["cargo_setting_value"] = dr["cargo_setting_value"].ToString();
-                        veri_to_php.make_post_async("4", ht);
+                        RemoteService.ServiceClient.call("4", new object[] { ht }, 400000);
                     }
                 }
                 else

@@ -61,7 +61,7 @@ namespace ixvivia
                 }
                 // The save runs whether or not anything changed; the flag only decides whether the
                 // recalculation prompt appears afterwards.
-                DovizEx.bagpropstableExUpdate(hash, (long)drv["ozellikid"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bagpropstableExUpdate(hash, (long)drv["ozellikid"]);
                 if (guncelle == 1 && System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Bağlantı Bilgileri ile ilgili hesaplanmış verileri güncellemek istiyor musunuz", "", MessageBoxButton.YesNo))
                 {
                     genel.par_aktarimfn(drv["ozellikid"].ToString(), 0);
@@ -116,7 +116,7 @@ namespace ixvivia
                 {
                     guncelle = 1;
                 }
-                DovizEx.ozelliktableExUpdate(hash, (long)drv["ozellikid"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ozelliktableExUpdate(hash, (long)drv["ozellikid"]);
                 if (guncelle == 1 && System.Windows.MessageBoxResult.Yes == System.Windows.MessageBox.Show("Özellik Bilgileri ile ilgili hesaplanmış verileri güncellemek istiyor musunuz", "", MessageBoxButton.YesNo))
                 {
                     genel.par_aktarimfn(drv["ozellikid"].ToString(), 0);
@@ -134,7 +134,7 @@ namespace ixvivia
             /// </summary>
             internal void Ekle()
             {
-                List<ComboBoxItemEx> secilenListe = DovizEx.SecilenXmlOzellikGetir();
+                List<ComboBoxItemEx> secilenListe = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SecilenXmlOzellikGetir();
                 string secilenString = "";
                 System.Collections.Hashtable secilenParametreler = new System.Collections.Hashtable();
                 foreach (ComboBoxItemEx ee in secilenListe)
@@ -196,7 +196,7 @@ namespace ixvivia
                 }
                 hash.Add("@sira", genel.longConvert(SeciliSatir["sira"].ToString()));
                 // The insert runs even after the warning, only without the value.
-                DovizEx.bagpropstableExInsert(hash, (long)SeciliSatir["ozellikid"]);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.bagpropstableExInsert(hash, (long)SeciliSatir["ozellikid"]);
             }
         }
     }

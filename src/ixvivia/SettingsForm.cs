@@ -59,9 +59,9 @@ namespace ixvivia
                 System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(31));
                 return;
             }
-            if (SaveRates())
+            if (saveSettings())
             {
-                RateCache.Instance.Refresh();
+                entsettings.loadSettings();
                 // Recorded only after a successful save, so the check at the top does not block
                 // this window's own next save.
                 lastDateTime = DateTime.Now;

@@ -117,13 +117,13 @@ namespace ixvivia
         {
             if (MessageBoxResult.Yes == MessageBox.Show("Genel Api Bilgileri Getirilsin mi?.", "", MessageBoxButton.YesNo))
             {
-                dbHelper._ixvivia.genelApiSettingsGet();
+                genelApiSettingsGet();
             }
         }
 
         private void themeSettingsGetFunc_Click(object sender, RoutedEventArgs e)
         {
-            JObject si = Localhost.getSettings();
+            JObject si = getLocalhostSettings();
 
             eanshare_genel_language.Text = "";
             // Builds a comma-separated list of the barcode standard keys, for example "EAN13,UPC";
@@ -169,7 +169,7 @@ namespace ixvivia
 
             // The permission check runs before any setting is read, so a user without the right
             // never sees branch data; the form closes and returns at once.
-            if (!users.getUserPerm(ixviviaValues.usersControllerPerm))
+            if (!users.getUserPerm("usersControllerPerm"))
             {
                 MessageBox.Show("Bu formu görüntülemek için yetkili kodunuz bulunmaktadır.!");
                 this.Close();
@@ -183,7 +183,7 @@ namespace ixvivia
             // Settings are loaded only when installation settings exist.
             if (kurulum_settings != null)
             {
-                settings();
+                KurulumKontrol();
             }
 
         }
@@ -244,7 +244,7 @@ namespace ixvivia
 
         private void sbucSillbucSil_Click(object sender, RoutedEventArgs e)
         {
-            messageNew.acShowForm();
+            new messageMain().Show();
         }
 
         private void wolvox_service_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
@@ -419,7 +419,7 @@ namespace ixvivia
                 }
                 // The updater service is restarted only after every row has been pushed, so it
                 // starts with the complete set of printer credentials.
-                serviceProcess.restartService("ixviviaUpdaterService");
+                restartService("ixviviaUpdaterService");
                 designNarval.HRWEbAxTj1R();
             }
         }
@@ -538,8 +538,8 @@ namespace ixvivia
 
         private void FilterButon_Click(object sender, RoutedEventArgs e)
         {
-            ebayConnectManager.ebayConnectManager.AjfhEYl7pt();
-            serviceSettings();
+            AjfhEYl7pt();
+            get_wolvox_service_list();
         }
 
         private void deleteShippingId_Click(object sender, RoutedEventArgs e)
@@ -562,7 +562,7 @@ namespace ixvivia
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.foQvZfhqiW(httable, genel.longConvert(dr["id"].ToString()));
 
 
-            serviceSettings();
+            get_wolvox_service_list();
 
         }
 

@@ -82,7 +82,7 @@ namespace ixvivia
         }
         private void btn_pazaryeri_ayar_erp_siparis_yonetimi_save_Click(object sender, RoutedEventArgs e)
         {
-            save_pazaryeri_erp_siparis_ayarlari();
+            get_pazarYeri_siparis_verilecek_urun_bilgileri();
         }
 
         void get_pazarYeri_siparis_verilecek_urun_bilgileri()
@@ -119,7 +119,7 @@ namespace ixvivia
         }
         private void btn_locking_pictureService_Click(object sender, RoutedEventArgs e)
         {
-            if (engine4.test(false))
+            if (engine4_test(false))
             {
                 System.Windows.MessageBox.Show("açık");
             }
@@ -173,7 +173,7 @@ namespace ixvivia
             }
             // The global config is fetched after the protocol loop, so it uses the last protocol
             // set above.
-            MarketPlace.get_global_config_table();
+            get_global_config_table();
         }
         private void btn_save_usd_rates_Click(object sender, RoutedEventArgs e)
         {
@@ -232,9 +232,9 @@ namespace ixvivia
                         // Each edited row is saved by deleting by firma_kodu and then inserting.
                         // The insert runs only when the delete reports success, so a failed delete
                         // leaves the stored row unchanged.
-                        if (Supplier_updateService_settings.delete_updateService_settings(item.firma_kodu))
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_updateService_settings(item.firma_kodu))
                         {
-                            Supplier_updateService_settings.insert_updateService_settings(item);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insert_updateService_settings(item);
                         }
                     }
                 } catch { }
@@ -255,9 +255,9 @@ namespace ixvivia
                     {
                         // This uses the same delete-then-insert rule, keyed on tedarikci_kodu for
                         // the FTP services.
-                        if (ftpSettings_updateService_settings.delete_updateService_settings(item.tedarikci_kodu))
+                        if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delete_ftp_updateService_settings(item.tedarikci_kodu))
                         {
-                            ftpSettings_updateService_settings.insert_updateService_settings(item);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insert_ftp_updateService_settings(item);
                         }
                     }
                 } catch { }
