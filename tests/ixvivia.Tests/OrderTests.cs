@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Collections;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -199,6 +201,22 @@ namespace ixvivia.Tests
             AgentRequest update = agent.Last("exec_int64_sql");
             Assert.Equal("UPDATE customers SET company=@company WHERE id=@id", (string)update.Body["sql"]);
             Assert.Equal(8L, (long)SqlParams(update)["id"]);
+        }
+
+        [Fact]
+        public void NewOrderFromTheOrderFormIsInsertedWithItsFixedFields()
+        {
+            // orderForm's save of a new order; the marketplace check's setting holds another value.
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(-77732692 << 1 ^ -155472144)] = "";
+            long id = Orders.OrderStore.insertOrderY(new Hashtable { ["musteri"] = "Ayşe" });
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            JObject param = JObject.Parse((string)request.Body["param"]);
+            Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(1646283853 << 1 ^ -1001461512) + " ", (string)request.Body["sql"]);
+            Assert.Equal("Ayşe", (string)param["musteri"]);
+            Assert.Equal(-1L, (long)param[H.y4qEyDjTuTl(1291551628 ^ 1291184282)]);
+            Assert.Equal(1L, (long)param[H.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714941491)]);
+            Assert.Equal(0L, id);
         }
     }
 }
