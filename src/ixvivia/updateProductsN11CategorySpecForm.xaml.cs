@@ -68,7 +68,7 @@ namespace ixvivia
         {
             try
             {
-                dtn11CategorySpec = mssql.n11CategorySpec(cat_id);
+                dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(cat_id);
                 // Both arrays are sized to the spec row count so index i pairs each combo box with
                 // its label and with row i of dtn11CategorySpec; button1_Click relies on that same
                 // order.
@@ -77,9 +77,9 @@ namespace ixvivia
                 int i = 0;
                 foreach (System.Data.DataRow row in dtn11CategorySpec.Rows)
                 {
-                    System.Data.DataTable tabl = mssql.n11Spec(id, genel.longConvert(row["specID"].ToString()));
+                    System.Data.DataTable tabl = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetRegion(id, row["specID"].ToString());
                     nameX[i] = new System.Windows.Controls.ComboBox();
-                    nameX[i].ItemsSource = mssql.n11SpecMembers(genel.longConvert(row["id"].ToString())).DefaultView;
+                    nameX[i].ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11SpecValues(genel.longConvert(row["id"].ToString())).DefaultView;
                     nameX[i].DisplayMemberPath = "SpecValueName";
                     nameX[i].SelectedValuePath = "SpecValueName";
                     // Only the first stored row is used to preselect a value; a value not present
@@ -135,7 +135,7 @@ namespace ixvivia
         private void ozellik_Click(object sender, RoutedEventArgs e)
         {
             // The n11 call runs first so the category's specs can be loaded before the local read
-            // of mssql.n11CategorySpec.
+            // of jjagAKihZ4.
             n11.getN11Specification(genel.longConvert(n11_category.Text));
             getN11Specification(genel.longConvert(n11_category.Text));
         }
@@ -164,7 +164,7 @@ namespace ixvivia
                     // skipped and the completion message is not shown.
                     if (pId == 0) return;
                     {
-                        mssql.rowUpdate(new System.Collections.Hashtable() { { "n11_category_id", n11_category.Text } }, pId);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new System.Collections.Hashtable() { { "n11_category_id", n11_category.Text } }, pId);
                         int j = 0;
                         // One Hashtable is reused for all rows, and every key is set again on each
                         // pass.
@@ -172,7 +172,7 @@ namespace ixvivia
                         // Existing spec rows for the product are deleted before new ones are
                         // written, so a failure in the loop leaves the product with only part of
                         // its specs; the empty catch hides it.
-                        mssql.deleteN11Spec(pId.ToString());
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(pId.ToString());
                         // Assumes nameX and dtn11CategorySpec were filled by the same
                         // getN11Specification call; if a category was never loaded,
                         // dtn11CategorySpec is null and every product silently fails.
@@ -183,7 +183,7 @@ namespace ixvivia
                             hs["n11_spec_value"] = row["specID"];
                             hs["n11_value_id"] = nameX[j].SelectedValue;
                             hs["value"] = nameX[j].Text;
-                            mssql.saveN11Spec(hs);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(hs);
                             j++;
                         }
                     }
@@ -206,10 +206,10 @@ namespace ixvivia
                 {
                     // Loads the category's spec list again here, replacing the field that
                     // button1_Click reads.
-                    dtn11CategorySpec = mssql.n11CategorySpec(n11_category_id);
-                    mssql.rowUpdate(new Hashtable() { { "n11_category_id", n11_category_id.ToString() } }, product_id);
+                    dtn11CategorySpec = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(n11_category_id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "n11_category_id", n11_category_id.ToString() } }, product_id);
                     Hashtable hs = new Hashtable();
-                    mssql.deleteN11Spec(product_id.ToString());
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(product_id.ToString());
                     foreach (System.Data.DataRow row in dtn11CategorySpec.Rows)
                     {
                         hs["product_id"] = product_id;
@@ -224,10 +224,10 @@ namespace ixvivia
                                 // Rows[0] throws when the lookup finds nothing, and the outer
                                 // empty catch then drops the rest of this product's specs after
                                 // the delete.
-                                hs["n11_spec_value"] = mssql.n11Spec(n11_category_id.ToString(), row["name"].ToString(), item.Value.ToString()).Rows[0]["id"].ToString();
+                                hs["n11_spec_value"] = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr(n11_category_id.ToString(), row["name"].ToString(), item.Value.ToString(), 1).Rows[0]["id"].ToString();
                             }
                         }
-                        mssql.saveN11Spec(hs);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.c8dkY9wZu4(hs);
 
                     }
                 }
@@ -277,18 +277,18 @@ namespace ixvivia
                 JObject specv = new JObject();
                 if (cat_id != "")
                 {
-                    DataTable CTable = mssql.n11Spec(genel.longConvert(cat_id));
+                    DataTable CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(cat_id));
                     if (CTable.Rows.Count == 0)
                     {
                         // When no specs are stored for the category they are fetched, then the
                         // table is read again.
                         n11.getN11Specification(genel.longConvert(cat_id));
                         getN11Specification(genel.longConvert(cat_id));
-                        CTable = mssql.n11Spec(genel.longConvert(cat_id));
+                        CTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(cat_id));
                     }
                     // Uses the field id, which this class never sets, so it stays 0 unless code
                     // elsewhere in the class assigns it.
-                    System.Data.DataTable dTable = mssql.pDetail(id);
+                    System.Data.DataTable dTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(id);
                     foreach (System.Data.DataRow row in CTable.Rows)
                     {
                         // Each spec name starts as "", so each later block fills it only while it
@@ -314,7 +314,7 @@ namespace ixvivia
                                         {
                                             if (name == "")
                                             {
-                                                System.Data.DataTable br = mssql.brandV2(cat_id, Messages.n11SpecName, dTable.Rows[0]["barcode"].ToString().Trim(), 1);
+                                                System.Data.DataTable br = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brandV2(cat_id, Messages.n11SpecName, dTable.Rows[0]["barcode"].ToString().Trim(), 1);
                                                 // With no brand match the loop moves on to the next
                                                 // spec instead of falling back at once.
                                                 if (br.Rows.Count <= 0)
@@ -468,7 +468,7 @@ namespace ixvivia
                         if (((JContainer) ojSpec).Count != 0)
                         {
                             row["specification_count"] = ojSpec[Messages.deger].ToString();
-                            System.Data.DataTable ns = mssql.getN11Categoryid((long) Convert.ToDouble(ss));
+                            System.Data.DataTable ns = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long) Convert.ToDouble(ss));
                             if (ns.Rows.Count > 0)
                             {
                                 row["n11_categorypath"] = ns.Rows[0]["category_path"].ToString();
@@ -517,7 +517,7 @@ namespace ixvivia
                         n11categoryid = Messages.v;
                         liste = n11.specN(jh, n11categoryid);
 
-                        foreach (System.Data.DataRow itemx in mssql.n11Spec(genel.longConvert(row["n11_category_id"].ToString())).Rows)
+                        foreach (System.Data.DataRow itemx in PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.jjagAKihZ4(genel.longConvert(row["n11_category_id"].ToString())).Rows)
                         {
                             try
                             {
@@ -616,7 +616,7 @@ namespace ixvivia
                             if (((JContainer)findedSpec).Count != 0)
                             {
                                 row["specification_count"] = findedSpec[Messages.deger].ToString();
-                                System.Data.DataTable ns = mssql.getN11Categoryid((long)Convert.ToDouble(row["n11_category_id"].ToString()));
+                                System.Data.DataTable ns = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long)Convert.ToDouble(row["n11_category_id"].ToString()));
                                 if (ns.Rows.Count > 0)
                                 {
                                     row["n11_categorypath"] = ns.Rows[0]["category_path"].ToString();
@@ -666,7 +666,7 @@ namespace ixvivia
                                 {
                                     row["n11_categorypath"] = specOld[Messages.value].ToString();
                                 }
-                                System.Data.DataTable nCategoryId = mssql.getN11Categoryid((long)Convert.ToDouble(item["id"].ToString()));
+                                System.Data.DataTable nCategoryId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getN11Categoryid((long)Convert.ToDouble(item["id"].ToString()));
                                 if (nCategoryId.Rows.Count > 0)
                                 {
                                     row["n11_categorypath"] = nCategoryId.Rows[0]["category_path"].ToString();
