@@ -21,13 +21,13 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Reloads all four combo sources from MainWindow on each Add. The combo columns bind
+        /// Reloads all four combo sources from the data layer on each Add. The combo columns bind
         /// through "key" for the value and "value" for the text, so every item list must expose
         /// both.
         /// </summary>
         private void getComboBoxItemSource()
         {
-            DataTable pricingGroupsTable = MainWindow.instance.getPricingGroups();
+            DataTable pricingGroupsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPricingGroups();
             List<ComboBoxItemEx> pricing_groups_list = new List<ComboBoxItemEx>();
             foreach (DataRow row in pricingGroupsTable.Rows)
             {
@@ -38,7 +38,7 @@ namespace ixvivia
             pricing_group_name_combobox.SelectedValuePath = "key";
             pricing_group_name_combobox.ItemsSource = pricing_groups_list;
 
-            List<ComboBoxItemEx> commission_rates_list = MainWindow.instance.getCommissionRates();
+            List<ComboBoxItemEx> commission_rates_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCommissionRates();
             price_combo.DisplayMemberPath = "value";
             price_combo.SelectedValuePath = "key";
             price_combo.ItemsSource = commission_rates_list;
@@ -53,7 +53,7 @@ namespace ixvivia
             pricing_combo.SelectedValuePath = "key";
             pricing_combo.ItemsSource = pricingItems;
 
-            List<ComboBoxItemEx> pricingTypes = MainWindow.instance.getPricingTypes();
+            List<ComboBoxItemEx> pricingTypes = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getPricingTypes();
             price_type_combo.DisplayMemberPath = "value";
             price_type_combo.SelectedValuePath = "key";
             price_type_combo.ItemsSource = pricingTypes;
@@ -129,7 +129,7 @@ namespace ixvivia
 
                 DataTable updateProductsSmartPriceSettingsTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM update_products_smart_settings where product_id IN(" + productID + ")", new Hashtable());
 
-                string pluginId = MainWindow.instance.AppSettings["plugins"].ToString();
+                string pluginId = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["plugins"].ToString();
                 Hashtable pluginParameters = new Hashtable();
                 pluginParameters["plugin_id"] = pluginId;
                 DataTable smartPriceSettingsList = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM smart_price_settings where plugin_id=@plugin_id and product_id IN(" + productID + ")", pluginParameters);
@@ -190,7 +190,7 @@ namespace ixvivia
                                 // decimals. For example, 2.123456 becomes 2.1235.
                                 hashtable["searchEngineRow"] = Math.Round(genel.doubleConvert(foundRows[0]["searchEngineRow"].ToString()), 4);
                             }
-                            MainWindow.instance.smartPriceSettingsSave(hashtable);
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingsSave(hashtable);
                         }
 
                         if (add_smart_price_option.IsChecked == true)
@@ -236,7 +236,7 @@ namespace ixvivia
                                     {
                                         hashtable["searchEngineRow"] = Math.Round(genel.doubleConvert(foundRows[0]["searchEngineRow"].ToString()), 4);
                                     }
-                                    MainWindow.instance.smartPriceSettingsSave(hashtable);
+                                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.smartPriceSettingsSave(hashtable);
                                 }
                             }
                         }
@@ -250,11 +250,11 @@ namespace ixvivia
 
                             Hashtable has = new Hashtable();
                             has["action"] = "1";
-                            has["module"] = Widgets.UpdateProductPrices.module;
-                            has["wherex"] = Widgets.UpdateProductPrices.customer_id;
-                            has["customer_name"] = Widgets.UpdateProductPrices.customer_name;
-                            has["saveType"] = Widgets.UpdateProductPrices.user_name + "," + Widgets.UpdateProductPrices.refNo;
-                            MainWindow.instance.priceUpdater(hh, product_id, has);
+                            has["module"] = Software.AccountSession.cf1Ec97lM2p;
+                            has["wherex"] = Software.AccountSession.customer_id;
+                            has["customer_name"] = Software.AccountSession.S0SEcWFJFdf;
+                            has["saveType"] = Software.AccountSession.PfWEcw7Zh1W + "," + Software.AccountSession.ysrEcGQcimL;
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.priceUpdater(hh, product_id, has);
                         }
                     }
                 }
