@@ -38,7 +38,7 @@ namespace ixvivia.Message.Repositories
 					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602587322)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 624981536);
 					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1996778482)] = barcode;
 					history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -104858298)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
-					Logging.Log.AddHistory(branch_id, history);
+					Logging.LogHelper.logIdExists(branch_id, history);
 					return;
 				}
 				// A null barcode passes this test; only an empty string skips the log.
@@ -46,13 +46,13 @@ namespace ixvivia.Message.Repositories
 				{
 					Hashtable hashtable2 = new Hashtable();
 					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347260219)] = barcode;
-					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375281)] = Class.Host.UserId;
-					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665190676)] = Class.Host.customer_id;
-					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324502120)] = Class.Host.SerialNumber;
-					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375211)] = Class.Host.Name + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715891613) + Class.Host.LastName;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375281)] = ixvivia.Software.AccountSession.cf1Ec97lM2p;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665190676)] = ixvivia.Software.AccountSession.customer_id;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324502120)] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
+					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1301375211)] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715891613) + ixvivia.Software.AccountSession.ysrEcGQcimL;
 					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 381685490)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492145591);
 					hashtable2[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871885500)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
-					Logging.Log.AddHistory(branch_id, hashtable2);
+					Logging.LogHelper.logIdExists(branch_id, hashtable2);
 				}
 			}
 			catch (Exception ex)
@@ -97,7 +97,7 @@ namespace ixvivia.Message.Repositories
 			// change it.
 			Hashtable hashtable = (Hashtable)ht.Clone();
 			history[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516198648)] = JsonConvert.SerializeObject(hashtable, Formatting.None);
-			Logging.Log.AddHistory(chal_id, history);
+			Logging.LogHelper.logIdExists(chal_id, history);
 			return UpdateEntry(ht, branch_id);
 		}
 
@@ -278,9 +278,9 @@ namespace ixvivia.Message.Repositories
 			long result = O4VF01MxgaD(ht, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 645797537), chal_id);
 			// Queued only when ERP sync is enabled and both field checks pass. Queuing happens
 			// after Update returns, so if Update throws, nothing is queued.
-			if ((Erp.ErpSettings.enable && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571800706)] != null)) && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953261236)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934941997)))
+			if ((ixvivia.ErpSettings.enable && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571800706)] != null)) && (ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953261236)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934941997)))
 			{
-				Sync.SyncQueue.Add(Sync.SyncQueue.SyncType.ErpOrderSync, chal_id, 0L);
+				SyncModule.syncModule.Enqueue(SyncModule.syncModule.SyncType.ErpOrderSync, chal_id, 0L);
 			}
 			return result;
 		}
@@ -316,15 +316,15 @@ namespace ixvivia.Message.Repositories
 				foreach (DataRow dataRow in DukF0k0rj1e(commandText, hashtable).Rows)
 				{
 					// Quantity and the rate are rounded to four places before use.
-					quantity = global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
-					secondaryTotal += global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
+					quantity = global::System.Math.Round(ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476867732)].ToString()), 4);
+					secondaryTotal += global::System.Math.Round(ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714945837)].ToString()), 4);
 					lineCount += 1.0;
 					totalQuantity += quantity;
-					value = global::System.Math.Round(ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
+					value = global::System.Math.Round(ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625413436)].ToString()), 4);
 					// The stored price includes VAT, so it is divided by 1 + rate/100 to get the
 					// net unit price. At rate 18, a price of 118 gives 100. The result is not
 					// rounded before the line totals use it.
-					unitPrice = ixvivia.genel.decimalConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
+					unitPrice = ixvivia.genel.doubleConvert(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590201981)].ToString()) / ((value + 100.0) / 100.0);
 					barcode = dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003380702)].ToString();
 					// With quantity 2 and unit price 100, the line is 200 net and, at 18%, 36 VAT.
 					lineTotal = unitPrice * quantity;
