@@ -403,7 +403,7 @@ namespace ixvivia
                     List<string> cargo_firm_ids = new List<string>();
                     // Only companies whose status is set are listed, as a comma-separated id
                     // string. With none selected the value is an empty string.
-                    foreach (Model.GittiGidiyor.GittiGidiyor.cargoCompany _cf in cb_gg_cargo_cargoCompanies.Items)
+                    foreach (gg.CargoCompany _cf in cb_gg_cargo_cargoCompanies.Items)
                     {
                         if (_cf.status)
                         {

@@ -273,7 +273,7 @@ namespace ixvivia
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Height = 23.0;
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).HorizontalAlignment = System.Windows.HorizontalAlignment.Left;
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
-                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).SelectionChanged += this.gCpFgQvRPmF;
+                        (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).SelectionChanged += this.onSelectionChanged;
                         (this.EB0FXWfiiAq[num] as System.Windows.Controls.ComboBox).Tag = num;
                     }
                     if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467076554)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51100438))

@@ -130,7 +130,7 @@ namespace ixvivia
             {
                 // Clearing here removes any children that were added before the failure.
                 stac_idefix_spec.Children.Clear();
-                fnc.DialogsU.OpenOkDialog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("41796030d00021"), ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("41796030d00021"), ex.ToString(), 0, null);
             }
 
 
@@ -224,7 +224,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_beymen_spec.Children.Clear();
-                fnc.DialogsU.OpenOkDialog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d68dc5b4c9e4f3"), ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d68dc5b4c9e4f3"), ex.ToString(), 0, null);
             }
 
 
@@ -298,7 +298,7 @@ namespace ixvivia
             catch (Exception ex)
             {
                 stac_op1001_spec.Children.Clear();
-                fnc.DialogsU.OpenOkDialog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("41796030d00021"), ex.ToString(), 0, null);
+                Logging.LogHelper.writeLog(0, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("d6ffc0b76a11ad"), e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("41796030d00021"), ex.ToString(), 0, null);
             }
 
         }

@@ -83,7 +83,7 @@ namespace ixvivia
         /// </summary>
         private void findsumkaspecs(string category)
         {
-            var findsumkaspecs_cls = new findsumkaspecs_cls();
+            var findsumkaspecs_cls = new productForm.findsumkaspecs_cls();
             findsumkaspecs_cls.sumka_category = category;
             try
             {

@@ -117,7 +117,7 @@ namespace ixvivia
                                     // processed.
                                     q1uFOVLxJ0M();
                                     product_option_values_refresh();
-                                    gg_option_controls_refresh();
+                                    gg_option_value_spec_fill(response);
                                     isNew = false;
                                     // Result is already true from its initial value and is never
                                     // set false inside the loop. Only the early returns and the
@@ -150,7 +150,7 @@ namespace ixvivia
                                 long optionId = gg_option_save(
                                     item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970530445)]
                                         .ToString());
-                                gg_option_spec_save(response, optionId, item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013937723)].ToString());
+                                gg_option_spec_values_save(optionId, item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013937723)].ToString(), response);
                             }
                         }
                     }

@@ -517,7 +517,7 @@ namespace ixvivia
                 product_option_value.Columns.Add(c1q);
                 // Called only after every column has been added, so it works on the complete set.
                 // Calling it earlier would miss later columns.
-                Genel_sutunlari_duzenle(false);
+                setOptionColumns(false);
             }
             catch (Exception ex) {
                 // Any failure is logged and swallowed. The grid keeps the new ItemsSource and

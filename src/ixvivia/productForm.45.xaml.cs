@@ -59,7 +59,7 @@ namespace ixvivia
                 parametreler.Add("iade_id", "");
                 parametreler.Add("location", "");
 
-                productCompatiblesList.ItemsSource = SelvaZoHelper.products_load(parametreler).DefaultView;
+                productCompatiblesList.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.products_load(parametreler).DefaultView;
             }
             catch (Exception hata)
             {

@@ -49,7 +49,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309973352)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870360784 ^ -1870346848))
@@ -66,7 +66,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105406206)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1481619904))
@@ -80,7 +80,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080805453)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368006393))
@@ -94,7 +94,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226336209)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26212643))
@@ -108,7 +108,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539470344)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991619756))
@@ -122,7 +122,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733423134)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(647989591 ^ 648008547))
@@ -136,7 +136,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26205447)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864218772))
@@ -168,7 +168,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269706582)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539607599))
@@ -182,7 +182,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206076211)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26208711))
@@ -196,7 +196,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589548883)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -799069838))
@@ -210,7 +210,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476881540)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -620923728))
@@ -224,7 +224,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798157973)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625552608))
@@ -238,7 +238,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003749603)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(766576257 ^ 766598279))
@@ -252,7 +252,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1500036701)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145069078))
@@ -266,7 +266,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614177923)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479024888))
@@ -280,7 +280,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80997306)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699839538))
@@ -294,7 +294,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733423134)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2142017850))
@@ -308,7 +308,7 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else if (row[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 934992027)].ToString().ToLower() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602144688))
@@ -322,14 +322,14 @@ namespace ixvivia
 				}
 				else
 				{
-					UseDefaultValues();
+					FillFormNotReadOnly();
 				}
 			}
 			else
 			{
 				// No marketplace matched the row value, so the default handling applies and text
 				// stays empty.
-				UseDefaultValues();
+				FillFormNotReadOnly();
 			}
 
 			// Runs only after a branch passed both checks. A fallback branch already called
@@ -440,7 +440,7 @@ namespace ixvivia
 				dictionary[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -767658050)] = ReadSetting(715866891 ^ 714050363, -355606773 ^ -353822917, -51722186 ^ -51743368);
 				// Called once, with the two flags and every read value already in place. Adding
 				// entries after this call would not reach the form.
-				ApplyMarketplaceSettings(dictionary);
+				FillForm(dictionary);
 			}
 		}
 	}

@@ -190,9 +190,7 @@ namespace ixvivia
 
                 // The EAN share tab follows eanShare.user.enableBox.
                 if (
-                    eanShare
-                    .user
-                    .enableBox
+                    ixvivia.Software.AccountSession.user_data?["enableBox"]?.ToString() == "1"
                     )
                 {
                     tab_ean_share.Visibility = Visibility.Visible;

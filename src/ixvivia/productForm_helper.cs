@@ -92,7 +92,7 @@ namespace ixvivia
             cb_n11_shipmenttemplate2.DisplayMemberPath = "Value";
             if (n11.enable)
             {
-                cb_n11_combinedlist();
+                loadN11ShipmentTemplates();
             }
             // The stored default template is always added after any loaded templates, so it can
             // appear twice when the loaded list already holds it.

@@ -115,7 +115,7 @@ public partial class productForm : Window, INotifyPropertyChanged
             // unlike the category selection above.
             if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1683361012)].ToString() ==
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002396672) &&
-                array.Count() > 1) amazon_only(array[0].Trim(), array[1].Trim());
+                array.Count() > 1) bindAttributeAmazonTr(array[0].Trim(), array[1].Trim());
 
             amazon_discountDateEnable.IsChecked = detayTable.Rows[0]?[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 994852105)].ToString() ==
                                                   e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458944067);
@@ -213,7 +213,7 @@ public partial class productForm : Window, INotifyPropertyChanged
             // Runs only when the setting matches and the category has a subcategory part.
             if (SettingsStorage.SettingsDatabase.Settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209547786)].ToString() ==
                 e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1733394662 ^ 1733409916) && array.Count() > 1)
-                amazoneu_only(array[0].Trim(), array[1].Trim());
+                bindAttributeAmazonEu(array[0].Trim(), array[1].Trim());
 
             amazonEu_discountDateEnable.IsChecked = detayTable.Rows[0]?[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -107480634)]
                 .ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-997005526 ^ 997008463);
