@@ -124,6 +124,41 @@ namespace ixvivia
             }
         }
 
+        /// <summary>
+        /// The product's variants again (the table create_form reads), after they were changed.
+        /// </summary>
+        private void LoadVariants()
+        {
+            this.variantTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getVariants(this.id);
+        }
+
+        /// <summary>
+        /// Redraws the variant grid and its count after product_option_values_refresh refilled it.
+        /// </summary>
+        private void RefreshVariantGrid()
+        {
+            this.product_option_value.Items.Refresh();
+            this.updateStatusVariantCount();
+        }
+
+        /// <summary>
+        /// The pictures tab: the product's pictures read again and shown (as the load's display step fQuFO6ClMvv).
+        /// </summary>
+        private void get_productImageData(long productId)
+        {
+            this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(productId.ToString());
+            this.picturesDisplay(this.T79F1pLkbHf);
+        }
+
+        /// <summary>
+        /// The description tab: the description row read again and shown by the load's display step PltFOdZfsYS.
+        /// </summary>
+        private void get_desc(long productId)
+        {
+            this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(productId);
+            this.PltFOdZfsYS();
+        }
+
         private void getProductDetail(long marketId)
         {
             this.dr = this.agentTable(System.Reflection.MethodBase.GetCurrentMethod().Name, marketId);
@@ -158,13 +193,9 @@ namespace ixvivia
         private void EuLFsWCMcXu() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
         private void VchFgxnqLID() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
         private void calculatePrice(string costCurrency) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, costCurrency); }
-        private void LoadVariants() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
-        private void RefreshVariantGrid() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
         private void ShowTelvarelAttributes() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, this.telvarel_category.Text); }
         private void gg_get_fillable_attributes(string category) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, category); }
         private void getProductLocation() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
-        private void get_productImageData(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
-        private void get_desc(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_ozon_genel(string productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_rozetka_spec(string productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_bamilo_spec(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
@@ -186,8 +217,6 @@ namespace ixvivia
         private void amazonDetay(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void aliexpressDetay(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void category_set(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
-        private void amazon_product() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, this.amazon_product_category_type.SelectedValue); }
-        private void amazonEu_product() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, this.amazonEu_product_category_type.SelectedValue); }
         private void getTrendyolProperty() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
 
         /// <summary>

@@ -71,7 +71,7 @@ public partial class productForm : Window, INotifyPropertyChanged
                 // is set, so that the subcategory value set next can match an item; reversing the
                 // order would leave the subcategory unselected.
                 amazon_product_category_type.SelectedValue = array[0];
-                amazon_product();
+                Amazon_Sub_Category_Dataset();
             }
 
             // Only the subcategory is trimmed here, while the main category value is used
@@ -182,7 +182,7 @@ public partial class productForm : Window, INotifyPropertyChanged
             if (array!.Length != 0)
             {
                 amazonEu_product_category_type.SelectedValue = array[0];
-                amazonEu_product();
+                AmazonEu_Sub_Category_Dataset();
             }
 
             if (array.Length > 1)
