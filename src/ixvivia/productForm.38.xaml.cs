@@ -79,7 +79,7 @@ namespace ixvivia
                 // test keeps the load from running until this tab is actually shown.
                 if (FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && TPCFXonGppA == null && tab_ozon_genel.IsSelected)
                 {
-                    get_ozon_genel(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                    ozon_category_load();
 
                 }
             }

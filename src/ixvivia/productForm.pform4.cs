@@ -36,8 +36,9 @@ namespace ixvivia
 
         /// <summary>
         /// The checks the save runs before writing (slot Fl2, just before the upload run c2cFlCfnWgH): every
-        /// enabled marketplace's mandatory category attributes must be filled. A disabled marketplace never
-        /// blocks the save.
+        /// enabled marketplace's mandatory category attributes must be filled (the category controls of
+        /// productForm.26, which say they gate the save). A disabled marketplace never blocks the save. product.2's
+        /// Check*/proverka_* gate the marketplace export, not the save, and stay out of here.
         /// </summary>
         private bool DUsFl2v3bCg()
         {
@@ -52,12 +53,7 @@ namespace ixvivia
                 && this.narwoo_category_control()
                 && this.trendyol_category_control()
                 && this.flo_category_control()
-                && this.bisifirat_category_control()
-                && this.CheckPazarama()
-                && this.CheckVodafonemall()
-                && this.CheckNevadeSettings()
-                && this.proverka_aliexpress()
-                && this.proverka_aliexpressRu();
+                && this.bisifirat_category_control();
         }
 
         /// <summary>
@@ -196,7 +192,6 @@ namespace ixvivia
         private void ShowTelvarelAttributes() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, this.telvarel_category.Text); }
         private void gg_get_fillable_attributes(string category) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id, category); }
         private void getProductLocation() { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, this.id); }
-        private void get_ozon_genel(string productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_rozetka_spec(string productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_bamilo_spec(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
         private void get_quantity(long productId) { this.agentCall(System.Reflection.MethodBase.GetCurrentMethod().Name, productId); }
