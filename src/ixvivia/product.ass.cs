@@ -382,7 +382,7 @@ namespace ixvivia
             }
             // The product is saved first, then option values, URLs and option specs are refreshed,
             // so they reflect the option just inserted.
-            put_product();
+            saveProduct();
             product_option_values_refresh();
             get_general_urls_data();
             createOptionValueSpecs();

@@ -35,7 +35,7 @@ namespace ixvivia
       this.max_purchase_quantity.Text = this.FEyF34x7ZXY.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1105875171 ^ 1104061805)].ToString();
       // These three loaders run only for an existing product, after the category, dates and
       // quantity limits are filled.
-      this.kW1FsupMmcr();
+      this.metaData2();
       this.EuLFsWCMcXu();
       this.dg_productSpec_write();
     }

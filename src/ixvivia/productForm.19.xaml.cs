@@ -69,7 +69,7 @@ namespace ixvivia
                         (EB0FXWfiiAq[i] as ComboBox).HorizontalAlignment = HorizontalAlignment.Left;
                         (EB0FXWfiiAq[i] as ComboBox).VerticalAlignment = System.Windows.VerticalAlignment.Top;
 
-                        (EB0FXWfiiAq[i] as ComboBox).SelectionChanged += productForm_SelectionChanged;
+                        (EB0FXWfiiAq[i] as ComboBox).SelectionChanged += onSelectionChanged;
                     }
 
 

@@ -265,7 +265,7 @@ namespace ixvivia
             {
                 // Marshals setMarketLogo onto the UI thread; an exception raised inside it comes
                 // back here and is logged rather than stopping the timer.
-                this.magaza_urunleri.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(this.setMarketLogo));
+                this.magaza_urunleri.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(this.productBinding));
             }
             catch (Exception ex)
             {

@@ -388,7 +388,7 @@ namespace ixvivia
     private void n11pro_category_TextChanged(object a, TextChangedEventArgs c) {
       if (!tab_n11pro.IsSelected)
         return;
-      n11proCatAttributes_refresh(genel.longConvert(n11pro_category.Text));
+      categorySpec(genel.longConvert(n11pro_category.Text));
       DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.n11pro_category_get(genel.stringConvert(n11pro_category.Text));
       if (table.Rows.Count <= 0)
         return;

@@ -133,7 +133,7 @@ namespace ixvivia
         {
             if (this.tab_mizu.IsSelected)
             {
-                this.mizu_seller_load(genel.longConvert(this.mizu_category.Text));
+                this.zy2Flaur6T9(genel.longConvert(this.mizu_category.Text));
                 // The name comes from the ciceksepeti lookup and is shown in
                 // ciceksepeti_cat_name_label, although the code is typed in the mizu field.
                 DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.mizu_category_get(genel.stringConvert(this.mizu_category.Text));
@@ -562,7 +562,7 @@ namespace ixvivia
             if (this.ProductCompatiple.SelectedIndex > -1)
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.CreateVariant(((DataRowView)this.ProductCompatiple.SelectedItems[0])["pvs_id"].ToString(), "");
-                this.option_value_generator();
+                this.product_option_values_refresh();
             }
             // These two calls run whether or not a variant was created.
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product_special_save();

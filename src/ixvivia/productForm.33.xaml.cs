@@ -57,7 +57,7 @@ namespace ixvivia
                 var row = (DataRowView) picturesG.SelectedItem;
                 // The address is built from domain_id and the row's file name. If domain_id is
                 // missing, the ?. leaves an empty segment between the slashes.
-                Process.Start("https://www.tsoft.com.tr/image/data/" + productHelper.domainData["domain_id"]?.ToString() +
+                Process.Start("https://www.tsoft.com.tr/image/data/" + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["domain_id"]?.ToString() +
                               "/original/" + row["url"].ToString());
             }
         }
@@ -216,7 +216,7 @@ namespace ixvivia
             }
             else
             {
-                productHelper.calculateProduct(id.ToString(), 0);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.calculateProduct(id.ToString(), 0);
             }
         }
 
@@ -231,7 +231,7 @@ namespace ixvivia
             // vFOF6Lri5qH is still null.
             if (c.Source is TabControl && FEyF34x7ZXY != null && FEyF34x7ZXY.Rows.Count > 0 && vFOF6Lri5qH == null)
             {
-                loadSubTable(FEyF34x7ZXY.Rows[0]["id"].ToString());
+                load_category_omnitron(FEyF34x7ZXY.Rows[0]["id"].ToString());
             }
         }
 
@@ -259,11 +259,11 @@ namespace ixvivia
 
             // The steps run in order: the ids must be set before the rules load and the prices are
             // calculated, and the prices are saved before the view is refreshed.
-            productHelper.setProductIds(listC);
-            productHelper.loadCalcRules();
-            productHelper.calculatePrices();
-            productHelper.savePrices();
-            refreshCalculation();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setProductIds(listC);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.loadCalcRules();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.calculatePrices();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.savePrices();
+            store_prices();
         }
 
         private void SegFg4QUUYh(object a, RoutedEventArgs c)

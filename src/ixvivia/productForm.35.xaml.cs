@@ -281,7 +281,7 @@ namespace ixvivia
         {
             // The category text is parsed to a long here, while the ozon path passes the raw text.
             trendyol.get_fillable_attributes(genel.longConvert(trendyol_category.Text));
-            trendyol_get_brands(genel.longConvert(trendyol_category.Text));
+            trendyol.trendyolBrandLoad();
         }
 
         private void save_ozon(object sender, RoutedEventArgs e)
@@ -380,7 +380,7 @@ namespace ixvivia
             // attributes.
             if (lamoda.lamoda_cat_is_yes(genel.longConvert(lamoda_category.Text)))
             {
-                lamoda_attributes(genel.longConvert(lamoda_category.Text));
+                bindAttrLamoda(genel.longConvert(lamoda_category.Text));
                 System.Windows.MessageBox.Show("Kategori Lamoda sistemine uygundur kontrolleri tamam");
             }
             else

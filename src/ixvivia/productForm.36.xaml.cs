@@ -412,7 +412,7 @@ namespace ixvivia
                     Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(_lastPrice.Item3, newFirstFinal, id, 0, 0, "Baremden");
                 }
                 // Refreshes the price tree so the new prices show.
-                tree_calc();
+                store_prices();
             }
             else
             {

@@ -230,7 +230,7 @@ namespace ixvivia
                 }
 
                 // The product search reloads so the grid shows the price just written.
-                productFindSearch();
+                refresh(null, null);
             }
             else
             {

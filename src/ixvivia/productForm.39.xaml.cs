@@ -142,7 +142,7 @@ namespace ixvivia
         }
         private void kaydet_Click(object sender, RoutedEventArgs e)
         {
-            sk_button(true);
+            save(true);
         }
         private void n11prosablon_Click(object sender, RoutedEventArgs e)
         {
@@ -319,7 +319,7 @@ namespace ixvivia
 
             // Rebinding runs after a save and also after the "save the product first" message. It
             // does not run after a validation return.
-            n11ProRadioProcessingShipmentTemplateDataBinding();
+            fillN11();
 
         }
         /// <summary>
@@ -331,7 +331,7 @@ namespace ixvivia
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.delBaremRow(genel.longConvert(((DataRowView)item)["id"].ToString()));
             }
-            n11ProRadioProcessingShipmentTemplateDataBinding();
+            fillN11();
         }
         private void n11pro_baremlist_RowEditEnding(object sender, DataGridRowEditEndingEventArgs e)
         {

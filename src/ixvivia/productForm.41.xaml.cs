@@ -355,7 +355,7 @@ namespace ixvivia
 
         private void th_u_update_spec_grid_Click(object sender, RoutedEventArgs e)
         {
-             th_u_gg_spec_grid(genel.longConvert(eanship_category.Text));
+             uniq_spec_create(genel.longConvert(eanship_category.Text));
         }
 
         private void critical_price_TextChanged(object sender, TextChangedEventArgs e)

@@ -107,7 +107,7 @@ namespace ixvivia
             {
                 n11pro_discountType.SelectedValue = FEyF34x7ZXY.Rows[0]["discountType"].ToString();
                 n11pro_barcode_disable.IsChecked = FEyF34x7ZXY.Rows[0]["barcode_disable"].ToString() == "yes" ? true : false;
-                n11proOptions(id);
+                productMskAddInitialize(id);
             }
         }
 

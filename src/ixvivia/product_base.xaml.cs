@@ -19,7 +19,7 @@ public partial class productForm : Window, INotifyPropertyChanged
         // Default handling time from settings, shown for new products and overwritten later for
         // existing ones.
         amazon_fulfillment_latency.Text =
-            settings[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382949993)].ToString();
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1382949993)].ToString();
         // The manufacturer controls take the window's own visibility.
         t_manufacturer.Visibility = Visibility;
         manufacturer_label.Visibility = Visibility;
@@ -273,6 +273,6 @@ public partial class productForm : Window, INotifyPropertyChanged
         wish_condition_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742280479);
         wish_condition_type.ItemsSource = wish.condition();
         if (id > 0L)
-            wishDetay(id);
+            wishProductMskAddInitialize(id);
     }
 }

@@ -111,9 +111,9 @@ namespace ixvivia
 
                     // Reload the form, then the option list, then prices, so the price view
                     // reflects the updated variant.
-                    product_form_loaded();
+                    load_form();
                     product_option_values_refresh();
-                    price_refresh();
+                    store_prices();
                 }
             }
             // Runs on every path that gets past the duplicate check, including when no row was

@@ -239,7 +239,7 @@ namespace ixvivia
             // so the product's own settings win when they exist.
             if (trendyol.enable)
             {
-                trendyol_load();
+                loadTrendyolAddresses();
                 trendyol_cargo_firm_id.SelectedValue = kINF6JS2aJI["cargo_id"].ToString();
                 trendyol_deliveryDuration.Text = kINF6JS2aJI["deliveryDuration"].ToString();
                 trendyol_shipmentAddressId.SelectedValue = kINF6JS2aJI["shipmentAddressId"].ToString();

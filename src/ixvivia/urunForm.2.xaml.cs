@@ -154,18 +154,18 @@ namespace ixvivia
                 }
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "paribu")
                 {
-                    this.n11ff.sendOptionValues(list);
+                    n11ff.sendOptionValues(list);
                 }
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["typecode"].ToString() == "radium")
                 {
-                    this.radium.sendOptionValues(list);
+                    radium.sendOptionValues(list);
                 }
             }
         }
 
         private void needionAttributesLoad_Click(object a, RoutedEventArgs c)
         {
-            this.needion.getCategoryAttributes(genel.longConvert(this.needion_category.Text));
+            needion.getNeedionCategorySpec(genel.longConvert(this.needion_category.Text));
             this.LoadNeedionAttributes(genel.longConvert(this.needion_category.Text));
         }
 
@@ -212,7 +212,7 @@ namespace ixvivia
 
         private void idefixAttributesLoad_Click(object a, RoutedEventArgs c)
         {
-            this.idefix.getCategoryAttributes(genel.longConvert(this.idefix_category.Text));
+            idefix.idefixCategoryControl(genel.longConvert(this.idefix_category.Text));
             this.load_platform_specs_idefix(genel.longConvert(this.idefix_category.Text));
         }
 
@@ -345,7 +345,7 @@ namespace ixvivia
         private void trendyolUpdate_Click(object a, RoutedEventArgs c)
         {
             // The category list is refreshed for the marketplace as a whole, not for this product.
-            this.trendyol.updateCategories();
+            trendyol.trendyolCategoryLoad();
         }
 
         private void pazaramaDeliveryLoad_Click(object a, RoutedEventArgs c)
@@ -372,7 +372,7 @@ namespace ixvivia
                     DataRow dataRow = (DataRow)obj;
                     if (dataRow["option_id"].ToString() != "")
                     {
-                        string product_option_id = this.n11.closeProductOption(genel.longConvert(dataRow["product_option_id"].ToString()), genel.longConvert(dataRow["option_id"].ToString()), this.id);
+                        string product_option_id = n11.closeProductOption(genel.longConvert(dataRow["product_option_id"].ToString()), genel.longConvert(dataRow["option_id"].ToString()), this.id);
                         if (product_option_id == "SUCCESS")
                         {
                             this.n11Closed = true;
@@ -489,7 +489,7 @@ namespace ixvivia
             // On SUCCESS the closed flag is set, the trendyol_product field is set to 0 and the
             // product is reloaded. Any other reply is shown as an error and local records stay
             // unchanged.
-            string text = this.trendyol.closeProduct(this.id);
+            string text = trendyol.closeProduct(this.id);
             if (text == "SUCCESS")
             {
                 this.trendyolClosed = true;
@@ -539,7 +539,7 @@ namespace ixvivia
             }
             // Success sets both the closed flag and the listing-closed flag. Any other reply shows
             // one fixed message and leaves the record unchanged.
-            if (this.hepsiburada.closeProduct(this.id) == "SUCCESS")
+            if (hepsiburada.uQCjjreRC5J(this.id) == "SUCCESS")
             {
                 this.hepsiburadaClosed = true;
                 this.hepsiburadaListingClosed = true;

@@ -172,7 +172,7 @@ namespace ixvivia
 
                 // The form is refreshed only after a price was written, so the new price shows at
                 // once.
-                veri_yenilemesi_istegi();
+                load_form();
 
             }
             else
@@ -380,7 +380,7 @@ namespace ixvivia
                     Repositories.AppRepository.updateProductPricesByProductIdPovIdStoreId(data.Item3, uygulanan_fiyat1, id, 0, 0, "null");
                 }
 
-                veri_yenilemesi_istegi();
+                load_form();
 
             }
             else
