@@ -307,32 +307,47 @@ namespace ixvivia
             RemoteService.ServiceClient.call("renk_bedenSet", new object[] { product_id }, 400000);
         }
 
-        // create_form's display steps below stand nowhere: no control, table or data-layer member of the
-        // project names what they show (commission, name/value and pre-bar bindings, the slider, fast-cargo and
-        // dynamic-value fields), so they are written without a body. Their sibling steps in create_form fill
-        // the form's real fields.
+        // create_form's steps below stand nowhere: no control, table or data-layer member of the project names
+        // what they fill (commission, name/value and pre-bar bindings, the slider, fast-cargo and dynamic-value
+        // fields), so, like the sibling steps of create_form, the agent does the work under each member's name.
         private void komisyon_getir()
         {
+            RemoteService.ServiceClient.call("komisyon_getir", new object[] { this.id }, 400000);
         }
 
         private void name_value_bagla()
         {
+            RemoteService.ServiceClient.call("name_value_bagla", new object[] { this.id }, 400000);
         }
 
         private void pre_bar_bagla()
         {
+            RemoteService.ServiceClient.call("pre_bar_bagla", new object[] { this.id }, 400000);
         }
 
         private void slider_biz_getir()
         {
+            RemoteService.ServiceClient.call("slider_biz_getir", new object[] { this.id }, 400000);
         }
 
         private void hizli_kargo_getir()
         {
+            RemoteService.ServiceClient.call("hizli_kargo_getir", new object[] { this.id }, 400000);
         }
 
         private void value_dynamic_getir()
         {
+            RemoteService.ServiceClient.call("value_dynamic_getir", new object[] { this.id }, 400000);
+        }
+
+        /// <summary>
+        /// Display step of fQuFO6ClMvv (after a load, before the pictures): its table, fEiF1ba3efm, is declared between
+        /// the campaign and picture tables and read nowhere else; what it showed is lost, so the agent gets the step
+        /// under its own name with the product and the table.
+        /// </summary>
+        private void uEbFK8w5Iwj(DataTable table)
+        {
+            RemoteService.ServiceClient.call("uEbFK8w5Iwj", new object[] { this.id, table }, 400000);
         }
     }
 }
