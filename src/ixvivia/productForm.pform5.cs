@@ -209,17 +209,21 @@ namespace ixvivia
             }
         }
 
-        /// <summary>Attribute combos of the JSON spec builder (productForm.19, Uid "category-attribute"):
-        /// narrows the combo's value list to the typed text and opens it.</summary>
+        /// <summary>GG attribute combos of gg_spec_create (productForm.19, Uid "category-attribute"): searches the
+        /// attribute's values for the typed text, as the GG category dialog's autocmb_TextChanged does; the attribute
+        /// is the Uid part after the '-'.</summary>
         private void gg_spec_secim_TextChanged(object a, TextChangedEventArgs c)
         {
             ComboBox comboBox = (ComboBox)a;
+            string[] uid = comboBox.Uid.Split('-');
+            string attribute = uid.Length > 1 ? uid[1] : uid[0];
             comboBox.IsTextSearchEnabled = false;
             comboBox.IsDropDownOpen = true;
-            if (comboBox.ItemsSource is DataView view)
+            if (comboBox.Text.Length == 1)
             {
-                view.RowFilter = "value LIKE '%" + comboBox.Text.Replace("'", "''").Replace("[", "[[]").Replace("*", "[*]").Replace("%", "[%]") + "%'";
+                ((TextBox)comboBox.Template.FindName("PART_EditableTextBox", comboBox)).CaretIndex = 1;
             }
+            comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, attribute, comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
 
         /// <summary>Writes one edited cell of the product options grid (productForm.35: the row id, the
