@@ -11,7 +11,7 @@ namespace ixvivia
     /// timeout argument. Methods that return a value read the "result" entry of the reply and
     /// deserialize its text with Newtonsoft.Json.
     /// </summary>
-    internal static class trendyol
+    internal static partial class trendyol
     {
         public static bool licence = false;
         /// <summary>
