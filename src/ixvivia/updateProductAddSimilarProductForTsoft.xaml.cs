@@ -45,7 +45,7 @@ namespace ixvivia
                 {
                     // Each selected product (esit) is linked to the chosen group (asit) with
                     // platform 0.
-                    dbHelper.addProductCompatible(new Hashtable {
+                    addProductCompatible(new Hashtable {
                         { "asit" , product_compatibles_id },
                         { "esit" , i },
                         { "platform" , 0 }
@@ -53,10 +53,10 @@ namespace ixvivia
 
                     // The grid is rebound on each pass, so after the loop it shows only the links
                     // of the last product in the list.
-                    productRelatedG.ItemsSource = dbHelper.getProductCompatibles(i.ToString()).DefaultView;
+                    productRelatedG.ItemsSource = getProductCompatibles(i.ToString()).DefaultView;
                     // Each product gets its own setProductUpdated call, right after its link is
                     // written.
-                    dbHelper.setProductUpdated(i.ToString(), 0);
+                    setProductUpdated(i.ToString(), 0);
                 }
 
             }
@@ -80,14 +80,14 @@ namespace ixvivia
 
                 foreach (long i in this.product_ids)
                 {
-                    dbHelper.addProductCompatible(new Hashtable {
+                    addProductCompatible(new Hashtable {
                         { "esit" , i },
                         { "asit", product_compatibles_id },
                         { "platform", 0}
                     });
 
-                    productRelatedG.ItemsSource = dbHelper.getProductCompatibles(i.ToString()).DefaultView;
-                    dbHelper.setProductUpdated(i.ToString(), 0);
+                    productRelatedG.ItemsSource = getProductCompatibles(i.ToString()).DefaultView;
+                    setProductUpdated(i.ToString(), 0);
                 }
 
             }
