@@ -10,7 +10,7 @@ namespace ixvivia
     /// Every update here logs and returns false when it throws, and returns true otherwise. True
     /// does not mean that any row matched.
     /// </summary>
-    class OgrenciKayitGuncelleme : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
+    partial class OgrenciKayitGuncelleme : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {
         private static string IdParametreleri(string ids, Hashtable ht)
         {

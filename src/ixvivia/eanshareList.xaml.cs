@@ -70,7 +70,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
                     // Unlike the per-network handlers, this passes the id and the flag as strings.
-                    Service.Client.updateEanList(((System.Data.DataRowView)item)["El_id"].ToString(), "1");
+                    updateEanList(((System.Data.DataRowView)item)["El_id"].ToString(), "1");
                 }
 
             }
@@ -84,7 +84,7 @@ namespace ixvivia
 
                     // Flag 1 marks the row as posted to that network; the "not posted" handlers
                     // below send 0 through the same call.
-                    Service.Client.SendUpdateFace(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
+                    SendUpdateFace(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
                 }
 
             }
@@ -96,7 +96,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
 
-                    Service.Client.SendUpdateTwitter(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
+                    SendUpdateTwitter(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
                 }
 
             }
@@ -108,7 +108,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
 
-                    Service.Client.SendUpdateInstagram(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
+                    SendUpdateInstagram(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 1);
                 }
 
             }
@@ -120,7 +120,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
 
-                    Service.Client.SendUpdateFace(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
+                    SendUpdateFace(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
                 }
 
             }
@@ -132,7 +132,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
 
-                    Service.Client.SendUpdateTwitter(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
+                    SendUpdateTwitter(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
                 }
 
             }
@@ -144,7 +144,7 @@ namespace ixvivia
                 foreach (var item in eanshare_list.SelectedItems)
                 {
 
-                    Service.Client.SendUpdateInstagram(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
+                    SendUpdateInstagram(genel.longConvert(((System.Data.DataRowView)item)["El_id"].ToString()), 0);
                 }
 
             }

@@ -22,7 +22,7 @@ namespace ixvivia
         {
             string ids = string.Join(",", product_ids);
 
-            db.clearApiFields(ids);
+            clearApiFields(ids);
 
             Hashtable updateFields = new Hashtable()
             {
@@ -33,11 +33,11 @@ namespace ixvivia
                 {"size", 20}
             };
 
-            db.updateApiFields(updateFields, ids);
+            updateApiFields(updateFields, ids);
 
             foreach (long id in this.product_ids)
             {
-                Queue.Product.addQueue(Queue.Product.Jobs.HbUpdateProductCatalogSync, id, 0);
+                addQueue("HbUpdateProductCatalogSync", id, 0);
             }
 
             hepsiburada.DoJobs();
