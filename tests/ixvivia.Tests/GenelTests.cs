@@ -174,5 +174,22 @@ namespace ixvivia.Tests
                 System.IO.File.Delete(dosya);
             }
         }
+
+        [Fact]
+        public void WindowAlreadyOpenIsBroughtBackInsteadOfOpenedAgain()
+        {
+            // The main window's tiles open a window only through this check. The tests don't
+            // reference WPF, so the running application and the window state go by reflection.
+            Type application = Type.GetType("System.Windows.Application, PresentationFramework");
+            Type windowState = Type.GetType("System.Windows.WindowState, PresentationFramework");
+            Activator.CreateInstance(application);
+            object open = Activator.CreateInstance(typeof(updateProgram));
+            System.Reflection.PropertyInfo state = open.GetType().GetProperty("WindowState");
+            state.SetValue(open, Enum.Parse(windowState, "Minimized"));
+
+            Assert.False(genel.PencereAcilabilirMi(typeof(updateProgram)));
+            Assert.Equal("Normal", state.GetValue(open).ToString());
+            Assert.True(genel.PencereAcilabilirMi(typeof(IxviviaList)));
+        }
     }
 }

@@ -3,6 +3,15 @@
 namespace System.Windows
 {
     public enum Visibility { Visible, Hidden, Collapsed }
+
+    // Focus() gives the element the keyboard focus; nothing is drawn, so it only reports success.
+    public class UIElement
+    {
+        public bool Focus()
+        {
+            return true;
+        }
+    }
 }
 
 namespace System.Windows.Resources

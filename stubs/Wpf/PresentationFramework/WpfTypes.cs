@@ -4,12 +4,58 @@
 // their non-window logic can run; they draw nothing.
 namespace System.Windows
 {
-    public class Window
+    public enum WindowState { Normal, Minimized, Maximized }
+
+    // A window joins the running application's window list when it is made, as in WPF.
+    public class Window : UIElement
     {
+        public Window()
+        {
+            if (Application.Current != null)
+            {
+                Application.Current.Windows.Add(this);
+            }
+        }
+
+        public WindowState WindowState { get; set; }
+    }
+
+    public sealed class WindowCollection : System.Collections.IEnumerable
+    {
+        private readonly System.Collections.Generic.List<Window> windows = new System.Collections.Generic.List<Window>();
+
+        internal void Add(Window window)
+        {
+            windows.Add(window);
+        }
+
+        public int Count
+        {
+            get { return windows.Count; }
+        }
+
+        public System.Collections.IEnumerator GetEnumerator()
+        {
+            return windows.GetEnumerator();
+        }
     }
 
     public class Application
     {
+        private readonly WindowCollection windows = new WindowCollection();
+
+        public Application()
+        {
+            Current = this;
+        }
+
+        public static Application Current { get; private set; }
+
+        public WindowCollection Windows
+        {
+            get { return windows; }
+        }
+
         public static void LoadComponent(object component, Uri resourceLocator)
         {
         }
