@@ -231,5 +231,35 @@ namespace ixvivia.Tests
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.xxsLvIGc7H("Markalar_D", "");
             Assert.Equal("https://api.storesync.example/warehouse/product/markalar_delete/", (string)agent.Last("exec_sql").Body["sql"]);
         }
+
+        [Fact]
+        public void SignInCodeRequestIsSignedOverItsSortedFilledPairs()
+        {
+            // wishGetCodeForm's requests: md5 puts the secret on both ends, hmac keys the hash with it;
+            // keys go in ordinal order ("Z" before "a") and pairs with an empty value are not signed.
+            Dictionary<string, string> parameters = new Dictionary<string, string> { ["b"] = "2", ["a"] = "1", ["Z"] = "0", ["c"] = "" };
+            byte[] md5 = System.Security.Cryptography.MD5.Create().ComputeHash(System.Text.Encoding.UTF8.GetBytes("SZ0a1b2S"));
+            byte[] hmac = new System.Security.Cryptography.HMACMD5(System.Text.Encoding.UTF8.GetBytes("S")).ComputeHash(System.Text.Encoding.UTF8.GetBytes("Z0a1b2"));
+
+            // The tests don't reference WPF, so the window's static member is called by reflection.
+            System.Reflection.MethodInfo sign = typeof(wishGetCodeForm).GetMethod("SignTopRequest");
+
+            Assert.Equal(BitConverter.ToString(md5).Replace("-", ""), sign.Invoke(null, new object[] { parameters, "S", "md5" }));
+            Assert.Equal(BitConverter.ToString(hmac).Replace("-", ""), sign.Invoke(null, new object[] { parameters, "S", "hmac" }));
+        }
+
+        [Fact]
+        public void MiraklStoreTemplateNamesItsStoreAndAsksItsLogisticClasses()
+        {
+            // MiraklMagazaTemplate's constructor and Load for the integration its tab hands on.
+            Assert.Equal("boyner", mirakl.getMiraklIntegrationName("boyner_tr"));
+            Assert.Equal("", mirakl.getMiraklIntegrationName("boyner"));
+
+            // The stand-in's reply has no class list: the list is left empty instead of failing the tab.
+            Assert.Null(mirakl.getLogisticClasses("boyner_tr", false));
+            JArray param = Params(Call("mirakl_get_logistic_classes"));
+            Assert.Equal("\"boyner_tr\"", (string)param[0]["jsonValue"]);
+            Assert.Equal("false", (string)param[1]["jsonValue"]);
+        }
     }
 }

@@ -191,5 +191,28 @@ namespace ixvivia.Tests
             Assert.Equal("DELETE FROM excel_controller WHERE id = @id", (string)sent[2].Body["sql"]);
             Assert.Equal(7L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[2].Body["param"])["id"]);
         }
+
+        [Fact]
+        public void SavedSqlToExcelReportIsInsertedUpdatedAndDeletedInOneStore()
+        {
+            // sqlToExcelForm's save (new, then again with its id) and sqlToExcelList's delete.
+            System.Collections.Hashtable report = new System.Collections.Hashtable { [H.y4qEyDjTuTl(669228370 ^ 669226786)] = "stok", [H.y4qEyDjTuTl(-1003404536 ^ -1005099470)] = "select 1" };
+            int before = agent.Server.Requests.Count;
+
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A7F3PicJev(report);
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IbYBQtkvB8(report, 9);
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.fRC17iVlr0(9));
+
+            System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.Equal(new[] { "exec_int64_sql", "exec_int64_sql", "exec_int64_sql" }, sent.Select(r => r.Method).ToArray());
+            string table = H.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110293032);
+            Assert.StartsWith("INSERT INTO " + table + " (", (string)sent[0].Body["sql"]);
+            Assert.Equal("select 1", (string)Newtonsoft.Json.Linq.JObject.Parse((string)sent[0].Body["param"])[H.y4qEyDjTuTl(-1003404536 ^ -1005099470)]);
+            Assert.StartsWith("UPDATE " + table + " SET ", (string)sent[1].Body["sql"]);
+            Assert.EndsWith(" WHERE id=@id", (string)sent[1].Body["sql"]);
+            Assert.Equal(9L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[1].Body["param"])["id"]);
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614715359), (string)sent[2].Body["sql"]);
+            Assert.Equal(9L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[2].Body["param"])[H.y4qEyDjTuTl(~1982248345 ^ -1982204110)]);
+        }
     }
 }

@@ -62,6 +62,17 @@ namespace ixvivia.Tests
                 entsettings.settings_change -= handler;
             }
         }
+
+        [Fact]
+        public void SettingNotInTheTableIsNotSent()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("no_such_setting");
+            int before = agent.Server.Requests.Count;
+
+            Assert.False(entsettings.saveSettingsByName("no_such_setting"));
+
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
     }
 
     public class UserSaveTests
