@@ -218,5 +218,77 @@ namespace ixvivia.Tests
             Assert.Equal(1L, (long)param[H.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1714941491)]);
             Assert.Equal(0L, id);
         }
+            // orderForm opening an order: the status box's rows, then the order and its lines, each asked by the order's id.
+        [Fact]
+        public void OrderFormReadsTheStatusesAndTheOrderWithItsLinesById()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStatusRows();
+            Assert.Equal(H.y4qEyDjTuTl(0x000B7346), (string)agent.Last("exec_sql").Body["sql"]);
+
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderDetail(42);
+            AgentRequest detail = agent.Last("exec_sql");
+            Assert.Equal(H.y4qEyDjTuTl(0x000B4818), (string)detail.Body["sql"]);
+            Assert.Equal(42L, (long)SqlParams(detail)[H.y4qEyDjTuTl(0x0007E2E2)]);
+
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrderItems(42);
+            AgentRequest items = agent.Last("exec_sql");
+            Assert.Equal(H.y4qEyDjTuTl(0x000B48B8), (string)items.Body["sql"]);
+            Assert.Equal(42L, (long)SqlParams(items)[H.y4qEyDjTuTl(0x0007E2E2)]);
+        }
+
+        // orderList's "show orders": the ids of the listed orders go into one query, in their order.
+        [Fact]
+        public void OrderListShowsTheListedOrdersInOneQuery()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetOrders(new List<long> { 3, 9 });
+
+            Assert.Equal(H.y4qEyDjTuTl(0x000B51AE) + "3" + H.y4qEyDjTuTl(0x0000E096) + "9" + H.y4qEyDjTuTl(0x00063BEE), (string)agent.Last("exec_sql").Body["sql"]);
+        }
+
+        // n11OrderForm's invoice print writes the grand total in words: "BirBin" and "BirYüz" are said
+        // without "Bir", the currency word only follows a whole part, and no kuruş gives "Sıfır Kuruş".
+        [Fact]
+        public void InvoiceTotalIsWrittenInWords()
+        {
+            Assert.Equal("BinİkiYüzOtuzDört TL Elli Kuruş ", genel.SayiyiYaziyaCevir(1234.50m, ""));
+            Assert.Equal("Yüz TL  Sıfır Kuruş ", genel.SayiyiYaziyaCevir(100m, ""));
+            Assert.Equal("Beş Kuruş ", genel.SayiyiYaziyaCevir(0.05m, ""));
+            Assert.Equal("İki USD  Sıfır Sent ", genel.SayiyiYaziyaCevir(2m, "USD"));
+        }
+
+        // kargoList's booking with Aras: the selected orders and the option go to the carrier call by position.
+        [Fact]
+        public void CargoDispatchWithArasSendsTheOrdersAndTheOption()
+        {
+            aras.sendShipment(new List<long> { 5, 6 }, true);
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal(H.y4qEyDjTuTl(-1699816614 ^ -1699425726), (string)request.Body["methodName"]);
+            Assert.Equal("[5,6]", (string)Param(request)[0]["jsonValue"]);
+            Assert.Equal("true", (string)Param(request)[1]["jsonValue"]);
+        }
+
+        [Fact]
+        public void CargoLabelIsAskedByOrderNumberAndNeedsTheHostsLabel()
+        {
+            // orderList's Aras label print; without the label in the reply the print loop stops and logs it.
+            Assert.ThrowsAny<Exception>(() => aras.Barkod("1001"));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal(H.y4qEyDjTuTl(2074276026 >> 5 ^ 63381199), (string)request.Body["methodName"]);
+            Assert.Equal("\"1001\"", (string)Param(request)[0]["jsonValue"]);
+        }
+            [Fact]
+        public void TrendyolGoOrderCancelSendsTheOrdersAndReasonAndNeedsTheHostsVerdict()
+        {
+            // TrendyolgoOrderCancelForm: without a verdict in the reply the cancel is not reported as done.
+            JObject reason = new JObject { ["description"] = "Stok yok", ["reasonKey"] = "7" };
+            Assert.ThrowsAny<Exception>(() => trendyolgo.updateOrderStatusCancel(new List<long> { 31 }, reason));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-(-644900547)) ^ 643294601), (string)request.Body["methodName"]);
+            Assert.Equal("[31]", (string)Param(request)[0]["jsonValue"]);
+            Assert.Contains("\"reasonKey\":\"7\"", (string)Param(request)[1]["jsonValue"]);
+        }
     }
 }
