@@ -290,5 +290,16 @@ namespace ixvivia.Tests
             Assert.Equal("[31]", (string)Param(request)[0]["jsonValue"]);
             Assert.Contains("\"reasonKey\":\"7\"", (string)Param(request)[1]["jsonValue"]);
         }
+            [Fact]
+        public void N11OrderFormAsksForTheOrderDetailByIdAndNeedsTheReply()
+        {
+            // n11OrderForm's load: without the detail in the reply the form gets no order.
+            Assert.ThrowsAny<Exception>(() => n11.N11_Siparis_Detay(12, true));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("N11_Siparis_Detay", (string)request.Body["methodName"]);
+            Assert.Equal("12", (string)Param(request)[0]["jsonValue"]);
+            Assert.Equal("true", (string)Param(request)[1]["jsonValue"]);
+        }
     }
 }
