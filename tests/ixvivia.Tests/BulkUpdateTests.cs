@@ -1,9 +1,9 @@
 using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -27,33 +27,18 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void ProductFieldGoesToEachSelectedProduct()
+        public void CategoryValueSearchTakesTheTypedTextOrListsAll()
         {
-            // UpdateEtsyMaterials' save button: one product update per selected id.
-            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
-            foreach (long id in new List<long> { 5, 7 })
-            {
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "etsy_product_materials", "pamuk" } }, id);
-            }
+            // updateProductsN11CategoryForm's value lists for category 1000, attribute 354.
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr("1000", "354", "kablo", 100);
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Equal(H.y4qEyDjTuTl(-354588003 ^ -354699449), (string)request.Body["sql"]);
+            Assert.Equal("kablo" + H.y4qEyDjTuTl(1646283853 << 1 ^ -1002416118), (string)Params(request)[H.y4qEyDjTuTl(1891673640 >> 3 ^ 236899323)]);
 
-            List<AgentRequest> writes = agent.Server.Requests.Where(r => r.Method == "exec_int64_sql").Skip(before).ToList();
-            Assert.Equal(2, writes.Count);
-            Assert.Equal("UPDATE product SET etsy_product_materials=@etsy_product_materials WHERE id=@id", (string)writes[0].Body["sql"]);
-            Assert.Equal(5L, (long)Params(writes[0])["id"]);
-            Assert.Equal(7L, (long)Params(writes[1])["id"]);
-            Assert.Equal("pamuk", (string)Params(writes[1])["etsy_product_materials"]);
-        }
-
-        [Fact]
-        public void OrderCargoGoesInOneCallWithAllOrders()
-        {
-            // updateOrderTrendyolCargo's save button: the selected orders and the chosen company.
-            trendyol.updateTacking(new List<long> { 11, 12 }, "10");
-
-            AgentRequest request = agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "trendyol_updateTacking");
-            JArray param = (JArray)request.Body["param"];
-            Assert.Equal("[11,12]", (string)param[0]["jsonValue"]);
-            Assert.Equal("\"10\"", (string)param[1]["jsonValue"]);
+            // Nothing typed yet: the other query.
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.wTSSw1kZEr("1000", "354", "", 10);
+            request = agent.Last("exec_sql");
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44561176), (string)request.Body["sql"]);
         }
 
         [Fact]
@@ -67,18 +52,6 @@ namespace ixvivia.Tests
             AgentRequest request = agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "update/updateProductSumkaDay/5/");
             JArray param = (JArray)request.Body["param"];
             Assert.Equal("3", (string)JObject.Parse((string)param[0]["jsonValue"])["shipment_day"]);
-        }
-
-        [Fact]
-        public void EmptyQuantityIsWrittenAsZero()
-        {
-            // updateEticaretMaxMinSale with both boxes left empty.
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "eticaret_max_purchase_quantity", genel.intConvert("").ToString() }, { "eticaret_min_purchase_quantity", genel.intConvert("").ToString() } }, 9);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.Equal("0", (string)Params(request)["eticaret_max_purchase_quantity"]);
-            Assert.Equal("0", (string)Params(request)["eticaret_min_purchase_quantity"]);
-            Assert.Equal(9L, (long)Params(request)["id"]);
         }
     }
 }

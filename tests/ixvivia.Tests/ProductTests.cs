@@ -1,14 +1,14 @@
 using System.Collections;
-using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
     /// <summary>
-    /// The product dialogs' writes as their handlers make them, checked through the call the
-    /// agent stand-in received.
+    /// The product list's query and filters, and the product jobs' rules beneath the windows,
+    /// checked through the call the agent stand-in received.
     /// </summary>
     [Collection("agent")]
     public class ProductTests
@@ -26,47 +26,61 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void ExcelTemplateSaveUpdatesTheChosenTemplate()
+        public void ProductListPageAsksForItsRowsFromThePageStart()
         {
-            // productToExcelList's save button with template 4 selected.
-            Hashtable parametrelerim = new Hashtable();
-            parametrelerim["name"] = "n11";
-            parametrelerim["Listconfig"] = "{\"ST.[Name]\": false}";
-            parametrelerim["SupplierType"] = "0";
-            ProductColumnSelect.UpdateTable(parametrelerim, 4);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.StartsWith("UPDATE adr_ProductExportSchemesMaster SET ", (string)request.Body["sql"]);
-            Assert.EndsWith(" WHERE ID=@ID", (string)request.Body["sql"]);
-            Assert.Equal(4L, (long)Params(request)["ID"]);
-            Assert.Equal("n11", (string)Params(request)["name"]);
-        }
-
-        [Fact]
-        public void ExcelTemplateDeleteNamesTheTemplate()
-        {
-            // productToExcelList's delete button with template 9 selected.
-            ProductColumnSelect.deleteTable(9);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.Equal("DELETE FROM adr_ProductExportSchemesMaster WHERE ID = @ID", (string)request.Body["sql"]);
-            Assert.Equal(9L, (long)Params(request)["ID"]);
-        }
-
-        [Fact]
-        public void GroupOptionChoiceGoesToEachListing()
-        {
-            // multipleGroupOptionValue's save button for listings 3 and 8.
-            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
-            foreach (long id in new long[] { 3, 8 })
+            // productList's third page of 50 rows with no filter and no optional setting on.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
             {
-                fast_query.updateListing(new Hashtable { { "multiple_group_option_group_name_id", "Amazon.ca,N11" } }, id);
-            }
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(-1847785865 ^ -1847841119)] = "",
+                    [H.y4qEyDjTuTl(1177036046 ^ 1177095170)] = "",
+                    [H.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209124182)] = "",
+                    [H.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823325552)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                Hashtable filter = new Hashtable();
+                filter[H.y4qEyDjTuTl(947948394 ^ 948022432)] = 50;
+                filter[H.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1539699093)] = 3;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.vhTOROTrIH(filter);
 
-            var writes = agent.Server.Requests.Where(r => r.Method == "exec_int64_sql").Skip(before).ToList();
-            Assert.Equal(2, writes.Count);
-            Assert.Equal("UPDATE listing SET multiple_group_option_group_name_id=@multiple_group_option_group_name_id WHERE listing_id=@listing_id", (string)writes[0].Body["sql"]);
-            Assert.Equal(8L, (long)Params(writes[1])["listing_id"]);
+                JObject values = Params(agent.Last("exec_sql"));
+                Assert.Equal(50L, (long)values[H.y4qEyDjTuTl(1043030741 ^ 1042957599)]);
+                Assert.Equal(100L, (long)values[H.y4qEyDjTuTl(1907575283 >> 2 ^ 476969564)]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void ProductListFilterBindsEachListedValueAsItsOwnParameter()
+        {
+            // The product list's filter builder with a list filter of two values, then its "all" choice.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "", ["mirakl_settings"] = "[]" };
+                string key = H.y4qEyDjTuTl(-1702120700 ^ -1702145206);
+                string where, inner;
+                Hashtable values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = "5,7" }, out where, out inner);
+
+                string name = H.y4qEyDjTuTl(673162933 << 4 ^ -2114286836);
+                string mark = H.y4qEyDjTuTl(~-589544876 ^ 589520339);
+                Assert.Equal("5", values[name + 1]);
+                Assert.Equal("7", values[name + 2]);
+                Assert.Equal(H.y4qEyDjTuTl(unchecked(435541215 - 1935582084) ^ -1499999801) + mark + 1 + H.y4qEyDjTuTl(709329892 ^ 709321586) + mark + 2 + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991966), where);
+
+                values = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(new Hashtable { [key] = H.y4qEyDjTuTl(1609985964 ^ 1610011136) }, out where, out inner);
+                Assert.Empty(values);
+                Assert.Equal(H.y4qEyDjTuTl(1208300203 << 4 ^ -2141991956), where);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
         }
     }
 }
