@@ -82,5 +82,35 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void PacketListKeepsToTheProfilesPacketsAndAsksForItsPage()
+        {
+            // productPacketList's third page of 20 for a profile limited to its own packets, read only.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    ["mirakl_settings"] = "[]",
+                    [H.y4qEyDjTuTl(947948394 ^ 948019814)] = H.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614195509),
+                    [H.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125019246)] = H.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602111678)
+                };
+                Hashtable filter = new Hashtable();
+                filter[H.y4qEyDjTuTl(1566613992 << 6 ^ 1479105994)] = 20;
+                filter[H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1790164779)] = 3;
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.nlXlqw6wFq(filter);
+
+                AgentRequest request = agent.Last("exec_sql");
+                Assert.StartsWith(H.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44091116) + H.y4qEyDjTuTl(-238965190 << 3 ^ -1911810938)
+                    + H.y4qEyDjTuTl(1209081926 ^ 1209026578) + H.y4qEyDjTuTl(1907575283 >> 2 ^ 476969798) + H.y4qEyDjTuTl(-354588003 ^ -354647777), (string)request.Body["sql"]);
+                Assert.Equal(40L, (long)Params(request)[H.y4qEyDjTuTl(unchecked(-(926194841)) ^ -926266553)]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }
