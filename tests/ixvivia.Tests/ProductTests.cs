@@ -112,5 +112,30 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void PacketStockSyncAsksForTheProductUnlessSwitchedOff()
+        {
+            // The stock sync a packet runs for its product when a product is added to it.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                string off = H.y4qEyDjTuTl(1291551628 ^ 1291610084);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [off] = H.y4qEyDjTuTl(-2003745307 ^ -2003732097) };
+                int before = agent.Server.Requests.Count;
+                Assert.False(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SyncProductStock(12));
+                Assert.Equal(before, agent.Server.Requests.Count);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [off] = "", [H.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740460579)] = H.y4qEyDjTuTl(728032741 ^ 727996587) };
+                Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SyncProductStock(12));
+                AgentRequest request = agent.Last("exec_sql");
+                Assert.Equal(H.y4qEyDjTuTl(-799051172 ^ -800314928), (string)request.Body["sql"]);
+                Assert.Equal(12L, (long)Params(request)[H.y4qEyDjTuTl(194244701 ^ 192977761)]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }
