@@ -53,5 +53,30 @@ namespace ixvivia.Tests
             JArray param = (JArray)request.Body["param"];
             Assert.Equal("3", (string)JObject.Parse((string)param[0]["jsonValue"])["shipment_day"]);
         }
+
+        [Fact]
+        public void AutoPriceSwitchRunsTheSecondRefreshOnlyWhenItsSettingAsks()
+        {
+            // updateProductAutoPriceEnable's buttons end with this refresh once all products are written.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                string key = H.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1944113896);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = "" };
+                int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+                Assert.Equal(before + 1, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+                Assert.Equal(H.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022008556), (string)agent.Last("exec_int64_sql").Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = H.y4qEyDjTuTl(1997367644 ^ 1997362630) };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
+                Assert.Equal(before + 3, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+                Assert.Equal(H.y4qEyDjTuTl(566984714 ^ 566496844), (string)agent.Last("exec_int64_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }
