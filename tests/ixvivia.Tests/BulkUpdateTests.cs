@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
@@ -72,6 +73,31 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
                 Assert.Equal(before + 3, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
                 Assert.Equal(H.y4qEyDjTuTl(566984714 ^ 566496844), (string)agent.Last("exec_int64_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void N11DiscountRefreshNarrowsBothStatementsWhenItsSettingAsks()
+        {
+            // updateProductsN11Discount's buttons end with this refresh after the discount is written.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                string key = H.y4qEyDjTuTl(669228370 ^ 669168734);
+                string suffix = H.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1642160358);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = H.y4qEyDjTuTl(unchecked(-(-1105875171)) ^ 1105915309) };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
+                List<AgentRequest> writes = agent.Server.Requests.Where(r => r.Method == "exec_int64_sql").ToList();
+                Assert.Equal(H.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625367062) + suffix + H.y4qEyDjTuTl(unchecked(176118743 - -647248413) ^ 823960918), (string)writes[writes.Count - 2].Body["sql"]);
+                Assert.Equal(H.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871488770) + suffix + H.y4qEyDjTuTl(-2099699273 << 3 ^ 382088610), (string)writes[writes.Count - 1].Body["sql"]);
+
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = "" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
+                Assert.Equal(H.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871488770) + H.y4qEyDjTuTl(-2099699273 << 3 ^ 382088610), (string)agent.Last("exec_int64_sql").Body["sql"]);
             }
             finally
             {
