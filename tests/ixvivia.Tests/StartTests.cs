@@ -1,7 +1,12 @@
 using System.Collections;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading.Tasks;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -72,6 +77,77 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void StockListUnderTheOrderChartsSendsDatesAndCurrencyAsParameters()
+        {
+            // The product grid load_summary_report fills beside the order charts; the account setting picks the invoice kind.
+            string start = "2026-12-01 00:00:00", end = "2026-12-13 23:59:59";
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            object kind = settings["grpbJsonTf"];
+            try
+            {
+                settings["grpbJsonTf"] = "True";
+                Hashtable report = new Hashtable { ["pgsNameTf"] = "USD", [H(620562)] = start, [H(620584)] = end, [H(618830)] = "" };
+
+                Assert.NotNull(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(report));
+
+                AgentRequest request = agent.Last("exec_sql");
+                string sql = (string)request.Body["sql"];
+                JObject param = JObject.Parse((string)request.Body["param"]);
+                Assert.Equal(start, (string)param[H(112976)]);
+                Assert.Equal(end, (string)param[H(113000)]);
+                Assert.Equal("USD", (string)param["doc_currency"]);
+                Assert.DoesNotContain(start, sql);
+                Assert.DoesNotContain("USD", sql);
+                Assert.Contains("di.upset_type = '1'", sql);
+
+                settings["grpbJsonTf"] = "False";
+                report["pgsNameTf"] = "";
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(report);
+
+                sql = (string)agent.Last("exec_sql").Body["sql"];
+                Assert.Contains("di.upset_type = '2'", sql);
+                Assert.DoesNotContain("doc_currency", sql);
+            }
+            finally
+            {
+                settings["grpbJsonTf"] = kind;
+            }
+        }
+
+        [Fact]
+        public void SuggestionGoesOutAsTheFormsFieldsAndAFailedSendGivesNothing()
+        {
+            // MainWindow.SendSuggestion_Click's form, sent to this machine instead of the suggestion service.
+            TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+            free.Start();
+            int port = ((IPEndPoint)free.LocalEndpoint).Port;
+            free.Stop();
+            string url = "http://localhost:" + port + "/";
+            HttpListener server = new HttpListener();
+            server.Prefixes.Add(url);
+            server.Start();
+            JObject data = new JObject { [H(1787988)] = "Ali", [H(1788038)] = "Veli", [H(1788094)] = "Sipariş", [H(1788142)] = "Konu", [H(1788198)] = "Açıklama" };
+            string received = null;
+            Task serve = Task.Run(() =>
+            {
+                HttpListenerContext c = server.GetContext();
+                received = new StreamReader(c.Request.InputStream).ReadToEnd();
+                byte[] answer = System.Text.Encoding.UTF8.GetBytes("[]");
+                c.Response.OutputStream.Write(answer, 0, answer.Length);
+                c.Response.Close();
+            });
+
+            string reply = genel.SendCollectionRequestUrlEncoded(data, url);
+            serve.Wait(10000);
+            server.Close();
+
+            Assert.Equal("[]", reply);
+            Assert.Equal(data.ToString(Newtonsoft.Json.Formatting.None), received);
+            // Nobody listens any more: the sender gives an empty text, which the suggestion list cannot read.
+            Assert.Equal("", genel.SendCollectionRequestUrlEncoded(data, url));
+        }
+
+        [Fact]
         public void HelpCategoryAsksTheAccountServiceForItsTopics()
         {
             // MainWindow.userAsistanCategoryFilter_Click with the clicked category's id.
@@ -84,6 +160,31 @@ namespace ixvivia.Tests
             Assert.Equal("12", (string)request.Body["kategori"]);
             // The stand-in knows no topics: the assistant gets no list to show.
             Assert.Null(answer["kayitlar"]);
+        }
+    }
+
+    [Collection("agent")]
+    public class DebugWindowTests
+    {
+        readonly AgentFixture agent;
+
+        public DebugWindowTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void HistoryAsksTheAgentToRunTheWindowsQuery()
+        {
+            // debugForm.refreshGecmis with its own query.
+            string query = H.y4qEyDjTuTl(2629128);
+
+            // The stand-in answers no table: the history does not show an empty list, the window shows the error.
+            Assert.Throws<Newtonsoft.Json.JsonSerializationException>(() => Logging.LogHelper.postRequest(query, new Hashtable()));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("sendWebPostRequest", (string)request.Body["methodName"]);
+            Assert.Equal(query, JToken.Parse((string)request.Body["param"][0]["jsonValue"]).ToString());
         }
     }
 }
