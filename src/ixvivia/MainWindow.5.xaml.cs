@@ -25,7 +25,7 @@ namespace ixvivia
             // all provinces, and whereConditions stays empty.
             if (data["il"] != null && data["siparis_kanali"] != null)
             {
-                where += " AND il = @siparis_kanali";
+                where += " AND il = @il AND siparis_kanali = @siparis_kanali";
                 // Both values are stored as strings through ToString, so they bind as text
                 // parameters whatever type the caller put into data.
                 whereConditions["siparis_kanali"] = data["siparis_kanali"].ToString();
