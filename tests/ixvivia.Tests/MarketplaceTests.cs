@@ -261,5 +261,24 @@ namespace ixvivia.Tests
             Assert.Equal("\"boyner_tr\"", (string)param[0]["jsonValue"]);
             Assert.Equal("false", (string)param[1]["jsonValue"]);
         }
+
+        [Fact]
+        public void DifferenceReportScoresAListingByTheLongestRunItSharesWithTheChosenOne()
+        {
+            // trendyolFark's similar listings: their barcode and stock-code columns hold this score.
+            System.Reflection.MethodInfo score = typeof(trendyolFark).GetMethod("LongestCommonSubstring");
+
+            object[] args = { "tb-1234x", "zz1234", null };
+            Assert.Equal(4, score.Invoke(null, args));
+            Assert.Equal("1234", args[2]);
+
+            // A longer run found later replaces the first one, and an empty value scores nothing.
+            args = new object[] { "xab", "abx", null };
+            Assert.Equal(2, score.Invoke(null, args));
+            Assert.Equal("ab", args[2]);
+            args = new object[] { "", "abx", null };
+            Assert.Equal(0, score.Invoke(null, args));
+            Assert.Equal("", args[2]);
+        }
     }
 }

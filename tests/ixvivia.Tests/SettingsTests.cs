@@ -75,6 +75,24 @@ namespace ixvivia.Tests
         }
     }
 
+    public class SetupWizardMatchingTests
+    {
+        [Fact]
+        public void WizardRanksACandidateBySharedRunAndEditDistance()
+        {
+            // KurulumAsistanMain's product matching fills its "val" and "Levansteya" columns with these.
+            System.Reflection.MethodInfo common = typeof(KurulumAsistanMain).GetMethod("LongestCommonSubstring");
+            System.Reflection.MethodInfo distance = typeof(KurulumAsistanMain).GetMethod("Compute");
+
+            object[] args = { "kalem mavi", "mavi kalem", null };
+            Assert.Equal(5, common.Invoke(null, args));
+            Assert.Equal("kalem", args[2]);
+            Assert.Equal(3, distance.Invoke(null, new object[] { "kitten", "sitting" }));
+            Assert.Equal(4, distance.Invoke(null, new object[] { null, "abcd" }));
+            Assert.Equal(3, distance.Invoke(null, new object[] { "abc", "" }));
+        }
+    }
+
     public class UserSaveTests
     {
         [Fact]

@@ -161,6 +161,30 @@ namespace ixvivia.Tests
             // The stand-in knows no topics: the assistant gets no list to show.
             Assert.Null(answer["kayitlar"]);
         }
+
+        [Fact]
+        public void HepsijetCityMapIsNarrowedToProvinceAndChannelOnlyWhenBothAreGiven()
+        {
+            // MainWindow.LoadHepsijetCityCounts on a window whose constructor never ran: the stand-in
+            // answers no rows, so no (null) label is written. The tests don't reference WPF: by reflection.
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainWindow));
+            System.Reflection.MethodInfo load = typeof(MainWindow).GetMethod("LoadHepsijetCityCounts", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+
+            load.Invoke(window, new object[] { new Hashtable { ["il"] = "ANKARA", ["siparis_kanali"] = "hepsiburada" } });
+
+            AgentRequest request = agent.Last("exec_sql");
+            JObject param = JObject.Parse((string)request.Body["param"]);
+            Assert.Contains("AND il = @il AND siparis_kanali = @siparis_kanali", (string)request.Body["sql"]);
+            Assert.Equal("ANKARA", (string)param["il"]);
+            Assert.Equal("hepsiburada", (string)param["siparis_kanali"]);
+
+            // A province without a channel counts the whole map.
+            load.Invoke(window, new object[] { new Hashtable { ["il"] = "ANKARA" } });
+
+            request = agent.Last("exec_sql");
+            Assert.DoesNotContain("@il", (string)request.Body["sql"]);
+            Assert.Empty(JObject.Parse((string)request.Body["param"]).Properties());
+        }
     }
 
     [Collection("agent")]

@@ -65,7 +65,7 @@ namespace System.Windows
 namespace System.Windows.Controls
 {
     public class Button { }
-    public class Label { }
+    public class Label : ContentControl { }
     public class ProgressBar { }
     public class TextBox { }
     public class TextBlock { }
@@ -78,9 +78,47 @@ namespace System.Windows.Controls
     public class Grid { }
     public class StackPanel { }
     public class UserControl { }
+    public class PasswordBox { }
+    public class Image { }
+    public class GroupBox { }
+    public class Expander { }
+    public class RadioButton { }
+    public class WrapPanel { }
+    public class DataGridComboBoxColumn { }
+    // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
+    public class Control { }
+
+    // A label's text goes in Content; nothing shows it.
+    public class ContentControl : Control
+    {
+        public object Content { get; set; }
+    }
+
+    public class Border { }
+    public class Canvas { }
+    public class DatePicker { }
+    public class ListView { }
+    public class TreeView { }
 }
 
 namespace System.Windows.Controls.Primitives
 {
     public class StatusBar { }
+    public class Popup { }
+    public class UniformGrid { }
+}
+
+namespace System.Windows.Shapes
+{
+    public class Ellipse { }
+    public class Path { }
+}
+
+namespace System.Windows.Markup
+{
+    // The generated code of a window with styled or templated controls hooks their events through this.
+    public interface IStyleConnector
+    {
+        void Connect(int connectionId, object target);
+    }
 }
