@@ -214,5 +214,24 @@ namespace ixvivia.Tests
             Assert.Equal(H.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614715359), (string)sent[2].Body["sql"]);
             Assert.Equal(9L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[2].Body["param"])[H.y4qEyDjTuTl(~1982248345 ^ -1982204110)]);
         }
+
+        [Fact]
+        public void XmlImportAddsAProductTagOnlyWithAnIdAndANameAndOnlyOnce()
+        {
+            // importXmlForm.AddProductTag on a form whose constructor never ran; by reflection.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importXmlForm));
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Collections.Generic.List<ComboBoxItemEx> tags = new System.Collections.Generic.List<ComboBoxItemEx> { new ComboBoxItemEx("yaz", "1") };
+            typeof(importXmlForm).GetField("product_tags", flags).SetValue(form, tags);
+            System.Reflection.MethodInfo add = typeof(importXmlForm).GetMethod("AddProductTag", flags);
+
+            add.Invoke(form, new object[] { "kis", "1" });
+            add.Invoke(form, new object[] { "kis", "" });
+            add.Invoke(form, new object[] { "", "2" });
+            add.Invoke(form, new object[] { "kis", "2" });
+
+            Assert.Equal(new[] { "1", "2" }, tags.Select(t => t.id).ToArray());
+            Assert.Equal(new[] { "yaz", "kis" }, tags.Select(t => t.name).ToArray());
+        }
     }
 }

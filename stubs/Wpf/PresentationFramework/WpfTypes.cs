@@ -99,6 +99,7 @@ namespace System.Windows.Controls
     public class DatePicker { }
     public class ListView { }
     public class TreeView { }
+    public class ScrollViewer { }
 }
 
 namespace System.Windows.Controls.Primitives
