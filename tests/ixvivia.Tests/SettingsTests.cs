@@ -2,6 +2,8 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading.Tasks;
 using Agent;
@@ -60,6 +62,33 @@ namespace ixvivia.Tests
             finally
             {
                 entsettings.settings_change -= handler;
+            }
+        }
+
+        [Fact]
+        public void WizardErpRunSkipsModulesThatAreOffAndStopsWhenTheRemoteSessionCannotSignIn()
+        {
+            // KurulumAsistanMain's ERP setup step runs this loop over the integration modules.
+            object wizard = FormatterServices.GetUninitializedObject(typeof(KurulumAsistanMain));
+            MethodInfo run = typeof(KurulumAsistanMain).GetMethod("RunEnabledIntegrations", BindingFlags.NonPublic | BindingFlags.Instance);
+            int before = agent.Server.Requests.Count;
+
+            run.Invoke(wizard, null);
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = true;
+            try
+            {
+                // The stand-in's empty answer holds no sign-in result, so the sign-in fails and the
+                // session's work is never asked for.
+                Assert.ThrowsAny<System.Exception>(() => run.Invoke(wizard, null));
+                AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+                Assert.Equal("WsIZkLUVKgGLQVEiQhAyPQvGI7D8aIFTXg11HxiYHKtaGgpKHgorJw/TMYYZARNG", (string)sent[0].Body["methodName"]);
+                Assert.DoesNotContain(sent, r => (string)r.Body["methodName"] == "I/GMP/Cl4y4jyG3umUEJy7C4P/gl/F/Pa2rpDQVYqQb2cL/agsYrF0rzZ1eEd84t");
+            }
+            finally
+            {
+                hrpi8kxmPP6taZh9XRU.RemoteSession.enable = false;
             }
         }
 
