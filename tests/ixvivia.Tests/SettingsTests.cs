@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -90,6 +91,38 @@ namespace ixvivia.Tests
             {
                 hrpi8kxmPP6taZh9XRU.RemoteSession.enable = false;
             }
+        }
+
+        [Fact]
+        public void WizardStepIsReportedUnderItsNameWithTheAccountSettings()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(18243579 + -620372975 ^ -603351492)] = "s1";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(1619087357 ^ 1620370961)] = "s2";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(unchecked(-1699325390) ^ -1700532172)] = "s3";
+            int before = agent.Server.Requests.Count;
+
+            typeof(KurulumAsistanMain).GetMethod("sendServer").Invoke(null, new object[] { H.y4qEyDjTuTl(unchecked(1239844418 >> 2) ^ 308771664) });
+
+            AgentRequest request = agent.Server.Requests.Skip(before).Single();
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-1702120700 ^ -1701484064)), request.Method);
+            Assert.Equal("s1", (string)request.Body[H.y4qEyDjTuTl(-80976706 ^ -80560792)]);
+            Assert.Equal("s2", (string)request.Body[H.y4qEyDjTuTl(unchecked(-1328264476) ^ 265117688 ^ -1089684240)]);
+            Assert.Equal("s3", (string)request.Body[H.y4qEyDjTuTl(105393670 ^ 106791936)]);
+        }
+
+        [Fact]
+        public void WizardBootStepWithNoConfigRowIsNotReported()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(18243579 + -620372975 ^ -603351492)] = "s1";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(1619087357 ^ 1620370961)] = "s2";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(unchecked(-1699325390) ^ -1700532172)] = "s3";
+            int before = agent.Server.Requests.Count;
+
+            // The stand-in's empty answer gives the boot-config query no row to read.
+            Assert.ThrowsAny<System.Exception>(() => typeof(KurulumAsistanMain).GetMethod("sendServer").Invoke(null, new object[] { H.y4qEyDjTuTl(-1458930905 ^ -1458264493) }));
+
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(H.y4qEyDjTuTl(1102173331 ^ 1101990533), (string)sent.Single().Body["sql"]);
         }
 
         [Fact]
