@@ -2,11 +2,14 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
+using System.Runtime.Serialization;
 using System.Text;
 using System.Threading.Tasks;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -61,6 +64,65 @@ namespace ixvivia.Tests
             {
                 entsettings.settings_change -= handler;
             }
+        }
+
+        [Fact]
+        public void WizardErpRunSkipsModulesThatAreOffAndStopsWhenTheRemoteSessionCannotSignIn()
+        {
+            // KurulumAsistanMain's ERP setup step runs this loop over the integration modules.
+            object wizard = FormatterServices.GetUninitializedObject(typeof(KurulumAsistanMain));
+            MethodInfo run = typeof(KurulumAsistanMain).GetMethod("RunEnabledIntegrations", BindingFlags.NonPublic | BindingFlags.Instance);
+            int before = agent.Server.Requests.Count;
+
+            run.Invoke(wizard, null);
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = true;
+            try
+            {
+                // The stand-in's empty answer holds no sign-in result, so the sign-in fails and the
+                // session's work is never asked for.
+                Assert.ThrowsAny<System.Exception>(() => run.Invoke(wizard, null));
+                AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+                Assert.Equal("WsIZkLUVKgGLQVEiQhAyPQvGI7D8aIFTXg11HxiYHKtaGgpKHgorJw/TMYYZARNG", (string)sent[0].Body["methodName"]);
+                Assert.DoesNotContain(sent, r => (string)r.Body["methodName"] == "I/GMP/Cl4y4jyG3umUEJy7C4P/gl/F/Pa2rpDQVYqQb2cL/agsYrF0rzZ1eEd84t");
+            }
+            finally
+            {
+                hrpi8kxmPP6taZh9XRU.RemoteSession.enable = false;
+            }
+        }
+
+        [Fact]
+        public void WizardStepIsReportedUnderItsNameWithTheAccountSettings()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(18243579 + -620372975 ^ -603351492)] = "s1";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(1619087357 ^ 1620370961)] = "s2";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(unchecked(-1699325390) ^ -1700532172)] = "s3";
+            int before = agent.Server.Requests.Count;
+
+            typeof(KurulumAsistanMain).GetMethod("sendServer").Invoke(null, new object[] { H.y4qEyDjTuTl(unchecked(1239844418 >> 2) ^ 308771664) });
+
+            AgentRequest request = agent.Server.Requests.Skip(before).Single();
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-1702120700 ^ -1701484064)), request.Method);
+            Assert.Equal("s1", (string)request.Body[H.y4qEyDjTuTl(-80976706 ^ -80560792)]);
+            Assert.Equal("s2", (string)request.Body[H.y4qEyDjTuTl(unchecked(-1328264476) ^ 265117688 ^ -1089684240)]);
+            Assert.Equal("s3", (string)request.Body[H.y4qEyDjTuTl(105393670 ^ 106791936)]);
+        }
+
+        [Fact]
+        public void WizardBootStepWithNoConfigRowIsNotReported()
+        {
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(18243579 + -620372975 ^ -603351492)] = "s1";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(1619087357 ^ 1620370961)] = "s2";
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[H.y4qEyDjTuTl(unchecked(-1699325390) ^ -1700532172)] = "s3";
+            int before = agent.Server.Requests.Count;
+
+            // The stand-in's empty answer gives the boot-config query no row to read.
+            Assert.ThrowsAny<System.Exception>(() => typeof(KurulumAsistanMain).GetMethod("sendServer").Invoke(null, new object[] { H.y4qEyDjTuTl(-1458930905 ^ -1458264493) }));
+
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(H.y4qEyDjTuTl(1102173331 ^ 1101990533), (string)sent.Single().Body["sql"]);
         }
 
         [Fact]
