@@ -43,7 +43,7 @@ SerializeObject((object)settingsList82);
             // shifted value can change sign. The XOR operand is matched to that wrapped result.
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 
 << 4 ^ -2142989592)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)mikrov14_price_settings);
+SerializeObject((object)aymada_siparis_supplier_settings);
         }
         private void SaveSettingsList10()
         {
@@ -57,19 +57,19 @@ SerializeObject((object)vegawin_price_settings);
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 
 << 2 ^ -106870504)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)mikro_cari_muh_settings);
+SerializeObject((object)uyumsoft_cari_supplier_settings);
         }
         private void SaveSettingsList22()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 
 ^ -354791089)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)mikrov16_price_settings);
+SerializeObject((object)bizimhesap_cari_supplier_settings);
         }
         private void SaveSettingsList31()
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 
 ^ 969911439)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)aymada_cari_supplier_settings);
+SerializeObject((object)logogo_siparis_supplier_settings);
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ SerializeObject((object)settingsList71);
         {
             settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) 
 ^ -1612763367)] = (object)Newtonsoft.Json.JsonConvert.
-SerializeObject((object)mikrov16_tax_id_settings);
+SerializeObject((object)linknova_muhasebe_kod_settings);
         }
 
         /// <summary>
@@ -191,7 +191,7 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList16()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimv3_order_mode_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100160256)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsis_cari_settings);
         }
         private void SaveSettingsList17()
         {
@@ -217,141 +217,141 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList19()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_siparis_SourceId_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1482334216)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirve_accounting_supplier_settings);
         }
         private void SaveSettingsList20()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1044179051)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_siparis_supplier_settings);
         }
         private void SaveSettingsList21()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_price_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156482990)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)bizimhesap_siparis_SourceId_settings);
         }
         private void SaveSettingsList24()
         {
             // This shares its first operand with SaveSettingsList82 and SaveSettingsList17. Only
             // the second operand picks the key, so edit that operand with care.
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 717028247)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)aymada_cari_supplier_settings);
         }
         private void SaveSettingsList25()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsim_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2115868202)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)dia_cari_supplier_settings);
         }
         private void SaveSettingsList26()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609461010)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)dia_siparis_supplier_settings);
         }
         private void SaveSettingsList27()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911196884)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)dia_siparis_payment_type_settings);
         }
         private void SaveSettingsList28()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1764587611)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)dia_product_compatibles_settings);
         }
         private void SaveSettingsList29()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_cari_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 724536116)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)dia_price_settings);
         }
         private void SaveSettingsList30()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)aymada_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 646454471)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)webticari_price_settings);
         }
         private void SaveSettingsList32()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539588644)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_siparis_supplier_code_settings);
         }
         private void SaveSettingsList33()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_siparis_supplier_code_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 100205170)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_cari_supplier_settings);
         }
         private void SaveSettingsList34()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584200100)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_option_price_settings);
         }
         private void SaveSettingsList35()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_option_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45566764)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)logogo_price_settings);
         }
         private void SaveSettingsList36()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081510481)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList36);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081510481)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_siparis_supplier_settings);
         }
         private void SaveSettingsList37()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_siparis_kod_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 626882252)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_settings);
         }
         private void SaveSettingsList38()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_muhasebe_kod_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 50394442)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_cari_supplier_settings);
         }
         private void SaveSettingsList39()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)vegawin_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 45426756)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_code_settings);
         }
         private void SaveSettingsList40()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(798137453 ^ 798284125)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_price_settings);
         }
         private void SaveSettingsList41()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_tax_id_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699325390 ^ -1700771054)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_siparis_specialCol_settings);
         }
         private void SaveSettingsList42()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1585225880)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList42);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1585225880)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_cari_supplier_settings);
         }
         private void SaveSettingsList43()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928689752)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_price_settings);
         }
         private void SaveSettingsList44()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikro_cari_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -928686776)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_order_onek_settings);
         }
         private void SaveSettingsList46()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_cari_muh_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643773032)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_price_settings);
         }
         private void SaveSettingsList47()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov15_tax_id_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683595271 << 1 ^ -929717002)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_cari_settings);
         }
         private void SaveSettingsList48()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_tax_id_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982886856)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_siparis_kod_settings);
         }
         private void SaveSettingsList50()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_quantity_store_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789997772)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)linknova_price_supplier_settings);
         }
         private void SaveSettingsList51()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_tax_id_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1763936851)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)vegawin_siparis_supplier_settings);
         }
         private void SaveSettingsList52()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_description_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1000997212)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_supplier_settings);
         }
         private void SaveSettingsList53()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_compatibles_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 969699895)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)settingsList42);
         }
         private void SaveSettingsList54()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_order_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106783050)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_siparis_supplier_settings);
         }
         private void SaveSettingsList55()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2023746824)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikro_cari_settings);
         }
         private void SaveSettingsList56()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebimPriceSettings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849527575)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikro_cari_muh_settings);
         }
         private void SaveSettingsList57()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)byte_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1572720490)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_cari_muh_settings);
         }
         /// <summary>
         /// The Mikro price grid's list is stored like the numbered lists.
@@ -363,47 +363,47 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList58()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)byte_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-799051172 ^ -800451366)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_siparis_tax_id_settings);
         }
         private void SaveSettingsList59()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945785662)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov15_tax_id_settings);
         }
         private void SaveSettingsList60()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1612925083)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_tax_id_settings);
         }
         private void SaveSettingsList61()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)eta_order_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998124346)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList62()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -769595530)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_quantity_store_settings);
         }
         private void SaveSettingsList63()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_siparis_supplier_code_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -870940306)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_tax_id_settings);
         }
         private void SaveSettingsList64()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1683383904 ^ 1682031640)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)uyumsoft_description_settings);
         }
         private void SaveSettingsList65()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)wolvox_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1620366183)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_product_compatibles_settings);
         }
         private void SaveSettingsList66()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirvePriceSupplierSettings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215691293)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_order_settings);
         }
         private void SaveSettingsList67()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirve_accounting_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1214103758)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)nebim_cari_supplier_settings);
         }
         private void SaveSettingsList68()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)zirveMarketPlaceSendSupplierSettings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -603384896)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)byte_cari_supplier_settings);
         }
         private void SaveSettingsList69()
         {
@@ -419,23 +419,23 @@ SerializeObject((object)mikrov16_tax_id_settings);
         }
         private void SaveSettingsList74()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_siparis_specialCol_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2081558099)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)parasut_price_settings);
         }
         private void SaveSettingsList75()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44526218)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)expres_price_settings);
         }
         private void SaveSettingsList76()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_cari_supplier_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1001002162)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov16_price_settings);
         }
         private void SaveSettingsList77()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)sentez_order_onek_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1790098700)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)mikrov14_price_settings);
         }
         private void SaveSettingsList78()
         {
-            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsis_price_settings);
+            settingsTable[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1369355411)] = (object)Newtonsoft.Json.JsonConvert.SerializeObject((object)netsim_price_settings);
         }
         private void SaveSettingsList79()
         {
