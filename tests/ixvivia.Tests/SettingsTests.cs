@@ -202,4 +202,24 @@ namespace ixvivia.Tests
             }
         }
     }
+
+    public class ErpSettingsSaveTests
+    {
+        [Fact]
+        public void ErpMappingListIsSavedUnderTheKeyItsLoaderReads()
+        {
+            // SettingsErp's save: the Bizimhesap customer mapping is loaded from one key (jSdFfccbjtT), so its
+            // save must write that list under the same key; another list there would replace it on reload.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(SettingsErp));
+            System.Reflection.BindingFlags flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic;
+            System.Collections.Hashtable table = new System.Collections.Hashtable();
+            typeof(SettingsErp).GetField("settingsTable", flags).SetValue(form, table);
+            System.Reflection.FieldInfo list = typeof(SettingsErp).GetField("bizimhesap_cari_supplier_settings", flags);
+            list.SetValue(form, System.Activator.CreateInstance(list.FieldType));
+
+            typeof(SettingsErp).GetMethod("SaveSettingsList22", flags).Invoke(form, null);
+
+            Assert.Equal("[]", (string)table[H.y4qEyDjTuTl(1543748)]);
+        }
+    }
 }

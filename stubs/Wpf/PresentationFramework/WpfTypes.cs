@@ -100,6 +100,9 @@ namespace System.Windows.Controls
     public class ListView { }
     public class TreeView { }
     public class ScrollViewer { }
+    public class MenuItem { }
+    public class DataGridTextColumn { }
+    public class DataGridCheckBoxColumn { }
 }
 
 namespace System.Windows.Controls.Primitives
