@@ -46,6 +46,85 @@ namespace ixvivia.Tests
     }
 
     [Collection("agent")]
+    public class SignInTests
+    {
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        readonly AgentFixture agent;
+
+        public SignInTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void RefusedSignInShowsTheServicesMessageAndLetsTheUserTryAgain()
+        {
+            // Login.Loginx with a command-line token, on a window whose constructor never ran: only its message label is made.
+            object login = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Login));
+            System.Reflection.FieldInfo label = typeof(Login).GetField("login_message", Own);
+            object message = System.Activator.CreateInstance(label.FieldType);
+            label.SetValue(login, message);
+            System.Reflection.PropertyInfo content = label.FieldType.GetProperty("Content");
+            System.Reflection.FieldInfo busy = typeof(Login).GetField("sistemde", Own);
+            System.Reflection.MethodInfo signIn = typeof(Login).GetMethod("Loginx");
+            string token = genel.token;
+            try
+            {
+                genel.token = "token";
+
+                signIn.Invoke(login, null);
+
+                // The refusal's own message is shown and no account list opens (it would need the hidden window).
+                Assert.Equal(mibeTec.Api.mibeTec.RefusedMessage, content.GetValue(message));
+                Assert.False((bool)busy.GetValue(login));
+                Assert.Equal("Visible", typeof(Login).GetProperty("Visibility").GetValue(login).ToString());
+
+                // While a sign-in is still running, another click does nothing.
+                busy.SetValue(login, true);
+                content.SetValue(message, "running");
+                signIn.Invoke(login, null);
+                Assert.Equal("running", content.GetValue(message));
+            }
+            finally
+            {
+                genel.token = token;
+            }
+        }
+
+        [Fact]
+        public void PickedAccountWhoseAgentFailsTheVersionCheckOpensNoMainWindow()
+        {
+            // IxviviaList.connect for the picked account; the stand-in agent answers the version check with nothing.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(IxviviaList));
+            uGexd3ECKtm2GbDTjjE5.US3QabEC52fkq1sMyH02 account = RemoteService.ServiceClient.licenseInfo;
+            System.Reflection.FieldInfo permissions = typeof(genel).Assembly.GetType("ixvivia.users").GetField("permissions", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static);
+            object userPermissions = permissions.GetValue(null);
+            long customer = Software.AccountSession.customer_ixvivia_id;
+            try
+            {
+                account.EYfEClHZG58(7);
+                account.setVersion(5);
+
+                typeof(IxviviaList).GetMethod("connect", Own).Invoke(list, null);
+
+                Assert.Equal("getversioncontrol", agent.Server.Requests[agent.Server.Requests.Count - 1].Method);
+                Assert.Equal(7, Software.AccountSession.customer_ixvivia_id);
+                // The session takes the account's own permissions, and the old version is cleared, not kept.
+                Assert.Same(account.perms, permissions.GetValue(null));
+                Assert.Equal(0, account.getVersion());
+                Assert.False((bool)typeof(IxviviaList).GetField("formClose").GetValue(list));
+            }
+            finally
+            {
+                permissions.SetValue(null, userPermissions);
+                Software.AccountSession.customer_ixvivia_id = customer;
+                account.EYfEClHZG58(0);
+            }
+        }
+    }
+
+    [Collection("agent")]
     public class DashboardTests
     {
         readonly AgentFixture agent;

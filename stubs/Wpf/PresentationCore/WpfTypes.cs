@@ -7,6 +7,8 @@ namespace System.Windows
     // Focus() gives the element the keyboard focus; nothing is drawn, so it only reports success.
     public class UIElement
     {
+        public Visibility Visibility { get; set; }
+
         public bool Focus()
         {
             return true;

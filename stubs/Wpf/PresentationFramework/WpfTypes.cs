@@ -18,6 +18,11 @@ namespace System.Windows
         }
 
         public WindowState WindowState { get; set; }
+
+        // Showing draws nothing.
+        public void Show()
+        {
+        }
     }
 
     public sealed class WindowCollection : System.Collections.IEnumerable
@@ -60,6 +65,23 @@ namespace System.Windows
         {
         }
     }
+
+    // A message box asks nobody: it answers None, which no question of the program takes as a yes.
+    public enum MessageBoxButton { OK = 0, OKCancel = 1, YesNoCancel = 3, YesNo = 4 }
+    public enum MessageBoxResult { None = 0, OK = 1, Cancel = 2, Yes = 6, No = 7 }
+
+    public sealed class MessageBox
+    {
+        public static MessageBoxResult Show(string messageBoxText)
+        {
+            return MessageBoxResult.None;
+        }
+
+        public static MessageBoxResult Show(string messageBoxText, string caption, MessageBoxButton button)
+        {
+            return MessageBoxResult.None;
+        }
+    }
 }
 
 namespace System.Windows.Controls
@@ -67,9 +89,10 @@ namespace System.Windows.Controls
     public class Button { }
     public class Label : ContentControl { }
     public class ProgressBar { }
-    public class TextBox { }
+    // The text fields and check boxes keep what the program puts in them; nothing shows them.
+    public class TextBox { public string Text { get; set; } }
     public class TextBlock { }
-    public class CheckBox { }
+    public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
     public class ComboBox { }
     public class ListBox { }
     public class DataGrid { }
@@ -78,7 +101,7 @@ namespace System.Windows.Controls
     public class Grid { }
     public class StackPanel { }
     public class UserControl { }
-    public class PasswordBox { }
+    public class PasswordBox { public string Password { get; set; } }
     public class Image { }
     public class GroupBox { }
     public class Expander { }
@@ -106,6 +129,7 @@ namespace System.Windows.Controls.Primitives
     public class StatusBar { }
     public class Popup { }
     public class UniformGrid { }
+    public class ToggleButton { public bool? IsChecked { get; set; } }
 }
 
 namespace System.Windows.Shapes
