@@ -17,7 +17,7 @@ namespace PrVjLBOPJUjPViBdZLc
     /// </summary>
     partial class amRfXaOSEbqOdVCyXdE : gJCCjtF0SXrbJAaDXSbW
     {
-        private static DataTable orders2Table(string name, object[] args)
+        private static DataTable orders2Table(string name, params object[] args)
         {
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(name, args, 400000)["data"].ToString());
         }

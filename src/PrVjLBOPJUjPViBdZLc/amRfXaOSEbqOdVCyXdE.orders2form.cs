@@ -24,11 +24,6 @@ namespace PrVjLBOPJUjPViBdZLc
             return RemoteService.ServiceClient.call(name, args, 400000);
         }
 
-        private static DataTable orders2FormTable(string name, params object[] args)
-        {
-            return JsonConvert.DeserializeObject<DataTable>(orders2Call(name, args)["data"].ToString());
-        }
-
         private static string orders2Text(string name, params object[] args)
         {
             return orders2Call(name, args)["data"].ToString();
@@ -36,27 +31,27 @@ namespace PrVjLBOPJUjPViBdZLc
 
         // Classes.order
         /// <summary>The order's totals (total_fee, total_tax, grand_total, discount ...).</summary>
-        public static DataTable getOrderTotalFee(long order_id) { return orders2FormTable("getOrderTotalFee", order_id); }
+        public static DataTable getOrderTotalFee(long order_id) { return orders2Table("getOrderTotalFee", order_id); }
 
         /// <summary>The account transactions of the order's customer.</summary>
-        public static DataTable getOrderTransaction(long order_id, string customer_code) { return orders2FormTable("getOrderTransaction", order_id, customer_code); }
+        public static DataTable getOrderTransaction(long order_id, string customer_code) { return orders2Table("getOrderTransaction", order_id, customer_code); }
 
         // CommonFunctions
         /// <summary>The cargo companies.</summary>
-        public static DataTable cargos() { return orders2FormTable("cargos"); }
+        public static DataTable cargos() { return orders2Table("cargos"); }
 
         /// <summary>The banks.</summary>
-        public static DataTable banka() { return orders2FormTable("banka"); }
+        public static DataTable banka() { return orders2Table("banka"); }
 
         /// <summary>The payment (cash) types.</summary>
-        public static DataTable cash() { return orders2FormTable("cash"); }
+        public static DataTable cash() { return orders2Table("cash"); }
 
         /// <summary>The cargo fee types (text, value).</summary>
         public static List<ComboBoxItemEx> cargo_fee_type() { return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(orders2Text("cargo_fee_type")); }
 
         // OrderModel
         /// <summary>The orders matching the given condition.</summary>
-        public static DataTable getById(string condition, Hashtable parameters) { return orders2FormTable("getById", condition, parameters); }
+        public static DataTable getById(string condition, Hashtable parameters) { return orders2Table("getById", condition, parameters); }
 
         // OrderService.Products
         public static string GetStockTypeName(string option_value_id) { return orders2Text("GetStockTypeName", option_value_id); }
@@ -105,7 +100,7 @@ namespace PrVjLBOPJUjPViBdZLc
         public static void canvasOrderUpdate(Hashtable values, long order_id) { orders2Call("canvasOrderUpdate", values, order_id); }
 
         /// <summary>The order line with this id.</summary>
-        public static DataTable getProduct(long order_product_id) { return orders2FormTable("getProduct", order_product_id); }
+        public static DataTable getProduct(long order_product_id) { return orders2Table("getProduct", order_product_id); }
 
         public static void updateProduct(Hashtable values, long order_product_id) { orders2Call("updateProduct", values, order_product_id); }
 

@@ -26,28 +26,12 @@ namespace ixvivia
 
         private Hashtable IsZj98iKfRO(DataRow row)
         {
-            Hashtable values = new Hashtable();
-            foreach (DataColumn column in row.Table.Columns)
-            {
-                if (row[column] != System.DBNull.Value)
-                {
-                    values[column.ColumnName] = row[column];
-                }
-            }
-            return values;
+            return mgnj9jqwGPY(row);
         }
 
         private Hashtable C6qj9E80vxq(DataRow row)
         {
-            Hashtable values = new Hashtable();
-            foreach (DataColumn column in row.Table.Columns)
-            {
-                if (row[column] != System.DBNull.Value)
-                {
-                    values[column.ColumnName] = row[column];
-                }
-            }
-            return values;
+            return mgnj9jqwGPY(row);
         }
 
         /// <summary>
