@@ -22,6 +22,18 @@ namespace PrVjLBOPJUjPViBdZLc
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(name, args, 400000)["data"].ToString());
         }
 
+        /// <summary>The order list's rows: the given columns of the orders its filter keys match (paging keys page_size, page).</summary>
+        public static DataTable ExecuteDT(List<string> columns, JArray items, JObject filter)
+        {
+            return orders2Table("ExecuteDT", new object[] { columns, items, filter });
+        }
+
+        /// <summary>The order list's filtered Excel export table (filter keys order_status_id, date_start, ...).</summary>
+        public static DataTable OrderList(Hashtable filter)
+        {
+            return orders2Table("OrderList", new object[] { filter });
+        }
+
         /// <summary>The payment types the order list filters by (text, value).</summary>
         public static List<ComboBoxItemEx> HnjdoUj5Gr()
         {

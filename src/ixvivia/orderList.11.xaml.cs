@@ -28,7 +28,7 @@ namespace ixvivia
                 JObject filter = addFilterJson(); // Filtreleri al
 
                 // Sipariş listesini almak ve Excel'e aktarmak için gerekli işlemler
-                if (genel.haQJudiijh(PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>
+                if (genel.haQJudiijh(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>
                 {
                     "order_id",  // Sipariş ID'si
                     "order_number",  // Sipariş numarası
@@ -68,7 +68,7 @@ namespace ixvivia
             {
                 JObject filter = addFilterJson(); // Filtreleri al
                 // Siparişleri al
-                DataTable dataTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>
         {
             "order_id", // Sipariş ID'si
         }, new JArray(), filter);
@@ -191,7 +191,7 @@ namespace ixvivia
                 }
 
                 // SaveFileDialog ile Excel dosyasını dışa aktar
-                DataTable dataTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), new JArray(), JObject.FromObject(filter));
+                DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.OrderList(filter);
                 SaveFileDialog saveFileDialog = new SaveFileDialog();
                 saveFileDialog.DefaultExt = "xls"; // Varsayılan dosya uzantısı
                 saveFileDialog.Filter = "Excel Belgeleri (*.xls)|*.xls"; // Kaydedilecek dosya türü seçeneği

@@ -450,7 +450,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {
@@ -490,7 +490,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<String>() {genel.siparis_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {
@@ -529,7 +529,7 @@ namespace ixvivia
             try
             {
                 Newtonsoft.Json.Linq.JObject where = addFilterJson();
-                DataTable table = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<String>() {genel.siparis_id,genel.paketleme_durum_id},new Newtonsoft.Json.Linq.JArray(),  where);
+                DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<String>() {genel.siparis_id,genel.paketleme_durum_id},new Newtonsoft.Json.Linq.JArray(),  where);
                 List<long> siparis_idleri = new List<long>();
                 foreach (DataRow row in table.Rows)
                 {

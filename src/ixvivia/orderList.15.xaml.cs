@@ -53,7 +53,7 @@ namespace ixvivia
                 JObject o = addFilterJson();
                 // Only order_id and general_export_status are fetched, with no extra conditions,
                 // so the rows are exactly the orders matched by the current screen filter.
-                DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
                 var orderIds = new List<long>();
                 foreach (DataRow row in dt.Rows)
                 {
@@ -99,7 +99,7 @@ namespace ixvivia
                 JObject o = addFilterJson();
                 // This follows the same flag-then-queue-then-save sequence as the system named
                 // range export. Only the source of the data table differs.
-                DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
                 var orderIds = new List<long>();
                 foreach (DataRow row in dt.Rows)
                 {
@@ -138,7 +138,7 @@ namespace ixvivia
                 JObject o = addFilterJson();
                 // This follows the same flag-then-queue-then-save sequence as the system named
                 // range export. Only the source of the data table differs.
-                DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
+                DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string>() { "order_id", "general_export_status" }, new JArray(), o);
                 var orderIds = new List<long>();
                 foreach (DataRow row in dt.Rows)
                 {

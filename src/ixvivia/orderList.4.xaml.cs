@@ -134,13 +134,13 @@ namespace ixvivia
                     page = pageCount;
                 var filters = addFilterJson();
                 var filtersArray = new Newtonsoft.Json.Linq.JArray();
-                // The total count is taken before pageSize, pageIndex and the checkbox filters are
+                // The total count is taken before page_size, page and the checkbox filters are
                 // added, so totalRecords counts every row matching addFilterJson() and ignores the
                 // discount-invoice and opuOnly flags.
-                DataTable dr0 = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
+                DataTable dr0 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(new List<string> { "COUNT(*)" }, new Newtonsoft.Json.Linq.JArray(), filters);
                 totalRecords = genel.longConvert(dr0.Rows[0]["COUNT(*)"].ToString());
-                filters["pageSize"] = pageSize;
-                filters["pageIndex"] = page;
+                filters["page_size"] = pageSize;
+                filters["page"] = page;
                 // A three-state checkbox: when IsChecked is null, no filter_hb_discount_invoice
                 // key is set at all.
                 if (filter_hb_discount_invoice.IsChecked == true)
@@ -151,7 +151,7 @@ namespace ixvivia
                     filters["opuOnly"] = "1";
                 else
                     filters["opuOnly"] = "0";
-                orderTable = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(getFields(), filtersArray, filters);
+                orderTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(getFields(), filtersArray, filters);
                 dataGrid1.ItemsSource = orderTable.DefaultView;
                 setProgressVisible(false);
                 pageButtonControl();

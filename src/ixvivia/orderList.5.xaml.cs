@@ -164,7 +164,7 @@ namespace ixvivia
             columns.Add("barkod_height");
             JObject where = new JObject();
             where["id"] = id;
-            DataTable dt = PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(columns, new JArray(), where);
+            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(columns, new JArray(), where);
             if (dt.Rows.Count > 0)
             {
                 // Returns 1 when the box count is the text "0" or the barcode width contains a '0'

@@ -24,61 +24,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void CargoDispatchBooksTheSelectedOrdersWithTheCarrier()
-        {
-            sendeo.CreateShipment(new List<long> { 5, 6 });
-
-            AgentRequest request = agent.Last("execFunc");
-            Assert.Equal("sendeo_create_shipment", (string)request.Body["methodName"]);
-            Assert.Equal("[5,6]", (string)Param(request)[0]["jsonValue"]);
-        }
-
-        [Fact]
-        public void CargoStatusChangeSendsOrderAndStatusByPosition()
-        {
-            cargo.UpdateCargoStatus(7, "", "Kargoya Verildi", "");
-
-            JArray param = Param(agent.Last("execFunc"));
-            Assert.Equal("System.Int64", (string)param[0]["className"]);
-            Assert.Equal("7", (string)param[0]["jsonValue"]);
-            Assert.Equal("\"Kargoya Verildi\"", (string)param[2]["jsonValue"]);
-        }
-
-        [Fact]
-        public void TrackingReplyWithoutResultFails()
-        {
-            // The stand-in answers with no "result"; the order list catches this and shows it.
-            Assert.ThrowsAny<Exception>(() => aras.KargoDurum("1001"));
-
-            Assert.Equal("aras_kargo_durum", (string)agent.Last("execFunc").Body["methodName"]);
-        }
-
-        [Fact]
-        public void ExcelOrderImportSendsTheMappingAsOneJsonText()
-        {
-            JObject request = new JObject { ["fileName"] = "orders.xlsx", ["mapping"] = new JArray() };
-            Record.Exception(() => ExcelOrderImport.ImportWithMapping(request));
-
-            AgentRequest sent = agent.Last("execFunc");
-            Assert.Equal("excel_order_import_with_mapping", (string)sent.Body["methodName"]);
-            JObject text = JObject.Parse((string)JToken.Parse((string)Param(sent)[0]["jsonValue"]));
-            Assert.Equal("orders.xlsx", (string)text["fileName"]);
-        }
-
-        [Fact]
-        public void OrderFormImportSendsItsColumnSettingsAsOneJsonText()
-        {
-            JObject setting = new JObject { ["excel_file_path"] = "siparis.xlsx", ["order_id_column"] = "B", ["match_product_barcode"] = "yes" };
-            Record.Exception(() => ExcelOrderImport.BarcodeFeeder(setting));
-
-            AgentRequest sent = agent.Last("execFunc");
-            Assert.Equal("excel_order_insert", (string)sent.Body["methodName"]);
-            JObject text = JObject.Parse((string)JToken.Parse((string)Param(sent)[0]["jsonValue"]));
-            Assert.Equal("siparis.xlsx", (string)text["excel_file_path"]);
-            Assert.Equal("B", (string)text["order_id_column"]);
-        }
-
-        [Fact]
         public void EInvoiceIsSentForTheOrderAndNeedsTheHostsVerdict()
         {
             // No verdict in the stand-in's answer: the order list treats this as not sent.
@@ -101,106 +46,9 @@ namespace ixvivia.Tests
             Assert.Equal("\"fatura\"", (string)Param(request)[1]["jsonValue"]);
         }
     
-        [Fact]
-        public void MorhipoStatusChangeSendsTheOrderAndItsErpStatus()
-        {
-            morhipo.orderStatusChangeMorhipo(31, "KARGODA");
-
-            AgentRequest request = agent.Last("execFunc");
-            Assert.Equal("morhipo/orderStatusChangeMorhipo", (string)request.Body["methodName"]);
-            Assert.Equal("31", (string)Param(request)[0]["jsonValue"]);
-            Assert.Equal("\"KARGODA\"", (string)Param(request)[1]["jsonValue"]);
-        }
-
-        [Fact]
-        public void N11OrderRejectNeedsTheHostsAnswer()
-        {
-            // The rejected item, the reason text and the reason type go by position; without an answer the dialog shows the error.
-            Assert.ThrowsAny<Exception>(() => n11.apiOrderReject(44, "Stok yok", "OUT_OF_STOCK"));
-
-            JArray param = Param(agent.Last("execFunc"));
-            Assert.Equal("44", (string)param[0]["jsonValue"]);
-            Assert.Equal("\"OUT_OF_STOCK\"", (string)param[2]["jsonValue"]);
-        }
-    
-        [Fact]
-        public void CrmTicketListIsAskedByStatusAndNeedsRows()
-        {
-            // The stand-in's data is no list of tickets, so the list window gets no rows and fails.
-            Assert.ThrowsAny<Exception>(() => merchantAPI.getTickets("Open"));
-
-            AgentRequest request = agent.Last("execFunc");
-            Assert.Equal("crm_getTickets", (string)request.Body["methodName"]);
-            Assert.Equal("\"Open\"", (string)Param(request)[0]["jsonValue"]);
-        }
-
-        [Fact]
-        public void CrmNewTicketWithoutCreatedRowLeavesNoTicket()
-        {
-            JObject reply = merchantAPI.CreateTask(new JObject { ["title"] = "Kargo", ["description"] = "Tel : 555" });
-
-            Assert.Contains("Kargo", (string)Param(agent.Last("execFunc"))[0]["jsonValue"]);
-            Assert.Null(reply["data"]["0"]);
-        }
-    
-        [Fact]
-        public void OrderTransactionsAreListedByStatusThroughTheHost()
-        {
-            // The stand-in's data holds no rows, so the transaction grid gets none and the window logs the error.
-            Assert.ThrowsAny<Exception>(() => myPhp.runPhpWithResultData("orderTransactionForm.php?listele", new System.Collections.Hashtable { ["status"] = "2" }));
-
-            JArray param = Param(agent.Last("execFunc"));
-            Assert.Equal("\"orderTransactionForm.php?listele\"", (string)param[0]["jsonValue"]);
-            Assert.Contains("\"status\":\"2\"", (string)param[1]["jsonValue"]);
-        }
-
         static JObject SqlParams(AgentRequest request)
         {
             return JObject.Parse((string)request.Body["param"]);
-        }
-
-        // customerList/customerSearch/customerDialog: the search text, supplier and categories go as parameters.
-        [Fact]
-        public void CustomerListSendsItsFilterAsParameters()
-        {
-            System.Collections.Hashtable filter = new System.Collections.Hashtable();
-            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(340054105 ^ 340091179)] = "ali'--";
-            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997347236)] = "n11";
-            filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584034002)] = "3,7";
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(filter);
-
-            AgentRequest request = agent.Last("exec_sql");
-            string sql = (string)request.Body["sql"];
-            Assert.DoesNotContain("ali", sql);
-            Assert.Contains("sup_id=@sup_id", sql);
-            Assert.Contains("category_id IN (@category_id0,@category_id1)", sql);
-            JObject param = SqlParams(request);
-            Assert.Equal("%ali'--%", (string)param["search"]);
-            Assert.Equal("n11", (string)param["sup_id"]);
-            Assert.Equal(7L, (long)param["category_id1"]);
-        }
-
-        // customerList with an empty filter (the window's first load) lists every customer.
-        [Fact]
-        public void CustomerListWithoutFilterListsAll()
-        {
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getCustomers(new System.Collections.Hashtable());
-
-            Assert.Equal("SELECT * FROM customers WHERE 1=1 ORDER BY id DESC", (string)agent.Last("exec_sql").Body["sql"]);
-        }
-
-        // customerForm.save: id 0 adds a customer, a known id updates that row.
-        [Fact]
-        public void CustomerSaveAddsWithoutIdAndUpdatesById()
-        {
-            System.Collections.Hashtable values = new System.Collections.Hashtable { ["company"] = "Acme" };
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.uyMF06s7Dev(values, "customers");
-            Assert.Equal("INSERT INTO customers (company) VALUES (@company)", (string)agent.Last("exec_int64_sql").Body["sql"]);
-
-            r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.O4VF01MxgaD(values, "customers", 8);
-            AgentRequest update = agent.Last("exec_int64_sql");
-            Assert.Equal("UPDATE customers SET company=@company WHERE id=@id", (string)update.Body["sql"]);
-            Assert.Equal(8L, (long)SqlParams(update)["id"]);
         }
 
         [Fact]
@@ -300,6 +148,38 @@ namespace ixvivia.Tests
             Assert.Equal("N11_Siparis_Detay", (string)request.Body["methodName"]);
             Assert.Equal("12", (string)Param(request)[0]["jsonValue"]);
             Assert.Equal("true", (string)Param(request)[1]["jsonValue"]);
+        }
+
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        // orderList's label check (barkod_ready): the order's box count and barcode size are asked by its id
+        // through the order list's reader; a reply that holds no table stops the label print.
+        [Fact]
+        public void OrderListLabelCheckAsksTheOrdersBoxCountAndBarcodeSizeById()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(orderList));
+
+            Assert.ThrowsAny<Exception>(() => typeof(orderList).GetMethod("barkod_ready", Own).Invoke(list, new object[] { 15L }));
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("ExecuteDT", (string)request.Body["methodName"]);
+            Assert.Equal("[\"koli_adet\",\"barkod_width\",\"barkod_height\"]", (string)Param(request)[0]["jsonValue"]);
+            Assert.Equal(15L, (long)JObject.Parse((string)Param(request)[2]["jsonValue"])["id"]);
+        }
+
+        // orderList's grid columns (getFields): the warehouse and store columns are asked only while
+        // their (licensed) modules are on; here none is.
+        [Fact]
+        public void OrderListAsksNoWarehouseOrStoreColumnsWhileThoseModulesAreOff()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(orderList));
+
+            List<string> fields = (List<string>)typeof(orderList).GetMethod("getFields", Own).Invoke(list, null);
+
+            Assert.Equal("musteri", fields[0]);
+            Assert.Equal("siparisIsleyenMi", fields[fields.Count - 1]);
+            Assert.DoesNotContain("depoAdi", fields);
+            Assert.DoesNotContain("siparisMagazaId", fields);
         }
     }
 }

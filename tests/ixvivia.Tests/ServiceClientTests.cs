@@ -23,30 +23,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void OrderListFilterAndPagingGoAsParameters()
-        {
-            JObject filter = new JObject { ["customer_id"] = "", ["ilk_tarih"] = "", ["son_tarih"] = "", ["durum"] = "3'--", ["pageSize"] = "20", ["pageIndex"] = "3" };
-            PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "Id" }, new JArray(), filter);
-
-            AgentRequest request = agent.Last("exec_sql");
-            string sql = (string)request.Body["sql"];
-            Assert.Contains("ORDERS.ORDER_STATUS_ID=@durum", sql);
-            Assert.Contains("LIMIT @pageSize OFFSET @rowStart", sql);
-            Assert.DoesNotContain("3'--", sql);
-            Assert.Equal("3'--", (string)Params(request)["durum"]);
-            Assert.Equal(40L, (long)Params(request)["rowStart"]);
-            Assert.StartsWith("Basic ", request.Authorization);
-        }
-
-        [Fact]
-        public void OrderListWithoutItsDateKeysIsLoggedAndRethrown()
-        {
-            Assert.ThrowsAny<Exception>(() => PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "Id" }, new JArray(), new JObject()));
-
-            Assert.Equal("writeToLog", (string)agent.Last("execFunc").Body["methodName"]);
-        }
-
-        [Fact]
         public void InsertReturnsTheIdTheServerGives()
         {
             long id = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QSxvlhXIZn(new Hashtable { ["cariKodu"] = "C001" });
