@@ -40,15 +40,6 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Imports the orders of the file in setting["excel_file_path"], each column named by the mapping keys of the order form (order, customer, invoice, shipping and product columns, the yes/no flags). The reply's "result" text is shown as the status.
-        /// </summary>
-        public static void BarcodeFeeder(JObject setting)
-        {
-            var res = RemoteService.ServiceClient.call("excel_order_insert", new object[] { setting.ToString(Formatting.None) }, 400000);
-            status(res["result"].ToString());
-        }
-
-        /// <summary>
         /// Imports the file named in request["fileName"] with the column mapping in request["mapping"]. True when the host reports the import done; the reply's "result" is a JSON bool.
         /// </summary>
         public static bool ImportWithMapping(JObject request)

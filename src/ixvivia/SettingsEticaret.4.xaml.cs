@@ -305,7 +305,7 @@ namespace ixvivia
         private void ixviviaphp_sync_start(object sender, RoutedEventArgs e)
         {
             // Starts syncing with no confirmation prompt.
-            Synchronizer_Start();
+            SyncModule.syncModule.start();
         }
 
         /// <summary>

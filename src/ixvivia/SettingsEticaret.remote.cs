@@ -6,7 +6,7 @@ namespace ixvivia
 {
     /// <summary>
     /// The e-commerce tab's module calls whose bodies stand nowhere (the IxviviaPHP/OpenCart core,
-    /// its synchronizer, the WooCommerce, Shopify and Platinmarket tests/switches, the hb2b schema
+    /// the WooCommerce, Shopify and Platinmarket tests/switches, the hb2b schema
     /// list), written as the tab's own members: each is a call to the account's agent under its
     /// own name, as the modules' other calls are.
     /// </summary>
@@ -31,7 +31,6 @@ namespace ixvivia
         private static void core_syncSettings() { RemoteService.ServiceClient.call("core_syncSettings", null, 400000); }
         private static void core_syncDefinitions() { RemoteService.ServiceClient.call("core_syncDefinitions", null, 400000); }
         private static void core_refresh() { RemoteService.ServiceClient.call("core_refresh", null, 400000); }
-        private static void Synchronizer_Start() { RemoteService.ServiceClient.call("Synchronizer_Start", null, 400000); }
         private static void woocommerce_category_import_enable_active() { RemoteService.ServiceClient.call("woocommerce_category_import_enable_active", null, 400000); }
         private static void woocommerce_category_import_enable_deactive() { RemoteService.ServiceClient.call("woocommerce_category_import_enable_deactive", null, 400000); }
         private static void shopifyTest() { RemoteService.ServiceClient.call("shopifyTest", null, 400000); }

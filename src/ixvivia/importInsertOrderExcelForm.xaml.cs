@@ -25,10 +25,10 @@ namespace ixvivia
         {
             InitializeComponent();
             this.id = id;
-            // The handler replaces the importer's status handler on every window construction.
+            // The handler is added to a static event on every window construction.
             // Dispatcher.Invoke sets the status text on the UI thread, so log calls from the
             // import thread can update it, and the calling thread waits until the text is set.
-            ExcelOrderImport.SetStatusHandler((a) =>
+            RemoteServices.RemoteFileService.Received += (a) =>
             {
                 statusMain.Dispatcher.Invoke(
                 System.Windows.Threading.DispatcherPriority.Normal,
@@ -40,7 +40,7 @@ namespace ixvivia
 
                     }
                 ));
-            });
+            };
             // This must run after InitializeComponent because it writes straight into the named
             // controls.
             databaseconnect();
@@ -84,8 +84,8 @@ namespace ixvivia
                 // The settings are built before the worker starts. Any exception from building
                 // them, starting, or feeding is reported in a message box rather than passed on.
                 JObject setting = data_set();
-                ExcelOrderImport.start();
-                ExcelOrderImport.BarcodeFeeder(setting);
+                RemoteServices.RemoteFileService.start();
+                RemoteServices.RemoteFileService.pushFile(setting);
             }
             catch (Exception er)
             {

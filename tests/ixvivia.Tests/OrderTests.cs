@@ -66,19 +66,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void OrderFormImportSendsItsColumnSettingsAsOneJsonText()
-        {
-            JObject setting = new JObject { ["excel_file_path"] = "siparis.xlsx", ["order_id_column"] = "B", ["match_product_barcode"] = "yes" };
-            Record.Exception(() => ExcelOrderImport.BarcodeFeeder(setting));
-
-            AgentRequest sent = agent.Last("execFunc");
-            Assert.Equal("excel_order_insert", (string)sent.Body["methodName"]);
-            JObject text = JObject.Parse((string)JToken.Parse((string)Param(sent)[0]["jsonValue"]));
-            Assert.Equal("siparis.xlsx", (string)text["excel_file_path"]);
-            Assert.Equal("B", (string)text["order_id_column"]);
-        }
-
-        [Fact]
         public void EInvoiceIsSentForTheOrderAndNeedsTheHostsVerdict()
         {
             // No verdict in the stand-in's answer: the order list treats this as not sent.
