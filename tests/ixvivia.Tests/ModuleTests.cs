@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -20,6 +21,11 @@ namespace ixvivia.Tests
         static JArray Param(AgentRequest request)
         {
             return (JArray)request.Body["param"];
+        }
+
+        int Polls()
+        {
+            return agent.Server.Requests.Count(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "getOrder");
         }
 
         [Fact]
@@ -45,23 +51,34 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void ImportStatusPollAsksForTheOrderAndRaisesNothingWithoutAResult()
+        public void ImportStatusPollAsksForTheOrderUntilItsHundredthTick()
         {
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static;
+            System.Reflection.FieldInfo ticks = typeof(RemoteServices.RemoteFileService).GetField("tickCount", own);
+            System.Timers.Timer timer = (System.Timers.Timer)typeof(RemoteServices.RemoteFileService).GetField("timer", own).GetValue(null);
             int raised = 0;
             RemoteServices.RemoteFileService.ResultHandler handler = (text) => raised++;
             RemoteServices.RemoteFileService.Received += handler;
             try
             {
+                ticks.SetValue(null, 0L);
                 RemoteServices.RemoteFileService.timer_Elapsed(null, null);
+                // The empty reply holds no result: nothing is raised, and polling goes on.
+                Assert.Equal("getOrder", (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal(0, raised);
+                Assert.True(timer.Enabled);
+
+                ticks.SetValue(null, 99L);
+                int before = Polls();
+                RemoteServices.RemoteFileService.timer_Elapsed(null, null);
+                Assert.Equal(before, Polls());
+                Assert.False(timer.Enabled);
             }
             finally
             {
                 RemoteServices.RemoteFileService.stop();
                 RemoteServices.RemoteFileService.Received -= handler;
             }
-
-            Assert.Equal("getOrder", (string)agent.Last("execFunc").Body["methodName"]);
-            Assert.Equal(0, raised);
         }
 
         [Fact]
