@@ -37,7 +37,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                 }
 
-                if (parametreler["pgsNameTf"].ToString() != "")
+                if (parametreler["pgsNameTf"] != null && parametreler["pgsNameTf"].ToString() != "")
                 {
                     where = where + " and di.doc_currency = @doc_currency ";
                     tablo["doc_currency"] = parametreler["pgsNameTf"].ToString();

@@ -93,6 +93,70 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void RefusedSignInWithEmailWritesTheSettingsFileAndKeepsThePasswordOnlyWhenRemembered()
+        {
+            // Login.Loginx without a token: before it asks the sign-in service (which refuses) it writes the
+            // client settings file, here in a folder of the test's own.
+            object login = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Login));
+            object message = Control(login, "login_message");
+            object user = Control(login, "kullanici");
+            object password = Control(login, "password");
+            object remember = Control(login, "remember");
+            object autoLogin = Control(login, "auto_login");
+            user.GetType().GetProperty("Text").SetValue(user, "ali@example.com");
+            password.GetType().GetProperty("Password").SetValue(password, "secret");
+            System.Reflection.PropertyInfo isChecked = remember.GetType().GetProperty("IsChecked");
+            string folder = Path.Combine(Path.GetTempPath(), "signin-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            string token = genel.token, path = genel.path;
+            Hashtable saved = genel.drarevio;
+            try
+            {
+                genel.token = "";
+                genel.path = folder + Path.DirectorySeparatorChar;
+                genel.drarevio = new Hashtable();
+                isChecked.SetValue(remember, false);
+                isChecked.SetValue(autoLogin, true);
+
+                typeof(Login).GetMethod("Loginx").Invoke(login, null);
+
+                Assert.Equal(mibeTec.Api.mibeTec.RefusedMessage, message.GetType().GetProperty("Content").GetValue(message));
+                Assert.False((bool)typeof(Login).GetField("sistemde", Own).GetValue(login));
+                Assert.Equal("Visible", typeof(Login).GetProperty("Visibility").GetValue(login).ToString());
+                string[] file = File.ReadAllLines(Path.Combine(folder, genel.ayarDosyasi));
+                Assert.Contains("email=ali@example.com", file);
+                Assert.Contains("password=", file);
+                Assert.Contains("remember=false", file);
+                // Without "remember", automatic sign-in is not kept either.
+                Assert.Contains("auto_login=false", file);
+
+                isChecked.SetValue(remember, true);
+                typeof(Login).GetMethod("Loginx").Invoke(login, null);
+
+                file = File.ReadAllLines(Path.Combine(folder, genel.ayarDosyasi));
+                Assert.Contains("password=secret", file);
+                Assert.Contains("remember=true", file);
+                Assert.Contains("auto_login=true", file);
+                Assert.Equal(mibeTec.Api.mibeTec.RefusedMessage, message.GetType().GetProperty("Content").GetValue(message));
+            }
+            finally
+            {
+                genel.token = token;
+                genel.path = path;
+                genel.drarevio = saved;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        static object Control(object window, string name)
+        {
+            System.Reflection.FieldInfo field = window.GetType().GetField(name, Own);
+            object control = System.Activator.CreateInstance(field.FieldType);
+            field.SetValue(window, control);
+            return control;
+        }
+
+        [Fact]
         public void PickedAccountWhoseAgentFailsTheVersionCheckOpensNoMainWindow()
         {
             // IxviviaList.connect for the picked account; the stand-in agent answers the version check with nothing.
@@ -156,16 +220,17 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void StockListUnderTheOrderChartsSendsDatesAndCurrencyAsParameters()
+        public void StockListUnderTheOrderChartsSendsTheDatesAsParametersAndFollowsTheInvoiceKind()
         {
-            // The product grid load_summary_report fills beside the order charts; the account setting picks the invoice kind.
+            // The product grid load_summary_report fills beside the order charts, with the keys it sets (it
+            // names no currency); the account setting picks the invoice kind.
             string start = "2026-12-01 00:00:00", end = "2026-12-13 23:59:59";
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             object kind = settings["grpbJsonTf"];
             try
             {
                 settings["grpbJsonTf"] = "True";
-                Hashtable report = new Hashtable { ["pgsNameTf"] = "USD", [H(620562)] = start, [H(620584)] = end, [H(618830)] = "" };
+                Hashtable report = new Hashtable { [H(620562)] = start, [H(620584)] = end, [H(618188)] = H(48462), [H(28920)] = "", [H(618830)] = "" };
 
                 Assert.NotNull(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(report));
 
@@ -174,18 +239,14 @@ namespace ixvivia.Tests
                 JObject param = JObject.Parse((string)request.Body["param"]);
                 Assert.Equal(start, (string)param[H(112976)]);
                 Assert.Equal(end, (string)param[H(113000)]);
-                Assert.Equal("USD", (string)param["doc_currency"]);
                 Assert.DoesNotContain(start, sql);
-                Assert.DoesNotContain("USD", sql);
                 Assert.Contains("di.upset_type = '1'", sql);
+                Assert.DoesNotContain("doc_currency", sql);
 
                 settings["grpbJsonTf"] = "False";
-                report["pgsNameTf"] = "";
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetStockStatistics(report);
 
-                sql = (string)agent.Last("exec_sql").Body["sql"];
-                Assert.Contains("di.upset_type = '2'", sql);
-                Assert.DoesNotContain("doc_currency", sql);
+                Assert.Contains("di.upset_type = '2'", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
@@ -263,6 +324,31 @@ namespace ixvivia.Tests
             request = agent.Last("exec_sql");
             Assert.DoesNotContain("@il", (string)request.Body["sql"]);
             Assert.Empty(JObject.Parse((string)request.Body["param"]).Properties());
+        }
+    }
+
+    public class TrayTests
+    {
+        [Fact]
+        public void ClosingTheMainWindowOnlyHidesItToTheTrayUntilAnExitHandlerSetsKapat()
+        {
+            // MainWindow.MyTab_Closing on a window whose constructor never ran.
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainWindow));
+            System.Reflection.MethodInfo closing = typeof(MainWindow).GetMethod("MyTab_Closing", own);
+            System.ComponentModel.CancelEventArgs close = new System.ComponentModel.CancelEventArgs();
+
+            // The exit handlers and the account switch set kapat first: the close goes ahead and the tray icon is not touched.
+            typeof(MainWindow).GetField("kapat", own).SetValue(window, true);
+            closing.Invoke(window, new object[] { window, close });
+            Assert.False(close.Cancel);
+
+            // Any other close is cancelled. The tray icon that should then show needs a display, which Mono has
+            // not here, so the window has none and the balloon fails after the cancel.
+            typeof(MainWindow).GetField("kapat", own).SetValue(window, false);
+            System.Exception failed = Assert.Throws<System.Reflection.TargetInvocationException>(() => closing.Invoke(window, new object[] { window, close }));
+            Assert.IsType<System.NullReferenceException>(failed.InnerException);
+            Assert.True(close.Cancel);
         }
     }
 

@@ -19,8 +19,12 @@ namespace System.Windows
 
         public WindowState WindowState { get; set; }
 
-        // Showing draws nothing.
+        // Showing and hiding draw nothing.
         public void Show()
+        {
+        }
+
+        public void Hide()
         {
         }
     }
