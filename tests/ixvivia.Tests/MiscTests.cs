@@ -233,5 +233,125 @@ namespace ixvivia.Tests
             Assert.Equal(new[] { "1", "2" }, tags.Select(t => t.id).ToArray());
             Assert.Equal(new[] { "yaz", "kis" }, tags.Select(t => t.name).ToArray());
         }
+
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        /// <summary>Makes the control a window's field names and puts it in the field, as the view would.</summary>
+        static dynamic Control(object window, string name)
+        {
+            System.Reflection.FieldInfo field = window.GetType().GetField(name, Own);
+            object control = Activator.CreateInstance(field.FieldType);
+            field.SetValue(window, control);
+            return control;
+        }
+
+        [Fact]
+        public void SqlConsoleRunsTheTypedStatementAndAFailedOneIsLoggedWithTheAgentsMessage()
+        {
+            // sqlWindow.sql_execute_Click on a window whose constructor never ran, with the four controls it uses.
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(sqlWindow));
+            dynamic text = Control(window, "sql_text");
+            dynamic button = Control(window, "sql_execute");
+            dynamic grid = Control(window, "sql_result");
+            dynamic status = Control(window, "statusText");
+            System.Reflection.MethodInfo run = typeof(sqlWindow).GetMethod("sql_execute_Click", Own);
+            text.Text = "select ad from urunler";
+            try
+            {
+                agent.Server.Answers["exec_sql"] = "[{\"ad\":\"kalem\"},{\"ad\":\"silgi\"}]";
+
+                run.Invoke(window, new object[] { null, null });
+
+                AgentRequest request = agent.Last("exec_sql");
+                Assert.Equal("select ad from urunler", (string)request.Body["sql"]);
+                Assert.Equal("{}", (string)request.Body["param"]);
+                Assert.Equal(2, ((System.Data.DataView)grid.ItemsSource).Count);
+                Assert.Equal("Toplam Kayıt : 2 Seçilen Kayıt : 0", (string)status.Text);
+                Assert.True((bool)button.IsEnabled);
+
+                // The agent fails the next statement: its message is logged, the grid keeps the last result, the button is free again.
+                agent.Server.Failures["exec_sql"] = "Invalid column name kalem";
+                text.Text = "select kalem from urunler";
+
+                run.Invoke(window, new object[] { null, null });
+
+                AgentRequest log = agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "writeToLog");
+                Assert.Contains("Invalid column name kalem", (string)log.Body["param"][3]["jsonValue"]);
+                Assert.Equal(2, ((System.Data.DataView)grid.ItemsSource).Count);
+                Assert.True((bool)button.IsEnabled);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+                agent.Server.Failures.Remove("exec_sql");
+            }
+        }
+
+        [Fact]
+        public void XmlImportLaysStoredConstantsOnlyOverTheChosenModulesOwn()
+        {
+            // importXmlForm.xmlSabitleriBelirle, then getAyarlarXml reads the edited values back, on a form whose constructor never ran.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importXmlForm));
+            dynamic modules = Control(form, "xml_modul_list");
+            modules.SelectedValue = "CtsHome";
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":{\"kdv\":\"18\",\"para\":\"TL\"}}";
+
+                typeof(importXmlForm).GetMethod("xmlSabitleriBelirle", Own).Invoke(form, new object[] { "{\"kdv\":\"8\",\"eski\":\"1\"}" });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            System.Collections.Hashtable constants = (System.Collections.Hashtable)typeof(importXmlForm).GetField("tagMap", Own).GetValue(form);
+            Assert.Equal(2, constants.Count);
+            Assert.Equal("8", constants["kdv"]);
+            Assert.Equal("TL", constants["para"]);
+
+            dynamic box = Activator.CreateInstance(typeof(importXmlForm).GetField("xml_url", Own).FieldType);
+            box.Text = "20";
+            dynamic other = Activator.CreateInstance(typeof(importXmlForm).GetField("xml_url", Own).FieldType);
+            other.Text = "TL";
+            typeof(importXmlForm).GetField("nameMap", Own).SetValue(form, new System.Collections.Hashtable { ["kdv"] = box, ["para"] = other });
+            string saved = (string)typeof(importXmlForm).GetMethod("getAyarlarXml", Own).Invoke(form, null);
+            Assert.Equal("20", (string)Newtonsoft.Json.Linq.JObject.Parse(saved)["kdv"]);
+        }
+
+        [Fact]
+        public void SqlToExcelJobWritesItsQuerysRowsToTheJobsFile()
+        {
+            // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.haQJudiijh; the agent answers the job row and its query with one table.
+            string file = Path.Combine(Path.GetTempPath(), "misc_sqltoexcel_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            string sqlColumn = H.y4qEyDjTuTl(970527997 ^ 973025735);
+            string fileColumn = H.y4qEyDjTuTl(-2003745307 ^ -2001357923);
+            Newtonsoft.Json.Linq.JArray rows = new Newtonsoft.Json.Linq.JArray { new Newtonsoft.Json.Linq.JObject { [sqlColumn] = "select * from stok", [fileColumn] = file } };
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                agent.Server.Answers["exec_sql"] = rows.ToString();
+
+                jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh(new System.Collections.Generic.List<long> { 5 });
+
+                System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_sql").ToList();
+                Assert.Equal(2, sent.Count);
+                Assert.Equal(5L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[0].Body["param"])["id"]);
+                Assert.Equal("select * from stok", (string)sent[1].Body["sql"]);
+                using (FileStream stream = File.OpenRead(file))
+                {
+                    NPOI.SS.UserModel.ISheet sheet = new NPOI.XSSF.UserModel.XSSFWorkbook(stream).GetSheetAt(0);
+                    Assert.Equal(sqlColumn, sheet.GetRow(0).GetCell(0).StringCellValue);
+                    Assert.Equal(fileColumn, sheet.GetRow(0).GetCell(1).StringCellValue);
+                    Assert.Equal("select * from stok", sheet.GetRow(1).GetCell(0).StringCellValue);
+                    Assert.Equal(file, sheet.GetRow(1).GetCell(1).StringCellValue);
+                }
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+                File.Delete(file);
+            }
+        }
     }
 }
