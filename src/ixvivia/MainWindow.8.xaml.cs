@@ -411,7 +411,7 @@ namespace ixvivia
                 // here.
                 default_kdv_id.Text = xmlTable.Rows[0]["default_kdv"].ToString();
                 default_currency.Text = xmlTable.Rows[0]["default_currency"].ToString();
-                xml_magaza_template.SelectedValue = genel.longConvert(xmlTable.Rows[0]["default_kdv"].ToString());
+                xml_magaza_template.SelectedValue = genel.longConvert(xmlTable.Rows[0]["magaza_template"].ToString());
                 // These attribute mappings and the varyant3 mappings below are all in tagColumns,
                 // so their stored values were added to the tag list before these selections.
                 xml_seri.SelectedValue = xmlTable.Rows[0]["seri"].ToString();

@@ -31,7 +31,7 @@ namespace ixvivia
             // indeterminate state to 0. Every checkbox flag in this method is stored as the
             // integer 1 or 0, never as a bool.
             ht["Enable"] = xml_enable.IsChecked == true ? 1 : 0;
-            ht["PriceEnable"] = option_price.IsChecked == true ? 1 : 0;
+            ht["price_option"] = option_price.IsChecked == true ? 1 : 0;
             // These two are set to 0 on every save, not only on the first insert, so an update
             // also sends zeros for them.
             ht["last_update"] = 0;
@@ -39,7 +39,7 @@ namespace ixvivia
 
             // SelectedValue is null when a combo box has no selection, so an unmapped field is
             // stored as null rather than left out of the table.
-            ht["ProductsClass"] = xml_products.SelectedValue;
+            ht["products"] = xml_products.SelectedValue;
             ht["product_id"] = xml_product_id.SelectedValue;
             ht["productCode"] = xml_productCode.SelectedValue;
             // Free-text fields are stored exactly as typed, with no trimming or parsing here, so
@@ -59,12 +59,12 @@ namespace ixvivia
             ht["description3"] = xml_description3.SelectedValue;
             ht["description4"] = xml_description4.SelectedValue;
             ht["description5"] = xml_description5.SelectedValue;
-            ht["optionDescription"] = option_description.IsChecked == true ? 1 : 0;
-            ht["optionDescription1"] = option_description1.IsChecked == true ? 1 : 0;
-            ht["optionDescription2"] = option_description2.IsChecked == true ? 1 : 0;
-            ht["optionDescription3"] = option_description3.IsChecked == true ? 1 : 0;
-            ht["optionDescription4"] = option_description4.IsChecked == true ? 1 : 0;
-            ht["optionDescription5"] = option_description5.IsChecked == true ? 1 : 0;
+            ht["option_description"] = option_description.IsChecked == true ? 1 : 0;
+            ht["option_description1"] = option_description1.IsChecked == true ? 1 : 0;
+            ht["option_description2"] = option_description2.IsChecked == true ? 1 : 0;
+            ht["option_description3"] = option_description3.IsChecked == true ? 1 : 0;
+            ht["option_description4"] = option_description4.IsChecked == true ? 1 : 0;
+            ht["option_description5"] = option_description5.IsChecked == true ? 1 : 0;
             ht["currencyType"] = xml_currencyType.SelectedValue;
             ht["price"] = xml_price.SelectedValue;
             ht["price2"] = xml_price2.SelectedValue;
@@ -85,9 +85,9 @@ namespace ixvivia
             ht["kdv_id"] = xml_kdv_id.SelectedValue;
             // Unlike kdv_id above, which comes from a selection, this value is the raw text of a
             // box and stays a string.
-            ht["rate_kdv_id"] = rate_kdv_id.Text;
-            ht["sub_name"] = xml_sub_name.SelectedValue;
-            ht["invoice_name"] = xml_invoice_name.SelectedValue;
+            ht["rate_kdv"] = rate_kdv_id.Text;
+            ht["xml_sub_name"] = xml_sub_name.SelectedValue;
+            ht["xml_invoice_name"] = xml_invoice_name.SelectedValue;
             ht["desi"] = xml_desi.SelectedValue;
             ht["agirlik"] = xml_agirlik.SelectedValue;
             ht["gtin"] = xml_gtin.SelectedValue;
@@ -222,7 +222,7 @@ namespace ixvivia
             ht["send_n11"] = xml_send_n11.IsChecked == true ? 1 : 0;
             ht["send_beymen"] = xml_send_beymen.IsChecked == true ? 1 : 0;
             ht["send_idefix"] = xml_send_idefix.IsChecked == true ? 1 : 0;
-            ht["send_aliexpressRu"] = xml_send_aliexpressRu.IsChecked == true ? 1 : 0;
+            ht["send_aliexpress_ru"] = xml_send_aliexpressRu.IsChecked == true ? 1 : 0;
             ht["send_ozon"] = xml_send_ozon.IsChecked == true ? 1 : 0;
             // The foreach casts each element to CheckBox, so any element of another type throws
             // InvalidCastException. That exception is outside the try block below and aborts the
@@ -261,7 +261,7 @@ namespace ixvivia
             ht["quantity_text5_value"] = xml_quantity_text5_value.Text;
 
             ht["category_no_update"] = xml_category_no_update.IsChecked == true ? 1 : 0;
-            ht["default_kdv_id"] = default_kdv_id.Text;
+            ht["default_kdv"] = default_kdv_id.Text;
             ht["default_currency"] = default_currency.Text;
             ht["quantity_if"] = xml_quantity_if.Text;
 
@@ -312,7 +312,7 @@ namespace ixvivia
             {
             }
             ht["magaza_template"] = xml_magaza_template.SelectedValue;
-            ht["modul_list"] = xml_modul_list.SelectedValue;
+            ht["modul"] = xml_modul_list.SelectedValue;
             // The filter is computed last, after the try block, so it is still saved when the
             // block above fails.
             ht["filter"] = getFilter();

@@ -320,6 +320,34 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void XmlImportProfileIsSavedUnderTheColumnsItsLoaderReadsBack()
+        {
+            // importXmlForm.save on a new profile, with every control of the form made empty; LoadXmlSettings reads the row back.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importXmlForm));
+            foreach (System.Reflection.FieldInfo field in typeof(importXmlForm).GetFields(Own))
+            {
+                if (field.FieldType.Namespace.StartsWith("System.Windows.Controls") && field.FieldType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    field.SetValue(form, Activator.CreateInstance(field.FieldType));
+                }
+            }
+            typeof(importXmlForm).GetField("miraklCheckBoxes", Own).SetValue(form, Activator.CreateInstance(typeof(importXmlForm).GetField("miraklCheckBoxes", Own).FieldType));
+            dynamic modules = typeof(importXmlForm).GetField("xml_modul_list", Own).GetValue(form);
+            modules.SelectedValue = "CtsHome";
+
+            typeof(importXmlForm).GetMethod("save", Own).Invoke(form, null);
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.StartsWith("INSERT INTO xml_import (", (string)request.Body["sql"]);
+            Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)request.Body["param"]);
+            Assert.Equal("CtsHome", (string)values["modul"]);
+            foreach (string column in new[] { "products", "price_option", "option_description", "option_description5", "rate_kdv", "default_kdv", "xml_sub_name", "xml_invoice_name", "send_aliexpress_ru", "magaza_template" })
+            {
+                Assert.True(values.ContainsKey(column), column);
+            }
+        }
+
+        [Fact]
         public void SqlToExcelJobWritesItsQuerysRowsToTheJobsFile()
         {
             // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.haQJudiijh; the agent answers the job row and its query with one table.

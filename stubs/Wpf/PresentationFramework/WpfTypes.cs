@@ -109,7 +109,7 @@ namespace System.Windows.Controls
     public class WrapPanel { }
     public class DataGridComboBoxColumn { }
     // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
-    public class Control : UIElement { }
+    public class Control : FrameworkElement { }
 
     // A label's text goes in Content; nothing shows it.
     public class ContentControl : Control
@@ -133,7 +133,7 @@ namespace System.Windows.Controls.Primitives
     public class StatusBar { }
     public class Popup { }
     public class UniformGrid { }
-    public class ToggleButton { public bool? IsChecked { get; set; } }
+    public class ToggleButton : System.Windows.Controls.ContentControl { public bool? IsChecked { get; set; } }
 }
 
 namespace System.Windows.Shapes

@@ -1,5 +1,14 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
-// which hold the rows and the chosen value the program puts in them; nothing shows them.
+// which hold the rows and the chosen value the program puts in them, and the elements' base with
+// their name; nothing shows them.
+namespace System.Windows
+{
+    public class FrameworkElement : UIElement
+    {
+        public string Name { get; set; }
+    }
+}
+
 namespace System.Windows.Controls
 {
     public class ItemsControl : Control
