@@ -26,24 +26,5 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             RemoteService.ServiceClient.call("KBqalTgoRo", new object[] { values, id }, 400000);
         }
-
-        /// <summary>
-        /// The account's smart notifications, one row each, with the columns the notification window
-        /// binds: type (the button's Tag it routes on) and message (the button's text). The
-        /// notification store stands nowhere in the project: asked of the agent under its own name.
-        /// </summary>
-        public static DataTable getSmartNotifications()
-        {
-            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSmartNotifications", new object[] { }, 400000)["data"].ToString());
-        }
-
-        /// <summary>
-        /// Marks the smart notification of this type as handled (the notification window calls it
-        /// once the list it opened has been shown). Asked of the agent under its own name.
-        /// </summary>
-        public static void setSmartNotification(string type)
-        {
-            RemoteService.ServiceClient.call("setSmartNotification", new object[] { type }, 400000);
-        }
     }
 }

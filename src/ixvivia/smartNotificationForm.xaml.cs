@@ -29,7 +29,7 @@ namespace ixvivia
             NotificationSettings.Set(true);
             // Each item's type becomes its button Tag. Button_Click routes on that Tag, so a type
             // matching none of the strings below does nothing.
-            smartNotification_list.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getSmartNotifications().DefaultView;
+            smartNotification_list.ItemsSource = Notifications.Counters.GetList();
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)
@@ -46,7 +46,7 @@ namespace ixvivia
                 silinenUrunler.Show();
                 // The list window opens non-modally, so the notification is marked and this window
                 // closes right away.
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("n11_DELETED");
+                Notifications.Counters.MarkRead("n11_DELETED");
                 this.Close();
             }
 
@@ -57,7 +57,7 @@ namespace ixvivia
                 // ShowDialog blocks until the list window closes. Only after that is the
                 // notification marked and this window closed.
                 silinenUrunler.ShowDialog();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("hepsiburada_DELETED");
+                Notifications.Counters.MarkRead("hepsiburada_DELETED");
                 NotificationSettings.Set(true);
                 this.Close();
             }
@@ -67,7 +67,7 @@ namespace ixvivia
                 MessageBox.Show("Getir Silinen Ürünlri Listele");
                 getirFark silinenUrunler = new getirFark();
                 silinenUrunler.ShowDialog();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("getir_DELETED");
+                Notifications.Counters.MarkRead("getir_DELETED");
                 NotificationSettings.Set(true);
                 this.Close();
             }
@@ -110,7 +110,7 @@ namespace ixvivia
                 MessageBox.Show("Trendyol Silinen Ürünleri Listele");
                 trendyolFark silinenUrunler = new trendyolFark();
                 silinenUrunler.ShowDialog();
-                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.setSmartNotification("trendyol_DELETED");
+                Notifications.Counters.MarkRead("trendyol_DELETED");
                 NotificationSettings.Set(true);
                 this.Close();
             }

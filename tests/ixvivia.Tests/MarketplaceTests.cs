@@ -5,6 +5,7 @@ using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -279,6 +280,18 @@ namespace ixvivia.Tests
             args = new object[] { "", "abx", null };
             Assert.Equal(0, score.Invoke(null, args));
             Assert.Equal("", args[2]);
+        }
+
+        [Fact]
+        public void SmartNotificationsComeFromTheNotificationListAndAreMarkedReadByType()
+        {
+            // smartNotificationForm's load lists them (the stand-in's reply has no list field, so the
+            // list cannot be read); a handled one (n11's deleted products) is marked read by its type.
+            Assert.ThrowsAny<Exception>(() => Notifications.Counters.GetList());
+            Call(H.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 3297785));
+
+            Notifications.Counters.MarkRead("n11_DELETED");
+            Assert.Equal("\"n11_DELETED\"", (string)Params(Call(H.y4qEyDjTuTl(-1003404536 ^ -1005139514)))[0]["jsonValue"]);
         }
     }
 }
