@@ -15,16 +15,6 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// The sales rows (marketplace, quantity, amount) of one product, shown in the sales grid
-        /// of a marketplace main window's row details; rhyHUGvHOi gives the attribute grid beside
-        /// it. Like dbQueries, asked of the agent's method of the same class and name.
-        /// </summary>
-        public static DataTable uAQN7uxYbR(long product_id)
-        {
-            return Newtonsoft.Json.JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call(typeof(amRfXaOSEbqOdVCyXdE).FullName + "." + System.Reflection.MethodBase.GetCurrentMethod().Name, new object[] { product_id }, 400000)[(object)"data"].ToString());
-        }
-
-        /// <summary>
         /// The Idefix product list page for the Idefix window's filter (search, page, status and
         /// send boxes). Like dbQueries, asked of the agent's method of the same class and name.
         /// </summary>

@@ -1070,7 +1070,7 @@ namespace ixvivia
                         {
                             DataGrid datagrids = (DataGrid)((ScrollViewer)stackPanel).Content;
 
-                            DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["option_product_id"].ToString()));
+                            DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(rowView["option_product_id"].ToString()));
                             if (dataTable.Rows.Count > 0)
                             {
                                 datagrids.ItemsSource = dataTable.DefaultView;

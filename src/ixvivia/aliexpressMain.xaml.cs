@@ -1281,7 +1281,7 @@ namespace ixvivia
 
                             DataGrid sales_DataGrid = (DataGrid)((ScrollViewer)(FrameworkElement)item1).Content;
 
-                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["product_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(row["product_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 sales_DataGrid.ItemsSource = dt.DefaultView;

@@ -984,7 +984,7 @@ namespace ixvivia
 							{
 								object obj3 = enumerator3.Current;
 								DataGrid dataGrid2 = (DataGrid)((ScrollViewer)((FrameworkElement)obj3)).Content;
-								DataTable dataTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614248923)].ToString()));
+								DataTable dataTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(dataRowView[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614248923)].ToString()));
 								if (dataTable3.Rows.Count > 0)
 								{
 									dataGrid2.ItemsSource = dataTable3.DefaultView;

@@ -976,7 +976,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid grid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv["product_id"].ToString()));
+                            DataTable stores = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(drv["product_id"].ToString()));
                             if (stores.Rows.Count > 0)
                             {
                                 grid.ItemsSource = stores.DefaultView;

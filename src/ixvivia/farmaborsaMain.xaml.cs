@@ -881,7 +881,7 @@ namespace ixvivia
                         {
                             FrameworkElement frameworkElement3 = (FrameworkElement)obj2;
                             DataGrid dataGrid2 = (DataGrid)((ScrollViewer)frameworkElement3).Content;
-                            DataTable dataTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView["product_id"].ToString()));
+                            DataTable dataTable3 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(dataRowView["product_id"].ToString()));
                             if (dataTable3.Rows.Count > 0)
                             {
                                 dataGrid2.ItemsSource = dataTable3.DefaultView;

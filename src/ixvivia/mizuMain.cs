@@ -824,7 +824,7 @@ namespace ixvivia {
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable option_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(item["product_id"].ToString()));
+                            DataTable option_detail_dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(item["product_id"].ToString()));
                             if (option_detail_dt.Rows.Count > 0)
                                 dataGrid.ItemsSource = option_detail_dt.DefaultView;
                         }

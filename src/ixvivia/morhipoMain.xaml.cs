@@ -926,7 +926,7 @@ namespace ixvivia
                         foreach (object child2 in grid.Children)
                         {
                             DataGrid dataGrid = (DataGrid)((ScrollViewer)child2).Content;
-                            DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv2["product_id"].ToString()));
+                            DataTable dataTable2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(drv2["product_id"].ToString()));
                             if (dataTable2.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;

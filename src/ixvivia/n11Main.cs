@@ -1520,7 +1520,7 @@ namespace ixvivia
                         {
                             DataGrid upd = (DataGrid)((ScrollViewer)g).Content;
 
-                            DataTable variants = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["p_id"].ToString()));
+                            DataTable variants = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(row["p_id"].ToString()));
 
                             if (variants.Rows.Count > 0)
                             {

@@ -1097,7 +1097,7 @@ namespace ixvivia
                         foreach (var item in ((Grid) (((GroupBox) (object) child).Content) as Grid).Children)
                         {
                             DataGrid ebey = (DataGrid) ((ScrollViewer) (object)(item as FrameworkElement)).Content;
-                            var data_barem = amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv["product_id"].ToString()));
+                            var data_barem = amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(drv["product_id"].ToString()));
                             if (data_barem.Rows.Count > 0)
                             {
                                 ebey.ItemsSource = data_barem.DefaultView;

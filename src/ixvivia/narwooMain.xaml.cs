@@ -834,7 +834,7 @@ namespace ixvivia
                     foreach (object item2 in ((Grid)((GroupBox)child).Content).Children)
                     {
                         DataGrid dataGrid2 = (DataGrid)((ScrollViewer)item2).Content;
-                        DataTable filterTemplateList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView["id"].ToString()));
+                        DataTable filterTemplateList = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(dataRowView["id"].ToString()));
                         if (filterTemplateList.Rows.Count > 0)
                         {
                             dataGrid2.ItemsSource = filterTemplateList.DefaultView;

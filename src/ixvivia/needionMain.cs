@@ -1016,7 +1016,7 @@ namespace ixvivia
 				foreach (object child3 in ((Grid)((GroupBox)child).Content).Children)
 				{
 					DataGrid dataGrid2 = (DataGrid)((ScrollViewer)child3).Content;
-					System.Data.DataTable dataTable3 = amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(dataRowView["md5_id"].ToString()));
+					System.Data.DataTable dataTable3 = amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(dataRowView["md5_id"].ToString()));
 					if (dataTable3.Rows.Count > 0)
 					{
 						dataGrid2.ItemsSource = dataTable3.DefaultView;

@@ -1116,7 +1116,7 @@ namespace ixvivia
                         {
                             ScrollViewer scrollView = (ScrollViewer)o;
                             System.Windows.Controls.DataGrid DataGrid1 = (System.Windows.Controls.DataGrid)scrollView.Content;
-                            DataTable productsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["id"].ToString()));
+                            DataTable productsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(rowView["id"].ToString()));
                             if (productsTable.Rows.Count > 0)
                             {
                                 DataGrid1.ItemsSource = productsTable.DefaultView;

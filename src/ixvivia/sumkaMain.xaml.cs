@@ -1030,7 +1030,7 @@ namespace ixvivia
                         {
                             ScrollViewer sv = (ScrollViewer)a;
                             DataGrid dt_ = (DataGrid)sv.Content;
-                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drw["id"].ToString()));
+                            DataTable dt_variant = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(drw["id"].ToString()));
 
                             if (dt_variant.Rows.Count > 0)
                             {

@@ -956,7 +956,7 @@ namespace ixvivia
                         foreach (var x in ((Grid)((GroupBox)Dock).Content).Children)
                         {
                             DataGrid _doc = (DataGrid)((ScrollViewer)x).Content;
-                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rowView["product_main_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(rowView["product_main_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 _doc.ItemsSource = dt.DefaultView;

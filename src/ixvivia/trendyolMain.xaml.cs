@@ -1681,7 +1681,7 @@ namespace ixvivia
                         foreach (object i in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid ic1 = (DataGrid)((ScrollViewer)i).Content;
-                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(drv["product_id"].ToString()));
+                            DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(drv["product_id"].ToString()));
                             if (dt.Rows.Count > 0)
                             {
                                 ic1.ItemsSource = dt.DefaultView;

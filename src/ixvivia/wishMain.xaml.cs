@@ -1049,7 +1049,7 @@ namespace ixvivia
                         foreach (object child in ((Grid)((GroupBox)element).Content).Children)
                         {
                             DataGrid pazaryeriGrid = (DataGrid)((ScrollViewer)child).Content;
-                            DataTable pazaryerleri = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(row["urun_id"].ToString()));
+                            DataTable pazaryerleri = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(row["urun_id"].ToString()));
                             if (pazaryerleri.Rows.Count > 0)
                             {
                                 pazaryeriGrid.ItemsSource = pazaryerleri.DefaultView;

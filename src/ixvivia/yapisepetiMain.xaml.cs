@@ -855,7 +855,7 @@ namespace ixvivia
                         foreach (object child in ((System.Windows.Controls.Grid)((System.Windows.Controls.GroupBox)fr).Content).Children)
                         {
                             System.Windows.Controls.DataGrid gr = (System.Windows.Controls.DataGrid)((ScrollViewer)child).Content;
-                            DataTable rs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.uAQN7uxYbR(genel.longConvert(rw["id"].ToString()));
+                            DataTable rs = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(genel.longConvert(rw["id"].ToString()));
                             if (rs.Rows.Count > 0)
                             {
                                 gr.ItemsSource = rs.DefaultView;

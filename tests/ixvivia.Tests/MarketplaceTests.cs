@@ -293,5 +293,34 @@ namespace ixvivia.Tests
             Notifications.Counters.MarkRead("n11_DELETED");
             Assert.Equal("\"n11_DELETED\"", (string)Params(Call(H.y4qEyDjTuTl(-1003404536 ^ -1005139514)))[0]["jsonValue"]);
         }
+
+        [Fact]
+        public void RowDetailsProductListReadsTheProductThenItsOtherRowsNarrowedAsTheSettingAsks()
+        {
+            // The marketplace main windows' row details (trendyolMain's "Ürünler" grid) for product 12.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                string key = H.y4qEyDjTuTl(unchecked(190177790 + -90607356) ^ 99595794);
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = "" };
+                Assert.Empty(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(12).Rows);
+
+                // No main rows came back, so no child rows are read: the product's read, then the other rows.
+                List<AgentRequest> reads = agent.Server.Requests.Where(r => r.Method == "exec_sql").ToList();
+                AgentRequest main = reads[reads.Count - 2];
+                Assert.Equal(H.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1367458595) + H.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -568331114) + H.y4qEyDjTuTl(282399150 ^ 283017654), (string)main.Body["sql"]);
+                Assert.Equal(12L, (long)JObject.Parse((string)main.Body["param"])[H.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325053652)]);
+                Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1912151718) + H.y4qEyDjTuTl(194244701 ^ 194536973) + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141671000), (string)reads[reads.Count - 1].Body["sql"]);
+
+                // One value of the setting narrows the reads with its fragment.
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = H.y4qEyDjTuTl(282399150 ^ 282438880) };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(12);
+                Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1912151718) + H.y4qEyDjTuTl(1676378108 >> 6 ^ 26134697) + H.y4qEyDjTuTl(194244701 ^ 194536973) + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141671000), (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }
