@@ -104,5 +104,35 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void DialogSaveNeedsAValueAndStopsAtTheFirstIdZero()
+        {
+            // updateProductsBpazarCategoryForm's save button for the products 5, 0 and 7. The tests
+            // don't reference WPF: the window is made without its view, and its text box and
+            // handler are reached by reflection.
+            System.Type type = typeof(updateProductsBpazarCategoryForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            System.Reflection.FieldInfo field = type.GetField("bpazar_category", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object box = System.Activator.CreateInstance(field.FieldType);
+            field.SetValue(form, box);
+            type.GetField("product_ids", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(form, new List<long> { 5, 0, 7 });
+            System.Reflection.MethodInfo save = type.GetMethod("button1_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            // An empty category writes nothing.
+            field.FieldType.GetProperty("Text").SetValue(box, "");
+            save.Invoke(form, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            // A category goes to product 5; the id 0 ends the save, so product 7 keeps its own.
+            field.FieldType.GetProperty("Text").SetValue(box, "1234");
+            save.Invoke(form, new object[] { null, null });
+            Assert.Equal(before + 1, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE product SET bpazar_category=@bpazar_category WHERE id=@id", (string)request.Body["sql"]);
+            Assert.Equal("1234", (string)Params(request)["bpazar_category"]);
+            Assert.Equal(5L, (long)Params(request)["id"]);
+        }
     }
 }

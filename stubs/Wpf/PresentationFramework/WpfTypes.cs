@@ -23,6 +23,11 @@ namespace System.Windows
         public void Show()
         {
         }
+
+        // Closing has nothing to take down.
+        public void Close()
+        {
+        }
     }
 
     public sealed class WindowCollection : System.Collections.IEnumerable
