@@ -27,6 +27,11 @@ namespace System.Windows
         public void Hide()
         {
         }
+
+        // Closing has nothing to take down.
+        public void Close()
+        {
+        }
     }
 
     public sealed class WindowCollection : System.Collections.IEnumerable
