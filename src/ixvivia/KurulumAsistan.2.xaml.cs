@@ -37,7 +37,7 @@ namespace ixvivia
                 {
                     MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 539073952));
                     e_filter.IsChecked = false;
-                    SetDefaultSettings();
+                    I9LjWbd9jv2();
                     asistan_kurulum_esles_tab.IsSelected = true;
                     LoadMainGrid();
                 }

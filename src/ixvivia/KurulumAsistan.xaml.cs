@@ -244,7 +244,7 @@ namespace ixvivia
         mlCjIAxGp0p = page;
       }
 
-      SetDefaultSettings();
+      I9LjWbd9jv2();
       Hashtable hashtable = new Hashtable();
       hashtable["PV9jI0l9TBM"] = PV9jI0l9TBM;
       hashtable["page"] = page;

@@ -267,7 +267,7 @@ OR
                     }
 
                     System.Data.DataView sortedView = resultTable.DefaultView;
-                    sortedView.Sort = "(ind) desc, (product_stock)desc,(independent = @key) desc,(val) desc,(LevansteyaKarakter) desc,(Levansteya)";
+                    sortedView.Sort = "ind desc, product_stock desc, val desc, LevansteyaKarakter desc, Levansteya";
                     System.Data.DataTable sortedTable = sortedView.ToTable();
                     if (speed_esles_chk.IsChecked == true)
                     {

@@ -126,5 +126,15 @@ namespace ixvivia
         private void sartlariGetir()
         {
         }
+
+        /// <summary>
+        /// Called by LoadMainGrid after its page bounds, and by the setup-start handler before the
+        /// match tab opens; body lost. Its slot (6206) lies before KurulumAsistan.xaml.cs's methods,
+        /// which the pager calls place at 6225-6230 (LoadTemplateGrid 6227, LoadMainGrid 6230), so
+        /// nothing ties it to SetDefaultSettings, which rewrites ~30 saved settings.
+        /// </summary>
+        private void I9LjWbd9jv2()
+        {
+        }
     }
 }
