@@ -156,7 +156,7 @@ namespace ixvivia
                 yurtici_sube.Text = usettings["yurtici_sube"].ToString();
                 yurtici_icerik.Text = usettings["yurtici_icerik"].ToString();
                 yurtici_cargo_time.Text = usettings["yurtici_cargo_time"].ToString();
-                yurtici_using_company_code.IsChecked = usettings["yurtici_using_company_code"].ToString() == "true" ? true : false;
+                yurtici_using_company_code.IsChecked = usettings["yurtici_using_company_code"].ToString().ToLower() == "true" ? true : false;
                 yurtici_company_code.Text = usettings["yurtici_company_code"].ToString();
                 yurtici_nosend_cancel_order.IsChecked = usettings["yurtici_nosend_cancel_order"].ToString() == "1" ? true : false;
                 yurtici_cancel_sip_otomatically.IsChecked = usettings["yurtici_cancel_sip_otomatically"].ToString() == "1" ? true : false;

@@ -36,6 +36,14 @@ namespace Agent
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
         }
 
+        /// <summary>
+        /// Answers a test sets by method in place of the empty answer (a query's rows, say), and
+        /// methods the agent fails, with status 500 and this message, as the real agent does when
+        /// a query fails. Both are read under the request list's lock.
+        /// </summary>
+        public Dictionary<string, string> Answers { get; } = new Dictionary<string, string>();
+        public Dictionary<string, string> Failures { get; } = new Dictionary<string, string>();
+
         /// <summary>The requests received so far, oldest first.</summary>
         public List<AgentRequest> Requests
         {
@@ -85,10 +93,24 @@ namespace Agent
                 body = JObject.Parse(Encoding.UTF8.GetString(Convert.FromBase64String(raw)));
             }
             AgentRequest request = new AgentRequest { Method = method, Authorization = context.Request.Headers["Authorization"], Body = body };
-            lock (requests) requests.Add(request);
+            string text;
+            string failure;
+            lock (requests)
+            {
+                requests.Add(request);
+                if (!Answers.TryGetValue(method, out text))
+                {
+                    text = Answer(method);
+                }
+                if (Failures.TryGetValue(method, out failure))
+                {
+                    text = failure;
+                    context.Response.StatusCode = 500;
+                }
+            }
             Log(method + " " + body.ToString(Newtonsoft.Json.Formatting.None));
 
-            byte[] answer = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(Answer(method))));
+            byte[] answer = Encoding.UTF8.GetBytes(Convert.ToBase64String(Encoding.UTF8.GetBytes(text)));
             context.Response.ContentType = "application/json";
             context.Response.ContentLength64 = answer.Length;
             context.Response.OutputStream.Write(answer, 0, answer.Length);

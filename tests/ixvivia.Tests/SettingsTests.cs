@@ -137,6 +137,136 @@ namespace ixvivia.Tests
         }
     }
 
+    [Collection("agent")]
+    public class SettingsTabTests
+    {
+        readonly AgentFixture agent;
+
+        public SettingsTabTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        // The settings the hub hands its tabs: every key a tab reads is present, "0" where the test
+        // sets nothing.
+        class StoredSettings : System.Collections.Hashtable
+        {
+            public override object this[object key]
+            {
+                get { return ContainsKey(key) ? base[key] : "0"; }
+                set { base[key] = value; }
+            }
+        }
+
+        // A tab as the hub holds it: its controls made, the text boxes empty as WPF's start.
+        static object Tab(System.Type type)
+        {
+            object tab = FormatterServices.GetUninitializedObject(type);
+            foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                if (field.FieldType.Namespace == "System.Windows.Controls" && field.FieldType.GetConstructor(System.Type.EmptyTypes) != null)
+                {
+                    object control = System.Activator.CreateInstance(field.FieldType);
+                    foreach (string text in new[] { "Text", "Password" })
+                    {
+                        PropertyInfo property = control.GetType().GetProperty(text);
+                        if (property != null && property.PropertyType == typeof(string))
+                        {
+                            property.SetValue(control, "");
+                        }
+                    }
+                    field.SetValue(tab, control);
+                }
+            }
+            return tab;
+        }
+
+        static object Shown(object tab, string control, string property)
+        {
+            object c = tab.GetType().GetField(control, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tab);
+            return c.GetType().GetProperty(property).GetValue(c);
+        }
+
+        [Fact]
+        public void CargoTabShowsTheStoredCarrierSettingsAndSavesThemBack()
+        {
+            object tab = Tab(typeof(SettingsCargo));
+            StoredSettings stored = new StoredSettings();
+            stored["yurtici_nosend_cancel_order"] = "1";
+            stored["yurtici_using_company_code"] = "true";
+            stored["mng_userName"] = "m1";
+            stored[H.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378584960)] = "[{\"AddressCode\":\"A1\"}]";
+            // The ASE waybill counter the tab shows is read from the database.
+            agent.Server.Answers["exec_sql"] = "[{\"" + H.y4qEyDjTuTl(-77732692 << 1 ^ -155467126) + "\":\"7\"}]";
+            try
+            {
+                typeof(SettingsCargo).GetMethod("load").Invoke(tab, new object[] { stored });
+
+                Assert.Equal(true, Shown(tab, "yurtici_nosend_cancel_order", "IsChecked"));
+                Assert.Equal(true, Shown(tab, "yurtici_using_company_code", "IsChecked"));
+                Assert.Equal("m1", Shown(tab, "mng_userName", "Text"));
+                Assert.Equal("7", Shown(tab, "ase_cwb_counter", "Text"));
+
+                Assert.Same(stored, typeof(SettingsCargo).GetMethod("save").Invoke(tab, null));
+                Assert.Equal("1", stored["yurtici_nosend_cancel_order"]);
+                Assert.Equal("m1", stored["mng_userName"]);
+                Assert.Equal("A1", (string)JArray.Parse((string)stored[H.y4qEyDjTuTl(1020136101 << 6 ^ 865732466)])[0]["AddressCode"]);
+
+                // The company-code box is saved as the box's own value; loaded again, it stays ticked.
+                typeof(SettingsCargo).GetMethod("load").Invoke(tab, new object[] { stored });
+                Assert.Equal(true, Shown(tab, "yurtici_using_company_code", "IsChecked"));
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+        }
+
+        [Fact]
+        public void EInvoiceTabShowsTheStoredProviderSettingsAndSavesThemUnderTheirKeys()
+        {
+            object tab = Tab(typeof(SettingsEFatura));
+            StoredSettings stored = new StoredSettings();
+            stored["fastfatura_enable"] = "1";
+            stored["fastfatura_username"] = "u1";
+
+            typeof(SettingsEFatura).GetMethod("load").Invoke(tab, new object[] { stored });
+            Assert.Equal(true, Shown(tab, "fastfatura_enable", "IsChecked"));
+            Assert.Equal(false, Shown(tab, "fastfaturaV2_enable", "IsChecked"));
+            Assert.Equal("u1", Shown(tab, "fastfatura_username", "Text"));
+
+            Assert.Same(stored, typeof(SettingsEFatura).GetMethod("save").Invoke(tab, null));
+            Assert.Equal(H.y4qEyDjTuTl(226356521 ^ 226349491), stored[H.y4qEyDjTuTl(934979683 ^ 934985913)]);
+            Assert.Equal(H.y4qEyDjTuTl(1208300203 << 4 ^ -2142005250), stored[H.y4qEyDjTuTl(-2099699273 << 3 ^ 382815860)]);
+            Assert.Equal("u1", stored[H.y4qEyDjTuTl(~-655669231 ^ 655160344)]);
+        }
+
+        [Fact]
+        public void ECommerceTabSavesEachSiteSettingsListUnderTheKeyItsLoaderReads()
+        {
+            object tab = Tab(typeof(SettingsEticaret));
+            StoredSettings stored = new StoredSettings();
+            typeof(SettingsEticaret).GetField("usettings", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(tab, stored);
+            string[] loaders = { "loadCalderelSettings", "loadProjesoftSettings", "loadShopphpSettings", "loadIdeasoftSettings", "loadShopifySettings", "loadRgsSettings", "loadNeticaretSettings", "loadTsoftSettings", "loadEticaretsoftSettings", "loadKobimasterSettings", "read_settings_hipotenus", "read_settings_platinmarket", "read_settings_proticaret", "read_settings_ocart_special_price", "read_settings_ocart_product_filter", "read_settings_ocart_order_custom_filed" };
+            string[] keys = { "calderel_settings", "projesoft_settings", "shopphp_settings", "ideasoft_settings", "shopify_settings", "rgs_settings", "neticaret_settings", "tsoft_settings", "eticaretsoft_settings", "kobimaster_settings", "hipotenus", "platinmarket", "proticaret", "ocart_specialprice", "ocart_productfilter", "ocart_ordercustomfield" };
+            // Each site's list holds as many entries as its loader found under its own key.
+            for (int i = 0; i < keys.Length; i++)
+            {
+                stored[keys[i]] = "[" + string.Join(",", Enumerable.Repeat("{}", i + 1)) + "]";
+            }
+            foreach (string loader in loaders)
+            {
+                typeof(SettingsEticaret).GetMethod(loader, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, null);
+            }
+
+            Assert.Same(stored, typeof(SettingsEticaret).GetMethod("save").Invoke(tab, null));
+            for (int i = 0; i < keys.Length; i++)
+            {
+                Assert.Equal(i + 1, JArray.Parse((string)stored[keys[i]]).Count);
+            }
+        }
+    }
+
     public class SetupWizardMatchingTests
     {
         [Fact]

@@ -9,6 +9,8 @@ namespace System.Windows
     {
         public Visibility Visibility { get; set; }
 
+        public bool IsEnabled { get; set; }
+
         public bool Focus()
         {
             return true;

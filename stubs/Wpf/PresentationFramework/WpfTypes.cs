@@ -86,16 +86,16 @@ namespace System.Windows
 
 namespace System.Windows.Controls
 {
-    public class Button { }
+    public class Button : ContentControl { }
     public class Label : ContentControl { }
     public class ProgressBar { }
-    // The text fields and check boxes keep what the program puts in them; nothing shows them.
+    // The text fields, text blocks and check boxes keep what the program puts in them; nothing shows them.
     public class TextBox { public string Text { get; set; } }
-    public class TextBlock { }
+    public class TextBlock { public string Text { get; set; } }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
-    public class ComboBox { }
+    public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox { }
-    public class DataGrid { }
+    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { }
     public class TabControl { }
     public class TabItem { }
     public class Grid { }
@@ -109,7 +109,7 @@ namespace System.Windows.Controls
     public class WrapPanel { }
     public class DataGridComboBoxColumn { }
     // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
-    public class Control { }
+    public class Control : UIElement { }
 
     // A label's text goes in Content; nothing shows it.
     public class ContentControl : Control

@@ -1,0 +1,25 @@
+// Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
+// which hold the rows and the chosen value the program puts in them; nothing shows them.
+namespace System.Windows.Controls
+{
+    public class ItemsControl : Control
+    {
+        public System.Collections.IEnumerable ItemsSource { get; set; }
+
+        public string DisplayMemberPath { get; set; }
+
+        public ItemCollection Items { get; } = new ItemCollection();
+    }
+}
+
+namespace System.Windows.Controls.Primitives
+{
+    public class Selector : System.Windows.Controls.ItemsControl
+    {
+        public object SelectedValue { get; set; }
+
+        public string SelectedValuePath { get; set; }
+    }
+
+    public class MultiSelector : Selector { }
+}
