@@ -191,7 +191,7 @@ namespace ixvivia
                 // the next one.
                 n11Tamamlandi = false;
                 this.search();
-                LoadMainGrid();
+                hiijWOZcwkK();
                 LoadTemplateGrid();
             }
         }

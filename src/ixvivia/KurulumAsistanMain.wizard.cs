@@ -136,5 +136,14 @@ namespace ixvivia
         private void I9LjWbd9jv2()
         {
         }
+
+        /// <summary>
+        /// Called when a marketplace step of the transfer ends, between search() and the template
+        /// grid's reload; body lost. Its slot (6212) is not LoadMainGrid's (6230, the member the
+        /// main pager calls as ffojWewi4Tm).
+        /// </summary>
+        private void hiijWOZcwkK()
+        {
+        }
     }
 }
