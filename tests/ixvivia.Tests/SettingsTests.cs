@@ -207,6 +207,10 @@ namespace ixvivia.Tests
                 Assert.Equal("m1", Shown(tab, "mng_userName", "Text"));
                 Assert.Equal("7", Shown(tab, "ase_cwb_counter", "Text"));
 
+                // The save writes what the boxes show over whatever the table holds by then.
+                stored.Remove("yurtici_nosend_cancel_order");
+                stored.Remove("mng_userName");
+                stored.Remove(H.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378584960));
                 Assert.Same(stored, typeof(SettingsCargo).GetMethod("save").Invoke(tab, null));
                 Assert.Equal("1", stored["yurtici_nosend_cancel_order"]);
                 Assert.Equal("m1", stored["mng_userName"]);
@@ -257,6 +261,11 @@ namespace ixvivia.Tests
             foreach (string loader in loaders)
             {
                 typeof(SettingsEticaret).GetMethod(loader, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(tab, null);
+            }
+
+            foreach (string key in keys)
+            {
+                stored[key] = "[]";
             }
 
             Assert.Same(stored, typeof(SettingsEticaret).GetMethod("save").Invoke(tab, null));
