@@ -102,7 +102,7 @@ namespace System.Windows.Controls
     public class TextBox { public string Text { get; set; } }
     public class TextBlock { public string Text { get; set; } }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
-    public class ComboBox : System.Windows.Controls.Primitives.Selector { }
+    public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox { }
     public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { }
     public class TabControl { }

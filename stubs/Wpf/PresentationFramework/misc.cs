@@ -14,6 +14,10 @@ namespace System.Windows.Controls
     public class ItemsControl : Control
     {
         public System.Collections.IEnumerable ItemsSource { get; set; }
+
+        public string DisplayMemberPath { get; set; }
+
+        public ItemCollection Items { get; } = new ItemCollection();
     }
 }
 
@@ -22,6 +26,8 @@ namespace System.Windows.Controls.Primitives
     public class Selector : System.Windows.Controls.ItemsControl
     {
         public object SelectedValue { get; set; }
+
+        public string SelectedValuePath { get; set; }
     }
 
     public class MultiSelector : Selector { }
