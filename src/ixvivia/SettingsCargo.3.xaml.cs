@@ -132,7 +132,7 @@ namespace ixvivia
                 //------------------------------------- CONTROLS
 
 
-                ase_enable.IsChecked = usettings["ase_ixviviasyon"].ToString() == "true" ? true : false;
+                ase_enable.IsChecked = usettings["ase_enable_kargo"].ToString() == "1" ? true : false;
                 // Each check box below is ticked only when the stored text is exactly "true",
                 // lowercase. "True", "1" or any other text leaves it unticked, so whatever saves
                 // these flags must write that exact form.
@@ -143,8 +143,8 @@ namespace ixvivia
                 // This field is not read from usettings. It shows the decoded value of a library
                 // constant, so it reads the same whatever settings are passed in.
                 ase_cwb_counter.Text = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.U37Od17q51(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 657618138)).ToString();
-                yurtici_enable.IsChecked = usettings["yurtici_ixviviasyon"].ToString() == "true" ? true : false;
-                yurtici_icerik_kullan.IsChecked = usettings["yurtici_icerik_kullan_durum"].ToString() == "true" ? true : false;
+                yurtici_enable.IsChecked = usettings["yurtici_enable_kargo"].ToString() == "1" ? true : false;
+                yurtici_icerik_kullan.IsChecked = usettings["yurtici_icerik_kullan"].ToString() == "1" ? true : false;
                 yurtici_username_alici_oder_tt.Text = usettings["yurtici_username_alici_oder_tt"].ToString();
                 yurtici_password_alici_oder_tt.Password = usettings["yurtici_password_alici_oder_tt"].ToString();
                 yurtici_username_gonderici_oder_tt.Text = usettings["yurtici_username_gonderici_oder_tt"].ToString();
@@ -153,7 +153,7 @@ namespace ixvivia
                 yurtici_password_alici_oder_ng.Password = usettings["yurtici_password_alici_oder_ng"].ToString();
                 yurtici_username_gonderici_oder_ng.Text = usettings["yurtici_username_gonderici_oder_ng"].ToString();
                 yurtici_password_gonderici_oder_ng.Password = usettings["yurtici_password_gonderici_oder_ng"].ToString();
-                yurtici_sube.Text = usettings["yurtici_sube"].ToString();
+                yurtici_sube.Text = usettings["yurtici_sube_kod"].ToString();
                 yurtici_icerik.Text = usettings["yurtici_icerik"].ToString();
                 yurtici_cargo_time.Text = usettings["yurtici_cargo_time"].ToString();
                 yurtici_using_company_code.IsChecked = usettings["yurtici_using_company_code"].ToString().ToLower() == "true" ? true : false;
@@ -161,14 +161,14 @@ namespace ixvivia
                 yurtici_nosend_cancel_order.IsChecked = usettings["yurtici_nosend_cancel_order"].ToString() == "1" ? true : false;
                 yurtici_cancel_sip_otomatically.IsChecked = usettings["yurtici_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 yurtici_order_grand_total_desi.IsChecked = usettings["yurtici_order_grand_total_desi"].ToString() == "1" ? true : false;
-                mng_enable.IsChecked = usettings["mng_ixviviasyon"].ToString() == "true" ? true : false;
-                mng_send_by_magaza.IsChecked = usettings["mng_send_magaza"].ToString() == "true" ? true : false;
+                mng_enable.IsChecked = usettings["mng_enable"].ToString() == "1" ? true : false;
+                mng_send_by_magaza.IsChecked = usettings["mng_send_by_magaza"].ToString() == "1" ? true : false;
                 // The setting key ends in an underscore and is not named like the control.
                 // Renaming either side without the other stops this flag from loading.
-                mng_send_by_cargo_code.IsChecked = usettings["mng_send_cargo_code_"].ToString() == "true" ? true : false;
-                mng_gnsms_enable.IsChecked = usettings["mng_gnsms_ixviviasyon"].ToString() == "true" ? true : false;
-                mng_barcode_use.IsChecked = usettings["mng_barcode"].ToString() == "true" ? true : false;
-                mng_icerik_alani_kullan.IsChecked = usettings["mng_icerik_alani_kullan_durum"].ToString() == "true" ? true : false;
+                mng_send_by_cargo_code.IsChecked = usettings["mng_send_by_cargo_code"].ToString() == "1" ? true : false;
+                mng_gnsms_enable.IsChecked = usettings["mng_gnsms_enable"].ToString() == "1" ? true : false;
+                mng_barcode_use.IsChecked = usettings["mng_barcode_use"].ToString() == "1" ? true : false;
+                mng_icerik_alani_kullan.IsChecked = usettings["mng_icerik_alani_kullan"].ToString() == "1" ? true : false;
                 mng_nosend_cancel_order.IsChecked = usettings["mng_nosend_cancel_order"].ToString() == "1" ? true : false;
                 mng_cancel_sip_otomatically.IsChecked = usettings["mng_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 mng_userName.Text = usettings["mng_userName"].ToString();
@@ -209,12 +209,12 @@ namespace ixvivia
                 mng_yazici_tipi.Items.Add(new ComboBoxItemEx("Oto Soft", "otosoft"));
                 mng_yazici_tipi.Items.Add(new ComboBoxItemEx("Farklı Yazıcı", "diger"));
                 mng_yazici_tipi.SelectedValue = usettings["mng_yazici_tipi"].ToString();
-                aras_enable.IsChecked = usettings["aras_ixviviasyon"].ToString() == "true" ? true : false;
+                aras_enable.IsChecked = usettings["aras_enable"].ToString() == "1" ? true : false;
                 // As with MNG, the key carries a trailing underscore that the control name lacks.
-                aras_send_by_cargo_code.IsChecked = usettings["aras_send_cargo_code_"].ToString() == "true" ? true : false;
-                aras_send_by_magaza.IsChecked = usettings["aras_send_magaza"].ToString() == "true" ? true : false;
+                aras_send_by_cargo_code.IsChecked = usettings["aras_send_by_cargo_code"].ToString() == "1" ? true : false;
+                aras_send_by_magaza.IsChecked = usettings["aras_send_by_magaza"].ToString() == "1" ? true : false;
                 aras_username.Text = usettings["aras_username"].ToString();
-                aras_Password.Password = usettings["aras_password"].ToString();
+                aras_Password.Password = usettings["aras_Password"].ToString();
                 aras_sube.Text = usettings["aras_sube"].ToString();
                 aras_customercode.Text = usettings["aras_customercode"].ToString();
                 aras_customer_password.Password = usettings["aras_customer_password"].ToString();
@@ -224,7 +224,7 @@ namespace ixvivia
                 // This and the other time and day fields are loaded as plain text. No number check
                 // happens here.
                 aras_cancel_sip_otomatically_time.Text = usettings["aras_cancel_sip_otomatically_time"].ToString();
-                aras_PieceCount_enable.IsChecked = usettings["aras_PieceCount_use"].ToString() == "true" ? true : false;
+                aras_PieceCount_enable.IsChecked = usettings["aras_PieceCount_enable"].ToString() == "1" ? true : false;
                 aras_cargo_status_time.Text = usettings["aras_cargo_status_time"].ToString();
                 aras_cargo_tracking_otomatically_time.Text = usettings["aras_cargo_tracking_otomatically_time"].ToString();
                 aras_default_desi.Text = usettings["aras_default_desi"].ToString();
@@ -244,10 +244,10 @@ namespace ixvivia
                 aras_yazici_tipi.Items.Add(new ComboBoxItemEx("Oto Soft", "otosoft"));
                 // The selection is matched by id against the three Aras entries added just above.
                 aras_yazici_tipi.SelectedValue = usettings["aras_yazici_tipi"].ToString();
-                araskurye_enable.IsChecked = usettings["araskurye_ixviviasyon"].ToString() == "true" ? true : false;
-                araskurye_send_by_cargo_code.IsChecked = usettings["araskurye_send_cargo_code_"].ToString() == "true" ? true : false;
+                araskurye_enable.IsChecked = usettings["araskurye_enable"].ToString() == "1" ? true : false;
+                araskurye_send_by_cargo_code.IsChecked = usettings["araskurye_send_by_cargo_code"].ToString() == "1" ? true : false;
                 araskurye_username.Text = usettings["araskurye_username"].ToString();
-                araskurye_Password.Password = usettings["araskurye_password"].ToString();
+                araskurye_Password.Password = usettings["araskurye_Password"].ToString();
                 araskurye_sube.Text = usettings["araskurye_sube"].ToString();
                 araskurye_customer_number.Text = usettings["araskurye_customer_number"].ToString();
                 araskurye_barcode_use.IsChecked = usettings["araskurye_barcode_use"].ToString() == "1" ? true : false;
@@ -255,8 +255,8 @@ namespace ixvivia
                 ups_enable.IsChecked = usettings["ups_enable"].ToString() == "1" ? true : false;
                 // The key here is "ups_icerik_alani_guzergah" while the control is
                 // ups_icerik_alani. The names must stay paired as written.
-                ups_icerik_alani.SelectedValue = usettings["ups_icerik_alani_guzergah"].ToString();
-                ups_icerik_alani_kullan.IsChecked = usettings["ups_icerik_alani_kullan_durum"].ToString() == "true" ? true : false;
+                ups_icerik_alani.SelectedValue = usettings["ups_icerik_alani"].ToString();
+                ups_icerik_alani_kullan.IsChecked = usettings["ups_icerik_alani_kullan"].ToString() == "1" ? true : false;
                 ups_send_mesage_consignee.IsChecked = usettings["ups_send_mesage_consignee"].ToString() == "1" ? true : false;
                 ups_send_mesage_shipper.IsChecked = usettings["ups_send_mesage_shipper"].ToString() == "1" ? true : false;
                 ups_order_autoCancel.IsChecked = usettings["ups_order_autoCancel"].ToString() == "1" ? true : false;
@@ -277,13 +277,13 @@ namespace ixvivia
                 surat_enable.IsChecked = usettings["surat_enable"].ToString() == "1" ? true : false;
                 surat_send_by_magaza.IsChecked = usettings["surat_send_by_magaza"].ToString() == "1" ? true : false;
                 surat_username.Text = usettings["surat_username"].ToString();
-                surat_Password.Password = usettings["surat_password"].ToString();
+                surat_Password.Password = usettings["surat_Password"].ToString();
                 surat_kapida_username.Text = usettings["surat_kapida_username"].ToString();
-                surat_kapida_Password.Password = usettings["surat_kapida_password"].ToString();
+                surat_kapida_Password.Password = usettings["surat_kapida_Password"].ToString();
                 surat_web_password.Password = usettings["surat_web_password"].ToString();
                 surat_sube.Text = usettings["surat_sube"].ToString();
                 // The key has a trailing underscore, like the MNG and Aras send-by-code flags.
-                surat_send_by_cargo_code.IsChecked = usettings["surat_send_by_cargo_code_"].ToString() == "true" ? true : false;
+                surat_send_by_cargo_code.IsChecked = usettings["surat_send_by_cargo_code"].ToString() == "1" ? true : false;
                 surat_n11_send_by_code.SelectedValue = usettings["surat_n11_send_by_code"].ToString();
                 surat_gg_send_by_code.SelectedValue = usettings["surat_gg_send_by_code"].ToString();
                 surat_hb_send_by_code.SelectedValue = usettings["surat_hb_send_by_code"].ToString();
@@ -301,7 +301,7 @@ namespace ixvivia
                 surat_sahis_birim.Text = usettings["surat_sahis_birim"].ToString();
                 // The key is "asil_ixviviasyons", with a final "s", unlike the other carriers'
                 // enable keys.
-                asil_enable.IsChecked = usettings["asil_ixviviasyons"].ToString() == "true" ? true : false;
+                asil_enable.IsChecked = usettings["asil_enable"].ToString() == "1" ? true : false;
                 asil_username.Text = usettings["asil_username"].ToString();
                 asil_branch_code.Text = usettings["asil_branch_code"].ToString();
                 asil_web_password.Password = usettings["asil_web_password"].ToString();
@@ -310,7 +310,7 @@ namespace ixvivia
                 ptt_enable.IsChecked = usettings["ptt_enable"].ToString() == "1" ? true : false;
                 ptt_use_cargo_code.IsChecked = usettings["ptt_use_cargo_code"].ToString() == "1" ? true : false;
                 ptt_username.Text = usettings["ptt_username"].ToString();
-                ptt_Password.Password = usettings["ptt_password"].ToString();
+                ptt_Password.Password = usettings["ptt_Password"].ToString();
                 ptt_barcode_land_start.Text = usettings["ptt_barcode_land_start"].ToString();
                 ptt_barcode_land_stop.Text = usettings["ptt_barcode_land_stop"].ToString();
                 ptt_sube.Text = usettings["ptt_sube"].ToString();
@@ -326,7 +326,7 @@ namespace ixvivia
                 horoz_process_key.Text = usettings["horoz_process_key"].ToString();
                 // The stored key is "horoz_country", matched against
                 // horoz_selection_country_datas.
-                horoz_selection_country.SelectedValue = usettings["horoz_country"].ToString();
+                horoz_selection_country.SelectedValue = usettings["horoz_selection_country"].ToString();
                 cainiao_enable.IsChecked = usettings["cainiao_enable"].ToString() == "1" ? true : false;
                 cainiao_street_address.Text = usettings["cainiao_street_address"].ToString();
                 cainiao_city.Text = (usettings["cainiao_city"].ToString());
@@ -346,8 +346,8 @@ namespace ixvivia
                 borusan_senderPhoneNumber.Text = usettings["borusan_senderPhoneNumber"].ToString();
                 // The key uses snake case ("borusan_customer_code") while the control uses camel
                 // case.
-                borusan_customerCode.Text = usettings["borusan_customer_code"].ToString();
-                pts_enable.IsChecked = usettings["pts_ixviviasyon"].ToString() == "true" ? true : false;
+                borusan_customerCode.Text = usettings["borusan_customerCode"].ToString();
+                pts_enable.IsChecked = usettings["pts_enable"].ToString() == "1" ? true : false;
                 pts_username.Text = usettings["pts_username"].ToString();
                 pts_password.Password = usettings["pts_password"].ToString();
                 kargoturk_enable.IsChecked = usettings["kargoturk_enable"].ToString() == "1" ? true : false;
@@ -378,7 +378,7 @@ namespace ixvivia
                 sendeo_customer.Text = usettings["sendeo_customer"].ToString();
                 // The control name is spelled "customet" while the key is
                 // "sendeo_customer_password". Both must stay as written.
-                sendeo_customet_password.Password = usettings["sendeo_customer_password"].ToString();
+                sendeo_customet_password.Password = usettings["sendeo_customet_password"].ToString();
                 sendeo_receiver_branch_code.Text = usettings["sendeo_receiver_branch_code"].ToString();
                 sendeo_send_product_info.IsChecked = usettings["sendeo_send_product_info"].ToString() == "1" ? true : false;
                 sendeo_cancel_sip_otomatically.IsChecked = usettings["sendeo_cancel_sip_otomatically"].ToString() == "1" ? true : false;

@@ -207,6 +207,23 @@ namespace ixvivia.Tests
                 Assert.Equal("m1", Shown(tab, "mng_userName", "Text"));
                 Assert.Equal("7", Shown(tab, "ase_cwb_counter", "Text"));
 
+                // Boxes whose setting the load once read under another name than the save writes.
+                string[][] boxes =
+                {
+                    new[] { "IsChecked", "ase_enable", "yurtici_enable", "yurtici_icerik_kullan", "mng_enable", "mng_send_by_magaza", "mng_send_by_cargo_code", "mng_gnsms_enable", "mng_barcode_use", "mng_icerik_alani_kullan", "aras_enable", "aras_send_by_cargo_code", "aras_send_by_magaza", "aras_PieceCount_enable", "araskurye_enable", "araskurye_send_by_cargo_code", "ups_icerik_alani_kullan", "surat_send_by_cargo_code", "asil_enable", "pts_enable" },
+                    new[] { "Password", "aras_Password", "araskurye_Password", "surat_Password", "surat_kapida_Password", "ptt_Password", "sendeo_customet_password" },
+                    new[] { "Text", "yurtici_sube", "borusan_customerCode" },
+                    new[] { "SelectedValue", "horoz_selection_country", "ups_icerik_alani" },
+                };
+                foreach (string[] kind in boxes)
+                {
+                    foreach (string box in kind.Skip(1))
+                    {
+                        object control = tab.GetType().GetField(box, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(tab);
+                        control.GetType().GetProperty(kind[0]).SetValue(control, kind[0] == "IsChecked" ? (object)true : box);
+                    }
+                }
+
                 // The save writes what the boxes show over whatever the table holds by then.
                 stored.Remove("yurtici_nosend_cancel_order");
                 stored.Remove("mng_userName");
@@ -216,9 +233,17 @@ namespace ixvivia.Tests
                 Assert.Equal("m1", stored["mng_userName"]);
                 Assert.Equal("A1", (string)JArray.Parse((string)stored[H.y4qEyDjTuTl(1020136101 << 6 ^ 865732466)])[0]["AddressCode"]);
 
-                // The company-code box is saved as the box's own value; loaded again, it stays ticked.
+                // Loaded again: the company-code box, saved as the box's own value, stays ticked.
                 typeof(SettingsCargo).GetMethod("load").Invoke(tab, new object[] { stored });
                 Assert.Equal(true, Shown(tab, "yurtici_using_company_code", "IsChecked"));
+                // The boxes set above come back as they were.
+                foreach (string[] kind in boxes)
+                {
+                    foreach (string box in kind.Skip(1))
+                    {
+                        Assert.Equal(kind[0] == "IsChecked" ? (object)true : box, Shown(tab, box, kind[0]));
+                    }
+                }
             }
             finally
             {
