@@ -133,9 +133,7 @@ namespace ixvivia
 
 
                 ase_enable.IsChecked = usettings["ase_enable_kargo"].ToString() == "1" ? true : false;
-                // Each check box below is ticked only when the stored text is exactly "true",
-                // lowercase. "True", "1" or any other text leaves it unticked, so whatever saves
-                // these flags must write that exact form.
+                // Each check box below is read under the key the save writes it to, ticked when it holds "1".
                 ase_authorization_code.Text = usettings["ase_authorization_code"].ToString();
                 // PasswordBox.Password is not a bindable property, so the password fields are
                 // filled here in code like the text fields.
@@ -163,8 +161,6 @@ namespace ixvivia
                 yurtici_order_grand_total_desi.IsChecked = usettings["yurtici_order_grand_total_desi"].ToString() == "1" ? true : false;
                 mng_enable.IsChecked = usettings["mng_enable"].ToString() == "1" ? true : false;
                 mng_send_by_magaza.IsChecked = usettings["mng_send_by_magaza"].ToString() == "1" ? true : false;
-                // The setting key ends in an underscore and is not named like the control.
-                // Renaming either side without the other stops this flag from loading.
                 mng_send_by_cargo_code.IsChecked = usettings["mng_send_by_cargo_code"].ToString() == "1" ? true : false;
                 mng_gnsms_enable.IsChecked = usettings["mng_gnsms_enable"].ToString() == "1" ? true : false;
                 mng_barcode_use.IsChecked = usettings["mng_barcode_use"].ToString() == "1" ? true : false;
@@ -210,7 +206,6 @@ namespace ixvivia
                 mng_yazici_tipi.Items.Add(new ComboBoxItemEx("Farklı Yazıcı", "diger"));
                 mng_yazici_tipi.SelectedValue = usettings["mng_yazici_tipi"].ToString();
                 aras_enable.IsChecked = usettings["aras_enable"].ToString() == "1" ? true : false;
-                // As with MNG, the key carries a trailing underscore that the control name lacks.
                 aras_send_by_cargo_code.IsChecked = usettings["aras_send_by_cargo_code"].ToString() == "1" ? true : false;
                 aras_send_by_magaza.IsChecked = usettings["aras_send_by_magaza"].ToString() == "1" ? true : false;
                 aras_username.Text = usettings["aras_username"].ToString();
@@ -253,8 +248,6 @@ namespace ixvivia
                 araskurye_barcode_use.IsChecked = usettings["araskurye_barcode_use"].ToString() == "1" ? true : false;
                 araskurye_cargo_service_information.IsChecked = usettings["araskurye_cargo_service_information"].ToString() == "1" ? true : false;
                 ups_enable.IsChecked = usettings["ups_enable"].ToString() == "1" ? true : false;
-                // The key here is "ups_icerik_alani_guzergah" while the control is
-                // ups_icerik_alani. The names must stay paired as written.
                 ups_icerik_alani.SelectedValue = usettings["ups_icerik_alani"].ToString();
                 ups_icerik_alani_kullan.IsChecked = usettings["ups_icerik_alani_kullan"].ToString() == "1" ? true : false;
                 ups_send_mesage_consignee.IsChecked = usettings["ups_send_mesage_consignee"].ToString() == "1" ? true : false;
@@ -282,7 +275,6 @@ namespace ixvivia
                 surat_kapida_Password.Password = usettings["surat_kapida_Password"].ToString();
                 surat_web_password.Password = usettings["surat_web_password"].ToString();
                 surat_sube.Text = usettings["surat_sube"].ToString();
-                // The key has a trailing underscore, like the MNG and Aras send-by-code flags.
                 surat_send_by_cargo_code.IsChecked = usettings["surat_send_by_cargo_code"].ToString() == "1" ? true : false;
                 surat_n11_send_by_code.SelectedValue = usettings["surat_n11_send_by_code"].ToString();
                 surat_gg_send_by_code.SelectedValue = usettings["surat_gg_send_by_code"].ToString();
@@ -299,8 +291,6 @@ namespace ixvivia
                 surat_nosend_cancel_order.IsChecked = usettings["surat_nosend_cancel_order"].ToString() == "1" ? true : false;
                 surat_cancel_sip_otomatically.IsChecked = usettings["surat_cancel_sip_otomatically"].ToString() == "1" ? true : false;
                 surat_sahis_birim.Text = usettings["surat_sahis_birim"].ToString();
-                // The key is "asil_ixviviasyons", with a final "s", unlike the other carriers'
-                // enable keys.
                 asil_enable.IsChecked = usettings["asil_enable"].ToString() == "1" ? true : false;
                 asil_username.Text = usettings["asil_username"].ToString();
                 asil_branch_code.Text = usettings["asil_branch_code"].ToString();
@@ -324,8 +314,6 @@ namespace ixvivia
                 horoz_enable.IsChecked = usettings["horoz_enable"].ToString() == "1" ? true : false;
                 horoz_sender_code.Text = usettings["horoz_sender_code"].ToString();
                 horoz_process_key.Text = usettings["horoz_process_key"].ToString();
-                // The stored key is "horoz_country", matched against
-                // horoz_selection_country_datas.
                 horoz_selection_country.SelectedValue = usettings["horoz_selection_country"].ToString();
                 cainiao_enable.IsChecked = usettings["cainiao_enable"].ToString() == "1" ? true : false;
                 cainiao_street_address.Text = usettings["cainiao_street_address"].ToString();
@@ -344,8 +332,6 @@ namespace ixvivia
                 borusan_senderCounty.Text = usettings["borusan_senderCounty"].ToString();
                 borusan_senderAddress.Text = usettings["borusan_senderAddress"].ToString();
                 borusan_senderPhoneNumber.Text = usettings["borusan_senderPhoneNumber"].ToString();
-                // The key uses snake case ("borusan_customer_code") while the control uses camel
-                // case.
                 borusan_customerCode.Text = usettings["borusan_customerCode"].ToString();
                 pts_enable.IsChecked = usettings["pts_enable"].ToString() == "1" ? true : false;
                 pts_username.Text = usettings["pts_username"].ToString();
@@ -376,8 +362,6 @@ namespace ixvivia
                 boltkargo_address_id.Text = usettings["boltkargo_address_id"].ToString();
                 sendeo_enable.IsChecked = usettings["sendeo_enable"].ToString() == "1" ? true : false;
                 sendeo_customer.Text = usettings["sendeo_customer"].ToString();
-                // The control name is spelled "customet" while the key is
-                // "sendeo_customer_password". Both must stay as written.
                 sendeo_customet_password.Password = usettings["sendeo_customet_password"].ToString();
                 sendeo_receiver_branch_code.Text = usettings["sendeo_receiver_branch_code"].ToString();
                 sendeo_send_product_info.IsChecked = usettings["sendeo_send_product_info"].ToString() == "1" ? true : false;
