@@ -12,7 +12,6 @@ namespace ixvivia
     /// </summary>
     public partial class productForm
     {
-        DataTable productTable;
         DataTable dataTable;
         DataTable vFOF6Lri5qH;
         DataTable anEF6SpLWdd;
@@ -117,7 +116,6 @@ namespace ixvivia
         Hashtable defaultSettings;
         Hashtable ggDefaults;
         Hashtable varsayilanlar;
-        DataTable urunlerDataTable;
         DataView dataView;
         DataView categoryView;
         System.Timers.Timer taskData;

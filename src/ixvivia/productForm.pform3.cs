@@ -68,8 +68,6 @@ namespace ixvivia
             if (this.id <= 0L)
                 return;
             this.FEyF34x7ZXY = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.product(this.id);
-            // productTable (productForm.fields.cs) is read by the tab loaders as the product row.
-            this.productTable = this.FEyF34x7ZXY;
             this.ky8F1cQ6iLU = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductById(this.id.ToString());
             this.T79F1pLkbHf = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.yJhG1TYnRj(this.id.ToString());
             this.a6UF1O3Bfqu = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductDescriptions(this.id);
