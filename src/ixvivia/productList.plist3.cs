@@ -361,6 +361,13 @@ namespace ixvivia
             MenuItem item = sender as MenuItem;
             if (item == null)
                 return;
+            // Items that carry their operation (the Mirakl entries InitializeProcessOptions makes, whose
+            // CommandParameter is the same value as their c_process entry) run it as clickMenuItem does.
+            if (item.CommandParameter != null)
+            {
+                clickMenuItem(item, new RoutedEventArgs(MenuItem.ClickEvent, item));
+                return;
+            }
             MenuItem parent = item.Parent as MenuItem;
             string marketplace = (parent != null && parent.Name.EndsWith("_batch_processing")) ? parent.Name.Substring(0, parent.Name.Length - "_batch_processing".Length) : "";
             int index = parent != null ? parent.Items.IndexOf(item) : 0;

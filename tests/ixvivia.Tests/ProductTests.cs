@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -136,6 +137,64 @@ namespace ixvivia.Tests
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
+        }
+
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        [Fact]
+        public void ProductSaveWritesEachEtsyAttributeFromTheControlInItsRowsPlace()
+        {
+            // productForm's Etsy attribute save step (xCGFlciWisj), on a form whose constructor never ran:
+            // the stored attributes are cleared, then one row is written per attribute, its value from the text box at the same place.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productForm));
+            object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            box.GetType().GetProperty("Text").SetValue(box, "Cotton");
+            System.Data.DataTable attributes = new System.Data.DataTable();
+            attributes.Columns.Add("pf_id");
+            attributes.Columns.Add("name");
+            attributes.Columns.Add("type");
+            attributes.Rows.Add("7", "Material", "text");
+            typeof(productForm).GetField("id").SetValue(form, 5L);
+            typeof(productForm).GetField("BrBF6bwQl8a", Own).SetValue(form, new object[] { box });
+            typeof(productForm).GetField("WGvF62kpMl2", Own).SetValue(form, attributes);
+            int before = agent.Server.Requests.Count;
+
+            typeof(productForm).GetMethod("saveEtsyPriceAndQuantity", Own).Invoke(form, null);
+
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(new[] { "deleteEtsyAttributes", "insertEtsyAttribute" }, sent.Select(r => (string)r.Body["methodName"]));
+            Assert.Equal("\"5\"", (string)sent[0].Body["param"][0]["jsonValue"]);
+            JObject row = JObject.Parse((string)sent[1].Body["param"][0]["jsonValue"]);
+            Assert.Equal(5L, (long)row["product_id"]);
+            Assert.Equal("7", (string)row["category_id"]);
+            Assert.Equal("Cotton", (string)row["category_site_id"]);
+        }
+
+        [Fact]
+        public void DeletingSelectedProductsSendsEachRowsIdAsAParameterAndIsRefusedWithoutPermission()
+        {
+            // The statement productList's delete runs once per selected row.
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qHZ1ry0IPJ("12"));
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal(H.y4qEyDjTuTl(591492), (string)request.Body["sql"]);
+            Assert.Equal("12", (string)Params(request)[H.y4qEyDjTuTl(93600)]);
+
+            // The list's delete action itself asks nothing of the agent for a user without the permission.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productList));
+            int before = agent.Server.Requests.Count;
+            typeof(productList).GetMethod("DeleteProducts_Click", Own).Invoke(list, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void SmartPriceSwitchesOfSelectedProductsAreRefusedWithoutTheDeletePermission()
+        {
+            // productSmartPriceList's menu actions: switching smart pricing on and removing its settings.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productSmartPriceList));
+            int before = agent.Server.Requests.Count;
+            typeof(productSmartPriceList).GetMethod("dataGrid1_add_smart_price_enable_Click", Own).Invoke(list, new object[] { null, null });
+            typeof(productSmartPriceList).GetMethod("dataGrid1_delete_smart_price_settings_Click", Own).Invoke(list, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count);
         }
     }
 }

@@ -93,7 +93,7 @@ namespace System.Windows.Controls
     public class TextBox { public string Text { get; set; } }
     public class TextBlock { }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
-    public class ComboBox { }
+    public class ComboBox { public string Text { get; set; } }
     public class ListBox { }
     public class DataGrid { }
     public class TabControl { }
