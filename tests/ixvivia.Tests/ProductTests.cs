@@ -196,5 +196,68 @@ namespace ixvivia.Tests
             typeof(productSmartPriceList).GetMethod("dataGrid1_delete_smart_price_settings_Click", Own).Invoke(list, new object[] { null, null });
             Assert.Equal(before, agent.Server.Requests.Count);
         }
+
+        [Fact]
+        public void NewSmartPriceRuleStartsFromTheProductsTaxDesiCurrencyAndRoundedBuyingPrice()
+        {
+            // productSmartPriceSettingsForm's add button, on a window whose constructor never ran.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productSmartPriceSettingsForm));
+            typeof(productSmartPriceSettingsForm).GetField("product_id").SetValue(form, 3L);
+            typeof(productSmartPriceSettingsForm).GetField("kdv_id").SetValue(form, 18.0);
+            typeof(productSmartPriceSettingsForm).GetField("desi").SetValue(form, 2.5);
+            typeof(productSmartPriceSettingsForm).GetField("currencType").SetValue(form, "USD");
+            typeof(productSmartPriceSettingsForm).GetField("buying_price").SetValue(form, 10.123456);
+
+            typeof(productSmartPriceSettingsForm).GetMethod("smart_price_add_button_Click", Own).Invoke(form, new object[] { null, null });
+
+            JObject rule = Params(agent.Last("exec_int64_sql"));
+            Assert.Equal(3L, (long)rule["product_id"]);
+            Assert.Equal(0L, (long)rule["product_option_value_id"]);
+            Assert.Equal(18.0, (double)rule["tax_ratio"]);
+            Assert.Equal(2.5, (double)rule["desi_amount"]);
+            Assert.Equal("USD", (string)rule["currency_code"]);
+            Assert.Equal(10.1235, (double)rule["price"]);
+        }
+
+        [Fact]
+        public void CampaignQuantityAboveTheStockOrTheFreeAmountIsRefusedAndNothingIsStored()
+        {
+            // newProductCampaignForm's save button, on a window whose constructor never ran: 5 asked, 4 in stock.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(newProductCampaignForm));
+            System.Type type = typeof(newProductCampaignForm);
+            foreach (string name in new[] { "quantity", "start_date", "end_date", "status", "supplier" })
+            {
+                System.Reflection.FieldInfo field = type.GetField(name, Own);
+                field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+            }
+            object quantity = type.GetField("quantity", Own).GetValue(form);
+            quantity.GetType().GetProperty("Text").SetValue(quantity, "5");
+            object status = type.GetField("status", Own).GetValue(form);
+            status.GetType().GetProperty("SelectedValue").SetValue(status, "Aktif");
+            object supplier = type.GetField("supplier", Own).GetValue(form);
+            supplier.GetType().GetProperty("SelectedValue").SetValue(supplier, "3");
+            supplier.GetType().GetProperty("Text").SetValue(supplier, "3");
+            type.GetField("product_id").SetValue(form, 9L);
+            type.GetField("p_quantity").SetValue(form, 4);
+            type.GetField("maxCampaignQuantity").SetValue(form, 10L);
+            System.Reflection.MethodInfo save = type.GetMethod("Button_Click", Own);
+            int before = agent.Server.Requests.Count;
+
+            save.Invoke(form, new object[] { null, null });
+
+            // Only the supplier's earlier campaign is looked up (none), for this product and supplier.
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Single(sent);
+            Assert.Equal("campaign_find_product_by_only_supplier_id", (string)sent[0].Body["sql"]);
+            Assert.Equal(9L, (long)Params(sent[0])["product_id"]);
+            Assert.Equal("3", (string)Params(sent[0])["pm_id"]);
+
+            // In stock but above the free amount: refused too.
+            type.GetField("p_quantity").SetValue(form, 20);
+            type.GetField("maxCampaignQuantity").SetValue(form, 4L);
+            before = agent.Server.Requests.Count;
+            save.Invoke(form, new object[] { null, null });
+            Assert.Single(agent.Server.Requests.Skip(before));
+        }
     }
 }

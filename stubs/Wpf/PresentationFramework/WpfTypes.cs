@@ -23,6 +23,10 @@ namespace System.Windows
         public void Show()
         {
         }
+
+        public void Close()
+        {
+        }
     }
 
     public sealed class WindowCollection : System.Collections.IEnumerable
@@ -93,7 +97,7 @@ namespace System.Windows.Controls
     public class TextBox { public string Text { get; set; } }
     public class TextBlock { }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
-    public class ComboBox { public string Text { get; set; } }
+    public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox { }
     public class DataGrid { }
     public class TabControl { }
@@ -119,7 +123,7 @@ namespace System.Windows.Controls
 
     public class Border { }
     public class Canvas { }
-    public class DatePicker { }
+    public class DatePicker { public DateTime? SelectedDate { get; set; } }
     public class ListView { }
     public class TreeView { }
     public class ScrollViewer { }

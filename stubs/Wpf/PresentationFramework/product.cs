@@ -5,3 +5,9 @@ namespace System.Windows.Controls.Primitives
     public class Selector { public object SelectedValue { get; set; } }
     public class MultiSelector : Selector { public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList(); }
 }
+
+namespace System.Windows.Controls
+{
+    // A grid's rows; nothing draws them.
+    public class ItemsControl { public System.Collections.IEnumerable ItemsSource { get; set; } }
+}
