@@ -187,6 +187,23 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void BulkMenuEntryCarryingItsOperationGoesThroughTheListsOperationChecks()
+        {
+            // productList's bulk-menu handler with a Mirakl entry, made as InitializeProcessOptions makes it:
+            // its operation is in CommandParameter, so it runs as the list's operation menu does, which
+            // refuses a user without the product-list permission before anything is sent.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productList));
+            System.Type menuItem = System.Type.GetType("System.Windows.Controls.MenuItem, PresentationFramework");
+            object entry = System.Activator.CreateInstance(menuItem);
+            menuItem.GetProperty("CommandParameter").SetValue(entry, H.y4qEyDjTuTl(1997367644 ^ 1996893564) + "boyner_tr");
+            int before = agent.Server.Requests.Count;
+
+            typeof(productList).GetMethod("batch_processing_Click", Own).Invoke(list, new object[] { entry, null });
+
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
         public void SmartPriceSwitchesOfSelectedProductsAreRefusedWithoutTheDeletePermission()
         {
             // productSmartPriceList's menu actions: switching smart pricing on and removing its settings.

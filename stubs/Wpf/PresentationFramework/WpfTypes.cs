@@ -127,7 +127,7 @@ namespace System.Windows.Controls
     public class ListView { }
     public class TreeView { }
     public class ScrollViewer { }
-    public class MenuItem { }
+    public class MenuItem : ItemsControl { public object CommandParameter { get; set; } public static readonly RoutedEvent ClickEvent = new RoutedEvent(); }
     public class DataGridTextColumn { }
     public class DataGridCheckBoxColumn { }
 }
