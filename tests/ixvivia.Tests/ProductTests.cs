@@ -1,4 +1,5 @@
 using System.Collections;
+using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -136,6 +137,144 @@ namespace ixvivia.Tests
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
+        }
+
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        [Fact]
+        public void ProductSaveWritesEachEtsyAttributeFromTheControlInItsRowsPlace()
+        {
+            // productForm's Etsy attribute save step (xCGFlciWisj), on a form whose constructor never ran:
+            // the stored attributes are cleared, then one row is written per attribute, its value from the text box at the same place.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productForm));
+            object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            box.GetType().GetProperty("Text").SetValue(box, "Cotton");
+            System.Data.DataTable attributes = new System.Data.DataTable();
+            attributes.Columns.Add("pf_id");
+            attributes.Columns.Add("name");
+            attributes.Columns.Add("type");
+            attributes.Rows.Add("7", "Material", "text");
+            typeof(productForm).GetField("id").SetValue(form, 5L);
+            typeof(productForm).GetField("BrBF6bwQl8a", Own).SetValue(form, new object[] { box });
+            typeof(productForm).GetField("WGvF62kpMl2", Own).SetValue(form, attributes);
+            int before = agent.Server.Requests.Count;
+
+            typeof(productForm).GetMethod("saveEtsyPriceAndQuantity", Own).Invoke(form, null);
+
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(new[] { "deleteEtsyAttributes", "insertEtsyAttribute" }, sent.Select(r => (string)r.Body["methodName"]));
+            Assert.Equal("\"5\"", (string)sent[0].Body["param"][0]["jsonValue"]);
+            JObject row = JObject.Parse((string)sent[1].Body["param"][0]["jsonValue"]);
+            Assert.Equal(5L, (long)row["product_id"]);
+            Assert.Equal("7", (string)row["category_id"]);
+            Assert.Equal("Cotton", (string)row["category_site_id"]);
+        }
+
+        [Fact]
+        public void DeletingSelectedProductsSendsEachRowsIdAsAParameterAndIsRefusedWithoutPermission()
+        {
+            // The statement productList's delete runs once per selected row.
+            Assert.True(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.qHZ1ry0IPJ("12"));
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal(H.y4qEyDjTuTl(591492), (string)request.Body["sql"]);
+            Assert.Equal("12", (string)Params(request)[H.y4qEyDjTuTl(93600)]);
+
+            // The list's delete action itself asks nothing of the agent for a user without the permission.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productList));
+            int before = agent.Server.Requests.Count;
+            typeof(productList).GetMethod("DeleteProducts_Click", Own).Invoke(list, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void BulkMenuEntryCarryingItsOperationGoesThroughTheListsOperationChecks()
+        {
+            // productList's bulk-menu handler with a Mirakl entry, made as InitializeProcessOptions makes it:
+            // its operation is in CommandParameter, so it runs as the list's operation menu does, which
+            // refuses a user without the product-list permission before anything is sent.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productList));
+            System.Type menuItem = System.Type.GetType("System.Windows.Controls.MenuItem, PresentationFramework");
+            object entry = System.Activator.CreateInstance(menuItem);
+            menuItem.GetProperty("CommandParameter").SetValue(entry, H.y4qEyDjTuTl(1997367644 ^ 1996893564) + "boyner_tr");
+            int before = agent.Server.Requests.Count;
+
+            typeof(productList).GetMethod("batch_processing_Click", Own).Invoke(list, new object[] { entry, null });
+
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void SmartPriceSwitchesOfSelectedProductsAreRefusedWithoutTheDeletePermission()
+        {
+            // productSmartPriceList's menu actions: switching smart pricing on and removing its settings.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productSmartPriceList));
+            int before = agent.Server.Requests.Count;
+            typeof(productSmartPriceList).GetMethod("dataGrid1_add_smart_price_enable_Click", Own).Invoke(list, new object[] { null, null });
+            typeof(productSmartPriceList).GetMethod("dataGrid1_delete_smart_price_settings_Click", Own).Invoke(list, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void NewSmartPriceRuleStartsFromTheProductsTaxDesiCurrencyAndRoundedBuyingPrice()
+        {
+            // productSmartPriceSettingsForm's add button, on a window whose constructor never ran.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(productSmartPriceSettingsForm));
+            typeof(productSmartPriceSettingsForm).GetField("product_id").SetValue(form, 3L);
+            typeof(productSmartPriceSettingsForm).GetField("kdv_id").SetValue(form, 18.0);
+            typeof(productSmartPriceSettingsForm).GetField("desi").SetValue(form, 2.5);
+            typeof(productSmartPriceSettingsForm).GetField("currencType").SetValue(form, "USD");
+            typeof(productSmartPriceSettingsForm).GetField("buying_price").SetValue(form, 10.123456);
+
+            typeof(productSmartPriceSettingsForm).GetMethod("smart_price_add_button_Click", Own).Invoke(form, new object[] { null, null });
+
+            JObject rule = Params(agent.Last("exec_int64_sql"));
+            Assert.Equal(3L, (long)rule["product_id"]);
+            Assert.Equal(0L, (long)rule["product_option_value_id"]);
+            Assert.Equal(18.0, (double)rule["tax_ratio"]);
+            Assert.Equal(2.5, (double)rule["desi_amount"]);
+            Assert.Equal("USD", (string)rule["currency_code"]);
+            Assert.Equal(10.1235, (double)rule["price"]);
+        }
+
+        [Fact]
+        public void CampaignQuantityAboveTheStockOrTheFreeAmountIsRefusedAndNothingIsStored()
+        {
+            // newProductCampaignForm's save button, on a window whose constructor never ran: 5 asked, 4 in stock.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(newProductCampaignForm));
+            System.Type type = typeof(newProductCampaignForm);
+            foreach (string name in new[] { "quantity", "start_date", "end_date", "status", "supplier" })
+            {
+                System.Reflection.FieldInfo field = type.GetField(name, Own);
+                field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+            }
+            object quantity = type.GetField("quantity", Own).GetValue(form);
+            quantity.GetType().GetProperty("Text").SetValue(quantity, "5");
+            object status = type.GetField("status", Own).GetValue(form);
+            status.GetType().GetProperty("SelectedValue").SetValue(status, "Aktif");
+            object supplier = type.GetField("supplier", Own).GetValue(form);
+            supplier.GetType().GetProperty("SelectedValue").SetValue(supplier, "3");
+            supplier.GetType().GetProperty("Text").SetValue(supplier, "3");
+            type.GetField("product_id").SetValue(form, 9L);
+            type.GetField("p_quantity").SetValue(form, 4);
+            type.GetField("maxCampaignQuantity").SetValue(form, 10L);
+            System.Reflection.MethodInfo save = type.GetMethod("Button_Click", Own);
+            int before = agent.Server.Requests.Count;
+
+            save.Invoke(form, new object[] { null, null });
+
+            // Only the supplier's earlier campaign is looked up (none), for this product and supplier.
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Single(sent);
+            Assert.Equal("campaign_find_product_by_only_supplier_id", (string)sent[0].Body["sql"]);
+            Assert.Equal(9L, (long)Params(sent[0])["product_id"]);
+            Assert.Equal("3", (string)Params(sent[0])["pm_id"]);
+
+            // In stock but above the free amount: refused too.
+            type.GetField("p_quantity").SetValue(form, 20);
+            type.GetField("maxCampaignQuantity").SetValue(form, 4L);
+            before = agent.Server.Requests.Count;
+            save.Invoke(form, new object[] { null, null });
+            Assert.Single(agent.Server.Requests.Skip(before));
         }
     }
 }

@@ -1,6 +1,25 @@
-// Types-only stand-in for WPF's PresentationCore (see WpfTypes.cs): the arguments a click handler
-// takes, so that a handler of the program can be called; nothing raises it.
+// Types-only stand-in for WPF's PresentationCore (see WpfTypes.cs): the routed event and the arguments a click
+// handler takes, so that a handler of the program can be called; nothing raises them.
 namespace System.Windows
 {
-    public class RoutedEventArgs : EventArgs { }
+    public class RoutedEvent
+    {
+    }
+
+    // The element that raised the event is its Source.
+    public class RoutedEventArgs : EventArgs
+    {
+        public RoutedEventArgs()
+        {
+        }
+
+        public RoutedEventArgs(RoutedEvent routedEvent, object source)
+        {
+            RoutedEvent = routedEvent;
+            Source = source;
+        }
+
+        public RoutedEvent RoutedEvent { get; set; }
+        public object Source { get; set; }
+    }
 }

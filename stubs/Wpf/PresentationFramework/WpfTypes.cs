@@ -128,11 +128,11 @@ namespace System.Windows.Controls
 
     public class Border { }
     public class Canvas { }
-    public class DatePicker { }
+    public class DatePicker { public DateTime? SelectedDate { get; set; } }
     public class ListView { }
     public class TreeView { }
     public class ScrollViewer { }
-    public class MenuItem { }
+    public class MenuItem : ItemsControl { public object CommandParameter { get; set; } public static readonly RoutedEvent ClickEvent = new RoutedEvent(); }
     public class DataGridTextColumn { }
     public class DataGridCheckBoxColumn { }
 }

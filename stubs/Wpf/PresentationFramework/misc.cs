@@ -1,10 +1,12 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
-// which hold the rows and the chosen value the program puts in them, and the elements' base with
-// their name; nothing shows them.
+// which hold the rows, the chosen value and the chosen rows the program puts in them, and the
+// elements' base with their name and parent; nothing shows them.
 namespace System.Windows
 {
     public class FrameworkElement : UIElement
     {
+        public DependencyObject Parent { get; set; }
+
         public string Name { get; set; }
     }
 }
@@ -30,5 +32,9 @@ namespace System.Windows.Controls.Primitives
         public string SelectedValuePath { get; set; }
     }
 
-    public class MultiSelector : Selector { }
+    // The grids' multi-row selection.
+    public class MultiSelector : Selector
+    {
+        public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList();
+    }
 }

@@ -1,8 +1,19 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the rows a list control is
-// given one by one, kept in order; nothing shows them.
+// given one by one, kept in order, and the view over them; nothing shows them.
+namespace System.Windows.Data
+{
+    public class CollectionView
+    {
+        public virtual int IndexOf(object item)
+        {
+            return -1;
+        }
+    }
+}
+
 namespace System.Windows.Controls
 {
-    public sealed class ItemCollection : System.Collections.IEnumerable
+    public sealed class ItemCollection : System.Windows.Data.CollectionView, System.Collections.IEnumerable
     {
         private readonly System.Collections.ArrayList items = new System.Collections.ArrayList();
 
@@ -14,6 +25,11 @@ namespace System.Windows.Controls
         public int Add(object newItem)
         {
             return items.Add(newItem);
+        }
+
+        public override int IndexOf(object item)
+        {
+            return items.IndexOf(item);
         }
 
         public System.Collections.IEnumerator GetEnumerator()
