@@ -75,12 +75,6 @@ namespace ixvivia
         /// </summary>
         public static MainWindow instance;
 
-        /// <summary>
-        /// The signed-in user's settings by key: the Facebook token form reads
-        /// "faceb_access_token" from it and keeps the page list under "faceb_settings".
-        /// </summary>
-        public static System.Collections.Hashtable currentUser = new System.Collections.Hashtable();
-
         public MainWindow()
         {
             InitializeComponent();

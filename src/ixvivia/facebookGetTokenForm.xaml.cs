@@ -47,7 +47,7 @@ namespace ixvivia
                 // error and clears the browser to about:blank.
                 Uri logoutUrl = executionAccount.GetLogoutUrl(new
                 {
-                    access_token = MainWindow.currentUser["faceb_access_token"].ToString(),
+                    access_token = Software.AccountSession.user_data["faceb_access_token"].ToString(),
                     next = "about:blank"
                 });
                 this.webBrowser1.Navigate(logoutUrl.AbsoluteUri);
@@ -67,7 +67,7 @@ namespace ixvivia
                 dynamic parameters = new System.Dynamic.ExpandoObject();
                 // The redirect URI is read from the same setting that holds the access token; a
                 // missing key throws and the error is only logged.
-                parameters.redirect_uri = MainWindow.currentUser["faceb_access_token"].ToString();
+                parameters.redirect_uri = Software.AccountSession.user_data["faceb_access_token"].ToString();
                 parameters.response_type = "code";
                 parameters.display = "popup";
                 parameters.client_id = "123123"; // (your facebook app id)
@@ -159,7 +159,7 @@ namespace ixvivia
 
                     // Saving the page list is the only change to the current user's settings; if
                     // the exchange above throws, the list is not saved.
-                    MainWindow.currentUser["faceb_settings"] = onlyDataNodeArray.ToString();
+                    Software.AccountSession.user_data["faceb_settings"] = onlyDataNodeArray.ToString();
                     MessageBox.Show("Yeni token alındı.");
 
 
@@ -214,7 +214,7 @@ namespace ixvivia
 
             _AccessToken = resultLongLivedAccessToken.access_token;
 
-            MainWindow.currentUser["faceb_settings"] = onlyDataNodeArray.ToString();
+            Software.AccountSession.user_data["faceb_settings"] = onlyDataNodeArray.ToString();
             MessageBox.Show("Yeni token alındı.");
 
         }

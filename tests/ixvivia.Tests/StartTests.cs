@@ -327,6 +327,55 @@ namespace ixvivia.Tests
         }
     }
 
+    [Collection("agent")]
+    public class FacebookTokenTests
+    {
+        readonly AgentFixture agent;
+
+        public FacebookTokenTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void FacebookSignOutSendsTheSignedInUsersTokenAndWithoutOneLogsAndShowsABlankPage()
+        {
+            // facebookGetTokenForm.logOut on a window whose constructor never ran: only its browser is made.
+            // The user's data is what a sign-in leaves in the session.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(facebookGetTokenForm));
+            System.Reflection.FieldInfo field = typeof(facebookGetTokenForm).GetField("webBrowser1", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            object browser = System.Activator.CreateInstance(field.FieldType);
+            field.SetValue(form, browser);
+            System.Reflection.PropertyInfo source = field.FieldType.GetProperty("Source");
+            System.Reflection.MethodInfo logOut = typeof(facebookGetTokenForm).GetMethod("logOut");
+            JObject user = Software.AccountSession.user_data;
+            try
+            {
+                Software.AccountSession.user_data = new JObject { ["faceb_access_token"] = "EAAB-token" };
+
+                logOut.Invoke(form, null);
+
+                string address = source.GetValue(browser).ToString();
+                Assert.StartsWith("https://www.facebook.com/logout.php?", address);
+                Assert.Contains("access_token=EAAB-token", address);
+
+                // No stored token: the error is logged and the browser is left blank.
+                Software.AccountSession.user_data = new JObject();
+
+                logOut.Invoke(form, null);
+
+                Assert.Equal("about:blank", source.GetValue(browser).ToString());
+                AgentRequest log = agent.Last("execFunc");
+                Assert.Equal("writeToLog", (string)log.Body["methodName"]);
+                Assert.StartsWith("\"FB logOut-", (string)log.Body["param"][3]["jsonValue"]);
+            }
+            finally
+            {
+                Software.AccountSession.user_data = user;
+            }
+        }
+    }
+
     public class TrayTests
     {
         [Fact]

@@ -70,6 +70,7 @@ namespace ixvivia.Software
                     customer_id = genel.longConvert(responsevalues["customerid"].ToString());
                     account_id = genel.longConvert(responsevalues["cf1hk655"].ToString());
                     plan_name = responsevalues["cf1hk655_plan"].ToString();
+                    user_data = responsevalues;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 = 1;
                     // A missing or malformed session field must not abort the sign-in, so failures
                     // here are swallowed and access_token, session_expire_date and
@@ -183,6 +184,7 @@ namespace ixvivia.Software
                     customer_id = genel.longConvert(responsevalues["customerid"].ToString());
                     account_id = genel.longConvert(responsevalues["cf1hk655"].ToString());
                     plan_name = responsevalues["cf1hk655_plan"].ToString();
+                    user_data = responsevalues;
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 = 1;
                     // Session fields are optional here too; errors are swallowed so the rest of
                     // the reply is still applied.
