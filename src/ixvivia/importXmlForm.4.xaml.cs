@@ -230,10 +230,10 @@ namespace ixvivia
             foreach (CheckBox c in miraklCheckBoxes)
             {
                 // Keys are built from the control's Name, for example a checkbox named abc becomes
-                // field_abc. No fixed key above starts with field_, so these cannot overwrite
-                // them, but two checkboxes with the same Name collapse into one key and the later
-                // one wins.
-                ht["field_" + c.Name] = c.IsChecked == true ? 1 : 0;
+                // send_abc, the column LoadXmlSettings reads it back from. A Name equal to a fixed
+                // marketplace above would overwrite its flag, and two checkboxes with the same Name
+                // collapse into one key and the later one wins.
+                ht["send_" + c.Name] = c.IsChecked == true ? 1 : 0;
             }
             ht["option_control_not_supplier"] = xml_option_control_not_supplier.IsChecked == true ? 1 : 0;
             ht["varyant_price_minus_false"] = xml_varyant_price_minus_false.IsChecked == true ? 1 : 0;
@@ -296,14 +296,14 @@ namespace ixvivia
             ht["url_limit"] = xml_url_limit.Text;
             
             // Any exception in this block is swallowed and the save carries on. If serialization
-            // throws, header_user_data is never added and generate_data is never called, yet the
+            // throws, xml_request_code is never added and generate_data is never called, yet the
             // record is still inserted or updated without that key.
             try
             {
                 // The user_datas collection is stored as a single JSON string, so the record holds
                 // one text value rather than separate fields.
-                ht["header_user_data"] = Newtonsoft.Json.JsonConvert.SerializeObject(resClasss3).ToString();
-                // This runs only after header_user_data has been serialized without error, because
+                ht["xml_request_code"] = Newtonsoft.Json.JsonConvert.SerializeObject(resClasss3).ToString();
+                // This runs only after xml_request_code has been serialized without error, because
                 // the two calls share one try block.
                 ShowRequestCodes();
 

@@ -9,7 +9,7 @@ namespace ixvivia
     {
         /// <summary>
         /// The profile's request codes, read from its xml_request_code column and listed in
-        /// xml_request_codes; save() stores them as header_user_data.
+        /// xml_request_codes; save() stores them back in the same column.
         /// </summary>
         List<xml.XMLResClass> resClasss3 = new List<xml.XMLResClass>();
 

@@ -331,7 +331,14 @@ namespace ixvivia.Tests
                     field.SetValue(form, Activator.CreateInstance(field.FieldType));
                 }
             }
-            typeof(importXmlForm).GetField("miraklCheckBoxes", Own).SetValue(form, Activator.CreateInstance(typeof(importXmlForm).GetField("miraklCheckBoxes", Own).FieldType));
+            // One Mirakl send box (made at run time, named after its integration) and one request code.
+            dynamic mirakl = Activator.CreateInstance(typeof(importXmlForm).GetField("xml_enable", Own).FieldType);
+            mirakl.Name = "mirakl_a";
+            mirakl.IsChecked = true;
+            System.Collections.IList boxes = (System.Collections.IList)Activator.CreateInstance(typeof(importXmlForm).GetField("miraklCheckBoxes", Own).FieldType);
+            boxes.Add((object)mirakl);
+            typeof(importXmlForm).GetField("miraklCheckBoxes", Own).SetValue(form, boxes);
+            typeof(importXmlForm).GetField("resClasss3", Own).SetValue(form, new System.Collections.Generic.List<xml.XMLResClass> { new xml.XMLResClass { name = "kod", value = "7" } });
             dynamic modules = typeof(importXmlForm).GetField("xml_modul_list", Own).GetValue(form);
             modules.SelectedValue = "CtsHome";
 
@@ -345,6 +352,10 @@ namespace ixvivia.Tests
             {
                 Assert.True(values.ContainsKey(column), column);
             }
+            // LoadXmlSettings reads a Mirakl box from send_<name> and the request codes from xml_request_code.
+            Assert.Equal(1L, (long)values["send_mirakl_a"]);
+            Assert.False(values.ContainsKey("field_mirakl_a"));
+            Assert.Equal("kod", (string)Newtonsoft.Json.Linq.JArray.Parse((string)values["xml_request_code"])[0]["name"]);
         }
 
         [Fact]
