@@ -175,14 +175,14 @@ namespace ixvivia
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
-                    _dtprice = xml_Class._xml_list(irow["xml_link"].ToString());
+                    _dtprice = xml_Class._xml_list(irow["url"].ToString());
 
 
                 }
                 else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)"siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
-                    _dtprice = xml_Class._xml_list_cur(irow["xml_link"].ToString());
+                    _dtprice = xml_Class._xml_list_cur(irow["url"].ToString());
 
 
                 }
@@ -299,14 +299,14 @@ namespace ixvivia
                 if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Sisteme Kur Girişi")
                 {
 
-                    xml_Class._xml_save_price(l_list["xml_link"].ToString(), _dtprice);
+                    xml_Class._xml_save_price(l_list["url"].ToString(), _dtprice);
 
 
                 }
                 else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"].ToString() == "Para Birimleri")
                 {
 
-                    xml_Class._xml_save_price_cur(l_list["xml_link"].ToString(), _dtprice);
+                    xml_Class._xml_save_price_cur(l_list["url"].ToString(), _dtprice);
 
 
                 }
@@ -380,7 +380,7 @@ namespace ixvivia
                 }
 
                 DataRowView s_list = (DataRowView)dtg_import_xml.SelectedItem;
-                if (xml_Class._xml_category2_to_category_list(c_table, s_list["xml_link"].ToString()))
+                if (xml_Class._xml_category2_to_category_list(c_table, s_list["url"].ToString()))
                 {
                     // The grid is reloaded only when matching succeeds. On failure the rows stay
                     // as they were.
@@ -666,7 +666,7 @@ namespace ixvivia
             {
                 // Sends the categories of every product in the selected feed. The two zero
                 // arguments are passed exactly as shown here.
-                xml_Class._xml_category2_to_category(((DataRowView)dtg_import_xml.SelectedItem)["xml_link"].ToString(), 0, 0);
+                xml_Class._xml_category2_to_category(((DataRowView)dtg_import_xml.SelectedItem)["url"].ToString(), 0, 0);
                 xml_list_refresh();
                 MessageBox.Show("Tüm Ürünlerin Kategorileri Gönderildi.");
             }

@@ -20,7 +20,7 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Every feed profile (id, name, xml_link, ...).
+        /// Every feed profile (id, name, url, ...).
         /// </summary>
         public static DataTable _xml_all_list()
         {

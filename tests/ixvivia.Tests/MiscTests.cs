@@ -359,6 +359,33 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void XmlImportCentreSavesTheChosenFeedsPricesUnderTheLinkItsFormSaved()
+        {
+            // importXmlList.save_price_button_Click on a list whose constructor never ran; the chosen row is a feed profile under importXmlForm.save's column names.
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importXmlList));
+            dynamic feeds = Control(list, "dtg_import_xml");
+            System.Data.DataTable profiles = new System.Data.DataTable();
+            profiles.Columns.Add("id", typeof(long));
+            profiles.Columns.Add("Url");
+            profiles.Rows.Add(3L, "https://tedarikci.example/urunler.xml");
+            feeds.SelectedItem = profiles.DefaultView[0];
+            typeof(importXmlList).GetField("_dtprice", Own).SetValue(list, new System.Data.DataTable());
+            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["siteurun_ayarlari_COMBOBOXPERIYOD"] = "Sisteme Kur Girişi";
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                typeof(importXmlList).GetMethod("save_price_button_Click", Own).Invoke(list, new object[] { null, null });
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("siteurun_ayarlari_COMBOBOXPERIYOD");
+            }
+
+            AgentRequest request = agent.Server.Requests.Skip(before).Single(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "xml_fiyat_kaydet");
+            Assert.Equal("\"https://tedarikci.example/urunler.xml\"", (string)request.Body["param"][0]["jsonValue"]);
+        }
+
+        [Fact]
         public void SqlToExcelJobWritesItsQuerysRowsToTheJobsFile()
         {
             // jK6D1PE2JHqWbEkUR1Pp.nKEEbjMZoIh (the list's run) into genel.haQJudiijh; the agent answers the job row and its query with one table.

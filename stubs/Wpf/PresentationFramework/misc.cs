@@ -27,6 +27,8 @@ namespace System.Windows.Controls.Primitives
     {
         public object SelectedValue { get; set; }
 
+        public object SelectedItem { get; set; }
+
         public string SelectedValuePath { get; set; }
     }
 
