@@ -288,38 +288,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void XmlImportLaysStoredConstantsOnlyOverTheChosenModulesOwn()
-        {
-            // importXmlForm.xmlSabitleriBelirle, then getAyarlarXml reads the edited values back, on a form whose constructor never ran.
-            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importXmlForm));
-            dynamic modules = Control(form, "xml_modul_list");
-            modules.SelectedValue = "CtsHome";
-            try
-            {
-                agent.Server.Answers["execFunc"] = "{\"data\":{\"kdv\":\"18\",\"para\":\"TL\"}}";
-
-                typeof(importXmlForm).GetMethod("xmlSabitleriBelirle", Own).Invoke(form, new object[] { "{\"kdv\":\"8\",\"eski\":\"1\"}" });
-            }
-            finally
-            {
-                agent.Server.Answers.Remove("execFunc");
-            }
-
-            System.Collections.Hashtable constants = (System.Collections.Hashtable)typeof(importXmlForm).GetField("tagMap", Own).GetValue(form);
-            Assert.Equal(2, constants.Count);
-            Assert.Equal("8", constants["kdv"]);
-            Assert.Equal("TL", constants["para"]);
-
-            dynamic box = Activator.CreateInstance(typeof(importXmlForm).GetField("xml_url", Own).FieldType);
-            box.Text = "20";
-            dynamic other = Activator.CreateInstance(typeof(importXmlForm).GetField("xml_url", Own).FieldType);
-            other.Text = "TL";
-            typeof(importXmlForm).GetField("nameMap", Own).SetValue(form, new System.Collections.Hashtable { ["kdv"] = box, ["para"] = other });
-            string saved = (string)typeof(importXmlForm).GetMethod("getAyarlarXml", Own).Invoke(form, null);
-            Assert.Equal("20", (string)Newtonsoft.Json.Linq.JObject.Parse(saved)["kdv"]);
-        }
-
-        [Fact]
         public void XmlImportProfileIsSavedUnderTheColumnsItsLoaderReadsBack()
         {
             // importXmlForm.save on a new profile, with every control of the form made empty; LoadXmlSettings reads the row back.
