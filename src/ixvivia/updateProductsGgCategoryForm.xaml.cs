@@ -393,7 +393,7 @@ namespace ixvivia
                     System.Collections.Hashtable specArgs = new System.Collections.Hashtable();
 
                     // This call for the product runs before any spec value is written for it.
-                    removeProductSpec(id);
+                    PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.msq6kYtI7Z(id);
                     // formSpec and ggSpec.Rows share one index, so i must advance once per
                     // control, whatever its kind.
                     foreach (object spec in formSpec)
@@ -423,11 +423,11 @@ namespace ixvivia
                             foreach (System.Data.DataRowView listItem in (spec as System.Windows.Controls.ListBox).SelectedItems)
                             {
                                 specArgs["value_id"] = listItem["ggvalue"];
-                                setProductSpec(specArgs);
+                                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(specArgs);
                             }
                         }
 
-                        setProductSpec(specArgs);
+                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(specArgs);
                         i++;
                     }
                 }
