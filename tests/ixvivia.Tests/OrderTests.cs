@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections;
+using System.Linq;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -180,6 +181,175 @@ namespace ixvivia.Tests
             Assert.Equal("siparisIsleyenMi", fields[fields.Count - 1]);
             Assert.DoesNotContain("depoAdi", fields);
             Assert.DoesNotContain("siparisMagazaId", fields);
+        }
+
+        /// <summary>Makes the control a window's field names and puts it in the field, as the view would.</summary>
+        static dynamic Control(object window, string name)
+        {
+            System.Reflection.FieldInfo field = window.GetType().GetField(name, Own);
+            object control = Activator.CreateInstance(field.FieldType);
+            field.SetValue(window, control);
+            return control;
+        }
+
+        static void Run(object window, string method, params object[] args)
+        {
+            window.GetType().GetMethod(method, Own).Invoke(window, args.Length == 0 ? null : args);
+        }
+
+        // customerDialog's search and customerList's list: the typed text and the chosen supplier reach the
+        // customers query as its parameters, never inside its text; an empty filter adds no condition.
+        [Fact]
+        public void CustomerWindowsSendTheSearchTextAndSupplierAsQueryParameters()
+        {
+            object dialog = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(customerDialog));
+            Control(dialog, "customer_list");
+            Control(dialog, "text_search").Text = "Ayşe";
+            Run(dialog, "fillCustomers");
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.DoesNotContain("Ayşe", (string)request.Body["sql"]);
+            Assert.Equal("%Ayşe%", (string)SqlParams(request)["search"]);
+            Assert.False(SqlParams(request).ContainsKey("sup_id"));
+
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(customerList));
+            Control(list, "customer_list");
+            Control(list, "text_search").Text = "";
+            Control(list, "filter_supplier").SelectedValue = "4";
+            object tree = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(tree_category));
+            dynamic category = Activator.CreateInstance(Type.GetType("System.Windows.Controls.CheckBox, PresentationFramework"));
+            category.IsChecked = true;
+            category.DataContext = "3";
+            typeof(tree_category).GetField("checkboxs", Own).SetValue(tree, new Hashtable { ["3"] = category });
+            typeof(customerList).GetField("tree_category2", Own).SetValue(list, tree);
+            Run(list, "list_load");
+
+            request = agent.Last("exec_sql");
+            Assert.Equal("4", (string)SqlParams(request)["sup_id"]);
+            Assert.Equal(3L, (long)SqlParams(request)["category_id0"]);
+            Assert.False(SqlParams(request).ContainsKey("search"));
+        }
+
+        // crmList's refresh: the chosen status goes to the ticket call; with the date box off every ticket of
+        // the reply becomes a row, with it on only those created between the two days.
+        [Fact]
+        public void CrmListAsksTheTicketsOfTheChosenStatusAndListsThoseOfTheDays()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(crmList));
+            Control(list, "ticket_status").SelectedValue = "open";
+            dynamic dated = Control(list, "chk_date_enable");
+            Control(list, "start_dt").SelectedDate = new DateTime(2024, 4, 1);
+            Control(list, "end_dt").SelectedDate = new DateTime(2024, 6, 1);
+            dynamic grid = Control(list, "ticket_lists");
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":["
+                    + "{\"id\":\"7\",\"subject\":\"Kargo\",\"email\":\"\",\"phone\":\"\",\"status\":\"open\",\"createdDate\":\"2024-05-01 10:00:00\",\"firstname\":\"Ali\"},"
+                    + "{\"id\":\"8\",\"subject\":\"Fatura\",\"email\":\"\",\"phone\":\"\",\"status\":\"open\",\"createdDate\":\"2023-01-02 09:30:00\",\"firstname\":\"Can\"}]}";
+                Run(list, "refresh");
+                System.Data.DataView rows = (System.Data.DataView)grid.ItemsSource;
+                Assert.Equal(2, rows.Count);
+                Assert.Equal("8", (string)rows[1]["id"]);
+
+                dated.IsChecked = true;
+                Run(list, "refresh");
+                rows = (System.Data.DataView)grid.ItemsSource;
+                Assert.Equal("Kargo", (string)Assert.Single(rows.Cast<System.Data.DataRowView>())["subject"]);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("crm_getTickets", (string)request.Body["methodName"]);
+            Assert.Equal("\"open\"", (string)Param(request)[0]["jsonValue"]);
+        }
+
+        // fulfillmentList without its permission: the window is left unbuilt (no list asked, no refresh
+        // timer), and its Loaded handler refuses again.
+        [Fact]
+        public void FulfillmentListIsRefusedWithoutItsPermission()
+        {
+            int before = agent.Server.Requests.Count;
+
+            fulfillmentList list = new fulfillmentList();
+            Run(list, "Window_Loaded", null, null);
+
+            Assert.Null(typeof(fulfillmentList).GetField("_queryTimer", Own).GetValue(list));
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        // printTemplateList: the list reads the templates by name; delete deletes nothing unless the question
+        // is answered Yes (the stand-in's message box answers None); export reads each selected template's
+        // design rows by its id.
+        [Fact]
+        public void PrintTemplateListReadsDeletesOnlyWhenConfirmedAndExportsTheSelectedDesigns()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(printTemplateList));
+            dynamic grid = Control(list, "template_desing");
+            Run(list, "refresh");
+            Assert.Equal("select * from print_template order by name asc ", (string)agent.Last("exec_sql").Body["sql"]);
+
+            System.Data.DataTable templates = new System.Data.DataTable();
+            foreach (string column in new[] { "id", "name", "type", "orientation", "config", "column_count" })
+            {
+                templates.Columns.Add(column);
+            }
+            templates.Rows.Add("12", "Etiket", "urn_urunlerdir", "0", "{}", "1");
+            grid.SelectedItems.Add(templates.DefaultView[0]);
+            int before = agent.Server.Requests.Count;
+
+            Run(list, "delete_button_Click", null, null);
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            Run(list, "export_button_Click", null, null);
+            Assert.Equal("select * from print_template_design where print_template=12", (string)agent.Last("exec_sql").Body["sql"]);
+        }
+
+        // importInsertOrderExcelForm's import button: nothing starts without a file; with one, the form's
+        // mapping (flags as "yes"/"no", the columns under their keys) goes with the file.
+        [Fact]
+        public void ExcelOrderImportButtonSendsTheFormsMappingWithTheFile()
+        {
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(importInsertOrderExcelForm));
+            foreach (System.Reflection.FieldInfo field in typeof(importInsertOrderExcelForm).GetFields(Own))
+            {
+                if (field.FieldType.Namespace.StartsWith("System.Windows.Controls") && field.FieldType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    field.SetValue(form, Activator.CreateInstance(field.FieldType));
+                }
+            }
+            dynamic file = typeof(importInsertOrderExcelForm).GetField("FileName", Own).GetValue(form);
+            file.Text = "";
+            int before = agent.Server.Requests.Count;
+            Run(form, "button1_Click", null, null);
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "orders_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
+            System.IO.File.WriteAllBytes(path, new byte[] { 4 });
+            file.Text = path;
+            ((dynamic)typeof(importInsertOrderExcelForm).GetField("o_order_id", Own).GetValue(form)).Text = "B";
+            ((dynamic)typeof(importInsertOrderExcelForm).GetField("p_productBarcode", Own).GetValue(form)).Text = "F";
+            ((dynamic)typeof(importInsertOrderExcelForm).GetField("tax_included", Own).GetValue(form)).IsChecked = true;
+            try
+            {
+                Run(form, "button1_Click", null, null);
+            }
+            finally
+            {
+                RemoteServices.RemoteFileService.stop();
+                System.IO.File.Delete(path);
+            }
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("file_push", (string)request.Body["methodName"]);
+            JObject mapping = JObject.Parse((string)Param(request)[0]["jsonValue"]);
+            Assert.Equal(path, (string)mapping["excel_file_path"]);
+            Assert.Equal("B", (string)mapping["order_id_column"]);
+            Assert.Equal("F", (string)mapping["productBarcode"]);
+            Assert.Equal("yes", (string)mapping["tax_included"]);
+            Assert.Equal("no", (string)mapping["update_status"]);
         }
     }
 }

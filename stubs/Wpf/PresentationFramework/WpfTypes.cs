@@ -128,7 +128,7 @@ namespace System.Windows.Controls
 
     public class Border { }
     public class Canvas { }
-    public class DatePicker { }
+    public class DatePicker { public DateTime? SelectedDate { get; set; } }
     public class ListView { }
     public class TreeView { }
     public class ScrollViewer { }

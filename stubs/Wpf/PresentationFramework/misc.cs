@@ -1,11 +1,13 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
 // which hold the rows and the chosen value the program puts in them, and the elements' base with
-// their name; nothing shows them.
+// their name and the data they stand for; nothing shows them.
 namespace System.Windows
 {
     public class FrameworkElement : UIElement
     {
         public string Name { get; set; }
+
+        public object DataContext { get; set; }
     }
 }
 
@@ -30,5 +32,8 @@ namespace System.Windows.Controls.Primitives
         public string SelectedValuePath { get; set; }
     }
 
-    public class MultiSelector : Selector { }
+    public class MultiSelector : Selector
+    {
+        public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList();
+    }
 }
