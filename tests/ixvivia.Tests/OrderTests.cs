@@ -197,6 +197,19 @@ namespace ixvivia.Tests
             window.GetType().GetMethod(method, Own).Invoke(window, args.Length == 0 ? null : args);
         }
 
+        static dynamic CheckBox()
+        {
+            return Activator.CreateInstance(Type.GetType("System.Windows.Controls.CheckBox, PresentationFramework"));
+        }
+
+        /// <summary>The category tree control with its boxes by category id, as its load leaves it.</summary>
+        static object CategoryTree(Hashtable boxes)
+        {
+            object tree = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(tree_category));
+            typeof(tree_category).GetField("checkboxs", Own).SetValue(tree, boxes);
+            return tree;
+        }
+
         // customerDialog's search and customerList's list: the typed text and the chosen supplier reach the
         // customers query as its parameters, never inside its text; an empty filter adds no condition.
         [Fact]
@@ -216,12 +229,10 @@ namespace ixvivia.Tests
             Control(list, "customer_list");
             Control(list, "text_search").Text = "";
             Control(list, "filter_supplier").SelectedValue = "4";
-            object tree = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(tree_category));
-            dynamic category = Activator.CreateInstance(Type.GetType("System.Windows.Controls.CheckBox, PresentationFramework"));
+            dynamic category = CheckBox();
             category.IsChecked = true;
             category.DataContext = "3";
-            typeof(tree_category).GetField("checkboxs", Own).SetValue(tree, new Hashtable { ["3"] = category });
-            typeof(customerList).GetField("tree_category2", Own).SetValue(list, tree);
+            typeof(customerList).GetField("tree_category2", Own).SetValue(list, CategoryTree(new Hashtable { ["3"] = category }));
             Run(list, "list_load");
 
             request = agent.Last("exec_sql");
@@ -278,6 +289,47 @@ namespace ixvivia.Tests
 
             Assert.Null(typeof(fulfillmentList).GetField("_queryTimer", Own).GetValue(list));
             Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        // fulfillmentList's refresh: the category, the three-state error box, the search text (matched against the
+        // three identifiers), the chosen page size, the page (below 1 read as 1) and the send filter's channel
+        // boxes go to the list's reader.
+        [Fact]
+        public void FulfillmentListAsksThePageOfItsFilter()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(fulfillmentList));
+            Control(list, "dt_product");
+            Control(list, "page_size_box").SelectedValue = "100";
+            Control(list, "page_box").Text = "0";
+            Control(list, "search_text").Text = "FF-9";
+            Control(list, "fulfillment_error").IsChecked = false;
+            typeof(fulfillmentList).GetField("tree_category1", Own).SetValue(list, CategoryTree(new Hashtable()));
+            object filter = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ixvivia.UI.ProductFilter));
+            foreach (string box in new[] { "product_status", "product_supplier", "brands", "product_type", "quantity", "varyant", "cmb_description", "currencyType" })
+            {
+                Control(filter, box).Text = "";
+            }
+            typeof(fulfillmentList).GetField("f", Own).SetValue(list, filter);
+            object send = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(ProductSendFilter));
+            dynamic channel = CheckBox();
+            channel.Name = "n11";
+            channel.IsChecked = true;
+            Control(send, "filter").Children.Add(channel);
+            typeof(fulfillmentList).GetField("s", Own).SetValue(list, send);
+
+            Run(list, "refresh");
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("select_datatable", (string)request.Body["methodName"]);
+            JObject sent = JObject.Parse((string)Param(request)[0]["jsonValue"]);
+            Assert.Equal("", (string)sent["category_id"]);
+            Assert.Equal("false", (string)sent["fulfillment_error"]);
+            Assert.Equal("FF-9", (string)sent["fulfillment_id"]);
+            Assert.Equal("FF-9", (string)sent["fulfillment_code"]);
+            Assert.Equal("FF-9", (string)sent["ws_fulfillment_id"]);
+            Assert.Equal(100L, (long)sent["page_size"]);
+            Assert.Equal(1L, (long)sent["page"]);
+            Assert.Equal("1", (string)sent["n11"]);
         }
 
         // printTemplateList: the list reads the templates by name; delete deletes nothing unless the question

@@ -104,7 +104,7 @@ namespace System.Windows.Controls
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
     public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox { }
-    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { }
+    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); }
     public class TabControl { }
     public class TabItem { }
     public class Grid { }
@@ -115,7 +115,7 @@ namespace System.Windows.Controls
     public class GroupBox { }
     public class Expander { }
     public class RadioButton { }
-    public class WrapPanel { }
+    public class WrapPanel : Panel { }
     public class DataGridComboBoxColumn { }
     // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
     public class Control : FrameworkElement { }
