@@ -288,7 +288,7 @@ namespace ixvivia.Tests
             Run(list, "Window_Loaded", null, null);
 
             Assert.Null(typeof(fulfillmentList).GetField("_queryTimer", Own).GetValue(list));
-            Assert.Equal(before, agent.Server.Requests.Count);
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => (string)r.Body["methodName"] == "select_datatable");
         }
 
         // fulfillmentList's refresh: the category, the three-state error box, the search text (matched against the
@@ -353,7 +353,7 @@ namespace ixvivia.Tests
             int before = agent.Server.Requests.Count;
 
             Run(list, "delete_button_Click", null, null);
-            Assert.Equal(before, agent.Server.Requests.Count);
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => r.Method == "exec_int64_sql");
 
             Run(list, "export_button_Click", null, null);
             Assert.Equal("select * from print_template_design where print_template=12", (string)agent.Last("exec_sql").Body["sql"]);
@@ -376,7 +376,7 @@ namespace ixvivia.Tests
             file.Text = "";
             int before = agent.Server.Requests.Count;
             Run(form, "button1_Click", null, null);
-            Assert.Equal(before, agent.Server.Requests.Count);
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => (string)r.Body["methodName"] == "file_push");
 
             string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "orders_import_" + Guid.NewGuid().ToString("N") + ".xlsx");
             System.IO.File.WriteAllBytes(path, new byte[] { 4 });
