@@ -1,6 +1,6 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
 // which hold the rows, the chosen value and the chosen rows the program puts in them, and the
-// elements' base with their name and parent; nothing shows them.
+// elements' base with their name, parent and the data they stand for; nothing shows them.
 namespace System.Windows
 {
     public class FrameworkElement : UIElement
@@ -8,6 +8,8 @@ namespace System.Windows
         public DependencyObject Parent { get; set; }
 
         public string Name { get; set; }
+
+        public object DataContext { get; set; }
     }
 }
 
