@@ -1,7 +1,12 @@
 using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
+using H = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia.Tests
 {
@@ -22,6 +27,17 @@ namespace ixvivia.Tests
         static JObject Params(AgentRequest request)
         {
             return JObject.Parse((string)request.Body["param"]);
+        }
+
+        const BindingFlags Own = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        /// <summary>Makes the control a window's field names and puts it in the field, as the view would.</summary>
+        static dynamic Control(object window, string name)
+        {
+            FieldInfo field = window.GetType().GetField(name, Own);
+            object control = System.Activator.CreateInstance(field.FieldType);
+            field.SetValue(window, control);
+            return control;
         }
 
         // categoryList: the search box's text filters the list.
@@ -57,12 +73,16 @@ namespace ixvivia.Tests
             Assert.Equal(12L, (long)Params(request)["parent_id"]);
         }
 
-        // Category matching (CategoryListEslesForm, updateCategory<marketplace>Category): the
-        // marketplace's category is written to the category's own column.
+        // Category matching (updateCategoryEpttCategory's save, on a window whose constructor never
+        // ran): the chosen marketplace category is written to each listed category's own column.
         [Fact]
         public void CategoryMatchWritesTheMarketplaceColumn()
         {
-            this_function.updateCategory(new Hashtable { ["eptt_category"] = "1234" }, 9);
+            object form = FormatterServices.GetUninitializedObject(typeof(updateCategoryEpttCategory));
+            Control(form, "eptt_category").Text = "1234";
+            typeof(updateCategoryEpttCategory).GetField("list", Own).SetValue(form, new List<long> { 9 });
+
+            typeof(updateCategoryEpttCategory).GetMethod("button1_Click", Own).Invoke(form, new object[] { null, null });
 
             AgentRequest request = agent.Last("exec_int64_sql");
             Assert.Equal("UPDATE categories SET eptt_category=@eptt_category WHERE category_id=@category_id", (string)request.Body["sql"]);
@@ -132,15 +152,66 @@ namespace ixvivia.Tests
             Assert.Equal("option_update", (string)agent.Last("execFunc").Body["methodName"]);
         }
 
-        // optionList: deleting an option removes its values first, then the option.
+        // optionList's delete (button1_Click, on a list whose constructor never ran): an option the
+        // two lookups find in use is kept; an unused one loses its values, then itself, and the
+        // backend is told.
         [Fact]
-        public void OptionDeleteRemovesTheValuesFirst()
+        public void OptionInUseIsKeptAndAnUnusedOneIsDeletedValuesFirst()
         {
-            optionforms.c_option(3);
+            object list = FormatterServices.GetUninitializedObject(typeof(optionList));
+            System.Data.DataTable options = new System.Data.DataTable();
+            options.Columns.Add(H.y4qEyDjTuTl(23));
+            options.Rows.Add("3");
+            Control(list, "dtg_optionList").SelectedItems.Add(options.DefaultView[0]);
+            MethodInfo delete = typeof(optionList).GetMethod("button1_Click", Own);
 
-            var sent = agent.Server.Requests.FindAll(r => r.Method == "exec_int64_sql");
-            Assert.Equal("DELETE FROM option_value WHERE id_option = @id_option", (string)sent[sent.Count - 2].Body["sql"]);
-            Assert.Equal("DELETE FROM options WHERE id_option = @id_option", (string)sent[sent.Count - 1].Body["sql"]);
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["exec_sql"] = "[{\"id\":1}]";
+            try
+            {
+                delete.Invoke(list, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.Equal(H.y4qEyDjTuTl(143), (string)sent[0].Body["sql"]);
+            Assert.Equal(3L, (long)Params(sent[0])[H.y4qEyDjTuTl(151)]);
+            Assert.Equal(H.y4qEyDjTuTl(144), (string)sent[1].Body["sql"]);
+            Assert.DoesNotContain(sent, r => r.Method != "exec_sql");
+
+            before = agent.Server.Requests.Count;
+            delete.Invoke(list, new object[] { null, null });
+            sent = agent.Server.Requests.Skip(before).ToList();
+            List<AgentRequest> writes = sent.FindAll(r => r.Method == "exec_int64_sql");
+            Assert.Equal(new[] { "DELETE FROM option_value WHERE id_option = @id_option", "DELETE FROM options WHERE id_option = @id_option" }, writes.Select(r => (string)r.Body["sql"]));
+            Assert.Equal(3L, (long)Params(writes[1])["id_option"]);
+            Assert.Equal("option_update", (string)sent.Last(r => r.Method == "execFunc").Body["methodName"]);
+        }
+
+        // brandList's search (refresh, on a list whose constructor never ran): the typed text goes
+        // as a parameter of the list's own query, and the rows found fill the grid.
+        [Fact]
+        public void BrandListSearchGoesAsAParameter()
+        {
+            object list = FormatterServices.GetUninitializedObject(typeof(brandList));
+            Control(list, "search_text").Text = "nike'--";
+            dynamic grid = Control(list, "dataGrid1");
+            agent.Server.Answers["exec_sql"] = "[{\"Id\":1,\"BrandName\":\"Nike\",\"Durum\":\"1\"}]";
+            try
+            {
+                typeof(brandList).GetMethod("refresh").Invoke(list, null);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Equal("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", (string)request.Body["sql"]);
+            Assert.Equal("%nike'--%", (string)Params(request)["@search"]);
+            Assert.Single((System.Data.DataView)grid.ItemsSource);
         }
 
         // Brand matching (<marketplace>BrandMapForm): the chosen brand is written to each selected

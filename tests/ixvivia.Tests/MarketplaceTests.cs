@@ -322,5 +322,49 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+    
+
+        [Fact]
+        public void ReplyTemplateIsInsertedUnderANewNameAndUpdatedByIdUnderATakenOne()
+        {
+            // MessageTemplateForm's save, on a form whose constructor never ran: the name is looked up first.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MessageTemplateForm));
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "template_name", "template_detail", "search", "dataGrid1" })
+            {
+                System.Reflection.FieldInfo field = typeof(MessageTemplateForm).GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            ((dynamic)typeof(MessageTemplateForm).GetField("template_name", own).GetValue(form)).Text = "kargo";
+            ((dynamic)typeof(MessageTemplateForm).GetField("template_detail", own).GetValue(form)).Text = "Kargonuz yolda";
+            ((dynamic)typeof(MessageTemplateForm).GetField("search", own).GetValue(form)).Text = "";
+            System.Reflection.MethodInfo save = typeof(MessageTemplateForm).GetMethod("Button_Click_1", own);
+            int before = agent.Server.Requests.Count;
+
+            save.Invoke(form, new object[] { null, null });
+
+            List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.Equal("select * from message_template where template_name=@template_name", (string)sent[0].Body["sql"]);
+            Assert.Equal("kargo", (string)JObject.Parse((string)sent[0].Body["param"])["@template_name"]);
+            Assert.Equal("insert into message_template (template_name,template_detail)values(@template_name,@template_detail)", (string)sent[1].Body["sql"]);
+            Assert.Equal("Kargonuz yolda", (string)JObject.Parse((string)sent[1].Body["param"])["@template_detail"]);
+
+            // The agent finds the name under id 4: that row is updated instead.
+            agent.Server.Answers["exec_sql"] = "[{\"id\":4}]";
+            try
+            {
+                save.Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            AgentRequest update = agent.Last("exec_int64_sql");
+            Assert.StartsWith("UPDATE message_template SET ", (string)update.Body["sql"]);
+            Assert.EndsWith(" WHERE id=@id", (string)update.Body["sql"]);
+            JObject values = JObject.Parse((string)update.Body["param"]);
+            Assert.Equal(4L, (long)values["id"]);
+            Assert.Equal("Kargonuz yolda", (string)values["template_detail"]);
+        }
     }
 }

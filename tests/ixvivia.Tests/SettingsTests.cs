@@ -386,4 +386,63 @@ namespace ixvivia.Tests
             Assert.Equal("[]", (string)table[H.y4qEyDjTuTl(1543748)]);
         }
     }
+
+    [Collection("agent")]
+    public class EanSharePlanTests
+    {
+        readonly AgentFixture agent;
+
+        public EanSharePlanTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void SharePlanAddsEachChosenProductWithItsChannelsUnlessOneIsPlannedAtThatTime()
+        {
+            // eansharePlanForm's add button for products 5 and 6, on a form whose constructor never ran.
+            object form = FormatterServices.GetUninitializedObject(typeof(eansharePlanForm));
+            foreach (FieldInfo field in typeof(eansharePlanForm).GetFields(BindingFlags.Instance | BindingFlags.NonPublic))
+            {
+                if (field.FieldType.Namespace == "System.Windows.Controls")
+                {
+                    field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+                }
+            }
+            dynamic date = typeof(eansharePlanForm).GetField("datePicker1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form);
+            date.SelectedDate = new System.DateTime(2026, 12, 14);
+            ((dynamic)typeof(eansharePlanForm).GetField("eanshare_paylasim_zamani", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).Text = "10:00";
+            ((dynamic)typeof(eansharePlanForm).GetField("eanshare_time", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).SelectedValue = "2";
+            ((dynamic)typeof(eansharePlanForm).GetField("send_twitter", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(form)).IsChecked = true;
+            typeof(eansharePlanForm).GetField("productIds", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(form, new System.Collections.Generic.List<long> { 5, 6 });
+            MethodInfo add = typeof(eansharePlanForm).GetMethod("button_add_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+            int before = agent.Server.Requests.Count;
+
+            add.Invoke(form, new object[] { null, null });
+
+            // Each product's plan at its time is looked up, and, none found, the plan is inserted.
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(new[] { "exec_sql", "exec_int64_sql", "exec_sql", "exec_int64_sql" }, sent.Select(r => r.Method));
+            Assert.Equal(H.y4qEyDjTuTl(553977593 ^ 555397373), (string)sent[0].Body["sql"]);
+            Assert.Equal(5L, (long)JObject.Parse((string)sent[0].Body["param"])[H.y4qEyDjTuTl(~-997005526 ^ 996963701)]);
+            Assert.StartsWith("INSERT INTO " + H.y4qEyDjTuTl(1290234427 ^ 1289795121) + " (", (string)sent[1].Body["sql"]);
+            JObject plan = JObject.Parse((string)sent[3].Body["param"]);
+            Assert.Equal(6L, (long)plan[H.y4qEyDjTuTl(-1481632218 ^ -1481540730)]);
+            Assert.Equal(H.y4qEyDjTuTl(-799051172 ^ -799060282), (string)plan[H.y4qEyDjTuTl(-472381259 ^ -472280401)]);
+            Assert.Equal(H.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579512773), (string)plan[H.y4qEyDjTuTl(-1702120700 ^ -1702221136)]);
+
+            // A product that already has a plan at that time is not planned again.
+            agent.Server.Answers["exec_sql"] = "[{\"id\":1}]";
+            try
+            {
+                before = agent.Server.Requests.Count;
+                add.Invoke(form, new object[] { null, null });
+                Assert.All(agent.Server.Requests.Skip(before), r => Assert.Equal("exec_sql", r.Method));
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+        }
+    }
 }
