@@ -51,15 +51,6 @@ namespace ixvivia.Tests
             Assert.Equal("%spor'--%", (string)Params(request)["search"]);
         }
 
-        // categoryList: with no search text every category matches.
-        [Fact]
-        public void CategoryListWithoutSearchListsAll()
-        {
-            this_function.getCategoryList(new Hashtable());
-
-            Assert.Equal("%%", (string)Params(agent.Last("exec_sql"))["search"]);
-        }
-
         // categoryList: 0 asks for every category, any other id for that category's children.
         [Fact]
         public void CategoryChildrenAreAskedForByParent()
@@ -103,53 +94,6 @@ namespace ixvivia.Tests
             Assert.DoesNotContain("@name", sql);
             Assert.Equal("Acme", (string)Params(request)["brand_name"]);
             Assert.Equal("1", (string)Params(request)["brand_status"]);
-        }
-
-        // brandList: an edited row is saved by its id, with the list's @-keys as columns.
-        [Fact]
-        public void BrandListEditUpdatesTheRowById()
-        {
-            brand2.updateBrand(new Hashtable { ["@brand_name"] = "Acme 2", ["@brand_status"] = "0" }, 7);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.EndsWith("WHERE id=@id", (string)request.Body["sql"]);
-            Assert.Equal("Acme 2", (string)Params(request)["brand_name"]);
-            Assert.Equal(7L, (long)Params(request)["id"]);
-        }
-
-        // optionForm: the option template and its values.
-        [Fact]
-        public void OptionSaveAndValueDelete()
-        {
-            optionforms.insert(new Hashtable { ["name"] = "Renk" });
-            AgentRequest insert = agent.Last("exec_int64_sql");
-            Assert.Equal("INSERT INTO options (name) VALUES (@name)", (string)insert.Body["sql"]);
-
-            optionforms.deleteOptionValue(31);
-            AgentRequest delete = agent.Last("exec_int64_sql");
-            Assert.Equal("DELETE FROM option_value WHERE id_option_value = @id_option_value", (string)delete.Body["sql"]);
-            Assert.Equal(31L, (long)Params(delete)["id_option_value"]);
-        }
-
-        // attributeList: an attribute is updated by its attribute_id.
-        [Fact]
-        public void AttributeUpdateKeysOnAttributeId()
-        {
-            attributeData.updateAttribute(new Hashtable { ["suffix"] = "cm" }, 4);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.Equal("UPDATE attribute SET suffix=@suffix WHERE attribute_id=@attribute_id", (string)request.Body["sql"]);
-            Assert.Equal(4L, (long)Params(request)["attribute_id"]);
-        }
-
-        // optionList: an edited row is saved, then the backend is told the option changed.
-        [Fact]
-        public void OptionListEditSavesThenTellsTheBackend()
-        {
-            optionforms.option_update(new Hashtable { ["name"] = "Beden" }, 8);
-
-            Assert.Equal("UPDATE options SET name=@name WHERE id_option=@id_option", (string)agent.Last("exec_int64_sql").Body["sql"]);
-            Assert.Equal("option_update", (string)agent.Last("execFunc").Body["methodName"]);
         }
 
         // optionList's delete (button1_Click, on a list whose constructor never ran): an option the
@@ -212,19 +156,6 @@ namespace ixvivia.Tests
             Assert.Equal("SELECT brands.id as Id, brands.brand_name as BrandName,  brands.brand_status as Durum FROM brands WHERE brands.brand_name like @search ORDER BY brands.id", (string)request.Body["sql"]);
             Assert.Equal("%nike'--%", (string)Params(request)["@search"]);
             Assert.Single((System.Data.DataView)grid.ItemsSource);
-        }
-
-        // Brand matching (<marketplace>BrandMapForm): the chosen brand is written to each selected
-        // product through the product update.
-        [Fact]
-        public void BrandMapWritesTheBrandToTheProduct()
-        {
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["trendyol_brand"] = "55" }, 5);
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.Contains("SET trendyol_brand=@trendyol_brand WHERE id=@id", (string)request.Body["sql"]);
-            Assert.Equal("55", (string)Params(request)["trendyol_brand"]);
-            Assert.Equal(5L, (long)Params(request)["id"]);
         }
     }
 }

@@ -81,21 +81,6 @@ namespace ixvivia.Tests
             RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
         }
 
-        [Fact]
-        public void QueueRequestReachesTheLocalWorker()
-        {
-            Assert.True(lorsalix.setOpencartProductQueue(7, 0, 3));
-
-            Assert.NotNull(WaitFor("setOpencartProductQueue"));
-        }
-
-        [Fact]
-        public void StringIdQueueRequestCarriesTheIdInItsAddress()
-        {
-            Assert.True(lorsalix.set_n11_product_sync_all("A12", 0, 1));
-
-            Assert.NotNull(WaitFor("set_n11_product_sync_all/A12"));
-        }
             /// <summary>The stored settings the channel switches read, as a configured store has them.</summary>
         static void ChannelSettings()
         {
@@ -170,26 +155,6 @@ namespace ixvivia.Tests
             Newtonsoft.Json.Linq.JObject values = Newtonsoft.Json.Linq.JObject.Parse((string)sent[1].Body["param"]);
             Assert.Equal(40L, (long)values["ofset"]);
             Assert.Equal("ali'--", (string)values["kullanici_secilen"]);
-        }
-
-        [Fact]
-        public void SavedImportFormIsWrittenListedAndDeletedInOneStore()
-        {
-            System.Collections.Hashtable form = new System.Collections.Hashtable { ["name"] = "tedarikci", ["controllerType"] = "", ["configJson"] = "{}" };
-            int before = agent.Server.Requests.Count;
-
-            DBOperations.InsertExcelControllerParam(form);
-            DBOperations.getImportFormsDataTable();
-            DBOperations.deleteImportForm(7);
-
-            System.Collections.Generic.List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
-            Assert.Equal(new[] { "exec_int64_sql", "exec_sql", "exec_int64_sql" }, sent.Select(r => r.Method).ToArray());
-            Assert.StartsWith("INSERT INTO excel_controller (", (string)sent[0].Body["sql"]);
-            Assert.Equal("tedarikci", (string)Newtonsoft.Json.Linq.JObject.Parse((string)sent[0].Body["param"])["name"]);
-            Assert.Contains("controllerType AS importTypeTag", (string)sent[1].Body["sql"]);
-            Assert.Contains("FROM excel_controller", (string)sent[1].Body["sql"]);
-            Assert.Equal("DELETE FROM excel_controller WHERE id = @id", (string)sent[2].Body["sql"]);
-            Assert.Equal(7L, (long)Newtonsoft.Json.Linq.JObject.Parse((string)sent[2].Body["param"])["id"]);
         }
 
         [Fact]

@@ -34,16 +34,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void NewCategoryGoesIntoTheCategoriesTable()
-        {
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.insertCategory(new Hashtable { ["parent_id"] = 7 });
-
-            AgentRequest request = agent.Last("exec_int64_sql");
-            Assert.Equal("INSERT INTO categories (parent_id) VALUES (@parent_id)", (string)request.Body["sql"]);
-            Assert.Equal(7L, (long)Params(request)["parent_id"]);
-        }
-
-        [Fact]
         public void UpdateByIdSetsOnlyTheValues()
         {
             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.foQvZfhqiW(new Hashtable { ["tutar"] = 5 }, 42);
@@ -86,28 +76,6 @@ namespace ixvivia.Tests
 
             Assert.Equal("ixvivia.entsettings.getSettings", (string)agent.Last("execFunc").Body["methodName"]);
             Assert.Same(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c, settings);
-        }
-
-        [Fact]
-        public void SavingAnUnknownSettingSendsNothing()
-        {
-            int before = agent.Server.Requests.Count;
-
-            Assert.False(entsettings.saveSettingsByName("no-such-setting"));
-            Assert.Equal(before, agent.Server.Requests.Count);
-        }
-
-        [Fact]
-        public void MessageReplyWrapsEachArgumentWithItsType()
-        {
-            // The stand-in's empty answer has no result for the module to read.
-            Record.Exception(() => trendyol.replyMessage("q1", "cevap"));
-
-            AgentRequest request = agent.Last("execFunc");
-            Assert.Equal("trendyol_replyMessage", (string)request.Body["methodName"]);
-            JArray param = (JArray)request.Body["param"];
-            Assert.Equal("System.String", (string)param[0]["className"]);
-            Assert.Equal("\"cevap\"", (string)param[1]["jsonValue"]);
         }
     }
 

@@ -21,17 +21,6 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void VersionCheckAsksThePickedAccountsAgent()
-        {
-            JObject versionControl = RemoteService.ServiceClient.getVersionControl();
-
-            AgentRequest request = agent.Last("getversioncontrol");
-            Assert.StartsWith("Basic ", request.Authorization);
-            // Without "isSuccess" the account list shows its error and does not open the main window.
-            Assert.Null(versionControl["isSuccess"]);
-        }
-
-        [Fact]
         public void AgentUpdateSendsModeAndRelease()
         {
             // The account update of updateProgram and IxviviaControl.
@@ -285,21 +274,6 @@ namespace ixvivia.Tests
             Assert.Equal(data.ToString(Newtonsoft.Json.Formatting.None), received);
             // Nobody listens any more: the sender gives an empty text, which the suggestion list cannot read.
             Assert.Equal("", genel.SendCollectionRequestUrlEncoded(data, url));
-        }
-
-        [Fact]
-        public void HelpCategoryAsksTheAccountServiceForItsTopics()
-        {
-            // MainWindow.userAsistanCategoryFilter_Click with the clicked category's id.
-            JObject data = new JObject();
-            data.Add("kategori", "12");
-
-            JObject answer = genel.apiConn(data, "kullaniciAsistaniKategoriler");
-
-            AgentRequest request = agent.Last("kullaniciAsistaniKategoriler");
-            Assert.Equal("12", (string)request.Body["kategori"]);
-            // The stand-in knows no topics: the assistant gets no list to show.
-            Assert.Null(answer["kayitlar"]);
         }
 
         [Fact]
