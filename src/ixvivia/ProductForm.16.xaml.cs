@@ -78,7 +78,7 @@ namespace ixvivia
                 allValues.Add("ek_aciklama_4", html_productDescription4.getHtml());
                 allValues.Add("ek_aciklama_5", html_productDescription5.getHtml());
                 // Status is stored as the strings "true"/"false", not as a bool.
-                if (c_status.SelectedValue.ToString() == "aktif")
+                if (c_status.SelectedValue.ToString() == "Aktif")
                 {
                     allValues.Add("status", "true");
                 }

@@ -276,5 +276,100 @@ namespace ixvivia.Tests
             save.Invoke(form, new object[] { null, null });
             Assert.Single(agent.Server.Requests.Skip(before));
         }
+            // Settings with no entry read as empty: no marketplace or option is switched on.
+        sealed class NoneSwitchedOn : Hashtable
+        {
+            public override object this[object key]
+            {
+                get { return base[key] ?? ""; }
+                set { base[key] = value; }
+            }
+        }
+
+        [Fact]
+        public void ProductSaveIsRefusedWithoutPermissionOrAMandatoryAttributeAndWritesTheFieldsUnderTheLoadersKeys()
+        {
+            // productForm's save on a form whose constructor never ran, every control of it made empty.
+            System.Type type = typeof(productForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
+            foreach (System.Reflection.FieldInfo field in type.GetFields(Own))
+            {
+                if (field.FieldType == typeof(htmlEditor))
+                {
+                    object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
+                    text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
+                    field.SetValue(form, editor);
+                }
+                else if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(System.Type.EmptyTypes) != null)
+                {
+                    field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+                }
+            }
+            System.Action<string, string, object> set = (name, property, value) =>
+            {
+                object control = type.GetField(name, Own).GetValue(form);
+                control.GetType().GetProperty(property).SetValue(control, value);
+            };
+            int before = agent.Server.Requests.Count;
+
+            // The save button's run: without the product permission nothing is checked or written.
+            Assert.False((bool)type.GetMethod("save", Own).Invoke(form, new object[] { false }));
+
+            // Its checks (DUsFl2v3bCg): an enabled marketplace's mandatory attribute left empty refuses the save.
+            System.Data.DataTable specs = new System.Data.DataTable();
+            specs.Columns.Add("cat_specs_mandatory");
+            specs.Columns.Add("cat_specs_type");
+            specs.Rows.Add("1", "1");
+            object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            box.GetType().GetProperty("Text").SetValue(box, "");
+            type.GetField("r1MF3JBTnGY", Own).SetValue(form, specs);
+            type.GetField("onWFXpHpS65", Own).SetValue(form, new object[] { box });
+            System.Reflection.MethodInfo checks = type.GetMethod("DUsFl2v3bCg", Own);
+            idefix.start();
+            try
+            {
+                Assert.False((bool)checks.Invoke(form, null));
+                box.GetType().GetProperty("Text").SetValue(box, "Pamuk");
+                Assert.True((bool)checks.Invoke(form, null));
+            }
+            finally
+            {
+                idefix.stop();
+            }
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            // The product row of a new product (saveProduct), with the values the form's loader fills in.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn();
+                set("t_ProductName", "Text", "Kalem");
+                set("t_ProductCode", "Text", "K-1");
+                set("barcode", "Text", "8690000000001");
+                set("critical_price", "Text", "100");
+                set("c_status", "SelectedValue", "Aktif");
+                set("product_type", "SelectedValue", "Fiziksel Ürün");
+                type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+                type.GetField("MeTF1A4roGG", Own).SetValue(form, new System.Data.DataTable());
+                type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
+
+                type.GetMethod("saveProduct", Own).Invoke(form, null);
+
+                AgentRequest insert = agent.Server.Requests.Skip(before).First(r => r.Method == "exec_int64_sql");
+                Assert.StartsWith("INSERT", (string)insert.Body["sql"]);
+                JObject row = Params(insert);
+                Assert.Equal("Kalem", (string)row["title"]);
+                // The barcode box's value replaces the product code under "barcode", where the loader reads the barcode box from.
+                Assert.Equal("8690000000001", (string)row["barcode"]);
+                Assert.Equal(100.0, (double)row["price"]);
+                // An active product is written active.
+                Assert.Equal("true", (string)row["status"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     }
 }

@@ -32,6 +32,12 @@ namespace System.Windows
         public void Close()
         {
         }
+
+        // A dialog asks nobody: it answers as when closed without a choice.
+        public bool? ShowDialog()
+        {
+            return false;
+        }
     }
 
     public sealed class WindowCollection : System.Collections.IEnumerable
@@ -118,7 +124,7 @@ namespace System.Windows.Controls
     public class WrapPanel : Panel { }
     public class DataGridComboBoxColumn { }
     // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
-    public class Control : FrameworkElement { }
+    public class Control : FrameworkElement { public System.Windows.Media.Brush BorderBrush { get; set; } }
 
     // A label's text goes in Content; nothing shows it.
     public class ContentControl : Control

@@ -4,6 +4,11 @@ namespace System.Windows.Data
 {
     public class CollectionView
     {
+        public virtual int Count
+        {
+            get { return 0; }
+        }
+
         public virtual int IndexOf(object item)
         {
             return -1;
@@ -17,7 +22,7 @@ namespace System.Windows.Controls
     {
         private readonly System.Collections.ArrayList items = new System.Collections.ArrayList();
 
-        public int Count
+        public override int Count
         {
             get { return items.Count; }
         }
