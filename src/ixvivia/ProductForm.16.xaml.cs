@@ -106,7 +106,7 @@ namespace ixvivia
                     allValues.Add("eticaret_active_xml", ck_send_xml.IsChecked == true ? "true" : "false");
                 }
                 allValues.Add("eticaret_active_category", eticaret_category.Text);
-                allValues.Add("shipmentCompanies", genel.floatConvert(shipment_cost.Text));
+                allValues.Add("shipment_cost", genel.floatConvert(shipment_cost.Text));
                 allValues.Add("sub_name", sub_name.Text);
                 allValues.Add("sub2_name", sub_name2.Text);
                 // The "do not update" flags are stored as the integers 1/0, unlike the

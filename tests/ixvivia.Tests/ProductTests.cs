@@ -348,6 +348,7 @@ namespace ixvivia.Tests
                 set("t_ProductCode", "Text", "K-1");
                 set("barcode", "Text", "8690000000001");
                 set("critical_price", "Text", "100");
+                set("shipment_cost", "Text", "12.5");
                 set("c_status", "SelectedValue", "Aktif");
                 set("product_type", "SelectedValue", "Fiziksel Ürün");
                 type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
@@ -363,6 +364,8 @@ namespace ixvivia.Tests
                 // The barcode box's value replaces the product code under "barcode", where the loader reads the barcode box from.
                 Assert.Equal("8690000000001", (string)row["barcode"]);
                 Assert.Equal(100.0, (double)row["price"]);
+                // The shipment cost box's value goes where the loader reads that box from.
+                Assert.Equal(12.5, (double)row["shipment_cost"]);
                 // An active product is written active.
                 Assert.Equal("true", (string)row["status"]);
             }
