@@ -78,7 +78,7 @@ namespace ixvivia
                 allValues.Add("ek_aciklama_4", html_productDescription4.getHtml());
                 allValues.Add("ek_aciklama_5", html_productDescription5.getHtml());
                 // Status is stored as the strings "true"/"false", not as a bool.
-                if (c_status.SelectedValue.ToString() == "aktif")
+                if (c_status.SelectedValue.ToString() == "Aktif")
                 {
                     allValues.Add("status", "true");
                 }
@@ -106,7 +106,7 @@ namespace ixvivia
                     allValues.Add("eticaret_active_xml", ck_send_xml.IsChecked == true ? "true" : "false");
                 }
                 allValues.Add("eticaret_active_category", eticaret_category.Text);
-                allValues.Add("shipmentCompanies", genel.floatConvert(shipment_cost.Text));
+                allValues.Add("shipment_cost", genel.floatConvert(shipment_cost.Text));
                 allValues.Add("sub_name", sub_name.Text);
                 allValues.Add("sub2_name", sub_name2.Text);
                 // The "do not update" flags are stored as the integers 1/0, unlike the
