@@ -7,16 +7,6 @@ namespace PrVjLBOPJUjPViBdZLc
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
 		/// <summary>
-		/// Records one product-log entry (who changed what, as JSON) for the product with this id.
-		/// Its body stands nowhere (the marketplace twins GgManager.AddProductLog and
-		/// mizuData.insertProductLog are agent calls too), so it goes to the account's agent
-		/// under its own name.
-		/// </summary>
-		public static void ProductLog(long product_id, Hashtable values)
-		{
-			RemoteService.ServiceClient.call("ProductLog", new object[] { product_id, values }, 400000);
-		}
-			/// <summary>
 		/// The GG value stored for one attribute (by name) of the record with this id; no row when
 		/// nothing is saved. Its slot is lost and its SQL stands nowhere (productForm.18 reads it
 		/// the same way), so it goes to the account's agent under its own name.

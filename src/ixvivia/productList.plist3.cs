@@ -375,7 +375,7 @@ namespace ixvivia
             Func<Window>[] dialogs = new Func<Window>[0];
             switch (marketplace)
             {
-                case "eticaret": dialogs = new Func<Window>[] { () => new updateProductEticaretCategory(ids) }; break;
+                case "eticaret": dialogs = new Func<Window>[] { () => new updateProductEticaretCategory(ids), () => new UI.UpdateForm.updateEticaretMaxMinSale(ids) }; break;
                 case "n11": dialogs = new Func<Window>[] { () => new updateProductsN11CategoryForm(ids), () => new updateProductN11Preparingday(ids) }; break;
                 case "gg": dialogs = new Func<Window>[] { () => new updateProductsGgCategoryForm(ids), () => new updateProductGgCargoShippingTime(ids), () => new updateProductGgCargoCompanies(ids) }; break;
                 case "hb": dialogs = new Func<Window>[] { () => new updateProductsHbCategoryForm(ids), () => new updateProductHbDispatchTime(ids), () => new updateProductHbCargoCompany(ids) }; break;

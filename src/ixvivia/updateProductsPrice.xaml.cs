@@ -181,7 +181,7 @@ namespace ixvivia {
                         logData[""] = ixvivia.Software.AccountSession.S0SEcWFJFdf;
                         logData[""] = ixvivia.Software.AccountSession.PfWEcw7Zh1W + "" + ixvivia.Software.AccountSession.ysrEcGQcimL;
                         logData[""] = JsonConvert.SerializeObject(changes, Formatting.None).ToString();
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ProductLog(productId, logData);
+                        Logging.LogHelper.logIdExists(productId, logData);
                     }
                 }
             }

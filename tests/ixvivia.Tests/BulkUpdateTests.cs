@@ -134,5 +134,111 @@ namespace ixvivia.Tests
             Assert.Equal("1234", (string)Params(request)["bpazar_category"]);
             Assert.Equal(5L, (long)Params(request)["id"]);
         }
+
+        // The dialogs are made without their view (the tests don't reference WPF): each control
+        // the handler reads is made from its field's type and set by reflection.
+        const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+
+        static object Dialog(System.Type type, params object[] fields)
+        {
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            for (int i = 0; i < fields.Length; i += 2)
+                type.GetField((string)fields[i], Own).SetValue(form, fields[i + 1]);
+            return form;
+        }
+
+        static object Control(object form, string name)
+        {
+            System.Reflection.FieldInfo field = form.GetType().GetField(name, Own);
+            object control = System.Activator.CreateInstance(field.FieldType);
+            field.SetValue(form, control);
+            return control;
+        }
+
+        static void Set(object control, string property, object value)
+        {
+            control.GetType().GetProperty(property).SetValue(control, value);
+        }
+
+        static void Click(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, Own).Invoke(form, new object[] { null, null });
+        }
+
+        [Fact]
+        public void DimensionsSaveWritesOnlyTheFilledBoxesAndNothingForAnEmptyForm()
+        {
+            // updateProductDesi's save for product 5: an empty box leaves its column as it is.
+            object form = Dialog(typeof(updateProductDesi), "product_ids", new List<long> { 5 });
+            Dictionary<string, object> boxes = new Dictionary<string, object>();
+            foreach (string name in new[] { "desi", "agirlik", "width", "height", "depth", "cargo_packet_amount" })
+            {
+                boxes[name] = Control(form, name);
+                Set(boxes[name], "Text", "");
+            }
+            Set(Control(form, "cargo_packet_type"), "SelectedValue", "");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "event_desi_save");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(boxes["desi"], "Text", "3");
+            Set(boxes["depth"], "Text", "40");
+            Click(form, "event_desi_save");
+            Assert.Equal(before + 1, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+            JObject written = Params(agent.Last("exec_int64_sql"));
+            Assert.Equal("3", (string)written[H.y4qEyDjTuTl(725059736 ^ 725043368)]);
+            Assert.Equal("40", (string)written[H.y4qEyDjTuTl(796849109 ^ 794427979)]);
+            Assert.Null(written[H.y4qEyDjTuTl(970527997 ^ 968893521)]);
+            Assert.Null(written[H.y4qEyDjTuTl(-1699325390 ^ -1698896152)]);
+            Assert.Equal(5L, (long)written["id"]);
+        }
+
+        [Fact]
+        public void VatSaveNeedsAChoiceAndWritesTheListedProductsOnly()
+        {
+            // updateProductKdvId's save for the products "5,7", children not included.
+            object form = Dialog(typeof(updateProductKdvId), "ids", "5,7");
+            object choice = Control(form, "kdv_id");
+            Set(Control(form, "price_control"), "IsChecked", false);
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(choice, "SelectedValue", "18");
+            Click(form, "button1_Click");
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("update urunler set kdv_id=@kdv_id where id in (5,7)", (string)request.Body["sql"]);
+            Assert.Equal(18, (int)Params(request)["kdv_id"]);
+        }
+
+        [Fact]
+        public void CompetitionPriceNeedsANumberAndProductsBeforeItSendsACommandEach()
+        {
+            // updateCompetitionPrice: raise the N11 sale price 1,250 % over the Amazon price.
+            List<long> products = new List<long>();
+            object form = Dialog(typeof(updateCompetitionPrice), "product_ids", products);
+            object value = Control(form, "deger");
+            Set(Control(form, "degisecekFiyat"), "SelectedValue", "n11-n11s");
+            Set(Control(form, "kaynakFiyat"), "SelectedValue", "amazon-s");
+            Set(Control(form, "islem"), "SelectedValue", "%x");
+            System.Func<int> sent = () => agent.Server.Requests.Count(r => r.Method == "execFunc" && ((string)r.Body["methodName"]).StartsWith("updateProduct:"));
+            int before = sent();
+
+            // Not a number; then a number but no product chosen.
+            Set(value, "Text", "abc");
+            Click(form, "button1_Click");
+            Set(value, "Text", "1,250");
+            Click(form, "button1_Click");
+            Assert.Equal(before, sent());
+
+            // The thousands comma goes; the command names target, source, operation and product 7.
+            products.Add(7);
+            Set(value, "Text", "1,250");
+            Click(form, "button1_Click");
+            Assert.Equal(before + 1, sent());
+            Assert.Equal("updateProduct:n11-n11s-amazon-s%x1250=7=", (string)agent.Server.Requests.Last(r => r.Method == "execFunc").Body["methodName"]);
+        }
     }
 }
