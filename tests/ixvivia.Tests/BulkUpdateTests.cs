@@ -214,27 +214,27 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void CompetitionPriceNeedsANumberAndProductsBeforeItSendsACommandEach()
+        public void CompetitionPriceNeedsANumberAndEveryChoiceBeforeItSendsACommandEach()
         {
-            // updateCompetitionPrice: raise the N11 sale price 1,250 % over the Amazon price.
-            List<long> products = new List<long>();
-            object form = Dialog(typeof(updateCompetitionPrice), "product_ids", products);
+            // updateCompetitionPrice for product 7: raise the N11 sale price 1,250 % over the
+            // Amazon price.
+            object form = Dialog(typeof(updateCompetitionPrice), "product_ids", new List<long> { 7 });
             object value = Control(form, "deger");
             Set(Control(form, "degisecekFiyat"), "SelectedValue", "n11-n11s");
             Set(Control(form, "kaynakFiyat"), "SelectedValue", "amazon-s");
-            Set(Control(form, "islem"), "SelectedValue", "%x");
+            object operation = Control(form, "islem");
             System.Func<int> sent = () => agent.Server.Requests.Count(r => r.Method == "execFunc" && ((string)r.Body["methodName"]).StartsWith("updateProduct:"));
             int before = sent();
 
-            // Not a number; then a number but no product chosen.
-            Set(value, "Text", "abc");
-            Click(form, "button1_Click");
+            // No operation chosen; then an operation but a value that is not a number.
             Set(value, "Text", "1,250");
+            Click(form, "button1_Click");
+            Set(operation, "SelectedValue", "%x");
+            Set(value, "Text", "abc");
             Click(form, "button1_Click");
             Assert.Equal(before, sent());
 
-            // The thousands comma goes; the command names target, source, operation and product 7.
-            products.Add(7);
+            // The thousands comma goes; the command names target, source, operation and product.
             Set(value, "Text", "1,250");
             Click(form, "button1_Click");
             Assert.Equal(before + 1, sent());
