@@ -1,6 +1,10 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
 using Agent;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -99,14 +103,188 @@ namespace ixvivia.Tests
             }
         }
 
-        [Fact]
-        public void SyncStartButtonSwitchesTheSyncModuleOn()
+        /// <summary>Switches the ERP modules of the sync loop on or off (their own enable switches).</summary>
+        static void SwitchErpModules(bool on)
         {
-            SyncModule.syncModule.start();
-            Assert.True(SyncModule.syncModule.enable);
+            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = on;
+            Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable = on;
+            Mikro.MikroJavascript.enable = on;
+            MikroV14.MikroV14Javascript.enable = on;
+            DdYGCqnFCv0iiQiWJkp.MappingOptions.enable = on;
+            Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable = on;
+            DataHelper.NebimHelper.enable = on;
+            IntegrationSettings.NebimV3Helper.enable = on;
+            rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable = on;
+            EtaIntegration.EtaSettings.enable = on;
+            Y2lbpDEjy21sUylm8Gdv.TaskModule.enable = on;
+            JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable = on;
+            ParasutIntegration.ParasutModule.enable = on;
+        }
 
-            SyncModule.syncModule.stop();
-            Assert.False(SyncModule.syncModule.enable);
+        [Fact]
+        public void WizardErpRunAsksEachSwitchedOnModuleForItsSyncInTheLoopsOrder()
+        {
+            // KurulumAsistanMain's ERP setup step (productPacketList's market update runs the same loop).
+            object wizard = FormatterServices.GetUninitializedObject(typeof(KurulumAsistanMain));
+            MethodInfo run = typeof(KurulumAsistanMain).GetMethod("RunEnabledIntegrations", BindingFlags.NonPublic | BindingFlags.Instance);
+            SwitchErpModules(true);
+            // The remote session signs in, so its own sync follows.
+            agent.Server.Answers["execFunc"] = "{\"lRb89BMpIII8xDWU1ee\":\"true\"}";
+            try
+            {
+                int before = agent.Server.Requests.Count;
+                run.Invoke(wizard, null);
+
+                string[] sent = agent.Server.Requests.Skip(before).Select(r => (string)r.Body["methodName"]).ToArray();
+                Assert.Equal(new[]
+                {
+                    "WsIZkLUVKgGLQVEiQhAyPQvGI7D8aIFTXg11HxiYHKtaGgpKHgorJw/TMYYZARNG",
+                    "I/GMP/Cl4y4jyG3umUEJy7C4P/gl/F/Pa2rpDQVYqQb2cL/agsYrF0rzZ1eEd84t",
+                    "UNREADABLE_CALL_2",
+                    "remote_method_2",
+                    "remote_method_8",
+                    "RL2WzgJOF9ZdNDFeaLPf",
+                    H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789640735),
+                    "onzi6UN7bn7gqvPFHQ6Z",
+                    "nPML2PT",
+                    "",
+                    H.y4qEyDjTuTl(1683383904 ^ 1682918174),
+                    "Em6zq44G+IgPPn0bFamtIoduuBdYqbqsyFolHG3t6aEESwWEvRYKKOI1HWIYIcqg",
+                    "nPML2PT",
+                    H.y4qEyDjTuTl(-1699325390 ^ -1699781514),
+                    H.y4qEyDjTuTl(-1700983967 >> 4 ^ -105870874),
+                }, sent);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+                SwitchErpModules(false);
+            }
+        }
+
+        [Fact]
+        public void ParasutInvoiceSendCarriesTheChosenOrdersAndNeedsTheHostsVerdict()
+        {
+            // orderList's Paraşüt invoice entry sends the orders that have a GIB id in one call.
+            Assert.ThrowsAny<Exception>(() => ParasutIntegration.ParasutModule.SendIds(new List<long> { 7, 9 }));
+            AgentRequest sent = agent.Last("execFunc");
+            Assert.Equal(H.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1613712511), (string)sent.Body["methodName"]);
+            Assert.Equal("[7,9]", (string)Param(sent)[0]["jsonValue"]);
+
+            agent.Server.Answers["execFunc"] = new JObject { [H.y4qEyDjTuTl(-2060130344 ^ -2060132050)] = "true" }.ToString();
+            try
+            {
+                Assert.True(ParasutIntegration.ParasutModule.SendIds(new List<long> { 7 }));
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+        }
+
+        [Fact]
+        public void BackupDownloadOfANameOutsideTheFolderIsRefusedBeforeAnyRequestAndLogged()
+        {
+            // backupList's download button, for a name the archive list could not have given.
+            string path = ixvivia.genel.path;
+            ixvivia.genel.path = Path.GetTempPath();
+            try
+            {
+                int before = agent.Server.Requests.Count;
+
+                Assert.False(FileArchiving.FileArchive.DownloadFile("../x"));
+
+                AgentRequest logged = agent.Server.Requests.Skip(before).Single();
+                Assert.Equal("writeToLog", (string)logged.Body["methodName"]);
+                Assert.Contains("outside the download folder", (string)Param(logged)[3]["jsonValue"]);
+            }
+            finally
+            {
+                ixvivia.genel.path = path;
+            }
+        }
+
+        [Fact]
+        public void StockWriteLooksUpTheStoresRowAndReportsAMissingOneOnlyForAVariant()
+        {
+            // The stock writes of the marketplace and supplier jobs (AppRepository).
+            int before = agent.Server.Requests.Count;
+            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(3, 4, 5, 8, "");
+
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal("SELECT * FROM op_product_to_store WHERE product_id = :product_id AND store_id = :store_id AND product_option_value_id = :product_option_value_id", (string)sent[0].Body["sql"]);
+            JObject values = JObject.Parse((string)sent[0].Body["param"]);
+            Assert.Equal(4L, (long)values["product_option_value_id"]);
+            Assert.Equal(5L, (long)values["store_id"]);
+            // The stand-in has no such row: it is reported, and nothing else is sent.
+            Assert.Equal(2, sent.Length);
+            Assert.Equal("\"Store dosen't not exist \"", (string)Param(sent[1])[2]["jsonValue"]);
+
+            before = agent.Server.Requests.Count;
+            Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(3, 0, 5, 8, "");
+            Assert.Equal("exec_sql", agent.Server.Requests.Skip(before).Single().Method);
+        }
+
+        [Fact]
+        public void ShopModulesListTheirAccountsFromTheirOwnReplyField()
+        {
+            // The data layer's marketplace pickers list each shop module's accounts by name.
+            // Each reads the accounts from the reply's data field ("result" for Platinmarket).
+            JObject reply = new JObject
+            {
+                ["result"] = "[{\"name\":\"Merkez\"}]",
+                [H.y4qEyDjTuTl(-1699816614 ^ -1699816020)] = "[{\"name\":\"Merkez\"}]",
+            };
+            agent.Server.Answers["execFunc"] = reply.ToString();
+            try
+            {
+                Assert.Equal("Merkez", ApiServices.PlatinmarketService.GetSettings().Single().name);
+                Assert.Equal("oB4tp5", (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ProticaretModule.proticaret.getSettings().Single().name);
+                Assert.Equal(H.y4qEyDjTuTl(-(-766576257) ^ 764859815), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ProjesoftModule.projesoft.getSettings().Single().name);
+                Assert.Equal(H.y4qEyDjTuTl(27065882 ^ 29044732), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", Marketplaces.neticaret.getSettings().Single().name);
+                Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1909846678), (string)agent.Last("execFunc").Body["methodName"]);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+        }
+
+        [Fact]
+        public void NetsimStoresComeFromTheShopSettingOnePerEntryKeyedByItsSecondField()
+        {
+            // The ERP settings' Netsim store list.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [H.y4qEyDjTuTl(-354588003 ^ -355885837)] = "Merkez,12;Depo,34" };
+
+                var stores = uTHViORXGGSe9yp6w8g.NetsimIntegration.GetStores();
+
+                Assert.Equal(new[] { "12", "34" }, stores.Select(s => s.GetStoreId()).ToArray());
+                Assert.Equal("Depo" + H.y4qEyDjTuTl((1208300203 << 4) ^ -2142145626) + "34" + H.y4qEyDjTuTl(-1702120700 ^ -1702145934), stores[1].netsim_name);
+                Assert.All(stores, s => Assert.False(s.netsim_status));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void WizardStoreCountsAskTheCountQueryWithTheStoresKey()
+        {
+            // kurulum.asistan's summary asks one count row a store.
+            string store = H.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643002878);
+            Hashtable query = new Hashtable { [store] = H.y4qEyDjTuTl(-80976706 ^ -80999754) };
+            uTwpZIOq2vqdy5XDXGi.dKef9rKzoVWfRWs9SpO.KDuOssZisy(query);
+
+            AgentRequest sent = agent.Last("exec_sql");
+            Assert.Equal(H.y4qEyDjTuTl(403397299 ^ 403432325), (string)sent.Body["sql"]);
+            Assert.Equal(H.y4qEyDjTuTl(-80976706 ^ -80999754), (string)JObject.Parse((string)sent.Body["param"])[store]);
         }
     }
 }
