@@ -226,10 +226,11 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void ShopModulesListTheirAccountsFromTheirOwnReplyField()
+        public void ModulePickerListsAreReadFromTheirReplysField()
         {
-            // The data layer's marketplace pickers list each shop module's accounts by name.
-            // Each reads the accounts from the reply's data field ("result" for Platinmarket).
+            // The data layer's marketplace pickers list each shop module's accounts by name, and the
+            // marketplace module window lists the category module's entries. Each reads its list from
+            // the reply's data field ("result" for Platinmarket and the category module).
             JObject reply = new JObject
             {
                 ["result"] = "[{\"name\":\"Merkez\"}]",
@@ -246,6 +247,8 @@ namespace ixvivia.Tests
                 Assert.Equal(H.y4qEyDjTuTl(27065882 ^ 29044732), (string)agent.Last("execFunc").Body["methodName"]);
                 Assert.Equal("Merkez", Marketplaces.neticaret.getSettings().Single().name);
                 Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1909846678), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", E3aNGrEjIlvBmZ62SkhY.CategoryModule.GetItems().Single().name);
+                Assert.Equal("gL/gFZVgj1EfquWGsx1Yyie+F8gZhz2X22NTuJJ68Iw=", (string)agent.Last("execFunc").Body["methodName"]);
             }
             finally
             {
@@ -285,6 +288,27 @@ namespace ixvivia.Tests
             AgentRequest sent = agent.Last("exec_sql");
             Assert.Equal(H.y4qEyDjTuTl(403397299 ^ 403432325), (string)sent.Body["sql"]);
             Assert.Equal(H.y4qEyDjTuTl(-80976706 ^ -80999754), (string)JObject.Parse((string)sent.Body["param"])[store]);
+        }
+
+        [Fact]
+        public void LogIdCheckAsksTheAgentForTheIdAndNeedsItsVerdict()
+        {
+            // The order imports' check that an entry was not already recorded (the data layer's LogHelper.logIdExists).
+            Assert.ThrowsAny<Exception>(() => Logging.LogHelper.logIdExists(42, null));
+            AgentRequest sent = agent.Last("execFunc");
+            Assert.Equal("controlLogId", (string)sent.Body["methodName"]);
+            Assert.Equal("42", (string)Param(sent)[0]["jsonValue"]);
+            Assert.Equal("{}", (string)Param(sent)[1]["jsonValue"]);
+
+            agent.Server.Answers["execFunc"] = "{\"data\":\"true\"}";
+            try
+            {
+                Assert.True(Logging.LogHelper.logIdExists(42, null));
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
         }
     }
 }
