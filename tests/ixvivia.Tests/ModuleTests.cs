@@ -163,6 +163,48 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void PacketSendAsksEachErpModuleForThePacketByIdAndReadsItsCount()
+        {
+            // productPacketList's send counts each switched-on ERP module that took the packet; the
+            // window asks only after two confirmations, so the modules' own calls are made here.
+            agent.Server.Answers["execFunc"] = new JObject
+            {
+                ["TG7Wx4MZaS8Rr8E4L75"] = "1", ["UNREADABLE_KEY_1"] = "1", ["0"] = "1", ["data"] = "1", ["result"] = "1",
+                ["s8wOxruIfj"] = "1", ["ccrpFKRlndY"] = "1", [H.y4qEyDjTuTl(-2060130344 ^ -2060132050)] = "1",
+            }.ToString();
+            try
+            {
+                var modules = new (Func<long> ask, string method)[]
+                {
+                    (() => hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(12), "jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2"),
+                    (() => Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ea94uilnjM(12), "UNREADABLE_CALL_1"),
+                    (() => DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(12), "cbQCYin85xDq8rGOYAS"),
+                    (() => DataHelper.NebimHelper.GetStoreValue(12), "evDiPkN7L35jvhTfnAzX"),
+                    (() => Mikro.MikroJavascript.QueryByOrderId(12), "remote_method_1"),
+                    (() => MikroV14.MikroV14Javascript.QueryByOrderId(12), "remote_method_7"),
+                    (() => Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.J4qRxZ38Oc(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
+                    (() => rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(12), ""),
+                    (() => EtaIntegration.EtaSettings.GetRemoteCount(12), H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059)),
+                    (() => ParasutIntegration.ParasutModule.GetRemoteValue(12), H.y4qEyDjTuTl(-354588003 ^ -356240611)),
+                    (() => IntegrationSettings.NebimV3Helper.GetRemoteValue(12), "A4EHMTeDdOd"),
+                    (() => uTHViORXGGSe9yp6w8g.NetsimIntegration.QueryById(12), H.y4qEyDjTuTl(214573872 ^ 215183698)),
+                    (() => JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.getValue(12), H.y4qEyDjTuTl(1037470286 << 2 ^ -146598008)),
+                };
+                foreach (var module in modules)
+                {
+                    Assert.Equal(1L, module.ask());
+                    AgentRequest sent = agent.Last("execFunc");
+                    Assert.Equal(module.method, (string)sent.Body["methodName"]);
+                    Assert.Equal("12", (string)Param(sent)[0]["jsonValue"]);
+                }
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+        }
+
+        [Fact]
         public void ParasutInvoiceSendCarriesTheChosenOrdersAndNeedsTheHostsVerdict()
         {
             // orderList's Paraşüt invoice entry sends the orders that have a GIB id in one call.
