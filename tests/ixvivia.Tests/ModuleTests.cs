@@ -270,9 +270,10 @@ namespace ixvivia.Tests
         [Fact]
         public void ModulePickerListsAreReadFromTheirReplysField()
         {
-            // The data layer's marketplace pickers list each shop module's accounts by name, and the
-            // marketplace module window lists the category module's entries. Each reads its list from
-            // the reply's data field ("result" for Platinmarket and the category module).
+            // The data layer's marketplace pickers list each shop module's accounts by name, the shop
+            // modules' category forms list their categories, and the marketplace module window lists
+            // the category module's entries. Each reads its list from the reply's data field
+            // ("result" for Platinmarket and the category module).
             JObject reply = new JObject
             {
                 ["result"] = "[{\"name\":\"Merkez\"}]",
@@ -289,6 +290,14 @@ namespace ixvivia.Tests
                 Assert.Equal(H.y4qEyDjTuTl(27065882 ^ 29044732), (string)agent.Last("execFunc").Body["methodName"]);
                 Assert.Equal("Merkez", Marketplaces.neticaret.getSettings().Single().name);
                 Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1909846678), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ApiServices.PlatinmarketService.GetCategories().Rows[0]["name"]);
+                Assert.Equal("@mfCgpBtY", (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ProjesoftModule.projesoft.getOptionsTable().Rows[0]["name"]);
+                Assert.Equal(H.y4qEyDjTuTl(-1765112627 ^ -1762830941), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ProticaretModule.proticaret.getListTable().Rows[0]["name"]);
+                Assert.Equal(H.y4qEyDjTuTl(1619087357 ^ 1621532123), (string)agent.Last("execFunc").Body["methodName"]);
+                Assert.Equal("Merkez", ProticaretModule.proticaret.getDetailTable().Rows[0]["name"]);
+                Assert.Equal(H.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764859635), (string)agent.Last("execFunc").Body["methodName"]);
                 Assert.Equal("Merkez", E3aNGrEjIlvBmZ62SkhY.CategoryModule.GetItems().Single().name);
                 Assert.Equal("gL/gFZVgj1EfquWGsx1Yyie+F8gZhz2X22NTuJJ68Iw=", (string)agent.Last("execFunc").Body["methodName"]);
             }
