@@ -205,6 +205,23 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ErpSettingsActionButtonsRunTheirModulesAction()
+        {
+            // SettingsErp's Paraşüt, remote-session and Nebim V3 action buttons.
+            object window = FormatterServices.GetUninitializedObject(typeof(SettingsErp));
+            Func<string, string[]> press = handler =>
+            {
+                int before = agent.Server.Requests.Count;
+                typeof(SettingsErp).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(window, new object[] { null, null });
+                return agent.Server.Requests.Skip(before).Select(r => (string)r.Body["methodName"]).ToArray();
+            };
+
+            Assert.Equal(new[] { H.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022944772) }, press("AaKFWKGxCUl"));
+            Assert.Equal(new[] { "BdqsjLEcht4u9EGOLauNA/IlzE63ESdF5mb5/ulD/IJr9CiIkS+w5nA4Sdrzr2ME" }, press("ServiceButton_Click"));
+            Assert.Equal(new[] { "uCjFjvuNSjW" }, press("NebimAction_Click"));
+        }
+
+        [Fact]
         public void ParasutInvoiceSendCarriesTheChosenOrdersAndNeedsTheHostsVerdict()
         {
             // orderList's Paraşüt invoice entry sends the orders that have a GIB id in one call.
