@@ -242,9 +242,10 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void BackupDownloadOfANameOutsideTheFolderIsRefusedBeforeAnyRequestAndLogged()
+        public void ArchiveRefusesADownloadOutsideItsFolderAndRemovesTheGivenFiles()
         {
-            // backupList's download button, for a name the archive list could not have given.
+            // backupList's download button, for a name the archive list could not have given: refused
+            // before any request, and logged.
             string path = ixvivia.genel.path;
             ixvivia.genel.path = Path.GetTempPath();
             try
@@ -261,6 +262,12 @@ namespace ixvivia.Tests
             {
                 ixvivia.genel.path = path;
             }
+
+            // The Mirakl data cleaner hands the archive the files it dropped, in one call.
+            FileArchiving.FileArchive.RemoveFiles(new List<string> { "a.zip", "b.zip" });
+            AgentRequest removal = agent.Last("execFunc");
+            Assert.Equal(H.y4qEyDjTuTl(-(-1733394662) ^ 1735800622), (string)removal.Body["methodName"]);
+            Assert.Equal("[\"a.zip\",\"b.zip\"]", (string)Param(removal)[0]["jsonValue"]);
         }
 
         [Fact]
