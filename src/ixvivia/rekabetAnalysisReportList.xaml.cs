@@ -135,7 +135,7 @@ namespace ixvivia
                     justNeedToAdd.Add("date_end", datePicker2.SelectedDate.Value.ToString("yyyy-MM-dd " + ComboDateEnd.Text.ToString() + ":59"));
                 }
 
-                dt = report_service.report.competition_analysis_report(justNeedToAdd);
+                dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.competition_analysis_report(justNeedToAdd);
 
                 rekabet_list.ItemsSource = dt.DefaultView;
                 // The count label changes only when rows come back, so an empty result leaves the

@@ -352,5 +352,45 @@ namespace ixvivia.Tests
                 File.Delete(file);
             }
         }
+
+        [Fact]
+        public void CompetitorReportAsksForTheTickedMarketplacesBrandAndHourBounds()
+        {
+            // rekabetAnalysisReportList.liste, the report window's search, into amRfXaOSEbqOdVCyXdE.competition_analysis_report.
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(rekabetAnalysisReportList));
+            Control(window, "isim_ara").Text = "kalem";
+            Control(window, "rekabet_hb_product").IsChecked = true;
+            Control(window, "rekabet_n11_product").IsChecked = false;
+            Control(window, "rekabet_gg_product");
+            Control(window, "rekabet_trendyol_product").IsChecked = true;
+            Control(window, "ComboBrand").Text = "Faber";
+            Control(window, "ComboDateStart").Text = "14:00";
+            Control(window, "ComboDateEnd").Text = "00:00";
+            Control(window, "datePicker1").SelectedDate = new DateTime(2024, 5, 1);
+            Control(window, "datePicker2").SelectedDate = new DateTime(2024, 5, 2);
+            dynamic grid = Control(window, "rekabet_list");
+            dynamic count = Control(window, "car_adet");
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":[{\"urun\":\"kalem\"}]}";
+
+                typeof(rekabetAnalysisReportList).GetMethod("liste", Own).Invoke(window, null);
+
+                AgentRequest request = agent.Last("execFunc");
+                Assert.Equal("competition_analysis_report", (string)request.Body["methodName"]);
+                Newtonsoft.Json.Linq.JObject filter = Newtonsoft.Json.Linq.JObject.Parse((string)request.Body["param"][0]["jsonValue"]);
+                Assert.Equal("kalem", (string)filter["search"]);
+                Assert.Equal(new[] { "9", "12" }, filter["market_place"].Select(m => (string)m).ToArray());
+                Assert.Equal("Faber", (string)filter["brand_id"]);
+                Assert.Equal("2024-05-01 14:00:00", (string)filter["date_start"]);
+                Assert.Equal("2024-05-02 00:00:59", (string)filter["date_end"]);
+                Assert.Single((System.Data.DataView)grid.ItemsSource);
+                Assert.Equal("Ürün Adeti:1", (string)count.Content);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+        }
     }
 }
