@@ -40,12 +40,12 @@ namespace ixvivia
             N11FATURAMKDVexcep = n11fatura.KdvIstisna();
             N11FATURAMStoreNameOptions = n11fatura.getUrunAdiList();
             N11FATURAMProductNoteOptions = n11fatura.getUrunNotList();
-            IZIBIZKDVexcep = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetMonths();
+            IZIBIZKDVexcep = fastfatura.KdvIstisna();
             DigitalplanetefinvoiceType = fastfatura.InvoiceType();
             DigitalplanetefkdvExep = fastfatura.KdvIstisna();
             DigitalplanetefStorenameOptions = fastfatura.getUrunAdiList();
             FORIBAefStorenameOptions = foriba.getUrunAdiList();
-            izibiz_product_name_Options = sH3CDFMBJPsERMd3H5f.ShiftOptions.GetShifts();
+            izibiz_product_name_Options = fastfatura.getUrunAdiList();
             EDMUrunAdiOptions = fastfatura.getUrunAdiList();
             elogo_kdv_excep_Options = fastfatura.KdvIstisna();
             elogo_product_name_options = fastfatura.getUrunAdiList();

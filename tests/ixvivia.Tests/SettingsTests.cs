@@ -271,6 +271,20 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void EInvoiceTabOffersIzibizTheTaxExemptionCodesAndProductNameChoicesOfItsTwin()
+        {
+            object tab = Tab(typeof(SettingsEFatura));
+            // The tab's constructor fills the providers' option lists; its load puts them in the boxes.
+            typeof(SettingsEFatura).GetConstructor(System.Type.EmptyTypes).Invoke(tab, null);
+            typeof(SettingsEFatura).GetMethod("load").Invoke(tab, new object[] { new StoredSettings() });
+
+            System.Func<string, string[]> offered = box => ((System.Collections.Generic.IEnumerable<ComboBoxItemEx>)Shown(tab, box, "ItemsSource")).Select(i => i.id).ToArray();
+            Assert.Contains("301", offered("izibiz_kdv_istisna"));
+            Assert.Equal(offered("fastfatura_kdv_istisna"), offered("izibiz_kdv_istisna"));
+            Assert.Equal(offered("fastfatura_product_storename_use"), offered("izibiz_product_name"));
+        }
+
+        [Fact]
         public void ECommerceTabSavesEachSiteSettingsListUnderTheKeyItsLoaderReads()
         {
             object tab = Tab(typeof(SettingsEticaret));
