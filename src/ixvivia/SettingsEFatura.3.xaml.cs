@@ -24,137 +24,137 @@ namespace ixvivia
                 settings_values = usettings;
 
                 // Every list is bound with the same paths. SelectedValue is compared against the
-                // item's Value and Text is shown. A saved setting must therefore equal a Value
+                // item's id and its name is shown. A saved setting must therefore equal an id
                 // exactly, including case and leading zeros. If it does not, the combo shows no
                 // selection and no error is raised.
-                fastfatura_InvoiceType.SelectedValuePath = "Value";
-                fastfatura_InvoiceType.DisplayMemberPath = "Text";
+                fastfatura_InvoiceType.SelectedValuePath = "id";
+                fastfatura_InvoiceType.DisplayMemberPath = "name";
                 fastfatura_InvoiceType.ItemsSource = InvoiceTypes;
 
-                fastfatura_eInvoiceType.SelectedValuePath = "Value";
-                fastfatura_eInvoiceType.DisplayMemberPath = "Text";
+                fastfatura_eInvoiceType.SelectedValuePath = "id";
+                fastfatura_eInvoiceType.DisplayMemberPath = "name";
                 fastfatura_eInvoiceType.ItemsSource = eInvoiceType;
 
-                fastfatura_product_storename_use.SelectedValuePath = "Value";
-                fastfatura_product_storename_use.DisplayMemberPath = "Text";
+                fastfatura_product_storename_use.SelectedValuePath = "id";
+                fastfatura_product_storename_use.DisplayMemberPath = "name";
                 fastfatura_product_storename_use.ItemsSource = StoreNameOptions;
 
-                fastfatura_kdv_istisna.SelectedValuePath = "Value";
-                fastfatura_kdv_istisna.DisplayMemberPath = "Text";
+                fastfatura_kdv_istisna.SelectedValuePath = "id";
+                fastfatura_kdv_istisna.DisplayMemberPath = "name";
                 fastfatura_kdv_istisna.ItemsSource = OzelMatrahExcep;
 
-                fastfatura_ozel_matrah_reason.SelectedValuePath = "Value";
-                fastfatura_ozel_matrah_reason.DisplayMemberPath = "Text";
+                fastfatura_ozel_matrah_reason.SelectedValuePath = "id";
+                fastfatura_ozel_matrah_reason.DisplayMemberPath = "name";
                 fastfatura_ozel_matrah_reason.ItemsSource = OzelMatrahReason;
 
                 // nesbilgi uses the general invoice type list, not the fastfatura InvoiceTypes
                 // list. A value saved for one provider is only valid here if it also appears in
                 // GeneralInvoiceTypes.
-                nesbilgi_InvoiceType.SelectedValuePath = "Value";
-                nesbilgi_InvoiceType.DisplayMemberPath = "Text";
+                nesbilgi_InvoiceType.SelectedValuePath = "id";
+                nesbilgi_InvoiceType.DisplayMemberPath = "name";
                 nesbilgi_InvoiceType.ItemsSource = GeneralInvoiceTypes;
 
-                nesbilgi_eInvoiceType.SelectedValuePath = "Value";
-                nesbilgi_eInvoiceType.DisplayMemberPath = "Text";
+                nesbilgi_eInvoiceType.SelectedValuePath = "id";
+                nesbilgi_eInvoiceType.DisplayMemberPath = "name";
                 nesbilgi_eInvoiceType.ItemsSource = NESBILGIeInvoiceType;
 
-                nesbilgi_product_storename_use.SelectedValuePath = "Value";
-                nesbilgi_product_storename_use.DisplayMemberPath = "Text";
+                nesbilgi_product_storename_use.SelectedValuePath = "id";
+                nesbilgi_product_storename_use.DisplayMemberPath = "name";
                 nesbilgi_product_storename_use.ItemsSource = NESBILGIstoreNameOption;
 
-                nesbilgi_kdv_istisna.SelectedValuePath = "Value";
-                nesbilgi_kdv_istisna.DisplayMemberPath = "Text";
+                nesbilgi_kdv_istisna.SelectedValuePath = "id";
+                nesbilgi_kdv_istisna.DisplayMemberPath = "name";
                 nesbilgi_kdv_istisna.ItemsSource = NESBILGIkdvexcep;
 
-                turkkep_product_storename_use.SelectedValuePath = "Value";
-                turkkep_product_storename_use.DisplayMemberPath = "Text";
+                turkkep_product_storename_use.SelectedValuePath = "id";
+                turkkep_product_storename_use.DisplayMemberPath = "name";
                 turkkep_product_storename_use.ItemsSource = TurkkepStoreNameOptions;
 
 
-                foriba_kdv_istisna.SelectedValuePath = "Value";
-                foriba_kdv_istisna.DisplayMemberPath = "Text";
+                foriba_kdv_istisna.SelectedValuePath = "id";
+                foriba_kdv_istisna.DisplayMemberPath = "name";
                 foriba_kdv_istisna.ItemsSource = FORIBAKDVexcep;
 
 
-                edm_kdv_istisna.SelectedValuePath = "Value";
-                edm_kdv_istisna.DisplayMemberPath = "Text";
+                edm_kdv_istisna.SelectedValuePath = "id";
+                edm_kdv_istisna.DisplayMemberPath = "name";
                 edm_kdv_istisna.ItemsSource = EDMKDVexcep;
 
-                edm_profileID.SelectedValuePath = "Value";
-                edm_profileID.DisplayMemberPath = "Text";
+                edm_profileID.SelectedValuePath = "id";
+                edm_profileID.DisplayMemberPath = "name";
                 edm_profileID.ItemsSource = ProfileID;
 
-                n11faturam_product_storename_use.SelectedValuePath = "Value";
-                n11faturam_product_storename_use.DisplayMemberPath = "Text";
+                n11faturam_product_storename_use.SelectedValuePath = "id";
+                n11faturam_product_storename_use.DisplayMemberPath = "name";
                 n11faturam_product_storename_use.ItemsSource = N11FATURAMStoreNameOptions;
 
-                n11faturam_product_note.SelectedValuePath = "Value";
-                n11faturam_product_note.DisplayMemberPath = "Text";
+                n11faturam_product_note.SelectedValuePath = "id";
+                n11faturam_product_note.DisplayMemberPath = "name";
                 n11faturam_product_note.ItemsSource = N11FATURAMProductNoteOptions;
 
-                n11_faturam_invoiceType.SelectedValuePath = "Value";
-                n11_faturam_invoiceType.DisplayMemberPath = "Text";
+                n11_faturam_invoiceType.SelectedValuePath = "id";
+                n11_faturam_invoiceType.DisplayMemberPath = "name";
                 n11_faturam_invoiceType.ItemsSource = N11FATURAMinvoiceType;
 
-                n11faturam_kdv_istisna.SelectedValuePath = "Value";
-                n11faturam_kdv_istisna.DisplayMemberPath = "Text";
+                n11faturam_kdv_istisna.SelectedValuePath = "id";
+                n11faturam_kdv_istisna.DisplayMemberPath = "name";
                 n11faturam_kdv_istisna.ItemsSource = N11FATURAMKDVexcep;
 
-                izibiz_kdv_istisna.SelectedValuePath = "Value";
-                izibiz_kdv_istisna.DisplayMemberPath = "Text";
+                izibiz_kdv_istisna.SelectedValuePath = "id";
+                izibiz_kdv_istisna.DisplayMemberPath = "name";
                 izibiz_kdv_istisna.ItemsSource = IZIBIZKDVexcep;
 
-                digitalPlanet_invoiceType.SelectedValuePath = "Value";
-                digitalPlanet_invoiceType.DisplayMemberPath = "Text";
+                digitalPlanet_invoiceType.SelectedValuePath = "id";
+                digitalPlanet_invoiceType.DisplayMemberPath = "name";
                 digitalPlanet_invoiceType.ItemsSource = DigitalplanetefinvoiceType;
 
-                digitalPlanet_kdv_istisna.SelectedValuePath = "Value";
-                digitalPlanet_kdv_istisna.DisplayMemberPath = "Text";
+                digitalPlanet_kdv_istisna.SelectedValuePath = "id";
+                digitalPlanet_kdv_istisna.DisplayMemberPath = "name";
                 digitalPlanet_kdv_istisna.ItemsSource = DigitalplanetefkdvExep;
 
-                digitalPlanet_product_storename_use.SelectedValuePath = "Value";
-                digitalPlanet_product_storename_use.DisplayMemberPath = "Text";
+                digitalPlanet_product_storename_use.SelectedValuePath = "id";
+                digitalPlanet_product_storename_use.DisplayMemberPath = "name";
                 digitalPlanet_product_storename_use.ItemsSource = DigitalplanetefStorenameOptions;
 
-                foriba_product_storename_use.SelectedValuePath = "Value";
-                foriba_product_storename_use.DisplayMemberPath = "Text";
+                foriba_product_storename_use.SelectedValuePath = "id";
+                foriba_product_storename_use.DisplayMemberPath = "name";
                 foriba_product_storename_use.ItemsSource = FORIBAefStorenameOptions;
 
 
-                edm_product_name.SelectedValuePath = "Value";
-                edm_product_name.DisplayMemberPath = "Text";
+                edm_product_name.SelectedValuePath = "id";
+                edm_product_name.DisplayMemberPath = "name";
                 edm_product_name.ItemsSource = EDMUrunAdiOptions;
 
-                uyumsoftEfatura_product_storename_use.SelectedValuePath = "Value";
-                uyumsoftEfatura_product_storename_use.DisplayMemberPath = "Text";
+                uyumsoftEfatura_product_storename_use.SelectedValuePath = "id";
+                uyumsoftEfatura_product_storename_use.DisplayMemberPath = "name";
                 uyumsoftEfatura_product_storename_use.ItemsSource = UyumsoftefStorenameOptions;
 
-                uyumsoftEfatura_product_note.SelectedValuePath = "Value";
-                uyumsoftEfatura_product_note.DisplayMemberPath = "Text";
+                uyumsoftEfatura_product_note.SelectedValuePath = "id";
+                uyumsoftEfatura_product_note.DisplayMemberPath = "name";
                 uyumsoftEfatura_product_note.ItemsSource = UyumsoftefProductNoteOptions;
 
-                uyumsoftEfatura_type.SelectedValuePath = "Value";
-                uyumsoftEfatura_type.DisplayMemberPath = "Text";
+                uyumsoftEfatura_type.SelectedValuePath = "id";
+                uyumsoftEfatura_type.DisplayMemberPath = "name";
                 uyumsoftEfatura_type.ItemsSource = UyumsoftefType;
 
-                uyumsoftFatura_type.SelectedValuePath = "Value";
-                uyumsoftFatura_type.DisplayMemberPath = "Text";
+                uyumsoftFatura_type.SelectedValuePath = "id";
+                uyumsoftFatura_type.DisplayMemberPath = "name";
                 uyumsoftFatura_type.ItemsSource = UyumsoftfType;
 
-                izibiz_product_name.SelectedValuePath = "Value";
-                izibiz_product_name.DisplayMemberPath = "Text";
+                izibiz_product_name.SelectedValuePath = "id";
+                izibiz_product_name.DisplayMemberPath = "name";
                 izibiz_product_name.ItemsSource = izibiz_product_name_Options;
 
-                elogo_kdv_istisna.SelectedValuePath = "Value";
-                elogo_kdv_istisna.DisplayMemberPath = "Text";
+                elogo_kdv_istisna.SelectedValuePath = "id";
+                elogo_kdv_istisna.DisplayMemberPath = "name";
                 elogo_kdv_istisna.ItemsSource = elogo_kdv_excep_Options;
 
-                elogo_product_name.SelectedValuePath = "Value";
-                elogo_product_name.DisplayMemberPath = "Text";
+                elogo_product_name.SelectedValuePath = "id";
+                elogo_product_name.DisplayMemberPath = "name";
                 elogo_product_name.ItemsSource = elogo_product_name_options;
 
-                elogo_ProfileID.SelectedValuePath = "Value";
-                elogo_ProfileID.DisplayMemberPath = "Text";
+                elogo_ProfileID.SelectedValuePath = "id";
+                elogo_ProfileID.DisplayMemberPath = "name";
                 elogo_ProfileID.ItemsSource = elogo_profile_options;
 
 
@@ -162,13 +162,13 @@ namespace ixvivia
                 // both on one control. Each call to load adds the entries again, so a second call
                 // leaves duplicates such as two "Ürün Adından Al" rows. Call load once per control
                 // instance.
-                uyumsoftEfatura_product_code.DisplayMemberPath = "Text";
-                uyumsoftEfatura_product_code.SelectedValuePath = "Value";
+                uyumsoftEfatura_product_code.DisplayMemberPath = "name";
+                uyumsoftEfatura_product_code.SelectedValuePath = "id";
                 uyumsoftEfatura_product_code.Items.Add(new ComboBoxItemEx("Ürün Adından Al", "1"));
                 uyumsoftEfatura_product_code.Items.Add(new ComboBoxItemEx("Ürün Stok Kodundan Al", "2"));
 
-                uyumsoftEfatura_deliveryType.DisplayMemberPath = "Text";
-                uyumsoftEfatura_deliveryType.SelectedValuePath = "Value";
+                uyumsoftEfatura_deliveryType.DisplayMemberPath = "name";
+                uyumsoftEfatura_deliveryType.SelectedValuePath = "id";
                 // The empty-valued "..." entry lets an empty saved string match an item, so an
                 // unset delivery type shows "..." instead of a blank box.
                 uyumsoftEfatura_deliveryType.Items.Add(new ComboBoxItemEx("...", ""));
@@ -180,16 +180,16 @@ namespace ixvivia
                 // Unlike the other providers, crssoft is switched by a three-way combo, not a
                 // checkbox. The saved value must be "0", "1" or "2". Any other value leaves
                 // nothing selected.
-                crssoft_enable.DisplayMemberPath = "Text";
-                crssoft_enable.SelectedValuePath = "Value";
+                crssoft_enable.DisplayMemberPath = "name";
+                crssoft_enable.SelectedValuePath = "id";
                 crssoft_enable.Items.Add(new ComboBoxItemEx("Pasif", "0"));
                 crssoft_enable.Items.Add(new ComboBoxItemEx("Aktif", "1"));
                 crssoft_enable.Items.Add(new ComboBoxItemEx("E-Adisyon", "2"));
 
                 // These entries must be added before the SelectedValue assignment further down.
                 // Otherwise the saved code, for example "3", has no item to match.
-                fastfatura_product_code.DisplayMemberPath = "Text";
-                fastfatura_product_code.SelectedValuePath = "Value";
+                fastfatura_product_code.DisplayMemberPath = "name";
+                fastfatura_product_code.SelectedValuePath = "id";
                 fastfatura_product_code.Items.Add(new ComboBoxItemEx("İşlenmiş ÜrünAdı Kodu", "1"));
                 fastfatura_product_code.Items.Add(new ComboBoxItemEx("Ürün Stok Kodu", "2"));
                 fastfatura_product_code.Items.Add(new ComboBoxItemEx("ProductCode", "3"));
@@ -234,7 +234,7 @@ namespace ixvivia
                 fastfatura_product_code.SelectedValue = settings_values["fastfatura_product_code"].ToString();
                 fastfatura_product_note_use_warehouse_rack_number.IsChecked = settings_values["fastfatura_product_note_use_warehouse_rack_number"].ToString() == "1" ? true : false;
                 // The nesbilgi section follows the same rules as fastfatura: exact "1" for
-                // switches and exact Value strings for combos.
+                // switches and exact id strings for combos.
                 nesbilgi_enable.IsChecked = settings_values["nesbilgi_enable"].ToString() == "1" ? true : false;
                 nesbilgi_InvoiceType.SelectedValue = settings_values["nesbilgi_InvoiceType"].ToString();
                 nesbilgi_eInvoiceType.SelectedValue = settings_values["nesbilgi_eInvoiceType"].ToString();
@@ -351,34 +351,34 @@ namespace ixvivia
                 n11faturam_firma_vkn.Text = settings_values["n11faturam_firma_vkn"].ToString();
                 // The six carrier combos below are each bound just before their value is set. This
                 // keeps the rule that items exist before a selection is made.
-                n11_faturam_trendyol_kargo.SelectedValuePath = "Value";
-                n11_faturam_trendyol_kargo.DisplayMemberPath = "Text";
+                n11_faturam_trendyol_kargo.SelectedValuePath = "id";
+                n11_faturam_trendyol_kargo.DisplayMemberPath = "name";
                 // All six carrier combos share the same N11kargofirmalarEF list, so each saved
-                // carrier key must use a Value from that single list.
+                // carrier key must use an id from that single list.
                 n11_faturam_trendyol_kargo.ItemsSource = N11kargofirmalarEF;
                 // Each marketplace has its own key. For example, n11_faturam_trendyol_kargo and
                 // n11_faturam_gg_kargo may hold different carriers even though they share one
                 // list.
                 n11_faturam_trendyol_kargo.SelectedValue = settings_values["n11_faturam_trendyol_kargo"].ToString();
                 n11faturam_earsiv_onek.Text = settings_values["n11faturam_earsiv_onek"].ToString();
-                n11_faturam_eticaret_kargo.SelectedValuePath = "Value";
-                n11_faturam_eticaret_kargo.DisplayMemberPath = "Text";
+                n11_faturam_eticaret_kargo.SelectedValuePath = "id";
+                n11_faturam_eticaret_kargo.DisplayMemberPath = "name";
                 n11_faturam_eticaret_kargo.ItemsSource = N11kargofirmalarEF;
                 n11_faturam_eticaret_kargo.SelectedValue = settings_values["n11_faturam_eticaret_kargo"].ToString();
-                n11_faturam_gg_kargo.SelectedValuePath = "Value";
-                n11_faturam_gg_kargo.DisplayMemberPath = "Text";
+                n11_faturam_gg_kargo.SelectedValuePath = "id";
+                n11_faturam_gg_kargo.DisplayMemberPath = "name";
                 n11_faturam_gg_kargo.ItemsSource = N11kargofirmalarEF;
                 n11_faturam_gg_kargo.SelectedValue = settings_values["n11_faturam_gg_kargo"].ToString();
-                n11_faturam_n11_kargo.SelectedValuePath = "Value";
-                n11_faturam_n11_kargo.DisplayMemberPath = "Text";
+                n11_faturam_n11_kargo.SelectedValuePath = "id";
+                n11_faturam_n11_kargo.DisplayMemberPath = "name";
                 n11_faturam_n11_kargo.ItemsSource = N11kargofirmalarEF;
                 n11_faturam_n11_kargo.SelectedValue = settings_values["n11_faturam_n11_kargo"].ToString();
-                n11_faturam_amazon_kargo.SelectedValuePath = "Value";
-                n11_faturam_amazon_kargo.DisplayMemberPath = "Text";
+                n11_faturam_amazon_kargo.SelectedValuePath = "id";
+                n11_faturam_amazon_kargo.DisplayMemberPath = "name";
                 n11_faturam_amazon_kargo.ItemsSource = N11kargofirmalarEF;
                 n11_faturam_amazon_kargo.SelectedValue = settings_values["n11_faturam_amazon_kargo"].ToString();
-                n11_faturam_eptt_kargo.SelectedValuePath = "Value";
-                n11_faturam_eptt_kargo.DisplayMemberPath = "Text";
+                n11_faturam_eptt_kargo.SelectedValuePath = "id";
+                n11_faturam_eptt_kargo.DisplayMemberPath = "name";
                 n11_faturam_eptt_kargo.ItemsSource = N11kargofirmalarEF;
                 n11_faturam_eptt_kargo.SelectedValue = settings_values["n11_faturam_eptt_kargo"].ToString();
                 n11faturam_send_order_note.IsChecked = settings_values["n11faturam_send_order_note"].ToString() == "1" ? true : false;

@@ -114,83 +114,83 @@ namespace ixvivia
 				TempCargoPriceListChange();
 				oldmagazaTemplateGridFill();
 				// DisplayMemberPath and SelectedValuePath are set before ItemsSource, so the items
-				// are shown by Text and matched by Value as soon as they are bound.
-				kdv_combo.DisplayMemberPath = "Text";
-				kdv_combo.SelectedValuePath = "Value";
+				// are shown by name and matched by id as soon as they are bound.
+				kdv_combo.DisplayMemberPath = "name";
+				kdv_combo.SelectedValuePath = "id";
 				kdv_combo.ItemsSource = kdv_list;
 				template_combo.ItemsSource = template_list;
-				marketplace_order_status_combo.DisplayMemberPath = "Text";
-				marketplace_order_status_combo.SelectedValuePath = "Value";
+				marketplace_order_status_combo.DisplayMemberPath = "name";
+				marketplace_order_status_combo.SelectedValuePath = "id";
 				marketplace_order_status_combo.ItemsSource = order_market_place_list_status;
 				// Both template combos share one string list with no display or value path.
 				// Selection on these combos is matched against the template string itself.
 				template_combo2.ItemsSource = template_list;
-				quantity_type_combo.DisplayMemberPath = "Text";
-				quantity_type_combo.SelectedValuePath = "Value";
+				quantity_type_combo.DisplayMemberPath = "name";
+				quantity_type_combo.SelectedValuePath = "id";
 				quantity_type_combo.ItemsSource = quantity_type_list;
-				doctype_combo.DisplayMemberPath = "Text";
-				doctype_combo.SelectedValuePath = "Value";
+				doctype_combo.DisplayMemberPath = "name";
+				doctype_combo.SelectedValuePath = "id";
 				doctype_combo.ItemsSource = doctype_list;
 				genel_url.Text = (string)settings["genel_url"].ToString();
-				order_status_combo.DisplayMemberPath = "Text";
-				order_status_combo.SelectedValuePath = "Value";
+				order_status_combo.DisplayMemberPath = "name";
+				order_status_combo.SelectedValuePath = "id";
 				order_status_combo.ItemsSource = order_status_list;
-				genel_order_market_place_hour.DisplayMemberPath = "Text";
-				genel_order_market_place_hour.SelectedValuePath = "Value";
+				genel_order_market_place_hour.DisplayMemberPath = "name";
+				genel_order_market_place_hour.SelectedValuePath = "id";
 				genel_order_market_place_hour.ItemsSource = hour_list;
-				genel_order_market_place_minute.DisplayMemberPath = "Text";
-				genel_order_market_place_minute.SelectedValuePath = "Value";
+				genel_order_market_place_minute.DisplayMemberPath = "name";
+				genel_order_market_place_minute.SelectedValuePath = "id";
 				genel_order_market_place_minute.ItemsSource = hour_list2;
-				quantity_type2_combo.DisplayMemberPath = "Text";
-				quantity_type2_combo.SelectedValuePath = "Value";
+				quantity_type2_combo.DisplayMemberPath = "name";
+				quantity_type2_combo.SelectedValuePath = "id";
 				quantity_type2_combo.ItemsSource = quantity_type_list2;
-				price_column_combo.DisplayMemberPath = "Text";
-				price_column_combo.SelectedValuePath = "Value";
+				price_column_combo.DisplayMemberPath = "name";
+				price_column_combo.SelectedValuePath = "id";
 				price_column_combo.ItemsSource = price_column_list2;
-				price_column_combo2.DisplayMemberPath = "Text";
-				price_column_combo2.SelectedValuePath = "Value";
+				price_column_combo2.DisplayMemberPath = "name";
+				price_column_combo2.SelectedValuePath = "id";
 				price_column_combo2.ItemsSource = price_column_list2;
-				price_combo.DisplayMemberPath = "Text";
-				price_combo.SelectedValuePath = "Value";
+				price_combo.DisplayMemberPath = "name";
+				price_combo.SelectedValuePath = "id";
 				price_combo.ItemsSource = price_list;
-				currency2_combo.DisplayMemberPath = "Text";
-				currency2_combo.SelectedValuePath = "Value";
+				currency2_combo.DisplayMemberPath = "name";
+				currency2_combo.SelectedValuePath = "id";
 				currency2_combo.ItemsSource = currency_list2;
-				quantity_type2_combo2.DisplayMemberPath = "Text";
-				quantity_type2_combo2.SelectedValuePath = "Value";
+				quantity_type2_combo2.DisplayMemberPath = "name";
+				quantity_type2_combo2.SelectedValuePath = "id";
 				quantity_type2_combo2.ItemsSource = quantity_type_list2;
-				currency2_combo2.DisplayMemberPath = "Text";
-				currency2_combo2.SelectedValuePath = "Value";
+				currency2_combo2.DisplayMemberPath = "name";
+				currency2_combo2.SelectedValuePath = "id";
 				currency2_combo2.ItemsSource = currency_list2;
-				currency2_combo3.DisplayMemberPath = "Text";
-				currency2_combo3.SelectedValuePath = "Value";
+				currency2_combo3.DisplayMemberPath = "name";
+				currency2_combo3.SelectedValuePath = "id";
 				currency2_combo3.ItemsSource = currency_list2;
-				price_column_combo3.DisplayMemberPath = "Text";
-				price_column_combo3.SelectedValuePath = "Value";
+				price_column_combo3.DisplayMemberPath = "name";
+				price_column_combo3.SelectedValuePath = "id";
 				price_column_combo3.ItemsSource = price_column_list2;
-				price_column_combo4.DisplayMemberPath = "Text";
-				price_column_combo4.SelectedValuePath = "Value";
+				price_column_combo4.DisplayMemberPath = "name";
+				price_column_combo4.SelectedValuePath = "id";
 				price_column_combo4.ItemsSource = price_column_list2;
-				currency2_combo4.DisplayMemberPath = "Text";
-				currency2_combo4.SelectedValuePath = "Value";
+				currency2_combo4.DisplayMemberPath = "name";
+				currency2_combo4.SelectedValuePath = "id";
 				currency2_combo4.ItemsSource = currency_list2;
-				currency2_combo5.DisplayMemberPath = "Text";
-				currency2_combo5.SelectedValuePath = "Value";
+				currency2_combo5.DisplayMemberPath = "name";
+				currency2_combo5.SelectedValuePath = "id";
 				currency2_combo5.ItemsSource = currency_list2;
-				currency_list_combo.DisplayMemberPath = "Text";
-				currency_list_combo.SelectedValuePath = "Value";
+				currency_list_combo.DisplayMemberPath = "name";
+				currency_list_combo.SelectedValuePath = "id";
 				currency_list_combo.ItemsSource = currency_list;
-				currency_list_combo2.DisplayMemberPath = "Text";
-				currency_list_combo2.SelectedValuePath = "Value";
+				currency_list_combo2.DisplayMemberPath = "name";
+				currency_list_combo2.SelectedValuePath = "id";
 				currency_list_combo2.ItemsSource = currency_list;
-				currency_list_combo3.DisplayMemberPath = "Text";
-				currency_list_combo3.SelectedValuePath = "Value";
+				currency_list_combo3.DisplayMemberPath = "name";
+				currency_list_combo3.SelectedValuePath = "id";
 				currency_list_combo3.ItemsSource = currency_list;
-				currency2_combo6.DisplayMemberPath = "Text";
-				currency2_combo6.SelectedValuePath = "Value";
+				currency2_combo6.DisplayMemberPath = "name";
+				currency2_combo6.SelectedValuePath = "id";
 				currency2_combo6.ItemsSource = currency_list2;
-				currency2_combo7.DisplayMemberPath = "Text";
-				currency2_combo7.SelectedValuePath = "Value";
+				currency2_combo7.DisplayMemberPath = "name";
+				currency2_combo7.SelectedValuePath = "id";
 				currency2_combo7.ItemsSource = currency_list2;
 				// This only ever checks the box. Any value other than "1" leaves the checkbox in
 				// whatever state it already had, rather than clearing it.
@@ -208,15 +208,15 @@ namespace ixvivia
 				nesbilgi_create_invoice_date.IsChecked = ((settings["nesbilgi_create_invoice_date"].ToString() == "1" ? true : false));
 				genel_efatura_invoice_date_get_datetime.IsChecked = ((settings["genel_efatura_invoice_date_get_datetime"].ToString() == "1" ? true : false));
 				genel_order_market_place_status_sync.IsChecked = ((settings["genel_order_market_place_status_sync"].ToString() == "1" ? true : false));
-				// Hour and minute values are matched as strings against the Value of each list
+				// Hour and minute values are matched as strings against the id of each list
 				// item. A stored value with a different format, such as "5" against "05", selects
 				// nothing.
 				genel_order_market_place_hour.SelectedValue = (string)settings["genel_order_market_place_hour"].ToString();
 				genel_order_market_place_minute.SelectedValue = (string)settings["genel_order_market_place_minute"].ToString();
 				// The text is copied as stored. No numeric check is made here.
 				mobil_depo_camera_delay.Text = (string)settings["mobil_depo_camera_delay"].ToString();
-				mobile_store_product_type_combo.SelectedValuePath = "Value";
-				mobile_store_product_type_combo.DisplayMemberPath = "Text";
+				mobile_store_product_type_combo.SelectedValuePath = "id";
+				mobile_store_product_type_combo.DisplayMemberPath = "name";
 				// Items are appended with Items.Add, not bound through ItemsSource. The stored
 				// value must equal one of "Default", "Gtin" or "QrCode" exactly to be selected.
 				mobile_store_product_type_combo.Items.Add(new ComboBoxItemEx("Varsayılan", "Default"));
@@ -225,8 +225,8 @@ namespace ixvivia
 				mobile_store_product_type_combo.SelectedValue = (string)settings["mobile_store_product_type"].ToString();
 				amazon_fulfillment.IsChecked = ((settings["amazon_fulfillment"].ToString() == "1" ? true : false));
 				api_cari_onek.Text = (string)settings["api_cari_onek"].ToString();
-				eanshare_kampanya.SelectedValuePath = "Value";
-				eanshare_kampanya.DisplayMemberPath = "Text";
+				eanshare_kampanya.SelectedValuePath = "id";
+				eanshare_kampanya.DisplayMemberPath = "name";
 				// The campaign options use zero-based string values "0" to "4", while their labels
 				// number them 1 to 5. The stored eanshare_kampanya is compared against these
 				// values.
@@ -235,21 +235,21 @@ namespace ixvivia
 				eanshare_kampanya.Items.Add(new ComboBoxItemEx("3. Kampanya", "2"));
 				eanshare_kampanya.Items.Add(new ComboBoxItemEx("4. Akıllı 1-2", "3"));
 				eanshare_kampanya.Items.Add(new ComboBoxItemEx("5. Akıllı 2-3", "4"));
-				eanshare_price1.SelectedValuePath = "Value";
-				eanshare_price1.DisplayMemberPath = "Text";
+				eanshare_price1.SelectedValuePath = "id";
+				eanshare_price1.DisplayMemberPath = "name";
 				// The five eanshare price combos share the same price_option_list instance.
 				eanshare_price1.ItemsSource = price_option_list;
-				eanshare_price2.SelectedValuePath = "Value";
-				eanshare_price2.DisplayMemberPath = "Text";
+				eanshare_price2.SelectedValuePath = "id";
+				eanshare_price2.DisplayMemberPath = "name";
 				eanshare_price2.ItemsSource = price_option_list;
-				eanshare_price3.SelectedValuePath = "Value";
-				eanshare_price3.DisplayMemberPath = "Text";
+				eanshare_price3.SelectedValuePath = "id";
+				eanshare_price3.DisplayMemberPath = "name";
 				eanshare_price3.ItemsSource = price_option_list;
-				eanshare_price4.SelectedValuePath = "Value";
-				eanshare_price4.DisplayMemberPath = "Text";
+				eanshare_price4.SelectedValuePath = "id";
+				eanshare_price4.DisplayMemberPath = "name";
 				eanshare_price4.ItemsSource = price_option_list;
-				eanshare_price5.SelectedValuePath = "Value";
-				eanshare_price5.DisplayMemberPath = "Text";
+				eanshare_price5.SelectedValuePath = "id";
+				eanshare_price5.DisplayMemberPath = "name";
 				eanshare_price5.ItemsSource = price_option_list;
 				List<ComboBoxItemEx> accountslist = new List<ComboBoxItemEx>();
 				accountslist.Add(new ComboBoxItemEx("Seçiniz", ""));
@@ -265,8 +265,8 @@ namespace ixvivia
 					// the indexer returns null and .ToString() throws.
 					accountslist.Add(new ComboBoxItemEx((string)account["Text"].ToString(), (string)account["Value"].ToString()));
 				}
-				facebook_account.DisplayMemberPath = "Text";
-				facebook_account.SelectedValuePath = "Value";
+				facebook_account.DisplayMemberPath = "name";
+				facebook_account.SelectedValuePath = "id";
 				facebook_account.ItemsSource = accountslist;
 				sqltoxml_enable.IsChecked = ((settings["sqltoxml_enable"].ToString() == "1" ? true : false));
 				sqltoxml_auto_hour.Text = (string)settings["sqltoxml_auto_hour"].ToString();
@@ -282,59 +282,59 @@ namespace ixvivia
 				// was read as.
 				sqltoexcel_smtp_password.Password = (string)settings["sqltoexcel_smtp_password"].ToString();
 				sqltoexcel_smtp_port.Text = (string)settings["sqltoexcel_smtp_port"].ToString();
-				genel_siparis_no_tipi.SelectedValuePath = "Value";
-				genel_siparis_no_tipi.DisplayMemberPath = "Text";
+				genel_siparis_no_tipi.SelectedValuePath = "id";
+				genel_siparis_no_tipi.DisplayMemberPath = "name";
 				// The order number type options are "0" for the module default and "1" for the
 				// marketplace order number.
 				genel_siparis_no_tipi.Items.Add(new ComboBoxItemEx("Modül Varsayılanı", "0"));
 				genel_siparis_no_tipi.Items.Add(new ComboBoxItemEx("Pazaryeri Siparis No", "1"));
-				genel_product_name_add_option_value.SelectedValuePath = "Value";
-				genel_product_name_add_option_value.DisplayMemberPath = "Text";
+				genel_product_name_add_option_value.SelectedValuePath = "id";
+				genel_product_name_add_option_value.DisplayMemberPath = "name";
 				genel_product_name_add_option_value.Items.Add(new ComboBoxItemEx("Ürün Adı", "ProductName"));
 				// The value "TrendyolTitle" is the token stored for the marketplace product name
 				// option. The label shown to the user differs from it.
 				genel_product_name_add_option_value.Items.Add(new ComboBoxItemEx("Pazaryeri Ürün Adı", "TrendyolTitle"));
-				genel_product_option_value_sort_by.SelectedValuePath = "Value";
-				genel_product_option_value_sort_by.DisplayMemberPath = "Text";
+				genel_product_option_value_sort_by.SelectedValuePath = "id";
+				genel_product_option_value_sort_by.DisplayMemberPath = "name";
 				// The sort options are stored as "1", "2" and "3", standing for insertion order,
 				// A-Z and Z-A.
 				genel_product_option_value_sort_by.Items.Add(new ComboBoxItemEx("Eklenme Sırası", "1"));
 				genel_product_option_value_sort_by.Items.Add(new ComboBoxItemEx("A-Z", "2"));
 				genel_product_option_value_sort_by.Items.Add(new ComboBoxItemEx("Z-A", "3"));
-				quantity_type_combo2.DisplayMemberPath = "Text";
-				quantity_type_combo2.SelectedValuePath = "Value";
+				quantity_type_combo2.DisplayMemberPath = "name";
+				quantity_type_combo2.SelectedValuePath = "id";
 				// These two quantity combos share quantity_type_list with quantity_type_combo.
 				quantity_type_combo2.ItemsSource = quantity_type_list;
-				quantity_type_combo3.DisplayMemberPath = "Text";
-				quantity_type_combo3.SelectedValuePath = "Value";
+				quantity_type_combo3.DisplayMemberPath = "name";
+				quantity_type_combo3.SelectedValuePath = "id";
 				quantity_type_combo3.ItemsSource = quantity_type_list;
 				List<ComboBoxItemEx> doctype2_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetDocTypes2();
-				doctype2_combo.DisplayMemberPath = "Text";
-				doctype2_combo.SelectedValuePath = "Value";
+				doctype2_combo.DisplayMemberPath = "name";
+				doctype2_combo.SelectedValuePath = "id";
 				doctype2_combo.ItemsSource = doctype2_list;
-				genel_buying_price.DisplayMemberPath = "Text";
-				genel_buying_price.SelectedValuePath = "Value";
+				genel_buying_price.DisplayMemberPath = "name";
+				genel_buying_price.SelectedValuePath = "id";
 				genel_buying_price.ItemsSource = price_column_list;
-				genel_retail_sale_price.DisplayMemberPath = "Text";
-				genel_retail_sale_price.SelectedValuePath = "Value";
+				genel_retail_sale_price.DisplayMemberPath = "name";
+				genel_retail_sale_price.SelectedValuePath = "id";
 				genel_retail_sale_price.ItemsSource = price_column_list;
-				genel_packet_product_price.DisplayMemberPath = "Text";
-				genel_packet_product_price.SelectedValuePath = "Value";
+				genel_packet_product_price.DisplayMemberPath = "name";
+				genel_packet_product_price.SelectedValuePath = "id";
 				genel_packet_product_price.ItemsSource = price_column_list;
-				genel_erp_default_price.DisplayMemberPath = "Text";
-				genel_erp_default_price.SelectedValuePath = "Value";
+				genel_erp_default_price.DisplayMemberPath = "name";
+				genel_erp_default_price.SelectedValuePath = "id";
 				genel_erp_default_price.ItemsSource = price_column_list;
 				default_currencyType.SelectedValue = (string)settings["default_currencyType"].ToString();
-				pictureservice_picture_mode.SelectedValuePath = "Value";
-				pictureservice_picture_mode.DisplayMemberPath = "Text";
+				pictureservice_picture_mode.SelectedValuePath = "id";
+				pictureservice_picture_mode.DisplayMemberPath = "name";
 				// The picture mode is stored as one of the literal words shown here. Only an exact
 				// match is selected.
 				pictureservice_picture_mode.Items.Add(new ComboBoxItemEx("default", "default"));
 				pictureservice_picture_mode.Items.Add(new ComboBoxItemEx("master", "master"));
 				pictureservice_picture_mode.Items.Add(new ComboBoxItemEx("slave", "slave"));
 				pictureservice_picture_mode.Items.Add(new ComboBoxItemEx("empty", "empty"));
-				getir_order_otomatically_prepare_time.SelectedValuePath = "Value";
-				getir_order_otomatically_prepare_time.DisplayMemberPath = "Text";
+				getir_order_otomatically_prepare_time.SelectedValuePath = "id";
+				getir_order_otomatically_prepare_time.DisplayMemberPath = "name";
 				// The empty first value lets an unset preparation time select "Seçiniz". Values
 				// "1" to "6" are plain counts.
 				getir_order_otomatically_prepare_time.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
@@ -347,8 +347,8 @@ namespace ixvivia
 				// Here the value "7" is paired with a "1 Gün Geciktirilmiş" label. In the
 				// TrendyolGo list below, the same value "7" is shown as a plain "7".
 				getir_order_otomatically_prepare_time.Items.Add(new ComboBoxItemEx("1 Gün Geciktirilmiş", "7"));
-				trendyolgo_order_otomatically_prepare_time.SelectedValuePath = "Value";
-				trendyolgo_order_otomatically_prepare_time.DisplayMemberPath = "Text";
+				trendyolgo_order_otomatically_prepare_time.SelectedValuePath = "id";
+				trendyolgo_order_otomatically_prepare_time.DisplayMemberPath = "name";
 				trendyolgo_order_otomatically_prepare_time.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
 				trendyolgo_order_otomatically_prepare_time.Items.Add(new ComboBoxItemEx("1", "1"));
 				trendyolgo_order_otomatically_prepare_time.Items.Add(new ComboBoxItemEx("2", "2"));

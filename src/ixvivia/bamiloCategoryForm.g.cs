@@ -19,8 +19,8 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            bamilo_lang.DisplayMemberPath = "Text";
-            bamilo_lang.SelectedValuePath = "Value";
+            bamilo_lang.DisplayMemberPath = "name";
+            bamilo_lang.SelectedValuePath = "id";
             bamilo_lang.Items.Add(new ComboBoxItemEx("English", ""));
             bamilo_lang.Items.Add(new ComboBoxItemEx("Persian", "fa_"));
             bamilo_lang.SelectedValue = "fa_";

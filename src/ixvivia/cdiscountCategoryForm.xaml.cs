@@ -27,8 +27,8 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            cdiscount_lang.DisplayMemberPath = "Text";
-            cdiscount_lang.SelectedValuePath = "Value";
+            cdiscount_lang.DisplayMemberPath = "name";
+            cdiscount_lang.SelectedValuePath = "id";
             cdiscount_lang.Items.Add(new ComboBoxItemEx("Türkçe", "" ));
             cdiscount_lang.Items.Add(new ComboBoxItemEx("Français", "/one"));
             cdiscount_lang.SelectedValue = "";

@@ -21,8 +21,8 @@ namespace ixvivia
             ticket_status.Items.Add(new ComboBoxItemEx("Açık", "open"));
             ticket_status.Items.Add(new ComboBoxItemEx("Beklemede", "pending"));
             ticket_status.Items.Add(new ComboBoxItemEx("Kapalı", "closed"));
-            // This matches the item whose Value is "open" because the XAML sets
-            // SelectedValuePath="Value".
+            // This matches the item whose id is "open" because the XAML sets
+            // SelectedValuePath="id".
             ticket_status.SelectedValue = "open";
             // The default range runs from one year back to tomorrow, so today's tickets fall
             // inside it. It applies only when the date box is checked.
@@ -37,7 +37,7 @@ namespace ixvivia
         }
         private void refresh()
         {
-            // The status filter is sent to the service as the selected item's Value, so "Tümü"
+            // The status filter is sent to the service as the selected item's id, so "Tümü"
             // sends an empty string.
             var tickets = merchantAPI.getTickets(ticket_status.SelectedValue.ToString());
             ticket_lists.ItemsSource = null;

@@ -23,29 +23,29 @@ namespace ixvivia
             List<ComboBoxItemEx> quantity = getir.GetQUantityForCombo();
             List<ComboBoxItemEx> price = getir.GetPriveListForCombo();
 
-            quantiy_store_id.DisplayMemberPath = "Text";
-            quantiy_store_id.SelectedValuePath = "Value";
+            quantiy_store_id.DisplayMemberPath = "name";
+            quantiy_store_id.SelectedValuePath = "id";
             quantiy_store_id.ItemsSource = quantity;
 
-            price_store_id.DisplayMemberPath = "Text";
-            price_store_id.SelectedValuePath = "Value";
+            price_store_id.DisplayMemberPath = "name";
+            price_store_id.SelectedValuePath = "id";
             // The price point uses the same quantity point list, so both combos offer the same
             // choices.
             price_store_id.ItemsSource = quantity;
 
-            list_price_id.DisplayMemberPath = "Text";
-            list_price_id.SelectedValuePath = "Value";
+            list_price_id.DisplayMemberPath = "name";
+            list_price_id.SelectedValuePath = "id";
             list_price_id.ItemsSource = price;
 
-            sale_price_id.DisplayMemberPath = "Text";
-            sale_price_id.SelectedValuePath = "Value";
+            sale_price_id.DisplayMemberPath = "name";
+            sale_price_id.SelectedValuePath = "id";
             // List price and sale price share one list, so either may be set to the same entry.
             sale_price_id.ItemsSource = price;
 
-            status.SelectedValuePath = "Value";
-            status.DisplayMemberPath = "Text";
+            status.SelectedValuePath = "id";
+            status.DisplayMemberPath = "name";
             // Status is filled through Items, not ItemsSource, so SelectedValue still comes from
-            // the Value path ("Y" or "N").
+            // the id path ("Y" or "N").
             status.Items.Add(new ComboBoxItemEx("Yes", "Y"));
             status.Items.Add(new ComboBoxItemEx("No", "N"));
         }

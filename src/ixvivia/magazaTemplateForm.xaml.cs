@@ -147,8 +147,8 @@ namespace ixvivia
                 etsy_freight_type.SelectedValuePath = "template_id";
                 etsy_freight_type.ItemsSource = etsy_shipping_template.DefaultView;
 
-                etsy_when_made.DisplayMemberPath = "Name";
-                etsy_when_made.SelectedValuePath = "Value";
+                etsy_when_made.DisplayMemberPath = "name";
+                etsy_when_made.SelectedValuePath = "id";
                 // Items are added on every call, so calling this twice fills the lists with
                 // duplicates.
                 etsy_when_made.Items.Add(new ComboBoxItemEx("2020 - 2023", "2020_2023"));
@@ -160,14 +160,14 @@ namespace ixvivia
                 etsy_when_made.Items.Add(new ComboBoxItemEx("1980 - 1989", "1980_1989"));
                 etsy_when_made.Items.Add(new ComboBoxItemEx("1970 - 1979", "1970_1979"));
 
-                etsy_who_made.DisplayMemberPath = "Name";
-                etsy_who_made.SelectedValuePath = "Value";
+                etsy_who_made.DisplayMemberPath = "name";
+                etsy_who_made.SelectedValuePath = "id";
                 etsy_who_made.Items.Add(new ComboBoxItemEx("Ben / Markam", "i_did"));
                 etsy_who_made.Items.Add(new ComboBoxItemEx("Bir Çalışanım", "someone_else"));
                 etsy_who_made.Items.Add(new ComboBoxItemEx("Üçüncü Taraf", "collective"));
 
-                etsy_is_supply.DisplayMemberPath = "Name";
-                etsy_is_supply.SelectedValuePath = "Value";
+                etsy_is_supply.DisplayMemberPath = "name";
+                etsy_is_supply.SelectedValuePath = "id";
                 etsy_is_supply.Items.Add(new ComboBoxItemEx("Evet", "true"));
                 etsy_is_supply.Items.Add(new ComboBoxItemEx("Hayır", "false"));
             }

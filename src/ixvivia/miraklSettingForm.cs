@@ -35,17 +35,17 @@ namespace ixvivia
             {
                 // The value paths must be set before SelectedValue is assigned below, or the
                 // selection will not match any ComboBoxItemEx.
-                mirakl_ean_type.SelectedValuePath = "Value";
-                mirakl_ean_type.DisplayMemberPath = "Content";
-                // The first item has an empty Value, so an empty or unknown ean_type ends up on
-                // this placeholder. An ean_type matching no Value leaves the list with no
+                mirakl_ean_type.SelectedValuePath = "id";
+                mirakl_ean_type.DisplayMemberPath = "name";
+                // The first item has an empty id, so an empty or unknown ean_type ends up on
+                // this placeholder. An ean_type matching no id leaves the list with no
                 // selection at all.
                 mirakl_ean_type.Items.Add(new ComboBoxItemEx("Seçiniz", ""));
                 mirakl_ean_type.Items.Add(new ComboBoxItemEx("EAN/GTIN", "EAN_GTIN"));
                 mirakl_ean_type.Items.Add(new ComboBoxItemEx("Stok Kodu", "STOK_KODU"));
 
-                mirakl_own_shipping_agreement.SelectedValuePath = "Value";
-                mirakl_own_shipping_agreement.DisplayMemberPath = "Content";
+                mirakl_own_shipping_agreement.SelectedValuePath = "id";
+                mirakl_own_shipping_agreement.DisplayMemberPath = "name";
                 mirakl_own_shipping_agreement.Items.Add(new ComboBoxItemEx(miraklName + " Ixviviasyonu ile ÖKD","ixvivia_ile"));
                 mirakl_own_shipping_agreement.Items.Add(new ComboBoxItemEx("Kendi Anlaşmalı Kargo","kendi"));
 

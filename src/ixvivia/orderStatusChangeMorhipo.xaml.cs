@@ -16,8 +16,8 @@ namespace ixvivia
         {
             InitializeComponent();
             ids = order_ids;
-            statu_list.DisplayMemberPath = "Name";
-            statu_list.SelectedValuePath = "Value";
+            statu_list.DisplayMemberPath = "name";
+            statu_list.SelectedValuePath = "id";
             statu_list.Items.Clear();
             statu_list.Items.Add(new ComboBoxItemEx("Hazırlanıyor", "confirmed"));
             statu_list.Items.Add(new ComboBoxItemEx("Kargoya Verildi", "shipped"));

@@ -66,10 +66,10 @@ namespace ixvivia
             c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency3"].ToString(), "default3"));
             c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency4"].ToString(), "default4"));
             c_currencyType.Items.Add(new ComboBoxItemEx(SettingsStorage.SettingsDatabase.Settings["default_currency5"].ToString(), "default5"));
-            c_currencyType.DisplayMemberPath = "Text";
-            // Selection matches on Value, not Text, so every SelectedValue set on this box must be
-            // a Value string.
-            c_currencyType.SelectedValuePath = "Value";
+            c_currencyType.DisplayMemberPath = "name";
+            // Selection matches on id, not name, so every SelectedValue set on this box must be
+            // an id string.
+            c_currencyType.SelectedValuePath = "id";
             c_currencyType.SelectedValue = "TL";
 
             cargo_packet_type.Items.Clear();
@@ -77,8 +77,8 @@ namespace ixvivia
             // further down.
             cargo_packet_type.Items.Add(new ComboBoxItemEx("Desi", "1"));
             cargo_packet_type.Items.Add(new ComboBoxItemEx("Paket", "2"));
-            cargo_packet_type.DisplayMemberPath = "Text";
-            cargo_packet_type.SelectedValuePath = "Value";
+            cargo_packet_type.DisplayMemberPath = "name";
+            cargo_packet_type.SelectedValuePath = "id";
             cargo_packet_type.SelectedValue = "1";
 
             c_kdv.Items.Add(0);

@@ -195,8 +195,8 @@ namespace ixvivia
                 OWjF6GtyaRJ[num] = new ComboBox();
                 ((ComboBox)OWjF6GtyaRJ[num]).ItemsSource = list;
                 ((ComboBox)OWjF6GtyaRJ[num]).IsTextSearchEnabled = false;
-                ((ComboBox)OWjF6GtyaRJ[num]).DisplayMemberPath = "Text";
-                ((ComboBox)OWjF6GtyaRJ[num]).SelectedValuePath = "Value";
+                ((ComboBox)OWjF6GtyaRJ[num]).DisplayMemberPath = "name";
+                ((ComboBox)OWjF6GtyaRJ[num]).SelectedValuePath = "id";
                 var dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.findgedikbrand(id);
                 // A blank saved brand is not applied, so the picker opens with nothing selected.
                 if (dataTable.Rows.Count > 0 &&

@@ -18,16 +18,16 @@ namespace ixvivia
             sp_cargo_shipping_pay_type.Items.Clear();
             sp_cargo_shipping_pay_type.Items.Add(new ComboBoxItemEx("Alıcı Öder", "Buyer"));
             sp_cargo_shipping_pay_type.Items.Add(new ComboBoxItemEx("Satıcı Öder", "Seller"));
-            // SelectedValue matches against the Value of each item, so saved values must be the
+            // SelectedValue matches against the id of each item, so saved values must be the
             // codes ("Buyer", "DESI", "NoLimit"), not the displayed Turkish titles.
-            sp_cargo_shipping_pay_type.SelectedValuePath = "Value";
-            sp_cargo_shipping_pay_type.DisplayMemberPath = "Title";
+            sp_cargo_shipping_pay_type.SelectedValuePath = "id";
+            sp_cargo_shipping_pay_type.DisplayMemberPath = "name";
 
             sp_cargo_shipping_pay_type2.Items.Clear();
             sp_cargo_shipping_pay_type2.Items.Add(new ComboBoxItemEx("Alıcı Öder", "DESI"));
             sp_cargo_shipping_pay_type2.Items.Add(new ComboBoxItemEx("Satıcı Öder", "FIXED_PRICE"));
-            sp_cargo_shipping_pay_type2.SelectedValuePath = "Value";
-            sp_cargo_shipping_pay_type2.DisplayMemberPath = "Title";
+            sp_cargo_shipping_pay_type2.SelectedValuePath = "id";
+            sp_cargo_shipping_pay_type2.DisplayMemberPath = "name";
 
             sp_duration.Items.Clear();
             sp_duration.Items.Add(new ComboBoxItemEx("Sınırsız", "NoLimit"));
@@ -39,8 +39,8 @@ namespace ixvivia
             sp_duration.Items.Add(new ComboBoxItemEx("5 Gün", "FiveDay"));
             sp_duration.Items.Add(new ComboBoxItemEx("10 Gün", "TenDay"));
             sp_duration.Items.Add(new ComboBoxItemEx("15 Gün", "FifteenDay"));
-            sp_duration.SelectedValuePath = "Value";
-            sp_duration.DisplayMemberPath = "Title";
+            sp_duration.SelectedValuePath = "id";
+            sp_duration.DisplayMemberPath = "name";
 
             // The item source must be bound before SelectedValue is set, or the selection below
             // finds no matching item.
@@ -91,8 +91,8 @@ namespace ixvivia
             // shipment_id must be a template id.
             n11pro_shipmenttemplate.SelectedValuePath = "shipmentTemplateId";
             n11pro_shipmenttemplate.DisplayMemberPath = "Title";
-            n11pro_discountType.DisplayMemberPath = "Title";
-            n11pro_discountType.SelectedValuePath = "Value";
+            n11pro_discountType.DisplayMemberPath = "name";
+            n11pro_discountType.SelectedValuePath = "id";
             n11pro_discountType.Items.Add(new ComboBoxItemEx("Cancel", ""));
             n11pro_discountType.Items.Add(new ComboBoxItemEx("Indirim miktarı (1)", "1"));
             // The empty value selects "Cancel", the default when no discount is stored.
@@ -113,11 +113,11 @@ namespace ixvivia
 
         private void ciceksepetiFill()
         {
-            ciceksepeti_deliveryType.DisplayMemberPath = "Title";
-            ciceksepeti_deliveryType.SelectedValuePath = "Value";
+            ciceksepeti_deliveryType.DisplayMemberPath = "name";
+            ciceksepeti_deliveryType.SelectedValuePath = "id";
             ciceksepeti_deliveryType.ItemsSource = ciceksepeti.getDeliveryType();
-            ciceksepeti_deliveryMessageType.DisplayMemberPath = "Title";
-            ciceksepeti_deliveryMessageType.SelectedValuePath = "Value";
+            ciceksepeti_deliveryMessageType.DisplayMemberPath = "name";
+            ciceksepeti_deliveryMessageType.SelectedValuePath = "id";
             ciceksepeti_deliveryMessageType.ItemsSource = ciceksepeti.getDeliveryMessageType();
             ciceksepeti_deliveryType.SelectedValue = kINF6JS2aJI["deliveryType"].ToString();
             ciceksepeti_deliveryMessageType.SelectedValue = kINF6JS2aJI["deliveryMessageType"].ToString();
@@ -130,8 +130,8 @@ namespace ixvivia
         }
         private void aliniyorFill()
         {
-            aliniyor_shipmenttemplate.SelectedValuePath = "Value";
-            aliniyor_shipmenttemplate.DisplayMemberPath = "Title";
+            aliniyor_shipmenttemplate.SelectedValuePath = "id";
+            aliniyor_shipmenttemplate.DisplayMemberPath = "name";
             // The template list is filled only when aliniyor is enabled; otherwise the selection
             // below matches nothing and stays empty.
             if (aliniyor.enable)

@@ -355,8 +355,8 @@ namespace ixvivia
             currencyType.Items.Add(new ComboBoxItemEx("Kanada Doları", "CAD"));
             currencyType.Items.Add(new ComboBoxItemEx("Riyal", "SAR"));
             currencyType.Items.Add(new ComboBoxItemEx("Manat", "AZN"));
-            currencyType.DisplayMemberPath = "Text";
-            currencyType.SelectedValuePath = "Value";
+            currencyType.DisplayMemberPath = "name";
+            currencyType.SelectedValuePath = "id";
             currencyType.SelectedValue = "TRY";
         }
 
@@ -364,8 +364,8 @@ namespace ixvivia
         {
             try
             {
-                product_supplier.DisplayMemberPath = "Text";
-                product_supplier.SelectedValuePath = "Value";
+                product_supplier.DisplayMemberPath = "name";
+                product_supplier.SelectedValuePath = "id";
                 DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
                 product_supplier.Items.Clear();
                 // The first entry "Hepsi" has an empty value, so selecting it passes an empty

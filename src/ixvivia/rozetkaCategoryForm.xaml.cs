@@ -29,8 +29,8 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            rozetka_lang.DisplayMemberPath = "Text";
-            rozetka_lang.SelectedValuePath = "Value";
+            rozetka_lang.DisplayMemberPath = "name";
+            rozetka_lang.SelectedValuePath = "id";
             rozetka_lang.Items.Add(new ComboBoxItemEx("ru", "ru"));
             rozetka_lang.Items.Add(new ComboBoxItemEx("uk", "uk"));
             rozetka_lang.Items.Add(new ComboBoxItemEx("en", "en"));

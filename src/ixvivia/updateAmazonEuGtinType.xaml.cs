@@ -16,9 +16,9 @@ namespace ixvivia
             InitializeComponent();
             this.product_ids = product_ids;
 
-            // Items are ComboBoxItemEx pairs; the list shows Key and SelectedValue returns Value.
-            amazon_gtin_type.DisplayMemberPath = "Key";
-            amazon_gtin_type.SelectedValuePath = "Value";
+            // Items are ComboBoxItemEx pairs; the list shows name and SelectedValue returns id.
+            amazon_gtin_type.DisplayMemberPath = "name";
+            amazon_gtin_type.SelectedValuePath = "id";
             // The empty first entry is the initial selection, so saving without choosing writes an
             // empty barcode type.
             amazon_gtin_type.Items.Add(new ComboBoxItemEx("", ""));
@@ -51,7 +51,7 @@ namespace ixvivia
                     string sql = "UPDATE products SET amazon_gtin_type=@amazon_type where id=@id";
 
                     Hashtable ht = new Hashtable();
-                    // SelectedValue is a string Value taken from the list above.
+                    // SelectedValue is a string id taken from the list above.
                     ht["@amazon_type"] = amazon_gtin_type.SelectedValue.ToString();
                     ht["@id"] = id.ToString();
 

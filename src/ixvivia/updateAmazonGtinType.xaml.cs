@@ -16,8 +16,8 @@ namespace ixvivia
 
             this.product_ids = product_ids;
 
-            this.amazon_gtin_type.DisplayMemberPath = "Key";
-            this.amazon_gtin_type.SelectedValuePath = "Value";
+            this.amazon_gtin_type.DisplayMemberPath = "name";
+            this.amazon_gtin_type.SelectedValuePath = "id";
 
             this.amazon_gtin_type.Items.Add(new ComboBoxItemEx("Barkod", "EAN"));
             // Items are added with no sorting, so "Barkod" stays first and the empty "Seçiniz"

@@ -20,10 +20,10 @@ namespace ixvivia {
             farmaborsa_miadTipi.Items.Add(new ComboBoxItemEx("On Belirteçleri", "2"));
             farmaborsa_miadTipi.Items.Add(new ComboBoxItemEx("Sade Veritabanı", "1"));
             farmaborsa_miadTipi.Items.Add(new ComboBoxItemEx("Regex", "3"));
-            // SelectedValue reads the item's Value, the code string concatenated into the UPDATE
+            // SelectedValue reads the item's id, the code string concatenated into the UPDATE
             // below.
-            farmaborsa_miadTipi.SelectedValuePath = "Value";
-            farmaborsa_miadTipi.DisplayMemberPath = "Name";
+            farmaborsa_miadTipi.SelectedValuePath = "id";
+            farmaborsa_miadTipi.DisplayMemberPath = "name";
             this.product_ids = product_ids;
         }
         private void button1_Click(object sender, RoutedEventArgs e) {

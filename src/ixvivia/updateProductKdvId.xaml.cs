@@ -28,8 +28,8 @@ namespace ixvivia
             Title = "KDV Güncelle - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["access_label"].ToString();
             ids = product_ids;
             List<ComboBoxItemEx> list = genel.taxId();
-            kdv_id.DisplayMemberPath = "Label";
-            kdv_id.SelectedValuePath = "Value";
+            kdv_id.DisplayMemberPath = "name";
+            kdv_id.SelectedValuePath = "id";
             kdv_id.ItemsSource = list;
             // The currency table is loaded once, when the window opens, and reused on every click.
             dt2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getKurlar();
@@ -40,7 +40,7 @@ namespace ixvivia
             // With nothing selected, nothing is written and the window stays open.
             if (kdv_id.SelectedValue != null)
             {
-                // The selected Value comes from genel.taxId() and is converted through intConvert
+                // The selected id comes from genel.taxId() and is converted through intConvert
                 // before it is stored as kdv_id.
                 int kdv_id2 = genel.intConvert(kdv_id.SelectedValue.ToString());
                 string half_ids = "";

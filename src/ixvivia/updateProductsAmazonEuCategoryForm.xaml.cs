@@ -31,13 +31,13 @@ namespace ixvivia
             // means nothing is chosen.
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM amazon_product_category_type", ht);
 
-            amazon_product_subCategory_type.DisplayMemberPath = "Key";
-            amazon_product_subCategory_type.SelectedValuePath = "Value";
+            amazon_product_subCategory_type.DisplayMemberPath = "name";
+            amazon_product_subCategory_type.SelectedValuePath = "id";
             amazon_product_subCategory_type.Items.Add(new ComboBoxItemEx("", ""));
             amazon_product_subCategory_type.SelectedValue ="";
 
-            amazon_product_category_type.DisplayMemberPath = "Key";
-            amazon_product_category_type.SelectedValuePath = "Value";
+            amazon_product_category_type.DisplayMemberPath = "name";
+            amazon_product_category_type.SelectedValuePath = "id";
             amazon_product_category_type.Items.Add(new ComboBoxItemEx("", ""));
             amazon_product_category_type.SelectedValue = "";
 
@@ -66,8 +66,8 @@ namespace ixvivia
 
             DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM amazon_product_subCategory_type where category=@category", ht);
 
-            amazon_product_subCategory_type.DisplayMemberPath = "Key";
-            amazon_product_subCategory_type.SelectedValuePath = "Value";
+            amazon_product_subCategory_type.DisplayMemberPath = "name";
+            amazon_product_subCategory_type.SelectedValuePath = "id";
 
             foreach (DataRow dr in dt.Rows)
             {

@@ -39,11 +39,11 @@ namespace ixvivia
             vodafonemall_alternativeCargoCompany.Visibility = genel.VisibilityToEnum(true);
             vodafonemall_alternativeCargoCompany_info.Visibility = genel.VisibilityToEnum(true);
             vodafonemall_cargoCompany.ItemsSource = vodafonemall.GetVodafonemallCargoCompaniesText();
-            vodafonemall_cargoCompany.DisplayMemberPath = "Text";
-            vodafonemall_cargoCompany.SelectedValuePath = "Value";
+            vodafonemall_cargoCompany.DisplayMemberPath = "name";
+            vodafonemall_cargoCompany.SelectedValuePath = "id";
             vodafonemall_alternativeCargoCompany.ItemsSource = vodafonemall.getVodafoneAlternativeCargoCompany();
-            vodafonemall_alternativeCargoCompany.DisplayMemberPath = "Text";
-            vodafonemall_alternativeCargoCompany.SelectedValuePath = "Value";
+            vodafonemall_alternativeCargoCompany.DisplayMemberPath = "name";
+            vodafonemall_alternativeCargoCompany.SelectedValuePath = "id";
             ids = product_ids;
         }
 

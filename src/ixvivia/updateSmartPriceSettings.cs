@@ -39,8 +39,8 @@ namespace ixvivia
                 cargoItem.Add(new ComboBoxItemEx(dr["name"].ToString(), dr["id"].ToString()));
             }
 
-            cargo_name.DisplayMemberPath = "Title";
-            cargo_name.SelectedValuePath = "Value";
+            cargo_name.DisplayMemberPath = "name";
+            cargo_name.SelectedValuePath = "id";
             cargo_name.ItemsSource = cargoItem;
             cargo_name.SelectedValue = "";
 
@@ -49,8 +49,8 @@ namespace ixvivia
             profitType.Add(new ComboBoxItemEx("%", "percentage"));
             profitType.Add(new ComboBoxItemEx("₺", "price"));
 
-            profit_type.DisplayMemberPath = "Title";
-            profit_type.SelectedValuePath = "Value";
+            profit_type.DisplayMemberPath = "name";
+            profit_type.SelectedValuePath = "id";
             profit_type.ItemsSource = profitType;
             profit_type.SelectedValue = "";
 
@@ -58,8 +58,8 @@ namespace ixvivia
             // The blank store entry goes at the end of the list rather than the start. Setting
             // SelectedValue to "" still selects it.
             stores.Add(new ComboBoxItemEx("", ""));
-            store_id.DisplayMemberPath = "Title";
-            store_id.SelectedValuePath = "Value";
+            store_id.DisplayMemberPath = "name";
+            store_id.SelectedValuePath = "id";
             store_id.ItemsSource = stores;
             store_id.SelectedValue = "";
         }

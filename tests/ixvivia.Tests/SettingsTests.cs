@@ -284,6 +284,51 @@ namespace ixvivia.Tests
             Assert.Equal(offered("fastfatura_product_storename_use"), offered("izibiz_product_name"));
         }
 
+        // The list boxes of a tab that compare or show their items under a property name, and those
+        // names the items' type does not have (WPF then selects nothing and shows the type's name).
+        static string[] PathsNamingNoProperty(object tab, out int bound)
+        {
+            System.Collections.Generic.List<string> wrong = new System.Collections.Generic.List<string>();
+            bound = 0;
+            foreach (FieldInfo field in tab.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            {
+                object box = field.GetValue(tab);
+                if (box == null || box.GetType().FullName != "System.Windows.Controls.ComboBox")
+                {
+                    continue;
+                }
+                string[] paths = { (string)Shown(tab, field.Name, "SelectedValuePath"), (string)Shown(tab, field.Name, "DisplayMemberPath") };
+                System.Collections.IEnumerable items = (System.Collections.IEnumerable)(Shown(tab, field.Name, "ItemsSource") ?? Shown(tab, field.Name, "Items"));
+                System.Type list = items.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>));
+                System.Type item = list != null && list.GetGenericArguments()[0] != typeof(object) ? list.GetGenericArguments()[0] : items.Cast<object>().Select(i => i.GetType()).FirstOrDefault();
+                if (item == null || paths.All(string.IsNullOrEmpty))
+                {
+                    continue;
+                }
+                bound++;
+                foreach (string path in paths.Where(p => !string.IsNullOrEmpty(p)))
+                {
+                    if (item.GetProperty(path) == null)
+                    {
+                        wrong.Add(field.Name + ": " + item.Name + " has no " + path);
+                    }
+                }
+            }
+            return wrong.ToArray();
+        }
+
+        [Fact]
+        public void EInvoiceTabListsCompareAndShowTheirItemsByPropertiesTheItemsHave()
+        {
+            object tab = Tab(typeof(SettingsEFatura));
+            typeof(SettingsEFatura).GetConstructor(System.Type.EmptyTypes).Invoke(tab, null);
+            typeof(SettingsEFatura).GetMethod("load").Invoke(tab, new object[] { new StoredSettings() });
+
+            int bound;
+            Assert.Empty(PathsNamingNoProperty(tab, out bound));
+            Assert.Equal(41, bound);
+        }
+
         [Fact]
         public void ECommerceTabSavesEachSiteSettingsListUnderTheKeyItsLoaderReads()
         {
