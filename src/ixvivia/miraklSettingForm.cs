@@ -50,8 +50,8 @@ namespace ixvivia
                 mirakl_own_shipping_agreement.Items.Add(new ComboBoxItemEx("Kendi Anlaşmalı Kargo","kendi"));
 
                 
-                mirakl_own_cargo_company.DisplayMemberPath = "Name";
-                mirakl_own_cargo_company.SelectedValuePath = "Code";
+                mirakl_own_cargo_company.DisplayMemberPath = "name";
+                mirakl_own_cargo_company.SelectedValuePath = "id";
                 // The false argument is passed here, while the carriers button passes true. The
                 // list is filled before own_cargo_company is selected, so a saved code missing
                 // from this list leaves the box empty.
