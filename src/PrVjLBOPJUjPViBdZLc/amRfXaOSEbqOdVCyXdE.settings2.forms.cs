@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     /// <summary>
     /// Data-layer members the settings window calls through made-up roots (DataAccess.Instance,
-    /// DatabaseProcess, MssqlClass, sqlite_db, SqlManager) whose bodies and SQL stand nowhere:
+    /// DatabaseProcess, MssqlClass, sqlite_db, SqlManager) and the e-commerce tab's readers whose bodies and SQL stand nowhere:
     /// each is a call to the account's agent under its own name (the convention of gg.cs and
     /// entsettings.cs).
     /// </summary>
@@ -267,6 +267,18 @@ namespace PrVjLBOPJUjPViBdZLc
         public static DataTable egklu7Y5ru()
         {
             return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("egklu7Y5ru", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>The rows the WooCommerce payment type box lists (first column text, second value).</summary>
+        public static DataTable wyHl4SLIH0()
+        {
+            return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("wyHl4SLIH0", null, 400000)["data"].ToString());
+        }
+
+        /// <summary>The cargo company choices bound to the e-commerce cargo boxes.</summary>
+        public static List<ComboBoxItemEx> goGdxUa6DX()
+        {
+            return JsonConvert.DeserializeObject<List<ComboBoxItemEx>>(RemoteService.ServiceClient.call("goGdxUa6DX", null, 400000)["data"].ToString());
         }
     }
 }
