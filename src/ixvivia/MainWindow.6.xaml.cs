@@ -179,7 +179,7 @@ namespace ixvivia
             Circle = Element<Ellipse>(nameof(Circle));
             order_count = Element<Label>(nameof(order_count));
             btn_raporlar = Element<Button>(nameof(btn_raporlar));
-            btn_raporlar.Click += aldimGit_rapor;
+            btn_raporlar.Click += btn_raporlar_Click;
             btn_sqlwindow = Element<Button>(nameof(btn_sqlwindow));
             btn_sqlwindow.Click += sqlDatabase_Click;
             btn_mesajlar = Element<Button>(nameof(btn_mesajlar));

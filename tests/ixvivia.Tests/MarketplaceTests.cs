@@ -231,5 +231,78 @@ namespace ixvivia.Tests
             Assert.Equal(4L, (long)values["id"]);
             Assert.Equal("Kargonuz yolda", (string)values["template_detail"]);
         }
+
+        [Fact]
+        public void GetirShopIsSavedOnlyWhenItsIdNameAndFourPointsAreChosen()
+        {
+            // getirNewStoreSettingForm.add_store_click (opened from the settings' Getir grid) on a form whose constructor never ran.
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(getirNewStoreSettingForm));
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            Dictionary<string, dynamic> controls = new Dictionary<string, dynamic>();
+            foreach (string name in new[] { "shop_id", "shop_name", "quantiy_store_id", "price_store_id", "list_price_id", "sale_price_id", "status" })
+            {
+                System.Reflection.FieldInfo field = typeof(getirNewStoreSettingForm).GetField(name, own);
+                controls[name] = Activator.CreateInstance(field.FieldType);
+                field.SetValue(form, (object)controls[name]);
+            }
+            controls["shop_id"].Text = "77";
+            controls["shop_name"].Text = "";
+            string[] points = { "quantiy_store_id", "price_store_id", "list_price_id", "sale_price_id" };
+            for (int i = 0; i < points.Length; i++)
+            {
+                controls[points[i]].Text = "Nokta " + (i + 1);
+                controls[points[i]].SelectedValue = (i + 1).ToString();
+            }
+            controls["status"].SelectedValue = "Y";
+            System.Reflection.MethodInfo add = typeof(getirNewStoreSettingForm).GetMethod("add_store_click", own);
+            int before = agent.Server.Requests.Count;
+
+            // A shop without a name is not saved.
+            add.Invoke(form, new object[] { null, null });
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => r.Method == "execFunc" && (string)r.Body["methodName"] == "getir_wr_oms_shops");
+
+            controls["shop_name"].Text = "Kadikoy";
+            add.Invoke(form, new object[] { null, null });
+
+            JObject shop = JObject.Parse((string)Params(Call("getir_wr_oms_shops"))[0]["jsonValue"]);
+            Assert.Equal("77", (string)shop["shop_id"]);
+            Assert.Equal("Kadikoy", (string)shop["shop_name"]);
+            Assert.Equal("1", (string)shop["quantity_store"]);
+            Assert.Equal("2", (string)shop["price_store"]);
+            Assert.Equal("3", (string)shop["list_price_point"]);
+            Assert.Equal("4", (string)shop["sale_price_point"]);
+            Assert.Equal("Y", (string)shop["status"]);
+        }
+
+        [Fact]
+        public void AmazonKeywordsAreWrittenToEachChosenProduct()
+        {
+            // amazonKeyword.button_Click (amazonMain's "Anahtar Kelime" menu) on a window whose constructor never ran.
+            Type window = typeof(ixvivia.UI.Pazaryerleri.amazon.amazonKeyword);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            window.GetField("_pid", own).SetValue(form, new List<long> { 3, 4 });
+            string[] points = { "one", "two", "three", "four", "five" };
+            foreach (string point in points)
+            {
+                System.Reflection.FieldInfo field = window.GetField("amazon_bulletpoint_" + point, own);
+                dynamic box = Activator.CreateInstance(field.FieldType);
+                box.Text = "madde " + point;
+                field.SetValue(form, (object)box);
+            }
+            int before = agent.Server.Requests.Count;
+
+            window.GetMethod("button_Click", own).Invoke(form, new object[] { null, null });
+
+            List<AgentRequest> updates = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").ToList();
+            Assert.Equal(2, updates.Count);
+            Assert.Equal(new[] { 3L, 4L }, updates.Select(u => (long)JObject.Parse((string)u.Body["param"])["id"]).ToArray());
+            Assert.StartsWith("UPDATE product SET ", (string)updates[1].Body["sql"]);
+            JObject values = JObject.Parse((string)updates[1].Body["param"]);
+            foreach (string point in points)
+            {
+                Assert.Equal("madde " + point, (string)values["amazon_bulletpoint_" + point]);
+            }
+        }
     }
 }

@@ -392,5 +392,34 @@ namespace ixvivia.Tests
                 agent.Server.Answers.Remove("execFunc");
             }
         }
+
+        [Fact]
+        public void ReportsWindowOpensThePriceAnalysisOnlyInLiveMode()
+        {
+            // Reports.button1_Click (the main window's reports button opens Reports) on a window whose constructor never ran.
+            // The tests don't reference WPF: the running application's windows go by reflection.
+            Type application = Type.GetType("System.Windows.Application, PresentationFramework");
+            object running = application.GetProperty("Current").GetValue(null) ?? Activator.CreateInstance(application);
+            System.Collections.IEnumerable windows = (System.Collections.IEnumerable)application.GetProperty("Windows").GetValue(running);
+            Func<int> analyses = () => windows.OfType<producyAnalysis>().Count();
+            object reports = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Reports));
+            System.Reflection.MethodInfo open = typeof(Reports).GetMethod("button1_Click", Own);
+            bool live = genel.live;
+            try
+            {
+                int before = analyses();
+                genel.live = false;
+                open.Invoke(reports, new object[] { null, null });
+                Assert.Equal(before, analyses());
+
+                genel.live = true;
+                open.Invoke(reports, new object[] { null, null });
+                Assert.Equal(before + 1, analyses());
+            }
+            finally
+            {
+                genel.live = live;
+            }
+        }
     }
 }
