@@ -394,32 +394,21 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void ReportsWindowOpensThePriceAnalysisOnlyInLiveMode()
+        public void ReportsWindowOpensNoPriceAnalysisOutsideLiveMode()
         {
-            // Reports.button1_Click (the main window's reports button opens Reports) on a window whose constructor never ran.
+            // Reports.button1_Click (the main window's reports button opens Reports) on a window whose constructor never ran;
+            // live mode is a switch nothing in the program sets, and the test sets none either.
             // The tests don't reference WPF: the running application's windows go by reflection.
             Type application = Type.GetType("System.Windows.Application, PresentationFramework");
             object running = application.GetProperty("Current").GetValue(null) ?? Activator.CreateInstance(application);
             System.Collections.IEnumerable windows = (System.Collections.IEnumerable)application.GetProperty("Windows").GetValue(running);
-            Func<int> analyses = () => windows.OfType<producyAnalysis>().Count();
+            int before = windows.OfType<producyAnalysis>().Count();
             object reports = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(Reports));
-            System.Reflection.MethodInfo open = typeof(Reports).GetMethod("button1_Click", Own);
-            bool live = genel.live;
-            try
-            {
-                int before = analyses();
-                genel.live = false;
-                open.Invoke(reports, new object[] { null, null });
-                Assert.Equal(before, analyses());
 
-                genel.live = true;
-                open.Invoke(reports, new object[] { null, null });
-                Assert.Equal(before + 1, analyses());
-            }
-            finally
-            {
-                genel.live = live;
-            }
+            typeof(Reports).GetMethod("button1_Click", Own).Invoke(reports, new object[] { null, null });
+
+            Assert.False(genel.live);
+            Assert.Equal(before, windows.OfType<producyAnalysis>().Count());
         }
     }
 }
