@@ -1031,5 +1031,10 @@ namespace ixvivia
             optionFormN11Pro optionFormN11Pro = new optionFormN11Pro(id);
             optionFormN11Pro.Show();
         }
+        // Needion's option window: the twin of the buttons above; its button and handler stood nowhere.
+        private void needion_defination_Click(object sender, RoutedEventArgs e)
+        {
+            new optionFormNeedion(id).Show();
+        }
     }
 }

@@ -276,6 +276,74 @@ namespace ixvivia.Tests
             save.Invoke(form, new object[] { null, null });
             Assert.Single(agent.Server.Requests.Skip(before));
         }
+        // A window whose constructor never ran, with each of its controls made empty.
+        static object WithEmptyControls(System.Type type)
+        {
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            foreach (System.Reflection.FieldInfo field in type.GetFields(Own))
+            {
+                if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(System.Type.EmptyTypes) != null)
+                {
+                    field.SetValue(window, System.Activator.CreateInstance(field.FieldType));
+                }
+            }
+            return window;
+        }
+
+        [Fact]
+        public void SmartPriceRulesOpenOnlyForSelectedVariantsThatHaveAnId()
+        {
+            // productSmartPriceSettingsForm's variant menu (the product form's variant smart-price button is its twin),
+            // on a window whose constructor never ran: rows without a variant id open no rule window and ask nothing.
+            System.Type type = typeof(productSmartPriceSettingsForm);
+            object form = WithEmptyControls(type);
+            System.Data.DataTable variants = new System.Data.DataTable();
+            variants.Columns.Add("id");
+            variants.Columns.Add("stock_code");
+            variants.Columns.Add("desi");
+            variants.Rows.Add("0", "A-1", "1");
+            variants.Rows.Add("", "A-2", "1");
+            object grid = type.GetField("product_option_value", Own).GetValue(form);
+            System.Collections.IList selected = (System.Collections.IList)grid.GetType().GetProperty("SelectedItems").GetValue(grid);
+            foreach (System.Data.DataRowView row in variants.DefaultView)
+            {
+                selected.Add(row);
+            }
+            int before = agent.Server.Requests.Count;
+
+            type.GetMethod("product_option_value_smart_price_settings_Click", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        [Fact]
+        public void NeedionOptionCategoryIsAddedOnceForItsOptionAndNeverBlank()
+        {
+            // optionFormNeedion's add button (opened from the option form's Needion button), on a window whose constructor never ran.
+            System.Type type = typeof(optionFormNeedion);
+            object form = WithEmptyControls(type);
+            type.GetField("id", Own).SetValue(form, 6L);
+            object category = type.GetField("needion_category", Own).GetValue(form);
+            System.Reflection.MethodInfo add = type.GetMethod("button_Copy_Click", Own);
+            int before = agent.Server.Requests.Count;
+
+            category.GetType().GetProperty("Text").SetValue(category, "");
+            add.Invoke(form, new object[] { null, null });
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            category.GetType().GetProperty("Text").SetValue(category, "321");
+            add.Invoke(form, new object[] { null, null });
+
+            // Looked up for this option and category (none stored), then inserted, then the list is read again.
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.Equal(3, sent.Length);
+            Assert.StartsWith("Insert", (string)sent[1].Body["sql"]);
+            JObject row = Params(sent[1]);
+            Assert.Equal(6L, (long)row["option_id"]);
+            Assert.Equal("321", (string)row["category_id"]);
+            Assert.Equal("321", (string)row["name"]);
+        }
+
             // Settings with no entry read as empty: no marketplace or option is switched on.
         sealed class NoneSwitchedOn : Hashtable
         {
