@@ -8,9 +8,9 @@ namespace PrVjLBOPJUjPViBdZLc
 {
     /// <summary>
     /// Data-layer members the settings window calls through made-up roots (DataAccess.Instance,
-    /// DatabaseProcess, MssqlClass, sqlite_db, SqlManager) and the e-commerce tab's readers whose bodies and SQL stand nowhere:
-    /// each is a call to the account's agent under its own name (the convention of gg.cs and
-    /// entsettings.cs).
+    /// DatabaseProcess, MssqlClass, sqlite_db, SqlManager) and the e-commerce tab's readers whose
+    /// bodies and SQL stand nowhere: each is a call to the account's agent under its own name (the
+    /// convention of gg.cs and entsettings.cs).
     /// </summary>
     partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
     {

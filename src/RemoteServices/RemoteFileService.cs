@@ -85,9 +85,8 @@ namespace RemoteServices
 
         public static void pushFile(JObject file)
         {
-            // Reads the local file named under excel_file_path (where the Excel order form puts it;
-            // the decompiled key was a garbled one no caller sets) and attaches its bytes as base64.
-            // The caller's JObject is modified in place.
+            // Reads the local file named under excel_file_path (where the Excel order form puts it)
+            // and attaches its bytes as base64. The caller's JObject is modified in place.
             byte[] bytes = File.ReadAllBytes(file["excel_file_path"].ToString());
             file["resource:enData"] = Convert.ToBase64String(bytes);
             RemoteService.ServiceClient.call("file_push", new object[]

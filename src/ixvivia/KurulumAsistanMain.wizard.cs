@@ -129,9 +129,7 @@ namespace ixvivia
 
         /// <summary>
         /// Called by LoadMainGrid after its page bounds, and by the setup-start handler before the
-        /// match tab opens; body lost. Its slot (6206) lies before KurulumAsistan.xaml.cs's methods,
-        /// which the pager calls place at 6225-6230 (LoadTemplateGrid 6227, LoadMainGrid 6230), so
-        /// nothing ties it to SetDefaultSettings, which rewrites ~30 saved settings.
+        /// match tab opens; body lost.
         /// </summary>
         private void I9LjWbd9jv2()
         {
@@ -139,8 +137,7 @@ namespace ixvivia
 
         /// <summary>
         /// Called when a marketplace step of the transfer ends, between search() and the template
-        /// grid's reload; body lost. Its slot (6212) is not LoadMainGrid's (6230, the member the
-        /// main pager calls as ffojWewi4Tm).
+        /// grid's reload; body lost.
         /// </summary>
         private void hiijWOZcwkK()
         {

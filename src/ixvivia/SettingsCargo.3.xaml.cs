@@ -133,7 +133,6 @@ namespace ixvivia
 
 
                 ase_enable.IsChecked = usettings["ase_enable_kargo"].ToString() == "1" ? true : false;
-                // Each check box below is read under the key the save writes it to, ticked when it holds "1".
                 ase_authorization_code.Text = usettings["ase_authorization_code"].ToString();
                 // PasswordBox.Password is not a bindable property, so the password fields are
                 // filled here in code like the text fields.

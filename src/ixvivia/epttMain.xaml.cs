@@ -51,8 +51,8 @@ namespace ixvivia
         {
             try
             {
-                // The page size comes from the combo's Value, which is the text such as "500". Its
-                // Text field is not used.
+                // The page size comes from the combo's id, which is the text such as "500". Its
+                // name is only shown.
                 if (this.page_size_box.SelectedValue!=null) this.page_size = genel.longConvert( this.page_size_box.SelectedValue.ToString());
                 if(page_box.Text!="")this.page = genel.longConvert(this.page_box.Text.ToString());
                 else
@@ -219,9 +219,9 @@ namespace ixvivia
                     }
                 }
             }
-            // Value is the page size shown and Text is its label, because DisplayMemberPath is
-            // Text. SelectedValue "99" picks the first item whose Value is "99", which is the
-            // 50-row entry. Values repeat, so later duplicates can never be chosen by value.
+            // Each item's id is its page size and its name is the label shown, because the view's
+            // DisplayMemberPath is name. SelectedValue "99" is matched against the ids, none of
+            // which is "99"; only the names repeat.
             List<ComboBoxItemEx> currencyItems = new List<ComboBoxItemEx>();
             currencyItems.Add(new ComboBoxItemEx("1", "10"));
             currencyItems.Add(new ComboBoxItemEx("10", "25"));
