@@ -87,7 +87,7 @@ namespace ixvivia
         /// </summary>
         private void n11proFill()
         {
-            // Templates are matched on shipmentTemplateId rather than Value, so the stored
+            // Templates are matched on shipmentTemplateId rather than id, so the stored
             // shipment_id must be a template id.
             n11pro_shipmenttemplate.SelectedValuePath = "shipmentTemplateId";
             n11pro_shipmenttemplate.DisplayMemberPath = "Title";

@@ -18,7 +18,7 @@ namespace ixvivia
         {
             InitializeComponent();
 
-            // Each Value is sent as the status filter to getMessageList. The labels are only for
+            // Each id is sent as the status filter to getMessageList. The names are only for
             // display.
             List<ComboBoxItemEx> durumComboItems = new List<ComboBoxItemEx>();
             durumComboItems.Add(new ComboBoxItemEx("Açık Mesajlar", "OPEN"));
