@@ -35,7 +35,7 @@ namespace ixvivia
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                     // These lines sit inside the loop, so the control is rebound once per entry.
                     // It still ends up showing the full list.
-                    this.zZwFH7jfavf.DisplayMemberPath = "Text";
+                    this.zZwFH7jfavf.DisplayMemberPath = "name";
                     this.zZwFH7jfavf.SelectedValuePath = "id";
                     this.zZwFH7jfavf.ItemsSource = (IEnumerable)comboBoxItemExList;
                 }
@@ -62,9 +62,9 @@ namespace ixvivia
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
-                // "Text" and "id" must match the ComboBoxItemEx member names, or the list shows
+                // "name" and "id" must match the ComboBoxItemEx member names, or the list shows
                 // the wrong text and yields no value.
-                this.NxpFMMx640L.DisplayMemberPath = "Text";
+                this.NxpFMMx640L.DisplayMemberPath = "name";
                 this.NxpFMMx640L.SelectedValuePath = "id";
                 this.NxpFMMx640L.ItemsSource = (IEnumerable)comboBoxItemExList;
             }
@@ -91,7 +91,7 @@ namespace ixvivia
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
-                this.wqrFLCx7hjd.DisplayMemberPath = "Text";
+                this.wqrFLCx7hjd.DisplayMemberPath = "name";
                 this.wqrFLCx7hjd.SelectedValuePath = "id";
                 this.wqrFLCx7hjd.ItemsSource = (IEnumerable)comboBoxItemExList;
             }
@@ -118,7 +118,7 @@ namespace ixvivia
                     string[] strArray = price_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
-                this.Da3FLkO9u7a.DisplayMemberPath = "Text";
+                this.Da3FLkO9u7a.DisplayMemberPath = "name";
                 this.Da3FLkO9u7a.SelectedValuePath = "id";
                 this.Da3FLkO9u7a.ItemsSource = (IEnumerable)comboBoxItemExList;
             }
@@ -147,7 +147,7 @@ namespace ixvivia
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.webticari_musteri_temsilcisi.SelectedValuePath = "id";
-                this.webticari_musteri_temsilcisi.DisplayMemberPath = "Text";
+                this.webticari_musteri_temsilcisi.DisplayMemberPath = "name";
                 this.webticari_musteri_temsilcisi.ItemsSource = (IEnumerable)comboBoxItemExList;
                 // SelectedValue matches an item's id only if the id equals the whole stored string
                 // exactly. If nothing matches, no item is selected.
@@ -350,7 +350,7 @@ namespace ixvivia
                     string[] strArray = byte_birim.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
-                this.PB6FLtPrLcf.DisplayMemberPath = "Text";
+                this.PB6FLtPrLcf.DisplayMemberPath = "name";
                 this.PB6FLtPrLcf.SelectedValuePath = "id";
                 this.PB6FLtPrLcf.ItemsSource = (IEnumerable)comboBoxItemExList;
             }
@@ -466,7 +466,7 @@ namespace ixvivia
                 // gets no preselection here.
                 this.mikrov16_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
                 this.mikrov16_price_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
-                this.b3CFLPXT5Jo.DisplayMemberPath = "Text";
+                this.b3CFLPXT5Jo.DisplayMemberPath = "name";
                 this.b3CFLPXT5Jo.SelectedValuePath = "id";
                 this.b3CFLPXT5Jo.ItemsSource = (IEnumerable)comboBoxItemExList;
                 foreach (ComboBoxItemEx comboBoxItemEx in comboBoxItemExList)
@@ -531,7 +531,7 @@ namespace ixvivia
                     string[] strArray = plasiyer_list.Split(',');
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
-                this.CawFLH1Zlcn.DisplayMemberPath = "Text";
+                this.CawFLH1Zlcn.DisplayMemberPath = "name";
                 this.CawFLH1Zlcn.SelectedValuePath = "id";
                 this.CawFLH1Zlcn.ItemsSource = (IEnumerable)comboBoxItemExList;
             }

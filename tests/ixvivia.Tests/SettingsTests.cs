@@ -284,8 +284,8 @@ namespace ixvivia.Tests
             Assert.Equal(offered("fastfatura_product_storename_use"), offered("izibiz_product_name"));
         }
 
-        // The list boxes of a tab that compare or show their items under a property name, and those
-        // names the items' type does not have (WPF then selects nothing and shows the type's name).
+        // The list boxes (and grids' list columns) of a tab that compare or show their items under a property
+        // name, and those names the items' type does not have (WPF then selects nothing and shows the type's name).
         static string[] PathsNamingNoProperty(object tab, out int bound)
         {
             System.Collections.Generic.List<string> wrong = new System.Collections.Generic.List<string>();
@@ -293,12 +293,14 @@ namespace ixvivia.Tests
             foreach (FieldInfo field in tab.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
             {
                 object box = field.GetValue(tab);
-                if (box == null || box.GetType().FullName != "System.Windows.Controls.ComboBox")
+                bool column = box != null && box.GetType().FullName == "System.Windows.Controls.DataGridComboBoxColumn";
+                if (box == null || box.GetType().FullName != "System.Windows.Controls.ComboBox" && !column)
                 {
                     continue;
                 }
                 string[] paths = { (string)Shown(tab, field.Name, "SelectedValuePath"), (string)Shown(tab, field.Name, "DisplayMemberPath") };
-                System.Collections.IEnumerable items = (System.Collections.IEnumerable)(Shown(tab, field.Name, "ItemsSource") ?? Shown(tab, field.Name, "Items"));
+                // A grid's list column has no items of its own until it is given a list.
+                System.Collections.IEnumerable items = (System.Collections.IEnumerable)(Shown(tab, field.Name, "ItemsSource") ?? (column ? new object[0] : Shown(tab, field.Name, "Items")));
                 System.Type list = items.GetType().GetInterfaces().FirstOrDefault(i => i.IsGenericType && i.GetGenericTypeDefinition() == typeof(System.Collections.Generic.IEnumerable<>));
                 System.Type item = list != null && list.GetGenericArguments()[0] != typeof(object) ? list.GetGenericArguments()[0] : items.Cast<object>().Select(i => i.GetType()).FirstOrDefault();
                 if (item == null || paths.All(string.IsNullOrEmpty))
@@ -327,6 +329,27 @@ namespace ixvivia.Tests
             int bound;
             Assert.Empty(PathsNamingNoProperty(tab, out bound));
             Assert.Equal(41, bound);
+        }
+
+        [Fact]
+        public void ErpTabPriceAndRepListsCompareAndShowTheirItemsByPropertiesTheItemsHave()
+        {
+            object tab = Tab(typeof(SettingsErp));
+            StoredSettings stored = new StoredSettings();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(SettingsErp).GetField("settingsTable", flags).SetValue(tab, stored);
+            // Each loader builds its list from the comma pairs, joined by ';', stored under its own key.
+            string[] loaders = { "wolvox_price_list", "eta_price_list", "mikro_price_list", "mikrov16_price_list", "webticariMusteriTemsilcisi", "byte_anafiyat_list", "mikrov16_depo_list", "mikrov14_price_list" };
+            string[] keys = { "winolvox_pricelist", "eta_pricelist", "mikroefatura_pricelist", "mikrov16_pricelist", "webticari_musteri_temsilcisi", "byte_anafiyat", "mikrov16_depo_listesi", "mikrov14_pricelist" };
+            for (int i = 0; i < loaders.Length; i++)
+            {
+                stored[keys[i]] = "1,a;2,b";
+                typeof(SettingsErp).GetMethod(loaders[i], flags).Invoke(tab, null);
+            }
+
+            int bound;
+            Assert.Empty(PathsNamingNoProperty(tab, out bound));
+            Assert.Equal(8, bound);
         }
 
         [Fact]

@@ -109,7 +109,7 @@ namespace System.Windows.Controls
     public class TextBlock { public string Text { get; set; } }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
     public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
-    public class ListBox { }
+    public class ListBox : System.Windows.Controls.Primitives.Selector { public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList(); }
     public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); }
     public class TabControl { }
     public class TabItem { }
@@ -122,7 +122,7 @@ namespace System.Windows.Controls
     public class Expander { }
     public class RadioButton { }
     public class WrapPanel : Panel { }
-    public class DataGridComboBoxColumn { }
+    public class DataGridComboBoxColumn { public System.Collections.IEnumerable ItemsSource { get; set; } public string DisplayMemberPath { get; set; } public string SelectedValuePath { get; set; } }
     // The charts' base class (System.Windows.Controls.DataVisualization.Toolkit).
     public class Control : FrameworkElement { public System.Windows.Media.Brush BorderBrush { get; set; } }
 
