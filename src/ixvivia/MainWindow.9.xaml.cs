@@ -90,8 +90,8 @@ namespace ixvivia
             p_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("_seller_pays", "S"));
             p_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("_pay_at_door", "D"));
             p_gg_cargo_shippingPayment.Items.Add(new ComboBoxItemEx("_all", ""));
-            p_gg_cargo_shippingPayment.SelectedValuePath = "Id";
-            p_gg_cargo_shippingPayment.DisplayMemberPath = "Name";
+            p_gg_cargo_shippingPayment.SelectedValuePath = "id";
+            p_gg_cargo_shippingPayment.DisplayMemberPath = "name";
 
             generate_id.Items.Add(new ComboBoxItemEx("_generated", "1"));
             generate_id.Items.Add(new ComboBoxItemEx("_not_generated", "0"));

@@ -543,8 +543,8 @@ namespace ixvivia
 
             #region page_size_box eklentisi
 
-            page_size_box.SelectedValuePath = "Key";
-            page_size_box.DisplayMemberPath = "Value";
+            page_size_box.SelectedValuePath = "id";
+            page_size_box.DisplayMemberPath = "name";
             page_size_box.SelectedValue = "";
 
 

@@ -34,7 +34,7 @@ namespace ixvivia
                 return;
             }
 
-            customerType.DisplayMemberPath = "Value";
+            customerType.DisplayMemberPath = "name";
             customerType.SelectedValuePath = "id";
 
             // "1" and "0" are the customer_type values saved and later matched when the record is

@@ -51,7 +51,7 @@ namespace ixvivia
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
             product_status.SelectedValuePath = "id";
-            product_status.DisplayMemberPath = "Value";
+            product_status.DisplayMemberPath = "name";
 
             // An empty value means no status filter. Button_Click tests the displayed text, so
             // changing these labels changes the filtering.
@@ -59,7 +59,7 @@ namespace ixvivia
             product_status.Items.Add(new ComboBoxItemEx("Aktif Ürünler", "1"));
             product_status.Items.Add(new ComboBoxItemEx("Pasif Ürünler", "0"));
 
-            product_supplier.DisplayMemberPath = "Value";
+            product_supplier.DisplayMemberPath = "name";
             product_supplier.SelectedValuePath = "id";
 
             DataTable dtSuppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();

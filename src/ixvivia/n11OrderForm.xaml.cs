@@ -14,10 +14,10 @@ namespace ixvivia
         {
             try
             {
-                // ComboBoxItemEx values are matched by ID, so SelectedValue below must equal one
-                // of the IDs exactly.
-                this.kdv_id.SelectedValuePath = "ID";
-                this.kdv_id.DisplayMemberPath = "Name";
+                // ComboBoxItemEx values are matched by id, so SelectedValue below must equal one
+                // of the ids exactly.
+                this.kdv_id.SelectedValuePath = "id";
+                this.kdv_id.DisplayMemberPath = "name";
                 this.kdv_id.Items.Clear();
                 this.kdv_id.Items.Add(new ComboBoxItemEx("1", "1"));
                 this.kdv_id.Items.Add(new ComboBoxItemEx("0", "0"));

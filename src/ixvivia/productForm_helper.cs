@@ -83,13 +83,15 @@ namespace ixvivia
             // below, so a new product starts with "Yok" selected.
             c_n11_discountType.Items.Add(new ComboBoxItemEx("", "Yok"));
 
-            c_n11_discountType.DisplayMemberPath = "Value";
-            c_n11_discountType.SelectedValuePath = "Key";
+            // These items are built (key, label), so the key sits in the item's name and the
+            // label in its id.
+            c_n11_discountType.DisplayMemberPath = "id";
+            c_n11_discountType.SelectedValuePath = "name";
             c_n11_discountType.SelectedValue = "";
-            cb_n11_shipmenttemplate.SelectedValuePath = "Key";
-            cb_n11_shipmenttemplate.DisplayMemberPath = "Value";
-            cb_n11_shipmenttemplate2.SelectedValuePath = "Key";
-            cb_n11_shipmenttemplate2.DisplayMemberPath = "Value";
+            cb_n11_shipmenttemplate.SelectedValuePath = "id";
+            cb_n11_shipmenttemplate.DisplayMemberPath = "name";
+            cb_n11_shipmenttemplate2.SelectedValuePath = "id";
+            cb_n11_shipmenttemplate2.DisplayMemberPath = "name";
             if (n11.enable)
             {
                 loadN11ShipmentTemplates();
@@ -158,8 +160,9 @@ namespace ixvivia
         /// </summary>
         private void modanisa_ozellikleri_doldur()
         {
-            modanisa_season_id.DisplayMemberPath = "Value";
-            modanisa_season_id.SelectedValuePath = "Key";
+            // The items are built (row id, row name): the row's id sits in the item's name.
+            modanisa_season_id.DisplayMemberPath = "id";
+            modanisa_season_id.SelectedValuePath = "name";
             modanisa_season_id.Items.Clear();
             foreach (DataRow row in modanisa.getSeasons().Rows)
             {
@@ -169,8 +172,8 @@ namespace ixvivia
             // combo starts with nothing selected.
             modanisa_season_id.SelectedValue = "";
 
-            modanisa_origin_id.DisplayMemberPath = "Value";
-            modanisa_origin_id.SelectedValuePath = "Key";
+            modanisa_origin_id.DisplayMemberPath = "id";
+            modanisa_origin_id.SelectedValuePath = "name";
             modanisa_origin_id.Items.Clear();
             foreach (DataRow row in modanisa.getOrigins().Rows)
             {

@@ -66,7 +66,7 @@ namespace ixvivia
             // Selected value "" leaves no price type chosen, so the first search runs with that
             // filter empty.
             var items2 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LoadStockLocationItems();
-            price_combo.DisplayMemberPath = "Name";
+            price_combo.DisplayMemberPath = "name";
             price_combo.SelectedValuePath = "id";
             price_combo.ItemsSource = items2;
             price_combo.SelectedValue = "";

@@ -462,8 +462,8 @@ namespace ixvivia
         {
             try
             {
-                brands.DisplayMemberPath = "Text";
-                brands.SelectedValuePath = "Key";
+                brands.DisplayMemberPath = "name";
+                brands.SelectedValuePath = "id";
 
                 DataTable table = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
 
@@ -485,8 +485,8 @@ namespace ixvivia
         {
             try
             {
-                suppliers.DisplayMemberPath = "Text";
-                suppliers.SelectedValuePath = "Key";
+                suppliers.DisplayMemberPath = "name";
+                suppliers.SelectedValuePath = "id";
 
                 DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
 

@@ -29,10 +29,10 @@ namespace ixvivia
             Title = "Para Birimi Güncelleme - " + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.currency_code["currency_type"].ToString();
             this.product_ids = product_ids;
 
-            currencyType.DisplayMemberPath = "Name";
-            currencyType.SelectedValuePath = "Key";
+            currencyType.DisplayMemberPath = "name";
+            currencyType.SelectedValuePath = "id";
             currencyType.Items.Clear();
-            // Keys 0–8 are fixed currencies. Keys 9–14 take their display names from currency_code
+            // Ids 0–8 are fixed currencies. Ids 9–14 take their display names from currency_code
             // entries "0" to "5", in that order.
             currencyType.Items.Add(new ComboBoxItemEx("EURO", "0"));
             currencyType.Items.Add(new ComboBoxItemEx("TL", "1"));

@@ -30,13 +30,13 @@ namespace ixvivia
             this.ids = ids;
             this.type = type;
 
-            // The items expose Value as the shown text and Key as the stored code. So
-            // SelectedValue is the category code, not its label.
-            zoodmall_category.DisplayMemberPath = "Value";
-            zoodmall_category.SelectedValuePath = "Key";
+            // The items show their name and keep the stored code in id. So SelectedValue is
+            // the category code, not its label.
+            zoodmall_category.DisplayMemberPath = "name";
+            zoodmall_category.SelectedValuePath = "id";
 
 
-            // This blank first entry has an empty key. The save handler rejects it, so the user
+            // This blank first entry has an empty id. The save handler rejects it, so the user
             // must pick a real category.
             zoodmall_category.Items.Add(new ComboBoxItemEx("", ""));
             zoodmall_category.Items.Add(new ComboBoxItemEx("Tüm Kategoriler", "0"));
@@ -58,7 +58,7 @@ namespace ixvivia
 
         private void save_button_Click(object sender, RoutedEventArgs e)
         {
-            // This check rejects both "nothing selected" and the blank entry. A "0" key counts as
+            // This check rejects both "nothing selected" and the blank entry. A "0" id counts as
             // a valid choice and is stored like any other code.
             if (zoodmall_category.SelectedValue == null || zoodmall_category.SelectedValue.ToString() == "")
             {
