@@ -74,6 +74,7 @@ namespace ixvivia
                     // The id value is turned into a date with unixTimeToDate for the "Son İşlem"
                     // column.
                     jo["id"] = genel.unixTimeToDate(genel.longConvert(conversation["id"].ToString()));
+                    jo["questionId"] = conversation["id"].ToString();
                     jo["subject"] = conversation["subject"].ToString();
                     jo["fromName"] = conversation["fromName"].ToString();
                     jo["messageBody"] = conversation["messageBody"].ToString();
@@ -124,6 +125,7 @@ namespace ixvivia
                     JObject jo = new JObject();
                     jo["conversationDate"] = conversation["conversationDate"].ToString();
                     jo["id"] = genel.unixTimeToDate(genel.longConvert(conversation["id"].ToString()));
+                    jo["questionId"] = conversation["id"].ToString();
                     jo["subject"] = conversation["subject"].ToString();
                     jo["fromName"] = conversation["fromName"].ToString();
                     jo["messageBody"] = conversation["messageBody"].ToString();

@@ -304,5 +304,40 @@ namespace ixvivia.Tests
                 Assert.Equal("madde " + point, (string)values["amazon_bulletpoint_" + point]);
             }
         }
+
+        [Fact]
+        public void TrendyolMessageReplyGoesToTheChosenConversation()
+        {
+            // trendyolMessageList's load and its "Cevapla" button (trendyolMain's "Mesajlar"), on a window whose constructor never ran.
+            Type window = typeof(trendyolMessageList);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "dtg_messageList", "textBox1", "groupBox1" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            dynamic grid = window.GetField("dtg_messageList", own).GetValue(form);
+            ((dynamic)window.GetField("textBox1", own).GetValue(form)).Text = "Kargoya verildi";
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"result\":{\"conversations\":[{\"id\":1700000000,\"conversationDate\":\"d\",\"subject\":\"s\",\"fromName\":\"f\",\"messageBody\":\"m\",\"secim\":\"0\"}]}}";
+                window.GetMethod("Window_Loaded", own).Invoke(form, new object[] { null, null });
+                object row = ((JArray)grid.ItemsSource)[0];
+                grid.SelectedItems.Add(row);
+                grid.SelectedItem = row;
+
+                agent.Server.Answers["execFunc"] = "{\"result\":\"false\"}";
+                window.GetMethod("button_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            JArray param = Params(Call("trendyol_replyMessage"));
+            Assert.Equal("\"1700000000\"", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Kargoya verildi\"", (string)param[1]["jsonValue"]);
+        }
     }
 }
