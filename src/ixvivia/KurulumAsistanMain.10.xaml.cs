@@ -275,8 +275,8 @@ namespace ixvivia
         {
             try
             {
-                product_supplier.DisplayMemberPath = "title";
-                product_supplier.SelectedValuePath = "value";
+                product_supplier.DisplayMemberPath = "name";
+                product_supplier.SelectedValuePath = "id";
                 System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.XUkOHb44i8();
                 this.product_supplier.Items.Clear();
                 // The "-----" entry with an empty value comes first so no supplier can be chosen.
@@ -312,8 +312,8 @@ namespace ixvivia
                 // appears above, so it can show twice.
                 this.currencyType.Items.Add(new ComboBoxItemEx(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["currency"].ToString(), PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["currency"].ToString()));
 
-                currencyType.DisplayMemberPath = "title";
-                currencyType.SelectedValuePath = "value";
+                currencyType.DisplayMemberPath = "name";
+                currencyType.SelectedValuePath = "id";
                 // Starts on the empty "-----" entry.
                 currencyType.SelectedValue = "";
             }
@@ -325,8 +325,8 @@ namespace ixvivia
         {
             try
             {
-                brands.DisplayMemberPath = "title";
-                brands.SelectedValuePath = "value";
+                brands.DisplayMemberPath = "name";
+                brands.SelectedValuePath = "id";
                 System.Data.DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.brand();
                 this.brands.Items.Clear();
                 this.brands.Items.Add(new ComboBoxItemEx("-----", ""));

@@ -56,8 +56,8 @@ namespace ixvivia
 
                 //Mesaj, cevap veya yorum seçimi
                 List<ComboBoxItemEx> message_types = new List<ComboBoxItemEx>();
-                message_type.DisplayMemberPath = "title";
-                message_type.SelectedValuePath = "Index";
+                message_type.DisplayMemberPath = "id";
+                message_type.SelectedValuePath = "name";
 
                 message_types.Add(new ComboBoxItemEx("", ""));
                 message_types.Add(new ComboBoxItemEx("comment", "Yorum"));
@@ -68,8 +68,8 @@ namespace ixvivia
 
                 //Tüm mesaj durum filtreleri
                 List<ComboBoxItemEx> isread_statuses = new List<ComboBoxItemEx>();
-                isread_status.DisplayMemberPath = "title";
-                isread_status.SelectedValuePath = "Index";
+                isread_status.DisplayMemberPath = "id";
+                isread_status.SelectedValuePath = "name";
 
                 isread_statuses.Add(new ComboBoxItemEx("", ""));
                 isread_statuses.Add(new ComboBoxItemEx("0", "Okunmadı"));
@@ -80,8 +80,8 @@ namespace ixvivia
 
                 //Tüm cevaplanma durum filtreleri
                 List<ComboBoxItemEx> answer_statuses = new List<ComboBoxItemEx>();
-                answer_status.DisplayMemberPath = "title";
-                answer_status.SelectedValuePath = "Index";
+                answer_status.DisplayMemberPath = "id";
+                answer_status.SelectedValuePath = "name";
 
                 answer_statuses.Add(new ComboBoxItemEx("", ""));
                 answer_statuses.Add(new ComboBoxItemEx("0", "Cevaplanmadı"));
@@ -99,8 +99,8 @@ namespace ixvivia
                 arr.Add(new ComboBoxItemEx("6", "epttavm"));
                 arr.Add(new ComboBoxItemEx("9", "gittigidiyor"));
 
-                supplier.DisplayMemberPath = "title";
-                supplier.SelectedValuePath = "Index";
+                supplier.DisplayMemberPath = "id";
+                supplier.SelectedValuePath = "name";
                 supplier.ItemsSource = arr;
             }
             catch (Exception ex)
@@ -118,9 +118,9 @@ namespace ixvivia
         {
             var param = new Hashtable();
             param.Add("search", text_search.Text);
-            // Each combo's SelectedValue is its item's Index string. The empty entry, or no
-            // selection at all (the supplier combo has no default), passes "" or null, and
-            // GetMessageList receives that as is.
+            // Each combo's SelectedValue is its item's name (the value it was built with). The
+            // empty entry, or no selection at all (the supplier combo has no default), passes ""
+            // or null, and GetMessageList receives that as is.
             param.Add("supplier_type", supplier.SelectedValue);
             param.Add("message_type", message_type.SelectedValue);
             param.Add("isread_status", isread_status.SelectedValue);

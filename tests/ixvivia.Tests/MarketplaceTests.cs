@@ -339,5 +339,35 @@ namespace ixvivia.Tests
             Assert.Equal("\"1700000000\"", (string)param[0]["jsonValue"]);
             Assert.Equal("\"Kargoya verildi\"", (string)param[1]["jsonValue"]);
         }
+
+        [Fact]
+        public void MessageFiltersAndWizardSearchBoxesCompareAndShowTheirItemsByPropertiesTheItemsHave()
+        {
+            // messageMain's four filters and the setup wizard's supplier, currency and brand boxes, filled by
+            // their loaders on windows whose constructors never ran.
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object messages = SettingsTabTests.Tab(typeof(messageMain));
+            typeof(messageMain).GetMethod("bindForm", own).Invoke(messages, null);
+            object wizard = SettingsTabTests.Tab(typeof(KurulumAsistanMain));
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["currency"] = "TRY" };
+                foreach (string loader in new[] { "GetProductSupplier", "GetCurrencyTypes", "get_Brand_List" })
+                {
+                    typeof(KurulumAsistanMain).GetMethod(loader, own).Invoke(wizard, null);
+                }
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+
+            int bound;
+            Assert.Empty(SettingsTabTests.PathsNamingNoProperty(messages, out bound));
+            Assert.Equal(4, bound);
+            Assert.Empty(SettingsTabTests.PathsNamingNoProperty(wizard, out bound));
+            Assert.Equal(3, bound);
+        }
     }
 }

@@ -159,7 +159,7 @@ namespace ixvivia.Tests
         }
 
         // A tab as the hub holds it: its controls made, the text boxes empty as WPF's start.
-        static object Tab(System.Type type)
+        internal static object Tab(System.Type type)
         {
             object tab = FormatterServices.GetUninitializedObject(type);
             foreach (FieldInfo field in type.GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
@@ -286,7 +286,7 @@ namespace ixvivia.Tests
 
         // The list boxes (and grids' list columns) of a tab that compare or show their items under a property
         // name, and those names the items' type does not have (WPF then selects nothing and shows the type's name).
-        static string[] PathsNamingNoProperty(object tab, out int bound)
+        internal static string[] PathsNamingNoProperty(object tab, out int bound)
         {
             System.Collections.Generic.List<string> wrong = new System.Collections.Generic.List<string>();
             bound = 0;

@@ -32,6 +32,11 @@ namespace System.Windows.Controls
             return items.Add(newItem);
         }
 
+        public void Clear()
+        {
+            items.Clear();
+        }
+
         public override int IndexOf(object item)
         {
             return items.IndexOf(item);
