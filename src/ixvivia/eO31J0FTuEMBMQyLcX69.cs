@@ -25,19 +25,10 @@ namespace ixvivia
     public static bool IsActive() => JsonConvert.DeserializeObject<bool>(((object) RemoteService.ServiceClient.call(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (-(-647989591)) ^ 649605057), (object[]) null, 400000)[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1566613992 << 6 ^ 1479048438)]).ToString());
   }
 
-  public class parasutGetCodeForm : Window, IComponentConnector
+  public partial class parasutGetCodeForm : Window
   {
-    private bool _contentLoaded;
     private string url = "";
     public static JObject parasutToken = new JObject();
-    internal WebBrowser webBrowser1;
-    internal TextBox parasut_code;
-    internal TextBox parasut_access_code;
-    internal Button button1;
-    internal Button button2;
-    internal Label label1;
-    internal Label label2;
-    internal Button button3;
 
     public parasutGetCodeForm()
     {
@@ -102,59 +93,5 @@ namespace ixvivia
     }
 
     private void button3_Click(object a, RoutedEventArgs c) => this.getCode();
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-    public void InitializeComponent()
-    {
-      if (this._contentLoaded)
-        return;
-      this._contentLoaded = true;
-      Application.LoadComponent((object) this, new Uri(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1175424376), UriKind.Relative));
-    }
-
-    [DebuggerNonUserCode]
-    [GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-    [EditorBrowsable(EditorBrowsableState.Never)]
-    void IComponentConnector.Connect(int connectionId, object target)
-    {
-      switch (connectionId)
-      {
-        case 1:
-          ((FrameworkElement) target).Loaded += new RoutedEventHandler(this.Window_Loaded);
-          break;
-        case 2:
-          this.webBrowser1 = (WebBrowser) target;
-          this.webBrowser1.Navigated += new NavigatedEventHandler(this.webBrowser1_Navigated);
-          break;
-        case 3:
-          this.parasut_code = (TextBox) target;
-          break;
-        case 4:
-          this.parasut_access_code = (TextBox) target;
-          break;
-        case 5:
-          this.button1 = (Button) target;
-          this.button1.Click += new RoutedEventHandler(this.button1_Click);
-          break;
-        case 6:
-          this.button2 = (Button) target;
-          this.button2.Click += new RoutedEventHandler(this.button2_Click);
-          break;
-        case 7:
-          this.label1 = (Label) target;
-          break;
-        case 8:
-          this.label2 = (Label) target;
-          break;
-        case 9:
-          this.button3 = (Button) target;
-          this.button3.Click += new RoutedEventHandler(this.button3_Click);
-          break;
-        default:
-          this._contentLoaded = true;
-          break;
-      }
-    }
   }
 }

@@ -9,73 +9,12 @@ namespace ixvivia
     /// <summary>
     /// eansharePlanForm
     /// </summary>
-    public class eansharePlanForm : System.Windows.Window, System.Windows.Markup.IComponentConnector
+    public partial class eansharePlanForm : System.Windows.Window
     {
-        
-        #line 13 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.Button button_add;
-        
-        #line default
-        #line hidden
-        
-        #line 15 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.DatePicker datePicker1;
-        
-        #line default
-        #line hidden
-        
-        #line 16 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.CheckBox send_facebook;
-        
-        #line default
-        #line hidden
-        
-        #line 17 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.CheckBox send_twitter;
-        
-        #line default
-        #line hidden
-        
-        #line 18 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.CheckBox send_instagram;
-        
-        #line default
-        #line hidden
-        
-        #line 21 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.Label label1;
-        
-        #line default
-        #line hidden
-        
-        #line 22 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.TextBox eanshare_paylasim_zamani;
-        
-        #line default
-        #line hidden
-        
-        #line 24 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.Label label2;
-        
-        #line default
-        #line hidden
-        
-        #line 27 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.Label label3;
-        
-        #line default
-        #line hidden
-        
-        #line 28 "..\..\eansharePlanForm.xaml"
-        internal System.Windows.Controls.ComboBox eanshare_time;
-        
-        #line default
-        #line hidden
         
         private System.Collections.Generic.List<long> productIds;
 
         private long id;
-        private bool _contentLoaded;
 
         public eansharePlanForm(System.Collections.Generic.List<long> _product_ids)
         {
@@ -237,67 +176,6 @@ namespace ixvivia
         static eansharePlanForm()
         {
             e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
-        }
-
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        public void InitializeComponent()
-        {
-            if (_contentLoaded)
-            {
-                return;
-            }
-            _contentLoaded = true;
-            System.Uri resourceLocater = new System.Uri(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043649657), System.UriKind.Relative);
-            #line 1 "..\..\eansharePlanForm.xaml"
-            System.Windows.Application.LoadComponent(this, resourceLocater);
-            #line default
-            #line hidden
-        }
-        
-        [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [System.CodeDom.Compiler.GeneratedCodeAttribute("PresentationBuildTasks", "4.0.0.0")]
-        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
-        void System.Windows.Markup.IComponentConnector.Connect(int connectionId, object target)
-        {
-            switch (connectionId)
-            {
-            case 1:
-            ((eansharePlanForm)(target)).Loaded += new System.Windows.RoutedEventHandler(this.Window_Loaded);
-            return;
-            case 2:
-            this.button_add = ((System.Windows.Controls.Button)(target));
-            this.button_add.Click += new System.Windows.RoutedEventHandler(this.button_add_Click);
-            return;
-            case 3:
-            this.datePicker1 = ((System.Windows.Controls.DatePicker)(target));
-            return;
-            case 4:
-            this.send_facebook = ((System.Windows.Controls.CheckBox)(target));
-            return;
-            case 5:
-            this.send_twitter = ((System.Windows.Controls.CheckBox)(target));
-            return;
-            case 6:
-            this.send_instagram = ((System.Windows.Controls.CheckBox)(target));
-            return;
-            case 7:
-            this.label1 = ((System.Windows.Controls.Label)(target));
-            return;
-            case 8:
-            this.eanshare_paylasim_zamani = ((System.Windows.Controls.TextBox)(target));
-            return;
-            case 9:
-            this.label2 = ((System.Windows.Controls.Label)(target));
-            return;
-            case 10:
-            this.label3 = ((System.Windows.Controls.Label)(target));
-            return;
-            case 11:
-            this.eanshare_time = ((System.Windows.Controls.ComboBox)(target));
-            return;
-            }
-            this._contentLoaded = true;
         }
     }
 }

@@ -15,35 +15,11 @@ using r5tB92F0P75ZXEvrfQMS;
 
 namespace ixvivia
 {
-	public class updateProductsN11Discount : Window, IComponentConnector
+	public partial class updateProductsN11Discount : Window
 	{
 		private List<long> productIds;
 
 		private DataTable table;
-
-		internal ComboBox n11_discountValue;
-
-		internal TextBox deger;
-
-		internal Label label1;
-
-		internal Label label2;
-
-		internal Button button1;
-
-		internal Button button2;
-
-		internal GroupBox groupBox1;
-
-		internal Label label3;
-
-		internal Label label4;
-
-		internal Label label5;
-
-		internal Button button3;
-
-		private bool _contentLoaded;
 
 		static updateProductsN11Discount()
 		{
@@ -111,68 +87,6 @@ namespace ixvivia
 			amRfXaOSEbqOdVCyXdE.R15fo6tbOp();
 			amRfXaOSEbqOdVCyXdE.FUbf5nxs4N();
 			MessageBox.Show(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 51346784));
-		}
-
-		[DebuggerNonUserCode]
-		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-		public void InitializeComponent()
-		{
-			if (_contentLoaded)
-			{
-				return;
-			}
-			_contentLoaded = true;
-			Uri resourceLocator = new Uri(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53872778), UriKind.Relative);
-			Application.LoadComponent(this, resourceLocator);
-		}
-
-		[DebuggerNonUserCode]
-		[GeneratedCode("PresentationBuildTasks", "4.0.0.0")]
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		void IComponentConnector.Connect(int connectionId, object target)
-		{
-			switch (connectionId)
-			{
-			case 1:
-				n11_discountValue = (ComboBox)target;
-				break;
-			case 2:
-				deger = (TextBox)target;
-				break;
-			case 3:
-				label1 = (Label)target;
-				break;
-			case 4:
-				label2 = (Label)target;
-				break;
-			case 5:
-				button1 = (Button)target;
-				button1.Click += button1_Click;
-				break;
-			case 6:
-				button2 = (Button)target;
-				button2.Click += button2_Click;
-				break;
-			case 7:
-				groupBox1 = (GroupBox)target;
-				break;
-			case 8:
-				label3 = (Label)target;
-				break;
-			case 9:
-				label4 = (Label)target;
-				break;
-			case 10:
-				label5 = (Label)target;
-				break;
-			case 11:
-				button3 = (Button)target;
-				button3.Click += button3_Click;
-				break;
-			default:
-				_contentLoaded = true;
-				break;
-			}
 		}
 	}
 }
