@@ -18,6 +18,7 @@ namespace ixvivia
         public getirMain()
         {
             InitializeComponent();
+            products_getir(new System.Collections.Hashtable());
 
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(StatusTimer_Elapsed);
@@ -67,8 +68,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Shows the Getir product rows that match the filter in the grid (smartNotificationForm opens
-        /// this window with approved = 0 or isActive = 0). The window's own product-list reader stands
+        /// Shows the Getir product rows that match the filter in the grid (all of them when the window is
+        /// made; smartNotificationForm then opens it with approved = 0 or isActive = 0). The window's own product-list reader stands
         /// nowhere: asked of the agent under this member's name.
         /// </summary>
         public void products_getir(System.Collections.Hashtable filter)

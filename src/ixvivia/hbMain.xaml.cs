@@ -18,6 +18,7 @@ namespace ixvivia
         public hbMain()
         {
             InitializeComponent();
+            product_hepsiburada(new System.Collections.Hashtable());
 
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(StatusTimer_Elapsed);
@@ -68,8 +69,8 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// Shows the Hepsiburada product rows that match the filter in the grid (smartNotificationForm opens
-        /// this window with approved = 0). The window's own product-list reader stands
+        /// Shows the Hepsiburada product rows that match the filter in the grid (all of them when the window
+        /// is made; smartNotificationForm then opens it with approved = 0). The window's own product-list reader stands
         /// nowhere: asked of the agent under this member's name.
         /// </summary>
         public void product_hepsiburada(System.Collections.Hashtable filter)

@@ -369,5 +369,32 @@ namespace ixvivia.Tests
             Assert.Empty(SettingsTabTests.PathsNamingNoProperty(wizard, out bound));
             Assert.Equal(3, bound);
         }
+
+        [Fact]
+        public void HepsiburadaAndGetirWindowsListTheirProductsWhenMade()
+        {
+            // hbMain's and getirMain's constructors (their main-window tiles), run on windows made without their view.
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (Type window in new[] { typeof(hbMain), typeof(getirMain) })
+            {
+                object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+                System.Reflection.FieldInfo field = window.GetField("dataGrid1", own);
+                dynamic grid = Activator.CreateInstance(field.FieldType);
+                field.SetValue(form, (object)grid);
+                agent.Server.Answers["execFunc"] = "{\"data\":[{\"id\":7}]}";
+                try
+                {
+                    window.GetConstructor(Type.EmptyTypes).Invoke(form, null);
+                }
+                finally
+                {
+                    agent.Server.Answers.Remove("execFunc");
+                    window.GetMethod("Window_Closed", own).Invoke(form, new object[] { null, null });
+                }
+
+                Assert.Equal(1, ((System.Data.DataView)grid.ItemsSource).Count);
+                Assert.Equal("{}", (string)Params(Call(window == typeof(hbMain) ? "product_hepsiburada" : "products_getir"))[0]["jsonValue"]);
+            }
+        }
     }
 }
