@@ -44,7 +44,7 @@ namespace ixvivia
                 // so the warning fires only when n11 order sync goes from off (or n11 disabled) to
                 // on with n11 enabled. Leaving an already-active sync as it is does not prompt
                 // again.
-                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_siparis"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11_enable"].ToString() == "0")
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11ff_sync_order"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["n11ff_enable"].ToString() == "0")
                 {
                     if (n11ff_sync_order.IsChecked == true && n11ff_enable.IsChecked == true)
                     {
@@ -58,9 +58,8 @@ namespace ixvivia
 
                     }
                 }
-                // Same transition check and prompt as for n11, using the radium keys. The saved
-                // key is "radium_enabled", while the n11 key is "n11_enable".
-                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_siparis"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_enabled"].ToString() == "0")
+                // Same transition check and prompt as for n11, using the radium keys.
+                if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_sync_order"].ToString() == "0" || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["radium_enable"].ToString() == "0")
                 {
                     if (radium_sync_order.IsChecked == true && radium_enable.IsChecked == true)
                     {
@@ -83,14 +82,14 @@ namespace ixvivia
                     otherCargoChanged = false;
                 }
 
-                settings["n11_enable"] = n11ff_enable.IsChecked == true ? "1" : "0";
-                settings["n11_siparis"] = n11ff_sync_order.IsChecked == true ? "1" : "0";
-                settings["n11_password"] = n11ff_password.Password;
-                settings["n11_username"] = n11ff_username.Text;
-                settings["n11_tenant"] = n11ff_tenant.Text;
+                settings["n11ff_enable"] = n11ff_enable.IsChecked == true ? "1" : "0";
+                settings["n11ff_sync_order"] = n11ff_sync_order.IsChecked == true ? "1" : "0";
+                settings["n11ff_password"] = n11ff_password.Password;
+                settings["n11ff_username"] = n11ff_username.Text;
+                settings["n11ff_tenant"] = n11ff_tenant.Text;
 
-                settings["radium_enabled"] = radium_enable.IsChecked == true ? "1" : "0";
-                settings["radium_siparis"] = radium_sync_order.IsChecked == true ? "1" : "0";
+                settings["radium_enable"] = radium_enable.IsChecked == true ? "1" : "0";
+                settings["radium_sync_order"] = radium_sync_order.IsChecked == true ? "1" : "0";
                 settings["radium_send_auto_order"] = radium_send_auto_order.IsChecked == true ? "1" : "0";
                 settings["radium_password"] = radium_password.Password;
                 settings["radium_username"] = radium_username.Text;
@@ -112,8 +111,8 @@ namespace ixvivia
 
                 settings["radium_suppliers_not_send_cargo"] = radiumSuppliers;
                 settings["getir_enable"] = getir_enable.IsChecked == true ? "1" : "0";
-                settings["getir_order_sync"] = getir_sync_order.IsChecked == true ? "1" : "0";
-                settings["getir_product_sync"] = getir_sync_product.IsChecked == true ? "1" : "0";
+                settings["getir_sync_order"] = getir_sync_order.IsChecked == true ? "1" : "0";
+                settings["getir_sync_product"] = getir_sync_product.IsChecked == true ? "1" : "0";
                 settings["getir_cari_sayac_kullan"] = getir_cari_sayac_kullan.IsChecked == true ? "1" : "0";
                 settings["getir_cari_onek"] = getir_cari_onek.Text;
                 settings["getir_order_otomatically_approve"] = getir_order_otomatically_approve.IsChecked == true ? "1" : "0";
@@ -503,7 +502,7 @@ namespace ixvivia
                 settings["genel_order_market_place_hour"] = genel_order_market_place_hour.SelectedValue;
                 settings["genel_order_market_place_minute"] = genel_order_market_place_minute.SelectedValue;
                 settings["mobil_depo_camera_delay"] = mobil_depo_camera_delay.Text;
-                settings["mobile_store_product_type_combo"] = mobile_store_product_type_combo.SelectedValue;
+                settings["mobile_store_product_type"] = mobile_store_product_type_combo.SelectedValue;
                 settings["amazon_fulfillment"] = amazon_fulfillment.IsChecked == true ? "1" : "0";
                 settings["api_cari_onek"] = api_cari_onek.Text;
                 settings["api_cargo_otomatically_send"] = api_cargo_otomatically_send.IsChecked == true ? "1" : "0";

@@ -381,6 +381,56 @@ namespace ixvivia.Tests
                 Assert.Equal(i + 1, JArray.Parse((string)stored[keys[i]]).Count);
             }
         }
+
+        [Fact]
+        public void GeneralTabSavesItsIntegrationSwitchesUnderTheKeysItsLoadReads()
+        {
+            // SettingsForm's save, on a form whose constructor never ran, with every choice box on an empty
+            // choice: the stand-in's settings hold no stored lists, so the save stops past the general tab's boxes.
+            object form = Tab(typeof(SettingsForm));
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            foreach (FieldInfo field in typeof(SettingsForm).GetFields(flags))
+            {
+                object box = field.GetValue(form);
+                if (box != null && box.GetType().FullName == "System.Windows.Controls.ComboBox")
+                {
+                    ((dynamic)box).SelectedValue = "";
+                }
+            }
+            foreach (string box in new[] { "n11ff_enable", "n11ff_sync_order", "radium_enable", "radium_sync_order", "getir_sync_order", "getir_sync_product" })
+            {
+                ((dynamic)typeof(SettingsForm).GetField(box, flags).GetValue(form)).IsChecked = true;
+            }
+            ((dynamic)typeof(SettingsForm).GetField("n11ff_username", flags).GetValue(form)).Text = "u1";
+            ((dynamic)typeof(SettingsForm).GetField("n11ff_tenant", flags).GetValue(form)).Text = "t1";
+            ((dynamic)typeof(SettingsForm).GetField("n11ff_password", flags).GetValue(form)).Password = "p1";
+            ((dynamic)typeof(SettingsForm).GetField("mobile_store_product_type_combo", flags).GetValue(form)).SelectedValue = "Gtin";
+            // The marketplace tab's N11 switch, off, in the table the tabs share.
+            StoredSettings stored = new StoredSettings();
+            stored["n11_enable"] = "0";
+            typeof(SettingsForm).GetField("settings", flags).SetValue(form, stored);
+            System.Collections.Hashtable loaded = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new StoredSettings();
+                typeof(SettingsForm).GetMethod("saveSettings", flags).Invoke(form, null);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = loaded;
+            }
+
+            // The keys the form's load (LoadSettings) fills these boxes from.
+            foreach (string key in new[] { "n11ff_enable", "n11ff_sync_order", "radium_enable", "radium_sync_order", "getir_sync_order", "getir_sync_product" })
+            {
+                Assert.Equal("1", stored[key]);
+            }
+            Assert.Equal("u1", stored["n11ff_username"]);
+            Assert.Equal("t1", stored["n11ff_tenant"]);
+            Assert.Equal("p1", stored["n11ff_password"]);
+            Assert.Equal("Gtin", stored["mobile_store_product_type"]);
+            Assert.Equal("0", stored["n11_enable"]);
+        }
     }
 
     public class SetupWizardMatchingTests
