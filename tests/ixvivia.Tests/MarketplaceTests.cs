@@ -304,5 +304,97 @@ namespace ixvivia.Tests
                 Assert.Equal("madde " + point, (string)values["amazon_bulletpoint_" + point]);
             }
         }
+
+        [Fact]
+        public void TrendyolMessageReplyGoesToTheChosenConversation()
+        {
+            // trendyolMessageList's load and its "Cevapla" button (trendyolMain's "Mesajlar"), on a window whose constructor never ran.
+            Type window = typeof(trendyolMessageList);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "dtg_messageList", "textBox1", "groupBox1" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            dynamic grid = window.GetField("dtg_messageList", own).GetValue(form);
+            ((dynamic)window.GetField("textBox1", own).GetValue(form)).Text = "Kargoya verildi";
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"result\":{\"conversations\":[{\"id\":1700000000,\"conversationDate\":\"d\",\"subject\":\"s\",\"fromName\":\"f\",\"messageBody\":\"m\",\"secim\":\"0\"}]}}";
+                window.GetMethod("Window_Loaded", own).Invoke(form, new object[] { null, null });
+                object row = ((JArray)grid.ItemsSource)[0];
+                grid.SelectedItems.Add(row);
+                grid.SelectedItem = row;
+
+                agent.Server.Answers["execFunc"] = "{\"result\":\"false\"}";
+                window.GetMethod("button_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            JArray param = Params(Call("trendyol_replyMessage"));
+            Assert.Equal("\"1700000000\"", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Kargoya verildi\"", (string)param[1]["jsonValue"]);
+        }
+
+        [Fact]
+        public void MessageFiltersAndWizardSearchBoxesCompareAndShowTheirItemsByPropertiesTheItemsHave()
+        {
+            // messageMain's four filters and the setup wizard's supplier, currency and brand boxes, filled by
+            // their loaders on windows whose constructors never ran.
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object messages = SettingsTabTests.Tab(typeof(messageMain));
+            typeof(messageMain).GetMethod("bindForm", own).Invoke(messages, null);
+            object wizard = SettingsTabTests.Tab(typeof(KurulumAsistanMain));
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["currency"] = "TRY" };
+                foreach (string loader in new[] { "GetProductSupplier", "GetCurrencyTypes", "get_Brand_List" })
+                {
+                    typeof(KurulumAsistanMain).GetMethod(loader, own).Invoke(wizard, null);
+                }
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+
+            int bound;
+            Assert.Empty(SettingsTabTests.PathsNamingNoProperty(messages, out bound));
+            Assert.Equal(4, bound);
+            Assert.Empty(SettingsTabTests.PathsNamingNoProperty(wizard, out bound));
+            Assert.Equal(3, bound);
+        }
+
+        [Fact]
+        public void HepsiburadaAndGetirWindowsListTheirProductsWhenMade()
+        {
+            // hbMain's and getirMain's constructors (their main-window tiles), run on windows made without their view.
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (Type window in new[] { typeof(hbMain), typeof(getirMain) })
+            {
+                object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+                System.Reflection.FieldInfo field = window.GetField("dataGrid1", own);
+                dynamic grid = Activator.CreateInstance(field.FieldType);
+                field.SetValue(form, (object)grid);
+                agent.Server.Answers["execFunc"] = "{\"data\":[{\"id\":7}]}";
+                try
+                {
+                    window.GetConstructor(Type.EmptyTypes).Invoke(form, null);
+                }
+                finally
+                {
+                    agent.Server.Answers.Remove("execFunc");
+                    window.GetMethod("Window_Closed", own).Invoke(form, new object[] { null, null });
+                }
+
+                Assert.Equal(1, ((System.Data.DataView)grid.ItemsSource).Count);
+                Assert.Equal("{}", (string)Params(Call(window == typeof(hbMain) ? "product_hepsiburada" : "products_getir"))[0]["jsonValue"]);
+            }
+        }
     }
 }
