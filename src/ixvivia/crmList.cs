@@ -100,8 +100,8 @@ namespace ixvivia
 
             
 
-            // "tarih" is the formatted display date. "createdDate" keeps the raw service text and
-            // is what gets passed to crmForm.
+            // "tarih" is the formatted display date. "createdDate" keeps the raw service text; its
+            // date part is what crmForm gets as createdtime.
             ticket_lists.ItemsSource = dt.DefaultView;
         }
         private void ticket_lists_MouseDoubleClick(object sender, MouseButtonEventArgs e)
@@ -110,14 +110,12 @@ namespace ixvivia
             {
                 var row = (DataRowView)ticket_lists.SelectedItem;
                 Hashtable data = new Hashtable();
-                data["id"] = row["id"];
-                data["subject"] = row["subject"];
-                data["createdDate"] = row["createdDate"];
-                data["firstname"] = row["firstname"];
-                data["status"] = row["status"];
-                data["tarih"] = row["tarih"];
-                data["email"] = row["email"];
-                data["phone"] = row["phone"];
+                data["ticketid"] = row["id"];
+                data["ticketnumber"] = row["id"];
+                data["title"] = row["subject"];
+                data["description"] = "";
+                data["solution"] = "";
+                data["createdtime"] = row["createdDate"].ToString().Split(' ')[0];
                 new crmForm(data).Show();
             }
         }

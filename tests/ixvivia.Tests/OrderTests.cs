@@ -403,5 +403,46 @@ namespace ixvivia.Tests
             Assert.Equal("yes", (string)mapping["tax_included"]);
             Assert.Equal("no", (string)mapping["update_status"]);
         }
+
+        // crmList's double-click on a listed ticket opens crmForm with the keys the form reads: the ticket
+        // (id, number, title) from the row, the day of its creation; the form then asks the ticket's comments.
+        [Fact]
+        public void CrmTicketOpenedFromTheListShowsItsRowAndAsksItsComments()
+        {
+            Type application = Type.GetType("System.Windows.Application, PresentationFramework");
+            object running = application.GetProperty("Current").GetValue(null) ?? Activator.CreateInstance(application);
+            IEnumerable windows = (IEnumerable)application.GetProperty("Windows").GetValue(running);
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(crmList));
+            Control(list, "ticket_status").SelectedValue = "open";
+            Control(list, "chk_date_enable");
+            dynamic grid = Control(list, "ticket_lists");
+            object form;
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":[{\"id\":\"7\",\"subject\":\"Kargo\",\"email\":\"\",\"phone\":\"\",\"status\":\"open\",\"createdDate\":\"2024-05-01 10:00:00\",\"firstname\":\"Ali\"}]}";
+                Run(list, "refresh");
+                grid.SelectedItem = ((System.Data.DataView)grid.ItemsSource)[0];
+
+                // The stand-in's window loads no view, so the form stops at its first control; it holds the ticket by then.
+                Assert.ThrowsAny<Exception>(() => Run(list, "ticket_lists_MouseDoubleClick", null, null));
+                form = windows.OfType<crmForm>().Last();
+                foreach (string name in new[] { "send_ticket", "ticket_no", "ticket_title", "description", "solution", "createdtime", "comment_list" })
+                {
+                    Control(form, name);
+                }
+                agent.Server.Answers["execFunc"] = "{\"data\":[]}";
+                Run(form, "vayaE");
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            Assert.Equal("7", (string)((dynamic)typeof(crmForm).GetField("ticket_no", Own).GetValue(form)).Content);
+            Assert.Equal("Kargo", (string)((dynamic)typeof(crmForm).GetField("ticket_title", Own).GetValue(form)).Text);
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("crm_Comment", (string)request.Body["methodName"]);
+            Assert.Equal("\"7\"", (string)Param(request)[0]["jsonValue"]);
+        }
     }
 }

@@ -1,5 +1,5 @@
 // Types-only stand-in for WPF's PresentationCore (see WpfTypes.cs): the routed event and the arguments a click
-// handler takes, so that a handler of the program can be called; nothing raises them.
+// handler and a mouse-button handler take, so that a handler of the program can be called; nothing raises them.
 namespace System.Windows
 {
     public class RoutedEvent
@@ -21,5 +21,13 @@ namespace System.Windows
 
         public RoutedEvent RoutedEvent { get; set; }
         public object Source { get; set; }
+    }
+}
+
+namespace System.Windows.Input
+{
+    // A double-click handler's arguments; nothing reads them.
+    public class MouseButtonEventArgs : RoutedEventArgs
+    {
     }
 }
