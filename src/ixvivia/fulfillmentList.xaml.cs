@@ -466,7 +466,7 @@ namespace ixvivia
                             _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
-                                , genel.longConvert(row["fulfillment_id"].ToString()), _apifilter);
+                                , genel.longConvert(row["ws_fulfillment_id"].ToString()), _apifilter);
                         }
                         else
                         {
@@ -578,7 +578,7 @@ namespace ixvivia
                         _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
-                            , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
+                            , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {
@@ -612,7 +612,7 @@ namespace ixvivia
                         _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
-                            , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
+                            , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {
@@ -648,7 +648,7 @@ namespace ixvivia
                         _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
-                            , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
+                            , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {
@@ -704,7 +704,7 @@ namespace ixvivia
                         _apifilter["user"] = ixvivia.Software.AccountSession.account_username + " - " + ixvivia.Software.AccountSession.client_info;
 
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.apiUpdate(_filter
-                            , genel.longConvert(dtproduct["fulfillment_id"].ToString()), _apifilter);
+                            , genel.longConvert(dtproduct["ws_fulfillment_id"].ToString()), _apifilter);
                     }
                     else
                     {

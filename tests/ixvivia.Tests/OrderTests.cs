@@ -444,5 +444,37 @@ namespace ixvivia.Tests
             Assert.Equal("crm_Comment", (string)request.Body["methodName"]);
             Assert.Equal("\"7\"", (string)Param(request)[0]["jsonValue"]);
         }
+
+        // fulfillmentList's status menus: a row with no fulfillment id goes to the API update under its
+        // web-service id (as the list's save sends it), never under id 0.
+        [Fact]
+        public void FulfillmentStatusChangeOfARowWithoutFulfillmentIdUsesItsWebServiceId()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(fulfillmentList));
+            System.Data.DataTable rows = new System.Data.DataTable();
+            rows.Columns.Add("fulfillment_id");
+            rows.Columns.Add("ws_fulfillment_id");
+            rows.Rows.Add("0", "55");
+            Control(list, "dt_product").SelectedItems.Add(rows.DefaultView[0]);
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            object app = settings["material_app"];
+            settings["material_app"] = "n11";
+            try
+            {
+                Run(list, "dt_product_fulfillment_order_status_pasive_Click", null, null);
+                AgentRequest order = agent.Last("execFunc");
+                Assert.Equal("apiUpdate", (string)order.Body["methodName"]);
+                Assert.Equal("55", (string)Param(order)[1]["jsonValue"]);
+
+                Run(list, "dt_product_fulfillment_product_status_active_Click", null, null);
+                AgentRequest product = agent.Last("execFunc");
+                Assert.Equal("apiUpdate", (string)product.Body["methodName"]);
+                Assert.Equal("55", (string)Param(product)[1]["jsonValue"]);
+            }
+            finally
+            {
+                settings["material_app"] = app;
+            }
+        }
     }
 }
