@@ -136,7 +136,7 @@ namespace ixvivia
                 param["currency"] = "TL";
                 param["user_type"] = 2;
                 param["temp_status"] = 2;
-                param["created_at"] = DateTime.Now.ToString("d.M.Y H:i");
+                param["created_at"] = DateTime.Now.ToString("dd.MM.yyyy HH:mm");
                 this.id = Orders.OrderStore.insertOrderY(param);
                 updateStatus(id);
             }
@@ -148,7 +148,7 @@ namespace ixvivia
             }
 
             // The label shows the local time of the last successful write in this window.
-            this.kayitbilgisi.Content = "Son Güncelleme : " + DateTime.Now.ToString("d.M.Y H:i:s");
+            this.kayitbilgisi.Content = "Son Güncelleme : " + DateTime.Now.ToString("dd.MM.yyyy HH:mm:ss");
         }
 
 
