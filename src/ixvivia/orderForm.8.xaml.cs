@@ -39,7 +39,7 @@ namespace ixvivia
 
 
                 printTemplateDialog dialog = new printTemplateDialog();
-
+                dialog.ShowDialog();
 
                 // A manual invoice number is assigned only when invoice numbering is enabled and
                 // the template type is 0.
@@ -63,11 +63,7 @@ namespace ixvivia
                     }
                 }
 
-                // The invoice data is built before the template dialog is shown, using the
-                // template type read before it.
                 var fatura_data_list = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getFaturaDataList(ids, dialog.getTemplateSablonTipi());
-
-                dialog.ShowDialog();
 
                 // An empty template name means nothing was chosen, so nothing is printed but the
                 // form is still refreshed.
