@@ -41,6 +41,7 @@ namespace ixvivia
         private void get_trd_brand_Click(object sender, RoutedEventArgs e)
         {
             dataTable = trendyol.fetchBrands();
+            brandlist.ItemsSource = dataTable.DefaultView;
         }
 
         private void search_button_Click(object sender, RoutedEventArgs e)
@@ -48,6 +49,7 @@ namespace ixvivia
             if ((brand_search_text.Text == ""))
             {
                 dataTable = trendyol.fetchBrands();
+                brandlist.ItemsSource = dataTable.DefaultView;
                 return;
             }
             dtFiltered = trendyol.fetchBrands(brand_search_text.Text);

@@ -442,5 +442,32 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void TrendyolBrandFetchShowsTheFetchedBrandsInTheList()
+        {
+            // trendyolBrandMapForm's "Markaları Getir" button, then its search with no text, on a window whose constructor never ran.
+            System.Type type = typeof(trendyolBrandMapForm);
+            object form = WithEmptyControls(type);
+            object list = type.GetField("brandlist", Own).GetValue(form);
+            System.Reflection.PropertyInfo rows = list.GetType().GetProperty("ItemsSource");
+            agent.Server.Answers["execFunc"] = "{\"result\":[{\"ID\":5,\"NAME\":\"Nike\"},{\"ID\":6,\"NAME\":\"Puma\"}]}";
+            try
+            {
+                type.GetMethod("get_trd_brand_Click", Own).Invoke(form, new object[] { null, null });
+                Assert.Equal(new[] { "Nike", "Puma" }, ((System.Data.DataView)rows.GetValue(list)).Cast<System.Data.DataRowView>().Select(r => (string)r["NAME"]));
+
+                rows.SetValue(list, null);
+                object text = type.GetField("brand_search_text", Own).GetValue(form);
+                text.GetType().GetProperty("Text").SetValue(text, "");
+                type.GetMethod("search_button_Click", Own).Invoke(form, new object[] { null, null });
+                Assert.Equal(2, ((System.Data.DataView)rows.GetValue(list)).Count);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+            Assert.Equal("trendyol_fetchBrands", (string)agent.Last("execFunc").Body["methodName"]);
+        }
     }
 }
