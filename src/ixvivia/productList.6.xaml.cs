@@ -50,6 +50,7 @@ namespace ixvivia
                     this.screenDeselect();
                 }
             }
+            ProductList_KeyDown(sender, e);
         }
 
         private void Window_KeyUp(object sender, KeyEventArgs e)

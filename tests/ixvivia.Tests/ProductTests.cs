@@ -469,5 +469,31 @@ namespace ixvivia.Tests
             }
             Assert.Equal("trendyol_fetchBrands", (string)agent.Last("execFunc").Body["methodName"]);
         }
+
+        [Fact]
+        public void F5InTheProductListWindowRefreshesTheList()
+        {
+            // productList's window key handler (the view's KeyDown) with F5, on a window whose constructor never ran:
+            // the list's refresh starts, asking the agent for the category values its filter reads first.
+            System.Type type = typeof(productList);
+            object list = WithEmptyControls(type);
+            object page = type.GetField("page_box", Own).GetValue(list);
+            page.GetType().GetProperty("Text").SetValue(page, "");
+            System.Type key = System.Type.GetType("System.Windows.Input.Key, WindowsBase");
+            object f5 = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Input.KeyEventArgs, PresentationCore"), System.Enum.Parse(key, "F5"));
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["execFunc"] = "{\"data\":[]}";
+            try
+            {
+                // The category tree, a control of the program's own, is not made here, so the refresh stops at it.
+                System.Exception failed = Assert.Throws<System.Reflection.TargetInvocationException>(() => type.GetMethod("Window_KeyDown", Own).Invoke(list, new object[] { list, f5 }));
+                Assert.IsType<System.NullReferenceException>(failed.InnerException);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+            Assert.Equal(new[] { "categoryglobal" }, agent.Server.Requests.Skip(before).Select(r => (string)r.Body["methodName"]));
+        }
     }
 }

@@ -1,6 +1,6 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
 // which hold the rows, the chosen value and the chosen rows the program puts in them, and the
-// elements' base with their name, parent and the data they stand for; nothing shows them.
+// elements' base with their name, parent and the data they stand for (finding none by name); nothing shows them.
 namespace System.Windows
 {
     public class FrameworkElement : UIElement
@@ -10,6 +10,12 @@ namespace System.Windows
         public string Name { get; set; }
 
         public object DataContext { get; set; }
+
+        // The stand-in keeps no name scope: no element is found by name.
+        public object FindName(string name)
+        {
+            return null;
+        }
     }
 }
 

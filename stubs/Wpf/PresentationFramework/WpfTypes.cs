@@ -7,7 +7,7 @@ namespace System.Windows
     public enum WindowState { Normal, Minimized, Maximized }
 
     // A window joins the running application's window list when it is made, as in WPF.
-    public class Window : UIElement
+    public class Window : FrameworkElement
     {
         public Window()
         {
