@@ -15,11 +15,12 @@ namespace ixvivia
         {
             this.InitializeComponent();
 
-            // Closes every window except the login window. The main window is flagged
+            // Closes every window except the login window and this list itself (it is already in
+            // the application's window list). The main window is flagged
             // first so that its own close handling can tell this was a planned close.
             foreach (Window window in App.Current.Windows)
             {
-                if (window.GetType() != typeof(Login))
+                if (window.GetType() != typeof(Login) && window.GetType() != typeof(IxviviaList))
                 {
                     if (typeof(MainWindow) == window.GetType())
                     {
