@@ -153,9 +153,8 @@ namespace ixvivia.Software
                 if (source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 223720917)] != null) firstSection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1356734678)] = source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 537887244)];
                 if (source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1481632218 ^ -1483190468)] != null) fourthSection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -470274343)] = source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -385104026)];
                 if (source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 866840702)] != null) thirdSection[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669725410)] = source[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1621694147)];
-                // The marketplace settings are fetched here for the null check and fetched again
-                // for the loop. If the second fetch returns null, the foreach throws, and the
-                // catch discards the whole update.
+                // The marketplace settings are fetched here for the check and fetched again for
+                // the loop (an account without Mirakl stores gives an empty list).
                 if (ixvivia.mirakl.getMiraklSettings() != null)
                 {
                     // Entries are copied only for the integrations listed at the time of this

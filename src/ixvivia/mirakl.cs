@@ -40,9 +40,9 @@ namespace ixvivia
 
         public static List<miraklSettings> getMiraklSettings()
         {
-            List<miraklSettings> list = null;
-            // Returns null, not an empty list, when the settings table has no "mirakl_settings"
-            // entry (the JSON array SettingsPazaryeri saves); callers must check for null.
+            List<miraklSettings> list = new List<miraklSettings>();
+            // Returns an empty list when the settings table has no "mirakl_settings" entry (the
+            // JSON array SettingsPazaryeri saves): an account without Mirakl stores.
             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"] != null) list = JsonConvert.DeserializeObject<List<miraklSettings>>(PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["mirakl_settings"].ToString());
             return list;
         }

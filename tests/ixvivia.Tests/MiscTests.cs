@@ -128,14 +128,6 @@ namespace ixvivia.Tests
             Assert.Equal(before, Count("set_calderel_product_sync_all"));
         }
 
-        [Fact]
-        public void FanOutWithoutMiraklSettingsIsLoggedAndRethrown()
-        {
-            ChannelSettings();
-            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c.Remove("mirakl_settings");
-
-            Assert.ThrowsAny<NullReferenceException>(() => lorsalix.setAllSyncProduct(12, 1, ""));
-        }
             [Fact]
         public void OrderReportByHandoverDayReadsTheDayListAndPagesThroughParameters()
         {

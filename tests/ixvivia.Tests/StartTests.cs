@@ -399,4 +399,39 @@ namespace ixvivia.Tests
             Assert.Equal(query, JToken.Parse((string)request.Body["param"][0]["jsonValue"]).ToString());
         }
     }
+
+    [Collection("agent")]
+    public class BackgroundJobsTests
+    {
+        readonly AgentFixture agent;
+
+        public BackgroundJobsTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void AccountWithoutMiraklStoresStillSwitchesTheJobsAfterMirakl()
+        {
+            // genel.service_check, as the account list runs it, for an account whose settings name no Mirakl store.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable();
+                mirakl.enable = true;
+                asia.Instance.Stop();
+
+                genel.service_check();
+
+                // Mirakl is stopped and the check goes on to the last job, which it always starts.
+                Assert.False(mirakl.enable);
+                Assert.True(asia.Instance.enable);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                asia.Instance.Stop();
+            }
+        }
+    }
 }
