@@ -481,5 +481,15 @@ namespace ixvivia
                 }
             }
         }
+
+        /// <summary>
+        /// The map's date filter (MapFilter_Click). Its body is lost and no member of the sources
+        /// takes the map's date range (LoadHepsijetCityCounts reads only "il" and "siparis_kanali"),
+        /// so it is an agent call under its own name.
+        /// </summary>
+        private void LoadMap(Hashtable filter)
+        {
+            RemoteService.ServiceClient.call("MainWindow.LoadMap", new object[] { filter }, 400000);
+        }
     }
 }

@@ -354,7 +354,7 @@ namespace ixvivia {
             if (datePicker2Map.SelectedDate.HasValue) {
                 filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-771588689 << 4 ^ 539929310)] = datePicker2Map.SelectedDate.Value.ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 225804241));
             }
-            LoadHepsijetCityCounts(filter);
+            LoadMap(filter);
         }
     }
 }

@@ -299,6 +299,30 @@ namespace ixvivia.Tests
             Assert.DoesNotContain("@il", (string)request.Body["sql"]);
             Assert.Empty(JObject.Parse((string)request.Body["param"]).Properties());
         }
+
+        [Fact]
+        public void MapFilterSendsTheChosenDatesToTheMapsLoader()
+        {
+            // MainWindow.MapFilter_Click on a window whose constructor never ran: only its two date pickers are made.
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainWindow));
+            System.DateTime start = new System.DateTime(2026, 12, 1), end = new System.DateTime(2026, 12, 13);
+            foreach (var picker in new[] { ("datePicker1Map", start), ("datePicker2Map", end) })
+            {
+                System.Reflection.FieldInfo field = typeof(MainWindow).GetField(picker.Item1, own);
+                object control = System.Activator.CreateInstance(field.FieldType);
+                field.FieldType.GetProperty("SelectedDate").SetValue(control, picker.Item2);
+                field.SetValue(window, control);
+            }
+
+            typeof(MainWindow).GetMethod("MapFilter_Click", own).Invoke(window, new object[] { null, null });
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("MainWindow.LoadMap", (string)request.Body["methodName"]);
+            JObject filter = JObject.Parse((string)request.Body["param"][0]["jsonValue"]);
+            Assert.Equal(start.ToString(H(561912)), (string)filter[H(618510)]);
+            Assert.Equal(end.ToString(H(561912)), (string)filter[H(618542)]);
+        }
     }
 
     [Collection("agent")]
