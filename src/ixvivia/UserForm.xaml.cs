@@ -271,7 +271,7 @@ namespace ixvivia
 
             List<ComboBoxItemEx> cb = new List<ComboBoxItemEx>();
             // The placeholder uses "0", the same value save treats as no selection.
-            cb.Add(new ComboBoxItemEx("0", "--Seçiniz--"));
+            cb.Add(new ComboBoxItemEx("--Seçiniz--", "0"));
 
             foreach (JObject tmp in perms)
             {

@@ -458,4 +458,29 @@ namespace ixvivia.Tests
             }
         }
     }
+
+    public class UserFormTests
+    {
+        [Fact]
+        public void AccountBoxOfTheUserFormShowsItsPlaceholderAndStartsOnIt()
+        {
+            // UserForm.load_perms on a window whose constructor never ran, with an empty permission list: only its
+            // permission tabs and account box are made. The view shows each item's name and compares its id.
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(UserForm));
+            foreach (string name in new[] { "user_perms_ent", "customer_ixvivia_id" })
+            {
+                System.Reflection.FieldInfo field = typeof(UserForm).GetField(name, own);
+                field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+            }
+
+            typeof(UserForm).GetMethod("load_perms", own).Invoke(form, new object[] { new JArray() });
+
+            object box = typeof(UserForm).GetField("customer_ixvivia_id", own).GetValue(form);
+            ComboBoxItemEx placeholder = Assert.Single((System.Collections.Generic.List<ComboBoxItemEx>)box.GetType().GetProperty("ItemsSource").GetValue(box));
+            // load_start then chooses "0", the value save treats as no account.
+            Assert.Equal("0", placeholder.id);
+            Assert.Equal("--Seçiniz--", placeholder.name);
+        }
+    }
 }

@@ -1,7 +1,25 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the rows a list control is
-// given one by one, kept in order, and the view over them; nothing shows them.
+// given one by one, kept in order until cleared, and the view over them; nothing shows them.
 namespace System.Windows.Data
 {
+    // A converter's type, so that the program's converters load, and a binding by path with its converter.
+    public interface IValueConverter
+    {
+    }
+
+    public abstract class BindingBase
+    {
+    }
+
+    public class Binding : BindingBase
+    {
+        public Binding(string path)
+        {
+        }
+
+        public IValueConverter Converter { get; set; }
+    }
+
     public class CollectionView
     {
         public virtual int Count
@@ -30,6 +48,11 @@ namespace System.Windows.Controls
         public int Add(object newItem)
         {
             return items.Add(newItem);
+        }
+
+        public void Clear()
+        {
+            items.Clear();
         }
 
         public override int IndexOf(object item)

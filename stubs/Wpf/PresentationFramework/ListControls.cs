@@ -1,10 +1,21 @@
 // Types-only stand-in for WPF's PresentationFramework (see WpfTypes.cs): the list controls' bases,
 // which hold the rows, the chosen value and the chosen rows the program puts in them, and the
-// elements' base with their name, parent and the data they stand for; nothing shows them.
+// elements' base with their size, alignment, name, parent and the data they stand for; nothing shows them.
 namespace System.Windows
 {
+    public enum HorizontalAlignment { Left, Center, Right, Stretch }
+    public enum VerticalAlignment { Top, Center, Bottom, Stretch }
+
     public class FrameworkElement : UIElement
     {
+        public double Width { get; set; }
+
+        public double Height { get; set; }
+
+        public HorizontalAlignment HorizontalAlignment { get; set; }
+
+        public VerticalAlignment VerticalAlignment { get; set; }
+
         public DependencyObject Parent { get; set; }
 
         public string Name { get; set; }

@@ -110,9 +110,9 @@ namespace System.Windows.Controls
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
     public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox : System.Windows.Controls.Primitives.Selector { public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList(); }
-    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); }
-    public class TabControl { }
-    public class TabItem { }
+    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); public bool AutoGenerateColumns { get; set; } public bool CanUserAddRows { get; set; } public bool CanUserSortColumns { get; set; } }
+    public class TabControl : System.Windows.Controls.Primitives.Selector { }
+    public class TabItem : HeaderedContentControl { }
     public class Grid { }
     public class StackPanel { }
     public class UserControl { }
@@ -139,8 +139,10 @@ namespace System.Windows.Controls
     public class TreeView { }
     public class ScrollViewer { }
     public class MenuItem : ItemsControl { public object CommandParameter { get; set; } public static readonly RoutedEvent ClickEvent = new RoutedEvent(); }
-    public class DataGridTextColumn { }
-    public class DataGridCheckBoxColumn { }
+    public class HeaderedContentControl : ContentControl { public object Header { get; set; } }
+    public abstract class DataGridBoundColumn : DataGridColumn { public System.Windows.Data.BindingBase Binding { get; set; } }
+    public class DataGridTextColumn : DataGridBoundColumn { }
+    public class DataGridCheckBoxColumn : DataGridBoundColumn { }
 }
 
 namespace System.Windows.Controls.Primitives
