@@ -120,6 +120,13 @@ namespace ixvivia
                     }
                     if (rss["success"].ToString() == "true")
                     {
+                        // A token start fills the session (account id, expiry, the user's data and
+                        // the account list) from the account server. The e-mail sign-in's reply
+                        // names no access token for GetUserInfo.
+                        if (genel.token != "")
+                        {
+                            Software.AccountSession.CheckUserInfo(genel.token);
+                        }
                         login_message.Content = rss["message"].ToString();
                         if (rss["status"].ToString() == "will_redirect_to_panel")
                         {
