@@ -137,6 +137,34 @@ namespace ixvivia.Tests
             }
         }
 
+        [Fact]
+        public void PassedTokenStartAsksTheAccountServerForTheSessionWhoseFailureFillsNothing()
+        {
+            // A sign-in that passes (the stand-in never does) goes on in Login.Loginx to the session fill
+            // AccountSession.CheckUserInfo(genel.token): read from Loginx's own calls.
+            System.Reflection.MethodInfo signIn = typeof(Login).GetMethod("Loginx");
+            byte[] il = signIn.GetMethodBody().GetILAsByteArray();
+            System.Collections.Generic.List<System.Reflection.MethodBase> called = new System.Collections.Generic.List<System.Reflection.MethodBase>();
+            for (int i = 0; i + 4 < il.Length; i++)
+            {
+                try
+                {
+                    if (il[i] == 0x28) called.Add(signIn.Module.ResolveMethod(System.BitConverter.ToInt32(il, i + 1)));
+                }
+                catch (System.Exception)
+                {
+                }
+            }
+            Assert.Contains(typeof(Software.AccountSession).GetMethod("CheckUserInfo"), called);
+
+            // The account server can't be reached here: the reply fails and fills nothing, so the licence's
+            // account (and its expiry) stays unset, the account list empty and the main window's view of the user blank.
+            Assert.Equal(false, (bool)Software.AccountSession.CheckUserInfo("token")["status"]);
+            Assert.Equal(0, Software.AccountSession.account_id);
+            Assert.Empty(RemoteService.ServiceClient.ixvivias);
+            Assert.Equal("", GlobalResources.UserInformation["role"]);
+        }
+
         static object Control(object window, string name)
         {
             System.Reflection.FieldInfo field = window.GetType().GetField(name, Own);
@@ -299,6 +327,30 @@ namespace ixvivia.Tests
             Assert.DoesNotContain("@il", (string)request.Body["sql"]);
             Assert.Empty(JObject.Parse((string)request.Body["param"]).Properties());
         }
+
+        [Fact]
+        public void MapFilterSendsTheChosenDatesToTheMapsLoader()
+        {
+            // MainWindow.MapFilter_Click on a window whose constructor never ran: only its two date pickers are made.
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object window = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(MainWindow));
+            System.DateTime start = new System.DateTime(2026, 12, 1), end = new System.DateTime(2026, 12, 13);
+            foreach (var picker in new[] { ("datePicker1Map", start), ("datePicker2Map", end) })
+            {
+                System.Reflection.FieldInfo field = typeof(MainWindow).GetField(picker.Item1, own);
+                object control = System.Activator.CreateInstance(field.FieldType);
+                field.FieldType.GetProperty("SelectedDate").SetValue(control, picker.Item2);
+                field.SetValue(window, control);
+            }
+
+            typeof(MainWindow).GetMethod("MapFilter_Click", own).Invoke(window, new object[] { null, null });
+
+            AgentRequest request = agent.Last("execFunc");
+            Assert.Equal("MainWindow.LoadMap", (string)request.Body["methodName"]);
+            JObject filter = JObject.Parse((string)request.Body["param"][0]["jsonValue"]);
+            Assert.Equal(start.ToString(H(561912)), (string)filter[H(618510)]);
+            Assert.Equal(end.ToString(H(561912)), (string)filter[H(618542)]);
+        }
     }
 
     [Collection("agent")]
@@ -397,6 +449,66 @@ namespace ixvivia.Tests
             AgentRequest request = agent.Last("execFunc");
             Assert.Equal("sendWebPostRequest", (string)request.Body["methodName"]);
             Assert.Equal(query, JToken.Parse((string)request.Body["param"][0]["jsonValue"]).ToString());
+        }
+    }
+
+    [Collection("agent")]
+    public class BackgroundJobsTests
+    {
+        readonly AgentFixture agent;
+
+        public BackgroundJobsTests(AgentFixture agent)
+        {
+            this.agent = agent;
+        }
+
+        [Fact]
+        public void AccountWithoutMiraklStoresStillSwitchesTheJobsAfterMirakl()
+        {
+            // genel.service_check, as the account list runs it, for an account whose settings name no Mirakl store.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable();
+                mirakl.enable = true;
+                asia.Instance.Stop();
+
+                genel.service_check();
+
+                // Mirakl is stopped and the check goes on to the last job, which it always starts.
+                Assert.False(mirakl.enable);
+                Assert.True(asia.Instance.enable);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                asia.Instance.Stop();
+            }
+        }
+    }
+
+    public class UserFormTests
+    {
+        [Fact]
+        public void AccountBoxOfTheUserFormShowsItsPlaceholderAndStartsOnIt()
+        {
+            // UserForm.load_perms on a window whose constructor never ran, with an empty permission list: only its
+            // permission tabs and account box are made. The view shows each item's name and compares its id.
+            const System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(UserForm));
+            foreach (string name in new[] { "user_perms_ent", "customer_ixvivia_id" })
+            {
+                System.Reflection.FieldInfo field = typeof(UserForm).GetField(name, own);
+                field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
+            }
+
+            typeof(UserForm).GetMethod("load_perms", own).Invoke(form, new object[] { new JArray() });
+
+            object box = typeof(UserForm).GetField("customer_ixvivia_id", own).GetValue(form);
+            ComboBoxItemEx placeholder = Assert.Single((System.Collections.Generic.List<ComboBoxItemEx>)box.GetType().GetProperty("ItemsSource").GetValue(box));
+            // load_start then chooses "0", the value save treats as no account.
+            Assert.Equal("0", placeholder.id);
+            Assert.Equal("--Seçiniz--", placeholder.name);
         }
     }
 }
