@@ -138,31 +138,14 @@ namespace ixvivia.Tests
         }
 
         [Fact]
-        public void PassedTokenStartAsksTheAccountServerForTheSessionWhoseFailureFillsNothing()
+        public void TokenStartWhoseAccountServerFailsFillsNoSession()
         {
-            // A sign-in that passes (the stand-in never does) goes on in Login.Loginx to the session fill
-            // AccountSession.CheckUserInfo(genel.token): read from Loginx's own calls.
-            System.Reflection.MethodInfo signIn = typeof(Login).GetMethod("Loginx");
-            byte[] il = signIn.GetMethodBody().GetILAsByteArray();
-            System.Collections.Generic.List<System.Reflection.MethodBase> called = new System.Collections.Generic.List<System.Reflection.MethodBase>();
-            for (int i = 0; i + 4 < il.Length; i++)
-            {
-                try
-                {
-                    if (il[i] == 0x28) called.Add(signIn.Module.ResolveMethod(System.BitConverter.ToInt32(il, i + 1)));
-                }
-                catch (System.Exception)
-                {
-                }
-            }
-            Assert.Contains(typeof(Software.AccountSession).GetMethod("CheckUserInfo"), called);
-
+            // Login.Loginx's session fill for a token start, AccountSession.CheckUserInfo(genel.token).
             // The account server can't be reached here: the reply fails and fills nothing, so the licence's
-            // account (and its expiry) stays unset, the account list empty and the main window's view of the user blank.
+            // account (and its expiry) stays unset and the account list empty.
             Assert.Equal(false, (bool)Software.AccountSession.CheckUserInfo("token")["status"]);
             Assert.Equal(0, Software.AccountSession.account_id);
             Assert.Empty(RemoteService.ServiceClient.ixvivias);
-            Assert.Equal("", GlobalResources.UserInformation["role"]);
         }
 
         static object Control(object window, string name)

@@ -71,8 +71,6 @@ namespace ixvivia.Software
                     account_id = genel.longConvert(responsevalues["cf1hk655"].ToString());
                     plan_name = responsevalues["cf1hk655_plan"].ToString();
                     user_data = responsevalues;
-                    // The main window's view of the user (role, firm name, company code) is read from the same reply.
-                    foreach (string key in new System.Collections.ArrayList(GlobalResources.UserInformation.Keys)) GlobalResources.UserInformation[key] = responsevalues[key]?.ToString() ?? "";
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 = 1;
                     // A missing or malformed session field must not abort the sign-in, so failures
                     // here are swallowed and access_token, session_expire_date and
@@ -187,8 +185,6 @@ namespace ixvivia.Software
                     account_id = genel.longConvert(responsevalues["cf1hk655"].ToString());
                     plan_name = responsevalues["cf1hk655_plan"].ToString();
                     user_data = responsevalues;
-                    // The main window's view of the user (role, firm name, company code) is read from the same reply.
-                    foreach (string key in new System.Collections.ArrayList(GlobalResources.UserInformation.Keys)) GlobalResources.UserInformation[key] = responsevalues[key]?.ToString() ?? "";
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.tLNLDl6Q92 = 1;
                     // Session fields are optional here too; errors are swallowed so the rest of
                     // the reply is still applied.
