@@ -738,7 +738,7 @@ namespace ixvivia
                             // A second quantity is written when the stock table has a quantity2
                             // column and either the checkbox or the license enables it. Otherwise
                             // the value from GrBLaHsopU decides; only 1 turns it on.
-                            if (MeTF1A4roGG.Columns.Contains("quantity2"))
+                            if (tableStoreQuantity.Columns.Contains("quantity2"))
                             {
                                 if (quantity2_enable.IsChecked == true || PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["quantity2_active"].ToString() == "true")
                                 {
@@ -752,7 +752,7 @@ namespace ixvivia
 
                             // One stock row per warehouse, keyed by the row id, is written for the
                             // main product (variant 0).
-                            foreach (DataRow _dr in MeTF1A4roGG.Rows)
+                            foreach (DataRow _dr in tableStoreQuantity.Rows)
                             {
                                 Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);
 
@@ -868,7 +868,7 @@ namespace ixvivia
                     // itself. Unlike on insert, an error here is not caught locally and makes the
                     // method return false.
                     int updatePriceQuantityOT = 0;
-                    if (MeTF1A4roGG.Columns.Contains("quantity2"))
+                    if (tableStoreQuantity.Columns.Contains("quantity2"))
                     {
                         if (quantity2_enable.IsChecked == true ||
                             PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["quantity2_active"].ToString() == "true"
@@ -882,7 +882,7 @@ namespace ixvivia
                         updatePriceQuantityOT = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GrBLaHsopU();
                     }
 
-                    foreach (DataRow _dr in MeTF1A4roGG.Rows)
+                    foreach (DataRow _dr in tableStoreQuantity.Rows)
                     {
 
                         Repositories.AppRepository.updateProductQuantityByProductIdPovIdStoreId(id, 0, genel.longConvert(_dr["id"].ToString()), genel.doubleConvert(_dr["quantity"].ToString()), "ixvivia_product", null);

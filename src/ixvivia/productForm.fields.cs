@@ -7,12 +7,11 @@ namespace ixvivia
 {
     /// <summary>
     /// Fields that the parts of productForm read and fill but that no part declares. The tables hold
-    /// the loaded product and its lookup rows; the object arrays hold the controls that the spec
+    /// the product's lookup rows; the object arrays hold the controls that the spec
     /// loaders create at run time, one per attribute row.
     /// </summary>
     public partial class productForm
     {
-        DataTable dataTable;
         DataTable vFOF6Lri5qH;
         DataTable anEF6SpLWdd;
         DataTable uFyF6kjhJ8i;

@@ -235,9 +235,8 @@ namespace ixvivia
         private string oIxF1xHpvXH;
         private string text11;
         private string f16F1oUpckE;
-        private System.Data.DataTable MeTF1A4roGG;
-        private System.Data.DataTable APXF10fDyV3;
-        private System.Data.DataTable SJpF1yiYcGZ;
+        private System.Data.DataTable APXF10fDyV3 = new System.Data.DataTable();
+        private System.Data.DataTable SJpF1yiYcGZ = new System.Data.DataTable();
         private bool pPdF1rt9R5B;
         private bool VW8F1mLLlTt;
         private System.Data.DataTable ACFF1USVge9;

@@ -37,7 +37,8 @@ namespace Agent
         }
 
         /// <summary>
-        /// Answers a test sets by method in place of the empty answer (a query's rows, say), and
+        /// Answers a test sets by method in place of the empty answer (a query's rows, say; a function
+        /// call's answer can be set for its function alone under "execFunc:" and its name), and
         /// methods the agent fails, with status 500 and this message, as the real agent does when
         /// a query fails. Both are read under the request list's lock.
         /// </summary>
@@ -98,7 +99,7 @@ namespace Agent
             lock (requests)
             {
                 requests.Add(request);
-                if (!Answers.TryGetValue(method, out text))
+                if (!Answers.TryGetValue(method + ":" + (string)body["methodName"], out text) && !Answers.TryGetValue(method, out text))
                 {
                     text = Answer(method);
                 }

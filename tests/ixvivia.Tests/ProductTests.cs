@@ -420,7 +420,7 @@ namespace ixvivia.Tests
                 set("c_status", "SelectedValue", "Aktif");
                 set("product_type", "SelectedValue", "Fiziksel Ürün");
                 type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
-                type.GetField("MeTF1A4roGG", Own).SetValue(form, new System.Data.DataTable());
+                type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
                 type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
 
                 type.GetMethod("saveProduct", Own).Invoke(form, null);
@@ -494,6 +494,73 @@ namespace ixvivia.Tests
                 agent.Server.Answers.Remove("execFunc");
             }
             Assert.Equal(new[] { "categoryglobal" }, agent.Server.Requests.Skip(before).Select(r => (string)r.Body["methodName"]));
+        }
+
+        [Fact]
+        public void OpenedProductsSaveWritesTheStockEditedInItsStoreGridAndUpdatesItsRecord()
+        {
+            // An opened product (id 5) on a form whose constructor never ran, every control of it made empty and its two
+            // store price tables empty, as declared: the load's store grids (store_prices) show the agent's store row,
+            // its stock is edited in the grid, then the save writes that stock and updates the product's record.
+            System.Type type = typeof(productForm);
+            object form = WithEmptyControls(type);
+            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
+            foreach (System.Reflection.FieldInfo field in type.GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
+            {
+                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
+                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
+                field.SetValue(form, editor);
+            }
+            System.Action<string, string, object> set = (name, property, value) =>
+            {
+                object control = type.GetField(name, Own).GetValue(form);
+                control.GetType().GetProperty(property).SetValue(control, value);
+            };
+            string product = "[{\"id\":5,\"kdv\":18,\"trendyol_autoprice_enable\":\"false\",\"CASE WHEN update_price_quantity !=0\":\"false\"}]";
+            typeof(productForm).GetField("id").SetValue(form, 5L);
+            type.GetField("FEyF34x7ZXY", Own).SetValue(form, Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(product));
+            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
+            type.GetField("SJpF1yiYcGZ", Own).SetValue(form, new System.Data.DataTable());
+            set("quantity2_enable", "IsChecked", true);
+            set("t_ProductName", "Text", "Kalem");
+            set("c_status", "SelectedValue", "Aktif");
+            set("product_type", "SelectedValue", "Fiziksel Ürün");
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            JObject user = Software.AccountSession.user_data;
+            agent.Server.Answers["execFunc"] = "{\"data\":[]}";
+            agent.Server.Answers["execFunc:storeQuantity"] = "{\"data\":[{\"id\":3,\"channelName\":\"Merkez\",\"minAlert\":0,\"quantity\":7}]}";
+            agent.Server.Answers["execFunc:vEwFA7PqvJH"] = "{\"data\":\"false\"}";
+            agent.Server.Answers["execFunc:controlLogId"] = "{\"data\":\"false\"}";
+            agent.Server.Answers["exec_sql"] = product;
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn();
+                Software.AccountSession.user_data = new JObject { ["isSystemRole"] = "" };
+                type.GetMethod("store_prices", Own).Invoke(form, null);
+                object grid = type.GetField("datagrid_store_quantity", Own).GetValue(form);
+                ((System.Data.DataView)grid.GetType().GetProperty("ItemsSource").GetValue(grid))[0]["quantity"] = 9;
+
+                Assert.True((bool)type.GetMethod("saveProduct", Own).Invoke(form, null));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                Software.AccountSession.user_data = user;
+                foreach (string method in new[] { "execFunc", "execFunc:storeQuantity", "execFunc:vEwFA7PqvJH", "execFunc:controlLogId", "exec_sql" })
+                {
+                    agent.Server.Answers.Remove(method);
+                }
+            }
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            JObject stock = Params(sent.Single(r => r.Method == "exec_sql" && ((string)r.Body["sql"]).Contains("op_product_to_store")));
+            Assert.Equal(9.0, (double)stock["quantity"]);
+            Assert.Equal(3L, (long)stock["store_id"]);
+            Assert.Equal(5L, (long)stock["product_id"]);
+            AgentRequest update = sent.Single(r => r.Method == "exec_int64_sql");
+            Assert.StartsWith("UPDATE product SET", (string)update.Body["sql"]);
+            Assert.Equal("Kalem", (string)Params(update)["title"]);
         }
     }
 }

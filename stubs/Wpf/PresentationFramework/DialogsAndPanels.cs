@@ -31,6 +31,8 @@ namespace System.Windows.Controls
         public object Header { get; set; }
 
         public string SortMemberPath { get; set; }
+
+        public bool IsReadOnly { get; set; }
     }
 
     public class UIElementCollection : System.Collections.IEnumerable

@@ -22,6 +22,8 @@ namespace System.Windows
 
         public object DataContext { get; set; }
 
+        public object Tag { get; set; }
+
         // The stand-in keeps no name scope: no element is found by name.
         public object FindName(string name)
         {

@@ -141,7 +141,7 @@ namespace System.Windows.Controls
     public class MenuItem : ItemsControl { public object CommandParameter { get; set; } public static readonly RoutedEvent ClickEvent = new RoutedEvent(); }
     public class HeaderedContentControl : ContentControl { public object Header { get; set; } }
     public abstract class DataGridBoundColumn : DataGridColumn { public System.Windows.Data.BindingBase Binding { get; set; } }
-    public class DataGridTextColumn : DataGridBoundColumn { }
+    public class DataGridTextColumn : DataGridBoundColumn { public double FontSize { get; set; } }
     public class DataGridCheckBoxColumn : DataGridBoundColumn { }
 }
 
