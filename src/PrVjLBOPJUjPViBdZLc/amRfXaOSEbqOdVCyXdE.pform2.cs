@@ -1598,7 +1598,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 		public static void VqdvDkA3A0(long product_id, long product_option_value_id, long store_product_id, double quantity, string source, string note)
 		{
-			RemoteService.ServiceClient.call("VqdvDkA3A0", new object[] { product_id, product_option_value_id, store_product_id, quantity, source, note }, 400000);
+			RemoteService.ServiceClient.call("VqdvDkA3A0", new object[] { product_id, product_option_value_id, store_product_id, quantity, source, note ?? "" }, 400000);
 		}
 
 		public static void EfbZqgtT3V(long product_id)

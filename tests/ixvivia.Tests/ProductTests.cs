@@ -501,7 +501,8 @@ namespace ixvivia.Tests
         {
             // An opened product (id 5) on a form whose constructor never ran, every control of it made empty and its two
             // store price tables empty, as declared: the load's store grids (store_prices) show the agent's store row,
-            // its stock is edited in the grid, then the save writes that stock and updates the product's record.
+            // its stock is edited in the grid, then the save writes that stock and its second stock ("Stok 2" ticked) and
+            // updates the product's record.
             System.Type type = typeof(productForm);
             object form = WithEmptyControls(type);
             System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
@@ -529,7 +530,7 @@ namespace ixvivia.Tests
             Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
             JObject user = Software.AccountSession.user_data;
             agent.Server.Answers["execFunc"] = "{\"data\":[]}";
-            agent.Server.Answers["execFunc:storeQuantity"] = "{\"data\":[{\"id\":3,\"channelName\":\"Merkez\",\"minAlert\":0,\"quantity\":7}]}";
+            agent.Server.Answers["execFunc:storeQuantity"] = "{\"data\":[{\"id\":3,\"channelName\":\"Merkez\",\"minAlert\":0,\"quantity\":7,\"quantity2\":4}]}";
             agent.Server.Answers["execFunc:vEwFA7PqvJH"] = "{\"data\":\"false\"}";
             agent.Server.Answers["execFunc:controlLogId"] = "{\"data\":\"false\"}";
             agent.Server.Answers["exec_sql"] = product;
@@ -558,6 +559,7 @@ namespace ixvivia.Tests
             Assert.Equal(9.0, (double)stock["quantity"]);
             Assert.Equal(3L, (long)stock["store_id"]);
             Assert.Equal(5L, (long)stock["product_id"]);
+            Assert.Equal(4.0, (double)sent.Single(r => (string)r.Body["methodName"] == "VqdvDkA3A0").Body["param"][3]["jsonValue"]);
             AgentRequest update = sent.Single(r => r.Method == "exec_int64_sql");
             Assert.StartsWith("UPDATE product SET", (string)update.Body["sql"]);
             Assert.Equal("Kalem", (string)Params(update)["title"]);
