@@ -25,9 +25,8 @@ namespace CustomServiceSelection
         public static bool status;
 
         /// <summary>
-        /// Builds one unselected item per entry of a stored list shaped as "a,b;a,b;...". Every
-        /// entry needs at least one comma: an entry without one, including the empty entry left by
-        /// a trailing ';', makes ee[1] throw IndexOutOfRangeException.
+        /// Builds one unselected item per entry of a stored list shaped as "a,b;a,b;...". An
+        /// entry without a comma, including the empty entry left by a trailing ';', is skipped.
         /// </summary>
         public static ObservableCollection<SelectableItem> GetItems()
         {
@@ -36,6 +35,7 @@ namespace CustomServiceSelection
             {
             // Only the first two fields are read, so anything after a second comma is ignored.
             string[] ee = dd.Split(',');
+            if (ee.Length < 2) continue;
             cc.Add(new SelectableItem() {
                     dname = ee[0] +e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1540731) + ee[1] + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531026038)
             });

@@ -44,11 +44,11 @@ namespace ixvivia
                 List<ComboBoxItemEx> co = new List<ComboBoxItemEx>();
                 co.Clear();
                 // Each stored entry must be "a,b" and entries are split on ';'. An entry without a
-                // comma makes wa[1] throw. An empty setting also throws, because Split gives one
-                // empty item. The error is logged and rethrown.
+                // comma is skipped, as is the one empty item an empty setting splits into.
                 foreach (string item in settingsTable[ErpSettings.logogo_company_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     // The first argument is "a,b," with a trailing comma, and the second is b
                     // alone. For example, "5,Merkez" gives "5,Merkez," and "Merkez". The saved
                     // company_no has to use the same "a,b," form, or no item gets selected.
@@ -81,6 +81,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.vegawin_company_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     // This uses the same "a,b," value form as the logogo company list. The saved
                     // vegawin_company_no has to match that full string, including the trailing
                     // comma.
@@ -111,6 +112,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_period_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -134,6 +136,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.vegawin_period_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -157,6 +160,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_warehouse_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -247,6 +251,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_isyeri_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -273,6 +278,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_bolum_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -299,6 +305,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_fabrika_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -324,6 +331,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.vegawin_warehouse_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -368,6 +376,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.dia_depo_list].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     wh.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
 
@@ -400,6 +409,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.vegawin_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
                 // The display and value paths are set before ItemsSource so the bound items show
@@ -426,6 +436,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.logogo_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0], wa[1]));
                 }
                 // The display and value paths are set before ItemsSource so the bound items show
@@ -495,6 +506,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.netsim_price_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     // Values use the "a,b," composite form, so a saved choice has to match that
                     // full string.
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
@@ -520,8 +532,8 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.netsim_depo_no].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
-                    // Each entry needs both fields, or wa[1] throws and the error is logged and
-                    // rethrown.
+                    if (wa.Length < 2) continue;
+                    // An entry without both fields is skipped above.
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
                 }
             }
@@ -543,6 +555,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.netsim_order_depo].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
                 }
                 netsim_order_depo.ItemsSource = co;
@@ -567,6 +580,7 @@ namespace ixvivia
                 foreach (string item in settingsTable[ErpSettings.netsim_order_fulfillment_deposu].ToString().Split(';'))
                 {
                     string[] wa = item.Split(',');
+                    if (wa.Length < 2) continue;
                     co.Add(new ComboBoxItemEx(wa[0] + "," + wa[1] + ",", wa[1]));
                 }
                 netsim_order_fulfillment_depo.ItemsSource = co;

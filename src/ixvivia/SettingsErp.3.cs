@@ -40,10 +40,10 @@ namespace ixvivia {
 
                 string[] depo2_list = this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -104971492)].ToString().Split(';');
                 foreach (string _depo in depo2_list) {
-                    // Every entry must contain a comma, or _split[1] throws and the catch below
-                    // logs it and rethrows. An empty setting splits into one empty entry, so it
-                    // throws here too.
+                    // An entry without a comma is skipped, as is the one empty entry an empty
+                    // setting splits into.
                     string[] _split = _depo.Split(',');
+                    if (_split.Length < 2) continue;
                     string[] _id = _split[1].Split('-');
                     Items2.Add(new ComboBoxItemEx(_split[0], _id[0]));
                 }

@@ -28,14 +28,14 @@ namespace ixvivia
             try
             {
                 // Settings text is a list of "name,id" pairs joined by ';', e.g. "Main,1;Branch,2"
-                // gives entries "Main: 1" and "Branch: 2" with values "1" and "2". Every entry
-                // needs a comma; an entry without one, including an empty one after a trailing
-                // ';', makes word[1] throw, which lands in the catch below.
+                // gives entries "Main: 1" and "Branch: 2" with values "1" and "2". An entry without
+                // a comma, including an empty one after a trailing ';', is skipped.
                 List<ComboBoxItemEx> listSource = new List<ComboBoxItemEx>();
                 listSource.Clear();
                 foreach (string item in settingsTable["netsim_ozel_code"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     // Display text joins name and id with ": "; the id alone is the selectable
                     // value.
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
@@ -61,6 +61,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["netsim_islem_noktası"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_islem_noktası.ItemsSource = listSource;
@@ -81,6 +82,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["netsim_customer_type"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_customer_type.ItemsSource = listSource;
@@ -101,6 +103,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["netsim_personel_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_personel_list_selection.ItemsSource = listSource;
@@ -121,6 +124,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["netsim_kullanici_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 netsim_kullanici_list_selection.ItemsSource = listSource;
@@ -151,6 +155,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["sentez_firm_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_firm_selection.ItemsSource = listSource;
@@ -172,6 +177,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["sentez_depo_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_depo_selection.ItemsSource = listSource;
@@ -199,6 +205,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["sentez_cost_center_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0] + ": " + word[1], word[1]));
                 }
                 sentez_cost_center_selection.ItemsSource = listSource;
@@ -264,6 +271,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["nebim_price_list_selection"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     // Unlike the other lists, entries here display only the name part, not "name:
                     // id"; DisplayMemberPath and SelectedValuePath below bind to the name and id
                     // members.
@@ -292,6 +300,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["nebim_depo_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0], word[1]));
                 }
                 nebim_depo.ItemsSource = listSource;
@@ -321,6 +330,7 @@ namespace ixvivia
                 foreach (string item in settingsTable["nebim_sinif_list"].ToString().Split(';'))
                 {
                     string[] word = item.Split(',');
+                    if (word.Length < 2) continue;
                     listSource.Add(new ComboBoxItemEx(word[0], word[1]));
                 }
                 // One list instance backs all seven class fields, so every field offers the same

@@ -29,9 +29,10 @@ namespace ixvivia
                 foreach (string price_list in this.settingsTable["winolvox_pricelist"].ToString().Split(';'))
                 {
                     // Text after a second comma in a pair is dropped. A pair with no comma,
-                    // including the single empty piece that an empty setting splits into, makes
-                    // strArray[1] throw, and the catch below logs and rethrows it.
+                    // including the single empty piece that an empty setting splits into, is
+                    // skipped.
                     string[] strArray = price_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                     // These lines sit inside the loop, so the control is rebound once per entry.
                     // It still ends up showing the full list.
@@ -60,6 +61,7 @@ namespace ixvivia
                 foreach (string price_list in this.settingsTable["eta_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // "name" and "id" must match the ComboBoxItemEx member names, or the list shows
@@ -85,10 +87,11 @@ namespace ixvivia
                 List<ComboBoxItemEx> comboBoxItemExList = new List<ComboBoxItemEx>();
                 comboBoxItemExList.Clear();
                 // Same "id,text;id,text" format as the other price lists. An empty or malformed
-                // setting throws, and the catch logs and rethrows it.
+                // entry is skipped.
                 foreach (string price_list in this.settingsTable["mikroefatura_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.wqrFLCx7hjd.DisplayMemberPath = "name";
@@ -116,6 +119,7 @@ namespace ixvivia
                 foreach (string price_list in this.settingsTable["mikrov16_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = price_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.Da3FLkO9u7a.DisplayMemberPath = "name";
@@ -144,6 +148,7 @@ namespace ixvivia
                 foreach (string plasiyer_list in this.settingsTable["webticari_musteri_temsilcisi"].ToString().Split(';'))
                 {
                     string[] strArray = plasiyer_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.webticari_musteri_temsilcisi.SelectedValuePath = "id";
@@ -174,6 +179,7 @@ namespace ixvivia
                 foreach (string byte_depo in this.settingsTable["byte_depo"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // This control sets no DisplayMemberPath or SelectedValuePath here, so how items
@@ -203,6 +209,7 @@ namespace ixvivia
                 foreach (string byte_depo in this.settingsTable["siparis_cekme_deposu"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_sip_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
@@ -230,6 +237,7 @@ namespace ixvivia
                 foreach (string byte_depo in this.settingsTable["byte_sip_ful_depo"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_sip_fulfillment_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
@@ -257,6 +265,7 @@ namespace ixvivia
                 foreach (string byte_doviz in this.settingsTable["byte_doviz"].ToString().Split(';'))
                 {
                     string[] strArray = byte_doviz.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_doviz.ItemsSource = (IEnumerable)comboBoxItemExList;
@@ -283,6 +292,7 @@ namespace ixvivia
                 foreach (string byte_birim in this.settingsTable["byte_birim"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.byte_birim.ItemsSource = (IEnumerable)comboBoxItemExList;
@@ -309,6 +319,7 @@ namespace ixvivia
                 foreach (string byte_depo in this.settingsTable["paraşüt_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = byte_depo.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // One list instance backs all three Paraşüt controls. A change to the list reaches
@@ -348,6 +359,7 @@ namespace ixvivia
                 foreach (string byte_birim in this.settingsTable["byte_anafiyat"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.PB6FLtPrLcf.DisplayMemberPath = "name";
@@ -375,6 +387,7 @@ namespace ixvivia
                 foreach (string byte_birim in this.settingsTable["mikroplasiyer"].ToString().Split(';'))
                 {
                     string[] strArray = byte_birim.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // ItemsSource is set on all controls before any SelectedValue, because a value can
@@ -425,6 +438,7 @@ namespace ixvivia
                 foreach (string str in this.settingsTable["mikro_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.mikro_depo.ItemsSource = (IEnumerable)comboBoxItemExList;
@@ -460,6 +474,7 @@ namespace ixvivia
                 foreach (string str in this.settingsTable["mikrov16_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // The same list is bound to three controls. The single-select one, b3CFLPXT5Jo,
@@ -498,6 +513,7 @@ namespace ixvivia
                 foreach (string str in this.settingsTable["mikrov14_depo_listesi"].ToString().Split(';'))
                 {
                     string[] strArray = str.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 // v14 has only the stock warehouse selector, with no price-warehouse counterpart.
@@ -529,6 +545,7 @@ namespace ixvivia
                 foreach (string plasiyer_list in this.settingsTable["mikrov14_pricelist"].ToString().Split(';'))
                 {
                     string[] strArray = plasiyer_list.Split(',');
+                    if (strArray.Length < 2) continue;
                     comboBoxItemExList.Add(new ComboBoxItemEx(strArray[0], strArray[1]));
                 }
                 this.CawFLH1Zlcn.DisplayMemberPath = "name";

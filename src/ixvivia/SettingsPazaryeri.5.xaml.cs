@@ -358,11 +358,12 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> liscbi = new List<ComboBoxItemEx>();
                 liscbi.Clear();
-                // An empty saved string splits into one empty entry, so a[1] throws, the catch
-                // ignores it, and the combo keeps its previous items.
+                // An entry without a second field, such as the one an empty saved string gives,
+                // is skipped.
                 foreach (string salesChannel in kCdFoEboKXS["eptt_wharehouses"].ToString().Split(';'))
                 {
                     string[] a = salesChannel.Split(',');
+                    if (a.Length < 2) continue;
                     liscbi.Add(new ComboBoxItemEx(a[0], a[1]));
                 }
                 eptt_order_default_warehouse.ItemsSource = liscbi;

@@ -58,11 +58,12 @@ namespace ixvivia
             {
                 List<ComboBoxItemEx> warehouses = new List<ComboBoxItemEx>();
                 warehouses.Clear();
-                // A name that contains ',' or ';' shifts the split fields. An empty list gives one
-                // entry without a second field, so t[1] throws and the catch below swallows it.
+                // A name that contains ',' or ';' shifts the split fields. An entry without a
+                // second field, such as the one an empty list gives, is skipped.
                 foreach (string l in list.Split(';'))
                 {
                     string[] t = l.Split(',');
+                    if (t.Length < 2) continue;
                     warehouses.Add(new ComboBoxItemEx(t[0], t[1]));
                 }
                 eptt_order_default_warehouse.ItemsSource = warehouses;
