@@ -369,7 +369,7 @@ namespace Ixvivia_PRO.Raporlama
         {
             System.Collections.Hashtable sql_parameters = new System.Collections.Hashtable();
 
-            string sql = "Update sapkullanicilari set limitBitimTime=datetime(@limitBitimTime, 'unixepoch'), limitDurumu=@durumu where id=@id";
+            string sql = "Update sapkullanicilari set limitBitimTime=DATE_ADD('1970-01-01 00:00:00', INTERVAL @limitBitimTime SECOND), limitDurumu=@durumu where id=@id";
 
             sql_parameters.Add("@limitBitimTime", limitBitimTime);
 
