@@ -55,8 +55,8 @@ namespace PrVjLBOPJUjPViBdZLc
         }
 
         /// <summary>
-        /// Fills a new parameters table the same way as the other inserts, but the call below
-        /// receives the caller's own table.
+        /// Fills a new parameters table the same way as the other inserts, and the call below
+        /// receives that new table.
         /// </summary>
         public static long IppBillInq(Hashtable parameter)
         {
@@ -76,9 +76,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1567835220 + 1353113885) ^ -215865869)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1355914638)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -768285898)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-647989591)) ^ 647893503)];
                 parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477981476)] = parameter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -871321746)];
-                // Whatever entries the caller's table holds at this point are what reach the
+                // Only the entries copied into the new table reach the
                 // statement.
-                return iL6F0tF0dqJ(sql, parameter);
+                return iL6F0tF0dqJ(sql, parameters);
             }
             catch (Exception ex)
             {
