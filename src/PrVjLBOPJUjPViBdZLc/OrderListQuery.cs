@@ -31,14 +31,13 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (filter[$"order_id"] != null && (filter[$"order_id"]).ToString() != "")
                 {
 
-                    filter[$"order_id"] = $"Sipariş ID ({(filter[$"order_id"])?.ToString()}) " + $"nolu siparişinize ait";
-
                     if (conditions != "") conditions += " AND ";
 
                     conditions += $" ORDERS.ID=@order_id and";
                     parameters["order_id"] = (filter[$"order_id"]).ToString();
                     parameters["order_number"] = (filter[$"order_id"]).ToString();
                     parameters[$"order_mask"] = (filter[$"order_id"]).ToString();
+                    filter[$"order_id"] = $"Sipariş ID ({(filter[$"order_id"])?.ToString()}) " + $"nolu siparişinize ait";
                 }
 
                 if (filter["kaynak"] != null && (filter["kaynak"]).ToString() != "")
@@ -58,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // With an order id present, the category check matches only CATEGORY_ID;
                         // without one, it also accepts rows whose ROOT_CATEGORY_ID equals
                         // @category_root_id.
-                        if ((filter["order_id"]).ToString() != "")
+                        if (filter["order_id"] != null && (filter["order_id"]).ToString() != "")
                         {
 
                             conditions += $" P_CATEGORY_TREE.CATEGORY_ID=@catid and";
@@ -97,21 +96,21 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters["sell_type"] = (filter["sell_type"]).ToString();
                 }
 
-                if ((filter["customer_id"]).ToString() != "")
+                if (filter["customer_id"] != null && (filter["customer_id"]).ToString() != "")
                 {
 
                     conditions += $" ORDERS.BUYER_GSM=@customer_id and";
                     parameters["customer_id"] = (filter["customer_id"]).ToString();
                 }
 
-                if ((filter["ilk_tarih"]).ToString() != "")
+                if (filter["ilk_tarih"] != null && (filter["ilk_tarih"]).ToString() != "")
                 {
 
                     conditions += $" ORDERS.ORDER_DATE>=@ilk_tarih and";
                     parameters["ilk_tarih"] = (filter["ilk_tarih"]).ToString();
                 }
 
-                if ((filter["son_tarih"]).ToString() != "")
+                if (filter["son_tarih"] != null && (filter["son_tarih"]).ToString() != "")
                 {
 
                     conditions += $" ORDERS.ORDER_DATE<=@son_tarih and";
@@ -154,6 +153,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 // the final " and" and leaves a trailing space.
                 conditions = conditions.TrimEnd(new[] { 'a', 'n', 'd' });
 
+                // The keyword is added only when at least one clause exists, so the inner query
+                // stays a plain join when there are no filters.
+                if (conditions != "") conditions = $" WHERE {conditions}";
+
                 if (filter["pageSize"] != null && filter["pageIndex"] != null)
                 {
 
@@ -169,10 +172,6 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters["rowStart"] = rowStart;
 
                 }
-
-                // The keyword is added only when at least one clause exists, so the inner query
-                // stays a plain join when there are no filters.
-                if (conditions != "") conditions = $" WHERE {conditions}";
 
                 var selectColumns = "";
                 // Each requested column name adds ",expr as Name"; names not listed here are
@@ -228,7 +227,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Takes the newest ORDERS_DEBT row whose action is among the orders_action rows
                 // with ids 2, 1 and -1, and joins its amount and currency code with a space.
                 if (columns.Contains($"Debt"))
-                    selectColumns += $",(SELECT the_debt FROM ORDERS_DEBT WHERE order_number = ORDERS.ORDER_NUMBER and action in (select local_name from orders_action where id in( 2,1,-1)) ORDER BY ID DESC LIMIT 1" + $" )  + ' ' || (SELECT +the_currency_code FROM ORDERS_DEBT WHERE order_number = ORDERS.ORDER_NUMBER and action in (select local_name from orders_action where id in( 2,1,-1)) ORDER BY ID DESC LIMIT 1" + $") AS `Debt`";
+                    selectColumns += $",CONCAT((SELECT the_debt FROM ORDERS_DEBT WHERE order_number = ORDERS.ORDER_NUMBER and action in (select local_name from orders_action where id in( 2,1,-1)) ORDER BY ID DESC LIMIT 1" + $" ), ' ', (SELECT the_currency_code FROM ORDERS_DEBT WHERE order_number = ORDERS.ORDER_NUMBER and action in (select local_name from orders_action where id in( 2,1,-1)) ORDER BY ID DESC LIMIT 1" + $")) AS `Debt`";
 
                 // Strips the leading comma left by the first appended column.
                 selectColumns = selectColumns.Trim(new[] { ',' });
@@ -236,8 +235,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Filtering and paging run inside the subquery aliased as ORDERS, so the outer
                 // joins only add display columns for the rows already selected. The inner INNER
                 // JOIN on CATEGORY keeps only orders whose product has a category.
-                return DukF0k0rj1e($"SELECT " + selectColumns + $" FROM " + $" ( " + $" SELECT * FROM ORDERS" + $" LEFT JOIN ORDERS_ITEM ON ORDERS.ORDER_ITEM_ID = ORDERS_ITEM.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID " + $" INNER JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID" + $" LEFT JOIN ISEVRAK_ORDERS ON ORDERS.ID=ISEVRAK_ORDERS.BASKET_ID"
-	            + conditions + $") AS ORDERS" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID" + $" LEFT JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID" + $" LEFT JOIN ORDERS_DEBT ON ORDERS.ORDER_NUMBER=ORDERS_DEBT.ORDER_NUMBER", parameters);
+                return DukF0k0rj1e($"SELECT " + selectColumns + $" FROM " + $" ( " + $" SELECT ORDERS.* FROM ORDERS" + $" LEFT JOIN ORDERS_ITEM ON ORDERS.ORDER_ITEM_ID = ORDERS_ITEM.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID " + $" INNER JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID" + $" LEFT JOIN ISEVRAK_ORDERS ON ORDERS.ID=ISEVRAK_ORDERS.BASKET_ID"
+	            + conditions + $") AS ORDERS" + $" LEFT JOIN CARIHESAP ON ORDERS.BUYER_GSM=CARIHESAP.ID" + $" LEFT JOIN USER_ADRESS ON ORDERS.BUYER_ADRESS_ID=USER_ADRESS.ID" + $" LEFT JOIN PRODUCT ON ORDERS.PRODUCT_ID=PRODUCT.ID" + $" LEFT JOIN CATEGORY ON PRODUCT.CATEGORY_ID=CATEGORY.ID" + $" LEFT JOIN P_CATEGORY_TREE ON CATEGORY.ID=P_CATEGORY_TREE.CATEGORY_ID", parameters);
             }
             catch (Exception debug)
             {
