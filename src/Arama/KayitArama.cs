@@ -178,7 +178,7 @@ namespace Arama
                 }
                 if (kosul == "" && veyaKosul != "")
                     kosul += veyaKosul;
-                if (kosul != "" && veyaKosul != "")
+                else if (kosul != "" && veyaKosul != "")
                     kosul = kosul + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-19251163 - -1964317865) ^ 1945008960) + veyaKosul +
                            e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847728895);
                 if (kosul != "")

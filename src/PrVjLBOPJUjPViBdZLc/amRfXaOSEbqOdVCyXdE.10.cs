@@ -19,11 +19,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 string orCase = string.Empty;
                 System.Collections.Hashtable parameters = DLJO4HmFpu(filters, out whereCase, out orCase);
                 // When only the OR part exists, it becomes the whole condition, and the next check
-                // no longer sees an empty WHERE part.
+                // is skipped, so the OR part is not added a second time.
                 if (whereCase == "" && orCase != "") { whereCase += orCase; }
                 // When both parts exist, the OR part is appended after the existing conditions and
                 // closed with a parenthesis.
-                if (whereCase != "" && orCase != "") { whereCase += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847844359/*" OR "*/) + orCase + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043038627/*")"*/); }
+                else if (whereCase != "" && orCase != "") { whereCase += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847844359/*" OR "*/) + orCase + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1043038627/*")"*/); }
                 if (whereCase != "") { whereCase = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553971481/*" WHERE "*/) + whereCase; }
                 // An always-true condition is used when there are no filters, so the SQL text
                 // still has a WHERE clause.

@@ -60,7 +60,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (where == "" && extraWhere != "")
                     where += extraWhere;
-                if (where != "" && extraWhere != "")
+                else if (where != "" && extraWhere != "")
                     where = where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1013939275)) ^ 1013865413) + extraWhere + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789334100);
                 if (where != "")
                     where = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -155514688) + where;

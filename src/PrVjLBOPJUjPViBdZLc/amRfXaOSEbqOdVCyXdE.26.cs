@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     condition += extraCondition;
                 }
-                if (condition != "" && extraCondition != "")
+                else if (condition != "" && extraCondition != "")
                 {
                     condition = condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022427926) + extraCondition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740461125);
                 }
@@ -144,7 +144,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					condition += extraCondition;
 				}
-				if (condition != "" && extraCondition != "")
+				else if (condition != "" && extraCondition != "")
 				{
 					condition = condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44043226) + extraCondition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355648387);
 				}

@@ -79,7 +79,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					text2 += text;
 				}
-				if (text2 != "" && text != "")
+				else if (text2 != "" && text != "")
 				{
 					text2 = text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(673162933 << 4 ^ -2114237218) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665739416);
 				}
@@ -219,7 +219,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					text2 += text;
 				}
-				if (text2 != "" && text != "")
+				else if (text2 != "" && text != "")
 				{
 					text2 = text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1982304792) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -492596131);
 				}

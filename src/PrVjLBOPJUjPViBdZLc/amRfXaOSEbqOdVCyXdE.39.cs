@@ -126,7 +126,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					filter += subFilter;
 				}
-				if (filter != "" && subFilter != "")
+				else if (filter != "" && subFilter != "")
 				{
 					filter = filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-2080826038 ^ 2080884027) + subFilter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1715037823);
 				}

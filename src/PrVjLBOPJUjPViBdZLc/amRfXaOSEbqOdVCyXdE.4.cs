@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					whereClause += extraClause;
 				}
-				if (whereClause != "" && extraClause != "")
+				else if (whereClause != "" && extraClause != "")
 				{
 					whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002324204) + extraClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1991574816);
 				}
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					whereClause += extraClause;
 				}
-				if (whereClause != "" && extraClause != "")
+				else if (whereClause != "" && extraClause != "")
 				{
 					whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850846499) + extraClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(194244701 ^ 194188075);
 				}

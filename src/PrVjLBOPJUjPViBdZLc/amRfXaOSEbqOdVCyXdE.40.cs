@@ -128,7 +128,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // With both parts present, the search clause is wrapped and appended so its
                 // alternatives stay together and do not loosen the other conditions.
-                if (whereClause != "" && searchClause != "")
+                else if (whereClause != "" && searchClause != "")
                 {
                     whereClause = whereClause + y4qEyDjTuTl(-(1819244221) ^ -1819169075) + searchClause + y4qEyDjTuTl(-1254557433 - -300956679 ^ -953559432);
                 }

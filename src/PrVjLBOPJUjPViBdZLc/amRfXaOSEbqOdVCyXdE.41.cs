@@ -136,7 +136,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // With both kinds present, the text filters are wrapped as one group after the
                 // other conditions, so they are combined with those conditions as a unit rather
                 // than mixing with them by operator precedence.
-                if (conditions != "" && searchConditions != "")
+                else if (conditions != "" && searchConditions != "")
                 {
                     conditions = conditions + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380920371) + searchConditions + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939230906);
                 }

@@ -98,16 +98,14 @@ namespace PrVjLBOPJUjPViBdZLc
                     htparams[Strings.y4qEyDjTuTl(270610)] = Strings.y4qEyDjTuTl(49296) + rfq[Strings.y4qEyDjTuTl(270610)].ToString() + Strings.y4qEyDjTuTl(49296);
                 }
 
-                // The merge is order-sensitive. When only free-text criteria exist, condition is
-                // set to searchCondition here, and the next check then also sees both as non-empty
-                // and appends the group a second time. The query still runs, but the free-text
-                // clauses appear twice.
+                // When only free-text criteria exist, condition is set to searchCondition here and
+                // the next check is skipped, so the free-text clauses appear once.
                 if (condition == "" && searchCondition != "")
                 {
                     condition += searchCondition;
                 }
 
-                if (condition != "" && searchCondition != "")
+                else if (condition != "" && searchCondition != "")
                 {
                     // The free-text group is closed after the exact-match filters so that its
                     // internal joins stay inside the group.
@@ -293,14 +291,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     htparams[Strings.y4qEyDjTuTl(273842)] = Strings.y4qEyDjTuTl(49296) + rfq[Strings.y4qEyDjTuTl(273842)].ToString() + Strings.y4qEyDjTuTl(49296);
                 }
 
-                // The same duplication as in wfFY8G6wP5 happens here when only free-text criteria
-                // are present.
+                // As in wfFY8G6wP5, free-text criteria alone become the whole condition, once.
                 if (condition == "" && searchCondition != "")
                 {
                     condition += searchCondition;
                 }
 
-                if (condition != "" && searchCondition != "")
+                else if (condition != "" && searchCondition != "")
                 {
                     condition = condition + Strings.y4qEyDjTuTl(75662) + searchCondition + Strings.y4qEyDjTuTl(58230);
                 }

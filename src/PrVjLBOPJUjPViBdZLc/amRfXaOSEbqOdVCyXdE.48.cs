@@ -134,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // When both buckets are non-empty, the second bucket is appended between two fixed
                 // pieces, after the first bucket's conditions.
-                if (sql != "" && sqlVal != "")
+                else if (sql != "" && sqlVal != "")
                 {
                     sql = sql + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602072190) + sqlVal + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146625879);
                 }

@@ -15,7 +15,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     condition += extraCondition;
                 }
-                bool flag2 = condition != "" && extraCondition != "";
+                bool flag2 = !flag && condition != "" && extraCondition != "";
                 if (flag2)
                 {
                     condition = condition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1375459) + extraCondition + global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1761621506 + -1082395835) ^ 1450925621);

@@ -76,7 +76,7 @@ namespace PrVjLBOPJUjPViBdZLc
         }
         if (str1 == "" && str2 != "")
           str1 += str2;
-        if (str1 != "" && str2 != "")
+        else if (str1 != "" && str2 != "")
           str1 = str1 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked (768738189 - -1415449823) ^ -2110703646) + str2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347808995);
         if (str1 != "")
           str1 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1222200801 ^ -1222216825) + str1;

@@ -93,7 +93,7 @@ internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJA
                 whereClause += filterClause;
             }
 
-            if (whereClause != "" && filterClause != "")
+            else if (whereClause != "" && filterClause != "")
             {
                 whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380920371) + filterClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(-1209081926)) ^ 1209123632);
             }

@@ -98,7 +98,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     whereClause = whereClause + searchClause;
                 }
-                if (whereClause != "" && searchClause != "")
+                else if (whereClause != "" && searchClause != "")
                 {
                     whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 553918839) + searchClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699858388);
                 }

@@ -106,7 +106,7 @@ namespace Ixvivia.AppCode
                 {
                     text += text2;
                 }
-                if (text != "" && text2 != "")
+                else if (text != "" && text2 != "")
                 {
                     text = text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970470259) + text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64877811);
                 }

@@ -281,7 +281,7 @@ namespace ixvivia.datalar
                 if (sartlar == "" && genelSart != "")
                     sartlar += genelSart;
 
-                if (sartlar != "" && genelSart != "")
+                else if (sartlar != "" && genelSart != "")
                     sartlar = sartlar + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571403598) + genelSart + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997376042);
 
                 if (sartlar != "")
