@@ -411,7 +411,7 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 Hashtable parametreler = new Hashtable();
-                string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) and v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) and pricelist = (Select id from v5_pricelist where dfl = country_code and deleted_by = -1 and mp_id = @mp_id) ";
+                string value = " select v5_account = (select id from v5_account where deleted_by = -1 and mp_id = @mp_id and account_id = @account_id) and v5_region = (Select id from v5_regions where country_code = @country_code and deleted_by = -1 and mp_id = @mp_id) and pricelist = (Select id from v5_pricelist where dfl = @country_code and deleted_by = -1 and mp_id = @mp_id) ";
                 parametreler["mp_id"] = mp_id;
                 parametreler["country_code"] = country_code;
                 parametreler["account_id"] = account_id;
