@@ -95,11 +95,10 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
 				// Value "1" keeps active requests, "2" keeps cancelled ones. Any other non-empty
-				// value still adds " and " with no condition after it, leaving a dangling
-				// operator. The same applies to the next three flags.
+				// value adds no condition. The same applies to the next three flags.
 				if (a["aktif"] != null && a["aktif"].ToString() != "")
                 {
-                    if (havingkosul != "")
+                    if (havingkosul != "" && (a["aktif"].ToString() == "1" || a["aktif"].ToString() == "2"))
                     {
                         havingkosul += " and ";
                     }
@@ -111,7 +110,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 				if (a["siparisekistaklandi"] != null && a["siparisekistaklandi"].ToString() != "")
                 {
-                    if (havingkosul != "")
+                    if (havingkosul != "" && (a["siparisekistaklandi"].ToString() == "1" || a["siparisekistaklandi"].ToString() == "2"))
                     {
                         havingkosul += " and ";
                     }
@@ -123,7 +122,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 				if (a["islendi"] != null && a["islendi"].ToString() != "")
                 {
-                    if (havingkosul != "")
+                    if (havingkosul != "" && (a["islendi"].ToString() == "1" || a["islendi"].ToString() == "2"))
                     {
                         havingkosul += " and ";
                     }
@@ -135,7 +134,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
 				if (a["okundu"] != null && a["okundu"].ToString() != "")
                 {
-                    if (havingkosul != "")
+                    if (havingkosul != "" && (a["okundu"].ToString() == "1" || a["okundu"].ToString() == "2"))
                     {
                         havingkosul += " and ";
                     }
@@ -209,14 +208,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 // Merges the two condition lists. When only sqlkosul has content it is copied into
-                // havingkosul here, and the next block then also sees both as non-empty and
-                // appends it a second time in parentheses. The duplicate is logically redundant
-                // but changes the text.
+                // havingkosul here, and the next block is skipped, so it appears once.
                 if (havingkosul == "" && sqlkosul != "")
                 {
                     havingkosul += sqlkosul;
                 }
-                if (havingkosul != "" && sqlkosul != "")
+                else if (havingkosul != "" && sqlkosul != "")
                 {
                     havingkosul = havingkosul + " and (" + sqlkosul + ")";
                 }
