@@ -28,9 +28,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002268774)] != null)
                 {
-                    if (whereClause != "")
+                    if (extraCondition != "" && filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244590716)].ToString() != "")
                     {
-                        whereClause += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002421106);
+                        extraCondition += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -1002421106);
                     }
                     if (filters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244590716)].ToString() != "")
                     {
@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     whereClause += extraCondition;
                 }
-                if (whereClause != "" && extraCondition != "")
+                else if (whereClause != "" && extraCondition != "")
                 {
                     whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354661101) + extraCondition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600593306);
                 }
