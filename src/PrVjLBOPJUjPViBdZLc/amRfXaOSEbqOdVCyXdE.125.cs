@@ -429,15 +429,15 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 Hashtable HashPara = new Hashtable();
 
-                // The code list follows sCllsType directly inside the first quoted value, so with
-                // codes A and B that value reads "X,'A','B'". No "#10" is added.
+                // The code list is sent as its own quoted value after sCllsType, and "#10" ends
+                // the request.
                 string sProcedure = "ixviviaMulti.ws_ihg_excursionSR_function " + //PROCEDURE NAME
-                             "'" + sCllsType
-                                + sFromCode + "'"
+                             "'" + sCllsType + "'"
+                                + ",'" + sFromCode + "'"
                                 + ",'" + sTocode + "'"
                                 + ",'" + sCllsCond + "'"
                                 + ",'' "
-                                + ",''"
+                                + ",''#10"
                                 ;
 
                 // The line item id is passed in the parameter table, not in the request string.
