@@ -42,7 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // Rows[0] throws when no EERP record matches, which lands in the catch and returns
                 // null.
                 headerFactor = ixvivia.genel.decimalConvert(DukF0k0rj1e("select OZELKOD1 from EERP WHERE RID=@rid", idParams).Rows[0]["OZELKOD1"].ToString());
-                DataTable invoiceRows = DukF0k0rj1e("select FATDETSERISIRA,CARIKODU,PROBNO,OZELKOD3,ACIKLAMA1,ACIKLAMA2,TETKINO3 FROM FAT WHERE RID=@rid", idParams);
+                DataTable invoiceRows = DukF0k0rj1e("select FATDETSERISIRA,CARIKODU,PROBNO,OZELKOD3,ACIKLAMA1,ACIKLAMA2,TETKINO3,KODU,ADET,BIRIMFIYAT,ONKAYITID FROM FAT WHERE RID=@rid", idParams);
                 // With no invoice rows nothing is saved; the failure is logged with the scanner
                 // code and null is returned.
                 if (invoiceRows.Rows.Count == 0)
@@ -57,7 +57,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 int rowNo = 1;
                 foreach (DataRow invoiceRow in invoiceRows.Rows)
                 {
-                    String stockSql = "select ISINKODU,RESIMADI" + taxColumns + ",FATDETSERISIRA from STK WHERE KODU=@KODU";
+                    String stockSql = "select ISINKODU,RESIMADI" + taxColumns + ",FATDETSERISIRA,KDV,KODU,ADI from STK WHERE KODU=@KODU";
                     Hashtable stockParams = new Hashtable();
                     stockParams["KODU"] = invoiceRow["KODU"];
                     DataTable stockTable = DukF0k0rj1e(stockSql, stockParams);
@@ -84,15 +84,15 @@ namespace PrVjLBOPJUjPViBdZLc
                         line["RESIMADI"] = (String)stockTable.Rows[0]["RESIMADI"].ToString();
                         line["FATDETSERISIRA"] = (String)stockTable.Rows[0]["FATDETSERISIRA"].ToString();
                         line["kdv_hesabindekiler"] = ixvivia.genel.intConvert(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
-                        line["ADI"] = (String)stockTable.Rows[0]["ADI"].ToString();
-                        line["CARIGRUPID"] = (String)stockTable.Rows[0]["CARIGRUPID"].ToString();
+                        line["ADI"] = (String)cariTable.Rows[0]["ADI"].ToString();
+                        line["CARIGRUPID"] = (String)cariTable.Rows[0]["CARIGRUPID"].ToString();
                         if (df4LW5Tg1c["vergiorneksec"].ToString() == "3")
                         {
                             line["kdv_hesabindekiler"] = (String)cariTable.Rows[0]["CARIKUR"].ToString();
                         }
                         line["STOKKODU"] = (String)stockTable.Rows[0]["KODU"].ToString();
                         line["DIFF_KDV_HESAPLANACAK"] = 0;
-                        if (stockTable.Rows[0]["ADI"].ToString() == "HİZMET BEDELİ" && stockTable.Rows[0]["ADI"].ToString() == "KARGO BEDELİ")
+                        if (stockTable.Rows[0]["ADI"].ToString() == "HİZMET BEDELİ" || stockTable.Rows[0]["ADI"].ToString() == "KARGO BEDELİ")
                         {
                             diffVat = true;
                         }
@@ -147,7 +147,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         line["BIRIMFIYAT2"] = unitPrice.ToString("0.0000");
                         line["ADET"] = quantity.ToString("0.00");
                         line["ADET2"] = quantityWithVat.ToString("0.00");
-                        line["BIRIMFIYAT"] = quantity.ToString("0.0000");
+                        line["BIRIMFIYAT"] = unitPrice.ToString("0.0000");
                         // This replaces any value set earlier from the stock record or the
                         // account.
                         line["kdv_hesabindekiler"] = vatText;
@@ -174,10 +174,10 @@ namespace PrVjLBOPJUjPViBdZLc
                         Int64 preRecordId = ixvivia.genel.longConvert(invoiceRow["ONKAYITID"].ToString());
                         if (preRecordId > 0)
                         {
-                            String preSql = "SELECT CARIKODU,KODU" + taxJoinColumns + " from FSO,STK WHERE ONKAYITID=@ONKAYITID AND ONKAYITTIP=@ONKAYITTIP";
+                            String preSql = "SELECT CARIKODU,KODU,FATURATEDARIKIVALFATURA,FATURATEDARIKIVALNORMALALIM" + taxJoinColumns + " from FSO,STK WHERE ONKAYITID=@ONKAYITID AND ONKAYITTIP=@ONKAYITTIP";
                             Hashtable preParams = new Hashtable();
-                            preParams["ONKAYITID"] = (Int64)ixvivia.genel.longConvert(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
-                            preParams["ONKAYITTIP"] = (Int64)preRecordId;
+                            preParams["ONKAYITID"] = (Int64)preRecordId;
+                            preParams["ONKAYITTIP"] = (Int64)ixvivia.genel.longConvert(stockTable.Rows[0]["FATDETSERISIRA"].ToString());
                             DataTable preTable = DukF0k0rj1e(preSql, preParams);
                             if (preTable.Rows.Count > 0)
                             {
