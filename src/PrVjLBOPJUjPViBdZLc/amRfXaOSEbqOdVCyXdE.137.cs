@@ -149,6 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
         {
             try
             {
+                if (id != null) id = id.Replace("'", "''");
                 string komut = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1848464611) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540611304);
                 Hashtable ht = new Hashtable();
                 Jf3F0XKqBYA(komut, ht);
@@ -197,6 +198,7 @@ namespace PrVjLBOPJUjPViBdZLc
             {
                 Hashtable ht = new Hashtable();
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382205138), id);
+                if (id != null) id = id.Replace("'", "''");
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2059720808) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 871158151), ht);
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206710783) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1328264476 ^ 265117688 ^ -1088475406), ht);
             }
@@ -262,6 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-492603605 ^ -491999437), ht);
                 ht = new Hashtable();
                 ht.Add(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 80893047), id);
+                if (id != null) id = id.Replace("'", "''");
                 Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970378989) + id + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1376112659 + 1490112323) ^ 114115806), ht);
             }
             catch (Exception err) { Logging.LogHelper.writeLog(0, "", "", e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625387828) + err.ToString(), 0, null); throw err; }
