@@ -293,6 +293,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
             }
 
+            if (aS == "")
+                return table;
             table = DukF0k0rj1e(aS, c);
             return table;
         }
