@@ -69,14 +69,14 @@ namespace PrVjLBOPJUjPViBdZLc {
                 amountJoin = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354634641);
                 
                 foreach (DataRow row in GetBarcodeOrders().Rows) {
-                    amountColumns = amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042957415) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472262829)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614247257) + amount.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105125094) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619038235)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531026838);
+                    amountColumns = amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1043030741 ^ 1042957415) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472262829)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614247257) + amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -105125094) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619038235)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(530985728 ^ 531026838);
                     if (df4LW5Tg1c[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643115)].ToString() == L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269719864)) {
                         extraColumns = extraColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309041782) + option.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1004306598) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1003404536 ^ -1003447058)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566945040) + row[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(51722186) ^ -51701808)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(555542302 - 1176484632 ^ -621000404);
                     }
                 }
                 foreach (DataRow entry in kr0W2x5DnZ().Rows) {
                     if (entry[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354890066)].ToString() != "") {
-                        amountColumns = amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354661329) + entry[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850795339)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643071) + amount.ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849739521) + entry[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466964874)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145045074);
+                        amountColumns = amountColumns + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354661329) + entry[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850795339)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81643071) + amount.ToString(System.Globalization.CultureInfo.InvariantCulture) + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -849739521) + entry[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1466964874)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145045074);
                     }
                 }
             }
