@@ -58,7 +58,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         sqlWhere += "";
                     }
-                    sqlWhere += " and SIPARIS_ID = @SIPARIS_ID and";
+                    sqlWhere += " SIPARIS_ID = @SIPARIS_ID and";
                     parameters["SIPARIS_ID"] = Param["siparis_no"].ToString();
                 }
 
