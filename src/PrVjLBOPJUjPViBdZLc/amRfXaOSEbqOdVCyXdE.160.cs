@@ -12,9 +12,9 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Runs the job named by a against the ids in c. Each branch compares a with a fixed name,
-        /// so at most one branch runs per call. The whole body sits in one try whose catch is
-        /// empty. Any exception ends the call with no message, and the steps after the failing one
-        /// never run.
+        /// so at most one branch runs per call. The whole body sits in one try whose catch logs
+        /// the exception and throws it again, so the caller learns of the failure; the steps after
+        /// the failing one never run.
         /// </summary>
         public static void FuTLeieiGX(string a, List<long> c)
         {
@@ -1448,8 +1448,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     Jf3F0XKqBYA(f, h);
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                throw;
             }
         }
     }
