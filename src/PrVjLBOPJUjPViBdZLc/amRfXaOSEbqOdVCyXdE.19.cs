@@ -23,21 +23,21 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     a["para_busca"] = "%" + a["para_busca"]?.ToString() + "%";
 
-                    // Every filter is joined with OR, not AND, so each extra filter widens the
-                    // result instead of narrowing it.
+                    // Every filter is joined with AND, so each extra filter narrows the
+                    // result.
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     // The same pattern is bound under six names, one per LIKE, so each placeholder
                     // gets its own parameter with the same value.
-                    condicao += " UPPER(PRODUTO.cod_produto) LIKE UPPER(@para_busca) OR " +
+                    condicao += " ( UPPER(PRODUTO.cod_produto) LIKE UPPER(@para_busca) OR " +
                         " UPPER(PRODUTO.desc_extensa) LIKE UPPER(@para_busca1) OR " +
                         " UPPER(PRODUTO.desc_reduzida) LIKE UPPER(@para_busca2) OR " +
                         " UPPER(PRODUTO.cod_material) LIKE UPPER(@para_busca3) OR " +
                         " UPPER(PRODUTO.cod_nbm) LIKE UPPER(@para_busca4) OR " +
-                        " UPPER(PRODUTO.complemento) LIKE UPPER(@para_busca5) ";
+                        " UPPER(PRODUTO.complemento) LIKE UPPER(@para_busca5) ) ";
 
                     validaWhere["para_busca"] = a["para_busca"].ToString();
                     validaWhere["para_busca1"] = a["para_busca"].ToString();
@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.cod_produto = @produto";
@@ -62,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.cod_material = @material";
@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.cod_nbm = @cod_nbm";
@@ -84,7 +84,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.too_composto = @too_composto";
@@ -94,7 +94,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     // "N" also matches rows where the column is NULL, so products never marked
@@ -113,7 +113,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.cod_empresa = @cod_empresa";
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.bell_piece = @bell_piece";
@@ -135,7 +135,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     // A value containing "-" matches the whole day starting at that value, from
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.profile = @profile";
@@ -168,7 +168,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (condicao != "")
                     {
-                        condicao += " OR ";
+                        condicao += " AND ";
                     }
 
                     condicao += " PRODUTO.tipo_mercado = @tipo_mercado";
@@ -214,7 +214,7 @@ namespace PrVjLBOPJUjPViBdZLc
                             if (linha["bell_piece"].ToString() != "") { 
                                 // Column names from the settings rows are inserted into the SQL
                                 // text as they are, not bound as parameters.
-                                Ordenacao = Ordenacao + " COALESCE(" + linha["bell_piece"].ToString() + ",0) DESC "; 
+                                Ordenacao = Ordenacao + (Ordenacao != "" ? "," : "") + " COALESCE(" + linha["bell_piece"].ToString() + ",0) DESC "; 
                             }
                             if (linha["tbOrdenacao"].ToString() != "") {
                                 Ordenacao = Ordenacao + " ,COALESCE(" + linha["tbOrdenacao"].ToString() + ",0) DESC ";
