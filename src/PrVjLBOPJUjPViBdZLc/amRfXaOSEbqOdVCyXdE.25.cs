@@ -145,7 +145,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (filter["webpool_filter_token"] != null && filter["webpool_filter_token"].ToString() != "")
                 {
-                    if (text2 != "")
+                    if (text2 != "" && (filter["webpool_filter_token"].ToString() == "-1" || filter["webpool_filter_token"].ToString() == "-2"))
                     {
                         text2 += " and ";
                     }
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (filter["webpool_filter_read_status"] != null && filter["webpool_filter_read_status"].ToString() != "")
                 {
-                    if (text2 != "")
+                    if (text2 != "" && (filter["webpool_filter_read_status"].ToString() == "0" || filter["webpool_filter_read_status"].ToString() == "1"))
                     {
                         text2 += " and ";
                     }
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     text2 += text;
                 }
 
-                if (text2 != "" && text != "")
+                else if (text2 != "" && text != "")
                 {
                     text2 = text2 + " and (" + text + ")";
                 }
@@ -210,7 +210,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     // page 3, the start is 40. Page 1 always starts at 0. Both values are needed;
                     // if either is null, no paging is added.
                     long num2 = (ixvivia.genel.longConvert(filter["page"].ToString()) - 1) * num;
-                    text2 += " limit ";
+                    text2 += " limit ? offset ?";
                     hashtable["@limit_page"] = num;
                     hashtable["@limit_start"] = num2;
                 }
@@ -221,7 +221,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // both column strings empty.
                 if (df4LW5Tg1c["database_type"].ToString() == "mysql")
                 {
-                    text3 = "rId,count(*) as";
+                    text3 = "r.id as rId,count(*) as total";
                 }
                 else if (df4LW5Tg1c["database_type"].ToString() == "mssql")
                 {
@@ -264,7 +264,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // The inner query joins tags to registers on both site and root, so a tag only
                 // matches the register for its own root.
-                return DukF0k0rj1e("select " + text5 + " from (select " + text3 + " " + text4 + " " + text6 + " from crm_hashtag as h join webkurumsite_register as r on h.webkurumsite_id=r.webkurumsite_id and h.crm_hashtag_root_id = r.crm_hashtag_root_id join crm_hashtag_root as root on root.id=h.crm_hashtag_root_id left join webkurumsite_eh as ehe on ehe.webkurumsite_id=h.webkurumsite_id" + text2 + ") as t", hashtable);
+                return DukF0k0rj1e("select " + text5 + " from (select " + text4 + " " + text3 + " " + text6 + " from crm_hashtag as h join webkurumsite_register as r on h.webkurumsite_id=r.webkurumsite_id and h.crm_hashtag_root_id = r.crm_hashtag_root_id join crm_hashtag_root as root on root.id=h.crm_hashtag_root_id left join webkurumsite_eh as ehe on ehe.webkurumsite_id=h.webkurumsite_id" + text2 + ") as t", hashtable);
             }
             catch (Exception ex)
             {
