@@ -142,7 +142,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				if (condition == "" && extraCondition != "")
 				{
-					condition += extraCondition;
+					condition = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727983229) + extraCondition;
 				}
 				else if (condition != "" && extraCondition != "")
 				{

@@ -52,9 +52,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (text2 == "" && text != "")
                 {
-                    text2 += text;
+                    text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554026849) + text;
                 }
-                if (text2 != "" && text != "")
+                else if (text2 != "" && text != "")
                 {
                     text2 = text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566929284) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911713114);
                 }
