@@ -33,7 +33,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
             if (unchecked(hs[y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -125016698)] != null && hs[y4qEyDjTuTl(1037470286 << 2 ^ -145034736)] != null && (string)hs[y4qEyDjTuTl(1230485496 ^ 1230466256)] == y4qEyDjTuTl(-1154920202 - -1199037278 ^ 44110030) && hs[y4qEyDjTuTl(-(-644900547) ^ 644922823)].ToString() != ""))
             {
-                cariWhere = cariWhere + y4qEyDjTuTl(1102173331 ^ 1102122971) + hs[y4qEyDjTuTl(1239844418 >> 2 ^ 309951124)].ToString() + y4qEyDjTuTl(27065882 ^ 27009552);
+                cariWhere = cariWhere + y4qEyDjTuTl(1102173331 ^ 1102122971) + hs[y4qEyDjTuTl(1239844418 >> 2 ^ 309951124)].ToString().Replace("'", "''") + y4qEyDjTuTl(27065882 ^ 27009552);
             }
 
             if (hs[y4qEyDjTuTl(307308871 ^ 307338311)] != null && hs[y4qEyDjTuTl(unchecked(-(1819244221)) ^ -1819263933)].ToString() != "")
@@ -73,7 +73,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     searchWhere += y4qEyDjTuTl(669228370 ^ 669212100);
                 }
-                searchWhere = searchWhere + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382959) + hs[y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382979)].ToString() + y4qEyDjTuTl(1665780206 ^ 1665730698);
+                searchWhere = searchWhere + y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382959) + hs[y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1382979)].ToString().Replace("'", "''") + y4qEyDjTuTl(1665780206 ^ 1665730698);
             }
 
             if (hs[y4qEyDjTuTl(-1702120700 ^ -1702145206)] != null && hs[y4qEyDjTuTl(226356521 ^ 226299239)].ToString() != "")
@@ -1337,11 +1337,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (hs[y4qEyDjTuTl(-1702120700 ^ -1702187558)].ToString().Contains(y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625579812)))
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(~1982248345 ^ -1982311272) + hs[y4qEyDjTuTl(-1700983967 >> 4 ^ -106377624)].ToString() + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643074596) + hs[y4qEyDjTuTl(-2003745307 ^ -2003805381)].ToString() + y4qEyDjTuTl(2074276026 >> 5 ^ 64751699);
+                    searchWhere = searchWhere + y4qEyDjTuTl(~1982248345 ^ -1982311272) + hs[y4qEyDjTuTl(-1700983967 >> 4 ^ -106377624)].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643074596) + hs[y4qEyDjTuTl(-2003745307 ^ -2003805381)].ToString().Replace("'", "''") + y4qEyDjTuTl(2074276026 >> 5 ^ 64751699);
                 }
                 else
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872412720) + hs[y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614219429)].ToString() + y4qEyDjTuTl(-1699816614 ^ -1699858012);
+                    searchWhere = searchWhere + y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872412720) + hs[y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614219429)].ToString().Replace("'", "''") + y4qEyDjTuTl(-1699816614 ^ -1699858012);
                 }
             }
 
