@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + a[Strings.y4qEyDjTuTl(49454)].ToString() + Strings.y4qEyDjTuTl(49508);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + a[Strings.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(49508);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(74304)] != null && a[Strings.y4qEyDjTuTl(74304)].ToString() != "")
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107296) + a[Strings.y4qEyDjTuTl(28920)].ToString() + Strings.y4qEyDjTuTl(58564);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107296) + a[Strings.y4qEyDjTuTl(28920)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58564);
                 }
 
                 if (df4LW5Tg1c[Strings.y4qEyDjTuTl(58640)].ToString() == Strings.y4qEyDjTuTl(48462))
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49535) + a[Strings.y4qEyDjTuTl(49516)].ToString() + Strings.y4qEyDjTuTl(47092);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49535) + a[Strings.y4qEyDjTuTl(49516)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(47092);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(72924)] != null && a[Strings.y4qEyDjTuTl(72924)].ToString() != "")
