@@ -19,34 +19,34 @@ namespace PrVjLBOPJUjPViBdZLc
             try
             {
                 // sql_where1 collects conditions that each start with " and ". sql_where2 collects
-                // the main filters, each ending in " or", so that any one of them can match.
+                // the main filters, each ending in " and", so that all of them must match.
                 string sql_where1 = "";
                 string sql_where2 = "";
                 Hashtable ht = new Hashtable();
                 //Ana Filtreler
                 if (parameters["veriSetId"] != null && parameters["veriSetId"].ToString() != "")
                 {
-                    sql_where2 += " kolon=@kolon or";
+                    sql_where2 += " kolon=@kolon and";
                     ht["kolon"] = parameters["veriSetId"].ToString();
                 }
                 if (parameters["tarih1"] != null && parameters["tarih1"].ToString() != "")
                 {
-                    sql_where2 += " tarih>=@tarih1 or";
+                    sql_where2 += " tarih>=@tarih1 and";
                     ht["tarih1"] = parameters["tarih1"].ToString();
                 }
                 if (parameters["tarih2"] != null && parameters["tarih2"].ToString() != "")
                 {
-                    sql_where2 += " tarih<=@tarih2 or";
+                    sql_where2 += " tarih<=@tarih2 and";
                     ht["tarih2"] = parameters["tarih2"].ToString();
                 }
                 if (parameters["sehir"] != null && parameters["sehir"].ToString() != "")
                 {
-                    sql_where2 += " sehir=@sehir or";
+                    sql_where2 += " sehir=@sehir and";
                     ht["sehir"] = parameters["sehir"].ToString();
                 }
                 if (parameters["ilce"] != null && parameters["ilce"].ToString() != "")
                 {
-                    sql_where2 += " ilce=@ilce or";
+                    sql_where2 += " ilce=@ilce and";
                     ht["ilce"] = parameters["ilce"].ToString();
                 }
                 // Only "1" (E) and "0" (K) filter by cinsiyet. Any other value, including empty,
@@ -157,13 +157,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     sql_where1 += " and kaynak=@kaynak ";
                     ht["kaynak"] = parameters["kaynakAra"].ToString();
                 }
-                // Strips the trailing "or" of the last main filter. For example " kolon=@kolon or
-                // ilce=@ilce or" becomes " kolon=@kolon or ilce=@ilce ". TrimEnd stops at the
+                // Strips the trailing "and" of the last main filter. For example " kolon=@kolon and
+                // ilce=@ilce and" becomes " kolon=@kolon and ilce=@ilce ". TrimEnd stops at the
                 // space, so placeholder names stay whole.
-                sql_where2 = sql_where2.TrimEnd(new char[] { 'o', 'r' });
+                sql_where2 = sql_where2.TrimEnd(new char[] { 'a', 'n', 'd' });
                 if (sql_where2 != "")
                 {
-                    // The OR group is parenthesised so it joins the AND conditions as a single
+                    // The main group is parenthesised so it joins the AND conditions as a single
                     // term rather than splitting the whole predicate.
                     sql_where2 = " and (" + sql_where2 + ") ";
                 }
