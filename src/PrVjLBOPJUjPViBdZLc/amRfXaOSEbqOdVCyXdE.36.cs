@@ -20,12 +20,12 @@ namespace PrVjLBOPJUjPViBdZLc
 				Hashtable parameters = amRfXaOSEbqOdVCyXdE.DLJO4HmFpu(filters, out filter, out paramName);
 				filter = filter.Trim();
 				// When the helper returns only the parameter part, it becomes the whole filter;
-				// the next check then joins it a second time, because filter is no longer empty.
+				// otherwise the next check joins it after the filter, so it is added only once.
 				if (filter == "" && paramName != "")
 				{
 					filter += paramName;
 				}
-				if (filter != "" && paramName != "")
+				else if (filter != "" && paramName != "")
 				{
 					filter = filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291494402) + paramName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847728895);
 				}
@@ -144,7 +144,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				{
 					filter += paramName;
 				}
-				if (filter != "" && paramName != "")
+				else if (filter != "" && paramName != "")
 				{
 					filter = filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(669228370 ^ 669170396) + paramName + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 589520605);
 				}
@@ -198,13 +198,11 @@ namespace PrVjLBOPJUjPViBdZLc
 				else if (secondTable.Rows.Count > 0)
 				{
 					secondTable.DefaultView.Sort = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2074276026 >> 5 ^ 64921859);
-					result = secondTable;
-					return result;
+					firstTable = secondTable;
 				}
 				// Count mode returns a one-column, one-row table holding the row count of the
-				// first table after any merge. It is reached only when the first table has rows or
-				// both tables are empty; if only the second query returned rows, that table is
-				// returned earlier and no count is made.
+				// first table after any merge; if only the second query returned rows, the first
+				// table now refers to the second table, so its rows are counted.
 				if (hariciKolonlar != null && hariciKolonlar.Contains(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1619087357 ^ 1619230607)))
 				{
 					System.Data.DataTable countTable = new System.Data.DataTable();
