@@ -106,7 +106,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (sorWhereText == "" && sorText != "") sorWhereText += sorText;
                 // These filters are added to the condition text as one bracketed group after the
                 // stock and count conditions.
-                if (sorWhereText != "" && sorText != "")
+                else if (sorWhereText != "" && sorText != "")
                 {
                     sorWhereText = sorWhereText + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(706973412 << 2 ^ -1467016162) + sorText + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945092024);
                 }

@@ -106,7 +106,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				// With both present, the search clause is joined after the fixed conditions
 				// between a leading and a trailing piece, keeping its own connectors apart from
 				// the outer ones.
-				if (whereClause != "" && searchClause != "")
+				else if (whereClause != "" && searchClause != "")
 				{
 					whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953675136) + searchClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850864091);
 				}
