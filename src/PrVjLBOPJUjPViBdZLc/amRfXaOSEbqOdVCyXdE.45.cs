@@ -208,11 +208,12 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
 
                 // When only search clauses exist, they become the whole condition string as they
-                // are. The next block then does not fire, because it needs both strings to be
-                // non-empty.
+                // are. The search string is then cleared, so the next block does not fire, because
+                // it needs both strings to be non-empty.
                 if (conditions == "" && searchConditions != "")
                 {
                     conditions += searchConditions;
+                    searchConditions = "";
                 }
 
                 // When both exist, the search clauses are joined to the fixed conditions through
