@@ -25,9 +25,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 // method only appends to those three.
                 Hashtable parameters = DLJO4HmFpu(hashtable, out where, out tableNameCV);
 
-                // This key is only checked for null, so an empty value still adds a condition and
-                // falls into the else branch.
-                if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600369240)] != null)
+                // This key is checked for null and for an empty value, so an empty value adds no
+                // condition.
+                if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600369240)] != null && hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600369240)].ToString() != "")
                 {
                     if (hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1742318155 ^ 1742598911)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1206062929))
                     {
@@ -181,9 +181,8 @@ namespace PrVjLBOPJUjPViBdZLc
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(81569053 ^ 81736333)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1100103795 << 2 ^ -105496924) + hashtable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1343430727 - 595825545) ^ -1939154016)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1665780206 ^ 1665730942);
                 }
 
-                // If only text matches were given, they become the whole filter. The next check
-                // still runs on the updated value, so it also fires and adds tableNameCV a second
-                // time, wrapped in the grouping strings.
+                // If only text matches were given, they become the whole filter, and the next check
+                // is skipped, so tableNameCV is added only once.
                 if (where == "" && tableNameCV != "")
                 {
                     where += tableNameCV;
@@ -191,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // When both parts exist, the text matches are appended inside the surrounding
                 // strings so they combine as one group with the other conditions.
-                if (where != "" && tableNameCV != "")
+                else if (where != "" && tableNameCV != "")
                 {
                     where = where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1699742508) + tableNameCV + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1177036046 ^ 1177077368);
                 }
