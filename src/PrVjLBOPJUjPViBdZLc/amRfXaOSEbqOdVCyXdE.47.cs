@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // With both parts present, joinWhere is appended after a connector and closed with
                 // a trailing fragment. The order of these pieces must match.
-                if (where != "" && joinWhere != "") { where = where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145027402) + joinWhere + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819252171); }
+                else if (where != "" && joinWhere != "") { where = where + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1037470286 << 2 ^ -145027402) + joinWhere + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1819244221 ^ -1819252171); }
 
                 // The leading keyword is added only when there is at least one condition. An
                 // unfiltered call gets no empty clause.
