@@ -97,15 +97,14 @@ namespace PrVjLBOPJUjPViBdZLc
                     po[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1765112627 ^ -1765157943)] = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1304508922 + -1347451648) ^ 1643023254) + ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291375752)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655652734);
                 }
                 // With no required conditions, the alternatives become the whole filter; only one
-                // of this block and the next can apply, because the previous branch made c
-                // non-empty.
+                // of this block and the next can apply.
                 if (c == "" && v != "")
                 {
                     c += v;
                 }
                 // When both lists are non-empty, the alternatives are wrapped and appended to c,
                 // so the grouping keeps the alternatives from loosening the required conditions.
-                if (c != "" && v != "")
+                else if (c != "" && v != "")
                 {
                     c = c + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-644900547) ^ 644956493) + v + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614214413);
                 }
@@ -134,12 +133,11 @@ namespace PrVjLBOPJUjPViBdZLc
                         for (int i = 0; i < array2.Length; i++)
                         {
                             DataRow dataRow = array2[i];
-                            // Inside the loop the first part of join is assigned, not appended, so
-                            // when several rows match, only the last row's first part survives,
-                            // while its second part is added after it.
+                            // Inside the loop each row's first part is appended to join, followed
+                            // by its second part, so every matching row contributes its parts.
                             if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2060130344 ^ -2060104398)].ToString() != "")
                             {
-                                join = unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251521836) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945040420)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715277057));
+                                join += unchecked(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1619374047 + 1367943099 ^ -251521836) + dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-19251163 - -1964317865 ^ 1945040420)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1170784507 - -544261134 ^ 1715277057));
                             }
                             // Both columns are tested separately; a row with only the second value
                             // appends to whatever join already holds.
