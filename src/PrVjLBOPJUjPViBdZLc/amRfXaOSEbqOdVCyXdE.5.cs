@@ -102,7 +102,7 @@ namespace PrVjLBOPJUjPViBdZLc
                                 global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997295598),
                                 comboBoxItemEx.id,
                                 global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1116345749),
-                                factor.ToString(),
+                                factor.ToString(global::System.Globalization.CultureInfo.InvariantCulture),
                                 global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(998317475 - 1644501581 ^ -646080996),
                                 comboBoxItemEx.name,
                                 global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1343430727 - 595825545 ^ -1939328800)
