@@ -44,15 +44,15 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (a["ilkodu"] != null && a["ilkodu"].ToString() != "")
                 {
-                    if (ColumnString != "") { ColumnString += ","; }
-                    ColumnString += " ilkodu";
+                    if (ColumnString != "") { ColumnString += " and "; }
+                    ColumnString += " ilkodu=@ilkodu";
                     parameters["ilkodu"] = a["ilkodu"].ToString();
                 }
 
                 if (a["adi"] != null && a["adi"].ToString() != "")
                 {
-                    if (ColumnString != "") { ColumnString += ","; }
-                    ColumnString += " adi";
+                    if (ColumnString != "") { ColumnString += " and "; }
+                    ColumnString += " adi=@adi";
                     parameters["adi"] = a["adi"].ToString();
                 }
 
@@ -66,8 +66,8 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 if (a["seffaf"] != null && a["seffaf"].ToString() != "")
                 {
-                    if (ColumnString != "") { ColumnString += ","; }
-                    ColumnString += " seffaf";
+                    if (ColumnString != "") { ColumnString += " and "; }
+                    ColumnString += " seffaf=@seffaf";
                     parameters["seffaf"] = a["seffaf"].ToString();
                 }
 
@@ -83,8 +83,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (ConditionString == "" && ColumnString != "") { ConditionString += ColumnString; }
 
                 // When both filters and value columns exist, the columns are appended after the
-                // filters with a single space and no " and ".
-                if (ConditionString != "" && ColumnString != "") { ConditionString = ConditionString + " " + ColumnString + " "; }
+                // filters with " and ".
+                else if (ConditionString != "" && ColumnString != "") { ConditionString = ConditionString + " and " + ColumnString + " "; }
 
                 if (ConditionString != "") { ConditionString = " where " + ConditionString; }
 
