@@ -42,6 +42,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // including "True", selects inactive ones.
                 if (filtre["aktif_durum"] != null)
                 {
+                    if (kosul != "") { kosul += "and "; }
                     if (((object)filtre["aktif_durum"]).ToString() == "true") { kosul += "urun.aktif is true "; }
                     else { kosul += "urun.aktif is false "; }
                 }
@@ -64,24 +65,24 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // This value is put straight into the SQL text, not bound as a parameter. It is
                 // accepted only when every character is a letter or a digit.
-                if (((object)filtre["barkodlu"]).ToString() != ""
+                if (filtre["barkodlu"] != null && ((object)filtre["barkodlu"]).ToString() != ""
                     && ((object)filtre["barkodlu"]).ToString().All(char.IsLetterOrDigit))
                 {
                     kosul = kosul + "and urun.barkodlu is " + ((object)filtre["barkodlu"]).ToString() + " ";
                 }
-                if (((object)filtre["kategori_agaci_id"]).ToString() != "")
+                if (filtre["kategori_agaci_id"] != null && ((object)filtre["kategori_agaci_id"]).ToString() != "")
                 {
                     kosul += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847997917);
                     parametreler[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022280334)] = ((object)filtre["kategori_agaci_id"]).ToString();
                 }
-                if (((object)filtre["urun_kodu_tam"]).ToString() != "")
+                if (filtre["urun_kodu_tam"] != null && ((object)filtre["urun_kodu_tam"]).ToString() != "")
                 {
                     kosul += "and urun.urun_kodu_tam = :urun_kodu_tam ";
                     parametreler["urun_kodu_tam"] = ((object)filtre["urun_kodu_tam"]).ToString();
                 }
                 // The value "erp_markalar" is never used as a prefix filter, even when it is
                 // present.
-                if (((object)filtre["urun_kodu_tam_begins"]).ToString() != ""
+                if (filtre["urun_kodu_tam_begins"] != null && ((object)filtre["urun_kodu_tam_begins"]).ToString() != ""
                     && ((object)filtre["urun_kodu_tam_begins"]).ToString() != "erp_markalar")
                 {
                     // The caller supplies any LIKE wildcard itself. None is added here.
@@ -113,15 +114,15 @@ namespace PrVjLBOPJUjPViBdZLc
                 kosul = kosul.TrimEnd(new char[] { 'a', 'n', 'd' });
                 // Rows marked as deleted are always excluded, whatever other filters apply.
                 kosul += "and urun.silegi = '0' ";
+                if (kosul.StartsWith("and ")) { kosul = kosul.Substring(4); }
                 string secilenler, ekAlanlar, ekIfade;
                 // Paging is applied only when both baslangic and kayit_sayisi are present. If
                 // either one is missing, the query returns every matching row.
                 if (filtre["baslangic"] != null && filtre["kayit_sayisi"] != null)
                 {
                     long baslangic = ixvivia.genel.longConvert(((object)filtre["baslangic"]).ToString());
-                    // The second LIMIT value is (kayit_sayisi - 1) * baslangic. For example,
-                    // baslangic 20 and kayit_sayisi 10 give 9 * 20 = 180.
-                    long kayitSayisi = (ixvivia.genel.longConvert(((object)filtre["kayit_sayisi"]).ToString()) - 1) * baslangic;
+                    // The second LIMIT value is kayit_sayisi, the number of rows on the page.
+                    long kayitSayisi = ixvivia.genel.longConvert(((object)filtre["kayit_sayisi"]).ToString());
                     kosul += "LIMIT :baslangic, :kayit_sayisi ";
                     parametreler["baslangic"] = baslangic; parametreler["kayit_sayisi"] = kayitSayisi;
                 } if (kosul != "") { kosul = "WHERE " + kosul; }
