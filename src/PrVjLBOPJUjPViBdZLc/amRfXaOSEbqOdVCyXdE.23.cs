@@ -51,11 +51,11 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     if (a[Strings.y4qEyDjTuTl(74304)].ToString().Contains(Strings.y4qEyDjTuTl(57958)))
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(155368) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(74388) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(74256);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(155368) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74388) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74256);
                     }
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74576) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74576) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 

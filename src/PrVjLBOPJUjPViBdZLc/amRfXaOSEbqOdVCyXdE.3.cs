@@ -1401,11 +1401,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (hs[y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124937022)].ToString().Contains(y4qEyDjTuTl(1102173331 ^ 1102132981)))
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(27065882 ^ 27122802) + hs[y4qEyDjTuTl(1676378108 >> 6 ^ 26120127)].ToString() + y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571402328) + hs[y4qEyDjTuTl(715866891 ^ 715809099)].ToString() + y4qEyDjTuTl(-459328755 ^ -459395877);
+                    searchWhere = searchWhere + y4qEyDjTuTl(27065882 ^ 27122802) + hs[y4qEyDjTuTl(1676378108 >> 6 ^ 26120127)].ToString().Replace("'", "''") + y4qEyDjTuTl(unchecked(821260562 - -1902378538) ^ -1571402328) + hs[y4qEyDjTuTl(715866891 ^ 715809099)].ToString().Replace("'", "''") + y4qEyDjTuTl(-459328755 ^ -459395877);
                 }
                 else
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368091487) + hs[y4qEyDjTuTl(970527997 ^ 970471101)].ToString() + y4qEyDjTuTl(796849109 ^ 796791083);
+                    searchWhere = searchWhere + y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1368091487) + hs[y4qEyDjTuTl(970527997 ^ 970471101)].ToString().Replace("'", "''") + y4qEyDjTuTl(796849109 ^ 796791083);
                 }
             }
 
