@@ -111,7 +111,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         strCondition += "";
                     }
                 }
-                strConditionOrdefault = strConditionOrdefault.TrimEnd(new char[] { 'o', 'r' });
+                strConditionOrdefault = strConditionOrdefault.TrimEnd(new char[] { 'O', 'R', ' ' });
                 if (strConditionOrdefault != "")
                 {
                     strConditionOrdefault = " AND (" + strConditionOrdefault + ") ";
@@ -120,7 +120,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 // The OR group is appended after every AND filter, so it becomes the last part of
                 // the condition.
                 strCondition += strConditionOrdefault;
-                strCondition = strCondition.TrimEnd(new char[] { 'a', 'n', 'd' });
+                strCondition = strCondition.TrimStart(new char[] { ' ', 'A', 'N', 'D' });
                 if (strCondition != "")
                 {
                     strCondition = " WHERE " + strCondition;
@@ -155,32 +155,32 @@ namespace PrVjLBOPJUjPViBdZLc
                 else if (df4LW5Tg1c[("DB_VENDOR")].ToString() == ("POSTGRESQLADO"))
                 {
                     dbFillOrderBy = "";
-                    dbOrderByCase = "/*";
+                    dbOrderByCase = "";
                 }
                 // Filter values travel only through htParam as parameters, and only the fixed
                 // column texts are joined into the SQL. Results are always sorted newest first by
                 // TT.ADD_DATE, with the ORDER_BY marker appended after the sort.
                 return r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(
-                    "SELECT  TT.TICKET_ID " +
-                    "        " + dbFillOrderBy + "TICKET_USER_ID " +
-                    "        TICKET_USER_ASSIGNEE_ID " +
-                    "        CUSTOMER_TYPE " +
-                    "        CUSTOMER_EXT_REF_NAME " +
-                    "        CUSTOMER_ID " +
-                    "        ITEM_CODE " +
-                    "        ITEM_SURVEY_CODE " +
-                    "        TT.ITEM_PRIORITY AS ITEM_PRIORITY_REF " +
-                    "        ITEM_DESCRIPTION " +
-                    "        TICKET_SUBJECT " +
-                    "        ADD_DATE AS TICKET_ADD_DATE " +
+                    "SELECT  TT.TICKET_ID, " +
+                    "        " + dbFillOrderBy + "TICKET_USER_ID, " +
+                    "        TICKET_USER_ASSIGNEE_ID, " +
+                    "        CUSTOMER_TYPE, " +
+                    "        CUSTOMER_EXT_REF_NAME, " +
+                    "        CUSTOMER_ID, " +
+                    "        ITEM_CODE, " +
+                    "        ITEM_SURVEY_CODE, " +
+                    "        TT.ITEM_PRIORITY AS ITEM_PRIORITY_REF, " +
+                    "        ITEM_DESCRIPTION, " +
+                    "        TICKET_SUBJECT, " +
+                    "        ADD_DATE AS TICKET_ADD_DATE, " +
                     "        TT.TICKET_STATUS AS TICKET_STATUS_REF, " +
-                    "        PRIORITY " +
-                    "        TICKET_DEPARTMENT_ID " +
+                    "        PRIORITY, " +
+                    "        TICKET_DEPARTMENT_ID, " +
                     "        TT.TICKET_TYPE AS TICKET_TYPE_REF, " +
                     "        ADD_USER_ID AS ADD_USER_ID, " +
-                    "        ADD_DATE " +
+                    "        ADD_DATE, " +
                     "		 CLASS_APPLICATION AS CLASS_APPLICATION, " +
-                    "        TICKET_STATUS " +
+                    "        TICKET_STATUS, " +
                     "	     nation AS nation " +
                     "FROM    dbo.SERVICE_TICKET TT " +
                     "        " + tableJoinDepartment + " " +
