@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                 }
 
-                if (a[Strings.y4qEyDjTuTl(50092)].ToString() != "")
+                if (a[Strings.y4qEyDjTuTl(50092)] != null && a[Strings.y4qEyDjTuTl(50092)].ToString() != "")
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);

@@ -127,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string extraCondition = string.Empty;
 				string condition = string.Empty;
 				System.Collections.Hashtable queryParameters = DLJO4HmFpu(criteria, out condition, out extraCondition);
-				if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)].ToString() != "")
+				if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)] != null && criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)].ToString() != "")
 				{
 					if (condition != "")
 					{

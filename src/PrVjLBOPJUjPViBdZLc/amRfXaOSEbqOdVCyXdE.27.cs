@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string text = string.Empty;
                 string text2 = string.Empty;
                 Hashtable hashtable = DLJO4HmFpu(a, out text2, out text);
-                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)].ToString() != "")
+                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)] != null && a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)].ToString() != "")
                 {
                     if (text2 != "")
                     {
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872173028);
                     }
                 }
-                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)].ToString() != "")
+                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)] != null && a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)].ToString() != "")
                 {
                     if (text != "")
                     {

@@ -60,9 +60,9 @@ namespace PrVjLBOPJUjPViBdZLc
                     sqlArgs[Str.y4qEyDjTuTl(1208300203 << 4 ^ -2142045016)] = filters[Str.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579584659)].ToString();
                 }
 
-                // Unlike the checks above, this one and the two below call ToString without a null
-                // check, so these keys must be present in the filters or a NullReferenceException
-                // is caught, logged and rethrown.
+                // Unlike the checks above, this one calls ToString without a null check, so this
+                // key must be present in the filters or a NullReferenceException is caught, logged
+                // and rethrown.
                 if (filters[Str.y4qEyDjTuTl(-1100103795 << 2 ^ -105496806)].ToString() != "")
                 {
                     // This value is concatenated into the query text rather than passed as a
@@ -70,13 +70,13 @@ namespace PrVjLBOPJUjPViBdZLc
                     stokKoduWhere = stokKoduWhere + Str.y4qEyDjTuTl(-492603605 ^ -492587415) + filters[Str.y4qEyDjTuTl(340054105 ^ 340005239)].ToString().Replace("'", "''") + Str.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789968877);
                 }
 
-                if (filters[Str.y4qEyDjTuTl(970527997 ^ 970617579)].ToString() != "")
+                if (filters[Str.y4qEyDjTuTl(970527997 ^ 970617579)] != null && filters[Str.y4qEyDjTuTl(970527997 ^ 970617579)].ToString() != "")
                 {
                     stokKoduWhere += Str.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 324677522);
                     sqlArgs[Str.y4qEyDjTuTl(1177036046 ^ 1177240344)] = filters[Str.y4qEyDjTuTl(-130967296 ^ -579277758 ^ 625611604)].ToString();
                 }
 
-                if (filters[Str.y4qEyDjTuTl(1116436151 ^ 1116452123)].ToString() != "")
+                if (filters[Str.y4qEyDjTuTl(1116436151 ^ 1116452123)] != null && filters[Str.y4qEyDjTuTl(1116436151 ^ 1116452123)].ToString() != "")
                 {
                     stokKoduWhere += Str.y4qEyDjTuTl(1789391138 ^ 1789091336);
                     sqlArgs[Str.y4qEyDjTuTl(~-589544876 ^ 589528583)] = filters[Str.y4qEyDjTuTl(-721684471 ^ 183469869 ^ -569066360)].ToString();
