@@ -43,7 +43,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         // check before it appends.
                         if (filter != "")
                         {
-                            filter += "||";
+                            filter += " and ";
                         }
                         filter += @"BaseOrder.OrderNumber >= 352  ";
                     }
@@ -51,7 +51,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     {
                         if (filter != "")
                         {
-                            filter += "||";
+                            filter += " and ";
                         }
                         filter += @" BaseOrder.OrderNumber <= 353 ";
                     }
@@ -62,7 +62,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     // The {orderID} placeholder is filled from fields under the same key, so the
                     // key must match the placeholder name exactly. The value is stored as a
@@ -75,7 +75,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     filter += @" BaseOrder.OrderNumber = {orderNumber} ";
                     fields["orderNumber"] = form["orderNumber"].ToString();
@@ -86,7 +86,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     filter += @" BaseOrder.GrandTotal = {GrandTotal} ";
                     fields["GrandTotal"] = form["GrandTotal"].ToString();
@@ -97,11 +97,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     // Only "0" and "1" add a condition. Any other non-empty value still adds the
                     // separator and is still recorded in fields, but adds no condition of its own.
-                    if (form["ETTNStart"].ToString() == "0") filter += @" BaseOrder.InvoiceUUID > '' ";
+                    if (form["ETTNStart"].ToString() == "0") filter += @" BaseOrder.ElectronicInvoiceSerial = '' ";
                     if (form["ETTNStart"].ToString() == "1") filter += @" BaseOrder.ElectronicInvoiceSerial <> '' ";
                     fields["ETTNStart"] = form["ETTNStart"].ToString();
 
@@ -111,11 +111,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     // This uses the same "0"/"1" mapping as the start field, so if both fields are
                     // set, the same condition can appear twice.
-                    if (form["ETTNEnd"].ToString() == "0") filter += @" BaseOrder.InvoiceUUID > '' ";
+                    if (form["ETTNEnd"].ToString() == "0") filter += @" BaseOrder.ElectronicInvoiceSerial = '' ";
                     if (form["ETTNEnd"].ToString() == "1") filter += @" BaseOrder.ElectronicInvoiceSerial <> '' ";
                     fields["ETTNEnd"] = form["ETTNEnd"].ToString();
 
@@ -124,7 +124,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     // "0" selects accounts with an empty card number and "1" selects accounts with
                     // a non-empty one. As with the ETTN fields, other values add only the
@@ -135,20 +135,20 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 }
 
-                // Unlike the start field, this one is tested only for null, not for an empty
+                // Like the start field, this one is tested for null and for an empty
                 // string. Its value is never copied into fields.
-                if (form["TCNumberEnd"] != null)
+                if (form["TCNumberEnd"] != null && form["TCNumberEnd"].ToString() != "")
                 {
                     if (filter != "")
                     {
-                        filter += "||";
+                        filter += " and ";
                     }
                     if (form["TCNumberEnd"].ToString() == "0") filter += @" BaseAccount.CardNumber = '' ";
                     if (form["TCNumberEnd"].ToString() == "1") filter += @" BaseAccount.CardNumber <> '' ";
 
                 }
 
-                if (form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953527528)].ToString() != "")
+                if (form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953527528)] != null && form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -953527528)].ToString() != "")
                 {
                     if (filter != "")
                     {
@@ -158,7 +158,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     fields[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146853943)] = form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(715866891 ^ 715662621)].ToString();
                 }
 
-                if (form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476844496)].ToString() != "")
+                if (form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476844496)] != null && form[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 476844496)].ToString() != "")
                 {
                     if (filter != "")
                     {
@@ -190,7 +190,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
                 // When both parts are present, the extra conditions are joined to the main filter
                 // inside the looked-up wrapping text.
-                if (filter != "" && extraFilter != "")
+                else if (filter != "" && extraFilter != "")
                 {
                     filter = filter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(709329892 ^ 709272682) + extraFilter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870975775);
                 }
