@@ -135,10 +135,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
                     if (a[Strings.y4qEyDjTuTl(73838)].ToString().Contains(Strings.y4qEyDjTuTl(57958)))
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73898) + a[Strings.y4qEyDjTuTl(73838)].ToString() + Strings.y4qEyDjTuTl(49508);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73898) + a[Strings.y4qEyDjTuTl(73838)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(49508);
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73960) + a[Strings.y4qEyDjTuTl(73838)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73960) + a[Strings.y4qEyDjTuTl(73838)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 

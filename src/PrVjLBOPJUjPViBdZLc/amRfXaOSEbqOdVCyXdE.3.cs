@@ -1369,11 +1369,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (hs[y4qEyDjTuTl(unchecked(-(51722186)) ^ -51648424)].ToString().Contains(y4qEyDjTuTl(81569053 ^ 81545083)))
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(1997367644 ^ 1997294070) + hs[y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621015960)].ToString() + y4qEyDjTuTl(709329892 ^ 709313152);
+                    searchWhere = searchWhere + y4qEyDjTuTl(1997367644 ^ 1997294070) + hs[y4qEyDjTuTl(unchecked(555542302 - 1176484632) ^ -621015960)].ToString().Replace("'", "''") + y4qEyDjTuTl(709329892 ^ 709313152);
                 }
                 else
                 {
-                    searchWhere = searchWhere + y4qEyDjTuTl(-1458930905 ^ -1458873393) + hs[y4qEyDjTuTl(-1003404536 ^ -1003461786)].ToString() + y4qEyDjTuTl(1239844418 >> 2 ^ 309937006);
+                    searchWhere = searchWhere + y4qEyDjTuTl(-1458930905 ^ -1458873393) + hs[y4qEyDjTuTl(-1003404536 ^ -1003461786)].ToString().Replace("'", "''") + y4qEyDjTuTl(1239844418 >> 2 ^ 309937006);
                 }
             }
 

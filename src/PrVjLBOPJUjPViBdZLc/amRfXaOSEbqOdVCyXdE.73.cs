@@ -65,11 +65,11 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                     if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1368090721)].ToString().Contains(L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-574849183 - 193397699 ^ -768239112)))
                     {
-                        sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997294070) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602071966)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864184356);
+                        sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997294070) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(18243579 + -620372975) ^ -602071966)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1020136101 << 6 ^ 864184356);
                     }
                     else
                     {
-                        sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244778900) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291494370)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992882);
+                        sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244778900) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291494370)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1208300203 << 4 ^ -2141992882);
                     }
                 }
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -472151615)] != null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1700983967 >> 4 ^ -106278462)].ToString() != "")
@@ -89,7 +89,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110729918)] != null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(768738189 - -1415449823) ^ -2110729918)].ToString() != "")
                 {
-                    sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870984491) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269735044)].ToString() + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609840306);
+                    sqlquery = sqlquery + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1102836870 + 1973870319) ^ 870984491) + criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269735044)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1609840306);
                 }
                 if (criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970617579)] != null && criteria[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(970527997 ^ 970617579)].ToString() != "")
                 {
