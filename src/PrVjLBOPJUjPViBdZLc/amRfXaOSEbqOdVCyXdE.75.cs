@@ -20,6 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 Hashtable parameters = new Hashtable();
                 string sql = "";
                 string where = "";
+                string order = "";
 
                 #region "According to TYPE" 
                 if (htParams["types"] != null && htParams["types"].ToString() != "")
@@ -51,11 +52,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (htParams["sorting"].ToString() == "desc")
                     {
-                        sql += " ORDER BY public.name DESC";
+                        order = " ORDER BY public.name DESC";
                     }
                     else
                     {
-                        sql += " ORDER BY public.name ASC";
+                        order = " ORDER BY public.name ASC";
                     }
                 }
                 if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229748)] != null && htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(229748)].ToString() != "")
@@ -72,29 +73,36 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     sql = sql + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49474) + htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(153886);
                 }
-                if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)].ToString() != "")
+                if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)] != null && htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)].ToString() != "")
                 {
                     sql += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(387470);
                     parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)] = htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(222742)].ToString();
                 }
-                if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)].ToString() != "")
+                if (htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)] != null && htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)].ToString() != "")
                 {
                     sql += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(387538);
                     parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)] = htParams[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(50092)].ToString();
                 }
                 #endregion
-                where = where.TrimEnd(new char[] { 'o', 'r' });
+                if (where.StartsWith(" or "))
+                {
+                    where = where.Substring(4);
+                }
                 if (where != "")
                 {
                     where = " and (" + where + ")";
                 }
                 sql += where;
-                sql = sql.TrimEnd(new char[] { 'a', 'n', 'd' });
+                sql = sql.TrimStart();
+                if (sql.StartsWith("and "))
+                {
+                    sql = sql.Substring(4);
+                }
                 if (sql != "")
                 {
                     sql = " WHERE " + sql;
                 }
-                return gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from geo_city public" + sql + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
+                return gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("select * from geo_city public" + sql + order + L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75916), parameters);
             }
             catch (Exception ex)
             {
