@@ -91,7 +91,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Sales price for a barcode. Order is: pick the VAT-inclusive or net price, take off one
-        /// fixed discount, then subtract the stock VAT rate, and clamp at 0. Errors are logged and
+        /// fixed discount, then remove the stock VAT rate from a VAT-inclusive price, and clamp at 0. Errors are logged and
         /// whatever price was reached so far is returned.
         /// </summary>
         public static double bp3s6whkLu(string pBarkod, long pDonem, long pFirmaId, int pFaturaTipi, int pIskontoYuzde, int pIskontoTutar)
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
             { 
                 int pStokKdvOran = 0;
                 // Only the first row's KDVORANI is used; with no rows the rate stays 0 and the
-                // later subtraction does nothing.
+                // later VAT removal does nothing.
                 DataTable dtStok = lKyLFDBHBe(pDonem, pFirmaId);
                 if (dtStok.Rows.Count > 0)
                 {
@@ -181,7 +181,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 // Runs even when the barcode was not found, but the clamp below keeps the result
                 // at 0 then. Example: price 118, rate 18 gives 100.
-                pFiyat = pFiyat - pStokKdvOran;
+                pFiyat = pKdvDahil ? pFiyat * 100 / (100 + pStokKdvOran) : pFiyat;
                 if(pFiyat < 0)
                 {
                     pFiyat = 0;
@@ -337,7 +337,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         /// <summary>
         /// Sales price by stock code. Unlike the barcode version, the label-barcode rule and the
-        /// barcode's own discount do not apply here; the stock VAT rate is still subtracted.
+        /// barcode's own discount do not apply here; the stock VAT rate is still removed from a VAT-inclusive price.
         /// </summary>
         public static double hmVsiZ8vQi(long pDonem, long pStokKodu, long pFirmaId, int pFaturaTipi, int pIskontoYuzde, int pIskontoTutar)
         {
@@ -384,7 +384,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                pFiyat = pFiyat - pStokKdvOran;
+                pFiyat = pKdvDahil ? pFiyat * 100 / (100 + pStokKdvOran) : pFiyat;
                 if (pFiyat < 0)
                 {
                     pFiyat = 0;
