@@ -106,6 +106,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 conditions = conditions.TrimEnd('a', 'n', 'd');
 
                 
+                if (conditions != "")
+                {
+                    conditions = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49560) + conditions;
+                }
+
                 if (filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] != null && filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75736)] != null)
                 {
                     long kayitSayisi = ixvivia.genel.longConvert(filter[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)].ToString());
@@ -113,11 +118,6 @@ namespace PrVjLBOPJUjPViBdZLc
                     conditions = conditions + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75748);
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75722)] = kayitSayisi;
                     parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(75808)] = offset;
-                }
-
-                if (conditions != "")
-                {
-                    conditions = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(49560) + conditions;
                 }
 
                 string fields = "";

@@ -108,6 +108,10 @@ namespace PrVjLBOPJUjPViBdZLc
 
 
 
+                if (filter != "")
+                {
+                    filter = StringTable.y4qEyDjTuTl(49560) + filter;
+                }
                 if (postData["pageNumber"] != null && postData["pagingSize"] != null)
                 {
                     long pagingSize = ixvivia.genel.longConvert(postData["pagingSize"].ToString());
@@ -118,10 +122,6 @@ namespace PrVjLBOPJUjPViBdZLc
                     listParams["pagingSize"] = pagingSize;
                     listParams[StringTable.y4qEyDjTuTl(75808)] = skip;
                 }//pageNumber
-                if (filter != "")
-                {
-                    filter = StringTable.y4qEyDjTuTl(49560) + filter;
-                }
 
                 string selectList = "";
 

@@ -88,6 +88,11 @@ namespace PrVjLBOPJUjPViBdZLc
                 WHERE += WHERE2;
                 WHERE = WHERE.TrimEnd(new char[] { 'a', 'n', 'd' });
                 String limit;
+                if (WHERE != "")
+                {
+                    WHERE = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354818864) + WHERE;
+                }
+
                 if (jO[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291494470)] != null && jO[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(725059736 ^ 725004096)] != null)
                 {
                     Int64 REAL_LIMIT = ixvivia.genel.longConvert(jO[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(516789130 ^ 516731968)].ToString());
@@ -95,11 +100,6 @@ namespace PrVjLBOPJUjPViBdZLc
                     WHERE += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 325035664);
                     ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -51646468)] = REAL_LIMIT;
                     ht[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226280713)] = REAL_OFSET;
-                }
-
-                if (WHERE != "")
-                {
-                    WHERE = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(735049426 << 2 ^ -1354818864) + WHERE;
                 }
 
                 limit = "";

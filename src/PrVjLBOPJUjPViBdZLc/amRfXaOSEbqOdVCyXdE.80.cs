@@ -20,6 +20,7 @@ namespace PrVjLBOPJUjPViBdZLc
             // only the last value.
             Hashtable parameters = new Hashtable();
             string condition = "";
+            string paging = "";
             // The first filter key, when present and non-empty, adds one condition and fills
             // several parameters at once, each read with its own key. Any of those later keys that
             // is missing makes ToString throw on null. Only the first key is tested.
@@ -132,22 +133,22 @@ namespace PrVjLBOPJUjPViBdZLc
                 // offset.
                 long offset = (page - 1L) * limit;
                 // The paging clause is appended after the separator trim above, so that trim never
-                // touches it. It also becomes part of the text that gets the leading keyword
-                // below.
-                condition += L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124937882);
+                // touches it. It is appended after the leading keyword below.
+                paging = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124937882);
                 // Limit and offset are stored as long values. All the other parameters are
                 // strings.
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347791455)] = limit;
                 parameters[L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1336616984 ^ -501556139 ^ 1380918173)] = offset;
             }
-            // The leading keyword is added only when a filter or paging was added. A request with
-            // no filters and no paging runs the query with no condition text.
+            // The leading keyword is added only when a filter was added. A request with no
+            // filters runs the query with no condition text.
             if (condition != "")
             {
                 // The prefix goes on last, so each filter block above can join with a separator
                 // without knowing whether it is first.
                 condition = L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1609985964 ^ 1610001972) + condition;
             }
+            condition += paging;
             // Only names from this fixed list can become columns. Any other requested name is
             // ignored, so the request can never inject column text. The column order follows this
             // list, not the order of the request.
