@@ -16,8 +16,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     sql = "ixvivia_product_update_quantity";
                     Hashtable par = new Hashtable();
-                    par.Add("@product_id", quantity);
-                    par.Add("@sproduct_id", product_id);
+                    par.Add("@product_id", product_id);
+                    par.Add("@sproduct_id", quantity);
                     // The store-specific update and the code update run only when this first call
                     // returns at least one row.
                     if (DukF0k0rj1e(sql, par).Rows.Count > 0)
