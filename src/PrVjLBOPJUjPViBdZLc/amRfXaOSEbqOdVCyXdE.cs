@@ -173,7 +173,7 @@ namespace PrVjLBOPJUjPViBdZLc
             Hashtable parameters = new Hashtable();
             parameters[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291550816)] = value;
             DataTable table = DukF0k0rj1e(query, parameters);
-            if (table.Rows.Count > 0)
+            if (table.Rows.Count == 0)
             {
                 table = DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-347850646 ^ 347800165), parameters);
             }
