@@ -90,9 +90,8 @@ namespace PrVjLBOPJUjPViBdZLc
                 if (whereClause == "" && innerFilter != "") whereClause += innerFilter;
                 // With both present, the inner group is joined by a connector and enclosed, so its
                 // own joiners stay inside it. Only one of these two lines can take effect, because
-                // the first makes whereClause non-empty only when the second's test would also
-                // have held before it ran.
-                if (whereClause != "" && innerFilter != "") whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105449864) + innerFilter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354579989);
+                // the second runs only when the first did not.
+                else if (whereClause != "" && innerFilter != "") whereClause = whereClause + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 105449864) + innerFilter + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-354588003 ^ -354579989);
                 // The leading keyword is added only when there is at least one condition, so an
                 // empty filter set yields no bare keyword.
                 if (whereClause != "") whereClause = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl((-1275714290 >> 3) ^ -159513287) + whereClause;
