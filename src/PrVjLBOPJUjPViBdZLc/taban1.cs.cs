@@ -32,7 +32,10 @@ namespace PrVjLBOPJUjPViBdZLc
                         // Each child row is removed through the movement routine with syncProducts
                         // set to true, so every child's stock is reversed and reported before the
                         // parent rows are deleted.
-                        mg21RjMhOh(ixvivia.genel.longConvert(rw[y4qEyDjTuTl(518000)].ToString()), true, dealerValue);
+                        if (!mg21RjMhOh(ixvivia.genel.longConvert(rw[y4qEyDjTuTl(518000)].ToString()), true, dealerValue))
+                        {
+                            return false;
+                        }
                     }
                 }
                 // This delete runs in both branches, so the record itself is always removed once
