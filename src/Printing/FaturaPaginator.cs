@@ -41,7 +41,7 @@ namespace Printing
             this.templateName = templateName;
             int pageItemCount = 0;
             this.templateTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByCode(this.templateName);
-            long templateId = ixvivia.genel.longConvert(this.templateTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString());
+            long templateId = this.templateTable.Rows.Count > 0 ? ixvivia.genel.longConvert(this.templateTable.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(151164171 ^ -383833739 ^ -534970070)].ToString()) : 0L;
             this.elementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByIdAndCode(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1458930905 ^ -1458553345));
             this.secondaryElementsTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetByIdAndCode(templateId, e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1998008248));
             // A limit of 0 or 1 lines per page falls through to the single-page branch below.
