@@ -68,9 +68,10 @@ namespace RjBfcfjF1sZOcRu3xQIO
                     CompressionOption.NotCompressed))
                 {
                     // The write is synchronous, so the stream holds the whole package once the
-                    // using block has disposed the document.
+                    // package has been closed after the using block.
                     XpsDocument.CreateXpsDocumentWriter(document).Write(paginator);
                 }
+                xpsPackage.Close();
             });
             // ToArray copies the stream contents, which stay readable after the package is done
             // with.
