@@ -106,7 +106,7 @@ namespace StockReports
                 if (st["ProductName"] != null && st["ProductName"].ToString() != "")
                 {
                     if (wheresql != "") wheresql += " AND ";
-                    wheresql += " (stoklar.kodu LIKE (@ProductName)) ";
+                    wheresql += " (stoklar.adi LIKE (@ProductName)) ";
                     prms1["ProductName"] = st["ProductName"].ToString();
                 }
                 if (st["DateFrom"] != null && st["DateFrom"].ToString() != "")
