@@ -22,6 +22,10 @@ namespace ixvivia.AsistanDestek
         private void btnClick(object sender, System.Windows.RoutedEventArgs e)
         {
             Button btn = (Button)sender;
+            if (btn.Tag == null)
+            {
+                return;
+            }
             JObject a = (JObject)JArray.Parse(btn.Tag.ToString())[0];
             if (a["ElementVisibility"].ToString() != "")// Eleman Gizleme İşlemi
             {
