@@ -35,8 +35,9 @@ namespace ixvivia
 
         private void ListBox1_MouseDoubleClick(object sender, MouseButtonEventArgs e)
         {
-            // SelectedValue is read without a null check, so this assumes a double-click always
-            // lands on a selected item.
+            // A double-click with no selected item (empty space or scrollbar) leaves the text alone.
+            if (listBox1.SelectedValue == null)
+                return;
             textBox1.Text = listBox1.SelectedValue.ToString();
             listBox1.Visibility = Visibility.Hidden;
         }
@@ -87,8 +88,10 @@ namespace ixvivia
 
         private void TextBox1_LostFocus(object sender, RoutedEventArgs e)
         {
-            // The list is hidden when the text box loses focus, including when focus moves onto
-            // the list itself.
+            // The list is hidden when the text box or the list loses focus, unless focus moves
+            // onto (or stays within) the list itself.
+            if (listBox1.IsKeyboardFocusWithin || listBox1.IsMouseOver)
+                return;
             listBox1.Visibility = Visibility.Hidden;
         }
     }
