@@ -78,7 +78,7 @@ namespace ixvivia
                 Uri myUri = new Uri(return_url.Text);
                 var parseQueryString = System.Web.HttpUtility.ParseQueryString(myUri.Query);
                 string code = parseQueryString.Get("code");
-                if(code == "")
+                if(string.IsNullOrEmpty(code))
                 {
                     throw new Exception("Please login.");
                 }
