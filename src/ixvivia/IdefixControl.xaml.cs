@@ -842,7 +842,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> list = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn col in dataGrid1.Columns)
             {
-                if (col.Header.ToString() == "Header")
+                if (col.Header is StackPanel)
                 {
                     Expander expander = (Expander)((StackPanel)col.Header).Children[0];
                     list.Add(new ColumnVisibility { name = expander.Header.ToString(), id = col.SortMemberPath.ToString(), value = col.Visibility == Visibility.Visible });

@@ -777,7 +777,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> columnVisibilites = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn column in dataGrid1.Columns)
             {
-                if (column.Header.ToString() == "minmax")
+                if (column.Header is StackPanel)
                 {
                     Expander expanders = (Expander)((StackPanel)column.Header).Children[0];
                     columnVisibilites.Add(new ColumnVisibility

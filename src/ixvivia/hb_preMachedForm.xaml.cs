@@ -1506,7 +1506,7 @@ namespace ixvivia
 
             foreach (DataGridColumn item in dt_product_n11.Columns)
             {
-                if (item.Header.ToString() == "filter")
+                if (item.Header is StackPanel)
                 {
                     Expander expander = (Expander)((StackPanel)item.Header).Children[0];
 

@@ -1324,10 +1324,8 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> ColumnList = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn i in dt_product_trendyol.Columns)
             {
-                // Header.ToString() on a StackPanel header gives its type name, never "datarow",
-                // so filter columns fall to the else branch and show that type name instead of
-                // their caption.
-                if (i.Header.ToString() == "datarow")
+                // A StackPanel header is a filter column, whose caption is its Expander's header.
+                if (i.Header is StackPanel)
                 {
                     Expander e = (Expander)((StackPanel)i.Header).Children[0];
                     ColumnList.Add(new ColumnVisibility
