@@ -302,7 +302,7 @@ namespace ixvivia
                 this.currencyType.Items.Add(new ComboBoxItemEx("USD", "USD"));
                 this.currencyType.Items.Add(new ComboBoxItemEx("EUR", "EUR"));
                 this.currencyType.Items.Add(new ComboBoxItemEx("TRY", "TRY"));
-                this.currencyType.Items.Add(new ComboBoxItemEx("GPB", "GPB"));
+                this.currencyType.Items.Add(new ComboBoxItemEx("GBP", "GBP"));
                 this.currencyType.Items.Add(new ComboBoxItemEx("JPY", "JPY"));
                 this.currencyType.Items.Add(new ComboBoxItemEx("CNY", "CNY"));
                 this.currencyType.Items.Add(new ComboBoxItemEx("ZAR", "ZAR"));
