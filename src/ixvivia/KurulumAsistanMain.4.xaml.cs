@@ -243,6 +243,17 @@ namespace ixvivia
 			this.dataGrid1.RowDetailsVisibilityMode = DataGridRowDetailsVisibilityMode.Collapsed;
 			if (this.dataGrid1.SelectedItems.Count == 1)
 			{
+				// The speed panel and grid are emptied first, so a lookup that finds nothing for this
+				// row does not leave the previous row's details and matches on show.
+				this.search_main_speed_product_grid.ItemsSource = null;
+				this.k_pname.Text = "";
+				this.k_supplier.Content = "";
+				this.k_code.Content = "";
+				this.k_barcode.Content = "";
+				this.k_price.Content = "";
+				this.k_quantity.Content = "";
+				this.kimg.Source = null;
+				this.bkimg.Source = null;
 				// The main row's column decides the mode. When it is empty, quick-search is shown
 				// and hesles is set up in green for one action. Otherwise quick-search is hidden
 				// and hesles is set up in red for the other action.
