@@ -80,10 +80,10 @@ namespace ixvivia
 					dataTable.Columns.Add("n11catalogids");
 					dataTable.Columns.Add("catalogisaddprice");
 					dataTable.Columns.Add("pazarcatalogids");
-					// Only this branch fills selectColumns with a stock count. The "Hayır" branch
-					// puts the constant in extraColumns instead. Each string is spliced into a
+					// This branch puts the constant stock count in selectColumns. The "Hayır" branch
+					// puts it in extraColumns instead. Each string is spliced into a
 					// different place in the select list, so both must keep their trailing comma.
-					selectColumns = "stockCounts.pazarstock as stockcounts,";
+					selectColumns = "0 as stockcounts,";
 				}
 				else if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["isCostWriteToCategory"].ToString() == "Hayır")
 				{
@@ -900,7 +900,7 @@ namespace ixvivia
 											// different store: gold from storeInfo, silver from
 											// otherStorehouse, diamond from mainStorehouse and
 											// stone from websiteStorehouse. A missing key throws
-											// on ToString.
+											// on ToString, except for silver, which counts it as zero.
 											loss = Math.Round(genel.doubleConvert(setting["generatescoreadd"].ToString()), 4) - Math.Round(genel.doubleConvert(storeInfo["generatescoremwgold"].ToString()), 4);
 											if (loss > maxLoss)
 											{
@@ -923,7 +923,7 @@ namespace ixvivia
 										}
 										if (setting["povideritemname"].ToString() == "Gümüş Gramaj(gr)")
 										{
-											loss = Math.Round(genel.doubleConvert(setting["generatescoreadd"].ToString()), 4) - Math.Round(genel.doubleConvert(otherStorehouse["generatescoremwgold"].ToString()), 4);
+											loss = Math.Round(genel.doubleConvert(setting["generatescoreadd"].ToString()), 4) - (otherStorehouse["generatescoremwgold"] != null ? Math.Round(genel.doubleConvert(otherStorehouse["generatescoremwgold"].ToString()), 4) : 0.0);
 											if (loss > maxLoss)
 											{
 												maxLoss = loss;
