@@ -108,7 +108,7 @@ namespace ixvivia
                 ht["PaketAgirligi"] = jData["PaketAgirligi"].ToString();
                 ht["malhizAciklama"] = jData["malhizAciklama"].ToString();
                 ht["malhizBarkod"] = jData["malhizBarkod"].ToString();
-                ht["malhizAgirlik"] = jData["malhizListeFiyat"].ToString();
+                ht["malhizAgirlik"] = jData["malhizAgirlik"].ToString();
 
 
 
@@ -187,7 +187,7 @@ namespace ixvivia
                 ht["magazaid"] = _r["magazaid"].ToString();
                 ht["sirketid"] = _r["sirketid"].ToString();
                 ht["malhizMarka"] = jData["malhizMarka"].ToString();
-                ht["malhizAgirlik"] = jData["malhizListeFiyat"].ToString();
+                ht["malhizAgirlik"] = jData["malhizAgirlik"].ToString();
 
 
 
