@@ -395,6 +395,7 @@ namespace ixvivia
 
                 foreach (var item in uAcF6ExEUcH)
                 {
+                    if (item == null) { j++; continue; }
                     this.amazonEu_spec.Children.Add(bxLF683luiF[j]);
 
                     if (item.GetType().ToString() == typeof(ComboBox).ToString())
