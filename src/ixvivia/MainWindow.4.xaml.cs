@@ -13,9 +13,9 @@ namespace ixvivia
         {
             if (MyCustomDateConverter.s && datePicker2.SelectedDate.HasValue)
             {
-                // Round-trips through a date-only string so the time part is dropped, e.g. 14:30
+                // Keeps only the date part so the time part is dropped, e.g. 14:30
                 // on the chosen day becomes midnight. Assigning here raises this handler again.
-                datePicker2.SelectedDate = DateTime.Parse(datePicker2.SelectedDate.Value.ToString("dd/MM/yyyy"));
+                datePicker2.SelectedDate = datePicker2.SelectedDate.Value.Date;
             }
         }
 
