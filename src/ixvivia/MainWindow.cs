@@ -21,28 +21,28 @@ namespace ixvivia
             Hashtable parameters = new Hashtable();
 
             Xx2jCcGYm6l = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, parameters);
-            // Added columns must not clash with each other or with the query's columns, since
+            // Columns the query already returns are reused rather than added again, since
             // Columns.Add throws on a duplicate name.
-            Xx2jCcGYm6l.Columns.Add("ID");
-            Xx2jCcGYm6l.Columns.Add("SKOR");
-            Xx2jCcGYm6l.Columns.Add("name");
-            Xx2jCcGYm6l.Columns.Add("title");
-            Xx2jCcGYm6l.Columns.Add("description");
-            Xx2jCcGYm6l.Columns.Add("barcode");
-            Xx2jCcGYm6l.Columns.Add("gtim");
-            Xx2jCcGYm6l.Columns.Add("price");
-            Xx2jCcGYm6l.Columns.Add("salePrice");
-            Xx2jCcGYm6l.Columns.Add("brand");
-            Xx2jCcGYm6l.Columns.Add("senderStockCode");
-            Xx2jCcGYm6l.Columns.Add("images");
-            Xx2jCcGYm6l.Columns.Add("categoryId");
-            Xx2jCcGYm6l.Columns.Add("categoryName");
-            Xx2jCcGYm6l.Columns.Add("currencyType");
-            Xx2jCcGYm6l.Columns.Add("tmsg");
-            Xx2jCcGYm6l.Columns.Add("suggestedPrice");
-            Xx2jCcGYm6l.Columns.Add("productDetailDuration");
-            Xx2jCcGYm6l.Columns.Add("max_KDV");
-            Xx2jCcGYm6l.Columns.Add("min_KDV");
+            if (!Xx2jCcGYm6l.Columns.Contains("ID")) Xx2jCcGYm6l.Columns.Add("ID");
+            if (!Xx2jCcGYm6l.Columns.Contains("SKOR")) Xx2jCcGYm6l.Columns.Add("SKOR");
+            if (!Xx2jCcGYm6l.Columns.Contains("name")) Xx2jCcGYm6l.Columns.Add("name");
+            if (!Xx2jCcGYm6l.Columns.Contains("title")) Xx2jCcGYm6l.Columns.Add("title");
+            if (!Xx2jCcGYm6l.Columns.Contains("description")) Xx2jCcGYm6l.Columns.Add("description");
+            if (!Xx2jCcGYm6l.Columns.Contains("barcode")) Xx2jCcGYm6l.Columns.Add("barcode");
+            if (!Xx2jCcGYm6l.Columns.Contains("gtim")) Xx2jCcGYm6l.Columns.Add("gtim");
+            if (!Xx2jCcGYm6l.Columns.Contains("price")) Xx2jCcGYm6l.Columns.Add("price");
+            if (!Xx2jCcGYm6l.Columns.Contains("salePrice")) Xx2jCcGYm6l.Columns.Add("salePrice");
+            if (!Xx2jCcGYm6l.Columns.Contains("brand")) Xx2jCcGYm6l.Columns.Add("brand");
+            if (!Xx2jCcGYm6l.Columns.Contains("senderStockCode")) Xx2jCcGYm6l.Columns.Add("senderStockCode");
+            if (!Xx2jCcGYm6l.Columns.Contains("images")) Xx2jCcGYm6l.Columns.Add("images");
+            if (!Xx2jCcGYm6l.Columns.Contains("categoryId")) Xx2jCcGYm6l.Columns.Add("categoryId");
+            if (!Xx2jCcGYm6l.Columns.Contains("categoryName")) Xx2jCcGYm6l.Columns.Add("categoryName");
+            if (!Xx2jCcGYm6l.Columns.Contains("currencyType")) Xx2jCcGYm6l.Columns.Add("currencyType");
+            if (!Xx2jCcGYm6l.Columns.Contains("tmsg")) Xx2jCcGYm6l.Columns.Add("tmsg");
+            if (!Xx2jCcGYm6l.Columns.Contains("suggestedPrice")) Xx2jCcGYm6l.Columns.Add("suggestedPrice");
+            if (!Xx2jCcGYm6l.Columns.Contains("productDetailDuration")) Xx2jCcGYm6l.Columns.Add("productDetailDuration");
+            if (!Xx2jCcGYm6l.Columns.Contains("max_KDV")) Xx2jCcGYm6l.Columns.Add("max_KDV");
+            if (!Xx2jCcGYm6l.Columns.Contains("min_KDV")) Xx2jCcGYm6l.Columns.Add("min_KDV");
             Xx2jCcGYm6l.Columns.Add("MODEL KODU");
             Xx2jCcGYm6l.Columns.Add("STOK ADEDİ");
             Xx2jCcGYm6l.Columns.Add("PAZARYERI FİYATI");
@@ -163,10 +163,10 @@ namespace ixvivia
                     foreach (var item2 in item.Row.Table.Columns)
                     {
                         // AÇIKLAMA is copied verbatim. Other columns have "????" turned into a
-                        // space, and KATEGORİ ID is left out.
+                        // space, and KATEGORİ ID and ID are left out.
                         if (item2.ToString() != "AÇIKLAMA")
                         {
-                            if (item2.ToString() == "KATEGORİ ID")
+                            if (item2.ToString() == "KATEGORİ ID" || item2.ToString() == "ID")
                             {
                                 continue;
                             }
@@ -309,8 +309,9 @@ namespace ixvivia
         public void tree_category_create()
         {
 
-            // Clears the id-to-button map before the tree is rebuilt.
+            // Clears the id-to-button map and the tree items before the tree is rebuilt.
             neAjCgUdoWP.Clear();
+            treeView1.Items.Clear();
 
             // Root categories are rows whose parent_id reads as an empty string.
             foreach (TreeViewItem item in tree_categoryx(""))

@@ -129,6 +129,7 @@ namespace ixvivia
         public void tree_category_create()
         {
             list_category.Clear();
+            treeView1.Items.Clear();
                                 
             // Root categories are the rows whose parent_id is "-1".
             foreach (var v in tree_categoryx("-1"))

@@ -193,9 +193,10 @@ namespace ixvivia
         /// </summary>
         public void tree_category_create()
         {
-            // Clears the id map before rebuilding; items already in treeView1 are not removed, so
-            // a second call adds the categories again.
+            // Clears the id map and the items already in treeView1 before rebuilding, so a second
+            // call replaces the categories instead of adding them again.
             checkboxs.Clear();
+            treeView1.Items.Clear();
             // Top-level categories are those whose parent column holds the text "root".
             var datax = tree_categoryx("root");
 
