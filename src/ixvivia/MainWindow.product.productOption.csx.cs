@@ -46,6 +46,7 @@ namespace ixvivia
             gtin.IsReadOnly = false;
 
             c_currencyType.IsReadOnly = false;
+            c_currencyType.IsEnabled = true;
             c_n11_discountType.IsReadOnly = false;
 
             // Rows[0] requires at least one row in FEyF34x7ZXY. Otherwise the indexer throws.
@@ -92,9 +93,8 @@ namespace ixvivia
             }
             if (_currency == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
             {
-                // The currency lock sets IsEnabled, while the default above only sets IsReadOnly.
-                // IsEnabled is never set back to true here, so a disable from an earlier call
-                // persists.
+                // The currency lock sets IsEnabled. The defaults above set it back to true on each
+                // call, so a disable from an earlier call does not persist.
                 c_currencyType.IsEnabled = false;
             }
             if (_kdv == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
@@ -150,8 +150,8 @@ namespace ixvivia
                     item.IsReadOnly = true;
                 }
                 // gtin and BuyingExVatUSD also appear in this list, so this later check overrides
-                // the result set above for those two columns. Their final read-only state follows
-                // productNameLock, not barcodeLock or gtinLock.
+                // the result set above for those two columns. BuyingExVatUSD follows productNameLock,
+                // not barcodeLock; gtin follows productNameLock or gtinLock.
                 if (item.SortMemberPath.Equals("gtin")||item.SortMemberPath.Equals("BuyingExVatUSD") || item.SortMemberPath.Equals("total") || item.SortMemberPath.Equals("profit") 
                     || item.SortMemberPath.Equals("volume_x") || item.SortMemberPath.Equals("volume_y") || item.SortMemberPath.Equals("volume_z") 
                     || item.SortMemberPath.Equals("weight") || item.SortMemberPath.Equals("BuyingExVatTL") || item.SortMemberPath.Equals("WarehouseCode") 
@@ -161,7 +161,7 @@ namespace ixvivia
                     || item.SortMemberPath.Equals("BuyingIncVatTL") || item.SortMemberPath.Equals("SaleExVatTL") || item.SortMemberPath.Equals("SaleIncVatDollar")
                     || item.SortMemberPath.Equals("SaleIncVatEUR"))
                 {
-                    if (_pname == true && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
+                    if ((_pname == true || (_gtin == true && item.SortMemberPath.Equals("gtin"))) && FEyF34x7ZXY.Rows[0]["eticaret"].ToString() == "eticaret")
                     {
                         item.IsReadOnly = true;
                     }
