@@ -224,7 +224,7 @@ namespace ixvivia
             }
             if ((GlobalResources.UserInformation["role"].ToString() == "admin" || GlobalResources.UserInformation["cmpnycode"].ToString() == "admin" || GlobalResources.UserInformation["cmpnycode"].ToString() == "admin" || GlobalResources.UserInformation["cmpnycode"].ToString() == "admin")) 
             {
-                if (users.getUserPerm("btn_price_profit"))
+                if (users.getUserPerm("btn_attribute"))
                 {btn_attribute.Visibility = Visibility.Visible;}
                 else {btn_attribute.Visibility = Visibility.Collapsed; } 
                
