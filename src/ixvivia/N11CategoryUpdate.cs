@@ -26,7 +26,7 @@ namespace ixvivia
         private static string downloadFile = "";
         /// <summary>
         /// The flags are static, so they keep their values across window instances within one
-        /// process. A new window starts with any flag an earlier instance already set.
+        /// process. The constructor clears them, so a new window starts with no flag set.
         /// </summary>
         private static bool Download_Finish = false;
         private static bool Download_Finish1 = false;
@@ -69,6 +69,9 @@ namespace ixvivia
 
             // The three downloads run at the same time and finish in any order. Only the attribute
             // download shows a completion message.
+            Download_Finish = false;
+            Download_Finish1 = false;
+            Download_Finish2 = false;
             this.file_download2("https://updates.example/n11/category_version", genel.path, this.version_control);
             this.file_download("https://updates.example/n11/category", genel.path, this.n11_category_download);
             this.file_download1("https://updates.example/n11/attribute", genel.path, this.n11_attribute_download);
@@ -112,7 +115,7 @@ namespace ixvivia
 
         void Client_DownloadFileCompleted(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            Download_Finish = true;
+            Download_Finish = e.Error == null && !e.Cancelled;
         }
 
         public void file_download1(string URL, string IndirilecekDizin, string DosyaAdi)
@@ -132,7 +135,7 @@ namespace ixvivia
         void Client_DownloadFileCompleted1(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
             MessageBox.Show("İndirme Başarılı Bir Şekilde Tamamlandı!");
-            Download_Finish1 = true;
+            Download_Finish1 = e.Error == null && !e.Cancelled;
         }
 
         public void file_download2(string URL, string IndirilecekDizin, string DosyaAdi)
@@ -151,12 +154,12 @@ namespace ixvivia
 
         void Client_DownloadFileCompleted2(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
         {
-            Download_Finish2 = true;
+            Download_Finish2 = e.Error == null && !e.Cancelled;
         }
 
         /// <summary>
-        /// Always returns an array, never null. A missing file or a parse error shows a message and
-        /// yields an empty or partly replaced array, and the insert methods accept that as success.
+        /// A missing file shows a message and yields an empty array. A parse error shows a message
+        /// and returns null, which the insert methods report as failure.
         /// </summary>
         public JArray file_reader(string dosya)
         {
@@ -189,7 +192,7 @@ namespace ixvivia
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.ToString());
-                    return jArray;
+                    return null;
                 }
 
             }
@@ -346,9 +349,8 @@ namespace ixvivia
             {
                 file.Delete();
             }
-            // All three completion flags must be set before loading. They are set when a download
-            // completes, whether or not it succeeded, so a finished flag alone does not prove the
-            // file is complete.
+            // All three completion flags must be set before loading. They are set only when a
+            // download completes without error or cancellation.
             if (Download_Finish2 && Download_Finish1 && Download_Finish)
             {
                 button1.IsEnabled = false;
