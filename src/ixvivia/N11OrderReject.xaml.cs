@@ -23,8 +23,9 @@ namespace ixvivia
         private void b_reject_Click(object sender, RoutedEventArgs e)
         {
 
-            // SelectedValue is null until a reason is picked, so clicking Reject first throws
-            // here.
+            // SelectedValue is null until a reason is picked, so nothing is sent before then.
+            if (cb_rejectType.SelectedValue == null)
+                return;
             MessageBox.Show(n11.apiOrderReject(id, t_reject.Text, cb_rejectType.SelectedValue.ToString()));
 
         }
