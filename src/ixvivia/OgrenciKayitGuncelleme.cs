@@ -420,10 +420,9 @@ namespace ixvivia
             try
             {
                 Hashtable ht = new Hashtable();
-                // The whole id string is bound as one parameter value; it is not split the way the
-                // other batch updates split theirs.
-                string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id in (@id)";
-                ht.Add("@id", id);
+                // The id string is split into separate placeholders the same way the other batch
+                // updates split theirs.
+                string strSQL = "update [odeme_kaydi] set OgrenciId=@ogrId where id in (" + IdParametreleri(id, ht) + ")";
                 ht.Add("@ogrId", ogrId);
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(strSQL, ht);
                 return true;
