@@ -694,6 +694,15 @@ namespace ixvivia
                     allValues.Add("eticaret_category_idefix", idefix_category.Text);
                 }
 
+                // This check runs before the product is created or updated, so a false return
+                // here saves nothing; it also marks the price field red.
+                if (smart_price_enable.IsChecked == true && genel.doubleConvert(critical_price.Text) <= 0)
+                {
+                    MessageBox.Show("Akıllı sistemde kritik fiyat boş bırakılamaz.");
+                    critical_price.BorderBrush = Brushes.Red;
+                    return false;
+                }
+
                 // An id of 0 means the product has not been saved yet, so this branch creates it.
                 if (this.id == (long)0)
                 {
@@ -763,8 +772,8 @@ namespace ixvivia
                             }
 
 
-                            // Errors while writing prices are caught and ignored. The save still
-                            // continues to eVAFOa5bvtE and reports success.
+                            // Errors while writing prices are passed on, so the method returns
+                            // false.
                             try
                             {
                                 string _filter1 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetCashierStoreDetailId();
@@ -840,6 +849,7 @@ namespace ixvivia
                             }
                             catch
                             {
+                                throw;
                             }
 
 
@@ -848,6 +858,7 @@ namespace ixvivia
                         }
                         catch
                         {
+                            throw;
                         }
 
                         eVAFOa5bvtE();
@@ -987,15 +998,6 @@ namespace ixvivia
                     LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(FEyF34x7ZXY, id);
 
 
-                }
-
-                // This check runs after the product has already been created or updated. A false
-                // return here does not undo the save; it only marks the price field red.
-                if (smart_price_enable.IsChecked == true && genel.doubleConvert(critical_price.Text) <= 0)
-                {
-                    MessageBox.Show("Akıllı sistemde kritik fiyat boş bırakılamaz.");
-                    critical_price.BorderBrush = Brushes.Red;
-                    return false;
                 }
 
                 return true;
