@@ -110,10 +110,9 @@ namespace ixvivia
                             mirakl_package_quantity.Text = dt.Rows[0]["mirakl_package_quantity" + integration_name].ToString();
                             mirakl_logistic_class.SelectedValue = dt.Rows[0]["mirakl_logistic_class" + integration_name].ToString();
                             mirakl_ean_code.Text = dt.Rows[0]["mirakl_ean_code" + integration_name].ToString();
-                            // The column is read under its bare name, so with a non-empty
-                            // integration_name it must come back unsuffixed for this lookup to
-                            // find it.
-                            option_create_product.IsChecked = dt.Rows[0]["option_create_product"].ToString() == "true";
+                            // The column is read under its suffixed name, matching the name it is
+                            // selected under above.
+                            option_create_product.IsChecked = dt.Rows[0]["option_create_product" + integration_name].ToString() == "true";
                         }
                         
                     }
@@ -199,7 +198,7 @@ namespace ixvivia
                     {"mirakl_package_quantity"+integration_name, mirakl_package_quantity.Text },
                     {"mirakl_logistic_class"+integration_name, mirakl_logistic_class.SelectedValue },
                     {"mirakl_ean_code"+integration_name, mirakl_ean_code.Text},
-                    {"option_create_product",option_create_product.IsChecked == true ? "true" : "false"},
+                    {"option_create_product"+integration_name,option_create_product.IsChecked == true ? "true" : "false"},
                 }, product_id, integration_name);
 
                     // The category goes to the shared record, while the other fields go to the
@@ -333,8 +332,8 @@ namespace ixvivia
                         ((ComboBox)MiraklSpec_ddl_value[i]).DataContext = sRow["code"].ToString();
                         ((ComboBox)MiraklSpec_ddl_value[i]).AddHandler(TextBoxBase.TextChangedEvent, new TextChangedEventHandler(comboChanged));
                         ((ComboBox)MiraklSpec_ddl_value[i]).DisplayMemberPath = "dvalue";
-                        ((ComboBox)MiraklSpec_ddl_value[i]).SelectedValuePath = "code";
-                        // The comparison goes through SelectedValuePath code against the stored
+                        ((ComboBox)MiraklSpec_ddl_value[i]).SelectedValuePath = "dvalue";
+                        // The comparison goes through SelectedValuePath dvalue against the stored
                         // dvalue, so it matches only when the two are equal. The editable text
                         // shown depends on that match.
                         if (dt.Rows.Count > 0 && dt.Rows[0]["dvalue"].ToString() != "")
