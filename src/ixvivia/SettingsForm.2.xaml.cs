@@ -288,6 +288,7 @@ namespace ixvivia
 				// marketplace order number.
 				genel_siparis_no_tipi.Items.Add(new ComboBoxItemEx("Modül Varsayılanı", "0"));
 				genel_siparis_no_tipi.Items.Add(new ComboBoxItemEx("Pazaryeri Siparis No", "1"));
+				genel_siparis_no_tipi.SelectedValue = (string)settings["genel_siparis_no_tipi"].ToString();
 				genel_product_name_add_option_value.SelectedValuePath = "id";
 				genel_product_name_add_option_value.DisplayMemberPath = "name";
 				genel_product_name_add_option_value.Items.Add(new ComboBoxItemEx("Ürün Adı", "ProductName"));
