@@ -431,9 +431,12 @@ namespace ixvivia
 		{
 			// The date range covers whole days: the start date gets 00:00:00 and the end date gets
 			// 23:59:59, so picking 2024-03-01 to 2024-03-02 asks for orders from 2024-03-01
-			// 00:00:00 through 2024-03-02 23:59:59. SelectedDate.Value throws
-			// InvalidOperationException when no date is picked in either picker, before any thread
-			// is created.
+			// 00:00:00 through 2024-03-02 23:59:59. Nothing runs unless both pickers hold a date.
+			if (!mut_n11_start_dt.SelectedDate.HasValue || !mut_n11_end_dt.SelectedDate.HasValue)
+			{
+				MessageBox.Show("Lütfen tarih seçin.");
+				return;
+			}
 			Thread thread = new Thread(new ThreadStart(new SettingsPazaryeri.N11OrderUpdate
 			{
 				start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_n11_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
@@ -471,8 +474,13 @@ namespace ixvivia
 
 		private void btn_gg_update_orders_Click(object a, RoutedEventArgs e)
 		{
-			// The GittiGidiyor order update uses the same whole-day range as N11. An empty date
-			// picker throws here, on the UI thread.
+			// The GittiGidiyor order update uses the same whole-day range as N11, and likewise needs
+			// both dates.
+			if (!mut_gg_start_dt.SelectedDate.HasValue || !mut_gg_end_dt.SelectedDate.HasValue)
+			{
+				MessageBox.Show("Lütfen tarih seçin.");
+				return;
+			}
 			Thread thread = new Thread(new ThreadStart(new SettingsPazaryeri.GittigidiyorOrderUpdate
 			{
 				start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_gg_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),
@@ -504,6 +512,11 @@ namespace ixvivia
 			// Trendyol takes its range as timestamps from genel.dateToUnixTime, unlike N11 and
 			// GittiGidiyor, which take date strings from genel.QMUJEYjmoi. The same whole-day
 			// bounds apply.
+			if (!mut_trd_start_dt.SelectedDate.HasValue || !mut_trd_end_dt.SelectedDate.HasValue)
+			{
+				MessageBox.Show("Lütfen tarih seçin.");
+				return;
+			}
 			Thread thread = new Thread(new ThreadStart(new SettingsPazaryeri.TrendyolOrderUpdate
 			{
 				start_date = genel.dateToUnixTime(genel.jNKJ6QUJk0(mut_trd_start_dt.SelectedDate.Value.ToString("yyyy-MM-dd") + " 00:00:00")),

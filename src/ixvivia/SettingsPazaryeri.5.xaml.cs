@@ -20,7 +20,12 @@ namespace ixvivia
             // The range runs from 00:01 on the start date to 23:59 on the end date, built as
             // yyyyMMddHHmm text and passed through genel.jNKJ6QUJk0 and genel.QMUJEYjmoi; for 5
             // March to 7 March the inputs are "202403050001" and "202403072359".
-            // SelectedDate.Value throws if either picker has no date.
+            // Nothing runs unless both pickers hold a date.
+            if (!mut_hb_start_dt.SelectedDate.HasValue || !mut_hb_end_dt.SelectedDate.HasValue)
+            {
+                MessageBox.Show("Lütfen tarih seçin.");
+                return;
+            }
             Thread thr = new Thread(new hbMutabakat() {
                 start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
                 end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_hb_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
@@ -56,6 +61,11 @@ namespace ixvivia
         {
             // The ciceksepeti range uses the same 00:01 to 23:59 bounds as the hbMutabakat run, so
             // both marketplaces reconcile over equal day spans. Both pickers must hold a date.
+            if (!mut_ciceksepeti_start_dt.SelectedDate.HasValue || !mut_ciceksepeti_end_dt.SelectedDate.HasValue)
+            {
+                MessageBox.Show("Lütfen tarih seçin.");
+                return;
+            }
             Thread thr = new Thread(new ciceksepetiMutabakat() {
                 start_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_start_dt.SelectedDate.Value.ToString("yyyyMMdd") + "0001")),
                 end_date = genel.QMUJEYjmoi(genel.jNKJ6QUJk0(mut_ciceksepeti_end_dt.SelectedDate.Value.ToString("yyyyMMdd") + "2359"))
