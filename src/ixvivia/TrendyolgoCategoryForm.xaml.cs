@@ -32,8 +32,8 @@ namespace ixvivia
             string url = "https://apigw.trendyol.com/integration/product/product-categories";
 
             Hashtable ht = new Hashtable();
-            // Spaces in the search text become '%', so "red shoe" is sent as "red%shoe".
-            ht["name"] = "?name=" + this.search_text.Text.Replace(' ', '%') + "&linked=false";
+            // Spaces in the search text become '%', so "red shoe" is searched as "red%shoe".
+            ht["name"] = "?name=" + Uri.EscapeDataString(this.search_text.Text.Replace(' ', '%')) + "&linked=false";
 
             System.Data.DataTable dt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(url, ht);
             this.dataGrid1.ItemsSource = dt.DefaultView;
