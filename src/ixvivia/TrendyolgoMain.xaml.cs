@@ -416,7 +416,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> contactList = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn dataGridColumn in dataGrid1.Columns)
             {
-                if (dataGridColumn.Header.ToString() == "Selling Price")
+                if (dataGridColumn.Header is StackPanel)
                 {
                     Expander expander = (Expander)((StackPanel)dataGridColumn.Header).Children[0];
                     contactList.Add(new ColumnVisibility
@@ -549,7 +549,7 @@ namespace ixvivia
                             JObject selectJObject = JObject.Parse(datagridColumns[dataGridColumn.SortMemberPath.ToString()].ToString());
                             if (selectJObject["active"].ToString() != "")
                             {
-                                dataGridColumn.Visibility = selectJObject["active"].ToString() == "true" ? Visibility.Visible : Visibility.Collapsed;
+                                dataGridColumn.Visibility = selectJObject["active"].ToString() == Visibility.Visible.ToString() ? Visibility.Visible : Visibility.Collapsed;
                                 dataGridColumn.DisplayIndex = genel.intConvert(selectJObject["sira"].ToString());
                             }
                             else
