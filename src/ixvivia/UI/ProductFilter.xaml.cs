@@ -83,7 +83,7 @@ namespace ixvivia.UI
                         } 
                         else
                         {
-                            desc.Add(" "+w.Value + " like \"%false%\" and "+ w.Value + " like \"%true%\" and " + w.Value + " like \"%NoResult%\" ");
+                            desc.Add(" "+w.Value + " like \"%false%\" and "+ w.Value + " not like \"%true%\" and " + w.Value + " like \"%NoResult%\" ");
                         }
                     }
                 }
