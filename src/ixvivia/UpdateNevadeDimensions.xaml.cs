@@ -32,6 +32,8 @@ namespace ixvivia
         private void Button_Click(object sender, RoutedEventArgs e)
         {
 
+            int failed = 0;
+            string lastError = null;
             foreach (var q in listProductIds)
             {
                 try
@@ -42,12 +44,17 @@ namespace ixvivia
                 }
                 catch (Exception ae)
                 {
-
-
+                    failed++;
+                    lastError = ae.Message;
                 }
             }
 
-            // Failures are ignored per product, so this confirms only that the loop finished.
+            // Failures are counted per product and reported instead of the confirmation.
+            if (failed > 0)
+            {
+                MessageBox.Show("Desi update failed for " + failed + " of " + listProductIds.Count + " products: " + lastError);
+                return;
+            }
             MessageBox.Show("Updated all Desi ");
             Close();
 
