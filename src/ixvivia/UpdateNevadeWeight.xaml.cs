@@ -32,6 +32,8 @@ namespace ixvivia
         private void Button_Click(object sender, RoutedEventArgs e)
         {
 
+            int failed = 0;
+            string lastError = null;
             foreach (var q in listProductIds)
             {
                 try
@@ -42,12 +44,18 @@ namespace ixvivia
                 }
                 catch (Exception ae)
                 {
-
-
+                    failed++;
+                    lastError = ae.Message;
                 }
             }
 
-            // Shown after the loop regardless of how many updates failed.
+            if (failed > 0)
+            {
+                MessageBox.Show(failed + " of " + listProductIds.Count + " weights were not updated: " + lastError);
+                return;
+            }
+
+            // Shown after the loop only when every update succeeded.
             MessageBox.Show("Updated all weight ");
             Close();
 
