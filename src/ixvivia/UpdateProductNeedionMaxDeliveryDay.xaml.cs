@@ -32,6 +32,7 @@ namespace ixvivia
         private void Button_Click(object sender, RoutedEventArgs e)
         {
 
+            bool anyFailed = false;
             foreach (var q in listProductIds)
             {
                 try
@@ -42,14 +43,18 @@ namespace ixvivia
                 }
                 catch (Exception ae)
                 {
+                    anyFailed = true;
 
 
                 }
             }
 
-            // Each failed row is skipped silently, so this message is shown even if no update
-            // succeeded.
-            MessageBox.Show("Updated all NeedionMaxDeliveryDay ");
+            // A failed row is skipped but remembered, so the success message is shown only if
+            // every update succeeded.
+            if (anyFailed)
+                MessageBox.Show("NeedionMaxDeliveryDay could not be updated for some products");
+            else
+                MessageBox.Show("Updated all NeedionMaxDeliveryDay ");
             Close();
 
         }
