@@ -32,6 +32,7 @@ namespace ixvivia
         private void Button_Click(object sender, RoutedEventArgs e)
         {
 
+            int failedCount = 0;
             foreach (var q in listProductIds)
             {
                 try
@@ -40,20 +41,23 @@ namespace ixvivia
                     // time, so only the first conversion matters.
                     int newQuantity = genel.intConvert(needion_MaxSaleQuantity.Text);
 
-                    // A product whose update throws is skipped with no notice, and the loop goes
+                    // A product whose update throws is counted as failed, and the loop goes
                     // on with the rest.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable() { { "NeedionMaxSaleQuantity", newQuantity } }, q);
                 }
                 catch (Exception ae)
                 {
+                    failedCount++;
 
 
                 }
             }
 
-            // This appears even when some or all updates failed, because errors are swallowed
-            // above.
-            MessageBox.Show("Updated all NeedionMaxSaleQuantity ");
+            // The message tells whether every update succeeded or how many failed.
+            if (failedCount == 0)
+                MessageBox.Show("Updated all NeedionMaxSaleQuantity ");
+            else
+                MessageBox.Show(failedCount + " of " + listProductIds.Count + " NeedionMaxSaleQuantity updates failed");
             Close();
 
         }
