@@ -84,9 +84,9 @@ namespace ixvivia
 				// the list.
 				aliexpress_freight_type.ItemsSource = dt_freight.DefaultView;
 
-				if (dt_select.Rows[0]["value"].ToString() != "")
+				if (dt_select.Rows[0]["aliexpress_freight_type"].ToString() != "")
 				{
-					aliexpress_freight_type.SelectedValue = dt_select.Rows[0]["value"].ToString();
+					aliexpress_freight_type.SelectedValue = dt_select.Rows[0]["aliexpress_freight_type"].ToString();
 				}
 
 				DataTable dataTable1 = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 327069988), new Hashtable());
@@ -94,12 +94,12 @@ namespace ixvivia
 				aliexpress_service_type.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2003745307 ^ -2003985999);
 				aliexpress_service_type.ItemsSource = dataTable1.DefaultView;
 
-				if (dt_select.Rows[0]["value"].ToString() != "")
+				if (dt_select.Rows[0]["aliexpress_service_type"].ToString() != "")
 				{
-					aliexpress_service_type.SelectedValue = dt_select.Rows[0]["value"].ToString();
+					aliexpress_service_type.SelectedValue = dt_select.Rows[0]["aliexpress_service_type"].ToString();
 				}
 
-                aliexpress_shipping_lead_time.Text = dt_select.Rows[0]["value"].ToString();
+                aliexpress_shipping_lead_time.Text = dt_select.Rows[0]["aliexpress_shipping_lead_time"].ToString();
 				// Rows whose isDeleted is NULL count as not deleted, the same as 0.
 				DataTable kayittxt = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM etsy_productAttribute_defaultvalues where (isDeleted=0 or isDeleted is NULL) AND id = @id", new Hashtable { { "@id", id } });
 				if (kayittxt.Rows.Count > 0)
