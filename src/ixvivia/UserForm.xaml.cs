@@ -204,9 +204,9 @@ namespace ixvivia
                 lastname.Text = this.user["lastname"].ToString();
                 status.IsChecked = (this.user["status"].ToString() == "1") ? true : false;
                 user_type.IsChecked = (this.user["user_type"].ToString() == "1") ? true : false;
-                // A JSON null for perms gives the text "null". This hides every permission and
-                // account control and shrinks the window.
-                if (this.user["perms"].ToString() == "null")
+                // A JSON null for perms hides every permission and account control and shrinks
+                // the window.
+                if (this.user["perms"].Type == JTokenType.Null)
                 {
                     user_perms_ent.Visibility = System.Windows.Visibility.Hidden;
                     perms_label.Visibility = System.Windows.Visibility.Hidden;
@@ -234,9 +234,9 @@ namespace ixvivia
                     customer_ixvivia_id.Visibility = System.Windows.Visibility.Hidden;
                     ixvivia_label.Visibility = System.Windows.Visibility.Hidden;
                 }
-                // Permission tabs are built only for privileged users, so other users show an
-                // empty tab control.
-                if (this.user["user_type"].ToString() == "1")
+                // Permission tabs are built only for privileged users with a permission list, so
+                // other users show an empty tab control.
+                if (this.user["user_type"].ToString() == "1" && this.user["perms"].Type != JTokenType.Null)
                 {
                     load_perms((JArray)this.user["perms"]);
                 }
@@ -406,7 +406,7 @@ namespace ixvivia
             }
 
             /// <summary>
-            /// A checked box is written back as 1 and an unchecked or non-bool value as 0.
+            /// A checked box is written back as true and an unchecked or non-bool value as false.
             /// </summary>
             public object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture)
             {
@@ -414,16 +414,16 @@ namespace ixvivia
                 {
                     if ((bool)value)
                     {
-                        return 1;
+                        return true;
                     }
                     else
                     {
-                        return 0;
+                        return false;
                     }
                 }
                 else
                 {
-                    return 0;
+                    return false;
                 }
             }
         }
