@@ -84,8 +84,8 @@ namespace ixvivia
             }
 
 
-            string query = "select Pm.id as product_id from product as Pm " +
-                                 "where Pm.sino=''";
+            string query = "select Pm.id as product_id, Pm.order_id from product as Pm " +
+                                 "where Pm.sino<>''";
             query += " and Pm.sino=@sino and Pm.product_id=@product_id";
             Hashtable ht = new Hashtable();
             ht.Add("@sino", serino.Text);
@@ -94,7 +94,7 @@ namespace ixvivia
 
             if (dbResult.Rows.Count > 0)
             {
-                if (genel.longConvert(dbResult.Rows[0]["product_id"].ToString())>0)
+                if (genel.longConvert(dbResult.Rows[0]["order_id"].ToString())>0)
                 {
                     MessageBox.Show("SeriNo daha önce kaydedilmiş.");
                     return;
