@@ -81,9 +81,9 @@ namespace ixvivia
                 // dispatcher.
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(delegate
                 {
-                    // The appended text is cleared at once when Inlines is cleared; only the runs
-                    // built below stay visible.
-                    statusText.Text += status;
+                    // The current text and the appended status are rebuilt below as runs, so the
+                    // text set elsewhere stays visible.
+                    status = statusText.Text + status;
                     var inlineCollection = statusText.Inlines;
                     inlineCollection.Clear();
                     int x = 0;

@@ -55,7 +55,7 @@ namespace ixvivia
             timer.Stop();
             try
             {
-                // The status line is only cleared when no rows are selected. While a selection
+                // The status line is only redrawn when no rows are selected. While a selection
                 // exists, the text set by set_row_status stays on screen.
                 if (select_product_count == 0)
                 {
@@ -79,9 +79,9 @@ namespace ixvivia
             {
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(delegate ()
                 {
-                    // The appended text is dropped right away, because Clear on the Inlines below
-                    // rebuilds the content from status alone.
-                    statusText.Text += status;
+                    // The current text and the appended status are rebuilt below as runs, so the
+                    // text set by set_row_status stays visible.
+                    status = statusText.Text + status;
                     InlineCollection inlines = statusText.Inlines;
                     inlines.Clear();
                     int counter = 0;
@@ -721,7 +721,7 @@ namespace ixvivia
         private void set_row_status()
         {
             // The text has digits after the third character, so set_status colours the counts red
-            // if the timer ever passes it this text.
+            // when the timer redraws it.
             statusText.Text = "Satır Sayısı: " + dt_product_bisifirat.Items.Count.ToString() + "  :::  Seçili : " + select_product_count.ToString();
         }
 

@@ -56,7 +56,7 @@ namespace ixvivia
             {
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
                 {
-                    statusText.Text += status;
+                    status = statusText.Text + status;
                     InlineCollection inlines = statusText.Inlines;
                     inlines.Clear();
                     int num = 0;

@@ -1739,10 +1739,10 @@ namespace ixvivia
             {
                 {
                     {
-                        form.statusText.Text += status;
+                        status = form.statusText.Text + status;
 
-                        // The runs rebuilt below replace the Text set just above, so the status
-                        // bar shows exactly the runs for status.
+                        // The runs rebuilt below hold the current text and status, so the counts
+                        // set by update_status_text stay visible.
                         System.Windows.Documents.InlineCollection fast = form.statusText.Inlines;
                         fast.Clear();
                         int i = 0;

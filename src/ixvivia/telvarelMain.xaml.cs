@@ -51,7 +51,7 @@ namespace ixvivia
             try
             {
                 // When nothing is selected, an empty status is passed every second, and that
-                // clears the status text.
+                // redraws the status text.
                 if (SelectedIndex == 0)
                 {
                     string txt = "";
@@ -73,9 +73,9 @@ namespace ixvivia
             {
             statusText.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
             {
-                statusText.Text += status;
-                // The inlines are rebuilt from status alone, one Run per character. Whatever Text
-                // held before, including the line above, is replaced.
+                status = statusText.Text + status;
+                // The inlines are rebuilt from the current text and status, one Run per character,
+                // so the text set by SelectionChangedFunction stays visible.
                 InlineCollection inlines = statusText.Inlines;
                 inlines.Clear();
                 int cnt = 0;
