@@ -49,6 +49,7 @@ namespace ixvivia
                 {
                         Hashtable p = new Hashtable();
                         p["@last_id"] = ali_express_id_table.Text;
+                        p["@a"] = ali_express_id_table.Text;
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'" + pro.ToString() + "')", p);
 
                         // Attribute values are written only after the category row for the same
