@@ -52,6 +52,9 @@ namespace ixvivia
             if (Zer0Ayar)
             {
                 System.Windows.MessageBox.Show("Zaman Aralığını Seçiniz");
+                send_button.IsEnabled = true;
+                list_slot.IsEnabled = true;
+                return;
             }
             try
             {
