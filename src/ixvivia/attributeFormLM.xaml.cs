@@ -65,13 +65,13 @@ namespace ixvivia
                 Hashtable htable = new Hashtable();
                 htable.Add("attribute_id", attribute_id);
                 htable.Add("sablonID", lamoda_categorys.SelectedValue.ToString());
-                sql = "SELECT ixvivia_su_lamoda_attribute.id,ixvivia_su_lamoda_attribute.name,ixvivia_su_lamoda_attribute.categoryID,ixvivia_su_lamoda_attribute.varsayilan,suAttr.id as suAttributeID FROM ixvivia_su_lamoda_attribute LEFT JOIN ixvivia_su_attributes AS suAttr ON (ixvivia_su_lamoda_attribute.name=suAttr.name) WHERE suAttr.id=@attribute_id and ixvivia_su_lamoda_attribute.sablonID=@sablonID";
+                sql = "SELECT ixvivia_su_lamoda_attribute.id,ixvivia_su_lamoda_attribute.name,ixvivia_su_lamoda_attribute.categoryID,ixvivia_su_lamoda_attribute.sablonID,ixvivia_su_lamoda_attribute.varsayilan,suAttr.id as suAttributeID FROM ixvivia_su_lamoda_attribute LEFT JOIN ixvivia_su_attributes AS suAttr ON (ixvivia_su_lamoda_attribute.name=suAttr.name) WHERE suAttr.id=@attribute_id and ixvivia_su_lamoda_attribute.sablonID=@sablonID";
                 categorys = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, htable);
                 if (categorys.Rows.Count > 0)
                 {
                     // Changing SelectedValue here can raise lamoda_categorys_SelectionChanged,
                     // which calls load again.
-                    lamoda_categorys.SelectedValue = categorys.Rows[0]["categoryID"].ToString();
+                    lamoda_categorys.SelectedValue = categorys.Rows[0]["sablonID"].ToString();
                     foreach (ComboBoxItemEx comboitem in lamoda_option.Items)
                     {
                         // varsayilan is compared with the composed display text built above, not
@@ -86,7 +86,7 @@ namespace ixvivia
                     option_change();
                     sql = "SELECT ixvivia_su_lamoda_attribute_option.id,ixvivia_su_lamoda_attribute_option.name,ixvivia_su_lamoda_attribute_option.categoryID,IF(ixvivia_su_lamoda_attribute_option.varsayilan!='',ixvivia_su_lamoda_attribute_option.varsayilan,'') AS varsayilan FROM ixvivia_su_lamoda_attribute INNER JOIN ixvivia_su_lamoda_attribute_option ON ixvivia_su_lamoda_attribute_option.attrID = ixvivia_su_lamoda_attribute.id WHERE ixvivia_su_lamoda_attribute.id = @attribute_id AND ixvivia_su_lamoda_attribute.sablonID = @sablonID";
                     htable = new Hashtable();
-                    htable.Add("attribute_id", attribute_id);
+                    htable.Add("attribute_id", categorys.Rows[0]["id"].ToString());
                     htable.Add("sablonID", lamoda_categorys.SelectedValue.ToString());
                     dtg_option_value.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, htable).DefaultView;
                 }
@@ -116,7 +116,7 @@ namespace ixvivia
                 }
                 // The grid's combo column shows these items by "name" and stores their "id" into
                 // the row's optionID.
-                option_value.ItemsSource = lamoda_categorys_list;
+                option_value.ItemsSource = lamoda_categorys_list.ToList();
             }
         }
 
