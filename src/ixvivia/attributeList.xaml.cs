@@ -201,10 +201,17 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);
         }
         /// <summary>
-        /// Saves name and sort order for the edited attribute without a permission check.
+        /// Saves name and sort order for the edited attribute; the "attribute" permission is
+        /// checked first.
         /// </summary>
         void OnPreviewKeyDown2(DataGridRowEditEndingEventArgs e)
         {
+            if (users.getUserPerm("attribute") == false)
+            {
+                MessageBox.Show("Bu İşlem İçin Yetkili Değilsiniz");
+                refresh();
+                return;
+            }
 
             var row = e.Row.Item as System.Data.DataRowView;
 

@@ -83,11 +83,17 @@ namespace ixvivia
             this.Dispatcher.BeginInvoke(action, System.Windows.Threading.DispatcherPriority.Background);
         }
         /// <summary>
-        /// Saves an edited row; sort_order passes through genel.longConvert, and no permission
-        /// check is made here.
+        /// Saves an edited row; sort_order passes through genel.longConvert, and the
+        /// "attribute_group" permission is checked first.
         /// </summary>
         void OnPreviewKeyDown2(DataGridRowEditEndingEventArgs e)
         {
+            if (users.getUserPerm("attribute_group") == false)
+            {
+                MessageBox.Show("Bu İşlem İçin Yetkili Değilsiniz");
+                refresh();
+                return;
+            }
 
             var row = e.Row.Item as System.Data.DataRowView;
 
