@@ -154,7 +154,7 @@ namespace ixvivia
 
 
             bisifirat_categorys.DisplayMemberPath = "name";
-            bisifirat_categorys.SelectedValuePath = "id";
+            bisifirat_categorys.SelectedValuePath = "category_id";
             bisifirat_categorys.ItemsSource = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, h).DefaultView;
 
         }
