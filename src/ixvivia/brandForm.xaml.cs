@@ -38,6 +38,7 @@ namespace ixvivia
             if (this.id == 0)
             {
                 button1.Content = "Kaydet";
+                parent_id.SelectedIndex = 0;
                 return;
             }
             DataTable dt = brand2.getBrand(id.ToString());
