@@ -619,7 +619,7 @@ namespace ixvivia
                 int i = 0;
 
                 // The record's existing attribute rows are passed to DInformationFromSql before
-                // any inserts are made. If a later step throws, the catch below swallows the
+                // any inserts are made. If a later step throws, the catch below shows the
                 // error, and only the rows inserted so far remain.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.DInformationFromSql(this.id);
 
@@ -667,11 +667,11 @@ namespace ixvivia
                     i++;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
 
-                // Every exception is swallowed without a message, so a failed save gives the user
-                // no sign that it failed.
+                // Every exception is shown to the user, so a failed save does not pass unnoticed.
+                MessageBox.Show(ex.ToString());
                 return;
 
             }

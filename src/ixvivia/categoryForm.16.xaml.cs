@@ -280,8 +280,9 @@ namespace ixvivia
                     i++;
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
 
         }

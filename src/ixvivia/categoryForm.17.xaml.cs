@@ -201,7 +201,7 @@ namespace ixvivia
                 int i = 0;
                 // Every saved attribute value for this category is deleted first and then written
                 // again from the current controls. An exception partway through the loop is
-                // swallowed, so the category can be left with only some of its values.
+                // shown, and the category can be left with only some of its values.
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.category_sts_delete(id.ToString()); //kategoriye ait tüm sabit özellik değerleri kayıtlarını sildik sonra, özellik değerleri kayıtlarını yeniden ekleyeceğiz
                 foreach (var component in specControls19)
                 {
@@ -252,8 +252,9 @@ namespace ixvivia
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.ToString());
             }
         }
 

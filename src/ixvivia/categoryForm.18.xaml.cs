@@ -58,7 +58,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void n11(string kodu)
@@ -97,7 +97,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void gittigidiyor(long kategoriId)
@@ -148,7 +148,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void ozon(long kategoriId)
@@ -195,7 +195,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void pazaramaKategori(string kodu)
@@ -233,7 +233,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void kategoriEslestir(string kodu)
@@ -259,7 +259,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void kategoriOzellikleri()
@@ -283,7 +283,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void kategoriDegerleri()
@@ -312,7 +312,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
         private void kategoriEslestirmeKaydet()
@@ -351,7 +351,7 @@ namespace ixvivia{
                     a++;
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex) { MessageBox.Show(ex.ToString()); }
         }
 
     }
