@@ -238,8 +238,8 @@ namespace ixvivia
                 else
                 {
                     // With no stored name, the label falls back to the two selected Amazon type
-                    // values; both selections must be set or SelectedValue is null here.
-                    amazon_cat_name_label.Content = amazon_product_category_type.SelectedValue.ToString() + "/" + amazon_product_subCategory_type.SelectedValue.ToString();
+                    // values; an unset selection shows as an empty part.
+                    amazon_cat_name_label.Content = amazon_product_category_type.SelectedValue?.ToString() + "/" + amazon_product_subCategory_type.SelectedValue?.ToString();
                 }
 
             }
@@ -258,7 +258,7 @@ namespace ixvivia
                 }
                 else
                 {
-                    amazon_cat_name_label.Content = amazon_product_category_type.SelectedValue.ToString() + "/" + amazon_product_subCategory_type.SelectedValue.ToString();
+                    amazon_cat_name_label.Content = amazon_product_category_type.SelectedValue?.ToString() + "/" + amazon_product_subCategory_type.SelectedValue?.ToString();
                 }
             }
 
