@@ -263,7 +263,8 @@ namespace ixvivia {
 
                     c++;
                 }
-            } catch (System.Exception) {
+            } catch (System.Exception ex) {
+                System.Windows.MessageBox.Show(ex.ToString());
             }
         }
         private void SaveFloAttributes(string a) {
@@ -311,7 +312,8 @@ namespace ixvivia {
                     c++;
                 }
 
-            } catch (System.Exception) {
+            } catch (System.Exception ex) {
+                System.Windows.MessageBox.Show(ex.ToString());
             }
         }
         private void SaveEtsyAttributes(long a) {
@@ -321,6 +323,9 @@ namespace ixvivia {
                 }
 
                 if (this.id == 0) {
+                    return;
+                }
+                if (this.specControls20 == null) {
                     return;
                 }
                 int c = 0;
@@ -339,7 +344,8 @@ namespace ixvivia {
                     c++;
                 }
 
-            } catch (System.Exception) {
+            } catch (System.Exception ex) {
+                System.Windows.MessageBox.Show(ex.ToString());
             }
         }
     }
