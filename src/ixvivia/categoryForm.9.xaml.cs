@@ -420,6 +420,10 @@ namespace ixvivia
         private void Autocomplete(object sender, TextChangedEventArgs args)
         {
             var cbh = (ComboBox)sender;
+            if (cbh.SelectedItem is DataRowView sel && sel["custom_value_name"].ToString() == cbh.Text)
+            {
+                return;
+            }
             object dt = cbh.DataContext;
             // Built-in text search would jump to and select a matching item while typing, which
             // fights the manual filtering below.
