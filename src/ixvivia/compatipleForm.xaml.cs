@@ -244,6 +244,7 @@ namespace ixvivia
                 for (int j = 0; j < dynamicObj.Length; i++, j++)
                 {
                     object control = dynamicObj[j];
+                    attr.Clear();
                     attr["data_id"] = data_id;
                     attr["listing_id"] = getCompetipleGGData.Rows[i]["id"].ToString();
                     attr["type"] = getCompetipleGGData.Rows[i]["type"].ToString();
@@ -261,6 +262,18 @@ namespace ixvivia
                     if (getCompetipleGGData.Rows[i]["type"].ToString() == "input")
                     {
                         attr["value"] = ((TextBox)control).Text;
+                    }
+                    if (getCompetipleGGData.Rows[i]["type"].ToString() == "select-text")
+                    {
+                        attr["value_id"] = ((ComboBox)control).SelectedValue;
+                    }
+                    if (getCompetipleGGData.Rows[i]["type"].ToString() == "datetime")
+                    {
+                        attr["value"] = ((TextBox)control).Text;
+                    }
+                    if (getCompetipleGGData.Rows[i]["type"].ToString() == "bool")
+                    {
+                        attr["value"] = (((CheckBox)control).IsChecked == true ? 1 : 0);
                     }
                     // A multicheck field writes one row per selected item and then skips the
                     // single insert below. With nothing selected, it writes no row at all.
@@ -513,7 +526,7 @@ namespace ixvivia
 
 
         /// <summary>
-        /// When a combo box that has a parent id changes, each matching combo box is refilled with
+        /// When a combo box changes, each combo box whose parent id is its id is refilled with
         /// values filtered by the selected item's id. Tag carries the row index set in
         /// getGGCategory.
         /// </summary>
@@ -522,11 +535,11 @@ namespace ixvivia
             if (sender.GetType().ToString() == "System.Windows.Controls.ComboBox")
             {
                 ComboBox thisBox = (ComboBox)sender;
-                if (dynamicGId[genel.intConvert(thisBox.Tag.ToString())] > 0)
+                if (dynamicId[genel.intConvert(thisBox.Tag.ToString())] > 0)
                 {
                     for (int i = 0; i < dynamicObj.Length; i++)
                     {
-                        if (dynamicType[i] == dynamicGId[genel.intConvert(thisBox.Tag.ToString())] && thisBox.SelectedItem != null && dynamicObj[i] != null)
+                        if (dynamicGId[i] == dynamicId[genel.intConvert(thisBox.Tag.ToString())] && thisBox.SelectedItem != null && dynamicObj[i] != null)
                         {
                             int tid = genel.intConvert(((DataRowView)thisBox.SelectedItem)["id"].ToString());
                             ((ComboBox)dynamicObj[i]).ItemsSource = null;
