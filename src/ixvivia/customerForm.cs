@@ -236,6 +236,8 @@ namespace ixvivia
                 ht["ship_postcode"] = t_ship_postcode.Text;
                 ht["ship_tel"] = t_ship_tel.Text;
                 ht["ship_gsm"] = t_ship_gsm.Text;
+
+                tab_item_ship_info.Visibility = Visibility.Visible;
             }
         }
     }
