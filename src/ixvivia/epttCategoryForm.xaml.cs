@@ -176,10 +176,9 @@ group by e.id,e.name,ei.name
             ";
 
             Hashtable values = new Hashtable();
-            // Spaces become SQL wildcards, so "a b" matches "a%b". The added leading and trailing
-            // spaces stay literal in the LIKE pattern, so a match needs a space on each side of
-            // the text.
-            values["name"] = " " + search_text.Text.Replace(' ','%') + " ";
+            // Spaces become SQL wildcards, so "a b" matches "a%b". Wildcards are also added at
+            // both ends, so the text may appear anywhere in the name.
+            values["name"] = "%" + search_text.Text.Replace(' ','%') + "%";
             DataTable dataTable = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(query, values);
 
             dataGrid1.ItemsSource = dataTable.DefaultView;
