@@ -63,9 +63,9 @@ namespace ixvivia
             startdate["value"] = datePicker1.SelectedDate.Value.ToString("yyyy-MM-dd");
             JObject enddate = new JObject();
             enddate["operator"] = "lt";
-            // The end bound uses "lt" on a date-only string, so messages dated on the end day
-            // itself fall outside the range.
-            enddate["value"] = datePicker2.SelectedDate.Value.ToString("yyyy-MM-dd");
+            // The end bound uses "lt" on the day after the end day, so messages dated on the end
+            // day itself fall inside the range.
+            enddate["value"] = datePicker2.SelectedDate.Value.AddDays(1).ToString("yyyy-MM-dd");
             JArray ArrayDate = new JArray();
             ArrayDate.Add(startdate);
             ArrayDate.Add(enddate);
