@@ -24,7 +24,7 @@ namespace ixvivia
       G8xy3WEmC3gcuu9BoWT7.TpeyBQEmpvbf7BCMI84X.oFxETgCMxIS();
       this.InitializeComponent();
       this.liste.Clear();
-      this.liste = eticaretsoft.activeModul_sync_category();
+      this.liste = eticaretsoft.activeModul_sync_category() ?? new List<ComboBoxItemEx>();
     }
 
     private void Window_Loaded(object a, RoutedEventArgs c)

@@ -28,7 +28,7 @@ namespace ixvivia
 
             // The remote call runs before the window is shown, so a failed or slow call (timeout
             // 400000) throws from the constructor and no window opens.
-            liste = kobimaster.activeModul_sync_category();
+            liste = kobimaster.activeModul_sync_category() ?? new List<ComboBoxItemEx>();
         }
 
         private void Window_Loaded_1(object sender, RoutedEventArgs e)

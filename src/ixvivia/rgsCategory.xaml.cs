@@ -24,7 +24,7 @@ namespace ixvivia
 
             // Replaces the empty list created above; the category call runs before the window is
             // shown, so a failure throws from the constructor.
-            liste = rgs.activeModul_sync_category();
+            liste = rgs.activeModul_sync_category() ?? new List<ComboBoxItemEx>();
         }
 
         private void Window_Loaded_1(object sender, RoutedEventArgs e)

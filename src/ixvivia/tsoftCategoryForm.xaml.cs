@@ -18,7 +18,7 @@ namespace ixvivia
 
             // Categories load in the constructor, so the remote call runs before the window is
             // shown.
-            liste = tsoft.activeModul_sync_category();
+            liste = tsoft.activeModul_sync_category() ?? new List<ComboBoxItemEx>();
         }
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
