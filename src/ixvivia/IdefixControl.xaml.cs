@@ -1061,6 +1061,10 @@ namespace ixvivia
                             {
                                 datagrids.ItemsSource = dataTable.DefaultView;
                             }
+                            else
+                            {
+                                datagrids.ItemsSource = null;
+                            }
 
                         }
                     }
@@ -1074,6 +1078,10 @@ namespace ixvivia
                             if (dataTable.Rows.Count > 0)
                             {
                                 datagrids.ItemsSource = dataTable.DefaultView;
+                            }
+                            else
+                            {
+                                datagrids.ItemsSource = null;
                             }
 
                         }

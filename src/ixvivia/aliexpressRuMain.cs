@@ -973,6 +973,10 @@ namespace ixvivia
 								{
 									dataGrid.ItemsSource = dataTable2.DefaultView;
 								}
+								else
+								{
+									dataGrid.ItemsSource = null;
+								}
 							}
 						}
 					}
@@ -988,6 +992,10 @@ namespace ixvivia
 								if (dataTable3.Rows.Count > 0)
 								{
 									dataGrid2.ItemsSource = dataTable3.DefaultView;
+								}
+								else
+								{
+									dataGrid2.ItemsSource = null;
 								}
 							}
 						}

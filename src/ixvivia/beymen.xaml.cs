@@ -1003,6 +1003,10 @@ namespace ixvivia
                             {
                                 subgrid.ItemsSource = pvresim.DefaultView;
                             }
+                            else
+                            {
+                                subgrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (element.Name.ToString() == "ListingDetail")
@@ -1014,6 +1018,10 @@ namespace ixvivia
                             if (pvresim.Rows.Count > 0)
                             {
                                 subgrid.ItemsSource = pvresim.DefaultView;
+                            }
+                            else
+                            {
+                                subgrid.ItemsSource = null;
                             }
                         }
                     }

@@ -910,6 +910,10 @@ namespace ixvivia
                             {
                                 metroLabel.ItemsSource = dtbi.DefaultView;
                             }
+                            else
+                            {
+                                metroLabel.ItemsSource = null;
+                            }
                         }
                     }
                     if (name.ToString() == "productaccess")
@@ -922,6 +926,10 @@ namespace ixvivia
                             if (dtbi.Rows.Count > 0)
                             {
                                 metroLabel.ItemsSource = dtbi.DefaultView;
+                            }
+                            else
+                            {
+                                metroLabel.ItemsSource = null;
                             }
                         }
                     }

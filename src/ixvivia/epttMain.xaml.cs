@@ -969,6 +969,10 @@ namespace ixvivia
                             {
                                 grid.ItemsSource = variants.DefaultView;
                             }
+                            else
+                            {
+                                grid.ItemsSource = null;
+                            }
                         }
                     }
                     if (element.Name.ToString() == "group_stores")
@@ -980,6 +984,10 @@ namespace ixvivia
                             if (stores.Rows.Count > 0)
                             {
                                 grid.ItemsSource = stores.DefaultView;
+                            }
+                            else
+                            {
+                                grid.ItemsSource = null;
                             }
                         }
                     }

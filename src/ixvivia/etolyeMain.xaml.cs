@@ -1012,11 +1012,15 @@ namespace ixvivia
                             // holding a DataGrid; any other child makes this cast throw.
                             var subitem = (DataGrid)((ScrollViewer)((FrameworkElement)control)).Content;
                             DataTable attributesTable = etolye.get_product_attributes(dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584127072)].ToString());
-                            // An empty table leaves the previous ItemsSource in place. Because
-                            // rows are recycled, a reused row can show another product's data.
+                            // An empty table clears the previous ItemsSource, so a recycled row
+                            // doesn't show another product's data.
                             if (attributesTable.Rows.Count > 0)
                             {
                                 subitem.ItemsSource = attributesTable.DefaultView;
+                            }
+                            else
+                            {
+                                subitem.ItemsSource = null;
                             }
                         }
                     }
@@ -1032,6 +1036,10 @@ namespace ixvivia
                             if (variantsTable.Rows.Count > 0)
                             {
                                 subitem.ItemsSource = variantsTable.DefaultView;
+                            }
+                            else
+                            {
+                                subitem.ItemsSource = null;
                             }
                         }
                     }

@@ -873,6 +873,10 @@ namespace ixvivia
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;
                             }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (frameworkElement.Name.ToString() == "dGroup_stock_movement")
@@ -885,6 +889,10 @@ namespace ixvivia
                             if (dataTable3.Rows.Count > 0)
                             {
                                 dataGrid2.ItemsSource = dataTable3.DefaultView;
+                            }
+                            else
+                            {
+                                dataGrid2.ItemsSource = null;
                             }
                         }
                     }

@@ -753,6 +753,10 @@ namespace ixvivia
                             {
                                 dtg.ItemsSource = dt.DefaultView;
                             }
+                            else
+                            {
+                                dtg.ItemsSource = null;
+                            }
                         }
                     }
                     if (fe.Name.ToString() == "product_opts")
@@ -765,6 +769,10 @@ namespace ixvivia
                             if (dt.Rows.Count > 0)
                             {
                                 dtg.ItemsSource = dt.DefaultView;
+                            }
+                            else
+                            {
+                                dtg.ItemsSource = null;
                             }
                         }
                     }

@@ -959,6 +959,10 @@ namespace ixvivia
                             {
                                 par2.ItemsSource = d1.DefaultView;
                             }
+                            else
+                            {
+                                par2.ItemsSource = null;
+                            }
                         }
 
 
@@ -973,6 +977,10 @@ namespace ixvivia
                             if (d1.Rows.Count > 0)
                             {
                                 par2.ItemsSource = d1.DefaultView;
+                            }
+                            else
+                            {
+                                par2.ItemsSource = null;
                             }
                         }
                     }

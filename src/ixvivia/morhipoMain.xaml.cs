@@ -916,6 +916,10 @@ namespace ixvivia
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;
                             }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (child.Name.ToString() == "grid_item_variants")
@@ -930,6 +934,10 @@ namespace ixvivia
                             if (dataTable2.Rows.Count > 0)
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;
+                            }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
                             }
                         }
                     }

@@ -1508,6 +1508,10 @@ namespace ixvivia
                             {
                                 upd.ItemsSource = attributes.DefaultView;
                             }
+                            else
+                            {
+                                upd.ItemsSource = null;
+                            }
                         }
 
 
@@ -1525,6 +1529,10 @@ namespace ixvivia
                             if (variants.Rows.Count > 0)
                             {
                                 upd.ItemsSource = variants.DefaultView;
+                            }
+                            else
+                            {
+                                upd.ItemsSource = null;
                             }
                         }
                     }

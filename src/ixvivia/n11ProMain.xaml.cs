@@ -1089,6 +1089,10 @@ namespace ixvivia
                             {
                                 ebey.ItemsSource = data_barem.DefaultView;
                             }
+                            else
+                            {
+                                ebey.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -1101,6 +1105,10 @@ namespace ixvivia
                             if (data_barem.Rows.Count > 0)
                             {
                                 ebey.ItemsSource = data_barem.DefaultView;
+                            }
+                            else
+                            {
+                                ebey.ItemsSource = null;
                             }
                         }
                     }

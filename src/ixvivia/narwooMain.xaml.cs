@@ -823,6 +823,10 @@ namespace ixvivia
                             {
                                 dataGrid.ItemsSource = filterPriceSale.DefaultView;
                             }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -838,6 +842,10 @@ namespace ixvivia
                         if (filterTemplateList.Rows.Count > 0)
                         {
                             dataGrid2.ItemsSource = filterTemplateList.DefaultView;
+                        }
+                        else
+                        {
+                            dataGrid2.ItemsSource = null;
                         }
                     }
                 }

@@ -1002,10 +1002,14 @@ namespace ixvivia
 					{
 						DataGrid dataGrid = (DataGrid)((ScrollViewer)child2).Content;
 						System.Data.DataTable dataTable2 = amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(dataRowView["md5_id"].ToString());
-						// An empty result leaves the sub-grid's ItemsSource unchanged.
+						// An empty result clears the sub-grid, so it shows no other product's rows.
 						if (dataTable2.Rows.Count > 0)
 						{
 							dataGrid.ItemsSource = dataTable2.DefaultView;
+						}
+						else
+						{
+							dataGrid.ItemsSource = null;
 						}
 					}
 				}
@@ -1020,6 +1024,10 @@ namespace ixvivia
 					if (dataTable3.Rows.Count > 0)
 					{
 						dataGrid2.ItemsSource = dataTable3.DefaultView;
+					}
+					else
+					{
+						dataGrid2.ItemsSource = null;
 					}
 				}
 			}

@@ -1106,6 +1106,10 @@ namespace ixvivia
                             {
                                 DataGrid1.ItemsSource = categoriesTable.DefaultView;
                             }
+                            else
+                            {
+                                DataGrid1.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -1120,6 +1124,10 @@ namespace ixvivia
                             if (productsTable.Rows.Count > 0)
                             {
                                 DataGrid1.ItemsSource = productsTable.DefaultView;
+                            }
+                            else
+                            {
+                                DataGrid1.ItemsSource = null;
                             }
                         }
                     }

@@ -330,6 +330,10 @@ namespace ixvivia
                             {
                                 dgd.ItemsSource = compatibles_table.DefaultView;
                             }
+                            else
+                            {
+                                dgd.ItemsSource = null;
+                            }
 
 
 
@@ -347,6 +351,10 @@ namespace ixvivia
                             if (options_table.Rows.Count > 0)
                             {
                                 dgd.ItemsSource = options_table.DefaultView;
+                            }
+                            else
+                            {
+                                dgd.ItemsSource = null;
                             }
 
 

@@ -947,6 +947,10 @@ namespace ixvivia
                             {
                                 _doc.ItemsSource = dt.DefaultView;
                             }
+                            else
+                            {
+                                _doc.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -960,6 +964,10 @@ namespace ixvivia
                             if (dt.Rows.Count > 0)
                             {
                                 _doc.ItemsSource = dt.DefaultView;
+                            }
+                            else
+                            {
+                                _doc.ItemsSource = null;
                             }
                         }
                     }

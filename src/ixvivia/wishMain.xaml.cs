@@ -1042,6 +1042,10 @@ namespace ixvivia
                             {
                                 varyantGrid.ItemsSource = varyantlar.DefaultView;
                             }
+                            else
+                            {
+                                varyantGrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (element.Name.ToString() == "market_group")
@@ -1053,6 +1057,10 @@ namespace ixvivia
                             if (pazaryerleri.Rows.Count > 0)
                             {
                                 pazaryeriGrid.ItemsSource = pazaryerleri.DefaultView;
+                            }
+                            else
+                            {
+                                pazaryeriGrid.ItemsSource = null;
                             }
                         }
                     }

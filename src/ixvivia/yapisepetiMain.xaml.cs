@@ -848,6 +848,10 @@ namespace ixvivia
                             {
                                 gr.ItemsSource = rs.DefaultView;
                             }
+                            else
+                            {
+                                gr.ItemsSource = null;
+                            }
                         }
                     }
                     if (fr.Name.ToString() == "imagegrid")
@@ -859,6 +863,10 @@ namespace ixvivia
                             if (rs.Rows.Count > 0)
                             {
                                 gr.ItemsSource = rs.DefaultView;
+                            }
+                            else
+                            {
+                                gr.ItemsSource = null;
                             }
                         }
                     }
