@@ -238,7 +238,7 @@ namespace ixvivia
 
                             foreach (string word in words)
                             {
-                                if (word != "" && !word.Contains(""))
+                                if (word != "" && word.Trim() != "")
                                 {
                                     convertedNos.Add("'" + word.Trim().Replace("'", "''") + "'");
                                 }
