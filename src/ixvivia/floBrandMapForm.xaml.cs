@@ -60,7 +60,7 @@ namespace ixvivia
             }
             else
             {
-                 brandItemsSource = flo.FloBrandSearch(brand_search_text.Text);
+                 brandlist.ItemsSource = null;
             }
         }
 

@@ -69,7 +69,7 @@ namespace ixvivia
             }
             else if (temp_brands != null)
             {
-                temp_brands = trendyolgo.get_brandName(brand_search_text.Text);
+                brandlist.ItemsSource = null;
             }
         }
 
