@@ -237,11 +237,10 @@ namespace ixvivia
                 {
                     c["f_c_in_category"] = (f_category.IsChecked == true) ? "true" : "false";
                 }
-                // This reads f_price a second time to set the f_c_in_title key, so title filtering
-                // follows the price check box.
-                if (this.f_price.IsChecked != null)
+                // The f_c_in_title key follows the title check box.
+                if (this.f_title.IsChecked != null)
                 {
-                    c["f_c_in_title"] = (f_price.IsChecked == true) ? "true" : "false";
+                    c["f_c_in_title"] = (f_title.IsChecked == true) ? "true" : "false";
                 }
                 if (this.f_brand.IsChecked != null)
                 {
@@ -1339,6 +1338,10 @@ namespace ixvivia
                             {
                                 dd.ItemsSource = dd_items.DefaultView;
                             }
+                            else
+                            {
+                                dd.ItemsSource = null;
+                            }
 
                         }
 
@@ -1356,6 +1359,10 @@ namespace ixvivia
                             if (dd_items.Rows.Count > 0)
                             {
                                 dd.ItemsSource = dd_items.DefaultView;
+                            }
+                            else
+                            {
+                                dd.ItemsSource = null;
                             }
 
                         }
