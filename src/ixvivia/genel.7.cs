@@ -163,7 +163,7 @@ namespace ixvivia
             {
                 if (settings.Default["httpHost"].ToString() != "")
                 {
-                    request.Headers.Add("Host", host);
+                    request.Host = host;
                 }
                 var response = (HttpWebResponse)request.GetResponse();
                 var responseStream = response.GetResponseStream();
@@ -293,13 +293,13 @@ namespace ixvivia
         public static double round(double _d1, float _v1, string _s1)
         {
             System.Data.DataTable _d4 = new System.Data.DataTable();
-            return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _v1).ToString("0.########")), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
+            return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _v1).ToString("0.########", System.Globalization.CultureInfo.InvariantCulture)), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
         }
         public static double round2(double _d1, float _v1, string _s1)
         {
             float _f1 = (100 + _v1) / 100;
             System.Data.DataTable _d4 = new System.Data.DataTable();
-            return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _f1).ToString("0.##########")), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
+            return doubleConvert(_d4.Compute(_s1.Replace("{0}", (_d1 / _f1).ToString("0.##########", System.Globalization.CultureInfo.InvariantCulture)), "").ToString(), System.Globalization.CultureInfo.InvariantCulture);
         }
         public static double round3(double _d1, float _v1)
         {
