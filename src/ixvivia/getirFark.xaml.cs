@@ -837,8 +837,7 @@ namespace ixvivia
 
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("ccgetGetirTried", ht);
 
-                    // The VAT factor and the parsed tam JSON are computed but never used in the
-                    // rest of this method.
+                    // The parsed tam JSON is computed but never used in the rest of this method.
                     double kdv = (genel.doubleConvert(item["vat"].ToString()) + 100) / 100;
                     JObject json = JObject.Parse(item["tam"].ToString());
 
@@ -859,11 +858,12 @@ namespace ixvivia
                     {
                         ht2["model"] = item["barcode"].ToString() + "-" + dt.Rows[0]["product_id"].ToString();
                     }
+                    ht2["name"] = item["name"].ToString();
                     ht2["status"] = "1";
                     ht2["minimum"] = "1";
                     ht2["sku"] = item["get_id"].ToString();
                     ht2["subtract"] = "0";
-                    ht2["price"] = item["price"];
+                    ht2["price"] = Math.Round(genel.doubleConvert(item["price"].ToString()) / kdv, 4);
                     ht2["description"] = item["description"];
 
                     Hashtable user = new Hashtable();
