@@ -91,9 +91,9 @@ namespace ixvivia
 							["answered_date"] = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),
 							["customer_name"] = tb_fullName.Text,
 							["customer_email"] = kk,
-							["reply"] = "",
+							["reply"] = tb_answer.Text,
 							["status"] = "true",
-							["question_id"] = 1,
+							["question_id"] = i,
 							["answered"] = 1,
 							["content"] = ""
 						});
