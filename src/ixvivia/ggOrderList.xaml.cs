@@ -32,6 +32,7 @@ namespace ixvivia
                 dt.Columns.Add("deliveryAddress");
                 dt.Columns.Add("alertDate");
                 dt.Columns.Add("alertImmediatelyNeeded");
+                dt.Columns.Add("deliveryId");
                 // Each order becomes one row. The row is appended first and then filled through
                 // the last index.
                 foreach (var wardrobe in response.wardrobe)
@@ -45,6 +46,7 @@ namespace ixvivia
                     // This field is read through .Value, so a missing value throws. Any throw ends
                     // the whole load and leaves the grid as it was.
                     dt.Rows[dt.Rows.Count - 1]["alertImmediatelyNeeded"] = wardrobe.alertImmediatelyNeeded.Value.ToString();
+                    dt.Rows[dt.Rows.Count - 1]["deliveryId"] = wardrobe.deliveryId.ToString();
                 }
 
                 // Clearing the source first makes the grid rebind and regenerate its columns from
