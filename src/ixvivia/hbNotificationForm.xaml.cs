@@ -33,11 +33,16 @@ namespace ixvivia
             webBrowser1.NavigateToString("");
 
             doc = webBrowser1.Document as HTMLDocument;
-            doc.designMode = "On";
+            if (doc != null) doc.designMode = "On";
         }
 
         private void webBrowser1_Navigated(object sender, System.Windows.Navigation.NavigationEventArgs e)
         {
+            if (doc == null)
+            {
+                doc = webBrowser1.Document as HTMLDocument;
+                doc.designMode = "On";
+            }
             doc.body.innerHTML = "<div style='background-color:#ffffff;padding:10px'>" + this.text + "</div>";
         }
 
