@@ -70,7 +70,7 @@ namespace ixvivia
             // The count of spaces and parentheses in the url picks which split part becomes the
             // keyword; with no matches it is the first part.
             var matchCount = Regex.Matches(url, "[ \\(\\)]").Count;
-            var keyword = parts[matchCount];
+            var keyword = parts[Math.Min(matchCount, parts.Length - 1)];
             int i = 0;
             // Polls once per second for at most 11 tries (i runs 1..11), ending early once the
             // page text contains the upper-cased keyword and "data-bind".
@@ -117,9 +117,10 @@ namespace ixvivia
                         webView.CoreWebView2.Navigate("https://hepsifly.com/" + dr2["mkp_o_number"].ToString());
                         webView.CoreWebView2.NavigationCompleted += webView_NavigationCompleted;
                         string result = await webView.CoreWebView2.ExecuteScriptAsync("document.documentElement.outerHTML;");
-                        // No try limit here: a page that never shows the product name keeps this
-                        // loop waiting.
-                        while (!result.ToString().Contains(dr2["name"].ToString()))
+                        // Polls once per second for at most 10 more tries, ending early once the
+                        // page shows the product name.
+                        int tries = 0;
+                        while (!result.ToString().Contains(dr2["name"].ToString()) && tries++ < 10)
                         {
                             await Task.Delay(1000);
                             result = await webView.CoreWebView2.ExecuteScriptAsync("document.documentElement.outerHTML;");
