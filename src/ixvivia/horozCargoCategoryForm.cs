@@ -91,7 +91,7 @@ namespace ixvivia
                     return;
                 ComboBoxItemEx row = (ComboBoxItemEx)dataGrid1.SelectedItem;
 
-                last_category_id = row.name;
+                last_category_id = row.id;
 
                 Close();
             }
