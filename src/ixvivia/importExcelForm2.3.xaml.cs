@@ -157,10 +157,10 @@ namespace ixvivia
               
              }
 
-             if (setting_product_fark.IsChecked == false && MessageBoxResult.Yes == MessageBox.Show("Kaynaktaki Farkın Sizin Fiyatınıza Yansıtılmasını İstemediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_product_fark.IsChecked = true;
+             if (setting_product_fark.IsChecked == false && MessageBoxResult.Yes != MessageBox.Show("Kaynaktaki Farkın Sizin Fiyatınıza Yansıtılmasını İstemediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_product_fark.IsChecked = true;
 
-             if (setting_quantity_add.IsChecked == true && MessageBoxResult.Yes == MessageBox.Show("Ixviviatada olmayan ürünleri, kaynakta olsa bile eklememi istediğinize Eminmisiniz", "", MessageBoxButton.YesNo)) setting_quantity_add.IsChecked = true;
-             if (setting_quantity_interest.IsChecked == true && MessageBoxResult.Yes == MessageBox.Show("Kaynakta Olmayan Ürünlerin Stoklarını Kaldırmak İstediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_quantity_interest.IsChecked = true;
+             if (setting_quantity_add.IsChecked == true && MessageBoxResult.Yes != MessageBox.Show("Ixviviatada olmayan ürünleri, kaynakta olsa bile eklememi istediğinize Eminmisiniz", "", MessageBoxButton.YesNo)) setting_quantity_add.IsChecked = false;
+             if (setting_quantity_interest.IsChecked == true && MessageBoxResult.Yes != MessageBox.Show("Kaynakta Olmayan Ürünlerin Stoklarını Kaldırmak İstediğinize Eminmisiniz?", "", MessageBoxButton.YesNo)) setting_quantity_interest.IsChecked = false;
 
              // Without a file name nothing is imported, but only after the option dialogs above
              // have run.
