@@ -232,7 +232,7 @@ namespace ixvivia
                     JObject asistanJson = JObject.Parse(asistanNasil);
                     foreach (TabItem item in LogicalTreeHelper.GetChildren(kurulum_info_tabControl))
                     {
-                        if (item.Content.ToString() == "MaterialDesignThemes.Wpf.TransitioningContent")
+                        if (item.Content.GetType().ToString() == "System.Windows.Controls.Grid")
                         {
                             // Each tab's content is walked as a Grid. Only transition containers
                             // are searched further.
@@ -242,7 +242,7 @@ namespace ixvivia
                                 {
                                     // Inside the transition container, both scroll viewers and
                                     // nested tab controls are searched.
-                                    foreach (FrameworkElement item6 in ((Grid)item3).Children)    //ScrollViewer
+                                    foreach (FrameworkElement item6 in ((Grid)((ContentControl)item3).Content).Children)    //ScrollViewer
                                     {
                                         if (item6.ToString() == "System.Windows.Controls.ScrollViewer")
                                         {
@@ -360,11 +360,11 @@ namespace ixvivia
                                         }
                                     }
                                 }
-                                // A StackPanel child is cast to Button here. Any mismatch throws
-                                // into the catch.
+                                // A StackPanel child is disabled here, which disables the controls
+                                // it holds.
                                 if (item3.GetType().ToString() == "System.Windows.Controls.StackPanel")
                                 {
-                                    Button key = (Button)item3;
+                                    StackPanel key = (StackPanel)item3;
                                     key.IsEnabled = false;
                                 }
                             }
