@@ -62,7 +62,7 @@ namespace ixvivia
 		{
 			button1.Dispatcher.Invoke(DispatcherPriority.Normal, (Delegate)new Action(disableButton));
 			// Each run replaces the previous results.
-			lidyana_guids.Clear();
+			lidyana_guids = new List<lidyanaFarktemp>();
 			try
 			{
 				DataTable dataTable = lidyana.productExport();
