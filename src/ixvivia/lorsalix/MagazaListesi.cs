@@ -42,7 +42,7 @@ namespace ixvivia
                 new MagazaItem { Name = "Örnek Mağaza 22", Value = "Bratavex" },
                 new MagazaItem { Name = "Örnek Mağaza 23", Value = "294801233" },
                 new MagazaItem { Name = "Örnek Mağaza 24", Value = "Valvivel" },
-                new MagazaItem { Name = "Örnek Mağaza 25", Value = "dalvedor" },
+                new MagazaItem { Name = "Örnek Mağaza 25", Value = "dalvedor-iade" },
                 new MagazaItem { Name = "ornekmagaza26.example", Value = "ceri" },
             };
 
@@ -105,10 +105,15 @@ namespace ixvivia
                 comboBoxItems.Add(new MagazaItem { Name = "Örnek Mağaza 09", Value = "antiababy" });
             }
 
-            // The Value added here differs from both keys that select it. The selected item's
+            if (magaza == "Dallevex")
+            {
+                comboBoxItems.Add(new MagazaItem { Name = "Örnek Mağaza 10", Value = "Dallevex" });
+            }
+
+            // The Value added here differs from the other two keys that select it. The selected item's
             // Value is always the one written inside the block, never the value that was passed
             // in.
-            if (magaza == "Wellavo" || magaza == "281098968")
+            if (magaza == "Wellavo" || magaza == "281098968" || magaza == "JalviRen")
             {
                 comboBoxItems.Add(new MagazaItem { Name = "Örnek Mağaza 11", Value = "JalviRen" });
             }
