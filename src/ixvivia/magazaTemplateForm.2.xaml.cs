@@ -2,6 +2,7 @@ using System.Web;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Controls.Primitives;
+using System.Windows.Data;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
@@ -293,6 +294,8 @@ namespace ixvivia
             TooltipPopup = new Popup { StaysOpen = false };
             var popupPanel = new StackPanel { Background = SystemColors.WindowBrush };
             var itemButton = new FrameworkElementFactory(typeof(Button));
+            itemButton.SetBinding(ContentControl.ContentProperty, new Binding("title"));
+            itemButton.SetBinding(FrameworkElement.TagProperty, new Binding("url"));
             itemButton.AddHandler(ButtonBase.ClickEvent, new RoutedEventHandler(videoPopup_Click));
             youtube_list = Add(popupPanel, new ListBox { ItemTemplate = new DataTemplate { VisualTree = itemButton } });
             btn = Add(header, new Button { Content = "?", Margin = new Thickness(5, 0, 0, 0) });
