@@ -1145,10 +1145,10 @@ namespace ixvivia {
             var items = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn column in dataGrid1.Columns)
             {
-                // The header is compared as text. Filter columns have a StackPanel header, whose
+                // The header type is checked. Filter columns have a StackPanel header, whose
                 // text is not a column title, so their name is taken from the inner Expander's
                 // header.
-                if ((column.Header.ToString()) == "Filtreleme")
+                if (column.Header is StackPanel)
                 {
                     Expander xmlDataHeader = (Expander)((StackPanel)column.Header).Children[0];
                     items.Add(new ColumnVisibility { name=xmlDataHeader.Header.ToString(),id= column.SortMemberPath.ToString(), 
@@ -1219,9 +1219,9 @@ namespace ixvivia {
             string barcodes = "";
             foreach (DataRowView drv in this.dataGrid1.SelectedItems)
             {
-                // Only barcodes that genel.intConvert reads as greater than 0 are included. Other
+                // Only barcodes that genel.longConvert reads as greater than 0 are included. Other
                 // rows are skipped silently.
-                if(genel.intConvert(drv["barkod"].ToString()) > 0)
+                if(genel.longConvert(drv["barkod"].ToString()) > 0)
                 {
                     barcodes += "," + drv["barkod"].ToString() + ",";
                 }
