@@ -61,6 +61,7 @@ namespace ixvivia
                 this.parameters["listing_id"] = item;
                 string sql1 = "SELECT listing_image_option_value_id,listing_image_option_id FROM 'listing_image_option' WHERE listing_id = $listing_id";
                 Hashtable query_parameters = new Hashtable();
+                query_parameters["listing_id"] = item;
                 query_parameters["picture"] = this.parameters["picture"].ToString();
                 DataTable data_table = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql1, query_parameters);
                 // When the query returns a row, the first row's value id and the chosen picture
