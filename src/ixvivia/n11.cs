@@ -355,7 +355,7 @@ namespace ixvivia
         }
         public static JArray N11_Selected_Catalog_Ids_Update(string auth, string url, string ids)
         {
-            string adres = "r";
+            string adres = url;
             return n11.IsPost(new JObject
             {
                 {
