@@ -41,7 +41,7 @@
                             {
                                 count++;
 
-                                foreach (var sub in category.subCategories)
+                                foreach (var sub in category.subCategoryList)
                                 {
                                     // A sub-category is added to the local store only when its id
                                     // is not there yet. Opening the same branch again therefore
