@@ -43,6 +43,8 @@ namespace ixvivia
             timer.Interval = 1000;
             timer.Elapsed += new ElapsedEventHandler(LayoutPrincipalDoWork);
             timer.Start();
+            System.Timers.Timer windowTimer = timer;
+            Closed += (s, e) => windowTimer.Dispose();
 
             datagrid_column_filter();
             ds_set_default();

@@ -32,6 +32,8 @@ namespace ixvivia
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(StatusTimer_Elapsed);
             statusTimer.Start();
+            System.Timers.Timer timer = statusTimer;
+            Closed += (s, e) => timer.Dispose();
 
             datagrid_column_filter();
 			LoadForm();

@@ -72,6 +72,8 @@ namespace ixvivia
             timer1 = new System.Timers.Timer(1000);
             timer1.Elapsed += timer1_Tick;
             timer1.Start();
+            System.Timers.Timer timer = timer1;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter();
             page_load();
             

@@ -54,6 +54,14 @@ namespace ixvivia
             TimerListPriceSalePrice.Elapsed += ONTimerListPriceSalePrice;
             TimerListPriceSalePrice.Start();
 
+            System.Timers.Timer timer = TimerListPriceSalePrice;
+            Closed += (s, e) =>
+            {
+                timer.Stop();
+                timer.Elapsed -= ONTimerListPriceSalePrice;
+                timer.Dispose();
+            };
+
             datagrid_column_filter();
 
             LoadFilters();
@@ -68,7 +76,7 @@ namespace ixvivia
         /// </summary>
         private void ONTimerListPriceSalePrice(object source, ElapsedEventArgs e)
         {
-            TimerListPriceSalePrice.Stop();
+            ((System.Timers.Timer)source).Stop();
             try
             {
                 // Only refreshes the status while nothing is selected. Any exception is swallowed
@@ -83,7 +91,7 @@ namespace ixvivia
             {
 
             }
-            TimerListPriceSalePrice.Start();
+            ((System.Timers.Timer)source).Start();
 
         }
 
@@ -98,13 +106,14 @@ namespace ixvivia
             Action action1 = () =>
             {
                 this.statusText.Text += status;
-                // Clearing the Inlines discards the text appended just above, so only the Runs
-                // added below remain visible.
+                string text = this.statusText.Text;
+                // Clearing the Inlines discards the text, which the Runs added below rebuild one
+                // character at a time.
                 InlineCollection abc = statusText.Inlines;
                 abc.Clear();
                 var cnt = 0;
                 bool aFr = false;
-                foreach (char c in status)
+                foreach (char c in text)
                 {
                     cnt += 1;
                     if (char.IsDigit(c))
@@ -1208,9 +1217,9 @@ namespace ixvivia
 
             foreach (DataGridColumn c in this.dt_product_n11.Columns)
             {
-                // A column header's ToString only equals "systemExpander" when the header is set
-                // to that string. Any other header is listed by its plain text.
-                if (c.Header.ToString() == "systemExpander")
+                // A StackPanel header holds the filter Expander, whose header carries the caption.
+                // Any other header is listed by its plain text.
+                if (c.Header is StackPanel)
                 {
                     Expander s = (Expander)((StackPanel)c.Header).Children[0];
                     categoryTypes.Add(new ColumnVisibility()

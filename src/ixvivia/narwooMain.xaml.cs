@@ -34,6 +34,8 @@ namespace ixvivia
             timer1 = new System.Timers.Timer(1000);
             timer1.Elapsed += new System.Timers.ElapsedEventHandler(product_count);
             timer1.Start();
+            System.Timers.Timer timer = timer1;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter();
             ui_load();
         }

@@ -43,6 +43,8 @@ namespace ixvivia
 			statusTimer = new System.Timers.Timer(1000.0);
 			statusTimer.Elapsed += new ElapsedEventHandler(statusTimer_Elapsed);
 			statusTimer.Start();
+			System.Timers.Timer timer = statusTimer;
+			Closed += (s, e) => timer.Dispose();
 			// This must run before initForm, because refresh casts the column headers into the
 			// filter controls built here.
 			datagrid_column_filter();

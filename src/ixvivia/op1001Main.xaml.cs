@@ -33,6 +33,8 @@ namespace ixvivia
             aTimer = new System.Timers.Timer(1000);
             aTimer.Elapsed += OnTimedEvent1;
             aTimer.Start();
+            System.Timers.Timer timer = aTimer;
+            Closed += (s, e) => timer.Dispose();
 
             datagrid_column_filter();
             productShowLoad();

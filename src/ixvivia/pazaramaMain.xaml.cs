@@ -54,6 +54,8 @@ namespace ixvivia
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(statusTimer_Elapsed);
             statusTimer.Start();
+            System.Timers.Timer timer = statusTimer;
+            Closed += (s, e) => timer.Dispose();
 
 
             datagrid_column_filter();

@@ -37,6 +37,8 @@ namespace ixvivia
             TimerStatus = new System.Timers.Timer(1000);
             TimerStatus.Elapsed += TimerStatus_Elapsed;
             TimerStatus.Start();
+            System.Timers.Timer timer = TimerStatus;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter(); //datagrid filtre alanlarını otomatik oluşturur
             genel_onaylama_load();
         }

@@ -88,6 +88,8 @@ namespace ixvivia
             aTimer = new System.Timers.Timer(1000);
             aTimer.Elapsed += OnTimedEvent;
             aTimer.Start();
+            System.Timers.Timer timer = aTimer;
+            Closed += (s, e) => timer.Dispose();
         }
 
         /// <summary>
