@@ -66,7 +66,7 @@ namespace ixvivia
                 row_log["marketPlace"] = "n11";
                 row_log["sendMethod"] = "";
                 row_log["productId"] = "0";
-                row_log["customer_message_id"] = 1;
+                row_log["customer_message_id"] = id;
                 row_log["status"] = 1;
                 row_log["templateId"] = "";
                 dataRepository.insertMessageLog(row_log);
