@@ -60,7 +60,7 @@ public partial class n11OrderForm : Window
             printFaturaData.vergi_dairesi = ((dynamic)order).orderDetail.buyer.taxHouse;
             // The amount in words is built from the unrounded double total cast to decimal.
             printFaturaData.yazi_ile_genel_toplam = genel.SayiyiYaziyaCevir((decimal)genelToplam, "");
-            printFaturaData.vergi_numarasi = ((((dynamic)order).orderDetail.buyer.taxId.Length > 0) ? ((dynamic)order).orderDetail.company.taxId : ((dynamic)order).orderDetail.tcId);
+            printFaturaData.vergi_numarasi = ((((dynamic)order).orderDetail.buyer.taxId.Length > 0) ? ((dynamic)order).orderDetail.buyer.taxId : ((dynamic)order).orderDetail.tcId);
             printFaturaData.tc_no = ((dynamic)order).orderDetail.tcId;
             printFaturaData.fatura_firma = ((((dynamic)order).orderDetail.invoiceAddress.fullName != "") ? ((dynamic)order).orderDetail.invoiceAddress.fullName : ((dynamic)order).orderDetail.invoiceAddress.fullName);
             printFaturaData.fatura_adi = "";
@@ -74,7 +74,7 @@ public partial class n11OrderForm : Window
             // between them.
             printFaturaData.fatura_tarih = DateTime.Now.ToString("dd-MM-yyyy");
             printFaturaData.fatura_saat = DateTime.Now.ToString("HH:mm");
-            printFaturaData.sevk_firma = ((((dynamic)order).orderDetail.customerAddress.fullName != "") ? ((dynamic)order).orderDetail.cargoAddress.fullName : ((dynamic)order).orderDetail.buyer.fullName);
+            printFaturaData.sevk_firma = ((((dynamic)order).orderDetail.cargoAddress.fullName != "") ? ((dynamic)order).orderDetail.cargoAddress.fullName : ((dynamic)order).orderDetail.buyer.fullName);
             printFaturaData.sevk_adi = "";
             printFaturaData.sevk_soyadi = "";
             printFaturaData.sevk_adres = ((dynamic)order).orderDetail.cargoAddress.address;
