@@ -53,8 +53,7 @@ namespace ixvivia
             feeCondition.ItemsSource = list3;
 
             // The address and company boxes set no SelectedValue, so they start with nothing
-            // selected; save_Click reads SelectedValue.ToString() and needs a choice made in each
-            // of them first.
+            // selected; save_Click sends an empty id for any of them left unselected.
             warehouseAddressId.SelectedValuePath = "id";
             warehouseAddressId.DisplayMemberPath = "value";
             warehouseAddressId.ItemsSource = n11pro.kargoAdresListesi();
@@ -93,15 +92,15 @@ namespace ixvivia
             // null.
             newShipmentTemplate["combinedShipmentAllowed"] = combinedShipmentAllowed.IsChecked;
             newShipmentTemplate["useDmallCargo"] = useDmallCargo.IsChecked;
-            newShipmentTemplate["warehouseAddressId"] = warehouseAddressId.SelectedValue.ToString();
-            newShipmentTemplate["exchangeAddressId"] = exchangeAddressId.SelectedValue.ToString();
+            newShipmentTemplate["warehouseAddressId"] = System.Convert.ToString(warehouseAddressId.SelectedValue);
+            newShipmentTemplate["exchangeAddressId"] = System.Convert.ToString(exchangeAddressId.SelectedValue);
             JArray shipmentItems = new JArray();
             // Only one company is chosen, but the field is written as an array holding that single
             // id.
-            shipmentItems.Add(shipmentCompanyId.SelectedValue.ToString());
+            shipmentItems.Add(System.Convert.ToString(shipmentCompanyId.SelectedValue));
             newShipmentTemplate["shipmentCompanySelectionType"] = shipmentItems;
             JArray claimItems = new JArray();
-            claimItems.Add(claimShipmentCompanyId.SelectedValue.ToString());
+            claimItems.Add(System.Convert.ToString(claimShipmentCompanyId.SelectedValue));
             newShipmentTemplate["claimShipmentCompanySelectionType"] = claimItems;
             newShipmentTemplate["cargoAccountNo"] = cargoAccountNo.Text;
             // Always sent as an empty string.
