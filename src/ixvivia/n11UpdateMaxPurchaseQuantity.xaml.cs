@@ -39,6 +39,8 @@ namespace ixvivia
             }
             // One call is made per product id, each in its own try, so an exception on one id does
             // not stop the rest.
+            List<long> failedIds = new List<long>();
+            string lastError = "";
             foreach (var item in product_ids)
             {
                 try
@@ -52,9 +54,16 @@ namespace ixvivia
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(@"productUpdateMaxPurchaseQuantity&maxPurchaseQuantity="+ maxPurchaseQuantity + "&productSellerCode=" + item + "&pMerchantId=", new Hashtable());
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failedIds.Add(item);
+                    lastError = ex.Message;
                 }
+            }
+            if (failedIds.Count > 0)
+            {
+                MessageBox.Show("Şu ürünlerin adet bilgileri aktarılamadı: " + string.Join(", ", failedIds) + "\n" + lastError);
+                return;
             }
             MessageBox.Show("Adet bilgileri aktarıldı. 4-5 dakika sonra güncellenecektir.");
             Close();
