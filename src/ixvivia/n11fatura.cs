@@ -94,7 +94,7 @@ namespace ixvivia
    ,new ComboBoxItemEx("209 Anayurda İntikal ve Gayri Menkullerinin Satışı" ,"351;209-Anayurda İntikal ve Gayri Menkullerinin Satışı")
    ,new ComboBoxItemEx("210 Taşınmazların Devir ve Hisselerinin Devri" ,"351;210-Taşınmazların Devir ve Hisselerinin Devri")
    ,new ComboBoxItemEx("211 Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli" ,"351;211-Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli")
-   ,new ComboBoxItemEx("212 Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli" ,"351;211-Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli")
+   ,new ComboBoxItemEx("212 Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli" ,"351;212-Taşınmaz Kiralamaya Aracılık Edenlerin Tahsil Ettiği El Atmama Bedeli")
    ,new ComboBoxItemEx("213 Atıl Taşınmazların Hasılat Analizi İle Belirlenen El Atmama Bedelleri" ,"351;213-Atıl Taşınmazların Hasılat Analizi İle Belirlenen El Atmama Bedelleri")
    ,new ComboBoxItemEx("301 Malulllerin Eğitimi Ve Rehabilitasyonlarıyla Görevli Kurumlar Tarafından Malullere Sağlanan Eğitim-Öğretim Hizmetleri ve Rehabilitasyon Hizmetleri" ,"351;301-Malulllerin Eğitimi Ve Rehabilitasyonlarıyla Görevli Kurumlar Tarafından Malullere Sağlanan Eğitim-Öğretim Hizmetleri ve Rehabilitasyon Hizmetleri")
    ,new ComboBoxItemEx("302 Eğitim ve Öğretim Hizmetleri" ,"351;302-Eğitim ve Öğretim Hizmetleri")
