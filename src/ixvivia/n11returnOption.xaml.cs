@@ -84,11 +84,11 @@ namespace ixvivia
             ht["category_id"] = n11_categorys.SelectedValue.ToString();
             string quere = "select options_n11_multi.* from options_n11_multi where option_id=@option_id and category_id=@category_id";
             getSelected = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(quere, ht);
-            // If this option and category already have a mapping, its stored description is
+            // If this option and category already have a mapping, its stored n11 option id is
             // preselected. When several rows match, only the first is used.
             if (getSelected.Rows.Count > 0)
             {
-                n11_option.SelectedValue = getSelected.Rows[0]["optionDescription"].ToString();
+                n11_option.SelectedValue = getSelected.Rows[0]["n11_option_id"].ToString();
             }
         }
 
