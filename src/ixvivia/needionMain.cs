@@ -510,7 +510,7 @@ namespace ixvivia
 				// With more than one related row, the listing is deleted remotely only when the
 				// user confirmed the second prompt. With one row or none, it is always deleted
 				// after send_needion is set to 0.
-				if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT type FROM trendyolRelationProduct", hashtable).Rows.Count > 1)
+				if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT type FROM trendyolRelationProduct WHERE md5_id=@md5_id", hashtable).Rows.Count > 1)
 				{
 					Hashtable hashtable2 = new Hashtable();
 					hashtable2["send_needion"] = 0;
