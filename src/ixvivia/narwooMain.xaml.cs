@@ -59,6 +59,10 @@ namespace ixvivia
 
         private void setLabelText(string status)
         {
+            if (status == "")
+            {
+                return;
+            }
             try
             {
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>

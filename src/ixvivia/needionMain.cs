@@ -77,6 +77,10 @@ namespace ixvivia
 
 		private void showStatus(string status)
 		{
+			if (status == "")
+			{
+				return;
+			}
 			try
 			{
 				// The work is marshalled through the Dispatcher because this method is reached

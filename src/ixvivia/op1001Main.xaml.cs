@@ -67,6 +67,10 @@ namespace ixvivia
 
         void statusWriteHelper(string status)
         {
+            if (status == "")
+            {
+                return;
+            }
             try
             {
                 // The timer fires on a pool thread, so the TextBlock has to be changed through its
@@ -744,7 +748,7 @@ namespace ixvivia
                 List<long> p_ids = new List<long> { };
                 foreach (DataRowView row in dt_product_op1001.SelectedItems)
                 {
-                    p_code += "'" + genel.longConvert(row["product_id"].ToString()).ToString(CultureInfo.InvariantCulture) + "',";
+                    p_code += "'" + genel.longConvert(row["id"].ToString()).ToString(CultureInfo.InvariantCulture) + "',";
 
                     p_ids.Add(genel.longConvert(row["product_id"].ToString()));
                 }

@@ -69,8 +69,8 @@ namespace ixvivia
             statusTimer.Stop();
             try
             {
-                // With no selection, the status bar is blanked every second. Selection handlers
-                // rewrite it through updateStatusText.
+                // With no selection, an empty status is passed every second and the status bar
+                // keeps what updateStatusText wrote.
                 if (selectedCount == 0)
                 {
                     string status = "";
@@ -88,6 +88,10 @@ namespace ixvivia
 
         private void showStatus(string a)
         {
+            if (a == "")
+            {
+                return;
+            }
             try
             {
                 // The timer raises Elapsed on a thread-pool thread, so the status text must be
@@ -99,8 +103,7 @@ namespace ixvivia
                     delegate ()
                     {
                         // Appending and then clearing Inlines leaves only the coloured runs built
-                        // below. The status ends up showing exactly the string passed in, and an
-                        // empty string blanks it.
+                        // below. The status ends up showing exactly the string passed in.
                         statusText.Text += a;
                         InlineCollection inlines = statusText.Inlines;
                         inlines.Clear();
