@@ -118,9 +118,26 @@ namespace ixvivia
                 kisa = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sorgu, data);
                 if (kisa.Rows.Count > 0)
                 {
-                    // The first saved row's option_value_id is used as the attribute ID to
-                    // preselect, so the stored attribute comes back when the form reopens.
-                    hb_option.SelectedValue = kisa.Rows[0]["option_value_id"].ToString();
+                    // The first saved option_value_id that matches an attribute's display text is
+                    // preselected, so the stored attribute comes back when the form reopens.
+                    bool found = false;
+                    foreach (DataRow row in kisa.Rows)
+                    {
+                        string saved = row["option_value_id"].ToString();
+                        foreach (ComboBoxItemEx item in hb_option.Items)
+                        {
+                            if (item.name == saved)
+                            {
+                                hb_option.SelectedItem = item;
+                                found = true;
+                                break;
+                            }
+                        }
+                        if (found)
+                        {
+                            break;
+                        }
+                    }
                 }
 
 
