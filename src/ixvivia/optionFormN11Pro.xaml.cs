@@ -156,7 +156,7 @@ namespace ixvivia
 
                 Hashtable htx = new Hashtable();
                 htx.Add("@option_name", n11pro_option.Text);
-                htx.Add("@option_id", n11pro_option.SelectedValue);
+                htx.Add("@option_id", n11pro_option.SelectedItem == null ? null : ((ComboBoxItemEx)n11pro_option.SelectedItem).id);
                 htx.Add("@option_group_id", option_id);
                 htx.Add("@group_title", n11pro_categorys.SelectedValue.ToString());
                 // The attribute's name and id are written to every link row of this product and
