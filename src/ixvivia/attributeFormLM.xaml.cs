@@ -216,11 +216,11 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx comboitem in lamoda_categorys_list)
                         {
-                            // The value name is used as a case-insensitive regex pattern that may
+                            // The value name is matched case-insensitively as literal text that may
                             // match anywhere in the text. For example, "kırmızı" matches "Koyu
                             // Kırmızı". Every item is tested, so the last matching item in the
                             // list wins.
-                            if (Regex.IsMatch(row["marketplaceName"].ToString(), comboitem.name, RegexOptions.IgnoreCase))
+                            if (Regex.IsMatch(row["marketplaceName"].ToString(), Regex.Escape(comboitem.name), RegexOptions.IgnoreCase))
                             {
                                 // Changes are made on the grid's rows only and reach the database
                                 // only through Kaydet.

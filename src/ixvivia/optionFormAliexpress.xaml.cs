@@ -226,10 +226,10 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx itemElement in optionValuesList)
                         {
-                            // The candidate name is used as a regex pattern against the shop
+                            // The candidate name is matched as literal text against the shop
                             // value, so a partial match counts and the last matching candidate
                             // wins.
-                            if (Regex.IsMatch(item["name"].ToString(), itemElement.name, RegexOptions.IgnoreCase))
+                            if (Regex.IsMatch(item["name"].ToString(), Regex.Escape(itemElement.name), RegexOptions.IgnoreCase))
                             {
                                 item["cvalue_name"] = itemElement.name;
                             }

@@ -280,10 +280,10 @@ namespace ixvivia
                     {
                         foreach (ComboBoxItemEx o in ozellikler)
                         {
-                            // The marketplace name is used as the regex pattern and may match
+                            // The marketplace name is matched as literal text and may match
                             // anywhere in the local value. For example, a name "Mavi" also matches
                             // the local value "Lacivert Mavi".
-                            if (Regex.IsMatch(item["option_value"].ToString(), o.name, RegexOptions.IgnoreCase))
+                            if (Regex.IsMatch(item["option_value"].ToString(), Regex.Escape(o.name), RegexOptions.IgnoreCase))
                             {
                                 item["value"] = o.name;
                                 item["foreign_value_id"] = genel.longConvert(o.id);

@@ -217,7 +217,7 @@ namespace ixvivia
                                 item["getir_option_values_name"] = (object)listDataName.name;
                                 item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);
                             }
-                            else if (System.Text.RegularExpressions.Regex.IsMatch(a, listDataName.name, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                            else if (System.Text.RegularExpressions.Regex.IsMatch(a, System.Text.RegularExpressions.Regex.Escape(listDataName.name), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                             {
                                 item["getir_option_values_name"] = (object)listDataName.name;
                                 item["getir_option_values_value"] = (object)genel.longConvert(listDataName.id);

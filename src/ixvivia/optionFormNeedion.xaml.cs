@@ -229,7 +229,7 @@ namespace ixvivia
                                     row["name"] = item.name;
                                     row["id"] = item.id;
                                 }
-                                else if (System.Text.RegularExpressions.Regex.IsMatch(ourData, item.name, System.Text.RegularExpressions.RegexOptions.IgnoreCase))
+                                else if (System.Text.RegularExpressions.Regex.IsMatch(ourData, System.Text.RegularExpressions.Regex.Escape(item.name), System.Text.RegularExpressions.RegexOptions.IgnoreCase))
                                 {
                                     row["name"] = item.name;
                                     row["id"] = item.id;
