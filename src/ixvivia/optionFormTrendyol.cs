@@ -55,8 +55,8 @@ namespace ixvivia
 				option_column.ItemsSource = values;
 				Hashtable hashtable = new Hashtable();
 				hashtable["@category_id"] = option_id;
-				hashtable["@option_name"] = trendyol_categorys.SelectedValue.ToString();
-				string cmd_qry = "SELECT * FROM trendyol_category_values WHERE category_id=@category_id AND option_name=@option_name";
+				hashtable["@category_name"] = trendyol_categorys.SelectedValue.ToString();
+				string cmd_qry = "SELECT * FROM trendyol_category_values WHERE category_id=@category_id AND category_name=@category_name";
 				option_values_ = gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(cmd_qry, hashtable);
 				if (option_values_.Rows.Count > 0)
 				{
@@ -120,6 +120,7 @@ namespace ixvivia
 				hashtable2["@value_id"] = dataRowView["value_id"].ToString();
 				hashtable2["@option_name"] = ((comboBoxItemEx != null) ? comboBoxItemEx.name : "");
 				hashtable2["@option_id_"] = ((comboBoxItemEx != null) ? comboBoxItemEx.id : "");
+				hashtable2["@option_id"] = dataRowView["option_id"].ToString();
 				// A row with no chosen value (empty, or read as 0) stores its own value_name in
 				// option_id and clears option_id_. This overrides the two lines above.
 				if (dataRowView["option_id"].ToString() == "" || genel.intConvert(dataRowView["option_id"].ToString()) == 0)
@@ -249,9 +250,10 @@ namespace ixvivia
 							string seoUrl2 = value2.name.ToString().Replace("(", "");
 							if (genel.Vs0Qw7snSr(seoUrl) == genel.Vs0Qw7snSr(seoUrl2))
 							{
-								// Passes 2 and 3 write the name into option_id and the numeric id
-								// into option_id_, matching the layout the save loop reads.
-								item2["option_id"] = value2.name;
+								// Passes 2 and 3 write option_name and the numeric id into option_id
+								// and option_id_, matching the layout the save loop reads.
+								item2["option_name"] = value2.name;
+								item2["option_id"] = genel.longConvert(value2.id);
 								item2["option_id_"] = genel.longConvert(value2.id);
 							}
 						}
@@ -267,7 +269,8 @@ namespace ixvivia
 							// matches inside "XXL" in either letter case.
 							if (Regex.IsMatch(item3["value_name"].ToString(), Regex.Escape(value3.name), RegexOptions.IgnoreCase))
 							{
-								item3["option_id"] = value3.name;
+								item3["option_name"] = value3.name;
+								item3["option_id"] = genel.longConvert(value3.id);
 								item3["option_id_"] = genel.longConvert(value3.id);
 							}
 						}
