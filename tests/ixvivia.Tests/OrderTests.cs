@@ -94,6 +94,16 @@ namespace ixvivia.Tests
             Assert.Equal(H.y4qEyDjTuTl(0x000B51AE) + "3" + H.y4qEyDjTuTl(0x0000E096) + "9" + H.y4qEyDjTuTl(0x00063BEE), (string)agent.Last("exec_sql").Body["sql"]);
         }
 
+        // The order list query asked for one order binds that order's id.
+        [Fact]
+        public void OrderListQueryForAnOrderIdBindsTheId()
+        {
+            JObject filter = new JObject { ["order_id"] = "5", ["customer_id"] = "", ["ilk_tarih"] = "", ["son_tarih"] = "" };
+            PrVjLBOPJUjPViBdZLc.OrderListQuery.GetOrderList(new List<string> { "Id" }, new JArray(), filter);
+
+            Assert.Equal("5", (string)SqlParams(agent.Last("exec_sql"))["order_id"]);
+        }
+
         // n11OrderForm's invoice print writes the grand total in words: "BirBin" and "BirYüz" are said
         // without "Bir", the currency word only follows a whole part, and no kuruş gives "Sıfır Kuruş".
         [Fact]

@@ -353,6 +353,22 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ErpTabCompanyListSavedWithATrailingSeparatorShowsItsEntries()
+        {
+            // The Logo GO company list the ERP tab's load reads first, saved with a trailing ';': its empty last
+            // entry is passed over, so the list loads and the settings window's fill goes on.
+            object tab = Tab(typeof(SettingsErp));
+            StoredSettings stored = new StoredSettings();
+            BindingFlags flags = BindingFlags.Instance | BindingFlags.NonPublic;
+            typeof(SettingsErp).GetField("settingsTable", flags).SetValue(tab, stored);
+            stored["logogo_company_list"] = "5,Merkez;";
+            typeof(SettingsErp).GetMethod("logogo_company_list", flags).Invoke(tab, null);
+
+            ComboBoxItemEx item = Assert.Single((System.Collections.Generic.IEnumerable<ComboBoxItemEx>)Shown(tab, "logogo_company", "ItemsSource"));
+            Assert.Equal("Merkez", item.id);
+        }
+
+        [Fact]
         public void ECommerceTabSavesEachSiteSettingsListUnderTheKeyItsLoaderReads()
         {
             object tab = Tab(typeof(SettingsEticaret));
