@@ -371,6 +371,53 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void NeedionProductListAddsAJoinFilterOnce()
+        {
+            // needionMain's product list (LiHYcLsgbM) with one of its join filters and no other filter.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    [H.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124938354)] = "",
+                    [H.y4qEyDjTuTl(-1939256272 ^ -1939232480)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LiHYcLsgbM(new Hashtable { [H.y4qEyDjTuTl(~1982248345 ^ -1981990372)] = "kablo" }, null);
+
+                string sql = (string)agent.Last("exec_sql").Body["sql"];
+                string join = H.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535180058);
+                Assert.Contains(join, sql);
+                Assert.Equal(sql.IndexOf(join), sql.LastIndexOf(join));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void N11ProProductListMatchesItsValueColumnsAndJoinsThemWithAnd()
+        {
+            // n11ProMain's product list (PNqYlfZhgM) with a name and a filter.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["connectionType"] = "MSSQL" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PNqYlfZhgM(new Hashtable { ["adi"] = "Kablo", ["filtre"] = "1" });
+
+                AgentRequest request = agent.Last("exec_sql");
+                Assert.EndsWith(" where  filtre=@filtre and  adi=@adi  order by id", (string)request.Body["sql"]);
+                Assert.Equal("Kablo", (string)JObject.Parse((string)request.Body["param"])["adi"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
         public void HepsiburadaAndGetirWindowsListTheirProductsWhenMade()
         {
             // hbMain's and getirMain's constructors (their main-window tiles), run on windows made without their view.
