@@ -163,6 +163,31 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void WizardApprovalTableWithTheCostOnTheCategoryNamesNoTableItNeverJoins()
+        {
+            // KurulumAsistanMain's approval table (reloadApprovalTable) when the cost is written to the category.
+            object wizard = FormatterServices.GetUninitializedObject(typeof(KurulumAsistanMain));
+            MethodInfo build = typeof(KurulumAsistanMain).GetMethod("BuildVariantPriceTable", BindingFlags.NonPublic | BindingFlags.Instance);
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["isCostWriteToCategory"] = "Evet", ["variantCurrency"] = "TL" };
+                Assert.NotNull(build.Invoke(wizard, new object[] { false }));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+
+            // The variants' select takes its stock count as a value: no column of a table the query doesn't join.
+            string sql = (string)agent.Last("exec_sql").Body["sql"];
+            Assert.StartsWith("select *,0 as hesapkuru,", sql);
+            Assert.DoesNotContain("stockCounts.", sql);
+        }
+
+        [Fact]
         public void PacketSendAsksEachErpModuleForThePacketByIdAndReadsItsCount()
         {
             // productPacketList's send counts each switched-on ERP module that took the packet; the

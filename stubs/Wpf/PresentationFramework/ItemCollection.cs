@@ -45,6 +45,11 @@ namespace System.Windows.Controls
             get { return items.Count; }
         }
 
+        public object this[int index]
+        {
+            get { return items[index]; }
+        }
+
         public int Add(object newItem)
         {
             return items.Add(newItem);
