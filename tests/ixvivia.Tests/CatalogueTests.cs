@@ -81,6 +81,26 @@ namespace ixvivia.Tests
             Assert.Equal(9L, (long)Params(request)["category_id"]);
         }
 
+        // N11CategoryUpdate's load (on a window whose constructor never ran): a downloaded category file cut off
+        // half way is no success, so its emptied tables are not reported as filled and its files stay.
+        [Fact]
+        public void N11CategoryLoadOfATruncatedFileFails()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(N11CategoryUpdate));
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllText(file, "[{\"id\":\"1\",\"parentId\":\"0\",\"name\":\"Giyim\",\"leaf\":\"false\"},{\"id\":\"2\",\"par");
+
+                object read = typeof(N11CategoryUpdate).GetMethod("file_reader").Invoke(form, new object[] { file });
+                Assert.False((bool)typeof(N11CategoryUpdate).GetMethod("n11_category_insert").Invoke(form, new object[] { read }));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
         // brandForm: a new brand is inserted under the table's column names.
         [Fact]
         public void BrandSaveInsertsUnderTheTablesColumns()

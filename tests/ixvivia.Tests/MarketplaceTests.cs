@@ -129,6 +129,39 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void MiraklProductTabLoadsTheStoredCreateProductChoiceOfItsIntegration()
+        {
+            // The product form's Mirakl tab (RadMiraklProductForm.Load) for a stored product of integration "boyner",
+            // on a control whose constructor never ran: the choice comes back from the column the query names.
+            Type type = typeof(MiraklProductForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (System.Reflection.FieldInfo field in type.GetFields(own))
+            {
+                if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    field.SetValue(form, Activator.CreateInstance(field.FieldType));
+                }
+            }
+            type.GetField("integration_name").SetValue(form, "boyner");
+            type.GetField("isProductForm").SetValue(form, true);
+            System.Data.DataTable product = new System.Data.DataTable();
+            product.Columns.Add("categoryboyner");
+            product.Rows.Add("");
+            agent.Server.Answers["exec_sql"] = "[{\"mirakl_leadtime_to_shipboyner\":\"2\",\"mirakl_max_order_quantityboyner\":\"\",\"mirakl_min_order_quantityboyner\":\"\",\"mirakl_package_quantityboyner\":\"\",\"mirakl_logistic_classboyner\":\"\",\"mirakl_ean_codeboyner\":\"\",\"option_create_productboyner\":\"true\"}]";
+            try
+            {
+                type.GetMethod("Load").Invoke(form, new object[] { 7L, null, product });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            object choice = type.GetField("option_create_product", own).GetValue(form);
+            Assert.Equal(true, choice.GetType().GetProperty("IsChecked").GetValue(choice));
+        }
+
+        [Fact]
         public void DifferenceReportScoresAListingByTheLongestRunItSharesWithTheChosenOne()
         {
             // trendyolFark's similar listings: their barcode and stock-code columns hold this score.

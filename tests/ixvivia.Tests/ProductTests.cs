@@ -444,6 +444,48 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void NewProductWithSmartPricingAndNoCriticalPriceIsNotInserted()
+        {
+            // productForm's saveProduct for a new product, on a form whose constructor never ran, every control of it
+            // made empty: smart pricing ticked with an empty critical price refuses the save before anything is written.
+            System.Type type = typeof(productForm);
+            object form = WithEmptyControls(type);
+            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
+            foreach (System.Reflection.FieldInfo field in type.GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
+            {
+                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
+                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
+                field.SetValue(form, editor);
+            }
+            System.Action<string, string, object> set = (name, property, value) =>
+            {
+                object control = type.GetField(name, Own).GetValue(form);
+                control.GetType().GetProperty(property).SetValue(control, value);
+            };
+            set("t_ProductName", "Text", "Kalem");
+            set("c_status", "SelectedValue", "Aktif");
+            set("product_type", "SelectedValue", "Fiziksel Ürün");
+            set("critical_price", "Text", "");
+            set("smart_price_enable", "IsChecked", true);
+            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
+            type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn();
+
+                Assert.False((bool)type.GetMethod("saveProduct", Own).Invoke(form, null));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => r.Method == "exec_int64_sql");
+        }
+
+        [Fact]
         public void TrendyolBrandFetchShowsTheFetchedBrandsInTheList()
         {
             // trendyolBrandMapForm's "Markaları Getir" button, then its search with no text, on a window whose constructor never ran.

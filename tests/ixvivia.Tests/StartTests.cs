@@ -493,5 +493,19 @@ namespace ixvivia.Tests
             Assert.Equal("0", placeholder.id);
             Assert.Equal("--Seçiniz--", placeholder.name);
         }
+
+        [Fact]
+        public void TickedPermissionIsWrittenBackAsTheGrantSaveReads()
+        {
+            // The permission grid's check box column: a ticked box goes back into the row through the converter, and
+            // save grants a row only when its value reads "True"; the box then shows it ticked again.
+            object converter = System.Activator.CreateInstance(typeof(UserForm).GetNestedType("CheckBoxConverter"));
+            JObject row = new JObject { ["key"] = "btn_attribute", ["value"] = "False" };
+
+            row["value"] = JToken.FromObject(converter.GetType().GetMethod("ConvertBack").Invoke(converter, new object[] { true, typeof(object), null, System.Globalization.CultureInfo.InvariantCulture }));
+
+            Assert.Equal("True", row["value"].ToString());
+            Assert.Equal(true, converter.GetType().GetMethod("Convert").Invoke(converter, new object[] { row["value"], typeof(bool), null, System.Globalization.CultureInfo.InvariantCulture }));
+        }
     }
 }
