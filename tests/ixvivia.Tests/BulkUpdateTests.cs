@@ -135,6 +135,22 @@ namespace ixvivia.Tests
             Assert.Equal(5L, (long)Params(request)["id"]);
         }
 
+        [Fact]
+        public void AliexpressCategoryDialogSuppliesEveryValueOfItsCategoryRow()
+        {
+            // aliexpressRightClickCategoryForm's save for product 5 with category 200: the row of
+            // ixvivia_last_ids gets a value for each of its parameters.
+            object form = Dialog(typeof(aliexpressRightClickCategoryForm), "product_ids", new List<long> { 5 });
+            Set(Control(form, "ali_express_id_table"), "Text", "200");
+
+            Click(form, "button1_Click");
+
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("insert into ixvivia_last_ids (ixvivia_last_id,last_category_id,product_code) values(@last_id,@a,'5')", (string)request.Body["sql"]);
+            Assert.Equal("200", (string)Params(request)["@last_id"]);
+            Assert.Equal("200", (string)Params(request)["@a"]);
+        }
+
         // The dialogs are made without their view (the tests don't reference WPF): each control
         // the handler reads is made from its field's type and set by reflection.
         const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;

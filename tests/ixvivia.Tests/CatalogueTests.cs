@@ -101,6 +101,42 @@ namespace ixvivia.Tests
             }
         }
 
+        // epttCategoryForm's search (on a window whose constructor never ran): the typed words may stand
+        // anywhere in the category's name.
+        [Fact]
+        public void EpttCategorySearchFindsTheWordsAnywhereInTheName()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(epttCategoryForm));
+            Control(form, "search_text").Text = "spor ayakkabı";
+            Control(form, "dataGrid1");
+
+            typeof(epttCategoryForm).GetMethod("Search", Own).Invoke(form, null);
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Contains("where e.name LIKE @name", (string)request.Body["sql"]);
+            Assert.Equal("%spor%ayakkabı%", (string)Params(request)["name"]);
+        }
+
+        // categoryForm's save (on a form whose constructor never ran) while the Etsy tab was never opened:
+        // the category's stored Etsy attributes are not deleted, since no controls exist to write them again.
+        [Fact]
+        public void UnopenedEtsyTabKeepsTheStoredEtsyAttributes()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(categoryForm));
+            typeof(categoryForm).GetField("id", Own).SetValue(form, 12L);
+            int before = agent.Server.Requests.Count;
+            etsy.enable = true;
+            try
+            {
+                typeof(categoryForm).GetMethod("SaveEtsyAttributes", Own).Invoke(form, new object[] { 12L });
+            }
+            finally
+            {
+                etsy.enable = false;
+            }
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
         // brandForm: a new brand is inserted under the table's column names.
         [Fact]
         public void BrandSaveInsertsUnderTheTablesColumns()

@@ -339,6 +339,38 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void CompatibleListingSavesEachGgAttributeWithItsOwnValue()
+        {
+            // compatipleForm's save of the GG attributes for listing 8 (insertGGattr), on a window whose
+            // constructor never ran: a text field, then a yes/no field that is ticked.
+            Type window = typeof(compatipleForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Data.DataTable attributes = new System.Data.DataTable();
+            attributes.Columns.Add("id");
+            attributes.Columns.Add("type");
+            attributes.Rows.Add("21", "input");
+            attributes.Rows.Add("22", "bool");
+            dynamic text = Activator.CreateInstance(Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            text.Text = "Kırmızı";
+            dynamic tick = Activator.CreateInstance(Type.GetType("System.Windows.Controls.CheckBox, PresentationFramework"));
+            tick.IsChecked = true;
+            window.GetField("getCompetipleGGData", own).SetValue(form, attributes);
+            window.GetField("dynamicObj", own).SetValue(form, new object[] { text, tick });
+            int before = agent.Server.Requests.Count;
+
+            window.GetMethod("insertGGattr", own).Invoke(form, new object[] { 8L });
+
+            List<JObject> rows = agent.Server.Requests.Skip(before)
+                .Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "compatipleSelectValueProductInsert")
+                .Select(r => JObject.Parse((string)Params(r)[0]["jsonValue"])).ToList();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("Kırmızı", (string)rows[0]["value"]);
+            Assert.Equal("22", (string)rows[1]["listing_id"]);
+            Assert.Equal("1", (string)rows[1]["value"]);
+        }
+
+        [Fact]
         public void TrendyolMessageReplyGoesToTheChosenConversation()
         {
             // trendyolMessageList's load and its "Cevapla" button (trendyolMain's "Mesajlar"), on a window whose constructor never ran.

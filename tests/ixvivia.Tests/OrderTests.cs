@@ -85,6 +85,39 @@ namespace ixvivia.Tests
             Assert.Equal(42L, (long)SqlParams(items)[H.y4qEyDjTuTl(0x0007E2E2)]);
         }
 
+        // orderFormProductSeriNo's add (on a window whose constructor never ran): a serial that is in the
+        // product table and on no order yet is looked up by its text and given to this order and customer.
+        [Fact]
+        public void FreeSerialIsGivenToTheOrder()
+        {
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(orderFormProductSeriNo));
+            foreach (var field in new Dictionary<string, long> { ["product_id"] = 5, ["order_id"] = 9, ["customer_id_out"] = 3, ["quantity"] = 2 })
+            {
+                typeof(orderFormProductSeriNo).GetField(field.Key, Own).SetValue(form, field.Value);
+            }
+            Control(form, "serino").Text = "SN-1";
+            Control(form, "serino_list");
+
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["exec_sql"] = "[{\"product_id\":7,\"order_id\":0}]";
+            try
+            {
+                Run(form, "serino_add_Click", null, null);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.DoesNotContain("sino=''", (string)sent[0].Body["sql"]);
+            Assert.Equal("SN-1", (string)SqlParams(sent[0])["@sino"]);
+            AgentRequest update = sent.Single(r => r.Method == "exec_int64_sql");
+            Assert.StartsWith("UPDATE product SET ", (string)update.Body["sql"]);
+            Assert.Equal(7L, (long)SqlParams(update)["id"]);
+            Assert.Equal(9L, (long)SqlParams(update)["order_id"]);
+            Assert.Equal(3L, (long)SqlParams(update)["customer_id"]);
+        }
+
         // orderList's "show orders": the ids of the listed orders go into one query, in their order.
         [Fact]
         public void OrderListShowsTheListedOrdersInOneQuery()
