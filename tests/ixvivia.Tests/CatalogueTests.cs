@@ -137,6 +137,19 @@ namespace ixvivia.Tests
             Assert.Equal(before, agent.Server.Requests.Count);
         }
 
+        // horozCargoCategoryForm's pick (a double-click on a row, on a window whose constructor never ran):
+        // the category form gets the chosen category's id, as from the other category pickers.
+        [Fact]
+        public void HorozCargoCategoryPickGivesTheCategorysId()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(horozCargoCategoryForm));
+            Control(form, "dataGrid1").SelectedItem = new ComboBoxItemEx("Koli", "12");
+
+            typeof(horozCargoCategoryForm).GetMethod("dataGrid1_MouseDoubleClick", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("12", ((horozCargoCategoryForm)form).last_category_id);
+        }
+
         // brandForm: a new brand is inserted under the table's column names.
         [Fact]
         public void BrandSaveInsertsUnderTheTablesColumns()

@@ -181,6 +181,42 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void GetirDifferenceTransferAddsTheProductUnderItsNameAtItsPriceWithoutVat()
+        {
+            // getirFark's "Aktar" (Execute_Click), on a window whose constructor never ran: a Getir listing at 120 with 20 % VAT.
+            Type window = typeof(getirFark);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "dataGrid1", "textBox5" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            System.Data.DataTable listings = new System.Data.DataTable();
+            foreach (string column in new[] { "get_id", "name", "vat", "tam", "barcode", "price", "description", "quantity" })
+            {
+                listings.Columns.Add(column);
+            }
+            listings.Rows.Add("77", "Kalem", "20", "{}", "8690000000001", "120", "", "3");
+            dynamic grid = window.GetField("dataGrid1", own).GetValue(form);
+            grid.Items.Add(listings.DefaultView[0]);
+            grid.SelectedItems.Add(listings.DefaultView[0]);
+            agent.Server.Answers["execFunc:ixvivia.ortak.urunEkle"] = "{\"data\":5}";
+            try
+            {
+                window.GetMethod("Execute_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc:ixvivia.ortak.urunEkle");
+            }
+
+            JObject product = JObject.Parse((string)Params(Call("ixvivia.ortak.urunEkle"))[0]["jsonValue"]);
+            Assert.Equal("Kalem", (string)product["name"]);
+            Assert.Equal(100.0, (double)product["price"]);
+        }
+
+        [Fact]
         public void SmartNotificationsComeFromTheNotificationListAndAreMarkedReadByType()
         {
             // smartNotificationForm's load lists them (the stand-in's reply has no list field, so the
@@ -403,6 +439,37 @@ namespace ixvivia.Tests
             JArray param = Params(Call("trendyol_replyMessage"));
             Assert.Equal("\"1700000000\"", (string)param[0]["jsonValue"]);
             Assert.Equal("\"Kargoya verildi\"", (string)param[1]["jsonValue"]);
+        }
+
+        [Fact]
+        public void EpttMessageSearchReachesThroughItsLastDay()
+        {
+            // epttMessageList's "Ara" (button2_Click), on a window whose constructor never ran: the range ends today.
+            Type window = typeof(epttMessageList);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "datePicker1", "datePicker2", "comboBox2", "dtg_messageList" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            ((dynamic)window.GetField("datePicker1", own).GetValue(form)).SelectedDate = new DateTime(2026, 11, 14);
+            ((dynamic)window.GetField("datePicker2", own).GetValue(form)).SelectedDate = new DateTime(2026, 12, 14, 9, 30, 0);
+            ((dynamic)window.GetField("comboBox2", own).GetValue(form)).SelectedValue = "";
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":{\"content\":[]}}";
+                window.GetMethod("button2_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            // "lt" leaves its own day out, so the bound is the next day.
+            JToken end = JObject.Parse((string)Params(Call("eptt_messageSearch"))[0]["jsonValue"])["criterias"]["created_at"][1];
+            Assert.Equal("lt", (string)end["operator"]);
+            Assert.Equal("2026-12-15", (string)end["value"]);
         }
 
         [Fact]

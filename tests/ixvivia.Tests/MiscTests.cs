@@ -71,6 +71,35 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void ExcelImportOptionsTheUserDeclinesAreLeftAsTheUserAnswered()
+        {
+            // importExcelForm2's "Kaydet" (save), on a window whose constructor never ran, with no file chosen: every
+            // confirmation is answered with something other than Yes.
+            Type window = typeof(importExcelForm2);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "filter_product_supplier", "setting_product_add", "setting_product_fark", "setting_quantity_add", "setting_quantity_interest", "FileName" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            Func<string, dynamic> control = name => window.GetField(name, own).GetValue(form);
+            control("filter_product_supplier").SelectedValue = "";
+            control("FileName").Text = "";
+            control("setting_product_fark").IsChecked = false;
+            control("setting_quantity_add").IsChecked = true;
+            control("setting_quantity_interest").IsChecked = true;
+
+            window.GetMethod("save", own).Invoke(form, new object[] { null, null });
+
+            // Not confirming "no price difference" turns the difference on; not confirming the stock removal
+            // or the adding turns them off.
+            Assert.True((bool?)control("setting_product_fark").IsChecked);
+            Assert.False((bool?)control("setting_quantity_interest").IsChecked);
+            Assert.False((bool?)control("setting_quantity_add").IsChecked);
+        }
+
+        [Fact]
         public void SpStaysOffWithoutTheStoreLicencesModule()
         {
             RemoteService.ServiceClient.licenseInfo.perms.Remove("activeModul_hb_siparis_aktar");
