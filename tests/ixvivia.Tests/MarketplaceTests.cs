@@ -407,6 +407,60 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void PazaramaSendCarriesTheChosenProductsThirteenDigitBarcodes()
+        {
+            // mizuMain's Pazarama send on a window whose constructor never ran: one chosen product with an EAN-13
+            // barcode and a chosen store template.
+            Type window = typeof(mizuMain);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            dynamic grid = Activator.CreateInstance(window.GetField("dataGrid1", own).FieldType);
+            dynamic template = Activator.CreateInstance(window.GetField("magaza_template", own).FieldType);
+            window.GetField("dataGrid1", own).SetValue(form, (object)grid);
+            window.GetField("magaza_template", own).SetValue(form, (object)template);
+            System.Data.DataTable products = new System.Data.DataTable();
+            products.Columns.Add("barkod");
+            products.Rows.Add("8690000000012");
+            grid.SelectedItems.Add(products.DefaultView[0]);
+            template.SelectedValue = "5";
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["exec_sql"] = "[{\"product_sort\":\"asc\",\"sort_column\":\"id\"}]";
+            try
+            {
+                window.GetMethod("m_pazarama_send_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+
+            AgentRequest send = agent.Server.Requests.Skip(before).First(r => r.Method == "exec_int64_sql");
+            Assert.StartsWith("/v1/pazaramas/product_set_pazarama?barcodes=", (string)send.Body["sql"]);
+            Assert.Contains("8690000000012", (string)send.Body["sql"]);
+        }
+
+        [Fact]
+        public void N11ProShipmentTemplateIsSentWithEmptyIdsForTheAddressAndCompanyBoxesLeftUnchosen()
+        {
+            // n11ProShipmentTemplate's save on a window whose constructor never ran: the fixed boxes on their empty
+            // first entry, as the constructor leaves them, and no address or company chosen.
+            object form = SettingsTabTests.Tab(typeof(n11ProShipmentTemplate));
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "deliveryFeeType", "shipmentMethod", "feeCondition" })
+            {
+                ((dynamic)typeof(n11ProShipmentTemplate).GetField(name, own).GetValue(form)).SelectedValue = "";
+            }
+
+            typeof(n11ProShipmentTemplate).GetMethod("save_Click", own).Invoke(form, new object[] { null, null });
+
+            JObject template = JObject.Parse((string)Params(Call("n11ProShipmentTemplateOlustur"))[0]["jsonValue"]);
+            Assert.Equal("", (string)template["warehouseAddressId"]);
+            Assert.Equal("", (string)template["exchangeAddressId"]);
+            Assert.Equal(new JArray(""), template["shipmentCompanySelectionType"]);
+            Assert.Equal(new JArray(""), template["claimShipmentCompanySelectionType"]);
+        }
+
+        [Fact]
         public void TrendyolMessageReplyGoesToTheChosenConversation()
         {
             // trendyolMessageList's load and its "Cevapla" button (trendyolMain's "Mesajlar"), on a window whose constructor never ran.

@@ -344,6 +344,67 @@ namespace ixvivia.Tests
             Assert.Equal("321", (string)row["name"]);
         }
 
+        [Fact]
+        public void NeedionAutoMatchTakesAValueNameWithBracketsAsPlainText()
+        {
+            // optionFormNeedion's auto-match button, on a window whose constructor never ran: a Needion value
+            // "Beden (S)" is found inside the shop's value "Beden (S) Uzun".
+            System.Type type = typeof(optionFormNeedion);
+            object form = WithEmptyControls(type);
+            type.GetField("optionValues", Own).SetValue(form, new System.Collections.Generic.List<ComboBoxItemEx> { new ComboBoxItemEx("Beden (S)", "9") });
+            System.Data.DataTable rows = new System.Data.DataTable();
+            rows.Columns.Add("id");
+            rows.Columns.Add("name");
+            rows.Rows.Add("0", "Beden (S) Uzun");
+            object grid = type.GetField("dtg_option_value", Own).GetValue(form);
+            object items = grid.GetType().GetProperty("Items").GetValue(grid);
+            items.GetType().GetMethod("Add").Invoke(items, new object[] { rows.DefaultView[0] });
+
+            type.GetMethod("button_describe_Click", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("9", rows.Rows[0]["id"]);
+        }
+
+        [Fact]
+        public void TrendyolAutoMatchBySlugWritesTheValuesIdWhereTheSaveLooksForIt()
+        {
+            // optionFormTrendyol's auto-match button, on a window whose constructor never ran: "koyu mavi" matches the
+            // Trendyol value "Koyu Mavi" only by slug, and the row gets that value's id, as an exact match does.
+            System.Type type = typeof(optionFormTrendyol);
+            object form = WithEmptyControls(type);
+            type.GetField("values", Own).SetValue(form, new System.Collections.Generic.List<ComboBoxItemEx> { new ComboBoxItemEx("Koyu Mavi", "12") });
+            System.Data.DataTable rows = new System.Data.DataTable();
+            foreach (string column in new[] { "value_id", "value_name", "option_id", "option_id_", "option_name" })
+            {
+                rows.Columns.Add(column);
+            }
+            rows.Rows.Add("3", "koyu mavi", "", "", "");
+            object grid = type.GetField("dtg_option_value", Own).GetValue(form);
+            object items = grid.GetType().GetProperty("Items").GetValue(grid);
+            items.GetType().GetMethod("Add").Invoke(items, new object[] { rows.DefaultView[0] });
+
+            type.GetMethod("auto_sync_Click", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("12", rows.Rows[0]["option_id"]);
+            Assert.Equal("12", rows.Rows[0]["option_id_"]);
+        }
+
+        [Fact]
+        public void ListingPictureChoiceLooksUpEachListingByItsId()
+        {
+            // multiplePictureOptionValue's save (the listing list's bulk picture choice), on a window whose constructor
+            // never ran: the chosen listing's option row is asked for by that listing's id.
+            System.Type type = typeof(multiplePictureOptionValue);
+            object form = WithEmptyControls(type);
+            type.GetField("listing_id_list", Own).SetValue(form, new System.Collections.Generic.List<long> { 41L });
+            type.GetField("parameters", Own).SetValue(form, new Hashtable { ["picture"] = "Kirmizi.jpg" });
+
+            type.GetMethod("Button_Click", Own).Invoke(form, new object[] { null, null });
+
+            AgentRequest lookup = agent.Server.Requests.Last(r => r.Method == "exec_sql" && ((string)r.Body["sql"]).Contains("listing_image_option"));
+            Assert.Equal(41L, (long)Params(lookup)["listing_id"]);
+        }
+
             // Settings with no entry read as empty: no marketplace or option is switched on.
         sealed class NoneSwitchedOn : Hashtable
         {
