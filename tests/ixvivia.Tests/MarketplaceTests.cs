@@ -256,6 +256,30 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
         }
+
+        [Fact]
+        public void TrendyolProductSearchKeepsAnApostropheInsideItsQuotedText()
+        {
+            // trendyolMain's "Ürünler" list (products_trendyol) searched for a name with an apostrophe.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    [H.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1113355)] = "",
+                    [H.y4qEyDjTuTl(1301834705 ^ 1301889757)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cf9YeQbU7j(new Hashtable { [H.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579592951)] = "Kid's" });
+
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
     
 
         [Fact]
