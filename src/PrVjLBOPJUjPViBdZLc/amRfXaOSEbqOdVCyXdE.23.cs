@@ -41,7 +41,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + a[Strings.y4qEyDjTuTl(49454)].ToString() + Strings.y4qEyDjTuTl(49508);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49474) + a[Strings.y4qEyDjTuTl(49454)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(49508);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(74304)] != null && a[Strings.y4qEyDjTuTl(74304)].ToString() != "")
@@ -51,11 +51,11 @@ namespace PrVjLBOPJUjPViBdZLc
 
                     if (a[Strings.y4qEyDjTuTl(74304)].ToString().Contains(Strings.y4qEyDjTuTl(57958)))
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(155368) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(74388) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(74256);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(155368) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74388) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(74256);
                     }
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74576) + a[Strings.y4qEyDjTuTl(74304)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(74576) + a[Strings.y4qEyDjTuTl(74304)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 
@@ -77,7 +77,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107296) + a[Strings.y4qEyDjTuTl(28920)].ToString() + Strings.y4qEyDjTuTl(58564);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(107296) + a[Strings.y4qEyDjTuTl(28920)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58564);
                 }
 
                 if (df4LW5Tg1c[Strings.y4qEyDjTuTl(58640)].ToString() == Strings.y4qEyDjTuTl(48462))
@@ -101,7 +101,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
-                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49535) + a[Strings.y4qEyDjTuTl(49516)].ToString() + Strings.y4qEyDjTuTl(47092);
+                    chrWhere = chrWhere + Strings.y4qEyDjTuTl(49535) + a[Strings.y4qEyDjTuTl(49516)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(47092);
                 }
 
                 if (a[Strings.y4qEyDjTuTl(72924)] != null && a[Strings.y4qEyDjTuTl(72924)].ToString() != "")
@@ -135,10 +135,10 @@ namespace PrVjLBOPJUjPViBdZLc
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);
                     if (a[Strings.y4qEyDjTuTl(73838)].ToString().Contains(Strings.y4qEyDjTuTl(57958)))
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73898) + a[Strings.y4qEyDjTuTl(73838)].ToString() + Strings.y4qEyDjTuTl(49508);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73898) + a[Strings.y4qEyDjTuTl(73838)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(49508);
                     else
                     {
-                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73960) + a[Strings.y4qEyDjTuTl(73838)].ToString() + Strings.y4qEyDjTuTl(58110);
+                        chrWhere = chrWhere + Strings.y4qEyDjTuTl(73960) + a[Strings.y4qEyDjTuTl(73838)].ToString().Replace("'", "''") + Strings.y4qEyDjTuTl(58110);
                     }
                 }
 
@@ -193,7 +193,7 @@ namespace PrVjLBOPJUjPViBdZLc
                     }
                 }
 
-                if (a[Strings.y4qEyDjTuTl(50092)].ToString() != "")
+                if (a[Strings.y4qEyDjTuTl(50092)] != null && a[Strings.y4qEyDjTuTl(50092)].ToString() != "")
                 {
                     if (chrWhere != "")
                         chrWhere += Strings.y4qEyDjTuTl(49302);

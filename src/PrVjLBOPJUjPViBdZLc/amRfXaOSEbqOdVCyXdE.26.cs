@@ -78,7 +78,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 {
                     condition += extraCondition;
                 }
-                if (condition != "" && extraCondition != "")
+                else if (condition != "" && extraCondition != "")
                 {
                     condition = condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1910389452 + -362207900) ^ 2022427926) + extraCondition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(565020837 ^ 1175469974 ^ 1740461125);
                 }
@@ -127,7 +127,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				string extraCondition = string.Empty;
 				string condition = string.Empty;
 				System.Collections.Hashtable queryParameters = DLJO4HmFpu(criteria, out condition, out extraCondition);
-				if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)].ToString() != "")
+				if (criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)] != null && criteria[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850855681)].ToString() != "")
 				{
 					if (condition != "")
 					{
@@ -142,9 +142,9 @@ namespace PrVjLBOPJUjPViBdZLc
 				}
 				if (condition == "" && extraCondition != "")
 				{
-					condition += extraCondition;
+					condition = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(728032741 ^ 727983229) + extraCondition;
 				}
-				if (condition != "" && extraCondition != "")
+				else if (condition != "" && extraCondition != "")
 				{
 					condition = condition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1154920202 - -1199037278) ^ 44043226) + extraCondition + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-355606773 ^ -355648387);
 				}

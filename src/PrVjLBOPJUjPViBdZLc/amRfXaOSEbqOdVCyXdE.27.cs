@@ -18,7 +18,7 @@ namespace PrVjLBOPJUjPViBdZLc
                 string text = string.Empty;
                 string text2 = string.Empty;
                 Hashtable hashtable = DLJO4HmFpu(a, out text2, out text);
-                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)].ToString() != "")
+                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)] != null && a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997384432)].ToString() != "")
                 {
                     if (text2 != "")
                     {
@@ -52,9 +52,9 @@ namespace PrVjLBOPJUjPViBdZLc
                 }
                 if (text2 == "" && text != "")
                 {
-                    text2 += text;
+                    text2 = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(553977593 ^ 554026849) + text;
                 }
-                if (text2 != "" && text != "")
+                else if (text2 != "" && text != "")
                 {
                     text2 = text2 + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(566984714 ^ 566929284) + text + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-238965190 << 3 ^ -1911713114);
                 }
@@ -188,7 +188,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         text += e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1890571309 ^ 1129397733 ^ -872173028);
                     }
                 }
-                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)].ToString() != "")
+                if (a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)] != null && a[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-2099699273 << 3 ^ 382324244)].ToString() != "")
                 {
                     if (text != "")
                     {

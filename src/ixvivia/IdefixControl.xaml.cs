@@ -842,7 +842,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> list = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn col in dataGrid1.Columns)
             {
-                if (col.Header.ToString() == "Header")
+                if (col.Header is StackPanel)
                 {
                     Expander expander = (Expander)((StackPanel)col.Header).Children[0];
                     list.Add(new ColumnVisibility { name = expander.Header.ToString(), id = col.SortMemberPath.ToString(), value = col.Visibility == Visibility.Visible });
@@ -1061,6 +1061,10 @@ namespace ixvivia
                             {
                                 datagrids.ItemsSource = dataTable.DefaultView;
                             }
+                            else
+                            {
+                                datagrids.ItemsSource = null;
+                            }
 
                         }
                     }
@@ -1074,6 +1078,10 @@ namespace ixvivia
                             if (dataTable.Rows.Count > 0)
                             {
                                 datagrids.ItemsSource = dataTable.DefaultView;
+                            }
+                            else
+                            {
+                                datagrids.ItemsSource = null;
                             }
 
                         }

@@ -777,7 +777,7 @@ namespace ixvivia
             ObservableCollection<ColumnVisibility> columnVisibilites = new ObservableCollection<ColumnVisibility>();
             foreach (DataGridColumn column in dataGrid1.Columns)
             {
-                if (column.Header.ToString() == "minmax")
+                if (column.Header is StackPanel)
                 {
                     Expander expanders = (Expander)((StackPanel)column.Header).Children[0];
                     columnVisibilites.Add(new ColumnVisibility
@@ -1003,6 +1003,10 @@ namespace ixvivia
                             {
                                 subgrid.ItemsSource = pvresim.DefaultView;
                             }
+                            else
+                            {
+                                subgrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (element.Name.ToString() == "ListingDetail")
@@ -1014,6 +1018,10 @@ namespace ixvivia
                             if (pvresim.Rows.Count > 0)
                             {
                                 subgrid.ItemsSource = pvresim.DefaultView;
+                            }
+                            else
+                            {
+                                subgrid.ItemsSource = null;
                             }
                         }
                     }

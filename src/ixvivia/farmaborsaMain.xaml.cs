@@ -32,6 +32,8 @@ namespace ixvivia
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(StatusTimer_Elapsed);
             statusTimer.Start();
+            System.Timers.Timer timer = statusTimer;
+            Closed += (s, e) => timer.Dispose();
 
             datagrid_column_filter();
 			LoadForm();
@@ -56,7 +58,7 @@ namespace ixvivia
             {
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
                 {
-                    statusText.Text += status;
+                    status = statusText.Text + status;
                     InlineCollection inlines = statusText.Inlines;
                     inlines.Clear();
                     int num = 0;
@@ -873,6 +875,10 @@ namespace ixvivia
                             {
                                 dataGrid.ItemsSource = dataTable2.DefaultView;
                             }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
+                            }
                         }
                     }
                     if (frameworkElement.Name.ToString() == "dGroup_stock_movement")
@@ -885,6 +891,10 @@ namespace ixvivia
                             if (dataTable3.Rows.Count > 0)
                             {
                                 dataGrid2.ItemsSource = dataTable3.DefaultView;
+                            }
+                            else
+                            {
+                                dataGrid2.ItemsSource = null;
                             }
                         }
                     }

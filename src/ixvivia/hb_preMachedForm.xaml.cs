@@ -72,6 +72,8 @@ namespace ixvivia
             timer1 = new System.Timers.Timer(1000);
             timer1.Elapsed += timer1_Tick;
             timer1.Start();
+            System.Timers.Timer timer = timer1;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter();
             page_load();
             
@@ -1506,7 +1508,7 @@ namespace ixvivia
 
             foreach (DataGridColumn item in dt_product_n11.Columns)
             {
-                if (item.Header.ToString() == "filter")
+                if (item.Header is StackPanel)
                 {
                     Expander expander = (Expander)((StackPanel)item.Header).Children[0];
 
@@ -1739,10 +1741,10 @@ namespace ixvivia
             {
                 {
                     {
-                        form.statusText.Text += status;
+                        status = form.statusText.Text + status;
 
-                        // The runs rebuilt below replace the Text set just above, so the status
-                        // bar shows exactly the runs for status.
+                        // The runs rebuilt below hold the current text and status, so the counts
+                        // set by update_status_text stay visible.
                         System.Windows.Documents.InlineCollection fast = form.statusText.Inlines;
                         fast.Clear();
                         int i = 0;

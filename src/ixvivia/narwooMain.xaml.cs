@@ -34,6 +34,8 @@ namespace ixvivia
             timer1 = new System.Timers.Timer(1000);
             timer1.Elapsed += new System.Timers.ElapsedEventHandler(product_count);
             timer1.Start();
+            System.Timers.Timer timer = timer1;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter();
             ui_load();
         }
@@ -57,6 +59,10 @@ namespace ixvivia
 
         private void setLabelText(string status)
         {
+            if (status == "")
+            {
+                return;
+            }
             try
             {
                 statusText.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>
@@ -823,6 +829,10 @@ namespace ixvivia
                             {
                                 dataGrid.ItemsSource = filterPriceSale.DefaultView;
                             }
+                            else
+                            {
+                                dataGrid.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -838,6 +848,10 @@ namespace ixvivia
                         if (filterTemplateList.Rows.Count > 0)
                         {
                             dataGrid2.ItemsSource = filterTemplateList.DefaultView;
+                        }
+                        else
+                        {
+                            dataGrid2.ItemsSource = null;
                         }
                     }
                 }

@@ -43,6 +43,8 @@ namespace ixvivia
 			statusTimer = new System.Timers.Timer(1000.0);
 			statusTimer.Elapsed += new ElapsedEventHandler(statusTimer_Elapsed);
 			statusTimer.Start();
+			System.Timers.Timer timer = statusTimer;
+			Closed += (s, e) => timer.Dispose();
 			// This must run before initForm, because refresh casts the column headers into the
 			// filter controls built here.
 			datagrid_column_filter();
@@ -75,6 +77,10 @@ namespace ixvivia
 
 		private void showStatus(string status)
 		{
+			if (status == "")
+			{
+				return;
+			}
 			try
 			{
 				// The work is marshalled through the Dispatcher because this method is reached
@@ -508,7 +514,7 @@ namespace ixvivia
 				// With more than one related row, the listing is deleted remotely only when the
 				// user confirmed the second prompt. With one row or none, it is always deleted
 				// after send_needion is set to 0.
-				if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT type FROM trendyolRelationProduct", hashtable).Rows.Count > 1)
+				if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT type FROM trendyolRelationProduct WHERE md5_id=@md5_id", hashtable).Rows.Count > 1)
 				{
 					Hashtable hashtable2 = new Hashtable();
 					hashtable2["send_needion"] = 0;
@@ -1002,10 +1008,14 @@ namespace ixvivia
 					{
 						DataGrid dataGrid = (DataGrid)((ScrollViewer)child2).Content;
 						System.Data.DataTable dataTable2 = amRfXaOSEbqOdVCyXdE.rhyHUGvHOi(dataRowView["md5_id"].ToString());
-						// An empty result leaves the sub-grid's ItemsSource unchanged.
+						// An empty result clears the sub-grid, so it shows no other product's rows.
 						if (dataTable2.Rows.Count > 0)
 						{
 							dataGrid.ItemsSource = dataTable2.DefaultView;
+						}
+						else
+						{
+							dataGrid.ItemsSource = null;
 						}
 					}
 				}
@@ -1020,6 +1030,10 @@ namespace ixvivia
 					if (dataTable3.Rows.Count > 0)
 					{
 						dataGrid2.ItemsSource = dataTable3.DefaultView;
+					}
+					else
+					{
+						dataGrid2.ItemsSource = null;
 					}
 				}
 			}

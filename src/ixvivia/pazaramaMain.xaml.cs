@@ -54,6 +54,8 @@ namespace ixvivia
             statusTimer = new System.Timers.Timer(1000);
             statusTimer.Elapsed += new System.Timers.ElapsedEventHandler(statusTimer_Elapsed);
             statusTimer.Start();
+            System.Timers.Timer timer = statusTimer;
+            Closed += (s, e) => timer.Dispose();
 
 
             datagrid_column_filter();
@@ -67,8 +69,8 @@ namespace ixvivia
             statusTimer.Stop();
             try
             {
-                // With no selection, the status bar is blanked every second. Selection handlers
-                // rewrite it through updateStatusText.
+                // With no selection, an empty status is passed every second and the status bar
+                // keeps what updateStatusText wrote.
                 if (selectedCount == 0)
                 {
                     string status = "";
@@ -86,6 +88,10 @@ namespace ixvivia
 
         private void showStatus(string a)
         {
+            if (a == "")
+            {
+                return;
+            }
             try
             {
                 // The timer raises Elapsed on a thread-pool thread, so the status text must be
@@ -97,8 +103,7 @@ namespace ixvivia
                     delegate ()
                     {
                         // Appending and then clearing Inlines leaves only the coloured runs built
-                        // below. The status ends up showing exactly the string passed in, and an
-                        // empty string blanks it.
+                        // below. The status ends up showing exactly the string passed in.
                         statusText.Text += a;
                         InlineCollection inlines = statusText.Inlines;
                         inlines.Clear();
@@ -1106,6 +1111,10 @@ namespace ixvivia
                             {
                                 DataGrid1.ItemsSource = categoriesTable.DefaultView;
                             }
+                            else
+                            {
+                                DataGrid1.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -1120,6 +1129,10 @@ namespace ixvivia
                             if (productsTable.Rows.Count > 0)
                             {
                                 DataGrid1.ItemsSource = productsTable.DefaultView;
+                            }
+                            else
+                            {
+                                DataGrid1.ItemsSource = null;
                             }
                         }
                     }

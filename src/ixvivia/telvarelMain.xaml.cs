@@ -37,6 +37,8 @@ namespace ixvivia
             TimerStatus = new System.Timers.Timer(1000);
             TimerStatus.Elapsed += TimerStatus_Elapsed;
             TimerStatus.Start();
+            System.Timers.Timer timer = TimerStatus;
+            Closed += (s, e) => timer.Dispose();
             datagrid_column_filter(); //datagrid filtre alanlarını otomatik oluşturur
             genel_onaylama_load();
         }
@@ -51,7 +53,7 @@ namespace ixvivia
             try
             {
                 // When nothing is selected, an empty status is passed every second, and that
-                // clears the status text.
+                // redraws the status text.
                 if (SelectedIndex == 0)
                 {
                     string txt = "";
@@ -73,9 +75,9 @@ namespace ixvivia
             {
             statusText.Dispatcher.Invoke(System.Windows.Threading.DispatcherPriority.Normal, new Action(() =>
             {
-                statusText.Text += status;
-                // The inlines are rebuilt from status alone, one Run per character. Whatever Text
-                // held before, including the line above, is replaced.
+                status = statusText.Text + status;
+                // The inlines are rebuilt from the current text and status, one Run per character,
+                // so the text set by SelectionChangedFunction stays visible.
                 InlineCollection inlines = statusText.Inlines;
                 inlines.Clear();
                 int cnt = 0;
@@ -947,6 +949,10 @@ namespace ixvivia
                             {
                                 _doc.ItemsSource = dt.DefaultView;
                             }
+                            else
+                            {
+                                _doc.ItemsSource = null;
+                            }
                         }
                     }
 
@@ -960,6 +966,10 @@ namespace ixvivia
                             if (dt.Rows.Count > 0)
                             {
                                 _doc.ItemsSource = dt.DefaultView;
+                            }
+                            else
+                            {
+                                _doc.ItemsSource = null;
                             }
                         }
                     }

@@ -81,6 +81,75 @@ namespace ixvivia.Tests
             Assert.Equal(9L, (long)Params(request)["category_id"]);
         }
 
+        // N11CategoryUpdate's load (on a window whose constructor never ran): a downloaded category file cut off
+        // half way is no success, so its emptied tables are not reported as filled and its files stay.
+        [Fact]
+        public void N11CategoryLoadOfATruncatedFileFails()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(N11CategoryUpdate));
+            string file = System.IO.Path.GetTempFileName();
+            try
+            {
+                System.IO.File.WriteAllText(file, "[{\"id\":\"1\",\"parentId\":\"0\",\"name\":\"Giyim\",\"leaf\":\"false\"},{\"id\":\"2\",\"par");
+
+                object read = typeof(N11CategoryUpdate).GetMethod("file_reader").Invoke(form, new object[] { file });
+                Assert.False((bool)typeof(N11CategoryUpdate).GetMethod("n11_category_insert").Invoke(form, new object[] { read }));
+            }
+            finally
+            {
+                System.IO.File.Delete(file);
+            }
+        }
+
+        // epttCategoryForm's search (on a window whose constructor never ran): the typed words may stand
+        // anywhere in the category's name.
+        [Fact]
+        public void EpttCategorySearchFindsTheWordsAnywhereInTheName()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(epttCategoryForm));
+            Control(form, "search_text").Text = "spor ayakkabı";
+            Control(form, "dataGrid1");
+
+            typeof(epttCategoryForm).GetMethod("Search", Own).Invoke(form, null);
+
+            AgentRequest request = agent.Last("exec_sql");
+            Assert.Contains("where e.name LIKE @name", (string)request.Body["sql"]);
+            Assert.Equal("%spor%ayakkabı%", (string)Params(request)["name"]);
+        }
+
+        // categoryForm's save (on a form whose constructor never ran) while the Etsy tab was never opened:
+        // the category's stored Etsy attributes are not deleted, since no controls exist to write them again.
+        [Fact]
+        public void UnopenedEtsyTabKeepsTheStoredEtsyAttributes()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(categoryForm));
+            typeof(categoryForm).GetField("id", Own).SetValue(form, 12L);
+            int before = agent.Server.Requests.Count;
+            etsy.enable = true;
+            try
+            {
+                typeof(categoryForm).GetMethod("SaveEtsyAttributes", Own).Invoke(form, new object[] { 12L });
+            }
+            finally
+            {
+                etsy.enable = false;
+            }
+            Assert.Equal(before, agent.Server.Requests.Count);
+        }
+
+        // horozCargoCategoryForm's pick (a double-click on a row, on a window whose constructor never ran):
+        // the category form gets the chosen category's id, as from the other category pickers.
+        [Fact]
+        public void HorozCargoCategoryPickGivesTheCategorysId()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(horozCargoCategoryForm));
+            Control(form, "dataGrid1").SelectedItem = new ComboBoxItemEx("Koli", "12");
+
+            typeof(horozCargoCategoryForm).GetMethod("dataGrid1_MouseDoubleClick", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("12", ((horozCargoCategoryForm)form).last_category_id);
+        }
+
         // brandForm: a new brand is inserted under the table's column names.
         [Fact]
         public void BrandSaveInsertsUnderTheTablesColumns()

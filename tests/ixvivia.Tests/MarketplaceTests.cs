@@ -129,6 +129,39 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void MiraklProductTabLoadsTheStoredCreateProductChoiceOfItsIntegration()
+        {
+            // The product form's Mirakl tab (RadMiraklProductForm.Load) for a stored product of integration "boyner",
+            // on a control whose constructor never ran: the choice comes back from the column the query names.
+            Type type = typeof(MiraklProductForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (System.Reflection.FieldInfo field in type.GetFields(own))
+            {
+                if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    field.SetValue(form, Activator.CreateInstance(field.FieldType));
+                }
+            }
+            type.GetField("integration_name").SetValue(form, "boyner");
+            type.GetField("isProductForm").SetValue(form, true);
+            System.Data.DataTable product = new System.Data.DataTable();
+            product.Columns.Add("categoryboyner");
+            product.Rows.Add("");
+            agent.Server.Answers["exec_sql"] = "[{\"mirakl_leadtime_to_shipboyner\":\"2\",\"mirakl_max_order_quantityboyner\":\"\",\"mirakl_min_order_quantityboyner\":\"\",\"mirakl_package_quantityboyner\":\"\",\"mirakl_logistic_classboyner\":\"\",\"mirakl_ean_codeboyner\":\"\",\"option_create_productboyner\":\"true\"}]";
+            try
+            {
+                type.GetMethod("Load").Invoke(form, new object[] { 7L, null, product });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            object choice = type.GetField("option_create_product", own).GetValue(form);
+            Assert.Equal(true, choice.GetType().GetProperty("IsChecked").GetValue(choice));
+        }
+
+        [Fact]
         public void DifferenceReportScoresAListingByTheLongestRunItSharesWithTheChosenOne()
         {
             // trendyolFark's similar listings: their barcode and stock-code columns hold this score.
@@ -145,6 +178,42 @@ namespace ixvivia.Tests
             args = new object[] { "", "abx", null };
             Assert.Equal(0, score.Invoke(null, args));
             Assert.Equal("", args[2]);
+        }
+
+        [Fact]
+        public void GetirDifferenceTransferAddsTheProductUnderItsNameAtItsPriceWithoutVat()
+        {
+            // getirFark's "Aktar" (Execute_Click), on a window whose constructor never ran: a Getir listing at 120 with 20 % VAT.
+            Type window = typeof(getirFark);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "dataGrid1", "textBox5" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            System.Data.DataTable listings = new System.Data.DataTable();
+            foreach (string column in new[] { "get_id", "name", "vat", "tam", "barcode", "price", "description", "quantity" })
+            {
+                listings.Columns.Add(column);
+            }
+            listings.Rows.Add("77", "Kalem", "20", "{}", "8690000000001", "120", "", "3");
+            dynamic grid = window.GetField("dataGrid1", own).GetValue(form);
+            grid.Items.Add(listings.DefaultView[0]);
+            grid.SelectedItems.Add(listings.DefaultView[0]);
+            agent.Server.Answers["execFunc:ixvivia.ortak.urunEkle"] = "{\"data\":5}";
+            try
+            {
+                window.GetMethod("Execute_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc:ixvivia.ortak.urunEkle");
+            }
+
+            JObject product = JObject.Parse((string)Params(Call("ixvivia.ortak.urunEkle"))[0]["jsonValue"]);
+            Assert.Equal("Kalem", (string)product["name"]);
+            Assert.Equal(100.0, (double)product["price"]);
         }
 
         [Fact]
@@ -181,6 +250,30 @@ namespace ixvivia.Tests
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { [key] = H.y4qEyDjTuTl(282399150 ^ 282438880) };
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.GetProductHierarchy(12);
                 Assert.Equal(H.y4qEyDjTuTl(-238965190 << 3 ^ -1912151718) + H.y4qEyDjTuTl(1676378108 >> 6 ^ 26134697) + H.y4qEyDjTuTl(194244701 ^ 194536973) + H.y4qEyDjTuTl(1208300203 << 4 ^ -2141671000), (string)agent.Last("exec_sql").Body["sql"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void TrendyolProductSearchKeepsAnApostropheInsideItsQuotedText()
+        {
+            // trendyolMain's "Ürünler" list (products_trendyol) searched for a name with an apostrophe.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    [H.y4qEyDjTuTl(-1870016855 ^ -1868819004 ^ 1113355)] = "",
+                    [H.y4qEyDjTuTl(1301834705 ^ 1301889757)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.cf9YeQbU7j(new Hashtable { [H.y4qEyDjTuTl(674939908 ^ 179359887 ^ 579592951)] = "Kid's" });
+
+                Assert.Contains("Kid''s", (string)agent.Last("exec_sql").Body["sql"]);
             }
             finally
             {
@@ -306,6 +399,92 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void CompatibleListingSavesEachGgAttributeWithItsOwnValue()
+        {
+            // compatipleForm's save of the GG attributes for listing 8 (insertGGattr), on a window whose
+            // constructor never ran: a text field, then a yes/no field that is ticked.
+            Type window = typeof(compatipleForm);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            System.Data.DataTable attributes = new System.Data.DataTable();
+            attributes.Columns.Add("id");
+            attributes.Columns.Add("type");
+            attributes.Rows.Add("21", "input");
+            attributes.Rows.Add("22", "bool");
+            dynamic text = Activator.CreateInstance(Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            text.Text = "Kırmızı";
+            dynamic tick = Activator.CreateInstance(Type.GetType("System.Windows.Controls.CheckBox, PresentationFramework"));
+            tick.IsChecked = true;
+            window.GetField("getCompetipleGGData", own).SetValue(form, attributes);
+            window.GetField("dynamicObj", own).SetValue(form, new object[] { text, tick });
+            int before = agent.Server.Requests.Count;
+
+            window.GetMethod("insertGGattr", own).Invoke(form, new object[] { 8L });
+
+            List<JObject> rows = agent.Server.Requests.Skip(before)
+                .Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "compatipleSelectValueProductInsert")
+                .Select(r => JObject.Parse((string)Params(r)[0]["jsonValue"])).ToList();
+            Assert.Equal(2, rows.Count);
+            Assert.Equal("Kırmızı", (string)rows[0]["value"]);
+            Assert.Equal("22", (string)rows[1]["listing_id"]);
+            Assert.Equal("1", (string)rows[1]["value"]);
+        }
+
+        [Fact]
+        public void PazaramaSendCarriesTheChosenProductsThirteenDigitBarcodes()
+        {
+            // mizuMain's Pazarama send on a window whose constructor never ran: one chosen product with an EAN-13
+            // barcode and a chosen store template.
+            Type window = typeof(mizuMain);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            dynamic grid = Activator.CreateInstance(window.GetField("dataGrid1", own).FieldType);
+            dynamic template = Activator.CreateInstance(window.GetField("magaza_template", own).FieldType);
+            window.GetField("dataGrid1", own).SetValue(form, (object)grid);
+            window.GetField("magaza_template", own).SetValue(form, (object)template);
+            System.Data.DataTable products = new System.Data.DataTable();
+            products.Columns.Add("barkod");
+            products.Rows.Add("8690000000012");
+            grid.SelectedItems.Add(products.DefaultView[0]);
+            template.SelectedValue = "5";
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["exec_sql"] = "[{\"product_sort\":\"asc\",\"sort_column\":\"id\"}]";
+            try
+            {
+                window.GetMethod("m_pazarama_send_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+
+            AgentRequest send = agent.Server.Requests.Skip(before).First(r => r.Method == "exec_int64_sql");
+            Assert.StartsWith("/v1/pazaramas/product_set_pazarama?barcodes=", (string)send.Body["sql"]);
+            Assert.Contains("8690000000012", (string)send.Body["sql"]);
+        }
+
+        [Fact]
+        public void N11ProShipmentTemplateIsSentWithEmptyIdsForTheAddressAndCompanyBoxesLeftUnchosen()
+        {
+            // n11ProShipmentTemplate's save on a window whose constructor never ran: the fixed boxes on their empty
+            // first entry, as the constructor leaves them, and no address or company chosen.
+            object form = SettingsTabTests.Tab(typeof(n11ProShipmentTemplate));
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "deliveryFeeType", "shipmentMethod", "feeCondition" })
+            {
+                ((dynamic)typeof(n11ProShipmentTemplate).GetField(name, own).GetValue(form)).SelectedValue = "";
+            }
+
+            typeof(n11ProShipmentTemplate).GetMethod("save_Click", own).Invoke(form, new object[] { null, null });
+
+            JObject template = JObject.Parse((string)Params(Call("n11ProShipmentTemplateOlustur"))[0]["jsonValue"]);
+            Assert.Equal("", (string)template["warehouseAddressId"]);
+            Assert.Equal("", (string)template["exchangeAddressId"]);
+            Assert.Equal(new JArray(""), template["shipmentCompanySelectionType"]);
+            Assert.Equal(new JArray(""), template["claimShipmentCompanySelectionType"]);
+        }
+
+        [Fact]
         public void TrendyolMessageReplyGoesToTheChosenConversation()
         {
             // trendyolMessageList's load and its "Cevapla" button (trendyolMain's "Mesajlar"), on a window whose constructor never ran.
@@ -341,6 +520,37 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void EpttMessageSearchReachesThroughItsLastDay()
+        {
+            // epttMessageList's "Ara" (button2_Click), on a window whose constructor never ran: the range ends today.
+            Type window = typeof(epttMessageList);
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(window);
+            System.Reflection.BindingFlags own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            foreach (string name in new[] { "datePicker1", "datePicker2", "comboBox2", "dtg_messageList" })
+            {
+                System.Reflection.FieldInfo field = window.GetField(name, own);
+                field.SetValue(form, Activator.CreateInstance(field.FieldType));
+            }
+            ((dynamic)window.GetField("datePicker1", own).GetValue(form)).SelectedDate = new DateTime(2026, 11, 14);
+            ((dynamic)window.GetField("datePicker2", own).GetValue(form)).SelectedDate = new DateTime(2026, 12, 14, 9, 30, 0);
+            ((dynamic)window.GetField("comboBox2", own).GetValue(form)).SelectedValue = "";
+            try
+            {
+                agent.Server.Answers["execFunc"] = "{\"data\":{\"content\":[]}}";
+                window.GetMethod("button2_Click", own).Invoke(form, new object[] { null, null });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("execFunc");
+            }
+
+            // "lt" leaves its own day out, so the bound is the next day.
+            JToken end = JObject.Parse((string)Params(Call("eptt_messageSearch"))[0]["jsonValue"])["criterias"]["created_at"][1];
+            Assert.Equal("lt", (string)end["operator"]);
+            Assert.Equal("2026-12-15", (string)end["value"]);
+        }
+
+        [Fact]
         public void MessageFiltersAndWizardSearchBoxesCompareAndShowTheirItemsByPropertiesTheItemsHave()
         {
             // messageMain's four filters and the setup wizard's supplier, currency and brand boxes, filled by
@@ -368,6 +578,53 @@ namespace ixvivia.Tests
             Assert.Equal(4, bound);
             Assert.Empty(SettingsTabTests.PathsNamingNoProperty(wizard, out bound));
             Assert.Equal(3, bound);
+        }
+
+        [Fact]
+        public void NeedionProductListAddsAJoinFilterOnce()
+        {
+            // needionMain's product list (LiHYcLsgbM) with one of its join filters and no other filter.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable
+                {
+                    [H.y4qEyDjTuTl(226356521 ^ 226297913)] = "",
+                    [H.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -124938354)] = "",
+                    [H.y4qEyDjTuTl(-1939256272 ^ -1939232480)] = "",
+                    ["mirakl_settings"] = "[]"
+                };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.LiHYcLsgbM(new Hashtable { [H.y4qEyDjTuTl(~1982248345 ^ -1981990372)] = "kablo" }, null);
+
+                string sql = (string)agent.Last("exec_sql").Body["sql"];
+                string join = H.y4qEyDjTuTl(151164171 ^ -383833739 ^ -535180058);
+                Assert.Contains(join, sql);
+                Assert.Equal(sql.IndexOf(join), sql.LastIndexOf(join));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
+        [Fact]
+        public void N11ProProductListMatchesItsValueColumnsAndJoinsThemWithAnd()
+        {
+            // n11ProMain's product list (PNqYlfZhgM) with a name and a filter.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["connectionType"] = "MSSQL" };
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.PNqYlfZhgM(new Hashtable { ["adi"] = "Kablo", ["filtre"] = "1" });
+
+                AgentRequest request = agent.Last("exec_sql");
+                Assert.EndsWith(" where  filtre=@filtre and  adi=@adi  order by id", (string)request.Body["sql"]);
+                Assert.Equal("Kablo", (string)JObject.Parse((string)request.Body["param"])["adi"]);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
         }
 
         [Fact]

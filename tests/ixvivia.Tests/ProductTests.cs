@@ -344,6 +344,67 @@ namespace ixvivia.Tests
             Assert.Equal("321", (string)row["name"]);
         }
 
+        [Fact]
+        public void NeedionAutoMatchTakesAValueNameWithBracketsAsPlainText()
+        {
+            // optionFormNeedion's auto-match button, on a window whose constructor never ran: a Needion value
+            // "Beden (S)" is found inside the shop's value "Beden (S) Uzun".
+            System.Type type = typeof(optionFormNeedion);
+            object form = WithEmptyControls(type);
+            type.GetField("optionValues", Own).SetValue(form, new System.Collections.Generic.List<ComboBoxItemEx> { new ComboBoxItemEx("Beden (S)", "9") });
+            System.Data.DataTable rows = new System.Data.DataTable();
+            rows.Columns.Add("id");
+            rows.Columns.Add("name");
+            rows.Rows.Add("0", "Beden (S) Uzun");
+            object grid = type.GetField("dtg_option_value", Own).GetValue(form);
+            object items = grid.GetType().GetProperty("Items").GetValue(grid);
+            items.GetType().GetMethod("Add").Invoke(items, new object[] { rows.DefaultView[0] });
+
+            type.GetMethod("button_describe_Click", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("9", rows.Rows[0]["id"]);
+        }
+
+        [Fact]
+        public void TrendyolAutoMatchBySlugWritesTheValuesIdWhereTheSaveLooksForIt()
+        {
+            // optionFormTrendyol's auto-match button, on a window whose constructor never ran: "koyu mavi" matches the
+            // Trendyol value "Koyu Mavi" only by slug, and the row gets that value's id, as an exact match does.
+            System.Type type = typeof(optionFormTrendyol);
+            object form = WithEmptyControls(type);
+            type.GetField("values", Own).SetValue(form, new System.Collections.Generic.List<ComboBoxItemEx> { new ComboBoxItemEx("Koyu Mavi", "12") });
+            System.Data.DataTable rows = new System.Data.DataTable();
+            foreach (string column in new[] { "value_id", "value_name", "option_id", "option_id_", "option_name" })
+            {
+                rows.Columns.Add(column);
+            }
+            rows.Rows.Add("3", "koyu mavi", "", "", "");
+            object grid = type.GetField("dtg_option_value", Own).GetValue(form);
+            object items = grid.GetType().GetProperty("Items").GetValue(grid);
+            items.GetType().GetMethod("Add").Invoke(items, new object[] { rows.DefaultView[0] });
+
+            type.GetMethod("auto_sync_Click", Own).Invoke(form, new object[] { null, null });
+
+            Assert.Equal("12", rows.Rows[0]["option_id"]);
+            Assert.Equal("12", rows.Rows[0]["option_id_"]);
+        }
+
+        [Fact]
+        public void ListingPictureChoiceLooksUpEachListingByItsId()
+        {
+            // multiplePictureOptionValue's save (the listing list's bulk picture choice), on a window whose constructor
+            // never ran: the chosen listing's option row is asked for by that listing's id.
+            System.Type type = typeof(multiplePictureOptionValue);
+            object form = WithEmptyControls(type);
+            type.GetField("listing_id_list", Own).SetValue(form, new System.Collections.Generic.List<long> { 41L });
+            type.GetField("parameters", Own).SetValue(form, new Hashtable { ["picture"] = "Kirmizi.jpg" });
+
+            type.GetMethod("Button_Click", Own).Invoke(form, new object[] { null, null });
+
+            AgentRequest lookup = agent.Server.Requests.Last(r => r.Method == "exec_sql" && ((string)r.Body["sql"]).Contains("listing_image_option"));
+            Assert.Equal(41L, (long)Params(lookup)["listing_id"]);
+        }
+
             // Settings with no entry read as empty: no marketplace or option is switched on.
         sealed class NoneSwitchedOn : Hashtable
         {
@@ -441,6 +502,48 @@ namespace ixvivia.Tests
             {
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
             }
+        }
+
+        [Fact]
+        public void NewProductWithSmartPricingAndNoCriticalPriceIsNotInserted()
+        {
+            // productForm's saveProduct for a new product, on a form whose constructor never ran, every control of it
+            // made empty: smart pricing ticked with an empty critical price refuses the save before anything is written.
+            System.Type type = typeof(productForm);
+            object form = WithEmptyControls(type);
+            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
+            foreach (System.Reflection.FieldInfo field in type.GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
+            {
+                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
+                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
+                field.SetValue(form, editor);
+            }
+            System.Action<string, string, object> set = (name, property, value) =>
+            {
+                object control = type.GetField(name, Own).GetValue(form);
+                control.GetType().GetProperty(property).SetValue(control, value);
+            };
+            set("t_ProductName", "Text", "Kalem");
+            set("c_status", "SelectedValue", "Aktif");
+            set("product_type", "SelectedValue", "Fiziksel Ürün");
+            set("critical_price", "Text", "");
+            set("smart_price_enable", "IsChecked", true);
+            type.GetField("VfOF1QX2Cma", Own).SetValue(form, new System.Collections.Generic.List<MiraklProductForm>());
+            type.GetField("tableStoreQuantity", Own).SetValue(form, new System.Data.DataTable());
+            type.GetField("APXF10fDyV3", Own).SetValue(form, new System.Data.DataTable());
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn();
+
+                Assert.False((bool)type.GetMethod("saveProduct", Own).Invoke(form, null));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+            Assert.DoesNotContain(agent.Server.Requests.Skip(before), r => r.Method == "exec_int64_sql");
         }
 
         [Fact]
