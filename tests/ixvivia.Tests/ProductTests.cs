@@ -276,6 +276,20 @@ namespace ixvivia.Tests
             save.Invoke(form, new object[] { null, null });
             Assert.Single(agent.Server.Requests.Skip(before));
         }
+        // productForm made without its constructor, each of its controls made empty and its html editors holding no text.
+        static object EmptyProductForm()
+        {
+            object form = WithEmptyControls(typeof(productForm));
+            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
+            foreach (System.Reflection.FieldInfo field in typeof(productForm).GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
+            {
+                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
+                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
+                field.SetValue(form, editor);
+            }
+            return form;
+        }
+
         // A window whose constructor never ran, with each of its controls made empty.
         static object WithEmptyControls(System.Type type)
         {
@@ -420,21 +434,7 @@ namespace ixvivia.Tests
         {
             // productForm's save on a form whose constructor never ran, every control of it made empty.
             System.Type type = typeof(productForm);
-            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(type);
-            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
-            foreach (System.Reflection.FieldInfo field in type.GetFields(Own))
-            {
-                if (field.FieldType == typeof(htmlEditor))
-                {
-                    object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
-                    text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
-                    field.SetValue(form, editor);
-                }
-                else if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(System.Type.EmptyTypes) != null)
-                {
-                    field.SetValue(form, System.Activator.CreateInstance(field.FieldType));
-                }
-            }
+            object form = EmptyProductForm();
             System.Action<string, string, object> set = (name, property, value) =>
             {
                 object control = type.GetField(name, Own).GetValue(form);
@@ -510,14 +510,7 @@ namespace ixvivia.Tests
             // productForm's saveProduct for a new product, on a form whose constructor never ran, every control of it
             // made empty: smart pricing ticked with an empty critical price refuses the save before anything is written.
             System.Type type = typeof(productForm);
-            object form = WithEmptyControls(type);
-            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
-            foreach (System.Reflection.FieldInfo field in type.GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
-            {
-                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
-                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
-                field.SetValue(form, editor);
-            }
+            object form = EmptyProductForm();
             System.Action<string, string, object> set = (name, property, value) =>
             {
                 object control = type.GetField(name, Own).GetValue(form);
@@ -607,14 +600,7 @@ namespace ixvivia.Tests
             // its stock is edited in the grid, then the save writes that stock and its second stock ("Stok 2" ticked) and
             // updates the product's record.
             System.Type type = typeof(productForm);
-            object form = WithEmptyControls(type);
-            System.Reflection.FieldInfo text = typeof(htmlEditor).GetField("htmlText", Own);
-            foreach (System.Reflection.FieldInfo field in type.GetFields(Own).Where(f => f.FieldType == typeof(htmlEditor)))
-            {
-                object editor = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(htmlEditor));
-                text.SetValue(editor, System.Activator.CreateInstance(text.FieldType));
-                field.SetValue(form, editor);
-            }
+            object form = EmptyProductForm();
             System.Action<string, string, object> set = (name, property, value) =>
             {
                 object control = type.GetField(name, Own).GetValue(form);
