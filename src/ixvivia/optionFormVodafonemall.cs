@@ -106,6 +106,7 @@ namespace ixvivia
             ht.Add("@option_id", this.option_id);
             ht.Add("@option_value", this.vodafonemall_option.Text);
             ht.Add("@marketplace_option_id", vodafonemall_option.SelectedValue);
+            ht.Add("@marketplace_option_name", this.vodafonemall_option.Text);
             ht.Add("@categorycode", vodafonemall_categorys.SelectedValue.ToString());
            
             r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("insert or replace into marketplace_option (marketplace_option_id, option_id,option_value,marketplace_option_name) values(@marketplace_option_id,@option_id,@option_value,@marketplace_option_name)", ht);
@@ -163,6 +164,7 @@ SELECT option_value_name,option_value_id  FROM vodafonemall_option_value where o
 
                         Hashtable ht2 = new Hashtable();
                         ht2.Add("@option_id", l["option_id"].ToString());
+                        ht2.Add("@categorycode", Convert.ToString(vodafonemall_categorys.SelectedValue));
 
 
                         DataTable dataTableSelectValues = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql1, ht2);
