@@ -318,15 +318,15 @@ namespace ixvivia
                 DataTable op_td = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(s2, h2);
                 foreach (DataRow item in op_td.Rows)
                 {
-                    // The selection loop is nested inside the loop over the order's lines, so each
-                    // matching selected line is sent once for every line of the order, each time
-                    // with the outer line's quantity.
+                    // The selection loop is nested inside the loop over the order's lines; each
+                    // selected line is sent only on the pass of its first matching order line,
+                    // with that line's quantity.
                     foreach (DataRowView itemz in dtg_order_product.SelectedItems)
                     {
                         // The id is quoted straight into the filter expression, so a quote in the
                         // value breaks the filter.
                         DataRow[] op_dts = op_td.Select("pazaryeri_siparis_id = '" + itemz["pazaryeri_siparis_id"].ToString() + "'");
-                        if (op_dts.Length > 0)
+                        if (op_dts.Length > 0 && op_dts[0] == item)
                         {
                             string pazaryeri_siparis_id = itemz["pazaryeri_siparis_id"].ToString();
                             JObject orders = new JObject();
