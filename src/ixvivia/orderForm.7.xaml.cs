@@ -134,6 +134,8 @@ namespace ixvivia
                 var royalFaturaTemplateWindow = new RoyalFaturaTemplateWindow();
                 royalFaturaTemplateWindow.faturaList = faturaList;
                 royalFaturaTemplateWindow.ShowDialog();
+                this.Visibility = Visibility.Visible;
+                this.IsEnabled = true;
                 return;
             }
             // The progress window is shown only for the print loop; the loading phase reports
@@ -425,13 +427,16 @@ namespace ixvivia
                     toBePrintHTMLString = toBePrintHTMLString.Replace("__ORDER_PRODUCT_TOTAL_DESI__", "" + printFaturaToPrint.order_product_total_desi);
 
                     // html'i tarayıcıyla yazdır
-                    var wb = new WebView2();
-                    var latestHtmlString = toBePrintHTMLString;
-                    // The handler captures its own copy of the finished HTML for this iteration.
-                    // Each WebView2 therefore receives the invoice it was created for, not
-                    // whatever the loop variable holds later.
-                    wb.CoreWebView2InitializationCompleted += (webViewSender, initArgs) => webView2_EnsureCoreWebView2Completed(webViewSender, initArgs, latestHtmlString);
-                    wb.NavigateToString(toBePrintHTMLString);
+                    Dispatcher.Invoke(() =>
+                    {
+                        var wb = new WebView2();
+                        var latestHtmlString = toBePrintHTMLString;
+                        // The handler captures its own copy of the finished HTML for this iteration.
+                        // Each WebView2 therefore receives the invoice it was created for, not
+                        // whatever the loop variable holds later.
+                        wb.CoreWebView2InitializationCompleted += (webViewSender, initArgs) => webView2_EnsureCoreWebView2Completed(webViewSender, initArgs, latestHtmlString);
+                        wb.NavigateToString(toBePrintHTMLString);
+                    });
                     GC.Collect();
                     // Keeps at least one second between invoices, so a batch of 10 takes no less
                     // than 10 seconds.
