@@ -136,13 +136,13 @@ namespace ixvivia
                 // transaction loads.
                 try
                 {
-                    // The date label is set only when the column is empty, so it then shows the
-                    // caption with no date; created_at, if also empty, overwrites it.
-                    if (order.Rows[0]["orderCreatedDateTime"].ToString() == "")
+                    // The date label shows orderCreatedDateTime when it has a value, else
+                    // created_at when that has a value.
+                    if (order.Rows[0]["orderCreatedDateTime"].ToString() != "")
                     {
                         label48.Content = "Sipariş Tarihi: " + order.Rows[0]["orderCreatedDateTime"].ToString();
                     }
-                    if (order.Rows[0]["created_at"].ToString() == "")
+                    else if (order.Rows[0]["created_at"].ToString() != "")
                     {
                         label48.Content = "Sipariş Tarihi: " + order.Rows[0]["created_at"].ToString();
                     }
