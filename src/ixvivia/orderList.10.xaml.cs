@@ -40,7 +40,7 @@ namespace ixvivia
                         if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["harici_yazici"].ToString() == "1")
                         {
                             System.Windows.Controls.PrintDialog printDlg = new System.Windows.Controls.PrintDialog();
-                            printDlg.ShowDialog();
+                            if (printDlg.ShowDialog() != true) continue;
                             string returnyurlmerge = "";
                             // In raw mode the result is a comma-separated list of Base64 chunks.
                             // Each chunk is decoded on its own and the decoded texts are joined in
@@ -96,7 +96,7 @@ namespace ixvivia
             {
                 string returnyurlmerge = "";
                 System.Windows.Controls.PrintDialog printDlg = new System.Windows.Controls.PrintDialog();
-                printDlg.ShowDialog();
+                if (printDlg.ShowDialog() != true) return;
                 foreach (DataRowView dr in dataGrid1.SelectedItems)
                 {
                     string selectQuery = "select cargo_id from siparisler where siparis_no = @siparis_no";
@@ -233,7 +233,7 @@ namespace ixvivia
                         if (returnyurl != "")
                         {
                             System.Windows.Controls.PrintDialog printDlg = new System.Windows.Controls.PrintDialog();
-                            printDlg.ShowDialog();
+                            if (printDlg.ShowDialog() != true) continue;
                             RawPrinterHelper.SendStringToPrinter(printDlg.PrintQueue.Name, returnyurl);
                             var subeler = new Hashtable();
                             subeler["yazdir"] = 1;
@@ -258,15 +258,16 @@ namespace ixvivia
                                 {
                                     OrderBarcodePrinter obj = new OrderBarcodePrinter();
                                     obj.barcode = item;
-                                    // The handler is added to the same PrintDocument on every pass
-                                    // of this loop.
+                                    // Each pass adds its own handler to the shared PrintDocument and
+                                    // removes it after that item's print.
                                     pd.PrintPage += new PrintPageEventHandler(obj.PrintBarcode);
                                     System.Windows.Forms.PrintDialog pp = new System.Windows.Forms.PrintDialog();
+                                    pp.Document = pd;
                                     if (pp.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                                     {
-                                        pp.Document = pd;
                                         pd.Print();
                                     }
+                                    pd.PrintPage -= new PrintPageEventHandler(obj.PrintBarcode);
                                 }
                                 // The order is marked printed once, after all its items, whatever
                                 // the print dialogs returned.

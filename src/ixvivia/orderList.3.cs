@@ -82,15 +82,14 @@ namespace ixvivia
 									{
 										orderList.OrderBarcodePrinter barcodePrinter = new OrderBarcodePrinter();
 										barcodePrinter.barcode = array[i];
-										// A new handler is added on every pass but never removed,
-										// so the second print of the same document also raises the
-										// first barcode's handler. With three barcodes the last
-										// job raises three handlers.
+										// Each barcode's handler is removed after its print, so
+										// every job draws only its own barcode.
 										prn.PrintPage += new PrintPageEventHandler(barcodePrinter.PrintBarcode);
-										// The dialog's settings are applied by attaching the
-										// document to it before printing.
-										pd.Document = prn;
+										// The printer chosen in the dialog is applied to the
+										// document before printing.
+										prn.PrinterSettings = pd.PrinterSettings;
 										prn.Print();
+										prn.PrintPage -= new PrintPageEventHandler(barcodePrinter.PrintBarcode);
 									}
 								}
 								Hashtable hashtable1 = new Hashtable { [ e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-1105875171) ^ 1105202645)] = 1};
@@ -142,7 +141,7 @@ namespace ixvivia
 						using (PrintDocument prn = new PrintDocument())
 						{
 							prn.PrintPage += new PrintPageEventHandler(barcodePrinter.PrintBarcode);
-							pd.Document = prn;
+							prn.PrinterSettings = pd.PrinterSettings;
 							prn.Print();
 						}
 					}
@@ -270,9 +269,8 @@ namespace ixvivia
 						if (barkod != "")
 						{
 							System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-							// The dialog result is not checked, so the raw text goes to the
-							// selected queue even when the dialog is cancelled.
-							printDialog.ShowDialog();
+							// A cancelled dialog sends nothing and leaves the order unmarked.
+							if (printDialog.ShowDialog() != true) continue;
 							RawPrinterHelper.SendStringToPrinter(printDialog.PrintQueue.Name, barkod);
 							PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
 							{
@@ -303,12 +301,13 @@ namespace ixvivia
                                     // only that barcode. The order is still marked as printed
                                     // afterwards.
                                     var pd = new System.Windows.Forms.PrintDialog();
+									pd.Document = prn;
 									if (pd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 
 									{
-										pd.Document = prn;
 										prn.Print();
 									}
+									prn.PrintPage -= new PrintPageEventHandler(barcodePrinter.PrintBarcode);
 								}
 								PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.A6MvmL4Zog(new Hashtable
 								{
@@ -396,9 +395,9 @@ namespace ixvivia
 				genel.KulturAyarla();
 				string barkod = "";
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-				// The dialog opens once before the loop, and its result is not checked. The chosen
-				// queue is used for the whole batch.
-				printDialog.ShowDialog();
+				// The dialog opens once before the loop; a cancel prints and marks nothing. The
+				// chosen queue is used for the whole batch.
+				if (printDialog.ShowDialog() != true) return;
 				foreach (DataRowView dr in dataGrid1.SelectedItems)
 				{
                     string stockName = dr[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1517311212 ^ -1518008264)].ToString();

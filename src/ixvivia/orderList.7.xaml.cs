@@ -195,7 +195,7 @@ namespace ixvivia
                                         using (PrintDocument pd = new PrintDocument())
                                         {
                                             pd.PrintPage += new PrintPageEventHandler(base64Controller.imgHandle);
-                                            printDialog1.Document = pd;
+                                            pd.PrinterSettings = printDialog1.PrinterSettings;
                                             pd.Print();
                                         }
                                     }

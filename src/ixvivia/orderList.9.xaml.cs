@@ -203,9 +203,8 @@ namespace ixvivia
 			{
 				List<long> list = new List<long>();
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-				// The dialog result is ignored, so printing continues even when the user cancels;
-				// PrintQueue then holds whichever queue the dialog was left on.
-				printDialog.ShowDialog();
+				// A cancelled dialog prints and marks nothing.
+				if (printDialog.ShowDialog() != true) return;
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
 					// An empty result means no label came back; that order is logged and neither
@@ -368,7 +367,7 @@ namespace ixvivia
 			try
 			{
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-				printDialog.ShowDialog();
+				if (printDialog.ShowDialog() != true) return;
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
 					string text = aras.Barkod(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(806147682 + -265137500) ^ 540651714)].ToString());
@@ -412,7 +411,7 @@ namespace ixvivia
 			try
 			{
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-				printDialog.ShowDialog();
+				if (printDialog.ShowDialog() != true) return;
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
 					string text = surat.Barkod(item[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1619374047 + 1367943099) ^ -251269608)].ToString());
@@ -461,7 +460,7 @@ namespace ixvivia
 			{
 				string text = "";
 				System.Windows.Controls.PrintDialog printDialog = new System.Windows.Controls.PrintDialog();
-				printDialog.ShowDialog();
+				if (printDialog.ShowDialog() != true) return;
 				foreach (DataRowView item in dataGrid1.SelectedItems)
 				{
 					// Runs the stored procedure once per selected row; each returned row may carry
