@@ -281,16 +281,24 @@ namespace ixvivia
                 System.Data.DataRowView row = (System.Data.DataRowView)item;
                 long siparis_id = (genel.longConvert(row["siparis_id"].ToString()));
                 
+                try
+                {
                 string p = gib_irsaliye.irsaliye_cikti.irsaliyePdfGetir(siparis_id);
                 if (p != "")
                 {
                     byte[] bytes = Convert.FromBase64String(p);
                     
-                    // Every order writes to the same file name under genel.path, so with several
-                    // selected orders each one overwrites the previous file before it is opened.
-                    // Writing can also fail if a viewer still holds the file open.
-                    System.IO.File.WriteAllBytes(genel.path + "pdfFaturalar.pdf", bytes);
-                    System.Diagnostics.Process.Start(genel.path + "pdfFaturalar.pdf");
+                    // Each order writes to its own file name under genel.path, named by its order id.
+                    // Writing can still fail if a viewer holds that file open.
+                    string pdfYolu = genel.path + "pdfFaturalar_" + siparis_id + ".pdf";
+                    System.IO.File.WriteAllBytes(pdfYolu, bytes);
+                    System.Diagnostics.Process.Start(pdfYolu);
+                }
+                }
+                catch (Exception v)
+                {
+                    Logging.LogHelper.writeLog(0, "", "", v.ToString(), 0, null);
+                    System.Windows.MessageBox.Show("Bir hatayla karşılaşıldı." + v.ToString());
                 }
             }
         }
