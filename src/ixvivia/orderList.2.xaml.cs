@@ -238,7 +238,7 @@ namespace ixvivia
         {
             // Double-click opens the editor only when the edit option is enabled; otherwise it
             // shows a message.
-            if (orderEditActive.IsChecked == false)
+            if (orderEditActive.IsChecked == true)
             {
                 if (dataGrid1.SelectedIndex > -1)
                 {
