@@ -378,17 +378,16 @@ namespace ixvivia
             // A range is applied only while its check box is exactly true. Either end can be
             // missing, which gives an open-ended range. Dates are formatted as month/day/year with
             // a 24-hour time. For example, 5 March 2024 at 14:30 becomes "03/05/2024 14:30",
-            // because a slash in a custom format resolves to "/" under the invariant-style
-            // separator of most cultures that use it.
+            // because the invariant culture is used for formatting, so the slash stays "/".
             if (filter_date.IsChecked == true)
             {
                 if (datePicker1.SelectedDate != null)
                 {
-                    Filters["packageCreationDate_start"] = datePicker1.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["packageCreationDate_start"] = datePicker1.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker2.SelectedDate != null)
                 {
-                    Filters["packageCreationDate_end"] = datePicker2.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["packageCreationDate_end"] = datePicker2.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
@@ -396,11 +395,11 @@ namespace ixvivia
             {
                 if (datePicker3.SelectedDate != null)
                 {
-                    Filters["invoice_date_start"] = datePicker3.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["invoice_date_start"] = datePicker3.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker4.SelectedDate != null)
                 {
-                    Filters["invoice_date_end"] = datePicker4.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["invoice_date_end"] = datePicker4.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
@@ -408,11 +407,11 @@ namespace ixvivia
             {
                 if (datePicker5.SelectedDate != null)
                 {
-                    Filters["shipment_start"] = datePicker5.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["shipment_start"] = datePicker5.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker6.SelectedDate != null)
                 {
-                    Filters["shipment_end"] = datePicker6.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["shipment_end"] = datePicker6.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
@@ -420,11 +419,11 @@ namespace ixvivia
             {
                 if (datePicker_date_add_start.SelectedDate != null)
                 {
-                    Filters["odata_createdAt_start"] = datePicker_date_add_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["odata_createdAt_start"] = datePicker_date_add_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker_date_add_end.SelectedDate != null)
                 {
-                    Filters["odata_createdAt_end"] = datePicker_date_add_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["odata_createdAt_end"] = datePicker_date_add_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
@@ -432,11 +431,11 @@ namespace ixvivia
             {
                 if (datePicker_ship_date_start.SelectedDate != null)
                 {
-                    Filters["order_date_start"] = datePicker_ship_date_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["order_date_start"] = datePicker_ship_date_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker_ship_date_end.SelectedDate != null)
                 {
-                    Filters["order_date_end"] = datePicker_ship_date_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["order_date_end"] = datePicker_ship_date_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
@@ -444,11 +443,11 @@ namespace ixvivia
             {
                 if (datePicker_scanned_date_start.SelectedDate != null)
                 {
-                    Filters["scanning_date_start"] = datePicker_scanned_date_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["scanning_date_start"] = datePicker_scanned_date_start.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 if (datePicker_scanned_date_end.SelectedDate != null)
                 {
-                    Filters["scanning_date_end"] = datePicker_scanned_date_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm");
+                    Filters["scanning_date_end"] = datePicker_scanned_date_end.SelectedDate.Value.ToString("MM/dd/yyyy HH:mm", System.Globalization.CultureInfo.InvariantCulture);
                 }
             }
 
