@@ -167,10 +167,9 @@ namespace ixvivia
             DataTable dt = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ExecuteDT(columns, new JArray(), where);
             if (dt.Rows.Count > 0)
             {
-                // Returns 1 when the box count is the text "0" or the barcode width contains a '0'
-                // anywhere, so a width such as "10" or "100" also counts. A missing row or any
-                // other values give 0.
-                if (dt.Rows[0]["koli_adet"].ToString() == "0" || dt.Rows[0]["barkod_width"].ToString().Contains("0"))
+                // Returns 1 when the box count is the text "0" or the barcode width is numerically
+                // zero. A missing row or any other values give 0.
+                if (dt.Rows[0]["koli_adet"].ToString() == "0" || (decimal.TryParse(dt.Rows[0]["barkod_width"].ToString(), out decimal barkod_width) && barkod_width == 0))
                 {
                     return 1;
                 }
@@ -211,10 +210,9 @@ namespace ixvivia
                     List<long> order_ids = new List<long>();
                     foreach (System.Data.DataRowView item in dataGrid1.SelectedItems)
                     {
-                        // This test is the reverse of the other handlers. Orders found in neither
-                        // marketplace table are collected for TeyitHata, and only marketplace
-                        // orders in "Birley" state get their cargo record deleted here.
-                        if (platform_order_control(genel.longConvert(item["id"].ToString())) == 0)
+                        // Marketplace orders are collected for TeyitHata, and only other orders in
+                        // "Birley" state get their cargo record deleted here.
+                        if (platform_order_control(genel.longConvert(item["id"].ToString())) == 1)
                         {
                             order_ids.Add(genel.longConvert(item["id"].ToString()));
                             continue;
