@@ -31,6 +31,10 @@ namespace ixvivia
         private void statu_change_Click(object sender, RoutedEventArgs e)
         {
             
+            if (statu_list.SelectedValue == null)
+            {
+                return;
+            }
             string s = statu_list.SelectedValue.ToString();
             // Marketplace status is translated to the back-office text; any other value leaves
             // this empty.
