@@ -23,6 +23,8 @@ namespace ixvivia.platformUpdate
 
         public static bool enable = false;
 
+        private static int busy = 0;
+
         static platformUpdateWatcher()
         {
             // Subscribing in the static constructor means the handler is attached exactly once,
@@ -78,8 +80,18 @@ namespace ixvivia.platformUpdate
         {
             // The message is raised before the status check, so the last message still reaches
             // subscribers on the tick that stops the timer.
-            raiseMessage(getMessage());
-            if (!isPlatformUpdating()) { stop(); }
+            if (Interlocked.CompareExchange(ref busy, 1, 0) != 0) { return; }
+            try
+            {
+                string m = getMessage();
+                if (!enable) { return; }
+                raiseMessage(m);
+                if (!isPlatformUpdating()) { stop(); }
+            }
+            finally
+            {
+                Interlocked.Exchange(ref busy, 0);
+            }
         }
     }
 }
