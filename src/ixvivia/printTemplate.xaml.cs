@@ -1253,7 +1253,7 @@ namespace ixvivia
                                 if (dataRow2["type"].ToString() == "label")
                                 {
                                     list2.Add(new System.Windows.Controls.Label());
-                                    ((System.Windows.Controls.Label)list2[list2.Count - 1]).Name = "E" + dataRow["name"].ToString();
+                                    ((System.Windows.Controls.Label)list2[list2.Count - 1]).Name = "E" + dataRow2["name"].ToString();
                                     ((System.Windows.Controls.Label)list2[list2.Count - 1]).FontFamily = new FontFamily("Microsoft Sans Serif");
                                     if (dataRow2["fontfamily"].ToString() != "")
                                     {
@@ -1362,7 +1362,7 @@ namespace ixvivia
                                 if (dataRow2["type"].ToString() == "multilabel")
                                 {
                                     list2.Add(new System.Windows.Controls.TextBox());
-                                    ((System.Windows.Controls.TextBox)list2[list2.Count - 1]).Name = "E" + dataRow["name"].ToString();
+                                    ((System.Windows.Controls.TextBox)list2[list2.Count - 1]).Name = "E" + dataRow2["name"].ToString();
                                     ((System.Windows.Controls.TextBox)list2[list2.Count - 1]).FontFamily = new FontFamily("Microsoft Sans Serif");
                                     if (dataRow2["fontfamily"].ToString() != "")
                                     {
@@ -1625,13 +1625,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                System.Drawing.Image image2 = Zen.Barcode.BarcodeDrawFactory.Code128WithChecksum.Draw("O19051901160003", maxBarHeight, scale);
-                bitmapImage.BeginInit();
-                MemoryStream memoryStream2 = new MemoryStream();
-                image2.Save(memoryStream2, System.Drawing.Imaging.ImageFormat.Bmp);
-                memoryStream2.Seek(0L, SeekOrigin.Begin);
-                bitmapImage.StreamSource = memoryStream2;
-                bitmapImage.EndInit();
+                throw;
             }
 
             return bitmapImage;
@@ -1657,13 +1651,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
-                System.Drawing.Image image2 = Zen.Barcode.BarcodeDrawFactory.CodeQr.Draw("O19051901160003", maxBarHeight, scale);
-                bitmapImage.BeginInit();
-                MemoryStream memoryStream2 = new MemoryStream();
-                image2.Save(memoryStream2, System.Drawing.Imaging.ImageFormat.Bmp);
-                memoryStream2.Seek(0L, SeekOrigin.Begin);
-                bitmapImage.StreamSource = memoryStream2;
-                bitmapImage.EndInit();
+                throw;
             }
 
             return bitmapImage;
