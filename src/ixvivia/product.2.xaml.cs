@@ -147,8 +147,7 @@ namespace ixvivia
         private bool CheckPazarama()
         {
             
-            // If anything below throws, the value reached so far is returned, which is true when
-            // the failure happens before any empty field is found.
+            // If anything below throws, the error is logged and false is returned.
             bool r = true;
             try
             {
@@ -176,6 +175,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                r = false;
             }
 
             return r;
@@ -205,6 +206,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                r = false;
             }
 
             return r;
@@ -235,6 +238,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                r = false;
             }
 
             return r;
@@ -337,14 +342,14 @@ namespace ixvivia
                     //Если это string
                     if (WGvF62kpMl2.Rows[a]["type"].ToString() == "String")
                     {
-                        if ((BrBF6bwQl8a[a] as System.Windows.Controls.TextBox).Text == null)
+                        if (string.IsNullOrEmpty((BrBF6bwQl8a[a] as System.Windows.Controls.TextBox).Text))
                         {
                             r = false; //Выключаем отправку в МП
                         }
                     }
                     else
                     {
-                        if ((BrBF6bwQl8a[a] as System.Windows.Controls.ComboBox).Text == null)
+                        if (string.IsNullOrEmpty((BrBF6bwQl8a[a] as System.Windows.Controls.ComboBox).Text))
                         {
                             r = false; //Выключаем отправку в МП
                         }
@@ -365,6 +370,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                r = false;
             }
 
             return r;
@@ -394,14 +401,14 @@ namespace ixvivia
                     //Если это string
                     if (aupF6CZ20Cc.Rows[a]["type"].ToString() == "String")
                     {
-                        if ((kgAF6cOgx4g[a] as System.Windows.Controls.TextBox).Text == null)
+                        if (string.IsNullOrEmpty((kgAF6cOgx4g[a] as System.Windows.Controls.TextBox).Text))
                         {
                             r = false; //Выключаем отправку в МП
                         }
                     }
                     else
                     {
-                        if ((kgAF6cOgx4g[a] as System.Windows.Controls.ComboBox).Text == null)
+                        if (string.IsNullOrEmpty((kgAF6cOgx4g[a] as System.Windows.Controls.ComboBox).Text))
                         {
                             r = false; //Выключаем отправку в МП
                         }
@@ -422,6 +429,8 @@ namespace ixvivia
             }
             catch (Exception ex)
             {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                r = false;
             }
 
             return r;
