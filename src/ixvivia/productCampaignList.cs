@@ -39,10 +39,9 @@ namespace ixvivia
         // Yükleme işlemi
         private void load_data()
         {
-            // isLoaded is set before page_size_box.SelectedValue is assigned below. That
-            // assignment raises select_type_changed, which therefore calls adjust_show, so the
-            // first query runs during construction with the default filters.
-            this.isLoaded = true;
+            // isLoaded stays false while page_size_box.SelectedValue is assigned below, so the
+            // select_type_changed it raises does not query; the first query runs in Window_Loaded.
+            this.isLoaded = false;
             //title
             this.Title = Resources["title"].ToString();
 
@@ -88,14 +87,16 @@ namespace ixvivia
 
         private void Window_Loaded(object sender, RoutedEventArgs e)
         {
-            // The permission check runs on Loaded, after the constructor has already queried and
-            // filled the grid; an unauthorized user only sees the message and the window closes.
+            // The permission check runs on Loaded, before the first query; an unauthorized user
+            // only sees the message and the window closes.
             if (users.getUserPerm(genel.FUNCTION_PRODUCT_CAMPAIGNS) == false)
             {
                 MessageBox.Show(Resources["unauthorized"].ToString());
                 Close();
                 return;
             }
+            this.isLoaded = true;
+            adjust_show();
         }
 
         //gösterme ayarlayıcısı
