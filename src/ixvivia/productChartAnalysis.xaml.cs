@@ -255,10 +255,14 @@ namespace ixvivia
                 dataTable1.Columns.Add("analysis_barcode");
 
 
-                // Throws when the server returns an empty array or the day box does not hold an
-                // integer. This handler has no catch, so either case ends the click with nothing
-                // shown in the product grid.
-                DataTable dh = n11.getStock((charts[0]["st"]).ToString(), Convert.ToInt32(merchant_product_day.Text));
+                // When the server returns an empty array or the day box does not hold an
+                // integer, the click ends with nothing shown in the product grid.
+                int days;
+                if (charts.Count == 0 || !int.TryParse(merchant_product_day.Text, out days))
+                {
+                    return;
+                }
+                DataTable dh = n11.getStock((charts[0]["st"]).ToString(), days);
                 // Counts rows per product_id. For example, three rows with product_id "A" give one
                 // entry { "A", 3 }.
                 var query = from row3 in dh.AsEnumerable()
