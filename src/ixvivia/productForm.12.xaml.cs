@@ -36,8 +36,7 @@ namespace ixvivia
                 _ = openFileDialog1.ShowDialog();
                 var f = openFileDialog1.FileNames;
                 // The names are sorted before uploading, so uploads follow ordinal path order
-                // rather than the order the files were picked. This order also decides which files
-                // come before an oversized one.
+                // rather than the order the files were picked.
                 Array.Sort(f);
                 foreach (var filename in f)
                 {
@@ -65,10 +64,9 @@ namespace ixvivia
                         else
                         {
                             _ = MessageBox.Show("Maksimum dosya boyutu 3 Mb");
-                            // The break stops the whole batch at the first oversized file. Files
-                            // that sort after it are skipped even if they are small, and files
-                            // before it are already uploaded.
-                            break;
+                            // Only the oversized file is skipped; the files after it are still
+                            // uploaded.
+                            continue;
                         }
                     }
                 }
@@ -120,7 +118,7 @@ namespace ixvivia
                         else
                         {
                             _ = MessageBox.Show("Bazı dosya(lar) 3 Mb üzerinde olduğu için eklenmedi.");
-                            break;
+                            continue;
                         }
                     }
                 }
@@ -447,6 +445,11 @@ namespace ixvivia
 
         private void productSpecEdit_Click(object sender, RoutedEventArgs e)
         {
+            if (users.getUserPerm("arge_urun_ozelliklerini_guncelleyebilir_mi") == false)
+            {
+                MessageBox.Show("Bu işlem için yetkiniz yok");
+                return;
+            }
             if (id == 0)
             {
                 MessageBox.Show("Lütfen ürün seçiniz.");
@@ -454,8 +457,8 @@ namespace ixvivia
             }
             if (this.dtg_productSpec.SelectedIndex > -1)
             {
-                // Only the selected specification is removed, by SelencekKeyID. There is no
-                // permission check here, unlike the bulk delete.
+                // Only the selected specification is removed, by SelencekKeyID. The same
+                // permission as the bulk delete is required.
                 _ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.itemSpecRemove(((DataRowView)this.dtg_productSpec.SelectedItems[0])["SelencekKeyID"].ToString());
                 this.dg_productSpec_write();
             }
