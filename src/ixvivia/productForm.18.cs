@@ -27,7 +27,7 @@ namespace ixvivia {
                 // Item count goes through toInt; bullet points are stored as entered.
                 data[global::e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(934979683 ^ 933131859)] = global::ixvivia.genel.intConvert(amazon_number_of_items.Text);
 
-                if (id == 0)
+                if (product_id == 0)
                     return;
 
                 // Unlike the market saves, this uses the product_id parameter rather than the id
