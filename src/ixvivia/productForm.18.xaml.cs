@@ -247,8 +247,7 @@ namespace ixvivia
 					DataTable dataTable = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.WUQim5JPg5(this.id, dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-2040790654 + 426633219) ^ -1614158859)].ToString());
 					// The four type checks are separate ifs rather than else-ifs, so if a row
 					// matches more than one, the last match replaces the control. A row that
-					// matches none leaves its slot null; the second loop then throws on GetType
-					// and the catch clears the whole panel.
+					// matches none leaves its slot null; the second loop skips it.
 					if (dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1525896592 << 5 ^ -1584052826))].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1819244221) ^ -1819294685)) || dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-600617197 ^ 600619850)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1525896592 << 5 ^ -1584790674) || dataRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-(-647989591) ^ 647987953)].ToString() == e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2112665467 + -322576008 ^ 1789777185))
                     {
                         this.EB0FXWfiiAq[num] = new System.Windows.Controls.ComboBox();
@@ -369,6 +368,7 @@ namespace ixvivia
                 this.stac_gg_spec.Children.Clear();
                 foreach (object obj2 in this.EB0FXWfiiAq)
                 {
+                    if (obj2 == null) { num++; continue; }
                     // Each label goes in just before its control, so the panel alternates label
                     // and field in row order.
                     this.stac_gg_spec.Children.Add(this.KYMFX9IsQFg[num]);

@@ -184,6 +184,7 @@ namespace ixvivia
                 this.stac_gg_spec.Children.Clear();
                   foreach (var item in EB0FXWfiiAq)
                 {
+                    if (item == null) { xa++; continue; }
 
 
                      // Each label is added just before its input, which keeps each pair next to

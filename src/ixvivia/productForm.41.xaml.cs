@@ -247,10 +247,11 @@ namespace ixvivia
                 stac_gg_spec.Children.Clear();
                 // Each control is added right after its label, so the panel shows label and input
                 // pairs in catalogue row order. The b counter stays equal to the a index used when
-                // building. Every row must have one of the handled kontrol values. Otherwise its
-                // slot stays null, GetType throws, and the catch below clears the whole panel.
+                // building. A row without one of the handled kontrol values leaves its slot null
+                // and is skipped with its label.
                 foreach (object x in EB0FXWfiiAq)
                 {
+                    if (x == null) { b++; continue; }
                     stac_gg_spec.Children.Add(KYMFX9IsQFg[b]);
                     if (x.GetType().ToString() == "System.Windows.Controls.ComboBox")
                     {
