@@ -349,8 +349,8 @@ namespace ixvivia
                     return;
                 }
                 int sayac = 0;
-                // One Hashtable is reused for every row. Keys are overwritten, never cleared, so a
-                // key written for an earlier row stays in the table for later rows.
+                // One Hashtable is reused for every row; the value keys are cleared for each row,
+                // so a value written for an earlier row is not sent with a later one.
                 System.Collections.Hashtable properties = new System.Collections.Hashtable();
                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kg_cdiscount_sil(id);
                 // Controls are matched to rows by position, which relies on control_cdiscount
@@ -360,6 +360,8 @@ namespace ixvivia
                     properties["id"] = id;
                     properties["PropertyId"] = dt_cdoscount.Rows[sayac]["PropertyId"].ToString();
                     properties["PropertyName"] = dt_cdoscount.Rows[sayac]["PropertyName"].ToString();
+                    properties.Remove("ValueId");
+                    properties.Remove("PropertyValue");
 
                     // A null slot for a type other than "0" or "1" is still inserted, with only
                     // the id and name keys set for this row.
@@ -408,6 +410,7 @@ namespace ixvivia
                     properties["id"] = id;
                     properties["title_param"] = dt_specialize.Rows[sayac]["title_param"].ToString();
                     properties["title_value"] = dt_specialize.Rows[sayac]["title_value"].ToString();
+                    properties.Remove("rozetka_kg_value");
 
                     if (dt_specialize.Rows[sayac]["title_param"].ToString() == "Категории")
                     {
