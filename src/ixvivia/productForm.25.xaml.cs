@@ -52,10 +52,10 @@ namespace ixvivia
                 // the 100-row cut keeps the top of that order.
                 dataView.Sort = "E DESC";
                 // Single quotes are doubled because the typed text is placed inside a quoted
-                // DataView filter expression. For example, O'Neil becomes O''Neil. Other filter
-                // wildcards are passed through as typed.
+                // DataView filter expression. For example, O'Neil becomes O''Neil. Wildcard and
+                // bracket characters are wrapped in brackets so they match literally.
                 dataView.RowFilter =
-                  string.Format("E LIKE'%{0}%'", comboBox.Text.Replace("'", "''"));
+                  string.Format("E LIKE'%{0}%'", EscapeLikeValue(comboBox.Text));
 
                 yyy = dataView.ToTable();
                 // Take(100) yields at most 100 rows, so this loop body runs at most once. An empty
@@ -74,7 +74,7 @@ namespace ixvivia
                 if (dataView.Count > 0)
                 {
                     dataView.RowFilter =
-                    string.Format("E LIKE'%{0}%'", comboBox.Text.Replace("'", "''"));
+                    string.Format("E LIKE'%{0}%'", EscapeLikeValue(comboBox.Text));
 
                     yyy = dataView.ToTable();
                     while (yyy.Rows.Count > 100)
@@ -89,7 +89,7 @@ namespace ixvivia
                     dataView = xxx.DefaultView;
                     dataView.Sort = "E DESC";
                     dataView.RowFilter =
-                      string.Format("E LIKE'%{0}%'", comboBox.Text.Replace("'", "''"));
+                      string.Format("E LIKE'%{0}%'", EscapeLikeValue(comboBox.Text));
 
                     yyy = dataView.ToTable();
                     while (yyy.Rows.Count > 100)
