@@ -32,7 +32,7 @@ namespace ixvivia
         /// <summary>
         /// Saves the BEDEN/RENK fields of the advanced category for the current product. It does
         /// nothing until the product has a nonzero id and the field list exists. Any exception ends
-        /// the whole save silently, so fields after the failing one are not stored.
+        /// the whole save, so fields after the failing one are not stored; the user is told.
         /// </summary>
         void sorgulaGelismisKategoriAlanlari()
             {
@@ -94,6 +94,8 @@ namespace ixvivia
                 }
             catch(Exception es6)
                 {
+                Logging.LogHelper.writeLog(0, "", "", es6.ToString(), 0, null);
+                MessageBox.Show("Kategori özellikleri kaydedilemedi");
                 }
             }
         /// <summary>
@@ -158,6 +160,8 @@ namespace ixvivia
                 }
             catch(Exception es6)
                 {
+                Logging.LogHelper.writeLog(0, "", "", es6.ToString(), 0, null);
+                MessageBox.Show("Kategori özellikleri kaydedilemedi");
                 }
             }
         /// <summary>
@@ -207,6 +211,8 @@ namespace ixvivia
                 }
             catch(Exception es6)
                 {
+                Logging.LogHelper.writeLog(0, "", "", es6.ToString(), 0, null);
+                MessageBox.Show("Kategori özellikleri kaydedilemedi");
                 }
             }
 
@@ -265,6 +271,8 @@ namespace ixvivia
                 }
             catch(Exception es5)
                 {
+                Logging.LogHelper.writeLog(0, "", "", es5.ToString(), 0, null);
+                MessageBox.Show("Kategori özellikleri kaydedilemedi");
                 }
             #endregion
             }
@@ -380,6 +388,8 @@ namespace ixvivia
                 }
             catch(Exception es5)
                 {
+                Logging.LogHelper.writeLog(0, "", "", es5.ToString(), 0, null);
+                MessageBox.Show("Kategori özellikleri kaydedilemedi");
                 }
             }
         }
