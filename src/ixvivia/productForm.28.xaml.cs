@@ -59,7 +59,7 @@ namespace ixvivia
 
                     if (hashtable3["Value"] != null)
                     {
-                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.W42F3T4ZPKM.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
@@ -121,7 +121,7 @@ namespace ixvivia
 
                     if (hashtable3["Value"] != null)
                     {
-                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.LJhF3QqrMMI.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
@@ -183,7 +183,7 @@ namespace ixvivia
 
                     if (hashtable3["Value"] != null)
                     {
-                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.r1MF3JBTnGY.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
@@ -250,7 +250,7 @@ namespace ixvivia
 
                     if (hashtable3["Value"] != null)
                     {
-                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.aupF6CZ20Cc.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
@@ -369,7 +369,7 @@ namespace ixvivia
 
                     if (hashtable3["Value"] != null)
                     {
-                        string query = "insert into MarketPlaceCategoryRelations (PlatformCategoryID,PlatformCategoryName) values (@PlatformCategoryID,@PlatformCategoryName)";
+                        string query = "select CategoryRelationsID from MarketPlaceCategoryRelations where PlatformCategoryID=@PlatformCategoryID and PlatformCategoryName=@PlatformCategoryName";
                         Hashtable hashtable4 = new Hashtable();
                         hashtable4["PlatformCategoryID"] = this.jrkF3zRocqx.Rows[num]["CategoryNameID"].ToString();
                         hashtable4["PlatformCategoryName"] = hashtable3["Value"].ToString();
