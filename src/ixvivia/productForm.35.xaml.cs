@@ -111,7 +111,7 @@ namespace ixvivia
 
                 for (int i = 0; i < EB0FXWfiiAq.Length; i++)
                 {
-                    if (((ComboBox)EB0FXWfiiAq[i]).Tag.ToString() == cmb.Tag.ToString() && ((ComboBox)EB0FXWfiiAq[i]).SelectedItem != null && EB0FXWfiiAq[i] != null && EB0FXWfiiAq[i].GetType().ToString() == "System.Windows.Controls.ComboBox")
+                    if (EB0FXWfiiAq[i] != null && EB0FXWfiiAq[i].GetType().ToString() == "System.Windows.Controls.ComboBox" && ((ComboBox)EB0FXWfiiAq[i]).Tag.ToString() == cmb.Tag.ToString() && ((ComboBox)EB0FXWfiiAq[i]).SelectedItem != null)
                     {
                         ((ComboBox)EB0FXWfiiAq[i]).DataContext = ((DataRowView)((ComboBox)EB0FXWfiiAq[i]).SelectedItem)["value_id"].ToString();
                     }
@@ -163,9 +163,11 @@ namespace ixvivia
                 // The cell value is read in the same way as in rowEdited.
                 string text = e.Column.GetCellContent((DataRowView)e.Row.DataContext).GetType().ToString() == "System.Windows.Controls.TextBlock" ? ((TextBlock)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Text : (e.Column.GetCellContent((DataRowView)e.Row.DataContext).GetType().ToString() == "System.Windows.Controls.CheckBox" ? ((CheckBox)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Tag.ToString() : ((TextBox)e.Column.GetCellContent((DataRowView)e.Row.DataContext)).Text);
 
-                // Only the row's updated_at is written here, stamped with the current local time.
-                string sql = "UPDATE serino_list SET updated_at=@updated_at WHERE id=@id";
+                // The edited column and the row's updated_at are written here, stamped with the
+                // current local time.
+                string sql = "UPDATE serino_list SET '" + ((DataRowView)e.Row.DataContext).Row.Table.Columns[((System.Windows.Data.Binding)((DataGridBoundColumn)e.Column).Binding).Path.Path].Caption + "'=@DATA, updated_at=@updated_at WHERE id=@id";
                 Hashtable ht = new Hashtable();
+                ht["DATA"] = text;
                 ht["updated_at"] = DateTime.Now.ToString(genel.vYVzSV9f9r);
                 ht["id"] = ((DataRowView)e.Row.DataContext)["id"].ToString();
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(sql, ht);
