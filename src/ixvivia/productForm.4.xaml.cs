@@ -92,7 +92,9 @@ namespace ixvivia
             c_kdv.IsEnabled = true;
             pPdF1rt9R5B = false;
             barcode.IsReadOnly = false;
+            gtin.IsReadOnly = false;
             c_currencyType.IsReadOnly = false;
+            c_currencyType.IsEnabled = true;
             c_n11_discountType.IsReadOnly = false;
 
             // FEyF34x7ZXY must hold at least one row before FillForm is called. Only row 0 is
