@@ -330,7 +330,7 @@ namespace ixvivia
                         if (niss_cat.Rows.Count > 0)
                         {
                             name = niss_cat.Rows[0]["name"].ToString();
-                            dt2.Rows.Add(new object[] { niss_cat.Rows[0]["category_id"].ToString(), name, camel_name(dt, niss_cat.Rows[0]["category_id"].ToString()) });
+                            dt2.Rows.Add(new object[] { niss_cat.Rows[0]["category_id"].ToString(), name, camel_name(dt, item.category_id.ToString()) });
                         }
                     }
 
@@ -365,13 +365,18 @@ namespace ixvivia
 
         /// <summary>
         /// Joins the value column of up to 50 rows of the given category with commas, e.g. values
-        /// x, y, z give "x,y,z". CopyToDataTable throws when no row matches.
+        /// x, y, z give "x,y,z". An empty string is returned when no row matches.
         /// </summary>
         string camel_name(DataTable dt, string category_id)
         {
             StringBuilder ful_name = new StringBuilder();
 
-            DataTable qwrr = dt.AsEnumerable().Where(row => row["category_id"].ToString() == category_id).Take(50).CopyToDataTable();
+            var matched = dt.AsEnumerable().Where(row => row["category_id"].ToString() == category_id).Take(50).ToList();
+            if (matched.Count == 0)
+            {
+                return "";
+            }
+            DataTable qwrr = matched.CopyToDataTable();
             int eww = 1;
             foreach (DataRow row in qwrr.Rows)
             {
@@ -395,9 +400,9 @@ namespace ixvivia
             {
 
 
-                // A missing Marka key throws here, and the catch below clears the panel and logs
-                // the error.
-                string product_value = content["Marka"].ToString();
+                // A missing Marka key leaves product_value null, so the brand-based lookup below
+                // is skipped.
+                string product_value = content["Marka"]?.ToString();
                 // QytFXFvwTyh and wD4FXKrj7He are sized from this table, one field and one label
                 // per spec row, in the same order.
                 Um5F3r4hSYJ = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.q_category_specs_r(category_id);
