@@ -80,7 +80,7 @@ namespace ixvivia
 					this.iC4F1u8Qonv.Sort = "spec";
 					// The filter is applied before ToTable, so the copied table holds only the
 					// matches, in "spec" order.
-					this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%" + EscapeLikeValue(comboBox.Text) + "%'", Array.Empty<object>());
+					this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
 					itemsSource = this.iC4F1u8Qonv.ToTable();
 					// Caps the list at the first 100 sorted matches. CopyToDataTable runs only
 					// when there are more than 100 rows, so it is never handed an empty sequence.
@@ -91,7 +91,7 @@ namespace ixvivia
 					comboBox.ItemsSource = itemsSource.DefaultView;
 					return;
 				}
-				this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%" + EscapeLikeValue(comboBox.Text) + "%'", Array.Empty<object>());
+				this.iC4F1u8Qonv.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text));
 				itemsSource = this.iC4F1u8Qonv.ToTable();
 				while (itemsSource.Rows.Count > 100)
 				{
@@ -151,10 +151,10 @@ namespace ixvivia
 							break;
 						}
 					}
-					text2 = " and opsType = '" + text3 + "' ";
+					text2 = " opsType = '" + text3 + "' and ";
 				}
 				DataTable itemsSource = new DataTable();
-				this.iC4F1u8Qonv.RowFilter = string.Format(text2 + "and title like '%" + EscapeLikeValue(comboBox.Text) + "%'", Array.Empty<object>());
+				this.iC4F1u8Qonv.RowFilter = text2 + string.Format("title like '%{0}%'", EscapeLikeValue(comboBox.Text));
 				itemsSource = this.iC4F1u8Qonv.ToTable();
 				while (itemsSource.Rows.Count > 100)
 				{
@@ -208,7 +208,7 @@ namespace ixvivia
 							break;
 						}
 					}
-					this.iC4F1u8Qonv.RowFilter = string.Format("opsType = '" + text2, Array.Empty<object>());
+					this.iC4F1u8Qonv.RowFilter = string.Format("opsType = '" + text2 + "'", Array.Empty<object>());
 				}
 			}
 			itemsSource = this.iC4F1u8Qonv.ToTable();
@@ -260,7 +260,7 @@ namespace ixvivia
 				this.upoF1wlr5h0 = dataTable2.DefaultView;
 				this.upoF1wlr5h0.Sort = "spec";
 				// A '(' in the typed text is replaced by a space before escaping.
-				this.upoF1wlr5h0.RowFilter = string.Format("spec like '%" + EscapeLikeValue(comboBox.Text.Replace("(", " ")) + "%'", Array.Empty<object>());
+				this.upoF1wlr5h0.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
 				dataTable = this.upoF1wlr5h0.ToTable();
 				while (dataTable.Rows.Count > 100)
 				{
@@ -269,7 +269,7 @@ namespace ixvivia
 				comboBox.ItemsSource = dataTable.DefaultView;
 				return;
 			}
-			this.upoF1wlr5h0.RowFilter = string.Format("spec like '%" + EscapeLikeValue(comboBox.Text.Replace("(", " ")) + "%'", Array.Empty<object>());
+			this.upoF1wlr5h0.RowFilter = string.Format("spec like '%{0}%'", EscapeLikeValue(comboBox.Text.Replace("(", " ")));
 			dataTable = this.upoF1wlr5h0.ToTable();
 			while (dataTable.Rows.Count > 100)
 			{
