@@ -28,8 +28,8 @@ namespace ixvivia
                 {
                     Hashtable nVariant = new Hashtable();
                     // Read once per variant from the form's VAT box; it is zeroed below when
-                    // tbl_option is "1"... no, when tbl_option is "0", so the price division
-                    // further down is then a no-op.
+                    // tbl_option is "1"... no, when tbl_option is "0"; the price division
+                    // further down reads the VAT box directly.
                     double kdv = genel.doubleConvert(c_kdv.Text);
 
                     if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["tbl_option"].ToString() == "0")
@@ -74,9 +74,9 @@ namespace ixvivia
                             if (PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c["tbl_option"].ToString() == "0")
                             {
                                 // Strips VAT from the entered gross price, rounded to 4 places.
-                                // Because kdv was forced to 0 in this branch, the divisor is 1
-                                // here, e.g. 118 stays 118.
-                                value0 = Math.Round(genel.doubleConvert(variantRow[AllMarketSetting["default_std"].ToString()].ToString()) / (1 + (kdv / 100d)), 4);
+                                // The rate comes from the form's VAT box, e.g. 118 at 18 becomes
+                                // 100.
+                                value0 = Math.Round(genel.doubleConvert(variantRow[AllMarketSetting["default_std"].ToString()].ToString()) / (1 + (genel.doubleConvert(c_kdv.Text) / 100d)), 4);
                             }
                             else
                             {
