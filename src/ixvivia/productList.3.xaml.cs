@@ -14,8 +14,8 @@ namespace ixvivia
     {
         /// <summary>
         /// Wraps the header of each filterable column in an expander holding filter inputs; the
-        /// column header text becomes the expander header. The three blocks run in turn for the
-        /// same column, so a column passing a later check gets its header replaced again.
+        /// column header text becomes the expander header. The three blocks form one chain, so
+        /// each column gets at most one expander header.
         /// </summary>
         public void datagrid_column_filter()
         {
@@ -71,16 +71,15 @@ namespace ixvivia
                     stackPanel.Children.Add(expander);
                     col.Header = stackPanel;
                 }
-                // Same check as the first half of the condition above, so a column flagged "true"
-                // has its two-box header replaced here by a single box.
-                if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "true")
+                // A "V1" column gets a single box, the header the list's filter reads for "V1"
+                // (productList.2); only reached when the block above did not run.
+                else if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "V1")
                 {
                     StackPanel stackPanel = new StackPanel();
                     stackPanel.HorizontalAlignment = HorizontalAlignment.Center;
                     Expander expander = new Expander();
-                    // By now the header may already be the StackPanel from the block above, in
-                    // which case ToString yields the panel's type name rather than the column
-                    // caption.
+                    // The header is still the column caption here, as the block above did not
+                    // run.
                     expander.Header = col.Header.ToString();
                     ControlTemplate template1 = (ControlTemplate)this.FindResource("ExpanderTemplate1");
                     expander.Template = template1;
@@ -100,9 +99,9 @@ namespace ixvivia
                     stackPanel.Children.Add(expander);
                     col.Header = stackPanel;
                 }
-                // Same check again, so for a flagged column this block runs last and its two date
-                // pickers are the header that remains.
-                if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "true")  //product date field
+                // A "V3" column gets the two date pickers the list's filter reads for "V3"; only
+                // reached when neither block above ran.
+                else if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "V3")  //product date field
                 {
                     StackPanel stackPanel = new StackPanel();
                     stackPanel.HorizontalAlignment = HorizontalAlignment.Center;
