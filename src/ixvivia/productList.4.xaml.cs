@@ -159,6 +159,8 @@ namespace ixvivia
 
                 Action action = new Action(() =>
                 {
+                  try
+                  {
                     // The product ID is parsed as an Int32 here, while the other handlers convert
                     // it to a long.
                     string digerNotlar22 = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.getMissingAttributes(Convert.ToInt32(data["productID"]));
@@ -171,6 +173,11 @@ namespace ixvivia
                         data["masterWarning"] = "";
                     else
                         data["masterWarning"] = "Servis Eksiklikleri";
+                  }
+                  catch (Exception ex)
+                  {
+                    Logging.LogHelper.writeLog(0, "", "", "Hata" + ex.ToString(), 0, null);
+                  }
                 });
                 // Background priority lets the grid finish committing the edit before the
                 // missing-attribute check runs and writes to the row.
