@@ -79,7 +79,7 @@ namespace ixvivia
 
         /// <summary>
         /// Same steps as deleteProduct: permission check, then a Yes/No confirmation, then one
-        /// statement over the "@"-prefixed id list. Nothing runs unless the user answers Yes.
+        /// statement over the comma-joined id list. Nothing runs unless the user answers Yes.
         /// </summary>
         private void runSelectedProductsQuery(object sender, RoutedEventArgs e)
         {
@@ -94,13 +94,13 @@ namespace ixvivia
                 string idList = "";
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    idList += "@" + genel.longConvert(row["productId"].ToString()) + ",";
+                    idList += genel.longConvert(row["productId"].ToString()) + ",";
                 }
 
                 idList = idList.TrimEnd(',');
 
                 // The id list is placed straight after the fixed text and followed by ")". With
-                // rows 12 and 7 selected, the text ends in "@12,@7)". With nothing selected, it
+                // rows 12 and 7 selected, the text ends in "12,7)". With nothing selected, it
                 // ends in ")" alone.
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("QUERY_PLACEHOLDER" + idList + ")", new Hashtable());
                 MessageBox.Show("DONE_MESSAGE_PLACEHOLDER");
@@ -383,7 +383,7 @@ namespace ixvivia
                 string productIds = "";
                 foreach (DataRowView row in dataGrid1.SelectedItems)
                 {
-                    productIds += "@" + genel.longConvert(row["productId"].ToString()) + ",";
+                    productIds += genel.longConvert(row["productId"].ToString()) + ",";
                 }
 
                 productIds = productIds.TrimEnd(',');
