@@ -590,7 +590,7 @@ namespace ixvivia
             BitmapImage bi = new BitmapImage();
             try
             {
-                using (FileStream fs = new FileStream(img, FileMode.Open))
+                using (FileStream fs = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bi.BeginInit();
                     bi.StreamSource = fs;

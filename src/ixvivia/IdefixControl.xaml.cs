@@ -1100,7 +1100,7 @@ namespace ixvivia
 
             try
             {
-                using (var streamReader = new FileStream(img, FileMode.Open))
+                using (var streamReader = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bi3.BeginInit();
                     bi3.StreamSource = streamReader;

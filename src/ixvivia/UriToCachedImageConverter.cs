@@ -16,7 +16,7 @@ namespace ixvivia
                 var image = new BitmapImage();
                 try
                 {
-                    using (var stream = new FileStream(value.ToString(), FileMode.Open))
+                    using (var stream = new FileStream(value.ToString(), FileMode.Open, FileAccess.Read))
                     {
                         image.BeginInit();
                         image.StreamSource = stream;

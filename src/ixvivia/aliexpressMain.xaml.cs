@@ -1214,7 +1214,7 @@ namespace ixvivia
             BitmapImage logo = new BitmapImage();
             try
             {
-                using (var stream = new FileStream(img, FileMode.Open))
+                using (var stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     logo.BeginInit();
                     logo.StreamSource = stream;

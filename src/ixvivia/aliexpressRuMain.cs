@@ -1013,7 +1013,7 @@ namespace ixvivia
 			BitmapImage bitmapImage = new BitmapImage();
 			try
 			{
-				using (FileStream fileStream = new FileStream(img, FileMode.Open))
+				using (FileStream fileStream = new FileStream(img, FileMode.Open, FileAccess.Read))
 				{
 					bitmapImage.BeginInit();
 					bitmapImage.StreamSource = fileStream;

@@ -468,7 +468,7 @@ namespace ixvivia
             BitmapImage bimg = new BitmapImage();
             try
             {
-                using (FileStream fs = new FileStream(img, FileMode.Open))
+                using (FileStream fs = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bimg.BeginInit();
                     bimg.StreamSource = fs;

@@ -1037,7 +1037,7 @@ namespace ixvivia
                 // OnLoad reads the whole image during EndInit, so the stream can be closed when
                 // the using block ends. Freeze lets the bitmap be used from any thread. Any
                 // failure returns null, which shows no image.
-                using (FileStream fileStream = new FileStream(img, FileMode.Open))
+                using (FileStream fileStream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bi.BeginInit();
                     bi.StreamSource = (Stream)fileStream;

@@ -163,7 +163,7 @@ namespace ixvivia
             try
             {
 
-                using (FileStream str = new FileStream(img, FileMode.Open))
+                using (FileStream str = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     Imaj.BeginInit();
                     Imaj.StreamSource = str;

@@ -781,7 +781,7 @@ namespace ixvivia
             BitmapImage logo = new BitmapImage();
             try
             {
-                using (FileStream s = new FileStream(img, FileMode.Open))
+                using (FileStream s = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     logo.BeginInit();
                     logo.StreamSource = s;

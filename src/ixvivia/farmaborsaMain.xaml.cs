@@ -825,7 +825,7 @@ namespace ixvivia
             BitmapImage bitmapImage = new BitmapImage();
             try
             {
-                using (FileStream streamSource = new FileStream(img, FileMode.Open))
+                using (FileStream streamSource = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bitmapImage.BeginInit();
                     bitmapImage.StreamSource = streamSource;

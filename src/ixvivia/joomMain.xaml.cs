@@ -701,7 +701,7 @@ namespace ixvivia
      
                 try
                 {
-                    using (var stream = new FileStream(img, FileMode.Open))
+                    using (var stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                     {
                         logo.BeginInit();
                         logo.StreamSource = stream;

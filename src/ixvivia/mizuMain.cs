@@ -842,7 +842,7 @@ namespace ixvivia {
             BitmapImage bitmap = new BitmapImage();
             try
             {
-                using (FileStream fileStream = new FileStream(img, System.IO.FileMode.Open))
+                using (FileStream fileStream = new FileStream(img, System.IO.FileMode.Open, System.IO.FileAccess.Read))
                 {
                     bitmap.BeginInit();
                     bitmap.StreamSource = fileStream;

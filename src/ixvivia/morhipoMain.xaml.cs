@@ -859,7 +859,7 @@ namespace ixvivia
                 // OnLoad caching reads the whole image before the stream closes, and Freeze makes
                 // the bitmap usable after that. A missing or unreadable file gives null, so no
                 // image is shown.
-                using (FileStream stream = new FileStream(img, FileMode.Open))
+                using (FileStream stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bitmapImage.BeginInit();
                     bitmapImage.StreamSource = stream;

@@ -1036,7 +1036,7 @@ namespace ixvivia
                 // CacheOption OnLoad reads the whole image before the stream closes, so the file
                 // is not kept locked. Freeze makes the image usable across threads. Any failure
                 // returns null, which leaves the image blank.
-                using (var stream = new FileStream(img, FileMode.Open))
+                using (var stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     image.BeginInit();
                     image.StreamSource = stream;

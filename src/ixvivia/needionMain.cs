@@ -954,7 +954,7 @@ namespace ixvivia
 			BitmapImage bitmapImage = new BitmapImage();
 			try
 			{
-				using (FileStream stream = new FileStream(img, FileMode.Open))
+				using (FileStream stream = new FileStream(img, FileMode.Open, FileAccess.Read))
 				{
 					bitmapImage.BeginInit();
 					bitmapImage.StreamSource = stream;

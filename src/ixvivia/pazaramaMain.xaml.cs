@@ -1050,7 +1050,7 @@ namespace ixvivia
             BitmapImage bitmap = new BitmapImage();
             try
             {
-                using (FileStream stream = new FileStream(img, FileMode.Open))
+                using (FileStream stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bitmap.BeginInit();
                     bitmap.StreamSource = stream;

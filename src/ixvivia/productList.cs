@@ -379,7 +379,7 @@ namespace ixvivia {
             try {
                 // FileMode.Open throws when the file does not exist, and the catch below turns
                 // that into null.
-                using (FileStream stream = new FileStream(img, FileMode.Open)) {
+                using (FileStream stream = new FileStream(img, FileMode.Open, FileAccess.Read)) {
                     bitmap_img.BeginInit();
                     bitmap_img.StreamSource = stream;
                     // OnLoad reads all the pixels during EndInit. Without it, the bitmap would

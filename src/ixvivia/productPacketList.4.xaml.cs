@@ -210,7 +210,7 @@ namespace ixvivia
                 // file is not kept locked; Freeze lets the bitmap be used off the creating thread.
                 // Any failure, such as a missing file, yields null and leaves the Image empty.
                 BitmapImage src = new BitmapImage();
-                using (var stream = new FileStream(img, FileMode.Open))
+                using (var stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     src.BeginInit();
                     src.StreamSource = stream;

@@ -337,7 +337,7 @@ namespace ixvivia
             {
                 // The stream is closed at the end of the using block, so the image has to be fully
                 // decoded before that.
-                using (Stream BitmapStream = new FileStream(img, FileMode.Open))
+                using (Stream BitmapStream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bi.BeginInit();
                     bi.StreamSource = BitmapStream;

@@ -985,7 +985,7 @@ namespace ixvivia
             {
                 // OnLoad reads the whole image before the stream is closed, and Freeze lets the
                 // bitmap be used outside the thread that created it.
-                using (FileStream stream = new FileStream(img, FileMode.Open))
+                using (FileStream stream = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     bitmap.BeginInit();
                     bitmap.StreamSource = stream;

@@ -792,7 +792,7 @@ namespace ixvivia
                 // CacheOption OnLoad reads the whole file before the stream is disposed, and
                 // Freeze lets the image be used across threads. A missing or unreadable file
                 // returns null, which leaves the Image empty.
-                using (FileStream fs = new FileStream(img, FileMode.Open))
+                using (FileStream fs = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     destination.BeginInit();
                     destination.StreamSource = fs;
