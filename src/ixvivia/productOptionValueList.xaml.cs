@@ -773,7 +773,7 @@ namespace ixvivia
             }
             foreach (DataRow store in stores.Rows)
             {
-                if (genel.decimalConvert(store["price"].ToString()) != genel.decimalConvert(price_row[store["price_column"].ToString()].ToString()))
+                if (genel.decimalConvert(row[store["price_column"].ToString()].ToString()) != genel.decimalConvert(price_row[store["price_column"].ToString()].ToString()))
                 {
                     changed = true;
                 }
