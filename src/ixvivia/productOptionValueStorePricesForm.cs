@@ -105,7 +105,7 @@ public class productOptionValueStorePricesForm : Window, IComponentConnector
 	private void datagrid_store_prices_CellEditEnding(object sender, DataGridCellEditEndingEventArgs e)
 	{
 		DataRowView item = e.Row.Item as DataRowView;
-		DataGridTextColumn dataGridTextColumn = (DataGridTextColumn)((DataGrid)sender).CurrentColumn;
+		DataGridTextColumn dataGridTextColumn = (DataGridTextColumn)e.Column;
 		Action action = new StorePriceUpdate
 		{
 			owner = this,
