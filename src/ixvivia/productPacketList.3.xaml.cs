@@ -246,7 +246,7 @@ namespace ixvivia
                     // Each id is written into the SQL text with a leading comma, so one selected
                     // row gives " ,5 " and two give " ,5  ,7 "; longConvert turns each cell into a
                     // number before it is joined.
-                    selectedids += @" ," + genel.longConvert(drv["Kqx39lLvtT8tewdABaLk"].ToString()) + @" ";
+                    selectedids += @" ," + genel.longConvert(drv["CNvZrXxrTjw05pmIoLOP"].ToString()) + @" ";
                     // selectlist is filled here but is not read anywhere later in this method.
                     selectlist.Add(genel.longConvert(drv["uQ5weJwNk4IJUdAU7dTs"].ToString()));
                 }
@@ -349,13 +349,12 @@ namespace ixvivia
                 DataTable noOptDT = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql, hs1);
                 // The column name from settings is joined into the SQL text rather than passed as
                 // a parameter, because a parameter cannot name a column; only @id is bound.
-                string sql2 = @"SELECT J6ETU7S6xkSemsoF6xp9,zwCxxRUmjBkDlj4v6YBj from products where AoybMWGpjlcxBCuB5dZy  = @id and  " + k + " >=0";
+                string sql2 = @"SELECT J6ETU7S6xkSemsoF6xp9,zwCxxRUmjBkDlj4v6YBj,Kqx39lLvtT8tewdABaLk," + k + " from products where AoybMWGpjlcxBCuB5dZy  = @id and  " + k + " >=0";
                 Hashtable hs = new Hashtable();
                 hs["@id"] = p;
                 DataTable productsDT = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e(sql2, hs);
-                // One Hashtable is reused across the inner loop, so an option_value_id set for one
-                // product carries into the next product's insert when the next picker returns no
-                // value.
+                // One Hashtable is reused across the inner loop; option_value_id is cleared for each
+                // product so a value set for one product does not carry into the next insert.
                 Hashtable hash = new Hashtable();
                 // An option with no matching product row, or whose settings column is below zero,
                 // is skipped for every selected product.
@@ -374,6 +373,7 @@ namespace ixvivia
                         // "12.50".
                         hash["price"] = maliyet.ToString("0.00");
                         hash["price_prefix"] = 0;
+                        hash.Remove("option_value_id");
                         // When option values exist, a value picker opens once per selected
                         // product; if the user picks none, the row is inserted without
                         // option_value_id.
