@@ -294,9 +294,8 @@ namespace ixvivia
 
                         Hashtable method_info = new Hashtable();
                         method_info.Add("specific_option", specificOptions.ToString(Formatting.None));
-                        // A "color" key is required here. Without it the indexer returns null, the
-                        // call throws and the save is skipped.
-                        if (specificOptions["color"].ToString() != "")
+                        // The color fields are added only when a "color" key is present.
+                        if (specificOptions["color"] != null && specificOptions["color"].ToString() != "")
                         {
                             method_info.Add("color_id", ((string)(specificOptions["color"]["value_id"]).ToString()));
                             method_info.Add("color_name", ((string)(specificOptions["color"]["value_name"]).ToString()));
@@ -331,7 +330,7 @@ namespace ixvivia
                                 PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.ItemElektra(new Hashtable {
                                     { "category_id", category_id },
                                     { "value_id", ((string)value["value_id"]).ToString() },
-                                    { "value_name", ((string)value["name"]).ToString() },
+                                    { "value_name", ((string)value["value_name"]).ToString() },
                                     { "name", name_specific }
                                 });
                             }
