@@ -117,7 +117,7 @@ namespace ixvivia
                 }
                 if (collections.datagrid_column_filter_list(a.SortMemberPath.ToString()) == "like")
                 {
-                    var start_txt = (TextBox)((StackPanel)((Expander)((StackPanel)a.Header).Children[0]).Content).Children[0];
+                    var start_txt = (TextBox)((StackPanel)((Expander)((StackPanel)a.Header).Children[0]).Content).Children[1];
                     var msg = "";
                     // Multi-line input becomes a quoted list. For example, "a\r\n b \r\nc" gives
                     // "'a','b','c'": lines are trimmed and empty lines dropped. Single-line input
