@@ -38,15 +38,6 @@ namespace ixvivia
         }
 
         /// <summary>
-        /// The single value (a count) the given SQL selects for the product; the SQL stays as the
-        /// caller wrote it and the product id and index travel beside it.
-        /// </summary>
-        public static long dbProcessSelectValue(string sql, long product_id, int index)
-        {
-            return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("dbProcessSelectValue", new object[] { sql, product_id, index }, 400000)["data"].ToString());
-        }
-
-        /// <summary>
         /// Inserts a product option type with the given values and returns its new id.
         /// </summary>
         public static long dbProductOptionTypeInsert(Hashtable values)

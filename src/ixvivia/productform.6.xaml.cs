@@ -286,11 +286,11 @@ namespace ixvivia
                     {
                         // An option value without a default B2C price disables the minimum bound,
                         // and one with a zero or empty B2C price disables the maximum.
-                        if (genel.dbProcessSelectValue("SELECT COUNT(*) as count FROM product_option_value WHERE b2c_price_default is NULL OR b2c_price_default = ''", id, 0) > 0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price_default is NULL OR b2c_price_default = '')", new Hashtable { { "@id", id } }).Rows.Count > 0)
                         {
                             trendyol_price_min.IsEnabled = false;
                         }
-                        if (genel.dbProcessSelectValue("SELECT COUNT(*) as count FROM product_option_value WHERE b2c_price = 0 OR b2c_price = '' OR b2c_price is null ", id, 0) > 0)
+                        if (r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("SELECT * FROM product_option_value WHERE product_id = @id AND (b2c_price = 0 OR b2c_price = '' OR b2c_price is null)", new Hashtable { { "@id", id } }).Rows.Count > 0)
                         {
                             trendyol_price_max.IsEnabled = false;
                         }
