@@ -95,7 +95,7 @@ namespace ixvivia
             }
             data_trend = getServerData(param, url);
 
-            this.product_analysis_day(data_trend, url, param);
+            this.trendyol_product_analysis_day(data_trend, url, param);
         }
 
         private void hepsiburada_gridAnalysisday_Loaded(object sender, System.Windows.RoutedEventArgs e)
@@ -118,7 +118,7 @@ namespace ixvivia
             }
             data_hepsiburada = getServerData(param, url);
 
-            this.product_analysis_day(data_hepsiburada, url, param);
+            this.hepsiburada_product_analysis_day(data_hepsiburada, url, param);
         }
 
 
