@@ -83,9 +83,10 @@ namespace ixvivia
             try
             {
                 string tt = tb_answer.Text;
-                // The reply is sent before anything is saved. If this throws, setAnswer is skipped
-                // and the stored record stays unanswered.
-                trendyol.replyMessage(mesaj_id, tt);
+                // The reply is sent before anything is saved. If this throws or returns false,
+                // setAnswer is skipped and the stored record stays unanswered.
+                if (!trendyol.replyMessage(mesaj_id, tt))
+                    throw new Exception("Trendyol mesaj cevabı gönderilemedi.");
                 
                 Hashtable htt = new Hashtable();
                 htt["@cevap"] = tb_answer.Text;
