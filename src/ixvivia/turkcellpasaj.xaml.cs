@@ -256,11 +256,11 @@ namespace ixvivia
                 h["error"] = (this.error.IsChecked == true ? "2" : "");
                 h = this.f.ui_filter(h);
 
-                // This loop writes the same checkboxes again under their control names
-                // ("send_turkcellpasaj", "error"). Because the status keys above share those
-                // names, it overwrites them with "true"/"false"/null.
+                // This loop writes the panel's checkboxes under their control names. The status
+                // boxes ("send_turkcellpasaj", "error") are skipped so the coded keys above are kept.
                 foreach (CheckBox item in ((WrapPanel)FindName("filter")).Children)
                 {
+                    if (item == this.send_turkcellpasaj || item == this.error) continue;
                     h[item.Name] = (item.IsChecked == true ? "true" : item.IsChecked == false ? "false" : null);
                 }
                 foreach (DataGridColumn c in dt_product_turkcellpasaj.Columns)
