@@ -48,7 +48,8 @@ namespace ixvivia
         void event_date_start_save(object sender, RoutedEventArgs e)
         {
             // Each product gets its own request. A product that throws is skipped and the loop
-            // carries on, so a partial run still shows the completion message.
+            // carries on; if any product failed, an error is shown instead of the completion message.
+            bool failed = false;
             foreach (long product_id in product_ids)
             {
                 try
@@ -62,9 +63,14 @@ namespace ixvivia
                     // were.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
                 }
-                catch (Exception) { }
+                catch (Exception) { failed = true; }
             }
-            // The message appears even if every product failed, and the dialog closes after it.
+            if (failed)
+            {
+                System.Windows.MessageBox.Show("Bazı ürünlerin tarihleri kaydedilemedi.");
+                return;
+            }
+            // The completion message appears only if every product was saved, and the dialog closes after it.
             System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1676378108 >> 6 ^ 26486279));
             this.Close();
         }
@@ -74,6 +80,7 @@ namespace ixvivia
         /// </summary>
         void event_date_end_save(object sender, RoutedEventArgs e)
         {
+            bool failed = false;
             foreach (long product_id in product_ids)
             {
                 try
@@ -82,7 +89,12 @@ namespace ixvivia
                     upd_product[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1291551628 ^ 1291467492)] = genel.jNKJ6QUJk0(date_end.ToString()).ToString(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(1379084110)) ^ -1378413800));
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
                 }
-                catch (Exception) { }
+                catch (Exception) { failed = true; }
+            }
+            if (failed)
+            {
+                System.Windows.MessageBox.Show("Bazı ürünlerin tarihleri kaydedilemedi.");
+                return;
             }
             System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-655669231 ^ 655309846));
             this.Close();
