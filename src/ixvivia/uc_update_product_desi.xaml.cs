@@ -53,6 +53,7 @@ namespace ixvivia
         {
             // The same field set is built again for each product. One that throws is skipped and
             // the rest still run.
+            List<string> errors = new List<string>();
             foreach (long product_id in product_ids)
             {
                 try
@@ -88,9 +89,14 @@ namespace ixvivia
                     if (upd_product.Count > 0)
                         PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(upd_product, product_id);
                 }
-                catch (Exception) { }
+                catch (Exception ex) { errors.Add(product_id + ": " + ex.Message); }
             }
-            // This message shows even when nothing was sent or every product failed.
+            if (errors.Count > 0)
+            {
+                System.Windows.MessageBox.Show("Bazı ürünler güncellenemedi:" + Environment.NewLine + string.Join(Environment.NewLine, errors));
+                return;
+            }
+            // This message shows even when nothing was sent.
             System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~1982248345 ^ -1983725154));
             this.Close();
         }
