@@ -46,6 +46,7 @@ namespace ixvivia
         {
             // One request per product. The id is placed between a fixed prefix and suffix, and an
             // empty Hashtable is sent, so all of the meaning is carried by the built string.
+            bool failed = false;
             foreach (long product_id in product_ids)
             {
                 try
@@ -57,11 +58,14 @@ namespace ixvivia
                     else
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(644900547 ^ 643181601) + product_id.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1209081926 ^ 1209139118), new Hashtable());
                 }
-                catch (Exception) { }
+                catch (Exception) { failed = true; }
             }
-            // This message shows after the loop whether or not any request failed, because
-            // exceptions are swallowed for each product.
-            System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997988516));
+            // This message shows after the loop only when every request succeeded; otherwise
+            // an error message is shown instead.
+            if (failed)
+                System.Windows.MessageBox.Show("Bazı ürünler güncellenemedi.");
+            else
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1997367644 ^ 1997988516));
             this.Close();
         }
 
@@ -71,6 +75,7 @@ namespace ixvivia
         /// </summary>
         void event_domestic_no(object sender, RoutedEventArgs e)
         {
+            bool failed = false;
             foreach (long product_id in product_ids)
             {
                 try
@@ -80,9 +85,12 @@ namespace ixvivia
                     else
                         r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(998317475 - 1644501581) ^ -648394586) + product_id.ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(226356521 ^ 226308801), new Hashtable());
                 }
-                catch (Exception) { }
+                catch (Exception) { failed = true; }
             }
-            System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38235256));
+            if (failed)
+                System.Windows.MessageBox.Show("Bazı ürünler güncellenemedi.");
+            else
+                System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1820822062 - -1781179038) ^ -38235256));
             this.Close();
         }
     }
