@@ -23,6 +23,8 @@ namespace ixvivia
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             // Each product is updated on its own, so a failure on one does not stop the rest.
+            int failed = 0;
+            string lastError = "";
             foreach(Int64 product_id in product_ids_)
             {
                 try
@@ -39,12 +41,17 @@ namespace ixvivia
                 }
                 catch(Exception err)
                 {
+                    failed++;
+                    lastError = err.Message;
 
                 }
                 
             }
 
-            MessageBox.Show("İşlem Tamamlandı..");
+            if (failed > 0)
+                MessageBox.Show(failed + " ürün güncellenemedi: " + lastError);
+            else
+                MessageBox.Show("İşlem Tamamlandı..");
             Close();
         }
     }
