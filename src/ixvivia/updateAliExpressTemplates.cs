@@ -43,6 +43,7 @@ namespace ixvivia
 
         private void Button_Click(object sender, RoutedEventArgs e)
         {
+            List<long> failed_ids = new List<long>();
             foreach (long pid in product_ids)
             {
                 try
@@ -53,14 +54,17 @@ namespace ixvivia
                     ht["aliexpress_freight_type"] = aliexpress_freight_type.SelectedValue?.ToString() ?? "";
                     ht["aliexpress_service_type"] = aliexpress_service_type.SelectedValue?.ToString() ?? "";
                     // Each product gets its own Hashtable and UPDATE. A failure on one id is
-                    // swallowed and the loop carries on with the next.
+                    // recorded and the loop carries on with the next.
                     ht["id"] = pid;
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET aliexpress_freight_type = @aliexpress_freight_type, aliexpress_service_type = @aliexpress_service_type WHERE id = @id", ht);
                 }
-                catch (Exception ee) { }
+                catch (Exception ee) { failed_ids.Add(pid); }
             }
-            // This message is shown even when some or all of the updates threw.
-            MessageBox.Show("Alınan kategoriler güncellendi.");
+            // The success message is shown only when none of the updates threw.
+            if (failed_ids.Count > 0)
+                MessageBox.Show("Bazı ürünler güncellenemedi: " + string.Join(", ", failed_ids));
+            else
+                MessageBox.Show("Alınan kategoriler güncellendi.");
             Close();
         }
     }
