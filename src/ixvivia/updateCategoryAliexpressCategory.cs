@@ -14,8 +14,8 @@ namespace ixvivia
     public partial class updateCategoryAliexpressCategory : Window
     {
         /// <summary>
-        /// Stays 0 for the life of the window, so the saved-value lookup in
-        /// setCategoryAliexpressaValues always queries with 0 and not with a selected category.
+        /// Set to the first selected category, so the saved-value lookup in
+        /// setCategoryAliexpressaValues prefills from that category.
         /// </summary>
         long id = 0;
         DataTable category_aliexpress_data;
@@ -34,6 +34,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             this.category_ids = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
 
         /// <summary>
@@ -210,6 +211,9 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
             MessageBox.Show("Kategori belirtilen alanlarla güncellendi.");

@@ -22,6 +22,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             this.category_ids = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
 
         void specs( long id )

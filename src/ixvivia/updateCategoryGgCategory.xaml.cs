@@ -23,6 +23,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             this.category_ids = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
 
         private void GgCategoryChange(object sender, RoutedEventArgs e)

@@ -13,7 +13,7 @@ namespace ixvivia
     public partial class updateCategoryN11ProCategory : Window
     {
         /// <summary>
-        /// Never assigned, so it stays 0 and every getSpec call below looks up id 0.
+        /// Set to the first selected category, so the getSpec calls below prefill from that category.
         /// </summary>
         long id;
         DataTable ozelliklerListesi;
@@ -30,6 +30,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             last_category_id = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
 
         DataTable categodeDetail;

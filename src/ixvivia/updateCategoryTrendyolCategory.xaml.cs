@@ -10,8 +10,8 @@ namespace ixvivia
     public partial class updateCategoryTrendyolCategory : Window
     {
         /// <summary>
-        /// Stays 0 and is never reassigned in this class, so the saved-value lookups below always
-        /// query with 0.
+        /// Set to the first selected category, so the saved-value lookups below prefill from that
+        /// category.
         /// </summary>
         private long id = 0;
         private DataTable dt;
@@ -25,6 +25,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             element_ids = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
         /// <summary>
         /// trendyol spec view dayı getirir
