@@ -27,6 +27,7 @@ namespace ixvivia
                 MessageBox.Show("Bpazar Kategori Alanı Boş Geçilemez");
                 return;
             }
+            bool failed = false;
             foreach (long productId in category_ids)
             {
                 try
@@ -43,7 +44,13 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı Bpazar Kategori Alanları Güncellenemedi");
+                return;
             }
             MessageBox.Show("Bpazar Kategori Alanları Güncellendi");
             Close();
