@@ -36,7 +36,7 @@ namespace ixvivia
 
         /// <summary>
         /// Writes the chosen id to every listed category. Any id of 0 ends the loop and skips the
-        /// confirmation; a failing update is ignored and the loop moves on.
+        /// confirmation; a failing update is reported once the loop ends and the window stays open.
         /// </summary>
         void button1_Click(object a, RoutedEventArgs c)
         {
@@ -46,6 +46,7 @@ namespace ixvivia
                 return;
             }
 
+            bool failed = false;
             foreach(long item in list)
             {
                 try
@@ -57,8 +58,15 @@ namespace ixvivia
                 }
                 catch(Exception)
                 {
+                    failed = true;
 
                 } 
+            }
+
+            if(failed)
+            {
+                _ = MessageBox.Show("Kayıt sırasında hata oluştu.");
+                return;
             }
 
             _ = MessageBox.Show("Kayıt Edildi.");
