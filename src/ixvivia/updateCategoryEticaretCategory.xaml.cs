@@ -35,8 +35,9 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kategori seçimi yapın");
                 return;
             }
-            // Updates are done one id at a time and each failure is swallowed, so a partial update
-            // still reports success.
+            // Updates are done one id at a time; a failure does not stop the rest, but it is
+            // reported and the window stays open.
+            bool failed = false;
             foreach (var i in this.category_ids)
             {
                 try
@@ -50,8 +51,13 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
-
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                System.Windows.MessageBox.Show("Bazı kategorilerin eticaret ID si güncellenemedi");
+                return;
             }
             System.Windows.MessageBox.Show("Kategorilerin eticaret ID si güncellendi");
             Close();
