@@ -206,9 +206,11 @@ namespace ixvivia
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString());
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
 
