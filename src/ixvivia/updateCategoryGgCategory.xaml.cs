@@ -290,6 +290,7 @@ namespace ixvivia
 
             // Each category is handled in its own try block, so an exception stops the work for
             // that category only and the loop moves on to the next one.
+            bool failed = false;
             foreach (long category_id in category_ids)
             {
                 try
@@ -317,11 +318,11 @@ namespace ixvivia
                     // saving again replaces them instead of adding duplicates.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.IUB67AM6xV(category_id.ToString());
 
-                    // The same Hashtable is reused for every row. Its keys are overwritten each
-                    // time, and a value key set for an earlier row can remain for a later row that
-                    // does not set it.
+                    // A fresh Hashtable is used for every row, so a value key set for an earlier
+                    // row cannot remain for a later row that does not set it.
                     foreach (object item in comboboklist)
                     {
+                        specificationValues = new Hashtable();
                         // Id, row key and name columns are copied from the row at the same index
                         // as the control.
                         specificationValues[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1847785865 ^ -1847696851)] = category_id;
@@ -362,12 +363,18 @@ namespace ixvivia
                         i++;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    failed = true;
                 }
             }
-            // The dialog confirms and closes even if individual categories failed inside the loop.
+            // The dialog confirms and closes only when every category was saved.
+            if (failed)
+            {
+                MessageBox.Show("HATALI");
+                return;
+            }
             MessageBox.Show("Güncellendi");
             this.Close();
         }
