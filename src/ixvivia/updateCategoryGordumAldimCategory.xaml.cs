@@ -20,9 +20,11 @@ public partial class updateCategoryGordumAldimCategory : System.Windows.Window {
         if (f == 0L) {
           return;
         }
-        // An exception for one id is swallowed and the loop moves to the next id.
+        // An exception for one id is reported and the handler stops without claiming success.
         this_function.updateCategory(new System.Collections.Hashtable(){[(object)"gordumaldim_category"] = (object)gordumaldim_category.Text}, f);
-      } catch (System.Exception) {
+      } catch (System.Exception ex) {
+        System.Windows.MessageBox.Show(ex.Message);
+        return;
       }
     }
     System.Windows.MessageBox.Show("Güncelleme Başarılı");
