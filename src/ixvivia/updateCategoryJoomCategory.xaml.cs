@@ -30,9 +30,10 @@ namespace ixvivia
 
 		private void button1_Click(object sender, RoutedEventArgs e)
 		{
+			Exception error = null;
 			foreach (long f in categoryIds)
 			{
-				// A failure on one id is dropped and the loop goes on to the next id.
+				// A failure on one id is kept and the loop goes on to the next id.
 				try
 				{
 					if (type == 1)
@@ -66,9 +67,15 @@ namespace ixvivia
 						}, f);
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					error = ex;
 				}
+			}
+			if (error != null)
+			{
+				MessageBox.Show("Bazı etiketler güncellenemedi: " + error.Message);
+				return;
 			}
 			MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-80976706 ^ -80220346));
 			Close();
