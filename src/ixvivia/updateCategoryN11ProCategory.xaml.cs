@@ -125,6 +125,7 @@ namespace ixvivia
                 MessageBox.Show("Seçim Yapmalısınız.");
                 return;
             }
+            bool hata = false;
             foreach (long category_id in last_category_id)
             {
                 try
@@ -144,11 +145,11 @@ namespace ixvivia
                     {
                         int i = 0;
 
-                        // Without a loaded attribute list, the method returns after the first
-                        // category is linked, with no message and without closing.
+                        // Without a loaded attribute list, only the category link is saved and
+                        // the next category is processed.
                         if (specs == null)
                         {
-                            return;
+                            continue;
                         }
 
                         // One hashtable is reused for every row; all four keys are overwritten on
@@ -177,10 +178,16 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-                    // Errors in linking one category are dropped silently and the next one is
-                    // tried.
+                    // Errors in linking one category are logged and the next one is tried.
+                    hata = true;
+                    Logging.LogHelper.writeLog(0, "", "", "n11Pro Kategori Eşleştirme:\nKategori Id " + category_id + "\nReceived : \n\n" + ex.ToString(), 0, null);
                     continue;
                 }
+            }
+            if (hata)
+            {
+                MessageBox.Show("Bazı Kategoriler Bağlanamadı");
+                return;
             }
             MessageBox.Show("Seçilen Alanlar Seçilen Kategoriye Bağlandı");
             this.Close();
