@@ -37,6 +37,7 @@ namespace ixvivia
                 MessageBox.Show("Lütfen bir değer seçiniz.");
                 return;
             }
+            string error = null;
             foreach(long category_id in ids)
             {
                 try
@@ -57,8 +58,13 @@ namespace ixvivia
                    
                 }catch(Exception gt)
                 {
-
+                    error = gt.Message;
                 }
+            }
+            if(error != null)
+            {
+                MessageBox.Show("Bazı güncellemeler başarısız oldu: " + error);
+                return;
             }
             MessageBox.Show("Veritabanı güncelleme tamamlanmıştır");
             this.Close();
