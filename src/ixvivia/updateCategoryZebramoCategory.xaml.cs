@@ -33,6 +33,7 @@ namespace ixvivia
                 MessageBox.Show("Boş olamaz");
                 return;
             }
+            bool failed = false;
             foreach (long category_id in category_ids)
             {
                 try
@@ -43,14 +44,19 @@ namespace ixvivia
                     {
                         return;
                     }
-                    // A failed update for one id is swallowed and the loop continues with the next
+                    // A failed update for one id is recorded and the loop continues with the next
                     // id.
                     this_function.updateCategory(new System.Collections.Hashtable() { { "zebramo_category", zebramo_category.Text } }, category_id);
                 }
                 catch (Exception)
                 {
-
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı kayıtlar güncellenemedi");
+                return;
             }
             MessageBox.Show("Güncelleme tamamlandı");
             this.Close();
