@@ -231,11 +231,12 @@ namespace ixvivia
                 return;
             }
 
+            bool failed = false;
             foreach (long category_id in category_ids)
             {
 
                 // A failure skips the rest of this category's attributes and moves on to the next
-                // category. The success message is shown either way.
+                // category. The success message is shown only when every category was saved.
                 try
                 {
                     // With no attributes loaded, the method returns here without the success
@@ -297,11 +298,16 @@ namespace ixvivia
                 }
                 catch (Exception exc)
                 {
-
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", exc.ToString());
                 }
             }
 
-
+            if (failed)
+            {
+                MessageBox.Show("Bazı kategoriler güncellenemedi");
+                return;
+            }
 
             MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.Base64Decode("S2F0ZWdvcmkgQmHFn2FyxLFsYSBHw7xuY2VsbGVuZGk="));
             Close();
