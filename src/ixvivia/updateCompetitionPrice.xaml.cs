@@ -101,8 +101,9 @@ namespace ixvivia
         /// </summary>
         private void button1_Click(object sender, RoutedEventArgs e)
         {
-            // Commas are removed before parsing, so "1,250" is read as 1250.
-            deger.Text = deger.Text.Replace(",", "");
+            // The current culture's group separator is removed before parsing, so "1,250" is read
+            // as 1250 where comma groups digits.
+            deger.Text = deger.Text.Replace(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NumberGroupSeparator, "");
             float kr;
             // float.TryParse uses the current culture's number format; an empty or non-numeric
             // value stops here before any other check.
