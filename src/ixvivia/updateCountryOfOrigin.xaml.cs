@@ -28,8 +28,9 @@ namespace ixvivia
 
         private void Update_Country_Of_Origin(object sender, RoutedEventArgs e)
         {
-            // A failing row is skipped and the loop continues, so the success message below
-            // appears even if some or all updates failed.
+            // A failing row is skipped and the loop continues; if any update failed the error is
+            // shown and the window stays open instead of the success message.
+            string error_message = null;
             foreach (long id_order in product_ids)
             {
                 try
@@ -43,9 +44,15 @@ namespace ixvivia
                         new Hashtable { { "@ulke_kodu", country_of_origin.Text.ToUpper(System.Globalization.CultureInfo.CreateSpecificCulture("en-US")) } }
                     );
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    error_message = ex.Message;
                 }
+            }
+            if (error_message != null)
+            {
+                MessageBox.Show("Bazı ürünlerin kaynak ülkesi güncellenemedi: " + error_message);
+                return;
             }
             MessageBox.Show("Kaynak Ülke Güncelleme Bilgileri Başarıyla Güncellendi");
             this.Close();
