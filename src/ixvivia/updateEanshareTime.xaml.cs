@@ -31,12 +31,13 @@ namespace ixvivia
         /// </summary>
         void Button1_Click(object sender, RoutedEventArgs e)
         {
+            List<long> failed = new List<long>();
             foreach (long product_id in product_ids)
             {
                 try
                 {
-                    // A failed update for one product is swallowed, so the rest still run and the
-                    // message appears anyway.
+                    // A failed update for one product is recorded, so the rest still run and the
+                    // failed ids are reported instead of the completion message.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable()
                 {
                     { "post_date",post_date.Text}
@@ -44,8 +45,15 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
+                    failed.Add(product_id);
 
                 }
+            }
+
+            if (failed.Count > 0)
+            {
+                System.Windows.MessageBox.Show("Tarih güncellenemeyen ürünler: " + string.Join(", ", failed));
+                return;
             }
 
             System.Windows.MessageBox.Show("Tarih Güncelleme Tamamlandı.Lütfen Servis Panelinden Eanı Tetikleyiniz.");
