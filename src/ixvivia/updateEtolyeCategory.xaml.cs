@@ -41,9 +41,10 @@ namespace ixvivia
                 MessageBox.Show("Lütfen kategori seçiniz");
                 return;
             }
+            bool failed = false;
             foreach (long p_id in product_ids)
             {
-                // A failed write is swallowed and the loop moves on to the next id.
+                // A failed write is noted and the loop moves on to the next id.
                 try
                 {
                     // A zero id ends the whole handler: later ids are not written, no confirmation
@@ -61,7 +62,13 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
+                    failed = true;
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı kayıtlar kaydedilemedi");
+                return;
             }
             MessageBox.Show("Ayarlar Kaydedildi");
             this.Close();
