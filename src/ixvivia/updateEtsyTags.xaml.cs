@@ -24,6 +24,7 @@ namespace ixvivia
         }
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            bool failed = false;
             foreach (long cat_id in category_ids)
             {
                 try
@@ -45,9 +46,15 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
-                    // Failed writes are skipped silently and the loop goes on to the next id.
+                    // Failed writes are recorded and the loop goes on to the next id.
+                    failed = true;
                     continue;
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı etiketler kaydedilemedi");
+                return;
             }
             MessageBox.Show("Ayarlar Kaydedildi");
             this.Close();
