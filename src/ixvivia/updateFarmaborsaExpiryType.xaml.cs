@@ -27,6 +27,10 @@ namespace ixvivia {
             this.product_ids = product_ids;
         }
         private void button1_Click(object sender, RoutedEventArgs e) {
+            if (farmaborsa_miadTipi.SelectedValue == null) {
+                MessageBox.Show("Lütfen bir miad tipi seçin.");
+                return;
+            }
             // Each product is updated separately; a failing row is logged and the loop goes on to
             // the rest.
             foreach (long id in this.product_ids) {
