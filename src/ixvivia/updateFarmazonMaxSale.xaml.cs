@@ -24,6 +24,7 @@ namespace ixvivia
         private void button1_Click(object sender, RoutedEventArgs e)
         {
             string ids = "";
+            bool failed = false;
             foreach (Int64 product_id in product_ids)
             {
                 // Collects quoted ids as "'5','7'," for the IN list; the trailing comma is trimmed
@@ -39,6 +40,7 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
+                    failed = true;
                 }
             }
             ids = ids.TrimEnd(',');
@@ -50,6 +52,12 @@ namespace ixvivia
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE products SET farmazon_allow = '0' WHERE id in(" + ids + ")", new Hashtable());
             }
             
+            if (failed)
+            {
+                MessageBox.Show("Bazı ürünlerin Farmazon satış adetleri güncellenemedi!");
+                return;
+            }
+
             MessageBox.Show("Farmazon satış adetleri güncellenmiştir!");
             this.Close();
         }
