@@ -26,6 +26,7 @@ namespace ixvivia
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            int failed = 0;
             foreach (Int64 product_id in product_ids)
             {
                 try
@@ -34,7 +35,13 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
+                    failed++;
                 }
+            }
+            if (failed > 0)
+            {
+                MessageBox.Show("Farmazon son kullanim tarihi güncelleme işlemi başarısız.\n" + failed + " ürün güncellenemedi!");
+                return;
             }
             MessageBox.Show("Farmazon son kullanim tarihi güncelleme işlemi Tamam.\ntüm ürünler başarılı olarak güncellenmiştir!");
             this.Close();
