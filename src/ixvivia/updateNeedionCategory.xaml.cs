@@ -205,6 +205,8 @@ namespace ixvivia
         private void Button_Click(object sender, RoutedEventArgs e)
         {
             
+            try
+            {
             if (upd == 0)
             {
                 // upd 0 saves to the needion category and spec tables, upd 1 to the Trendyol ones.
@@ -213,6 +215,13 @@ namespace ixvivia
             else if (upd == 1)
             {
                 trendyol_category_spec_update();
+            }
+            }
+            catch (Exception ex)
+            {
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show("İşlem Gerçekleştirilemedi: " + ex.Message);
+                return;
             }
             MessageBox.Show("İşlem Gerçekleştirildi.");
             Close();
@@ -290,6 +299,7 @@ namespace ixvivia
             }
             catch (Exception)
             {
+                throw;
 
                 
             }
@@ -359,6 +369,7 @@ namespace ixvivia
                 }
             }catch (Exception)
             {
+                throw;
                         
             }
 
