@@ -17,6 +17,7 @@ namespace ixvivia
         List<long> ids;
         int status;
         Hashtable category = new Hashtable();
+        bool saved;
 
         public updateOp1001Category(List<long> ids, int statu)
         {
@@ -152,6 +153,7 @@ namespace ixvivia
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            saved = status != 0 && status != 1;
             if (status == 0)
             {
                 op1001CategoryUpdate();
@@ -161,10 +163,12 @@ namespace ixvivia
                 op1001FamilyUpdate();
 
             }
-            // The confirmation is shown and the window closed even when saving returned early or
-            // swallowed an exception.
-            MessageBox.Show("Kaydedili.");
-            Close();
+            // The confirmation is shown and the window closed only when saving completed.
+            if (saved)
+            {
+                MessageBox.Show("Kaydedili.");
+                Close();
+            }
         }
 
         private void op1001CategoryUpdate()
@@ -186,11 +190,11 @@ namespace ixvivia
                     }
                     op1001.op1001ColumnUpdate(new Hashtable() { ["op1001_category_last"] = op1001_category.Text }, item);
 
-                    // Without the attributes having been loaded, only the category column of the
-                    // first item is updated before returning.
+                    // Without the attributes having been loaded, only the category column of each
+                    // item is updated and its specs are left as they are.
                     if (obj == null)
                     {
-                        return;
+                        continue;
                     }
                     int j = 0;
                     // Existing specs for the item are removed first, so the inserts below replace
@@ -227,9 +231,12 @@ namespace ixvivia
                         j++;
                     }
                 }
+                saved = true;
             }
-            catch (Exception)
+            catch (Exception h)
             {
+                Logging.LogHelper.writeLog(0, "", "", h.ToString(), 0, null);
+                MessageBox.Show(h.Message);
             }
         }
 
@@ -254,7 +261,7 @@ namespace ixvivia
 
                     if (obj == null)
                     {
-                        return;
+                        continue;
                     }
                     int j = 0;
                     op1001.family_op1001FamilySpecClear(item.ToString());
@@ -286,9 +293,12 @@ namespace ixvivia
                         j++;
                     }
                 }
+                saved = true;
             }
-            catch (Exception)
+            catch (Exception h)
             {
+                Logging.LogHelper.writeLog(0, "", "", h.ToString(), 0, null);
+                MessageBox.Show(h.Message);
             }
         }
     }
