@@ -60,7 +60,8 @@ namespace ixvivia
         private void Update_Cargo_Company(object sender, RoutedEventArgs e)
         {
             // An exception aborts the remaining statement for that order only, and the success
-            // message is shown regardless.
+            // message is shown only when no order failed.
+            bool failed = false;
             foreach (long id_order in order_ids)
             {
                 try
@@ -86,11 +87,20 @@ namespace ixvivia
                         );
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
             }
-            MessageBox.Show("Sipariş Kargo Güncelleme Bilgileri Başarıyla Güncellendi");
+            if (failed)
+            {
+                MessageBox.Show("Bazı siparişlerin kargo bilgileri güncellenemedi");
+            }
+            else
+            {
+                MessageBox.Show("Sipariş Kargo Güncelleme Bilgileri Başarıyla Güncellendi");
+            }
             this.Close();
         }
     }
