@@ -36,8 +36,9 @@ namespace ixvivia
 
         private void Update_Cargo_Service_Information(object sender, RoutedEventArgs e)
         {
-            // Errors per order are swallowed and the loop continues, so the confirmation appears
-            // even when an update failed.
+            // Errors per order are recorded and the loop continues; the confirmation appears
+            // only when every update succeeded.
+            bool failed = false;
             foreach (long id_order in order_ids)
             {
                 try
@@ -50,9 +51,16 @@ namespace ixvivia
                         new Hashtable { { "@pttgonderitipi", cargo_service_information.SelectedValue?.ToString() ?? "" } }
                     );
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı Siparişlerin Kargo Hizmet Bilgileri Güncellenemedi", "Hata", MessageBoxButton.OK, MessageBoxImage.Error);
+                return;
             }
             MessageBox.Show("Sipariş Kargo Hizmet Bilgileri Başarıyla Güncellendi");
             this.Close();
