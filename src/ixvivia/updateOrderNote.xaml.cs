@@ -27,8 +27,9 @@ namespace ixvivia
         /// </summary>
         private void Update_Note(object sender, RoutedEventArgs e)
         {
-            // Each order is updated separately; a failing row is ignored and the success message
-            // is still shown.
+            // Each order is updated separately; if any row fails, an error message is shown
+            // instead of the success message and the window stays open.
+            bool failed = false;
             foreach (long id_order in order_ids)
             {
                 try
@@ -39,9 +40,16 @@ namespace ixvivia
                         new Hashtable { { "@not1", note.Text.ToString() } }
                     );
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı siparişlerin notu güncellenemedi");
+                return;
             }
             MessageBox.Show("Sipariş Notu Başarıyla Güncellendi");
             this.Close();
