@@ -35,8 +35,9 @@ namespace ixvivia
 
         private void Update_Payment_Type(object sender, RoutedEventArgs e)
         {
-            // Exceptions are ignored per order, so the confirmation does not mean every row
+            // Exceptions are caught per order; the confirmation is shown only when every row
             // changed.
+            bool failed = false;
             foreach (long id_order in order_ids)
             {
                 try
@@ -45,9 +46,16 @@ namespace ixvivia
                     // every selected order.
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA("UPDATE siparis SET odemeid = @odemeid WHERE id = " + id_order.ToString() + ";", new Hashtable { { "@odemeid", payment_type.SelectedValue?.ToString() ?? "" } });
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı siparişlerin ödeme tipi güncellenemedi");
+                return;
             }
             MessageBox.Show("Ödeme Tipleri Başarıyla Güncellendi");
             this.Close();
