@@ -37,15 +37,20 @@ namespace ixvivia
 
         private void Update_Status(object sender, RoutedEventArgs e)
         {
-            // A failure on one order is swallowed and the others still run, and the success
-            // message appears unconditionally.
+            // A failure on one order does not stop the others, and the success message appears
+            // only when every order was updated.
+            if (status.SelectedValue == null)
+            {
+                MessageBox.Show("Lütfen durum seçiniz.");
+                return;
+            }
+            bool failed = false;
             foreach (long id_order in order_ids)
             {
                 try
                 {
                     // The id is concatenated as digits from a long, and the status is bound as a
-                    // parameter. Without a selection, durum becomes an empty string on every
-                    // selected order.
+                    // parameter. Nothing is written without a selection.
                     r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(
                         "UPDATE siparis SET durum = @durum" +
                         " WHERE id = " +
@@ -54,9 +59,16 @@ namespace ixvivia
                         new Hashtable { { "@durum", status.SelectedValue?.ToString() ?? "" } }
                     );
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    failed = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
+            }
+            if (failed)
+            {
+                MessageBox.Show("Bazı durumlar güncellenemedi");
+                return;
             }
             MessageBox.Show("Durumlar Başarıyla Güncellendi");
             this.Close();
