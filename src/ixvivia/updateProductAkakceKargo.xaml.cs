@@ -49,8 +49,11 @@ namespace ixvivia
 					
 					
 				}
-				catch
+				catch (Exception ex)
 				{
+					Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+					System.Windows.MessageBox.Show(ex.Message);
+					return;
 				}
 			}
 			System.Windows.MessageBox.Show("Kargo Bilgileri Kaydedildi");
