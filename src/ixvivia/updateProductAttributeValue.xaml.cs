@@ -37,6 +37,8 @@ namespace ixvivia
             dt.Columns.Add("attribute_name");
             dt.Columns.Add("attribute_value");
             dt.Columns.Add("attribute_value_id");
+            dt.Columns.Add("platform");
+            dt.Columns.Add("deleted");
         }
 
         /// <summary>
