@@ -98,6 +98,8 @@ namespace ixvivia
             {
                 // On failure the panel is emptied and the exception is only logged.
                 stac_n11_spec.Children.Clear();
+                query2 = null;
+                comboBox = null;
                 Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
             }
         }
@@ -143,6 +145,12 @@ namespace ixvivia
                 _ = MessageBox.Show("lütfen trendyol kategorisi seçiniz.");
                 return;
             }
+            if (query2 == null || comboBox == null || comboBox.Length != query2.Rows.Count)
+            {
+                _ = MessageBox.Show("lütfen kategori özelliklerini yükleyiniz.");
+                return;
+            }
+            bool hata = false;
             foreach (var item in ids)
             {
                 try
@@ -158,8 +166,7 @@ namespace ixvivia
                     Hashtable hashtable = new Hashtable();
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.kY86GkPGtT(item.ToString());
                     
-                    // Needs query2 and comboBox from getClodId. Without them the exception is
-                    // swallowed per id.
+                    // query2 and comboBox come from getClodId; the save is refused above without them.
                     foreach (var dr in query2.Rows)
                     {
                         DataTable dataTable = new DataTable();
@@ -172,12 +179,13 @@ namespace ixvivia
                         i++;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // do nothing
+                    hata = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0);
                 }
             }
-            _ = MessageBox.Show("Güncelleme işlemi tamamlandı.");
+            _ = MessageBox.Show(hata ? "Bazı ürünler güncellenemedi." : "Güncelleme işlemi tamamlandı.");
             this.Close();
 
         }
