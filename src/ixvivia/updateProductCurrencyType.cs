@@ -61,6 +61,7 @@ namespace ixvivia
 
         private void button1_Click_1(object sender, RoutedEventArgs e)
         {
+            int failed = 0;
             foreach (var product_id in product_ids)
             {
                 try
@@ -78,11 +79,16 @@ namespace ixvivia
                 catch (Exception r)
                 {
                     // A product whose update throws is skipped. The rest are still processed, and
-                    // the message below is shown regardless.
+                    // the number of failed products is reported below.
+                    failed++;
+                    Logging.LogHelper.writeLog(0, "", "", r.ToString(), 0, null);
                     continue;
                 }
             }
-            MessageBox.Show("Para Birimleri İşlendi");
+            if (failed > 0)
+                MessageBox.Show("Para Birimleri İşlendi, " + failed + " ürün güncellenemedi");
+            else
+                MessageBox.Show("Para Birimleri İşlendi");
         }
 
 
