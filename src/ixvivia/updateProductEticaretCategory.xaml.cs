@@ -42,7 +42,8 @@ namespace ixvivia
                 return;
             }
             // Products are updated one at a time, each with its own try block. A failure on one
-            // product is ignored and the loop moves on to the next.
+            // product is recorded and the loop moves on to the next.
+            string hataMesaji = null;
             foreach (long id in product_ids)
             {
                 try
@@ -60,11 +61,17 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
+                    hataMesaji = ex.ToString();
                 }
             }
 
-            // Reached only when no zero id was met. It is shown even if some single updates failed
-            // silently.
+            if (hataMesaji != null)
+            {
+                MessageBox.Show("Bazı ürünler güncellenemedi. Hata " + hataMesaji);
+                return;
+            }
+
+            // Reached only when no zero id was met and every single update succeeded.
             MessageBox.Show("Ürünler güncellenmiştir.");
             this.Close();
 
