@@ -56,7 +56,9 @@ namespace ixvivia
 				}
 				catch (Exception ex)
 				{
-
+					Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+					MessageBox.Show(ex.Message);
+					return;
 				}
 			}
 
