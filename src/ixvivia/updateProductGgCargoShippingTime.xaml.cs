@@ -94,10 +94,12 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
-            // Shown whether or not any request succeeded, because failures are caught and ignored.
+            // Shown only when no request threw; a caught failure shows its error and ends the handler.
             MessageBox.Show("İşlem tamamlanmıştır");
             Close();
         }
