@@ -68,11 +68,13 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
 
-            // Appears after the loop regardless of individual request outcomes.
+            // Appears after the loop only when no request threw an exception.
             MessageBox.Show("İşlem tamamlanmıştır");
             Close();
         }
