@@ -56,7 +56,7 @@ namespace ixvivia
                         string kurlar = row["kac"].ToString();
                         hs["fiyat_birimi_" + kurlar] = kdv_id2;
 
-                        half_ids = half_ids + kurlar + "," + kurlar + "," + kurlar + ",";
+                        half_ids = half_ids + "fiyat_birimi_" + kurlar + "=@fiyat_birimi_" + kurlar + ",";
                     }
                     // If the currency table has no rows, no UPDATE runs at all, yet the success
                     // message below is still shown.
