@@ -33,13 +33,19 @@ namespace ixvivia
             {
                 modanisa_origin_id.Items.Add(new ComboBoxItemEx(row["Description_"].ToString(), row["CardID"].ToString()));
             }
-            // An empty SelectedValue leaves nothing chosen, so saving without a pick writes a null
-            // origin to every product.
+            // An empty SelectedValue leaves nothing chosen, so saving without a pick is refused
+            // until an origin is selected.
             modanisa_origin_id.SelectedValue = "";
         }
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            if (modanisa_origin_id.SelectedValue == null)
+            {
+                System.Windows.MessageBox.Show("Lütfen menşei seçiniz");
+                return;
+            }
+            bool failed = false;
             foreach (long item in product_ids)
             {
                 try
@@ -50,9 +56,17 @@ namespace ixvivia
 
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_origin_id"] = modanisa_origin_id.SelectedValue }, item);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    failed = true;
                 }
+            }
+
+            if (failed)
+            {
+                System.Windows.MessageBox.Show("İşlem Başarısız");
+                return;
             }
 
             System.Windows.MessageBox.Show("İşlem Tamam");

@@ -41,6 +41,12 @@ namespace ixvivia
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            if (modanisa_season_id.SelectedValue == null)
+            {
+                System.Windows.MessageBox.Show("Lütfen sezon seçiniz");
+                return;
+            }
+            bool failed = false;
             foreach (long item in product_ids)
             {
                 try
@@ -49,23 +55,25 @@ namespace ixvivia
                     // updated.
                     if (item == 0) { return; }
 
-                    // Saving with no season chosen writes a null season id to every selected
-                    // product.
+                    // A season is checked before the loop, so no null season id is written.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_season_id"] = modanisa_season_id.SelectedValue }, item);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    failed = true;
                 }
             }
 
             // The window stays open after the season save so the measurements can be saved
             // separately with the second button.
-            System.Windows.MessageBox.Show("İşlem Tamam");
+            System.Windows.MessageBox.Show(failed ? "İşlem Başarısız" : "İşlem Tamam");
 
         }
 
         private void button1_Copy_Click(object sender, RoutedEventArgs e)
         {
+            bool failed = false;
             foreach (long item in product_ids)
             {
                 try
@@ -76,12 +84,14 @@ namespace ixvivia
                     // empty boxes overwrite existing values with empty strings.
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { ["modanisa_size"] = modanisa_size.Text, ["modanisa_waist"] = modanisa_waist.Text, ["modanisa_length"] = modanisa_length.Text, ["modanisa_hip"] = modanisa_hip.Text, ["modanisa_chest"] = modanisa_chest.Text }, item);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    failed = true;
                 }
             }
 
-            System.Windows.MessageBox.Show("İşlem Tamam");
+            System.Windows.MessageBox.Show(failed ? "İşlem Başarısız" : "İşlem Tamam");
         }
     }
 }
