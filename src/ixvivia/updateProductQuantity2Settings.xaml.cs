@@ -56,7 +56,7 @@ namespace ixvivia
                 // Both statements go in one call, separated by ";", one for product_to_market and
                 // one for product_to_market_others. Only listings whose product's
                 // main_product_code equals a non-empty product_code of a selected product with
-                // quantity2_enable above 0 are touched. The listing quantity becomes the main code
+                // quantity2_enable above 0 are touched. The listing quantity becomes the sub code
                 // read as a signed number times quantity2, e.g. code "3" and quantity2 10 give 30;
                 // a non-numeric code converts to 0.
                 r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.Jf3F0XKqBYA(
@@ -80,7 +80,7 @@ namespace ixvivia
                 "AND pro2.quantity2_enable > 0" + "\r\n" +
                 "AND pro2.product_id IN(" + ids_str + "))" + "\r\n" +
                 "AS Table1" + "\r\n" +
-                "SET X.quantity = CONVERT(Table1.MarketMainProductCode, SIGNED) * Table1.MainQuantity2" + "\r\n" +
+                "SET X.quantity = CONVERT(Table1.MarketSubProductCode, SIGNED) * Table1.MainQuantity2" + "\r\n" +
                 "WHERE X.id = Table1.MarketPRoductID;" + "\r\n" +
                 "UPDATE product_to_market_others X," + "\r\n" +
                 "(SELECT" + "\r\n" +
@@ -102,7 +102,7 @@ namespace ixvivia
                 "AND pro2.quantity2_enable > 0" + "\r\n" +
                 "AND pro2.product_id IN(" + ids_str + "))" + "\r\n" +
                 "AS Table1" + "\r\n" +
-                "SET X.quantity = CONVERT(Table1.MarketMainProductCode, SIGNED) * Table1.MainQuantity2" + "\r\n" +
+                "SET X.quantity = CONVERT(Table1.MarketSubProductCode, SIGNED) * Table1.MainQuantity2" + "\r\n" +
                 "WHERE X.id = Table1.MarketPRoductID;", dummyparams);
 
             }
