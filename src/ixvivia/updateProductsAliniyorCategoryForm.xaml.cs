@@ -159,7 +159,7 @@ namespace ixvivia
         /// </summary>
         private void update_click(object sender, RoutedEventArgs e)
         {
-            if (aliniyor_category.Text == "")
+            if (aliniyor_category.Text == "" || cbox == null)
             {
                 MessageBox.Show("Lütfen Özellik Çekilmesi için önce kategori seçiniz.");
                 return;
@@ -214,9 +214,11 @@ namespace ixvivia
                     }
 
                 }
-                catch (Exception)
+                catch (Exception exx)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", exx.ToString());
+                    MessageBox.Show(exx.Message);
+                    return;
                 }
 
 
