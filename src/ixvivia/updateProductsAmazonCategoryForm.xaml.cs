@@ -52,6 +52,8 @@ namespace ixvivia
             // A new category makes the old subcategory list invalid, so it is rebuilt from the
             // start with only the placeholder entry.
             amazon_product_subCategory_type.Items.Clear();
+            amazon_spec.Children.Clear();
+            amazon_spec_textbox = null;
             amazon_product_subCategory_type.Items.Add(new ComboBoxItemEx("Lütfen Seçiniz", ""));
             amazon_product_subCategory_type.SelectedValue = "";
             var value = amazon_product_category_type.SelectedValue;
