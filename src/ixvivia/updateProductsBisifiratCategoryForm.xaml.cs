@@ -216,8 +216,8 @@ namespace ixvivia
                     {
                         addCategorySpecifier(present_product_id.ToString());               
                     }
-                    // bisifirat_list is null if no category has loaded, and the exception is
-                    // swallowed by the empty catch, so the success message still appears.
+                    // bisifirat_list is null if no category has loaded; the exception is
+                    // logged and reported by the catch, and the form stays open.
                     foreach (var item in bisifirat_list)
                     {
                         Hashtable specifier = new Hashtable();
@@ -244,10 +244,17 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
+                    genel.saveLog(
+                     project: "",
+                     mesaj: "",
+                     exception: ex.ToString()
+                     );
+                    MessageBox.Show("Kayıt sırasında hata oluştu.");
+                    return;
                 }
 
             }
-            // Shown whenever the loop finishes, even if some ids failed inside the empty catch.
+            // Shown only when every id was saved without an exception.
             MessageBox.Show("Kayıt gerçekleşti.");
             Close();
         }
