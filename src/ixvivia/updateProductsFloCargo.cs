@@ -24,6 +24,11 @@ namespace ixvivia
 
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            if (cargories.SelectedValue == null)
+            {
+                MessageBox.Show("Kargo firması seçiniz");
+                return;
+            }
             foreach (long product_id in product_ids)
             {
                 try
@@ -32,8 +37,7 @@ namespace ixvivia
                     if (product_id == 0) return;
                     string url = (string)"progress/api/flo/product-create/" + product_id.ToString() + (string)"/flo";
                     Hashtable post = new Hashtable();
-                    // With no cargo company chosen, SelectedValue is null; each product then
-                    // throws here and is logged, and nothing is sent.
+                    // A cargo company is checked before the loop, so SelectedValue is set here.
                     post[(string)"cargo_company_id"] = cargories.SelectedValue.ToString();
                     RemoteService.ServiceClient.call(url, new object[] { post }, 400000);
                 }

@@ -23,6 +23,11 @@ namespace ixvivia
         }
         private void button1_Click(object sender, RoutedEventArgs e)
         {
+            if (cargories.SelectedValue == null)
+            {
+                MessageBox.Show("Kargo firması seçiniz");
+                return;
+            }
             foreach (long ss in element_ids)
             {
                 try
@@ -35,8 +40,7 @@ namespace ixvivia
 
                     string products_id = "update products set cargo_company_id=@cargo_company_id where products_id=@products_id and main_product=1";
 
-                    // Throws when no carrier is selected; the catch logs it once per product and
-                    // the success message still shows.
+                    // A carrier is checked before the loop, so SelectedValue is set here.
                     Hashtable parameters = new Hashtable { { "@cargo_company_id", cargories.SelectedValue.ToString() }, { "@products_id", ss } };
                     // Only rows with main_product=1 change; both updates share the same
                     // parameters, so the reset hits the same rows.
