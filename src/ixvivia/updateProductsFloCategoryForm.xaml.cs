@@ -157,8 +157,7 @@ namespace ixvivia
         private void button1_Click(object sender, RoutedEventArgs e)
         {
 
-            // Any exception is swallowed, and the success message and Close still run, so a
-            // partial save looks the same as a full one.
+            // Any exception is reported and the dialog stays open without the success message.
             try
             {
                 // An empty product list returns without the message and leaves the dialog open.
@@ -232,9 +231,11 @@ namespace ixvivia
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                MessageBox.Show(ex.Message);
+                return;
             }
             MessageBox.Show("Eklendi!");
             Close();
