@@ -81,7 +81,7 @@ namespace ixvivia
                         }
 
                         (formSpec[i] as System.Windows.Controls.ComboBox).IsTextSearchEnabled = false;
-                        (formSpec[i] as System.Windows.Controls.ComboBox).DataContext = row["input_id"].ToString();
+                        (formSpec[i] as System.Windows.Controls.ComboBox).DataContext = row["name"].ToString();
                         (formSpec[i] as System.Windows.Controls.ComboBox).ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(category_name, row["name"].ToString(), value, 1000).DefaultView;
                         (formSpec[i] as System.Windows.Controls.ComboBox).AddHandler(System.Windows.Controls.TextBox.TextChangedEvent, new System.Windows.Controls.TextChangedEventHandler(autocmb_TextChanged));
                         (formSpec[i] as System.Windows.Controls.ComboBox).DisplayMemberPath = "value";
@@ -348,7 +348,7 @@ namespace ixvivia
             }
             catch (System.Exception)
             {
-
+                result = false;
             }
             return result;
         }
@@ -404,7 +404,7 @@ namespace ixvivia
                         specArgs["name"] = ggSpec.Rows[i]["name"].ToString();
 
                         /* combo değerleri kaydediliyor ve texbox değerleri de kaydediliyor */
-                        if (ggSpec.Rows[i]["control"].ToString() == "cmb")
+                        if (ggSpec.Rows[i]["control"].ToString() == "cmb" || ggSpec.Rows[i]["control"].ToString() == "cmbs")
                         {
                             specArgs["value_id"] = (spec as System.Windows.Controls.ComboBox).Text;
                         }
@@ -412,9 +412,13 @@ namespace ixvivia
                         {
                             specArgs["value_id"] = (spec as System.Windows.Controls.ComboBox).Text;
                         }
-                        if (ggSpec.Rows[i]["control"].ToString() == "txt")
+                        if (ggSpec.Rows[i]["control"].ToString() == "txt" || ggSpec.Rows[i]["control"].ToString() == "txts")
                         {
                             specArgs["value_id"] = (spec as System.Windows.Controls.TextBox).Text;
+                        }
+                        if (ggSpec.Rows[i]["control"].ToString() == "bool")
+                        {
+                            specArgs["value_id"] = ((spec as System.Windows.Controls.CheckBox).IsChecked == true) ? "true" : "false";
                         }
                         if (ggSpec.Rows[i]["control"].ToString() == "list")
                         {
@@ -427,14 +431,22 @@ namespace ixvivia
                             }
                         }
 
-                        PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(specArgs);
+                        if (ggSpec.Rows[i]["control"].ToString() != "list")
+                        {
+                            PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.SxiBwiVaV2(specArgs);
+                        }
                         i++;
                     }
                 }
-                catch (System.Exception) { }
+                catch (System.Exception ex)
+                {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    System.Windows.MessageBox.Show("Bilgiler kaydedilemedi.");
+                    return;
+                }
             }
 
-            // This message is shown even if some products failed inside the loop.
+            // This message is shown only when no product failed inside the loop.
             System.Windows.MessageBox.Show("Bilgiler kaydedildi.");
             this.Close();
         }
