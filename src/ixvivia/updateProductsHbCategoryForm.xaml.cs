@@ -194,6 +194,7 @@ namespace ixvivia
                 MessageBox.Show("kategori seçiniz");
                 return;
             }
+            bool hata = false;
             foreach (long id in product_ids)
             {
 
@@ -234,14 +235,16 @@ namespace ixvivia
                         i++;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
+                    hata = true;
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
                 }
 
 
             }
 
-            MessageBox.Show("güncelleme tamamlandı");
+            MessageBox.Show(hata ? "bazı ürünler güncellenemedi" : "güncelleme tamamlandı");
             this.Close();
         }
 
