@@ -34,17 +34,16 @@ namespace ixvivia
 
         private void button1_Copy_Click(object sender, RoutedEventArgs e)
         {
-            // Answering Yes to this first prompt only shows a notice and closes the window. The
-            // maintenance steps run only when the user answers No here and then Yes to the next
-            // prompt.
-            if (MessageBoxResult.Yes == MessageBox.Show("Yedek Aldýnýz mu ?"
+            // Answering Yes to this first prompt shows a notice and the maintenance steps run. When
+            // the user answers No here, they run only after Yes to the next prompt.
+            bool yedekAlindi = MessageBoxResult.Yes == MessageBox.Show("Yedek Aldýnýz mu ?"
                                                        , ""
-                                                       , MessageBoxButton.YesNo))
+                                                       , MessageBoxButton.YesNo);
+            if (yedekAlindi)
             {
                 MessageBox.Show("Ýþlem Baþlatýlacaktýr");
-                this.Close();
             }
-            else if(MessageBoxResult.Yes == MessageBox.Show("Yedek almadan devam etmek istediðinize emin misiniz ?"
+            if (yedekAlindi || MessageBoxResult.Yes == MessageBox.Show("Yedek almadan devam etmek istediðinize emin misiniz ?"
                                                               , ""
                                                               , MessageBoxButton.YesNo))
             {
