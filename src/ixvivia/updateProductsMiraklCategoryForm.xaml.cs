@@ -263,7 +263,9 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString());
+                    System.Windows.MessageBox.Show("Ürün " + product_id + " güncellenemedi: " + ex.Message);
+                    return;
                 }
             }
             System.Windows.MessageBox.Show("Update process completed");
