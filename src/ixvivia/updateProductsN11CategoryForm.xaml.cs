@@ -153,6 +153,11 @@ namespace ixvivia
                 MessageBox.Show("Ağaç kategori idsi hatalı");
                 return;
             }
+            if (attributes == null || myComboBoxes == null)
+            {
+                MessageBox.Show("Önce özellikleri yükleyin");
+                return;
+            }
             foreach (long pid in selected_product_id)
             {
                 try
@@ -189,9 +194,11 @@ namespace ixvivia
                         ix++;
                     }
                 }
-                catch (Exception)
+                catch (Exception hata)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", hata.ToString(), 0, null);
+                    MessageBox.Show("Ürün " + pid.ToString() + " kaydedilemedi");
+                    return;
                 }
             }
             MessageBox.Show("Kategori ve Özellik etkileşimi bitti");
