@@ -123,9 +123,9 @@ namespace ixvivia
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.eADvVm7mHf(new Hashtable { { "n11pro_category", n11pro_category.Text } }, product_id);
                     try
                     {
-                        // If attributes were never loaded, only the category is saved, and the
-                        // method returns before the confirmation message.
-                        if (attribute_ == null) return;
+                        // If attributes were never loaded, only the category is saved and the
+                        // loop moves on to the next product.
+                        if (attribute_ == null) continue;
                         int a = 0;
                         Hashtable sa = new Hashtable();
                         // Old attribute values are deleted before the new ones are written, so
