@@ -203,10 +203,10 @@ namespace ixvivia
                                 foreach (DataRow item in smart_price_settings_table.Rows)
                                 {
                                     DataRow[] foundRows;
-                                    // This lookup compares pricing_group_id against the child
+                                    // This lookup compares plugin_id against the child
                                     // product id. So searchEngineRow is carried over only when an
                                     // existing row matches that child and the pricing type.
-                                    foundRows = smartPriceSettingsList.Select("product_id = " + product_id.ToString() + " and pricing_group_id = " + product_id_child.ToString() + " and pricing_type=" + genel.intConvert(item["pricing_type"].ToString()));
+                                    foundRows = smartPriceSettingsList.Select("product_id = " + product_id.ToString() + " and plugin_id = " + product_id_child.ToString() + " and pricing_type=" + genel.intConvert(item["pricing_type"].ToString()));
                                     DataRow[] foundRows2;
                                     foundRows2 = smartPriceSettingsList.Select("product_id = " + product_id.ToString() + " and pricing_type=" + genel.intConvert(item["pricing_type"].ToString()));
 
@@ -270,9 +270,9 @@ namespace ixvivia
                 MessageBox.Show("price_updater_setting_notification" + abc);
                 Close();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
     }
