@@ -63,6 +63,7 @@ namespace ixvivia
                 MessageBox.Show("Boş alan bırakmayınız.");
                 return;
             }
+            bool hataOlustu = false;
             foreach (long product_id in product_ids)
             {
                 try
@@ -85,8 +86,13 @@ namespace ixvivia
                 }
                 catch (Exception)
                 {
-
+                    hataOlustu = true;
                 }
+            }
+            if (hataOlustu)
+            {
+                MessageBox.Show("Bazı ürünler güncellenemedi.");
+                return;
             }
             MessageBox.Show("Güncelleme Başarılı");
             this.Close();
