@@ -214,11 +214,12 @@ namespace ixvivia
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
-
+				MessageBox.Show(ex.Message);
+				return;
 			}
-			// Shown and the window closed even if an exception stopped the loop partway.
+			// Shown and the window closed once the loop has finished.
 			MessageBox.Show("Islem Begin kategori aktarmalari kontrol ediniz");
 			Close();
 		}
