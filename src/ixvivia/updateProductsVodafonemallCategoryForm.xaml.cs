@@ -197,7 +197,7 @@ namespace ixvivia
                         deleteVodafonemallVariantSpec(a.ToString());
                     }
                     // Expects comboboxarray to have been built by fieldsAdd; if no category spec
-                    // list was loaded, the error is swallowed below.
+                    // list was loaded, the error is logged and shown below and the save stops.
                     foreach (Object o in comboboxarray)
                     {
                         Hashtable dic22 = new Hashtable();
@@ -220,8 +220,11 @@ namespace ixvivia
                         i++;
                     }
                 }
-                catch (Exception)
+                catch (Exception exx)
                 {
+                    Logging.LogHelper.writeLog(0, "", "", exx.ToString(), 0, null);
+                    MessageBox.Show("Hata: " + exx.Message);
+                    return;
                 }
             }
             MessageBox.Show("Işlem Tamam.");
