@@ -47,11 +47,11 @@ namespace ixvivia
         {
             try
             {
-                if (!enable && this.Visibility == Visibility.Visible)
+                if (!enable)
                 {
                     Action disp_action = () =>
                     {
-
+                        if (enable || this.Visibility != Visibility.Visible) return;
                         this.Visibility = Visibility.Hidden;
 
                         t1.Stop();
