@@ -72,6 +72,7 @@ namespace ixvivia
                     if(status == 0) sumka_spec = getSumkaSpecForm(id, dr["spec"].ToString());
                     else if(status == 1) sumka_spec = getSumkaSpecForm_(id, dr["spec"].ToString());
                     sumka_spec_data[i] = new TextBox();
+                    (sumka_spec_data[i] as TextBox).Tag = dr;
                    // The first matching row's "name" prefills the box. With no row the box stays
                    // empty.
                    if (sumka_spec.Rows.Count > 0)  (sumka_spec_data[i] as TextBox).Text = sumka_spec.Rows[0]["name"].ToString();
@@ -130,7 +131,7 @@ namespace ixvivia
 
         /// <summary>
         /// The spec form must be built first with "Özellikler". Otherwise sumka_spec_data is null,
-        /// the spec loop throws, and only the category gets written.
+        /// only the category gets written and the existing specs are kept.
         /// </summary>
         private void button1_Click(object sender, RoutedEventArgs e)
         {
@@ -147,19 +148,19 @@ namespace ixvivia
                     if(status == 0) updateSumkaProductCategory(new Hashtable {{ "update_or_insert_category", sumka_category.Text } }, product_id);
                     else if(status == 1) updateSumkaCategory_(new Hashtable { { "update_or_insert_category", sumka_category.Text } }, product_id);
                     int card = 0;
+                    if (sumka_spec_data == null) continue;
                     // The old specs are deleted before the new ones go in. Empty boxes are not
                     // written, so their values are gone after the update.
                     if(status == 0) deleteSumkaSpec(genel.longConvert(product_id.ToString())); else if(status == 1) deleteSumkaSpec_(genel.longConvert(product_id.ToString()));
                     foreach (TextBox dt_ in sumka_spec_data)
                     {
-                        // card moves forward for every slot, empty or not, so box i stays matched
-                        // to spec row i. A null slot throws here and ends that product's spec
-                        // writes.
-                        if (dt_.Text != "")
+                        // Each box carries its own spec row in Tag. Null slots are skipped.
+                        if (dt_ != null && dt_.Text != "")
                         {
+                            DataRow spec_row = dt_.Tag as DataRow;
                             Hashtable column = new Hashtable();
-                            column["spec"] = dt_comparison_control.Rows[card]["spec"].ToString();
-                            column["content"] = dt_comparison_control.Rows[card]["content"].ToString();
+                            column["spec"] = spec_row["spec"].ToString();
+                            column["content"] = spec_row["content"].ToString();
                             column["name"] = dt_.Text;
                             if(status == 0)
                             {
@@ -175,7 +176,12 @@ namespace ixvivia
                         card++;
                     }
                 }
-                catch (Exception ex) {  }
+                catch (Exception ex)
+                {
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString(), 0, null);
+                    MessageBox.Show(ex.Message);
+                    return;
+                }
             }
 
             MessageBox.Show("Güncellendi");
