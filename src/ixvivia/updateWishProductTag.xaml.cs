@@ -100,6 +100,8 @@ namespace ixvivia
                 }
                 catch (Exception exc)
                 {
+                    MessageBox.Show("Etiket Güncellenemedi: " + exc.Message);
+                    return;
                 }
             }
 
