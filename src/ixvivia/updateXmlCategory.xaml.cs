@@ -77,6 +77,11 @@ namespace ixvivia
         {
 
  
+            if (categorys.SelectedValue == null)
+            {
+                MessageBox.Show("Kategori seçimi yapmadınız!");
+                return;
+            }
             foreach (var category_id in category_ids)
             {
                 try
@@ -89,8 +94,8 @@ namespace ixvivia
                     }
                     string updateQuery = "UPDATE xml_kategoriler SET eslestirilen_oto_kategori=@eslestirilen_oto_kategori,eslestirilen_oto_kategori_sayfa_siralama=@eslestirilen_oto_kategori_sayfa_siralama WHERE id=" + category_id.ToString() ;
                     Hashtable parameters = new Hashtable();
-                    // SelectedValue is null when nothing is selected; ToString then throws, every
-                    // row is skipped by the catch, and "işlem tamam" is still shown.
+                    // SelectedValue is checked for null before the loop, so nothing is updated
+                    // when no category is selected.
                     parameters["eslestirilen_oto_kategori"] = categorys.SelectedValue.ToString();
                     // Both columns get the same selected value.
                     parameters["eslestirilen_oto_kategori_sayfa_siralama"] = categorys.SelectedValue.ToString();
