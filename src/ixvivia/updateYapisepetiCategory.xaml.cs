@@ -146,6 +146,12 @@ namespace ixvivia
                 MessageBox.Show("Kategori seçimi yapmadınız!");
                 return;
             }
+            if (obje == null || attr_values == null)
+            {
+                MessageBox.Show("Kategori özellikleri yüklenemedi!");
+                return;
+            }
+            bool guncellemeHatasi = false;
             foreach (var item in _id)
             {
 
@@ -185,8 +191,7 @@ namespace ixvivia
                     {
                         product_yapisepeti_variants_attr_delete(genel.longConvert(item.ToString()));//Eski kayıtları siliyoruz
                     }
-                    // obje is null until getAttribute succeeds once; a failure then is swallowed
-                    // below and the loop moves to the next id.
+                    // obje is set by getAttribute and checked above before any rows are deleted.
                     foreach (var deneme in obje)
                     {
                         Hashtable col = new Hashtable();
@@ -212,11 +217,17 @@ namespace ixvivia
                 }
                 catch (Exception ex)
                 {
-
+                    guncellemeHatasi = true;
+                    Logging.LogHelper.writeLog(0, "", "", "" + ex.ToString(), 0);
                 }
 
 
 
+            }
+            if (guncellemeHatasi)
+            {
+                MessageBox.Show("Bazı ürünler güncellenemedi!");
+                return;
             }
             MessageBox.Show("Ürünler başarıyla güncellendi!");
             this.Close();
