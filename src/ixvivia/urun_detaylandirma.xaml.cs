@@ -70,7 +70,7 @@ namespace ixvivia
                 string[] z99 = hb_product_url.Text.Split(new string[] { "-p-", "productUrlWithSlug" }, StringSplitOptions.RemoveEmptyEntries);
                 int a99 = System.Text.RegularExpressions.Regex.Matches(hb_product_url.Text, "-p-").Count;
 
-                string hb_bulunan_product_sku = z99[a99];
+                string hb_bulunan_product_sku = a99 < z99.Length ? z99[a99] : "";
 
                 // With no "-p-" in the link, the same last-piece rule is applied to the "artikel="
                 // form of the link instead.
@@ -79,7 +79,7 @@ namespace ixvivia
                     string[] z98 = hb_product_url.Text.Split(new string[] { "artikel=", "prid=" }, StringSplitOptions.RemoveEmptyEntries);
                     int a98 = System.Text.RegularExpressions.Regex.Matches(hb_product_url.Text, "artikel=").Count;
 
-                    hb_bulunan_product_sku = z98[a98];
+                    hb_bulunan_product_sku = a98 < z98.Length ? z98[a98] : "";
 
                 }
 
