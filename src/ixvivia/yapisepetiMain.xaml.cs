@@ -448,6 +448,7 @@ namespace ixvivia
             {
                 
                 Hashtable checkparam = new Hashtable();
+                param["send_yapisepeti"] = 0;
                 checkparam["yapisepetiProductId"] = genel.longConvert(d["id"].ToString());
                 System.Data.DataTable checkControl = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products/check", checkparam);
                 if (checkControl.Rows.Count > 1)
