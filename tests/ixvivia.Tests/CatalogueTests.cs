@@ -203,6 +203,26 @@ namespace ixvivia.Tests
             Assert.Equal("option_update", (string)sent.Last(r => r.Method == "execFunc").Body["methodName"]);
         }
 
+        // optionFormVodafonemall's save (button2_Click, on a window whose constructor never ran): the chosen
+        // marketplace option is written with its name, in both option tables.
+        [Fact]
+        public void VodafonemallOptionSaveWritesTheOptionsName()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(optionFormVodafonemall));
+            typeof(optionFormVodafonemall).GetField("option_id", Own).SetValue(form, 4L);
+            Control(form, "vodafonemall_categorys").SelectedValue = "C-7";
+            dynamic option = Control(form, "vodafonemall_option");
+            option.Text = "Renk";
+            option.SelectedValue = "12";
+            Control(form, "dtg_option_value");
+
+            int before = agent.Server.Requests.Count;
+            typeof(optionFormVodafonemall).GetMethod("button2_Click", Own).Invoke(form, new object[] { null, null });
+            List<AgentRequest> writes = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").ToList();
+            Assert.Equal(2, writes.Count);
+            Assert.All(writes, w => Assert.Equal("Renk", (string)Params(w)["@marketplace_option_name"]));
+        }
+
         // brandList's search (refresh, on a list whose constructor never ran): the typed text goes
         // as a parameter of the list's own query, and the rows found fill the grid.
         [Fact]

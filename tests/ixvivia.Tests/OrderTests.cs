@@ -85,6 +85,36 @@ namespace ixvivia.Tests
             Assert.Equal(42L, (long)SqlParams(items)[H.y4qEyDjTuTl(0x0007E2E2)]);
         }
 
+        // orderForm's Trendyol status change (updateTrendyol, on a form whose constructor never ran): each
+        // selected line goes once, with its own quantity, however many lines the order has.
+        [Fact]
+        public void TrendyolStatusChangeSendsEachSelectedLineOnceWithItsQuantity()
+        {
+            object form = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(orderForm));
+            ((orderForm)form).id = 8;
+            System.Data.DataTable lines = new System.Data.DataTable();
+            lines.Columns.Add("pazaryeri_siparis_id");
+            lines.Rows.Add("L2");
+            Control(form, "dtg_order_product").SelectedItems.Add(lines.DefaultView[0]);
+
+            int before = agent.Server.Requests.Count;
+            agent.Server.Answers["exec_sql"] = "[{\"pazaryeri_siparis_no\":\"TY-1\",\"pazaryeri_siparis_id\":\"L1\",\"quantity\":\"2\"},{\"pazaryeri_siparis_no\":\"TY-1\",\"pazaryeri_siparis_id\":\"L2\",\"quantity\":\"5\"}]";
+            try
+            {
+                Run(form, "updateTrendyol", "Picking");
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            AgentRequest sent = agent.Server.Requests.Skip(before).Single(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "trendyol_OrderStatus");
+            JObject orders = JObject.Parse((string)Param(sent)[0]["jsonValue"]);
+            Assert.Equal("L2", (string)orders["lines"][0]["lineId"]);
+            Assert.Equal("5", (string)orders["lines"][0]["quantity"]);
+            Assert.Equal("Picking", (string)orders["status"]);
+            Assert.Equal("\"TY-1\"", (string)Param(sent)[1]["jsonValue"]);
+        }
+
         // orderFormProductSeriNo's add (on a window whose constructor never ran): a serial that is in the
         // product table and on no order yet is looked up by its text and given to this order and customer.
         [Fact]
@@ -224,6 +254,42 @@ namespace ixvivia.Tests
             Assert.Equal("siparisIsleyenMi", fields[fields.Count - 1]);
             Assert.DoesNotContain("depoAdi", fields);
             Assert.DoesNotContain("siparisMagazaId", fields);
+        }
+
+        // orderList's filter (addFilterJson, on a list whose constructor never ran): under the program's
+        // Turkish culture a chosen date still goes as month/day/year with slashes.
+        [Fact]
+        public void OrderListDateFilterGoesWithSlashesUnderTheTurkishCulture()
+        {
+            object list = System.Runtime.Serialization.FormatterServices.GetUninitializedObject(typeof(orderList));
+            foreach (System.Reflection.FieldInfo field in typeof(orderList).GetFields(Own))
+            {
+                if ((field.FieldType.Namespace ?? "").StartsWith("System.Windows.Controls") && !field.FieldType.IsAbstract && field.FieldType.GetConstructor(Type.EmptyTypes) != null)
+                {
+                    object control = Activator.CreateInstance(field.FieldType);
+                    System.Reflection.PropertyInfo text = field.FieldType.GetProperty("Text");
+                    if (text != null && text.CanWrite)
+                    {
+                        text.SetValue(control, "");
+                    }
+                    field.SetValue(list, control);
+                }
+            }
+            ((dynamic)typeof(orderList).GetField("filter_date", Own).GetValue(list)).IsChecked = true;
+            ((dynamic)typeof(orderList).GetField("datePicker1", Own).GetValue(list)).SelectedDate = new DateTime(2024, 3, 5, 14, 30, 0);
+
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            JObject filters;
+            try
+            {
+                genel.KulturAyarla();
+                filters = (JObject)typeof(orderList).GetMethod("addFilterJson", Own).Invoke(list, null);
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
+            Assert.Equal("03/05/2024 14:30", (string)filters["packageCreationDate_start"]);
         }
 
         /// <summary>Makes the control a window's field names and puts it in the field, as the view would.</summary>
