@@ -653,5 +653,119 @@ namespace ixvivia.Tests
             Assert.StartsWith("UPDATE product SET", (string)update.Body["sql"]);
             Assert.Equal("Kalem", (string)Params(update)["title"]);
         }
+
+        [Fact]
+        public void VariantPriceEnteredWithTaxIsWrittenWithoutIt()
+        {
+            // productForm's variant save (setVariantInformation), on a form whose constructor never ran, every control of it
+            // made empty: with prices entered tax included (tbl_option "0"), a chosen variant's 118 at 18% tax is written as 100.
+            System.Type type = typeof(productForm);
+            object form = EmptyProductForm();
+            object kdv = type.GetField("c_kdv", Own).GetValue(form);
+            kdv.GetType().GetProperty("Text").SetValue(kdv, "18");
+            System.Data.DataTable variants = new System.Data.DataTable();
+            for (int i = 0; i < 25; i++)
+            {
+                variants.Columns.Add("c" + i);
+            }
+            foreach (string column in ("price sale_price bundle_price1 bundle_price2 bundle_price3 bundle_price4 sub_seller_sku sub_seller_barkod sub_seller_barkod_b sub_seller_barkod_c sub_image eMM_key "
+                + "autoPrice minPrice maxPrice companynumber sub_product_id username password wholesale-price wholesale-currency wholesale-type instock-quantity max-quantity min-quantity b2c-minquantity "
+                + "b2c-maxquantity b2c-wholesale-price b2c-wholesale-currency desi weight width height length sub_title sub_description warehouse shelf origin supplier_code supplier_price supplier_currency "
+                + "status sort_order note").Split(' '))
+            {
+                variants.Columns.Add(column);
+            }
+            variants.Columns.Add("options_id", typeof(long));
+            System.Data.DataRow variant = variants.NewRow();
+            variant[10] = "3";
+            variant[15] = "3";
+            variant["price"] = "118";
+            variant["options_id"] = 3L;
+            variants.Rows.Add(variant);
+            typeof(productForm).GetField("id").SetValue(form, 5L);
+            type.GetField("ACFF1USVge9", Own).SetValue(form, variants);
+            type.GetField("pC2F1TtKhv8", Own).SetValue(form, new System.Collections.Generic.List<string> { "3" });
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            agent.Server.Answers["execFunc:getAllMPSetting"] = "{\"data\":[{\"default_std\":\"price\",\"multi_price\":\"0\"}]}";
+            agent.Server.Answers["execFunc:getVariantProducts"] = "{\"data\":[{\"expDateSync\":\"\",\"expDateValue\":\"\"}]}";
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn { ["tbl_option"] = "0", ["mirakl_settings"] = "[]" };
+
+                Assert.True((bool)type.GetMethod("setVariantInformation", Own).Invoke(form, null));
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                agent.Server.Answers.Remove("execFunc:getAllMPSetting");
+                agent.Server.Answers.Remove("execFunc:getVariantProducts");
+            }
+            AgentRequest price = agent.Server.Requests.Skip(before).Single(r => r.Method == "exec_int64_sql" && ((string)r.Body["sql"]).Contains("op_product_price_array"));
+            Assert.Equal(100.0, (double)Params(price)["priceValue"]);
+            Assert.Equal(3L, (long)Params(price)["product_option_value_id"]);
+        }
+
+        [Fact]
+        public void CategoryValueSaveStoresTheRelationsIdWithoutAddingARelation()
+        {
+            // productForm's category value save (SaveCategoryValues), on a form whose constructor never ran: the typed value
+            // "Pamuk" of platform category 77 is looked up among the category relations (one stored, id 9), and the product's
+            // value is written as that id; no relation row is added by the save.
+            System.Type type = typeof(productForm);
+            object form = EmptyProductForm();
+            object box = System.Activator.CreateInstance(System.Type.GetType("System.Windows.Controls.TextBox, PresentationFramework"));
+            box.GetType().GetProperty("Text").SetValue(box, "Pamuk");
+            System.Data.DataTable attributes = new System.Data.DataTable();
+            foreach (string column in new[] { "ShopID", "MarketPlaceID", "Type", "CategoryNameID" })
+            {
+                attributes.Columns.Add(column);
+            }
+            attributes.Rows.Add("1", "2", "0", "77");
+            typeof(productForm).GetField("id").SetValue(form, 5L);
+            type.GetField("fbyFX2ZJQbr", Own).SetValue(form, new object[] { box });
+            type.GetField("W42F3T4ZPKM", Own).SetValue(form, attributes);
+            agent.Server.Answers["exec_sql"] = "[{\"CategoryRelationsID\":9}]";
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                type.GetMethod("SaveCategoryValues", Own).Invoke(form, null);
+            }
+            finally
+            {
+                agent.Server.Answers.Remove("exec_sql");
+            }
+            AgentRequest[] sent = agent.Server.Requests.Skip(before).ToArray();
+            Assert.DoesNotContain(sent, r => r.Body["sql"] != null && ((string)r.Body["sql"]).ToLower().StartsWith("insert"));
+            JObject value = JObject.Parse((string)sent.Single(r => (string)r.Body["methodName"] == "SaveCategoryValue").Body["param"][0]["jsonValue"]);
+            Assert.Equal("9", (string)value["Value"]);
+            Assert.Equal("77", (string)Params(sent.Single(r => r.Method == "exec_sql"))["PlatformCategoryID"]);
+        }
+
+        [Fact]
+        public void MerchantSearchWithNoChartDataShowsNoProducts()
+        {
+            // The product analysis window's merchant search (findCharts_Click), on a window whose constructor never ran,
+            // with the day box left empty and the analysis server switched off (no chart data): nothing is listed.
+            System.Type type = typeof(producyAnalysis);
+            object window = WithEmptyControls(type);
+            object merchant = type.GetField("merhant_name", Own).GetValue(window);
+            merchant.GetType().GetProperty("Text").SetValue(merchant, "Magaza");
+            object days = type.GetField("merchant_product_day", Own).GetValue(window);
+            days.GetType().GetProperty("Text").SetValue(days, "");
+            bool enabled = genel.serverEnabled;
+            try
+            {
+                genel.serverEnabled = false;
+
+                type.GetMethod("findCharts_Click", Own).Invoke(window, new object[] { null, null });
+            }
+            finally
+            {
+                genel.serverEnabled = enabled;
+            }
+            object grid = type.GetField("n11_scan_grid", Own).GetValue(window);
+            Assert.Null(grid.GetType().GetProperty("ItemsSource").GetValue(grid));
+        }
     }
 }
