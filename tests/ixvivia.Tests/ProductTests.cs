@@ -139,6 +139,54 @@ namespace ixvivia.Tests
             }
         }
 
+        [Fact]
+        public void PacketSaveWritesEachNetPriceUnderItsNetKeyAndTheChangedVatType()
+        {
+            // productPacketList's save button, on a window whose constructor never ran, for integration type 1: packet 8 in
+            // the grid, every price 120 at 20% VAT, its quantity and VAT type changed from the stored packet's.
+            System.Type type = typeof(productPacketList);
+            object list = WithEmptyControls(type);
+            System.Data.DataTable rows = new System.Data.DataTable();
+            foreach (string column in new[] { "id", "product_id", "name", "barcode", "quantity", "vat_rate", "vat_type", "is_active", "desi", "kg", "price", "compare_price", "buy_price", "list_price", "market_price" })
+            {
+                rows.Columns.Add(column);
+            }
+            System.Data.DataRow row = rows.Rows.Add("8", "8", "Set", "", "3", "20", "0", "1", "1", "1", "120", "0", "120", "120", "120");
+            for (int i = 1; i <= 65; i++)
+            {
+                rows.Columns.Add("price_" + i);
+                row["price_" + i] = "120";
+            }
+            string stored = Newtonsoft.Json.JsonConvert.SerializeObject(rows);
+            row["quantity"] = "5";
+            row["vat_type"] = "2";
+            object grid = type.GetField("dataGrid1", Own).GetValue(list);
+            grid.GetType().GetProperty("SelectedItem").SetValue(grid, rows.DefaultView[0]);
+            object update = type.GetField("update_product", Own).GetValue(list);
+            update.GetType().GetProperty("IsChecked").SetValue(update, true);
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            agent.Server.Answers["execFunc:getProductPacketByIdForStoreId"] = "{\"data\":" + stored + "}";
+            int before = agent.Server.Requests.Count;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new NoneSwitchedOn { ["integration_type_id"] = "1" };
+                type.GetMethod("updatePriceandQtyBtn_Click", Own).Invoke(list, new object[] { null, null });
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+                agent.Server.Answers.Remove("execFunc:getProductPacketByIdForStoreId");
+            }
+            AgentRequest write = agent.Server.Requests.Skip(before).Last(r => (string)r.Body["methodName"] == "updateProductWithLog");
+            JObject values = JObject.Parse((string)write.Body["param"][0]["jsonValue"]);
+            foreach (int i in new[] { 1, 11, 41, 52 })
+            {
+                Assert.Equal("100.00", (string)values["net_price_" + i]);
+                Assert.Null(values["price_" + i]);
+            }
+            Assert.Equal(2L, (long)values["vat_type"]);
+        }
+
         const System.Reflection.BindingFlags Own = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
 
         [Fact]

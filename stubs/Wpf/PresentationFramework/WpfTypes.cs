@@ -110,7 +110,7 @@ namespace System.Windows.Controls
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
     public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
     public class ListBox : System.Windows.Controls.Primitives.Selector { public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList(); }
-    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); public bool AutoGenerateColumns { get; set; } public bool CanUserAddRows { get; set; } public bool CanUserSortColumns { get; set; } }
+    public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); public bool AutoGenerateColumns { get; set; } public bool CanUserAddRows { get; set; } public bool CanUserSortColumns { get; set; } public bool IsReadOnly { get; set; } }
     public class TabControl : System.Windows.Controls.Primitives.Selector { }
     public class TabItem : HeaderedContentControl { }
     public class Grid { }
