@@ -81,6 +81,34 @@ namespace ixvivia.Tests
             Assert.Equal(9L, (long)Params(request)["category_id"]);
         }
 
+        // updateCategoryGgCategory's save for category 9 (constructor never ran): a spec row whose
+        // control gives no value is written without the value chosen for the row before it.
+        [Fact]
+        public void GgCategorySpecRowCarriesNoValueOfThePreviousRow()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(updateCategoryGgCategory));
+            Control(form, "gg_category").Text = "1000";
+            Control(form, "gg_store_category").Text = "";
+            typeof(updateCategoryGgCategory).GetField("category_ids", Own).SetValue(form, new List<long> { 9 });
+            System.Data.DataTable specs = new System.Data.DataTable();
+            string type = H.y4qEyDjTuTl(-238965190 << 3 ^ -1911719306);
+            specs.Columns.Add(H.y4qEyDjTuTl(282399150 ^ 282401758));
+            specs.Columns.Add(type);
+            specs.Rows.Add("Renk", H.y4qEyDjTuTl(1891673640 >> 3 ^ 235362725));
+            specs.Rows.Add("Garanti", "");
+            typeof(updateCategoryGgCategory).GetField("specifications", Own).SetValue(form, specs);
+            dynamic combo = System.Activator.CreateInstance(typeof(updateCategoryGgCategory).GetField("stac_gg_spec", Own).FieldType.Assembly.GetType("System.Windows.Controls.ComboBox"));
+            combo.SelectedValue = "42";
+            typeof(updateCategoryGgCategory).GetField("comboboklist", Own).SetValue(form, new object[] { combo, new object() });
+
+            typeof(updateCategoryGgCategory).GetMethod("Save_Category", Own).Invoke(form, new object[] { null, null });
+
+            List<AgentRequest> rows = agent.Server.Requests.Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "ixvivia.updateCategoryGgCategory.AddSpecification").ToList();
+            string value = H.y4qEyDjTuTl(827287946 >> 4 ^ 51707210);
+            Assert.Equal("42", (string)JObject.Parse((string)((JArray)rows[rows.Count - 2].Body["param"])[0]["jsonValue"])[value]);
+            Assert.Null(JObject.Parse((string)((JArray)rows[rows.Count - 1].Body["param"])[0]["jsonValue"])[value]);
+        }
+
         // N11CategoryUpdate's load (on a window whose constructor never ran): a downloaded category file cut off
         // half way is no success, so its emptied tables are not reported as filled and its files stay.
         [Fact]
