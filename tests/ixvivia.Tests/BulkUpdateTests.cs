@@ -232,7 +232,7 @@ namespace ixvivia.Tests
         [Fact]
         public void CompetitionPriceNeedsANumberAndEveryChoiceBeforeItSendsACommandEach()
         {
-            // updateCompetitionPrice for product 7: raise the N11 sale price 1,250 % over the
+            // updateCompetitionPrice for product 7: raise the N11 sale price 12,5 % over the
             // Amazon price.
             object form = Dialog(typeof(updateCompetitionPrice), "product_ids", new List<long> { 7 });
             object value = Control(form, "deger");
@@ -250,11 +250,37 @@ namespace ixvivia.Tests
             Click(form, "button1_Click");
             Assert.Equal(before, sent());
 
-            // The thousands comma goes; the command names target, source, operation and product.
-            Set(value, "Text", "1,250");
-            Click(form, "button1_Click");
+            // In the program's culture (tr-TR) "12,5" is twelve and a half per cent, not 125; the
+            // command names target, source, operation and product.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                genel.KulturAyarla();
+                Set(value, "Text", "12,5");
+                Click(form, "button1_Click");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(before + 1, sent());
-            Assert.Equal("updateProduct:n11-n11s-amazon-s%x1250=7=", (string)agent.Server.Requests.Last(r => r.Method == "execFunc").Body["methodName"]);
+            Assert.Equal("updateProduct:n11-n11s-amazon-s%x12,5=7=", (string)agent.Server.Requests.Last(r => r.Method == "execFunc").Body["methodName"]);
+        }
+
+        [Fact]
+        public void N11ProCategoryLinkGoesToEveryCategoryWhenNoAttributesAreLoaded()
+        {
+            // updateCategoryN11ProCategory's save for the categories 5 and 7 before any attribute
+            // list was loaded: both are linked to N11Pro category 123.
+            object form = Dialog(typeof(updateCategoryN11ProCategory), "last_category_id", new List<long> { 5, 7 });
+            Set(Control(form, "n11pro_category"), "Text", "123");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "createUserN11Pro_Click");
+            List<AgentRequest> writes = agent.Server.Requests.Where(r => r.Method == "exec_int64_sql").Skip(before).ToList();
+            Assert.Equal(new long[] { 5, 7 }, writes.Select(r => (long)Params(r)["category_id"]).ToArray());
+            Assert.All(writes, r => Assert.Equal("UPDATE categories SET n11pro_kategori=@n11pro_kategori WHERE category_id=@category_id", (string)r.Body["sql"]));
+            Assert.All(writes, r => Assert.Equal("123", (string)Params(r)["n11pro_kategori"]));
         }
     }
 }
