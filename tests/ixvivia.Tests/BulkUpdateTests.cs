@@ -282,5 +282,52 @@ namespace ixvivia.Tests
             Assert.All(writes, r => Assert.Equal("UPDATE categories SET n11pro_kategori=@n11pro_kategori WHERE category_id=@category_id", (string)r.Body["sql"]));
             Assert.All(writes, r => Assert.Equal("123", (string)Params(r)["n11pro_kategori"]));
         }
+
+        [Fact]
+        public void OrderStatusSaveWritesNothingWithoutAChosenStatus()
+        {
+            // updateOrderStatus's save for order 5: with no status chosen the order keeps its own.
+            object form = Dialog(typeof(updateOrderStatus), "order_ids", new List<long> { 5 });
+            object status = Control(form, "status");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "Update_Status");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(status, "SelectedValue", "Kargoda");
+            Click(form, "Update_Status");
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE siparis SET durum = @durum WHERE id = 5;", (string)request.Body["sql"]);
+            Assert.Equal("Kargoda", (string)Params(request)["@durum"]);
+        }
+
+        [Fact]
+        public void Op1001CategorySaveWithoutLoadedAttributesGivesEveryProductTheCategory()
+        {
+            // updateOp1001Category's save for the products 5 and 7, no attributes loaded.
+            object form = Dialog(typeof(updateOp1001Category), "ids", new List<long> { 5, 7 }, "status", 0);
+            Set(Control(form, "op1001_category"), "Text", "12");
+            System.Func<List<AgentRequest>> sent = () => agent.Server.Requests.Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "op1001ColumnUpdate").ToList();
+            int before = sent().Count;
+
+            Click(form, "button1_Click");
+            List<AgentRequest> writes = sent().Skip(before).ToList();
+            Assert.Equal(new[] { "5", "7" }, writes.Select(r => (string)((JArray)r.Body["param"])[1]["jsonValue"]));
+            Assert.Equal("12", (string)JObject.Parse((string)((JArray)writes[1].Body["param"])[0]["jsonValue"])["op1001_category_last"]);
+        }
+
+        [Fact]
+        public void N11CompatiblesSaveKeepsTheProductsAttributesWhileNoneAreLoaded()
+        {
+            // updateProductCompatiblesN11CategoryForm's save for product 5 before the category's
+            // attributes were loaded: nothing is cleared that the save could not write back.
+            object form = Dialog(typeof(updateProductCompatiblesN11CategoryForm), "ids", new List<long> { 5 });
+            Set(Control(form, "n11_category"), "Text", "1000001");
+            string clear = H.y4qEyDjTuTl(516789130 ^ 516290124);
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" && (string)r.Body["sql"] == clear);
+
+            Click(form, "Button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" && (string)r.Body["sql"] == clear));
+        }
     }
 }
