@@ -230,6 +230,57 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void VatSaveOnPriceUnitsSetsEachCurrencyColumnForProductsAndChildren()
+        {
+            // updateProductKdvId's save for the products "5,7" with "Fiyat birimlerine de uygula"
+            // ticked and the currencies 1 and 2.
+            System.Data.DataTable currencies = new System.Data.DataTable();
+            currencies.Columns.Add("kac");
+            currencies.Rows.Add("1");
+            currencies.Rows.Add("2");
+            object form = Dialog(typeof(updateProductKdvId), "ids", "5,7", "dt2", currencies);
+            Set(Control(form, "kdv_id"), "SelectedValue", "18");
+            Set(Control(form, "price_control"), "IsChecked", true);
+
+            Click(form, "button1_Click");
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("update urunler set kdv_id=@kdv_id,fiyat_birimi_1=@fiyat_birimi_1,fiyat_birimi_2=@fiyat_birimi_2 where id in (5,7) or parent_id in (5,7)", (string)request.Body["sql"]);
+            Assert.Equal(18, (int)Params(request)["fiyat_birimi_2"]);
+        }
+
+        [Fact]
+        public void ModanisaOriginSaveWithoutAChoiceKeepsTheProductsOrigin()
+        {
+            // updateProductModanisaOrigin's save for product 5 before any origin is picked.
+            object form = Dialog(typeof(updateProductModanisaOrigin), "product_ids", new List<long> { 5 });
+            object origin = Control(form, "modanisa_origin_id");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(origin, "SelectedValue", "12");
+            Click(form, "button1_Click");
+            JObject written = Params(agent.Last("exec_int64_sql"));
+            Assert.Equal("12", (string)written["modanisa_origin_id"]);
+            Assert.Equal(5L, (long)written["id"]);
+        }
+
+        [Fact]
+        public void AliniyorCategorySaveBeforeTheSpecsAreFetchedKeepsTheStoredSpecs()
+        {
+            // updateProductsAliniyorCategoryForm's save for product 5 with category 123 typed but
+            // "Özellikleri Getir" not pressed: nothing is written, the stored spec values stay.
+            object form = Dialog(typeof(updateProductsAliniyorCategoryForm), "product_ids", new List<long> { 5 }, "status", 0);
+            Set(Control(form, "aliniyor_category"), "Text", "123");
+            System.Func<int> writes = () => agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" || (r.Method == "execFunc" && (string)r.Body["methodName"] == "aliniyor_removeSpecVals"));
+            int before = writes();
+
+            Click(form, "update_click");
+            Assert.Equal(before, writes());
+        }
+
+        [Fact]
         public void CompetitionPriceNeedsANumberAndEveryChoiceBeforeItSendsACommandEach()
         {
             // updateCompetitionPrice for product 7: raise the N11 sale price 12,5 % over the
