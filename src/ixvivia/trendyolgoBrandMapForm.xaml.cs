@@ -67,7 +67,7 @@ namespace ixvivia
                     temp_brands = trendyolgo.get_brandName(brand_search_text.Text);
                 }
             }
-            else if (temp_brands != null)
+            else
             {
                 brandlist.ItemsSource = null;
             }
