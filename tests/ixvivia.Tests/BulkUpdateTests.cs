@@ -380,5 +380,28 @@ namespace ixvivia.Tests
             Click(form, "Button1_Click");
             Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" && (string)r.Body["sql"] == clear));
         }
+
+        [Fact]
+        public void N11CategorySavesWithoutLoadedAttributesKeepTheStoredOnes()
+        {
+            // updateProductsN11CategoryForm's save for product 5 before any attribute list was
+            // built: nothing is written, so the product's stored attributes aren't deleted.
+            object form = Dialog(typeof(updateProductsN11CategoryForm), "selected_product_id", new List<long> { 5 });
+            Set(Control(form, "n11_category"), "Text", "1000001");
+            int before = agent.Server.Requests.Count;
+            Click(form, "button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            // updateProductsN11ProCategoryForm's save for products 5 and 7 with no attributes
+            // loaded: both get the category, and no attribute call is made.
+            form = Dialog(typeof(updateProductsN11ProCategoryForm), "product_ids", new List<long> { 5, 7 });
+            Set(Control(form, "n11pro_category"), "Text", "1234");
+            before = agent.Server.Requests.Count;
+            Click(form, "button1_Click");
+            List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.Equal(new[] { 5L, 7L }, sent.Where(r => r.Method == "exec_int64_sql").Select(r => (long)Params(r)["id"]));
+            Assert.Equal("1234", (string)Params(sent.Last(r => r.Method == "exec_int64_sql"))["n11pro_category"]);
+            Assert.DoesNotContain(sent, r => r.Method == "execFunc");
+        }
     }
 }

@@ -324,6 +324,37 @@ namespace ixvivia.Tests
             save.Invoke(form, new object[] { null, null });
             Assert.Single(agent.Server.Requests.Skip(before));
         }
+        [Fact]
+        public void HepsiburadaAutoPriceWithAnEmptyLinkIsRefusedAndNothingIsWritten()
+        {
+            // productForm's Hepsiburada auto-price save for product 9, max 10, min 5, with the link
+            // checked against the SKU (setting "null") and the link box left empty.
+            Hashtable settings = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c;
+            try
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = new Hashtable { ["hepsiburada_url"] = "null" };
+                System.Type type = typeof(productForm);
+                object form = WithEmptyControls(type);
+                type.GetField("id").SetValue(form, 9L);
+                foreach (string[] box in new[] { new[] { "hb_price_max", "10" }, new[] { "hb_price_min", "5" }, new[] { "hb_price_barem", "0" }, new[] { "hb_product_url", "" }, new[] { "hb_sku", "HBV1" } })
+                {
+                    object control = type.GetField(box[0], Own).GetValue(form);
+                    control.GetType().GetProperty("Text").SetValue(control, box[1]);
+                }
+                object enable = type.GetField("hb_autoprice_enable", Own).GetValue(form);
+                enable.GetType().GetProperty("IsChecked").SetValue(enable, (bool?)true);
+                int before = agent.Server.Requests.Count;
+
+                type.GetMethod("hb_shuffle", Own).Invoke(form, new object[] { null, null });
+
+                Assert.Equal(before, agent.Server.Requests.Count);
+            }
+            finally
+            {
+                PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c = settings;
+            }
+        }
+
         // productForm made without its constructor, each of its controls made empty and its html editors holding no text.
         static object EmptyProductForm()
         {
