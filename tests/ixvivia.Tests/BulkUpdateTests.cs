@@ -335,6 +335,29 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void AliexpressCategoryAttributesAreFilledFromTheFirstSelectedCategorysSavedValues()
+        {
+            // updateCategoryAliexpressCategory opened for the categories 5 and 7, attributes of
+            // Aliexpress category 200 loaded: each attribute's saved value is asked for category 5.
+            object form = new updateCategoryAliexpressCategory(new List<long> { 5, 7 });
+            Control(form, "stac_aliexpress_spec");
+            string attributes = "execFunc:ixvivia.updateCategoryAliexpressCategory.getattributesData";
+            agent.Server.Answers[attributes] = "{\"data\":[{\"name\":\"Renk\",\"type\":\"text\",\"required\":\"True\",\"aliexpress_subcategory_id\":\"200\",\"product_property_id\":\"14\"}]}";
+            try
+            {
+                typeof(updateCategoryAliexpressCategory).GetMethod("setCategoryAliexpressaValues", Own).Invoke(form, new object[] { 200L });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove(attributes);
+            }
+
+            JArray param = (JArray)agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "ixvivia.updateCategoryAliexpressCategory.getCategoryAliexpressa").Body["param"];
+            Assert.Equal("5", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Renk\"", (string)param[1]["jsonValue"]);
+        }
+
+        [Fact]
         public void OrderStatusSaveWritesNothingWithoutAChosenStatus()
         {
             // updateOrderStatus's save for order 5: with no status chosen the order keeps its own.

@@ -45,6 +45,11 @@ namespace System.Windows.Controls
             return elements.Count - 1;
         }
 
+        public void Clear()
+        {
+            elements.Clear();
+        }
+
         public UIElement this[int index]
         {
             get { return elements[index]; }

@@ -105,16 +105,16 @@ namespace System.Windows.Controls
     public class Label : ContentControl { }
     public class ProgressBar { }
     // The text fields, text blocks and check boxes keep what the program puts in them; nothing shows them.
-    public class TextBox { public string Text { get; set; } }
+    public class TextBox : Control { public string Text { get; set; } }
     public class TextBlock { public string Text { get; set; } }
     public class CheckBox : System.Windows.Controls.Primitives.ToggleButton { }
-    public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } }
+    public class ComboBox : System.Windows.Controls.Primitives.Selector { public string Text { get; set; } public bool IsEditable { get; set; } }
     public class ListBox : System.Windows.Controls.Primitives.Selector { public System.Collections.IList SelectedItems { get; } = new System.Collections.ArrayList(); }
     public class DataGrid : System.Windows.Controls.Primitives.MultiSelector { public System.Collections.ObjectModel.ObservableCollection<DataGridColumn> Columns { get; } = new System.Collections.ObjectModel.ObservableCollection<DataGridColumn>(); public bool AutoGenerateColumns { get; set; } public bool CanUserAddRows { get; set; } public bool CanUserSortColumns { get; set; } public bool IsReadOnly { get; set; } }
     public class TabControl : System.Windows.Controls.Primitives.Selector { }
     public class TabItem : HeaderedContentControl { }
     public class Grid { }
-    public class StackPanel { }
+    public class StackPanel : Panel { }
     public class UserControl { }
     public class PasswordBox { public string Password { get; set; } }
     public class Image { }
