@@ -22,6 +22,7 @@ namespace ixvivia
             category = new Hashtable();
             InitializeComponent();
             this.category_ids = category_ids;
+            if (category_ids != null && category_ids.Count > 0) { id = category_ids[0]; }
         }
 
         void specs( long id )
@@ -205,9 +206,11 @@ namespace ixvivia
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Logging.LogHelper.writeLog(0, "", "", ex.ToString());
+                    MessageBox.Show(ex.Message);
+                    return;
                 }
             }
 

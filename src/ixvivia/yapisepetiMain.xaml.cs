@@ -448,6 +448,7 @@ namespace ixvivia
             {
                 
                 Hashtable checkparam = new Hashtable();
+                param["send_yapisepeti"] = 0;
                 checkparam["yapisepetiProductId"] = genel.longConvert(d["id"].ToString());
                 System.Data.DataTable checkControl = r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW.DukF0k0rj1e("products/check", checkparam);
                 if (checkControl.Rows.Count > 1)
@@ -792,7 +793,7 @@ namespace ixvivia
                 // CacheOption OnLoad reads the whole file before the stream is disposed, and
                 // Freeze lets the image be used across threads. A missing or unreadable file
                 // returns null, which leaves the Image empty.
-                using (FileStream fs = new FileStream(img, FileMode.Open))
+                using (FileStream fs = new FileStream(img, FileMode.Open, FileAccess.Read))
                 {
                     destination.BeginInit();
                     destination.StreamSource = fs;

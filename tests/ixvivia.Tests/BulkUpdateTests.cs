@@ -230,9 +230,60 @@ namespace ixvivia.Tests
         }
 
         [Fact]
+        public void VatSaveOnPriceUnitsSetsEachCurrencyColumnForProductsAndChildren()
+        {
+            // updateProductKdvId's save for the products "5,7" with "Fiyat birimlerine de uygula"
+            // ticked and the currencies 1 and 2.
+            System.Data.DataTable currencies = new System.Data.DataTable();
+            currencies.Columns.Add("kac");
+            currencies.Rows.Add("1");
+            currencies.Rows.Add("2");
+            object form = Dialog(typeof(updateProductKdvId), "ids", "5,7", "dt2", currencies);
+            Set(Control(form, "kdv_id"), "SelectedValue", "18");
+            Set(Control(form, "price_control"), "IsChecked", true);
+
+            Click(form, "button1_Click");
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("update urunler set kdv_id=@kdv_id,fiyat_birimi_1=@fiyat_birimi_1,fiyat_birimi_2=@fiyat_birimi_2 where id in (5,7) or parent_id in (5,7)", (string)request.Body["sql"]);
+            Assert.Equal(18, (int)Params(request)["fiyat_birimi_2"]);
+        }
+
+        [Fact]
+        public void ModanisaOriginSaveWithoutAChoiceKeepsTheProductsOrigin()
+        {
+            // updateProductModanisaOrigin's save for product 5 before any origin is picked.
+            object form = Dialog(typeof(updateProductModanisaOrigin), "product_ids", new List<long> { 5 });
+            object origin = Control(form, "modanisa_origin_id");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(origin, "SelectedValue", "12");
+            Click(form, "button1_Click");
+            JObject written = Params(agent.Last("exec_int64_sql"));
+            Assert.Equal("12", (string)written["modanisa_origin_id"]);
+            Assert.Equal(5L, (long)written["id"]);
+        }
+
+        [Fact]
+        public void AliniyorCategorySaveBeforeTheSpecsAreFetchedKeepsTheStoredSpecs()
+        {
+            // updateProductsAliniyorCategoryForm's save for product 5 with category 123 typed but
+            // "Özellikleri Getir" not pressed: nothing is written, the stored spec values stay.
+            object form = Dialog(typeof(updateProductsAliniyorCategoryForm), "product_ids", new List<long> { 5 }, "status", 0);
+            Set(Control(form, "aliniyor_category"), "Text", "123");
+            System.Func<int> writes = () => agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" || (r.Method == "execFunc" && (string)r.Body["methodName"] == "aliniyor_removeSpecVals"));
+            int before = writes();
+
+            Click(form, "update_click");
+            Assert.Equal(before, writes());
+        }
+
+        [Fact]
         public void CompetitionPriceNeedsANumberAndEveryChoiceBeforeItSendsACommandEach()
         {
-            // updateCompetitionPrice for product 7: raise the N11 sale price 1,250 % over the
+            // updateCompetitionPrice for product 7: raise the N11 sale price 12,5 % over the
             // Amazon price.
             object form = Dialog(typeof(updateCompetitionPrice), "product_ids", new List<long> { 7 });
             object value = Control(form, "deger");
@@ -250,11 +301,130 @@ namespace ixvivia.Tests
             Click(form, "button1_Click");
             Assert.Equal(before, sent());
 
-            // The thousands comma goes; the command names target, source, operation and product.
-            Set(value, "Text", "1,250");
-            Click(form, "button1_Click");
+            // In the program's culture (tr-TR) "12,5" is twelve and a half per cent, not 125; the
+            // command names target, source, operation and product.
+            System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            try
+            {
+                genel.KulturAyarla();
+                Set(value, "Text", "12,5");
+                Click(form, "button1_Click");
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            }
             Assert.Equal(before + 1, sent());
-            Assert.Equal("updateProduct:n11-n11s-amazon-s%x1250=7=", (string)agent.Server.Requests.Last(r => r.Method == "execFunc").Body["methodName"]);
+            Assert.Equal("updateProduct:n11-n11s-amazon-s%x12,5=7=", (string)agent.Server.Requests.Last(r => r.Method == "execFunc").Body["methodName"]);
+        }
+
+        [Fact]
+        public void N11ProCategoryLinkGoesToEveryCategoryWhenNoAttributesAreLoaded()
+        {
+            // updateCategoryN11ProCategory's save for the categories 5 and 7 before any attribute
+            // list was loaded: both are linked to N11Pro category 123.
+            object form = Dialog(typeof(updateCategoryN11ProCategory), "last_category_id", new List<long> { 5, 7 });
+            Set(Control(form, "n11pro_category"), "Text", "123");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "createUserN11Pro_Click");
+            List<AgentRequest> writes = agent.Server.Requests.Where(r => r.Method == "exec_int64_sql").Skip(before).ToList();
+            Assert.Equal(new long[] { 5, 7 }, writes.Select(r => (long)Params(r)["category_id"]).ToArray());
+            Assert.All(writes, r => Assert.Equal("UPDATE categories SET n11pro_kategori=@n11pro_kategori WHERE category_id=@category_id", (string)r.Body["sql"]));
+            Assert.All(writes, r => Assert.Equal("123", (string)Params(r)["n11pro_kategori"]));
+        }
+
+        [Fact]
+        public void AliexpressCategoryAttributesAreFilledFromTheFirstSelectedCategorysSavedValues()
+        {
+            // updateCategoryAliexpressCategory opened for the categories 5 and 7, attributes of
+            // Aliexpress category 200 loaded: each attribute's saved value is asked for category 5.
+            object form = new updateCategoryAliexpressCategory(new List<long> { 5, 7 });
+            Control(form, "stac_aliexpress_spec");
+            string attributes = "execFunc:ixvivia.updateCategoryAliexpressCategory.getattributesData";
+            agent.Server.Answers[attributes] = "{\"data\":[{\"name\":\"Renk\",\"type\":\"text\",\"required\":\"True\",\"aliexpress_subcategory_id\":\"200\",\"product_property_id\":\"14\"}]}";
+            try
+            {
+                typeof(updateCategoryAliexpressCategory).GetMethod("setCategoryAliexpressaValues", Own).Invoke(form, new object[] { 200L });
+            }
+            finally
+            {
+                agent.Server.Answers.Remove(attributes);
+            }
+
+            JArray param = (JArray)agent.Server.Requests.Last(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "ixvivia.updateCategoryAliexpressCategory.getCategoryAliexpressa").Body["param"];
+            Assert.Equal("5", (string)param[0]["jsonValue"]);
+            Assert.Equal("\"Renk\"", (string)param[1]["jsonValue"]);
+        }
+
+        [Fact]
+        public void OrderStatusSaveWritesNothingWithoutAChosenStatus()
+        {
+            // updateOrderStatus's save for order 5: with no status chosen the order keeps its own.
+            object form = Dialog(typeof(updateOrderStatus), "order_ids", new List<long> { 5 });
+            object status = Control(form, "status");
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql");
+
+            Click(form, "Update_Status");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql"));
+
+            Set(status, "SelectedValue", "Kargoda");
+            Click(form, "Update_Status");
+            AgentRequest request = agent.Last("exec_int64_sql");
+            Assert.Equal("UPDATE siparis SET durum = @durum WHERE id = 5;", (string)request.Body["sql"]);
+            Assert.Equal("Kargoda", (string)Params(request)["@durum"]);
+        }
+
+        [Fact]
+        public void Op1001CategorySaveWithoutLoadedAttributesGivesEveryProductTheCategory()
+        {
+            // updateOp1001Category's save for the products 5 and 7, no attributes loaded.
+            object form = Dialog(typeof(updateOp1001Category), "ids", new List<long> { 5, 7 }, "status", 0);
+            Set(Control(form, "op1001_category"), "Text", "12");
+            System.Func<List<AgentRequest>> sent = () => agent.Server.Requests.Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "op1001ColumnUpdate").ToList();
+            int before = sent().Count;
+
+            Click(form, "button1_Click");
+            List<AgentRequest> writes = sent().Skip(before).ToList();
+            Assert.Equal(new[] { "5", "7" }, writes.Select(r => (string)((JArray)r.Body["param"])[1]["jsonValue"]));
+            Assert.Equal("12", (string)JObject.Parse((string)((JArray)writes[1].Body["param"])[0]["jsonValue"])["op1001_category_last"]);
+        }
+
+        [Fact]
+        public void N11CompatiblesSaveKeepsTheProductsAttributesWhileNoneAreLoaded()
+        {
+            // updateProductCompatiblesN11CategoryForm's save for product 5 before the category's
+            // attributes were loaded: nothing is cleared that the save could not write back.
+            object form = Dialog(typeof(updateProductCompatiblesN11CategoryForm), "ids", new List<long> { 5 });
+            Set(Control(form, "n11_category"), "Text", "1000001");
+            string clear = H.y4qEyDjTuTl(516789130 ^ 516290124);
+            int before = agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" && (string)r.Body["sql"] == clear);
+
+            Click(form, "Button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count(r => r.Method == "exec_int64_sql" && (string)r.Body["sql"] == clear));
+        }
+
+        [Fact]
+        public void N11CategorySavesWithoutLoadedAttributesKeepTheStoredOnes()
+        {
+            // updateProductsN11CategoryForm's save for product 5 before any attribute list was
+            // built: nothing is written, so the product's stored attributes aren't deleted.
+            object form = Dialog(typeof(updateProductsN11CategoryForm), "selected_product_id", new List<long> { 5 });
+            Set(Control(form, "n11_category"), "Text", "1000001");
+            int before = agent.Server.Requests.Count;
+            Click(form, "button1_Click");
+            Assert.Equal(before, agent.Server.Requests.Count);
+
+            // updateProductsN11ProCategoryForm's save for products 5 and 7 with no attributes
+            // loaded: both get the category, and no attribute call is made.
+            form = Dialog(typeof(updateProductsN11ProCategoryForm), "product_ids", new List<long> { 5, 7 });
+            Set(Control(form, "n11pro_category"), "Text", "1234");
+            before = agent.Server.Requests.Count;
+            Click(form, "button1_Click");
+            List<AgentRequest> sent = agent.Server.Requests.Skip(before).ToList();
+            Assert.Equal(new[] { 5L, 7L }, sent.Where(r => r.Method == "exec_int64_sql").Select(r => (long)Params(r)["id"]));
+            Assert.Equal("1234", (string)Params(sent.Last(r => r.Method == "exec_int64_sql"))["n11pro_category"]);
+            Assert.DoesNotContain(sent, r => r.Method == "execFunc");
         }
     }
 }

@@ -81,6 +81,34 @@ namespace ixvivia.Tests
             Assert.Equal(9L, (long)Params(request)["category_id"]);
         }
 
+        // updateCategoryGgCategory's save for category 9 (constructor never ran): a spec row whose
+        // control gives no value is written without the value chosen for the row before it.
+        [Fact]
+        public void GgCategorySpecRowCarriesNoValueOfThePreviousRow()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(updateCategoryGgCategory));
+            Control(form, "gg_category").Text = "1000";
+            Control(form, "gg_store_category").Text = "";
+            typeof(updateCategoryGgCategory).GetField("category_ids", Own).SetValue(form, new List<long> { 9 });
+            System.Data.DataTable specs = new System.Data.DataTable();
+            string type = H.y4qEyDjTuTl(-238965190 << 3 ^ -1911719306);
+            specs.Columns.Add(H.y4qEyDjTuTl(282399150 ^ 282401758));
+            specs.Columns.Add(type);
+            specs.Rows.Add("Renk", H.y4qEyDjTuTl(1891673640 >> 3 ^ 235362725));
+            specs.Rows.Add("Garanti", "");
+            typeof(updateCategoryGgCategory).GetField("specifications", Own).SetValue(form, specs);
+            dynamic combo = System.Activator.CreateInstance(typeof(updateCategoryGgCategory).GetField("stac_gg_spec", Own).FieldType.Assembly.GetType("System.Windows.Controls.ComboBox"));
+            combo.SelectedValue = "42";
+            typeof(updateCategoryGgCategory).GetField("comboboklist", Own).SetValue(form, new object[] { combo, new object() });
+
+            typeof(updateCategoryGgCategory).GetMethod("Save_Category", Own).Invoke(form, new object[] { null, null });
+
+            List<AgentRequest> rows = agent.Server.Requests.Where(r => r.Method == "execFunc" && (string)r.Body["methodName"] == "ixvivia.updateCategoryGgCategory.AddSpecification").ToList();
+            string value = H.y4qEyDjTuTl(827287946 >> 4 ^ 51707210);
+            Assert.Equal("42", (string)JObject.Parse((string)((JArray)rows[rows.Count - 2].Body["param"])[0]["jsonValue"])[value]);
+            Assert.Null(JObject.Parse((string)((JArray)rows[rows.Count - 1].Body["param"])[0]["jsonValue"])[value]);
+        }
+
         // N11CategoryUpdate's load (on a window whose constructor never ran): a downloaded category file cut off
         // half way is no success, so its emptied tables are not reported as filled and its files stay.
         [Fact]
@@ -201,6 +229,26 @@ namespace ixvivia.Tests
             Assert.Equal(new[] { "DELETE FROM option_value WHERE id_option = @id_option", "DELETE FROM options WHERE id_option = @id_option" }, writes.Select(r => (string)r.Body["sql"]));
             Assert.Equal(3L, (long)Params(writes[1])["id_option"]);
             Assert.Equal("option_update", (string)sent.Last(r => r.Method == "execFunc").Body["methodName"]);
+        }
+
+        // optionFormVodafonemall's save (button2_Click, on a window whose constructor never ran): the chosen
+        // marketplace option is written with its name, in both option tables.
+        [Fact]
+        public void VodafonemallOptionSaveWritesTheOptionsName()
+        {
+            object form = FormatterServices.GetUninitializedObject(typeof(optionFormVodafonemall));
+            typeof(optionFormVodafonemall).GetField("option_id", Own).SetValue(form, 4L);
+            Control(form, "vodafonemall_categorys").SelectedValue = "C-7";
+            dynamic option = Control(form, "vodafonemall_option");
+            option.Text = "Renk";
+            option.SelectedValue = "12";
+            Control(form, "dtg_option_value");
+
+            int before = agent.Server.Requests.Count;
+            typeof(optionFormVodafonemall).GetMethod("button2_Click", Own).Invoke(form, new object[] { null, null });
+            List<AgentRequest> writes = agent.Server.Requests.Skip(before).Where(r => r.Method == "exec_int64_sql").ToList();
+            Assert.Equal(2, writes.Count);
+            Assert.All(writes, w => Assert.Equal("Renk", (string)Params(w)["@marketplace_option_name"]));
         }
 
         // brandList's search (refresh, on a list whose constructor never ran): the typed text goes
