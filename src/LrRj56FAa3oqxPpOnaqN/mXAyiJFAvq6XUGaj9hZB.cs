@@ -4,7 +4,7 @@ using System.Data;
 namespace LrRj56FAa3oqxPpOnaqN
 {
     /// <summary>
-    /// productForm's save helpers (ProductForm.16). The class stands nowhere in the first commit; its three
+    /// productForm's save helpers (productForm.SaveProduct). The class stands nowhere in the first commit; its three
     /// members go to the account's agent under their own names, like the project's other lost members.
     /// </summary>
     internal static class mXAyiJFAvq6XUGaj9hZB

@@ -8,7 +8,7 @@ namespace PrVjLBOPJUjPViBdZLc
 	{
 		/// <summary>
 		/// The GG value stored for one attribute (by name) of the record with this id; no row when
-		/// nothing is saved. Its slot is lost and its SQL stands nowhere (productForm.18 reads it
+		/// nothing is saved. Its slot is lost and its SQL stands nowhere (productForm.SaveEntryAndSpecFields reads it
 		/// the same way), so it goes to the account's agent under its own name.
 		/// </summary>
 		public static DataTable WUQim5JPg5(long id, string name)

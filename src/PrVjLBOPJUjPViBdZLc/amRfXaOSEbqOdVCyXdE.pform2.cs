@@ -18,907 +18,907 @@ namespace PrVjLBOPJUjPViBdZLc
 	/// </summary>
 	internal partial class amRfXaOSEbqOdVCyXdE : r5tB92F0P75ZXEvrfQMS.gJCCjtF0SXrbJAaDXSbW
 	{
-		// CHECKER.product.delete_marketplace_option (productForm.36.xaml.cs:100)
+		// CHECKER.product.delete_marketplace_option (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:100)
 		public static void delete_marketplace_option(long productId)
 		{
 			RemoteService.ServiceClient.call("delete_marketplace_option", new object[] { productId }, 400000);
 		}
 
-		// CHECKER.product.add_marketplace_option (productForm.36.xaml.cs:114)
+		// CHECKER.product.add_marketplace_option (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:114)
 		public static void add_marketplace_option(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("add_marketplace_option", new object[] { values }, 400000);
 		}
 
-		// CHECKER.product.updateMarketplaceOptionValueId (productForm.36.xaml.cs:201 productForm.36.xaml.cs:223)
+		// CHECKER.product.updateMarketplaceOptionValueId (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:201 productForm.OptionMappingsAndN11AutoPrice.xaml.cs:223)
 		public static void updateMarketplaceOptionValueId(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("updateMarketplaceOptionValueId", new object[] { values, id }, 400000);
 		}
 
-		// CHECKER.product.getValueByProductId (productForm.36.xaml.cs:349 productForm.36.xaml.cs:353)
+		// CHECKER.product.getValueByProductId (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:349 productForm.OptionMappingsAndN11AutoPrice.xaml.cs:353)
 		public static double getValueByProductId(string key, long id, int count)
 		{
 			return JsonConvert.DeserializeObject<double>(RemoteService.ServiceClient.call("getValueByProductId", new object[] { key, id, count }, 400000)["data"].ToString());
 		}
 
-		// CHECKER.product.otomatikFiyatGuncellemeGuncelle (productForm.36.xaml.cs:362)
+		// CHECKER.product.otomatikFiyatGuncellemeGuncelle (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:362)
 		public static void otomatikFiyatGuncellemeGuncelle(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("otomatikFiyatGuncellemeGuncelle", new object[] { values, id }, 400000);
 		}
 
-		// CHECKER.product.getAllLastPricesByProId (productForm.36.xaml.cs:368)
+		// CHECKER.product.getAllLastPricesByProId (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:368)
 		public static Tuple<string, double, string, double> getAllLastPricesByProId(string product_url, long id, int count)
 		{
 			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("getAllLastPricesByProId", new object[] { product_url, id, count }, 400000)["data"].ToString());
 		}
 
-		// CHECKER.product.otoFiyatRekabetDurumGuncelle (productForm.36.xaml.cs:454)
+		// CHECKER.product.otoFiyatRekabetDurumGuncelle (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:454)
 		public static void otoFiyatRekabetDurumGuncelle(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("otoFiyatRekabetDurumGuncelle", new object[] { values, id }, 400000);
 		}
 
-		// CHECKER.product.delete_marketplace_option_value (productForm.36.xaml.cs:50)
+		// CHECKER.product.delete_marketplace_option_value (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:50)
 		public static void delete_marketplace_option_value(long productId)
 		{
 			RemoteService.ServiceClient.call("delete_marketplace_option_value", new object[] { productId }, 400000);
 		}
 
-		// CHECKER.product.add_marketplace_option_value (productForm.36.xaml.cs:66)
+		// CHECKER.product.add_marketplace_option_value (productForm.OptionMappingsAndN11AutoPrice.xaml.cs:66)
 		public static void add_marketplace_option_value(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("add_marketplace_option_value", new object[] { values }, 400000);
 		}
 
-		// DataStore.Db.GetProductSourceRow (productForm.2.3.cs:105)
+		// DataStore.Db.GetProductSourceRow (productForm.CategoryAndBrandPickers.cs:105)
 		public static DataTable GetProductSourceRow(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSourceRow", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetProductVariants (productForm.2.3.cs:115)
+		// DataStore.Db.GetProductVariants (productForm.CategoryAndBrandPickers.cs:115)
 		public static DataTable GetProductVariants(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductVariants", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetProductOptions (productForm.2.3.cs:119)
+		// DataStore.Db.GetProductOptions (productForm.CategoryAndBrandPickers.cs:119)
 		public static DataTable GetProductOptions(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductOptions", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetVariantOptionValues (productForm.2.3.cs:124)
+		// DataStore.Db.GetVariantOptionValues (productForm.CategoryAndBrandPickers.cs:124)
 		public static DataTable GetVariantOptionValues(string key)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetVariantOptionValues", new object[] { key }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.UpdateVariant (productForm.2.3.cs:168)
+		// DataStore.Db.UpdateVariant (productForm.CategoryAndBrandPickers.cs:168)
 		public static void UpdateVariant(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("UpdateVariant", new object[] { values, id }, 400000);
 		}
 
-		// DataStore.Db.GetCategories (productForm.2.3.cs:181 productForm.2.3.cs:195 productForm.2.3.cs:198)
+		// DataStore.Db.GetCategories (productForm.CategoryAndBrandPickers.cs:181 productForm.CategoryAndBrandPickers.cs:195 productForm.CategoryAndBrandPickers.cs:198)
 		public static DataTable GetCategories(long parent_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategories", new object[] { parent_id }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetProductBrands (productForm.2.3.cs:226)
+		// DataStore.Db.GetProductBrands (productForm.CategoryAndBrandPickers.cs:226)
 		public static DataTable GetProductBrands()
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductBrands", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetZalratraCategory (productForm.2.3.cs:253)
+		// DataStore.Db.GetZalratraCategory (productForm.CategoryAndBrandPickers.cs:253)
 		public static DataTable GetZalratraCategory(long zalratra_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetZalratraCategory", new object[] { zalratra_category }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.LookupCategoryName (productForm.2.3.cs:264)
+		// DataStore.Db.LookupCategoryName (productForm.CategoryAndBrandPickers.cs:264)
 		public static string LookupCategoryName(string key, string category_id)
 		{
 			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("LookupCategoryName", new object[] { key, category_id }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetOptions (productForm.2.3.cs:276)
+		// DataStore.Db.GetOptions (productForm.CategoryAndBrandPickers.cs:276)
 		public static DataTable GetOptions()
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetOptions", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataStore.Db.GetTelvarelAttributes (productForm.2.3.cs:31 productForm.2.3.cs:331)
+		// DataStore.Db.GetTelvarelAttributes (productForm.CategoryAndBrandPickers.cs:31 productForm.CategoryAndBrandPickers.cs:331)
 		public static DataTable GetTelvarelAttributes(string telvarel_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetTelvarelAttributes", new object[] { telvarel_category }, 400000)["data"].ToString());
 		}
 
-		// Database.cs.kategoriGelismisListeVerileriSil (productForm.27.xaml.cs:117)
+		// Database.cs.kategoriGelismisListeVerileriSil (productForm.AdvancedCategoryFieldsSave.xaml.cs:117)
 		public static void kategoriGelismisListeVerileriSil(string id)
 		{
 			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriSil", new object[] { id }, 400000);
 		}
 
-		// Database.cs.kategoriGelismisListeVerileriInsert (productForm.27.xaml.cs:155)
+		// Database.cs.kategoriGelismisListeVerileriInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:155)
 		public static void kategoriGelismisListeVerileriInsert(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("kategoriGelismisListeVerileriInsert", new object[] { values }, 400000);
 		}
 
-		// Database.cs.kategoriOzellikVerileriSil (productForm.27.xaml.cs:183)
+		// Database.cs.kategoriOzellikVerileriSil (productForm.AdvancedCategoryFieldsSave.xaml.cs:183)
 		public static void kategoriOzellikVerileriSil(string id)
 		{
 			RemoteService.ServiceClient.call("kategoriOzellikVerileriSil", new object[] { id }, 400000);
 		}
 
-		// Database.cs.kategoriOzellikVerileriInsert (productForm.27.xaml.cs:204)
+		// Database.cs.kategoriOzellikVerileriInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:204)
 		public static void kategoriOzellikVerileriInsert(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("kategoriOzellikVerileriInsert", new object[] { values }, 400000);
 		}
 
-		// Database.cs.kategoriGelismisSecimVerileriSil (productForm.27.xaml.cs:232)
+		// Database.cs.kategoriGelismisSecimVerileriSil (productForm.AdvancedCategoryFieldsSave.xaml.cs:232)
 		public static void kategoriGelismisSecimVerileriSil(string id)
 		{
 			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriSil", new object[] { id }, 400000);
 		}
 
-		// Database.cs.kategoriGelismisSecimVerileriInsert (productForm.27.xaml.cs:262)
+		// Database.cs.kategoriGelismisSecimVerileriInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:262)
 		public static void kategoriGelismisSecimVerileriInsert(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("kategoriGelismisSecimVerileriInsert", new object[] { values }, 400000);
 		}
 
-		// Database.cs.urunOzellikVerileriSil (productForm.27.xaml.cs:291)
+		// Database.cs.urunOzellikVerileriSil (productForm.AdvancedCategoryFieldsSave.xaml.cs:291)
 		public static void urunOzellikVerileriSil(string id)
 		{
 			RemoteService.ServiceClient.call("urunOzellikVerileriSil", new object[] { id }, 400000);
 		}
 
-		// Database.cs.urunOzellikVerileriInsert (productForm.27.xaml.cs:333 productForm.27.xaml.cs:377)
+		// Database.cs.urunOzellikVerileriInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:333 productForm.AdvancedCategoryFieldsSave.xaml.cs:377)
 		public static void urunOzellikVerileriInsert(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("urunOzellikVerileriInsert", new object[] { values }, 400000);
 		}
 
-		// Database.cs.geUrunSpeciflerToBeneUrunSifresiDataInsert (productForm.27.xaml.cs:52)
+		// Database.cs.geUrunSpeciflerToBeneUrunSifresiDataInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:52)
 		public static void geUrunSpeciflerToBeneUrunSifresiDataInsert(string id)
 		{
 			RemoteService.ServiceClient.call("geUrunSpeciflerToBeneUrunSifresiDataInsert", new object[] { id }, 400000);
 		}
 
-		// Database.cs.kategoriGelimisComboboxVerileriInsert (productForm.27.xaml.cs:90)
+		// Database.cs.kategoriGelimisComboboxVerileriInsert (productForm.AdvancedCategoryFieldsSave.xaml.cs:90)
 		public static void kategoriGelimisComboboxVerileriInsert(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("kategoriGelimisComboboxVerileriInsert", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteBeymenCategoryValues (productForm.28.xaml.cs:105)
+		// ProductApi.DeleteBeymenCategoryValues (productForm.CategoryValuesSave.xaml.cs:105)
 		public static void DeleteBeymenCategoryValues(string id)
 		{
 			RemoteService.ServiceClient.call("DeleteBeymenCategoryValues", new object[] { id }, 400000);
 		}
 
-		// ProductApi.SaveBeymenCategoryValue (productForm.28.xaml.cs:139)
+		// ProductApi.SaveBeymenCategoryValue (productForm.CategoryValuesSave.xaml.cs:139)
 		public static void SaveBeymenCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveBeymenCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteIdefixCategoryValues (productForm.28.xaml.cs:168)
+		// ProductApi.DeleteIdefixCategoryValues (productForm.CategoryValuesSave.xaml.cs:168)
 		public static void DeleteIdefixCategoryValues(string id)
 		{
 			RemoteService.ServiceClient.call("DeleteIdefixCategoryValues", new object[] { id }, 400000);
 		}
 
-		// ProductApi.SaveIdefixCategoryValue (productForm.28.xaml.cs:200)
+		// ProductApi.SaveIdefixCategoryValue (productForm.CategoryValuesSave.xaml.cs:200)
 		public static void SaveIdefixCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveIdefixCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteAliexpressRuCategoryValues (productForm.28.xaml.cs:230)
+		// ProductApi.DeleteAliexpressRuCategoryValues (productForm.CategoryValuesSave.xaml.cs:230)
 		public static void DeleteAliexpressRuCategoryValues(string id)
 		{
 			RemoteService.ServiceClient.call("DeleteAliexpressRuCategoryValues", new object[] { id }, 400000);
 		}
 
-		// ProductApi.SaveAliexpressRuCategoryValue (productForm.28.xaml.cs:266)
+		// ProductApi.SaveAliexpressRuCategoryValue (productForm.CategoryValuesSave.xaml.cs:266)
 		public static void SaveAliexpressRuCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveAliexpressRuCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteStockCategoryValues (productForm.28.xaml.cs:296)
+		// ProductApi.DeleteStockCategoryValues (productForm.CategoryValuesSave.xaml.cs:296)
 		public static void DeleteStockCategoryValues(long stockId)
 		{
 			RemoteService.ServiceClient.call("DeleteStockCategoryValues", new object[] { stockId }, 400000);
 		}
 
-		// ProductApi.FindCategoryRelation (productForm.28.xaml.cs:317)
+		// ProductApi.FindCategoryRelation (productForm.CategoryValuesSave.xaml.cs:317)
 		public static DataTable FindCategoryRelation(string CategoryNameID, string Value)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("FindCategoryRelation", new object[] { CategoryNameID, Value }, 400000)["data"].ToString());
 		}
 
-		// ProductApi.SaveStockCategoryValue (productForm.28.xaml.cs:330)
+		// ProductApi.SaveStockCategoryValue (productForm.CategoryValuesSave.xaml.cs:330)
 		public static void SaveStockCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveStockCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteComboCategoryValues (productForm.28.xaml.cs:361)
+		// ProductApi.DeleteComboCategoryValues (productForm.CategoryValuesSave.xaml.cs:361)
 		public static void DeleteComboCategoryValues(string id)
 		{
 			RemoteService.ServiceClient.call("DeleteComboCategoryValues", new object[] { id }, 400000);
 		}
 
-		// ProductApi.SaveComboCategoryValue (productForm.28.xaml.cs:386)
+		// ProductApi.SaveComboCategoryValue (productForm.CategoryValuesSave.xaml.cs:386)
 		public static void SaveComboCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveComboCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductApi.DeleteCategoryValues (productForm.28.xaml.cs:39)
+		// ProductApi.DeleteCategoryValues (productForm.CategoryValuesSave.xaml.cs:39)
 		public static void DeleteCategoryValues(string id)
 		{
 			RemoteService.ServiceClient.call("DeleteCategoryValues", new object[] { id }, 400000);
 		}
 
-		// ProductApi.SaveCategoryValue (productForm.28.xaml.cs:78)
+		// ProductApi.SaveCategoryValue (productForm.CategoryValuesSave.xaml.cs:78)
 		public static void SaveCategoryValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("SaveCategoryValue", new object[] { values }, 400000);
 		}
 
-		// ProductRepository.addProductOptionValueSpec (productForm.20.cs:107)
+		// ProductRepository.addProductOptionValueSpec (productForm.OptionValueAndCategoryButtons.cs:107)
 		public static void addProductOptionValueSpec(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("addProductOptionValueSpec", new object[] { values }, 400000);
 		}
 
-		// ProductRepository, ixvivia.clsProduct.clsProduct.deleteProductOption (productForm.20.cs:133 productForm.4.cs:33)
+		// ProductRepository, ixvivia.clsProduct.clsProduct.deleteProductOption (productForm.OptionValueAndCategoryButtons.cs:133 productForm.MarketplaceSaves.cs:33)
 		public static void deleteProductOption(string key)
 		{
 			RemoteService.ServiceClient.call("deleteProductOption", new object[] { key }, 400000);
 		}
 
-		// ProductRepository.deleteProductOptionValues (productForm.20.cs:134)
+		// ProductRepository.deleteProductOptionValues (productForm.OptionValueAndCategoryButtons.cs:134)
 		public static void deleteProductOptionValues(long id, long id2)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionValues", new object[] { id, id2 }, 400000);
 		}
 
-		// ProductRepository.deleteProductOptionSpecs (productForm.20.cs:135)
+		// ProductRepository.deleteProductOptionSpecs (productForm.OptionValueAndCategoryButtons.cs:135)
 		public static void deleteProductOptionSpecs(long id, long id2)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionSpecs", new object[] { id, id2 }, 400000);
 		}
 
-		// ProductRepository.getProductCategories (productForm.20.cs:181)
+		// ProductRepository.getProductCategories (productForm.OptionValueAndCategoryButtons.cs:181)
 		public static DataTable getProductCategories(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductCategories", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.getProductBrands (productForm.20.cs:186)
+		// ProductRepository.getProductBrands (productForm.OptionValueAndCategoryButtons.cs:186)
 		public static DataTable getProductBrands(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductBrands", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.loadN11Settings (productForm.20.cs:206)
+		// ProductRepository.loadN11Settings (productForm.OptionValueAndCategoryButtons.cs:206)
 		public static void loadN11Settings()
 		{
 			RemoteService.ServiceClient.call("loadN11Settings", new object[] { }, 400000);
 		}
 
-		// ProductRepository.deleteProductCategory (productForm.20.cs:214)
+		// ProductRepository.deleteProductCategory (productForm.OptionValueAndCategoryButtons.cs:214)
 		public static void deleteProductCategory(string key)
 		{
 			RemoteService.ServiceClient.call("deleteProductCategory", new object[] { key }, 400000);
 		}
 
-		// ProductRepository.getProductN11Assignment (productForm.20.cs:249)
+		// ProductRepository.getProductN11Assignment (productForm.OptionValueAndCategoryButtons.cs:249)
 		public static DataTable getProductN11Assignment(long id, string key)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductN11Assignment", new object[] { id, key }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.getN11AttributeValues (productForm.20.cs:254)
+		// ProductRepository.getN11AttributeValues (productForm.OptionValueAndCategoryButtons.cs:254)
 		public static DataTable getN11AttributeValues(string categoryId, string key, string str, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getN11AttributeValues", new object[] { categoryId, key, str, count }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.addProductOptionValue (productForm.20.cs:75)
+		// ProductRepository.addProductOptionValue (productForm.OptionValueAndCategoryButtons.cs:75)
 		public static long addProductOptionValue(Hashtable values)
 		{
 			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("addProductOptionValue", new object[] { values }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.Instance.selectWhere (productForm.2.xaml.cs:194 productForm.2.xaml.cs:85)
+		// ProductRepository.Instance.selectWhere (productForm.Constructors.xaml.cs:194 productForm.Constructors.xaml.cs:85)
 		public static DataTable selectWhere(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("selectWhere", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// ProductRepository.Instance.getSeriListesi (productForm.2.xaml.cs:277)
+		// ProductRepository.Instance.getSeriListesi (productForm.Constructors.xaml.cs:277)
 		public static DataTable getSeriListesi(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSeriListesi", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// VeriTabani.Instance.deleteAmazonProductVariants (productForm.29.xaml.cs:121)
+		// VeriTabani.Instance.deleteAmazonProductVariants (productForm.VariantsAndMarketOptionsSave.xaml.cs:121)
 		public static void deleteAmazonProductVariants(string id)
 		{
 			RemoteService.ServiceClient.call("deleteAmazonProductVariants", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.insertAmazonProductVariant (productForm.29.xaml.cs:146)
+		// VeriTabani.Instance.insertAmazonProductVariant (productForm.VariantsAndMarketOptionsSave.xaml.cs:146)
 		public static void insertAmazonProductVariant(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertAmazonProductVariant", new object[] { values }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteEtsyAttributes (productForm.29.xaml.cs:214)
+		// VeriTabani.Instance.deleteEtsyAttributes (productForm.VariantsAndMarketOptionsSave.xaml.cs:214)
 		public static void deleteEtsyAttributes(string id)
 		{
 			RemoteService.ServiceClient.call("deleteEtsyAttributes", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.insertEtsyAttribute (productForm.29.xaml.cs:234)
+		// VeriTabani.Instance.insertEtsyAttribute (productForm.VariantsAndMarketOptionsSave.xaml.cs:234)
 		public static void insertEtsyAttribute(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertEtsyAttribute", new object[] { values }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteEtsyOptions (productForm.29.xaml.cs:256)
+		// VeriTabani.Instance.deleteEtsyOptions (productForm.VariantsAndMarketOptionsSave.xaml.cs:256)
 		public static void deleteEtsyOptions(long id)
 		{
 			RemoteService.ServiceClient.call("deleteEtsyOptions", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.saveEtsyOptions (productForm.29.xaml.cs:261 productForm.29.xaml.cs:267 productForm.29.xaml.cs:281)
+		// VeriTabani.Instance.saveEtsyOptions (productForm.VariantsAndMarketOptionsSave.xaml.cs:261 productForm.VariantsAndMarketOptionsSave.xaml.cs:267 productForm.VariantsAndMarketOptionsSave.xaml.cs:281)
 		public static void saveEtsyOptions(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveEtsyOptions", new object[] { values, id }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteWishOptions (productForm.29.xaml.cs:306)
+		// VeriTabani.Instance.deleteWishOptions (productForm.VariantsAndMarketOptionsSave.xaml.cs:306)
 		public static void deleteWishOptions(long id)
 		{
 			RemoteService.ServiceClient.call("deleteWishOptions", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.saveWishOptions (productForm.29.xaml.cs:326)
+		// VeriTabani.Instance.saveWishOptions (productForm.VariantsAndMarketOptionsSave.xaml.cs:326)
 		public static void saveWishOptions(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveWishOptions", new object[] { values, id }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteN11Categories (productForm.29.xaml.cs:355)
+		// VeriTabani.Instance.deleteN11Categories (productForm.VariantsAndMarketOptionsSave.xaml.cs:355)
 		public static void deleteN11Categories(string id)
 		{
 			RemoteService.ServiceClient.call("deleteN11Categories", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.insertN11Category (productForm.29.xaml.cs:364)
+		// VeriTabani.Instance.insertN11Category (productForm.VariantsAndMarketOptionsSave.xaml.cs:364)
 		public static void insertN11Category(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertN11Category", new object[] { values }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteProductVariants (productForm.29.xaml.cs:38)
+		// VeriTabani.Instance.deleteProductVariants (productForm.VariantsAndMarketOptionsSave.xaml.cs:38)
 		public static void deleteProductVariants(string id)
 		{
 			RemoteService.ServiceClient.call("deleteProductVariants", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.deleteVariantMatches (productForm.29.xaml.cs:391)
+		// VeriTabani.Instance.deleteVariantMatches (productForm.VariantsAndMarketOptionsSave.xaml.cs:391)
 		public static void deleteVariantMatches(string id)
 		{
 			RemoteService.ServiceClient.call("deleteVariantMatches", new object[] { id }, 400000);
 		}
 
-		// VeriTabani.Instance.insertProductVariant (productForm.29.xaml.cs:41 productForm.29.xaml.cs:94)
+		// VeriTabani.Instance.insertProductVariant (productForm.VariantsAndMarketOptionsSave.xaml.cs:41 productForm.VariantsAndMarketOptionsSave.xaml.cs:94)
 		public static void insertProductVariant(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertProductVariant", new object[] { values }, 400000);
 		}
 
-		// VeriTabani.Instance.insertVariantMatch (productForm.29.xaml.cs:416)
+		// VeriTabani.Instance.insertVariantMatch (productForm.VariantsAndMarketOptionsSave.xaml.cs:416)
 		public static void insertVariantMatch(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertVariantMatch", new object[] { values }, 400000);
 		}
 
-		// dataAccess.productRepository.cap_upload (productForm.12.xaml.cs:109 productForm.12.xaml.cs:54)
+		// dataAccess.productRepository.cap_upload (productForm.PicturesAndLinkedProducts.xaml.cs:109 productForm.PicturesAndLinkedProducts.xaml.cs:54)
 		public static void cap_upload(JObject values)
 		{
 			RemoteService.ServiceClient.call("cap_upload", new object[] { values }, 400000);
 		}
 
-		// dataAccess.productRepository.setXYYX (productForm.12.xaml.cs:127 productForm.12.xaml.cs:77)
+		// dataAccess.productRepository.setXYYX (productForm.PicturesAndLinkedProducts.xaml.cs:127 productForm.PicturesAndLinkedProducts.xaml.cs:77)
 		public static JObject setXYYX(long id, int count, int count2)
 		{
 			return RemoteService.ServiceClient.call("setXYYX", new object[] { id, count, count2 }, 400000);
 		}
 
-		// dataAccess.productRepository.pictures (productForm.12.xaml.cs:141 productForm.12.xaml.cs:176)
+		// dataAccess.productRepository.pictures (productForm.PicturesAndLinkedProducts.xaml.cs:141 productForm.PicturesAndLinkedProducts.xaml.cs:176)
 		public static DataTable pictures(string UrunKartiID)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("pictures", new object[] { UrunKartiID }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.wm (productForm.12.xaml.cs:173)
+		// dataAccess.productRepository.wm (productForm.PicturesAndLinkedProducts.xaml.cs:173)
 		public static JObject wm(string UrunKartiID, string PictureID)
 		{
 			return RemoteService.ServiceClient.call("wm", new object[] { UrunKartiID, PictureID }, 400000);
 		}
 
-		// dataAccess.productRepository.setUrunKarti (productForm.12.xaml.cs:177 productForm.12.xaml.cs:204 productForm.12.xaml.cs:261 productForm.12.xaml.cs:282 productForm.12.xaml.cs:437)
+		// dataAccess.productRepository.setUrunKarti (productForm.PicturesAndLinkedProducts.xaml.cs:177 productForm.PicturesAndLinkedProducts.xaml.cs:204 productForm.PicturesAndLinkedProducts.xaml.cs:261 productForm.PicturesAndLinkedProducts.xaml.cs:282 productForm.PicturesAndLinkedProducts.xaml.cs:437)
 		public static JObject setUrunKarti(string UrunKartiID, int count)
 		{
 			return RemoteService.ServiceClient.call("setUrunKarti", new object[] { UrunKartiID, count }, 400000);
 		}
 
-		// dataAccess.productRepository.wm_list (productForm.12.xaml.cs:200)
+		// dataAccess.productRepository.wm_list (productForm.PicturesAndLinkedProducts.xaml.cs:200)
 		public static void wm_list(List<long> pids)
 		{
 			RemoteService.ServiceClient.call("wm_list", new object[] { pids }, 400000);
 		}
 
-		// dataAccess.productRepository.DKB_search_brand_remove (productForm.12.xaml.cs:223)
+		// dataAccess.productRepository.DKB_search_brand_remove (productForm.PicturesAndLinkedProducts.xaml.cs:223)
 		public static JObject DKB_search_brand_remove(string SourceID, string UrunKartiID)
 		{
 			return RemoteService.ServiceClient.call("DKB_search_brand_remove", new object[] { SourceID, UrunKartiID }, 400000);
 		}
 
-		// dataAccess.productRepository.productss (productForm.12.xaml.cs:228)
+		// dataAccess.productRepository.productss (productForm.PicturesAndLinkedProducts.xaml.cs:228)
 		public static JObject productss()
 		{
 			return RemoteService.ServiceClient.call("productss", new object[] { }, 400000);
 		}
 
-		// dataAccess.productRepository.DKB_search_all_products (productForm.12.xaml.cs:229)
+		// dataAccess.productRepository.DKB_search_all_products (productForm.PicturesAndLinkedProducts.xaml.cs:229)
 		public static JObject DKB_search_all_products()
 		{
 			return RemoteService.ServiceClient.call("DKB_search_all_products", new object[] { }, 400000);
 		}
 
-		// dataAccess.productRepository.setUrunKartiRelated (productForm.12.xaml.cs:251)
+		// dataAccess.productRepository.setUrunKartiRelated (productForm.PicturesAndLinkedProducts.xaml.cs:251)
 		public static void setUrunKartiRelated(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("setUrunKartiRelated", new object[] { values }, 400000);
 		}
 
-		// dataAccess.productRepository.UrunKartiRelatedProductList (productForm.12.xaml.cs:258 productForm.12.xaml.cs:281)
+		// dataAccess.productRepository.UrunKartiRelatedProductList (productForm.PicturesAndLinkedProducts.xaml.cs:258 productForm.PicturesAndLinkedProducts.xaml.cs:281)
 		public static DataTable UrunKartiRelatedProductList(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("UrunKartiRelatedProductList", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.KK_urunProductsRelatedRemove (productForm.12.xaml.cs:280)
+		// dataAccess.productRepository.KK_urunProductsRelatedRemove (productForm.PicturesAndLinkedProducts.xaml.cs:280)
 		public static JObject KK_urunProductsRelatedRemove(string key)
 		{
 			return RemoteService.ServiceClient.call("KK_urunProductsRelatedRemove", new object[] { key }, 400000);
 		}
 
-		// dataAccess.productRepository.productBrandsCategorise (productForm.12.xaml.cs:305)
+		// dataAccess.productRepository.productBrandsCategorise (productForm.PicturesAndLinkedProducts.xaml.cs:305)
 		public static DataTable productBrandsCategorise(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productBrandsCategorise", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.SP_CAMPAIGN_BRAND (productForm.12.xaml.cs:324)
+		// dataAccess.productRepository.SP_CAMPAIGN_BRAND (productForm.PicturesAndLinkedProducts.xaml.cs:324)
 		public static DataTable SP_CAMPAIGN_BRAND(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SP_CAMPAIGN_BRAND", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.itemSpecs (productForm.12.xaml.cs:336)
+		// dataAccess.productRepository.itemSpecs (productForm.PicturesAndLinkedProducts.xaml.cs:336)
 		public static DataTable itemSpecs(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("itemSpecs", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.SP_URUN_CARD_SIZE_SELECT (productForm.12.xaml.cs:341)
+		// dataAccess.productRepository.SP_URUN_CARD_SIZE_SELECT (productForm.PicturesAndLinkedProducts.xaml.cs:341)
 		public static DataTable SP_URUN_CARD_SIZE_SELECT(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SP_URUN_CARD_SIZE_SELECT", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// dataAccess.productRepository.itemSpecsClear (productForm.12.xaml.cs:436)
+		// dataAccess.productRepository.itemSpecsClear (productForm.PicturesAndLinkedProducts.xaml.cs:436)
 		public static JObject itemSpecsClear(string id, int count)
 		{
 			return RemoteService.ServiceClient.call("itemSpecsClear", new object[] { id, count }, 400000);
 		}
 
-		// dataAccess.productRepository.itemSpecRemove (productForm.12.xaml.cs:459)
+		// dataAccess.productRepository.itemSpecRemove (productForm.PicturesAndLinkedProducts.xaml.cs:459)
 		public static JObject itemSpecRemove(string key)
 		{
 			return RemoteService.ServiceClient.call("itemSpecRemove", new object[] { key }, 400000);
 		}
 
-		// database.db.iyifiyatCategoryName (productForm.21.cs:151)
+		// database.db.iyifiyatCategoryName (productForm.CategoryBoxesAndVariantGrid.cs:151)
 		public static DataTable iyifiyatCategoryName(int iyifiyat_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("iyifiyatCategoryName", new object[] { iyifiyat_category }, 400000)["data"].ToString());
 		}
 
-		// database.db.etolyeCategoryName (productForm.21.cs:294)
+		// database.db.etolyeCategoryName (productForm.CategoryBoxesAndVariantGrid.cs:294)
 		public static DataTable etolyeCategoryName(int etolye_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("etolyeCategoryName", new object[] { etolye_category }, 400000)["data"].ToString());
 		}
 
-		// database.db.ozonCategoryName (productForm.21.cs:322)
+		// database.db.ozonCategoryName (productForm.CategoryBoxesAndVariantGrid.cs:322)
 		public static DataTable ozonCategoryName(int ozon_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozonCategoryName", new object[] { ozon_category }, 400000)["data"].ToString());
 		}
 
-		// database.db.productVariantSpecs (productForm.21.cs:388 productForm.21.cs:465)
+		// database.db.productVariantSpecs (productForm.CategoryBoxesAndVariantGrid.cs:388 productForm.CategoryBoxesAndVariantGrid.cs:465)
 		public static DataTable productVariantSpecs(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productVariantSpecs", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// database.db.optionValueNames (productForm.21.cs:392)
+		// database.db.optionValueNames (productForm.CategoryBoxesAndVariantGrid.cs:392)
 		public static DataTable optionValueNames(string option_value_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("optionValueNames", new object[] { option_value_id }, 400000)["data"].ToString());
 		}
 
-		// database.db.marketplaceSpecValue (productForm.21.cs:399)
+		// database.db.marketplaceSpecValue (productForm.CategoryBoxesAndVariantGrid.cs:399)
 		public static DataTable marketplaceSpecValue(long specifications_attribute_group_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("marketplaceSpecValue", new object[] { specifications_attribute_group_id }, 400000)["data"].ToString());
 		}
 
-		// database.db.productDetails_ (productForm.21.cs:425)
+		// database.db.productDetails_ (productForm.CategoryBoxesAndVariantGrid.cs:425)
 		public static DataTable productDetails_(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("productDetails_", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// database.db.productOptionValueDeleteAll (productForm.21.cs:443)
+		// database.db.productOptionValueDeleteAll (productForm.CategoryBoxesAndVariantGrid.cs:443)
 		public static void productOptionValueDeleteAll(List<long> list)
 		{
 			RemoteService.ServiceClient.call("productOptionValueDeleteAll", new object[] { list }, 400000);
 		}
 
-		// database.db.aliexpressRuCategoryAttributes (productForm.21.cs:51)
+		// database.db.aliexpressRuCategoryAttributes (productForm.CategoryBoxesAndVariantGrid.cs:51)
 		public static DataTable aliexpressRuCategoryAttributes(string aliexpressRu_category, string attribute_group_id, string text, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("aliexpressRuCategoryAttributes", new object[] { aliexpressRu_category, attribute_group_id, text, count }, 400000)["data"].ToString());
 		}
 
-		// database.db.productVariantUpdate (productForm.21.cs:511)
+		// database.db.productVariantUpdate (productForm.CategoryBoxesAndVariantGrid.cs:511)
 		public static void productVariantUpdate(Hashtable values, long product_variant_id)
 		{
 			RemoteService.ServiceClient.call("productVariantUpdate", new object[] { values, product_variant_id }, 400000);
 		}
 
-		// database.db.productVariantSpecUpdateById (productForm.21.cs:542)
+		// database.db.productVariantSpecUpdateById (productForm.CategoryBoxesAndVariantGrid.cs:542)
 		public static void productVariantSpecUpdateById(Hashtable values, long pvs_id)
 		{
 			RemoteService.ServiceClient.call("productVariantSpecUpdateById", new object[] { values, pvs_id }, 400000);
 		}
 
-		// database.db.CreateVariant (productForm.21.cs:564)
+		// database.db.CreateVariant (productForm.CategoryBoxesAndVariantGrid.cs:564)
 		public static void CreateVariant(string pvs_id, string key)
 		{
 			RemoteService.ServiceClient.call("CreateVariant", new object[] { pvs_id, key }, 400000);
 		}
 
-		// database.db.product_special_save (productForm.21.cs:568)
+		// database.db.product_special_save (productForm.CategoryBoxesAndVariantGrid.cs:568)
 		public static void product_special_save()
 		{
 			RemoteService.ServiceClient.call("product_special_save", new object[] { }, 400000);
 		}
 
-		// database.db.update_products (productForm.21.cs:569)
+		// database.db.update_products (productForm.CategoryBoxesAndVariantGrid.cs:569)
 		public static void update_products()
 		{
 			RemoteService.ServiceClient.call("update_products", new object[] { }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeletePazarama (productForm.10.cs:19)
+		// global::MarketData.ProductMarketStore.DeletePazarama (productForm.PazaramaSave.cs:19)
 		public static void DeletePazarama(long id)
 		{
 			RemoteService.ServiceClient.call("DeletePazarama", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertPazarama (productForm.10.cs:35)
+		// global::MarketData.ProductMarketStore.InsertPazarama (productForm.PazaramaSave.cs:35)
 		public static void InsertPazarama(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertPazarama", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteVodafonemall (productForm.11.cs:16)
+		// global::MarketData.ProductMarketStore.DeleteVodafonemall (productForm.VodafonemallSave.cs:16)
 		public static void DeleteVodafonemall(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteVodafonemall", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertVodafonemall (productForm.11.cs:25)
+		// global::MarketData.ProductMarketStore.InsertVodafonemall (productForm.VodafonemallSave.cs:25)
 		public static void InsertVodafonemall(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertVodafonemall", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteIyifiyat (productForm.12.cs:16)
+		// global::MarketData.ProductMarketStore.DeleteIyifiyat (productForm.TurkpazariSave.cs:16)
 		public static void DeleteIyifiyat(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteIyifiyat", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertIyifiyat (productForm.12.cs:27)
+		// global::MarketData.ProductMarketStore.InsertIyifiyat (productForm.TurkpazariSave.cs:27)
 		public static void InsertIyifiyat(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertIyifiyat", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteNevade (productForm.13.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteNevade (productForm.NevadeSave.cs:18)
 		public static void DeleteNevade(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteNevade", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertNevade (productForm.13.cs:20)
+		// global::MarketData.ProductMarketStore.InsertNevade (productForm.NevadeSave.cs:20)
 		public static void InsertNevade(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertNevade", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteTurkcellPasaj (productForm.14.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteTurkcellPasaj (productForm.TurkcellPasajSave.cs:18)
 		public static void DeleteTurkcellPasaj(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteTurkcellPasaj", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertTurkcellPasaj (productForm.14.cs:20)
+		// global::MarketData.ProductMarketStore.InsertTurkcellPasaj (productForm.TurkcellPasajSave.cs:20)
 		public static void InsertTurkcellPasaj(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertTurkcellPasaj", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteEtolye (productForm.15.cs:17)
+		// global::MarketData.ProductMarketStore.DeleteEtolye (productForm.EtolyeSave.cs:17)
 		public static void DeleteEtolye(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteEtolye", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertEtolye (productForm.15.cs:19)
+		// global::MarketData.ProductMarketStore.InsertEtolye (productForm.EtolyeSave.cs:19)
 		public static void InsertEtolye(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertEtolye", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteZalratra (productForm.16.cs:17)
+		// global::MarketData.ProductMarketStore.DeleteZalratra (productForm.ZalratraSave.cs:17)
 		public static void DeleteZalratra(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteZalratra", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertZalratra (productForm.16.cs:25)
+		// global::MarketData.ProductMarketStore.InsertZalratra (productForm.ZalratraSave.cs:25)
 		public static void InsertZalratra(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertZalratra", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteEptt (productForm.17.cs:16)
+		// global::MarketData.ProductMarketStore.DeleteEptt (productForm.EpttSave.cs:16)
 		public static void DeleteEptt(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteEptt", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertEptt (productForm.17.cs:24)
+		// global::MarketData.ProductMarketStore.InsertEptt (productForm.EpttSave.cs:24)
 		public static void InsertEptt(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertEptt", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteN11Pro (productForm.19.cs:21)
+		// global::MarketData.ProductMarketStore.DeleteN11Pro (productForm.N11ProSave.cs:21)
 		public static void DeleteN11Pro(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteN11Pro", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertN11Pro (productForm.19.cs:37)
+		// global::MarketData.ProductMarketStore.InsertN11Pro (productForm.N11ProSave.cs:37)
 		public static void InsertN11Pro(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertN11Pro", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteFarmazon (productForm.2.2.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteFarmazon (productForm.FarmazonSave.cs:18)
 		public static void DeleteFarmazon(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteFarmazon", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertFarmazon (productForm.2.2.cs:28)
+		// global::MarketData.ProductMarketStore.InsertFarmazon (productForm.FarmazonSave.cs:28)
 		public static void InsertFarmazon(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertFarmazon", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteAmazon (productForm.3.2.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteAmazon (productForm.AmazonSave.cs:18)
 		public static void DeleteAmazon(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteAmazon", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertAmazon (productForm.3.2.cs:20)
+		// global::MarketData.ProductMarketStore.InsertAmazon (productForm.AmazonSave.cs:20)
 		public static void InsertAmazon(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertAmazon", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteNarwoo (productForm.4.2.cs:19)
+		// global::MarketData.ProductMarketStore.DeleteNarwoo (productForm.NarwooSave.cs:19)
 		public static void DeleteNarwoo(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteNarwoo", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertNarwoo (productForm.4.2.cs:22)
+		// global::MarketData.ProductMarketStore.InsertNarwoo (productForm.NarwooSave.cs:22)
 		public static void InsertNarwoo(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertNarwoo", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteFarmaborsa (productForm.5.cs:16)
+		// global::MarketData.ProductMarketStore.DeleteFarmaborsa (productForm.FarmaborsaSave.cs:16)
 		public static void DeleteFarmaborsa(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteFarmaborsa", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertFarmaborsa (productForm.5.cs:25)
+		// global::MarketData.ProductMarketStore.InsertFarmaborsa (productForm.FarmaborsaSave.cs:25)
 		public static void InsertFarmaborsa(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertFarmaborsa", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteGordumAldim (productForm.6.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteGordumAldim (productForm.GordumAldimSave.cs:18)
 		public static void DeleteGordumAldim(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteGordumAldim", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertGordumAldim (productForm.6.cs:20)
+		// global::MarketData.ProductMarketStore.InsertGordumAldim (productForm.GordumAldimSave.cs:20)
 		public static void InsertGordumAldim(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertGordumAldim", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteBisifirat (productForm.7.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteBisifirat (productForm.BisifiratSave.cs:18)
 		public static void DeleteBisifirat(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteBisifirat", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertBisifirat (productForm.7.cs:20)
+		// global::MarketData.ProductMarketStore.InsertBisifirat (productForm.BisifiratSave.cs:20)
 		public static void InsertBisifirat(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertBisifirat", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteYapisepeti (productForm.8.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteYapisepeti (productForm.YapisepetiSumkaSave.cs:18)
 		public static void DeleteYapisepeti(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteYapisepeti", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertYapisepeti (productForm.8.cs:20)
+		// global::MarketData.ProductMarketStore.InsertYapisepeti (productForm.YapisepetiSumkaSave.cs:20)
 		public static void InsertYapisepeti(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertYapisepeti", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteSumka (productForm.8.cs:39)
+		// global::MarketData.ProductMarketStore.DeleteSumka (productForm.YapisepetiSumkaSave.cs:39)
 		public static void DeleteSumka(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteSumka", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertSumka (productForm.8.cs:41)
+		// global::MarketData.ProductMarketStore.InsertSumka (productForm.YapisepetiSumkaSave.cs:41)
 		public static void InsertSumka(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertSumka", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.DeleteOzon (productForm.9.cs:18)
+		// global::MarketData.ProductMarketStore.DeleteOzon (productForm.OzonSave.cs:18)
 		public static void DeleteOzon(long id)
 		{
 			RemoteService.ServiceClient.call("DeleteOzon", new object[] { id }, 400000);
 		}
 
-		// global::MarketData.ProductMarketStore.InsertOzon (productForm.9.cs:20)
+		// global::MarketData.ProductMarketStore.InsertOzon (productForm.OzonSave.cs:20)
 		public static void InsertOzon(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("InsertOzon", new object[] { values, id }, 400000);
 		}
 
-		// global::MarketData.SpecFieldStore.Save (productForm.18.cs:35)
+		// global::MarketData.SpecFieldStore.Save (productForm.AmazonSpecFieldsSave.cs:35)
 		public static void Save(string key, Hashtable values)
 		{
 			RemoteService.ServiceClient.call("Save", new object[] { key, values }, 400000);
 		}
 
-		// islemler.CategoryProps_pazarama (productForm.23.xaml.cs:155)
+		// islemler.CategoryProps_pazarama (productForm.ShowProps.xaml.cs:155)
 		public static DataTable CategoryProps_pazarama(string categoryId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps_pazarama", new object[] { categoryId }, 400000)["data"].ToString());
 		}
 
-		// islemler.GetProductSpecification_pazarama (productForm.23.xaml.cs:167)
+		// islemler.GetProductSpecification_pazarama (productForm.ShowProps.xaml.cs:167)
 		public static DataTable GetProductSpecification_pazarama(long id, string id2, string barem_map)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification_pazarama", new object[] { id, id2, barem_map }, 400000)["data"].ToString());
 		}
 
-		// islemler.spec_value_search_pazarama (productForm.23.xaml.cs:177)
+		// islemler.spec_value_search_pazarama (productForm.ShowProps.xaml.cs:177)
 		public static DataTable spec_value_search_pazarama(string categoryId, string id, string k_val, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_value_search_pazarama", new object[] { categoryId, id, k_val, count }, 400000)["data"].ToString());
 		}
 
-		// islemler.CategoryProps_vodafonemall (productForm.23.xaml.cs:246)
+		// islemler.CategoryProps_vodafonemall (productForm.ShowProps.xaml.cs:246)
 		public static DataTable CategoryProps_vodafonemall(string categoryId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps_vodafonemall", new object[] { categoryId }, 400000)["data"].ToString());
 		}
 
-		// islemler.GetProductSpecification_vodafonemall (productForm.23.xaml.cs:257)
+		// islemler.GetProductSpecification_vodafonemall (productForm.ShowProps.xaml.cs:257)
 		public static DataTable GetProductSpecification_vodafonemall(long id, string id2, string name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification_vodafonemall", new object[] { id, id2, name }, 400000)["data"].ToString());
 		}
 
-		// islemler.spec_value_search_vodafone (productForm.23.xaml.cs:267)
+		// islemler.spec_value_search_vodafone (productForm.ShowProps.xaml.cs:267)
 		public static DataTable spec_value_search_vodafone(string categoryId, string id, string k_val, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_value_search_vodafone", new object[] { categoryId, id, k_val, count }, 400000)["data"].ToString());
 		}
 
-		// islemler.CategoryProps (productForm.23.xaml.cs:30)
+		// islemler.CategoryProps (productForm.ShowProps.xaml.cs:30)
 		public static DataTable CategoryProps(long categoryId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryProps", new object[] { categoryId }, 400000)["data"].ToString());
 		}
 
-		// islemler.CategoryPropsNevade (productForm.23.xaml.cs:335)
+		// islemler.CategoryPropsNevade (productForm.ShowProps.xaml.cs:335)
 		public static DataTable CategoryPropsNevade(long categoryId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("CategoryPropsNevade", new object[] { categoryId }, 400000)["data"].ToString());
 		}
 
-		// islemler.GetProductSpecificationNevade (productForm.23.xaml.cs:354)
+		// islemler.GetProductSpecificationNevade (productForm.ShowProps.xaml.cs:354)
 		public static DataTable GetProductSpecificationNevade(long id, string type, long subtype_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecificationNevade", new object[] { id, type, subtype_id }, 400000)["data"].ToString());
 		}
 
-		// islemler.NevadeSearch (productForm.23.xaml.cs:382)
+		// islemler.NevadeSearch (productForm.ShowProps.xaml.cs:382)
 		public static DataTable NevadeSearch(long categoryId, string type, string k_val, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("NevadeSearch", new object[] { categoryId, type, k_val, count }, 400000)["data"].ToString());
 		}
 
-		// islemler.GetProductSpecification (productForm.23.xaml.cs:45 productForm.23.xaml.cs:59)
+		// islemler.GetProductSpecification (productForm.ShowProps.xaml.cs:45 productForm.ShowProps.xaml.cs:59)
 		public static DataTable GetProductSpecification(long id, string attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetProductSpecification", new object[] { id, attribute_id }, 400000)["data"].ToString());
 		}
 
-		// islemler.GetHepsiBuradaSpecList (productForm.23.xaml.cs:69)
+		// islemler.GetHepsiBuradaSpecList (productForm.ShowProps.xaml.cs:69)
 		public static DataTable GetHepsiBuradaSpecList(string categoryId, string attribute_id, string k_val, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetHepsiBuradaSpecList", new object[] { categoryId, attribute_id, k_val, count }, 400000)["data"].ToString());
@@ -972,157 +972,157 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBamiloProductSpec", new object[] { id, category_spec_id }, 400000)["data"].ToString());
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionHb (productForm.4.cs:115)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionHb (productForm.MarketplaceSaves.cs:115)
 		public static void deleteProductOptionHb(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionHb", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionHb (productForm.4.cs:116)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionHb (productForm.MarketplaceSaves.cs:116)
 		public static void saveProductOptionHb(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionHb", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionTrendyol (productForm.4.cs:139)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionTrendyol (productForm.MarketplaceSaves.cs:139)
 		public static void deleteProductOptionTrendyol(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionTrendyol", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionTrendyol (productForm.4.cs:140)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionTrendyol (productForm.MarketplaceSaves.cs:140)
 		public static void saveProductOptionTrendyol(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionTrendyol", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionMk (productForm.4.cs:165)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionMk (productForm.MarketplaceSaves.cs:165)
 		public static void deleteProductOptionMk(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionMk", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteGetirProductOption (productForm.4.cs:185)
+		// ixvivia.clsProduct.clsProduct.deleteGetirProductOption (productForm.MarketplaceSaves.cs:185)
 		public static void deleteGetirProductOption(long id)
 		{
 			RemoteService.ServiceClient.call("deleteGetirProductOption", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionGetir (productForm.4.cs:186)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionGetir (productForm.MarketplaceSaves.cs:186)
 		public static void saveProductOptionGetir(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionGetir", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionNeedion (productForm.4.cs:205)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionNeedion (productForm.MarketplaceSaves.cs:205)
 		public static void deleteProductOptionNeedion(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionNeedion", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionNeedion (productForm.4.cs:206)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionNeedion (productForm.MarketplaceSaves.cs:206)
 		public static void saveProductOptionNeedion(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionNeedion", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionBeymen (productForm.4.cs:230)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionBeymen (productForm.MarketplaceSaves.cs:230)
 		public static void deleteProductOptionBeymen(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionBeymen", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionBeymen (productForm.4.cs:243)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionBeymen (productForm.MarketplaceSaves.cs:243)
 		public static void saveProductOptionBeymen(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionBeymen", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix (productForm.4.cs:263)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionIdefix (productForm.MarketplaceSaves.cs:263)
 		public static void deleteProductOptionIdefix(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionIdefix", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionIdefix (productForm.4.cs:279)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionIdefix (productForm.MarketplaceSaves.cs:279)
 		public static void saveProductOptionIdefix(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionIdefix", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu (productForm.4.cs:299)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliexpressRu (productForm.MarketplaceSaves.cs:299)
 		public static void deleteProductOptionAliexpressRu(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionAliexpressRu", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionAliexpressRu (productForm.4.cs:300)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionAliexpressRu (productForm.MarketplaceSaves.cs:300)
 		public static void saveProductOptionAliexpressRu(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionAliexpressRu", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionOp1001 (productForm.4.cs:324)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionOp1001 (productForm.MarketplaceSaves.cs:324)
 		public static void deleteProductOptionOp1001(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionOp1001", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionOp1001 (productForm.4.cs:341)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionOp1001 (productForm.MarketplaceSaves.cs:341)
 		public static void saveProductOptionOp1001(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionOp1001", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel (productForm.4.cs:361)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionTelvarel (productForm.MarketplaceSaves.cs:361)
 		public static void deleteProductOptionTelvarel(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionTelvarel", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel (productForm.4.cs:386)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionTelvarel (productForm.MarketplaceSaves.cs:386)
 		public static void saveProductOptionTelvarel(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionTelvarel", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor (productForm.4.cs:406)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionAliniyor (productForm.MarketplaceSaves.cs:406)
 		public static void deleteProductOptionAliniyor(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionAliniyor", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor (productForm.4.cs:429)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionAliniyor (productForm.MarketplaceSaves.cs:429)
 		public static void saveProductOptionAliniyor(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionAliniyor", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionJoom (productForm.4.cs:445)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionJoom (productForm.MarketplaceSaves.cs:445)
 		public static void deleteProductOptionJoom(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionJoom", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionJoom (productForm.4.cs:458)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionJoom (productForm.MarketplaceSaves.cs:458)
 		public static void saveProductOptionJoom(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionJoom", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOption (productForm.4.cs:59)
+		// ixvivia.clsProduct.clsProduct.saveProductOption (productForm.MarketplaceSaves.cs:59)
 		public static void saveProductOption(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOption", new object[] { values, id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa (productForm.4.cs:83)
+		// ixvivia.clsProduct.clsProduct.deleteProductOptionModanisa (productForm.MarketplaceSaves.cs:83)
 		public static void deleteProductOptionModanisa(long id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOptionModanisa", new object[] { id }, 400000);
 		}
 
-		// ixvivia.clsProduct.clsProduct.saveProductOptionModanisa (productForm.4.cs:95)
+		// ixvivia.clsProduct.clsProduct.saveProductOptionModanisa (productForm.MarketplaceSaves.cs:95)
 		public static void saveProductOptionModanisa(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("saveProductOptionModanisa", new object[] { values, id }, 400000);
@@ -1278,229 +1278,229 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("DeleteProductListing", new object[] { id }, 400000);
 		}
 
-		// productData.getCategoryMap (productForm.44.xaml.cs:40)
+		// productData.getCategoryMap (productForm.CreateForm.xaml.cs:40)
 		public static DataTable getCategoryMap(string category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryMap", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
-		// productData.getCategory (productForm.44.xaml.cs:41)
+		// productData.getCategory (productForm.CreateForm.xaml.cs:41)
 		public static DataTable getCategory(long category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategory", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
-		// productData.getCategoryNames (productForm.44.xaml.cs:42)
+		// productData.getCategoryNames (productForm.CreateForm.xaml.cs:42)
 		public static DataTable getCategoryNames(string category_name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCategoryNames", new object[] { category_name }, 400000)["data"].ToString());
 		}
 
-		// productData.getProductInfo (productForm.44.xaml.cs:43)
+		// productData.getProductInfo (productForm.CreateForm.xaml.cs:43)
 		public static DataTable getProductInfo(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductInfo", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getVariants (productForm.44.xaml.cs:51)
+		// productData.getVariants (productForm.CreateForm.xaml.cs:51)
 		public static DataTable getVariants(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getVariants", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getAttributes (productForm.44.xaml.cs:52)
+		// productData.getAttributes (productForm.CreateForm.xaml.cs:52)
 		public static DataTable getAttributes(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAttributes", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getMarkets (productForm.44.xaml.cs:53)
+		// productData.getMarkets (productForm.CreateForm.xaml.cs:53)
 		public static DataTable getMarkets(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getMarkets", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getSubCategories (productForm.44.xaml.cs:54)
+		// productData.getSubCategories (productForm.CreateForm.xaml.cs:54)
 		public static DataTable getSubCategories(string sub_category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSubCategories", new object[] { sub_category_id }, 400000)["data"].ToString());
 		}
 
-		// productData.getTreeCategories (productForm.44.xaml.cs:55)
+		// productData.getTreeCategories (productForm.CreateForm.xaml.cs:55)
 		public static DataTable getTreeCategories(string sub_category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getTreeCategories", new object[] { sub_category_id }, 400000)["data"].ToString());
 		}
 
-		// productData.getCustomFields (productForm.44.xaml.cs:56)
+		// productData.getCustomFields (productForm.CreateForm.xaml.cs:56)
 		public static DataTable getCustomFields(string sub_category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCustomFields", new object[] { sub_category_id }, 400000)["data"].ToString());
 		}
 
-		// productData.getSerialNumbers (productForm.44.xaml.cs:57)
+		// productData.getSerialNumbers (productForm.CreateForm.xaml.cs:57)
 		public static DataTable getSerialNumbers(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSerialNumbers", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getStock (productForm.44.xaml.cs:58)
+		// productData.getStock (productForm.CreateForm.xaml.cs:58)
 		public static DataTable getStock(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getStock", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// productData.getPrices (productForm.44.xaml.cs:59)
+		// productData.getPrices (productForm.CreateForm.xaml.cs:59)
 		public static DataTable getPrices(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getPrices", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.trendyol_spec (productForm.25.xaml.cs:112 productForm.25.xaml.cs:156)
+		// siparisler.trendyol_spec (productForm.TrendyolFloWishSpecs.xaml.cs:112 productForm.TrendyolFloWishSpecs.xaml.cs:156)
 		public static DataTable trendyol_spec(string trendyol_category, string attr20, string key, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_spec", new object[] { trendyol_category, attr20, key, count }, 400000)["data"].ToString());
 		}
 
-		// siparisler.spec_order (productForm.25.xaml.cs:124)
+		// siparisler.spec_order (productForm.TrendyolFloWishSpecs.xaml.cs:124)
 		public static DataTable spec_order(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_order", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.spec_list (productForm.25.xaml.cs:136 productForm.25.xaml.cs:149)
+		// siparisler.spec_list (productForm.TrendyolFloWishSpecs.xaml.cs:136 productForm.TrendyolFloWishSpecs.xaml.cs:149)
 		public static DataTable spec_list(long id, string product_spec_name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("spec_list", new object[] { id, product_spec_name }, 400000)["data"].ToString());
 		}
 
-		// siparisler.flo_spec_order (productForm.25.xaml.cs:238)
+		// siparisler.flo_spec_order (productForm.TrendyolFloWishSpecs.xaml.cs:238)
 		public static DataTable flo_spec_order(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("flo_spec_order", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.flo_spec_list (productForm.25.xaml.cs:246 productForm.25.xaml.cs:261)
+		// siparisler.flo_spec_list (productForm.TrendyolFloWishSpecs.xaml.cs:246 productForm.TrendyolFloWishSpecs.xaml.cs:261)
 		public static DataTable flo_spec_list(long id, string attr_display_name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("flo_spec_list", new object[] { id, attr_display_name }, 400000)["data"].ToString());
 		}
 
-		// siparisler.tb_flo_blokajlistesi (productForm.25.xaml.cs:263)
+		// siparisler.tb_flo_blokajlistesi (productForm.TrendyolFloWishSpecs.xaml.cs:263)
 		public static DataTable tb_flo_blokajlistesi(long attr_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tb_flo_blokajlistesi", new object[] { attr_id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.wish_spec_order (productForm.25.xaml.cs:331)
+		// siparisler.wish_spec_order (productForm.TrendyolFloWishSpecs.xaml.cs:331)
 		public static DataTable wish_spec_order(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("wish_spec_order", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.wish_spec_list (productForm.25.xaml.cs:341 productForm.25.xaml.cs:354)
+		// siparisler.wish_spec_list (productForm.TrendyolFloWishSpecs.xaml.cs:341 productForm.TrendyolFloWishSpecs.xaml.cs:354)
 		public static DataTable wish_spec_list(long id, string attribute_name, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("wish_spec_list", new object[] { id, attribute_name, count }, 400000)["data"].ToString());
 		}
 
-		// siparisler.tb_wish_variantList (productForm.25.xaml.cs:356)
+		// siparisler.tb_wish_variantList (productForm.TrendyolFloWishSpecs.xaml.cs:356)
 		public static DataTable tb_wish_variantList(long attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("tb_wish_variantList", new object[] { attribute_id }, 400000)["data"].ToString());
 		}
 
-		// siparisler.trendyol_spec (productForm.25.xaml.cs:49 productForm.25.xaml.cs:88)
+		// siparisler.trendyol_spec (productForm.TrendyolFloWishSpecs.xaml.cs:49 productForm.TrendyolFloWishSpecs.xaml.cs:88)
 		public static DataTable trendyol_spec(string trendyol_category, string find)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("trendyol_spec", new object[] { trendyol_category, find }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.ozon_kategori_ozellik_getir (productForm.22.cs:128)
+		// veri_tabani_islemleri.ozon_kategori_ozellik_getir (productForm.CdiscountOzonRozetkaSpecs.cs:128)
 		public static DataTable ozon_kategori_ozellik_getir(string rootId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozon_kategori_ozellik_getir", new object[] { rootId }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.kg_ozon_getir (productForm.22.cs:139)
+		// veri_tabani_islemleri.kg_ozon_getir (productForm.CdiscountOzonRozetkaSpecs.cs:139)
 		public static DataTable kg_ozon_getir(long id, string attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_ozon_getir", new object[] { id, attribute_id }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.ozon_kategori_ozel_ozellik_deger_getir (productForm.22.cs:164)
+		// veri_tabani_islemleri.ozon_kategori_ozel_ozellik_deger_getir (productForm.CdiscountOzonRozetkaSpecs.cs:164)
 		public static DataTable ozon_kategori_ozel_ozellik_deger_getir(string rootId, string attribute_id, string id, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ozon_kategori_ozel_ozellik_deger_getir", new object[] { rootId, attribute_id, id, count }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.cdiscount_kategori_ozellik_getir (productForm.22.cs:22)
+		// veri_tabani_islemleri.cdiscount_kategori_ozellik_getir (productForm.CdiscountOzonRozetkaSpecs.cs:22)
 		public static DataTable cdiscount_kategori_ozellik_getir(string rootId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("cdiscount_kategori_ozellik_getir", new object[] { rootId }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.rozetka_kategori_ozellik_getir (productForm.22.cs:250)
+		// veri_tabani_islemleri.rozetka_kategori_ozellik_getir (productForm.CdiscountOzonRozetkaSpecs.cs:250)
 		public static DataTable rozetka_kategori_ozellik_getir(string category_params)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("rozetka_kategori_ozellik_getir", new object[] { category_params }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.kg_rozetka_getir (productForm.22.cs:258)
+		// veri_tabani_islemleri.kg_rozetka_getir (productForm.CdiscountOzonRozetkaSpecs.cs:258)
 		public static DataTable kg_rozetka_getir(long id, string id2)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_rozetka_getir", new object[] { id, id2 }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.rozetka_kategori_ozellik_deger_getir (productForm.22.cs:264)
+		// veri_tabani_islemleri.rozetka_kategori_ozellik_deger_getir (productForm.CdiscountOzonRozetkaSpecs.cs:264)
 		public static DataTable rozetka_kategori_ozellik_deger_getir(string id_category_root)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("rozetka_kategori_ozellik_deger_getir", new object[] { id_category_root }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.rozetka_marka_getir (productForm.22.cs:281)
+		// veri_tabani_islemleri.rozetka_marka_getir (productForm.CdiscountOzonRozetkaSpecs.cs:281)
 		public static void rozetka_marka_getir(string title_value)
 		{
 			RemoteService.ServiceClient.call("rozetka_marka_getir", new object[] { title_value }, 400000);
 		}
 
-		// veri_tabani_islemleri.kg_cdiscount_sil (productForm.22.cs:355)
+		// veri_tabani_islemleri.kg_cdiscount_sil (productForm.CdiscountOzonRozetkaSpecs.cs:355)
 		public static void kg_cdiscount_sil(long id)
 		{
 			RemoteService.ServiceClient.call("kg_cdiscount_sil", new object[] { id }, 400000);
 		}
 
-		// veri_tabani_islemleri.kg_cdiscount_ekle (productForm.22.cs:374)
+		// veri_tabani_islemleri.kg_cdiscount_ekle (productForm.CdiscountOzonRozetkaSpecs.cs:374)
 		public static void kg_cdiscount_ekle(Hashtable properties)
 		{
 			RemoteService.ServiceClient.call("kg_cdiscount_ekle", new object[] { properties }, 400000);
 		}
 
-		// veri_tabani_islemleri.kg_cdiscount_getir (productForm.22.cs:38)
+		// veri_tabani_islemleri.kg_cdiscount_getir (productForm.CdiscountOzonRozetkaSpecs.cs:38)
 		public static DataTable kg_cdiscount_getir(long id, string PropertyId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("kg_cdiscount_getir", new object[] { id, PropertyId }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.kg_rozetka_sil (productForm.22.cs:404)
+		// veri_tabani_islemleri.kg_rozetka_sil (productForm.CdiscountOzonRozetkaSpecs.cs:404)
 		public static void kg_rozetka_sil(long id)
 		{
 			RemoteService.ServiceClient.call("kg_rozetka_sil", new object[] { id }, 400000);
 		}
 
-		// veri_tabani_islemleri.kg_rozetka_ekle (productForm.22.cs:421)
+		// veri_tabani_islemleri.kg_rozetka_ekle (productForm.CdiscountOzonRozetkaSpecs.cs:421)
 		public static void kg_rozetka_ekle(Hashtable properties)
 		{
 			RemoteService.ServiceClient.call("kg_rozetka_ekle", new object[] { properties }, 400000);
 		}
 
-		// veri_tabani_islemleri.cdisocunt_kategori_ozellik_deger_getir (productForm.22.cs:45)
+		// veri_tabani_islemleri.cdisocunt_kategori_ozellik_deger_getir (productForm.CdiscountOzonRozetkaSpecs.cs:45)
 		public static DataTable cdisocunt_kategori_ozellik_deger_getir(string PropertyId)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("cdisocunt_kategori_ozellik_deger_getir", new object[] { PropertyId }, 400000)["data"].ToString());
 		}
 
-		// veri_tabani_islemleri.cdiscount_spesifikasyon_ekle (productForm.22.cs:67)
+		// veri_tabani_islemleri.cdiscount_spesifikasyon_ekle (productForm.CdiscountOzonRozetkaSpecs.cs:67)
 		public static void cdiscount_spesifikasyon_ekle(string PropertyId)
 		{
 			RemoteService.ServiceClient.call("cdiscount_spesifikasyon_ekle", new object[] { PropertyId }, 400000);
@@ -1559,7 +1559,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaSelectVariationAttribute", new object[] { id, external_id }, 400000)["data"].ToString());
 		}
-			// ProductRepository.deleteProductOption(string) stands above; clsProduct.deleteProductOption takes the product id (productForm.4.cs)
+			// ProductRepository.deleteProductOption(string) stands above; clsProduct.deleteProductOption takes the product id (productForm.MarketplaceSaves.cs)
 		public static void deleteProductOption(long product_id)
 		{
 			RemoteService.ServiceClient.call("deleteProductOption", new object[] { product_id }, 400000);
@@ -1645,19 +1645,19 @@ namespace PrVjLBOPJUjPViBdZLc
 		// db, DataAccess.Current, SQLite.mainDB, HelperClass, fk, AppHelpers.sendDbApp, pr, ftpproduct_marketplaceCategory.Instance,
 		// optionData.productOptions, pc.e, VideoData.Instance, PPvalueAl, Statistics, statistic, functions, marketplace.marketplaceclass,
 		// init.Instance, complexOCServer, Stores.
-		// AppHelpers.sendDbApp.getProductEtsySpecValue (productForm.43.xaml.cs:152)
+		// AppHelpers.sendDbApp.getProductEtsySpecValue (productForm.CampaignsAndSalesReport.xaml.cs:152)
 		public static DataTable getProductEtsySpecValue(long id, string id2)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductEtsySpecValue", new object[] { id, id2 }, 400000)["data"].ToString());
 		}
 
-		// AppHelpers.sendDbApp.productPlatformOfUpdate (productForm.43.xaml.cs:30 productForm.43.xaml.cs:50)
+		// AppHelpers.sendDbApp.productPlatformOfUpdate (productForm.CampaignsAndSalesReport.xaml.cs:30 productForm.CampaignsAndSalesReport.xaml.cs:50)
 		public static void productPlatformOfUpdate(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("productPlatformOfUpdate", new object[] { values, id }, 400000);
 		}
 
-		// AppHelpers.sendDbApp.getProductSalesReport (productForm.43.xaml.cs:384)
+		// AppHelpers.sendDbApp.getProductSalesReport (productForm.CampaignsAndSalesReport.xaml.cs:384)
 		public static DataTable getProductSalesReport(Hashtable values)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductSalesReport", new object[] { values }, 400000)["data"].ToString());
@@ -1687,217 +1687,217 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAllMPSetting", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataAccess.Current.getOptions (productForm.32.xaml.cs:203)
+		// DataAccess.Current.getOptions (productForm.OptionValuesRefresh.xaml.cs:203)
 		public static DataTable getOptions()
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptions", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataAccess.Current.getOptionDefinitions (productForm.32.xaml.cs:204)
+		// DataAccess.Current.getOptionDefinitions (productForm.OptionValuesRefresh.xaml.cs:204)
 		public static DataTable getOptionDefinitions()
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptionDefinitions", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataAccess.Current.getOptionProperties (productForm.32.xaml.cs:205)
+		// DataAccess.Current.getOptionProperties (productForm.OptionValuesRefresh.xaml.cs:205)
 		public static DataTable getOptionProperties()
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOptionProperties", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// DataAccess.Current.getProductOptionValues (productForm.32.xaml.cs:33)
+		// DataAccess.Current.getProductOptionValues (productForm.OptionValuesRefresh.xaml.cs:33)
 		public static DataTable getProductOptionValues(string product_id, double kdv, int smart_price)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductOptionValues", new object[] { product_id, kdv, smart_price }, 400000)["data"].ToString());
 		}
 
-		// HelperClass.UpdatePacketData (productForm.39.xaml.cs:191)
+		// HelperClass.UpdatePacketData (productForm.N11ProSettings.xaml.cs:191)
 		public static void UpdatePacketData(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("UpdatePacketData", new object[] { values, id }, 400000);
 		}
 
-		// HelperClass.IsertData (productForm.39.xaml.cs:307)
+		// HelperClass.IsertData (productForm.N11ProSettings.xaml.cs:307)
 		public static void IsertData(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("IsertData", new object[] { values }, 400000);
 		}
 
-		// HelperClass.UpdateData (productForm.39.xaml.cs:312)
+		// HelperClass.UpdateData (productForm.N11ProSettings.xaml.cs:312)
 		public static void UpdateData(Hashtable values, long n11pro_id)
 		{
 			RemoteService.ServiceClient.call("UpdateData", new object[] { values, n11pro_id }, 400000);
 		}
 
-		// HelperClass.delBaremRow (productForm.39.xaml.cs:332)
+		// HelperClass.delBaremRow (productForm.N11ProSettings.xaml.cs:332)
 		public static void delBaremRow(long id)
 		{
 			RemoteService.ServiceClient.call("delBaremRow", new object[] { id }, 400000);
 		}
 
-		// HelperClass.loadProCategorySpecs (productForm.39.xaml.cs:363)
+		// HelperClass.loadProCategorySpecs (productForm.N11ProSettings.xaml.cs:363)
 		public static DataTable loadProCategorySpecs(long categoryID)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("loadProCategorySpecs", new object[] { categoryID }, 400000)["data"].ToString());
 		}
 
-		// HelperClass.getProductSpecValue (productForm.39.xaml.cs:370)
+		// HelperClass.getProductSpecValue (productForm.N11ProSettings.xaml.cs:370)
 		public static DataTable getProductSpecValue(long id, string id2)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductSpecValue", new object[] { id, id2 }, 400000)["data"].ToString());
 		}
 
-		// HelperClass.checkNullCountSpec (productForm.39.xaml.cs:442)
+		// HelperClass.checkNullCountSpec (productForm.N11ProSettings.xaml.cs:442)
 		public static void checkNullCountSpec(long n11ProId)
 		{
 			RemoteService.ServiceClient.call("checkNullCountSpec", new object[] { n11ProId }, 400000);
 		}
 
-		// HelperClass.InsertSpec (productForm.39.xaml.cs:449)
+		// HelperClass.InsertSpec (productForm.N11ProSettings.xaml.cs:449)
 		public static void InsertSpec(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("InsertSpec", new object[] { values }, 400000);
 		}
 
-		// PPvalueAl.DtProductsValuesIxviviationId (productForm.19.xaml.cs:258)
+		// PPvalueAl.DtProductsValuesIxviviationId (productForm.GgEanshipSpecs.xaml.cs:258)
 		public static DataTable DtProductsValuesIxviviationId(long id, string ixviviation_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("DtProductsValuesIxviviationId", new object[] { id, ixviviation_id }, 400000)["data"].ToString());
 		}
 
-		// PPvalueAl.DtProductsValuesUrunId (productForm.19.xaml.cs:42)
+		// PPvalueAl.DtProductsValuesUrunId (productForm.GgEanshipSpecs.xaml.cs:42)
 		public static DataTable DtProductsValuesUrunId(long id, string attribute)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("DtProductsValuesUrunId", new object[] { id, attribute }, 400000)["data"].ToString());
 		}
 
-		// ProductDB.Instance.getProductPackets (productForm.38.xaml.cs:196)
+		// ProductDB.Instance.getProductPackets (productForm.PacketsAndTabLoading.xaml.cs:196)
 		public static DataTable getProductPackets(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductPackets", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// ProductDB.Instance.insertProductPacket (productForm.38.xaml.cs:346 productForm.38.xaml.cs:356 productForm.38.xaml.cs:365)
+		// ProductDB.Instance.insertProductPacket (productForm.PacketsAndTabLoading.xaml.cs:346 productForm.PacketsAndTabLoading.xaml.cs:356 productForm.PacketsAndTabLoading.xaml.cs:365)
 		public static long insertProductPacket(Hashtable packet)
 		{
 			return JsonConvert.DeserializeObject<long>(RemoteService.ServiceClient.call("insertProductPacket", new object[] { packet }, 400000)["data"].ToString());
 		}
 
-		// ProductDB.Instance.setVirtualProduct (productForm.38.xaml.cs:373)
+		// ProductDB.Instance.setVirtualProduct (productForm.PacketsAndTabLoading.xaml.cs:373)
 		public static void setVirtualProduct(long id)
 		{
 			RemoteService.ServiceClient.call("setVirtualProduct", new object[] { id }, 400000);
 		}
 
-		// ProductDB.Instance.deleteProductPacket (productForm.38.xaml.cs:410)
+		// ProductDB.Instance.deleteProductPacket (productForm.PacketsAndTabLoading.xaml.cs:410)
 		public static void deleteProductPacket(long product_packet_id)
 		{
 			RemoteService.ServiceClient.call("deleteProductPacket", new object[] { product_packet_id }, 400000);
 		}
 
-		// SQLite.mainDB.getPacketAmount (productForm.38.xaml.cs:488)
+		// SQLite.mainDB.getPacketAmount (productForm.PacketsAndTabLoading.xaml.cs:488)
 		public static string getPacketAmount(string packet_id)
 		{
 			return JsonConvert.DeserializeObject<string>(RemoteService.ServiceClient.call("getPacketAmount", new object[] { packet_id }, 400000)["data"].ToString());
 		}
 
-		// SQLite.mainDB.getPacketPrices (productForm.38.xaml.cs:493)
+		// SQLite.mainDB.getPacketPrices (productForm.PacketsAndTabLoading.xaml.cs:493)
 		public static double[] getPacketPrices(string packet_id)
 		{
 			return JsonConvert.DeserializeObject<double[]>(RemoteService.ServiceClient.call("getPacketPrices", new object[] { packet_id }, 400000)["data"].ToString());
 		}
 
-		// SQLite.mainDB.updatePacket (productForm.38.xaml.cs:496)
+		// SQLite.mainDB.updatePacket (productForm.PacketsAndTabLoading.xaml.cs:496)
 		public static void updatePacket(string packet_id, string packet_amount, string price, string ntBYprice)
 		{
 			RemoteService.ServiceClient.call("updatePacket", new object[] { packet_id, packet_amount, price, ntBYprice }, 400000);
 		}
 
-		// Statistics.n11ProductStatus (productForm.3.xaml.cs:172)
+		// Statistics.n11ProductStatus (productForm.MarketplaceRecordsAndCharts.xaml.cs:172)
 		public static DataTable n11ProductStatus(bool all)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("n11ProductStatus", new object[] { all }, 400000)["data"].ToString());
 		}
 
-		// Statistics.ggProductStatus (productForm.3.xaml.cs:198)
+		// Statistics.ggProductStatus (productForm.MarketplaceRecordsAndCharts.xaml.cs:198)
 		public static DataTable ggProductStatus(bool all)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("ggProductStatus", new object[] { all }, 400000)["data"].ToString());
 		}
 
-		// complexOCServer.posOCService (productForm.20.cs:205)
+		// complexOCServer.posOCService (productForm.OptionValueAndCategoryButtons.cs:205)
 		public static void posOCService(string functionName, Hashtable values)
 		{
 			RemoteService.ServiceClient.call("posOCService", new object[] { functionName, values }, 400000);
 		}
 
-		// db.saveSerino (productForm.35.xaml.cs:222)
+		// db.saveSerino (productForm.SerialNoAndPriceHandlers.xaml.cs:222)
 		public static void saveSerino(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("saveSerino", new object[] { values }, 400000);
 		}
 
-		// db.getCustomer (productForm.35.xaml.cs:248 productForm.35.xaml.cs:312)
+		// db.getCustomer (productForm.SerialNoAndPriceHandlers.xaml.cs:248 productForm.SerialNoAndPriceHandlers.xaml.cs:312)
 		public static DataTable getCustomer(long customer_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getCustomer", new object[] { customer_id }, 400000)["data"].ToString());
 		}
 
-		// db.saveBuyPrice (productForm.35.xaml.cs:320)
+		// db.saveBuyPrice (productForm.SerialNoAndPriceHandlers.xaml.cs:320)
 		public static void saveBuyPrice(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("saveBuyPrice", new object[] { values }, 400000);
 		}
 
-		// db.saveAddOption (productForm.35.xaml.cs:475)
+		// db.saveAddOption (productForm.SerialNoAndPriceHandlers.xaml.cs:475)
 		public static void saveAddOption(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("saveAddOption", new object[] { values }, 400000);
 		}
 
-		// db.updateProductBrand (productForm.35.xaml.cs:49)
+		// db.updateProductBrand (productForm.SerialNoAndPriceHandlers.xaml.cs:49)
 		public static void updateProductBrand(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("updateProductBrand", new object[] { values }, 400000);
 		}
 
-		// db.removeBrandModel (productForm.35.xaml.cs:60)
+		// db.removeBrandModel (productForm.SerialNoAndPriceHandlers.xaml.cs:60)
 		public static void removeBrandModel(string model)
 		{
 			RemoteService.ServiceClient.call("removeBrandModel", new object[] { model }, 400000);
 		}
 
-		// db.getGgAttributeValues (productForm.35.xaml.cs:99)
+		// db.getGgAttributeValues (productForm.SerialNoAndPriceHandlers.xaml.cs:99)
 		public static DataTable getGgAttributeValues(string attribute_id, int category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGgAttributeValues", new object[] { attribute_id, category_id }, 400000)["data"].ToString());
 		}
 
-		// fk.getProductValues (productForm.41.xaml.cs:102)
+		// fk.getProductValues (productForm.ProductCatalog.xaml.cs:102)
 		public static DataTable getProductValues(long id, string lng)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getProductValues", new object[] { id, lng }, 400000)["data"].ToString());
 		}
 
-		// fk.getFeatureValues (productForm.41.xaml.cs:118 productForm.41.xaml.cs:163 productForm.41.xaml.cs:205 productForm.41.xaml.cs:220)
+		// fk.getFeatureValues (productForm.ProductCatalog.xaml.cs:118 productForm.ProductCatalog.xaml.cs:163 productForm.ProductCatalog.xaml.cs:205 productForm.ProductCatalog.xaml.cs:220)
 		public static DataTable getFeatureValues(string lng)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getFeatureValues", new object[] { lng }, 400000)["data"].ToString());
 		}
 
-		// fk.getGenderFeatureValue (productForm.41.xaml.cs:137)
+		// fk.getGenderFeatureValue (productForm.ProductCatalog.xaml.cs:137)
 		public static DataTable getGenderFeatureValue(string catalogId, string gender, string lng)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getGenderFeatureValue", new object[] { catalogId, gender, lng }, 400000)["data"].ToString());
 		}
 
-		// fk.refreshFeatures (productForm.41.xaml.cs:407)
+		// fk.refreshFeatures (productForm.ProductCatalog.xaml.cs:407)
 		public static void refreshFeatures(bool value)
 		{
 			RemoteService.ServiceClient.call("refreshFeatures", new object[] { value }, 400000);
 		}
 
-		// fk.dtCatalog (productForm.41.xaml.cs:419 productForm.41.xaml.cs:45 productForm.41.xaml.cs:91)
+		// fk.dtCatalog (productForm.ProductCatalog.xaml.cs:419 productForm.ProductCatalog.xaml.cs:45 productForm.ProductCatalog.xaml.cs:91)
 		public static DataTable dtCatalog(string article_catalog)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("dtCatalog", new object[] { article_catalog }, 400000)["data"].ToString());
@@ -1933,157 +1933,157 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("UpdateImage", new object[] { values, productImage_id }, 400000);
 		}
 
-		// functions.get_platform_specs_mlk (productForm.22.xaml.cs:147)
+		// functions.get_platform_specs_mlk (productForm.IdefixBeymenOp1001Specs.xaml.cs:147)
 		public static DataTable get_platform_specs_mlk(long _id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs_mlk", new object[] { _id }, 400000)["data"].ToString());
 		}
 
-		// functions.get_selected_specs_mlk (productForm.22.xaml.cs:156)
+		// functions.get_selected_specs_mlk (productForm.IdefixBeymenOp1001Specs.xaml.cs:156)
 		public static DataTable get_selected_specs_mlk(long id, string key)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs_mlk", new object[] { id, key }, 400000)["data"].ToString());
 		}
 
-		// functions.get_attributes_mlkmap (productForm.22.xaml.cs:177)
+		// functions.get_attributes_mlkmap (productForm.IdefixBeymenOp1001Specs.xaml.cs:177)
 		public static DataTable get_attributes_mlkmap(string _id, string key, string elmValue, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_mlkmap", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
 		}
 
-		// functions.get_platform_specs_op1001 (productForm.22.xaml.cs:242)
+		// functions.get_platform_specs_op1001 (productForm.IdefixBeymenOp1001Specs.xaml.cs:242)
 		public static DataTable get_platform_specs_op1001(long _id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs_op1001", new object[] { _id }, 400000)["data"].ToString());
 		}
 
-		// functions.get_selected_specs_op1001 (productForm.22.xaml.cs:249)
+		// functions.get_selected_specs_op1001 (productForm.IdefixBeymenOp1001Specs.xaml.cs:249)
 		public static DataTable get_selected_specs_op1001(long id, string key)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs_op1001", new object[] { id, key }, 400000)["data"].ToString());
 		}
 
-		// functions.get_attributes_op1001 (productForm.22.xaml.cs:257)
+		// functions.get_attributes_op1001 (productForm.IdefixBeymenOp1001Specs.xaml.cs:257)
 		public static DataTable get_attributes_op1001(string _id, string key, string elmValue, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_op1001", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
 		}
 
-		// functions.get_platform_specs (productForm.22.xaml.cs:41)
+		// functions.get_platform_specs (productForm.IdefixBeymenOp1001Specs.xaml.cs:41)
 		public static DataTable get_platform_specs(long _id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_platform_specs", new object[] { _id }, 400000)["data"].ToString());
 		}
 
-		// functions.get_selected_specs (productForm.22.xaml.cs:53)
+		// functions.get_selected_specs (productForm.IdefixBeymenOp1001Specs.xaml.cs:53)
 		public static DataTable get_selected_specs(long id, string key)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_selected_specs", new object[] { id, key }, 400000)["data"].ToString());
 		}
 
-		// functions.get_attributes_idefix (productForm.22.xaml.cs:78)
+		// functions.get_attributes_idefix (productForm.IdefixBeymenOp1001Specs.xaml.cs:78)
 		public static DataTable get_attributes_idefix(string _id, string key, string elmValue, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("get_attributes_idefix", new object[] { _id, key, elmValue, count }, 400000)["data"].ToString());
 		}
 
-		// init.Instance.setProductSyncState (productForm.17.xaml.cs:292)
+		// init.Instance.setProductSyncState (productForm.MarketplaceUploadRun.xaml.cs:292)
 		public static void setProductSyncState(long id, int count)
 		{
 			RemoteService.ServiceClient.call("setProductSyncState", new object[] { id, count }, 400000);
 		}
 
-		// marketplace.marketplaceclass.findsumkaspec (productForm.24.xaml.cs:102 productForm.24.xaml.cs:96)
+		// marketplace.marketplaceclass.findsumkaspec (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:102 productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:96)
 		public static DataTable findsumkaspec(string sumka_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findsumkaspec", new object[] { sumka_category }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findsumkaproductspec (productForm.24.xaml.cs:120)
+		// marketplace.marketplaceclass.findsumkaproductspec (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:120)
 		public static DataTable findsumkaproductspec(long id, string item)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findsumkaproductspec", new object[] { id, item }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findgedikbrand (productForm.24.xaml.cs:200)
+		// marketplace.marketplaceclass.findgedikbrand (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:200)
 		public static DataTable findgedikbrand(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findgedikbrand", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findyapisepetispec (productForm.24.xaml.cs:23)
+		// marketplace.marketplaceclass.findyapisepetispec (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:23)
 		public static DataTable findyapisepetispec(long category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findyapisepetispec", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findyapisepetiproductspec (productForm.24.xaml.cs:31)
+		// marketplace.marketplaceclass.findyapisepetiproductspec (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:31)
 		public static DataTable findyapisepetiproductspec(long id, string item)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findyapisepetiproductspec", new object[] { id, item }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findn11subcategoryvalues (productForm.24.xaml.cs:371)
+		// marketplace.marketplaceclass.findn11subcategoryvalues (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:371)
 		public static DataTable findn11subcategoryvalues(string n11_category, string dataContext)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findn11subcategoryvalues", new object[] { n11_category, dataContext }, 400000)["data"].ToString());
 		}
 
-		// marketplace.marketplaceclass.findhbsubcategoryvalues (productForm.24.xaml.cs:471)
+		// marketplace.marketplaceclass.findhbsubcategoryvalues (productForm.YapisepetiSumkaSpecsAndSuggestions.xaml.cs:471)
 		public static DataTable findhbsubcategoryvalues(string hb_category, string dataContext)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("findhbsubcategoryvalues", new object[] { hb_category, dataContext }, 400000)["data"].ToString());
 		}
 
-		// optionData.productOptions.insertValue (productForm.31.xaml.cs:201)
+		// optionData.productOptions.insertValue (productForm.GgOptionSpecs.xaml.cs:201)
 		public static void insertValue(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("insertValue", new object[] { values }, 400000);
 		}
 
-		// optionData.productOptions.getByProduct (productForm.31.xaml.cs:26)
+		// optionData.productOptions.getByProduct (productForm.GgOptionSpecs.xaml.cs:26)
 		public static DataTable getByProduct(string id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getByProduct", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// optionData.productOptions.update (productForm.31.xaml.cs:99)
+		// optionData.productOptions.update (productForm.GgOptionSpecs.xaml.cs:99)
 		public static void update(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("update", new object[] { values, id }, 400000);
 		}
 
-		// pc.e.getOmnitronCatSpecs (productForm.26.xaml.cs:126)
+		// pc.e.getOmnitronCatSpecs (productForm.CategoryChecks.xaml.cs:126)
 		public static DataTable getOmnitronCatSpecs(string category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOmnitronCatSpecs", new object[] { category }, 400000)["data"].ToString());
 		}
 
-		// pc.e.getSpecValue (productForm.26.xaml.cs:137)
+		// pc.e.getSpecValue (productForm.CategoryChecks.xaml.cs:137)
 		public static DataTable getSpecValue(long id, string cat_specs_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSpecValue", new object[] { id, cat_specs_id }, 400000)["data"].ToString());
 		}
 
-		// pc.e.getOmnitronCatSpecValue (productForm.26.xaml.cs:175)
+		// pc.e.getOmnitronCatSpecValue (productForm.CategoryChecks.xaml.cs:175)
 		public static DataTable getOmnitronCatSpecValue(string cat_specs_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getOmnitronCatSpecValue", new object[] { cat_specs_id }, 400000)["data"].ToString());
 		}
 
-		// pc.e.getZalratraCatSpecs (productForm.26.xaml.cs:23)
+		// pc.e.getZalratraCatSpecs (productForm.CategoryChecks.xaml.cs:23)
 		public static DataTable getZalratraCatSpecs(long category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getZalratraCatSpecs", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
-		// pc.e.getBrandCatSpecValue (productForm.26.xaml.cs:31)
+		// pc.e.getBrandCatSpecValue (productForm.CategoryChecks.xaml.cs:31)
 		public static DataTable getBrandCatSpecValue(long id, string variantSetName, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getBrandCatSpecValue", new object[] { id, variantSetName, count }, 400000)["data"].ToString());
 		}
 
-		// pc.e.getSpecZalratraValues (productForm.26.xaml.cs:37)
+		// pc.e.getSpecZalratraValues (productForm.CategoryChecks.xaml.cs:37)
 		public static DataTable getSpecZalratraValues(string variantSetName)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getSpecZalratraValues", new object[] { variantSetName }, 400000)["data"].ToString());
@@ -2107,19 +2107,19 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("ItemElektra", new object[] { values }, 400000);
 		}
 
-		// productDb.starting_position_update (productForm.37.xaml.cs:134)
+		// productDb.starting_position_update (productForm.AutoPriceAndImports.xaml.cs:134)
 		public static void starting_position_update(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("starting_position_update", new object[] { values, id }, 400000);
 		}
 
-		// productDb.ProductPriceAutomaticData (productForm.37.xaml.cs:193 productForm.37.xaml.cs:97)
+		// productDb.ProductPriceAutomaticData (productForm.AutoPriceAndImports.xaml.cs:193 productForm.AutoPriceAndImports.xaml.cs:97)
 		public static void ProductPriceAutomaticData(Hashtable values, long id)
 		{
 			RemoteService.ServiceClient.call("ProductPriceAutomaticData", new object[] { values, id }, 400000);
 		}
 
-		// productDb.CollectWebSiteInformation (productForm.37.xaml.cs:204)
+		// productDb.CollectWebSiteInformation (productForm.AutoPriceAndImports.xaml.cs:204)
 		public static Tuple<string, double, string, double> CollectWebSiteInformation(string key, long id, int count)
 		{
 			return JsonConvert.DeserializeObject<Tuple<string, double, string, double>>(RemoteService.ServiceClient.call("CollectWebSiteInformation", new object[] { key, id, count }, 400000)["data"].ToString());
@@ -2142,7 +2142,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		{
 			RemoteService.ServiceClient.call("update_product_rank", new object[] { values, id }, 400000);
 		}
-			// sp1.storePrices / storeQuantity / storeChannels / quantity2State (productForm.9.xaml.cs: the store price and quantity grids)
+			// sp1.storePrices / storeQuantity / storeChannels / quantity2State (productForm.StorePricesAndDataLoads.xaml.cs: the store price and quantity grids)
 		public static DataTable storePrices(long product_id, long product_option_value_id, double price, int type, int smart_price)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("storePrices", new object[] { product_id, product_option_value_id, price, type, smart_price }, 400000)["data"].ToString());
@@ -2163,7 +2163,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<int>(RemoteService.ServiceClient.call("quantity2State", new object[] { }, 400000)["data"].ToString());
 		}
 
-		// sorgular.* (productForm.9.xaml.cs): the per-marketplace product-row queries the loaders run with @id; their text is
+		// sorgular.* (productForm.StorePricesAndDataLoads.xaml.cs): the per-marketplace product-row queries the loaders run with @id; their text is
 		// lost, so it is asked of the agent under each name.
 		public static string turkcellpasaj_getSql
 		{
@@ -2196,7 +2196,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fColSetting", new object[] { type }, 400000)["data"].ToString());
 		}
 	
-		// Tekstil.* (productForm.3.xaml.cs) and ConfigurationManager.Site.* (product_form.xaml.cs): query texts and column names the
+		// Tekstil.* (productForm.MarketplaceRecordsAndCharts.xaml.cs) and ConfigurationManager.Site.* (product_form.xaml.cs): query texts and column names the
 		// marketplace loaders run through the base query; their text is lost, so it is asked of the agent under each name.
 		public static string Sql_n11_product_barem__list
 		{
@@ -2244,7 +2244,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 	
 
-		// ent.* in productForm.40.xaml.cs (the N11 spec panel; ent itself is the Excel import helper, which has none of these)
+		// ent.* in productForm.N11SpecValues.xaml.cs (the N11 spec panel; ent itself is the Excel import helper, which has none of these)
 		public static DataTable product_spec_control(long category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("product_spec_control", new object[] { category_id }, 400000)["data"].ToString());
@@ -2271,7 +2271,7 @@ namespace PrVjLBOPJUjPViBdZLc
 		}
 	
 
-		// database.db.getCellValue (productForm.21.cs, product_option_value_RowEditEnding): the edited row's value under the
+		// database.db.getCellValue (productForm.CategoryBoxesAndVariantGrid.cs, product_option_value_RowEditEnding): the edited row's value under the
 		// column's SortMemberPath, the key the caller stores it under; a column bound to no field of the row gives null.
 		public static object getCellValue(System.Data.DataRowView row, System.Windows.Controls.DataGridColumn column)
 		{
@@ -2287,7 +2287,7 @@ namespace PrVjLBOPJUjPViBdZLc
 			return RemoteService.ServiceClient.call("Value", new object[] { query, value }, 400000)["data"].ToString();
 		}
 
-		// productDb.getAttributeValueBy (productForm.37.xaml.cs:473): the values of the chosen product attribute
+		// productDb.getAttributeValueBy (productForm.AutoPriceAndImports.xaml.cs:473): the values of the chosen product attribute
 		public static DataTable getAttributeValueBy(long attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("getAttributeValueBy", new object[] { attribute_id }, 400000)["data"].ToString());

@@ -2,7 +2,7 @@ namespace ixvivia
 {
     internal static partial class Resource
     {
-        // productForm.43's sales report: the SQL conditions appended to the report_gunluk_ciro query for
+        // productForm.CampaignsAndSalesReport's sales report: the SQL conditions appended to the report_gunluk_ciro query for
         // "NORMAL SATIŞLAR" and "İADE&İPTAL EDİLEN URUNLER". The texts are lost; the agent answers them under
         // their own names, as the form's other lost query texts are read.
         internal static string rep_nor_sat

@@ -8,13 +8,13 @@ using System.Windows.Controls;
 namespace ixvivia
 {
     // pform3: productForm's own members whose bodies stand nowhere. The load routine runs the fetch step
-    // (JNyFOBhp7L8, slot FOB), then the uncalled display steps of productForm.11 in declaration order
+    // (JNyFOBhp7L8, slot FOB), then the uncalled display steps of productForm.LoadDisplaySteps in declaration order
     // (slots FOX..FOV), then the store grids (store_prices). The upload run's marketplace steps that have
     // no module or body anywhere go to the account's agent under this class's and the member's own name,
     // as the bulk windows' lost members do.
     public partial class productForm
     {
-        // The async loader's (create_form, productForm.44) tables and first-load values; only that loader
+        // The async loader's (create_form, productForm.CreateForm) tables and first-load values; only that loader
         // writes them.
         private DataTable categoryMapTable;
         private DataTable categoryNameTable;

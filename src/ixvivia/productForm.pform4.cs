@@ -21,7 +21,7 @@ namespace ixvivia
         private object[] control_specialize;
         // The attribute the trendyol suggestion cache (dataView) belongs to.
         private string deger;
-        // Advanced category field controls (productForm.27): one per row of the matching dt* table.
+        // Advanced category field controls (productForm.AdvancedCategoryFieldsSave): one per row of the matching dt* table.
         private object[] diziHtmlcomboboxesDegerList2;
         private object[] diziHtmlcomboboxesDegerList3;
         private object[] diziComboboxDegerList;
@@ -37,7 +37,7 @@ namespace ixvivia
         /// <summary>
         /// The checks the save runs before writing (slot Fl2, just before the upload run c2cFlCfnWgH): every
         /// enabled marketplace's mandatory category attributes must be filled (the category controls of
-        /// productForm.26, which say they gate the save). A disabled marketplace never blocks the save. product.2's
+        /// productForm.CategoryChecks, which say they gate the save). A disabled marketplace never blocks the save. productForm.AfterEditAndChecks's
         /// Check*/proverka_* gate the marketplace export, not the save, and stay out of here.
         /// </summary>
         private bool DUsFl2v3bCg()

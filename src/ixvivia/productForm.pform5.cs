@@ -21,16 +21,16 @@ namespace ixvivia
         /// Nothing in the project turns it on; it starts false.</summary>
         private bool readonly_mode;
 
-        /// <summary>Set by the product loader when both n11 decrease columns are "1" (productForm.10).</summary>
+        /// <summary>Set by the product loader when both n11 decrease columns are "1" (productForm.FillProductForm).</summary>
         private bool n11DecreaseEnabled;
 
-        /// <summary>Telvarel attribute rows of the typed category (productForm.2.3 fills it before ShowTelvarelAttributes).</summary>
+        /// <summary>Telvarel attribute rows of the typed category (productForm.CategoryAndBrandPickers fills it before ShowTelvarelAttributes).</summary>
         private DataTable telvarelAttributes;
 
         /// <summary>The n11 attribute rows the spec editors were built from (createN11Specs).</summary>
         private DataTable n11AttributesTable;
 
-        /// <summary>Second copy of the store prices (productForm.9 store_prices); edits in the grid reach only tableStorePrices.</summary>
+        /// <summary>Second copy of the store prices (productForm.StorePricesAndDataLoads store_prices); edits in the grid reach only tableStorePrices.</summary>
         private DataTable tableStoreChannels;
 
         /// <summary>Released when the window closes (Window_Closing).</summary>
@@ -40,7 +40,7 @@ namespace ixvivia
         private string last_query = "";
 
         /// <summary>
-        /// Saved-value predicate of loadSpecFields' multi-select lists (productForm.18): a list item is
+        /// Saved-value predicate of loadSpecFields' multi-select lists (productForm.SaveEntryAndSpecFields): a list item is
         /// preselected when a saved row holds the item's value.
         /// </summary>
         private sealed class pHf0KwExT9QnqNCFxMYL
@@ -58,7 +58,7 @@ namespace ixvivia
         /// <summary>
         /// The save step after saveProduct in save(): writes the product's marketplace category values,
         /// variants, per-marketplace price/quantity rows and matches through the form's own save steps
-        /// (productForm.28/.29, which nothing else runs). False when one of them throws.
+        /// (productForm.CategoryValuesSave/.VariantsAndMarketOptionsSave, which nothing else runs). False when one of them throws.
         /// </summary>
         private bool xCGFlciWisj()
         {
@@ -84,7 +84,7 @@ namespace ixvivia
             }
         }
 
-        /// <summary>Loads the product's price rules into priceRuleTable (productForm.10 reloads them when
+        /// <summary>Loads the product's price rules into priceRuleTable (productForm.FillProductForm reloads them when
         /// the product has no cost price or none are loaded).</summary>
         private void loadPriceRules()
         {
@@ -114,7 +114,7 @@ namespace ixvivia
             this.n11pro_cat_name_label.Content = (object)table.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1146682401 ^ 1146949431)].ToString();
         }
 
-        /// <summary>Empties the GittiGidiyor option-value spec pickers (productform.6, before the option
+        /// <summary>Empties the GittiGidiyor option-value spec pickers (productForm.OptionValueSelection, before the option
         /// values and saved specs are refreshed).</summary>
         private void gg_option_value_spec_clear()
         {
@@ -209,7 +209,7 @@ namespace ixvivia
             }
         }
 
-        /// <summary>GG attribute combos of gg_spec_create (productForm.19, Uid "category-attribute"): searches the
+        /// <summary>GG attribute combos of gg_spec_create (productForm.GgEanshipSpecs, Uid "category-attribute"): searches the
         /// attribute's values for the typed text, as the GG category dialog's autocmb_TextChanged does; the attribute
         /// is the Uid part after the '-'.</summary>
         private void gg_spec_secim_TextChanged(object a, TextChangedEventArgs c)
@@ -226,7 +226,7 @@ namespace ixvivia
             comboBox.ItemsSource = PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.QhGSLRG7H2(this.gg_category.Text, attribute, comboBox.Text, comboBox.Text.Length * 10 + 10).DefaultView;
         }
 
-        /// <summary>Writes one edited cell of the product options grid (productForm.35: the row id, the
+        /// <summary>Writes one edited cell of the product options grid (productForm.SerialNoAndPriceHandlers: the row id, the
         /// column's name and the new text).</summary>
         private void save_option_cell_value(string product_option_id, string column, string value)
         {
@@ -251,7 +251,7 @@ namespace ixvivia
             RemoteService.ServiceClient.call("itemCodeGenerator", new object[] { this.id, url }, 400000);
         }
 
-        /// <summary>Runs on the name-search thread (productForm.38): hands the typed name to refresh, which
+        /// <summary>Runs on the name-search thread (productForm.PacketsAndTabLoading): hands the typed name to refresh, which
         /// reads the matching products for it on the UI thread.</summary>
         private void product_search_timer(string product_search_word)
         {
@@ -259,7 +259,7 @@ namespace ixvivia
         }
 
         /// <summary>n11: fetches and stores the category's other (non-spec) attributes when the category has
-        /// none stored yet (productForm.40, after n11.control_spec_kay).</summary>
+        /// none stored yet (productForm.N11SpecValues, after n11.control_spec_kay).</summary>
         private void insert_other(long category_id)
         {
             RemoteService.ServiceClient.call("insert_other", new object[] { category_id }, 400000);
