@@ -1506,55 +1506,55 @@ namespace PrVjLBOPJUjPViBdZLc
 			RemoteService.ServiceClient.call("cdiscount_spesifikasyon_ekle", new object[] { PropertyId }, 400000);
 		}
 
-		// vt.lamodaAttributeValues (MainWindow.10.xaml.cs:105 MainWindow.10.xaml.cs:122 MainWindow.10.xaml.cs:54 MainWindow.10.xaml.cs:73)
+		// vt.lamodaAttributeValues (productForm.LamodaAmazonAttributes.xaml.cs:105 productForm.LamodaAmazonAttributes.xaml.cs:122 productForm.LamodaAmazonAttributes.xaml.cs:54 productForm.LamodaAmazonAttributes.xaml.cs:73)
 		public static DataTable lamodaAttributeValues(string name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaAttributeValues", new object[] { name }, 400000)["data"].ToString());
 		}
 
-		// vt.universalAmazonAttributes (MainWindow.10.xaml.cs:207)
+		// vt.universalAmazonAttributes (productForm.LamodaAmazonAttributes.xaml.cs:207)
 		public static DataTable universalAmazonAttributes(string category, string sub_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("universalAmazonAttributes", new object[] { category, sub_category }, 400000)["data"].ToString());
 		}
 
-		// vt.SelectUniversalVariations (MainWindow.10.xaml.cs:223)
+		// vt.SelectUniversalVariations (productForm.LamodaAmazonAttributes.xaml.cs:223)
 		public static DataTable SelectUniversalVariations(long id, string stock_category_attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("SelectUniversalVariations", new object[] { id, stock_category_attribute_id }, 400000)["data"].ToString());
 		}
 
-		// vt.fullAttributeValuesUniversal (MainWindow.10.xaml.cs:229)
+		// vt.fullAttributeValuesUniversal (productForm.LamodaAmazonAttributes.xaml.cs:229)
 		public static DataTable fullAttributeValuesUniversal(long stock_category_attribute_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fullAttributeValuesUniversal", new object[] { stock_category_attribute_id }, 400000)["data"].ToString());
 		}
 
-		// vt.amazonEuAttributes (MainWindow.10.xaml.cs:315)
+		// vt.amazonEuAttributes (productForm.LamodaAmazonAttributes.xaml.cs:315)
 		public static DataTable amazonEuAttributes(string category, string sub_category)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("amazonEuAttributes", new object[] { category, sub_category }, 400000)["data"].ToString());
 		}
 
-		// vt.selAmazonEuVariations2 (MainWindow.10.xaml.cs:324)
+		// vt.selAmazonEuVariations2 (productForm.LamodaAmazonAttributes.xaml.cs:324)
 		public static DataTable selAmazonEuVariations2(long id, string attribute_name)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("selAmazonEuVariations2", new object[] { id, attribute_name }, 400000)["data"].ToString());
 		}
 
-		// vt.fullAttributeValuesAmazonEu (MainWindow.10.xaml.cs:330)
+		// vt.fullAttributeValuesAmazonEu (productForm.LamodaAmazonAttributes.xaml.cs:330)
 		public static DataTable fullAttributeValuesAmazonEu(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("fullAttributeValuesAmazonEu", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// vt.lamodaCategoryAttributes (MainWindow.10.xaml.cs:37)
+		// vt.lamodaCategoryAttributes (productForm.LamodaAmazonAttributes.xaml.cs:37)
 		public static DataTable lamodaCategoryAttributes(long id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaCategoryAttributes", new object[] { id }, 400000)["data"].ToString());
 		}
 
-		// vt.lamodaSelectVariationAttribute (MainWindow.10.xaml.cs:50)
+		// vt.lamodaSelectVariationAttribute (productForm.LamodaAmazonAttributes.xaml.cs:50)
 		public static DataTable lamodaSelectVariationAttribute(long id, string external_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("lamodaSelectVariationAttribute", new object[] { id, external_id }, 400000)["data"].ToString());
