@@ -1903,31 +1903,31 @@ namespace PrVjLBOPJUjPViBdZLc
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("dtCatalog", new object[] { article_catalog }, 400000)["data"].ToString());
 		}
 
-		// ftpproduct_marketplaceCategory.Instance.GetCategory (urunForm.2.xaml.cs:124)
+		// ftpproduct_marketplaceCategory.Instance.GetCategory (productForm.MarketplaceCategoryAndAttributeTabs.xaml.cs:124)
 		public static DataTable GetCategory(long category_id)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategory", new object[] { category_id }, 400000)["data"].ToString());
 		}
 
-		// ftpproduct_marketplaceCategory.Instance.GetCategoryAttributeValues (urunForm.2.xaml.cs:332)
+		// ftpproduct_marketplaceCategory.Instance.GetCategoryAttributeValues (productForm.MarketplaceCategoryAndAttributeTabs.xaml.cs:332)
 		public static DataTable GetCategoryAttributeValues(string category_id, string attribute_id, string text, int count)
 		{
 			return JsonConvert.DeserializeObject<DataTable>(RemoteService.ServiceClient.call("GetCategoryAttributeValues", new object[] { category_id, attribute_id, text, count }, 400000)["data"].ToString());
 		}
 
-		// ftpproduct_marketplaceCategory.Instance.InsertImage (urunForm.2.xaml.cs:429)
+		// ftpproduct_marketplaceCategory.Instance.InsertImage (productForm.MarketplaceCategoryAndAttributeTabs.xaml.cs:429)
 		public static void InsertImage(Hashtable values)
 		{
 			RemoteService.ServiceClient.call("InsertImage", new object[] { values }, 400000);
 		}
 
-		// ftpproduct_marketplaceCategory.Instance.Update (urunForm.2.xaml.cs:435)
+		// ftpproduct_marketplaceCategory.Instance.Update (productForm.MarketplaceCategoryAndAttributeTabs.xaml.cs:435)
 		public static void Update(Hashtable values, long productImage_id)
 		{
 			RemoteService.ServiceClient.call("Update", new object[] { values, productImage_id }, 400000);
 		}
 
-		// ftpproduct_marketplaceCategory.Instance.UpdateImage (urunForm.2.xaml.cs:436)
+		// ftpproduct_marketplaceCategory.Instance.UpdateImage (productForm.MarketplaceCategoryAndAttributeTabs.xaml.cs:436)
 		public static void UpdateImage(Hashtable values, long productImage_id)
 		{
 			RemoteService.ServiceClient.call("UpdateImage", new object[] { values, productImage_id }, 400000);

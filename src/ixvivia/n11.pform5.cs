@@ -5,7 +5,7 @@ namespace ixvivia
     partial class n11
     {
         /// <summary>
-        /// Closes one option of the product on n11 (urunForm.2's n11 close button, one call per option row); the
+        /// Closes one option of the product on n11 (productForm.MarketplaceCategoryAndAttributeTabs's n11 close button, one call per option row); the
         /// caller treats "SUCCESS" as closed. The agent answers it under the member's own name, read from the "r"
         /// field like the other n11 calls.
         /// </summary>

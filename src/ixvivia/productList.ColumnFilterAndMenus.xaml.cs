@@ -72,7 +72,7 @@ namespace ixvivia
                     col.Header = stackPanel;
                 }
                 // A "V1" column gets a single box, the header the list's filter reads for "V1"
-                // (productList.2); only reached when the block above did not run.
+                // (productList.LoadAndFilter); only reached when the block above did not run.
                 else if (collections.datagrid_column_filter_list(col.SortMemberPath.ToString()) == "V1")
                 {
                     StackPanel stackPanel = new StackPanel();
