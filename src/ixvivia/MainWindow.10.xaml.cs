@@ -76,7 +76,7 @@ namespace ixvivia
                         ((ComboBox)hyYFXGKhSql[i]).ItemsSource = dtvalue.DefaultView;
                         ((ComboBox)hyYFXGKhSql[i]).DisplayMemberPath = dil + "_name";
                         ((ComboBox)hyYFXGKhSql[i]).SelectedValuePath = "value_id";
-                        // pform4: wiring dropped, no body stands for this handler anywhere: ((ComboBox)hyYFXGKhSql[i]).MouseDoubleClick += MultiSelector_MouseDoubleClick;
+                        // Wiring dropped, no body stands for this handler anywhere: ((ComboBox)hyYFXGKhSql[i]).MouseDoubleClick += MultiSelector_MouseDoubleClick;
                         if (dtSelSpec.Rows.Count > 0)
                         {
                             ((ComboBox)hyYFXGKhSql[i]).SelectedValue = dtSelSpec.Rows[0]["valueid"];

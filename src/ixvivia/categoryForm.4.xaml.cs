@@ -266,7 +266,7 @@ namespace ixvivia
 			this.kategoriEslestirmeKaydet();
 			this.speceficationSendToDatabase();
 			this.getValues_brand(this.id);
-			// this.saveCategoryStep33(); -- the 33rd save step has no body left anywhere (the 32 others are joined above)
+			// this.saveCategoryStep33(); -- the 33rd save step has no body left anywhere (the 32 others are called above)
 			// Each Mirakl form saves its product data and then its spec data against the same
 			// category id, in that order, after all fixed steps have run.
 			foreach (MiraklProductForm miraklProductForm2 in this.miraklForms)

@@ -83,7 +83,7 @@ namespace ixvivia
                         (specs_bamilo[p] as ComboBox).ItemsSource = dt_spec_value.DefaultView;
                         (specs_bamilo[p] as ComboBox).DisplayMemberPath = lang + "_name";
                         (specs_bamilo[p] as ComboBox).SelectedValuePath = "so_value";
-                        // pform4: wiring dropped, no body stands for this handler anywhere: (specs_bamilo[p] as ComboBox).MouseDoubleClick += add_custom_bamilo_spec_value;
+                        // Wiring dropped, no body stands for this handler anywhere: (specs_bamilo[p] as ComboBox).MouseDoubleClick += add_custom_bamilo_spec_value;
                         if (dt_p.Rows.Count > 0)
                         {
                             ((ComboBox)specs_bamilo[p]).SelectedValue = dt_p.Rows[0]["value"];

@@ -191,7 +191,7 @@ namespace ixvivia
                 ((Label)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).Content = spec["name"].ToString();
 
                 gg_option_value_spec.Children.Add(new ComboBox());
-                // pform4: wiring dropped, no body stands for this handler anywhere: ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).AddHandler(ComboBox.SelectionChangedEvent, new System.Windows.Controls.SelectionChangedEventHandler(CbCurrency_SelectionChanged));
+                // Wiring dropped, no body stands for this handler anywhere: ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).AddHandler(ComboBox.SelectionChangedEvent, new System.Windows.Controls.SelectionChangedEventHandler(CbCurrency_SelectionChanged));
 
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).DisplayMemberPath = "value_id";
                 ((ComboBox)gg_option_value_spec.Children[gg_option_value_spec.Children.Count - 1]).SelectedValuePath = "value_name";
