@@ -135,7 +135,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["order_id"].ToString()).Count > 0)
+                else if (ExpresIntegration.ExpresModule.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["order_id"].ToString()).Count > 0)
                 {
                     string order_id_list = df4LW5Tg1c["order_id"].ToString();
                     if (order_id_list != "")
@@ -163,7 +163,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
+                else if (NetsisIntegration.NetsisModule.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
                 {
                     string wait_list_id = df4LW5Tg1c["wait_list_id"].ToString();
                     if (wait_list_id != "")

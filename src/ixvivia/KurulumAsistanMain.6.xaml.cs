@@ -270,9 +270,9 @@ namespace ixvivia
 			{
 				hrpi8kxmPP6taZh9XRU.RemoteSession.RunStepA();
 			}
-			if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable)
+			if (ExpresIntegration.ExpresModule.enable)
 			{
-				Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.PW74W6jn8T();
+				ExpresIntegration.ExpresModule.PW74W6jn8T();
 			}
 			if (Mikro.MikroJavascript.enable)
 			{
@@ -282,17 +282,17 @@ namespace ixvivia
 			{
 				MikroV14.MikroV14Javascript.RunTransfer();
 			}
-			if (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.enable)
+			if (MikroV16Integration.MikroV16Module.enable)
 			{
-				BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Na6nrrTxHB();
+				MikroV16Integration.MikroV16Module.Na6nrrTxHB();
 			}
 			if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable)
 			{
 				DdYGCqnFCv0iiQiWJkp.MappingOptions.refresh();
 			}
-			if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable)
+			if (NetsisIntegration.NetsisModule.enable)
 			{
-				Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.A3URh47ci2();
+				NetsisIntegration.NetsisModule.A3URh47ci2();
 			}
 			if (DataHelper.NebimHelper.enable)
 			{
@@ -318,9 +318,9 @@ namespace ixvivia
 			{
 				IntegrationSettings.NebimV3Helper.InitializeRemote();
 			}
-			if (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.enable)
+			if (DiaIntegration.DiaModule.enable)
 			{
-				fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.tF942ngIUf();
+				DiaIntegration.DiaModule.tF942ngIUf();
 			}
 			if (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable)
 			{
@@ -330,29 +330,29 @@ namespace ixvivia
 			{
 				ParasutIntegration.ParasutModule.RunFirstAction();
 			}
-			if (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.enable)
+			if (WebticariIntegration.WebticariModule.enable)
 			{
-				B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.dqoxxj4idu();
+				WebticariIntegration.WebticariModule.dqoxxj4idu();
 			}
-			if (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.enable)
+			if (ByteIntegration.ByteModule.enable)
 			{
-				Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.iYYMHJkrWK();
+				ByteIntegration.ByteModule.iYYMHJkrWK();
 			}
-			if (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.enable)
+			if (UyumsoftIntegration.UyumsoftModule.enable)
 			{
-				x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.uAwxXTIpMA();
+				UyumsoftIntegration.UyumsoftModule.uAwxXTIpMA();
 			}
 			if (oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.enable)
 			{
 				oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.MLZFAxF74mI();
 			}
-			if (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.enable)
+			if (ZirveIntegration.ZirveModule.enable)
 			{
-				oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Qynhs4F58T();
+				ZirveIntegration.ZirveModule.Qynhs4F58T();
 			}
-			if (R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.enable)
+			if (SentezIntegration.SentezModule.enable)
 			{
-				R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.zljxlnD2st();
+				SentezIntegration.SentezModule.zljxlnD2st();
 			}
 			if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable)
 			{

@@ -1,5 +1,5 @@
 using static MikroV14.MikroV14Javascript;
-using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
+using static ZirveIntegration.ZirveModule;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;

@@ -462,7 +462,7 @@ namespace ixvivia
             {
 
                 // The list comes from the service. Its failures are logged and rethrown here.
-                List<ComboBoxItemEx> en = Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.price_list();
+                List<ComboBoxItemEx> en = ExpresIntegration.ExpresModule.price_list();
                 HXAFHMCELmc.DisplayMemberPath = "name";
                 HXAFHMCELmc.SelectedValuePath = "id";
                 HXAFHMCELmc.ItemsSource = en;

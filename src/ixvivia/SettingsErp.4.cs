@@ -46,7 +46,7 @@ namespace ixvivia
 
 		private void RemoveMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg item in mikrov16_tax_id_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg item in mikrov16_tax_id_settings_list.SelectedItems)
 			{
 				mikrov16_tax_id_settings.Remove(item);
 			}
@@ -55,13 +55,13 @@ namespace ixvivia
 
 		private void AddMikroV16TaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_tax_id_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg());
+			mikrov16_tax_id_settings.Add(new MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg());
 			RefreshMikroV16TaxIdList();
 		}
 
 		private void RemoveMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS item in mikrov16_product_quantity_store_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS item in mikrov16_product_quantity_store_settings_list.SelectedItems)
 			{
 				mikrov16_product_quantity_store_settings.Remove(item);
 			}
@@ -70,13 +70,13 @@ namespace ixvivia
 
 		private void AddMikroV16ProductQuantityStoreSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_product_quantity_store_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS());
+			mikrov16_product_quantity_store_settings.Add(new MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS());
 			RefreshMikroV16ProductQuantityStoreList();
 		}
 
 		private void RemoveUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK item in uyumsoft_tax_id_settings_list.SelectedItems)
+			foreach (UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK item in uyumsoft_tax_id_settings_list.SelectedItems)
 			{
 				uyumsoft_tax_id_settings.Remove(item);
 			}
@@ -85,13 +85,13 @@ namespace ixvivia
 
 		private void AddUyumsoftTaxIdSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoft_tax_id_settings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK());
+			uyumsoft_tax_id_settings.Add(new UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK());
 			RefreshUyumsoftTaxIdList();
 		}
 
 		private void RemoveUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy item in uyumsoft_description_settings_list.SelectedItems)
+			foreach (UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy item in uyumsoft_description_settings_list.SelectedItems)
 			{
 				uyumsoft_description_settings.Remove(item);
 			}
@@ -100,13 +100,13 @@ namespace ixvivia
 
 		private void AddUyumsoftDescriptionSetting_Click(object sender, RoutedEventArgs e)
 		{
-			uyumsoft_description_settings.Add(new x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy());
+			uyumsoft_description_settings.Add(new UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy());
 			RefreshUyumsoftDescriptionList();
 		}
 
 		private void RemoveMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ item in mikrov16_product_compatibles_settings_list.SelectedItems)
+			foreach (MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ item in mikrov16_product_compatibles_settings_list.SelectedItems)
 			{
 				mikrov16_product_compatibles_settings.Remove(item);
 			}
@@ -115,7 +115,7 @@ namespace ixvivia
 
 		private void AddMikroV16ProductCompatibleSetting_Click(object sender, RoutedEventArgs e)
 		{
-			mikrov16_product_compatibles_settings.Add(new BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ());
+			mikrov16_product_compatibles_settings.Add(new MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ());
 			RefreshMikroV16ProductCompatiblesList();
 		}
 
@@ -151,13 +151,13 @@ namespace ixvivia
 
 		private void AddByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			byte_cari_supplier_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj());
+			byte_cari_supplier_settings.Add(new ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj());
 			RefreshByteCariSupplierList();
 		}
 
 		private void RemoveByteCariSupplierSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj item in byte_cari_supplier_settings_list.SelectedItems)
+			foreach (ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj item in byte_cari_supplier_settings_list.SelectedItems)
 			{
 				byte_cari_supplier_settings.Remove(item);
 			}
@@ -316,13 +316,13 @@ namespace ixvivia
 
 		private void AddNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			netsisOptionPriceSettings.Add(new Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM());
+			netsisOptionPriceSettings.Add(new NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM());
 			RefreshNetsisOptionPriceSettingsList();
 		}
 
 		private void RemoveNetsisOptionPriceSetting_Click(object sender, RoutedEventArgs e)
 		{
-			foreach (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM item in netsis_option_price_settings_list.SelectedItems)
+			foreach (NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM item in netsis_option_price_settings_list.SelectedItems)
 			{
 				netsisOptionPriceSettings.Remove(item);
 			}
@@ -382,7 +382,7 @@ namespace ixvivia
 
 		private void TestNetsisConnection_Click(object sender, RoutedEventArgs e)
 		{
-			if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.ll3RotZttQ())
+			if (NetsisIntegration.NetsisModule.ll3RotZttQ())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-998565951 ^ 1022863683 ^ -123055320));
 			}
@@ -415,7 +415,7 @@ namespace ixvivia
 			{
 				try
 				{
-					oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.RunSetup();
+					ZirveIntegration.ZirveModule.RunSetup();
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952989958));
 				}
 				catch (Exception ex)
@@ -427,7 +427,7 @@ namespace ixvivia
 
 		private void TestZirveConnection_Click(object sender, RoutedEventArgs e)
 		{
-			if (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.TestConnection())
+			if (ZirveIntegration.ZirveModule.TestConnection())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1116436151 ^ 1117085191));
 			}
@@ -451,7 +451,7 @@ namespace ixvivia
 			{
 				// Adding a blank row and refreshing the list happen inside one try block. If
 				// either step throws, the screen stays as it is.
-				zirvePriceSupplierSettings.Add(new oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc());
+				zirvePriceSupplierSettings.Add(new ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc());
 				RefreshZirvePriceSupplierSettingsList();
 			}
 			catch (Exception)
@@ -465,7 +465,7 @@ namespace ixvivia
 			{
 				// Removes every selected price supplier row, then refreshes the list once. Any
 				// exception leaves the list without a refresh.
-				foreach (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc item in zirve_price_supplier_settings_list.SelectedItems)
+				foreach (ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc item in zirve_price_supplier_settings_list.SelectedItems)
 				{
 					zirvePriceSupplierSettings.Remove(item);
 				}
@@ -480,7 +480,7 @@ namespace ixvivia
 		{
 			try
 			{
-				zirveMarketPlaceSendSupplierSettings.Add(new oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru());
+				zirveMarketPlaceSendSupplierSettings.Add(new ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru());
 				RefreshZirveMarketPlaceSendSupplierSettingsList();
 			}
 			catch (Exception)
@@ -492,7 +492,7 @@ namespace ixvivia
 		{
 			try
 			{
-				foreach (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru item in zirve_market_place_send_supplier_settings_list.SelectedItems)
+				foreach (ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru item in zirve_market_place_send_supplier_settings_list.SelectedItems)
 				{
 					zirveMarketPlaceSendSupplierSettings.Remove(item);
 				}
@@ -505,7 +505,7 @@ namespace ixvivia
 
 		private void ZirveDepo_DropDownOpened(object sender, EventArgs e)
 		{
-			DataTable dataTable = oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.GetDepots();
+			DataTable dataTable = ZirveIntegration.ZirveModule.GetDepots();
 			// The display and value paths are set before items are added, so each ComboBoxItemEx
 			// shows its name and exposes its code as the value.
 			zirve_depo.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1239844418 >> 2 ^ 309963744);
@@ -529,9 +529,9 @@ namespace ixvivia
 				// The depot list comes from Sentez and is shown through its default collection
 				// view. Any failure while loading is only written to the log, so the screen still
 				// opens with an empty or partial list.
-				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.GetDepots());
+				CollectionView collectionView = (CollectionView)CollectionViewSource.GetDefaultView(SentezIntegration.SentezModule.GetDepots());
 				sentez_product_depo_selection.ItemsSource = collectionView;
-				foreach (R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.Depot item in sentez_product_depo_selection.Items)
+				foreach (SentezIntegration.SentezModule.Depot item in sentez_product_depo_selection.Items)
 				{
 					// The saved setting is a comma-separated list of depot codes, for example
 					// "01,05". Comparison is exact, so codes must match character for character

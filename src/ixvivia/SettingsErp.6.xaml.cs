@@ -3,10 +3,10 @@ using System.Data;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Threading;
-using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
-using static Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM;
+using static ExpresIntegration.ExpresModule;
+using static NetsisIntegration.NetsisModule;
 using static IntegrationSettings.NebimV3Helper;
-using static oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77;
+using static ZirveIntegration.ZirveModule;
 using static e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c;
 
 namespace ixvivia
@@ -327,7 +327,7 @@ namespace ixvivia
 		/// </summary>
 		private void ConnectionTest_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.IVEM4tWWgP();
+			bool flag = ByteIntegration.ByteModule.IVEM4tWWgP();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(~1982248345 ^ -1979734068))));

@@ -1,8 +1,8 @@
-using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
+using static ExpresIntegration.ExpresModule;
 using static IntegrationSettings.NebimV3Helper;
-using R0axdDxbv742lBB58Hw;
-using BVXKZennFMGcdWyX69o;
-using B1MnxVxHDhN6AxTqoPF;
+using SentezIntegration;
+using MikroV16Integration;
+using WebticariIntegration;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -24,9 +24,9 @@ namespace ixvivia
 		{
 			// Nothing is read or stored unless this check passes. A failed check changes no
 			// settings and shows only the message in the else branch.
-			if (dkO4kBx2BoqLTGh0210.hU4xcJ1cta())
+			if (SentezModule.hU4xcJ1cta())
 			{
-				DataTable dt = dkO4kBx2BoqLTGh0210.K9cxOTHGrx();
+				DataTable dt = SentezModule.K9cxOTHGrx();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-383541636 ^ -382185388);
 				// Each row adds its two columns, joined by a separator, then a semicolon. With two
 				// rows, the result is "start" + "a1" + sep + "b1" + ";" + "a2" + sep + "b2",
@@ -46,7 +46,7 @@ namespace ixvivia
 				// line, which then reads the updated value.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-664338357 - -2032355268 ^ 1369199581)] = firstEntries;
 				this.LoadSentezFirms();
-				DataTable dataTable = dkO4kBx2BoqLTGh0210.eSBxK940sk();
+				DataTable dataTable = SentezModule.eSBxK940sk();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(~-589544876 ^ 590902147);
 				foreach (DataRow dataRow2 in dataTable.Rows)
 				{
@@ -58,7 +58,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1907575283 >> 2 ^ 477810278)] = secondEntries;
 				this.LoadSentezDepots();
-				DataTable dataTable2 = dkO4kBx2BoqLTGh0210.KHmxYYT5Pk();
+				DataTable dataTable2 = SentezModule.KHmxYYT5Pk();
 				string thirdEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1212846870 ^ 1213291838);
 				foreach (DataRow dataRow3 in dataTable2.Rows)
 				{
@@ -213,7 +213,7 @@ namespace ixvivia
 				{
 					// Any exception from the reset is caught below and shown with its full text,
 					// so the screen stays open after a failure.
-					Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.UHIMnPwcFG();
+					ByteIntegration.ByteModule.UHIMnPwcFG();
 					MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541367225));
 				}
 				catch (Exception ex)
@@ -310,10 +310,10 @@ namespace ixvivia
 		/// </summary>
 		private void v4AF9Ythd6Z(object sender, RoutedEventArgs e)
 		{
-			if (upg8lhn4V9KcCxjowCH.J5FnUglWbj())
+			if (MikroV16Module.J5FnUglWbj())
 			{
 				MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(600654248 + -275693620) ^ 323004868));
-				DataTable dataTable = upg8lhn4V9KcCxjowCH.HqEnQfx1ok();
+				DataTable dataTable = MikroV16Module.HqEnQfx1ok();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1301834705 ^ 1304330693);
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -326,7 +326,7 @@ namespace ixvivia
 				// The two lists are both stored before either refresh runs. The refreshes are then
 				// called in the reverse order: warehouses first, then prices.
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156321992)] = firstEntries;
-				DataTable dataTable2 = upg8lhn4V9KcCxjowCH.yRbnT7gahQ();
+				DataTable dataTable2 = MikroV16Module.yRbnT7gahQ();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1646283853 << 1 ^ -999918962);
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -352,9 +352,9 @@ namespace ixvivia
 		/// </summary>
 		private void ajLF9sVZE45(object sender, RoutedEventArgs e)
 		{
-			if (C54OKixGiFXTpCEruML.TBmx0kMG9B() != "" && C54OKixGiFXTpCEruML.TBmx0kMG9B() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989351126) && C54OKixGiFXTpCEruML.TBmx0kMG9B() != null)
+			if (WebticariModule.TBmx0kMG9B() != "" && WebticariModule.TBmx0kMG9B() != e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1991632490 ^ -1989351126) && WebticariModule.TBmx0kMG9B() != null)
 			{
-				string s = C54OKixGiFXTpCEruML.WcqxoQTLB3();
+				string s = WebticariModule.WcqxoQTLB3();
 				string firstEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(105393670 ^ 106160174);
 				XmlDocument xmlDocument = new XmlDocument();
 				// LoadXml throws on malformed input. Nothing here catches it, so bad XML leaves
@@ -373,7 +373,7 @@ namespace ixvivia
 				});
 				this.settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1613569974 - -1475325055) ^ -1207214427)] = firstEntries;
 				this.webticariMusteriTemsilcisi();
-				string s2 = C54OKixGiFXTpCEruML.AClxAg5MJP();
+				string s2 = WebticariModule.AClxAg5MJP();
 				string secondEntries = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 246470246);
 				XmlDocument xmlDocument2 = new XmlDocument();
 				xmlDocument2.LoadXml(s2);

@@ -3,12 +3,12 @@ using System.Windows;
 using System.Windows.Controls;
 using static idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
 using static dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
-using static fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6;
-using static Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO;
-using static BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH;
+using static DiaIntegration.DiaModule;
+using static ExpresIntegration.ExpresModule;
+using static MikroV16Integration.MikroV16Module;
 using static MikroV14.MikroV14Javascript;
-using static x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL;
-using static R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210;
+using static UyumsoftIntegration.UyumsoftModule;
+using static SentezIntegration.SentezModule;
 using static Mikro.MikroJavascript;
 
 namespace ixvivia
@@ -233,7 +233,7 @@ namespace ixvivia
         {
             // The fully qualified type is required because more than one price_setting type is in
             // scope. The unqualified name would resolve to the other one or be ambiguous.
-            webticari_price_settings.Add(new B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting());
+            webticari_price_settings.Add(new WebticariIntegration.WebticariModule.price_setting());
             RefreshWebticariPriceList();
         }
 
@@ -241,7 +241,7 @@ namespace ixvivia
         {
             // The loop variable uses the same qualified type as the Add handler. If only the
             // unqualified name were used, selected Webticari rows would fail the cast.
-            foreach (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting item in webticari_price_settings_list.SelectedItems)
+            foreach (WebticariIntegration.WebticariModule.price_setting item in webticari_price_settings_list.SelectedItems)
             {
                 webticari_price_settings.Remove(item);
             }

@@ -27,13 +27,13 @@ namespace ixvivia
 
         void byte_price_add_Click(object sender, RoutedEventArgs e)
         {
-            byte_price_settings.Add(new Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig());
+            byte_price_settings.Add(new ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig());
             RefreshBytePriceList();
         }
 
         void byte_price_remove_Click(object sender, RoutedEventArgs e)
         {
-            foreach (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig item in byte_price_settings_list.SelectedItems)
+            foreach (ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig item in byte_price_settings_list.SelectedItems)
             {
                 byte_price_settings.Remove(item);
             }
@@ -108,7 +108,7 @@ namespace ixvivia
 
         void LoadNetsisPriceSettings()
         {
-            netsis_price_settings = JsonConvert.DeserializeObject<List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM>>(settingsTable["netsis_price_settings"].ToString());
+            netsis_price_settings = JsonConvert.DeserializeObject<List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM>>(settingsTable["netsis_price_settings"].ToString());
             RefreshNetsisPriceList();
         }
 

@@ -12,21 +12,21 @@ namespace ixvivia {
         /// These lists hold the rows behind the mapping grids. Each is typed to its own package's
         /// row class, so a list can't be shared between two grids even when the columns look alike.
         /// </summary>
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ScJETDElIjVpmW3Wd4h5> expres_cari_supplier_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.ScJETDElIjVpmW3Wd4h5> expres_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.mTRV4GElndw3CPFZ89Zw> expres_siparis_supplier_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.mTRV4GElndw3CPFZ89Zw> expres_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.Vpu1UGEYjOkEpB3JnTcM> expres_product_compatibles_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.Vpu1UGEYjOkEpB3JnTcM> expres_product_compatibles_settings;
 
-        private System.Collections.Generic.List<Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.vsfIJNEYCoHZlE8oqQa0> expres_price_settings;
+        private System.Collections.Generic.List<ExpresIntegration.ExpresModule.vsfIJNEYCoHZlE8oqQa0> expres_price_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.lLDW8OE6EqANiN2ygp1d> netsis_siparis_supplier_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.lLDW8OE6EqANiN2ygp1d> netsis_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.dXX7ieE6SOOrsuOdnA9Y> netsis_cari_supplier_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.dXX7ieE6SOOrsuOdnA9Y> netsis_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.Ei1ILTE61Y3LZJTh7bO5> netsis_cari_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.Ei1ILTE61Y3LZJTh7bO5> netsis_cari_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.tXjECrE1bwHaRBBxuxfT> settingsList8;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.tXjECrE1bwHaRBBxuxfT> settingsList8;
 
         private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping> vegawin_cari_code_settings;
 
@@ -52,23 +52,23 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5> bizimhesap_cari_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.cari_supplier_setting> dia_cari_supplier_settings;
+        private System.Collections.Generic.List<DiaIntegration.DiaModule.cari_supplier_setting> dia_cari_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_supplier_setting> dia_siparis_supplier_settings;
+        private System.Collections.Generic.List<DiaIntegration.DiaModule.siparis_supplier_setting> dia_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.siparis_payment_type_setting> dia_siparis_payment_type_settings;
+        private System.Collections.Generic.List<DiaIntegration.DiaModule.siparis_payment_type_setting> dia_siparis_payment_type_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.product_compatibles_setting> dia_product_compatibles_settings;
+        private System.Collections.Generic.List<DiaIntegration.DiaModule.product_compatibles_setting> dia_product_compatibles_settings;
 
-        private System.Collections.Generic.List<fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.price_setting> dia_price_settings;
+        private System.Collections.Generic.List<DiaIntegration.DiaModule.price_setting> dia_price_settings;
 
-        private System.Collections.Generic.List<B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.price_setting> webticari_price_settings;
+        private System.Collections.Generic.List<WebticariIntegration.WebticariModule.price_setting> webticari_price_settings;
 
         private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> linknova_price_supplier_settings;
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasut_price_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.sBoX2gEBR5WEkHEV8M2T> mikrov16_price_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.sBoX2gEBR5WEkHEV8M2T> mikrov16_price_settings;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.PriceMapping> mikrov14_price_settings;
 
@@ -76,13 +76,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping> netsim_price_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Tu9NvOEZC4XP2XKD1Bgl> uyumsoft_siparis_supplier_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Tu9NvOEZC4XP2XKD1Bgl> uyumsoft_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.AGLhWZEZfZGQFr2Ju93Y> uyumsoft_cari_supplier_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.AGLhWZEZfZGQFr2Ju93Y> uyumsoft_cari_supplier_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lb9t7FEZyxQtg0E8UCyY> uyumsoft_price_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Lb9t7FEZyxQtg0E8UCyY> uyumsoft_price_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Lw8QjcEi2mSTdaWRrYas> uyumsoft_cari_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Lw8QjcEi2mSTdaWRrYas> uyumsoft_cari_settings;
 
         private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b> aymada_siparis_supplier_settings;
 
@@ -104,11 +104,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting> vegawin_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.CPfQiOEP6tNCf5s3vjaI> mikrov16_siparis_supplier_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.CPfQiOEP6tNCf5s3vjaI> mikrov16_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.aUwHHTEPRgpo32xeA6SY> mikrov16_siparis_tax_id_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.aUwHHTEPRgpo32xeA6SY> mikrov16_siparis_tax_id_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.WZxSF3EPrJnrLZGpiRg8> settingsList42;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.WZxSF3EPrJnrLZGpiRg8> settingsList42;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.SupplierProject> mikrov14_siparis_supplier_settings;
 
@@ -116,21 +116,21 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.SupplierAccount> mikro_cari_muh_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.E9P6rJEBXGXnLGI7UPaN> mikrov16_cari_muh_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.E9P6rJEBXGXnLGI7UPaN> mikrov16_cari_muh_settings;
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.TaxMapping> mikrov15_tax_id_settings;
 
         private System.Collections.Generic.List<MikroV14.MikroV14Javascript.TaxMapping> mikrov14_tax_id_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.epT6dSEBsyuTn46KTitg> mikrov16_tax_id_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.epT6dSEBsyuTn46KTitg> mikrov16_tax_id_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.jw6kbYEBzTWafPH9ByVS> mikrov16_product_quantity_store_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS> mikrov16_product_quantity_store_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.w20MitEZdD8jGxbJOkIK> uyumsoft_tax_id_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.w20MitEZdD8jGxbJOkIK> uyumsoft_tax_id_settings;
 
-        private System.Collections.Generic.List<x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.rrgQf2EZnByxgRGxvhNy> uyumsoft_description_settings;
+        private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.rrgQf2EZnByxgRGxvhNy> uyumsoft_description_settings;
 
-        private System.Collections.Generic.List<BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.Flv9j3EBwFwbf06G3VsZ> mikrov16_product_compatibles_settings;
+        private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ> mikrov16_product_compatibles_settings;
 
         private System.Collections.Generic.List<DataHelper.NebimHelper.NebimClassMapping> nebim_order_settings;
 
@@ -138,9 +138,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<DataHelper.NebimHelper.PriceMapping> nebimPriceSettings;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj> settingsList57;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj> settingsList57;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig> settingsList58;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig> settingsList58;
 
         private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierCodeMapping> eta_cari_supplier_settings;
 
@@ -160,11 +160,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.cari_category_setting> parasut_cari_category_settings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.Pg7qrIENGrh7W40jl8Nc> zirvePriceSupplierSettings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.Pg7qrIENGrh7W40jl8Nc> zirvePriceSupplierSettings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.XYO38ZEtq7714ChgR5un> zirve_accounting_supplier_settings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.XYO38ZEtq7714ChgR5un> zirve_accounting_supplier_settings;
 
-        private System.Collections.Generic.List<oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.KxRSw6ENrKHdyFAjZBru> zirveMarketPlaceSendSupplierSettings;
+        private System.Collections.Generic.List<ZirveIntegration.ZirveModule.KxRSw6ENrKHdyFAjZBru> zirveMarketPlaceSendSupplierSettings;
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.HclsIKEY1x8gyAtP9H5d> settingsList69;
 
@@ -176,15 +176,15 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.YXGonOEYzKWFYWDP1ZAJ> settingsList73;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.ANKbQpE1B4eWr7wRrX1g> sentez_siparis_specialCol_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.ANKbQpE1B4eWr7wRrX1g> sentez_siparis_specialCol_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.VKwtW0E1h77cK5icrpVu> sentez_price_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.VKwtW0E1h77cK5icrpVu> sentez_price_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IPrEp9E1i4Js0iZfrvJF> sentez_cari_supplier_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.IPrEp9E1i4Js0iZfrvJF> sentez_cari_supplier_settings;
 
-        private System.Collections.Generic.List<R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.IVXgaJEZjgnp0Ykiv16T> sentez_order_onek_settings;
+        private System.Collections.Generic.List<SentezIntegration.SentezModule.IVXgaJEZjgnp0Ykiv16T> sentez_order_onek_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> netsis_price_settings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM> netsis_price_settings;
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> mikroPriceSettings;
 
@@ -198,9 +198,9 @@ namespace ixvivia {
         /// </summary>
         private Newtonsoft.Json.Linq.JArray jsonArray;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.wO1p3fEO6bOHMjrR4HOj> byte_cari_supplier_settings;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.wO1p3fEO6bOHMjrR4HOj> byte_cari_supplier_settings;
 
-        private System.Collections.Generic.List<Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.sotkXHEO9BsA3PZ38qig> byte_price_settings;
+        private System.Collections.Generic.List<ByteIntegration.ByteModule.sotkXHEO9BsA3PZ38qig> byte_price_settings;
 
         private System.Collections.Generic.List<genel.SupplierOrderForNetsimSetting> genel_supplier_order_fornetsim_settings;
 
@@ -214,7 +214,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Korgun.KorgunIntegration.OrderFieldMapping> korgun_siparisAlan_settings;
 
-        private System.Collections.Generic.List<Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.mPSRcEE6AWsOS5QIr7cM> netsisOptionPriceSettings;
+        private System.Collections.Generic.List<NetsisIntegration.NetsisModule.mPSRcEE6AWsOS5QIr7cM> netsisOptionPriceSettings;
 
         private System.Collections.Hashtable settingsTable;
 

@@ -4,7 +4,7 @@ namespace ixvivia
 {
     /// <summary>
     /// DIA ERP reads for the DIA settings screens, through the host like the DIA module
-    /// (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6).
+    /// (DiaIntegration.DiaModule).
     /// </summary>
     internal static class diaApi
     {

@@ -51,7 +51,7 @@ public partial class orderList : Window {
             dataGrid1_create_invoice_link.Visibility = Visibility.Visible;
         }
 
-        if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable) {
+        if (ExpresIntegration.ExpresModule.enable) {
             dataGrid1_erp_send_cargo_info.Visibility = Visibility.Visible;
         }
 

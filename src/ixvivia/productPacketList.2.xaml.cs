@@ -60,9 +60,9 @@ namespace ixvivia
             long sonuc = 0;
             // This runs once before the loop and only when that channel is enabled. It must stay
             // ahead of the per-row calls, which include the same channel further down.
-            if (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.enable)
+            if (DiaIntegration.DiaModule.enable)
             {
-                fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.Yqi4Cwskjt();
+                DiaIntegration.DiaModule.Yqi4Cwskjt();
             }
 
             // With nothing selected the loop body never runs, and the message below reports 0.
@@ -73,7 +73,7 @@ namespace ixvivia
                 // add up to twenty-three to the total.
                 if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable && Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ea94uilnjM(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ExpresIntegration.ExpresModule.enable && ExpresIntegration.ExpresModule.ea94uilnjM(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -83,9 +83,9 @@ namespace ixvivia
                 { sonuc++; }
                 if (MikroV14.MikroV14Javascript.enable && MikroV14.MikroV14Javascript.QueryByOrderId(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.enable && BVXKZennFMGcdWyX69o.upg8lhn4V9KcCxjowCH.axtnmXbRkq(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (MikroV16Integration.MikroV16Module.enable && MikroV16Integration.MikroV16Module.axtnmXbRkq(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable && Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.J4qRxZ38Oc(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (NetsisIntegration.NetsisModule.enable && NetsisIntegration.NetsisModule.J4qRxZ38Oc(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable && rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -95,23 +95,23 @@ namespace ixvivia
                 { sonuc++; }
                 if (lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.enable && lQxtrNFT9TV0dachTKfa.xKhYdRFTW4OulL5P0IPl.sPAFTw24YFr(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.enable && fI3gCWMmMEUJwfAeAIf.GAH1cbMrnIFnfCDHwf6.gu64bbXdJI(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (DiaIntegration.DiaModule.enable && DiaIntegration.DiaModule.gu64bbXdJI(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (IntegrationSettings.NebimV3Helper.enable && IntegrationSettings.NebimV3Helper.GetRemoteValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.enable && Qi50HeMI5c7HffOIIL5.NCZZgxM9SSYxSNctWX0.YwbML2g7sO(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ByteIntegration.ByteModule.enable && ByteIntegration.ByteModule.YwbML2g7sO(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (uTHViORXGGSe9yp6w8g.NetsimIntegration.enable && uTHViORXGGSe9yp6w8g.NetsimIntegration.QueryById(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.enable && B1MnxVxHDhN6AxTqoPF.C54OKixGiFXTpCEruML.VRpxhC73oQ(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (WebticariIntegration.WebticariModule.enable && WebticariIntegration.WebticariModule.VRpxhC73oQ(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.enable && x4ClqXxSnWikrli5NMD.RQjOXaxgfC60egpsHpL.Q7hx64G3Pn(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (UyumsoftIntegration.UyumsoftModule.enable && UyumsoftIntegration.UyumsoftModule.Q7hx64G3Pn(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.enable && oqZnnJFAnBurOrAHQqu1.UfTpIPFA4hdHjmI0QWjg.FvyFAhcgmQP(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.enable && R0axdDxbv742lBB58Hw.dkO4kBx2BoqLTGh0210.U50x5v8qvA(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (SentezIntegration.SentezModule.enable && SentezIntegration.SentezModule.U50x5v8qvA(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.enable && oFF63RhCsZ5f46DJA34.lYpOq3hplSgBsLbOp77.wyghg9JMnD(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (ZirveIntegration.ZirveModule.enable && ZirveIntegration.ZirveModule.wyghg9JMnD(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable && OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.FMc40Fivj5(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }

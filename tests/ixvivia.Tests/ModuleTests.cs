@@ -107,11 +107,11 @@ namespace ixvivia.Tests
         static void SwitchErpModules(bool on)
         {
             hrpi8kxmPP6taZh9XRU.RemoteSession.enable = on;
-            Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.enable = on;
+            ExpresIntegration.ExpresModule.enable = on;
             Mikro.MikroJavascript.enable = on;
             MikroV14.MikroV14Javascript.enable = on;
             DdYGCqnFCv0iiQiWJkp.MappingOptions.enable = on;
-            Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.enable = on;
+            NetsisIntegration.NetsisModule.enable = on;
             DataHelper.NebimHelper.enable = on;
             IntegrationSettings.NebimV3Helper.enable = on;
             rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable = on;
@@ -202,12 +202,12 @@ namespace ixvivia.Tests
                 var modules = new (Func<long> ask, string method)[]
                 {
                     (() => hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(12), "jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2"),
-                    (() => Hb8GLU4euHxJg977Jjn.l74CmT4tqdcElUr62JO.ea94uilnjM(12), "UNREADABLE_CALL_1"),
+                    (() => ExpresIntegration.ExpresModule.ea94uilnjM(12), "UNREADABLE_CALL_1"),
                     (() => DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(12), "cbQCYin85xDq8rGOYAS"),
                     (() => DataHelper.NebimHelper.GetStoreValue(12), "evDiPkN7L35jvhTfnAzX"),
                     (() => Mikro.MikroJavascript.QueryByOrderId(12), "remote_method_1"),
                     (() => MikroV14.MikroV14Javascript.QueryByOrderId(12), "remote_method_7"),
-                    (() => Ehw3IGRw2ESCFrg15iT.SadqP2RIXLJeU6HQklM.J4qRxZ38Oc(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
+                    (() => NetsisIntegration.NetsisModule.J4qRxZ38Oc(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
                     (() => rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(12), ""),
                     (() => EtaIntegration.EtaSettings.GetRemoteCount(12), H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059)),
                     (() => ParasutIntegration.ParasutModule.GetRemoteValue(12), H.y4qEyDjTuTl(-354588003 ^ -356240611)),

@@ -2,14 +2,14 @@ using System.Data;
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace BVXKZennFMGcdWyX69o
+namespace MikroV16Integration
 {
     /// <summary>
     /// Integration module for Mikro v16, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class upg8lhn4V9KcCxjowCH
+    static class MikroV16Module
     {
         public static bool enable;
 

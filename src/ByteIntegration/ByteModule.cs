@@ -2,14 +2,14 @@ using System.Data;
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace Qi50HeMI5c7HffOIIL5
+namespace ByteIntegration
 {
     /// <summary>
     /// Integration module for Byte, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class NCZZgxM9SSYxSNctWX0
+    static class ByteModule
     {
         public static bool enable;
 

@@ -1,14 +1,14 @@
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace x4ClqXxSnWikrli5NMD
+namespace UyumsoftIntegration
 {
     /// <summary>
     /// Integration module for Uyumsoft, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class RQjOXaxgfC60egpsHpL
+    static class UyumsoftModule
     {
         public static bool enable;
 

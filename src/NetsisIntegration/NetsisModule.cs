@@ -1,14 +1,14 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 using ixvivia;
-namespace Ehw3IGRw2ESCFrg15iT
+namespace NetsisIntegration
 {
     /// <summary>
     /// Static helpers that build the drop-down option lists, hold the on/off flag, make three
     /// remote queries, and nest the mapping record types. Every list method returns a new list on
     /// each call, so callers may add, remove or reorder items without affecting later calls.
     /// </summary>
-    internal static class SadqP2RIXLJeU6HQklM
+    internal static class NetsisModule
     {
         /// <summary>
         /// Shared process-wide flag that starts as false. Only start and bNORRhUEct change it in
@@ -22,7 +22,7 @@ namespace Ehw3IGRw2ESCFrg15iT
         /// Runs once, before the first use of any static member of this class, so the call below
         /// always happens before any list is built or any remote query is made.
         /// </summary>
-        static SadqP2RIXLJeU6HQklM()
+        static NetsisModule()
         {
             e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.IqdEytbhMQV();
         }

@@ -6,13 +6,13 @@ using ixvivia;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace Hb8GLU4euHxJg977Jjn
+namespace ExpresIntegration
 {
     /// <summary>
     /// Supplies the option lists for settings screens. Every method builds a new list on each call,
     /// so callers may change what they get without touching other screens.
     /// </summary>
-    static class l74CmT4tqdcElUr62JO
+    static class ExpresModule
     {
         public static bool enable;
         /// <summary>

@@ -1,14 +1,14 @@
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace B1MnxVxHDhN6AxTqoPF
+namespace WebticariIntegration
 {
     /// <summary>
     /// Integration module for Webticari, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class C54OKixGiFXTpCEruML
+    static class WebticariModule
     {
         public static bool enable;
 

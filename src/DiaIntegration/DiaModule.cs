@@ -2,14 +2,14 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using RemoteService;
 
-namespace fI3gCWMmMEUJwfAeAIf
+namespace DiaIntegration
 {
     /// <summary>
     /// Integration module for DIA, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class GAH1cbMrnIFnfCDHwf6
+    static class DiaModule
     {
         public static bool enable;
 

@@ -1,14 +1,14 @@
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace oFF63RhCsZ5f46DJA34
+namespace ZirveIntegration
 {
     /// <summary>
     /// Integration module for Zirve, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class lYpOq3hplSgBsLbOp77
+    static class ZirveModule
     {
         public static bool enable;
 

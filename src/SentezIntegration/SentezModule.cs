@@ -2,14 +2,14 @@ using System.Data;
 using Newtonsoft.Json;
 using RemoteService;
 
-namespace R0axdDxbv742lBB58Hw
+namespace SentezIntegration
 {
     /// <summary>
     /// Integration module for Sentez, in the shape of the modules beside it: start and stop only
     /// flip enable, the work runs on the host through ServiceClient.call with the 400000 timeout,
     /// and the settings screens keep their mapping rows in the nested classes.
     /// </summary>
-    static class dkO4kBx2BoqLTGh0210
+    static class SentezModule
     {
         public static bool enable;
 
