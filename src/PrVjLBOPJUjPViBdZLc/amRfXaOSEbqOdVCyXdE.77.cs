@@ -121,7 +121,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["email"].ToString()).Count > 0)
+                else if (WolvoxIntegration.RemoteSession.enable && df4LW5Tg1c["force_member_id_barcode"].ToString() == "Y" && df4LW5Tg1c["force_order_id_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["email"].ToString()).Count > 0)
                 {
                     string emailList = df4LW5Tg1c["email"].ToString();
                     if (emailList != "")
@@ -149,7 +149,7 @@ namespace PrVjLBOPJUjPViBdZLc
                         }
                     }
                 }
-                else if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
+                else if (LogoGoIntegration.MappingOptions.enable && df4LW5Tg1c["force_wait_barcode"].ToString() == "Y" && JArray.Parse(df4LW5Tg1c["wait_list_id"].ToString()).Count > 0)
                 {
                     string wait_list_id = df4LW5Tg1c["wait_list_id"].ToString();
                     if (wait_list_id != "")

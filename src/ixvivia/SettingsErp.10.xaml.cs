@@ -159,7 +159,7 @@ if (zirve_enable.IsChecked.Value)
 
         private void linknova_add_match_Click(object sender, RoutedEventArgs e)
         {
-            linknova_muhasebe_kod_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount());
+            linknova_muhasebe_kod_settings.Add(new LinknovaIntegration.IntegrationSettings.SupplierAccount());
             RefreshLinknovaMuhasebeKodList();
         }
 
@@ -167,7 +167,7 @@ if (zirve_enable.IsChecked.Value)
         {
             // Same pattern as the supplier list: remove from the backing list while iterating
             // SelectedItems, then rebind through RefreshLinknovaMuhasebeKodList.
-            foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount item in linknova_muhasebe_kod_settings_list.SelectedItems)
+            foreach (LinknovaIntegration.IntegrationSettings.SupplierAccount item in linknova_muhasebe_kod_settings_list.SelectedItems)
             {
                 linknova_muhasebe_kod_settings.Remove(item);
             }

@@ -51,15 +51,15 @@ namespace ixvivia
         /// pair with the element type its JSON was written from, because Json.NET fills only
         /// properties whose names match and silently leaves the others at their defaults.
         /// </summary>
-        private void o0CFfpFlcYP() { bizimhesap_siparis_supplier_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); RefreshBizimhesapSiparisSupplierList(); }
-        private void MHkFfCHxqjj() { bizimhesap_siparis_SourceId_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); RefreshBizimhesapSiparisSourceIdList(); }
-        private void jSdFfccbjtT() { bizimhesap_cari_supplier_settings = JsonConvert.DeserializeObject<List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); RefreshBizimhesapCariSupplierList(); }
+        private void o0CFfpFlcYP() { bizimhesap_siparis_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.vF8h0fEO8fcbEWBo9uEI>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542846)].ToString()); RefreshBizimhesapSiparisSupplierList(); }
+        private void MHkFfCHxqjj() { bizimhesap_siparis_SourceId_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.oujB9REOg0iO82yZickl>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1542922)].ToString()); RefreshBizimhesapSiparisSourceIdList(); }
+        private void jSdFfccbjtT() { bizimhesap_cari_supplier_settings = JsonConvert.DeserializeObject<List<BizimHesapIntegration.BizimHesapModule.gCZxw5EOc7xkE44CBNl5>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1543748)].ToString()); RefreshBizimhesapCariSupplierList(); }
         /// <summary>
         /// This loader and the next share a namespace but use different keys and element types.
         /// Swapping their keys would not fail loudly if the property names happen to overlap.
         /// </summary>
-        private void eQwFf5vjjNg() { aymada_siparis_supplier_settings = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); RefreshAymadaSiparisSupplierList(); }
-        private void pdiFfKI2BJr() { aymada_cari_supplier_settings = JsonConvert.DeserializeObject<List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); RefreshAymadaCariSupplierList(); }
+        private void eQwFf5vjjNg() { aymada_siparis_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.QMWD1fEKhqjuvcaeL16b>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554520)].ToString()); RefreshAymadaSiparisSupplierList(); }
+        private void pdiFfKI2BJr() { aymada_cari_supplier_settings = JsonConvert.DeserializeObject<List<AymadaIntegration.AymadaModule.L5jqiPEKUdwHakW9y8q9>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554588)].ToString()); RefreshAymadaCariSupplierList(); }
         /// <summary>
         /// The supplier, order, payment-type, compatible-product and price settings below use types
         /// from one namespace. Their keys come from consecutive calls in one range, so keep each
@@ -98,14 +98,14 @@ namespace ixvivia
         private void sgOFf38Nlkh() { mikrov14_price_settings = JsonConvert.DeserializeObject<List<MikroV14.MikroV14Javascript.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1395758)].ToString()); RefreshMikroV14PriceList(); }
         private void AJgFfXwWpH4() { netsim_price_settings = JsonConvert.DeserializeObject<List<uTHViORXGGSe9yp6w8g.NetsimIntegration.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1375388)].ToString()); RefreshNetsimPriceList(); }
         /// <summary>
-        /// Four loaders in a row share the class DdYGCqnFCv0iiQiWJkp.MappingOptions. Each
+        /// Four loaders in a row share the class LogoGoIntegration.MappingOptions. Each
         /// one still refreshes only its own view.
         /// </summary>
-        private void bLnFf6xON4P() { logogo_siparis_supplier_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); RefreshLogogoSiparisSupplierList(); }
-        private void dTTFf1apUjC() { logogo_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); RefreshLogogoSiparisSupplierCodeList(); }
-        private void QHFFfZJFuDx() { logogo_option_price_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); RefreshLogogoOptionPriceList(); }
-        private void P7hFfie88wI() { logogo_cari_supplier_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); RefreshLogogoCariSupplierList(); }
-        private void J6UFfdXpfAR() { logogo_price_settings = JsonConvert.DeserializeObject<List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); RefreshLogogoPriceList(); }
+        private void bLnFf6xON4P() { logogo_siparis_supplier_settings = JsonConvert.DeserializeObject<List<LogoGoIntegration.MappingOptions.SupplierPayment>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1489010)].ToString()); RefreshLogogoSiparisSupplierList(); }
+        private void dTTFf1apUjC() { logogo_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<LogoGoIntegration.MappingOptions.SupplierOrderCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462562)].ToString()); RefreshLogogoSiparisSupplierCodeList(); }
+        private void QHFFfZJFuDx() { logogo_option_price_settings = JsonConvert.DeserializeObject<List<LogoGoIntegration.MappingOptions.OptionPriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(411740)].ToString()); RefreshLogogoOptionPriceList(); }
+        private void P7hFfie88wI() { logogo_cari_supplier_settings = JsonConvert.DeserializeObject<List<LogoGoIntegration.MappingOptions.SupplierAccountCodes>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1462640)].ToString()); RefreshLogogoCariSupplierList(); }
+        private void J6UFfdXpfAR() { logogo_price_settings = JsonConvert.DeserializeObject<List<LogoGoIntegration.MappingOptions.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1468280)].ToString()); RefreshLogogoPriceList(); }
         /// <summary>
         /// The UyumsoftIntegration group is spread across this file, here and again further down.
         /// Loading order between the groups is set by the caller, not by this order of declaration.
@@ -118,10 +118,10 @@ namespace ixvivia
         /// </summary>
         private void gPEFfeBjYBy() { uyumsoft_cari_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.Lw8QjcEi2mSTdaWRrYas>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(2548984)].ToString()); RefreshUyumsoftCariList(); }
         private void fvFFfvmX8Ll() { uyumsoft_cari_supplier_settings = JsonConvert.DeserializeObject<List<UyumsoftIntegration.UyumsoftModule.AGLhWZEZfZGQFr2Ju93Y>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1554220)].ToString()); RefreshUyumsoftCariSupplierList(); }
-        private void hcvFfa92sBS() { linknova_siparis_kod_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); RefreshLinknovaSiparisKodList(); }
-        private void TUWFf7eaxXH() { linknova_muhasebe_kod_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); RefreshLinknovaMuhasebeKodList(); }
-        private void RRUFffTB8YZ() { linknova_price_supplier_settings = JsonConvert.DeserializeObject<List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); RefreshLinknovaPriceSupplierList(); }
-        private void GCMFfVuoQFh() { vegawin_siparis_supplier_settings = JsonConvert.DeserializeObject<List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); RefreshVegawinSiparisSupplierList(); }
+        private void hcvFfa92sBS() { linknova_siparis_kod_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.CodeItem>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492574)].ToString()); RefreshLinknovaSiparisKodList(); }
+        private void TUWFf7eaxXH() { linknova_muhasebe_kod_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.SupplierAccount>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1492636)].ToString()); RefreshLinknovaMuhasebeKodList(); }
+        private void RRUFffTB8YZ() { linknova_price_supplier_settings = JsonConvert.DeserializeObject<List<LinknovaIntegration.IntegrationSettings.PriceMapping>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1491950)].ToString()); RefreshLinknovaPriceSupplierList(); }
+        private void GCMFfVuoQFh() { vegawin_siparis_supplier_settings = JsonConvert.DeserializeObject<List<VegawinIntegration.IntegrationOptions.PaymentSetting>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1503584)].ToString()); RefreshVegawinSiparisSupplierList(); }
         /// <summary>
         /// The MikroV16Integration loaders are interleaved with other groups. Each method is
         /// self-contained, so they can be called in any order without depending on one another.
@@ -150,17 +150,17 @@ namespace ixvivia
         private void BunFfR9xayQ() { mikrov16_product_quantity_store_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.jw6kbYEBzTWafPH9ByVS>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416424)].ToString()); RefreshMikroV16ProductQuantityStoreList(); }
         private void Y4lFfxiVp4r() { mikrov16_product_compatibles_settings = JsonConvert.DeserializeObject<List<MikroV16Integration.MikroV16Module.Flv9j3EBwFwbf06G3VsZ>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1416346)].ToString()); RefreshMikroV16ProductCompatiblesList(); }
         /// <summary>
-        /// The hrpi8kxmPP6taZh9XRU group goes through the same indexer as every other group. A
+        /// The WolvoxIntegration group goes through the same indexer as every other group. A
         /// missing key here throws in the same way.
         /// </summary>
-        private void iQeFfhsy1OG() { wolvox_siparis_supplier_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); RefreshWolvoxSiparisSupplierList(); }
-        private void ja8FfoAVTKM() { wolvox_cari_supplier_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); RefreshWolvoxCariSupplierList(); }
-        private void X3dFfAE2aoh() { wolvox_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); RefreshWolvoxSiparisSupplierCodeList(); }
+        private void iQeFfhsy1OG() { wolvox_siparis_supplier_settings = JsonConvert.DeserializeObject<List<WolvoxIntegration.RemoteSession.SupplierSite>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311630)].ToString()); RefreshWolvoxSiparisSupplierList(); }
+        private void ja8FfoAVTKM() { wolvox_cari_supplier_settings = JsonConvert.DeserializeObject<List<WolvoxIntegration.RemoteSession.SupplierAccountSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311698)].ToString()); RefreshWolvoxCariSupplierList(); }
+        private void X3dFfAE2aoh() { wolvox_siparis_supplier_code_settings = JsonConvert.DeserializeObject<List<WolvoxIntegration.RemoteSession.SupplierOrderSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1311760)].ToString()); RefreshWolvoxSiparisSupplierCodeList(); }
         /// <summary>
         /// This group mixes keys from widely different ranges. Only the key's value matters, not
         /// how close it is to its neighbours.
         /// </summary>
-        private void ehuFf0uXEvT() { wolvox_price_settings = JsonConvert.DeserializeObject<List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); RefreshWolvoxPriceList(); }
+        private void ehuFf0uXEvT() { wolvox_price_settings = JsonConvert.DeserializeObject<List<WolvoxIntegration.RemoteSession.PriceSettings>>(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(410928)].ToString()); RefreshWolvoxPriceList(); }
         /// <summary>
         /// The SentezIntegration loaders refresh four separate views one after another when
         /// called in sequence. Each refresh sees only its own field.

@@ -67,9 +67,9 @@ namespace ixvivia {
         /// message and leaves the stored setting unchanged.
         /// </summary>
         void sBsFW2Oneg5(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (hrpi8kxmPP6taZh9XRU.RemoteSession.CheckAccess()) {
+            if (WolvoxIntegration.RemoteSession.CheckAccess()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-664338357 - -2032355268) ^ 1370268023));
-                DataTable table = hrpi8kxmPP6taZh9XRU.RemoteSession.GetTable();
+                DataTable table = WolvoxIntegration.RemoteSession.GetTable();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1254557433 - -300956679) ^ -952960218);
 
                 // Each row adds two column values joined by one fixed piece of text and ended by
@@ -91,7 +91,7 @@ namespace ixvivia {
         /// </summary>
         void MQUFWbHNm1d(object _dummy, System.Windows.RoutedEventArgs e) {
             try {
-                DataTable table2 = hrpi8kxmPP6taZh9XRU.RemoteSession.GetTableFor(this.wolvox_sirketKodu.Text);
+                DataTable table2 = WolvoxIntegration.RemoteSession.GetTableFor(this.wolvox_sirketKodu.Text);
                 // Rows[0] throws when the lookup returns no rows. The catch shows that error
                 // instead of changing the prefix.
                 this.wolvox_picture_prefix.Text = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(1170784507 - -544261134) ^ 1713335505) + table2.Rows[0][e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1891673640 >> 3 ^ 239009077)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(1789391138 ^ 1789343576);
@@ -275,9 +275,9 @@ namespace ixvivia {
         /// been written.
         /// </summary>
         void zCQFWsFcPFJ(object _dummy, System.Windows.RoutedEventArgs e) {
-            if (DdYGCqnFCv0iiQiWJkp.MappingOptions.hasChanges()) {
+            if (LogoGoIntegration.MappingOptions.hasChanges()) {
                 _ = System.Windows.MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-574849183 - 193397699) ^ -770469742));
-                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable table = LogoGoIntegration.MappingOptions.getSuppliers();
                 string Depots = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-212081972 ^ -36846160 ^ 244181332);
 
                 foreach (DataRow tableRow in table.Rows) { Depots = Depots + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(827287946 >> 4 ^ 53616068)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-850904237 ^ -850863163) + tableRow[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-(51722186)) ^ -53730482)].ToString() + e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(796849109 ^ 796908377); }

@@ -26,7 +26,7 @@ namespace ixvivia
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(566984714 ^ 567005702)))] = logogo_company.SelectedValue.ToString();
 				// Each query converts the selected value with genel.longConvert on its own; all
 				// five must receive the same key.
-				DataTable dataTable = DdYGCqnFCv0iiQiWJkp.MappingOptions.getPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable = LogoGoIntegration.MappingOptions.getPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(-355606773 ^ -353684085)));
 				// Each row adds two column values, with a separator between them and a closing
 				// separator after them. An empty table leaves the text at its starting value.
@@ -41,7 +41,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(194244701 ^ 193313249)))] = text;
-				DataTable dataTable2 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getOptionPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable2 = LogoGoIntegration.MappingOptions.getOptionPriceMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(-1700983967 >> 4 ^ -108053962)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -52,7 +52,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(-383541636 ^ -382348188)))] = text;
-				DataTable dataTable3 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSpecialCodeMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable3 = LogoGoIntegration.MappingOptions.getSpecialCodeMappings(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1290234427 ^ 1291625491)));
 				foreach (DataRow dataRow3 in dataTable3.Rows)
 				{
@@ -63,7 +63,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1177036046 ^ 1178496974)))] = text;
-				DataTable dataTable4 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getAccountCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable4 = LogoGoIntegration.MappingOptions.getAccountCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1789391138 ^ 1790721802)));
 				foreach (DataRow dataRow4 in dataTable4.Rows)
 				{
@@ -81,7 +81,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1619374047 + 1367943099) ^ -250266424)))] = text;
-				DataTable dataTable5 = DdYGCqnFCv0iiQiWJkp.MappingOptions.getOrderCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
+				DataTable dataTable5 = LogoGoIntegration.MappingOptions.getOrderCodes(genel.longConvert(logogo_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(~-600617197 ^ 601325252)));
 				foreach (DataRow dataRow5 in dataTable5.Rows)
 				{
@@ -218,13 +218,13 @@ namespace ixvivia
 		/// </summary>
 		private void VegawinConnect_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetStatus();
+			bool flag = VegawinIntegration.IntegrationOptions.GetStatus();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1619374047 + 1367943099) ^ -249193264))));
 				// The company list is read only after the confirmation message box is closed,
 				// because MessageBox.Show blocks until then.
-				DataTable dataTable = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetAll();
+				DataTable dataTable = VegawinIntegration.IntegrationOptions.GetAll();
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-19251163 - -1964317865) ^ 1945408230)));
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -256,7 +256,7 @@ namespace ixvivia
 			if (flag)
 			{
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(~-2080826038 ^ 2081436361)))] = vegawin_company.SelectedValue.ToString();
-				DataTable dataTable = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetDetails(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable = VegawinIntegration.IntegrationOptions.GetDetails(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				string text = y4qEyDjTuTl(Convert.ToInt32(unchecked(1239844418 >> 2 ^ 308235140)));
 				foreach (DataRow dataRow in dataTable.Rows)
 				{
@@ -267,7 +267,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(1035527797 ^ 1034827423)))] = text;
-				DataTable dataTable2 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetMappings(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable2 = VegawinIntegration.IntegrationOptions.GetMappings(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				text = y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(-1890571309 ^ 1129397733) ^ -869794782)));
 				foreach (DataRow dataRow2 in dataTable2.Rows)
 				{
@@ -278,7 +278,7 @@ namespace ixvivia
 					';'
 				});
 				settingsTable[y4qEyDjTuTl(Convert.ToInt32(unchecked(715866891 ^ 717066875)))] = text;
-				DataTable dataTable3 = rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetRecords(genel.longConvert(vegawin_company.SelectedValue.ToString()));
+				DataTable dataTable3 = VegawinIntegration.IntegrationOptions.GetRecords(genel.longConvert(vegawin_company.SelectedValue.ToString()));
 				// This string is built differently from the others. One fixed entry is added
 				// before the rows and two after them, so it is never empty even when the table has
 				// no rows.
@@ -311,7 +311,7 @@ namespace ixvivia
 		/// </summary>
 		private void LogoConnectionTest_Click(object a, RoutedEventArgs c)
 		{
-			bool flag = DdYGCqnFCv0iiQiWJkp.MappingOptions.isEnabled();
+			bool flag = LogoGoIntegration.MappingOptions.isEnabled();
 			if (flag)
 			{
 				System.Windows.MessageBox.Show(y4qEyDjTuTl(Convert.ToInt32(unchecked(unchecked(176118743 - -647248413) ^ 825587806))));
@@ -369,7 +369,7 @@ namespace ixvivia
 
 		private void ServiceButton_Click(object a, RoutedEventArgs c)
 		{
-			hrpi8kxmPP6taZh9XRU.RemoteSession.RunStepE();
+			WolvoxIntegration.RemoteSession.RunStepE();
 		}
 
 		/// <summary>

@@ -13,7 +13,7 @@ namespace ixvivia
         private void VegawinCariCodeAdd_Click(object a, RoutedEventArgs c)
         {
             // A new blank row is added and the list is refreshed so the grid shows it at once.
-            vegawin_cari_code_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping());
+            vegawin_cari_code_settings.Add(new VegawinIntegration.IntegrationOptions.SupplierMapping());
             RefreshVegawinCariCodeList();
         }
 
@@ -21,7 +21,7 @@ namespace ixvivia
         {
             // SelectedItems is read while the bound list is edited; the list is refreshed only
             // after all selected rows are removed.
-            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping item in vegawin_cari_code_settings_list.SelectedItems)
+            foreach (VegawinIntegration.IntegrationOptions.SupplierMapping item in vegawin_cari_code_settings_list.SelectedItems)
             {
                 vegawin_cari_code_settings.Remove(item);
             }
@@ -30,13 +30,13 @@ namespace ixvivia
 
         private void VegawinPriceAdd_Click(object a, RoutedEventArgs c)
         {
-            vegawin_price_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping());
+            vegawin_price_settings.Add(new VegawinIntegration.IntegrationOptions.PriceMapping());
             RefreshVegawinPriceList();
         }
 
         private void VegawinPriceRemove_Click(object a, RoutedEventArgs c)
         {
-            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping item in vegawin_price_settings_list.SelectedItems)
+            foreach (VegawinIntegration.IntegrationOptions.PriceMapping item in vegawin_price_settings_list.SelectedItems)
             {
                 vegawin_price_settings.Remove(item);
             }
@@ -46,7 +46,7 @@ namespace ixvivia
         private void TestLogin_Click(object a, RoutedEventArgs c)
         {
             // The sign-in check decides which of two messages is shown; nothing is stored here.
-            if(JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.isActive())
+            if(LinknovaIntegration.IntegrationSettings.isActive())
             {
                 MessageBox.Show(e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1699816614 ^ -1702350762));
                 return;
@@ -61,7 +61,7 @@ namespace ixvivia
             // number; the price list below is loaded either way.
             if(genel.intConvert(settingsTable[e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-1269718958 ^ -1269697954)].ToString()) > 0)
             {
-                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getPaymentSettings();
+                DataTable table = LogoGoIntegration.MappingOptions.getPaymentSettings();
                 string depolar = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-472381259 ^ -469835103);
                 // Each row adds two columns around a separator and closes with a trailing
                 // separator, which is trimmed after the loop.

@@ -1,8 +1,8 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using static idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo;
-using static dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4;
+using static BizimHesapIntegration.BizimHesapModule;
+using static AymadaIntegration.AymadaModule;
 using static DiaIntegration.DiaModule;
 using static ExpresIntegration.ExpresModule;
 using static MikroV16Integration.MikroV16Module;
@@ -22,7 +22,7 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoProductCompatiblesSetting_Click(object sender, RoutedEventArgs e)
         {
-            settingsList36.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping());
+            settingsList36.Add(new LogoGoIntegration.MappingOptions.SpecialCodeMapping());
             RefreshLogogoProductCompatiblesList();
         }
 
@@ -32,7 +32,7 @@ namespace ixvivia
             // other type throws InvalidCastException. With nothing selected the loop does nothing,
             // but the refresh below still runs. Every Remove handler in this class follows this
             // pattern.
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping item in logogo_product_compatibles_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.SpecialCodeMapping item in logogo_product_compatibles_settings_list.SelectedItems)
             {
                 settingsList36.Remove(item);
             }
@@ -254,7 +254,7 @@ namespace ixvivia
             // step throws, the user sees nothing and the list may not show the change.
             try
             {
-                linknova_price_supplier_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping());
+                linknova_price_supplier_settings.Add(new LinknovaIntegration.IntegrationSettings.PriceMapping());
                 RefreshLinknovaPriceSupplierList();
             }
             catch (Exception)
@@ -268,7 +268,7 @@ namespace ixvivia
             // Rows removed before the failing step stay removed.
             try
             {
-                foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping item in linknova_price_supplier_settings_list.SelectedItems)
+                foreach (LinknovaIntegration.IntegrationSettings.PriceMapping item in linknova_price_supplier_settings_list.SelectedItems)
                 {
                     linknova_price_supplier_settings.Remove(item);
                 }
@@ -367,13 +367,13 @@ namespace ixvivia
 
         private void AddLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            logogo_siparis_supplier_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment());
+            logogo_siparis_supplier_settings.Add(new LogoGoIntegration.MappingOptions.SupplierPayment());
             RefreshLogogoSiparisSupplierList();
         }
 
         private void RemoveLogoGoOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment item in logogo_siparis_supplier_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.SupplierPayment item in logogo_siparis_supplier_settings_list.SelectedItems)
             {
                 logogo_siparis_supplier_settings.Remove(item);
             }
@@ -386,13 +386,13 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            logogo_siparis_supplier_code_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes());
+            logogo_siparis_supplier_code_settings.Add(new LogoGoIntegration.MappingOptions.SupplierOrderCodes());
             RefreshLogogoSiparisSupplierCodeList();
         }
 
         private void RemoveLogoGoOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes item in logogo_siparis_supplier_code_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.SupplierOrderCodes item in logogo_siparis_supplier_code_settings_list.SelectedItems)
             {
                 logogo_siparis_supplier_code_settings.Remove(item);
             }
@@ -401,13 +401,13 @@ namespace ixvivia
 
         private void AddLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            logogo_cari_supplier_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes());
+            logogo_cari_supplier_settings.Add(new LogoGoIntegration.MappingOptions.SupplierAccountCodes());
             RefreshLogogoCariSupplierList();
         }
 
         private void RemoveLogoGoCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes item in logogo_cari_supplier_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.SupplierAccountCodes item in logogo_cari_supplier_settings_list.SelectedItems)
             {
                 logogo_cari_supplier_settings.Remove(item);
             }
@@ -419,13 +419,13 @@ namespace ixvivia
         /// </summary>
         private void AddLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            logogo_option_price_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping());
+            logogo_option_price_settings.Add(new LogoGoIntegration.MappingOptions.OptionPriceMapping());
             RefreshLogogoOptionPriceList();
         }
 
         private void RemoveLogoGoOptionPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping item in logogo_option_price_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.OptionPriceMapping item in logogo_option_price_settings_list.SelectedItems)
             {
                 logogo_option_price_settings.Remove(item);
             }
@@ -434,13 +434,13 @@ namespace ixvivia
 
         private void AddLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            logogo_price_settings.Add(new DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping());
+            logogo_price_settings.Add(new LogoGoIntegration.MappingOptions.PriceMapping());
             RefreshLogogoPriceList();
         }
 
         private void RemoveLogoGoPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping item in logogo_price_settings_list.SelectedItems)
+            foreach (LogoGoIntegration.MappingOptions.PriceMapping item in logogo_price_settings_list.SelectedItems)
             {
                 logogo_price_settings.Remove(item);
             }
@@ -498,13 +498,13 @@ namespace ixvivia
 
         private void AddWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            wolvox_siparis_supplier_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite());
+            wolvox_siparis_supplier_settings.Add(new WolvoxIntegration.RemoteSession.SupplierSite());
             RefreshWolvoxSiparisSupplierList();
         }
 
         private void RemoveWolvoxOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite item in wolvox_siparis_supplier_settings_list.SelectedItems)
+            foreach (WolvoxIntegration.RemoteSession.SupplierSite item in wolvox_siparis_supplier_settings_list.SelectedItems)
             {
                 wolvox_siparis_supplier_settings.Remove(item);
             }
@@ -513,13 +513,13 @@ namespace ixvivia
 
         private void AddWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            wolvox_cari_supplier_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings());
+            wolvox_cari_supplier_settings.Add(new WolvoxIntegration.RemoteSession.SupplierAccountSettings());
             RefreshWolvoxCariSupplierList();
         }
 
         private void RemoveWolvoxCariSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings item in wolvox_cari_supplier_settings_list.SelectedItems)
+            foreach (WolvoxIntegration.RemoteSession.SupplierAccountSettings item in wolvox_cari_supplier_settings_list.SelectedItems)
             {
                 wolvox_cari_supplier_settings.Remove(item);
             }
@@ -528,13 +528,13 @@ namespace ixvivia
 
         private void AddWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            wolvox_siparis_supplier_code_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings());
+            wolvox_siparis_supplier_code_settings.Add(new WolvoxIntegration.RemoteSession.SupplierOrderSettings());
             RefreshWolvoxSiparisSupplierCodeList();
         }
 
         private void RemoveWolvoxOrderSupplierCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings item in wolvox_siparis_supplier_code_settings_list.SelectedItems)
+            foreach (WolvoxIntegration.RemoteSession.SupplierOrderSettings item in wolvox_siparis_supplier_code_settings_list.SelectedItems)
             {
                 wolvox_siparis_supplier_code_settings.Remove(item);
             }
@@ -543,13 +543,13 @@ namespace ixvivia
 
         private void AddWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            wolvox_price_settings.Add(new hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings());
+            wolvox_price_settings.Add(new WolvoxIntegration.RemoteSession.PriceSettings());
             RefreshWolvoxPriceList();
         }
 
         private void RemoveWolvoxPriceSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings item in wolvox_price_settings_list.SelectedItems)
+            foreach (WolvoxIntegration.RemoteSession.PriceSettings item in wolvox_price_settings_list.SelectedItems)
             {
                 wolvox_price_settings.Remove(item);
             }
@@ -647,13 +647,13 @@ namespace ixvivia
         /// </summary>
         private void AddLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            linknova_siparis_kod_settings.Add(new JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem());
+            linknova_siparis_kod_settings.Add(new LinknovaIntegration.IntegrationSettings.CodeItem());
             RefreshLinknovaSiparisKodList();
         }
 
         private void RemoveLinknovaOrderCodeSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem item in linknova_siparis_kod_settings_list.SelectedItems)
+            foreach (LinknovaIntegration.IntegrationSettings.CodeItem item in linknova_siparis_kod_settings_list.SelectedItems)
             {
                 linknova_siparis_kod_settings.Remove(item);
             }
@@ -662,13 +662,13 @@ namespace ixvivia
 
         private void AddVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            vegawin_siparis_supplier_settings.Add(new rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting());
+            vegawin_siparis_supplier_settings.Add(new VegawinIntegration.IntegrationOptions.PaymentSetting());
             RefreshVegawinSiparisSupplierList();
         }
 
         private void RemoveVegawinOrderSupplierSetting_Click(object sender, RoutedEventArgs e)
         {
-            foreach (rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting item in vegawin_siparis_supplier_settings_list.SelectedItems)
+            foreach (VegawinIntegration.IntegrationOptions.PaymentSetting item in vegawin_siparis_supplier_settings_list.SelectedItems)
             {
                 vegawin_siparis_supplier_settings.Remove(item);
             }

@@ -28,9 +28,9 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<NetsisIntegration.NetsisModule.tXjECrE1bwHaRBBxuxfT> settingsList8;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.SupplierMapping> vegawin_cari_code_settings;
+        private System.Collections.Generic.List<VegawinIntegration.IntegrationOptions.SupplierMapping> vegawin_cari_code_settings;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PriceMapping> vegawin_price_settings;
+        private System.Collections.Generic.List<VegawinIntegration.IntegrationOptions.PriceMapping> vegawin_price_settings;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.SupplierStoreSettings> nebimv3_order_supplier_settings;
 
@@ -46,11 +46,11 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<genel.SupplierErpCode> settingsList17;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.vF8h0fEO8fcbEWBo9uEI> bizimhesap_siparis_supplier_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.vF8h0fEO8fcbEWBo9uEI> bizimhesap_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.oujB9REOg0iO82yZickl> bizimhesap_siparis_SourceId_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.oujB9REOg0iO82yZickl> bizimhesap_siparis_SourceId_settings;
 
-        private System.Collections.Generic.List<idkqlSMfpesidm07vDv.oUZxNpM7SiknywBEfCo.gCZxw5EOc7xkE44CBNl5> bizimhesap_cari_supplier_settings;
+        private System.Collections.Generic.List<BizimHesapIntegration.BizimHesapModule.gCZxw5EOc7xkE44CBNl5> bizimhesap_cari_supplier_settings;
 
         private System.Collections.Generic.List<DiaIntegration.DiaModule.cari_supplier_setting> dia_cari_supplier_settings;
 
@@ -64,7 +64,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<WebticariIntegration.WebticariModule.price_setting> webticari_price_settings;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.PriceMapping> linknova_price_supplier_settings;
+        private System.Collections.Generic.List<LinknovaIntegration.IntegrationSettings.PriceMapping> linknova_price_supplier_settings;
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.price_setting> parasut_price_settings;
 
@@ -84,25 +84,25 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<UyumsoftIntegration.UyumsoftModule.Lw8QjcEi2mSTdaWRrYas> uyumsoft_cari_settings;
 
-        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.QMWD1fEKhqjuvcaeL16b> aymada_siparis_supplier_settings;
+        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.QMWD1fEKhqjuvcaeL16b> aymada_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<dOEXCXMeQJ1P2lggK7m.mNIf6VMtiKKZv3FBXA4.L5jqiPEKUdwHakW9y8q9> aymada_cari_supplier_settings;
+        private System.Collections.Generic.List<AymadaIntegration.AymadaModule.L5jqiPEKUdwHakW9y8q9> aymada_cari_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierPayment> logogo_siparis_supplier_settings;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.SupplierPayment> logogo_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierOrderCodes> logogo_siparis_supplier_code_settings;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.SupplierOrderCodes> logogo_siparis_supplier_code_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SupplierAccountCodes> logogo_cari_supplier_settings;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.SupplierAccountCodes> logogo_cari_supplier_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.OptionPriceMapping> logogo_option_price_settings;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.OptionPriceMapping> logogo_option_price_settings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.SpecialCodeMapping> settingsList36;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.SpecialCodeMapping> settingsList36;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.CodeItem> linknova_siparis_kod_settings;
+        private System.Collections.Generic.List<LinknovaIntegration.IntegrationSettings.CodeItem> linknova_siparis_kod_settings;
 
-        private System.Collections.Generic.List<JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.SupplierAccount> linknova_muhasebe_kod_settings;
+        private System.Collections.Generic.List<LinknovaIntegration.IntegrationSettings.SupplierAccount> linknova_muhasebe_kod_settings;
 
-        private System.Collections.Generic.List<rvkrHlxi62gQEsmEnAu.IntegrationOptions.PaymentSetting> vegawin_siparis_supplier_settings;
+        private System.Collections.Generic.List<VegawinIntegration.IntegrationOptions.PaymentSetting> vegawin_siparis_supplier_settings;
 
         private System.Collections.Generic.List<MikroV16Integration.MikroV16Module.CPfQiOEP6tNCf5s3vjaI> mikrov16_siparis_supplier_settings;
 
@@ -148,13 +148,13 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<EtaIntegration.EtaSettings.SupplierFieldMapping> eta_order_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierSite> wolvox_siparis_supplier_settings;
+        private System.Collections.Generic.List<WolvoxIntegration.RemoteSession.SupplierSite> wolvox_siparis_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierOrderSettings> wolvox_siparis_supplier_code_settings;
+        private System.Collections.Generic.List<WolvoxIntegration.RemoteSession.SupplierOrderSettings> wolvox_siparis_supplier_code_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.SupplierAccountSettings> wolvox_cari_supplier_settings;
+        private System.Collections.Generic.List<WolvoxIntegration.RemoteSession.SupplierAccountSettings> wolvox_cari_supplier_settings;
 
-        private System.Collections.Generic.List<hrpi8kxmPP6taZh9XRU.RemoteSession.PriceSettings> wolvox_price_settings;
+        private System.Collections.Generic.List<WolvoxIntegration.RemoteSession.PriceSettings> wolvox_price_settings;
 
         private System.Collections.Generic.List<ParasutIntegration.ParasutModule.siparis_supplier_setting> parasut_siparis_supplier_settings;
 
@@ -188,7 +188,7 @@ namespace ixvivia {
 
         private System.Collections.Generic.List<Mikro.MikroJavascript.PriceMapping> mikroPriceSettings;
 
-        private System.Collections.Generic.List<DdYGCqnFCv0iiQiWJkp.MappingOptions.PriceMapping> logogo_price_settings;
+        private System.Collections.Generic.List<LogoGoIntegration.MappingOptions.PriceMapping> logogo_price_settings;
 
         private System.Collections.Generic.List<IntegrationSettings.NebimV3Helper.PriceMapping> nebimv3_price_settings;
 

@@ -40,7 +40,7 @@ namespace ixvivia
         /// </summary>
         public static CollectionView refresh_product_supplier()
         {
-            DataTable data = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+            DataTable data = LogoGoIntegration.MappingOptions.getSuppliers();
             ObservableCollection<ProductSuppliers> entity = new ObservableCollection<ProductSuppliers>();
 
             foreach (DataRow row in data.Rows)

@@ -62,7 +62,7 @@ namespace ixvivia
             product_supplier.DisplayMemberPath = "name";
             product_supplier.SelectedValuePath = "id";
 
-            DataTable dtSuppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+            DataTable dtSuppliers = LogoGoIntegration.MappingOptions.getSuppliers();
             product_supplier.Items.Clear();
             // The first entry stands for all suppliers. Every real entry uses the supplier name as
             // both its label and its value, and that name is what Button_Click puts into the SQL

@@ -125,7 +125,7 @@ namespace ixvivia
                 product_supplier.DisplayMemberPath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0x0A70);
                 product_supplier.SelectedValuePath = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(0xBD54);
 
-                DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable suppliers = LogoGoIntegration.MappingOptions.getSuppliers();
 
                 product_supplier.Items.Clear();
 

@@ -67,7 +67,7 @@ namespace ixvivia
                 filter_product_supplier.SelectedValuePath = "id";
 
 
-                DataTable supplier = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable supplier = LogoGoIntegration.MappingOptions.getSuppliers();
                 filter_product_supplier.Items.Clear();
                 // The first entry has an empty id and stands for no supplier; btnNext_click tests
                 // for that empty value.

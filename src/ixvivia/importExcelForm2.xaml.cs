@@ -87,7 +87,7 @@ namespace ixvivia
             specYesNoColumn.ItemsSource = l;
 
             // The supplier list bindSupplier fills the supplier filter from.
-            specSupplierColumn.ItemsSource = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers().DefaultView;
+            specSupplierColumn.ItemsSource = LogoGoIntegration.MappingOptions.getSuppliers().DefaultView;
 
             dataGrid_Load();
 

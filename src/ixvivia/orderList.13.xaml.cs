@@ -1,4 +1,4 @@
-using DdYGCqnFCv0iiQiWJkp;
+using LogoGoIntegration;
 using e5maRXEyYc1fIZdgEjFZ;
 using PrVjLBOPJUjPViBdZLc;
 using System;

@@ -366,7 +366,7 @@ namespace ixvivia
             {
                 product_supplier.DisplayMemberPath = "name";
                 product_supplier.SelectedValuePath = "id";
-                DataTable suppliers = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable suppliers = LogoGoIntegration.MappingOptions.getSuppliers();
                 product_supplier.Items.Clear();
                 // The first entry "Hepsi" has an empty value, so selecting it passes an empty
                 // supplier_id in the filter.

@@ -42,9 +42,9 @@ namespace ixvivia
         /// </summary>
         private void UpdateMarkets_Click(object sender, RoutedEventArgs e)
         {
-            if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.login())
+            if (WolvoxIntegration.RemoteSession.enable && WolvoxIntegration.RemoteSession.login())
             {
-                hrpi8kxmPP6taZh9XRU.RemoteSession.RunStepA();
+                WolvoxIntegration.RemoteSession.RunStepA();
             }
             if (ExpresIntegration.ExpresModule.enable)
             {
@@ -62,9 +62,9 @@ namespace ixvivia
             {
                 MikroV16Integration.MikroV16Module.Na6nrrTxHB();
             }
-            if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable)
+            if (LogoGoIntegration.MappingOptions.enable)
             {
-                DdYGCqnFCv0iiQiWJkp.MappingOptions.refresh();
+                LogoGoIntegration.MappingOptions.refresh();
             }
             if (NetsisIntegration.NetsisModule.enable)
             {
@@ -78,9 +78,9 @@ namespace ixvivia
             {
                 IntegrationSettings.NebimV3Helper.InitializeRemote();
             }
-            if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable)
+            if (VegawinIntegration.IntegrationOptions.enable)
             {
-                rvkrHlxi62gQEsmEnAu.IntegrationOptions.Refresh();
+                VegawinIntegration.IntegrationOptions.Refresh();
             }
             if (EtaIntegration.EtaSettings.enable)
             {
@@ -98,9 +98,9 @@ namespace ixvivia
             {
                 DiaIntegration.DiaModule.tF942ngIUf();
             }
-            if (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable)
+            if (LinknovaIntegration.IntegrationSettings.enable)
             {
-                JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.refresh();
+                LinknovaIntegration.IntegrationSettings.refresh();
             }
             if (ParasutIntegration.ParasutModule.enable)
             {

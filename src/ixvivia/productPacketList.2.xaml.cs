@@ -71,11 +71,11 @@ namespace ixvivia
                 // The same row id is checked against each channel in turn. The count goes up by
                 // one for each enabled channel whose call returns more than zero, so one row can
                 // add up to twenty-three to the total.
-                if (hrpi8kxmPP6taZh9XRU.RemoteSession.enable && hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (WolvoxIntegration.RemoteSession.enable && WolvoxIntegration.RemoteSession.QueryNumber(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (ExpresIntegration.ExpresModule.enable && ExpresIntegration.ExpresModule.ea94uilnjM(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (DdYGCqnFCv0iiQiWJkp.MappingOptions.enable && DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (LogoGoIntegration.MappingOptions.enable && LogoGoIntegration.MappingOptions.getCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (DataHelper.NebimHelper.enable && DataHelper.NebimHelper.GetStoreValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -87,7 +87,7 @@ namespace ixvivia
                 { sonuc++; }
                 if (NetsisIntegration.NetsisModule.enable && NetsisIntegration.NetsisModule.J4qRxZ38Oc(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable && rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (VegawinIntegration.IntegrationOptions.enable && VegawinIntegration.IntegrationOptions.GetCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
                 if (EtaIntegration.EtaSettings.enable && EtaIntegration.EtaSettings.GetRemoteCount(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
@@ -115,7 +115,7 @@ namespace ixvivia
                 { sonuc++; }
                 if (OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.enable && OHtDPd4LaJytOlTGIpq.rN2nJo4HAXSNx8SJ6c9.FMc40Fivj5(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
-                if (JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable && JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.getValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
+                if (LinknovaIntegration.IntegrationSettings.enable && LinknovaIntegration.IntegrationSettings.getValue(ixvivia.genel.longConvert(dr[ixvivia.Language.langClass.GetString("id")].ToString())) > 0)
                 { sonuc++; }
             }
             // The number shown is the channel-and-row total kept in sonuc. It can exceed the count

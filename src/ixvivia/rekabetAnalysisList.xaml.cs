@@ -488,7 +488,7 @@ namespace ixvivia
                 suppliers.DisplayMemberPath = "name";
                 suppliers.SelectedValuePath = "id";
 
-                DataTable table = DdYGCqnFCv0iiQiWJkp.MappingOptions.getSuppliers();
+                DataTable table = LogoGoIntegration.MappingOptions.getSuppliers();
 
                 suppliers.Items.Clear();
                 suppliers.Items.Add(new ComboBoxItemEx("Hepsi", ""));

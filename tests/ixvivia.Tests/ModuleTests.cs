@@ -106,18 +106,18 @@ namespace ixvivia.Tests
         /// <summary>Switches the ERP modules of the sync loop on or off (their own enable switches).</summary>
         static void SwitchErpModules(bool on)
         {
-            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = on;
+            WolvoxIntegration.RemoteSession.enable = on;
             ExpresIntegration.ExpresModule.enable = on;
             Mikro.MikroJavascript.enable = on;
             MikroV14.MikroV14Javascript.enable = on;
-            DdYGCqnFCv0iiQiWJkp.MappingOptions.enable = on;
+            LogoGoIntegration.MappingOptions.enable = on;
             NetsisIntegration.NetsisModule.enable = on;
             DataHelper.NebimHelper.enable = on;
             IntegrationSettings.NebimV3Helper.enable = on;
-            rvkrHlxi62gQEsmEnAu.IntegrationOptions.enable = on;
+            VegawinIntegration.IntegrationOptions.enable = on;
             EtaIntegration.EtaSettings.enable = on;
             Y2lbpDEjy21sUylm8Gdv.TaskModule.enable = on;
-            JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.enable = on;
+            LinknovaIntegration.IntegrationSettings.enable = on;
             ParasutIntegration.ParasutModule.enable = on;
         }
 
@@ -201,19 +201,19 @@ namespace ixvivia.Tests
             {
                 var modules = new (Func<long> ask, string method)[]
                 {
-                    (() => hrpi8kxmPP6taZh9XRU.RemoteSession.QueryNumber(12), "jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2"),
+                    (() => WolvoxIntegration.RemoteSession.QueryNumber(12), "jitT88OGCpufFwbDU0AGcUGwXZ3e3QAJulhjEeM6qWwqg1fVdj09S+DK/bAYTCJ2"),
                     (() => ExpresIntegration.ExpresModule.ea94uilnjM(12), "UNREADABLE_CALL_1"),
-                    (() => DdYGCqnFCv0iiQiWJkp.MappingOptions.getCount(12), "cbQCYin85xDq8rGOYAS"),
+                    (() => LogoGoIntegration.MappingOptions.getCount(12), "cbQCYin85xDq8rGOYAS"),
                     (() => DataHelper.NebimHelper.GetStoreValue(12), "evDiPkN7L35jvhTfnAzX"),
                     (() => Mikro.MikroJavascript.QueryByOrderId(12), "remote_method_1"),
                     (() => MikroV14.MikroV14Javascript.QueryByOrderId(12), "remote_method_7"),
                     (() => NetsisIntegration.NetsisModule.J4qRxZ38Oc(12), H.y4qEyDjTuTl(1742318155 ^ 1740698251)),
-                    (() => rvkrHlxi62gQEsmEnAu.IntegrationOptions.GetCount(12), ""),
+                    (() => VegawinIntegration.IntegrationOptions.GetCount(12), ""),
                     (() => EtaIntegration.EtaSettings.GetRemoteCount(12), H.y4qEyDjTuTl(unchecked(2112665467 + -322576008) ^ 1789638059)),
                     (() => ParasutIntegration.ParasutModule.GetRemoteValue(12), H.y4qEyDjTuTl(-354588003 ^ -356240611)),
                     (() => IntegrationSettings.NebimV3Helper.GetRemoteValue(12), "A4EHMTeDdOd"),
                     (() => uTHViORXGGSe9yp6w8g.NetsimIntegration.QueryById(12), H.y4qEyDjTuTl(214573872 ^ 215183698)),
-                    (() => JVMKbB4m9KGy4Sue7Gl.IntegrationSettings.getValue(12), H.y4qEyDjTuTl(1037470286 << 2 ^ -146598008)),
+                    (() => LinknovaIntegration.IntegrationSettings.getValue(12), H.y4qEyDjTuTl(1037470286 << 2 ^ -146598008)),
                 };
                 foreach (var module in modules)
                 {

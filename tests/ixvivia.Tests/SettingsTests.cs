@@ -77,7 +77,7 @@ namespace ixvivia.Tests
             run.Invoke(wizard, null);
             Assert.Equal(before, agent.Server.Requests.Count);
 
-            hrpi8kxmPP6taZh9XRU.RemoteSession.enable = true;
+            WolvoxIntegration.RemoteSession.enable = true;
             try
             {
                 // The stand-in's empty answer holds no sign-in result, so the sign-in fails and the
@@ -89,7 +89,7 @@ namespace ixvivia.Tests
             }
             finally
             {
-                hrpi8kxmPP6taZh9XRU.RemoteSession.enable = false;
+                WolvoxIntegration.RemoteSession.enable = false;
             }
         }
 

@@ -1,7 +1,7 @@
 using System.Data;
 using Newtonsoft.Json;
 
-namespace hrpi8kxmPP6taZh9XRU
+namespace WolvoxIntegration
 {
 	internal static class RemoteSession
 	{

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace dOEXCXMeQJ1P2lggK7m
+namespace AymadaIntegration
 {
     /// <summary>
     /// The Aymada integration, as far as the ERP settings tab needs it: the row types of its
@@ -10,7 +10,7 @@ namespace dOEXCXMeQJ1P2lggK7m
     /// the source, so each row keeps the stored JSON members as read and writes them back
     /// unchanged; a new row is empty.
     /// </summary>
-    static class mNIf6VMtiKKZv3FBXA4
+    static class AymadaModule
     {
         /// <summary>Order supplier mapping row (aymada_siparis_supplier).</summary>
         public class QMWD1fEKhqjuvcaeL16b

@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
-namespace idkqlSMfpesidm07vDv
+namespace BizimHesapIntegration
 {
     /// <summary>
     /// The BizimHesap integration, as far as the ERP settings tab needs it: the row types of its
@@ -10,7 +10,7 @@ namespace idkqlSMfpesidm07vDv
     /// fields stand nowhere in the source, so each row keeps the stored JSON members as read and
     /// writes them back unchanged; a new row is empty.
     /// </summary>
-    static class oUZxNpM7SiknywBEfCo
+    static class BizimHesapModule
     {
         /// <summary>Order supplier mapping row (bizimhesap_siparis_supplier).</summary>
         public class vF8h0fEO8fcbEWBo9uEI

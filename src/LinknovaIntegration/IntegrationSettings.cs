@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using ixvivia;
 
-namespace JVMKbB4m9KGy4Sue7Gl
+namespace LinknovaIntegration
 {
     internal static class IntegrationSettings
     {

@@ -7,7 +7,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using ixvivia;
 
-namespace rvkrHlxi62gQEsmEnAu
+namespace VegawinIntegration
 {
     /// <summary>
     /// Holds the drop-down option lists and thin wrappers around the remote service. Each list

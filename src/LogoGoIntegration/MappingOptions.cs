@@ -1,10 +1,10 @@
 using System.Collections.Generic;
 using System.Data;
-using DdYGCqnFCv0iiQiWJkp;
+using LogoGoIntegration;
 using ixvivia;
 using Newtonsoft.Json;
 
-namespace DdYGCqnFCv0iiQiWJkp
+namespace LogoGoIntegration
 {
     /// <summary>
     /// Supplies the dropdown choices for mapping fields and wraps the remote calls that read flags,
