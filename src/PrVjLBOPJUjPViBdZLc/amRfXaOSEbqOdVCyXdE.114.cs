@@ -55,7 +55,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				items.Add(new ComboBoxItemEx("Superpedestrian Ana Mağaza", "spa"));
 			}
 
-			if (gJi7nB0nWxkCxaf9AkC.hKPfcE04DdRZrFd4mew.enable || !onlyEnabled)
+			if (Hb2bIntegration.hKPfcE04DdRZrFd4mew.enable || !onlyEnabled)
 			{
 				items.Add(new ComboBoxItemEx("hb2b", "hgHzLQhBTaubBkUGkAC"));
 			}
@@ -70,7 +70,7 @@ namespace PrVjLBOPJUjPViBdZLc
 				items.Add(new ComboBoxItemEx("Hepsiburada Ana Mağaza", "hepsiburada"));
 			}
 
-			if (XVxJmfEbvm69E8WYrhfZ.EoGmgKEbeg6RWKUX3jAl.enable || !onlyEnabled)
+			if (GiveAndTakeIntegration.GiveAndTakeModule.enable || !onlyEnabled)
 			{
 				items.Add(new ComboBoxItemEx("Give And Take", "giveandtake"));
 			}

@@ -27,7 +27,7 @@ public partial class orderList : Window {
     /// </summary>
     private void UD588QWYcX1() {
         Title = e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(unchecked(-1655916105 - -116289532) ^ -1541717593) + PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.df4LW5Tg1c[(object)e5maRXEyYc1fIZdgEjFZ.L98N0FEylFNIGjTrQY9c.y4qEyDjTuTl(-77732692 << 1 ^ -156342194)].ToString();
-        if (Wy7yiIFzxKN3MZD9QYGf.YiUoVaFzRh1k5fJlHq6V.enable) {
+        if (AseIntegration.AseModule.enable) {
             dataGrid1_ase_getCWB.Visibility = Visibility.Visible;
             dataGrid1_ase_getInv.Visibility = Visibility.Visible;
         }
@@ -120,7 +120,7 @@ public partial class orderList : Window {
             dataGrid1_farmazon_kargo_send_information.Visibility = Visibility.Visible;
         }
 
-        if (LBUUINFTiTEwfyrZdRg7.qa9QwtFTZV6khIIwqjLB.enable) {
+        if (AxaptaIntegration.AxaptaModule.enable) {
             dataGrid1_axapta_iptal_et.Visibility = Visibility.Visible;
         }
 
@@ -173,7 +173,7 @@ public partial class orderList : Window {
             dataGrid1_netkargo_send_order_cancel.Visibility = Visibility.Visible;
         }
 
-        if (dviu96FQRACtCCl8Qmwc.hbVBFyFQnqnR50QQO6yB.enable) {
+        if (ArasKuryeIntegration.ArasKuryeModule.enable) {
             dataGrid1_araskurye_fatura_yazdir.Visibility = Visibility.Visible;
         }
 
@@ -257,7 +257,7 @@ public partial class orderList : Window {
             dataGrid1_VodafoneMall_orderUnPack.Visibility = Visibility.Visible;
         }
 
-        if (yoTED7FyY0AijFbgRFl5.Hw1GR5FylKLqoXlBOrJH.enable) {
+        if (BoltKargoIntegration.BoltKargoModule.enable) {
             dataGrid1_boltkargo_barkod_yazdir.Visibility = Visibility.Visible;
         }
 
@@ -341,7 +341,7 @@ public partial class orderList : Window {
             dataGrid1_hipotenus_send_cargo_cod.Visibility = Visibility.Visible;
         }
 
-        if (ioxXiEFy1wZcOdnQQD0A.sHSAroFy6txhFWysNmMg.enable) {
+        if (KargoTurkIntegration.KargoTurkModule.enable) {
             dataGrid1_kargoturk_barkod_yazdir.Visibility = Visibility.Visible;
             dataGrid1_kargoturk_kargo_iptal_et.Visibility = Visibility.Visible;
         }

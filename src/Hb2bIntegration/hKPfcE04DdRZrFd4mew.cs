@@ -1,4 +1,4 @@
-namespace gJi7nB0nWxkCxaf9AkC
+namespace Hb2bIntegration
 {
     /// <summary>
     /// The hb2b store module: the data layer's store list offers it only while it is enabled.

@@ -1,10 +1,10 @@
-namespace XVxJmfEbvm69E8WYrhfZ
+namespace GiveAndTakeIntegration
 {
     /// <summary>
     /// The Give And Take store module: the data layer's store list offers it only while it is
     /// enabled. Nothing in the program turns it on.
     /// </summary>
-    internal static class EoGmgKEbeg6RWKUX3jAl
+    internal static class GiveAndTakeModule
     {
         public static bool enable = false;
     }

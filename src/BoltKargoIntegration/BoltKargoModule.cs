@@ -1,9 +1,9 @@
-namespace yoTED7FyY0AijFbgRFl5
+namespace BoltKargoIntegration
 {
 	/// <summary>
 	/// Bolt Kargo module whose flag shows the order list's Bolt Kargo barcode print item. Nothing in the program switches it on, so its order-list items stay hidden.
 	/// </summary>
-	public static partial class Hw1GR5FylKLqoXlBOrJH
+	public static partial class BoltKargoModule
 	{
 		public static bool enable;
 	}

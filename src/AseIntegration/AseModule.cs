@@ -1,9 +1,9 @@
-namespace Wy7yiIFzxKN3MZD9QYGf
+namespace AseIntegration
 {
 	/// <summary>
 	/// Module whose flag shows the order list's ASE items (get CWB, get invoice). Nothing in the program switches it on, so its order-list items stay hidden.
 	/// </summary>
-	public static partial class YiUoVaFzRh1k5fJlHq6V
+	public static partial class AseModule
 	{
 		public static bool enable;
 	}
