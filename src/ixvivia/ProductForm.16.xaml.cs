@@ -843,7 +843,7 @@ namespace ixvivia
 
                                 }
 
-                                LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
+                                ProductFormSave.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
 
                                 JNyFOBhp7L8();
                             }
@@ -965,7 +965,7 @@ namespace ixvivia
                     }
 
 
-                    LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
+                    ProductFormSave.mXAyiJFAvq6XUGaj9hZB.PyCFAVKF7oX(SJpF1yiYcGZ, APXF10fDyV3, id);
 
                     JNyFOBhp7L8();
 
@@ -978,7 +978,7 @@ namespace ixvivia
 
                     // When vEwFA7PqvJH returns true for the collected values, the record is
                     // flagged with pov_changed.
-                    if (LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.vEwFA7PqvJH(a6UF1O3Bfqu, allValues))
+                    if (ProductFormSave.mXAyiJFAvq6XUGaj9hZB.vEwFA7PqvJH(a6UF1O3Bfqu, allValues))
                     {
                         allValues["pov_changed"] = "true";
                     }
@@ -995,7 +995,7 @@ namespace ixvivia
                     PrVjLBOPJUjPViBdZLc.amRfXaOSEbqOdVCyXdE.oSdvfEdGgH(allValues, id, updateProductValues);
 
 
-                    LrRj56FAa3oqxPpOnaqN.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(FEyF34x7ZXY, id);
+                    ProductFormSave.mXAyiJFAvq6XUGaj9hZB.UrSFAfrs1cK(FEyF34x7ZXY, id);
 
 
                 }

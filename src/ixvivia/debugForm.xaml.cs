@@ -121,7 +121,7 @@ namespace ixvivia
                     if (gorunum && durumSayac > 4)
                     {
                         durumSayac = 0;
-                        List<string> durumlar = J4jsx4FzdvK7Esi1xu0X.r9i4FAFziuenWCCe5eDv.s0EFzt3Vrcb();
+                        List<string> durumlar = ServiceStates.r9i4FAFziuenWCCe5eDv.s0EFzt3Vrcb();
                         // Elapsed runs on a pool thread, so the ListBox must be touched through
                         // its Dispatcher.
                         _ = durum_list.Dispatcher.Invoke(DispatcherPriority.Normal, new Action(() =>

@@ -347,7 +347,7 @@ namespace ixvivia.Tests
                 Assert.Equal(H.y4qEyDjTuTl(1619087357 ^ 1621532123), (string)agent.Last("execFunc").Body["methodName"]);
                 Assert.Equal("Merkez", ProticaretModule.proticaret.getDetailTable().Rows[0]["name"]);
                 Assert.Equal(H.y4qEyDjTuTl(unchecked(-(-766576257)) ^ 764859635), (string)agent.Last("execFunc").Body["methodName"]);
-                Assert.Equal("Merkez", E3aNGrEjIlvBmZ62SkhY.CategoryModule.GetItems().Single().name);
+                Assert.Equal("Merkez", MagentoCategories.CategoryModule.GetItems().Single().name);
                 Assert.Equal("gL/gFZVgj1EfquWGsx1Yyie+F8gZhz2X22NTuJJ68Iw=", (string)agent.Last("execFunc").Body["methodName"]);
             }
             finally

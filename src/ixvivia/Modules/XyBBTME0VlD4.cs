@@ -200,7 +200,7 @@ namespace ixvivia
             liste.Clear();
             // The category list is loaded once, when the window is built. Later searches only
             // filter this copy and never refetch.
-            System.Collections.Generic.List<ComboBoxItemEx> _liste = E3aNGrEjIlvBmZ62SkhY.CategoryModule.GetItems();
+            System.Collections.Generic.List<ComboBoxItemEx> _liste = MagentoCategories.CategoryModule.GetItems();
             liste = _liste;
         }
 

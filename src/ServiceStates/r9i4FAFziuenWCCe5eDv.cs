@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Newtonsoft.Json;
 
-namespace J4jsx4FzdvK7Esi1xu0X
+namespace ServiceStates
 {
     /// <summary>
     /// The host's service states, read by the debug window about every five seconds.

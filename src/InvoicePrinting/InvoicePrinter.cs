@@ -1,4 +1,4 @@
-namespace RjBfcfjF1sZOcRu3xQIO
+namespace InvoicePrinting
 {
     using System;
     using System.Collections.Generic;

@@ -1,4 +1,4 @@
-namespace E3aNGrEjIlvBmZ62SkhY
+namespace MagentoCategories
 {
     using ixvivia;
     using Newtonsoft.Json;

@@ -1,7 +1,7 @@
 using System.Collections;
 using System.Data;
 
-namespace LrRj56FAa3oqxPpOnaqN
+namespace ProductFormSave
 {
     /// <summary>
     /// productForm's save helpers (ProductForm.16). The class stands nowhere in the first commit; its three
