@@ -2,7 +2,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-    // bulk4: MainWindow.languagefile, read by updateProductsBrand ("0" is the suffix of its title),
+    // MainWindow.languagefile, read by updateProductsBrand ("0" is the suffix of its title),
     // stands nowhere, and nothing fills it. Its loader is lost, so the table is read once from the
     // account's agent under its own name, as the project's other remote members do.
     public partial class MainWindow

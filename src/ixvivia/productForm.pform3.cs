@@ -7,7 +7,7 @@ using System.Windows.Controls;
 
 namespace ixvivia
 {
-    // pform3: productForm's own members whose bodies stand nowhere. The load routine runs the fetch step
+    // productForm's own members whose bodies stand nowhere. The load routine runs the fetch step
     // (JNyFOBhp7L8, slot FOB), then the uncalled display steps of productForm.11 in declaration order
     // (slots FOX..FOV), then the store grids (store_prices). The upload run's marketplace steps that have
     // no module or body anywhere go to the account's agent under this class's and the member's own name,

@@ -9,7 +9,7 @@ using Newtonsoft.Json.Linq;
 
 namespace ixvivia
 {
-    // pform4: productForm's own members whose bodies stand nowhere (no body under this or another name, no
+    // productForm's own members whose bodies stand nowhere (no body under this or another name, no
     // uncalled member of the class in the same slot or with the same job). Lost loaders and marketplace steps
     // go to the account's agent under this class's and the member's own name, as productForm.pform3.cs does.
     public partial class productForm

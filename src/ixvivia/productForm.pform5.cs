@@ -9,7 +9,7 @@ using Newtonsoft.Json;
 namespace ixvivia
 {
     /// <summary>
-    /// productForm members whose bodies stand nowhere in the project (pform5). Each is written from
+    /// productForm members whose bodies stand nowhere in the project. Each is written from
     /// its callers; jobs whose work is done by the account's agent are calls under the member's own
     /// name, as the rest of the form does.
     /// </summary>

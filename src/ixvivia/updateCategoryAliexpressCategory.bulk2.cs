@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Aliexpress attribute reads of this window (MarketplaceCategory.* in the first commit) stand
+    // The Aliexpress attribute reads of this window (MarketplaceCategory.* in the first commit) stand
     // nowhere under a name (categoryForm's Aliexpress builder calls made-up names too), and the data
     // layer's readers keep their SQL hidden. Like dataRepository, each goes to the agent's method of this
     // class and the same name.

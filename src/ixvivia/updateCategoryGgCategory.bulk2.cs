@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the saved-value read and the two spec writes of this window (GgDatabase.Instance.* in the
+    // The saved-value read and the two spec writes of this window (GgDatabase.Instance.* in the
     // first commit) stand nowhere under a name. The key set the writes fill (category id, spec, type, value)
     // is the one the data layer's IF2BRNULk3/ofbBx432ne/uVnBhVyrhg/IVeB0IjXZH read, but which of the four
     // serves GG cannot be told (their SQL is hidden), and categoryForm's ykcBuDapuG reads other keys. Like

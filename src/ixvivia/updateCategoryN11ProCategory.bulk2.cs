@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the N11Pro spec reads and writes of this window (newN11ProDbModule.* in the first commit) stand
+    // The N11Pro spec reads and writes of this window (newN11ProDbModule.* in the first commit) stand
     // nowhere under a name (categoryForm's N11Pro builder calls made-up names too), and the data layer's
     // members keep their SQL hidden. Like dataRepository, each goes to the agent's method of this class and
     // the same name.

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Trendyol attribute reads of this window (db.* in the first commit) stand nowhere under a
+    // The Trendyol attribute reads of this window (db.* in the first commit) stand nowhere under a
     // name (categoryForm's Trendyol builder calls made-up names too), and the data layer's readers keep
     // their SQL hidden. Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateCategoryTrendyolCategory

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Ciceksepeti category-attribute reads and writes of this window (sqlite.* in the first
+    // The Ciceksepeti category-attribute reads and writes of this window (sqlite.* in the first
     // commit) stand nowhere under a name, and the data layer's members keep their SQL hidden, so which of
     // them serves these rows cannot be told. Like dataRepository, each goes to the agent's method of this
     // class and the same name (get_ciceksepeti_category_attribute, also the name of the window's field, as

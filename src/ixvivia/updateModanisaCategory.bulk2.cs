@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Modanisa attribute reads and writes of this window (avalancategory.* in the first commit)
+    // The Modanisa attribute reads and writes of this window (avalancategory.* in the first commit)
     // stand nowhere under a name, and the data layer's members keep their SQL hidden, so which of them
     // serves Modanisa cannot be told. Like dataRepository, each goes to the agent's method of this class
     // and the same name (updateModanisaCategory, the class's own name, as updateModanisaProductCategory).

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Needion attribute reads and writes of this window (genel.* in the first commit, where they
+    // The Needion attribute reads and writes of this window (genel.* in the first commit, where they
     // stand nowhere) stand nowhere under a name, and the data layer's members keep their SQL hidden, so which
     // of them serves Needion cannot be told. Like dataRepository, each goes to the agent's method of this
     // class and the same name (the 'Trendyol' ones are the category-list branch, upd 1).

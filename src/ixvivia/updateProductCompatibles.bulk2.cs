@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the two data calls of this window (sayfalama.* in the first commit) stand nowhere under a
+    // The two data calls of this window (sayfalama.* in the first commit) stand nowhere under a
     // name. Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class update_product_compatibles
     {

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: three calls of this window stand nowhere (EtsyManagerBase.getFreightTypes,
+    // Three calls of this window stand nowhere (EtsyManagerBase.getFreightTypes,
     // ProductSpecInfoBuffer.EtsyProductSetting/PrintEtsyProductSetting in the first commit). Like
     // dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductSpecEtsy

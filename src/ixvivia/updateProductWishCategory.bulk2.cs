@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Wish spec reads and writes of this window (product.* in the first commit) stand nowhere
+    // The Wish spec reads and writes of this window (product.* in the first commit) stand nowhere
     // under a name, and the data layer's members keep their SQL hidden, so which of them serves Wish cannot
     // be told. Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductWishCategory

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: two calls of this window stand nowhere (ixvivia.Service.trendyol.get_varians_with_specs and
+    // Two calls of this window stand nowhere (ixvivia.Service.trendyol.get_varians_with_specs and
     // ixvivia.Service.aliniyor.update_category in the first commit). Like dataRepository, each goes to the
     // agent's method of this class and the same name.
     public partial class updateProductsAliniyorCategoryForm

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Bisifirat spec reads and writes of this window (mssqlConnection/productsService/
+    // The Bisifirat spec reads and writes of this window (mssqlConnection/productsService/
     // categoryService.* in the first commit) stand nowhere under a name, and the data layer's members keep
     // their SQL hidden, so which of them serves Bisifirat cannot be told. Like dataRepository, each goes to
     // the agent's method of this class and the same name.

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Ciceksepeti attribute reads and writes of this window (dbb.* in the first commit) stand nowhere
+    // The Ciceksepeti attribute reads and writes of this window (dbb.* in the first commit) stand nowhere
     // under a name, and the data layer's members keep their SQL hidden, so which of them serves Ciceksepeti
     // cannot be told. Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductsCiceksepetiCategoryForm

@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: the GG compatibles spec reads and writes of this window (SQLFunctions.* in the first commit) stand
+    // The GG compatibles spec reads and writes of this window (SQLFunctions.* in the first commit) stand
     // nowhere under a name (their rows: specId, parent_specID, optionId, TYPE, option_id, option_name), and the data
     // layer's GG spec members keep their SQL hidden. Like dataRepository, each goes to the agent's method of this class
     // and the same name.

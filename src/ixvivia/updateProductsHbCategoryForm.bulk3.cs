@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: the HB attribute reads and writes of this window (DbHelper.* in the first commit) stand nowhere under
+    // The HB attribute reads and writes of this window (DbHelper.* in the first commit) stand nowhere under
     // a name (updateCategoryHbCategory's twins are lost too), and the data layer's members keep their SQL hidden.
     // Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductsHbCategoryForm

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Idefix attribute reads and writes of this window (catspec/products/products_special.* in
+    // The Idefix attribute reads and writes of this window (catspec/products/products_special.* in
     // the first commit) stand nowhere under a name, and the data layer's members keep their SQL hidden, so
     // which of them serves Idefix cannot be told. Like dataRepository, each goes to the agent's method of
     // this class and the same name (the 'Trendyol' ones are the category-list branch, status 1).

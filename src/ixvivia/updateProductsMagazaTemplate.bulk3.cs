@@ -1,6 +1,6 @@
 namespace ixvivia
 {
-    // bulk3: two calls of this window stand nowhere (app.refreshTemplates and app.refreshAlinioProducts in
+    // Two calls of this window stand nowhere (app.refreshTemplates and app.refreshAlinioProducts in
     // the first commit). Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductsMagazaTemplate
     {

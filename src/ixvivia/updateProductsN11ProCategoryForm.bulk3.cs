@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: the N11Pro attribute reads and writes of this window (product.* in the first commit) stand
+    // The N11Pro attribute reads and writes of this window (product.* in the first commit) stand
     // nowhere under a name (productForm's n11proCatAttributes_refresh is lost too), and the data layer's
     // members keep their SQL hidden. Like dataRepository, each goes to the agent's method of this class and
     // the same name.

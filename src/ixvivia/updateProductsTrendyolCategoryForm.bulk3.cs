@@ -4,7 +4,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: the Trendyol spec reads and writes of this window (sqlite_crud.* in the first commit) stand nowhere
+    // The Trendyol spec reads and writes of this window (sqlite_crud.* in the first commit) stand nowhere
     // under a name, and the data layer's members keep their SQL hidden (the Trendyol attribute search of the
     // category windows is lost too). Like dataRepository, each goes to the agent's method of this class and the same name.
     public partial class updateProductsTrendyolCategoryForm

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Zalratra spec reads and writes of this window (ZalratraRepository.* in the first
+    // The Zalratra spec reads and writes of this window (ZalratraRepository.* in the first
     // commit) stand nowhere under a name, and the data layer's spec members keep their SQL hidden,
     // so which of them serves Zalratra cannot be told. Like dataRepository, each goes to the agent's
     // method of this class and the same name.

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: maliyet.getPlatformShippingCompanies (the first commit's cargo list source) stands nowhere.
+    // maliyet.getPlatformShippingCompanies (the first commit's cargo list source) stands nowhere.
     // Like dataRepository, it goes to the agent's method of this class and the same name.
     public partial class updateSmartPriceSettings
     {

@@ -3,7 +3,7 @@ using Newtonsoft.Json;
 
 namespace ixvivia
 {
-    // bulk3: sayfalama.xmlToplu (the first commit's title source) stands nowhere. Like dataRepository, it
+    // sayfalama.xmlToplu (the first commit's title source) stands nowhere. Like dataRepository, it
     // goes to the agent's method of this class and the same name.
     public partial class updateXmlCategory
     {

@@ -3,7 +3,7 @@ using System.Data;
 
 namespace ixvivia
 {
-    // bulk2: the Yapisepeti attribute reads and writes of this window (yapisepetiCategories.* in the first
+    // The Yapisepeti attribute reads and writes of this window (yapisepetiCategories.* in the first
     // commit) stand nowhere under a name, and the data layer's members keep their SQL hidden, so which of
     // them serves Yapisepeti cannot be told. Like dataRepository, each goes to the agent's method of this
     // class and the same name.
