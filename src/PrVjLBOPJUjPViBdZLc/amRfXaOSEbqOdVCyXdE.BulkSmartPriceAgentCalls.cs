@@ -22,7 +22,7 @@ namespace PrVjLBOPJUjPViBdZLc
 
         // updateProductsSmartPriceSettings: the lists and writes its first commit took from
         // MainWindow.instance, which stand nowhere. They go beside the other smart-price members
-        // of this class (plist2) and run on the agent under their own names.
+        // of this class (amRfXaOSEbqOdVCyXdE.ProductListAgentCalls.cs) and run on the agent under their own names.
 
         /// <summary>The pricing groups a bulk smart-price rule can name (id, value).</summary>
         public static DataTable getPricingGroups()
