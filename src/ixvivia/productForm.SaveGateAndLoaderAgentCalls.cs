@@ -11,7 +11,7 @@ namespace ixvivia
 {
     // productForm's own members whose bodies stand nowhere (no body under this or another name, no
     // uncalled member of the class in the same slot or with the same job). Lost loaders and marketplace steps
-    // go to the account's agent under this class's and the member's own name, as productForm.pform3.cs does.
+    // go to the account's agent under this class's and the member's own name, as productForm.LoadRoutineAndUploadAgentCalls.cs does.
     public partial class productForm
     {
         // Cdiscount attribute rows; cdiscount_kontrol_olustur fills it and the save reads the controls back by
