@@ -7,7 +7,7 @@ namespace ixvivia
     /// <summary>
     /// genel members the product form and others call whose
     /// bodies stand nowhere; each is asked of the account's agent under its own name (the
-    /// convention of genel.orders2.cs), or is a flag nothing sets.
+    /// convention of genel.OrderHelperAgentCalls.cs), or is a flag nothing sets.
     /// </summary>
     internal static partial class genel
     {
